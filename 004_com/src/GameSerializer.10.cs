@@ -1,6 +1,5 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
-using ProtoBuf.Serializers;
 using com.tortemex.game.protocol.game;
 
 #pragma warning disable CS1591, CS0612, CS3021, IDE0079
@@ -38,802 +37,802 @@ default:
     source.ThrowEnumException(typeof(com.tortemex.game.protocol.game.UGHeader), headerValue);
 break;
 case 101:
-    __typed_header_p1 = UGHeader.Cs_ReqChargeRedeem;
+    __typed_header_p1 = UGHeader.LOGINOUT_LOGIN;
     break;
 case 102:
-    __typed_header_p1 = UGHeader.Cs_ReqChargeItemList;
+    __typed_header_p1 = UGHeader.LOGINOUT_LOGOUT;
     break;
 case 103:
-    __typed_header_p1 = UGHeader.Cs_ReqImportantNotice;
+    __typed_header_p1 = UGHeader.LOGINOUT_CREATE_ROLE;
     break;
 case 104:
-    __typed_header_p1 = UGHeader.Cs_ReqPlayerLogout;
+    __typed_header_p1 = UGHeader.LOGINOUT_ENTER_GAME;
     break;
 case 105:
-    __typed_header_p1 = UGHeader.Cs_ReqPlayCg;
+    __typed_header_p1 = UGHeader.LOGINOUT_ACTIVE_SIGN;
     break;
 case 106:
-    __typed_header_p1 = UGHeader.Cs_ReqEquipStrength;
+    __typed_header_p1 = UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
     break;
 case 107:
-    __typed_header_p1 = UGHeader.Cs_ReqRuneEquipStrength;
+    __typed_header_p1 = UGHeader.LOGINOUT_GET_SERVERTIME;
     break;
 case 108:
-    __typed_header_p1 = UGHeader.Cs_ReqUseDarkUpgradeTool;
+    __typed_header_p1 = UGHeader.LOGINOUT_LOGIN_REWARD;
     break;
 case 109:
-    __typed_header_p1 = UGHeader.Cs_ReqGetDarkUpgradeTool;
+    __typed_header_p1 = UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
     break;
 case 110:
-    __typed_header_p1 = UGHeader.Cs_ReqDarkSpritePurification;
+    __typed_header_p1 = UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
     break;
 case 111:
-    __typed_header_p1 = UGHeader.Cs_ReqUpdateDarkUpgradeDevice;
+    __typed_header_p1 = UGHeader.LOGINOUT_LOGIN_INFO_TEST;
     break;
 case 201:
-    __typed_header_p1 = UGHeader.Cs_ReqChargeCardReward;
+    __typed_header_p1 = UGHeader.BATTLE_END;
     break;
 case 202:
-    __typed_header_p1 = UGHeader.Cs_ReqGetChargeCardReward;
+    __typed_header_p1 = UGHeader.BATTLE_BEGIN;
     break;
 case 301:
-    __typed_header_p1 = UGHeader.Cs_ReqLimitActivity;
+    __typed_header_p1 = UGHeader.CLIENT_ERROR_INFO;
     break;
 case 302:
-    __typed_header_p1 = UGHeader.Cs_ReqLimitActivityReward;
+    __typed_header_p1 = UGHeader.CLIENT_FPS;
     break;
 case 303:
-    __typed_header_p1 = UGHeader.Cs_ReqQuitLimitActivity;
+    __typed_header_p1 = UGHeader.CLIENT_LOADING;
     break;
 case 1001:
-    __typed_header_p1 = UGHeader.Cs_ReqInQueue;
+    __typed_header_p1 = UGHeader.DUNGEON_BATTLESTART;
     break;
 case 1002:
-    __typed_header_p1 = UGHeader.Cs_ReqOutQueue;
+    __typed_header_p1 = UGHeader.DUNGEON_BATTLEFINISH;
     break;
 case 1003:
-    __typed_header_p1 = UGHeader.Cs_ReqFreeQueue;
+    __typed_header_p1 = UGHeader.DUNGEON_MOBUP;
     break;
 case 1004:
-    __typed_header_p1 = UGHeader.Cs_RqsUpQueue;
+    __typed_header_p1 = UGHeader.DUNGEON_RESET;
     break;
 case 1005:
-    __typed_header_p1 = UGHeader.Cs_FastComplete;
+    __typed_header_p1 = UGHeader.DUNGEON_REWARD;
     break;
 case 1101:
-    __typed_header_p1 = UGHeader.Cs_Ping;
+    __typed_header_p1 = UGHeader.ITEM_COMPOUND;
     break;
 case 1102:
-    __typed_header_p1 = UGHeader.Cs_ReqServerTime;
+    __typed_header_p1 = UGHeader.ITEM_SELL;
     break;
 case 1103:
-    __typed_header_p1 = UGHeader.Cs_ReqClickModelNodeTriggers;
+    __typed_header_p1 = UGHeader.ITEM_USE;
     break;
 case 1104:
-    __typed_header_p1 = UGHeader.Cs_ReqRefreshClickModelNodeTriggerTimes;
+    __typed_header_p1 = UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
     break;
 case 1105:
-    __typed_header_p1 = UGHeader.Cs_ReqLevelDrop;
+    __typed_header_p1 = UGHeader.ITEM_EXCHANGE_INFO;
     break;
 case 1201:
-    __typed_header_p1 = UGHeader.Cs_ReqFriends;
+    __typed_header_p1 = UGHeader.HERO_SET_EQUIP;
     break;
 case 1202:
-    __typed_header_p1 = UGHeader.Cs_ReqRandomFriend;
+    __typed_header_p1 = UGHeader.HERO_UPGRADE_SKILL;
     break;
 case 1203:
-    __typed_header_p1 = UGHeader.Cs_ReqAddFriend;
+    __typed_header_p1 = UGHeader.HERO_UPGRADE_QUA;
     break;
 case 1204:
-    __typed_header_p1 = UGHeader.Cs_ReqGetAddFriend;
+    __typed_header_p1 = UGHeader.HERO_UPGRADE_STAR;
     break;
 case 1206:
-    __typed_header_p1 = UGHeader.Cs_ReqDeleteFriend;
+    __typed_header_p1 = UGHeader.HERO_UPGRADE_LEVEL;
     break;
 case 1207:
-    __typed_header_p1 = UGHeader.Cs_ReqSearchFriend;
+    __typed_header_p1 = UGHeader.HERO_CREATE;
     break;
 case 1208:
-    __typed_header_p1 = UGHeader.Cs_ReqBlackList;
+    __typed_header_p1 = UGHeader.HERO_SET_RUNE;
     break;
 case 1209:
-    __typed_header_p1 = UGHeader.Cs_ReqAddInBlackList;
+    __typed_header_p1 = UGHeader.HERO_OFF_RUNE;
     break;
 case 1210:
-    __typed_header_p1 = UGHeader.Cs_ReqRemoveBlackList;
+    __typed_header_p1 = UGHeader.HERO_UPGRADE_RUNE;
     break;
 case 1211:
-    __typed_header_p1 = UGHeader.Cs_ReqAuthentication;
+    __typed_header_p1 = UGHeader.HERO_UPGRADE_TALENT;
     break;
 case 1212:
-    __typed_header_p1 = UGHeader.Cs_ReqGetRecommendFriend;
+    __typed_header_p1 = UGHeader.HERO_CHANGE_SHOW;
     break;
 case 1301:
-    __typed_header_p1 = UGHeader.Cs_ReqAllRoleChapter;
+    __typed_header_p1 = UGHeader.SHOP_DETAIL;
     break;
 case 1302:
-    __typed_header_p1 = UGHeader.Cs_ReqPipMaze;
+    __typed_header_p1 = UGHeader.SHOP_BUY;
     break;
 case 1303:
-    __typed_header_p1 = UGHeader.Cs_ReqStopPipMaze;
+    __typed_header_p1 = UGHeader.SHOP_REFRESH;
     break;
 case 1401:
-    __typed_header_p1 = UGHeader.Cs_ReqAllRoleChapterEx;
+    __typed_header_p1 = UGHeader.LETT_QUERY_LIST;
     break;
 case 1402:
-    __typed_header_p1 = UGHeader.Cs_ReqPipMazeEx;
+    __typed_header_p1 = UGHeader.LETT_READ;
     break;
 case 1403:
-    __typed_header_p1 = UGHeader.Cs_ReqStopPipMazeEx;
+    __typed_header_p1 = UGHeader.LETT_ATTACHED;
     break;
 case 1501:
-    __typed_header_p1 = UGHeader.Cs_ReqBag;
+    __typed_header_p1 = UGHeader.JJC_OPEN;
     break;
 case 1502:
-    __typed_header_p1 = UGHeader.Cs_ReqUseItem;
+    __typed_header_p1 = UGHeader.JJC_REFRESH;
     break;
 case 1503:
-    __typed_header_p1 = UGHeader.Cs_ReqDiscardItem;
+    __typed_header_p1 = UGHeader.JJC_BATTLE;
     break;
 case 1504:
-    __typed_header_p1 = UGHeader.Cs_ReqItemDiscover;
+    __typed_header_p1 = UGHeader.JJC_BUY_COUNT;
     break;
 case 1505:
-    __typed_header_p1 = UGHeader.Cs_ReqItemSign;
+    __typed_header_p1 = UGHeader.JJC_CLEAR_CD;
     break;
 case 1506:
-    __typed_header_p1 = UGHeader.Cs_ReqItemPreview;
+    __typed_header_p1 = UGHeader.JJC_SET_DEFEND;
     break;
 case 1507:
-    __typed_header_p1 = UGHeader.Cs_ReqAllMount;
+    __typed_header_p1 = UGHeader.JJC_LOG_LIST;
     break;
 case 1601:
-    __typed_header_p1 = UGHeader.Cs_ReqMailList;
+    __typed_header_p1 = UGHeader.TASK_ACCEPT;
     break;
 case 1602:
-    __typed_header_p1 = UGHeader.Cs_ReqSendMail;
+    __typed_header_p1 = UGHeader.TASK_GIVE_UP;
     break;
 case 1603:
-    __typed_header_p1 = UGHeader.Cs_ReqReadMail;
+    __typed_header_p1 = UGHeader.TASK_FINISH;
     break;
 case 1604:
-    __typed_header_p1 = UGHeader.Cs_ReqDeleteMail;
+    __typed_header_p1 = UGHeader.TASK_DAILY_OPEN;
     break;
 case 1605:
-    __typed_header_p1 = UGHeader.Cs_ReqGetMailReward;
+    __typed_header_p1 = UGHeader.TASK_DAILY_REWARD;
     break;
 case 1606:
-    __typed_header_p1 = UGHeader.Cs_ReqAcceptMailReward;
+    __typed_header_p1 = UGHeader.TASK_DAILY_SCORE;
     break;
 case 1607:
-    __typed_header_p1 = UGHeader.Cs_ReqBatchDeleteMail;
+    __typed_header_p1 = UGHeader.TASK_LIMIT_INFO;
     break;
 case 1608:
-    __typed_header_p1 = UGHeader.Cs_ReqBatchDeleteNoRewardMail;
+    __typed_header_p1 = UGHeader.TASK_LIMIT_REWARD;
     break;
 case 1609:
-    __typed_header_p1 = UGHeader.Cs_ReqOneKeyRead;
+    __typed_header_p1 = UGHeader.TASK_LIMIT_CHECK;
     break;
 case 1610:
-    __typed_header_p1 = UGHeader.Cs_ReqOneKeyGetReward;
+    __typed_header_p1 = UGHeader.TASK_HERO_ACCEPT;
     break;
 case 1611:
-    __typed_header_p1 = UGHeader.Cs_ReqOneKeyDelete;
+    __typed_header_p1 = UGHeader.TASK_HERO_GIVE_UP;
     break;
 case 1612:
-    __typed_header_p1 = UGHeader.Cs_ReqOneKeyAccetpReward;
+    __typed_header_p1 = UGHeader.TASK_HERO_FINISH;
     break;
 case 1613:
-    __typed_header_p1 = UGHeader.Cs_ReqReplyMail;
+    __typed_header_p1 = UGHeader.TASK_DRAW_DAY7;
     break;
 case 1614:
-    __typed_header_p1 = UGHeader.Cs_ReqExchangeCouponReward;
+    __typed_header_p1 = UGHeader.ACHIEVE_FINISH;
     break;
 case 1701:
-    __typed_header_p1 = UGHeader.Cs_ReqTask;
+    __typed_header_p1 = UGHeader.YUANZHENG_OPEN;
     break;
 case 1702:
-    __typed_header_p1 = UGHeader.Cs_ReqAcceptTask;
+    __typed_header_p1 = UGHeader.YUANZHENG_RESET;
     break;
 case 1703:
-    __typed_header_p1 = UGHeader.Cs_ReqSubmitTask;
+    __typed_header_p1 = UGHeader.YUANZHENG_REWARD;
     break;
 case 1704:
-    __typed_header_p1 = UGHeader.Cs_ReqRefreshTask;
+    __typed_header_p1 = UGHeader.YUANZHENG_BATTLESTART;
     break;
 case 1705:
-    __typed_header_p1 = UGHeader.Cs_ReqCallBackTask;
+    __typed_header_p1 = UGHeader.YUANZHENG_BATTLEFINISH;
     break;
 case 1801:
-    __typed_header_p1 = UGHeader.Cs_ReqRoleTower;
+    __typed_header_p1 = UGHeader.DRAW_BASE;
     break;
 case 1802:
-    __typed_header_p1 = UGHeader.Cs_ReqRefreshWeekTower;
+    __typed_header_p1 = UGHeader.DRAW_BUY;
     break;
 case 1901:
-    __typed_header_p1 = UGHeader.Cs_ReqCheckIn;
+    __typed_header_p1 = UGHeader.RES_BUY;
     break;
 case 1951:
-    __typed_header_p1 = UGHeader.Cs_ReqOpenArena;
+    __typed_header_p1 = UGHeader.TOP_JJC_REAL;
     break;
 case 1952:
-    __typed_header_p1 = UGHeader.Cs_ReqOpponent;
+    __typed_header_p1 = UGHeader.TOP_JJC_DELAY;
     break;
 case 1953:
-    __typed_header_p1 = UGHeader.Cs_ReqChallenge;
+    __typed_header_p1 = UGHeader.TOP_COMBAT;
     break;
 case 1954:
-    __typed_header_p1 = UGHeader.Cs_ReqBuyChallengeNum;
+    __typed_header_p1 = UGHeader.TOP_PVP;
     break;
 case 1955:
-    __typed_header_p1 = UGHeader.Cs_ReqArenaRank;
+    __typed_header_p1 = UGHeader.TOP_UP_RANK_INFO;
     break;
 case 1956:
-    __typed_header_p1 = UGHeader.Cs_ReqArenaReward;
+    __typed_header_p1 = UGHeader.UNION_COMBAT_RANK_INFO;
     break;
 case 2001:
-    __typed_header_p1 = UGHeader.Cs_ReqEncounterConfig;
+    __typed_header_p1 = UGHeader.LOTTERY_INFO;
     break;
 case 2002:
-    __typed_header_p1 = UGHeader.Cs_ReqAssembleSpirit;
+    __typed_header_p1 = UGHeader.LOTTERY_GOLD_FREE;
     break;
 case 2003:
-    __typed_header_p1 = UGHeader.Cs_ReqDevourSpirit;
+    __typed_header_p1 = UGHeader.LOTTERY_GOLD;
     break;
 case 2004:
-    __typed_header_p1 = UGHeader.Cs_ReqDissolveSpirit;
+    __typed_header_p1 = UGHeader.LOTTERY_GOLD10;
     break;
 case 2005:
-    __typed_header_p1 = UGHeader.Cs_ReqSpiritCombination;
+    __typed_header_p1 = UGHeader.LOTTERY_DIAMOND_FREE;
     break;
 case 2006:
-    __typed_header_p1 = UGHeader.Cs_ReqLockSpirit;
+    __typed_header_p1 = UGHeader.LOTTERY_DIAMOND;
     break;
 case 2007:
-    __typed_header_p1 = UGHeader.Cs_ReqUnlockSpirit;
+    __typed_header_p1 = UGHeader.LOTTERY_DIAMOND10;
     break;
 case 2008:
-    __typed_header_p1 = UGHeader.Cs_ReqUpgradeSpirit;
+    __typed_header_p1 = UGHeader.LOTTERY_TREASURE_CHEST;
     break;
 case 2009:
-    __typed_header_p1 = UGHeader.Cs_ReqBuySpiritEnergy;
+    __typed_header_p1 = UGHeader.LOTTERY_TREASURE_RUNE;
     break;
 case 2010:
-    __typed_header_p1 = UGHeader.Cs_ReqCaptureSpirit;
+    __typed_header_p1 = UGHeader.LOTTERY_SUM_TREASURE;
     break;
 case 2051:
-    __typed_header_p1 = UGHeader.Cs_ReqSummary;
+    __typed_header_p1 = UGHeader.GUIDE_FINISH;
     break;
 case 2052:
-    __typed_header_p1 = UGHeader.Cs_ReqCelebrities;
+    __typed_header_p1 = UGHeader.SCENARIO_FINISH;
     break;
 case 2061:
-    __typed_header_p1 = UGHeader.Cs_ReqCatchHistory;
+    __typed_header_p1 = UGHeader.VIP_GET_GIFT;
     break;
 case 2062:
-    __typed_header_p1 = UGHeader.Cs_ReqDissolveSpiritHistory;
+    __typed_header_p1 = UGHeader.VIP_GET_FIRST;
     break;
 case 2063:
-    __typed_header_p1 = UGHeader.Cs_ReqDevourSpiritHistory;
+    __typed_header_p1 = UGHeader.GET_IMPREST_NO;
     break;
 case 2101:
-    __typed_header_p1 = UGHeader.Cs_ReqGateCombat;
+    __typed_header_p1 = UGHeader.SALARY_INFO;
     break;
 case 2102:
-    __typed_header_p1 = UGHeader.Cs_ReqCurChallengeCount;
+    __typed_header_p1 = UGHeader.SALARY_OBTAIN;
     break;
 case 2151:
-    __typed_header_p1 = UGHeader.Cs_ReqMysticExplore;
+    __typed_header_p1 = UGHeader.POWER_ADD;
     break;
 case 2152:
-    __typed_header_p1 = UGHeader.Cs_ReqStopMysticExplore;
+    __typed_header_p1 = UGHeader.AC_LEVEL;
     break;
 case 2154:
-    __typed_header_p1 = UGHeader.Cs_ReqAssignTask;
+    __typed_header_p1 = UGHeader.INACT_GROWTH_FUND_GAIN;
     break;
 case 2155:
-    __typed_header_p1 = UGHeader.Cs_CancelAssignTask;
+    __typed_header_p1 = UGHeader.INACT_GROWTH_FUND_BUY;
     break;
 case 2201:
-    __typed_header_p1 = UGHeader.Cs_ReqAllTaskAllMount;
+    __typed_header_p1 = UGHeader.CHAT_OPEN;
     break;
 case 2202:
-    __typed_header_p1 = UGHeader.Cs_ReqAcceptTaskAllMount;
+    __typed_header_p1 = UGHeader.CHAT_CLOSE;
     break;
 case 2203:
-    __typed_header_p1 = UGHeader.Cs_ReqRefreshTaskAllMount;
+    __typed_header_p1 = UGHeader.CHAT_PUBLIC;
     break;
 case 2204:
-    __typed_header_p1 = UGHeader.Cs_ReqTakeOutAllMount;
+    __typed_header_p1 = UGHeader.CHAT_PRIVATE;
     break;
 case 2205:
-    __typed_header_p1 = UGHeader.Cs_ReqExploreAllMount;
+    __typed_header_p1 = UGHeader.CHAT_OTHER_INFO;
     break;
 case 2206:
-    __typed_header_p1 = UGHeader.Cs_ReqRefreshTaskRankReward;
+    __typed_header_p1 = UGHeader.CHAT_UNION;
     break;
 case 2301:
-    __typed_header_p1 = UGHeader.Cs_ReqRuneMake;
+    __typed_header_p1 = UGHeader.FRIEND_LIST_INFO;
     break;
 case 2302:
-    __typed_header_p1 = UGHeader.Cs_ReqGetRune;
+    __typed_header_p1 = UGHeader.FRIEND_OPERATION;
     break;
 case 2303:
-    __typed_header_p1 = UGHeader.Cs_ReqEquipRune;
+    __typed_header_p1 = UGHeader.FRIEND_SEARCH;
     break;
 case 2304:
-    __typed_header_p1 = UGHeader.Cs_ReqUnEquipRune;
+    __typed_header_p1 = UGHeader.FRIEND_RECOMMEND;
     break;
 case 2305:
-    __typed_header_p1 = UGHeader.Cs_ReqUpgradeRune;
+    __typed_header_p1 = UGHeader.FRIEND_MANA_SEND;
     break;
 case 2306:
-    __typed_header_p1 = UGHeader.Cs_ReqSellRune;
+    __typed_header_p1 = UGHeader.FRIEND_MANA_DRAW;
     break;
 case 2307:
-    __typed_header_p1 = UGHeader.Cs_ReqLockRune;
+    __typed_header_p1 = UGHeader.FRIEND_JJC_INFO;
     break;
 case 2308:
-    __typed_header_p1 = UGHeader.Cs_ReqUnLockRune;
+    __typed_header_p1 = UGHeader.FRIEND_BATTLE;
     break;
 case 2351:
-    __typed_header_p1 = UGHeader.Cs_ReqMysticlSearch;
+    __typed_header_p1 = UGHeader.REDEEM_CODE_USE;
     break;
 case 2401:
-    __typed_header_p1 = UGHeader.Cs_ReqDrawPanel;
+    __typed_header_p1 = UGHeader.RUNE_BOSS_OPEN;
     break;
 case 2402:
-    __typed_header_p1 = UGHeader.Cs_ReqDrawReceive;
+    __typed_header_p1 = UGHeader.RUNE_BOSS_INFO;
     break;
 case 2403:
-    __typed_header_p1 = UGHeader.Cs_ReqDrawInfo;
+    __typed_header_p1 = UGHeader.RUNE_BOSS_BATTLE;
     break;
 case 2404:
-    __typed_header_p1 = UGHeader.Cs_ReqDraw;
+    __typed_header_p1 = UGHeader.RUNE_BOSS_REFRESH;
     break;
 case 2405:
-    __typed_header_p1 = UGHeader.Cs_ReqCreateRole;
+    __typed_header_p1 = UGHeader.RUNE_BOSS_GET_REWARD;
     break;
 case 2406:
-    __typed_header_p1 = UGHeader.Cs_ReqDrawSpirit;
+    __typed_header_p1 = UGHeader.RUNE_BOSS_CLEAR_CD;
     break;
 case 2407:
-    __typed_header_p1 = UGHeader.Cs_ReqDrawConfirm;
+    __typed_header_p1 = UGHeader.RUNE_BOSS_BUY_TOKEN;
     break;
 case 2501:
-    __typed_header_p1 = UGHeader.Cs_ReqMount;
+    __typed_header_p1 = UGHeader.UNION_CREATE;
     break;
 case 2502:
-    __typed_header_p1 = UGHeader.Cs_ReqAddMount;
+    __typed_header_p1 = UGHeader.UNION_APPLY;
     break;
 case 2503:
-    __typed_header_p1 = UGHeader.Cs_ReqRefreshMountTask;
+    __typed_header_p1 = UGHeader.UNION_APPLY_LIST;
     break;
 case 2504:
-    __typed_header_p1 = UGHeader.Cs_ReqAcceptMountTask;
+    __typed_header_p1 = UGHeader.UNION_APPLY_HANDLE;
     break;
 case 2505:
-    __typed_header_p1 = UGHeader.Cs_ReqTakeOutMount;
+    __typed_header_p1 = UGHeader.UNION_QUIT;
     break;
 case 2506:
-    __typed_header_p1 = UGHeader.Cs_ReqAccelerateMount;
+    __typed_header_p1 = UGHeader.UNION_APPLY_CANCEL;
     break;
 case 2507:
-    __typed_header_p1 = UGHeader.Cs_ReqClaimMount;
+    __typed_header_p1 = UGHeader.UNION_KICK;
     break;
 case 2508:
-    __typed_header_p1 = UGHeader.Cs_ReqExplore;
+    __typed_header_p1 = UGHeader.UNION_APPOINT;
     break;
 case 2509:
-    __typed_header_p1 = UGHeader.Cs_ReqRefreshMount;
+    __typed_header_p1 = UGHeader.UNION_SET_NOTICE;
     break;
 case 2510:
-    __typed_header_p1 = UGHeader.Cs_ReqRefreshMountTaskRankReward;
+    __typed_header_p1 = UGHeader.UNION_SET_SUMMARY;
     break;
 case 2511:
-    __typed_header_p1 = UGHeader.Cs_ReqLookUpSpirit;
+    __typed_header_p1 = UGHeader.UNION_SET_APPLY_LIMIT;
     break;
 case 2512:
-    __typed_header_p1 = UGHeader.Cs_ReqMountLvUp;
+    __typed_header_p1 = UGHeader.UNION_DONATE;
     break;
 case 2513:
-    __typed_header_p1 = UGHeader.Cs_ReqMountTrain;
+    __typed_header_p1 = UGHeader.UNION_DUNGEON_INFO;
     break;
 case 2514:
-    __typed_header_p1 = UGHeader.Cs_ReqGetTrainTrigger;
+    __typed_header_p1 = UGHeader.UNION_DUNGEON_BATTLE_START;
     break;
 case 2515:
-    __typed_header_p1 = UGHeader.Cs_ReqSelectTrainTrigger;
+    __typed_header_p1 = UGHeader.UNION_DUNGEON_BATTLE_FINISH;
     break;
 case 2516:
-    __typed_header_p1 = UGHeader.Cs_ReqRefreshTrainTrigger;
+    __typed_header_p1 = UGHeader.UNION_LIST;
     break;
 case 2517:
-    __typed_header_p1 = UGHeader.Cs_ReqRefreshAllMountTaskRankReward;
+    __typed_header_p1 = UGHeader.UNION_SEARCH;
     break;
 case 2518:
-    __typed_header_p1 = UGHeader.Cs_NotUseCatchRoleMount;
+    __typed_header_p1 = UGHeader.UNION_LOG;
     break;
 case 2519:
-    __typed_header_p1 = UGHeader.Cs_ReqClickChangeModel;
+    __typed_header_p1 = UGHeader.UNION_INFO;
     break;
 case 2520:
-    __typed_header_p1 = UGHeader.Cs_ReqPractice;
+    __typed_header_p1 = UGHeader.UNION_MEMBER_LIST;
     break;
 case 2521:
-    __typed_header_p1 = UGHeader.Cs_ReqSetMountSortType;
+    __typed_header_p1 = UGHeader.UNION_RESET;
     break;
 case 2522:
-    __typed_header_p1 = UGHeader.Cs_ReqQuickMountTrain;
+    __typed_header_p1 = UGHeader.UNION_SHOP_UP;
     break;
 case 2523:
-    __typed_header_p1 = UGHeader.Cs_ReqBoostExplore;
+    __typed_header_p1 = UGHeader.UNION_DUNGEON_BATTLE_TICK;
     break;
 case 2524:
-    __typed_header_p1 = UGHeader.Cs_ReqFastExplore;
+    __typed_header_p1 = UGHeader.UNION_DUNGEON_CHAPTER_INFO;
     break;
 case 2525:
-    __typed_header_p1 = UGHeader.Cs_ReqReview;
+    __typed_header_p1 = UGHeader.UNION_DRAW;
     break;
 case 2526:
-    __typed_header_p1 = UGHeader.Cs_ReqMountTag;
+    __typed_header_p1 = UGHeader.UNION_DAMAGE;
     break;
 case 2527:
-    __typed_header_p1 = UGHeader.Cs_ReqMountLocalSort;
+    __typed_header_p1 = UGHeader.UNION_READY;
     break;
 case 2528:
-    __typed_header_p1 = UGHeader.Cs_ReqReview10;
+    __typed_header_p1 = UGHeader.UNION_DUNGEON_DETAIL_INFO;
     break;
 case 2701:
-    __typed_header_p1 = UGHeader.Cs_ReqGuide;
+    __typed_header_p1 = UGHeader.CITY_RDM_ONLINE_PLAYER;
     break;
 case 2702:
-    __typed_header_p1 = UGHeader.Cs_ReqGuideReward;
+    __typed_header_p1 = UGHeader.CITY_CHANGE;
     break;
 case 2703:
-    __typed_header_p1 = UGHeader.Cs_ReqGuideReset;
+    __typed_header_p1 = UGHeader.CITY_PLAYER_DETAIL;
     break;
 case 2751:
-    __typed_header_p1 = UGHeader.Cs_ReqAddFashionThreeSuits;
+    __typed_header_p1 = UGHeader.SUMMON_ENHANCE;
     break;
 case 2752:
-    __typed_header_p1 = UGHeader.Cs_ReqClickOnFashion;
+    __typed_header_p1 = UGHeader.SUMMON_IMPROVE;
     break;
 case 2753:
-    __typed_header_p1 = UGHeader.Cs_ReqReadFashionNodes;
+    __typed_header_p1 = UGHeader.SUMMON_UPGRADE_STAR;
     break;
 case 2754:
-    __typed_header_p1 = UGHeader.Cs_ReqActiveNode;
+    __typed_header_p1 = UGHeader.SUMMON_CONVET_SOUL_STONE;
     break;
 case 2755:
-    __typed_header_p1 = UGHeader.Cs_ReqRoleSetFashion;
+    __typed_header_p1 = UGHeader.SUMMON_UPGRADE_SKILL;
     break;
 case 2801:
-    __typed_header_p1 = UGHeader.Cs_ReqShareRoleReward;
+    __typed_header_p1 = UGHeader.PVP_MATCH;
     break;
 case 2802:
-    __typed_header_p1 = UGHeader.Cs_ReqGetShareVictory;
+    __typed_header_p1 = UGHeader.PVP_REMOVE_HERO;
     break;
 case 2803:
-    __typed_header_p1 = UGHeader.Cs_ReqManualShare;
+    __typed_header_p1 = UGHeader.PVP_SET_TEAM;
     break;
 case 2804:
-    __typed_header_p1 = UGHeader.Cs_ReqGetShareCouponRoleReward;
+    __typed_header_p1 = UGHeader.PVP_INFO;
     break;
 case 2805:
-    __typed_header_p1 = UGHeader.Cs_ReqUseCouponExchangeCode;
+    __typed_header_p1 = UGHeader.PVP_CANCEL;
     break;
 case 2806:
-    __typed_header_p1 = UGHeader.Cs_ReqSetRoleLikeShare;
+    __typed_header_p1 = UGHeader.PVP_QUIT;
     break;
 case 2807:
-    __typed_header_p1 = UGHeader.Cs_ReqGetShareCouponStep;
+    __typed_header_p1 = UGHeader.PVP_REWARD;
     break;
 case 2808:
-    __typed_header_p1 = UGHeader.Cs_ReqManualCouponShare;
+    __typed_header_p1 = UGHeader.PVP_SET_SUMMON;
     break;
 case 2809:
-    __typed_header_p1 = UGHeader.Cs_ReqImportShareExclusiveCode;
+    __typed_header_p1 = UGHeader.PVP_LOG_LIST;
     break;
 case 2851:
-    __typed_header_p1 = UGHeader.Cs_ReqQRLogin;
+    __typed_header_p1 = UGHeader.BATTLE_CASE_SKILL;
     break;
 case 2852:
-    __typed_header_p1 = UGHeader.Cs_ReqQRLoginCommit;
+    __typed_header_p1 = UGHeader.BATTLE_CLIENT_PLAY_FINISH;
     break;
 case 2853:
-    __typed_header_p1 = UGHeader.Cs_ReqDesktopShortcut;
+    __typed_header_p1 = UGHeader.BATTLE_EXIT;
     break;
 case 2854:
-    __typed_header_p1 = UGHeader.Cs_ReqGetShortcutReward;
+    __typed_header_p1 = UGHeader.BATTLE_START_TEST;
     break;
 case 2855:
-    __typed_header_p1 = UGHeader.Cs_ReqSyncLocalData;
+    __typed_header_p1 = UGHeader.BATTLE_SUMMON_CALL;
     break;
 case 2951:
-    __typed_header_p1 = UGHeader.Cs_ReqRedPoint;
+    __typed_header_p1 = UGHeader.PLAYER_WORD_SET;
     break;
 case 2952:
-    __typed_header_p1 = UGHeader.Cs_ReqReadNewFuncNotice;
+    __typed_header_p1 = UGHeader.PLAYER_INFO;
     break;
 case 2953:
-    __typed_header_p1 = UGHeader.Cs_ReqAchieveActivity;
+    __typed_header_p1 = UGHeader.PLAYER_CHANGE_NAME;
     break;
 case 3001:
-    __typed_header_p1 = UGHeader.Cs_ReqTerAssessStatus;
+    __typed_header_p1 = UGHeader.OPACT_CUMULATIVE_TOP_UP;
     break;
 case 3002:
-    __typed_header_p1 = UGHeader.Cs_ReqTerritoryInfo;
+    __typed_header_p1 = UGHeader.OPACT_CUMULATIVE_COMSUME;
     break;
 case 3003:
-    __typed_header_p1 = UGHeader.Cs_ReqTerritoryIns;
+    __typed_header_p1 = UGHeader.OPACT_CONTINUE_TOP_UP;
     break;
 case 3004:
-    __typed_header_p1 = UGHeader.Cs_ReqTerritoryNode;
+    __typed_header_p1 = UGHeader.OPACT_SLOT_MACHINE;
     break;
 case 3005:
-    __typed_header_p1 = UGHeader.Cs_ReqTerrInsReward;
+    __typed_header_p1 = UGHeader.OPACT_DRAW_TOP_UP_RANK;
     break;
 case 3006:
-    __typed_header_p1 = UGHeader.Cs_ReqTerrNodeReward;
+    __typed_header_p1 = UGHeader.OPACT_DRAW_REWARD;
     break;
 case 3007:
-    __typed_header_p1 = UGHeader.Cs_ReqTerAccAssessStatus;
+    __typed_header_p1 = UGHeader.OPACT_OPEN;
     break;
 case 3301:
-    __typed_header_p1 = UGHeader.Cs_ReqMoneyWeekCardInfo;
+    __typed_header_p1 = UGHeader.CASUAL_CIRCLE_START;
     break;
 case 3302:
-    __typed_header_p1 = UGHeader.Cs_ReqMoneyWeekCardReward;
+    __typed_header_p1 = UGHeader.CASUAL_CIRCLE_FINISH;
     break;
 case 3303:
-    __typed_header_p1 = UGHeader.Cs_ReqOpenMonthCard;
+    __typed_header_p1 = UGHeader.CASUAL_INFO;
     break;
 case 3304:
-    __typed_header_p1 = UGHeader.Cs_ReqMoneyMonthCardReward;
+    __typed_header_p1 = UGHeader.CASUAL_JUMP_START;
     break;
 case 3305:
-    __typed_header_p1 = UGHeader.Cs_ReqMoneyCardInfo;
+    __typed_header_p1 = UGHeader.CASUAL_JUMP_FINISH;
     break;
 case 3351:
-    __typed_header_p1 = UGHeader.Cs_ReqTimeStrength;
+    __typed_header_p1 = UGHeader.PLAYER_MINE_INFO;
     break;
 case 3352:
-    __typed_header_p1 = UGHeader.Cs_ReqTimeBuyTower;
+    __typed_header_p1 = UGHeader.MINE_INFO;
     break;
 case 3353:
-    __typed_header_p1 = UGHeader.Cs_ReqTimeDraw;
+    __typed_header_p1 = UGHeader.MINE_DETAIL_INFO;
     break;
 case 3354:
-    __typed_header_p1 = UGHeader.Cs_ReqTimeAccelerate;
+    __typed_header_p1 = UGHeader.MINE_BATTLE;
     break;
 case 3355:
-    __typed_header_p1 = UGHeader.Cs_ReqTimeCrbData;
+    __typed_header_p1 = UGHeader.MINE_SET_DEFEND;
     break;
 case 3356:
-    __typed_header_p1 = UGHeader.Cs_ReqTimeCrbReward;
+    __typed_header_p1 = UGHeader.MINE_GIVE_UP;
     break;
 case 3357:
-    __typed_header_p1 = UGHeader.Cs_Icpject;
+    __typed_header_p1 = UGHeader.PLAYER_MINE_LOG;
     break;
 case 5001:
-    __typed_header_p1 = UGHeader.Cs_ReqRecycleItem;
+    __typed_header_p1 = UGHeader.STC_REPEAT_LOGIN;
     break;
 case 5002:
-    __typed_header_p1 = UGHeader.Cs_ReqGetGuildRecycleReward;
+    __typed_header_p1 = UGHeader.STC_PLAYER_RESOURCE;
     break;
 case 5003:
-    __typed_header_p1 = UGHeader.Cs_ReqRecycleBlackFriday;
+    __typed_header_p1 = UGHeader.STC_PLAYER_PROPERTY;
     break;
 case 5004:
-    __typed_header_p1 = UGHeader.Cs_ReqMobileBind;
+    __typed_header_p1 = UGHeader.STC_PLAYER_TARGET;
     break;
 case 5005:
-    __typed_header_p1 = UGHeader.Cs_ReqMobileVerify;
+    __typed_header_p1 = UGHeader.STC_PLAYER_ITEM;
     break;
 case 5006:
-    __typed_header_p1 = UGHeader.Cs_ReqMobileAward;
+    __typed_header_p1 = UGHeader.STC_PLAYER_DEBRIS;
     break;
 case 5007:
-    __typed_header_p1 = UGHeader.Cs_ReqMobileState;
+    __typed_header_p1 = UGHeader.STC_PLAYER_HERO;
     break;
 case 5008:
-    __typed_header_p1 = UGHeader.Cs_ReqHeadTailList;
+    __typed_header_p1 = UGHeader.STC_PLAYER_DUNGEON;
     break;
 case 5009:
-    __typed_header_p1 = UGHeader.Cs_ReqHeadTailSetting;
+    __typed_header_p1 = UGHeader.STC_PLAYER_SIGN;
     break;
 case 5010:
-    __typed_header_p1 = UGHeader.Cs_ReqPaceShowLeft;
+    __typed_header_p1 = UGHeader.STC_PLAYER_TASK_LIST;
     break;
 case 5011:
-    __typed_header_p1 = UGHeader.Cs_ReqPaceBuyTimes;
+    __typed_header_p1 = UGHeader.STC_PLAYER_TASK_ACCEPT;
     break;
 case 5012:
-    __typed_header_p1 = UGHeader.Cs_ReqPaceDraw;
+    __typed_header_p1 = UGHeader.STC_PLAYER_TASK_FINISH;
     break;
 case 5013:
-    __typed_header_p1 = UGHeader.Cs_ReqPaceQueryReward;
+    __typed_header_p1 = UGHeader.STC_PLAYER_TASK_PROC;
     break;
 case 5014:
-    __typed_header_p1 = UGHeader.Cs_ReqPaceGetAllReward;
+    __typed_header_p1 = UGHeader.STC_PLAYER_HERO_GET;
     break;
 case 5015:
-    __typed_header_p1 = UGHeader.Cs_ReqPaceRefreshTimes;
+    __typed_header_p1 = UGHeader.STC_PLAYER_ITEM_GET;
     break;
 case 5016:
-    __typed_header_p1 = UGHeader.Cs_ReqPaceRefreshBuy;
+    __typed_header_p1 = UGHeader.STC_PLAYER_HERO_EXP;
     break;
 case 5017:
-    __typed_header_p1 = UGHeader.Cs_ReqMonsterHunting;
+    __typed_header_p1 = UGHeader.STC_PLAYER_ACTION;
     break;
 case 5018:
-    __typed_header_p1 = UGHeader.Cs_ReqMonsterHuntingBuy;
+    __typed_header_p1 = UGHeader.STC_PLAYER_NEW_LETT;
     break;
 case 5019:
-    __typed_header_p1 = UGHeader.Cs_ReqMonsterHuntingRob;
+    __typed_header_p1 = UGHeader.STC_PLAYER_JJC_DEFEND;
     break;
 case 5020:
-    __typed_header_p1 = UGHeader.Cs_ReqInvitationList;
+    __typed_header_p1 = UGHeader.STC_PLAYER_GUIDE_FINISH;
     break;
 case 5021:
-    __typed_header_p1 = UGHeader.Cs_ReqInvitationCode;
+    __typed_header_p1 = UGHeader.STC_PLAYER_SHOP_CONFIG;
     break;
 case 5022:
-    __typed_header_p1 = UGHeader.Cs_ReqInvitationAccept;
+    __typed_header_p1 = UGHeader.STC_PLAYER_SHOP_SHOWING;
     break;
 case 5024:
-    __typed_header_p1 = UGHeader.Cs_ReqDayFiveReward;
+    __typed_header_p1 = UGHeader.STC_PLAYER_IMPREST;
     break;
 case 5025:
-    __typed_header_p1 = UGHeader.Cs_ReqDayFiveInfo;
+    __typed_header_p1 = UGHeader.STC_PLAYER_LOGINVO;
     break;
 case 5026:
-    __typed_header_p1 = UGHeader.Cs_ReqOneToTenReward;
+    __typed_header_p1 = UGHeader.STC_PLAYER_SCENARIOVO;
     break;
 case 5027:
-    __typed_header_p1 = UGHeader.Cs_ReqOneToTenInfo;
+    __typed_header_p1 = UGHeader.STC_PLAYER_TASK_DAILY_PROC;
     break;
 case 5028:
-    __typed_header_p1 = UGHeader.Cs_ReqHundredFlowerInfo;
+    __typed_header_p1 = UGHeader.STC_PLAYER_SALARY;
     break;
 case 5029:
-    __typed_header_p1 = UGHeader.Cs_ReqInningReward;
+    __typed_header_p1 = UGHeader.STC_PLAYER_CHAT;
     break;
 case 5030:
-    __typed_header_p1 = UGHeader.Cs_ReqGiftExchange;
+    __typed_header_p1 = UGHeader.STC_PLAYER_FRIEND_REMOVE;
     break;
 case 5031:
-    __typed_header_p1 = UGHeader.Cs_ReqGiftExchangeInfo;
+    __typed_header_p1 = UGHeader.STC_PLAYER_RUNE_GET;
     break;
 case 5032:
-    __typed_header_p1 = UGHeader.Cs_ReqSellItem;
+    __typed_header_p1 = UGHeader.STC_PLAYER_RUNE_EXP;
     break;
 case 5033:
-    __typed_header_p1 = UGHeader.Cs_ReqArenaShow;
+    __typed_header_p1 = UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
     break;
 case 5034:
-    __typed_header_p1 = UGHeader.Cs_GetWelfare;
+    __typed_header_p1 = UGHeader.STC_PLAYER_RUNE;
     break;
 case 5035:
-    __typed_header_p1 = UGHeader.Cs_GetWelfareReward;
+    __typed_header_p1 = UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
     break;
 case 5036:
-    __typed_header_p1 = UGHeader.Cs_BuyMonthFund;
+    __typed_header_p1 = UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
     break;
 case 5037:
-    __typed_header_p1 = UGHeader.Cs_GetMonthFundReward;
+    __typed_header_p1 = UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
     break;
 case 5038:
-    __typed_header_p1 = UGHeader.Cs_GetMonthFundRankReward;
+    __typed_header_p1 = UGHeader.STC_PLAYER_DUNGEON_REWARD;
     break;
 case 5039:
-    __typed_header_p1 = UGHeader.Cs_GetMonthFundRankInfo;
+    __typed_header_p1 = UGHeader.STC_PLAYER_TASK_LIMITED;
     break;
 case 5040:
-    __typed_header_p1 = UGHeader.Cs_CraftAeonSite;
+    __typed_header_p1 = UGHeader.STC_PLAYER_ENTER_UNION;
     break;
 case 5041:
-    __typed_header_p1 = UGHeader.Cs_StarterStep;
+    __typed_header_p1 = UGHeader.STC_PLAYER_GET_SUMMON;
     break;
 case 5042:
-    __typed_header_p1 = UGHeader.Cs_OpenRetail;
+    __typed_header_p1 = UGHeader.STC_PLAYER_GET_HERO;
     break;
 case 5043:
-    __typed_header_p1 = UGHeader.Cs_MoniterReport;
+    __typed_header_p1 = UGHeader.STC_PLAYER_TASK_HERO;
     break;
 case 5044:
-    __typed_header_p1 = UGHeader.Cs_CharmConcert;
+    __typed_header_p1 = UGHeader.STC_PLAYER_TASK_HERO_FINISH;
     break;
 case 5045:
-    __typed_header_p1 = UGHeader.Cs_EquipMysticlSearch;
+    __typed_header_p1 = UGHeader.STC_PLAYER_SUMMON_LIST;
     break;
 case 5046:
-    __typed_header_p1 = UGHeader.Cs_RecallSystem;
+    __typed_header_p1 = UGHeader.STC_PLAYER_ACTIVITY;
     break;
 case 5047:
-    __typed_header_p1 = UGHeader.Cs_ReqArenaRedPoint;
+    __typed_header_p1 = UGHeader.STC_UNION_NEW_LOG;
     break;
 case 5048:
-    __typed_header_p1 = UGHeader.Cs_TaskSkinDrawInfo;
+    __typed_header_p1 = UGHeader.STC_PVP_MATCH;
     break;
 case 5049:
-    __typed_header_p1 = UGHeader.Cs_PickTaskSkinAudio;
+    __typed_header_p1 = UGHeader.STC_PVP_REMOVE;
     break;
 case 5050:
-    __typed_header_p1 = UGHeader.Cs_ReqEvaluateStatus;
+    __typed_header_p1 = UGHeader.STC_PVP_SETTEAM;
     break;
 case 5051:
-    __typed_header_p1 = UGHeader.Cs_AddEvaluateStep;
+    __typed_header_p1 = UGHeader.STC_PVP_SET_START;
     break;
 case 5052:
-    __typed_header_p1 = UGHeader.Cs_ReqRecallRobMonster;
+    __typed_header_p1 = UGHeader.STC_PVP_OVER;
     break;
 case 5053:
-    __typed_header_p1 = UGHeader.Cs_ReqBuyEvaluateNum;
+    __typed_header_p1 = UGHeader.STC_PVP_TIMEOUT;
     break;
 case 5054:
-    __typed_header_p1 = UGHeader.Cs_ReqExclusiveInvited;
+    __typed_header_p1 = UGHeader.STC_PLAYER_HONOR;
     break;
 case 5055:
-    __typed_header_p1 = UGHeader.Cs_ReqInnerAppDownLink;
+    __typed_header_p1 = UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
     break;
 case 5056:
-    __typed_header_p1 = UGHeader.Cs_FastReview20;
+    __typed_header_p1 = UGHeader.STC_GAME_OPACT_INFO;
     break;
 case 5057:
-    __typed_header_p1 = UGHeader.Cs_FastReview40;
+    __typed_header_p1 = UGHeader.STC_PLAYER_KICK_UNION;
     break;
 case 5058:
-    __typed_header_p1 = UGHeader.Cs_ReqTrinketSettings;
+    __typed_header_p1 = UGHeader.STC_PLAYER_TASK_DAY7;
     break;
 case 5059:
-    __typed_header_p1 = UGHeader.Cs_ReqTrinketConfig;
+    __typed_header_p1 = UGHeader.STC_PLAYER_MINE_MISS;
     break;
 case 5060:
-    __typed_header_p1 = UGHeader.Cs_ReqTrinketFastInfo;
+    __typed_header_p1 = UGHeader.STC_PLAYER_ACHIEVE;
     break;
 case 5100:
-    __typed_header_p1 = UGHeader.Cs_ReqAllHappyCard;
+    __typed_header_p1 = UGHeader.STC_BATTLE_ACTION;
     break;
 case 5101:
-    __typed_header_p1 = UGHeader.Cs_ReqHappyCardReward;
+    __typed_header_p1 = UGHeader.STC_BATTLE_START;
     break;
 case 5102:
-    __typed_header_p1 = UGHeader.Cs_ReqHappyCardList;
+    __typed_header_p1 = UGHeader.STC_BATTLE_END;
     break;
 case 5103:
-    __typed_header_p1 = UGHeader.Cs_ReqHappyCardInfo;
+    __typed_header_p1 = UGHeader.STC_JJC_BATTLE_RESULT;
     break;
 case 5104:
-    __typed_header_p1 = UGHeader.Cs_ReqHappyCardTurnOnOff;
+    __typed_header_p1 = UGHeader.STC_GAME_BROADCAST;
     break;
 case 5105:
-    __typed_header_p1 = UGHeader.Cs_ReqHappyCardFlush;
+    __typed_header_p1 = UGHeader.STC_SYSTEM_BROADCAST;
     break;
 case 5106:
-    __typed_header_p1 = UGHeader.Cs_ReqHappyCardExchange;
+    __typed_header_p1 = UGHeader.STC_PLAYER_IMPREST_NO;
     break;
 case 5107:
-    __typed_header_p1 = UGHeader.Cs_ReqHappyCardExchangeLog;
+    __typed_header_p1 = UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
     break;
 case 5108:
-    __typed_header_p1 = UGHeader.Cs_ReqHappyCardActEnd;
+    __typed_header_p1 = UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
     break;
 case 5109:
-    __typed_header_p1 = UGHeader.Cs_ReqHappyCardRefreshInfo;
+    __typed_header_p1 = UGHeader.STC_OPACT_INFO;
     break;
 case 7001:
-    __typed_header_p1 = UGHeader.Cs_ReqTwoPveStart;
+    __typed_header_p1 = UGHeader.GM_TASK_ACCEPT;
     break;
 case 7002:
-    __typed_header_p1 = UGHeader.Cs_ReqTwoPveConfig;
+    __typed_header_p1 = UGHeader.GM_TASK_FINISH;
     break;
 case 7003:
-    __typed_header_p1 = UGHeader.Cs_ReqTwoPveReward;
+    __typed_header_p1 = UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
     break;
 case 9001:
-    __typed_header_p1 = UGHeader.Cs_ReqTopicData;
+    __typed_header_p1 = UGHeader.STC_SERVER_STOP;
     break;
 }
 

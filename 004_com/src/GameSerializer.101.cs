@@ -1,9 +1,6 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
-    using com.tortemex.framework.protocol;
     using com.tortemex.game.protocol.game;
-    using com.tortemex.game.protocol.gm;
-    using com.tortemex.cross.protocol;
 
 public sealed partial class GameSerializer : TypeModel
 {

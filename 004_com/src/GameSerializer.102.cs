@@ -7,7 +7,7 @@ using com.tortemex.game.protocol.game;
 /// Serializer for the game protocol, built on protobuf-net's TypeModel. Each Read method decodes
 /// one message type field by field from a ProtoReader.
 /// </summary>
-public sealed class GameSerializer : TypeModel
+public sealed partial class GameSerializer : TypeModel
 {
     /// <summary>
     /// Reads one TestLoginInfoRequest from the reader and returns it. If the caller passes an
@@ -56,7 +56,7 @@ public sealed class GameSerializer : TypeModel
           // The header travels as a plain 32-bit integer. The switch below decides which UGHeader
           // member each wire number means, rather than casting the integer to the enum. Each case
           // must stay in step with the writer. For example, a wire value of 9001 becomes
-          // UGHeader.TestLoginInfoReq, and 301 becomes UGHeader.TestLogin.
+          // UGHeader.STC_SERVER_STOP, and 301 becomes UGHeader.CLIENT_ERROR_INFO.
           int num = source.ReadInt32();
           // Case order has no effect on behaviour; the groups are not sorted, for example 3351
           // comes before 3301 and 1101 comes after 5109. Each wire number may appear in only one
@@ -65,804 +65,804 @@ public sealed class GameSerializer : TypeModel
           switch (num)
           {
             case 9001:
-              fieldNumber = UGHeader.TestLoginInfoReq;
+              fieldNumber = UGHeader.STC_SERVER_STOP;
               break;
             // The login-related codes in the 100 to 300 range and 9001 map to session and login
             // headers. Keep these in step with the sending side when adding new login messages.
             case 301:
-              fieldNumber = UGHeader.TestLogin;
+              fieldNumber = UGHeader.CLIENT_ERROR_INFO;
               break;
             case 302:
-              fieldNumber = UGHeader.TestLoginResult;
+              fieldNumber = UGHeader.CLIENT_FPS;
               break;
             case 303:
-              fieldNumber = UGHeader.TestLoginNotify;
+              fieldNumber = UGHeader.CLIENT_LOADING;
               break;
             case 201:
-              fieldNumber = UGHeader.Heartbeat;
+              fieldNumber = UGHeader.BATTLE_END;
               break;
             case 101:
-              fieldNumber = UGHeader.ClientDebugLogin;
+              fieldNumber = UGHeader.LOGINOUT_LOGIN;
               break;
             case 102:
-              fieldNumber = UGHeader.ReLogin;
+              fieldNumber = UGHeader.LOGINOUT_LOGOUT;
               break;
             case 104:
-              fieldNumber = UGHeader.Logout;
+              fieldNumber = UGHeader.LOGINOUT_ENTER_GAME;
               break;
             case 106:
-              fieldNumber = UGHeader.EnterScene;
+              fieldNumber = UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
               break;
             case 111:
-              fieldNumber = UGHeader.LeaveScene;
+              fieldNumber = UGHeader.LOGINOUT_LOGIN_INFO_TEST;
               break;
             case 103:
-              fieldNumber = UGHeader.LoginLogout;
+              fieldNumber = UGHeader.LOGINOUT_CREATE_ROLE;
               break;
             case 105:
-              fieldNumber = UGHeader.LogoutNotify;
+              fieldNumber = UGHeader.LOGINOUT_ACTIVE_SIGN;
               break;
             case 107:
-              fieldNumber = UGHeader.NewLogin;
+              fieldNumber = UGHeader.LOGINOUT_GET_SERVERTIME;
               break;
             case 110:
-              fieldNumber = UGHeader.PlayerStatus;
+              fieldNumber = UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
               break;
             case 108:
-              fieldNumber = UGHeader.KickNotify;
+              fieldNumber = UGHeader.LOGINOUT_LOGIN_REWARD;
               break;
             case 109:
-              fieldNumber = UGHeader.SignInEachOther;
+              fieldNumber = UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
               break;
             case 202:
-              fieldNumber = UGHeader.SessionId;
+              fieldNumber = UGHeader.BATTLE_BEGIN;
               break;
             case 5100:
-              fieldNumber = UGHeader.DebugTest;
+              fieldNumber = UGHeader.STC_BATTLE_ACTION;
               break;
             case 1001:
-              fieldNumber = UGHeader.SZItemList;
+              fieldNumber = UGHeader.DUNGEON_BATTLESTART;
               break;
             case 1002:
-              fieldNumber = UGHeader.SZItemInfo;
+              fieldNumber = UGHeader.DUNGEON_BATTLEFINISH;
               break;
             case 1003:
-              fieldNumber = UGHeader.SZModifyItemNum;
+              fieldNumber = UGHeader.DUNGEON_MOBUP;
               break;
             case 1004:
-              fieldNumber = UGHeader.SZGetItem;
+              fieldNumber = UGHeader.DUNGEON_RESET;
               break;
             case 1005:
-              fieldNumber = UGHeader.SZSellItem;
+              fieldNumber = UGHeader.DUNGEON_REWARD;
               break;
             case 1501:
-              fieldNumber = UGHeader.BMChatMsg;
+              fieldNumber = UGHeader.JJC_OPEN;
               break;
             case 1502:
-              fieldNumber = UGHeader.BMBroadcast;
+              fieldNumber = UGHeader.JJC_REFRESH;
               break;
             case 1503:
-              fieldNumber = UGHeader.BMAdminCmd;
+              fieldNumber = UGHeader.JJC_BATTLE;
               break;
             case 1504:
-              fieldNumber = UGHeader.BMGMList;
+              fieldNumber = UGHeader.JJC_BUY_COUNT;
               break;
             case 1505:
-              fieldNumber = UGHeader.BMAddToBlackList;
+              fieldNumber = UGHeader.JJC_CLEAR_CD;
               break;
             case 1506:
-              fieldNumber = UGHeader.BMDelFromBlackList;
+              fieldNumber = UGHeader.JJC_SET_DEFEND;
               break;
             case 1507:
-              fieldNumber = UGHeader.BMBlackList;
+              fieldNumber = UGHeader.JJC_LOG_LIST;
               break;
             case 1301:
-              fieldNumber = UGHeader.DBProxyReq;
+              fieldNumber = UGHeader.SHOP_DETAIL;
               break;
             case 1302:
-              fieldNumber = UGHeader.DBProxyRsp;
+              fieldNumber = UGHeader.SHOP_BUY;
               break;
             case 1303:
-              fieldNumber = UGHeader.DBProxyNotice;
+              fieldNumber = UGHeader.SHOP_REFRESH;
               break;
             case 1201:
-              fieldNumber = UGHeader.DiceHeartbeat;
+              fieldNumber = UGHeader.HERO_SET_EQUIP;
               break;
             case 1202:
-              fieldNumber = UGHeader.DiceResult;
+              fieldNumber = UGHeader.HERO_UPGRADE_SKILL;
               break;
             case 1203:
-              fieldNumber = UGHeader.DiceHistroy;
+              fieldNumber = UGHeader.HERO_UPGRADE_QUA;
               break;
             case 1204:
-              fieldNumber = UGHeader.TreasureInfo;
+              fieldNumber = UGHeader.HERO_UPGRADE_STAR;
               break;
             case 1206:
-              fieldNumber = UGHeader.NotifyStatus;
+              fieldNumber = UGHeader.HERO_UPGRADE_LEVEL;
               break;
             case 1207:
-              fieldNumber = UGHeader.MarqueeStatus;
+              fieldNumber = UGHeader.HERO_CREATE;
               break;
             case 1208:
-              fieldNumber = UGHeader.RulaCircle;
+              fieldNumber = UGHeader.HERO_SET_RUNE;
               break;
             case 1209:
-              fieldNumber = UGHeader.GGVersion;
+              fieldNumber = UGHeader.HERO_OFF_RUNE;
               break;
             case 1210:
-              fieldNumber = UGHeader.RulaRecord;
+              fieldNumber = UGHeader.HERO_UPGRADE_RUNE;
               break;
             case 1211:
-              fieldNumber = UGHeader.BroadcastInfo;
+              fieldNumber = UGHeader.HERO_UPGRADE_TALENT;
               break;
             case 1212:
-              fieldNumber = UGHeader.RoleInfo;
+              fieldNumber = UGHeader.HERO_CHANGE_SHOW;
               break;
             case 1701:
-              fieldNumber = UGHeader.GMHeartbeat;
+              fieldNumber = UGHeader.YUANZHENG_OPEN;
               break;
             case 1702:
-              fieldNumber = UGHeader.GMUserList;
+              fieldNumber = UGHeader.YUANZHENG_RESET;
               break;
             case 1703:
-              fieldNumber = UGHeader.GMScearch;
+              fieldNumber = UGHeader.YUANZHENG_REWARD;
               break;
             case 1704:
-              fieldNumber = UGHeader.GMOp;
+              fieldNumber = UGHeader.YUANZHENG_BATTLESTART;
               break;
             case 1705:
-              fieldNumber = UGHeader.GMOpResult;
+              fieldNumber = UGHeader.YUANZHENG_BATTLEFINISH;
               break;
             case 1801:
-              fieldNumber = UGHeader.WeiChatLogin;
+              fieldNumber = UGHeader.DRAW_BASE;
               break;
             case 1802:
-              fieldNumber = UGHeader.WeiChat;
+              fieldNumber = UGHeader.DRAW_BUY;
               break;
             case 1601:
-              fieldNumber = UGHeader.AdResetReq;
+              fieldNumber = UGHeader.TASK_ACCEPT;
               break;
             case 1602:
-              fieldNumber = UGHeader.AdWatchedReq;
+              fieldNumber = UGHeader.TASK_GIVE_UP;
               break;
             case 1603:
-              fieldNumber = UGHeader.AdResetRes;
+              fieldNumber = UGHeader.TASK_FINISH;
               break;
             case 1604:
-              fieldNumber = UGHeader.AdWatchedRes;
+              fieldNumber = UGHeader.TASK_DAILY_OPEN;
               break;
             case 1605:
-              fieldNumber = UGHeader.FameHallHeartbeat;
+              fieldNumber = UGHeader.TASK_DAILY_REWARD;
               break;
             case 1606:
-              fieldNumber = UGHeader.FameHallOP;
+              fieldNumber = UGHeader.TASK_DAILY_SCORE;
               break;
             case 1607:
-              fieldNumber = UGHeader.FameHallList;
+              fieldNumber = UGHeader.TASK_LIMIT_INFO;
               break;
             case 1608:
-              fieldNumber = UGHeader.FameHallOpResult;
+              fieldNumber = UGHeader.TASK_LIMIT_REWARD;
               break;
             case 1609:
-              fieldNumber = UGHeader.FameHallUpdate;
+              fieldNumber = UGHeader.TASK_LIMIT_CHECK;
               break;
             case 1610:
-              fieldNumber = UGHeader.FameHallJack;
+              fieldNumber = UGHeader.TASK_HERO_ACCEPT;
               break;
             case 1611:
-              fieldNumber = UGHeader.FameJackHistroyReq;
+              fieldNumber = UGHeader.TASK_HERO_GIVE_UP;
               break;
             case 1612:
-              fieldNumber = UGHeader.FameJackHistroyRsp;
+              fieldNumber = UGHeader.TASK_HERO_FINISH;
               break;
             case 1613:
-              fieldNumber = UGHeader.FameHallScrollMarquee;
+              fieldNumber = UGHeader.TASK_DRAW_DAY7;
               break;
             case 1614:
-              fieldNumber = UGHeader.ExamRewardReq;
+              fieldNumber = UGHeader.ACHIEVE_FINISH;
               break;
             case 1901:
-              fieldNumber = UGHeader.FBCoreScorpionInfoRsp;
+              fieldNumber = UGHeader.RES_BUY;
               break;
             case 1951:
-              fieldNumber = UGHeader.FBLittleGameGetInfo;
+              fieldNumber = UGHeader.TOP_JJC_REAL;
               break;
             case 1952:
-              fieldNumber = UGHeader.FBLittleGameInfoPush;
+              fieldNumber = UGHeader.TOP_JJC_DELAY;
               break;
             case 1953:
-              fieldNumber = UGHeader.FBLittleGameSelect;
+              fieldNumber = UGHeader.TOP_COMBAT;
               break;
             case 1954:
-              fieldNumber = UGHeader.FBLittleGameRePrize;
+              fieldNumber = UGHeader.TOP_PVP;
               break;
             case 1955:
-              fieldNumber = UGHeader.FBLittleGameHistory;
+              fieldNumber = UGHeader.TOP_UP_RANK_INFO;
               break;
             case 1956:
-              fieldNumber = UGHeader.FBLittleGameHistoryRecord;
+              fieldNumber = UGHeader.UNION_COMBAT_RANK_INFO;
               break;
             case 2001:
-              fieldNumber = UGHeader.MahjongInfo;
+              fieldNumber = UGHeader.LOTTERY_INFO;
               break;
             case 2002:
-              fieldNumber = UGHeader.MahjongBuHua;
+              fieldNumber = UGHeader.LOTTERY_GOLD_FREE;
               break;
             case 2003:
-              fieldNumber = UGHeader.MahjongDianQue;
+              fieldNumber = UGHeader.LOTTERY_GOLD;
               break;
             case 2004:
-              fieldNumber = UGHeader.MahjongGang;
+              fieldNumber = UGHeader.LOTTERY_GOLD10;
               break;
             case 2005:
-              fieldNumber = UGHeader.MahjongGuo;
+              fieldNumber = UGHeader.LOTTERY_DIAMOND_FREE;
               break;
             case 2006:
-              fieldNumber = UGHeader.MahjongHu;
+              fieldNumber = UGHeader.LOTTERY_DIAMOND;
               break;
             case 2007:
-              fieldNumber = UGHeader.MahjongList;
+              fieldNumber = UGHeader.LOTTERY_DIAMOND10;
               break;
             case 2008:
-              fieldNumber = UGHeader.MahjongTimerCutDown;
+              fieldNumber = UGHeader.LOTTERY_TREASURE_CHEST;
               break;
             case 2009:
-              fieldNumber = UGHeader.MahjongOutCard;
+              fieldNumber = UGHeader.LOTTERY_TREASURE_RUNE;
               break;
             case 2010:
-              fieldNumber = UGHeader.MahjongPeng;
+              fieldNumber = UGHeader.LOTTERY_SUM_TREASURE;
               break;
             case 2051:
-              fieldNumber = UGHeader.FishInfo;
+              fieldNumber = UGHeader.GUIDE_FINISH;
               break;
             case 2052:
-              fieldNumber = UGHeader.FishGameOver;
+              fieldNumber = UGHeader.SCENARIO_FINISH;
               break;
             case 2061:
-              fieldNumber = UGHeader.WaiBaoInfo;
+              fieldNumber = UGHeader.VIP_GET_GIFT;
               break;
             case 2062:
-              fieldNumber = UGHeader.WaiBaoAdd;
+              fieldNumber = UGHeader.VIP_GET_FIRST;
               break;
             case 2063:
-              fieldNumber = UGHeader.WaiBaoFinish;
+              fieldNumber = UGHeader.GET_IMPREST_NO;
               break;
             case 2101:
-              fieldNumber = UGHeader.BullfightInfo;
+              fieldNumber = UGHeader.SALARY_INFO;
               break;
             case 2102:
-              fieldNumber = UGHeader.BullfightAddMoney;
+              fieldNumber = UGHeader.SALARY_OBTAIN;
               break;
             case 2151:
-              fieldNumber = UGHeader.CarInfo;
+              fieldNumber = UGHeader.POWER_ADD;
               break;
             case 2152:
-              fieldNumber = UGHeader.CarTimeOut;
+              fieldNumber = UGHeader.AC_LEVEL;
               break;
             case 2154:
-              fieldNumber = UGHeader.CarResult;
+              fieldNumber = UGHeader.INACT_GROWTH_FUND_GAIN;
               break;
             case 2155:
-              fieldNumber = UGHeader.CarBeginBet;
+              fieldNumber = UGHeader.INACT_GROWTH_FUND_BUY;
               break;
             case 2201:
-              fieldNumber = UGHeader.DouZhuInfo;
+              fieldNumber = UGHeader.CHAT_OPEN;
               break;
             case 2202:
-              fieldNumber = UGHeader.DouZhuJoin;
+              fieldNumber = UGHeader.CHAT_CLOSE;
               break;
             case 2203:
-              fieldNumber = UGHeader.DouZhuJoinResult;
+              fieldNumber = UGHeader.CHAT_PUBLIC;
               break;
             case 2204:
-              fieldNumber = UGHeader.DouZhuAddMoney;
+              fieldNumber = UGHeader.CHAT_PRIVATE;
               break;
             case 2205:
-              fieldNumber = UGHeader.DouZhuPlayerStatus;
+              fieldNumber = UGHeader.CHAT_OTHER_INFO;
               break;
             case 2206:
-              fieldNumber = UGHeader.DouZhuPrize;
+              fieldNumber = UGHeader.CHAT_UNION;
               break;
             case 2301:
-              fieldNumber = UGHeader.DanShouInfo;
+              fieldNumber = UGHeader.FRIEND_LIST_INFO;
               break;
             case 2302:
-              fieldNumber = UGHeader.DanShouOutCard;
+              fieldNumber = UGHeader.FRIEND_OPERATION;
               break;
             case 2303:
-              fieldNumber = UGHeader.DanShouCompare;
+              fieldNumber = UGHeader.FRIEND_SEARCH;
               break;
             case 2304:
-              fieldNumber = UGHeader.DanShouAdd;
+              fieldNumber = UGHeader.FRIEND_RECOMMEND;
               break;
             case 2305:
-              fieldNumber = UGHeader.DanShouInfoPush;
+              fieldNumber = UGHeader.FRIEND_MANA_SEND;
               break;
             case 2306:
-              fieldNumber = UGHeader.DanShouInviteJoin;
+              fieldNumber = UGHeader.FRIEND_MANA_DRAW;
               break;
             case 2307:
-              fieldNumber = UGHeader.DanShouLogout;
+              fieldNumber = UGHeader.FRIEND_JJC_INFO;
               break;
             case 2308:
-              fieldNumber = UGHeader.DanShouFold;
+              fieldNumber = UGHeader.FRIEND_BATTLE;
               break;
             case 2351:
-              fieldNumber = UGHeader.DanShouPrize;
+              fieldNumber = UGHeader.REDEEM_CODE_USE;
               break;
             case 2401:
-              fieldNumber = UGHeader.SSSInfo;
+              fieldNumber = UGHeader.RUNE_BOSS_OPEN;
               break;
             case 2402:
-              fieldNumber = UGHeader.SSSPrepare;
+              fieldNumber = UGHeader.RUNE_BOSS_INFO;
               break;
             case 2403:
-              fieldNumber = UGHeader.SSSResult;
+              fieldNumber = UGHeader.RUNE_BOSS_BATTLE;
               break;
             case 2404:
-              fieldNumber = UGHeader.SSSChangeInviteJoinStatus;
+              fieldNumber = UGHeader.RUNE_BOSS_REFRESH;
               break;
             case 2405:
-              fieldNumber = UGHeader.SSSChangeTopCards;
+              fieldNumber = UGHeader.RUNE_BOSS_GET_REWARD;
               break;
             case 2406:
-              fieldNumber = UGHeader.SSSChangeMidCards;
+              fieldNumber = UGHeader.RUNE_BOSS_CLEAR_CD;
               break;
             case 2407:
-              fieldNumber = UGHeader.SSSChangeBottomCards;
+              fieldNumber = UGHeader.RUNE_BOSS_BUY_TOKEN;
               break;
             case 2501:
-              fieldNumber = UGHeader.JinhuaCreate;
+              fieldNumber = UGHeader.UNION_CREATE;
               break;
             case 2502:
-              fieldNumber = UGHeader.JinhuaJoin;
+              fieldNumber = UGHeader.UNION_APPLY;
               break;
             case 2503:
-              fieldNumber = UGHeader.JinhuaLeave;
+              fieldNumber = UGHeader.UNION_APPLY_LIST;
               break;
             case 2504:
-              fieldNumber = UGHeader.JinhuaOperationNotify;
+              fieldNumber = UGHeader.UNION_APPLY_HANDLE;
               break;
             case 2505:
-              fieldNumber = UGHeader.JinhuaCompareReq;
+              fieldNumber = UGHeader.UNION_QUIT;
               break;
             case 2506:
-              fieldNumber = UGHeader.JinhuaAddNotify;
+              fieldNumber = UGHeader.UNION_APPLY_CANCEL;
               break;
             case 2507:
-              fieldNumber = UGHeader.JinhuaCompareResult;
+              fieldNumber = UGHeader.UNION_KICK;
               break;
             case 2508:
-              fieldNumber = UGHeader.JinhuaOperateTimeOut;
+              fieldNumber = UGHeader.UNION_APPOINT;
               break;
             case 2509:
-              fieldNumber = UGHeader.JinhuaFold;
+              fieldNumber = UGHeader.UNION_SET_NOTICE;
               break;
             case 2510:
-              fieldNumber = UGHeader.JinhuaAutoFollow;
+              fieldNumber = UGHeader.UNION_SET_SUMMARY;
               break;
             case 2511:
-              fieldNumber = UGHeader.JinhuaCardInfoNotify;
+              fieldNumber = UGHeader.UNION_SET_APPLY_LIMIT;
               break;
             case 2512:
-              fieldNumber = UGHeader.JinhuaGameOverNotify;
+              fieldNumber = UGHeader.UNION_DONATE;
               break;
             case 2513:
-              fieldNumber = UGHeader.JinhuaPlayerStatusNotify;
+              fieldNumber = UGHeader.UNION_DUNGEON_INFO;
               break;
             case 2514:
-              fieldNumber = UGHeader.JinhuaGiveUp;
+              fieldNumber = UGHeader.UNION_DUNGEON_BATTLE_START;
               break;
             case 2515:
-              fieldNumber = UGHeader.JinhuaJiaBei;
+              fieldNumber = UGHeader.UNION_DUNGEON_BATTLE_FINISH;
               break;
             case 2516:
-              fieldNumber = UGHeader.JinhuaReady;
+              fieldNumber = UGHeader.UNION_LIST;
               break;
             case 2517:
-              fieldNumber = UGHeader.JinhuaIsWaiting;
+              fieldNumber = UGHeader.UNION_SEARCH;
               break;
             case 2518:
-              fieldNumber = UGHeader.JinhuaBettingLimitUpNotify;
+              fieldNumber = UGHeader.UNION_LOG;
               break;
             case 2519:
-              fieldNumber = UGHeader.JinhuaAddRoomNpcNotify;
+              fieldNumber = UGHeader.UNION_INFO;
               break;
             case 2520:
-              fieldNumber = UGHeader.JinhuaGameAutoOverNotify;
+              fieldNumber = UGHeader.UNION_MEMBER_LIST;
               break;
             case 2521:
-              fieldNumber = UGHeader.JinhuaPeiLv;
+              fieldNumber = UGHeader.UNION_RESET;
               break;
             case 2522:
-              fieldNumber = UGHeader.JinhuaChangeStarOreup;
+              fieldNumber = UGHeader.UNION_SHOP_UP;
               break;
             case 2523:
-              fieldNumber = UGHeader.JinhuaChange;
+              fieldNumber = UGHeader.UNION_DUNGEON_BATTLE_TICK;
               break;
             case 2524:
-              fieldNumber = UGHeader.JinhuaCloseRound;
+              fieldNumber = UGHeader.UNION_DUNGEON_CHAPTER_INFO;
               break;
             case 2525:
-              fieldNumber = UGHeader.JinhuaEnable;
+              fieldNumber = UGHeader.UNION_DRAW;
               break;
             case 2526:
-              fieldNumber = UGHeader.Jinhua;
+              fieldNumber = UGHeader.UNION_DAMAGE;
               break;
             case 2527:
-              fieldNumber = UGHeader.JinhuaClearPollNotify;
+              fieldNumber = UGHeader.UNION_READY;
               break;
             case 2528:
-              fieldNumber = UGHeader.JinhuaHort;
+              fieldNumber = UGHeader.UNION_DUNGEON_DETAIL_INFO;
               break;
             case 2701:
-              fieldNumber = UGHeader.TexasPlayerStatistics;
+              fieldNumber = UGHeader.CITY_RDM_ONLINE_PLAYER;
               break;
             case 2702:
-              fieldNumber = UGHeader.TexasUserPrize;
+              fieldNumber = UGHeader.CITY_CHANGE;
               break;
             case 2703:
-              fieldNumber = UGHeader.TexasProfit;
+              fieldNumber = UGHeader.CITY_PLAYER_DETAIL;
               break;
             case 2751:
-              fieldNumber = UGHeader.TexasInit;
+              fieldNumber = UGHeader.SUMMON_ENHANCE;
               break;
             case 2752:
-              fieldNumber = UGHeader.TexasSitDown;
+              fieldNumber = UGHeader.SUMMON_IMPROVE;
               break;
             case 2753:
-              fieldNumber = UGHeader.TexasStandUp;
+              fieldNumber = UGHeader.SUMMON_UPGRADE_STAR;
               break;
             case 2754:
-              fieldNumber = UGHeader.TexasInvite;
+              fieldNumber = UGHeader.SUMMON_CONVET_SOUL_STONE;
               break;
             case 2755:
-              fieldNumber = UGHeader.TexasCompareResult;
+              fieldNumber = UGHeader.SUMMON_UPGRADE_SKILL;
               break;
             case 2801:
-              fieldNumber = UGHeader.ErBaJiangInfo;
+              fieldNumber = UGHeader.PVP_MATCH;
               break;
             case 2802:
-              fieldNumber = UGHeader.ErBaJiangAddMoney;
+              fieldNumber = UGHeader.PVP_REMOVE_HERO;
               break;
             case 2803:
-              fieldNumber = UGHeader.ErBaJiangOpen;
+              fieldNumber = UGHeader.PVP_SET_TEAM;
               break;
             case 2804:
-              fieldNumber = UGHeader.ErBaJiangInfoR;
+              fieldNumber = UGHeader.PVP_INFO;
               break;
             case 2805:
-              fieldNumber = UGHeader.ErBaJiangJoin;
+              fieldNumber = UGHeader.PVP_CANCEL;
               break;
             case 2806:
-              fieldNumber = UGHeader.ErBaJiangFold;
+              fieldNumber = UGHeader.PVP_QUIT;
               break;
             case 2807:
-              fieldNumber = UGHeader.ErBaJiangCompare;
+              fieldNumber = UGHeader.PVP_REWARD;
               break;
             case 2808:
-              fieldNumber = UGHeader.ErBaJiangLeave;
+              fieldNumber = UGHeader.PVP_SET_SUMMON;
               break;
             case 2809:
-              fieldNumber = UGHeader.ErBaJiangPrize;
+              fieldNumber = UGHeader.PVP_LOG_LIST;
               break;
             case 2851:
-              fieldNumber = UGHeader.DouDiZhuInit;
+              fieldNumber = UGHeader.BATTLE_CASE_SKILL;
               break;
             case 2852:
-              fieldNumber = UGHeader.DouDiZhuVoteDizhu;
+              fieldNumber = UGHeader.BATTLE_CLIENT_PLAY_FINISH;
               break;
             case 2853:
-              fieldNumber = UGHeader.DouDiZhuStatistics;
+              fieldNumber = UGHeader.BATTLE_EXIT;
               break;
             case 2854:
-              fieldNumber = UGHeader.DouDiZhuGiveUp;
+              fieldNumber = UGHeader.BATTLE_START_TEST;
               break;
             case 2855:
-              fieldNumber = UGHeader.DouDiZhuDiscard;
+              fieldNumber = UGHeader.BATTLE_SUMMON_CALL;
               break;
             case 2951:
-              fieldNumber = UGHeader.MjdInitInfo;
+              fieldNumber = UGHeader.PLAYER_WORD_SET;
               break;
             case 2952:
-              fieldNumber = UGHeader.MjdSelectPlayMode;
+              fieldNumber = UGHeader.PLAYER_INFO;
               break;
             case 2953:
-              fieldNumber = UGHeader.MjdMingPai;
+              fieldNumber = UGHeader.PLAYER_CHANGE_NAME;
               break;
             case 3001:
-              fieldNumber = UGHeader.AllMessageInfo;
+              fieldNumber = UGHeader.OPACT_CUMULATIVE_TOP_UP;
               break;
             case 3002:
-              fieldNumber = UGHeader.HorseRaceStatus;
+              fieldNumber = UGHeader.OPACT_CUMULATIVE_COMSUME;
               break;
             case 3003:
-              fieldNumber = UGHeader.HorseRaceMarquee;
+              fieldNumber = UGHeader.OPACT_CONTINUE_TOP_UP;
               break;
             case 3004:
-              fieldNumber = UGHeader.HorseRaceMarqueeLength;
+              fieldNumber = UGHeader.OPACT_SLOT_MACHINE;
               break;
             case 3005:
-              fieldNumber = UGHeader.HorseRaceErrorCheck;
+              fieldNumber = UGHeader.OPACT_DRAW_TOP_UP_RANK;
               break;
             case 3006:
-              fieldNumber = UGHeader.iOSErrorCheck;
+              fieldNumber = UGHeader.OPACT_DRAW_REWARD;
               break;
             case 3007:
-              fieldNumber = UGHeader.AndroidErrorCheck;
+              fieldNumber = UGHeader.OPACT_OPEN;
               break;
             case 3351:
-              fieldNumber = UGHeader.VIPGrabPackageInit;
+              fieldNumber = UGHeader.PLAYER_MINE_INFO;
               break;
             case 3352:
-              fieldNumber = UGHeader.VIPGrabPackageSend;
+              fieldNumber = UGHeader.MINE_INFO;
               break;
             case 3353:
-              fieldNumber = UGHeader.VIPGrabPackageReceive;
+              fieldNumber = UGHeader.MINE_DETAIL_INFO;
               break;
             case 3354:
-              fieldNumber = UGHeader.VIPGrabPackagePackageStatus;
+              fieldNumber = UGHeader.MINE_BATTLE;
               break;
             case 3355:
-              fieldNumber = UGHeader.VIPGrabPackageNotify;
+              fieldNumber = UGHeader.MINE_SET_DEFEND;
               break;
             case 3356:
-              fieldNumber = UGHeader.VIPGrabPackageHistory;
+              fieldNumber = UGHeader.MINE_GIVE_UP;
               break;
             case 3357:
-              fieldNumber = UGHeader.VIPGrabPackageReceiveMyself;
+              fieldNumber = UGHeader.PLAYER_MINE_LOG;
               break;
             case 3301:
-              fieldNumber = UGHeader.GrabPackageInit;
+              fieldNumber = UGHeader.CASUAL_CIRCLE_START;
               break;
             case 3302:
-              fieldNumber = UGHeader.GrabPackageSend;
+              fieldNumber = UGHeader.CASUAL_CIRCLE_FINISH;
               break;
             case 3303:
-              fieldNumber = UGHeader.GrabPackageReceive;
+              fieldNumber = UGHeader.CASUAL_INFO;
               break;
             case 3304:
-              fieldNumber = UGHeader.GrabPackagePackageStatus;
+              fieldNumber = UGHeader.CASUAL_JUMP_START;
               break;
             case 3305:
-              fieldNumber = UGHeader.GrabPackageNotify;
+              fieldNumber = UGHeader.CASUAL_JUMP_FINISH;
               break;
             case 5001:
-              fieldNumber = UGHeader.MailFetchReq;
+              fieldNumber = UGHeader.STC_REPEAT_LOGIN;
               break;
             case 5002:
-              fieldNumber = UGHeader.MailFetchRes;
+              fieldNumber = UGHeader.STC_PLAYER_RESOURCE;
               break;
             case 5003:
-              fieldNumber = UGHeader.MailReadReq;
+              fieldNumber = UGHeader.STC_PLAYER_PROPERTY;
               break;
             case 5004:
-              fieldNumber = UGHeader.MailReadRes;
+              fieldNumber = UGHeader.STC_PLAYER_TARGET;
               break;
             case 5005:
-              fieldNumber = UGHeader.MailPingReq;
+              fieldNumber = UGHeader.STC_PLAYER_ITEM;
               break;
             case 5006:
-              fieldNumber = UGHeader.MailPingRes;
+              fieldNumber = UGHeader.STC_PLAYER_DEBRIS;
               break;
             case 5007:
-              fieldNumber = UGHeader.MailPushPing;
+              fieldNumber = UGHeader.STC_PLAYER_HERO;
               break;
             case 5008:
-              fieldNumber = UGHeader.MailNotify;
+              fieldNumber = UGHeader.STC_PLAYER_DUNGEON;
               break;
             case 5009:
-              fieldNumber = UGHeader.MailDeleteReq;
+              fieldNumber = UGHeader.STC_PLAYER_SIGN;
               break;
             case 5010:
-              fieldNumber = UGHeader.MailDeleteRes;
+              fieldNumber = UGHeader.STC_PLAYER_TASK_LIST;
               break;
             case 5011:
-              fieldNumber = UGHeader.MailOverflowNotify;
+              fieldNumber = UGHeader.STC_PLAYER_TASK_ACCEPT;
               break;
             case 5012:
-              fieldNumber = UGHeader.MailSendReq;
+              fieldNumber = UGHeader.STC_PLAYER_TASK_FINISH;
               break;
             case 5013:
-              fieldNumber = UGHeader.MailSendRes;
+              fieldNumber = UGHeader.STC_PLAYER_TASK_PROC;
               break;
             case 5014:
-              fieldNumber = UGHeader.MailBoxFull;
+              fieldNumber = UGHeader.STC_PLAYER_HERO_GET;
               break;
             case 5015:
-              fieldNumber = UGHeader.MailFullStrongNotify;
+              fieldNumber = UGHeader.STC_PLAYER_ITEM_GET;
               break;
             case 5016:
-              fieldNumber = UGHeader.MailTenSecondClear;
+              fieldNumber = UGHeader.STC_PLAYER_HERO_EXP;
               break;
             case 5017:
-              fieldNumber = UGHeader.MailDeleteAllRead;
+              fieldNumber = UGHeader.STC_PLAYER_ACTION;
               break;
             case 5018:
-              fieldNumber = UGHeader.NotifyRedAttachmentCount;
+              fieldNumber = UGHeader.STC_PLAYER_NEW_LETT;
               break;
             case 5019:
-              fieldNumber = UGHeader.AcceptAttachmentsReq;
+              fieldNumber = UGHeader.STC_PLAYER_JJC_DEFEND;
               break;
             case 5020:
-              fieldNumber = UGHeader.AcceptAttachmentsRes;
+              fieldNumber = UGHeader.STC_PLAYER_GUIDE_FINISH;
               break;
             case 5021:
-              fieldNumber = UGHeader.NotifyRedMaListCount;
+              fieldNumber = UGHeader.STC_PLAYER_SHOP_CONFIG;
               break;
             case 5022:
-              fieldNumber = UGHeader.NotifyRedMaListCountMA;
+              fieldNumber = UGHeader.STC_PLAYER_SHOP_SHOWING;
               break;
             case 5024:
-              fieldNumber = UGHeader.MailClanInvitedOperatorReq;
+              fieldNumber = UGHeader.STC_PLAYER_IMPREST;
               break;
             case 5025:
-              fieldNumber = UGHeader.MailClanInvitedOperatorRes;
+              fieldNumber = UGHeader.STC_PLAYER_LOGINVO;
               break;
             case 5026:
-              fieldNumber = UGHeader.MailClanApplyOperatorReq;
+              fieldNumber = UGHeader.STC_PLAYER_SCENARIOVO;
               break;
             case 5027:
-              fieldNumber = UGHeader.MailClanApplyOperatorRes;
+              fieldNumber = UGHeader.STC_PLAYER_TASK_DAILY_PROC;
               break;
             case 5028:
-              fieldNumber = UGHeader.MailGetFriendApplyInfoReq;
+              fieldNumber = UGHeader.STC_PLAYER_SALARY;
               break;
             case 5029:
-              fieldNumber = UGHeader.MailGetFriendApplyInfoRes;
+              fieldNumber = UGHeader.STC_PLAYER_CHAT;
               break;
             case 5030:
-              fieldNumber = UGHeader.MailHandleFriendApplyReq;
+              fieldNumber = UGHeader.STC_PLAYER_FRIEND_REMOVE;
               break;
             case 5031:
-              fieldNumber = UGHeader.MailHandleFriendApplyRes;
+              fieldNumber = UGHeader.STC_PLAYER_RUNE_GET;
               break;
             case 5032:
-              fieldNumber = UGHeader.MailGetFriendInvitedInfoReq;
+              fieldNumber = UGHeader.STC_PLAYER_RUNE_EXP;
               break;
             case 5033:
-              fieldNumber = UGHeader.MailGetFriendInvitedInfoRes;
+              fieldNumber = UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
               break;
             case 5034:
-              fieldNumber = UGHeader.MailHandleFriendInvitedReq;
+              fieldNumber = UGHeader.STC_PLAYER_RUNE;
               break;
             case 5035:
-              fieldNumber = UGHeader.MailHandleFriendInvitedRes;
+              fieldNumber = UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
               break;
             case 5036:
-              fieldNumber = UGHeader.MailGetClanInvitedInfoReq;
+              fieldNumber = UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
               break;
             case 5037:
-              fieldNumber = UGHeader.MailGetClanInvitedInfoRes;
+              fieldNumber = UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
               break;
             case 5038:
-              fieldNumber = UGHeader.MailHandleClanInvitedReq;
+              fieldNumber = UGHeader.STC_PLAYER_DUNGEON_REWARD;
               break;
             case 5039:
-              fieldNumber = UGHeader.MailHandleClanInvitedRes;
+              fieldNumber = UGHeader.STC_PLAYER_TASK_LIMITED;
               break;
             case 5040:
-              fieldNumber = UGHeader.MailClanInformationExpiredNotify;
+              fieldNumber = UGHeader.STC_PLAYER_ENTER_UNION;
               break;
             case 5041:
-              fieldNumber = UGHeader.MailFriendInformationExpiredNotify;
+              fieldNumber = UGHeader.STC_PLAYER_GET_SUMMON;
               break;
             case 5042:
-              fieldNumber = UGHeader.MailClaInformationExpiredNotifyReq;
+              fieldNumber = UGHeader.STC_PLAYER_GET_HERO;
               break;
             case 5043:
-              fieldNumber = UGHeader.MailClaInformationExpiredNotifyRes;
+              fieldNumber = UGHeader.STC_PLAYER_TASK_HERO;
               break;
             case 5044:
-              fieldNumber = UGHeader.MailFriendInformationExpiredNotifyReq;
+              fieldNumber = UGHeader.STC_PLAYER_TASK_HERO_FINISH;
               break;
             case 5045:
-              fieldNumber = UGHeader.MailFriendInformationExpiredNotifyRes;
+              fieldNumber = UGHeader.STC_PLAYER_SUMMON_LIST;
               break;
             case 5046:
-              fieldNumber = UGHeader.MailClanMaliceClanKickedNotify;
+              fieldNumber = UGHeader.STC_PLAYER_ACTIVITY;
               break;
             case 5047:
-              fieldNumber = UGHeader.MailClanMaliceClaInvitedNotify;
+              fieldNumber = UGHeader.STC_UNION_NEW_LOG;
               break;
             case 5048:
-              fieldNumber = UGHeader.MailClanMaliceClanClearInvitedNotify;
+              fieldNumber = UGHeader.STC_PVP_MATCH;
               break;
             case 5049:
-              fieldNumber = UGHeader.MailClanMaliceClanClearApplyNotify;
+              fieldNumber = UGHeader.STC_PVP_REMOVE;
               break;
             case 5050:
-              fieldNumber = UGHeader.MailClanMaliceClanKickedNotifyReq;
+              fieldNumber = UGHeader.STC_PVP_SETTEAM;
               break;
             case 5051:
-              fieldNumber = UGHeader.MailClanMaliceClanKickedNotifyRes;
+              fieldNumber = UGHeader.STC_PVP_SET_START;
               break;
             case 5052:
-              fieldNumber = UGHeader.MailClanMaliceClanClearApplyNotifyReq;
+              fieldNumber = UGHeader.STC_PVP_OVER;
               break;
             case 5053:
-              fieldNumber = UGHeader.MailClanMaliceClanClearApplyNotifyRes;
+              fieldNumber = UGHeader.STC_PVP_TIMEOUT;
               break;
             case 5054:
-              fieldNumber = UGHeader.MailClanSearchInvitedInfoReq;
+              fieldNumber = UGHeader.STC_PLAYER_HONOR;
               break;
             case 5055:
-              fieldNumber = UGHeader.MailClanSearchInvitedInfoRes;
+              fieldNumber = UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
               break;
             case 5056:
-              fieldNumber = UGHeader.ChatBoxPush;
+              fieldNumber = UGHeader.STC_GAME_OPACT_INFO;
               break;
             case 5057:
-              fieldNumber = UGHeader.ChatBoxPullLogout;
+              fieldNumber = UGHeader.STC_PLAYER_KICK_UNION;
               break;
             case 5058:
-              fieldNumber = UGHeader.ChatBoxPullLogin;
+              fieldNumber = UGHeader.STC_PLAYER_TASK_DAY7;
               break;
             case 5059:
-              fieldNumber = UGHeader.ChatSendOpenNotify;
+              fieldNumber = UGHeader.STC_PLAYER_MINE_MISS;
               break;
             case 5060:
-              fieldNumber = UGHeader.DynmicNotify;
+              fieldNumber = UGHeader.STC_PLAYER_ACHIEVE;
               break;
             case 5101:
-              fieldNumber = UGHeader.MailListInit;
+              fieldNumber = UGHeader.STC_BATTLE_START;
               break;
             case 5102:
-              fieldNumber = UGHeader.MailListUpdateNotify;
+              fieldNumber = UGHeader.STC_BATTLE_END;
               break;
             case 5103:
-              fieldNumber = UGHeader.MailDetailGet;
+              fieldNumber = UGHeader.STC_JJC_BATTLE_RESULT;
               break;
             case 5104:
-              fieldNumber = UGHeader.MailDetailChanged;
+              fieldNumber = UGHeader.STC_GAME_BROADCAST;
               break;
             case 5105:
-              fieldNumber = UGHeader.MailDetailRead;
+              fieldNumber = UGHeader.STC_SYSTEM_BROADCAST;
               break;
             case 5106:
-              fieldNumber = UGHeader.NoviceTargetInit;
+              fieldNumber = UGHeader.STC_PLAYER_IMPREST_NO;
               break;
             case 5107:
-              fieldNumber = UGHeader.RewardNoviceGift;
+              fieldNumber = UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
               break;
             case 5108:
-              fieldNumber = UGHeader.NoviceTargetNotify;
+              fieldNumber = UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
               break;
             case 5109:
-              fieldNumber = UGHeader.GetMailPush;
+              fieldNumber = UGHeader.STC_OPACT_INFO;
               break;
             case 1101:
-              fieldNumber = UGHeader.HongBaoList;
+              fieldNumber = UGHeader.ITEM_COMPOUND;
               break;
             case 1102:
-              fieldNumber = UGHeader.SendHongBao;
+              fieldNumber = UGHeader.ITEM_SELL;
               break;
             case 1103:
-              fieldNumber = UGHeader.GetHongBao;
+              fieldNumber = UGHeader.ITEM_USE;
               break;
             case 1104:
-              fieldNumber = UGHeader.HongBaoStatus;
+              fieldNumber = UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
               break;
             case 1105:
-              fieldNumber = UGHeader.HongBaoNotify;
+              fieldNumber = UGHeader.ITEM_EXCHANGE_INFO;
               break;
             case 1401:
-              fieldNumber = UGHeader.MGetMoneyReq;
+              fieldNumber = UGHeader.LETT_QUERY_LIST;
               break;
             case 1402:
-              fieldNumber = UGHeader.MGetMoneyRsp;
+              fieldNumber = UGHeader.LETT_READ;
               break;
             case 1403:
-              fieldNumber = UGHeader.MGetMoneyNote;
+              fieldNumber = UGHeader.LETT_ATTACHED;
               break;
             case 7001:
-              fieldNumber = UGHeader.LHYRoomInfoInit;
+              fieldNumber = UGHeader.GM_TASK_ACCEPT;
               break;
             case 7002:
-              fieldNumber = UGHeader.LHYShowCard;
+              fieldNumber = UGHeader.GM_TASK_FINISH;
               break;
             case 7003:
-              fieldNumber = UGHeader.LHYResult;
+              fieldNumber = UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
               break;
             default:
               // ThrowEnumException throws, so an unrecognised header code aborts the whole read.

@@ -48,7 +48,7 @@ public sealed partial class GameSerializer : TypeModel
             com.tortemex.game.protocol.game.@UGHeader num3 = instance.@header;
             // UGProtocolNULL is treated as the default and leaves field 3 out, so a reader sees
             // the same thing as when no header was set.
-            if (num3 != com.tortemex.game.protocol.game.@UGHeader.UGProtocolNULL)
+            if (num3 != com.tortemex.game.protocol.game.@UGHeader.LOGINOUT_LOGIN_INFO_TEST)
             {
                 // The field header is written before the value is checked, so if the switch below
                 // throws, dest already holds a header with no value and the output must be thrown

@@ -1,4 +1,4 @@
-public sealed class GameSerializer : ProtoBuf.Meta.TypeModel {
+public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
 	private static com.tortemex.game.protocol.game.ItemCompoundRequest Read(com.tortemex.game.protocol.game.ItemCompoundRequest request, ProtoBuf.ProtoReader reader) {
 		int fieldNumber;
 		while ((fieldNumber = reader.ReadFieldHeader()) > 0) {

@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 
 public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
 {
-	private static readonly HashSet<int> KnownHeaders = new HashSet<int>
+	private static readonly HashSet<int> KnownHeaders_109 = new HashSet<int>
 	{
 		101, 102, 103, 104, 105, 106, 107, 108, 109, 110, 111,
 		201, 202,
@@ -96,10 +96,10 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
 					global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				int num2 = source.ReadInt32();
-				// Only codes in KnownHeaders become a UGHeader. Any other value goes to
+				// Only codes in KnownHeaders_109 become a UGHeader. Any other value goes to
 				// ThrowEnumException, so an unrecognised header code makes the whole read fail
 				// rather than storing an undefined enum value.
-				if (KnownHeaders.Contains(num2))
+				if (KnownHeaders_109.Contains(num2))
 				{
 					value = (global::com.tortemex.game.protocol.game.UGHeader)num2;
 				}

@@ -1,6 +1,6 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
-public sealed class GameSerializer : TypeModel {
+public sealed partial class GameSerializer : TypeModel {
 
     /// <summary>
     /// Decodes one ItemUseRequest from the reader. If a non-null instance is passed in, it is

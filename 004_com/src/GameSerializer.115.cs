@@ -36,7 +36,7 @@ public sealed partial class GameSerializer:TypeModel {
         // that finds no field 2 has to restore that member. This is true even though the member
         // also has a wire code (1105) further down, so that branch is never reached from here. If
         // the default changes, this test and the reader's default must change together.
-        if (header__val != com.tortemex.game.protocol.game.UGHeader.S_SNAS_LOGIN_REQUEST) {
+        if (header__val != com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO) {
             // Field 2 uses a plain varint, not zigzag. Every wire code in the table below is
             // positive and no larger than 9001, so each one fits in at most two bytes.
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
@@ -50,549 +50,549 @@ public sealed partial class GameSerializer:TypeModel {
             // inside a range are skipped, such as 1205, 2153 and 5023. A new member must get a
             // code that is not already used here, or two members would look the same to the
             // reader.
-            if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.C_RECEIVE_LOGIN_INFO) {
+            if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN) {
                 ProtoWriter.WriteInt32(101, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.C_LOGIN_RESULT) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT) {
                 ProtoWriter.WriteInt32(102, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.C_LOGIN_RESULT2) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE) {
                 ProtoWriter.WriteInt32(103, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.C_DAILY) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME) {
                 ProtoWriter.WriteInt32(104, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.C_LOGINOUT) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN) {
                 ProtoWriter.WriteInt32(105, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.C_TRANSFER) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN) {
                 ProtoWriter.WriteInt32(106, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.C_DEL_CHAR) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME) {
                 ProtoWriter.WriteInt32(107, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.C_ADCHG_DATA) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD) {
                 ProtoWriter.WriteInt32(108, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.C_ADCHG_FINISHED) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD) {
                 ProtoWriter.WriteInt32(109, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.C_SNAS_LOGIN_RESULT) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST) {
                 ProtoWriter.WriteInt32(110, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.C_COMPETITION_LOGIN_RANK) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST) {
                 ProtoWriter.WriteInt32(111, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_LOGIN_REQUEST) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.BATTLE_END) {
                 ProtoWriter.WriteInt32(201, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_LOGIN_REQUEST2) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN) {
                 ProtoWriter.WriteInt32(202, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_CHAR_NEW) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO) {
                 ProtoWriter.WriteInt32(301, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_CHAR_DEL) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS) {
                 ProtoWriter.WriteInt32(302, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_CHAR_COUNT_REQ) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING) {
                 ProtoWriter.WriteInt32(303, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_TOWN_ENTER) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART) {
                 // The next block starts at 1001, not after 303, so the numbers from 304 to 1000
                 // are never written by this method.
                 ProtoWriter.WriteInt32(1001, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_PC_CONFIG) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH) {
                 ProtoWriter.WriteInt32(1002, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_LOGINOUT) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP) {
                 ProtoWriter.WriteInt32(1003, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_LOGOUT8COS) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET) {
                 ProtoWriter.WriteInt32(1004, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_CASH_ITEM_BUY) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD) {
                 ProtoWriter.WriteInt32(1005, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_ADCHG) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND) {
                 ProtoWriter.WriteInt32(1101, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_ADCHG_FLD_SELECT) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.ITEM_SELL) {
                 ProtoWriter.WriteInt32(1102, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_ADCHG_SKIP) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.ITEM_USE) {
                 ProtoWriter.WriteInt32(1103, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_ADCHG_FINISHED) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE) {
                 ProtoWriter.WriteInt32(1104, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_SNAS_LOGIN_REQUEST) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO) {
                 // This branch is unreachable from here, because the surrounding test already skips
                 // S_SNAS_LOGIN_REQUEST. The code 1105 can therefore never appear in field 2 of
                 // this message.
                 ProtoWriter.WriteInt32(1105, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_TRADABLE_MOUSE_CLIENT) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP) {
                 ProtoWriter.WriteInt32(1201, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_TRADABLE_KEYBORAD_CLIENT) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL) {
                 ProtoWriter.WriteInt32(1202, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_TRADABLE_MAP_CHAR) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA) {
                 ProtoWriter.WriteInt32(1203, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_TRADABLE_MULTI_CLIENT) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR) {
                 ProtoWriter.WriteInt32(1204, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_TRADABLE_EP4_PATTERN_CHECK_CLIENT) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL) {
                 // 1206 directly follows 1204. No member is written as 1205.
                 ProtoWriter.WriteInt32(1206, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_TRADABLE_ESCAPE_CLIENT) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.HERO_CREATE) {
                 ProtoWriter.WriteInt32(1207, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_TRADABLE_AFK_WRONG_KEY_ANSWER) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE) {
                 ProtoWriter.WriteInt32(1208, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_TRADABLE_AFK_CORRECT_KEY_ANSWER) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE) {
                 ProtoWriter.WriteInt32(1209, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_TRADABLE_BOMBOMAN_CLIENT) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE) {
                 ProtoWriter.WriteInt32(1210, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_TRADABLE_EVENT_FADE_OUT_CLIENT) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT) {
                 ProtoWriter.WriteInt32(1211, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_TRADABLE_PREMIUM_LOGOUT) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW) {
                 ProtoWriter.WriteInt32(1212, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_SOCIAL_XIGNCODE_TCPSEND) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL) {
                 ProtoWriter.WriteInt32(1301, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_CALLBACK_TO_GAME_SERVER) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.SHOP_BUY) {
                 ProtoWriter.WriteInt32(1302, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_GHOSTHACK_REPORT_CLIENT) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH) {
                 ProtoWriter.WriteInt32(1303, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_SOUL_MENU_NPC_OPEN) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST) {
                 ProtoWriter.WriteInt32(1401, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_SOUL_MENU_NPC_QUEST_COMPLETE) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.LETT_READ) {
                 ProtoWriter.WriteInt32(1402, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_EVOLUTION_CARD_USE) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED) {
                 ProtoWriter.WriteInt32(1403, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_HEXA_SKILL_STAT_SET) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.JJC_OPEN) {
                 ProtoWriter.WriteInt32(1501, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_HEXA_SKILL_STAT_CHANGE) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH) {
                 ProtoWriter.WriteInt32(1502, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_HEXA_SKILL_STAT_RESET_CHECK) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE) {
                 ProtoWriter.WriteInt32(1503, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_HEXA_SKILL_STAT_RESET) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT) {
                 ProtoWriter.WriteInt32(1504, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_HEXA_SKILL_STAT_LOAD_BUILD) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD) {
                 ProtoWriter.WriteInt32(1505, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_HEXA_SKILL_STAT_SAVE_BUILD) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND) {
                 ProtoWriter.WriteInt32(1506, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_DIRECT_CONNECTION) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST) {
                 ProtoWriter.WriteInt32(1507, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_FIELD_STATUS_REQ) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT) {
                 ProtoWriter.WriteInt32(1601, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_FIELD_REQUEST_FOR_WARP) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP) {
                 ProtoWriter.WriteInt32(1602, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_MATRIX_CORE_PANT_INFO_REQ) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.TASK_FINISH) {
                 ProtoWriter.WriteInt32(1603, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_MATRIX_CORE_KOLLET_CHANGE) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN) {
                 ProtoWriter.WriteInt32(1604, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_MATRIX_CORE_EQUIP) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD) {
                 ProtoWriter.WriteInt32(1605, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_MATRIX_CORE_UNEQUIP) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE) {
                 ProtoWriter.WriteInt32(1606, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_MATRIX_CORE_UPGRADE) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO) {
                 ProtoWriter.WriteInt32(1607, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_MATRIX_CORE_RESET_ABILITY) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD) {
                 ProtoWriter.WriteInt32(1608, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_MATRIX_CORE_SLOT_GRADE_UP) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK) {
                 ProtoWriter.WriteInt32(1609, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_MATRIX_CORE_CHECK_REQ_ITEM) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT) {
                 ProtoWriter.WriteInt32(1610, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_MATRIX_CORE_UPGRADE_REQ_ITEM) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP) {
                 ProtoWriter.WriteInt32(1611, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_MATRIX_CORE_DISASSEMBLE_CHECK_REQ_ITEM) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH) {
                 ProtoWriter.WriteInt32(1612, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_MATRIX_CORE_DISASSEMBLE_REQ_ITEM) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7) {
                 ProtoWriter.WriteInt32(1613, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_MATRIX_CORE_REQ_EQUIP) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH) {
                 ProtoWriter.WriteInt32(1614, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_ADNANCED_HEXA_SKILL_STAT_RESET) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN) {
                 ProtoWriter.WriteInt32(1701, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_ADNANCED_HEXA_SKILL_STAT_SET) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET) {
                 ProtoWriter.WriteInt32(1702, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_ADNANCED_HEXA_SKILL_STAT_LOAD) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD) {
                 ProtoWriter.WriteInt32(1703, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_ADNANCED_HEXA_SKILL_STAT_STORE) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART) {
                 ProtoWriter.WriteInt32(1704, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_ADNANCED_HEXA_SKILL_SLOT_ADD) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH) {
                 ProtoWriter.WriteInt32(1705, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_ADNANCED_HEXA_SKILL_SUPPORT_SET) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.DRAW_BASE) {
                 ProtoWriter.WriteInt32(1801, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_ADNANCED_HEXA_SKILL_SUPPORT_LV_UP) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.DRAW_BUY) {
                 ProtoWriter.WriteInt32(1802, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_ADNANCED_INNER_ABILITY_SETTING) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.RES_BUY) {
                 ProtoWriter.WriteInt32(1901, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_ALPHABET_HIT_END) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL) {
                 ProtoWriter.WriteInt32(1951, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_ALPHABET_ITB_ROULETTE_RESULT_REQ) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY) {
                 ProtoWriter.WriteInt32(1952, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_ALPHABET_TRICK_OR_TREAT_USE_CANDY) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT) {
                 ProtoWriter.WriteInt32(1953, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_ALPHABET_TRICK_OR_TREAT_CHECK_STATE) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.TOP_PVP) {
                 ProtoWriter.WriteInt32(1954, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_ALPHABET_TRICK_OR_TREAT_RESULT_REQ) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO) {
                 ProtoWriter.WriteInt32(1955, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_ALPHABET_TRICK_OR_TREAT_END) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO) {
                 ProtoWriter.WriteInt32(1956, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_EXPEDITION_ENTER) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO) {
                 ProtoWriter.WriteInt32(2001, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_EXPEDITION_LEAVE) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE) {
                 ProtoWriter.WriteInt32(2002, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_EXPEDITION_ACTION) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD) {
                 ProtoWriter.WriteInt32(2003, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_EXPEDITION_USE_INVINCIBLE) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10) {
                 ProtoWriter.WriteInt32(2004, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_EXPEDITION_USE_INVINCIBLE_FOR_PERSONALITY_PENALTY) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE) {
                 ProtoWriter.WriteInt32(2005, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_EXPEDITION_USE_GO_BACK_PERSONALITY_PENALIZED) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND) {
                 ProtoWriter.WriteInt32(2006, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_EXPEDITION_USE_GO_BACK) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10) {
                 ProtoWriter.WriteInt32(2007, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_EXPEDITION_CHARACTER_SNAPSPOT) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST) {
                 ProtoWriter.WriteInt32(2008, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_EXPEDITION_WAIT_END_PENALTY) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE) {
                 ProtoWriter.WriteInt32(2009, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_EXPEDITION_WAIT_END_UNPENALTY) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE) {
                 ProtoWriter.WriteInt32(2010, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_EXPEDITION_PERSONALITY_PENALTY_RITUAL_START) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH) {
                 ProtoWriter.WriteInt32(2051, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_EXPEDITION_PERSONALITY_PENALTY_RITUAL_END) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH) {
                 ProtoWriter.WriteInt32(2052, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_N_BUFF_SKILL_SETTING) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT) {
                 ProtoWriter.WriteInt32(2061, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_N_BUFF_SKILL_FAILED) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST) {
                 ProtoWriter.WriteInt32(2062, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_N_BUFF_SKILL_MONEY_SUBTRACT) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO) {
                 ProtoWriter.WriteInt32(2063, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_SIMPLE_MAKING) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.SALARY_INFO) {
                 ProtoWriter.WriteInt32(2101, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_SIMPLE_EXTRACTION) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN) {
                 ProtoWriter.WriteInt32(2102, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_COMBINE_LIST_SAVE) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.POWER_ADD) {
                 ProtoWriter.WriteInt32(2151, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_COMBINE_LIST_DELETE) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.AC_LEVEL) {
                 ProtoWriter.WriteInt32(2152, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_COMBINE_LIST_COLOR_SET) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN) {
                 // 2154 directly follows 2152. No member is written as 2153.
                 ProtoWriter.WriteInt32(2154, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_COMBINE_LIST_SEPARATE) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY) {
                 ProtoWriter.WriteInt32(2155, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_STAR_DUST_UINT) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN) {
                 ProtoWriter.WriteInt32(2201, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_STAR_DUST_RANDOM_ITEM) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE) {
                 ProtoWriter.WriteInt32(2202, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_STAR_DUST_RANDOM_ITEM_RECEIVED) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC) {
                 ProtoWriter.WriteInt32(2203, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_MATRIXCORE_CRYSTAL_CAL_POP_MSG_INGAME) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE) {
                 ProtoWriter.WriteInt32(2204, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_OPEN_SERVER_EVENT_RANK_REQ) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO) {
                 ProtoWriter.WriteInt32(2205, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_OPEN_SERVER_EVENT_RANK_REWARD_REQ) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.CHAT_UNION) {
                 ProtoWriter.WriteInt32(2206, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_CHRISTMAS_OPEN_EV_WHACK_A_MOLE_POINT_REPORT_REQ) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO) {
                 ProtoWriter.WriteInt32(2301, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_CHRISTMAS_OPEN_EV_CATCH_SNOWBALL_POINT_REPORT_REQ) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION) {
                 ProtoWriter.WriteInt32(2302, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_CHRISTMAS_OPEN_EV_ACCUMULATED_POINT_BOARD_REQ) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH) {
                 ProtoWriter.WriteInt32(2303, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_CHRISTMAS_OPEN_EV_ACCUMULATED_POINT_REWARD_REQ) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND) {
                 ProtoWriter.WriteInt32(2304, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_RESET_BY_PARTIAL_CHARGE_CREATE_REQ) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND) {
                 ProtoWriter.WriteInt32(2305, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_RESET_BY_PARTIAL_CHARGE_DELETE_REQ) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW) {
                 ProtoWriter.WriteInt32(2306, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_RESET_BY_PARTIAL_CHARGE_SAVE_NAME_REQ) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO) {
                 ProtoWriter.WriteInt32(2307, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_RESET_BY_PARTIAL_CHARGE_ITEM_INFO_REQ) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE) {
                 ProtoWriter.WriteInt32(2308, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_VALENTINE_2015_OPEN_EVENT_SET_HEART) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE) {
                 ProtoWriter.WriteInt32(2351, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_DESTINY_POINT) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN) {
                 ProtoWriter.WriteInt32(2401, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_DESTINY_ALLOC_RESETALL) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO) {
                 ProtoWriter.WriteInt32(2402, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_DESTINY_ALLOC_SETTING) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE) {
                 ProtoWriter.WriteInt32(2403, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_DESTINY_ALLOC_ACTIVATION) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH) {
                 ProtoWriter.WriteInt32(2404, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_DESTINY_ALLOC_LINK_OPEN) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD) {
                 ProtoWriter.WriteInt32(2405, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_DESTINY_BACKUP) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD) {
                 ProtoWriter.WriteInt32(2406, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_DESTINY_RESTORE) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN) {
                 ProtoWriter.WriteInt32(2407, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_RESETDUNGEON_COUNTING_NOTICE) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.UNION_CREATE) {
                 ProtoWriter.WriteInt32(2501, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_SELECT_MONSTER_HUNT_QUEST) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.UNION_APPLY) {
                 ProtoWriter.WriteInt32(2502, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_RESET_QUESTBOARD_REBOARD_BY_CASHITEM) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST) {
                 ProtoWriter.WriteInt32(2503, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_COMPLETE_HIDDEN_BROKEN_PIECE_QUEST_BY_PCBANG) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE) {
                 ProtoWriter.WriteInt32(2504, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_COMPLETE_HIDDEN_BROKEN_PIECE_QUEST_BY_PCBANG_RESULT) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.UNION_QUIT) {
                 ProtoWriter.WriteInt32(2505, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_ADVENTURE_MAP_OPEN_PC) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL) {
                 ProtoWriter.WriteInt32(2506, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_ADVENTURE_WORLD_MAP_TRAVEL_REQ) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.UNION_KICK) {
                 ProtoWriter.WriteInt32(2507, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_ADVENTURE_WORLD_MAP_USE_BUFF_ITEM) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT) {
                 ProtoWriter.WriteInt32(2508, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_ADVENTURE_WORLD_MAP_COMPLETE_NPC_FAVOR) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE) {
                 ProtoWriter.WriteInt32(2509, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_ADVENTURE_WORLD_MAP_SCROLL_REQUEST) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY) {
                 ProtoWriter.WriteInt32(2510, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_ADVENTURE_WORLD_MAP_SCROLL_COMPLETE) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT) {
                 ProtoWriter.WriteInt32(2511, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_ADVENTURE_WORLD_MAP_FIND_ITEM_COMPLETE) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.UNION_DONATE) {
                 ProtoWriter.WriteInt32(2512, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_ADVENTURE_MAP_USE_TELEPORTER_COMPLETE) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO) {
                 ProtoWriter.WriteInt32(2513, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_ADVENTURE_MAP_USE_TELEPORTER_RETURN) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START) {
                 ProtoWriter.WriteInt32(2514, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_N_DUNGEON_SETTING_FOR_ITEM) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH) {
                 ProtoWriter.WriteInt32(2515, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_CHUSEOK_QUEST_START_BAG) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.UNION_LIST) {
                 ProtoWriter.WriteInt32(2516, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_CHUSEOK_QUEST_GET_BONUS_ITEM) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH) {
                 ProtoWriter.WriteInt32(2517, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_CHUSEOK_QUEST_REWARD_OPTION1) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.UNION_LOG) {
                 ProtoWriter.WriteInt32(2518, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_CHUSEOK_QUEST_REWARD_OPTION2) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.UNION_INFO) {
                 ProtoWriter.WriteInt32(2519, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_CONTENTS_AVAILABLE_LIST) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST) {
                 ProtoWriter.WriteInt32(2520, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_WORLD_MAP_REQUEST) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.UNION_RESET) {
                 ProtoWriter.WriteInt32(2521, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_MINIMAL_GAME_OPEN) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP) {
                 ProtoWriter.WriteInt32(2522, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_MINIMAL_GAME_PLAY_REQ) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK) {
                 ProtoWriter.WriteInt32(2523, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_MINIMAL_GAME_LOAD_VIEW) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO) {
                 ProtoWriter.WriteInt32(2524, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_MINIMAL_GAME_WRITE_VIEW) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.UNION_DRAW) {
                 ProtoWriter.WriteInt32(2525, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_MINIMAL_GAME_LOAD_BOARD) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE) {
                 ProtoWriter.WriteInt32(2526, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_MINIMAL_GAME_WRITE_BOARD) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.UNION_READY) {
                 ProtoWriter.WriteInt32(2527, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_MINIMAL_GAME_REMOVE_BOARD) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO) {
                 ProtoWriter.WriteInt32(2528, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_SENSUOUS_SYSTEM_USE) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER) {
                 ProtoWriter.WriteInt32(2701, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_SENSUOUS_SYSTEM_CONTENTS_COMPLETE) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE) {
                 ProtoWriter.WriteInt32(2702, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_SENSUOUS_SYSTEM_SUDDEN_ATTACK_BUTTON_PUSH) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL) {
                 ProtoWriter.WriteInt32(2703, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_UICONFIG_AUTOCASH_REQ) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE) {
                 ProtoWriter.WriteInt32(2751, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_UICONFIG_AUTOCASH_SETTING) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE) {
                 ProtoWriter.WriteInt32(2752, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_UICONFIG_AUTO_USE_POTION_SEQUENCE) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR) {
                 ProtoWriter.WriteInt32(2753, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_UICONFIG_VISIBLE_MOB) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE) {
                 ProtoWriter.WriteInt32(2754, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_UICONFIG_VISIBLE_PET) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL) {
                 ProtoWriter.WriteInt32(2755, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_PSYCHIC_AREA_INFO_REQ) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.PVP_MATCH) {
                 ProtoWriter.WriteInt32(2801, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_PSYCHIC_AREA_REMOVE_EQUIP) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO) {
                 ProtoWriter.WriteInt32(2802, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_PSYCHIC_AREA_LINE_ADD) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM) {
                 ProtoWriter.WriteInt32(2803, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_PSYCHIC_AREA_LINE_DEL) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.PVP_INFO) {
                 ProtoWriter.WriteInt32(2804, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_PSYCHIC_AREA_SLOT_UNLOCK) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL) {
                 ProtoWriter.WriteInt32(2805, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_PSYCHIC_AREA_IMPRINT) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.PVP_QUIT) {
                 ProtoWriter.WriteInt32(2806, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_PSYCHIC_AREA_IMPRINT_REQ) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.PVP_REWARD) {
                 ProtoWriter.WriteInt32(2807, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_PSYCHIC_AREA_IMPRINT_FINISHED_ANI_NOTI) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON) {
                 ProtoWriter.WriteInt32(2808, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_PSYCHIC_AREA_SLOT_USE) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST) {
                 ProtoWriter.WriteInt32(2809, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_TRANSCEND_REQ_INFO) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL) {
                 ProtoWriter.WriteInt32(2851, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_TRANSCEND_REQ_UPDATE) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH) {
                 ProtoWriter.WriteInt32(2852, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_TRANSCEND_REQ_START) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT) {
                 ProtoWriter.WriteInt32(2853, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_TRANSCEND_GOD_START_ANI_CMPL) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST) {
                 ProtoWriter.WriteInt32(2854, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_TRANSCEND_DOSE_END_ANI_CMPL) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL) {
                 ProtoWriter.WriteInt32(2855, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_DAILYCHALLENGE_REWARD_REQUEST) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET) {
                 ProtoWriter.WriteInt32(2951, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_ATHLETIC_GAME_ENTER_REQ) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO) {
                 ProtoWriter.WriteInt32(2952, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_N_DUNGEON_EXIT_BUY_REQ) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME) {
                 ProtoWriter.WriteInt32(2953, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_UNION_REQ_INFO) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP) {
                 ProtoWriter.WriteInt32(3001, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_UNION_REQ_JOIN) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME) {
                 ProtoWriter.WriteInt32(3002, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_UNION_REQ_UPGRADE) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP) {
                 ProtoWriter.WriteInt32(3003, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_UNION_REQ_ICON_SELECT) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE) {
                 ProtoWriter.WriteInt32(3004, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_UNION_REQ_ICON_DRAW) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK) {
                 ProtoWriter.WriteInt32(3005, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_UNION_REQ_RASERVE) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD) {
                 ProtoWriter.WriteInt32(3006, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_UNION_REQ_CONTINENT_ANIMATION) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN) {
                 ProtoWriter.WriteInt32(3007, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_LAB_ROULETTE_START_REQ) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START) {
                 ProtoWriter.WriteInt32(3301, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_LAB_ROULETTE_ANIMATION_END_REQ) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH) {
                 ProtoWriter.WriteInt32(3302, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_LAB_ROULETTE_CLOSE_RESULT_BOARD_REQ) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO) {
                 ProtoWriter.WriteInt32(3303, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_LAB_ROULETTE_MODIFY_WEIGHT_DEFENER) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START) {
                 ProtoWriter.WriteInt32(3304, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_LAB_ROULETTE_FORCE_STOP_CHAT) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH) {
                 ProtoWriter.WriteInt32(3305, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_TRANSCEND_ADVANCED_REQ_INFO) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO) {
                 ProtoWriter.WriteInt32(3351, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_TRANSCEND_ADVANCED_REQ_UPDATE) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.MINE_INFO) {
                 ProtoWriter.WriteInt32(3352, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_TRANSCEND_ADVANCED_REQ_START) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO) {
                 ProtoWriter.WriteInt32(3353, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_TRANSCEND_ADVANCED_GOD_START_ANI_CMPL) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE) {
                 ProtoWriter.WriteInt32(3354, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_TRANSCEND_ADVANCED_DOSE_END_ANI_CMPL) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND) {
                 ProtoWriter.WriteInt32(3355, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_TRANSCEND_ADVANCED_REQ_CHANGE_CONTENTS) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP) {
                 ProtoWriter.WriteInt32(3356, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_TRANSCEND_ADVANCED_STOP_CMPL) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG) {
                 ProtoWriter.WriteInt32(3357, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_FISHING_CAST_FLOAT_REQ) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN) {
                 ProtoWriter.WriteInt32(5001, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_FISHING_STEP_CHANGE) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE) {
                 ProtoWriter.WriteInt32(5002, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_FISHING_CATCH_REQ) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY) {
                 ProtoWriter.WriteInt32(5003, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_FISHING_CAST_REPEAT_REQ) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET) {
                 ProtoWriter.WriteInt32(5004, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_FISHING_BITE_TIME_STAMP) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM) {
                 ProtoWriter.WriteInt32(5005, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_FISHING_NORMAL_CAST_REQ) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS) {
                 ProtoWriter.WriteInt32(5006, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_FISHING_READY_CAST_REQ) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO) {
                 ProtoWriter.WriteInt32(5007, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_FISHING_SPEED_AND_THROW_CAST_REQ) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON) {
                 ProtoWriter.WriteInt32(5008, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_FISHING_LAUNCH_CAST_REQ) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN) {
                 ProtoWriter.WriteInt32(5009, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_FISHING_GOLDEN_QUEST_REQ) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST) {
                 ProtoWriter.WriteInt32(5010, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_FISHING_GOLDEN_ITEM_SIZE_REQ) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT) {
                 ProtoWriter.WriteInt32(5011, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_FISHING_GOLDEN_QUESTION_CANCEL) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH) {
                 ProtoWriter.WriteInt32(5012, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_FISHING_GOLDEN_QUESTION_START) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC) {
                 ProtoWriter.WriteInt32(5013, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_FISHING_GOLDEN_QUESTION_END) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET) {
                 ProtoWriter.WriteInt32(5014, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_FISHING_GOLDEN_QUESTION_ANSWER) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET) {
                 ProtoWriter.WriteInt32(5015, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_FISHING_GOLDEN_QUESTION_INIT_REQ) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP) {
                 ProtoWriter.WriteInt32(5016, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_FISHING_WORMFISH_GOLDEN_ANSWER) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION) {
                 ProtoWriter.WriteInt32(5017, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_FISHING_WORMFISH_GOLDEN_ANIMATION_END) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT) {
                 ProtoWriter.WriteInt32(5018, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_FISHING_WORMFISH_GOLDEN_CLOSE) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND) {
                 ProtoWriter.WriteInt32(5019, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_FISHING_WORMFISH_GOLDEN_BACKING_WORM) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH) {
                 ProtoWriter.WriteInt32(5020, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_FISHING_BOSS_MOBCHECK_REQ) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG) {
                 ProtoWriter.WriteInt32(5021, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_FISHING_CATCH_FAILED_REQ) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING) {
                 ProtoWriter.WriteInt32(5022, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_2014_HALLOWEEN_REQ_SNAP_COST_DOWN) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST) {
                 // 5024 directly follows 5022. No member is written as 5023.
                 ProtoWriter.WriteInt32(5024, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_2014_HALLOWEEN_REQ_SNAP_REQ_LIST) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO) {
                 ProtoWriter.WriteInt32(5025, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_2014_HALLOWEEN_REQ_SNAP_EXCHANGE) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO) {
                 ProtoWriter.WriteInt32(5026, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_2014_HALLOWEEN_REQ_ROULETTE_POSSIBLE_LIST) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC) {
                 ProtoWriter.WriteInt32(5027, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_2014_HALLOWEEN_REQ_ROULETTE_ROLLING) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY) {
                 ProtoWriter.WriteInt32(5028, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_2014_HALLOWEEN_REQ_REWARD_ITEMLIST) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT) {
                 ProtoWriter.WriteInt32(5029, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_ARTIFACT_REQ_INFO_CASHUSE) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE) {
                 ProtoWriter.WriteInt32(5030, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_ARTIFACT_REQ_INFO) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET) {
                 ProtoWriter.WriteInt32(5031, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_ARTIFACT_SLOT_OPEN) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP) {
                 ProtoWriter.WriteInt32(5032, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_ARTIFACT_EXP_INIT) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST) {
                 ProtoWriter.WriteInt32(5033, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_ARTIFACT_ACTIVATE_CHANGE) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE) {
                 ProtoWriter.WriteInt32(5034, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_ARTIFACT_LEVEL_UP) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND) {
                 ProtoWriter.WriteInt32(5035, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_ARTIFACT_LEVEL_DOWN) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER) {
                 ProtoWriter.WriteInt32(5036, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_ARTIFACT_SOCKET_OPEN) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP) {
                 ProtoWriter.WriteInt32(5037, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_ARTIFACT_SOCKET_REMOVE) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD) {
                 ProtoWriter.WriteInt32(5038, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_ARTIFACT_SOCKET_EQUIP) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED) {
                 ProtoWriter.WriteInt32(5039, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_ARTIFACT_SOCKET_UPGRADE) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION) {
                 ProtoWriter.WriteInt32(5040, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_ARTIFACT_SOCKET_WING_UPGRADE) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON) {
                 ProtoWriter.WriteInt32(5041, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_ARTIFACT_SOCKET_WING_DOWNGRADE) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO) {
                 ProtoWriter.WriteInt32(5042, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_HANNA_EXPISODE4_DIRECT_OBJECT_SET_LIMITED_TIME) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO) {
                 ProtoWriter.WriteInt32(5043, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_HANNA_EXPISODE4_DIRECT_OBJECT_ENTER_ELF_CHECK) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH) {
                 ProtoWriter.WriteInt32(5044, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_HANNA_EXPISODE4_DIRECT_OBJECT_ESCAPE_ELF) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST) {
                 ProtoWriter.WriteInt32(5045, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_POP_CONTROL_FACILITY_CONTRIBUTION_REQ) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY) {
                 ProtoWriter.WriteInt32(5046, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_ANNIVERSARY_EVENT_TOCAKE_IMG_SAVE_REQ) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG) {
                 ProtoWriter.WriteInt32(5047, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_ANNIVERSARY_EVENT_TOCAKE_IMG_GET_REQ) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH) {
                 ProtoWriter.WriteInt32(5048, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_ANNIVERSARY_EVENT_TOCAKE_IMG_INIT_REQ) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE) {
                 ProtoWriter.WriteInt32(5049, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_RESURRECTION_ELF_BOSS_CLEAR_NORMAL) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM) {
                 ProtoWriter.WriteInt32(5050, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_RESURRECTION_ELF_BOSS_CLEAR_EASY) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START) {
                 ProtoWriter.WriteInt32(5051, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_ANNIVERSARY_SLOT_EVENT_WORLD_RANKING_LIST_RESEARCH) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER) {
                 ProtoWriter.WriteInt32(5052, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_ANNIVERSARY_SLOT_EVENT_WORLD_RANKING_REWARD_RESEARCH) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT) {
                 ProtoWriter.WriteInt32(5053, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_ANNIVERSARY_SLOT_EVENT_WINDOW_OPEN_REQUEST) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR) {
                 ProtoWriter.WriteInt32(5054, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_ANNIVERSARY_SLOT_EVENT_POINT_RANKING_LIST_RESEARCH) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP) {
                 ProtoWriter.WriteInt32(5055, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_ANNIVERSARY_SLOT_EVENT_POINT_RANKING_REWARD_RESEARCH) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO) {
                 ProtoWriter.WriteInt32(5056, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_ANNIVERSARY_SLOT_EVENT_ASSIST_RANKING_LIST_RESEARCH) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION) {
                 ProtoWriter.WriteInt32(5057, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_ANNIVERSARY_SLOT_EVENT_ASSIST_RANKING_REWARD_RESEARCH) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7) {
                 ProtoWriter.WriteInt32(5058, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_CARD_COLLECTION_WINDOW_OPEN_REQUEST) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS) {
                 ProtoWriter.WriteInt32(5059, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_CARD_GAME_ROULLETE_RESULT_PRIZE) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE) {
                 ProtoWriter.WriteInt32(5060, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_HARPPURGACHA_ROULLETE_RESULT_PRIZE) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION) {
                 // The numbers jump from 5060 to 5100, so 5061 to 5099 are never written by this
                 // method.
                 ProtoWriter.WriteInt32(5100, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_HARPPURGACHA_VIEW_REQUEST) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START) {
                 ProtoWriter.WriteInt32(5101, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_HARPPURGACHA_SET_REQUEST) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END) {
                 ProtoWriter.WriteInt32(5102, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_HARPPURGACHA_GIVE_REQUEST) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT) {
                 ProtoWriter.WriteInt32(5103, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_HARPPURGACHA_HINT_INIT_REQUEST) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST) {
                 ProtoWriter.WriteInt32(5104, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_UPGRADE_PROSPERITY_AURA_SET) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST) {
                 ProtoWriter.WriteInt32(5105, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_UPGRADE_PROSPERITY_AURA_UPGRADE) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO) {
                 ProtoWriter.WriteInt32(5106, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_UPGRADE_PROSPERITY_AURA_REQ_PROSPERITY_POINT) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC) {
                 ProtoWriter.WriteInt32(5107, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_UPGRADE_PROSPERITY_AURA_REQ_FRIENDLY_POINT) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT) {
                 ProtoWriter.WriteInt32(5108, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_RESET_SKILL_MEDAL) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO) {
                 ProtoWriter.WriteInt32(5109, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.SC_ADVENTURE_WORLD_MAP_ALARM) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT) {
                 // The SC_ members use their own 7001–7003 block, apart from both the C_ and the S_
                 // ranges.
                 ProtoWriter.WriteInt32(7001, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.SC_ADVENTURE_WORLD_MAP_TELEPORT) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH) {
                 ProtoWriter.WriteInt32(7002, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.SC_ADVENTURE_WORLD_MAP_SCROLL_COMPLETE) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM) {
                 ProtoWriter.WriteInt32(7003, dest);
-            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.S_IGNORE) {
+            } else if (enum_switch_var == com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP) {
                 // S_IGNORE is the largest code in the table, at 9001. It is still a two-byte
                 // varint, because anything under 16384 fits in two bytes.
                 ProtoWriter.WriteInt32(9001, dest);

@@ -28,7 +28,7 @@ public sealed partial class GameSerializer : TypeModel
             // (0) gives the key (1 << 3) | 0 = 8, which is one byte. If the value then turns out
             // to be unknown, the key is already in the output. The stream is left with a key that
             // has no value, so the writer should be treated as unusable after the throw.
-            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             // The comparisons run on the plain integer, not the enum. Because of that, a value
             // cast into UGHeader from an out-of-range number still reaches the final else and is
             // rejected rather than written.

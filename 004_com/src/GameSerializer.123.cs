@@ -5,7 +5,7 @@ using com.tortemex.game.protocol.game;
 /// <summary>
 /// Serializer for the arena ranking-delay request, writing it in the protobuf-net binary format.
 /// </summary>
-public sealed class GameSerializer : TypeModel
+public sealed partial class GameSerializer : TypeModel
 {
 
 	private static void Write(JJCDelayTopRequest instance, ProtoWriter dest)
@@ -23,7 +23,7 @@ public sealed class GameSerializer : TypeModel
 		{
 			// The field header goes out before the value is checked, so an unknown code throws
 			// with a half-written field already in the stream.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			// Only the listed codes are valid message types; the list has gaps, for example 1205,
 			// 2153 and 5023 are absent and therefore rejected.
 			switch ((int)instance.header)

@@ -72,816 +72,816 @@ private static global::com.tortemex.game.protocol.game.JJCDelayTopRequest Read(g
             // The codes are grouped in blocks by feature. For example, 101 to 111 map the club
             // actions in sequence, so 105 becomes ClubApproval.
             case 101:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ClubShow;
+                header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN;
                 break;
             case 102:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ClubCreate;
+                header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT;
                 break;
             case 103:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ClubSearch;
+                header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE;
                 break;
             case 104:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ClubApply;
+                header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME;
                 break;
             case 105:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ClubApproval;
+                header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN;
                 break;
             case 106:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ClubAdminAbdicate;
+                header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
                 break;
             case 107:
-                header = global::com.tortemex.game.protocol.game.UGHeader.KickClubMemter;
+                header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME;
                 break;
             case 108:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ClubAdmin;
+                header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD;
                 break;
             case 109:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ClubNotification;
+                header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
                 break;
             case 110:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ClubAdminDimission;
+                header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
                 break;
             case 111:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ClubExitClub;
+                header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST;
                 break;
             // The club configuration codes start a new block at 201 rather than continuing from
             // 112. 112 to 200 are therefore rejected.
             case 201:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ClubConfigShow;
+                header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_END;
                 break;
             case 202:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ClubConfiguration;
+                header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN;
                 break;
             case 301:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ClubScreenerApply;
+                header = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO;
                 break;
             case 302:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ClubScreenerApproval;
+                header = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS;
                 break;
             case 303:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ClubScreenerExit;
+                header = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING;
                 break;
             // The jump from 303 to 1001 leaves 304 to 1000 unmapped, and such codes throw.
             case 1001:
-                header = global::com.tortemex.game.protocol.game.UGHeader.GainClubWelfare;
+                header = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART;
                 break;
             case 1002:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ClubMemberInvite;
+                header = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH;
                 break;
             case 1003:
-                header = global::com.tortemex.game.protocol.game.UGHeader.BeInvitedClub;
+                header = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP;
                 break;
             case 1004:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ApprovalClubInvite;
+                header = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET;
                 break;
             case 1005:
-                header = global::com.tortemex.game.protocol.game.UGHeader.GainClubEnterQueues;
+                header = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD;
                 break;
             case 1101:
-                header = global::com.tortemex.game.protocol.game.UGHeader.SignIn;
+                header = global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND;
                 break;
             case 1102:
-                header = global::com.tortemex.game.protocol.game.UGHeader.EnterKHooneLobby;
+                header = global::com.tortemex.game.protocol.game.UGHeader.ITEM_SELL;
                 break;
             case 1103:
-                header = global::com.tortemex.game.protocol.game.UGHeader.InviteKHooneTeam;
+                header = global::com.tortemex.game.protocol.game.UGHeader.ITEM_USE;
                 break;
             case 1104:
-                header = global::com.tortemex.game.protocol.game.UGHeader.TeamGroup;
+                header = global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
                 break;
             case 1105:
-                header = global::com.tortemex.game.protocol.game.UGHeader.StartFight;
+                header = global::com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO;
                 break;
             case 1201:
-                header = global::com.tortemex.game.protocol.game.UGHeader.UnlockSudoku;
+                header = global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP;
                 break;
             case 1202:
-                header = global::com.tortemex.game.protocol.game.UGHeader.StartSudoku;
+                header = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL;
                 break;
             case 1203:
-                header = global::com.tortemex.game.protocol.game.UGHeader.FinishSudoku;
+                header = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA;
                 break;
             case 1204:
-                header = global::com.tortemex.game.protocol.game.UGHeader.SweepSudoku;
+                header = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR;
                 break;
             // The sudoku block skips 1205. A message carrying 1205 is rejected even though its
             // neighbours 1204 and 1206 are valid.
             case 1206:
-                header = global::com.tortemex.game.protocol.game.UGHeader.SudokuData;
+                header = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL;
                 break;
             case 1207:
-                header = global::com.tortemex.game.protocol.game.UGHeader.UseSudokuCoin;
+                header = global::com.tortemex.game.protocol.game.UGHeader.HERO_CREATE;
                 break;
             case 1208:
-                header = global::com.tortemex.game.protocol.game.UGHeader.FinishNumRsp;
+                header = global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE;
                 break;
             case 1209:
-                header = global::com.tortemex.game.protocol.game.UGHeader.RefreshNum;
+                header = global::com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE;
                 break;
             case 1210:
-                header = global::com.tortemex.game.protocol.game.UGHeader.HandBackNum;
+                header = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE;
                 break;
             case 1211:
-                header = global::com.tortemex.game.protocol.game.UGHeader.BuyExtra;
+                header = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT;
                 break;
             case 1212:
-                header = global::com.tortemex.game.protocol.game.UGHeader.CommitSudokuSign;
+                header = global::com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW;
                 break;
             case 1301:
-                header = global::com.tortemex.game.protocol.game.UGHeader.MatchingTowerFight;
+                header = global::com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL;
                 break;
             case 1302:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ResetFightNum;
+                header = global::com.tortemex.game.protocol.game.UGHeader.SHOP_BUY;
                 break;
             case 1303:
-                header = global::com.tortemex.game.protocol.game.UGHeader.GetTowerData;
+                header = global::com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH;
                 break;
             case 1401:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ActKing;
+                header = global::com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST;
                 break;
             case 1402:
-                header = global::com.tortemex.game.protocol.game.UGHeader.KKLRankCfg;
+                header = global::com.tortemex.game.protocol.game.UGHeader.LETT_READ;
                 break;
             case 1403:
-                header = global::com.tortemex.game.protocol.game.UGHeader.TerminalQueryLoop;
+                header = global::com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED;
                 break;
             case 1501:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ClubAuthentication;
+                header = global::com.tortemex.game.protocol.game.UGHeader.JJC_OPEN;
                 break;
             case 1502:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ClubCollect;
+                header = global::com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH;
                 break;
             case 1503:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ClubMineData;
+                header = global::com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE;
                 break;
             case 1504:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ClubListData;
+                header = global::com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT;
                 break;
             case 1505:
-                header = global::com.tortemex.game.protocol.game.UGHeader.SignTask;
+                header = global::com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD;
                 break;
             case 1506:
-                header = global::com.tortemex.game.protocol.game.UGHeader.TastGetGold;
+                header = global::com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND;
                 break;
             case 1507:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ClubMessageRemarks;
+                header = global::com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST;
                 break;
             case 1601:
-                header = global::com.tortemex.game.protocol.game.UGHeader.MarginalTerritoryFight;
+                header = global::com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT;
                 break;
             case 1602:
-                header = global::com.tortemex.game.protocol.game.UGHeader.MarginalUnlock;
+                header = global::com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP;
                 break;
             case 1603:
-                header = global::com.tortemex.game.protocol.game.UGHeader.MarginalUseProp;
+                header = global::com.tortemex.game.protocol.game.UGHeader.TASK_FINISH;
                 break;
             case 1604:
-                header = global::com.tortemex.game.protocol.game.UGHeader.UnlockHero;
+                header = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN;
                 break;
             case 1605:
-                header = global::com.tortemex.game.protocol.game.UGHeader.MarginalRefreshBuff;
+                header = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD;
                 break;
             case 1606:
-                header = global::com.tortemex.game.protocol.game.UGHeader.MarginalPauseFight;
+                header = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE;
                 break;
             case 1607:
-                header = global::com.tortemex.game.protocol.game.UGHeader.MarginalRestoreFight;
+                header = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO;
                 break;
             case 1608:
-                header = global::com.tortemex.game.protocol.game.UGHeader.MarginalRefresh;
+                header = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD;
                 break;
             case 1609:
-                header = global::com.tortemex.game.protocol.game.UGHeader.MarginalBuyGird;
+                header = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK;
                 break;
             case 1610:
-                header = global::com.tortemex.game.protocol.game.UGHeader.MarginalNotice;
+                header = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT;
                 break;
             case 1611:
-                header = global::com.tortemex.game.protocol.game.UGHeader.MarginalGetNotice;
+                header = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP;
                 break;
             case 1612:
-                header = global::com.tortemex.game.protocol.game.UGHeader.MarginalRefreshHeroBuff;
+                header = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH;
                 break;
             case 1613:
-                header = global::com.tortemex.game.protocol.game.UGHeader.MarginalTest;
+                header = global::com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7;
                 break;
             case 1614:
-                header = global::com.tortemex.game.protocol.game.UGHeader.GetMarginalRank;
+                header = global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH;
                 break;
             case 1701:
-                header = global::com.tortemex.game.protocol.game.UGHeader.GetMailAll;
+                header = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN;
                 break;
             case 1702:
-                header = global::com.tortemex.game.protocol.game.UGHeader.GetEmailId;
+                header = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET;
                 break;
             case 1703:
-                header = global::com.tortemex.game.protocol.game.UGHeader.OpenMail;
+                header = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD;
                 break;
             case 1704:
-                header = global::com.tortemex.game.protocol.game.UGHeader.GetMailAccessory;
+                header = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART;
                 break;
             case 1705:
-                header = global::com.tortemex.game.protocol.game.UGHeader.DeleteMail;
+                header = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH;
                 break;
             case 1801:
-                header = global::com.tortemex.game.protocol.game.UGHeader.GetBlackMarketInfo;
+                header = global::com.tortemex.game.protocol.game.UGHeader.DRAW_BASE;
                 break;
             case 1802:
-                header = global::com.tortemex.game.protocol.game.UGHeader.BlackMarketFreshen;
+                header = global::com.tortemex.game.protocol.game.UGHeader.DRAW_BUY;
                 break;
             // 1901 maps to ArenaFight, but the related arena reads continue at 1951 rather than
             // 1902. 1902 to 1950 throw.
             case 1901:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ArenaFight;
+                header = global::com.tortemex.game.protocol.game.UGHeader.RES_BUY;
                 break;
             case 1951:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ArenaGetInfo;
+                header = global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL;
                 break;
             case 1952:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ArenaGetSeasonInfo;
+                header = global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY;
                 break;
             case 1953:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ArenaGetRankList;
+                header = global::com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT;
                 break;
             case 1954:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ArenaChangeAtkInfo;
+                header = global::com.tortemex.game.protocol.game.UGHeader.TOP_PVP;
                 break;
             case 1955:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ArenaGetAtkInfo;
+                header = global::com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO;
                 break;
             case 1956:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ArenaGetDanRankList;
+                header = global::com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO;
                 break;
             case 2001:
-                header = global::com.tortemex.game.protocol.game.UGHeader.GetShopList;
+                header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO;
                 break;
             case 2002:
-                header = global::com.tortemex.game.protocol.game.UGHeader.BuyProps;
+                header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE;
                 break;
             case 2003:
-                header = global::com.tortemex.game.protocol.game.UGHeader.MayNotGet;
+                header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD;
                 break;
             case 2004:
-                header = global::com.tortemex.game.protocol.game.UGHeader.RepeatedInventory;
+                header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10;
                 break;
             case 2005:
-                header = global::com.tortemex.game.protocol.game.UGHeader.BoutiqueDetail;
+                header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE;
                 break;
             case 2006:
-                header = global::com.tortemex.game.protocol.game.UGHeader.SoulExchange;
+                header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND;
                 break;
             case 2007:
-                header = global::com.tortemex.game.protocol.game.UGHeader.SoulExchangeOnce;
+                header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10;
                 break;
             case 2008:
-                header = global::com.tortemex.game.protocol.game.UGHeader.GetShopMapName;
+                header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST;
                 break;
             case 2009:
-                header = global::com.tortemex.game.protocol.game.UGHeader.BuyMarketProps;
+                header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE;
                 break;
             case 2010:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ExchangeShop;
+                header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE;
                 break;
             case 2051:
-                header = global::com.tortemex.game.protocol.game.UGHeader.RechargeVIP;
+                header = global::com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH;
                 break;
             case 2052:
-                header = global::com.tortemex.game.protocol.game.UGHeader.SignVIP;
+                header = global::com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH;
                 break;
             case 2061:
-                header = global::com.tortemex.game.protocol.game.UGHeader.RequirePointDetail;
+                header = global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT;
                 break;
             case 2062:
-                header = global::com.tortemex.game.protocol.game.UGHeader.PoingBuyProp;
+                header = global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST;
                 break;
             case 2063:
-                header = global::com.tortemex.game.protocol.game.UGHeader.NPCBuyproRsp;
+                header = global::com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO;
                 break;
             case 2101:
-                header = global::com.tortemex.game.protocol.game.UGHeader.BuyGold;
+                header = global::com.tortemex.game.protocol.game.UGHeader.SALARY_INFO;
                 break;
             case 2102:
-                header = global::com.tortemex.game.protocol.game.UGHeader.FreeBuyGold;
+                header = global::com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN;
                 break;
             case 2151:
-                header = global::com.tortemex.game.protocol.game.UGHeader.DailyTask;
+                header = global::com.tortemex.game.protocol.game.UGHeader.POWER_ADD;
                 break;
             case 2152:
-                header = global::com.tortemex.game.protocol.game.UGHeader.TaskStus;
+                header = global::com.tortemex.game.protocol.game.UGHeader.AC_LEVEL;
                 break;
             // The daily task block skips 2153. 2151, 2152, 2154 and 2155 are accepted, and 2153 is
             // not.
             case 2154:
-                header = global::com.tortemex.game.protocol.game.UGHeader.BatchReceiving;
+                header = global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN;
                 break;
             case 2155:
-                header = global::com.tortemex.game.protocol.game.UGHeader.AchievementsReceiving;
+                header = global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY;
                 break;
             case 2201:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ChatWorld;
+                header = global::com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN;
                 break;
             case 2202:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ChatFriend;
+                header = global::com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE;
                 break;
             case 2203:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ChatManageAll;
+                header = global::com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC;
                 break;
             case 2204:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ChatSlient;
+                header = global::com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE;
                 break;
             case 2205:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ChatBack;
+                header = global::com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO;
                 break;
             case 2206:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ChatNotice;
+                header = global::com.tortemex.game.protocol.game.UGHeader.CHAT_UNION;
                 break;
             case 2301:
-                header = global::com.tortemex.game.protocol.game.UGHeader.FriendList;
+                header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO;
                 break;
             case 2302:
-                header = global::com.tortemex.game.protocol.game.UGHeader.FriendAdd;
+                header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION;
                 break;
             case 2303:
-                header = global::com.tortemex.game.protocol.game.UGHeader.FriendDel;
+                header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH;
                 break;
             case 2304:
-                header = global::com.tortemex.game.protocol.game.UGHeader.FriendGetInfo;
+                header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND;
                 break;
             case 2305:
-                header = global::com.tortemex.game.protocol.game.UGHeader.FriendReceive;
+                header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND;
                 break;
             case 2306:
-                header = global::com.tortemex.game.protocol.game.UGHeader.FriendRejection;
+                header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW;
                 break;
             case 2307:
-                header = global::com.tortemex.game.protocol.game.UGHeader.FriendLookupId;
+                header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO;
                 break;
             case 2308:
-                header = global::com.tortemex.game.protocol.game.UGHeader.FriendBatchRecei;
+                header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE;
                 break;
             case 2351:
-                header = global::com.tortemex.game.protocol.game.UGHeader.GetRegress;
+                header = global::com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE;
                 break;
             case 2401:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ShareTask;
+                header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN;
                 break;
             case 2402:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ShareRule;
+                header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO;
                 break;
             case 2403:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ShareFrined;
+                header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE;
                 break;
             case 2404:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ShareGetReward;
+                header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH;
                 break;
             case 2405:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ShareInvite;
+                header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD;
                 break;
             case 2406:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ShareHideShow;
+                header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD;
                 break;
             case 2407:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ShareSendMsg;
+                header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN;
                 break;
             case 2501:
-                header = global::com.tortemex.game.protocol.game.UGHeader.GetZodiac;
+                header = global::com.tortemex.game.protocol.game.UGHeader.UNION_CREATE;
                 break;
             case 2502:
-                header = global::com.tortemex.game.protocol.game.UGHeader.FreeTaskReward;
+                header = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY;
                 break;
             case 2503:
-                header = global::com.tortemex.game.protocol.game.UGHeader.CompleteTaskReward;
+                header = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST;
                 break;
             case 2504:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ResetStamina;
+                header = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE;
                 break;
             case 2505:
-                header = global::com.tortemex.game.protocol.game.UGHeader.GetVitaWelfareReward;
+                header = global::com.tortemex.game.protocol.game.UGHeader.UNION_QUIT;
                 break;
             case 2506:
-                header = global::com.tortemex.game.protocol.game.UGHeader.GetGiftGode;
+                header = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL;
                 break;
             case 2507:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ZodiacStart;
+                header = global::com.tortemex.game.protocol.game.UGHeader.UNION_KICK;
                 break;
             case 2508:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ZodiacInfo;
+                header = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT;
                 break;
             case 2509:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ZodiacBattle;
+                header = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE;
                 break;
             case 2510:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ZodiacBuff;
+                header = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY;
                 break;
             case 2511:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ZodiacAchieve;
+                header = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT;
                 break;
             case 2512:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ZodiacShop;
+                header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DONATE;
                 break;
             case 2513:
-                header = global::com.tortemex.game.protocol.game.UGHeader.UsePropZodiac;
+                header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO;
                 break;
             case 2514:
-                header = global::com.tortemex.game.protocol.game.UGHeader.GetZodiacList;
+                header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START;
                 break;
             case 2515:
-                header = global::com.tortemex.game.protocol.game.UGHeader.BuyStamina;
+                header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH;
                 break;
             case 2516:
-                header = global::com.tortemex.game.protocol.game.UGHeader.GetWelfareAd;
+                header = global::com.tortemex.game.protocol.game.UGHeader.UNION_LIST;
                 break;
             case 2517:
-                header = global::com.tortemex.game.protocol.game.UGHeader.OpenBigBox;
+                header = global::com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH;
                 break;
             case 2518:
-                header = global::com.tortemex.game.protocol.game.UGHeader.BigBoxAdvert;
+                header = global::com.tortemex.game.protocol.game.UGHeader.UNION_LOG;
                 break;
             case 2519:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ZodiacBoss;
+                header = global::com.tortemex.game.protocol.game.UGHeader.UNION_INFO;
                 break;
             case 2520:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ZodiacBossInfo;
+                header = global::com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST;
                 break;
             case 2521:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ZodiacBossKillBlood;
+                header = global::com.tortemex.game.protocol.game.UGHeader.UNION_RESET;
                 break;
             case 2522:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ZodiacBossRank;
+                header = global::com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP;
                 break;
             case 2523:
-                header = global::com.tortemex.game.protocol.game.UGHeader.OpenWorldBox;
+                header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK;
                 break;
             case 2524:
-                header = global::com.tortemex.game.protocol.game.UGHeader.FollowWeChatOffice;
+                header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO;
                 break;
             case 2525:
-                header = global::com.tortemex.game.protocol.game.UGHeader.OpenFourLuckyRLBox;
+                header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DRAW;
                 break;
             case 2526:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ExBaoXiangBox;
+                header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE;
                 break;
             case 2527:
-                header = global::com.tortemex.game.protocol.game.UGHeader.GetBoxMoreReward;
+                header = global::com.tortemex.game.protocol.game.UGHeader.UNION_READY;
                 break;
             case 2528:
-                header = global::com.tortemex.game.protocol.game.UGHeader.TodayGetReward;
+                header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO;
                 break;
             case 2701:
-                header = global::com.tortemex.game.protocol.game.UGHeader.NpcFortune;
+                header = global::com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER;
                 break;
             case 2702:
-                header = global::com.tortemex.game.protocol.game.UGHeader.NpcBuyService;
+                header = global::com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE;
                 break;
             case 2703:
-                header = global::com.tortemex.game.protocol.game.UGHeader.CommunityNewsList;
+                header = global::com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL;
                 break;
             case 2751:
-                header = global::com.tortemex.game.protocol.game.UGHeader.HeadBoxGetDataInfo;
+                header = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE;
                 break;
             case 2752:
-                header = global::com.tortemex.game.protocol.game.UGHeader.HeadBoxOpenBox;
+                header = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE;
                 break;
             case 2753:
-                header = global::com.tortemex.game.protocol.game.UGHeader.HeadBoxRefresh;
+                header = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR;
                 break;
             case 2754:
-                header = global::com.tortemex.game.protocol.game.UGHeader.HeadBoxAddOutputNum;
+                header = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE;
                 break;
             case 2755:
-                header = global::com.tortemex.game.protocol.game.UGHeader.HeadBoxMoreReward;
+                header = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL;
                 break;
             case 2801:
-                header = global::com.tortemex.game.protocol.game.UGHeader.AncientPyramidFight;
+                header = global::com.tortemex.game.protocol.game.UGHeader.PVP_MATCH;
                 break;
             case 2802:
-                header = global::com.tortemex.game.protocol.game.UGHeader.PyramidCatalog;
+                header = global::com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO;
                 break;
             case 2803:
-                header = global::com.tortemex.game.protocol.game.UGHeader.PyramidTopology;
+                header = global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM;
                 break;
             case 2804:
-                header = global::com.tortemex.game.protocol.game.UGHeader.PyramidChooseBuff;
+                header = global::com.tortemex.game.protocol.game.UGHeader.PVP_INFO;
                 break;
             case 2805:
-                header = global::com.tortemex.game.protocol.game.UGHeader.BuyPyramidProp;
+                header = global::com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL;
                 break;
             case 2806:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ReselectHero;
+                header = global::com.tortemex.game.protocol.game.UGHeader.PVP_QUIT;
                 break;
             case 2807:
-                header = global::com.tortemex.game.protocol.game.UGHeader.UseProp;
+                header = global::com.tortemex.game.protocol.game.UGHeader.PVP_REWARD;
                 break;
             case 2808:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ExitFight;
+                header = global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON;
                 break;
             case 2809:
-                header = global::com.tortemex.game.protocol.game.UGHeader.CommitCoding;
+                header = global::com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST;
                 break;
             case 2851:
-                header = global::com.tortemex.game.protocol.game.UGHeader.PyramidRankProgress;
+                header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL;
                 break;
             case 2852:
-                header = global::com.tortemex.game.protocol.game.UGHeader.PyramidRankList;
+                header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH;
                 break;
             case 2853:
-                header = global::com.tortemex.game.protocol.game.UGHeader.PyramidRankClubList;
+                header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT;
                 break;
             case 2854:
-                header = global::com.tortemex.game.protocol.game.UGHeader.PyramidRankConfig;
+                header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST;
                 break;
             case 2855:
-                header = global::com.tortemex.game.protocol.game.UGHeader.PyramidFreshRank;
+                header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL;
                 break;
             case 2951:
-                header = global::com.tortemex.game.protocol.game.UGHeader.BuyGdold;
+                header = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET;
                 break;
             case 2952:
-                header = global::com.tortemex.game.protocol.game.UGHeader.BuyItem;
+                header = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO;
                 break;
             case 2953:
-                header = global::com.tortemex.game.protocol.game.UGHeader.SingleRecharge;
+                header = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME;
                 break;
             case 3001:
-                header = global::com.tortemex.game.protocol.game.UGHeader.TangultiPrize;
+                header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP;
                 break;
             case 3002:
-                header = global::com.tortemex.game.protocol.game.UGHeader.OpenPrize;
+                header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME;
                 break;
             case 3003:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ReceiveReward;
+                header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP;
                 break;
             case 3004:
-                header = global::com.tortemex.game.protocol.game.UGHeader.TangultiNotification;
+                header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE;
                 break;
             case 3005:
-                header = global::com.tortemex.game.protocol.game.UGHeader.HolidaysOne;
+                header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK;
                 break;
             case 3006:
-                header = global::com.tortemex.game.protocol.game.UGHeader.OpenCoinCall;
+                header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD;
                 break;
             case 3007:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ReceiveGold;
+                header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN;
                 break;
             case 3301:
-                header = global::com.tortemex.game.protocol.game.UGHeader.WealTreeBagGet;
+                header = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START;
                 break;
             case 3302:
-                header = global::com.tortemex.game.protocol.game.UGHeader.WealTreeBagNoticeGet;
+                header = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH;
                 break;
             case 3303:
-                header = global::com.tortemex.game.protocol.game.UGHeader.WealTreeBagWiseMenGet;
+                header = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO;
                 break;
             case 3304:
-                header = global::com.tortemex.game.protocol.game.UGHeader.WealTreePlayGet;
+                header = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START;
                 break;
             case 3305:
-                header = global::com.tortemex.game.protocol.game.UGHeader.WealTreePlay;
+                header = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH;
                 break;
             case 3351:
-                header = global::com.tortemex.game.protocol.game.UGHeader.LuckItem;
+                header = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO;
                 break;
             case 3352:
-                header = global::com.tortemex.game.protocol.game.UGHeader.BaoXiangBox;
+                header = global::com.tortemex.game.protocol.game.UGHeader.MINE_INFO;
                 break;
             case 3353:
-                header = global::com.tortemex.game.protocol.game.UGHeader.NumRatio;
+                header = global::com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO;
                 break;
             case 3354:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ExLuckItem;
+                header = global::com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE;
                 break;
             case 3355:
-                header = global::com.tortemex.game.protocol.game.UGHeader.LuckDraw;
+                header = global::com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND;
                 break;
             case 3356:
-                header = global::com.tortemex.game.protocol.game.UGHeader.BoxWorldGet;
+                header = global::com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP;
                 break;
             case 3357:
-                header = global::com.tortemex.game.protocol.game.UGHeader.BoxWorldChange;
+                header = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG;
                 break;
             // The 5001 to 5060 block includes 5005, JJCDelayTop, which shares its name with this
             // message type. Any listed code is still accepted here, not only 5005.
             case 5001:
-                header = global::com.tortemex.game.protocol.game.UGHeader.JJCSeasonShow;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN;
                 break;
             case 5002:
-                header = global::com.tortemex.game.protocol.game.UGHeader.JJCRankGet;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE;
                 break;
             case 5003:
-                header = global::com.tortemex.game.protocol.game.UGHeader.JJCVerGet;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY;
                 break;
             case 5004:
-                header = global::com.tortemex.game.protocol.game.UGHeader.JJCChangeMagicGet;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET;
                 break;
             case 5005:
-                header = global::com.tortemex.game.protocol.game.UGHeader.JJCDelayTop;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM;
                 break;
             case 5006:
-                header = global::com.tortemex.game.protocol.game.UGHeader.JJCTopGet;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS;
                 break;
             case 5007:
-                header = global::com.tortemex.game.protocol.game.UGHeader.JJCDcTimeSetting;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO;
                 break;
             case 5008:
-                header = global::com.tortemex.game.protocol.game.UGHeader.JJCWinNumAdd;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON;
                 break;
             case 5009:
-                header = global::com.tortemex.game.protocol.game.UGHeader.JJCSelectDynamic;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN;
                 break;
             case 5010:
-                header = global::com.tortemex.game.protocol.game.UGHeader.JJCLvChange;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST;
                 break;
             case 5011:
-                header = global::com.tortemex.game.protocol.game.UGHeader.JJCLvCheck;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT;
                 break;
             case 5012:
-                header = global::com.tortemex.game.protocol.game.UGHeader.KHooneShow;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH;
                 break;
             case 5013:
-                header = global::com.tortemex.game.protocol.game.UGHeader.KHooneLost;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC;
                 break;
             case 5014:
-                header = global::com.tortemex.game.protocol.game.UGHeader.KHooneClear;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET;
                 break;
             case 5015:
-                header = global::com.tortemex.game.protocol.game.UGHeader.KHooneChangeTower;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET;
                 break;
             case 5016:
-                header = global::com.tortemex.game.protocol.game.UGHeader.JJCSerStateGet;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP;
                 break;
             case 5017:
-                header = global::com.tortemex.game.protocol.game.UGHeader.KHooneSettle;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION;
                 break;
             case 5018:
-                header = global::com.tortemex.game.protocol.game.UGHeader.JJCSettle;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT;
                 break;
             case 5019:
-                header = global::com.tortemex.game.protocol.game.UGHeader.JJCTimeCheck;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND;
                 break;
             case 5020:
-                header = global::com.tortemex.game.protocol.game.UGHeader.KHooneStartGame;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH;
                 break;
             case 5021:
-                header = global::com.tortemex.game.protocol.game.UGHeader.MKHooneNewFloorChoice;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG;
                 break;
             case 5022:
-                header = global::com.tortemex.game.protocol.game.UGHeader.CommitJJCScript;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING;
                 break;
             // 5023 is absent between 5022 and 5024, so it is rejected.
             case 5024:
-                header = global::com.tortemex.game.protocol.game.UGHeader.KHooneCommitReport;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST;
                 break;
             case 5025:
-                header = global::com.tortemex.game.protocol.game.UGHeader.JJCNTCheck;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO;
                 break;
             case 5026:
-                header = global::com.tortemex.game.protocol.game.UGHeader.JJCStart1VS1;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO;
                 break;
             case 5027:
-                header = global::com.tortemex.game.protocol.game.UGHeader.KHooneQueue;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC;
                 break;
             case 5028:
-                header = global::com.tortemex.game.protocol.game.UGHeader.KHooneCleanQueue;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY;
                 break;
             case 5029:
-                header = global::com.tortemex.game.protocol.game.UGHeader.JJC1VS1Queue;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT;
                 break;
             case 5030:
-                header = global::com.tortemex.game.protocol.game.UGHeader.JJCCleanQueue;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE;
                 break;
             case 5031:
-                header = global::com.tortemex.game.protocol.game.UGHeader.KHoonePrepareData;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET;
                 break;
             case 5032:
-                header = global::com.tortemex.game.protocol.game.UGHeader.CLubTournamentEnter;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP;
                 break;
             case 5033:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ClubTournamentQueue;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
                 break;
             case 5034:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ClubTournamentCancleQueue;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE;
                 break;
             case 5035:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ClubTournamentFormData;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
                 break;
             case 5036:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ClubTournamentFight;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
                 break;
             case 5037:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ClubTournamentSettle;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
                 break;
             case 5038:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ClubTournamentEnd;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD;
                 break;
             case 5039:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ClubTournamenBettingLog;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED;
                 break;
             case 5040:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ClubTournamentBettingPlayerLog;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION;
                 break;
             case 5041:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ClubTournamentBetting;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON;
                 break;
             case 5042:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ClubTournamentBettingDetails;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO;
                 break;
             case 5043:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ClubTournamentSkipReport;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO;
                 break;
             case 5044:
-                header = global::com.tortemex.game.protocol.game.UGHeader.JJCSeasonReward;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH;
                 break;
             case 5045:
-                header = global::com.tortemex.game.protocol.game.UGHeader.KHooneRetiring;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST;
                 break;
             case 5046:
-                header = global::com.tortemex.game.protocol.game.UGHeader.KHooneShowRandomCards;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY;
                 break;
             case 5047:
-                header = global::com.tortemex.game.protocol.game.UGHeader.KHooneSelectRandomCards;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG;
                 break;
             case 5048:
-                header = global::com.tortemex.game.protocol.game.UGHeader.KHooneCanGetShare;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH;
                 break;
             case 5049:
-                header = global::com.tortemex.game.protocol.game.UGHeader.KHooneGetReward;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE;
                 break;
             case 5050:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ClubTournamentSign;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM;
                 break;
             case 5051:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ClubTournamentSignQueue;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START;
                 break;
             case 5052:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ClubTournamentBettingUsualList;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER;
                 break;
             case 5053:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ClubTournamentRankingReward;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT;
                 break;
             case 5054:
-                header = global::com.tortemex.game.protocol.game.UGHeader.ClubTournamentBettingUsualListRet;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR;
                 break;
             case 5055:
-                header = global::com.tortemex.game.protocol.game.UGHeader.KHooneBuyCoin;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
                 break;
             case 5056:
-                header = global::com.tortemex.game.protocol.game.UGHeader.KHooneGrabReport;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO;
                 break;
             case 5057:
-                header = global::com.tortemex.game.protocol.game.UGHeader.JJCSearch;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION;
                 break;
             case 5058:
-                header = global::com.tortemex.game.protocol.game.UGHeader.KKLUserInfo;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7;
                 break;
             case 5059:
-                header = global::com.tortemex.game.protocol.game.UGHeader.KKLGetShare;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS;
                 break;
             case 5060:
-                header = global::com.tortemex.game.protocol.game.UGHeader.KKLShareFriend;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE;
                 break;
             // After 5060 the next accepted code is 5100. 5061 to 5099 throw.
             case 5100:
-                header = global::com.tortemex.game.protocol.game.UGHeader.KKLUnlock;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION;
                 break;
             case 5101:
-                header = global::com.tortemex.game.protocol.game.UGHeader.KKL_LookupId;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START;
                 break;
             case 5102:
-                header = global::com.tortemex.game.protocol.game.UGHeader.KKLUnlockAll;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END;
                 break;
             case 5103:
-                header = global::com.tortemex.game.protocol.game.UGHeader.KKL_ResetFightNumber;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT;
                 break;
             case 5104:
-                header = global::com.tortemex.game.protocol.game.UGHeader.KKLCheckPass;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST;
                 break;
             case 5105:
-                header = global::com.tortemex.game.protocol.game.UGHeader.KKLLookDetails;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST;
                 break;
             case 5106:
-                header = global::com.tortemex.game.protocol.game.UGHeader.KKLRanking;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO;
                 break;
             case 5107:
-                header = global::com.tortemex.game.protocol.game.UGHeader.KKLActivationLine;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
                 break;
             case 5108:
-                header = global::com.tortemex.game.protocol.game.UGHeader.KKLActivationCard;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
                 break;
             case 5109:
-                header = global::com.tortemex.game.protocol.game.UGHeader.KKLUnlockPrayFigure;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO;
                 break;
             case 7001:
-                header = global::com.tortemex.game.protocol.game.UGHeader.RebateGet;
+                header = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT;
                 break;
             case 7002:
-                header = global::com.tortemex.game.protocol.game.UGHeader.RebateJoin;
+                header = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH;
                 break;
             case 7003:
-                header = global::com.tortemex.game.protocol.game.UGHeader.RebateRewardGet;
+                header = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
                 break;
             // 9001 is the highest accepted code. Anything above it that is not listed throws.
             case 9001:
-                header = global::com.tortemex.game.protocol.game.UGHeader.Requesterrors;
+                header = global::com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP;
                 break;
             }
             // The mapped value is stored on every field-1 read. If field 1 appears more than once,

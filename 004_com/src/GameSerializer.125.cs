@@ -26,7 +26,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
 		// 1, and a reader that finds field 1 absent must fall back to that same member. If the
 		// default of header on the message type is changed, this comparison has to change with it.
 		// Otherwise the writer skips one member while the reader assumes another.
-		if (value != global::com.tortemex.game.protocol.game.UGHeader.HEADER_GROWTH_FUND_C_S_ASK_INFO)
+		if (value != global::com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT)
 		{
 			// The field header goes out before the switch checks the value. If the default branch
 			// throws, dest already holds the tag for field 1 with no value after it, so a caller
@@ -48,811 +48,811 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
 			// Values 101 to 111 fit in one varint byte. Every number from 128 upward, which covers
 			// all cases from 201 on, takes two bytes. The largest, 9001, still fits in 14 bits, so
 			// no header value here takes more than two bytes after its tag.
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_COMBAT_C_S_NEW_ARM:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN:
 				ProtoBuf.ProtoWriter.WriteInt32(101, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_COMBAT_C_S_ASK_NEW_ARM:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT:
 				ProtoBuf.ProtoWriter.WriteInt32(102, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_COMBAT_C_S_ASK_RESET_ARM:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE:
 				ProtoBuf.ProtoWriter.WriteInt32(103, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_COMBAT_C_S_ASK_MULTI_ARM:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME:
 				ProtoBuf.ProtoWriter.WriteInt32(104, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_COMBAT_C_S_GOTO_BATTLE:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN:
 				ProtoBuf.ProtoWriter.WriteInt32(105, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_COMBAT_C_S_MULTI_ARM_BATTLE:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
 				ProtoBuf.ProtoWriter.WriteInt32(106, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_COMBAT_C_S_ASK_STORY_BATTLE:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME:
 				ProtoBuf.ProtoWriter.WriteInt32(107, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_COMBAT_C_S_ASK_BOSS_BATTLE:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD:
 				ProtoBuf.ProtoWriter.WriteInt32(108, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_COMBAT_C_S_GOTO_BATTLE_EXTEND:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
 				ProtoBuf.ProtoWriter.WriteInt32(109, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_COMBAT_C_S_MULTI_ARM_BATTLE_EXTEND:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
 				ProtoBuf.ProtoWriter.WriteInt32(110, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_COMBAT_C_S_REQ_COMBAT_BOX:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST:
 				ProtoBuf.ProtoWriter.WriteInt32(111, dest);
 				break;
 			// The PE_ members are split across two blocks, 201 and 202 here and 301 to 303 below.
 			// A member's number cannot be inferred from its prefix alone; it has to be read from
 			// its case.
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_PE_C_S_ENTER:
+			case com.tortemex.game.protocol.game.UGHeader.BATTLE_END:
 				ProtoBuf.ProtoWriter.WriteInt32(201, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_PE_C_S_NEW_ARM:
+			case com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN:
 				ProtoBuf.ProtoWriter.WriteInt32(202, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_PE_C_S_GOTO_BATTLE:
+			case com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(301, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_PE_C_S_ASK_BATTLE:
+			case com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS:
 				ProtoBuf.ProtoWriter.WriteInt32(302, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_PE_C_S_MULTI_ARM_BATTLE_EXTEND:
+			case com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING:
 				ProtoBuf.ProtoWriter.WriteInt32(303, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ARM_FLAG_C_S_NEW_FLAG:
+			case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART:
 				ProtoBuf.ProtoWriter.WriteInt32(1001, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ARM_FLAG_C_S_ASK_LIST:
+			case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH:
 				ProtoBuf.ProtoWriter.WriteInt32(1002, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ARM_FLAG_C_S_UNDO_UPLOAD_ARM:
+			case com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP:
 				ProtoBuf.ProtoWriter.WriteInt32(1003, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ARM_FLAG_C_S_UNLOAD_ARM:
+			case com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET:
 				ProtoBuf.ProtoWriter.WriteInt32(1004, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ARM_FLAG_C_S_UPLOAD_ARM:
+			case com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD:
 				ProtoBuf.ProtoWriter.WriteInt32(1005, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_MAP_C_S_BEGIG_FUMBLE:
+			case com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND:
 				ProtoBuf.ProtoWriter.WriteInt32(1101, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_MAP_C_S_ASK_FUMBLE_PANEL:
+			case com.tortemex.game.protocol.game.UGHeader.ITEM_SELL:
 				ProtoBuf.ProtoWriter.WriteInt32(1102, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_MAP_C_S_BATTLE_POWER_EXTEND:
+			case com.tortemex.game.protocol.game.UGHeader.ITEM_USE:
 				ProtoBuf.ProtoWriter.WriteInt32(1103, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_MAP_C_S_GET_BOX_AWARD:
+			case com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
 				ProtoBuf.ProtoWriter.WriteInt32(1104, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_MAP_C_S_PANEL_POWER_EXTEND:
+			case com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(1105, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GUILD_C_S_GET_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP:
 				ProtoBuf.ProtoWriter.WriteInt32(1201, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GUILD_C_S_ASK_MAP_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL:
 				ProtoBuf.ProtoWriter.WriteInt32(1202, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GUILD_C_S_LEVEL_UP:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA:
 				ProtoBuf.ProtoWriter.WriteInt32(1203, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GUILD_C_S_DONATE:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR:
 				ProtoBuf.ProtoWriter.WriteInt32(1204, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GUILD_C_S_GET_DONATE_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL:
 				ProtoBuf.ProtoWriter.WriteInt32(1206, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GUILD_C_S_GET_ARM_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_CREATE:
 				ProtoBuf.ProtoWriter.WriteInt32(1207, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GUILD_C_S_GET_ARM_PAGE_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE:
 				ProtoBuf.ProtoWriter.WriteInt32(1208, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GUILD_C_S_UPLOAD_ARM:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE:
 				ProtoBuf.ProtoWriter.WriteInt32(1209, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GUILD_C_S_UNLOAD_ARM:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE:
 				ProtoBuf.ProtoWriter.WriteInt32(1210, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GUILD_C_S_GET_SHOP_ITEM_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT:
 				ProtoBuf.ProtoWriter.WriteInt32(1211, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GUILD_C_S_POWER_UP_ALL:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW:
 				ProtoBuf.ProtoWriter.WriteInt32(1212, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ITEM_C_S_USE_ITEM:
+			case com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL:
 				ProtoBuf.ProtoWriter.WriteInt32(1301, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ITEM_C_S_ASK_NEW_WAREHOUSE:
+			case com.tortemex.game.protocol.game.UGHeader.SHOP_BUY:
 				ProtoBuf.ProtoWriter.WriteInt32(1302, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ITEM_C_S_WAREHOUSE_CHANGE:
+			case com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH:
 				ProtoBuf.ProtoWriter.WriteInt32(1303, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_FASHION_C_S_DRESS_UP:
+			case com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST:
 				ProtoBuf.ProtoWriter.WriteInt32(1401, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_FASHION_C_S_FIRST_NOTE:
+			case com.tortemex.game.protocol.game.UGHeader.LETT_READ:
 				ProtoBuf.ProtoWriter.WriteInt32(1402, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_FASHION_C_S_BUY:
+			case com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED:
 				ProtoBuf.ProtoWriter.WriteInt32(1403, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_WINDOW_C_S_HEAD_TOP_PART:
+			case com.tortemex.game.protocol.game.UGHeader.JJC_OPEN:
 				ProtoBuf.ProtoWriter.WriteInt32(1501, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_WINDOW_C_S_BOMB_EXT:
+			case com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH:
 				ProtoBuf.ProtoWriter.WriteInt32(1502, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_WINDOW_C_S_LOOKING_FOR_PATH:
+			case com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE:
 				ProtoBuf.ProtoWriter.WriteInt32(1503, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_WINDOW_C_S_ASK_OTHER_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT:
 				ProtoBuf.ProtoWriter.WriteInt32(1504, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_WINDOW_C_S_ASK_ARM_POWER:
+			case com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD:
 				ProtoBuf.ProtoWriter.WriteInt32(1505, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_WINDOW_C_S_SYSTEM_OPEN:
+			case com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND:
 				ProtoBuf.ProtoWriter.WriteInt32(1506, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_WINDOW_C_S_ROBOT_GET_REWARD:
+			case com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST:
 				ProtoBuf.ProtoWriter.WriteInt32(1507, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_VIP_C_S_GET_PRIVILEGES:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT:
 				ProtoBuf.ProtoWriter.WriteInt32(1601, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_VIP_C_S_GET_VIP_GIFT:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP:
 				ProtoBuf.ProtoWriter.WriteInt32(1602, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_VIP_C_S_GET_VIP_BOX:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_FINISH:
 				ProtoBuf.ProtoWriter.WriteInt32(1603, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_VIP_C_S_GET_FIRST_CHARGE_REWARD:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN:
 				ProtoBuf.ProtoWriter.WriteInt32(1604, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_EQUIP_C_S_STRENGTH:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD:
 				ProtoBuf.ProtoWriter.WriteInt32(1605, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_EQUIP_C_S_ONE_KEY_STROENG:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE:
 				ProtoBuf.ProtoWriter.WriteInt32(1606, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_EQUIP_C_S_LOCK:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(1607, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_EQUIP_C_S_UNLOCK:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD:
 				ProtoBuf.ProtoWriter.WriteInt32(1608, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_EQUIP_C_S_CHANGE_SLOT_MACHINE:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK:
 				ProtoBuf.ProtoWriter.WriteInt32(1609, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_EQUIP_C_S_PROMOTE:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT:
 				ProtoBuf.ProtoWriter.WriteInt32(1610, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_EQUIP_C_S_COMPLETE:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP:
 				ProtoBuf.ProtoWriter.WriteInt32(1611, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_EQUIP_C_S_WASH:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH:
 				ProtoBuf.ProtoWriter.WriteInt32(1612, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_EQUIP_C_S_TAKE_OFF:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7:
 				ProtoBuf.ProtoWriter.WriteInt32(1613, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_EQUIP_C_S_PUT_ON:
+			case com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH:
 				ProtoBuf.ProtoWriter.WriteInt32(1614, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GAME_C_S_PREPARE:
+			case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN:
 				ProtoBuf.ProtoWriter.WriteInt32(1701, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GAME_C_S_START:
+			case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET:
 				ProtoBuf.ProtoWriter.WriteInt32(1702, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GAME_C_S_END:
+			case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD:
 				ProtoBuf.ProtoWriter.WriteInt32(1703, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GAME_C_S_DO_HURT:
+			case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART:
 				ProtoBuf.ProtoWriter.WriteInt32(1704, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GAME_C_S_SPLIT_KILL:
+			case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH:
 				ProtoBuf.ProtoWriter.WriteInt32(1705, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_REFINE_ARK_C_S_COMPLETE:
+			case com.tortemex.game.protocol.game.UGHeader.DRAW_BASE:
 				ProtoBuf.ProtoWriter.WriteInt32(1801, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_REFINE_ARK_C_S_LEVEL_UP:
+			case com.tortemex.game.protocol.game.UGHeader.DRAW_BUY:
 				ProtoBuf.ProtoWriter.WriteInt32(1802, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_JEWEL_C_S_GEM_MOSAIC:
+			case com.tortemex.game.protocol.game.UGHeader.RES_BUY:
 				ProtoBuf.ProtoWriter.WriteInt32(1901, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_MONTH_CARD_C_S_GET:
+			case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL:
 				ProtoBuf.ProtoWriter.WriteInt32(1951, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_MONTH_CARD_C_S_REWARD:
+			case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY:
 				ProtoBuf.ProtoWriter.WriteInt32(1952, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GROWTH_FUND_C_S_ASK_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT:
 				ProtoBuf.ProtoWriter.WriteInt32(1953, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GROWTH_FUND_C_S_BUY:
+			case com.tortemex.game.protocol.game.UGHeader.TOP_PVP:
 				ProtoBuf.ProtoWriter.WriteInt32(1954, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GROWTH_FUND_C_S_REWARD:
+			case com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(1955, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GROWTH_FUND_C_S_REWARD_ALL:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(1956, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_REWARD_BACK_C_S_ASK_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(2001, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_REWARD_BACK_C_S_ASK_TIPS:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE:
 				ProtoBuf.ProtoWriter.WriteInt32(2002, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_REWARD_BACK_C_S_REWARD:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD:
 				ProtoBuf.ProtoWriter.WriteInt32(2003, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_CHAPTER_REWARD_BACK_C_S_ASK_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10:
 				ProtoBuf.ProtoWriter.WriteInt32(2004, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_CHAPTER_REWARD_BACK_C_S_ASK_TIPS:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE:
 				ProtoBuf.ProtoWriter.WriteInt32(2005, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_CHAPTER_REWARD_BACK_C_S_REWARD:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND:
 				ProtoBuf.ProtoWriter.WriteInt32(2006, dest);
 				break;
 			// These GUILD_ME_ACTIVE members sit at 2007 to 2010, next to the reward-back numbers,
 			// and not in the GUILD block at 1201 to 1212. Matching the server means keeping the
 			// number in each case, not regrouping by name.
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GUILD_ME_ACTIVE_ASK:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10:
 				ProtoBuf.ProtoWriter.WriteInt32(2007, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GUILD_ME_ACTIVE_RECEIVE:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST:
 				ProtoBuf.ProtoWriter.WriteInt32(2008, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GUILD_ME_ACTIVE_ONE_KEY_RECEIVE:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE:
 				ProtoBuf.ProtoWriter.WriteInt32(2009, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GUILD_ME_ACTIVE_UPDATE:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE:
 				ProtoBuf.ProtoWriter.WriteInt32(2010, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_FIRECRACKER_C_S_USE:
+			case com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH:
 				ProtoBuf.ProtoWriter.WriteInt32(2051, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_FIREWORK_C_S_USE:
+			case com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH:
 				ProtoBuf.ProtoWriter.WriteInt32(2052, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_CHEST_C_S_OPEN:
+			case com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT:
 				ProtoBuf.ProtoWriter.WriteInt32(2061, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_CHEST_C_S_RAIN_UNLOCK:
+			case com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST:
 				ProtoBuf.ProtoWriter.WriteInt32(2062, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_CHEST_C_S_RAIN_OPEN:
+			case com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO:
 				ProtoBuf.ProtoWriter.WriteInt32(2063, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_COMBAT_ASSIST_C_ASK_ASSIST_AWARD:
+			case com.tortemex.game.protocol.game.UGHeader.SALARY_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(2101, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_COMBAT_ASSIST_C_OPERAT_ASSIST_FOR_OFFLINE_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN:
 				ProtoBuf.ProtoWriter.WriteInt32(2102, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_QUEST_REWARD_C_S_ASK_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.POWER_ADD:
 				ProtoBuf.ProtoWriter.WriteInt32(2151, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_QUEST_REWARD_C_S_REWARD:
+			case com.tortemex.game.protocol.game.UGHeader.AC_LEVEL:
 				ProtoBuf.ProtoWriter.WriteInt32(2152, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_QUEST_REWARD_C_S_REWARD_ALL:
+			case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN:
 				ProtoBuf.ProtoWriter.WriteInt32(2154, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_QUEST_REWARD_C_S_MODULE_SAVE:
+			case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY:
 				ProtoBuf.ProtoWriter.WriteInt32(2155, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_DAILY_ACTIVITY_GIFT_C_S:
+			case com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN:
 				ProtoBuf.ProtoWriter.WriteInt32(2201, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ADD_UP_LOGIN_DAY_C_S_ASK_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE:
 				ProtoBuf.ProtoWriter.WriteInt32(2202, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ADD_UP_LOGIN_DAY_C_S_REWARD:
+			case com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC:
 				ProtoBuf.ProtoWriter.WriteInt32(2203, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_FIRST_RECHARGE_C_S_ASK_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE:
 				ProtoBuf.ProtoWriter.WriteInt32(2204, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_FIRST_RECHARGE_C_S_REWARD:
+			case com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(2205, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_FIRST_RECHARGE_C_S_FIELD:
+			case com.tortemex.game.protocol.game.UGHeader.CHAT_UNION:
 				ProtoBuf.ProtoWriter.WriteInt32(2206, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SYSTEM_REWARD_C_S_ALL:
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(2301, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SYSTEM_REWARD_C_S_GET:
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION:
 				ProtoBuf.ProtoWriter.WriteInt32(2302, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SYSTEM_REWARD_C_S_DEL:
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH:
 				ProtoBuf.ProtoWriter.WriteInt32(2303, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SYSTEM_REWARD_C_S_EXTEND:
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND:
 				ProtoBuf.ProtoWriter.WriteInt32(2304, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SYSTEM_REWARD_C_S_GET_ALL:
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND:
 				ProtoBuf.ProtoWriter.WriteInt32(2305, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SYSTEM_REWARD_C_S_DEL_ALL:
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW:
 				ProtoBuf.ProtoWriter.WriteInt32(2306, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SYSTEM_REWARD_C_S_CHANGE_AWARD_ITEM:
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(2307, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SYSTEM_REWARD_C_S_CHANGE_AWARD_ITEM_ALL:
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE:
 				ProtoBuf.ProtoWriter.WriteInt32(2308, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_BATTLE_TOWER_C_S_GET_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE:
 				ProtoBuf.ProtoWriter.WriteInt32(2351, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_COMBAT_POWER_REWARD_C_S_GET_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN:
 				ProtoBuf.ProtoWriter.WriteInt32(2401, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_COMBAT_POWER_REWARD_C_S_REWARD:
+			case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(2402, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ACTIVITY_MATERAIL_C_S_UPLOAD:
+			case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE:
 				ProtoBuf.ProtoWriter.WriteInt32(2403, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_FLIP_CARD_C_S_START:
+			case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH:
 				ProtoBuf.ProtoWriter.WriteInt32(2404, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_FLIP_CARD_C_S_STOP:
+			case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD:
 				ProtoBuf.ProtoWriter.WriteInt32(2405, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_FLIP_CARD_C_S_BUY:
+			case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD:
 				ProtoBuf.ProtoWriter.WriteInt32(2406, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_FLIP_CARD_C_S_REWARD:
+			case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN:
 				ProtoBuf.ProtoWriter.WriteInt32(2407, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HERDER_PUZZLE_C_S_GET_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_CREATE:
 				ProtoBuf.ProtoWriter.WriteInt32(2501, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HERDER_PUZZLE_C_S_INLAY:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY:
 				ProtoBuf.ProtoWriter.WriteInt32(2502, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HERDER_PUZZLE_C_S_UNINLAY:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST:
 				ProtoBuf.ProtoWriter.WriteInt32(2503, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HERDER_PUZZLE_C_S_COMBINE:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE:
 				ProtoBuf.ProtoWriter.WriteInt32(2504, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HERDER_PUZZLE_C_S_CHIP_DECOMPOSE:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_QUIT:
 				ProtoBuf.ProtoWriter.WriteInt32(2505, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HERDER_PUZZLE_C_S_GROUP_DECOMPOSE:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL:
 				ProtoBuf.ProtoWriter.WriteInt32(2506, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HERDER_PUZZLE_C_S_ONEKEY_DECOMPOSE:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_KICK:
 				ProtoBuf.ProtoWriter.WriteInt32(2507, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HERDER_PUZZLE_C_S_ONEKEY_UNINLAY:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT:
 				ProtoBuf.ProtoWriter.WriteInt32(2508, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_DEAD_LINE_REWARD_C_S_GET_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE:
 				ProtoBuf.ProtoWriter.WriteInt32(2509, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_DEAD_LINE_REWARD_C_S_REWARD:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY:
 				ProtoBuf.ProtoWriter.WriteInt32(2510, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_COLORED_EGG_C_S_GET_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT:
 				ProtoBuf.ProtoWriter.WriteInt32(2511, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_COLORED_EGG_C_S_OPEN:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DONATE:
 				ProtoBuf.ProtoWriter.WriteInt32(2512, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SUMMON_C_S_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(2513, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SUMMON_C_S_GIFT_CD:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START:
 				ProtoBuf.ProtoWriter.WriteInt32(2514, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SUMMON_C_S_GET_GIFT:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH:
 				ProtoBuf.ProtoWriter.WriteInt32(2515, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SUMMON_C_S_REGIST:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_LIST:
 				ProtoBuf.ProtoWriter.WriteInt32(2516, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SUMMON_C_S_BE_INVITE:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH:
 				ProtoBuf.ProtoWriter.WriteInt32(2517, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SUMMON_C_S_REBATE:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_LOG:
 				ProtoBuf.ProtoWriter.WriteInt32(2518, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SUMMON_C_S_ASK_RECRUIT_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(2519, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SUMMON_C_S_RECRUITMENT:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST:
 				ProtoBuf.ProtoWriter.WriteInt32(2520, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SUMMON_C_S_MAX_RECRUIT:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_RESET:
 				ProtoBuf.ProtoWriter.WriteInt32(2521, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SUMMON_C_S_GET_RECRUIT_GIFT:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP:
 				ProtoBuf.ProtoWriter.WriteInt32(2522, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SUMMON_C_S_RECRUIT_ASK_BIND_CODE:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK:
 				ProtoBuf.ProtoWriter.WriteInt32(2523, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SUMMON_C_S_INPUT_SUMMONER_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(2524, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SUMMON_C_S_SAVE_REWARD_ID:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DRAW:
 				ProtoBuf.ProtoWriter.WriteInt32(2525, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SUMMON_C_S_REBATE_LIST:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE:
 				ProtoBuf.ProtoWriter.WriteInt32(2526, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SUMMON_C_S_REBATE_GIFT:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_READY:
 				ProtoBuf.ProtoWriter.WriteInt32(2527, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SUMMON_C_S_GIFT_ALL:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(2528, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ARENA_ASK_LIST_C_S:
+			case com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER:
 				ProtoBuf.ProtoWriter.WriteInt32(2701, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ARENA_ATTACK_C_S:
+			case com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE:
 				ProtoBuf.ProtoWriter.WriteInt32(2702, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ARENA_C_S_HISTORY:
+			case com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL:
 				ProtoBuf.ProtoWriter.WriteInt32(2703, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ACTIVITY_LIST_C_S:
+			case com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE:
 				ProtoBuf.ProtoWriter.WriteInt32(2751, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_COMPENSATION_RECEIVE_C_S:
+			case com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE:
 				ProtoBuf.ProtoWriter.WriteInt32(2752, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_COMPENSATION_INFO_NXT:
+			case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR:
 				ProtoBuf.ProtoWriter.WriteInt32(2753, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_TOP_COMPENSATION_MANUAL_RECEIVE_C_S:
+			case com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE:
 				ProtoBuf.ProtoWriter.WriteInt32(2754, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_TOP_COMPENSATION_RECEIVE_C_S:
+			case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL:
 				ProtoBuf.ProtoWriter.WriteInt32(2755, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ARENA_TOP_RANK_C_S:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_MATCH:
 				ProtoBuf.ProtoWriter.WriteInt32(2801, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ARENA_ATTGACK_RANK_LIST_C_S:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO:
 				ProtoBuf.ProtoWriter.WriteInt32(2802, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_WARRIOR_TOP_RANK_C_S:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM:
 				ProtoBuf.ProtoWriter.WriteInt32(2803, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_TOP_RANK_C_S:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(2804, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_WARRIOR_ALL_TOP_RANK_C_S:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL:
 				ProtoBuf.ProtoWriter.WriteInt32(2805, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_WARRIOR_ATTACK_C_S:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_QUIT:
 				ProtoBuf.ProtoWriter.WriteInt32(2806, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ARM_POWER_RANK_C_S:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_REWARD:
 				ProtoBuf.ProtoWriter.WriteInt32(2807, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HERO_RANK_C_S:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON:
 				ProtoBuf.ProtoWriter.WriteInt32(2808, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_TOP_GROUP_RANK_C_S:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST:
 				ProtoBuf.ProtoWriter.WriteInt32(2809, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_TASK_URGENT_INFO_C_S:
+			case com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL:
 				ProtoBuf.ProtoWriter.WriteInt32(2851, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_TASK_URGENT_GET_REWARD_C_S:
+			case com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH:
 				ProtoBuf.ProtoWriter.WriteInt32(2852, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ALTAR_SHOW_INFO_C_S:
+			case com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT:
 				ProtoBuf.ProtoWriter.WriteInt32(2853, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ALTAR_CLICK_C_S:
+			case com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST:
 				ProtoBuf.ProtoWriter.WriteInt32(2854, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ALTAR_GIFT_REWARD_C_S:
+			case com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL:
 				ProtoBuf.ProtoWriter.WriteInt32(2855, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_KGE_ASK_INFO_C_S:
+			case com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET:
 				ProtoBuf.ProtoWriter.WriteInt32(2951, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_KGE_REWARD_C_S:
+			case com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(2952, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_KGE_UPGRADE_C_S:
+			case com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME:
 				ProtoBuf.ProtoWriter.WriteInt32(2953, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_DAY_LITTLE_GAME_C_S_GET_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP:
 				ProtoBuf.ProtoWriter.WriteInt32(3001, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_DAY_LITTLE_GAME_C_S_UPLOAD:
+			case com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME:
 				ProtoBuf.ProtoWriter.WriteInt32(3002, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_DAY_LITTLE_GAME_C_S_NUM:
+			case com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP:
 				ProtoBuf.ProtoWriter.WriteInt32(3003, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_DAY_LITTLE_GAME_C_S_BUY:
+			case com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE:
 				ProtoBuf.ProtoWriter.WriteInt32(3004, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_DAY_LITTLE_GAME_C_S_GET_GAME_REWARD:
+			case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK:
 				ProtoBuf.ProtoWriter.WriteInt32(3005, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_DAY_LITTLE_GAME_C_S_GET_ACH_REWARD:
+			case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD:
 				ProtoBuf.ProtoWriter.WriteInt32(3006, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_DAY_LITTLE_GAME_C_S_RANKING:
+			case com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN:
 				ProtoBuf.ProtoWriter.WriteInt32(3007, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ADVENTURE_C_S_OPEN:
+			case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START:
 				ProtoBuf.ProtoWriter.WriteInt32(3301, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ADVENTURE_C_S_CLICK:
+			case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH:
 				ProtoBuf.ProtoWriter.WriteInt32(3302, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ADVENTURE_C_S_CLICK_FINISH:
+			case com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(3303, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ADVENTURE_C_S_TEAM_REQ:
+			case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START:
 				ProtoBuf.ProtoWriter.WriteInt32(3304, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ADVENTURE_C_S_ACH_REWARD:
+			case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH:
 				ProtoBuf.ProtoWriter.WriteInt32(3305, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_DAILY_ACTIVITY_C_S_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(3351, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_DAILY_ACTIVITY_C_S_ACTIVITY_AWARD:
+			case com.tortemex.game.protocol.game.UGHeader.MINE_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(3352, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_DAILY_ACTIVITY_C_S_DAILY_AWARD:
+			case com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(3353, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_DAILY_ACTIVITY_C_S_GOT_ACHIEVEMENTS:
+			case com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE:
 				ProtoBuf.ProtoWriter.WriteInt32(3354, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_DAILY_ACTIVITY_C_S_COMEBACK_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND:
 				ProtoBuf.ProtoWriter.WriteInt32(3355, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_DAILY_ACTIVITY_C_S_COMEBACK_CASH:
+			case com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP:
 				ProtoBuf.ProtoWriter.WriteInt32(3356, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_DAILY_ACTIVITY_C_S_COMEBACK_REFRESH:
+			case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG:
 				ProtoBuf.ProtoWriter.WriteInt32(3357, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_BOSS_KILL_C_S_RANK:
+			case com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN:
 				ProtoBuf.ProtoWriter.WriteInt32(5001, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_BOSS_KILL_C_S_ATTACK:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE:
 				ProtoBuf.ProtoWriter.WriteInt32(5002, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_BOSS_KILL_C_S_VIEW:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY:
 				ProtoBuf.ProtoWriter.WriteInt32(5003, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_BOSS_C_S_LOOK:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET:
 				ProtoBuf.ProtoWriter.WriteInt32(5004, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_BOSS_C_S_NEW_ROW:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM:
 				ProtoBuf.ProtoWriter.WriteInt32(5005, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_BOSS_C_S_PATROL:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS:
 				ProtoBuf.ProtoWriter.WriteInt32(5006, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_BOSS_C_S_CHANGE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO:
 				ProtoBuf.ProtoWriter.WriteInt32(5007, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_BOSS_C_S_BLOOD:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON:
 				ProtoBuf.ProtoWriter.WriteInt32(5008, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_BOSS_C_S_ATTACK:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN:
 				ProtoBuf.ProtoWriter.WriteInt32(5009, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_BOSS_C_S_GET_REWARD:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST:
 				ProtoBuf.ProtoWriter.WriteInt32(5010, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_BOSS_C_S_FLAG_LEARN_SKILL:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT:
 				ProtoBuf.ProtoWriter.WriteInt32(5011, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_BOSS_C_S_INSPIRE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH:
 				ProtoBuf.ProtoWriter.WriteInt32(5012, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_BOSS_C_S_ROB_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC:
 				ProtoBuf.ProtoWriter.WriteInt32(5013, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_BOSS_C_S_ERR_JOIN:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET:
 				ProtoBuf.ProtoWriter.WriteInt32(5014, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_BOSS_C_S_GOTO_INCLUDE_CFG:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET:
 				ProtoBuf.ProtoWriter.WriteInt32(5015, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_BOSS_C_S_CLOSE_INCLUDE_PVP:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP:
 				ProtoBuf.ProtoWriter.WriteInt32(5016, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_FLAG_MAKER_COMSUME:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION:
 				ProtoBuf.ProtoWriter.WriteInt32(5017, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_PLATFORM_ACCOUNT_BIND:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT:
 				ProtoBuf.ProtoWriter.WriteInt32(5018, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GET_DEQUE_REWARD:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND:
 				ProtoBuf.ProtoWriter.WriteInt32(5019, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_LOOT_SPIRIT_C_S:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH:
 				ProtoBuf.ProtoWriter.WriteInt32(5020, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_RELOADING_C_S:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG:
 				ProtoBuf.ProtoWriter.WriteInt32(5021, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ADD_RELOADING_C_S:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING:
 				ProtoBuf.ProtoWriter.WriteInt32(5022, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HORSE_C_S_STRENGTH:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST:
 				ProtoBuf.ProtoWriter.WriteInt32(5024, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HORSE_C_S_CLEAR_CD:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO:
 				ProtoBuf.ProtoWriter.WriteInt32(5025, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HORSE_C_S_GET_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO:
 				ProtoBuf.ProtoWriter.WriteInt32(5026, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HORSE_C_S_CHIP_TRADE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC:
 				ProtoBuf.ProtoWriter.WriteInt32(5027, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HORSE_C_S_CHIP_COMPOSE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY:
 				ProtoBuf.ProtoWriter.WriteInt32(5028, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HORSE_C_S_BUY_STAMINA:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT:
 				ProtoBuf.ProtoWriter.WriteInt32(5029, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HORSE_C_S_RANKING:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE:
 				ProtoBuf.ProtoWriter.WriteInt32(5030, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HORSE_C_S_SWEEP:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET:
 				ProtoBuf.ProtoWriter.WriteInt32(5031, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HORSE_C_S_BATTLE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP:
 				ProtoBuf.ProtoWriter.WriteInt32(5032, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HORSE_C_S_GET_ACH_REWARD:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
 				ProtoBuf.ProtoWriter.WriteInt32(5033, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HORSE_C_S_BUY_EXPLORE_TIMES:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE:
 				ProtoBuf.ProtoWriter.WriteInt32(5034, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HORSE_C_S_AGAIN:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
 				ProtoBuf.ProtoWriter.WriteInt32(5035, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HORSE_C_S_COOPERATE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
 				ProtoBuf.ProtoWriter.WriteInt32(5036, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HORSE_C_S_RECRUIT:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
 				ProtoBuf.ProtoWriter.WriteInt32(5037, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HORSE_C_S_ASK_HELP_LIST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD:
 				ProtoBuf.ProtoWriter.WriteInt32(5038, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HORSE_C_S_GET_HELP_TIMES:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED:
 				ProtoBuf.ProtoWriter.WriteInt32(5039, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HORSE_C_S_REWARD:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION:
 				ProtoBuf.ProtoWriter.WriteInt32(5040, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HORSE_C_S_LEAVE_TEAM:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON:
 				ProtoBuf.ProtoWriter.WriteInt32(5041, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HORSE_C_S_BUY_BLACK:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO:
 				ProtoBuf.ProtoWriter.WriteInt32(5042, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HORSE_C_S_BUY_RECRUIT:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO:
 				ProtoBuf.ProtoWriter.WriteInt32(5043, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SPIRIT_C_S_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH:
 				ProtoBuf.ProtoWriter.WriteInt32(5044, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SPIRIT_C_S_AID:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST:
 				ProtoBuf.ProtoWriter.WriteInt32(5045, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SPIRIT_C_S_RESET:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY:
 				ProtoBuf.ProtoWriter.WriteInt32(5046, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SPIRIT_C_S_ACCEPT:
+			case com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG:
 				ProtoBuf.ProtoWriter.WriteInt32(5047, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SPIRIT_C_S_QUICK_ADVANCED:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH:
 				ProtoBuf.ProtoWriter.WriteInt32(5048, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SPIRIT_C_S_NORMAL_ADVANCED:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE:
 				ProtoBuf.ProtoWriter.WriteInt32(5049, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SPIRIT_C_S_ADVANCED_SMALL:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM:
 				ProtoBuf.ProtoWriter.WriteInt32(5050, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SPIRIT_C_S_ADVANCED_MIDDLE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START:
 				ProtoBuf.ProtoWriter.WriteInt32(5051, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SPIRIT_C_S_ADVANCED_LARGE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER:
 				ProtoBuf.ProtoWriter.WriteInt32(5052, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SPIRIT_C_S_BET:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT:
 				ProtoBuf.ProtoWriter.WriteInt32(5053, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SPIRIT_C_S_ROB:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR:
 				ProtoBuf.ProtoWriter.WriteInt32(5054, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SPIRIT_C_S_AMBITION:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
 				ProtoBuf.ProtoWriter.WriteInt32(5055, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SPIRIT_C_S_RANKING:
+			case com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(5056, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SPIRIT_C_S_RECRUIT_SMALL:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION:
 				ProtoBuf.ProtoWriter.WriteInt32(5057, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SPIRIT_C_S_RECRUIT_MIDDLE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7:
 				ProtoBuf.ProtoWriter.WriteInt32(5058, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SPIRIT_C_S_RECRUIT_LARGE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS:
 				ProtoBuf.ProtoWriter.WriteInt32(5059, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SPIRIT_C_S_GET_HELP_TIMES:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE:
 				ProtoBuf.ProtoWriter.WriteInt32(5060, dest);
 				break;
 			// The numbers jump here from 5060 to 5100, so numbers inside a block are not always
 			// consecutive either. Adding a member by taking the next number after its neighbour
 			// can collide with a value already in use elsewhere.
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SPIRIT_C_S_GET_ACH_REWARD:
+			case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION:
 				ProtoBuf.ProtoWriter.WriteInt32(5100, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HUNT_C_S_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START:
 				ProtoBuf.ProtoWriter.WriteInt32(5101, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HUNT_C_S_HELP_LIST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END:
 				ProtoBuf.ProtoWriter.WriteInt32(5102, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HUNT_C_S_AID_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT:
 				ProtoBuf.ProtoWriter.WriteInt32(5103, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HUNT_C_S_REWARD:
+			case com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST:
 				ProtoBuf.ProtoWriter.WriteInt32(5104, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HUNT_C_S_BATTLE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST:
 				ProtoBuf.ProtoWriter.WriteInt32(5105, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HUNT_C_S_RANKING:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO:
 				ProtoBuf.ProtoWriter.WriteInt32(5106, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HUNT_C_S_ACH_REWARD:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
 				ProtoBuf.ProtoWriter.WriteInt32(5107, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HUNT_C_S_AID_REWARD:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
 				ProtoBuf.ProtoWriter.WriteInt32(5108, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HUNT_C_S_AIN_WITH_ITEM:
+			case com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(5109, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_FLAG_INTEGRAL_NXT:
+			case com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT:
 				ProtoBuf.ProtoWriter.WriteInt32(7001, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_FLAG_RECORD_NXT:
+			case com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH:
 				ProtoBuf.ProtoWriter.WriteInt32(7002, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SPARRING_RECORD_NXT:
+			case com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
 				ProtoBuf.ProtoWriter.WriteInt32(7003, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_FRIEND_LIST_NXT:
+			case com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP:
 				ProtoBuf.ProtoWriter.WriteInt32(9001, dest);
 				break;
 			default:

@@ -86,9 +86,9 @@ public sealed partial class GameSerializer : TypeModel
         int type = response.type;
         if (type != TopCombatResponseDefaultType)
         {
-            // Variant and TwosComplement both write the value as a plain varint, so a negative
-            // type costs ten bytes, unlike a zigzag encoding.
-            ProtoWriter.WriteFieldHeader(2, WireType.TwosComplement, writer);
+            // SignedVariant writes the value zigzag-encoded, as 003 declares (ZigZag), so a small
+            // negative type stays short.
+            ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, writer);
             ProtoWriter.WriteInt32(type, writer);
         }
 
@@ -96,7 +96,7 @@ public sealed partial class GameSerializer : TypeModel
         // Rank 0 and type 1 are defaults and are skipped.
         if (rank != TopCombatResponseDefaultRank)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.TwosComplement, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.SignedVariant, writer);
             ProtoWriter.WriteInt32(rank, writer);
         }
 

@@ -10,7 +10,7 @@ using com.tortemex.game.protocol.game;
 /// Hand-written protobuf-net type model for ChatInfoRequest. Field numbers and wire hints here must
 /// match the message definition the other side writes, or values land in the wrong member.
 /// </summary>
-public sealed class GameSerializer : TypeModel {
+public sealed partial class GameSerializer : TypeModel {
 
   #region Read Instance Method
 
@@ -51,692 +51,692 @@ public sealed class GameSerializer : TypeModel {
     // Each listed case maps a known code directly. When a member is added to UGHeader without a
     // case here, it still resolves through the check in the default branch.
     switch (tmpFieldNum) {
-    case (int)UGHeader.PBC2L_NEXT_MISSION_REQ:
-      tmp = UGHeader.PBC2L_NEXT_MISSION_REQ;
+    case (int)UGHeader.LOGINOUT_LOGIN:
+      tmp = UGHeader.LOGINOUT_LOGIN;
     break;
-    case (int)UGHeader.PBL2C_NEXT_MISSION_RES:
-      tmp = UGHeader.PBL2C_NEXT_MISSION_RES;
+    case (int)UGHeader.LOGINOUT_LOGOUT:
+      tmp = UGHeader.LOGINOUT_LOGOUT;
     break;
-    case (int)UGHeader.PBC2L_SKILL_ADD:
-      tmp = UGHeader.PBC2L_SKILL_ADD;
+    case (int)UGHeader.LOGINOUT_CREATE_ROLE:
+      tmp = UGHeader.LOGINOUT_CREATE_ROLE;
     break;
-    case (int)UGHeader.PBC2L_SKILL_UPDATE:
-      tmp = UGHeader.PBC2L_SKILL_UPDATE;
+    case (int)UGHeader.LOGINOUT_ENTER_GAME:
+      tmp = UGHeader.LOGINOUT_ENTER_GAME;
     break;
-    case (int)UGHeader.PBC2L_SKILL_REMOVE:
-      tmp = UGHeader.PBC2L_SKILL_REMOVE;
+    case (int)UGHeader.LOGINOUT_ACTIVE_SIGN:
+      tmp = UGHeader.LOGINOUT_ACTIVE_SIGN;
     break;
-    case (int)UGHeader.PBC2L_SKILL_USE:
-      tmp = UGHeader.PBC2L_SKILL_USE;
+    case (int)UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
+      tmp = UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
     break;
-    case (int)UGHeader.PBC2L_SKILL_UPGRADE:
-      tmp = UGHeader.PBC2L_SKILL_UPGRADE;
+    case (int)UGHeader.LOGINOUT_GET_SERVERTIME:
+      tmp = UGHeader.LOGINOUT_GET_SERVERTIME;
     break;
-    case (int)UGHeader.PBL2C_SKILL_ADD:
-      tmp = UGHeader.PBL2C_SKILL_ADD;
+    case (int)UGHeader.LOGINOUT_LOGIN_REWARD:
+      tmp = UGHeader.LOGINOUT_LOGIN_REWARD;
     break;
-    case (int)UGHeader.PBC2L_CHAIN_SKILL_ADD:
-      tmp = UGHeader.PBC2L_CHAIN_SKILL_ADD;
+    case (int)UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
+      tmp = UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
     break;
-    case (int)UGHeader.PBC2L_CHAIN_SKILL_UPDATE:
-      tmp = UGHeader.PBC2L_CHAIN_SKILL_UPDATE;
+    case (int)UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
+      tmp = UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
     break;
-    case (int)UGHeader.PBC2L_CHAIN_SKILL_REMOVE:
-      tmp = UGHeader.PBC2L_CHAIN_SKILL_REMOVE;
+    case (int)UGHeader.LOGINOUT_LOGIN_INFO_TEST:
+      tmp = UGHeader.LOGINOUT_LOGIN_INFO_TEST;
     break;
-    case (int)UGHeader.PBC2L_CHAIN_SKILL_UPGRADE:
-      tmp = UGHeader.PBC2L_CHAIN_SKILL_UPGRADE;
+    case (int)UGHeader.BATTLE_END:
+      tmp = UGHeader.BATTLE_END;
     break;
-    case (int)UGHeader.PBC2L_TITLE_REQ:
-      tmp = UGHeader.PBC2L_TITLE_REQ;
+    case (int)UGHeader.BATTLE_BEGIN:
+      tmp = UGHeader.BATTLE_BEGIN;
     break;
-    case (int)UGHeader.PBL2C_ADD_TITLE:
-      tmp = UGHeader.PBL2C_ADD_TITLE;
+    case (int)UGHeader.CLIENT_ERROR_INFO:
+      tmp = UGHeader.CLIENT_ERROR_INFO;
     break;
-    case (int)UGHeader.PBL2C_REMOVE_TITLE:
-      tmp = UGHeader.PBL2C_REMOVE_TITLE;
+    case (int)UGHeader.CLIENT_FPS:
+      tmp = UGHeader.CLIENT_FPS;
     break;
-    case (int)UGHeader.PBL2C_TITLE_RES:
-      tmp = UGHeader.PBL2C_TITLE_RES;
+    case (int)UGHeader.CLIENT_LOADING:
+      tmp = UGHeader.CLIENT_LOADING;
     break;
-    case (int)UGHeader.PBC2L_TITLE_FALG_REQ:
-      tmp = UGHeader.PBC2L_TITLE_FALG_REQ;
+    case (int)UGHeader.DUNGEON_BATTLESTART:
+      tmp = UGHeader.DUNGEON_BATTLESTART;
     break;
-    case (int)UGHeader.PBC2L_EQUIPMENT_REQ:
-      tmp = UGHeader.PBC2L_EQUIPMENT_REQ;
+    case (int)UGHeader.DUNGEON_BATTLEFINISH:
+      tmp = UGHeader.DUNGEON_BATTLEFINISH;
     break;
-    case (int)UGHeader.PBL2C_EQUIPMENT_RES:
-      tmp = UGHeader.PBL2C_EQUIPMENT_RES;
+    case (int)UGHeader.DUNGEON_MOBUP:
+      tmp = UGHeader.DUNGEON_MOBUP;
     break;
-    case (int)UGHeader.PBL2C_ADD_EQUIPMENT:
-      tmp = UGHeader.PBL2C_ADD_EQUIPMENT;
+    case (int)UGHeader.DUNGEON_RESET:
+      tmp = UGHeader.DUNGEON_RESET;
     break;
-    case (int)UGHeader.PBL2C_REMOVE_EQUIPMENT:
-      tmp = UGHeader.PBL2C_REMOVE_EQUIPMENT;
+    case (int)UGHeader.DUNGEON_REWARD:
+      tmp = UGHeader.DUNGEON_REWARD;
     break;
-    case (int)UGHeader.PBL2C_EQUIPMENT_RANDOM_PROPERTY_RES:
-      tmp = UGHeader.PBL2C_EQUIPMENT_RANDOM_PROPERTY_RES;
+    case (int)UGHeader.ITEM_COMPOUND:
+      tmp = UGHeader.ITEM_COMPOUND;
     break;
-    case (int)UGHeader.PBL2C_EQUIPMENT_PROPERTY_RANDOM_RESET_NTF:
-      tmp = UGHeader.PBL2C_EQUIPMENT_PROPERTY_RANDOM_RESET_NTF;
+    case (int)UGHeader.ITEM_SELL:
+      tmp = UGHeader.ITEM_SELL;
     break;
-    case (int)UGHeader.PBC2L_USE_EQUIPMENT_REQ:
-      tmp = UGHeader.PBC2L_USE_EQUIPMENT_REQ;
+    case (int)UGHeader.ITEM_USE:
+      tmp = UGHeader.ITEM_USE;
     break;
-    case (int)UGHeader.PBL2C_USE_EQUIPMENT_RES:
-      tmp = UGHeader.PBL2C_USE_EQUIPMENT_RES;
+    case (int)UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
+      tmp = UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
     break;
-    case (int)UGHeader.PBC2L_SELL_EQUIPMENT_REQ:
-      tmp = UGHeader.PBC2L_SELL_EQUIPMENT_REQ;
+    case (int)UGHeader.ITEM_EXCHANGE_INFO:
+      tmp = UGHeader.ITEM_EXCHANGE_INFO;
     break;
-    case (int)UGHeader.PBL2C_SELL_EQUIPMENT_RES:
-      tmp = UGHeader.PBL2C_SELL_EQUIPMENT_RES;
+    case (int)UGHeader.HERO_SET_EQUIP:
+      tmp = UGHeader.HERO_SET_EQUIP;
     break;
-    case (int)UGHeader.PBC2L_SELL_LIST_EQUIPMENT_REQ:
-      tmp = UGHeader.PBC2L_SELL_LIST_EQUIPMENT_REQ;
+    case (int)UGHeader.HERO_UPGRADE_SKILL:
+      tmp = UGHeader.HERO_UPGRADE_SKILL;
     break;
-    case (int)UGHeader.PBL2C_SELL_LIST_EQUIPMENT_RES:
-      tmp = UGHeader.PBL2C_SELL_LIST_EQUIPMENT_RES;
+    case (int)UGHeader.HERO_UPGRADE_QUA:
+      tmp = UGHeader.HERO_UPGRADE_QUA;
     break;
-    case (int)UGHeader.PBC2L_EQUIPMENT_UPGRADE_REQ:
-      tmp = UGHeader.PBC2L_EQUIPMENT_UPGRADE_REQ;
+    case (int)UGHeader.HERO_UPGRADE_STAR:
+      tmp = UGHeader.HERO_UPGRADE_STAR;
     break;
-    case (int)UGHeader.PBL2C_EQUIPMENT_UPGRADE_RES:
-      tmp = UGHeader.PBL2C_EQUIPMENT_UPGRADE_RES;
+    case (int)UGHeader.HERO_UPGRADE_LEVEL:
+      tmp = UGHeader.HERO_UPGRADE_LEVEL;
     break;
-    case (int)UGHeader.PBC2L_EQUIPMENT_RANDOM_PROPERTY_REQ:
-      tmp = UGHeader.PBC2L_EQUIPMENT_RANDOM_PROPERTY_REQ;
+    case (int)UGHeader.HERO_CREATE:
+      tmp = UGHeader.HERO_CREATE;
     break;
-    case (int)UGHeader.PBC2L_EQUIPMENT_PROPERTY_RANDOM_RESET:
-      tmp = UGHeader.PBC2L_EQUIPMENT_PROPERTY_RANDOM_RESET;
+    case (int)UGHeader.HERO_SET_RUNE:
+      tmp = UGHeader.HERO_SET_RUNE;
     break;
-    case (int)UGHeader.PBC2L_EQUIPMENT_PROPERTY_RANDOM_SAVE:
-      tmp = UGHeader.PBC2L_EQUIPMENT_PROPERTY_RANDOM_SAVE;
+    case (int)UGHeader.HERO_OFF_RUNE:
+      tmp = UGHeader.HERO_OFF_RUNE;
     break;
-    case (int)UGHeader.PBC2L_CHANGE_REFRESH_COST_REQ:
-      tmp = UGHeader.PBC2L_CHANGE_REFRESH_COST_REQ;
+    case (int)UGHeader.HERO_UPGRADE_RUNE:
+      tmp = UGHeader.HERO_UPGRADE_RUNE;
     break;
-    case (int)UGHeader.PBL2C_CHANGE_REFRESH_COST_RES:
-      tmp = UGHeader.PBL2C_CHANGE_REFRESH_COST_RES;
+    case (int)UGHeader.HERO_UPGRADE_TALENT:
+      tmp = UGHeader.HERO_UPGRADE_TALENT;
     break;
-    case (int)UGHeader.PBC2L_EQUIPMENT_GET_COLOR_REQ:
-      tmp = UGHeader.PBC2L_EQUIPMENT_GET_COLOR_REQ;
+    case (int)UGHeader.HERO_CHANGE_SHOW:
+      tmp = UGHeader.HERO_CHANGE_SHOW;
     break;
-    case (int)UGHeader.PBL2C_EQUIPMENT_GET_COLOR_RES:
-      tmp = UGHeader.PBL2C_EQUIPMENT_GET_COLOR_RES;
+    case (int)UGHeader.SHOP_DETAIL:
+      tmp = UGHeader.SHOP_DETAIL;
     break;
-    case (int)UGHeader.PBL2C_ADD_ITEM_NTF:
-      tmp = UGHeader.PBL2C_ADD_ITEM_NTF;
+    case (int)UGHeader.SHOP_BUY:
+      tmp = UGHeader.SHOP_BUY;
     break;
-    case (int)UGHeader.PBL2C_UPDATE_ITEM_NTF:
-      tmp = UGHeader.PBL2C_UPDATE_ITEM_NTF;
+    case (int)UGHeader.SHOP_REFRESH:
+      tmp = UGHeader.SHOP_REFRESH;
     break;
-    case (int)UGHeader.PBL2C_REMOVE_ITEM_NTF:
-      tmp = UGHeader.PBL2C_REMOVE_ITEM_NTF;
+    case (int)UGHeader.LETT_QUERY_LIST:
+      tmp = UGHeader.LETT_QUERY_LIST;
     break;
-    case (int)UGHeader.PBC2L_ITEM_SELL_REQ:
-      tmp = UGHeader.PBC2L_ITEM_SELL_REQ;
+    case (int)UGHeader.LETT_READ:
+      tmp = UGHeader.LETT_READ;
     break;
-    case (int)UGHeader.PBL2C_ITEM_SELL_RES:
-      tmp = UGHeader.PBL2C_ITEM_SELL_RES;
+    case (int)UGHeader.LETT_ATTACHED:
+      tmp = UGHeader.LETT_ATTACHED;
     break;
-    case (int)UGHeader.PBL2C_PLAYER_BASE_ATTRIBUTE_NTF:
-      tmp = UGHeader.PBL2C_PLAYER_BASE_ATTRIBUTE_NTF;
+    case (int)UGHeader.JJC_OPEN:
+      tmp = UGHeader.JJC_OPEN;
     break;
-    case (int)UGHeader.PBL2C_NPC_OBJ_ADD:
-      tmp = UGHeader.PBL2C_NPC_OBJ_ADD;
+    case (int)UGHeader.JJC_REFRESH:
+      tmp = UGHeader.JJC_REFRESH;
     break;
-    case (int)UGHeader.PBL2C_NPC_OBJ_REMOVE:
-      tmp = UGHeader.PBL2C_NPC_OBJ_REMOVE;
+    case (int)UGHeader.JJC_BATTLE:
+      tmp = UGHeader.JJC_BATTLE;
     break;
-    case (int)UGHeader.PBL2C_NPC_OBJ_INFO_SYNC:
-      tmp = UGHeader.PBL2C_NPC_OBJ_INFO_SYNC;
+    case (int)UGHeader.JJC_BUY_COUNT:
+      tmp = UGHeader.JJC_BUY_COUNT;
     break;
-    case (int)UGHeader.PBC2L_NPC_OBJ_INFO_SYNC_REQ:
-      tmp = UGHeader.PBC2L_NPC_OBJ_INFO_SYNC_REQ;
+    case (int)UGHeader.JJC_CLEAR_CD:
+      tmp = UGHeader.JJC_CLEAR_CD;
     break;
-    case (int)UGHeader.PBC2L_SEND_SOCIAL_INFO_REQ:
-      tmp = UGHeader.PBC2L_SEND_SOCIAL_INFO_REQ;
+    case (int)UGHeader.JJC_SET_DEFEND:
+      tmp = UGHeader.JJC_SET_DEFEND;
     break;
-    case (int)UGHeader.PBL2C_SEND_SOCIAL_INFO_RES:
-      tmp = UGHeader.PBL2C_SEND_SOCIAL_INFO_RES;
+    case (int)UGHeader.JJC_LOG_LIST:
+      tmp = UGHeader.JJC_LOG_LIST;
     break;
-    case (int)UGHeader.PBC2L_RECEIVE_SOCIAL_INFO_REQ:
-      tmp = UGHeader.PBC2L_RECEIVE_SOCIAL_INFO_REQ;
+    case (int)UGHeader.TASK_ACCEPT:
+      tmp = UGHeader.TASK_ACCEPT;
     break;
-    case (int)UGHeader.PBL2C_RECEIVE_SOCIAL_INFO_RES:
-      tmp = UGHeader.PBL2C_RECEIVE_SOCIAL_INFO_RES;
+    case (int)UGHeader.TASK_GIVE_UP:
+      tmp = UGHeader.TASK_GIVE_UP;
     break;
-    case (int)UGHeader.PBC2L_FRIEND_INVITE_REQ:
-      tmp = UGHeader.PBC2L_FRIEND_INVITE_REQ;
+    case (int)UGHeader.TASK_FINISH:
+      tmp = UGHeader.TASK_FINISH;
     break;
-    case (int)UGHeader.PBL2C_FRIEND_INVITE_RES:
-      tmp = UGHeader.PBL2C_FRIEND_INVITE_RES;
+    case (int)UGHeader.TASK_DAILY_OPEN:
+      tmp = UGHeader.TASK_DAILY_OPEN;
     break;
-    case (int)UGHeader.PBC2L_FRIEND_INVITE_REPLY_REQ:
-      tmp = UGHeader.PBC2L_FRIEND_INVITE_REPLY_REQ;
+    case (int)UGHeader.TASK_DAILY_REWARD:
+      tmp = UGHeader.TASK_DAILY_REWARD;
     break;
-    case (int)UGHeader.PBL2C_FRIEND_INVITE_REPLY_RES:
-      tmp = UGHeader.PBL2C_FRIEND_INVITE_REPLY_RES;
+    case (int)UGHeader.TASK_DAILY_SCORE:
+      tmp = UGHeader.TASK_DAILY_SCORE;
     break;
-    case (int)UGHeader.PBL2C_FRIEND_INVITE_REPLY_RES_TO_INVITEE:
-      tmp = UGHeader.PBL2C_FRIEND_INVITE_REPLY_RES_TO_INVITEE;
+    case (int)UGHeader.TASK_LIMIT_INFO:
+      tmp = UGHeader.TASK_LIMIT_INFO;
     break;
-    case (int)UGHeader.PBC2L_FRIEND_ADD_REQ:
-      tmp = UGHeader.PBC2L_FRIEND_ADD_REQ;
+    case (int)UGHeader.TASK_LIMIT_REWARD:
+      tmp = UGHeader.TASK_LIMIT_REWARD;
     break;
-    case (int)UGHeader.PBL2C_FRIEND_ADD_RES:
-      tmp = UGHeader.PBL2C_FRIEND_ADD_RES;
+    case (int)UGHeader.TASK_LIMIT_CHECK:
+      tmp = UGHeader.TASK_LIMIT_CHECK;
     break;
-    case (int)UGHeader.PBC2L_FRIEND_REMOVE_REQ:
-      tmp = UGHeader.PBC2L_FRIEND_REMOVE_REQ;
+    case (int)UGHeader.TASK_HERO_ACCEPT:
+      tmp = UGHeader.TASK_HERO_ACCEPT;
     break;
-    case (int)UGHeader.PBL2C_FRIEND_REMOVE_RES:
-      tmp = UGHeader.PBL2C_FRIEND_REMOVE_RES;
+    case (int)UGHeader.TASK_HERO_GIVE_UP:
+      tmp = UGHeader.TASK_HERO_GIVE_UP;
     break;
-    case (int)UGHeader.PBC2L_FRIEND_QUERY_REQ:
-      tmp = UGHeader.PBC2L_FRIEND_QUERY_REQ;
+    case (int)UGHeader.TASK_HERO_FINISH:
+      tmp = UGHeader.TASK_HERO_FINISH;
     break;
-    case (int)UGHeader.PBL2C_FRIEND_QUERY_RES:
-      tmp = UGHeader.PBL2C_FRIEND_QUERY_RES;
+    case (int)UGHeader.TASK_DRAW_DAY7:
+      tmp = UGHeader.TASK_DRAW_DAY7;
     break;
-    case (int)UGHeader.PBC2L_FRIEND_GET_LIMITS_REQ:
-      tmp = UGHeader.PBC2L_FRIEND_GET_LIMITS_REQ;
+    case (int)UGHeader.ACHIEVE_FINISH:
+      tmp = UGHeader.ACHIEVE_FINISH;
     break;
-    case (int)UGHeader.PBL2C_FRIEND_GET_LIMITS_RES:
-      tmp = UGHeader.PBL2C_FRIEND_GET_LIMITS_RES;
+    case (int)UGHeader.YUANZHENG_OPEN:
+      tmp = UGHeader.YUANZHENG_OPEN;
     break;
-    case (int)UGHeader.PBC2L_FRIEND_GET_ONLINE_COUNT_REQ:
-      tmp = UGHeader.PBC2L_FRIEND_GET_ONLINE_COUNT_REQ;
+    case (int)UGHeader.YUANZHENG_RESET:
+      tmp = UGHeader.YUANZHENG_RESET;
     break;
-    case (int)UGHeader.PBL2C_FRIEND_GET_ONLINE_COUNT_RES:
-      tmp = UGHeader.PBL2C_FRIEND_GET_ONLINE_COUNT_RES;
+    case (int)UGHeader.YUANZHENG_REWARD:
+      tmp = UGHeader.YUANZHENG_REWARD;
     break;
-    case (int)UGHeader.PBC2L_ENEMY_SHOW_REQ:
-      tmp = UGHeader.PBC2L_ENEMY_SHOW_REQ;
+    case (int)UGHeader.YUANZHENG_BATTLESTART:
+      tmp = UGHeader.YUANZHENG_BATTLESTART;
     break;
-    case (int)UGHeader.PBL2C_ENEMY_SHOW_RES:
-      tmp = UGHeader.PBL2C_ENEMY_SHOW_RES;
+    case (int)UGHeader.YUANZHENG_BATTLEFINISH:
+      tmp = UGHeader.YUANZHENG_BATTLEFINISH;
     break;
-    case (int)UGHeader.PBC2L_ENEMY_DELETE_REQ:
-      tmp = UGHeader.PBC2L_ENEMY_DELETE_REQ;
+    case (int)UGHeader.DRAW_BASE:
+      tmp = UGHeader.DRAW_BASE;
     break;
-    case (int)UGHeader.PBL2C_ENEMY_DELETE_RES:
-      tmp = UGHeader.PBL2C_ENEMY_DELETE_RES;
+    case (int)UGHeader.DRAW_BUY:
+      tmp = UGHeader.DRAW_BUY;
     break;
-    case (int)UGHeader.PBC2L_ENEMY_DELETE_ALL_REQ:
-      tmp = UGHeader.PBC2L_ENEMY_DELETE_ALL_REQ;
+    case (int)UGHeader.RES_BUY:
+      tmp = UGHeader.RES_BUY;
     break;
-    case (int)UGHeader.PBL2C_ENEMY_DELETE_ALL_RES:
-      tmp = UGHeader.PBL2C_ENEMY_DELETE_ALL_RES;
+    case (int)UGHeader.TOP_JJC_REAL:
+      tmp = UGHeader.TOP_JJC_REAL;
     break;
-    case (int)UGHeader.PBC2L_SKILL_CD_UPDATE:
-      tmp = UGHeader.PBC2L_SKILL_CD_UPDATE;
+    case (int)UGHeader.TOP_JJC_DELAY:
+      tmp = UGHeader.TOP_JJC_DELAY;
     break;
-    case (int)UGHeader.PBC2L_GENERATE_EQUIPMENT_FROM_ITEM_REQ:
-      tmp = UGHeader.PBC2L_GENERATE_EQUIPMENT_FROM_ITEM_REQ;
+    case (int)UGHeader.TOP_COMBAT:
+      tmp = UGHeader.TOP_COMBAT;
     break;
-    case (int)UGHeader.PBL2C_GENERATE_EQUIPMENT_FROM_ITEM_RES:
-      tmp = UGHeader.PBL2C_GENERATE_EQUIPMENT_FROM_ITEM_RES;
+    case (int)UGHeader.TOP_PVP:
+      tmp = UGHeader.TOP_PVP;
     break;
-    case (int)UGHeader.PBC2L_STORAGE_COLUMN_NUM_INIT:
-      tmp = UGHeader.PBC2L_STORAGE_COLUMN_NUM_INIT;
+    case (int)UGHeader.TOP_UP_RANK_INFO:
+      tmp = UGHeader.TOP_UP_RANK_INFO;
     break;
-    case (int)UGHeader.PBC2L_STORAGE_UPDATE:
-      tmp = UGHeader.PBC2L_STORAGE_UPDATE;
+    case (int)UGHeader.UNION_COMBAT_RANK_INFO:
+      tmp = UGHeader.UNION_COMBAT_RANK_INFO;
     break;
-    case (int)UGHeader.PBL2C_STORAGE_UPDATE:
-      tmp = UGHeader.PBL2C_STORAGE_UPDATE;
+    case (int)UGHeader.LOTTERY_INFO:
+      tmp = UGHeader.LOTTERY_INFO;
     break;
-    case (int)UGHeader.PBC2L_STORAGE_GET:
-      tmp = UGHeader.PBC2L_STORAGE_GET;
+    case (int)UGHeader.LOTTERY_GOLD_FREE:
+      tmp = UGHeader.LOTTERY_GOLD_FREE;
     break;
-    case (int)UGHeader.PBL2C_STORAGE_GET:
-      tmp = UGHeader.PBL2C_STORAGE_GET;
+    case (int)UGHeader.LOTTERY_GOLD:
+      tmp = UGHeader.LOTTERY_GOLD;
     break;
-    case (int)UGHeader.PBC2L_STORAGE_UPGRADE:
-      tmp = UGHeader.PBC2L_STORAGE_UPGRADE;
+    case (int)UGHeader.LOTTERY_GOLD10:
+      tmp = UGHeader.LOTTERY_GOLD10;
     break;
-    case (int)UGHeader.PBL2C_STORAGE_UPGRADE:
-      tmp = UGHeader.PBL2C_STORAGE_UPGRADE;
+    case (int)UGHeader.LOTTERY_DIAMOND_FREE:
+      tmp = UGHeader.LOTTERY_DIAMOND_FREE;
     break;
-    case (int)UGHeader.PBC2L_STUDY_SKILL_REQ:
-      tmp = UGHeader.PBC2L_STUDY_SKILL_REQ;
+    case (int)UGHeader.LOTTERY_DIAMOND:
+      tmp = UGHeader.LOTTERY_DIAMOND;
     break;
-    case (int)UGHeader.PBL2C_STUDY_SKILL_RES:
-      tmp = UGHeader.PBL2C_STUDY_SKILL_RES;
+    case (int)UGHeader.LOTTERY_DIAMOND10:
+      tmp = UGHeader.LOTTERY_DIAMOND10;
     break;
-    case (int)UGHeader.PBC2L_STUDY_CHAIN_SKILL_REQ:
-      tmp = UGHeader.PBC2L_STUDY_CHAIN_SKILL_REQ;
+    case (int)UGHeader.LOTTERY_TREASURE_CHEST:
+      tmp = UGHeader.LOTTERY_TREASURE_CHEST;
     break;
-    case (int)UGHeader.PBL2C_STUDY_CHAIN_SKILL_RES:
-      tmp = UGHeader.PBL2C_STUDY_CHAIN_SKILL_RES;
+    case (int)UGHeader.LOTTERY_TREASURE_RUNE:
+      tmp = UGHeader.LOTTERY_TREASURE_RUNE;
     break;
-    case (int)UGHeader.PBC2L_USE_STRENGTH_QUEST_SCROLL_REQ:
-      tmp = UGHeader.PBC2L_USE_STRENGTH_QUEST_SCROLL_REQ;
+    case (int)UGHeader.LOTTERY_SUM_TREASURE:
+      tmp = UGHeader.LOTTERY_SUM_TREASURE;
     break;
-    case (int)UGHeader.PBL2C_USE_STRENGTH_QUEST_SCROLL_RES:
-      tmp = UGHeader.PBL2C_USE_STRENGTH_QUEST_SCROLL_RES;
+    case (int)UGHeader.GUIDE_FINISH:
+      tmp = UGHeader.GUIDE_FINISH;
     break;
-    case (int)UGHeader.PBC2L_QUEST_USE_COMMAND_REQ:
-      tmp = UGHeader.PBC2L_QUEST_USE_COMMAND_REQ;
+    case (int)UGHeader.SCENARIO_FINISH:
+      tmp = UGHeader.SCENARIO_FINISH;
     break;
-    case (int)UGHeader.PBL2C_QUEST_USE_COMMAND_NTF:
-      tmp = UGHeader.PBL2C_QUEST_USE_COMMAND_NTF;
+    case (int)UGHeader.VIP_GET_GIFT:
+      tmp = UGHeader.VIP_GET_GIFT;
     break;
-    case (int)UGHeader.PBL2C_ACTIVITY_POINT_SYNC:
-      tmp = UGHeader.PBL2C_ACTIVITY_POINT_SYNC;
+    case (int)UGHeader.VIP_GET_FIRST:
+      tmp = UGHeader.VIP_GET_FIRST;
     break;
-    case (int)UGHeader.PBC2L_SKILL_OPERATION_REQ:
-      tmp = UGHeader.PBC2L_SKILL_OPERATION_REQ;
+    case (int)UGHeader.GET_IMPREST_NO:
+      tmp = UGHeader.GET_IMPREST_NO;
     break;
-    case (int)UGHeader.PBC2L_SKILL_ACTIVE_REQ:
-      tmp = UGHeader.PBC2L_SKILL_ACTIVE_REQ;
+    case (int)UGHeader.SALARY_INFO:
+      tmp = UGHeader.SALARY_INFO;
     break;
-    case (int)UGHeader.PBC2L_CHAIN_SKILL_OPERATION_REQ:
-      tmp = UGHeader.PBC2L_CHAIN_SKILL_OPERATION_REQ;
+    case (int)UGHeader.SALARY_OBTAIN:
+      tmp = UGHeader.SALARY_OBTAIN;
     break;
-    case (int)UGHeader.PBC2L_CHAIN_SKILL_ACTIVE_REQ:
-      tmp = UGHeader.PBC2L_CHAIN_SKILL_ACTIVE_REQ;
+    case (int)UGHeader.POWER_ADD:
+      tmp = UGHeader.POWER_ADD;
     break;
-    case (int)UGHeader.PBC2L_MORAL_CULTIVATE_REQ:
-      tmp = UGHeader.PBC2L_MORAL_CULTIVATE_REQ;
+    case (int)UGHeader.AC_LEVEL:
+      tmp = UGHeader.AC_LEVEL;
     break;
-    case (int)UGHeader.PBL2C_MORAL_CULTIVATE_RES:
-      tmp = UGHeader.PBL2C_MORAL_CULTIVATE_RES;
+    case (int)UGHeader.INACT_GROWTH_FUND_GAIN:
+      tmp = UGHeader.INACT_GROWTH_FUND_GAIN;
     break;
-    case (int)UGHeader.PBC2L_QUALITY_CULTIVATE_REQ:
-      tmp = UGHeader.PBC2L_QUALITY_CULTIVATE_REQ;
+    case (int)UGHeader.INACT_GROWTH_FUND_BUY:
+      tmp = UGHeader.INACT_GROWTH_FUND_BUY;
     break;
-    case (int)UGHeader.PBL2C_QUALITY_CULTIVATE_RES:
-      tmp = UGHeader.PBL2C_QUALITY_CULTIVATE_RES;
+    case (int)UGHeader.CHAT_OPEN:
+      tmp = UGHeader.CHAT_OPEN;
     break;
-    case (int)UGHeader.PBC2L_ITEM_USE_REQ:
-      tmp = UGHeader.PBC2L_ITEM_USE_REQ;
+    case (int)UGHeader.CHAT_CLOSE:
+      tmp = UGHeader.CHAT_CLOSE;
     break;
-    case (int)UGHeader.PBL2C_ITEM_USE_RES:
-      tmp = UGHeader.PBL2C_ITEM_USE_RES;
+    case (int)UGHeader.CHAT_PUBLIC:
+      tmp = UGHeader.CHAT_PUBLIC;
     break;
-    case (int)UGHeader.PBC2L_EQUIPMENT_PROPERTY_RANDOM_PERSIST:
-      tmp = UGHeader.PBC2L_EQUIPMENT_PROPERTY_RANDOM_PERSIST;
+    case (int)UGHeader.CHAT_PRIVATE:
+      tmp = UGHeader.CHAT_PRIVATE;
     break;
-    case (int)UGHeader.PBC2L_EQUIPMENT_EMBEDSTONE_REQ:
-      tmp = UGHeader.PBC2L_EQUIPMENT_EMBEDSTONE_REQ;
+    case (int)UGHeader.CHAT_OTHER_INFO:
+      tmp = UGHeader.CHAT_OTHER_INFO;
     break;
-    case (int)UGHeader.PBL2C_EQUIPMENT_EMBEDSTONE_RES:
-      tmp = UGHeader.PBL2C_EQUIPMENT_EMBEDSTONE_RES;
+    case (int)UGHeader.CHAT_UNION:
+      tmp = UGHeader.CHAT_UNION;
     break;
-    case (int)UGHeader.PBC2L_EQUIPMENT_EMBEDSTONE_UPGRADE_REQ:
-      tmp = UGHeader.PBC2L_EQUIPMENT_EMBEDSTONE_UPGRADE_REQ;
+    case (int)UGHeader.FRIEND_LIST_INFO:
+      tmp = UGHeader.FRIEND_LIST_INFO;
     break;
-    case (int)UGHeader.PBL2C_EQUIPMENT_EMBEDSTONE_UPGRADE_RES:
-      tmp = UGHeader.PBL2C_EQUIPMENT_EMBEDSTONE_UPGRADE_RES;
+    case (int)UGHeader.FRIEND_OPERATION:
+      tmp = UGHeader.FRIEND_OPERATION;
     break;
-    case (int)UGHeader.PBC2L_USE_ITEM_AND_RANDOM_ATTR_REQ:
-      tmp = UGHeader.PBC2L_USE_ITEM_AND_RANDOM_ATTR_REQ;
+    case (int)UGHeader.FRIEND_SEARCH:
+      tmp = UGHeader.FRIEND_SEARCH;
     break;
-    case (int)UGHeader.PBL2C_USE_ITEM_AND_RANDOM_ATTR_RES:
-      tmp = UGHeader.PBL2C_USE_ITEM_AND_RANDOM_ATTR_RES;
+    case (int)UGHeader.FRIEND_RECOMMEND:
+      tmp = UGHeader.FRIEND_RECOMMEND;
     break;
-    case (int)UGHeader.PBC2L_USE_ITEM_AND_SKILL_REQ:
-      tmp = UGHeader.PBC2L_USE_ITEM_AND_SKILL_REQ;
+    case (int)UGHeader.FRIEND_MANA_SEND:
+      tmp = UGHeader.FRIEND_MANA_SEND;
     break;
-    case (int)UGHeader.PBL2C_USE_ITEM_AND_SKILL_RES:
-      tmp = UGHeader.PBL2C_USE_ITEM_AND_SKILL_RES;
+    case (int)UGHeader.FRIEND_MANA_DRAW:
+      tmp = UGHeader.FRIEND_MANA_DRAW;
     break;
-    case (int)UGHeader.PBC2L_MOVE_REQ:
-      tmp = UGHeader.PBC2L_MOVE_REQ;
+    case (int)UGHeader.FRIEND_JJC_INFO:
+      tmp = UGHeader.FRIEND_JJC_INFO;
     break;
-    case (int)UGHeader.PBL2C_MOVE_RES:
-      tmp = UGHeader.PBL2C_MOVE_RES;
+    case (int)UGHeader.FRIEND_BATTLE:
+      tmp = UGHeader.FRIEND_BATTLE;
     break;
-    case (int)UGHeader.PBL2C_MOVE_NTF:
-      tmp = UGHeader.PBL2C_MOVE_NTF;
+    case (int)UGHeader.REDEEM_CODE_USE:
+      tmp = UGHeader.REDEEM_CODE_USE;
     break;
-    case (int)UGHeader.PBL2C_TONGBI_CHANGE_NTF:
-      tmp = UGHeader.PBL2C_TONGBI_CHANGE_NTF;
+    case (int)UGHeader.RUNE_BOSS_OPEN:
+      tmp = UGHeader.RUNE_BOSS_OPEN;
     break;
-    case (int)UGHeader.PBL2C_GOLD_CHANGE_NTF:
-      tmp = UGHeader.PBL2C_GOLD_CHANGE_NTF;
+    case (int)UGHeader.RUNE_BOSS_INFO:
+      tmp = UGHeader.RUNE_BOSS_INFO;
     break;
-    case (int)UGHeader.PBC2L_DIANQUAN_TO_GOLD_EXCHANGE_REQ:
-      tmp = UGHeader.PBC2L_DIANQUAN_TO_GOLD_EXCHANGE_REQ;
+    case (int)UGHeader.RUNE_BOSS_BATTLE:
+      tmp = UGHeader.RUNE_BOSS_BATTLE;
     break;
-    case (int)UGHeader.PBL2C_DIANQUAN_TO_GOLD_EXCHANGE_RES:
-      tmp = UGHeader.PBL2C_DIANQUAN_TO_GOLD_EXCHANGE_RES;
+    case (int)UGHeader.RUNE_BOSS_REFRESH:
+      tmp = UGHeader.RUNE_BOSS_REFRESH;
     break;
-    case (int)UGHeader.PBC2L_AOI_REQ:
-      tmp = UGHeader.PBC2L_AOI_REQ;
+    case (int)UGHeader.RUNE_BOSS_GET_REWARD:
+      tmp = UGHeader.RUNE_BOSS_GET_REWARD;
     break;
-    case (int)UGHeader.PBL2C_AOI_NTF:
-      tmp = UGHeader.PBL2C_AOI_NTF;
+    case (int)UGHeader.RUNE_BOSS_CLEAR_CD:
+      tmp = UGHeader.RUNE_BOSS_CLEAR_CD;
     break;
-    case (int)UGHeader.PBL2C_AVATAR_ADD_NTF:
-      tmp = UGHeader.PBL2C_AVATAR_ADD_NTF;
+    case (int)UGHeader.RUNE_BOSS_BUY_TOKEN:
+      tmp = UGHeader.RUNE_BOSS_BUY_TOKEN;
     break;
-    case (int)UGHeader.PBL2C_AVATAR_HP_MODIFY_NTF:
-      tmp = UGHeader.PBL2C_AVATAR_HP_MODIFY_NTF;
+    case (int)UGHeader.UNION_CREATE:
+      tmp = UGHeader.UNION_CREATE;
     break;
-    case (int)UGHeader.PBC2L_AVATAR_ENEMY_ATTACK_REQ:
-      tmp = UGHeader.PBC2L_AVATAR_ENEMY_ATTACK_REQ;
+    case (int)UGHeader.UNION_APPLY:
+      tmp = UGHeader.UNION_APPLY;
     break;
-    case (int)UGHeader.PBL2C_AVATAR_ENEMY_ATTACK_NTF:
-      tmp = UGHeader.PBL2C_AVATAR_ENEMY_ATTACK_NTF;
+    case (int)UGHeader.UNION_APPLY_LIST:
+      tmp = UGHeader.UNION_APPLY_LIST;
     break;
-    case (int)UGHeader.PBL2C_AVATAR_TEAM_ADD_NTF:
-      tmp = UGHeader.PBL2C_AVATAR_TEAM_ADD_NTF;
+    case (int)UGHeader.UNION_APPLY_HANDLE:
+      tmp = UGHeader.UNION_APPLY_HANDLE;
     break;
-    case (int)UGHeader.PBC2L_READY_FIGHT_REQ:
-      tmp = UGHeader.PBC2L_READY_FIGHT_REQ;
+    case (int)UGHeader.UNION_QUIT:
+      tmp = UGHeader.UNION_QUIT;
     break;
-    case (int)UGHeader.PBL2C_READY_FIGHT_NTF:
-      tmp = UGHeader.PBL2C_READY_FIGHT_NTF;
+    case (int)UGHeader.UNION_APPLY_CANCEL:
+      tmp = UGHeader.UNION_APPLY_CANCEL;
     break;
-    case (int)UGHeader.PBC2L_STOP_FIGHT_REQ:
-      tmp = UGHeader.PBC2L_STOP_FIGHT_REQ;
+    case (int)UGHeader.UNION_KICK:
+      tmp = UGHeader.UNION_KICK;
     break;
-    case (int)UGHeader.PBL2C_STOP_FIGHT_NTF:
-      tmp = UGHeader.PBL2C_STOP_FIGHT_NTF;
+    case (int)UGHeader.UNION_APPOINT:
+      tmp = UGHeader.UNION_APPOINT;
     break;
-    case (int)UGHeader.PBL2C_AVATAR_TEAM_DEL_NTF:
-      tmp = UGHeader.PBL2C_AVATAR_TEAM_DEL_NTF;
+    case (int)UGHeader.UNION_SET_NOTICE:
+      tmp = UGHeader.UNION_SET_NOTICE;
     break;
-    case (int)UGHeader.PBL2C_NPC_ADD_NTF:
-      tmp = UGHeader.PBL2C_NPC_ADD_NTF;
+    case (int)UGHeader.UNION_SET_SUMMARY:
+      tmp = UGHeader.UNION_SET_SUMMARY;
     break;
-    case (int)UGHeader.PBL2C_AVATAR_HITED_NTF:
-      tmp = UGHeader.PBL2C_AVATAR_HITED_NTF;
+    case (int)UGHeader.UNION_SET_APPLY_LIMIT:
+      tmp = UGHeader.UNION_SET_APPLY_LIMIT;
     break;
-    case (int)UGHeader.PBC2L_USING_SKILL_REQ:
-      tmp = UGHeader.PBC2L_USING_SKILL_REQ;
+    case (int)UGHeader.UNION_DONATE:
+      tmp = UGHeader.UNION_DONATE;
     break;
-    case (int)UGHeader.PBL2C_USING_SKILL_NTF:
-      tmp = UGHeader.PBL2C_USING_SKILL_NTF;
+    case (int)UGHeader.UNION_DUNGEON_INFO:
+      tmp = UGHeader.UNION_DUNGEON_INFO;
     break;
-    case (int)UGHeader.PBC2L_SKILL_ATTACK_REQ:
-      tmp = UGHeader.PBC2L_SKILL_ATTACK_REQ;
+    case (int)UGHeader.UNION_DUNGEON_BATTLE_START:
+      tmp = UGHeader.UNION_DUNGEON_BATTLE_START;
     break;
-    case (int)UGHeader.PBL2C_SKILL_ATTACK_NTF:
-      tmp = UGHeader.PBL2C_SKILL_ATTACK_NTF;
+    case (int)UGHeader.UNION_DUNGEON_BATTLE_FINISH:
+      tmp = UGHeader.UNION_DUNGEON_BATTLE_FINISH;
     break;
-    case (int)UGHeader.PBC2L_STUDY_TREE_SKILL_REQ:
-      tmp = UGHeader.PBC2L_STUDY_TREE_SKILL_REQ;
+    case (int)UGHeader.UNION_LIST:
+      tmp = UGHeader.UNION_LIST;
     break;
-    case (int)UGHeader.PBL2C_STUDY_TREE_SKILL_RES:
-      tmp = UGHeader.PBL2C_STUDY_TREE_SKILL_RES;
+    case (int)UGHeader.UNION_SEARCH:
+      tmp = UGHeader.UNION_SEARCH;
     break;
-    case (int)UGHeader.PBL2C_MISSION_ADD_NTF:
-      tmp = UGHeader.PBL2C_MISSION_ADD_NTF;
+    case (int)UGHeader.UNION_LOG:
+      tmp = UGHeader.UNION_LOG;
     break;
-    case (int)UGHeader.PBL2C_MISSION_AVATAR_ADD_NTF:
-      tmp = UGHeader.PBL2C_MISSION_AVATAR_ADD_NTF;
+    case (int)UGHeader.UNION_INFO:
+      tmp = UGHeader.UNION_INFO;
     break;
-    case (int)UGHeader.PBL2C_MISSION_AVATAR_DEL_NTF:
-      tmp = UGHeader.PBL2C_MISSION_AVATAR_DEL_NTF;
+    case (int)UGHeader.UNION_MEMBER_LIST:
+      tmp = UGHeader.UNION_MEMBER_LIST;
     break;
-    case (int)UGHeader.PBL2C_MISSION_DEL_NTF:
-      tmp = UGHeader.PBL2C_MISSION_DEL_NTF;
+    case (int)UGHeader.UNION_RESET:
+      tmp = UGHeader.UNION_RESET;
     break;
-    case (int)UGHeader.PBL2C_PLAYER_JOIN_NTF:
-      tmp = UGHeader.PBL2C_PLAYER_JOIN_NTF;
+    case (int)UGHeader.UNION_SHOP_UP:
+      tmp = UGHeader.UNION_SHOP_UP;
     break;
-    case (int)UGHeader.PBL2C_PLAYER_CONNECT_NTF:
-      tmp = UGHeader.PBL2C_PLAYER_CONNECT_NTF;
+    case (int)UGHeader.UNION_DUNGEON_BATTLE_TICK:
+      tmp = UGHeader.UNION_DUNGEON_BATTLE_TICK;
     break;
-    case (int)UGHeader.PBL2C_PLAYER_DISCONNECT_NTF:
-      tmp = UGHeader.PBL2C_PLAYER_DISCONNECT_NTF;
+    case (int)UGHeader.UNION_DUNGEON_CHAPTER_INFO:
+      tmp = UGHeader.UNION_DUNGEON_CHAPTER_INFO;
     break;
-    case (int)UGHeader.PBL2C_MY_PROPERTY_NTF:
-      tmp = UGHeader.PBL2C_MY_PROPERTY_NTF;
+    case (int)UGHeader.UNION_DRAW:
+      tmp = UGHeader.UNION_DRAW;
     break;
-    case (int)UGHeader.PBL2C_PLAYER_PROPERTY_NTF:
-      tmp = UGHeader.PBL2C_PLAYER_PROPERTY_NTF;
+    case (int)UGHeader.UNION_DAMAGE:
+      tmp = UGHeader.UNION_DAMAGE;
     break;
-    case (int)UGHeader.PBL2C_DYNAMIC_PROPERTY_CHANGE_NTF:
-      tmp = UGHeader.PBL2C_DYNAMIC_PROPERTY_CHANGE_NTF;
+    case (int)UGHeader.UNION_READY:
+      tmp = UGHeader.UNION_READY;
     break;
-    case (int)UGHeader.PBL2C_PLAYER_PROPERTY_CHANGE_NTF:
-      tmp = UGHeader.PBL2C_PLAYER_PROPERTY_CHANGE_NTF;
+    case (int)UGHeader.UNION_DUNGEON_DETAIL_INFO:
+      tmp = UGHeader.UNION_DUNGEON_DETAIL_INFO;
     break;
-    case (int)UGHeader.PBC2L_PING_REQ:
-      tmp = UGHeader.PBC2L_PING_REQ;
+    case (int)UGHeader.CITY_RDM_ONLINE_PLAYER:
+      tmp = UGHeader.CITY_RDM_ONLINE_PLAYER;
     break;
-    case (int)UGHeader.PBL2C_PING_NTF:
-      tmp = UGHeader.PBL2C_PING_NTF;
+    case (int)UGHeader.CITY_CHANGE:
+      tmp = UGHeader.CITY_CHANGE;
     break;
-    case (int)UGHeader.PBL2C_SCENE_ERROR_NTF:
-      tmp = UGHeader.PBL2C_SCENE_ERROR_NTF;
+    case (int)UGHeader.CITY_PLAYER_DETAIL:
+      tmp = UGHeader.CITY_PLAYER_DETAIL;
     break;
-    case (int)UGHeader.PBL2C_SCENE_MOVE_START_NTF:
-      tmp = UGHeader.PBL2C_SCENE_MOVE_START_NTF;
+    case (int)UGHeader.SUMMON_ENHANCE:
+      tmp = UGHeader.SUMMON_ENHANCE;
     break;
-    case (int)UGHeader.PBC2L_CHANGE_SCENE_REQ:
-      tmp = UGHeader.PBC2L_CHANGE_SCENE_REQ;
+    case (int)UGHeader.SUMMON_IMPROVE:
+      tmp = UGHeader.SUMMON_IMPROVE;
     break;
-    case (int)UGHeader.PBL2C_CHANGE_SCENE_RES:
-      tmp = UGHeader.PBL2C_CHANGE_SCENE_RES;
+    case (int)UGHeader.SUMMON_UPGRADE_STAR:
+      tmp = UGHeader.SUMMON_UPGRADE_STAR;
     break;
-    case (int)UGHeader.PBL2C_PRIVATE_SWITCH_OPEN_NTF:
-      tmp = UGHeader.PBL2C_PRIVATE_SWITCH_OPEN_NTF;
+    case (int)UGHeader.SUMMON_CONVET_SOUL_STONE:
+      tmp = UGHeader.SUMMON_CONVET_SOUL_STONE;
     break;
-    case (int)UGHeader.PBL2C_PRIVATE_SWITCH_CLOSE_NTF:
-      tmp = UGHeader.PBL2C_PRIVATE_SWITCH_CLOSE_NTF;
+    case (int)UGHeader.SUMMON_UPGRADE_SKILL:
+      tmp = UGHeader.SUMMON_UPGRADE_SKILL;
     break;
-    case (int)UGHeader.PBL2C_PRIVATE_SWITCH_QUERY_NTF:
-      tmp = UGHeader.PBL2C_PRIVATE_SWITCH_QUERY_NTF;
+    case (int)UGHeader.PVP_MATCH:
+      tmp = UGHeader.PVP_MATCH;
     break;
-    case (int)UGHeader.PBC2L_SCENE_INITIAL_POS_REQ:
-      tmp = UGHeader.PBC2L_SCENE_INITIAL_POS_REQ;
+    case (int)UGHeader.PVP_REMOVE_HERO:
+      tmp = UGHeader.PVP_REMOVE_HERO;
     break;
-    case (int)UGHeader.PBL2C_ENTER_SCENE_NTF:
-      tmp = UGHeader.PBL2C_ENTER_SCENE_NTF;
+    case (int)UGHeader.PVP_SET_TEAM:
+      tmp = UGHeader.PVP_SET_TEAM;
     break;
-    case (int)UGHeader.PBC2L_ADD_PEOPLE_REQ:
-      tmp = UGHeader.PBC2L_ADD_PEOPLE_REQ;
+    case (int)UGHeader.PVP_INFO:
+      tmp = UGHeader.PVP_INFO;
     break;
-    case (int)UGHeader.PBC2L_CHAT_ADD_PUBLIC_REQ:
-      tmp = UGHeader.PBC2L_CHAT_ADD_PUBLIC_REQ;
+    case (int)UGHeader.PVP_CANCEL:
+      tmp = UGHeader.PVP_CANCEL;
     break;
-    case (int)UGHeader.PBC2L_CHAT_PUBLIC_INFO_REQ:
-      tmp = UGHeader.PBC2L_CHAT_PUBLIC_INFO_REQ;
+    case (int)UGHeader.PVP_QUIT:
+      tmp = UGHeader.PVP_QUIT;
     break;
-    case (int)UGHeader.PBL2C_PUBLIC_CHAT_INFO_RES:
-      tmp = UGHeader.PBL2C_PUBLIC_CHAT_INFO_RES;
+    case (int)UGHeader.PVP_REWARD:
+      tmp = UGHeader.PVP_REWARD;
     break;
-    case (int)UGHeader.PBC2L_CHAT_ADD_PRIVATE_REQ:
-      tmp = UGHeader.PBC2L_CHAT_ADD_PRIVATE_REQ;
+    case (int)UGHeader.PVP_SET_SUMMON:
+      tmp = UGHeader.PVP_SET_SUMMON;
     break;
-    case (int)UGHeader.PBC2L_CHAT_PRIVATE_INFO_REQ:
-      tmp = UGHeader.PBC2L_CHAT_PRIVATE_INFO_REQ;
+    case (int)UGHeader.PVP_LOG_LIST:
+      tmp = UGHeader.PVP_LOG_LIST;
     break;
-    case (int)UGHeader.PBL2C_PRIVATE_CHAT_INFO_RES:
-      tmp = UGHeader.PBL2C_PRIVATE_CHAT_INFO_RES;
+    case (int)UGHeader.BATTLE_CASE_SKILL:
+      tmp = UGHeader.BATTLE_CASE_SKILL;
     break;
-    case (int)UGHeader.PBC2L_CHAT_DELETE_PRIVATE_REQ:
-      tmp = UGHeader.PBC2L_CHAT_DELETE_PRIVATE_REQ;
+    case (int)UGHeader.BATTLE_CLIENT_PLAY_FINISH:
+      tmp = UGHeader.BATTLE_CLIENT_PLAY_FINISH;
     break;
-    case (int)UGHeader.PBS2C_SERVICE_NOTICE:
-      tmp = UGHeader.PBS2C_SERVICE_NOTICE;
+    case (int)UGHeader.BATTLE_EXIT:
+      tmp = UGHeader.BATTLE_EXIT;
     break;
-    case (int)UGHeader.PBL2C_GATE_LEAVE_NTF:
-      tmp = UGHeader.PBL2C_GATE_LEAVE_NTF;
+    case (int)UGHeader.BATTLE_START_TEST:
+      tmp = UGHeader.BATTLE_START_TEST;
     break;
-    case (int)UGHeader.PBC2L_REVIVE_REQ:
-      tmp = UGHeader.PBC2L_REVIVE_REQ;
+    case (int)UGHeader.BATTLE_SUMMON_CALL:
+      tmp = UGHeader.BATTLE_SUMMON_CALL;
     break;
-    case (int)UGHeader.PBL2C_REVIVE_RES:
-      tmp = UGHeader.PBL2C_REVIVE_RES;
+    case (int)UGHeader.PLAYER_WORD_SET:
+      tmp = UGHeader.PLAYER_WORD_SET;
     break;
-    case (int)UGHeader.PBC2L_USE_SKILL_BOOK_REQ:
-      tmp = UGHeader.PBC2L_USE_SKILL_BOOK_REQ;
+    case (int)UGHeader.PLAYER_INFO:
+      tmp = UGHeader.PLAYER_INFO;
     break;
-    case (int)UGHeader.PBL2C_USE_SKILL_BOOK_RES:
-      tmp = UGHeader.PBL2C_USE_SKILL_BOOK_RES;
+    case (int)UGHeader.PLAYER_CHANGE_NAME:
+      tmp = UGHeader.PLAYER_CHANGE_NAME;
     break;
-    case (int)UGHeader.PBC2L_MISSION_GIVEUP_REQ:
-      tmp = UGHeader.PBC2L_MISSION_GIVEUP_REQ;
+    case (int)UGHeader.OPACT_CUMULATIVE_TOP_UP:
+      tmp = UGHeader.OPACT_CUMULATIVE_TOP_UP;
     break;
-    case (int)UGHeader.PBL2C_MISSION_GIVEUP_RES:
-      tmp = UGHeader.PBL2C_MISSION_GIVEUP_RES;
+    case (int)UGHeader.OPACT_CUMULATIVE_COMSUME:
+      tmp = UGHeader.OPACT_CUMULATIVE_COMSUME;
     break;
-    case (int)UGHeader.PBC2L_MISSION_NOTIFY_REQ:
-      tmp = UGHeader.PBC2L_MISSION_NOTIFY_REQ;
+    case (int)UGHeader.OPACT_CONTINUE_TOP_UP:
+      tmp = UGHeader.OPACT_CONTINUE_TOP_UP;
     break;
-    case (int)UGHeader.PBL2C_MISSION_NOTIFY_RES:
-      tmp = UGHeader.PBL2C_MISSION_NOTIFY_RES;
+    case (int)UGHeader.OPACT_SLOT_MACHINE:
+      tmp = UGHeader.OPACT_SLOT_MACHINE;
     break;
-    case (int)UGHeader.PBC2L_ALCHEMY_CUTUP_REQ:
-      tmp = UGHeader.PBC2L_ALCHEMY_CUTUP_REQ;
+    case (int)UGHeader.OPACT_DRAW_TOP_UP_RANK:
+      tmp = UGHeader.OPACT_DRAW_TOP_UP_RANK;
     break;
-    case (int)UGHeader.PBL2C_ALCHEMY_CUTUP_RES:
-      tmp = UGHeader.PBL2C_ALCHEMY_CUTUP_RES;
+    case (int)UGHeader.OPACT_DRAW_REWARD:
+      tmp = UGHeader.OPACT_DRAW_REWARD;
     break;
-    case (int)UGHeader.PBC2L_ENHANCE_EQUIPMENT_ATTR_REQ:
-      tmp = UGHeader.PBC2L_ENHANCE_EQUIPMENT_ATTR_REQ;
+    case (int)UGHeader.OPACT_OPEN:
+      tmp = UGHeader.OPACT_OPEN;
     break;
-    case (int)UGHeader.PBL2C_ENHANCE_EQUIPMENT_ATTR_RES:
-      tmp = UGHeader.PBL2C_ENHANCE_EQUIPMENT_ATTR_RES;
+    case (int)UGHeader.CASUAL_CIRCLE_START:
+      tmp = UGHeader.CASUAL_CIRCLE_START;
     break;
-    case (int)UGHeader.PBC2L_STOP_AUTO_TRAIN_REQ:
-      tmp = UGHeader.PBC2L_STOP_AUTO_TRAIN_REQ;
+    case (int)UGHeader.CASUAL_CIRCLE_FINISH:
+      tmp = UGHeader.CASUAL_CIRCLE_FINISH;
     break;
-    case (int)UGHeader.PBL2C_STOP_AUTO_TRAIN_NTF:
-      tmp = UGHeader.PBL2C_STOP_AUTO_TRAIN_NTF;
+    case (int)UGHeader.CASUAL_INFO:
+      tmp = UGHeader.CASUAL_INFO;
     break;
-    case (int)UGHeader.PBC2L_START_AUTO_TRAIN_REQ:
-      tmp = UGHeader.PBC2L_START_AUTO_TRAIN_REQ;
+    case (int)UGHeader.CASUAL_JUMP_START:
+      tmp = UGHeader.CASUAL_JUMP_START;
     break;
-    case (int)UGHeader.PBL2C_START_AUTO_TRAIN_RES:
-      tmp = UGHeader.PBL2C_START_AUTO_TRAIN_RES;
+    case (int)UGHeader.CASUAL_JUMP_FINISH:
+      tmp = UGHeader.CASUAL_JUMP_FINISH;
     break;
-    case (int)UGHeader.PBL2C_WHOLE_AVATAR_CALC_ATTRIBUTES_NTF:
-      tmp = UGHeader.PBL2C_WHOLE_AVATAR_CALC_ATTRIBUTES_NTF;
+    case (int)UGHeader.PLAYER_MINE_INFO:
+      tmp = UGHeader.PLAYER_MINE_INFO;
     break;
-    case (int)UGHeader.PBC2L_GIFT_EVERYDAY_GET_CONFIG:
-      tmp = UGHeader.PBC2L_GIFT_EVERYDAY_GET_CONFIG;
+    case (int)UGHeader.MINE_INFO:
+      tmp = UGHeader.MINE_INFO;
     break;
-    case (int)UGHeader.PBL2C_GIFT_EVERYDAY_GET_CONFIG:
-      tmp = UGHeader.PBL2C_GIFT_EVERYDAY_GET_CONFIG;
+    case (int)UGHeader.MINE_DETAIL_INFO:
+      tmp = UGHeader.MINE_DETAIL_INFO;
     break;
-    case (int)UGHeader.PBC2L_GIFT_EVERYDAY_COUNTS:
-      tmp = UGHeader.PBC2L_GIFT_EVERYDAY_COUNTS;
+    case (int)UGHeader.MINE_BATTLE:
+      tmp = UGHeader.MINE_BATTLE;
     break;
-    case (int)UGHeader.PBL2C_GIFT_EVERYDAY_COUNTS:
-      tmp = UGHeader.PBL2C_GIFT_EVERYDAY_COUNTS;
+    case (int)UGHeader.MINE_SET_DEFEND:
+      tmp = UGHeader.MINE_SET_DEFEND;
     break;
-    case (int)UGHeader.PBC2L_GIFT_EVERYDAY_RECEIVE:
-      tmp = UGHeader.PBC2L_GIFT_EVERYDAY_RECEIVE;
+    case (int)UGHeader.MINE_GIVE_UP:
+      tmp = UGHeader.MINE_GIVE_UP;
     break;
-    case (int)UGHeader.PBL2C_GIFT_EVERYDAY_RECEIVE:
-      tmp = UGHeader.PBL2C_GIFT_EVERYDAY_RECEIVE;
+    case (int)UGHeader.PLAYER_MINE_LOG:
+      tmp = UGHeader.PLAYER_MINE_LOG;
     break;
-    case (int)UGHeader.PBC2L_GIFT_ACTIVEONLINE_GET_INFO:
-      tmp = UGHeader.PBC2L_GIFT_ACTIVEONLINE_GET_INFO;
+    case (int)UGHeader.STC_REPEAT_LOGIN:
+      tmp = UGHeader.STC_REPEAT_LOGIN;
     break;
-    case (int)UGHeader.PBL2C_GIFT_ACTIVEONLINE_GET_INFO:
-      tmp = UGHeader.PBL2C_GIFT_ACTIVEONLINE_GET_INFO;
+    case (int)UGHeader.STC_PLAYER_RESOURCE:
+      tmp = UGHeader.STC_PLAYER_RESOURCE;
     break;
-    case (int)UGHeader.PBC2L_GIFT_ACTIVEONLINE_GET_PRIZE:
-      tmp = UGHeader.PBC2L_GIFT_ACTIVEONLINE_GET_PRIZE;
+    case (int)UGHeader.STC_PLAYER_PROPERTY:
+      tmp = UGHeader.STC_PLAYER_PROPERTY;
     break;
-    case (int)UGHeader.PBL2C_GIFT_ACTIVEONLINE_GET_PRIZE:
-      tmp = UGHeader.PBL2C_GIFT_ACTIVEONLINE_GET_PRIZE;
+    case (int)UGHeader.STC_PLAYER_TARGET:
+      tmp = UGHeader.STC_PLAYER_TARGET;
     break;
-    case (int)UGHeader.PBC2L_GIFT_NEO_GET_INFO:
-      tmp = UGHeader.PBC2L_GIFT_NEO_GET_INFO;
+    case (int)UGHeader.STC_PLAYER_ITEM:
+      tmp = UGHeader.STC_PLAYER_ITEM;
     break;
-    case (int)UGHeader.PBL2C_GIFT_NEO_GET_INFO:
-      tmp = UGHeader.PBL2C_GIFT_NEO_GET_INFO;
+    case (int)UGHeader.STC_PLAYER_DEBRIS:
+      tmp = UGHeader.STC_PLAYER_DEBRIS;
     break;
-    case (int)UGHeader.PBC2L_GIFT_NEO_GET_PRIZE:
-      tmp = UGHeader.PBC2L_GIFT_NEO_GET_PRIZE;
+    case (int)UGHeader.STC_PLAYER_HERO:
+      tmp = UGHeader.STC_PLAYER_HERO;
     break;
-    case (int)UGHeader.PBL2C_GIFT_NEO_GET_PRIZE:
-      tmp = UGHeader.PBL2C_GIFT_NEO_GET_PRIZE;
+    case (int)UGHeader.STC_PLAYER_DUNGEON:
+      tmp = UGHeader.STC_PLAYER_DUNGEON;
     break;
-    case (int)UGHeader.PBL2C_GIFT_PUSH_INFO:
-      tmp = UGHeader.PBL2C_GIFT_PUSH_INFO;
+    case (int)UGHeader.STC_PLAYER_SIGN:
+      tmp = UGHeader.STC_PLAYER_SIGN;
     break;
-    case (int)UGHeader.PBC2L_GIFT_PUSH_GET_PRIZE:
-      tmp = UGHeader.PBC2L_GIFT_PUSH_GET_PRIZE;
+    case (int)UGHeader.STC_PLAYER_TASK_LIST:
+      tmp = UGHeader.STC_PLAYER_TASK_LIST;
     break;
-    case (int)UGHeader.PBL2C_GIFT_PUSH_GET_PRIZE:
-      tmp = UGHeader.PBL2C_GIFT_PUSH_GET_PRIZE;
+    case (int)UGHeader.STC_PLAYER_TASK_ACCEPT:
+      tmp = UGHeader.STC_PLAYER_TASK_ACCEPT;
     break;
-    case (int)UGHeader.PBC2L_GIFT_GUILD_GET_INFO:
-      tmp = UGHeader.PBC2L_GIFT_GUILD_GET_INFO;
+    case (int)UGHeader.STC_PLAYER_TASK_FINISH:
+      tmp = UGHeader.STC_PLAYER_TASK_FINISH;
     break;
-    case (int)UGHeader.PBL2C_GIFT_GUILD_GET_INFO:
-      tmp = UGHeader.PBL2C_GIFT_GUILD_GET_INFO;
+    case (int)UGHeader.STC_PLAYER_TASK_PROC:
+      tmp = UGHeader.STC_PLAYER_TASK_PROC;
     break;
-    case (int)UGHeader.PBC2L_GIFT_GUILD_GET_PRIZE:
-      tmp = UGHeader.PBC2L_GIFT_GUILD_GET_PRIZE;
+    case (int)UGHeader.STC_PLAYER_HERO_GET:
+      tmp = UGHeader.STC_PLAYER_HERO_GET;
     break;
-    case (int)UGHeader.PBL2C_GIFT_GUILD_GET_PRIZE:
-      tmp = UGHeader.PBL2C_GIFT_GUILD_GET_PRIZE;
+    case (int)UGHeader.STC_PLAYER_ITEM_GET:
+      tmp = UGHeader.STC_PLAYER_ITEM_GET;
     break;
-    case (int)UGHeader.PBC2L_GIFT_VIP_GET_PRIZE:
-      tmp = UGHeader.PBC2L_GIFT_VIP_GET_PRIZE;
+    case (int)UGHeader.STC_PLAYER_HERO_EXP:
+      tmp = UGHeader.STC_PLAYER_HERO_EXP;
     break;
-    case (int)UGHeader.PBL2C_GIFT_VIP_GET_PRIZE:
-      tmp = UGHeader.PBL2C_GIFT_VIP_GET_PRIZE;
+    case (int)UGHeader.STC_PLAYER_ACTION:
+      tmp = UGHeader.STC_PLAYER_ACTION;
     break;
-    case (int)UGHeader.PBC2L_GIFT_FIRSTRECHARGE_GET_PRIZE:
-      tmp = UGHeader.PBC2L_GIFT_FIRSTRECHARGE_GET_PRIZE;
+    case (int)UGHeader.STC_PLAYER_NEW_LETT:
+      tmp = UGHeader.STC_PLAYER_NEW_LETT;
     break;
-    case (int)UGHeader.PBL2C_GIFT_FIRSTRECHARGE_GET_PRIZE:
-      tmp = UGHeader.PBL2C_GIFT_FIRSTRECHARGE_GET_PRIZE;
+    case (int)UGHeader.STC_PLAYER_JJC_DEFEND:
+      tmp = UGHeader.STC_PLAYER_JJC_DEFEND;
     break;
-    case (int)UGHeader.PBC2L_GIFT_LVPRIZE_GET_CONFIG:
-      tmp = UGHeader.PBC2L_GIFT_LVPRIZE_GET_CONFIG;
+    case (int)UGHeader.STC_PLAYER_GUIDE_FINISH:
+      tmp = UGHeader.STC_PLAYER_GUIDE_FINISH;
     break;
-    case (int)UGHeader.PBL2C_GIFT_LVPRIZE_GET_CONFIG:
-      tmp = UGHeader.PBL2C_GIFT_LVPRIZE_GET_CONFIG;
+    case (int)UGHeader.STC_PLAYER_SHOP_CONFIG:
+      tmp = UGHeader.STC_PLAYER_SHOP_CONFIG;
     break;
-    case (int)UGHeader.PBL2C_GIFT_LVPRIZE_PUSH_CONFIG:
-      tmp = UGHeader.PBL2C_GIFT_LVPRIZE_PUSH_CONFIG;
+    case (int)UGHeader.STC_PLAYER_SHOP_SHOWING:
+      tmp = UGHeader.STC_PLAYER_SHOP_SHOWING;
     break;
-    case (int)UGHeader.PBC2L_GIFT_LVPRIZE_GET_PRIZE:
-      tmp = UGHeader.PBC2L_GIFT_LVPRIZE_GET_PRIZE;
+    case (int)UGHeader.STC_PLAYER_IMPREST:
+      tmp = UGHeader.STC_PLAYER_IMPREST;
     break;
-    case (int)UGHeader.PBL2C_GIFT_LVPRIZE_GET_PRIZE:
-      tmp = UGHeader.PBL2C_GIFT_LVPRIZE_GET_PRIZE;
+    case (int)UGHeader.STC_PLAYER_LOGINVO:
+      tmp = UGHeader.STC_PLAYER_LOGINVO;
     break;
-    case (int)UGHeader.PBC2L_GM_COMMAND_EXE_REQ:
-      tmp = UGHeader.PBC2L_GM_COMMAND_EXE_REQ;
+    case (int)UGHeader.STC_PLAYER_SCENARIOVO:
+      tmp = UGHeader.STC_PLAYER_SCENARIOVO;
     break;
-    case (int)UGHeader.PBL2C_GM_COMMAND_EXE_RES:
-      tmp = UGHeader.PBL2C_GM_COMMAND_EXE_RES;
+    case (int)UGHeader.STC_PLAYER_TASK_DAILY_PROC:
+      tmp = UGHeader.STC_PLAYER_TASK_DAILY_PROC;
     break;
-    case (int)UGHeader.PBC2L_GM_GUIDE_LOG_REQ:
-      tmp = UGHeader.PBC2L_GM_GUIDE_LOG_REQ;
+    case (int)UGHeader.STC_PLAYER_SALARY:
+      tmp = UGHeader.STC_PLAYER_SALARY;
     break;
-    case (int)UGHeader.PBL2C_GM_GUIDE_LOG_RES:
-      tmp = UGHeader.PBL2C_GM_GUIDE_LOG_RES;
+    case (int)UGHeader.STC_PLAYER_CHAT:
+      tmp = UGHeader.STC_PLAYER_CHAT;
     break;
-    case (int)UGHeader.PBC2L_GET_SYS_CONF_PARAM:
-      tmp = UGHeader.PBC2L_GET_SYS_CONF_PARAM;
+    case (int)UGHeader.STC_PLAYER_FRIEND_REMOVE:
+      tmp = UGHeader.STC_PLAYER_FRIEND_REMOVE;
     break;
-    case (int)UGHeader.PBL2C_GET_SYS_CONF_PARAM:
-      tmp = UGHeader.PBL2C_GET_SYS_CONF_PARAM;
+    case (int)UGHeader.STC_PLAYER_RUNE_GET:
+      tmp = UGHeader.STC_PLAYER_RUNE_GET;
     break;
-    case (int)UGHeader.PBL2C_UPD_SYS_CONF_PARAM:
-      tmp = UGHeader.PBL2C_UPD_SYS_CONF_PARAM;
+    case (int)UGHeader.STC_PLAYER_RUNE_EXP:
+      tmp = UGHeader.STC_PLAYER_RUNE_EXP;
     break;
-    case (int)UGHeader.LOGIN_GATE_LINK_NTF:
-      tmp = UGHeader.LOGIN_GATE_LINK_NTF;
+    case (int)UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
+      tmp = UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
     break;
-    case (int)UGHeader.LOGIN_GATE_AUTH_REQ:
-      tmp = UGHeader.LOGIN_GATE_AUTH_REQ;
+    case (int)UGHeader.STC_PLAYER_RUNE:
+      tmp = UGHeader.STC_PLAYER_RUNE;
     break;
-    case (int)UGHeader.LOGIN_GATE_AUTH_RES:
-      tmp = UGHeader.LOGIN_GATE_AUTH_RES;
+    case (int)UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
+      tmp = UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
     break;
-    case (int)UGHeader.LOGIN_GATE_HEART_BEAT_REQ:
-      tmp = UGHeader.LOGIN_GATE_HEART_BEAT_REQ;
+    case (int)UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
+      tmp = UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
     break;
-    case (int)UGHeader.LOGIN_GATE_HEART_BEAT_RES:
-      tmp = UGHeader.LOGIN_GATE_HEART_BEAT_RES;
+    case (int)UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
+      tmp = UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
     break;
     default:
       // A defined value left out of the case list is still accepted by casting. This keeps the

@@ -6,7 +6,7 @@ using ProtoBuf;
 /// Hand-written protobuf-net model whose Read method fills a TopPVPRequest from the stream, mapping
 /// field 1 onto the UGHeader kinds listed below.
 /// </summary>
-public sealed class GameSerializer : TypeModel
+public sealed partial class GameSerializer : TypeModel
 {
     /// <summary>
     /// When instance is non-null, fields are merged into it rather than into a fresh object. The
@@ -49,1070 +49,1070 @@ public sealed class GameSerializer : TypeModel
                     switch (enumVal)
                     {
                         case 101:
-                            header = UGHeader.HUG_LOGIN;
+                            header = UGHeader.LOGINOUT_LOGIN;
                             break;
 
                         case 102:
-                            header = UGHeader.HUG_LOGIN_PARAM;
+                            header = UGHeader.LOGINOUT_LOGOUT;
                             break;
 
                         case 103:
-                            header = UGHeader.HUG_REGIST;
+                            header = UGHeader.LOGINOUT_CREATE_ROLE;
                             break;
 
                         case 104:
-                            header = UGHeader.HUG_LOGINBOARD;
+                            header = UGHeader.LOGINOUT_ENTER_GAME;
                             break;
 
                         case 105:
-                            header = UGHeader.HUG_ENCRYPT_LOGIN;
+                            header = UGHeader.LOGINOUT_ACTIVE_SIGN;
                             break;
 
                         case 106:
-                            header = UGHeader.HUG_ENCRYPT_VALIDATION;
+                            header = UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
                             break;
 
                         case 107:
-                            header = UGHeader.HUG_ENCRYPT_VALID_SERVER_LIST;
+                            header = UGHeader.LOGINOUT_GET_SERVERTIME;
                             break;
 
                         case 108:
-                            header = UGHeader.HUG_ENCRYPT_LOGIN_WITHOUT_CHILD_CERT_CHECK;
+                            header = UGHeader.LOGINOUT_LOGIN_REWARD;
                             break;
 
                         case 109:
-                            header = UGHeader.HUG_ENCRYPT_VALID_SERVER_LIST_WITHOUT_CHILD_CERT_CHECK;
+                            header = UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
                             break;
 
                         case 110:
-                            header = UGHeader.HUG_SSO_LOGIN_WITH_NEO_ID;
+                            header = UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
                             break;
 
                         case 111:
-                            header = UGHeader.HUG_SSO_LOGIN_WITHOUT_CHILD_CERT_CHECK_WITH_NEO_ID;
+                            header = UGHeader.LOGINOUT_LOGIN_INFO_TEST;
                             break;
 
                         case 201:
-                            header = UGHeader.HUG_QUIT;
+                            header = UGHeader.BATTLE_END;
                             break;
 
                         case 202:
-                            header = UGHeader.HUG_BACKTOLOBBY;
+                            header = UGHeader.BATTLE_BEGIN;
                             break;
 
                         case 301:
-                            header = UGHeader.HUG_CREATE_ROOM;
+                            header = UGHeader.CLIENT_ERROR_INFO;
                             break;
 
                         case 302:
-                            header = UGHeader.HUG_QUICK_JOIN;
+                            header = UGHeader.CLIENT_FPS;
                             break;
 
                         case 303:
-                            header = UGHeader.HUG_JOIN_ROOM;
+                            header = UGHeader.CLIENT_LOADING;
                             break;
 
                         // Values are grouped by their thousands and hundreds (1001–1005, 1101–1105
                         // and so on). The order of the cases does not matter, because each value
                         // maps to exactly one member.
                         case 1001:
-                            header = UGHeader.HUG_FORCE_LEAVE;
+                            header = UGHeader.DUNGEON_BATTLESTART;
                             break;
 
                         case 1002:
-                            header = UGHeader.HUG_C2C_TIMER;
+                            header = UGHeader.DUNGEON_BATTLEFINISH;
                             break;
 
                         case 1003:
-                            header = UGHeader.HUG_MESSAGE;
+                            header = UGHeader.DUNGEON_MOBUP;
                             break;
 
                         case 1004:
-                            header = UGHeader.HUG_BONGJJAK;
+                            header = UGHeader.DUNGEON_RESET;
                             break;
 
                         case 1005:
-                            header = UGHeader.HUG_LOCATION;
+                            header = UGHeader.DUNGEON_REWARD;
                             break;
 
                         case 1101:
-                            header = UGHeader.HUG_TIMESYNC;
+                            header = UGHeader.ITEM_COMPOUND;
                             break;
 
                         case 1102:
-                            header = UGHeader.HUG_DUPLATE_LOGIN;
+                            header = UGHeader.ITEM_SELL;
                             break;
 
                         case 1103:
-                            header = UGHeader.HUG_TRANS_ROOM_INFO;
+                            header = UGHeader.ITEM_USE;
                             break;
 
                         case 1104:
-                            header = UGHeader.HUG_DISCONN_ERROR;
+                            header = UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
                             break;
 
                         case 1105:
-                            header = UGHeader.HUG_SYSTEMMSG;
+                            header = UGHeader.ITEM_EXCHANGE_INFO;
                             break;
 
                         case 1201:
-                            header = UGHeader.HUG_READY;
+                            header = UGHeader.HERO_SET_EQUIP;
                             break;
 
                         case 1202:
-                            header = UGHeader.HUG_START;
+                            header = UGHeader.HERO_UPGRADE_SKILL;
                             break;
 
                         case 1203:
-                            header = UGHeader.HUG_SETTING;
+                            header = UGHeader.HERO_UPGRADE_QUA;
                             break;
 
                         case 1204:
-                            header = UGHeader.HUG_EXIT;
+                            header = UGHeader.HERO_UPGRADE_STAR;
                             break;
 
                         case 1206:
-                            header = UGHeader.HUG_TORNAMENT_GIVEUP;
+                            header = UGHeader.HERO_UPGRADE_LEVEL;
                             break;
 
                         case 1207:
-                            header = UGHeader.HUG_TORNAMENT_READY;
+                            header = UGHeader.HERO_CREATE;
                             break;
 
                         case 1208:
-                            header = UGHeader.HUG_TORNAMENT_EXIT;
+                            header = UGHeader.HERO_SET_RUNE;
                             break;
 
                         case 1209:
-                            header = UGHeader.HUG_REMATCH;
+                            header = UGHeader.HERO_OFF_RUNE;
                             break;
 
                         case 1210:
-                            header = UGHeader.HUG_TORNAMENT_REMATCH;
+                            header = UGHeader.HERO_UPGRADE_RUNE;
                             break;
 
                         case 1211:
-                            header = UGHeader.HUG_MODECHANGE;
+                            header = UGHeader.HERO_UPGRADE_TALENT;
                             break;
 
                         case 1212:
-                            header = UGHeader.HUG_ACHIEVE_ROOM;
+                            header = UGHeader.HERO_CHANGE_SHOW;
                             break;
 
                         case 1301:
-                            header = UGHeader.HUG_LOAD_SUCCESS;
+                            header = UGHeader.SHOP_DETAIL;
                             break;
 
                         case 1302:
-                            header = UGHeader.HUG_LOAD_FAIL;
+                            header = UGHeader.SHOP_BUY;
                             break;
 
                         case 1303:
-                            header = UGHeader.HUG_SMALLGAME_COMPLETE;
+                            header = UGHeader.SHOP_REFRESH;
                             break;
 
                         case 1401:
-                            header = UGHeader.HUG_INGAME;
+                            header = UGHeader.LETT_QUERY_LIST;
                             break;
 
                         case 1402:
-                            header = UGHeader.HUG_ACHIEVEMENT;
+                            header = UGHeader.LETT_READ;
                             break;
 
                         case 1403:
-                            header = UGHeader.HUG_ITEMUSE;
+                            header = UGHeader.LETT_ATTACHED;
                             break;
 
                         case 1501:
-                            header = UGHeader.HUG_CLUB_CREATE_ROOM;
+                            header = UGHeader.JJC_OPEN;
                             break;
 
                         case 1502:
-                            header = UGHeader.HUG_CLUB_QUICK_JOIN;
+                            header = UGHeader.JJC_REFRESH;
                             break;
 
                         case 1503:
-                            header = UGHeader.HUG_CLUB_JOIN_ROOM;
+                            header = UGHeader.JJC_BATTLE;
                             break;
 
                         case 1504:
-                            header = UGHeader.HUG_PRIVATECLUB_JOIN_ROOM;
+                            header = UGHeader.JJC_BUY_COUNT;
                             break;
 
                         case 1505:
-                            header = UGHeader.HUG_PRIVATECLUB_CREATE_ROOM;
+                            header = UGHeader.JJC_CLEAR_CD;
                             break;
 
                         case 1506:
-                            header = UGHeader.HUG_CLUB_MOVE;
+                            header = UGHeader.JJC_SET_DEFEND;
                             break;
 
                         case 1507:
-                            header = UGHeader.HUG_PRIVATECLUB_MOVE;
+                            header = UGHeader.JJC_LOG_LIST;
                             break;
 
                         case 1601:
-                            header = UGHeader.HUG_PVP_READY;
+                            header = UGHeader.TASK_ACCEPT;
                             break;
 
                         case 1602:
-                            header = UGHeader.HUG_PVP_GIVE_UP;
+                            header = UGHeader.TASK_GIVE_UP;
                             break;
 
                         case 1603:
-                            header = UGHeader.HUG_PVP_MATCH;
+                            header = UGHeader.TASK_FINISH;
                             break;
 
                         case 1604:
-                            header = UGHeader.HUG_PVP_GET_TRYDATE;
+                            header = UGHeader.TASK_DAILY_OPEN;
                             break;
 
                         case 1605:
-                            header = UGHeader.HUG_PVP_ACHIEVEMENT_RECORD;
+                            header = UGHeader.TASK_DAILY_REWARD;
                             break;
 
                         case 1606:
-                            header = UGHeader.HUG_PVP_BACK_TO_LOBBY;
+                            header = UGHeader.TASK_DAILY_SCORE;
                             break;
 
                         case 1607:
-                            header = UGHeader.HUG_PVP_SETTINGTIME;
+                            header = UGHeader.TASK_LIMIT_INFO;
                             break;
 
                         case 1608:
-                            header = UGHeader.HUG_PVP_TITLE;
+                            header = UGHeader.TASK_LIMIT_REWARD;
                             break;
 
                         case 1609:
-                            header = UGHeader.HUG_PVP_START;
+                            header = UGHeader.TASK_LIMIT_CHECK;
                             break;
 
                         case 1610:
-                            header = UGHeader.HUG_PVP_MATCH_CANCEL;
+                            header = UGHeader.TASK_HERO_ACCEPT;
                             break;
 
                         case 1611:
-                            header = UGHeader.HUG_PVP_CHANGE_REQUEST;
+                            header = UGHeader.TASK_HERO_GIVE_UP;
                             break;
 
                         case 1612:
-                            header = UGHeader.HUG_PVP_INGAME_ACTION;
+                            header = UGHeader.TASK_HERO_FINISH;
                             break;
 
                         case 1613:
-                            header = UGHeader.HUG_PVP_EMOTICON;
+                            header = UGHeader.TASK_DRAW_DAY7;
                             break;
 
                         case 1614:
-                            header = UGHeader.HUG_PVP_COMPLETE_PUZZLE;
+                            header = UGHeader.ACHIEVE_FINISH;
                             break;
 
                         case 1701:
-                            header = UGHeader.HUG_COIN_CHANGE_REQUEST;
+                            header = UGHeader.YUANZHENG_OPEN;
                             break;
 
                         case 1702:
-                            header = UGHeader.HUG_USE_TICKET_REQUEST;
+                            header = UGHeader.YUANZHENG_RESET;
                             break;
 
                         case 1703:
-                            header = UGHeader.HUG_USE_USERITEM_REQUEST;
+                            header = UGHeader.YUANZHENG_REWARD;
                             break;
 
                         case 1704:
-                            header = UGHeader.HUG_PRELOAD_COMPLETELEVEL_LIST_REQUEST;
+                            header = UGHeader.YUANZHENG_BATTLESTART;
                             break;
 
                         case 1705:
-                            header = UGHeader.HUG_USE_MASSAGECHAIR_REQUEST;
+                            header = UGHeader.YUANZHENG_BATTLEFINISH;
                             break;
 
                         case 1801:
-                            header = UGHeader.HUG_EVENT_LIST_REQUEST;
+                            header = UGHeader.DRAW_BASE;
                             break;
 
                         case 1802:
-                            header = UGHeader.HUG_EVENT_FAIL;
+                            header = UGHeader.DRAW_BUY;
                             break;
 
                         case 1901:
-                            header = UGHeader.HUG_CHARACTER_INFO_REQUEST;
+                            header = UGHeader.RES_BUY;
                             break;
 
                         case 1951:
-                            header = UGHeader.HUG_LOAD_ENTRYTIKKLE_COMPLETE;
+                            header = UGHeader.TOP_JJC_REAL;
                             break;
 
                         case 1952:
-                            header = UGHeader.HUG_AUTOSAVE;
+                            header = UGHeader.TOP_JJC_DELAY;
                             break;
 
                         case 1953:
-                            header = UGHeader.HUG_CHECK_EC_BENEFIT;
+                            header = UGHeader.TOP_COMBAT;
                             break;
 
                         case 1954:
-                            header = UGHeader.HUG_APPLY_EC_GIFT;
+                            header = UGHeader.TOP_PVP;
                             break;
 
                         case 1955:
-                            header = UGHeader.HUG_APPLY_EC_COIN;
+                            header = UGHeader.TOP_UP_RANK_INFO;
                             break;
 
                         case 1956:
-                            header = UGHeader.HUG_COMPLETE_STAGE;
+                            header = UGHeader.UNION_COMBAT_RANK_INFO;
                             break;
 
                         case 2001:
-                            header = UGHeader.HUG_SHOP_ITEM_LIST_REQUEST;
+                            header = UGHeader.LOTTERY_INFO;
                             break;
 
                         case 2002:
-                            header = UGHeader.HUG_SHOP_ITEM_INFO_REQUEST;
+                            header = UGHeader.LOTTERY_GOLD_FREE;
                             break;
 
                         case 2003:
-                            header = UGHeader.HUG_SHOP_BUY_ITEM_LIST_REQUEST;
+                            header = UGHeader.LOTTERY_GOLD;
                             break;
 
                         case 2004:
-                            header = UGHeader.HUG_SHOP_BUY_ITEM_REQUEST;
+                            header = UGHeader.LOTTERY_GOLD10;
                             break;
 
                         case 2005:
-                            header = UGHeader.HUG_SHOP_BUY_ITEMEVENT_REQUES;
+                            header = UGHeader.LOTTERY_DIAMOND_FREE;
                             break;
 
                         case 2006:
-                            header = UGHeader.HUG_SHOP_BUY_ITEMEVENT_LIST_REQUES;
+                            header = UGHeader.LOTTERY_DIAMOND;
                             break;
 
                         case 2007:
-                            header = UGHeader.HUG_ITEM_BUY;
+                            header = UGHeader.LOTTERY_DIAMOND10;
                             break;
 
                         case 2008:
-                            header = UGHeader.HUG_CHARACTER_BUY;
+                            header = UGHeader.LOTTERY_TREASURE_CHEST;
                             break;
 
                         case 2009:
-                            header = UGHeader.HUG_ADITEM_LIST_REQUEST;
+                            header = UGHeader.LOTTERY_TREASURE_RUNE;
                             break;
 
                         case 2010:
-                            header = UGHeader.HUG_ADITEM_USE;
+                            header = UGHeader.LOTTERY_SUM_TREASURE;
                             break;
 
                         case 2051:
-                            header = UGHeader.HUG_RANDOM_BOX_OPEN;
+                            header = UGHeader.GUIDE_FINISH;
                             break;
 
                         case 2052:
-                            header = UGHeader.HUG_RANDOM_BOX_LIST_REQUEST;
+                            header = UGHeader.SCENARIO_FINISH;
                             break;
 
                         case 2061:
-                            header = UGHeader.HUG_REFRESH_REQUEST;
+                            header = UGHeader.VIP_GET_GIFT;
                             break;
 
                         case 2062:
-                            header = UGHeader.HUG_SUB_REFRESH_REQUEST;
+                            header = UGHeader.VIP_GET_FIRST;
                             break;
 
                         case 2063:
-                            header = UGHeader.HUG_FORECOUNT_ONOFF_REQUEST;
+                            header = UGHeader.GET_IMPREST_NO;
                             break;
 
                         case 2101:
-                            header = UGHeader.HUG_CHARACTER_COS_BUY;
+                            header = UGHeader.SALARY_INFO;
                             break;
 
                         case 2102:
-                            header = UGHeader.HUG_ITEM_COS_BUY;
+                            header = UGHeader.SALARY_OBTAIN;
                             break;
 
                         case 2151:
-                            header = UGHeader.HUG_COS_CHARACTER_ADD_BY_SLEEPINGCHARACTER;
+                            header = UGHeader.POWER_ADD;
                             break;
 
                         case 2152:
-                            header = UGHeader.HUG_COS_CHARACTER_ADD;
+                            header = UGHeader.AC_LEVEL;
                             break;
 
                         case 2154:
-                            header = UGHeader.HUG_SPECIALSHOP_LIST_REQUEST;
+                            header = UGHeader.INACT_GROWTH_FUND_GAIN;
                             break;
 
                         case 2155:
-                            header = UGHeader.HUG_U_YOU_BUY;
+                            header = UGHeader.INACT_GROWTH_FUND_BUY;
                             break;
 
                         case 2201:
-                            header = UGHeader.HUG_U_YOU_LIST_REQUEST;
+                            header = UGHeader.CHAT_OPEN;
                             break;
 
                         case 2202:
-                            header = UGHeader.HUG_MONTHLY_U_YOU_LIST_REQUEST;
+                            header = UGHeader.CHAT_CLOSE;
                             break;
 
                         case 2203:
-                            header = UGHeader.HUG_GACHA_BUY;
+                            header = UGHeader.CHAT_PUBLIC;
                             break;
 
                         case 2204:
-                            header = UGHeader.HUG_GACHA_ONE_BUY;
+                            header = UGHeader.CHAT_PRIVATE;
                             break;
 
                         case 2205:
-                            header = UGHeader.HUG_GACHA_UPGRADE;
+                            header = UGHeader.CHAT_OTHER_INFO;
                             break;
 
                         case 2206:
-                            header = UGHeader.HUG_GACHA_ONE_UPGRADE;
+                            header = UGHeader.CHAT_UNION;
                             break;
 
                         case 2301:
-                            header = UGHeader.HUG_BUY_FAV;
+                            header = UGHeader.FRIEND_LIST_INFO;
                             break;
 
                         case 2302:
-                            header = UGHeader.HUG_USE_FAV;
+                            header = UGHeader.FRIEND_OPERATION;
                             break;
 
                         case 2303:
-                            header = UGHeader.HUG_USE_PET;
+                            header = UGHeader.FRIEND_SEARCH;
                             break;
 
                         case 2304:
-                            header = UGHeader.HUG_PETEVOLUTION;
+                            header = UGHeader.FRIEND_RECOMMEND;
                             break;
 
                         case 2305:
-                            header = UGHeader.HUG_SKINITEM_LIST_REQUEST;
+                            header = UGHeader.FRIEND_MANA_SEND;
                             break;
 
                         case 2306:
-                            header = UGHeader.HUG_SKINITEM_USE;
+                            header = UGHeader.FRIEND_MANA_DRAW;
                             break;
 
                         case 2307:
-                            header = UGHeader.HUG_BUY_SKINITEM;
+                            header = UGHeader.FRIEND_JJC_INFO;
                             break;
 
                         case 2308:
-                            header = UGHeader.HUG_COMMONBUY;
+                            header = UGHeader.FRIEND_BATTLE;
                             break;
 
                         case 2351:
-                            header = UGHeader.HUG_FEVER_ON_REQUEST;
+                            header = UGHeader.REDEEM_CODE_USE;
                             break;
 
                         case 2401:
-                            header = UGHeader.HUG_PUZZLE_MODE_ENTER_REQUEST;
+                            header = UGHeader.RUNE_BOSS_OPEN;
                             break;
 
                         case 2402:
-                            header = UGHeader.HUG_PUZZLE_MODE_EXIT_REQUEST;
+                            header = UGHeader.RUNE_BOSS_INFO;
                             break;
 
                         case 2403:
-                            header = UGHeader.HUG_PUZZLE_READY;
+                            header = UGHeader.RUNE_BOSS_BATTLE;
                             break;
 
                         case 2404:
-                            header = UGHeader.HUG_PUZZLE_START;
+                            header = UGHeader.RUNE_BOSS_REFRESH;
                             break;
 
                         case 2405:
-                            header = UGHeader.HUG_PUZZLE_EXIT;
+                            header = UGHeader.RUNE_BOSS_GET_REWARD;
                             break;
 
                         case 2406:
-                            header = UGHeader.HUG_PUZZLE_REMATCH;
+                            header = UGHeader.RUNE_BOSS_CLEAR_CD;
                             break;
 
                         case 2407:
-                            header = UGHeader.HUG_PUZZLE_SMALLGAME_COMPLETE;
+                            header = UGHeader.RUNE_BOSS_BUY_TOKEN;
                             break;
 
                         case 2501:
-                            header = UGHeader.HUG_DAILY_QUEST_COMPLETE_2;
+                            header = UGHeader.UNION_CREATE;
                             break;
 
                         case 2502:
-                            header = UGHeader.HUG_ACHIEVEMENT_COMPLETE;
+                            header = UGHeader.UNION_APPLY;
                             break;
 
                         case 2503:
-                            header = UGHeader.HUG_WEEKLY_MISSION_2;
+                            header = UGHeader.UNION_APPLY_LIST;
                             break;
 
                         case 2504:
-                            header = UGHeader.HUG_USER_ACHIEVEMENT;
+                            header = UGHeader.UNION_APPLY_HANDLE;
                             break;
 
                         case 2505:
-                            header = UGHeader.HUG_ACHIEVEMENT_PACKAGE_LIST;
+                            header = UGHeader.UNION_QUIT;
                             break;
 
                         case 2506:
-                            header = UGHeader.HUG_ACHIEVEMENT_CATEGORY_REQUEST;
+                            header = UGHeader.UNION_APPLY_CANCEL;
                             break;
 
                         case 2507:
-                            header = UGHeader.HUG_ACHIEVEMENT_CATEGORY_DETAIL_REQUEST;
+                            header = UGHeader.UNION_KICK;
                             break;
 
                         case 2508:
-                            header = UGHeader.HUG_ACHIEVEMENT_QUEST_COMPLETE;
+                            header = UGHeader.UNION_APPOINT;
                             break;
 
                         case 2509:
-                            header = UGHeader.HUG_ACHIEVEMENT_TOTAL_QUEST_COMPLETE;
+                            header = UGHeader.UNION_SET_NOTICE;
                             break;
 
                         case 2510:
-                            header = UGHeader.HUG_ACHIEVEMENT_MASTER_QUEST_COMPLETE;
+                            header = UGHeader.UNION_SET_SUMMARY;
                             break;
 
                         case 2511:
-                            header = UGHeader.HUG_ACHIEVEMENT_CATEGORY_QUEST_COMPLETE;
+                            header = UGHeader.UNION_SET_APPLY_LIMIT;
                             break;
 
                         case 2512:
-                            header = UGHeader.HUG_ACHIEVEMENT_ATTENDANCE_QUEST_COMPLETE;
+                            header = UGHeader.UNION_DONATE;
                             break;
 
                         case 2513:
-                            header = UGHeader.HUG_ACHIEVEMENT_COMMON_QUEST_COMPLETE;
+                            header = UGHeader.UNION_DUNGEON_INFO;
                             break;
 
                         case 2514:
-                            header = UGHeader.HUG_ACHIEVEMENT_PACKAGE_QUEST_COMPLETE;
+                            header = UGHeader.UNION_DUNGEON_BATTLE_START;
                             break;
 
                         case 2515:
-                            header = UGHeader.HUG_ACHIEVEMENT_ATTENDANCE_CHECK;
+                            header = UGHeader.UNION_DUNGEON_BATTLE_FINISH;
                             break;
 
                         case 2516:
-                            header = UGHeader.HUG_ACHIEVEMENT_CARD_LIST;
+                            header = UGHeader.UNION_LIST;
                             break;
 
                         case 2517:
-                            header = UGHeader.HUG_ACHIEVEMENT_TOTAL_RECOMMENDATION_QUEST_COMPLETE;
+                            header = UGHeader.UNION_SEARCH;
                             break;
 
                         case 2518:
-                            header = UGHeader.HUG_ACHIEVEMENT_RECOMMENDATION_QUEST_COMPLETE;
+                            header = UGHeader.UNION_LOG;
                             break;
 
                         case 2519:
-                            header = UGHeader.HUG_ACHIEVEMENT_NEXT_RECOMMENDATION_QUEST_COMPLETE;
+                            header = UGHeader.UNION_INFO;
                             break;
 
                         case 2520:
-                            header = UGHeader.HUG_ACHIEVEMENT_SQUENCE_MASTER_QUEST_COMPLETE;
+                            header = UGHeader.UNION_MEMBER_LIST;
                             break;
 
                         case 2521:
-                            header = UGHeader.HUG_ACHIEVEMENT_ALLKILL_BONUS_COMPLETE;
+                            header = UGHeader.UNION_RESET;
                             break;
 
                         case 2522:
-                            header = UGHeader.HUG_ACHIEVEMENT_PACKAGE_QUEST_LIST;
+                            header = UGHeader.UNION_SHOP_UP;
                             break;
 
                         case 2523:
-                            header = UGHeader.HUG_ACHIEVEMENT_COMPLETE_NEW_CARDS;
+                            header = UGHeader.UNION_DUNGEON_BATTLE_TICK;
                             break;
 
                         case 2524:
-                            header = UGHeader.HUG_ACHIEVEMENT_MASTER_QUEST_COMPLETE_CONTINUE;
+                            header = UGHeader.UNION_DUNGEON_CHAPTER_INFO;
                             break;
 
                         case 2525:
-                            header = UGHeader.HUG_ACHIEVEMENT_MASTER_QUEST_COMPLETE_WITH_TICKET;
+                            header = UGHeader.UNION_DRAW;
                             break;
 
                         case 2526:
-                            header = UGHeader.HUG_ACHIEVEMENT_PACKAGE_TYPE_LIST;
+                            header = UGHeader.UNION_DAMAGE;
                             break;
 
                         case 2527:
-                            header = UGHeader.HUG_ACHIEVEMENT_MASTER_QUEST_COMPLETE_ALL_PACKAGES_IN_COMPLETABLE_CARDS;
+                            header = UGHeader.UNION_READY;
                             break;
 
                         case 2528:
-                            header = UGHeader.HUG_ACHIEVEMENT_SERIAL_QUEST_COMPLETE;
+                            header = UGHeader.UNION_DUNGEON_DETAIL_INFO;
                             break;
 
                         case 2701:
-                            header = UGHeader.HUG_SPECIALEVENT_DATA_UPDATEINFO_GETINFO_REQUEST;
+                            header = UGHeader.CITY_RDM_ONLINE_PLAYER;
                             break;
 
                         case 2702:
-                            header = UGHeader.HUG_SPECIALEVENT_FEVERTIME_ITEM_ADD_COMPLETE_REQUEST;
+                            header = UGHeader.CITY_CHANGE;
                             break;
 
                         case 2703:
-                            header = UGHeader.HUG_SPECIALEVENT_DAILY_QUEST_COMPLETE;
+                            header = UGHeader.CITY_PLAYER_DETAIL;
                             break;
 
                         case 2751:
-                            header = UGHeader.HUG_SPECIALEVENT_EVENTSHOP_LIST_REQUEST;
+                            header = UGHeader.SUMMON_ENHANCE;
                             break;
 
                         case 2752:
-                            header = UGHeader.HUG_SPECIALEVENT_USER_ITEM_LIST;
+                            header = UGHeader.SUMMON_IMPROVE;
                             break;
 
                         case 2753:
-                            header = UGHeader.HUG_SPECIALEVENT_EVENTSHOP_BUY_ITEM;
+                            header = UGHeader.SUMMON_UPGRADE_STAR;
                             break;
 
                         case 2754:
-                            header = UGHeader.HUG_SPECIALEVENT_TIMERACING_TIMERECORD_REWARD_CONFIRM;
+                            header = UGHeader.SUMMON_CONVET_SOUL_STONE;
                             break;
 
                         case 2755:
-                            header = UGHeader.HUG_SPECIALEVENT_COMMET_EVENT_BUY_COMET;
+                            header = UGHeader.SUMMON_UPGRADE_SKILL;
                             break;
 
                         case 2801:
-                            header = UGHeader.HUG_ACHIEVEMENT_EVENT_MISSION_CARD_LIST_REQUEST;
+                            header = UGHeader.PVP_MATCH;
                             break;
 
                         case 2802:
-                            header = UGHeader.HUG_ACHIEVEMENT_EVENT_MISSION_CARD_COMPLETED_LIST_REQUEST;
+                            header = UGHeader.PVP_REMOVE_HERO;
                             break;
 
                         case 2803:
-                            header = UGHeader.HUG_ACHIEVEMENT_EVENT_MISSION_CARD_SET_LIST_REQUEST;
+                            header = UGHeader.PVP_SET_TEAM;
                             break;
 
                         case 2804:
-                            header = UGHeader.HUG_ACHIEVEMENT_EVENT_MISSION_CARD_COMPLETE_REQUEST;
+                            header = UGHeader.PVP_INFO;
                             break;
 
                         case 2805:
-                            header = UGHeader.HUG_ACHIEVEMENT_EVENT_MISSION_SET_CARD_COMPLETE_REQUEST;
+                            header = UGHeader.PVP_CANCEL;
                             break;
 
                         case 2806:
-                            header = UGHeader.HUG_ACHIEVEMENT_EVENT_MISSION_SET_COMPLETE_REQUEST;
+                            header = UGHeader.PVP_QUIT;
                             break;
 
                         case 2807:
-                            header = UGHeader.HUG_ACHIEVEMENT_EVENT_MISSION_KIND_LIST_REQUEST;
+                            header = UGHeader.PVP_REWARD;
                             break;
 
                         case 2808:
-                            header = UGHeader.HUG_ACHIEVEMENT_EVENT_MISSION_COMPLETE_DAILY_QUEST;
+                            header = UGHeader.PVP_SET_SUMMON;
                             break;
 
                         case 2809:
-                            header = UGHeader.HUG_ACHIEVEMENT_EVENT_MISSION_CARD_DRAW_REQUEST;
+                            header = UGHeader.PVP_LOG_LIST;
                             break;
 
                         case 2851:
-                            header = UGHeader.HUG_ACHIEVEMENT_RANDOM_MISSION_CARD_LIST_REQUEST;
+                            header = UGHeader.BATTLE_CASE_SKILL;
                             break;
 
                         case 2852:
-                            header = UGHeader.HUG_ACHIEVEMENT_RANDOM_MISSION_CARD_CONFIRM_REQUEST;
+                            header = UGHeader.BATTLE_CLIENT_PLAY_FINISH;
                             break;
 
                         case 2853:
-                            header = UGHeader.HUG_ACHIEVEMENT_RANDOM_MISSION_CARD_COMPLETE_REQUEST;
+                            header = UGHeader.BATTLE_EXIT;
                             break;
 
                         case 2854:
-                            header = UGHeader.HUG_ACHIEVEMENT_RANDOM_MISSION_CARD_ALLCLEAR_REQUEST;
+                            header = UGHeader.BATTLE_START_TEST;
                             break;
 
                         case 2855:
-                            header = UGHeader.HUG_ACHIEVEMENT_RANDOM_MISSION_CARD_DRAW_REQUEST;
+                            header = UGHeader.BATTLE_SUMMON_CALL;
                             break;
 
                         case 2951:
-                            header = UGHeader.HUG_ATTENDANCE_INFO_REQUEST;
+                            header = UGHeader.PLAYER_WORD_SET;
                             break;
 
                         case 2952:
-                            header = UGHeader.HUG_ATTENDANCE_EVENT_INFO_REQUEST;
+                            header = UGHeader.PLAYER_INFO;
                             break;
 
                         case 2953:
-                            header = UGHeader.HUG_ATTENDANCE_CONFIRM;
+                            header = UGHeader.PLAYER_CHANGE_NAME;
                             break;
 
                         case 3001:
-                            header = UGHeader.HUG_SELLITEM_LIST_REQUEST;
+                            header = UGHeader.OPACT_CUMULATIVE_TOP_UP;
                             break;
 
                         case 3002:
-                            header = UGHeader.HUG_SELLITEM_INFO_REQUEST;
+                            header = UGHeader.OPACT_CUMULATIVE_COMSUME;
                             break;
 
                         case 3003:
-                            header = UGHeader.HUG_USERITEM_SELL;
+                            header = UGHeader.OPACT_CONTINUE_TOP_UP;
                             break;
 
                         case 3004:
-                            header = UGHeader.HUG_SELLADITEM_INFO_REQUEST;
+                            header = UGHeader.OPACT_SLOT_MACHINE;
                             break;
 
                         case 3005:
-                            header = UGHeader.HUG_ADITEM_SELL;
+                            header = UGHeader.OPACT_DRAW_TOP_UP_RANK;
                             break;
 
                         case 3006:
-                            header = UGHeader.HUG_SELL_USER_COS_ITEM;
+                            header = UGHeader.OPACT_DRAW_REWARD;
                             break;
 
                         case 3007:
-                            header = UGHeader.HUG_REQUEST_CHARACTER_COS_INFO;
+                            header = UGHeader.OPACT_OPEN;
                             break;
 
                         case 3301:
-                            header = UGHeader.HUG_TITLE_CATEGORY_LIST_REQUEST;
+                            header = UGHeader.CASUAL_CIRCLE_START;
                             break;
 
                         case 3302:
-                            header = UGHeader.HUG_TITLE_CATEGORY_ENTRY_LIST_REQUEST;
+                            header = UGHeader.CASUAL_CIRCLE_FINISH;
                             break;
 
                         case 3303:
-                            header = UGHeader.HUG_TITLE_CATEGORY_ENTRY_HISTORY_REQUEST;
+                            header = UGHeader.CASUAL_INFO;
                             break;
 
                         case 3304:
-                            header = UGHeader.HUG_TITLE_CATEGORY_TITLE_LIST_REQUEST;
+                            header = UGHeader.CASUAL_JUMP_START;
                             break;
 
                         case 3305:
-                            header = UGHeader.HUG_TITLE_CATEGORY_ENTRY_TITLE_CONFIRM;
+                            header = UGHeader.CASUAL_JUMP_FINISH;
                             break;
 
                         case 3351:
-                            header = UGHeader.HUG_CHATTING_LIST_REQUEST;
+                            header = UGHeader.PLAYER_MINE_INFO;
                             break;
 
                         case 3352:
-                            header = UGHeader.HUG_CHATTING_COMPLETE_REQUEST;
+                            header = UGHeader.MINE_INFO;
                             break;
 
                         case 3353:
-                            header = UGHeader.HUG_CHATTING_COMPLETABLE_LIST_REQUEST;
+                            header = UGHeader.MINE_DETAIL_INFO;
                             break;
 
                         case 3354:
-                            header = UGHeader.HUG_OBJECTIVE_COMPLETE_REQUEST;
+                            header = UGHeader.MINE_BATTLE;
                             break;
 
                         case 3355:
-                            header = UGHeader.HUG_SENTENCE_MASTER_LIST_REQUEST;
+                            header = UGHeader.MINE_SET_DEFEND;
                             break;
 
                         case 3356:
-                            header = UGHeader.HUG_SENTENCE_COMPLETE_REQUEST;
+                            header = UGHeader.MINE_GIVE_UP;
                             break;
 
                         case 3357:
-                            header = UGHeader.HUG_SENTENCE_COMPLETABLE_LIST_REQUEST;
+                            header = UGHeader.PLAYER_MINE_LOG;
                             break;
 
                         case 5001:
-                            header = UGHeader.HUG_FRIENDLIST;
+                            header = UGHeader.STC_REPEAT_LOGIN;
                             break;
 
                         case 5002:
-                            header = UGHeader.HUG_INVITEUSELIST;
+                            header = UGHeader.STC_PLAYER_RESOURCE;
                             break;
 
                         case 5003:
-                            header = UGHeader.HUG_ADDFRIEND;
+                            header = UGHeader.STC_PLAYER_PROPERTY;
                             break;
 
                         case 5004:
-                            header = UGHeader.HUG_REQUEST_FRIENG_LIST;
+                            header = UGHeader.STC_PLAYER_TARGET;
                             break;
 
                         case 5005:
-                            header = UGHeader.HUG_DELETEFRIEND;
+                            header = UGHeader.STC_PLAYER_ITEM;
                             break;
 
                         case 5006:
-                            header = UGHeader.HUG_INVITEUSER;
+                            header = UGHeader.STC_PLAYER_DEBRIS;
                             break;
 
                         case 5007:
-                            header = UGHeader.HUG_INVITECHAPTER;
+                            header = UGHeader.STC_PLAYER_HERO;
                             break;
 
                         case 5008:
-                            header = UGHeader.HUG_JOINLOBBY;
+                            header = UGHeader.STC_PLAYER_DUNGEON;
                             break;
 
                         case 5009:
-                            header = UGHeader.HUG_ROOM_INVITE_HISTORY;
+                            header = UGHeader.STC_PLAYER_SIGN;
                             break;
 
                         case 5010:
-                            header = UGHeader.HUG_SEARCH_ROOM_INVITE_USER;
+                            header = UGHeader.STC_PLAYER_TASK_LIST;
                             break;
 
                         case 5011:
-                            header = UGHeader.HUG_SEARCH_USER;
+                            header = UGHeader.STC_PLAYER_TASK_ACCEPT;
                             break;
 
                         case 5012:
-                            header = UGHeader.HUG_SEARCH_TOP_USER;
+                            header = UGHeader.STC_PLAYER_TASK_FINISH;
                             break;
 
                         case 5013:
-                            header = UGHeader.HUG_INVITE_USER_LIST;
+                            header = UGHeader.STC_PLAYER_TASK_PROC;
                             break;
 
                         case 5014:
-                            header = UGHeader.HUG_SENDLIFE;
+                            header = UGHeader.STC_PLAYER_HERO_GET;
                             break;
 
                         case 5015:
-                            header = UGHeader.HUG_REQLIFE;
+                            header = UGHeader.STC_PLAYER_ITEM_GET;
                             break;
 
                         case 5016:
-                            header = UGHeader.HUG_REQLIFEFRIEND;
+                            header = UGHeader.STC_PLAYER_HERO_EXP;
                             break;
 
                         case 5017:
-                            header = UGHeader.HUG_GIFTHISTORY;
+                            header = UGHeader.STC_PLAYER_ACTION;
                             break;
 
                         case 5018:
-                            header = UGHeader.HUG_BLOCK;
+                            header = UGHeader.STC_PLAYER_NEW_LETT;
                             break;
 
                         case 5019:
-                            header = UGHeader.HUG_BLOCK_CANCEL;
+                            header = UGHeader.STC_PLAYER_JJC_DEFEND;
                             break;
 
                         case 5020:
-                            header = UGHeader.HUG_BLOCKLIST;
+                            header = UGHeader.STC_PLAYER_GUIDE_FINISH;
                             break;
 
                         case 5021:
-                            header = UGHeader.HUG_FRIEND_INVENTORY;
+                            header = UGHeader.STC_PLAYER_SHOP_CONFIG;
                             break;
 
                         case 5022:
-                            header = UGHeader.HUG_TOPCOIN_SEND;
+                            header = UGHeader.STC_PLAYER_SHOP_SHOWING;
                             break;
 
                         case 5024:
-                            header = UGHeader.HUG_EXTENSION_REQUEST_JOIN;
+                            header = UGHeader.STC_PLAYER_IMPREST;
                             break;
 
                         case 5025:
-                            header = UGHeader.HUG_EXTENSION_JOIN_CONFIRM;
+                            header = UGHeader.STC_PLAYER_LOGINVO;
                             break;
 
                         case 5026:
-                            header = UGHeader.HUG_EXTENSION_REQUEST_OPEN;
+                            header = UGHeader.STC_PLAYER_SCENARIOVO;
                             break;
 
                         case 5027:
-                            header = UGHeader.HUG_EXTENSION_OPEN_CONFIRM;
+                            header = UGHeader.STC_PLAYER_TASK_DAILY_PROC;
                             break;
 
                         case 5028:
-                            header = UGHeader.HUG_USE_INVITE_USERCOUNT;
+                            header = UGHeader.STC_PLAYER_SALARY;
                             break;
 
                         case 5029:
-                            header = UGHeader.HUG_BADUSER;
+                            header = UGHeader.STC_PLAYER_CHAT;
                             break;
 
                         case 5030:
-                            header = UGHeader.HUG_REPORT;
+                            header = UGHeader.STC_PLAYER_FRIEND_REMOVE;
                             break;
 
                         case 5031:
-                            header = UGHeader.HUG_MONTHLY_REWARD_COMPLETE;
+                            header = UGHeader.STC_PLAYER_RUNE_GET;
                             break;
 
                         case 5032:
-                            header = UGHeader.HUG_BUDDIES_ADD;
+                            header = UGHeader.STC_PLAYER_RUNE_EXP;
                             break;
 
                         case 5033:
-                            header = UGHeader.HUG_BUDDIES_CANCEL;
+                            header = UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
                             break;
 
                         case 5034:
-                            header = UGHeader.HUG_BUDDIES_LIST;
+                            header = UGHeader.STC_PLAYER_RUNE;
                             break;
 
                         case 5035:
-                            header = UGHeader.HUG_BUDDIES_ACCEPT;
+                            header = UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
                             break;
 
                         case 5036:
-                            header = UGHeader.HUG_BUDDIES_REJECT;
+                            header = UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
                             break;
 
                         case 5037:
-                            header = UGHeader.HUG_BUDDIES_DELETE;
+                            header = UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
                             break;
 
                         case 5038:
-                            header = UGHeader.HUG_BUDDIES_ALLDELETE;
+                            header = UGHeader.STC_PLAYER_DUNGEON_REWARD;
                             break;
 
                         case 5039:
-                            header = UGHeader.HUG_BUDDIES_START;
+                            header = UGHeader.STC_PLAYER_TASK_LIMITED;
                             break;
 
                         case 5040:
-                            header = UGHeader.HUG_BUDDIES_READY;
+                            header = UGHeader.STC_PLAYER_ENTER_UNION;
                             break;
 
                         case 5041:
-                            header = UGHeader.HUG_BUDDIES_RELOAD;
+                            header = UGHeader.STC_PLAYER_GET_SUMMON;
                             break;
 
                         case 5042:
-                            header = UGHeader.HUG_BUDDIES_COMPLETE;
+                            header = UGHeader.STC_PLAYER_GET_HERO;
                             break;
 
                         case 5043:
-                            header = UGHeader.HUG_BUDDIES_EXIT;
+                            header = UGHeader.STC_PLAYER_TASK_HERO;
                             break;
 
                         case 5044:
-                            header = UGHeader.HUG_BUDDIES_GIVEUP;
+                            header = UGHeader.STC_PLAYER_TASK_HERO_FINISH;
                             break;
 
                         case 5045:
-                            header = UGHeader.HUG_BUDDIES_RECORD;
+                            header = UGHeader.STC_PLAYER_SUMMON_LIST;
                             break;
 
                         case 5046:
-                            header = UGHeader.HUG_BUDDIES_PRE_MATCH;
+                            header = UGHeader.STC_PLAYER_ACTIVITY;
                             break;
 
                         case 5047:
-                            header = UGHeader.HUG_BUDDIES_START_MATCH;
+                            header = UGHeader.STC_UNION_NEW_LOG;
                             break;
 
                         case 5048:
-                            header = UGHeader.HUG_BUDDIES_RESULT_MATCH;
+                            header = UGHeader.STC_PVP_MATCH;
                             break;
 
                         case 5049:
-                            header = UGHeader.HUG_GIFTCARD_RECEIVE_REF_ID;
+                            header = UGHeader.STC_PVP_REMOVE;
                             break;
 
                         case 5050:
-                            header = UGHeader.HUG_GIFTCARD_SEND_GIFT;
+                            header = UGHeader.STC_PVP_SETTEAM;
                             break;
 
                         case 5051:
-                            header = UGHeader.HUG_GIFTCARD_RECEIVE_HISTORY;
+                            header = UGHeader.STC_PVP_SET_START;
                             break;
 
                         case 5052:
-                            header = UGHeader.HUG_GIFTCARD_SELECTION_LIST;
+                            header = UGHeader.STC_PVP_OVER;
                             break;
 
                         case 5053:
-                            header = UGHeader.HUG_GIFTCARD_RECEIVE_GIFT;
+                            header = UGHeader.STC_PVP_TIMEOUT;
                             break;
 
                         case 5054:
-                            header = UGHeader.HUG_PLAY_COMPLETE_REQUEST;
+                            header = UGHeader.STC_PLAYER_HONOR;
                             break;
 
                         case 5055:
-                            header = UGHeader.HUG_SEND_COIN_LOBBY;
+                            header = UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
                             break;
 
                         case 5056:
-                            header = UGHeader.HUG_NOTICE_LIST;
+                            header = UGHeader.STC_GAME_OPACT_INFO;
                             break;
 
                         case 5057:
-                            header = UGHeader.HUG_BOSSRAID_TOPTEN;
+                            header = UGHeader.STC_PLAYER_KICK_UNION;
                             break;
 
                         case 5058:
-                            header = UGHeader.HUG_INVITE_LIMIT;
+                            header = UGHeader.STC_PLAYER_TASK_DAY7;
                             break;
 
                         case 5059:
-                            header = UGHeader.HUG_ATTEND_RERWARD_AUTO;
+                            header = UGHeader.STC_PLAYER_MINE_MISS;
                             break;
 
                         case 5060:
-                            header = UGHeader.HUG_CHANGE_GENDER;
+                            header = UGHeader.STC_PLAYER_ACHIEVE;
                             break;
 
                         case 5100:
-                            header = UGHeader.HUG_CREATE_BUDDYMATCH_ROOM;
+                            header = UGHeader.STC_BATTLE_ACTION;
                             break;
 
                         case 5101:
-                            header = UGHeader.HUG_BUDDYMATCH_ROOM_LIST;
+                            header = UGHeader.STC_BATTLE_START;
                             break;
 
                         case 5102:
-                            header = UGHeader.HUG_BUDDYMATCH_JOIN_ROOM;
+                            header = UGHeader.STC_BATTLE_END;
                             break;
 
                         case 5103:
-                            header = UGHeader.HUG_BUDDYMATCH_READY;
+                            header = UGHeader.STC_JJC_BATTLE_RESULT;
                             break;
 
                         case 5104:
-                            header = UGHeader.HUG_BUDDYMATCH_EXIT;
+                            header = UGHeader.STC_GAME_BROADCAST;
                             break;
 
                         case 5105:
-                            header = UGHeader.HUG_BUDDYMATCH_START;
+                            header = UGHeader.STC_SYSTEM_BROADCAST;
                             break;
 
                         case 5106:
-                            header = UGHeader.HUG_BUDDYMATCH_MODECHANGE;
+                            header = UGHeader.STC_PLAYER_IMPREST_NO;
                             break;
 
                         case 5107:
-                            header = UGHeader.HUG_BUDDYMATCH_TURN_INFO;
+                            header = UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
                             break;
 
                         case 5108:
-                            header = UGHeader.HUG_BUDDYMATCH_GIVEUP;
+                            header = UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
                             break;
 
                         case 5109:
-                            header = UGHeader.HUG_BUDDYMATCH_GAMERECORD;
+                            header = UGHeader.STC_OPACT_INFO;
                             break;
 
                         case 7001:
-                            header = UGHeader.HUG_GAMEBOARD;
+                            header = UGHeader.GM_TASK_ACCEPT;
                             break;
 
                         case 7002:
-                            header = UGHeader.HUG_UPGRADE_PUSH_SEND;
+                            header = UGHeader.GM_TASK_FINISH;
                             break;
 
                         case 7003:
-                            header = UGHeader.HUG_PUSH_SEND_AGREE;
+                            header = UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
                             break;
 
                         case 9001:
-                            header = UGHeader.HUG_XIGNCODE_BLOCK_USER;
+                            header = UGHeader.STC_SERVER_STOP;
                             break;
 
                         // Any unknown number, including 0 and negative numbers, ends up here.

@@ -48,805 +48,805 @@ public sealed partial class GameSerializer : TypeModel {
               // UGHeader member means adding its number here too, or messages carrying it will
               // throw.
               case 101:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_LOGIN;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN;
                 break;
               case 102:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_EXIT;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT;
                 break;
               case 103:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_LOGIN_LIST;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE;
                 break;
               case 104:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_CREATE_USER;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME;
                 break;
               case 105:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_CHECK_NAME;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN;
                 break;
               case 106:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_INCREASE_USER_INVEN;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
                 break;
               case 107:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETIRE;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME;
                 break;
               case 108:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_INCREASE_USER_INVEN_CHAR;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD;
                 break;
               case 109:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_INCREASE_USER_INVEN_ITEM;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
                 break;
               case 110:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_CHAT_USER_INFO;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
                 break;
               case 111:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_CHAT_CHANNEL;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST;
                 break;
               case 201:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_SYNC_ITEM;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_END;
                 break;
               case 202:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_SYNC_ITEM2;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN;
                 break;
               case 301:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_SYNC_CHARACTER;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO;
                 break;
               case 302:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_SYNC_CHARACTER_STAT;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS;
                 break;
               case 303:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_SYNC_CHARACTER_SKILL;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING;
                 break;
               case 1001:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_STAGE_SYNC_LIST;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART;
                 break;
               case 1002:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_STAGE_SYNC_DEVELOPMENT;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH;
                 break;
               case 1003:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_STAGE_SYNC_STORY_STATE;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP;
                 break;
               case 1004:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_STAGE_PLAY_COUNT_FRIENDLY;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET;
                 break;
               case 1005:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_STAGE_PLAY_COUNT_FREE;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD;
                 break;
               case 1101:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_QUEST_SYNC_LIST;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND;
                 break;
               case 1102:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_QUEST_COMPLETE_STATE;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.ITEM_SELL;
                 break;
               case 1103:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_QUEST_ACCEPT;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.ITEM_USE;
                 break;
               case 1104:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_QUEST_CLOSE;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
                 break;
               case 1105:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_QUEST_COUNTS;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO;
                 break;
               case 1201:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_TUTORIAL_SYNC_LIST;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP;
                 break;
               case 1202:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_TUTORIAL_COMPLETE;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL;
                 break;
               case 1203:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_TUTORIAL_WEAPON;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA;
                 break;
               case 1204:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_TUTORIAL_SKILL;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR;
                 break;
               case 1206:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_TUTORIAL_CLOAK;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL;
                 break;
               case 1207:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_TUTORIAL_MOLA;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.HERO_CREATE;
                 break;
               case 1208:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_TUTORIAL_ZODIAC;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE;
                 break;
               case 1209:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_TUTORIAL_ITEMMIX;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE;
                 break;
               case 1210:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_TUTORIALS_EXPLOSION_WEAPON;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE;
                 break;
               case 1211:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_TUTORIALS_EXPLOSION_DUMP;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT;
                 break;
               case 1212:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_TUTORIALS_EXPLOSIONLIST;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW;
                 break;
               case 1301:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_INGAME_TUTORIAL_COMPLETE_LIST;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL;
                 break;
               case 1302:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_INGAME_TUTORIAL_COMPLETE;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.SHOP_BUY;
                 break;
               case 1303:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_INGAME_TUTORIAL_NOT_SHOW;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH;
                 break;
               case 1401:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_UPGRADE_WEAPON;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST;
                 break;
               case 1402:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_UPGRADE_FRAME;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.LETT_READ;
                 break;
               case 1403:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_BASE_CAMP_UPGRADE_OPEN;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED;
                 break;
               case 1501:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_SHOP_BUY_ITEM;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.JJC_OPEN;
                 break;
               case 1502:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_SHOP_BUY_ITEMLIST;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH;
                 break;
               case 1503:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_SHOP_SELL_ITEM;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE;
                 break;
               case 1504:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_SHOP_SELL_ITEMLIST;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT;
                 break;
               case 1505:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_CASH_BUY_DIA;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD;
                 break;
               case 1506:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_CASH_BUY_GOLD;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND;
                 break;
               case 1507:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_CASH_BUY_DUNGEON;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST;
                 break;
               case 1601:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_GACHA_INFO_LIST;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT;
                 break;
               case 1602:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_GACHA_INFO;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP;
                 break;
               case 1603:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_GACHA_LOCK;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.TASK_FINISH;
                 break;
               case 1604:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_GACHA_BUY;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN;
                 break;
               case 1605:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_GACHA_BUY_CONFIRM;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD;
                 break;
               case 1606:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_GACHA_FREE;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE;
                 break;
               case 1607:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_GACHA_FREE_CONFIRM;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO;
                 break;
               case 1608:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_GACHA_BUY_RESET;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD;
                 break;
               case 1609:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_GACHA_BUY_RESET_CONFIRM;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK;
                 break;
               case 1610:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_GACHA_SAVE;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT;
                 break;
               case 1611:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_GACHA_ALL_BUY;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP;
                 break;
               case 1612:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_GACHA_ALL_BUY_CONN;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH;
                 break;
               case 1613:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_GACHA_BUY2;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7;
                 break;
               case 1614:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_GACHA_SHOW;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH;
                 break;
               case 1701:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_EQUIP_WEFT;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN;
                 break;
               case 1702:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_EQUIP_FRAME;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET;
                 break;
               case 1703:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_EQUIP_CLOAK;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD;
                 break;
               case 1704:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_EQUIP_MOLA;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART;
                 break;
               case 1705:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_EQUIP_ZODIAC;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH;
                 break;
               case 1801:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_ITEM_MIX;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.DRAW_BASE;
                 break;
               case 1802:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_WEAPON_LEVEL_UP;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.DRAW_BUY;
                 break;
               case 1901:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_SINGLE_DUNGEON_INFO_LIST;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.RES_BUY;
                 break;
               case 1951:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_THREAT_DUNGEON_INFO_LIST;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL;
                 break;
               case 1952:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_THREAT_DUNGEON_ROUND_ADD;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY;
                 break;
               case 1953:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_THREAT_DUNGEON_RESTAT_INDEX;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT;
                 break;
               case 1954:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_THREAT_DUNGEON_BUY_COUNT;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.TOP_PVP;
                 break;
               case 1955:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_THREAT_DUNGEON_INIT;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO;
                 break;
               case 1956:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_THREAT_DUNGEON_COMPLETE;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO;
                 break;
               case 2001:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_OPEN_TOP_PVP;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO;
                 break;
               case 2002:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_TOP_PVP_FIND;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE;
                 break;
               case 2003:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_TOP_PVP_REFRESH;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD;
                 break;
               case 2004:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_TOP_PVP_START;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10;
                 break;
               case 2005:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_TOP_PVP_END;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE;
                 break;
               case 2006:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_TOP_PVP_TOP_LIST;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND;
                 break;
               case 2007:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_TOP_PVP_MY_INFO;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10;
                 break;
               case 2008:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_TOP_PVP_MY_RECORD;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST;
                 break;
               case 2009:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_TOP_PVP_WIN;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE;
                 break;
               case 2010:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_TOP_PVP_TR_IN_TREM_REWARD_ITEM;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE;
                 break;
               case 2051:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_OPEN_INGAME_PVP;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH;
                 break;
               case 2052:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_INGAME_PVP_END;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH;
                 break;
               case 2061:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_GUILTY_LIST;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT;
                 break;
               case 2062:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_GUILTY_TURN_BREAK;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST;
                 break;
               case 2063:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_GUILTY_UPDATE_USER_INFO;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO;
                 break;
               case 2101:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_SHIP_LIST;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.SALARY_INFO;
                 break;
               case 2102:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_SHIP_USE_ITEM;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN;
                 break;
               case 2151:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_ATTENDANCE_GET_REWARD;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.POWER_ADD;
                 break;
               case 2152:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_ATTENDANCE_CLICK_COUNT;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.AC_LEVEL;
                 break;
               case 2154:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_ATTENDANCE_BUY_EVENT;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN;
                 break;
               case 2155:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_EVENT_TREASURE;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY;
                 break;
               case 2201:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_GUILD_LIST;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN;
                 break;
               case 2202:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_GUILD_INFO;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE;
                 break;
               case 2203:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_GUILD_CREATE;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC;
                 break;
               case 2204:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_GUILD_NAME_CHECK;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE;
                 break;
               case 2205:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_GUILD_JOIN;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO;
                 break;
               case 2206:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_GUILD_LEAVE;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.CHAT_UNION;
                 break;
               case 2301:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_GUILD_CANCEL_JOIN_LIST;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO;
                 break;
               case 2302:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_GUILD_CANCEL_JOIN;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION;
                 break;
               case 2303:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_GUILD_MANAGE;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH;
                 break;
               case 2304:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_GUILD_ALLOW_JOIN_LIST;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND;
                 break;
               case 2305:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_GUILD_ALLOW_JOIN;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND;
                 break;
               case 2306:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_GUILD_KICK;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW;
                 break;
               case 2307:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_GUILD_ROLE;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO;
                 break;
               case 2308:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_GUILD_CHANGE_MASTER;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE;
                 break;
               case 2351:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_GUILD_SEARCH;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE;
                 break;
               case 2401:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_FRIEND_LIST;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN;
                 break;
               case 2402:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_FRIEND_SEARCH;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO;
                 break;
               case 2403:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_FRIEND_DEL;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE;
                 break;
               case 2404:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_FRIEND_REQUEST;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH;
                 break;
               case 2405:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_FRIEND_REJECT;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD;
                 break;
               case 2406:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_FRIEND_REJECT_ALL;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD;
                 break;
               case 2407:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_FRIEND_ACCEPT;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN;
                 break;
               case 2501:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_GUILD_CONTRIBUTE_INFO;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.UNION_CREATE;
                 break;
               case 2502:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_GUILD_SKILL_INFO;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY;
                 break;
               case 2503:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_GUILD_SKILL_UPGRADE;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST;
                 break;
               case 2504:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_GUILD_CONTRIBUTE;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE;
                 break;
               case 2505:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_GUILD_SOCIETY_INFO;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.UNION_QUIT;
                 break;
               case 2506:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_GUILD_REQUEST_SOCIETY_UPGRADE;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL;
                 break;
               case 2507:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_GUILD_STORE_INFO;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.UNION_KICK;
                 break;
               case 2508:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_GUILD_REQUEST_STORE_UPGRADE;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT;
                 break;
               case 2509:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_GUILD_SEND_LETTER;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE;
                 break;
               case 2510:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_GUILD_REMOVE_LETTER;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY;
                 break;
               case 2511:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_GUILD_ALRAM;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT;
                 break;
               case 2512:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_GUILD_ALRAM_NEXT;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.UNION_DONATE;
                 break;
               case 2513:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_GUILD_ALRAM_PREV;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO;
                 break;
               case 2514:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_GUILD_ALRAM_DELETE;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START;
                 break;
               case 2515:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_GUILD_ALRAM_REQUEST;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH;
                 break;
               case 2516:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_GUILD_ALRAM_ACCEPT;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.UNION_LIST;
                 break;
               case 2517:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_REMOVE_INVITE;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH;
                 break;
               case 2518:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_GUILD_MERCENARY_INFO;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.UNION_LOG;
                 break;
               case 2519:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_GUILD_MERCENARY_LIST;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.UNION_INFO;
                 break;
               case 2520:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_GUILD_REGISTER_MERCENARY;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST;
                 break;
               case 2521:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_GUILD_PULL_OUT_MERCENARY;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.UNION_RESET;
                 break;
               case 2522:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_GUILD_MERCENARY_BATTLE_RECORD;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP;
                 break;
               case 2523:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_GUILD_MERCENARY_AVERAGE_RESULT;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK;
                 break;
               case 2524:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_GUILD_MERCENARY_AVERAGE_RESULT_DIVIDE;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO;
                 break;
               case 2525:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_GUILD_MERCENARY_CHANGE_WEAPON;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.UNION_DRAW;
                 break;
               case 2526:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_GUILD_MERCENARY_COLUMN_UPGRADE;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE;
                 break;
               case 2527:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_GUILD_MERCENARY_LEVEL_UPGRADE;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.UNION_READY;
                 break;
               case 2528:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_GUILD_MERCENARY_LEVEL_UPGRADE_RESTART;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO;
                 break;
               case 2701:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_POINT_INFO;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER;
                 break;
               case 2702:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_POINT_SHOP;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE;
                 break;
               case 2703:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_POINT_SUBSCRIBE;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL;
                 break;
               case 2751:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_SPECIAL_MAP_INFO;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE;
                 break;
               case 2752:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_SPECIAL_MAP_COUNT_ADD;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE;
                 break;
               case 2753:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_SPECIAL_MAP_EVENT_INFO;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR;
                 break;
               case 2754:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_SPECIAL_MAP_EVENT_BUY_MATERIAL;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE;
                 break;
               case 2755:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_SPECIAL_MAP_SYNC_NODE_INFO;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL;
                 break;
               case 2801:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_ENCHANT_INFO;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.PVP_MATCH;
                 break;
               case 2802:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_ENCHANT_WEFT;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO;
                 break;
               case 2803:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_ENCHANT_FRAME;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM;
                 break;
               case 2804:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_ENCHANT_CLOAK;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.PVP_INFO;
                 break;
               case 2805:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_ENCHANT_MOLA;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL;
                 break;
               case 2806:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_ENCHANT_ZODIAC;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.PVP_QUIT;
                 break;
               case 2807:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_ENCHANT_WEAPON;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.PVP_REWARD;
                 break;
               case 2808:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_ENCHANT_GIRD;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON;
                 break;
               case 2809:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_ENCHANT_JEWEL;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST;
                 break;
               case 2851:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_HIDDEN_INFO;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL;
                 break;
               case 2852:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_HIDDEN_RELEASE;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH;
                 break;
               case 2853:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_HIDDEN_GAUGE;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT;
                 break;
               case 2854:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_HIDDEN_USE_CLICK;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST;
                 break;
               case 2855:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_HIDDEN_RESET;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL;
                 break;
               case 2951:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_MAIN_ANIEVENT_INFO;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET;
                 break;
               case 2952:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_MAIN_ANIEVENT_INSERT;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO;
                 break;
               case 2953:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_MAIN_ANIEVENT_RESET;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME;
                 break;
               case 3001:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_FAIRY_LIST;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP;
                 break;
               case 3002:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_FAIRY_ENHANCE_LIST;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME;
                 break;
               case 3003:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_FAIRY_ENHANCE_UPGRADE;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP;
                 break;
               case 3004:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_FAIRY_WEAPON_CHANGE;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE;
                 break;
               case 3005:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_FAIRY_EQUIP;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK;
                 break;
               case 3006:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_FAIRY_UNEQUIP;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD;
                 break;
               case 3007:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_FAIRY_UPGRADE_INCREASE;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN;
                 break;
               case 3301:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_ENSHRINE_LIST;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START;
                 break;
               case 3302:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_ENSHRINE_RESULT;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH;
                 break;
               case 3303:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_ENSHRINE_QUIT;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO;
                 break;
               case 3304:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_ENSHRINE_GROW;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START;
                 break;
               case 3305:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_ENSHRINE_MOVE;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH;
                 break;
               case 3351:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_ENSHRINE_PVP_INFO_LIST;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO;
                 break;
               case 3352:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_ENSHRINE_PVP_INFO_ME;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.MINE_INFO;
                 break;
               case 3353:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_ENSHRINE_PVP_MY_HISTORY_LIST;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO;
                 break;
               case 3354:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_ENSHRINE_PVP_UN_ENSHRINE;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE;
                 break;
               case 3355:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_ENSHRINE_PVP_FIND;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND;
                 break;
               case 3356:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_ENSHRINE_PVP_REPUTATION_START;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP;
                 break;
               case 3357:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_ENSHRINE_PVP_REPUTATION_END;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG;
                 break;
               // The 5000 block holds the result codes a response normally carries, such as
               // success, fail and the various not-enough-resource codes. The names are spelled
               // exactly as the enum declares them.
               case 5001:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_SUCCESS;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN;
                 break;
               case 5002:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_FAIL;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE;
                 break;
               case 5003:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_NO_MATCH;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY;
                 break;
               case 5004:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_INVALID_PARAM;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET;
                 break;
               case 5005:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_INVALID_VALUE;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM;
                 break;
               case 5006:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETUEN_DB_FAIL;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS;
                 break;
               case 5007:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_NOT_OPEN_CONTENTS;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO;
                 break;
               case 5008:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_NOT_HAVE_ITEM;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON;
                 break;
               case 5009:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_NOT_HAVE_GOLD;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN;
                 break;
               case 5010:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_NOT_HAVE_DIA;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST;
                 break;
               case 5011:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_NOT_HAVE_STAR;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT;
                 break;
               case 5012:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_FULL_ITEM;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH;
                 break;
               case 5013:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_FULL_CHARACTER;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC;
                 break;
               case 5014:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_INTERNAL_ERROR;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET;
                 break;
               case 5015:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_EXTERNAL_ERROR;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET;
                 break;
               case 5016:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_BILLING_FAIL;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP;
                 break;
               case 5017:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETUEN_MAX_REQUEST_COUNT;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION;
                 break;
               case 5018:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETUEN_ALREADY_SEND;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT;
                 break;
               case 5019:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETUEN_OTHERDEVICE_LOGOUT;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND;
                 break;
               case 5020:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_IN_BATTLE;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH;
                 break;
               case 5021:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_MAX_BUY;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG;
                 break;
               case 5022:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_NOT_HAVE_EVENT_ITEM;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING;
                 break;
               case 5024:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_NOT_HAVE_TICKET;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST;
                 break;
               case 5025:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_OVER_TIME;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO;
                 break;
               case 5026:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_USER_KICKED;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO;
                 break;
               case 5027:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_NO_AUTHORITY;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC;
                 break;
               case 5028:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_GUILD_FULL;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY;
                 break;
               case 5029:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_GUILD_LIMIT;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT;
                 break;
               case 5030:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_GUILD_JOIN_LIMIT;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE;
                 break;
               case 5031:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_GUILD_APPLICANTS_FULL;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET;
                 break;
               case 5032:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_MAX_LEVEL;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP;
                 break;
               case 5033:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_TMAP_NODE_CLOSED;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
                 break;
               case 5034:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_TMAP_WEEK_OVER;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE;
                 break;
               case 5035:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_GUILD_EXIST;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
                 break;
               case 5036:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_TMAP_NOT_FIND;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
                 break;
               case 5037:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_TMAP_NO_COUNT;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
                 break;
               case 5038:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_GUILD_ALREADY_IN;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD;
                 break;
               case 5039:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_LACK_VICTORY_POINT;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED;
                 break;
               case 5040:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_CONDITION_FAIL;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION;
                 break;
               case 5041:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_ALREADY_DONE;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON;
                 break;
               case 5042:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.AU_RETURN_RESEARVER_LOCK;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO;
                 break;
               case 5043:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.AU_RETURN_RESEARVER_UNLOCK;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO;
                 break;
               case 5044:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_GUILD_MERCENARY_IS_SELF_ONLINE;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH;
                 break;
               case 5045:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_GUILD_MERCENARY_IS_ALREADY_REGISTERED;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST;
                 break;
               case 5046:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_GUILD_MERCENARY_LIST_EMPTY;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY;
                 break;
               case 5047:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_GUILD_MERCENARY_IS_NOT_REGISTERED;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG;
                 break;
               case 5048:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_GUILD_MERCENARY_IS_ALREADY_ACHIVED;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH;
                 break;
               case 5049:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_GUILD_MERCENARY_NOT_RUNNING;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE;
                 break;
               case 5050:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_GUILD_MERCENARY_LIST_LIMIT;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM;
                 break;
               case 5051:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_NOT_MATCH_DATA;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START;
                 break;
               case 5052:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_OLD_DATA;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER;
                 break;
               case 5053:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETUEN_ITEM_TIME_EXTENSION;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT;
                 break;
               case 5054:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_OVER_MAX_EXTENSION_BUY;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR;
                 break;
               case 5055:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_IS_ACHIVED;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
                 break;
               case 5056:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_NOT_HAVE_BLING_GEM;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO;
                 break;
               case 5057:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_INGAME_ALREADY_DONE;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION;
                 break;
               case 5058:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_NOT_HAVE_BLING_JEWEL;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7;
                 break;
               case 5059:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_SHIP_NO_EXIST;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS;
                 break;
               case 5060:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_SHIP_CANT_USE;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE;
                 break;
               case 5100:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_HIDDEN_ACHIVE;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION;
                 break;
               case 5101:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_HIDDEN_START;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START;
                 break;
               case 5102:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_HIDDEN_RECORD_INFO;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END;
                 break;
               case 5103:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_HIDDEN_CONNECT_ACHIVE;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT;
                 break;
               case 5104:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_HIDDEN_CONNECT;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST;
                 break;
               case 5105:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_HIDDEN_FAIL;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST;
                 break;
               case 5106:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_HIDDEN_FAIL_RECORD;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO;
                 break;
               case 5107:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_HIDDEN_START_TIMEOUT;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
                 break;
               case 5108:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_HIDDEN_CONNECT_FAIL;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
                 break;
               case 5109:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_RETURN_HIDDEN_SUCCESS;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO;
                 break;
               case 7001:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_CHAT_MESSAGE_TO_ALL;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT;
                 break;
               case 7002:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_CHAT_MESSAGE_TO_ONE;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH;
                 break;
               case 7003:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_CHAT_MESSAGE_TO_GUILD;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
                 break;
               case 9001:
-                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.US_CHEAT;
+                fieldheader = global::com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP;
                 break;
             }
             // This is stored only after a successful mapping. If field 1 appears more than once,

@@ -4,13 +4,13 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using com.tortemex.game.protocol.game;
 
-public sealed class GameSerializer : TypeModel
+public sealed partial class GameSerializer : TypeModel
 {
     /// <summary>
     /// Field 1 accepts only these codes; any other number is rejected before it is cast to
     /// UGHeader, so a new header code must be added here as well as to the enum.
     /// </summary>
-    private static readonly HashSet<int> KnownHeaderValues = new HashSet<int>
+    private static readonly HashSet<int> KnownHeaderValues_134 = new HashSet<int>
     {
         101, 102, 103, 104, 105, 106, 107, 108, 109, 110, 111,
         201, 202,
@@ -79,7 +79,7 @@ public sealed class GameSerializer : TypeModel
                         }
                         TopUpRankInfoRequest target = obj;
                         int num2 = source.ReadInt32();
-                        if (KnownHeaderValues.Contains(num2))
+                        if (KnownHeaderValues_134.Contains(num2))
                         {
                             header = (UGHeader)num2;
                         }

@@ -10,7 +10,7 @@ public sealed partial class GameSerializer : TypeModel
 		if(obj.GetType() != typeof(com.tortemex.game.protocol.game.UnionTopRankInfoRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(com.tortemex.game.protocol.game.UnionTopRankInfoRequest), obj.GetType());
 		com.tortemex.game.protocol.game.UGHeader field = obj.header;
 		// The default header is omitted; a reader treats a missing field 1 as that default.
-		if(field != com.tortemex.game.protocol.game.UGHeader.UNION_TOP_RANK_INFO_REQUEST_U_GAME_HEADER)
+		if(field != com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO)
 		{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		// Undefined enum values throw instead of being written.

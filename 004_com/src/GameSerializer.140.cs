@@ -12,9 +12,9 @@ public sealed partial class GameSerializer : TypeModel
 		UGHeader z;
 		// CS_Common_Unknown is the default header and is not written. Any other value that is not
 		// a defined UGHeader throws instead of being sent.
-		if((z = instance.header)!= UGHeader.CS_Common_Unknown)
+		if((z = instance.header)!= UGHeader.UNION_COMBAT_RANK_INFO)
 		{
-			ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.Varint,dest);
+			ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.Variant,dest);
 			if(Enum.IsDefined(typeof(UGHeader), z))
 				ProtoWriter.WriteInt32((int)z,dest);
 			else
@@ -42,7 +42,7 @@ public sealed partial class GameSerializer : TypeModel
 		// treat the rank as -1.
 		if(rank != -1)
 		{
-			ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.SignedVariant, dest);
 			ProtoWriter.WriteInt32(rank, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);

@@ -17,7 +17,7 @@ public sealed partial class GameSerializer : TypeModel {
 		if(((int) val != 2101)) {
 			// The field header is written before the code is checked, so an unknown code throws
 			// only after the tag is already in the output, leaving the stream partial.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			
 			switch((int) val) {
 			default:

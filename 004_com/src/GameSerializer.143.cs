@@ -43,802 +43,802 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
                     switch (value)
                     {
                         case 101:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._transferring;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN;
                             break;
                         case 102:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._login;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT;
                             break;
                         case 103:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._logoff;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE;
                             break;
                         case 104:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._forcelogoff;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME;
                             break;
                         case 105:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._userlogoff;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN;
                             break;
                         case 106:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._newchar;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
                             break;
                         case 107:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._login3;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME;
                             break;
                         case 108:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._loginnotify;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD;
                             break;
                         case 109:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._mapload_getoffset;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
                             break;
                         case 110:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._line_change;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
                             break;
                         case 111:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._state;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST;
                             break;
                         case 201:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._trade;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.BATTLE_END;
                             break;
                         case 202:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._sell;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN;
                             break;
                         case 301:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._teamchat;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO;
                             break;
                         case 302:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._whisper;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS;
                             break;
                         case 303:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._guildchat;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING;
                             break;
                         case 1001:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._rename;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART;
                             break;
                         case 1002:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._position;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH;
                             break;
                         case 1003:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._shortcut;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP;
                             break;
                         case 1004:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._gold;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET;
                             break;
                         case 1005:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._actor;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD;
                             break;
                         case 1101:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._useitem;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND;
                             break;
                         case 1102:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._exchangeitem;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.ITEM_SELL;
                             break;
                         case 1103:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._swapitem;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.ITEM_USE;
                             break;
                         case 1104:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._saveitem;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
                             break;
                         case 1105:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._saveitemex;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO;
                             break;
                         case 1201:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._pickupitem;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP;
                             break;
                         case 1202:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._throwitem;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL;
                             break;
                         case 1203:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._throwgold;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA;
                             break;
                         case 1204:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._mapItem;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR;
                             break;
                         case 1206:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._buyitem;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL;
                             break;
                         case 1207:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._sellitem;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.HERO_CREATE;
                             break;
                         case 1208:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._clearitem;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE;
                             break;
                         case 1209:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._eggCare;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE;
                             break;
                         case 1210:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._klfyItem;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE;
                             break;
                         case 1211:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._takeMItem;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT;
                             break;
                         case 1212:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._showItemRemainTime;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW;
                             break;
                         case 1301:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._togglestate;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL;
                             break;
                         case 1302:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._toggleaction;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.SHOP_BUY;
                             break;
                         case 1303:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._say;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH;
                             break;
                         case 1401:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._attack;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST;
                             break;
                         case 1402:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._assault;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.LETT_READ;
                             break;
                         case 1403:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._slideshow;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED;
                             break;
                         case 1501:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._savemagic;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.JJC_OPEN;
                             break;
                         case 1502:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._learnmagic;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH;
                             break;
                         case 1503:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._learnsecretitem;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE;
                             break;
                         case 1504:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._secretManual;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT;
                             break;
                         case 1505:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._skillExpTrans;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD;
                             break;
                         case 1506:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._skillStudy;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND;
                             break;
                         case 1507:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._skillStudyOne;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST;
                             break;
                         case 1601:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._setking;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT;
                             break;
                         case 1602:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._shop;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP;
                             break;
                         case 1603:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._pledge;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.TASK_FINISH;
                             break;
                         case 1604:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._doorstone;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN;
                             break;
                         case 1605:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._npc;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD;
                             break;
                         case 1606:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._pcpledge;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE;
                             break;
                         case 1607:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._npclasttalk;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO;
                             break;
                         case 1608:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._npcAddwoolEvent;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD;
                             break;
                         case 1609:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._uproot;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK;
                             break;
                         case 1610:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._npclistbakup;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT;
                             break;
                         case 1611:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._go_world;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP;
                             break;
                         case 1612:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._setcity;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH;
                             break;
                         case 1613:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._reduce;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7;
                             break;
                         case 1614:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._open;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH;
                             break;
                         case 1701:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._createteam;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN;
                             break;
                         case 1702:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._jointeam;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET;
                             break;
                         case 1703:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._breakupteam;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD;
                             break;
                         case 1704:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._exittteam;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART;
                             break;
                         case 1705:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._dealteam;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH;
                             break;
                         case 1801:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._createguild;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.DRAW_BASE;
                             break;
                         case 1802:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._jionguild;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.DRAW_BUY;
                             break;
                         case 1901:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._learnSeal;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.RES_BUY;
                             break;
                         case 1951:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._petOp;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL;
                             break;
                         case 1952:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._petOwner;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY;
                             break;
                         case 1953:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._petChangeName;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT;
                             break;
                         case 1954:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._petSubName;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.TOP_PVP;
                             break;
                         case 1955:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._petChangeChat;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO;
                             break;
                         case 1956:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._petInterceptFlag;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO;
                             break;
                         case 2001:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._setquestevent;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO;
                             break;
                         case 2002:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._GetQuestList;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE;
                             break;
                         case 2003:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._GetQuestDetail;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD;
                             break;
                         case 2004:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._GetQuestItem;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10;
                             break;
                         case 2005:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._ShowQuestInfo;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE;
                             break;
                         case 2006:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._SubQuest;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND;
                             break;
                         case 2007:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._OpenTreasureBox;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10;
                             break;
                         case 2008:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._GetQuestNPC;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST;
                             break;
                         case 2009:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._ChangeQuest;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE;
                             break;
                         case 2010:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._GetCurrentQuest;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE;
                             break;
                         case 2051:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._fmlyGetInf;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH;
                             break;
                         case 2052:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._fmlyTreat;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH;
                             break;
                         case 2061:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._chooseKing;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT;
                             break;
                         case 2062:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._kingGetInfo;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST;
                             break;
                         case 2063:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._kingAppointMen;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO;
                             break;
                         case 2101:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._getUseMItem;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.SALARY_INFO;
                             break;
                         case 2102:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._getMScore;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN;
                             break;
                         case 2151:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._enfeoffgetinfo;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.POWER_ADD;
                             break;
                         case 2152:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._enfeoffpcbuy;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.AC_LEVEL;
                             break;
                         case 2154:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._enfeoffpccancelbuy;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN;
                             break;
                         case 2155:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._enfeoffpcmodsalepri;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY;
                             break;
                         case 2201:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._getCSMAction;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN;
                             break;
                         case 2202:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._setCSMAction;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE;
                             break;
                         case 2203:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._LeaveCSMTeam;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC;
                             break;
                         case 2204:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._GetCSMBaseInfo;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE;
                             break;
                         case 2205:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._CSMAddPower;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO;
                             break;
                         case 2206:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._LookUpPersonnelDetails;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.CHAT_UNION;
                             break;
                         case 2301:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._UseFireCracker;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO;
                             break;
                         case 2302:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._GetItemResDatas;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION;
                             break;
                         case 2303:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._LookUpAvatar;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH;
                             break;
                         case 2304:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AcceptLotteryGift;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND;
                             break;
                         case 2305:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._GetImperialFood;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND;
                             break;
                         case 2306:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AddItemWithLock;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW;
                             break;
                         case 2307:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._InitAvatar;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO;
                             break;
                         case 2308:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._ApplyStallData;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE;
                             break;
                         case 2351:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._NPCConsignment;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE;
                             break;
                         case 2401:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._GymKhanaCancel;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN;
                             break;
                         case 2402:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._GymKhanaSpur;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO;
                             break;
                         case 2403:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._GymKhanaScore;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE;
                             break;
                         case 2404:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._GymKhanaQuicken;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH;
                             break;
                         case 2405:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._GymKhanaByName;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD;
                             break;
                         case 2406:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._GymKhanaEnterNum;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD;
                             break;
                         case 2407:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._GymKhanaUseSlitter;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN;
                             break;
                         case 2501:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._PrayCancel;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.UNION_CREATE;
                             break;
                         case 2502:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._PrayTop;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY;
                             break;
                         case 2503:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._PrayMon;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST;
                             break;
                         case 2504:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._PrayJewel;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE;
                             break;
                         case 2505:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._PrayQuicken;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.UNION_QUIT;
                             break;
                         case 2506:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._PrayGetHighest;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL;
                             break;
                         case 2507:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._PrayAddNum;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.UNION_KICK;
                             break;
                         case 2508:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._PraySpeedUp;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT;
                             break;
                         case 2509:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._PrayAddGood;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE;
                             break;
                         case 2510:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._PrayBattleStart;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY;
                             break;
                         case 2511:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._PrayExit;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT;
                             break;
                         case 2512:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._PrayGetInfos;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.UNION_DONATE;
                             break;
                         case 2513:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._PrayGetBaseData;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO;
                             break;
                         case 2514:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._PrayAddChartNum;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START;
                             break;
                         case 2515:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._PrayPoll;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH;
                             break;
                         case 2516:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._PrayAddFollow;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.UNION_LIST;
                             break;
                         case 2517:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._NPCBetPk;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH;
                             break;
                         case 2518:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._CancelNPCBetPk;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.UNION_LOG;
                             break;
                         case 2519:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._NPCChangeBetPk;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.UNION_INFO;
                             break;
                         case 2520:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._NPCCheckPk;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST;
                             break;
                         case 2521:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._NPCEnterPk;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.UNION_RESET;
                             break;
                         case 2522:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._NPCInfoBetPk;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP;
                             break;
                         case 2523:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._NPCEquipInfo;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK;
                             break;
                         case 2524:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._NPCUpBetPk;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO;
                             break;
                         case 2525:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._NPCFairRank;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.UNION_DRAW;
                             break;
                         case 2526:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._NPCFindPk;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE;
                             break;
                         case 2527:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._NPCChooseCont;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.UNION_READY;
                             break;
                         case 2528:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._NPCCheckCont;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO;
                             break;
                         case 2701:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._EnterBattle;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER;
                             break;
                         case 2702:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._EnterDrill;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE;
                             break;
                         case 2703:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._getBattleInfo;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL;
                             break;
                         case 2751:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._GetRankNotbl;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE;
                             break;
                         case 2752:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._GetRankMnbl;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE;
                             break;
                         case 2753:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._GetRankImld;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR;
                             break;
                         case 2754:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._GetRankNotlink;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE;
                             break;
                         case 2755:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._GetRankMnlink;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL;
                             break;
                         case 2801:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._TakeTrainingPos;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.PVP_MATCH;
                             break;
                         case 2802:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._OutTrainingPos;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO;
                             break;
                         case 2803:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._InReply;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM;
                             break;
                         case 2804:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._ChangeReply;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.PVP_INFO;
                             break;
                         case 2805:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._TriggerPos;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL;
                             break;
                         case 2806:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._ImprovePos;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.PVP_QUIT;
                             break;
                         case 2807:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._TrainingSucOrFailed;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.PVP_REWARD;
                             break;
                         case 2808:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._OpenTheMould;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON;
                             break;
                         case 2809:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._GetTrainingInfo;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST;
                             break;
                         case 2851:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._ExitDungeonM;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL;
                             break;
                         case 2852:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._CallDartMoster;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH;
                             break;
                         case 2853:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._RefreshMonster;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT;
                             break;
                         case 2854:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._TransportMonster;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST;
                             break;
                         case 2855:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._CallHero;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL;
                             break;
                         case 2951:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._PackUpGb;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET;
                             break;
                         case 2952:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._HideGb;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO;
                             break;
                         case 2953:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._DestroyGb;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME;
                             break;
                         case 3001:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._EnterTrickOrTreat;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP;
                             break;
                         case 3002:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._ExitTrickOrTreat;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME;
                             break;
                         case 3003:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._CreateTrickOrTreat;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP;
                             break;
                         case 3004:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._npcMonInfo;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE;
                             break;
                         case 3005:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._RefreshTrickOrTreat;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK;
                             break;
                         case 3006:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._GetTrickOrTreatEneygy;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD;
                             break;
                         case 3007:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AddTrickOrTreatEneygy;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN;
                             break;
                         case 3301:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._CompoundFive;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START;
                             break;
                         case 3302:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._ChangeCycles;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH;
                             break;
                         case 3303:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._GetCompoundScore;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO;
                             break;
                         case 3304:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._CompoundSucOrFaile;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START;
                             break;
                         case 3305:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._ExitCompound;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH;
                             break;
                         case 3351:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._ReadIntegralGoods;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO;
                             break;
                         case 3352:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._ExchangeIntegralGoods;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.MINE_INFO;
                             break;
                         case 3353:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._RefreshIntegralGoods;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO;
                             break;
                         case 3354:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._PresentationIntegralGoods;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE;
                             break;
                         case 3355:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._PresentationIntegralRank;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND;
                             break;
                         case 3356:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._IntegralGoodsExchOem;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP;
                             break;
                         case 3357:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._GetTodayIntegral;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG;
                             break;
                         case 5001:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitChatUIReady;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN;
                             break;
                         case 5002:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitChatSystem;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE;
                             break;
                         case 5003:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitChatGameWorld;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY;
                             break;
                         case 5004:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitChatGroup;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET;
                             break;
                         case 5005:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitChatSector;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM;
                             break;
                         case 5006:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitChatPrivate;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS;
                             break;
                         case 5007:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitChatLabour;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO;
                             break;
                         case 5008:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitChatGifs;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON;
                             break;
                         case 5009:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitChatTuion;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN;
                             break;
                         case 5010:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitChatTuionFight;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST;
                             break;
                         case 5011:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitChatTuionGift;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT;
                             break;
                         case 5012:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitChatFamily;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH;
                             break;
                         case 5013:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitChatGuild;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC;
                             break;
                         case 5014:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitChatState;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET;
                             break;
                         case 5015:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitChatGod;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET;
                             break;
                         case 5016:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitChatSupToolbar;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP;
                             break;
                         case 5017:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitChatSlideShow;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION;
                             break;
                         case 5018:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitChatSectionbox;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT;
                             break;
                         case 5019:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitChatNewGuildHint;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND;
                             break;
                         case 5020:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitChatTips;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH;
                             break;
                         case 5021:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitChatPlot;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG;
                             break;
                         case 5022:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitChatSlideError;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING;
                             break;
                         case 5024:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitChatLabourNew;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST;
                             break;
                         case 5025:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitChatSectorTeam;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO;
                             break;
                         case 5026:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitChatMenpai;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO;
                             break;
                         case 5027:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitChatAD;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC;
                             break;
                         case 5028:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitChatPet;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY;
                             break;
                         case 5029:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitChatMonRelived;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT;
                             break;
                         case 5030:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitChatPVP_WIN;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE;
                             break;
                         case 5031:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitChatPVP_BEAT;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET;
                             break;
                         case 5032:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitChatPVP_TEMP;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP;
                             break;
                         case 5033:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitChatPVP_NUM;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
                             break;
                         case 5034:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitChatPVP_FINAL;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE;
                             break;
                         case 5035:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitChatGmTools;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
                             break;
                         case 5036:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitChatOrder;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
                             break;
                         case 5037:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitChatTeamInfo;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
                             break;
                         case 5038:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitChatNewerAccept;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD;
                             break;
                         case 5039:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitChatpcWarning;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED;
                             break;
                         case 5040:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._ServerWarning;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION;
                             break;
                         case 5041:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitChatMonUplev;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON;
                             break;
                         case 5042:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._GetCharInfo;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO;
                             break;
                         case 5043:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._LeavaWord;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO;
                             break;
                         case 5044:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitChatGameMaster;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH;
                             break;
                         case 5045:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitChatInSports;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST;
                             break;
                         case 5046:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitChatGymKhana;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY;
                             break;
                         case 5047:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitChatPray;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG;
                             break;
                         case 5048:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitChatActiveMessage;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH;
                             break;
                         case 5049:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitChatDefaultBoss;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE;
                             break;
                         case 5050:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitChatQuiz;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM;
                             break;
                         case 5051:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitChatQuizBribe;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START;
                             break;
                         case 5052:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitChatQuizStream;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER;
                             break;
                         case 5053:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitChatQuizStart;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT;
                             break;
                         case 5054:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitChatQuizConsumption;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR;
                             break;
                         case 5055:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitChatQuizGetItem;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
                             break;
                         case 5056:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitChatGeneralChat;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO;
                             break;
                         case 5057:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitChatQuizWrong;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION;
                             break;
                         case 5058:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitChatUseActive;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7;
                             break;
                         case 5059:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitChatCare;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS;
                             break;
                         case 5060:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitChatRefinery;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE;
                             break;
                         case 5100:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitRankQuery;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION;
                             break;
                         case 5101:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitRankTop;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START;
                             break;
                         case 5102:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitRankUser;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END;
                             break;
                         case 5103:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitRankFind;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT;
                             break;
                         case 5104:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._ChatPos;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST;
                             break;
                         case 5105:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._GetChatInviteInfo;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST;
                             break;
                         case 5106:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._GetChatNewJoin;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO;
                             break;
                         case 5107:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitChatExchange;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
                             break;
                         case 5108:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitBlessWords;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
                             break;
                         case 5109:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdmitBlessGifts;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO;
                             break;
                         case 7001:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AdjustPresent;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT;
                             break;
                         case 7002:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._AnnounceBill;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH;
                             break;
                         case 7003:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._GetAccount;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
                             break;
                         case 9001:
-                            tmp = com.tortemex.game.protocol.game.UGHeader._WarmUp;
+                            tmp = com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP;
                             break;
                         default:
                             // Any code without a matching case raises an enum exception from the

@@ -74,803 +74,803 @@ public sealed partial class GameSerializer : TypeModel {
 				// matching case here or it will be rejected. If field 1 appears more than once,
 				// the last accepted value wins.
 				switch (headerValue = (UGHeader)reader.ReadInt32()) {
-					case UGHeader._previousDataEraser101Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser101Todo;
+					case UGHeader.LOGINOUT_LOGIN:
+						header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN;
 						break;
-					case UGHeader._previousDataAtkPlayerTodo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataAtkPlayerTodo;
+					case UGHeader.LOGINOUT_LOGOUT:
+						header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT;
 						break;
-					case UGHeader._previousDataLevelStatusTodo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataLevelStatusTodo;
+					case UGHeader.LOGINOUT_CREATE_ROLE:
+						header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE;
 						break;
-					case UGHeader._previousDataAttackerDataTodo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataAttackerDataTodo;
+					case UGHeader.LOGINOUT_ENTER_GAME:
+						header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME;
 						break;
-					case UGHeader._previousDataInitPlayerTodo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataInitPlayerTodo;
+					case UGHeader.LOGINOUT_ACTIVE_SIGN:
+						header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN;
 						break;
-					case UGHeader._previousDataDefendPlayerTodo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataDefendPlayerTodo;
+					case UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
+						header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
 						break;
-					case UGHeader._previousDataTeamCrystalTodo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataTeamCrystalTodo;
+					case UGHeader.LOGINOUT_GET_SERVERTIME:
+						header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME;
 						break;
-					case UGHeader._previousDataEraser108Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser108Todo;
+					case UGHeader.LOGINOUT_LOGIN_REWARD:
+						header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD;
 						break;
-					case UGHeader._previousDataEmergencyAuctionTodo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEmergencyAuctionTodo;
+					case UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
+						header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
 						break;
-					case UGHeader._previousDataEraser110Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser110Todo;
+					case UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
+						header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
 						break;
-					case UGHeader._previousDataEraser111Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser111Todo;
+					case UGHeader.LOGINOUT_LOGIN_INFO_TEST:
+						header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST;
 						break;
-					case UGHeader._previousDataFriendListTodo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataFriendListTodo;
+					case UGHeader.BATTLE_END:
+						header = com.tortemex.game.protocol.game.UGHeader.BATTLE_END;
 						break;
-					case UGHeader._previousDataEraser202Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser202Todo;
+					case UGHeader.BATTLE_BEGIN:
+						header = com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN;
 						break;
-					case UGHeader._previousDataChatInfoTodo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataChatInfoTodo;
+					case UGHeader.CLIENT_ERROR_INFO:
+						header = com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO;
 						break;
-					case UGHeader._previousDataEraser302Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser302Todo;
+					case UGHeader.CLIENT_FPS:
+						header = com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS;
 						break;
-					case UGHeader._previousDataEraser303Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser303Todo;
+					case UGHeader.CLIENT_LOADING:
+						header = com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING;
 						break;
-					case UGHeader._previousDataDungeonReadyTodo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataDungeonReadyTodo;
+					case UGHeader.DUNGEON_BATTLESTART:
+						header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART;
 						break;
-					case UGHeader._previousDataDungeonWinTodo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataDungeonWinTodo;
+					case UGHeader.DUNGEON_BATTLEFINISH:
+						header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH;
 						break;
-					case UGHeader._previousDataEraser1003Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser1003Todo;
+					case UGHeader.DUNGEON_MOBUP:
+						header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP;
 						break;
-					case UGHeader._previousDataEraser1004Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser1004Todo;
+					case UGHeader.DUNGEON_RESET:
+						header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET;
 						break;
-					case UGHeader._previousDataEraser1005Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser1005Todo;
+					case UGHeader.DUNGEON_REWARD:
+						header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD;
 						break;
-					case UGHeader._previousDataTwelveSpikeTodo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataTwelveSpikeTodo;
+					case UGHeader.ITEM_COMPOUND:
+						header = com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND;
 						break;
-					case UGHeader._previousDataEraser1102Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser1102Todo;
+					case UGHeader.ITEM_SELL:
+						header = com.tortemex.game.protocol.game.UGHeader.ITEM_SELL;
 						break;
-					case UGHeader._previousDataEraser1103Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser1103Todo;
+					case UGHeader.ITEM_USE:
+						header = com.tortemex.game.protocol.game.UGHeader.ITEM_USE;
 						break;
-					case UGHeader._previousDataEraser1104Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser1104Todo;
+					case UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
+						header = com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
 						break;
-					case UGHeader._previousDataEraser1105Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser1105Todo;
+					case UGHeader.ITEM_EXCHANGE_INFO:
+						header = com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO;
 						break;
-					case UGHeader._previousDataEraser1201Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser1201Todo;
+					case UGHeader.HERO_SET_EQUIP:
+						header = com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP;
 						break;
-					case UGHeader._previousDataEraser1202Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser1202Todo;
+					case UGHeader.HERO_UPGRADE_SKILL:
+						header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL;
 						break;
-					case UGHeader._previousDataEraser1203Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser1203Todo;
+					case UGHeader.HERO_UPGRADE_QUA:
+						header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA;
 						break;
-					case UGHeader._previousDataEraser1204Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser1204Todo;
+					case UGHeader.HERO_UPGRADE_STAR:
+						header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR;
 						break;
-					case UGHeader._previousDataEraser1206Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser1206Todo;
+					case UGHeader.HERO_UPGRADE_LEVEL:
+						header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL;
 						break;
-					case UGHeader._previousDataEraser1207Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser1207Todo;
+					case UGHeader.HERO_CREATE:
+						header = com.tortemex.game.protocol.game.UGHeader.HERO_CREATE;
 						break;
-					case UGHeader._previousDataEraser1208Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser1208Todo;
+					case UGHeader.HERO_SET_RUNE:
+						header = com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE;
 						break;
-					case UGHeader._previousDataEraser1209Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser1209Todo;
+					case UGHeader.HERO_OFF_RUNE:
+						header = com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE;
 						break;
-					case UGHeader._previousDataEraser1210Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser1210Todo;
+					case UGHeader.HERO_UPGRADE_RUNE:
+						header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE;
 						break;
-					case UGHeader._previousDataEraser1211Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser1211Todo;
+					case UGHeader.HERO_UPGRADE_TALENT:
+						header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT;
 						break;
-					case UGHeader._previousDataEraser1212Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser1212Todo;
+					case UGHeader.HERO_CHANGE_SHOW:
+						header = com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW;
 						break;
-					case UGHeader._previousDataEraser1301Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser1301Todo;
+					case UGHeader.SHOP_DETAIL:
+						header = com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL;
 						break;
-					case UGHeader._previousDataEraser1302Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser1302Todo;
+					case UGHeader.SHOP_BUY:
+						header = com.tortemex.game.protocol.game.UGHeader.SHOP_BUY;
 						break;
-					case UGHeader._previousDataEraser1303Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser1303Todo;
+					case UGHeader.SHOP_REFRESH:
+						header = com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH;
 						break;
-					case UGHeader._previousDataEraser1401Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser1401Todo;
+					case UGHeader.LETT_QUERY_LIST:
+						header = com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST;
 						break;
-					case UGHeader._previousDataEraser1402Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser1402Todo;
+					case UGHeader.LETT_READ:
+						header = com.tortemex.game.protocol.game.UGHeader.LETT_READ;
 						break;
-					case UGHeader._previousDataEraser1403Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser1403Todo;
+					case UGHeader.LETT_ATTACHED:
+						header = com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED;
 						break;
-					case UGHeader._previousDataEraser1501Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser1501Todo;
+					case UGHeader.JJC_OPEN:
+						header = com.tortemex.game.protocol.game.UGHeader.JJC_OPEN;
 						break;
-					case UGHeader._previousDataEraser1502Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser1502Todo;
+					case UGHeader.JJC_REFRESH:
+						header = com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH;
 						break;
-					case UGHeader._previousDataEraser1503Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser1503Todo;
+					case UGHeader.JJC_BATTLE:
+						header = com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE;
 						break;
-					case UGHeader._previousDataEraser1504Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser1504Todo;
+					case UGHeader.JJC_BUY_COUNT:
+						header = com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT;
 						break;
-					case UGHeader._previousDataEraser1505Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser1505Todo;
+					case UGHeader.JJC_CLEAR_CD:
+						header = com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD;
 						break;
-					case UGHeader._previousDataEraser1506Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser1506Todo;
+					case UGHeader.JJC_SET_DEFEND:
+						header = com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND;
 						break;
-					case UGHeader._previousDataEraser1507Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser1507Todo;
+					case UGHeader.JJC_LOG_LIST:
+						header = com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST;
 						break;
-					case UGHeader._previousDataEraser1601Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser1601Todo;
+					case UGHeader.TASK_ACCEPT:
+						header = com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT;
 						break;
-					case UGHeader._previousDataEraser1602Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser1602Todo;
+					case UGHeader.TASK_GIVE_UP:
+						header = com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP;
 						break;
-					case UGHeader._previousDataEraser1603Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser1603Todo;
+					case UGHeader.TASK_FINISH:
+						header = com.tortemex.game.protocol.game.UGHeader.TASK_FINISH;
 						break;
-					case UGHeader._previousDataEraser1604Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser1604Todo;
+					case UGHeader.TASK_DAILY_OPEN:
+						header = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN;
 						break;
-					case UGHeader._previousDataEraser1605Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser1605Todo;
+					case UGHeader.TASK_DAILY_REWARD:
+						header = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD;
 						break;
-					case UGHeader._previousDataEraser1606Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser1606Todo;
+					case UGHeader.TASK_DAILY_SCORE:
+						header = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE;
 						break;
-					case UGHeader._previousDataEraser1607Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser1607Todo;
+					case UGHeader.TASK_LIMIT_INFO:
+						header = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO;
 						break;
-					case UGHeader._previousDataEraser1608Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser1608Todo;
+					case UGHeader.TASK_LIMIT_REWARD:
+						header = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD;
 						break;
-					case UGHeader._previousDataEraser1609Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser1609Todo;
+					case UGHeader.TASK_LIMIT_CHECK:
+						header = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK;
 						break;
-					case UGHeader._previousDataEraser1610Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser1610Todo;
+					case UGHeader.TASK_HERO_ACCEPT:
+						header = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT;
 						break;
-					case UGHeader._previousDataEraser1611Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser1611Todo;
+					case UGHeader.TASK_HERO_GIVE_UP:
+						header = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP;
 						break;
-					case UGHeader._previousDataRelayDataTodo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataRelayDataTodo;
+					case UGHeader.TASK_HERO_FINISH:
+						header = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH;
 						break;
-					case UGHeader._previousDataEraser1613Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser1613Todo;
+					case UGHeader.TASK_DRAW_DAY7:
+						header = com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7;
 						break;
-					case UGHeader._previousDataEraser1614Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser1614Todo;
+					case UGHeader.ACHIEVE_FINISH:
+						header = com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH;
 						break;
-					case UGHeader._previousDataEraser1701Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser1701Todo;
+					case UGHeader.YUANZHENG_OPEN:
+						header = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN;
 						break;
-					case UGHeader._previousDataEraser1702Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser1702Todo;
+					case UGHeader.YUANZHENG_RESET:
+						header = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET;
 						break;
-					case UGHeader._previousDataEraser1703Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser1703Todo;
+					case UGHeader.YUANZHENG_REWARD:
+						header = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD;
 						break;
-					case UGHeader._previousDataEraser1704Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser1704Todo;
+					case UGHeader.YUANZHENG_BATTLESTART:
+						header = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART;
 						break;
-					case UGHeader._previousDataEraser1705Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser1705Todo;
+					case UGHeader.YUANZHENG_BATTLEFINISH:
+						header = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH;
 						break;
-					case UGHeader._previousDataEraser1801Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser1801Todo;
+					case UGHeader.DRAW_BASE:
+						header = com.tortemex.game.protocol.game.UGHeader.DRAW_BASE;
 						break;
-					case UGHeader._previousDataEraser1802Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser1802Todo;
+					case UGHeader.DRAW_BUY:
+						header = com.tortemex.game.protocol.game.UGHeader.DRAW_BUY;
 						break;
-					case UGHeader._previousDataEraser1901Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser1901Todo;
+					case UGHeader.RES_BUY:
+						header = com.tortemex.game.protocol.game.UGHeader.RES_BUY;
 						break;
-					case UGHeader._previousDataEraser1951Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser1951Todo;
+					case UGHeader.TOP_JJC_REAL:
+						header = com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL;
 						break;
-					case UGHeader._previousDataEraser1952Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser1952Todo;
+					case UGHeader.TOP_JJC_DELAY:
+						header = com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY;
 						break;
-					case UGHeader._previousDataEraser1953Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser1953Todo;
+					case UGHeader.TOP_COMBAT:
+						header = com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT;
 						break;
-					case UGHeader._previousDataEraser1954Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser1954Todo;
+					case UGHeader.TOP_PVP:
+						header = com.tortemex.game.protocol.game.UGHeader.TOP_PVP;
 						break;
-					case UGHeader._previousDataEraser1955Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser1955Todo;
+					case UGHeader.TOP_UP_RANK_INFO:
+						header = com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO;
 						break;
-					case UGHeader._previousDataEraser1956Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser1956Todo;
+					case UGHeader.UNION_COMBAT_RANK_INFO:
+						header = com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO;
 						break;
-					case UGHeader._previousDataEraser2001Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2001Todo;
+					case UGHeader.LOTTERY_INFO:
+						header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO;
 						break;
-					case UGHeader._previousDataEraser2002Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2002Todo;
+					case UGHeader.LOTTERY_GOLD_FREE:
+						header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE;
 						break;
-					case UGHeader._previousDataEraser2003Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2003Todo;
+					case UGHeader.LOTTERY_GOLD:
+						header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD;
 						break;
-					case UGHeader._previousDataEraser2004Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2004Todo;
+					case UGHeader.LOTTERY_GOLD10:
+						header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10;
 						break;
-					case UGHeader._previousDataEraser2005Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2005Todo;
+					case UGHeader.LOTTERY_DIAMOND_FREE:
+						header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE;
 						break;
-					case UGHeader._previousDataEraser2006Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2006Todo;
+					case UGHeader.LOTTERY_DIAMOND:
+						header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND;
 						break;
-					case UGHeader._previousDataEraser2007Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2007Todo;
+					case UGHeader.LOTTERY_DIAMOND10:
+						header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10;
 						break;
-					case UGHeader._previousDataEraser2008Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2008Todo;
+					case UGHeader.LOTTERY_TREASURE_CHEST:
+						header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST;
 						break;
-					case UGHeader._previousDataEraser2009Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2009Todo;
+					case UGHeader.LOTTERY_TREASURE_RUNE:
+						header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE;
 						break;
-					case UGHeader._previousDataEraser2010Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2010Todo;
+					case UGHeader.LOTTERY_SUM_TREASURE:
+						header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE;
 						break;
-					case UGHeader._previousDataEraser2051Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2051Todo;
+					case UGHeader.GUIDE_FINISH:
+						header = com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH;
 						break;
-					case UGHeader._previousDataEraser2052Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2052Todo;
+					case UGHeader.SCENARIO_FINISH:
+						header = com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH;
 						break;
-					case UGHeader._previousDataEraser2061Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2061Todo;
+					case UGHeader.VIP_GET_GIFT:
+						header = com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT;
 						break;
-					case UGHeader._previousDataEraser2062Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2062Todo;
+					case UGHeader.VIP_GET_FIRST:
+						header = com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST;
 						break;
-					case UGHeader._previousDataEraser2063Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2063Todo;
+					case UGHeader.GET_IMPREST_NO:
+						header = com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO;
 						break;
-					case UGHeader._previousDataEraser2101Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2101Todo;
+					case UGHeader.SALARY_INFO:
+						header = com.tortemex.game.protocol.game.UGHeader.SALARY_INFO;
 						break;
-					case UGHeader._previousDataEraser2102Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2102Todo;
+					case UGHeader.SALARY_OBTAIN:
+						header = com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN;
 						break;
-					case UGHeader._previousDataEraser2151Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2151Todo;
+					case UGHeader.POWER_ADD:
+						header = com.tortemex.game.protocol.game.UGHeader.POWER_ADD;
 						break;
-					case UGHeader._previousDataEraser2152Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2152Todo;
+					case UGHeader.AC_LEVEL:
+						header = com.tortemex.game.protocol.game.UGHeader.AC_LEVEL;
 						break;
-					case UGHeader._previousDataEraser2154Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2154Todo;
+					case UGHeader.INACT_GROWTH_FUND_GAIN:
+						header = com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN;
 						break;
-					case UGHeader._previousDataEraser2155Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2155Todo;
+					case UGHeader.INACT_GROWTH_FUND_BUY:
+						header = com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY;
 						break;
-					case UGHeader._previousDataEraser2201Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2201Todo;
+					case UGHeader.CHAT_OPEN:
+						header = com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN;
 						break;
-					case UGHeader._previousDataEraser2202Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2202Todo;
+					case UGHeader.CHAT_CLOSE:
+						header = com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE;
 						break;
-					case UGHeader._previousDataEraser2203Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2203Todo;
+					case UGHeader.CHAT_PUBLIC:
+						header = com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC;
 						break;
-					case UGHeader._previousDataEraser2204Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2204Todo;
+					case UGHeader.CHAT_PRIVATE:
+						header = com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE;
 						break;
-					case UGHeader._previousDataEraser2205Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2205Todo;
+					case UGHeader.CHAT_OTHER_INFO:
+						header = com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO;
 						break;
-					case UGHeader._previousDataEraser2206Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2206Todo;
+					case UGHeader.CHAT_UNION:
+						header = com.tortemex.game.protocol.game.UGHeader.CHAT_UNION;
 						break;
-					case UGHeader._previousDataEraser2301Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2301Todo;
+					case UGHeader.FRIEND_LIST_INFO:
+						header = com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO;
 						break;
-					case UGHeader._previousDataEraser2302Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2302Todo;
+					case UGHeader.FRIEND_OPERATION:
+						header = com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION;
 						break;
-					case UGHeader._previousDataEraser2303Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2303Todo;
+					case UGHeader.FRIEND_SEARCH:
+						header = com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH;
 						break;
-					case UGHeader._previousDataEraser2304Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2304Todo;
+					case UGHeader.FRIEND_RECOMMEND:
+						header = com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND;
 						break;
-					case UGHeader._previousDataEraser2305Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2305Todo;
+					case UGHeader.FRIEND_MANA_SEND:
+						header = com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND;
 						break;
-					case UGHeader._previousDataEraser2306Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2306Todo;
+					case UGHeader.FRIEND_MANA_DRAW:
+						header = com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW;
 						break;
-					case UGHeader._previousDataEraser2307Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2307Todo;
+					case UGHeader.FRIEND_JJC_INFO:
+						header = com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO;
 						break;
-					case UGHeader._previousDataEraser2308Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2308Todo;
+					case UGHeader.FRIEND_BATTLE:
+						header = com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE;
 						break;
-					case UGHeader._previousDataEraser2351Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2351Todo;
+					case UGHeader.REDEEM_CODE_USE:
+						header = com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE;
 						break;
-					case UGHeader._previousDataEraser2401Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2401Todo;
+					case UGHeader.RUNE_BOSS_OPEN:
+						header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN;
 						break;
-					case UGHeader._previousDataEraser2402Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2402Todo;
+					case UGHeader.RUNE_BOSS_INFO:
+						header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO;
 						break;
-					case UGHeader._previousDataEraser2403Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2403Todo;
+					case UGHeader.RUNE_BOSS_BATTLE:
+						header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE;
 						break;
-					case UGHeader._previousDataEraser2404Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2404Todo;
+					case UGHeader.RUNE_BOSS_REFRESH:
+						header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH;
 						break;
-					case UGHeader._previousDataEraser2405Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2405Todo;
+					case UGHeader.RUNE_BOSS_GET_REWARD:
+						header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD;
 						break;
-					case UGHeader._previousDataEraser2406Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2406Todo;
+					case UGHeader.RUNE_BOSS_CLEAR_CD:
+						header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD;
 						break;
-					case UGHeader._previousDataEraser2407Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2407Todo;
+					case UGHeader.RUNE_BOSS_BUY_TOKEN:
+						header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN;
 						break;
-					case UGHeader._previousDataEraser2501Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2501Todo;
+					case UGHeader.UNION_CREATE:
+						header = com.tortemex.game.protocol.game.UGHeader.UNION_CREATE;
 						break;
-					case UGHeader._previousDataEraser2502Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2502Todo;
+					case UGHeader.UNION_APPLY:
+						header = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY;
 						break;
-					case UGHeader._previousDataEraser2503Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2503Todo;
+					case UGHeader.UNION_APPLY_LIST:
+						header = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST;
 						break;
-					case UGHeader._previousDataEraser2504Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2504Todo;
+					case UGHeader.UNION_APPLY_HANDLE:
+						header = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE;
 						break;
-					case UGHeader._previousDataEraser2505Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2505Todo;
+					case UGHeader.UNION_QUIT:
+						header = com.tortemex.game.protocol.game.UGHeader.UNION_QUIT;
 						break;
-					case UGHeader._previousDataEraser2506Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2506Todo;
+					case UGHeader.UNION_APPLY_CANCEL:
+						header = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL;
 						break;
-					case UGHeader._previousDataEraser2507Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2507Todo;
+					case UGHeader.UNION_KICK:
+						header = com.tortemex.game.protocol.game.UGHeader.UNION_KICK;
 						break;
-					case UGHeader._previousDataEraser2508Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2508Todo;
+					case UGHeader.UNION_APPOINT:
+						header = com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT;
 						break;
-					case UGHeader._previousDataEraser2509Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2509Todo;
+					case UGHeader.UNION_SET_NOTICE:
+						header = com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE;
 						break;
-					case UGHeader._previousDataEraser2510Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2510Todo;
+					case UGHeader.UNION_SET_SUMMARY:
+						header = com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY;
 						break;
-					case UGHeader._previousDataEraser2511Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2511Todo;
+					case UGHeader.UNION_SET_APPLY_LIMIT:
+						header = com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT;
 						break;
-					case UGHeader._previousDataEraser2512Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2512Todo;
+					case UGHeader.UNION_DONATE:
+						header = com.tortemex.game.protocol.game.UGHeader.UNION_DONATE;
 						break;
-					case UGHeader._previousDataEraser2513Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2513Todo;
+					case UGHeader.UNION_DUNGEON_INFO:
+						header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO;
 						break;
-					case UGHeader._previousDataEraser2514Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2514Todo;
+					case UGHeader.UNION_DUNGEON_BATTLE_START:
+						header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START;
 						break;
-					case UGHeader._previousDataEraser2515Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2515Todo;
+					case UGHeader.UNION_DUNGEON_BATTLE_FINISH:
+						header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH;
 						break;
-					case UGHeader._previousDataEraser2516Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2516Todo;
+					case UGHeader.UNION_LIST:
+						header = com.tortemex.game.protocol.game.UGHeader.UNION_LIST;
 						break;
-					case UGHeader._previousDataEraser2517Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2517Todo;
+					case UGHeader.UNION_SEARCH:
+						header = com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH;
 						break;
-					case UGHeader._previousDataEraser2518Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2518Todo;
+					case UGHeader.UNION_LOG:
+						header = com.tortemex.game.protocol.game.UGHeader.UNION_LOG;
 						break;
-					case UGHeader._previousDataEraser2519Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2519Todo;
+					case UGHeader.UNION_INFO:
+						header = com.tortemex.game.protocol.game.UGHeader.UNION_INFO;
 						break;
-					case UGHeader._previousDataEraser2520Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2520Todo;
+					case UGHeader.UNION_MEMBER_LIST:
+						header = com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST;
 						break;
-					case UGHeader._previousDataEraser2521Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2521Todo;
+					case UGHeader.UNION_RESET:
+						header = com.tortemex.game.protocol.game.UGHeader.UNION_RESET;
 						break;
-					case UGHeader._previousDataEraser2522Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2522Todo;
+					case UGHeader.UNION_SHOP_UP:
+						header = com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP;
 						break;
-					case UGHeader._previousDataEraser2523Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2523Todo;
+					case UGHeader.UNION_DUNGEON_BATTLE_TICK:
+						header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK;
 						break;
-					case UGHeader._previousDataEraser2524Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2524Todo;
+					case UGHeader.UNION_DUNGEON_CHAPTER_INFO:
+						header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO;
 						break;
-					case UGHeader._previousDataEraser2525Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2525Todo;
+					case UGHeader.UNION_DRAW:
+						header = com.tortemex.game.protocol.game.UGHeader.UNION_DRAW;
 						break;
-					case UGHeader._previousDataEraser2526Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2526Todo;
+					case UGHeader.UNION_DAMAGE:
+						header = com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE;
 						break;
-					case UGHeader._previousDataEraser2527Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2527Todo;
+					case UGHeader.UNION_READY:
+						header = com.tortemex.game.protocol.game.UGHeader.UNION_READY;
 						break;
-					case UGHeader._previousDataEraser2528Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2528Todo;
+					case UGHeader.UNION_DUNGEON_DETAIL_INFO:
+						header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO;
 						break;
-					case UGHeader._previousDataEraser2701Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2701Todo;
+					case UGHeader.CITY_RDM_ONLINE_PLAYER:
+						header = com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER;
 						break;
-					case UGHeader._previousDataEraser2702Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2702Todo;
+					case UGHeader.CITY_CHANGE:
+						header = com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE;
 						break;
-					case UGHeader._previousDataEraser2703Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2703Todo;
+					case UGHeader.CITY_PLAYER_DETAIL:
+						header = com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL;
 						break;
-					case UGHeader._previousDataEraser2751Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2751Todo;
+					case UGHeader.SUMMON_ENHANCE:
+						header = com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE;
 						break;
-					case UGHeader._previousDataEraser2752Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2752Todo;
+					case UGHeader.SUMMON_IMPROVE:
+						header = com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE;
 						break;
-					case UGHeader._previousDataEraser2753Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2753Todo;
+					case UGHeader.SUMMON_UPGRADE_STAR:
+						header = com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR;
 						break;
-					case UGHeader._previousDataEraser2754Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2754Todo;
+					case UGHeader.SUMMON_CONVET_SOUL_STONE:
+						header = com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE;
 						break;
-					case UGHeader._previousDataEraser2755Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2755Todo;
+					case UGHeader.SUMMON_UPGRADE_SKILL:
+						header = com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL;
 						break;
-					case UGHeader._previousDataEraser2801Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2801Todo;
+					case UGHeader.PVP_MATCH:
+						header = com.tortemex.game.protocol.game.UGHeader.PVP_MATCH;
 						break;
-					case UGHeader._previousDataEraser2802Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2802Todo;
+					case UGHeader.PVP_REMOVE_HERO:
+						header = com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO;
 						break;
-					case UGHeader._previousDataEraser2803Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2803Todo;
+					case UGHeader.PVP_SET_TEAM:
+						header = com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM;
 						break;
-					case UGHeader._previousDataEraser2804Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2804Todo;
+					case UGHeader.PVP_INFO:
+						header = com.tortemex.game.protocol.game.UGHeader.PVP_INFO;
 						break;
-					case UGHeader._previousDataEraser2805Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2805Todo;
+					case UGHeader.PVP_CANCEL:
+						header = com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL;
 						break;
-					case UGHeader._previousDataEraser2806Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2806Todo;
+					case UGHeader.PVP_QUIT:
+						header = com.tortemex.game.protocol.game.UGHeader.PVP_QUIT;
 						break;
-					case UGHeader._previousDataEraser2807Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2807Todo;
+					case UGHeader.PVP_REWARD:
+						header = com.tortemex.game.protocol.game.UGHeader.PVP_REWARD;
 						break;
-					case UGHeader._previousDataEraser2808Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2808Todo;
+					case UGHeader.PVP_SET_SUMMON:
+						header = com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON;
 						break;
-					case UGHeader._previousDataEraser2809Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2809Todo;
+					case UGHeader.PVP_LOG_LIST:
+						header = com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST;
 						break;
-					case UGHeader._previousDataEraser2851Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2851Todo;
+					case UGHeader.BATTLE_CASE_SKILL:
+						header = com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL;
 						break;
-					case UGHeader._previousDataEraser2852Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2852Todo;
+					case UGHeader.BATTLE_CLIENT_PLAY_FINISH:
+						header = com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH;
 						break;
-					case UGHeader._previousDataEraser2853Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2853Todo;
+					case UGHeader.BATTLE_EXIT:
+						header = com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT;
 						break;
-					case UGHeader._previousDataEraser2854Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2854Todo;
+					case UGHeader.BATTLE_START_TEST:
+						header = com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST;
 						break;
-					case UGHeader._previousDataEraser2855Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2855Todo;
+					case UGHeader.BATTLE_SUMMON_CALL:
+						header = com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL;
 						break;
-					case UGHeader._previousDataEraser2951Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2951Todo;
+					case UGHeader.PLAYER_WORD_SET:
+						header = com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET;
 						break;
-					case UGHeader._previousDataEraser2952Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2952Todo;
+					case UGHeader.PLAYER_INFO:
+						header = com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO;
 						break;
-					case UGHeader._previousDataEraser2953Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser2953Todo;
+					case UGHeader.PLAYER_CHANGE_NAME:
+						header = com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME;
 						break;
-					case UGHeader._previousDataEraser3001Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser3001Todo;
+					case UGHeader.OPACT_CUMULATIVE_TOP_UP:
+						header = com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP;
 						break;
-					case UGHeader._previousDataEraser3002Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser3002Todo;
+					case UGHeader.OPACT_CUMULATIVE_COMSUME:
+						header = com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME;
 						break;
-					case UGHeader._previousDataEraser3003Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser3003Todo;
+					case UGHeader.OPACT_CONTINUE_TOP_UP:
+						header = com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP;
 						break;
-					case UGHeader._previousDataEraser3004Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser3004Todo;
+					case UGHeader.OPACT_SLOT_MACHINE:
+						header = com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE;
 						break;
-					case UGHeader._previousDataEraser3005Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser3005Todo;
+					case UGHeader.OPACT_DRAW_TOP_UP_RANK:
+						header = com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK;
 						break;
-					case UGHeader._previousDataEraser3006Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser3006Todo;
+					case UGHeader.OPACT_DRAW_REWARD:
+						header = com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD;
 						break;
-					case UGHeader._previousDataEraser3007Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser3007Todo;
+					case UGHeader.OPACT_OPEN:
+						header = com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN;
 						break;
-					case UGHeader._previousDataEraser3301Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser3301Todo;
+					case UGHeader.CASUAL_CIRCLE_START:
+						header = com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START;
 						break;
-					case UGHeader._previousDataEraser3302Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser3302Todo;
+					case UGHeader.CASUAL_CIRCLE_FINISH:
+						header = com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH;
 						break;
-					case UGHeader._previousDataEraser3303Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser3303Todo;
+					case UGHeader.CASUAL_INFO:
+						header = com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO;
 						break;
-					case UGHeader._previousDataEraser3304Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser3304Todo;
+					case UGHeader.CASUAL_JUMP_START:
+						header = com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START;
 						break;
-					case UGHeader._previousDataHikuiYahiroTodo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataHikuiYahiroTodo;
+					case UGHeader.CASUAL_JUMP_FINISH:
+						header = com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH;
 						break;
-					case UGHeader._previousDataEraser3351Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser3351Todo;
+					case UGHeader.PLAYER_MINE_INFO:
+						header = com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO;
 						break;
-					case UGHeader._previousDataEraser3352Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser3352Todo;
+					case UGHeader.MINE_INFO:
+						header = com.tortemex.game.protocol.game.UGHeader.MINE_INFO;
 						break;
-					case UGHeader._previousDataEraser3353Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser3353Todo;
+					case UGHeader.MINE_DETAIL_INFO:
+						header = com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO;
 						break;
-					case UGHeader._previousDataEraser3354Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser3354Todo;
+					case UGHeader.MINE_BATTLE:
+						header = com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE;
 						break;
-					case UGHeader._previousDataEraser3355Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser3355Todo;
+					case UGHeader.MINE_SET_DEFEND:
+						header = com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND;
 						break;
-					case UGHeader._previousDataEraser3356Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser3356Todo;
+					case UGHeader.MINE_GIVE_UP:
+						header = com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP;
 						break;
-					case UGHeader._previousDataEraser3357Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser3357Todo;
+					case UGHeader.PLAYER_MINE_LOG:
+						header = com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG;
 						break;
-					case UGHeader._previousDataSystemEventTodo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataSystemEventTodo;
+					case UGHeader.STC_REPEAT_LOGIN:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN;
 						break;
-					case UGHeader._previousDataElectronicMessageAddTodo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataElectronicMessageAddTodo;
+					case UGHeader.STC_PLAYER_RESOURCE:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE;
 						break;
-					case UGHeader._previousDataEraser5003Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser5003Todo;
+					case UGHeader.STC_PLAYER_PROPERTY:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY;
 						break;
-					case UGHeader._previousDataEraser5004Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser5004Todo;
+					case UGHeader.STC_PLAYER_TARGET:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET;
 						break;
-					case UGHeader._previousDataEraser5005Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser5005Todo;
+					case UGHeader.STC_PLAYER_ITEM:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM;
 						break;
-					case UGHeader._previousDataEraser5006Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser5006Todo;
+					case UGHeader.STC_PLAYER_DEBRIS:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS;
 						break;
-					case UGHeader._previousDataCallboardallTodo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataCallboardallTodo;
+					case UGHeader.STC_PLAYER_HERO:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO;
 						break;
-					case UGHeader._previousDataAlertMessageTodo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataAlertMessageTodo;
+					case UGHeader.STC_PLAYER_DUNGEON:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON;
 						break;
-					case UGHeader._previousDataAlertMessageReadTodo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataAlertMessageReadTodo;
+					case UGHeader.STC_PLAYER_SIGN:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN;
 						break;
-					case UGHeader._previousDataEraser5010Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser5010Todo;
+					case UGHeader.STC_PLAYER_TASK_LIST:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST;
 						break;
-					case UGHeader._previousDataEraser5011Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser5011Todo;
+					case UGHeader.STC_PLAYER_TASK_ACCEPT:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT;
 						break;
-					case UGHeader._previousDataKeisyouResultTodo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataKeisyouResultTodo;
+					case UGHeader.STC_PLAYER_TASK_FINISH:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH;
 						break;
-					case UGHeader._previousDataSouenResultTodo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataSouenResultTodo;
+					case UGHeader.STC_PLAYER_TASK_PROC:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC;
 						break;
-					case UGHeader._previousDataEraser5014Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser5014Todo;
+					case UGHeader.STC_PLAYER_HERO_GET:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET;
 						break;
-					case UGHeader._previousDataEraser5015Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser5015Todo;
+					case UGHeader.STC_PLAYER_ITEM_GET:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET;
 						break;
-					case UGHeader._previousDataEraser5016Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser5016Todo;
+					case UGHeader.STC_PLAYER_HERO_EXP:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP;
 						break;
-					case UGHeader._previousDataEraser5017Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser5017Todo;
+					case UGHeader.STC_PLAYER_ACTION:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION;
 						break;
-					case UGHeader._previousDataEraser5018Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser5018Todo;
+					case UGHeader.STC_PLAYER_NEW_LETT:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT;
 						break;
-					case UGHeader._previousDataEraser5019Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser5019Todo;
+					case UGHeader.STC_PLAYER_JJC_DEFEND:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND;
 						break;
-					case UGHeader._previousDataEraser5020Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser5020Todo;
+					case UGHeader.STC_PLAYER_GUIDE_FINISH:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH;
 						break;
-					case UGHeader._previousDataEraser5021Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser5021Todo;
+					case UGHeader.STC_PLAYER_SHOP_CONFIG:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG;
 						break;
-					case UGHeader._previousDataEraser5022Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser5022Todo;
+					case UGHeader.STC_PLAYER_SHOP_SHOWING:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING;
 						break;
-					case UGHeader._previousDataEraser5024Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser5024Todo;
+					case UGHeader.STC_PLAYER_IMPREST:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST;
 						break;
-					case UGHeader._previousDataEraser5025Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser5025Todo;
+					case UGHeader.STC_PLAYER_LOGINVO:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO;
 						break;
-					case UGHeader._previousDataEraser5026Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser5026Todo;
+					case UGHeader.STC_PLAYER_SCENARIOVO:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO;
 						break;
-					case UGHeader._previousDataEraser5027Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser5027Todo;
+					case UGHeader.STC_PLAYER_TASK_DAILY_PROC:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC;
 						break;
-					case UGHeader._previousDataEraser5028Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser5028Todo;
+					case UGHeader.STC_PLAYER_SALARY:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY;
 						break;
-					case UGHeader._previousDataEraser5029Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser5029Todo;
+					case UGHeader.STC_PLAYER_CHAT:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT;
 						break;
-					case UGHeader._previousDataEraser5030Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser5030Todo;
+					case UGHeader.STC_PLAYER_FRIEND_REMOVE:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE;
 						break;
-					case UGHeader._previousDataEraser5031Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser5031Todo;
+					case UGHeader.STC_PLAYER_RUNE_GET:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET;
 						break;
-					case UGHeader._previousDataEraser5032Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser5032Todo;
+					case UGHeader.STC_PLAYER_RUNE_EXP:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP;
 						break;
-					case UGHeader._previousDataEraser5033Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser5033Todo;
+					case UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
 						break;
-					case UGHeader._previousDataEraser5034Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser5034Todo;
+					case UGHeader.STC_PLAYER_RUNE:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE;
 						break;
-					case UGHeader._previousDataEraser5035Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser5035Todo;
+					case UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
 						break;
-					case UGHeader._previousDataEraser5036Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser5036Todo;
+					case UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
 						break;
-					case UGHeader._previousDataEraser5037Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser5037Todo;
+					case UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
 						break;
-					case UGHeader._previousDataEraser5038Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser5038Todo;
+					case UGHeader.STC_PLAYER_DUNGEON_REWARD:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD;
 						break;
-					case UGHeader._previousDataEraser5039Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser5039Todo;
+					case UGHeader.STC_PLAYER_TASK_LIMITED:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED;
 						break;
-					case UGHeader._previousDataEraser5040Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser5040Todo;
+					case UGHeader.STC_PLAYER_ENTER_UNION:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION;
 						break;
-					case UGHeader._previousDataEraser5041Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser5041Todo;
+					case UGHeader.STC_PLAYER_GET_SUMMON:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON;
 						break;
-					case UGHeader._previousDataEraser5042Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser5042Todo;
+					case UGHeader.STC_PLAYER_GET_HERO:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO;
 						break;
-					case UGHeader._previousDataEraser5043Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser5043Todo;
+					case UGHeader.STC_PLAYER_TASK_HERO:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO;
 						break;
-					case UGHeader._previousDataEraser5044Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser5044Todo;
+					case UGHeader.STC_PLAYER_TASK_HERO_FINISH:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH;
 						break;
-					case UGHeader._previousDataEraser5045Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser5045Todo;
+					case UGHeader.STC_PLAYER_SUMMON_LIST:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST;
 						break;
-					case UGHeader._previousDataEraser5046Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser5046Todo;
+					case UGHeader.STC_PLAYER_ACTIVITY:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY;
 						break;
-					case UGHeader._previousDataEraser5047Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser5047Todo;
+					case UGHeader.STC_UNION_NEW_LOG:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG;
 						break;
-					case UGHeader._previousDataEraser5048Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser5048Todo;
+					case UGHeader.STC_PVP_MATCH:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH;
 						break;
-					case UGHeader._previousDataEraser5049Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser5049Todo;
+					case UGHeader.STC_PVP_REMOVE:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE;
 						break;
-					case UGHeader._previousDataEraser5050Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser5050Todo;
+					case UGHeader.STC_PVP_SETTEAM:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM;
 						break;
-					case UGHeader._previousDataEraser5051Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser5051Todo;
+					case UGHeader.STC_PVP_SET_START:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START;
 						break;
-					case UGHeader._previousDataEraser5052Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser5052Todo;
+					case UGHeader.STC_PVP_OVER:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER;
 						break;
-					case UGHeader._previousDataEraser5053Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser5053Todo;
+					case UGHeader.STC_PVP_TIMEOUT:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT;
 						break;
-					case UGHeader._previousDataEraser5054Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser5054Todo;
+					case UGHeader.STC_PLAYER_HONOR:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR;
 						break;
-					case UGHeader._previousDataEraser5055Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser5055Todo;
+					case UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
 						break;
-					case UGHeader._previousDataEraser5056Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser5056Todo;
+					case UGHeader.STC_GAME_OPACT_INFO:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO;
 						break;
-					case UGHeader._previousDataEraser5057Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser5057Todo;
+					case UGHeader.STC_PLAYER_KICK_UNION:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION;
 						break;
-					case UGHeader._previousDataEraser5058Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser5058Todo;
+					case UGHeader.STC_PLAYER_TASK_DAY7:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7;
 						break;
-					case UGHeader._previousDataEraser5059Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser5059Todo;
+					case UGHeader.STC_PLAYER_MINE_MISS:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS;
 						break;
-					case UGHeader._previousDataEraser5060Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser5060Todo;
+					case UGHeader.STC_PLAYER_ACHIEVE:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE;
 						break;
-					case UGHeader._previousDataRaidDataTodo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataRaidDataTodo;
+					case UGHeader.STC_BATTLE_ACTION:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION;
 						break;
-					case UGHeader._previousDataEraser5101Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser5101Todo;
+					case UGHeader.STC_BATTLE_START:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START;
 						break;
-					case UGHeader._previousDataEraser5102Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser5102Todo;
+					case UGHeader.STC_BATTLE_END:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END;
 						break;
-					case UGHeader._previousDataEraser5103Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser5103Todo;
+					case UGHeader.STC_JJC_BATTLE_RESULT:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT;
 						break;
-					case UGHeader._previousDataBattleAnalysisTodo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataBattleAnalysisTodo;
+					case UGHeader.STC_GAME_BROADCAST:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST;
 						break;
-					case UGHeader._previousDataBattleAnalysisApTodo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataBattleAnalysisApTodo;
+					case UGHeader.STC_SYSTEM_BROADCAST:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST;
 						break;
-					case UGHeader._previousDataPartyUserStatusTodo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataPartyUserStatusTodo;
+					case UGHeader.STC_PLAYER_IMPREST_NO:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO;
 						break;
-					case UGHeader._previousDataEraser5107Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser5107Todo;
+					case UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
 						break;
-					case UGHeader._previousDataEraser5108Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser5108Todo;
+					case UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
 						break;
-					case UGHeader._previousDataEraser5109Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser5109Todo;
+					case UGHeader.STC_OPACT_INFO:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO;
 						break;
-					case UGHeader._previousDataGuardianResultTodo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataGuardianResultTodo;
+					case UGHeader.GM_TASK_ACCEPT:
+						header = com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT;
 						break;
-					case UGHeader._previousDataEraser7002Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser7002Todo;
+					case UGHeader.GM_TASK_FINISH:
+						header = com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH;
 						break;
-					case UGHeader._previousDataEraser7003Todo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataEraser7003Todo;
+					case UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
+						header = com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
 						break;
-					case UGHeader._previousDataDataBoxTodo:
-						header = com.tortemex.game.protocol.game.UGHeader._previousDataDataBoxTodo;
+					case UGHeader.STC_SERVER_STOP:
+						header = com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP;
 						break;
 					// ThrowEnumException throws, so an unlisted code aborts the whole read instead
 					// of storing an undefined enum value. Execution never falls through to the

@@ -52,803 +52,803 @@ public sealed partial class GameSerializer : TypeModel
           switch (value)
           {
             case 101:
-              header = UGHeader.UG_Header_Login_Request;
+              header = UGHeader.LOGINOUT_LOGIN;
               break;
             case 102:
-              header = UGHeader.UG_Header_Login_Response;
+              header = UGHeader.LOGINOUT_LOGOUT;
               break;
             case 103:
-              header = UGHeader.UG_Header_Logout_Notify;
+              header = UGHeader.LOGINOUT_CREATE_ROLE;
               break;
             case 104:
-              header = UGHeader.UG_Header_Logout_Broadcast_Notify;
+              header = UGHeader.LOGINOUT_ENTER_GAME;
               break;
             case 105:
-              header = UGHeader.UG_Header_Broken_Notify;
+              header = UGHeader.LOGINOUT_ACTIVE_SIGN;
               break;
             case 106:
-              header = UGHeader.UG_Header_Heartbeat_Request;
+              header = UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
               break;
             case 107:
-              header = UGHeader.UG_Header_Heartbeat_Response;
+              header = UGHeader.LOGINOUT_GET_SERVERTIME;
               break;
             case 108:
-              header = UGHeader.UG_Header_Login_Another_Notify;
+              header = UGHeader.LOGINOUT_LOGIN_REWARD;
               break;
             case 109:
-              header = UGHeader.UG_Header_Online_Request;
+              header = UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
               break;
             case 110:
-              header = UGHeader.UG_Header_Online_Response;
+              header = UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
               break;
             case 111:
-              header = UGHeader.UG_Header_Login_Success_Notify;
+              header = UGHeader.LOGINOUT_LOGIN_INFO_TEST;
               break;
             case 201:
-              header = UGHeader.UG_Header_CreatePlayer_Request;
+              header = UGHeader.BATTLE_END;
               break;
             case 202:
-              header = UGHeader.UG_Header_CreatePlayer_Response;
+              header = UGHeader.BATTLE_BEGIN;
               break;
             case 301:
-              header = UGHeader.UG_Header_Channel_Info_Request;
+              header = UGHeader.CLIENT_ERROR_INFO;
               break;
             case 302:
-              header = UGHeader.UG_Header_Channel_Info_Response;
+              header = UGHeader.CLIENT_FPS;
               break;
             case 303:
-              header = UGHeader.UG_Header_Enter_Channel_Request;
+              header = UGHeader.CLIENT_LOADING;
               break;
             case 1001:
-              header = UGHeader.UG_Header_Sync_Broadcast;
+              header = UGHeader.DUNGEON_BATTLESTART;
               break;
             case 1002:
-              header = UGHeader.UG_Header_Sync_RemoveData_Broadcast;
+              header = UGHeader.DUNGEON_BATTLEFINISH;
               break;
             case 1003:
-              header = UGHeader.UG_Header_Sync_AddData_Broadcast;
+              header = UGHeader.DUNGEON_MOBUP;
               break;
             case 1004:
-              header = UGHeader.UG_Header_Sync_UpdateData_Broadcast_Request;
+              header = UGHeader.DUNGEON_RESET;
               break;
             case 1005:
-              header = UGHeader.UG_Header_Sync_UpdateData_Broadcast_Response;
+              header = UGHeader.DUNGEON_REWARD;
               break;
             case 1101:
-              header = UGHeader.UG_Header_CheckTerritory_Notify;
+              header = UGHeader.ITEM_COMPOUND;
               break;
             case 1102:
-              header = UGHeader.UG_Header_CheckTerritory_Request;
+              header = UGHeader.ITEM_SELL;
               break;
             case 1103:
-              header = UGHeader.UG_Header_CheckTerritory_Response;
+              header = UGHeader.ITEM_USE;
               break;
             case 1104:
-              header = UGHeader.UG_Header_ChangeCity_Request;
+              header = UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
               break;
             case 1105:
-              header = UGHeader.UG_Header_ChangeCity_Response;
+              header = UGHeader.ITEM_EXCHANGE_INFO;
               break;
             case 1201:
-              header = UGHeader.UG_Header_Move_Notify;
+              header = UGHeader.HERO_SET_EQUIP;
               break;
             case 1202:
-              header = UGHeader.UG_Header_Move_Request;
+              header = UGHeader.HERO_UPGRADE_SKILL;
               break;
             case 1203:
-              header = UGHeader.UG_Header_Move_Response;
+              header = UGHeader.HERO_UPGRADE_QUA;
               break;
             case 1204:
-              header = UGHeader.UG_Header_Bubble_Broadcast;
+              header = UGHeader.HERO_UPGRADE_STAR;
               break;
             case 1206:
-              header = UGHeader.UG_Header_InquiryMove_Notify;
+              header = UGHeader.HERO_UPGRADE_LEVEL;
               break;
             case 1207:
-              header = UGHeader.UG_Header_InquiryMove_Request;
+              header = UGHeader.HERO_CREATE;
               break;
             case 1208:
-              header = UGHeader.UG_Header_InquiryMove_Response;
+              header = UGHeader.HERO_SET_RUNE;
               break;
             case 1209:
-              header = UGHeader.UG_Header_InquiryStop_Notify;
+              header = UGHeader.HERO_OFF_RUNE;
               break;
             case 1210:
-              header = UGHeader.UG_Header_InquiryStop_Request;
+              header = UGHeader.HERO_UPGRADE_RUNE;
               break;
             case 1211:
-              header = UGHeader.UG_Header_InquiryStop_Response;
+              header = UGHeader.HERO_UPGRADE_TALENT;
               break;
             case 1212:
-              header = UGHeader.UG_Header_PlayLink_Request;
+              header = UGHeader.HERO_CHANGE_SHOW;
               break;
             case 1301:
-              header = UGHeader.UG_Header_ChatMessage_Broadcast;
+              header = UGHeader.SHOP_DETAIL;
               break;
             case 1302:
-              header = UGHeader.UG_Header_ChatToPlayer_Request;
+              header = UGHeader.SHOP_BUY;
               break;
             case 1303:
-              header = UGHeader.UG_Header_ChatToPlayer_Response;
+              header = UGHeader.SHOP_REFRESH;
               break;
             case 1401:
-              header = UGHeader.UG_Header_ChangeChannel_Request;
+              header = UGHeader.LETT_QUERY_LIST;
               break;
             case 1402:
-              header = UGHeader.UG_Header_ChangeChannel_Response;
+              header = UGHeader.LETT_READ;
               break;
             case 1403:
-              header = UGHeader.UG_Header_ScenelineNotify;
+              header = UGHeader.LETT_ATTACHED;
               break;
             case 1501:
-              header = UGHeader.UG_Header_Action_Request;
+              header = UGHeader.JJC_OPEN;
               break;
             case 1502:
-              header = UGHeader.UG_Header_Action_Response;
+              header = UGHeader.JJC_REFRESH;
               break;
             case 1503:
-              header = UGHeader.UG_Header_Action_Interrupt_Request;
+              header = UGHeader.JJC_BATTLE;
               break;
             case 1504:
-              header = UGHeader.UG_Header_Action_Interrupt_Response;
+              header = UGHeader.JJC_BUY_COUNT;
               break;
             case 1505:
-              header = UGHeader.UG_Header_Action_Exception_Notify;
+              header = UGHeader.JJC_CLEAR_CD;
               break;
             case 1506:
-              header = UGHeader.UG_Header_Action_PackActivity_Request;
+              header = UGHeader.JJC_SET_DEFEND;
               break;
             case 1507:
-              header = UGHeader.UG_Header_Action_PackActivity_Response;
+              header = UGHeader.JJC_LOG_LIST;
               break;
             case 1601:
-              header = UGHeader.UG_Header_NonInteractSync_Request;
+              header = UGHeader.TASK_ACCEPT;
               break;
             case 1602:
-              header = UGHeader.UG_Header_NonInteractSync_Response;
+              header = UGHeader.TASK_GIVE_UP;
               break;
             case 1603:
-              header = UGHeader.UG_Header_NonInteractSync_Broadcast;
+              header = UGHeader.TASK_FINISH;
               break;
             case 1604:
-              header = UGHeader.UG_Header_NonInteractAction_Request;
+              header = UGHeader.TASK_DAILY_OPEN;
               break;
             case 1605:
-              header = UGHeader.UG_Header_NonInteractAction_Response;
+              header = UGHeader.TASK_DAILY_REWARD;
               break;
             case 1606:
-              header = UGHeader.UG_Header_Action_NonInteract_Request;
+              header = UGHeader.TASK_DAILY_SCORE;
               break;
             case 1607:
-              header = UGHeader.UG_Header_NonInteractAction_Broadcast;
+              header = UGHeader.TASK_LIMIT_INFO;
               break;
             case 1608:
-              header = UGHeader.UG_Header_NonInteractActionExt_Request;
+              header = UGHeader.TASK_LIMIT_REWARD;
               break;
             case 1609:
-              header = UGHeader.UG_Header_ScenelineNonInteract_Notify;
+              header = UGHeader.TASK_LIMIT_CHECK;
               break;
             case 1610:
-              header = UGHeader.UG_Header_PlayerExit_Broadcast;
+              header = UGHeader.TASK_HERO_ACCEPT;
               break;
             case 1611:
-              header = UGHeader.UG_Header_Registration_Notify;
+              header = UGHeader.TASK_HERO_GIVE_UP;
               break;
             case 1612:
-              header = UGHeader.UG_Header_SkinSwitch_Notify;
+              header = UGHeader.TASK_HERO_FINISH;
               break;
             case 1613:
-              header = UGHeader.UG_Header_UpdateRest_Notify;
+              header = UGHeader.TASK_DRAW_DAY7;
               break;
             case 1614:
-              header = UGHeader.UG_Header_BackhomeFight_Notify;
+              header = UGHeader.ACHIEVE_FINISH;
               break;
             case 1701:
-              header = UGHeader.UG_Header_CreateTeam_Request;
+              header = UGHeader.YUANZHENG_OPEN;
               break;
             case 1702:
-              header = UGHeader.UG_Header_CreateTeam_Response;
+              header = UGHeader.YUANZHENG_RESET;
               break;
             case 1703:
-              header = UGHeader.UG_Header_TeamApplication_Request;
+              header = UGHeader.YUANZHENG_REWARD;
               break;
             case 1704:
-              header = UGHeader.UG_Header_TeamApplication_Response;
+              header = UGHeader.YUANZHENG_BATTLESTART;
               break;
             case 1705:
-              header = UGHeader.UG_Header_TeamApplication_Notify;
+              header = UGHeader.YUANZHENG_BATTLEFINISH;
               break;
             case 1801:
-              header = UGHeader.UG_Header_ShowExpression_Request;
+              header = UGHeader.DRAW_BASE;
               break;
             case 1802:
-              header = UGHeader.UG_Header_ShowExpression_Response;
+              header = UGHeader.DRAW_BUY;
               break;
             case 1901:
-              header = UGHeader.UG_Header_RoundCatalog_Request;
+              header = UGHeader.RES_BUY;
               break;
             case 1951:
-              header = UGHeader.UG_Header_PlayAssist_Open_Request;
+              header = UGHeader.TOP_JJC_REAL;
               break;
             case 1952:
-              header = UGHeader.UG_Header_PlayAssist_Open_Response;
+              header = UGHeader.TOP_JJC_DELAY;
               break;
             case 1953:
-              header = UGHeader.UG_Header_PlayAssist_Close_Request;
+              header = UGHeader.TOP_COMBAT;
               break;
             case 1954:
-              header = UGHeader.UG_Header_PlayAssist_Close_Response;
+              header = UGHeader.TOP_PVP;
               break;
             case 1955:
-              header = UGHeader.UG_Header_PlayAssist_MyList_Request;
+              header = UGHeader.TOP_UP_RANK_INFO;
               break;
             case 1956:
-              header = UGHeader.UG_Header_PlayAssist_MyList_Response;
+              header = UGHeader.UNION_COMBAT_RANK_INFO;
               break;
             case 2001:
-              header = UGHeader.UG_Header_FightBG_Notify;
+              header = UGHeader.LOTTERY_INFO;
               break;
             case 2002:
-              header = UGHeader.UG_Header_AttackMonster_Request;
+              header = UGHeader.LOTTERY_GOLD_FREE;
               break;
             case 2003:
-              header = UGHeader.UG_Header_AttackMonster_Response;
+              header = UGHeader.LOTTERY_GOLD;
               break;
             case 2004:
-              header = UGHeader.UG_Header_AttackMonsterResult_Notify;
+              header = UGHeader.LOTTERY_GOLD10;
               break;
             case 2005:
-              header = UGHeader.UG_Header_AttackResult_Request;
+              header = UGHeader.LOTTERY_DIAMOND_FREE;
               break;
             case 2006:
-              header = UGHeader.UG_Header_AttackResult_Response;
+              header = UGHeader.LOTTERY_DIAMOND;
               break;
             case 2007:
-              header = UGHeader.UG_Header_AttackTimeout_Broadcast;
+              header = UGHeader.LOTTERY_DIAMOND10;
               break;
             case 2008:
-              header = UGHeader.UG_Header_AttackCancel_Request;
+              header = UGHeader.LOTTERY_TREASURE_CHEST;
               break;
             case 2009:
-              header = UGHeader.UG_Header_AttackCancel_Response;
+              header = UGHeader.LOTTERY_TREASURE_RUNE;
               break;
             case 2010:
-              header = UGHeader.UG_Header_AttackMonster_Notify;
+              header = UGHeader.LOTTERY_SUM_TREASURE;
               break;
             case 2051:
-              header = UGHeader.UG_Header_AdventureArea_Request;
+              header = UGHeader.GUIDE_FINISH;
               break;
             case 2052:
-              header = UGHeader.UG_Header_AdventureArea_Response;
+              header = UGHeader.SCENARIO_FINISH;
               break;
             case 2061:
-              header = UGHeader.UG_Header_AdventureActivity_Request;
+              header = UGHeader.VIP_GET_GIFT;
               break;
             case 2062:
-              header = UGHeader.UG_Header_AdventureActivity_Response;
+              header = UGHeader.VIP_GET_FIRST;
               break;
             case 2063:
-              header = UGHeader.UG_Header_AdventureInfo_Broadcast;
+              header = UGHeader.GET_IMPREST_NO;
               break;
             case 2101:
-              header = UGHeader.UG_Header_Fight_PVE_Request;
+              header = UGHeader.SALARY_INFO;
               break;
             case 2102:
-              header = UGHeader.UG_Header_Fight_PVE_Response;
+              header = UGHeader.SALARY_OBTAIN;
               break;
             case 2151:
-              header = UGHeader.UG_Header_PushNotificationClickInfo_Request;
+              header = UGHeader.POWER_ADD;
               break;
             case 2152:
-              header = UGHeader.UG_Header_PushNotificationClickInfo_Response;
+              header = UGHeader.AC_LEVEL;
               break;
             case 2154:
-              header = UGHeader.UG_Header_BubbleFrenzy_Request;
+              header = UGHeader.INACT_GROWTH_FUND_GAIN;
               break;
             case 2155:
-              header = UGHeader.UG_Header_BubbleFrenzy_Response;
+              header = UGHeader.INACT_GROWTH_FUND_BUY;
               break;
             case 2201:
-              header = UGHeader.UG_Header_OpenLucnyBox_Request;
+              header = UGHeader.CHAT_OPEN;
               break;
             case 2202:
-              header = UGHeader.UG_Header_OpenLucnyBox_Response;
+              header = UGHeader.CHAT_CLOSE;
               break;
             case 2203:
-              header = UGHeader.UG_Header_AccumeChargeReward_Request;
+              header = UGHeader.CHAT_PUBLIC;
               break;
             case 2204:
-              header = UGHeader.UG_Header_AccumeChargeReward_Response;
+              header = UGHeader.CHAT_PRIVATE;
               break;
             case 2205:
-              header = UGHeader.UG_Header_TimeBoxInfo_Request;
+              header = UGHeader.CHAT_OTHER_INFO;
               break;
             case 2206:
-              header = UGHeader.UG_Header_TimeBoxInfo_Response;
+              header = UGHeader.CHAT_UNION;
               break;
             case 2301:
-              header = UGHeader.UG_Header_FactoryTrigger_Notify;
+              header = UGHeader.FRIEND_LIST_INFO;
               break;
             case 2302:
-              header = UGHeader.UG_Header_EncounterTrigger_Notify;
+              header = UGHeader.FRIEND_OPERATION;
               break;
             case 2303:
-              header = UGHeader.UG_Header_FestivalActivityClose_Notify;
+              header = UGHeader.FRIEND_SEARCH;
               break;
             case 2304:
-              header = UGHeader.UG_Header_WeekReward_Notify;
+              header = UGHeader.FRIEND_RECOMMEND;
               break;
             case 2305:
-              header = UGHeader.UG_Header_OneclickClean_Notify;
+              header = UGHeader.FRIEND_MANA_SEND;
               break;
             case 2306:
-              header = UGHeader.UG_Header_ExpressionTrigger_Notify;
+              header = UGHeader.FRIEND_MANA_DRAW;
               break;
             case 2307:
-              header = UGHeader.UG_Header_RefreshRoundCatalog_Notify;
+              header = UGHeader.FRIEND_JJC_INFO;
               break;
             case 2308:
-              header = UGHeader.UG_Header_PlayLink_Broadcast;
+              header = UGHeader.FRIEND_BATTLE;
               break;
             case 2351:
-              header = UGHeader.UG_Header_AddRecord_Request;
+              header = UGHeader.REDEEM_CODE_USE;
               break;
             case 2401:
-              header = UGHeader.UG_Header_QueryInterBlock_Request;
+              header = UGHeader.RUNE_BOSS_OPEN;
               break;
             case 2402:
-              header = UGHeader.UG_Header_QueryInterBlock_Response;
+              header = UGHeader.RUNE_BOSS_INFO;
               break;
             case 2403:
-              header = UGHeader.UG_Header_InterBlockSearch_Request;
+              header = UGHeader.RUNE_BOSS_BATTLE;
               break;
             case 2404:
-              header = UGHeader.UG_Header_InterBlockSearch_Response;
+              header = UGHeader.RUNE_BOSS_REFRESH;
               break;
             case 2405:
-              header = UGHeader.UG_Header_RecodeInterBlock_Request;
+              header = UGHeader.RUNE_BOSS_GET_REWARD;
               break;
             case 2406:
-              header = UGHeader.UG_Header_RecodeInterBlock_Response;
+              header = UGHeader.RUNE_BOSS_CLEAR_CD;
               break;
             case 2407:
-              header = UGHeader.UG_Header_NonInteractStart_Notify;
+              header = UGHeader.RUNE_BOSS_BUY_TOKEN;
               break;
             case 2501:
-              header = UGHeader.UG_Header_CompleteChild_Notify;
+              header = UGHeader.UNION_CREATE;
               break;
             case 2502:
-              header = UGHeader.UG_Header_AcceptBlockDaily_Notify;
+              header = UGHeader.UNION_APPLY;
               break;
             case 2503:
-              header = UGHeader.UG_Header_CompleteBlockDaily_Notify;
+              header = UGHeader.UNION_APPLY_LIST;
               break;
             case 2504:
-              header = UGHeader.UG_Header_AcceptBlockChild_Notify;
+              header = UGHeader.UNION_APPLY_HANDLE;
               break;
             case 2505:
-              header = UGHeader.UG_Header_MonopolyActivity_Notify;
+              header = UGHeader.UNION_QUIT;
               break;
             case 2506:
-              header = UGHeader.UG_Header_ArmyActivity_Notify;
+              header = UGHeader.UNION_APPLY_CANCEL;
               break;
             case 2507:
-              header = UGHeader.UG_Header_WishActivity_Notify;
+              header = UGHeader.UNION_KICK;
               break;
             case 2508:
-              header = UGHeader.UG_Header_CountTimeActivity_Notify;
+              header = UGHeader.UNION_APPOINT;
               break;
             case 2509:
-              header = UGHeader.UG_Header_GenerallyCloseActivity_Notify;
+              header = UGHeader.UNION_SET_NOTICE;
               break;
             case 2510:
-              header = UGHeader.UG_Header_ValentineActivity_Notify;
+              header = UGHeader.UNION_SET_SUMMARY;
               break;
             case 2511:
-              header = UGHeader.UG_Header_SettleMonopoly_Notify;
+              header = UGHeader.UNION_SET_APPLY_LIMIT;
               break;
             case 2512:
-              header = UGHeader.UG_Header_ActivateOrb_Notify;
+              header = UGHeader.UNION_DONATE;
               break;
             case 2513:
-              header = UGHeader.UG_Header_RedeemActivityPrize_Notify;
+              header = UGHeader.UNION_DUNGEON_INFO;
               break;
             case 2514:
-              header = UGHeader.UG_Header_SpringFestivalActivity_Notify;
+              header = UGHeader.UNION_DUNGEON_BATTLE_START;
               break;
             case 2515:
-              header = UGHeader.UG_Header_TrickOrTreatActivity_Notify;
+              header = UGHeader.UNION_DUNGEON_BATTLE_FINISH;
               break;
             case 2516:
-              header = UGHeader.UG_Header_ArmyInitPower_Notify;
+              header = UGHeader.UNION_LIST;
               break;
             case 2517:
-              header = UGHeader.UG_Header_ArmyAcceptTask_Notify;
+              header = UGHeader.UNION_SEARCH;
               break;
             case 2518:
-              header = UGHeader.UG_Header_ArmyFinishTask_Notify;
+              header = UGHeader.UNION_LOG;
               break;
             case 2519:
-              header = UGHeader.UG_Header_WishActivityInit_Notify;
+              header = UGHeader.UNION_INFO;
               break;
             case 2520:
-              header = UGHeader.UG_Header_WishActivityMile_Notify;
+              header = UGHeader.UNION_MEMBER_LIST;
               break;
             case 2521:
-              header = UGHeader.UG_Header_WishActivityFinish_Notify;
+              header = UGHeader.UNION_RESET;
               break;
             case 2522:
-              header = UGHeader.UG_Header_WishActivityWish_Notify;
+              header = UGHeader.UNION_SHOP_UP;
               break;
             case 2523:
-              header = UGHeader.UG_Header_CountTimeActivityInit_Notify;
+              header = UGHeader.UNION_DUNGEON_BATTLE_TICK;
               break;
             case 2524:
-              header = UGHeader.UG_Header_CountTimeActivityStep_Notify;
+              header = UGHeader.UNION_DUNGEON_CHAPTER_INFO;
               break;
             case 2525:
-              header = UGHeader.UG_Header_CountTimeActivityFinish_Notify;
+              header = UGHeader.UNION_DRAW;
               break;
             case 2526:
-              header = UGHeader.UG_Header_GenerallyInitGame_Notify;
+              header = UGHeader.UNION_DAMAGE;
               break;
             case 2527:
-              header = UGHeader.UG_Header_GenerallyUpdateGame_Notify;
+              header = UGHeader.UNION_READY;
               break;
             case 2528:
-              header = UGHeader.UG_Header_GenerallyFinishGame_Notify;
+              header = UGHeader.UNION_DUNGEON_DETAIL_INFO;
               break;
             case 2701:
-              header = UGHeader.UG_Header_ShareWord_PV_Request;
+              header = UGHeader.CITY_RDM_ONLINE_PLAYER;
               break;
             case 2702:
-              header = UGHeader.UG_Header_ShareWord_record_Request;
+              header = UGHeader.CITY_CHANGE;
               break;
             case 2703:
-              header = UGHeader.UG_Header_ShareWord_Check_Request;
+              header = UGHeader.CITY_PLAYER_DETAIL;
               break;
             case 2751:
-              header = UGHeader.UG_Header_AR_Request;
+              header = UGHeader.SUMMON_ENHANCE;
               break;
             case 2752:
-              header = UGHeader.UG_Header_BackAR_Request;
+              header = UGHeader.SUMMON_IMPROVE;
               break;
             case 2753:
-              header = UGHeader.UG_Header_ReportAR_Request;
+              header = UGHeader.SUMMON_UPGRADE_STAR;
               break;
             case 2754:
-              header = UGHeader.UG_Header_UpdateARState_Request;
+              header = UGHeader.SUMMON_CONVET_SOUL_STONE;
               break;
             case 2755:
-              header = UGHeader.UG_Header_NotificatePlayState_Broadcast;
+              header = UGHeader.SUMMON_UPGRADE_SKILL;
               break;
             case 2801:
-              header = UGHeader.UG_Header_QueryFashion_Notify;
+              header = UGHeader.PVP_MATCH;
               break;
             case 2802:
-              header = UGHeader.UG_Header_UpdateCostume_Notify;
+              header = UGHeader.PVP_REMOVE_HERO;
               break;
             case 2803:
-              header = UGHeader.UG_Header_QueryFootPrint_Request;
+              header = UGHeader.PVP_SET_TEAM;
               break;
             case 2804:
-              header = UGHeader.UG_Header_QueryFootPrint_Response;
+              header = UGHeader.PVP_INFO;
               break;
             case 2805:
-              header = UGHeader.UG_Header_CreateFootPrint_Notify;
+              header = UGHeader.PVP_CANCEL;
               break;
             case 2806:
-              header = UGHeader.UG_Header_DelFootPrint_Notify;
+              header = UGHeader.PVP_QUIT;
               break;
             case 2807:
-              header = UGHeader.UG_Header_CreateGravestone_Notify;
+              header = UGHeader.PVP_REWARD;
               break;
             case 2808:
-              header = UGHeader.UG_Header_CreateballoonParty_Notify;
+              header = UGHeader.PVP_SET_SUMMON;
               break;
             case 2809:
-              header = UGHeader.UG_Header_Cov19_Notify;
+              header = UGHeader.PVP_LOG_LIST;
               break;
             case 2851:
-              header = UGHeader.UG_Header_InvokeGetNewMail_Request;
+              header = UGHeader.BATTLE_CASE_SKILL;
               break;
             case 2852:
-              header = UGHeader.UG_Header_ListMailIndex_Request;
+              header = UGHeader.BATTLE_CLIENT_PLAY_FINISH;
               break;
             case 2853:
-              header = UGHeader.UG_Header_ReadMail_Request;
+              header = UGHeader.BATTLE_EXIT;
               break;
             case 2854:
-              header = UGHeader.UG_Header_PackageMail_Request;
+              header = UGHeader.BATTLE_START_TEST;
               break;
             case 2855:
-              header = UGHeader.UG_Header_BroadcastMail_Request;
+              header = UGHeader.BATTLE_SUMMON_CALL;
               break;
             case 2951:
-              header = UGHeader.UG_Header_ClientMeasureUplink_Request;
+              header = UGHeader.PLAYER_WORD_SET;
               break;
             case 2952:
-              header = UGHeader.UG_Header_ApproveMeasure_Request;
+              header = UGHeader.PLAYER_INFO;
               break;
             case 2953:
-              header = UGHeader.UG_Header_ComplainResult_Request;
+              header = UGHeader.PLAYER_CHANGE_NAME;
               break;
             case 3001:
-              header = UGHeader.UG_Header_RunActivity_Request;
+              header = UGHeader.OPACT_CUMULATIVE_TOP_UP;
               break;
             case 3002:
-              header = UGHeader.UG_Header_RunActivity_Response;
+              header = UGHeader.OPACT_CUMULATIVE_COMSUME;
               break;
             case 3003:
-              header = UGHeader.UG_Header_CloseActivity_Notify;
+              header = UGHeader.OPACT_CONTINUE_TOP_UP;
               break;
             case 3004:
-              header = UGHeader.UG_Header_ReportResultActivity_Request;
+              header = UGHeader.OPACT_SLOT_MACHINE;
               break;
             case 3005:
-              header = UGHeader.UG_Header_ReportResultActivity_Response;
+              header = UGHeader.OPACT_DRAW_TOP_UP_RANK;
               break;
             case 3006:
-              header = UGHeader.UG_Header_SelectActivityResult_Notify;
+              header = UGHeader.OPACT_DRAW_REWARD;
               break;
             case 3007:
-              header = UGHeader.UG_Header_ReportProcessActivity_Request;
+              header = UGHeader.OPACT_OPEN;
               break;
             case 3301:
-              header = UGHeader.UG_Header_LikeData_Request;
+              header = UGHeader.CASUAL_CIRCLE_START;
               break;
             case 3302:
-              header = UGHeader.UG_Header_QueryLikeData_Request;
+              header = UGHeader.CASUAL_CIRCLE_FINISH;
               break;
             case 3303:
-              header = UGHeader.UG_Header_QueryLikeData_Response;
+              header = UGHeader.CASUAL_INFO;
               break;
             case 3304:
-              header = UGHeader.UG_Header_DoLike_Broadcast;
+              header = UGHeader.CASUAL_JUMP_START;
               break;
             case 3305:
-              header = UGHeader.UG_Header_LikeBacthOP_Response;
+              header = UGHeader.CASUAL_JUMP_FINISH;
               break;
             case 3351:
-              header = UGHeader.UG_Header_InvokeLikeHandlerTimer_Notify;
+              header = UGHeader.PLAYER_MINE_INFO;
               break;
             case 3352:
-              header = UGHeader.UG_Header_AddContrabandLike_Request;
+              header = UGHeader.MINE_INFO;
               break;
             case 3353:
-              header = UGHeader.UG_Header_RemapTerritory_Notify;
+              header = UGHeader.MINE_DETAIL_INFO;
               break;
             case 3354:
-              header = UGHeader.UG_Header_RequestTerritory_Request;
+              header = UGHeader.MINE_BATTLE;
               break;
             case 3355:
-              header = UGHeader.UG_Header_AwardProgress_Notify;
+              header = UGHeader.MINE_SET_DEFEND;
               break;
             case 3356:
-              header = UGHeader.UG_Header_OpenCityCell_Notify;
+              header = UGHeader.MINE_GIVE_UP;
               break;
             case 3357:
-              header = UGHeader.UG_Header_Bill_Request;
+              header = UGHeader.PLAYER_MINE_LOG;
               break;
             case 5001:
-              header = UGHeader.UG_Header_Reward_Request;
+              header = UGHeader.STC_REPEAT_LOGIN;
               break;
             case 5002:
-              header = UGHeader.UG_Header_Reward_Response;
+              header = UGHeader.STC_PLAYER_RESOURCE;
               break;
             case 5003:
-              header = UGHeader.UG_Header_GetCollectionReward_Request;
+              header = UGHeader.STC_PLAYER_PROPERTY;
               break;
             case 5004:
-              header = UGHeader.UG_Header_GetCollectionReward_Response;
+              header = UGHeader.STC_PLAYER_TARGET;
               break;
             case 5005:
-              header = UGHeader.UG_Header_QueryPackage_Request;
+              header = UGHeader.STC_PLAYER_ITEM;
               break;
             case 5006:
-              header = UGHeader.UG_Header_QueryPackage_Response;
+              header = UGHeader.STC_PLAYER_DEBRIS;
               break;
             case 5007:
-              header = UGHeader.UG_Header_SacrificeActivityReward_Request;
+              header = UGHeader.STC_PLAYER_HERO;
               break;
             case 5008:
-              header = UGHeader.UG_Header_SacrificeActivityReward_Response;
+              header = UGHeader.STC_PLAYER_DUNGEON;
               break;
             case 5009:
-              header = UGHeader.UG_Header_QueryLottery_Request;
+              header = UGHeader.STC_PLAYER_SIGN;
               break;
             case 5010:
-              header = UGHeader.UG_Header_QueryLottery_Response;
+              header = UGHeader.STC_PLAYER_TASK_LIST;
               break;
             case 5011:
-              header = UGHeader.UG_Header_DrawLottery_Request;
+              header = UGHeader.STC_PLAYER_TASK_ACCEPT;
               break;
             case 5012:
-              header = UGHeader.UG_Header_DrawLottery_Response;
+              header = UGHeader.STC_PLAYER_TASK_FINISH;
               break;
             case 5013:
-              header = UGHeader.UG_Header_FetchPokedex_Request;
+              header = UGHeader.STC_PLAYER_TASK_PROC;
               break;
             case 5014:
-              header = UGHeader.UG_Header_FetchPokedex_Response;
+              header = UGHeader.STC_PLAYER_HERO_GET;
               break;
             case 5015:
-              header = UGHeader.UG_Header_DrawCountTimeReward_Request;
+              header = UGHeader.STC_PLAYER_ITEM_GET;
               break;
             case 5016:
-              header = UGHeader.UG_Header_DrawCountTimeReward_Response;
+              header = UGHeader.STC_PLAYER_HERO_EXP;
               break;
             case 5017:
-              header = UGHeader.UG_Header_ExchangeBubble_Request;
+              header = UGHeader.STC_PLAYER_ACTION;
               break;
             case 5018:
-              header = UGHeader.UG_Header_ExchangeBubble_Response;
+              header = UGHeader.STC_PLAYER_NEW_LETT;
               break;
             case 5019:
-              header = UGHeader.UG_Header_PullActSysActivity_Request;
+              header = UGHeader.STC_PLAYER_JJC_DEFEND;
               break;
             case 5020:
-              header = UGHeader.UG_Header_PullActSysActivity_Response;
+              header = UGHeader.STC_PLAYER_GUIDE_FINISH;
               break;
             case 5021:
-              header = UGHeader.UG_Header_FetchFirstCharge_Request;
+              header = UGHeader.STC_PLAYER_SHOP_CONFIG;
               break;
             case 5022:
-              header = UGHeader.UG_Header_FetchFirstCharge_Response;
+              header = UGHeader.STC_PLAYER_SHOP_SHOWING;
               break;
             case 5024:
-              header = UGHeader.UG_Header_FinishNpcTask_Request;
+              header = UGHeader.STC_PLAYER_IMPREST;
               break;
             case 5025:
-              header = UGHeader.UG_Header_FinishNpcTask_Response;
+              header = UGHeader.STC_PLAYER_LOGINVO;
               break;
             case 5026:
-              header = UGHeader.UG_Header_DrawLevelupReward_Request;
+              header = UGHeader.STC_PLAYER_SCENARIOVO;
               break;
             case 5027:
-              header = UGHeader.UG_Header_DrawLevelupReward_Response;
+              header = UGHeader.STC_PLAYER_TASK_DAILY_PROC;
               break;
             case 5028:
-              header = UGHeader.UG_Header_TransferGem_Request;
+              header = UGHeader.STC_PLAYER_SALARY;
               break;
             case 5029:
-              header = UGHeader.UG_Header_TransferGem_Response;
+              header = UGHeader.STC_PLAYER_CHAT;
               break;
             case 5030:
-              header = UGHeader.UG_Header_SendCarpetGift_Request;
+              header = UGHeader.STC_PLAYER_FRIEND_REMOVE;
               break;
             case 5031:
-              header = UGHeader.UG_Header_SendCarpetGift_Response;
+              header = UGHeader.STC_PLAYER_RUNE_GET;
               break;
             case 5032:
-              header = UGHeader.UG_Header_FavoriteGift_Notify;
+              header = UGHeader.STC_PLAYER_RUNE_EXP;
               break;
             case 5033:
-              header = UGHeader.UG_Header_ExchangePans_Request;
+              header = UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
               break;
             case 5034:
-              header = UGHeader.UG_Header_ExchangePans_Response;
+              header = UGHeader.STC_PLAYER_RUNE;
               break;
             case 5035:
-              header = UGHeader.UG_Header_PullGiftBoxList_Request;
+              header = UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
               break;
             case 5036:
-              header = UGHeader.UG_Header_PullGiftBoxList_Response;
+              header = UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
               break;
             case 5037:
-              header = UGHeader.UG_Header_OpenGiftBox_Request;
+              header = UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
               break;
             case 5038:
-              header = UGHeader.UG_Header_OpenGiftBox_Response;
+              header = UGHeader.STC_PLAYER_DUNGEON_REWARD;
               break;
             case 5039:
-              header = UGHeader.UG_Header_ExpireGiftBox_Notify;
+              header = UGHeader.STC_PLAYER_TASK_LIMITED;
               break;
             case 5040:
-              header = UGHeader.UG_Header_FocusGift_Notify;
+              header = UGHeader.STC_PLAYER_ENTER_UNION;
               break;
             case 5041:
-              header = UGHeader.UG_Header_ExchangePackage_Request;
+              header = UGHeader.STC_PLAYER_GET_SUMMON;
               break;
             case 5042:
-              header = UGHeader.UG_Header_GetRideCarpetCal_Request;
+              header = UGHeader.STC_PLAYER_GET_HERO;
               break;
             case 5043:
-              header = UGHeader.UG_Header_GemOperation_Request;
+              header = UGHeader.STC_PLAYER_TASK_HERO;
               break;
             case 5044:
-              header = UGHeader.UG_Header_GiftShareOperation_Request;
+              header = UGHeader.STC_PLAYER_TASK_HERO_FINISH;
               break;
             case 5045:
-              header = UGHeader.UG_Header_OperatOutlet_Request;
+              header = UGHeader.STC_PLAYER_SUMMON_LIST;
               break;
             case 5046:
-              header = UGHeader.UG_Header_OperatOutChain_Request;
+              header = UGHeader.STC_PLAYER_ACTIVITY;
               break;
             case 5047:
-              header = UGHeader.UG_Header_OperatCupEvent_Request;
+              header = UGHeader.STC_UNION_NEW_LOG;
               break;
             case 5048:
-              header = UGHeader.UG_Header_DrawCupMission_Request;
+              header = UGHeader.STC_PVP_MATCH;
               break;
             case 5049:
-              header = UGHeader.UG_Header_DrawCupStamina_Request;
+              header = UGHeader.STC_PVP_REMOVE;
               break;
             case 5050:
-              header = UGHeader.UG_Header_DrawCupBattle_Request;
+              header = UGHeader.STC_PVP_SETTEAM;
               break;
             case 5051:
-              header = UGHeader.UG_Header_OperatCupStamina_Request;
+              header = UGHeader.STC_PVP_SET_START;
               break;
             case 5052:
-              header = UGHeader.UG_Header_OpenCupReward_Request;
+              header = UGHeader.STC_PVP_OVER;
               break;
             case 5053:
-              header = UGHeader.UG_Header_CupStaminaBox_Notify;
+              header = UGHeader.STC_PVP_TIMEOUT;
               break;
             case 5054:
-              header = UGHeader.UG_Header_GetPlayerInfo_Request;
+              header = UGHeader.STC_PLAYER_HONOR;
               break;
             case 5055:
-              header = UGHeader.UG_Header_DrawOpactReward_Request;
+              header = UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
               break;
             case 5056:
-              header = UGHeader.UG_Header_BubbleAdventure_Request;
+              header = UGHeader.STC_GAME_OPACT_INFO;
               break;
             case 5057:
-              header = UGHeader.UG_Header_BubbleRank_Request;
+              header = UGHeader.STC_PLAYER_KICK_UNION;
               break;
             case 5058:
-              header = UGHeader.UG_Header_MailGift_Request;
+              header = UGHeader.STC_PLAYER_TASK_DAY7;
               break;
             case 5059:
-              header = UGHeader.UG_Header_PassExclusiveReward_Request;
+              header = UGHeader.STC_PLAYER_MINE_MISS;
               break;
             case 5060:
-              header = UGHeader.UG_Header_APPLYAY_Request;
+              header = UGHeader.STC_PLAYER_ACHIEVE;
               break;
             case 5100:
-              header = UGHeader.UG_Header_DrawTicketShow_Request;
+              header = UGHeader.STC_BATTLE_ACTION;
               break;
             case 5101:
-              header = UGHeader.UG_Header_DrawTicketShow_Response;
+              header = UGHeader.STC_BATTLE_START;
               break;
             case 5102:
-              header = UGHeader.UG_Header_DrawTicketExchangeGem_Request;
+              header = UGHeader.STC_BATTLE_END;
               break;
             case 5103:
-              header = UGHeader.UG_Header_DrawTicketExchangeGem_Response;
+              header = UGHeader.STC_JJC_BATTLE_RESULT;
               break;
             case 5104:
-              header = UGHeader.UG_Header_AUIXAPI_Request;
+              header = UGHeader.STC_GAME_BROADCAST;
               break;
             case 5105:
-              header = UGHeader.UG_Header_AUIXAPI_Response;
+              header = UGHeader.STC_SYSTEM_BROADCAST;
               break;
             case 5106:
-              header = UGHeader.UG_Header_DrawTicketNaiveRefresh_Request;
+              header = UGHeader.STC_PLAYER_IMPREST_NO;
               break;
             case 5107:
-              header = UGHeader.UG_Header_DrawTicketNaiveRefresh_Response;
+              header = UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
               break;
             case 5108:
-              header = UGHeader.UG_Header_DrawSeasonPassReward_Request;
+              header = UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
               break;
             case 5109:
-              header = UGHeader.UG_Header_DrawSeasonPassReward_Response;
+              header = UGHeader.STC_OPACT_INFO;
               break;
             case 7001:
-              header = UGHeader.UG_Header_PassportPunish_Request;
+              header = UGHeader.GM_TASK_ACCEPT;
               break;
             case 7002:
-              header = UGHeader.UG_Header_PassportPunish_Response;
+              header = UGHeader.GM_TASK_FINISH;
               break;
             case 7003:
-              header = UGHeader.UG_Header_PassportPunish_Notication_Notify;
+              header = UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
               break;
             case 9001:
               // 9001 is accepted and maps to the MAXID member like any other listed code.
-              header = UGHeader.UG_Header_MAXID;
+              header = UGHeader.STC_SERVER_STOP;
               break;
             default:
               // An unrecognised header code throws, which stops the whole read. The code does not

@@ -7,7 +7,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel {
 		global::com.tortemex.game.protocol.game.UGHeader tmp = obj.header;
 		// The header equal to UGHEADER_DRAW_OPACT_REWARD is the default and is left out; a reader
 		// restores it when field 1 is absent.
-		if(tmp != global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_DRAW_OPACT_REWARD) {
+		if(tmp != global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD) {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			// A cast integer outside the UGHeader members throws rather than reaching the wire.
 			if (global::System.Enum.IsDefined(typeof(global::com.tortemex.game.protocol.game.UGHeader), tmp)) {

@@ -22,7 +22,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel {
         // reader that finds no field 1 must come back with this same member, or an omitted header
         // would be read back as a different command. If the default member changes here, every
         // reader has to change with it.
-        if (instance.header != global::com.tortemex.game.protocol.game.UGHeader._QUICK_START_UI)
+        if (instance.header != global::com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN)
         {
             // The field header goes out before the switch has checked the value, because protobuf
             // requires the tag to come right before its payload. Field 1 with wire type Variant
@@ -39,803 +39,803 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel {
                 // write it as a varint. The cast uses the enum's declared numbering, so
                 // renumbering a member changes what goes on the wire and breaks peers that still
                 // use the old numbers.
-                case global::com.tortemex.game.protocol.game.UGHeader._ROOM_SIT:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ROOM_SIT, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ROOM_STANDUP:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ROOM_STANDUP, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ROOM_SITDOWN_LIST:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ROOM_SITDOWN_LIST, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ROOM_QUICK_SIT:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ROOM_QUICK_SIT, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ROOM_INVITE_FRIEND:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ROOM_INVITE_FRIEND, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ROOM_CREATE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ROOM_CREATE, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ROOM_JOIN:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ROOM_JOIN, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ROOM_LEAVE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ROOM_LEAVE, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ROOM_TRANSFER_CARD:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ROOM_TRANSFER_CARD, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ROOM_INCH_ADD:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ROOM_INCH_ADD, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ROOM_INCH_SUB:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ROOM_INCH_SUB, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._TABLE_CREATE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._TABLE_CREATE, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_END:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.BATTLE_END, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._TABLE_CLOSE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._TABLE_CLOSE, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._GAME_START:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._GAME_START, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._GAME_PAUSE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._GAME_PAUSE, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._GAME_RESUME:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._GAME_RESUME, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._BET:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._BET, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._FOLLOW:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._FOLLOW, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._RAISE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._RAISE, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._CHECK:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._CHECK, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ALLIN:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ALLIN, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ROUND_CREATE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ROUND_CREATE, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ROUND_PREFLOPROUND_FLOP:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ROUND_PREFLOPROUND_FLOP, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.ITEM_SELL:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ITEM_SELL, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ROUND_FOUR_CARD:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ROUND_FOUR_CARD, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.ITEM_USE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ITEM_USE, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ROUND_RETRO_CARD:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ROUND_RETRO_CARD, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ROUND_TERMINATE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ROUND_TERMINATE, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._SHOP_QUERY:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._SHOP_QUERY, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._SHOP_SAVE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._SHOP_SAVE, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._SHOP_EQUIP:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._SHOP_EQUIP, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._SHOP_BUY:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._SHOP_BUY, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._SHOP_GIVE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._SHOP_GIVE, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._SHOP_REFRESH:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._SHOP_REFRESH, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.HERO_CREATE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.HERO_CREATE, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._SHOP_UPGRADE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._SHOP_UPGRADE, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._SHOP_COMPOSE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._SHOP_COMPOSE, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._SHOP_UNLOAD:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._SHOP_UNLOAD, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._SHOP_ASORBENT:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._SHOP_ASORBENT, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._SHOP_BUY_ROSE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._SHOP_BUY_ROSE, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._MALL_QUERY:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._MALL_QUERY, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._MALL_BUY:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._MALL_BUY, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.SHOP_BUY:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.SHOP_BUY, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._MALL_PAY:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._MALL_PAY, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._SIG_QUERY:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._SIG_QUERY, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._SIG_SAVE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._SIG_SAVE, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.LETT_READ:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LETT_READ, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._SIG_PICK:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._SIG_PICK, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._MASTER_QUERY_MONEY_LOG:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._MASTER_QUERY_MONEY_LOG, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.JJC_OPEN:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.JJC_OPEN, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._MASTER_QUERY_PETITION_LOG:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._MASTER_QUERY_PETITION_LOG, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._MASTER_QUERY_PENDING:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._MASTER_QUERY_PENDING, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._MASTER_MARK_PENDING:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._MASTER_MARK_PENDING, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._MASTER_QUERY_BOARD:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._MASTER_QUERY_BOARD, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._MASTER_SEND_ANNOUNCE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._MASTER_SEND_ANNOUNCE, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._MASTER_QUERY_ANNOUNCE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._MASTER_QUERY_ANNOUNCE, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._SHOGI_REG_ROOM:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._SHOGI_REG_ROOM, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._SHOGI_MOVE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._SHOGI_MOVE, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._SHOGI_BOARD_OP:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._SHOGI_BOARD_OP, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.TASK_FINISH:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TASK_FINISH, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._SHOGI_SELECT_SIDE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._SHOGI_SELECT_SIDE, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._SHOGI_REMATCH:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._SHOGI_REMATCH, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._SHOGI_COMMITMOVE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._SHOGI_COMMITMOVE, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._SHOGI_UNDO_MOVE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._SHOGI_UNDO_MOVE, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._SHOGI_QUERY_RECORD:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._SHOGI_QUERY_RECORD, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._SHOGI_QUERY_CONTINUE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._SHOGI_QUERY_CONTINUE, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._SHOGI_CONTINUE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._SHOGI_CONTINUE, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._SHOGI_QUERY_WHITE_BOX:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._SHOGI_QUERY_WHITE_BOX, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._SHOGI_OPEN_WHITE_BOX:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._SHOGI_OPEN_WHITE_BOX, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._SHOGI_QUERY_JUDGE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._SHOGI_QUERY_JUDGE, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._SHOGI_APPROVE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._SHOGI_APPROVE, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._MAHJONG_START:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._MAHJONG_START, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._MAHJONG_DISCARD:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._MAHJONG_DISCARD, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._MAHJONG_PONG:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._MAHJONG_PONG, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._MAHJONG_KONG:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._MAHJONG_KONG, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._MAHJONG_HU:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._MAHJONG_HU, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._SPADES_DOUBLE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._SPADES_DOUBLE, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.DRAW_BASE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.DRAW_BASE, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._SPADES_BID:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._SPADES_BID, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.DRAW_BUY:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.DRAW_BUY, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._DDZ_ROB:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._DDZ_ROB, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.RES_BUY:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.RES_BUY, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._DDZ_ADD_DOUBLE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._DDZ_ADD_DOUBLE, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._DDZ_SPRING:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._DDZ_SPRING, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._DDZ_NOBODY_OUT:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._DDZ_NOBODY_OUT, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._DDZ_DOUBLE_SPRING:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._DDZ_DOUBLE_SPRING, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.TOP_PVP:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TOP_PVP, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._DDZ_BOMB:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._DDZ_BOMB, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._DDZ_ROCKET:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._DDZ_ROCKET, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._TABLE_ADD_ROBOT:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._TABLE_ADD_ROBOT, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._TABLE_KICK:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._TABLE_KICK, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._TABLE_EXIT:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._TABLE_EXIT, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._TABLE_CHANGE_SEAT:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._TABLE_CHANGE_SEAT, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._TABLE_QUERY_PLAYING:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._TABLE_QUERY_PLAYING, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._TABLE_ADD_RETRO:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._TABLE_ADD_RETRO, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._TABLE_SEND_QUICK_CHAT:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._TABLE_SEND_QUICK_CHAT, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._TABLE_LEAVE_UI:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._TABLE_LEAVE_UI, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._TABLE_SET_ZHUANG:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._TABLE_SET_ZHUANG, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._TABLE_QUERY_CHALLENGE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._TABLE_QUERY_CHALLENGE, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._TABLE_RECHARGE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._TABLE_RECHARGE, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._TABLE_BUY_IN:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._TABLE_BUY_IN, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._TABLE_LEAVE_ONE_ROUND:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._TABLE_LEAVE_ONE_ROUND, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._TABLE_START_NEW_ROUND:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._TABLE_START_NEW_ROUND, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._TABLE_FORCE_LEAVE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._TABLE_FORCE_LEAVE, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._PERSON_ACT_LIST:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._PERSON_ACT_LIST, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.SALARY_INFO:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.SALARY_INFO, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._PERSON_GET_ACT:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._PERSON_GET_ACT, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._FRIEND_LIST:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._FRIEND_LIST, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.POWER_ADD:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.POWER_ADD, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._FRIEND_ADD_APPROVE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._FRIEND_ADD_APPROVE, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.AC_LEVEL:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.AC_LEVEL, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._FRIEND_REMOVE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._FRIEND_REMOVE, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._FRIEND_INVITE_HIS_TABLE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._FRIEND_INVITE_HIS_TABLE, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._MAIL_SAVE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._MAIL_SAVE, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._MAIL_QUERY_SUMMARY:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._MAIL_QUERY_SUMMARY, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._MAIL_QUERY_CONTENT:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._MAIL_QUERY_CONTENT, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._MAIL_DEL:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._MAIL_DEL, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._MAIL_OPEN:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._MAIL_OPEN, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._MAIL_PICK_ATTACHMENT:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._MAIL_PICK_ATTACHMENT, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.CHAT_UNION:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CHAT_UNION, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ROOM_CARD_BANK:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ROOM_CARD_BANK, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._GET_NICK_FROM_ID:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._GET_NICK_FROM_ID, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._CUSTOM_BET_SWITCH:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._CUSTOM_BET_SWITCH, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ONLINE_REWARD_QUERY:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ONLINE_REWARD_QUERY, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ONLINE_REWARD_INTERACT:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ONLINE_REWARD_INTERACT, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ONLINE_REWARD_LIST:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ONLINE_REWARD_LIST, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ONLINE_REWARD_SET_FREE_LIMIT:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ONLINE_REWARD_SET_FREE_LIMIT, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ONLINE_REWARD_REDUCE_FREE_LIMIT:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ONLINE_REWARD_REDUCE_FREE_LIMIT, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._MONEY_REGAME:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._MONEY_REGAME, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_MAIN_UI:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_MAIN_UI, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_SELECT_GROUP:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_SELECT_GROUP, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_TABLE_LIST:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_TABLE_LIST, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_ENROLL:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_ENROLL, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_UNROLL:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_UNROLL, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_START:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_START, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_FORCE_STOP_TABLE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_FORCE_STOP_TABLE, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_TABLE_MANAGER_INFO:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_TABLE_MANAGER_INFO, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_CREATE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_CREATE, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_STATISTICS:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_STATISTICS, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_ROOM_LIST:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_ROOM_LIST, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_MANAGER_ICON_LIST:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_MANAGER_ICON_LIST, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_CHECK_ADD_ROOM:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_CHECK_ADD_ROOM, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_QUIT:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_QUIT, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_ADD_ROOM:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_ADD_ROOM, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_SHOW_NAME_LIST:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_SHOW_NAME_LIST, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_KICK:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_KICK, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_OPT_NAME_LIST:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_OPT_NAME_LIST, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_BAGNIO_LIST:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_BAGNIO_LIST, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_OPT_ADD_USER_B_TO_GROUP:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_OPT_ADD_USER_B_TO_GROUP, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_OPT_MODIFY_USER_NICKNAME:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_OPT_MODIFY_USER_NICKNAME, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_OPT_MODIFY_USER_ICON:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_OPT_MODIFY_USER_ICON, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_DONATE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_DONATE, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_OUT_COMPETITION_ONCE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_OUT_COMPETITION_ONCE, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_SHOW_HAND_CARD:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_SHOW_HAND_CARD, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_DISTRIBUTE_CHIPS:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_DISTRIBUTE_CHIPS, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_CANCEL_ADD_ROOM:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_CANCEL_ADD_ROOM, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_LIST:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_LIST, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_CLEAR_TABLE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_CLEAR_TABLE, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_SELECT_SCHEMA_ID_LIST:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_SELECT_SCHEMA_ID_LIST, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_LOG:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_LOG, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_OPT_SCHGEMA_CONFIG:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_OPT_SCHGEMA_CONFIG, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_INFO:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_INFO, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_SHOW_SCHEMA_CONFIG:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_SHOW_SCHEMA_CONFIG, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_QUERY_RESULT:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_QUERY_RESULT, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_RESET:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_RESET, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_OPT_ADD_USER_RESULT:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_OPT_ADD_USER_RESULT, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_STOP_TABLE_PLAY:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_STOP_TABLE_PLAY, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_COPY_RESULT:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_COPY_RESULT, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_SHOW_MANAGER_ID:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_SHOW_MANAGER_ID, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_DRAW:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_DRAW, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_CHECK_MANAGER_ID:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_CHECK_MANAGER_ID, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_REFRESH_RESULT:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_REFRESH_RESULT, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_READY:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_READY, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_CHANGE_GROUP_NAME:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._COMPETITION_CHANGE_GROUP_NAME, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._CHARGE_CREATE_ORDER:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._CHARGE_CREATE_ORDER, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._CHARGE_QUERY_ORDER:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._CHARGE_QUERY_ORDER, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._CHARGE_VERIFY_ORDER:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._CHARGE_VERIFY_ORDER, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._LIVE_ROOM_QUERY_LIVING:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._LIVE_ROOM_QUERY_LIVING, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._LIVE_ROOM_EVENT:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._LIVE_ROOM_EVENT, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._LIVE_ROOM_REMOVE_GANG:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._LIVE_ROOM_REMOVE_GANG, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._LIVE_ROOM_FORM_GANG:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._LIVE_ROOM_FORM_GANG, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._LIVE_ROOM_CALL_CARD:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._LIVE_ROOM_CALL_CARD, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._LIVE_QUERY_MEMBER:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._LIVE_QUERY_MEMBER, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.PVP_MATCH:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PVP_MATCH, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._LIVE_QUERY_ROOM:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._LIVE_QUERY_ROOM, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._LIVE_DESTROY_ROOM:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._LIVE_DESTROY_ROOM, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._LIVE_INVITE_MEMBER:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._LIVE_INVITE_MEMBER, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.PVP_INFO:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PVP_INFO, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._LIVE_KICK_MEMBER:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._LIVE_KICK_MEMBER, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._LIVE_VICE_HOST:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._LIVE_VICE_HOST, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.PVP_QUIT:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PVP_QUIT, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._LIVE_FREE_MEMBER:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._LIVE_FREE_MEMBER, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.PVP_REWARD:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PVP_REWARD, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._LIVE_CHECK_STATE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._LIVE_CHECK_STATE, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._LIVE_FETCH_GIFT_ORDER:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._LIVE_FETCH_GIFT_ORDER, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._WX_USERSTATE_SELECT:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._WX_USERSTATE_SELECT, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._WX_USERSTATE_INSERT:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._WX_USERSTATE_INSERT, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._WX_USERSTATE_UPDATE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._WX_USERSTATE_UPDATE, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._WX_PRESENTFLOWER_SELECT:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._WX_PRESENTFLOWER_SELECT, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._WX_PRESENTFLOWER_INSERT:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._WX_PRESENTFLOWER_INSERT, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._LUCKY_WHEEL:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._LUCKY_WHEEL, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._LUCKY_WHEEL_RESULT:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._LUCKY_WHEEL_RESULT, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._LUCKY_WHEEL_AREAS:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._LUCKY_WHEEL_AREAS, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._QUICK_START_MAIN_UI:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._QUICK_START_MAIN_UI, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._QUICK_START_SELECT_GROUP:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._QUICK_START_SELECT_GROUP, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._QUICK_START_TABLE_LIST:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._QUICK_START_TABLE_LIST, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._QUICK_START_ROOMLIST_LOGIN:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._QUICK_START_ROOMLIST_LOGIN, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._QUICK_START_ENROLL:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._QUICK_START_ENROLL, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._QUICK_START_UNROLL:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._QUICK_START_UNROLL, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._QUICK_START_UI:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._QUICK_START_UI, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._CA_TABLE_INFO:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._CA_TABLE_INFO, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._CA_PICK:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._CA_PICK, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._CA_TABLE_FUND_LIST:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._CA_TABLE_FUND_LIST, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._CA_ENROLL:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._CA_ENROLL, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._CA_UNROLL:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._CA_UNROLL, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._CA_MATCH_ADD_ONE_AI:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._CA_MATCH_ADD_ONE_AI, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._CA_QUERY:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._CA_QUERY, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.MINE_INFO:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.MINE_INFO, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._CA_UPDATE_SPEED:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._CA_UPDATE_SPEED, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._CA_SELECT_R:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._CA_SELECT_R, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._CA_BID:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._CA_BID, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._CA_HIT:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._CA_HIT, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._CA_ANSWER:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._CA_ANSWER, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_LOAD_SCHEDULE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_LOAD_SCHEDULE, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_DRAW_SCHEDULE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_DRAW_SCHEDULE, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_BUY_ROSE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_BUY_ROSE, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_BUY_BADGE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_BUY_BADGE, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_CHANGE_NAME:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_CHANGE_NAME, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_ADD_ATTENTION:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_ADD_ATTENTION, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_SHARE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_SHARE, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_SIGN_IN:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_SIGN_IN, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_EXCHANGE_CHIP:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_EXCHANGE_CHIP, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_QUERY_EXCHANGE_CHIP_LOG:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_QUERY_EXCHANGE_CHIP_LOG, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_QUERY_VIP:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_QUERY_VIP, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_QUERY_VIP_BAG_LEFT_TIME:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_QUERY_VIP_BAG_LEFT_TIME, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_MARK_VIP:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_MARK_VIP, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_PICK_VIP_REWARD:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_PICK_VIP_REWARD, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_QUERY_BIND_PHONE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_QUERY_BIND_PHONE, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_BIND_PHONE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_BIND_PHONE, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_PICK_BIND_PHONE_REWARD:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_PICK_BIND_PHONE_REWARD, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_BANKRUPTCY:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_BANKRUPTCY, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_BANKRUPTCY_REWARD:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_BANKRUPTCY_REWARD, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_LUCK_NEW_PLAYER_QUERY:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_LUCK_NEW_PLAYER_QUERY, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_LUCK_NEW_PLAYER_INFO:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_LUCK_NEW_PLAYER_INFO, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_LUCK_NEW_PLAYER_STANDUP:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_LUCK_NEW_PLAYER_STANDUP, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_MARK:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_MARK, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_PICK:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_PICK, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_PICK1:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_PICK1, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_PICK2:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_PICK2, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_PICK3:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_PICK3, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_PICK4:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_PICK4, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_ADDON:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_ADDON, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_ADDON1:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_ADDON1, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_ADDON2:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_ADDON2, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_ADDON3:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_ADDON3, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_ADDON4:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_ADDON4, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_ADDON_PICK:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_ADDON_PICK, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_ADDON_PICK1:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_ADDON_PICK1, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_ADDON_PICK2:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_ADDON_PICK2, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_ADDON_PICK3:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_ADDON_PICK3, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_ADDON_PICK4:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_ADDON_PICK4, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_ADDON_PICK_ALL:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_ADDON_PICK_ALL, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_VIP:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_VIP, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_VIP_PICK:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_VIP_PICK, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_VIP_MARK1:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_VIP_MARK1, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_VIP_PICK1:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_VIP_PICK1, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_VIP_MARK2:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_VIP_MARK2, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_VIP_PICK2:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_VIP_PICK2, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_VIP_MARK3:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_VIP_MARK3, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_VIP_PICK3:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_VIP_PICK3, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_FEEDBACK:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_FEEDBACK, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_FEEDBACK_PICK:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_FEEDBACK_PICK, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_WEIXIN:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_WEIXIN, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_WEIXIN_PICK:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_WEIXIN_PICK, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_CHARGE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_CHARGE, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_CHARGE_PICK:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_CHARGE_PICK, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_CHARGE_OPER:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_CHARGE_OPER, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_CHARGE_OPER_PICK:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_CHARGE_OPER_PICK, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_SHARE_QUERY:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_SHARE_QUERY, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_SHARE_RECEIVE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_SHARE_RECEIVE, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_FORMULA:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_FORMULA, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_FORMULA_SHARE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._ACTIVITY_FORMULA_SHARE, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._GROUP_CHANNEL_LIST:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._GROUP_CHANNEL_LIST, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._GROUP_TABLE_LIST:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._GROUP_TABLE_LIST, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._GROUP_FAST_ENTERTABLE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._GROUP_FAST_ENTERTABLE, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._GROUP_ADD_RECENT_GROUP:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._GROUP_ADD_RECENT_GROUP, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._GROUP_NEAR_GROUP:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._GROUP_NEAR_GROUP, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._GROUP_FIND_GROUP:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._GROUP_FIND_GROUP, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._GROUP_SHOP_MALL:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._GROUP_SHOP_MALL, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._GROUP_SEND_GROUP_MAIL:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._GROUP_SEND_GROUP_MAIL, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._GROUP_EXCUTE_COMMAND:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._GROUP_EXCUTE_COMMAND, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._GROUP_FAST_CHAT_ENTER_GROUP:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._GROUP_FAST_CHAT_ENTER_GROUP, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._CHAT_PEER:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._CHAT_PEER, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._CHAT_TABLE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._CHAT_TABLE, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._CHAT_LIVE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._CHAT_LIVE, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM, writer);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader._HEARTBEAT_PING:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader._HEARTBEAT_PING, writer);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP, writer);
                     break;
                 default:
                     // Reached for any header value that is not one of the listed members, such as

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Security;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using ProtoBuf.Compiler;
 using com.tortemex.game.protocol.game;
 
 public sealed partial class GameSerializer : TypeModel
@@ -43,802 +42,802 @@ public sealed partial class GameSerializer : TypeModel
 					switch (token)
 					{
 					case 101:
-						value = UGHeader.UG_PLATFORM_ACCOUNT_LOGIN;
+						value = UGHeader.LOGINOUT_LOGIN;
 						break;
 					case 102:
-						value = UGHeader.UG_PLATFORM_ACCOUNT_CREATE;
+						value = UGHeader.LOGINOUT_LOGOUT;
 						break;
 					case 103:
-						value = UGHeader.UG_PLATFORM_ACCOUNT_HUAWEI_TOKEN;
+						value = UGHeader.LOGINOUT_CREATE_ROLE;
 						break;
 					case 104:
-						value = UGHeader.UG_TENCENT_GET_LOGIN_TOKEN;
+						value = UGHeader.LOGINOUT_ENTER_GAME;
 						break;
 					case 105:
-						value = UGHeader.UG_BILIBILI_LOGIN_TOKEN;
+						value = UGHeader.LOGINOUT_ACTIVE_SIGN;
 						break;
 					case 106:
-						value = UGHeader.UG_UC_LOGIN_TOKEN;
+						value = UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
 						break;
 					case 107:
-						value = UGHeader.UG_APPLE_LOGIN_TOKEN;
+						value = UGHeader.LOGINOUT_GET_SERVERTIME;
 						break;
 					case 108:
-						value = UGHeader.UG_NEOWIZ_LOGIN_TOKEN;
+						value = UGHeader.LOGINOUT_LOGIN_REWARD;
 						break;
 					case 109:
-						value = UGHeader.UG_GOOGLE_LOGIN_TOKEN;
+						value = UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
 						break;
 					case 110:
-						value = UGHeader.UG_VII_LOGIN_TOKEN;
+						value = UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
 						break;
 					case 111:
-						value = UGHeader.UG_OPPO_LOGIN_TOKEN;
+						value = UGHeader.LOGINOUT_LOGIN_INFO_TEST;
 						break;
 					case 201:
-						value = UGHeader.UG_GENERIC_PURCHASE_GOODS_PRICE;
+						value = UGHeader.BATTLE_END;
 						break;
 					case 202:
-						value = UGHeader.UG_GENERIC_PURCHASE_GOODS_UPDATE;
+						value = UGHeader.BATTLE_BEGIN;
 						break;
 					case 301:
-						value = UGHeader.UG_GUEST_LOGIN_SERVER;
+						value = UGHeader.CLIENT_ERROR_INFO;
 						break;
 					case 302:
-						value = UGHeader.UG_GUEST_REGISTER_ACCOUNT;
+						value = UGHeader.CLIENT_FPS;
 						break;
 					case 303:
-						value = UGHeader.UG_LOGIN_WITH_GUEST_ID;
+						value = UGHeader.CLIENT_LOADING;
 						break;
 					case 1001:
-						value = UGHeader.UG_CLIENT_SET_ATTRIBUTE;
+						value = UGHeader.DUNGEON_BATTLESTART;
 						break;
 					case 1002:
-						value = UGHeader.UG_CSHARP_TEST;
+						value = UGHeader.DUNGEON_BATTLEFINISH;
 						break;
 					case 1003:
-						value = UGHeader.UG_CLIENT_EVENT;
+						value = UGHeader.DUNGEON_MOBUP;
 						break;
 					case 1004:
-						value = UGHeader.PING_REQUEST;
+						value = UGHeader.DUNGEON_RESET;
 						break;
 					case 1005:
-						value = UGHeader.PING_NOTIFY;
+						value = UGHeader.DUNGEON_REWARD;
 						break;
 					case 1101:
-						value = UGHeader.UG_PLAYER_CREATE_PLAYER;
+						value = UGHeader.ITEM_COMPOUND;
 						break;
 					case 1102:
-						value = UGHeader.UG_PLAYER_CLICK_NEW_GUIDE;
+						value = UGHeader.ITEM_SELL;
 						break;
 					case 1103:
-						value = UGHeader.UG_PLAYER_FINISH_GUIDE;
+						value = UGHeader.ITEM_USE;
 						break;
 					case 1104:
-						value = UGHeader.UG_PLAYER_FINISH_MARK;
+						value = UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
 						break;
 					case 1105:
-						value = UGHeader.UG_PLAYER_FINISH_FLAG;
+						value = UGHeader.ITEM_EXCHANGE_INFO;
 						break;
 					case 1201:
-						value = UGHeader.UG_EQUIPMENT_PUT_ON_EQUIP;
+						value = UGHeader.HERO_SET_EQUIP;
 						break;
 					case 1202:
-						value = UGHeader.UG_EQUIPMENT_TAKE_OFF_EQUIP;
+						value = UGHeader.HERO_UPGRADE_SKILL;
 						break;
 					case 1203:
-						value = UGHeader.UG_EQUIPMENT_SAIL;
+						value = UGHeader.HERO_UPGRADE_QUA;
 						break;
 					case 1204:
-						value = UGHeader.UG_EQUIPMENT_RESETTING;
+						value = UGHeader.HERO_UPGRADE_STAR;
 						break;
 					case 1206:
-						value = UGHeader.UG_EQUIPMENT_REBUILD;
+						value = UGHeader.HERO_UPGRADE_LEVEL;
 						break;
 					case 1207:
-						value = UGHeader.UG_EQUIPMENT_ACCEPT_RESETTING;
+						value = UGHeader.HERO_CREATE;
 						break;
 					case 1208:
-						value = UGHeader.UG_EQUIPMENT_REFUSE_RESETTING;
+						value = UGHeader.HERO_SET_RUNE;
 						break;
 					case 1209:
-						value = UGHeader.UG_EQUIPMENT_ENHANCEMENT;
+						value = UGHeader.HERO_OFF_RUNE;
 						break;
 					case 1210:
-						value = UGHeader.UG_EQUIPMENT_ENHANCEMENT_BATCH_UPGRADE;
+						value = UGHeader.HERO_UPGRADE_RUNE;
 						break;
 					case 1211:
-						value = UGHeader.UG_EQUIPMENT_STAR_PRACTICE;
+						value = UGHeader.HERO_UPGRADE_TALENT;
 						break;
 					case 1212:
-						value = UGHeader.UG_EQUIPMENT_GIVE_UP_AWAKEN;
+						value = UGHeader.HERO_CHANGE_SHOW;
 						break;
 					case 1301:
-						value = UGHeader.UG_CARD_PLAYER_CHANGE_CAREER;
+						value = UGHeader.SHOP_DETAIL;
 						break;
 					case 1302:
-						value = UGHeader.UG_CARD_PLAYER_COMBINE;
+						value = UGHeader.SHOP_BUY;
 						break;
 					case 1303:
-						value = UGHeader.UG_CARD_PLAYER_STAR_UP;
+						value = UGHeader.SHOP_REFRESH;
 						break;
 					case 1401:
-						value = UGHeader.UG_COMMANDER_CONFIRM_LEVELUP;
+						value = UGHeader.LETT_QUERY_LIST;
 						break;
 					case 1402:
-						value = UGHeader.UG_COMMANDER_CONFIRM_INHERIT;
+						value = UGHeader.LETT_READ;
 						break;
 					case 1403:
-						value = UGHeader.UG_COMMANDER_RESET_TALENT_ATTR_POINT;
+						value = UGHeader.LETT_ATTACHED;
 						break;
 					case 1501:
-						value = UGHeader.UG_MESSAGE_READ;
+						value = UGHeader.JJC_OPEN;
 						break;
 					case 1502:
-						value = UGHeader.UG_MESSAGE_READ_ALL;
+						value = UGHeader.JJC_REFRESH;
 						break;
 					case 1503:
-						value = UGHeader.UG_MESSAGE_REPORT_OFFENSE;
+						value = UGHeader.JJC_BATTLE;
 						break;
 					case 1504:
-						value = UGHeader.UG_MESSAGE_REPORT_OFFENSE_LIST;
+						value = UGHeader.JJC_BUY_COUNT;
 						break;
 					case 1505:
-						value = UGHeader.UG_MESSAGE_REPORT_OFFENSE_LIST_SUBMIT;
+						value = UGHeader.JJC_CLEAR_CD;
 						break;
 					case 1506:
-						value = UGHeader.UG_MESSAGE_REPORT_OFFENSE_SUBMIT;
+						value = UGHeader.JJC_SET_DEFEND;
 						break;
 					case 1507:
-						value = UGHeader.UG_MESSAGE_FOLD_MSG;
+						value = UGHeader.JJC_LOG_LIST;
 						break;
 					case 1601:
-						value = UGHeader.UG_FRIEND_QUERY_FRIEND;
+						value = UGHeader.TASK_ACCEPT;
 						break;
 					case 1602:
-						value = UGHeader.UG_FRIEND_QUERY_ADD_FRIEND;
+						value = UGHeader.TASK_GIVE_UP;
 						break;
 					case 1603:
-						value = UGHeader.UG_FRIEND_DEL_FRIEND;
+						value = UGHeader.TASK_FINISH;
 						break;
 					case 1604:
-						value = UGHeader.UG_FRIEND_DEL_ADD_FRIEND;
+						value = UGHeader.TASK_DAILY_OPEN;
 						break;
 					case 1605:
-						value = UGHeader.UG_FRIEND_ACCEPT_ADD_FRIEND;
+						value = UGHeader.TASK_DAILY_REWARD;
 						break;
 					case 1606:
-						value = UGHeader.UG_FRIEND_AUTO_ADD_FRIEND;
+						value = UGHeader.TASK_DAILY_SCORE;
 						break;
 					case 1607:
-						value = UGHeader.UG_FRIEND_REFUSE_ALL;
+						value = UGHeader.TASK_LIMIT_INFO;
 						break;
 					case 1608:
-						value = UGHeader.UG_FRIEND_REQUEST_FOLLOW;
+						value = UGHeader.TASK_LIMIT_REWARD;
 						break;
 					case 1609:
-						value = UGHeader.UG_FRIEND_CHAT_GET_HISTORY;
+						value = UGHeader.TASK_LIMIT_CHECK;
 						break;
 					case 1610:
-						value = UGHeader.UG_ADD_MSG_TO_FRIEND;
+						value = UGHeader.TASK_HERO_ACCEPT;
 						break;
 					case 1611:
-						value = UGHeader.UG_FRIEND_DEL_ALL;
+						value = UGHeader.TASK_HERO_GIVE_UP;
 						break;
 					case 1612:
-						value = UGHeader.UG_FRIEND_GIVE_POWER_ALL;
+						value = UGHeader.TASK_HERO_FINISH;
 						break;
 					case 1613:
-						value = UGHeader.UG_FRIEND_GIVE_POWER;
+						value = UGHeader.TASK_DRAW_DAY7;
 						break;
 					case 1614:
-						value = UGHeader.UG_FRIEND_QUERY_INFO;
+						value = UGHeader.ACHIEVE_FINISH;
 						break;
 					case 1701:
-						value = UGHeader.UG_MALL_BUY_ITEM;
+						value = UGHeader.YUANZHENG_OPEN;
 						break;
 					case 1702:
-						value = UGHeader.UG_MALL_ACTIVE_GIFT_BUY;
+						value = UGHeader.YUANZHENG_RESET;
 						break;
 					case 1703:
-						value = UGHeader.UG_MALL_QUERY_PRICE_BY_IAP;
+						value = UGHeader.YUANZHENG_REWARD;
 						break;
 					case 1704:
-						value = UGHeader.UG_MALL_IAP_CONFIRM_PAYMENT;
+						value = UGHeader.YUANZHENG_BATTLESTART;
 						break;
 					case 1705:
-						value = UGHeader.UG_MALL_IAP_PURCHASE;
+						value = UGHeader.YUANZHENG_BATTLEFINISH;
 						break;
 					case 1801:
-						value = UGHeader.UG_GEM_GEM_COMPOSITE;
+						value = UGHeader.DRAW_BASE;
 						break;
 					case 1802:
-						value = UGHeader.UG_GEM_GEM_MOUNT;
+						value = UGHeader.DRAW_BUY;
 						break;
 					case 1901:
-						value = UGHeader.UG_RIDER_FEED;
+						value = UGHeader.RES_BUY;
 						break;
 					case 1951:
-						value = UGHeader.UG_TITLE_CHOOSE;
+						value = UGHeader.TOP_JJC_REAL;
 						break;
 					case 1952:
-						value = UGHeader.UG_TITLE_OFF;
+						value = UGHeader.TOP_JJC_DELAY;
 						break;
 					case 1953:
-						value = UGHeader.UG_TITLE_TIPS_GET;
+						value = UGHeader.TOP_COMBAT;
 						break;
 					case 1954:
-						value = UGHeader.UG_TITLE_TIPS_READ;
+						value = UGHeader.TOP_PVP;
 						break;
 					case 1955:
-						value = UGHeader.UG_TITLE_DELETE;
+						value = UGHeader.TOP_UP_RANK_INFO;
 						break;
 					case 1956:
-						value = UGHeader.UG_TITLE_FORCED_OFF;
+						value = UGHeader.UNION_COMBAT_RANK_INFO;
 						break;
 					case 2001:
-						value = UGHeader.UG_SCENE_LOADED;
+						value = UGHeader.LOTTERY_INFO;
 						break;
 					case 2002:
-						value = UGHeader.UG_SCENE_SUBMIT_MAP_DATA;
+						value = UGHeader.LOTTERY_GOLD_FREE;
 						break;
 					case 2003:
-						value = UGHeader.UG_SCENE_ENTER_ARENA_REQ;
+						value = UGHeader.LOTTERY_GOLD;
 						break;
 					case 2004:
-						value = UGHeader.UG_SCENE_LEAVE_ARENA;
+						value = UGHeader.LOTTERY_GOLD10;
 						break;
 					case 2005:
-						value = UGHeader.UG_SCENE_ARENA_CD_END;
+						value = UGHeader.LOTTERY_DIAMOND_FREE;
 						break;
 					case 2006:
-						value = UGHeader.UG_SCENE_REVIVE_FLEET_REQ;
+						value = UGHeader.LOTTERY_DIAMOND;
 						break;
 					case 2007:
-						value = UGHeader.UG_SCENE_REVIVE_UNIT_REQ;
+						value = UGHeader.LOTTERY_DIAMOND10;
 						break;
 					case 2008:
-						value = UGHeader.UG_SCENE_EXT_REVIVE_UNIT_REQ;
+						value = UGHeader.LOTTERY_TREASURE_CHEST;
 						break;
 					case 2009:
-						value = UGHeader.UG_SCENE_FLEET_RETREAT;
+						value = UGHeader.LOTTERY_TREASURE_RUNE;
 						break;
 					case 2010:
-						value = UGHeader.UG_FLEET_RELOAD_REQUEST;
+						value = UGHeader.LOTTERY_SUM_TREASURE;
 						break;
 					case 2051:
-						value = UGHeader.UG_SCENE_ENTER_ARENA_STRONGHOLD;
+						value = UGHeader.GUIDE_FINISH;
 						break;
 					case 2052:
-						value = UGHeader.UG_SCENE_ENHANCE_STRONGHOLD_FUNCTION;
+						value = UGHeader.SCENARIO_FINISH;
 						break;
 					case 2061:
-						value = UGHeader.UG_SCENE_ENTER_ARENA_REGION;
+						value = UGHeader.VIP_GET_GIFT;
 						break;
 					case 2062:
-						value = UGHeader.UG_QUERY_SPACE_MAP_FLEET_INFO;
+						value = UGHeader.VIP_GET_FIRST;
 						break;
 					case 2063:
-						value = UGHeader.UG_SPACE_ARENA_RETREAT;
+						value = UGHeader.GET_IMPREST_NO;
 						break;
 					case 2101:
-						value = UGHeader.UG_SPACE_PURCHASE_MATERARMOR;
+						value = UGHeader.SALARY_INFO;
 						break;
 					case 2102:
-						value = UGHeader.UG_SPACE_CANCEL_MATERARMOR;
+						value = UGHeader.SALARY_OBTAIN;
 						break;
 					case 2151:
-						value = UGHeader.UG_SPACE_ASTEROIDS_MATERARMOR_STATUS;
+						value = UGHeader.POWER_ADD;
 						break;
 					case 2152:
-						value = UGHeader.UG_ASTEROIDS_INQUIRY;
+						value = UGHeader.AC_LEVEL;
 						break;
 					case 2154:
-						value = UGHeader.UG_ENDLESS_FIGHT;
+						value = UGHeader.INACT_GROWTH_FUND_GAIN;
 						break;
 					case 2155:
-						value = UGHeader.UG_ASTEROID_FAST_FINISH;
+						value = UGHeader.INACT_GROWTH_FUND_BUY;
 						break;
 					case 2201:
-						value = UGHeader.UG_STAGE_TASK_START;
+						value = UGHeader.CHAT_OPEN;
 						break;
 					case 2202:
-						value = UGHeader.UG_STAGE_TASK_REPORT;
+						value = UGHeader.CHAT_CLOSE;
 						break;
 					case 2203:
-						value = UGHeader.UG_ACTION_IN_CHESS;
+						value = UGHeader.CHAT_PUBLIC;
 						break;
 					case 2204:
-						value = UGHeader.UG_ACTION_CONFIRM_FINISH;
+						value = UGHeader.CHAT_PRIVATE;
 						break;
 					case 2205:
-						value = UGHeader.UG_STAGE_CHALLENGE_RACE_ING_START;
+						value = UGHeader.CHAT_OTHER_INFO;
 						break;
 					case 2206:
-						value = UGHeader.UG_STAGE_CHALLENGE_RACE_ING_END;
+						value = UGHeader.CHAT_UNION;
 						break;
 					case 2301:
-						value = UGHeader.UG_LERRION_TASK_START;
+						value = UGHeader.FRIEND_LIST_INFO;
 						break;
 					case 2302:
-						value = UGHeader.UG_LERRION_TASK_END;
+						value = UGHeader.FRIEND_OPERATION;
 						break;
 					case 2303:
-						value = UGHeader.UG_STAGE_PILLAGE;
+						value = UGHeader.FRIEND_SEARCH;
 						break;
 					case 2304:
-						value = UGHeader.UG_LERRION_TASK_RACE_ING_START;
+						value = UGHeader.FRIEND_RECOMMEND;
 						break;
 					case 2305:
-						value = UGHeader.UG_LERRION_TASK_RACE_ING_END;
+						value = UGHeader.FRIEND_MANA_SEND;
 						break;
 					case 2306:
-						value = UGHeader.UG_LERRION_NEXT_PHASE_REQ;
+						value = UGHeader.FRIEND_MANA_DRAW;
 						break;
 					case 2307:
-						value = UGHeader.UG_LERRION_USE_ITEM_REQ;
+						value = UGHeader.FRIEND_JJC_INFO;
 						break;
 					case 2308:
-						value = UGHeader.UG_LERRION_NEW_REPORT_REQ;
+						value = UGHeader.FRIEND_BATTLE;
 						break;
 					case 2351:
-						value = UGHeader.UG_RAID_BOSS_FIGHT;
+						value = UGHeader.REDEEM_CODE_USE;
 						break;
 					case 2401:
-						value = UGHeader.UG_MIT_FORMATION_SAVE;
+						value = UGHeader.RUNE_BOSS_OPEN;
 						break;
 					case 2402:
-						value = UGHeader.UG_MIT_FORMATION_CHANGE;
+						value = UGHeader.RUNE_BOSS_INFO;
 						break;
 					case 2403:
-						value = UGHeader.UG_MIT_FORMATION_CLEAR;
+						value = UGHeader.RUNE_BOSS_BATTLE;
 						break;
 					case 2404:
-						value = UGHeader.UG_MIT_FORMATION_ADD_FLEET;
+						value = UGHeader.RUNE_BOSS_REFRESH;
 						break;
 					case 2405:
-						value = UGHeader.UG_MIT_FORMATION_ADJUNCT_FLEET;
+						value = UGHeader.RUNE_BOSS_GET_REWARD;
 						break;
 					case 2406:
-						value = UGHeader.UG_MIT_FORMATION_DEL_FLEET;
+						value = UGHeader.RUNE_BOSS_CLEAR_CD;
 						break;
 					case 2407:
-						value = UGHeader.UG_MIT_FORMATION_SETTLE;
+						value = UGHeader.RUNE_BOSS_BUY_TOKEN;
 						break;
 					case 2501:
-						value = UGHeader.UG_COMBAT_BATTLE_START;
+						value = UGHeader.UNION_CREATE;
 						break;
 					case 2502:
-						value = UGHeader.UG_COMBAT_TURN_START;
+						value = UGHeader.UNION_APPLY;
 						break;
 					case 2503:
-						value = UGHeader.UG_COMBAT_PREPARE_DONE;
+						value = UGHeader.UNION_APPLY_LIST;
 						break;
 					case 2504:
-						value = UGHeader.UG_COMBAT_JOIN_PVP;
+						value = UGHeader.UNION_APPLY_HANDLE;
 						break;
 					case 2505:
-						value = UGHeader.UG_COMBAT_CLIENT_TIME;
+						value = UGHeader.UNION_QUIT;
 						break;
 					case 2506:
-						value = UGHeader.UG_COMBAT_BATCH_XYST;
+						value = UGHeader.UNION_APPLY_CANCEL;
 						break;
 					case 2507:
-						value = UGHeader.UG_COMBAT_RELEASE_SKILL;
+						value = UGHeader.UNION_KICK;
 						break;
 					case 2508:
-						value = UGHeader.UG_COMBAT_USE_ITEM;
+						value = UGHeader.UNION_APPOINT;
 						break;
 					case 2509:
-						value = UGHeader.UG_COMBAT_PVP_CONFIRM;
+						value = UGHeader.UNION_SET_NOTICE;
 						break;
 					case 2510:
-						value = UGHeader.UG_COMBAT_BATCH_LOADING;
+						value = UGHeader.UNION_SET_SUMMARY;
 						break;
 					case 2511:
-						value = UGHeader.UG_COMBAT_BATCH_GROUND;
+						value = UGHeader.UNION_SET_APPLY_LIMIT;
 						break;
 					case 2512:
-						value = UGHeader.UG_COMMON_REPORT;
+						value = UGHeader.UNION_DONATE;
 						break;
 					case 2513:
-						value = UGHeader.UG_COMMON_REPORT_ERROR;
+						value = UGHeader.UNION_DUNGEON_INFO;
 						break;
 					case 2514:
-						value = UGHeader.UG_COMMON_REPORT_BRIEF;
+						value = UGHeader.UNION_DUNGEON_BATTLE_START;
 						break;
 					case 2515:
-						value = UGHeader.UG_MANUAL_QTE;
+						value = UGHeader.UNION_DUNGEON_BATTLE_FINISH;
 						break;
 					case 2516:
-						value = UGHeader.UG_RAID_ACTIVITY_TIMES_ADD;
+						value = UGHeader.UNION_LIST;
 						break;
 					case 2517:
-						value = UGHeader.UG_REPORT_CROP_DOWNLOADED;
+						value = UGHeader.UNION_SEARCH;
 						break;
 					case 2518:
-						value = UGHeader.UG_COMBAT_DISCONN;
+						value = UGHeader.UNION_LOG;
 						break;
 					case 2519:
-						value = UGHeader.UG_COMBAT_ADD_CHANCE;
+						value = UGHeader.UNION_INFO;
 						break;
 					case 2520:
-						value = UGHeader.UG_COMBAT_CLIENT_PAUSE;
+						value = UGHeader.UNION_MEMBER_LIST;
 						break;
 					case 2521:
-						value = UGHeader.UG_COMBAT_SURRENDER_NOTIFY;
+						value = UGHeader.UNION_RESET;
 						break;
 					case 2522:
-						value = UGHeader.UG_COMBAT_CANCEL_INDICATE_RELEASE;
+						value = UGHeader.UNION_SHOP_UP;
 						break;
 					case 2523:
-						value = UGHeader.UG_COMBAT_RECORD_VIDEO_STORY;
+						value = UGHeader.UNION_DUNGEON_BATTLE_TICK;
 						break;
 					case 2524:
-						value = UGHeader.UG_COMBAT_TRUE_DAMAGE_NOTIFY;
+						value = UGHeader.UNION_DUNGEON_CHAPTER_INFO;
 						break;
 					case 2525:
-						value = UGHeader.UG_COMBAT_LIMIT_DAMAGE_NOTIFY;
+						value = UGHeader.UNION_DRAW;
 						break;
 					case 2526:
-						value = UGHeader.UG_COMBAT_BLOOD_POLL;
+						value = UGHeader.UNION_DAMAGE;
 						break;
 					case 2527:
-						value = UGHeader.UG_COMBAT_CONFIRM_ITEM_USE;
+						value = UGHeader.UNION_READY;
 						break;
 					case 2528:
-						value = UGHeader.UG_COMBAT_JUMP_FORWORD;
+						value = UGHeader.UNION_DUNGEON_DETAIL_INFO;
 						break;
 					case 2701:
-						value = UGHeader.UG_CROP_INFO_GET;
+						value = UGHeader.CITY_RDM_ONLINE_PLAYER;
 						break;
 					case 2702:
-						value = UGHeader.UG_CROP_FLEET_CO_SD_GET;
+						value = UGHeader.CITY_CHANGE;
 						break;
 					case 2703:
-						value = UGHeader.UG_CROP_FLEET_STAR_GET;
+						value = UGHeader.CITY_PLAYER_DETAIL;
 						break;
 					case 2751:
-						value = UGHeader.UG_CROP_ADD_LOG;
+						value = UGHeader.SUMMON_ENHANCE;
 						break;
 					case 2752:
-						value = UGHeader.UG_CROP_BONUS_LIST;
+						value = UGHeader.SUMMON_IMPROVE;
 						break;
 					case 2753:
-						value = UGHeader.UG_CROP_BONUS_CALC;
+						value = UGHeader.SUMMON_UPGRADE_STAR;
 						break;
 					case 2754:
-						value = UGHeader.UG_CROP_CROP_BONUS_TASK_GET;
+						value = UGHeader.SUMMON_CONVET_SOUL_STONE;
 						break;
 					case 2755:
-						value = UGHeader.UG_CROP_PRISONER_REPORT_GET;
+						value = UGHeader.SUMMON_UPGRADE_SKILL;
 						break;
 					case 2801:
-						value = UGHeader.UG_CROP_INVEST_ROOT;
+						value = UGHeader.PVP_MATCH;
 						break;
 					case 2802:
-						value = UGHeader.UG_CROP_INVEST_CHOOSE;
+						value = UGHeader.PVP_REMOVE_HERO;
 						break;
 					case 2803:
-						value = UGHeader.UG_CROP_INVEST_BREED;
+						value = UGHeader.PVP_SET_TEAM;
 						break;
 					case 2804:
-						value = UGHeader.UG_CROP_INVEST_CAPTURE;
+						value = UGHeader.PVP_INFO;
 						break;
 					case 2805:
-						value = UGHeader.UG_CROP_INVEST_RECALL;
+						value = UGHeader.PVP_CANCEL;
 						break;
 					case 2806:
-						value = UGHeader.UG_CROP_INVEST_MOVE;
+						value = UGHeader.PVP_QUIT;
 						break;
 					case 2807:
-						value = UGHeader.UG_CROP_INVEST_PENALTY_STATUS;
+						value = UGHeader.PVP_REWARD;
 						break;
 					case 2808:
-						value = UGHeader.UG_CROP_SHIP_FARM_AUTH;
+						value = UGHeader.PVP_SET_SUMMON;
 						break;
 					case 2809:
-						value = UGHeader.UG_CROP_INVEST_STATUS_GET;
+						value = UGHeader.PVP_LOG_LIST;
 						break;
 					case 2851:
-						value = UGHeader.UG_CROP_EXPLOIT_RESOURCE_METALS;
+						value = UGHeader.BATTLE_CASE_SKILL;
 						break;
 					case 2852:
-						value = UGHeader.UG_CROP_EXPLOIT_ASTEROID_START;
+						value = UGHeader.BATTLE_CLIENT_PLAY_FINISH;
 						break;
 					case 2853:
-						value = UGHeader.UG_CROP_EXPLOIT_ASTEROID_SPEED_UP;
+						value = UGHeader.BATTLE_EXIT;
 						break;
 					case 2854:
-						value = UGHeader.UG_CROP_EXPLOIT_ASTEROID_FINISH;
+						value = UGHeader.BATTLE_START_TEST;
 						break;
 					case 2855:
-						value = UGHeader.UG_CROP_EXPLOIT_CONVERGE_METALS;
+						value = UGHeader.BATTLE_SUMMON_CALL;
 						break;
 					case 2951:
-						value = UGHeader.UG_STAGE_RANCH_FORM;
+						value = UGHeader.PLAYER_WORD_SET;
 						break;
 					case 2952:
-						value = UGHeader.UG_STAGE_RANCH_SPEACE;
+						value = UGHeader.PLAYER_INFO;
 						break;
 					case 2953:
-						value = UGHeader.UG_STAGE_RANCH_EVENT;
+						value = UGHeader.PLAYER_CHANGE_NAME;
 						break;
 					case 3001:
-						value = UGHeader.UG_LOGIN_FETCH_REWARD;
+						value = UGHeader.OPACT_CUMULATIVE_TOP_UP;
 						break;
 					case 3002:
-						value = UGHeader.UG_ACTIVITY_STORY_NOTE_REWARD;
+						value = UGHeader.OPACT_CUMULATIVE_COMSUME;
 						break;
 					case 3003:
-						value = UGHeader.UG_WORLD_BOSS_HURTS;
+						value = UGHeader.OPACT_CONTINUE_TOP_UP;
 						break;
 					case 3004:
-						value = UGHeader.UG_GIFT_DATA_REQ;
+						value = UGHeader.OPACT_SLOT_MACHINE;
 						break;
 					case 3005:
-						value = UGHeader.UG_GIFT_REWARD_REQ;
+						value = UGHeader.OPACT_DRAW_TOP_UP_RANK;
 						break;
 					case 3006:
-						value = UGHeader.UG_ACTIVITY_GAME_CONTITION;
+						value = UGHeader.OPACT_DRAW_REWARD;
 						break;
 					case 3007:
-						value = UGHeader.UG_ACTIVITY_GAME_REWARD;
+						value = UGHeader.OPACT_OPEN;
 						break;
 					case 3301:
-						value = UGHeader.UG_WING_WING_UPGRADE;
+						value = UGHeader.CASUAL_CIRCLE_START;
 						break;
 					case 3302:
-						value = UGHeader.UG_WING_WING_RESET;
+						value = UGHeader.CASUAL_CIRCLE_FINISH;
 						break;
 					case 3303:
-						value = UGHeader.UG_WING_WING_WEAR;
+						value = UGHeader.CASUAL_INFO;
 						break;
 					case 3304:
-						value = UGHeader.UG_WING_WING_TRAINING_UPGRADE;
+						value = UGHeader.CASUAL_JUMP_START;
 						break;
 					case 3305:
-						value = UGHeader.UG_WING_WING_RELICS;
+						value = UGHeader.CASUAL_JUMP_FINISH;
 						break;
 					case 3351:
-						value = UGHeader.UG_PARTSLOTS_OPEN;
+						value = UGHeader.PLAYER_MINE_INFO;
 						break;
 					case 3352:
-						value = UGHeader.UG_PARTSLOTS_CHANGE_APTITUDE;
+						value = UGHeader.MINE_INFO;
 						break;
 					case 3353:
-						value = UGHeader.UG_PARTSLOTS_SAVE_APTITUDE;
+						value = UGHeader.MINE_DETAIL_INFO;
 						break;
 					case 3354:
-						value = UGHeader.UG_PARTSLOTS_WEAR_APTITUDE;
+						value = UGHeader.MINE_BATTLE;
 						break;
 					case 3355:
-						value = UGHeader.UG_PARTSLOTS_APTITUDE_EXERCISE;
+						value = UGHeader.MINE_SET_DEFEND;
 						break;
 					case 3356:
-						value = UGHeader.UG_PARTSLOTS_APTITUDE_RELICS;
+						value = UGHeader.MINE_GIVE_UP;
 						break;
 					case 3357:
-						value = UGHeader.UG_PARTSLOTS_KEY_NOTE_UNLOCK;
+						value = UGHeader.PLAYER_MINE_LOG;
 						break;
 					case 5001:
-						value = UGHeader.UG_SHOP_REFRESH;
+						value = UGHeader.STC_REPEAT_LOGIN;
 						break;
 					case 5002:
-						value = UGHeader.UG_CONVOY_DISPATCH;
+						value = UGHeader.STC_PLAYER_RESOURCE;
 						break;
 					case 5003:
-						value = UGHeader.UG_CONVOY_REFRESH;
+						value = UGHeader.STC_PLAYER_PROPERTY;
 						break;
 					case 5004:
-						value = UGHeader.UG_CONVOY_CUSTOM_REFRESH;
+						value = UGHeader.STC_PLAYER_TARGET;
 						break;
 					case 5005:
-						value = UGHeader.UG_CONVOY_COMMIT;
+						value = UGHeader.STC_PLAYER_ITEM;
 						break;
 					case 5006:
-						value = UGHeader.UG_CONVOY_PROTECT;
+						value = UGHeader.STC_PLAYER_DEBRIS;
 						break;
 					case 5007:
-						value = UGHeader.UG_CONVOY_AUTO_PROTECT;
+						value = UGHeader.STC_PLAYER_HERO;
 						break;
 					case 5008:
-						value = UGHeader.UG_CONVOY_CJ_PARTAKE;
+						value = UGHeader.STC_PLAYER_DUNGEON;
 						break;
 					case 5009:
-						value = UGHeader.UG_CONVOY_SHIP_DEPART;
+						value = UGHeader.STC_PLAYER_SIGN;
 						break;
 					case 5010:
-						value = UGHeader.UG_CONVOY_CANCEL_START;
+						value = UGHeader.STC_PLAYER_TASK_LIST;
 						break;
 					case 5011:
-						value = UGHeader.UG_CONVOY_SPEED;
+						value = UGHeader.STC_PLAYER_TASK_ACCEPT;
 						break;
 					case 5012:
-						value = UGHeader.UG_CONVOY_HELP;
+						value = UGHeader.STC_PLAYER_TASK_FINISH;
 						break;
 					case 5013:
-						value = UGHeader.UG_CONVOY_CANCEL_COMMIT;
+						value = UGHeader.STC_PLAYER_TASK_PROC;
 						break;
 					case 5014:
-						value = UGHeader.UG_CONVOY_CANCEL_POSTPONE;
+						value = UGHeader.STC_PLAYER_HERO_GET;
 						break;
 					case 5015:
-						value = UGHeader.UG_CONVOY_COOKING_CHECK;
+						value = UGHeader.STC_PLAYER_ITEM_GET;
 						break;
 					case 5016:
-						value = UGHeader.UG_CONVOY_COOKING_RESET;
+						value = UGHeader.STC_PLAYER_HERO_EXP;
 						break;
 					case 5017:
-						value = UGHeader.UG_CONVOY_COOKING_ADJUST;
+						value = UGHeader.STC_PLAYER_ACTION;
 						break;
 					case 5018:
-						value = UGHeader.UG_CONVOY_COOKING_RANDOM;
+						value = UGHeader.STC_PLAYER_NEW_LETT;
 						break;
 					case 5019:
-						value = UGHeader.UG_CONVOY_COOKING_SUBMIT;
+						value = UGHeader.STC_PLAYER_JJC_DEFEND;
 						break;
 					case 5020:
-						value = UGHeader.UG_CONVOY_UPGRADE;
+						value = UGHeader.STC_PLAYER_GUIDE_FINISH;
 						break;
 					case 5021:
-						value = UGHeader.UG_CONVOY_AID_QUERY;
+						value = UGHeader.STC_PLAYER_SHOP_CONFIG;
 						break;
 					case 5022:
-						value = UGHeader.UG_CONVOY_AID_REQ;
+						value = UGHeader.STC_PLAYER_SHOP_SHOWING;
 						break;
 					case 5024:
-						value = UGHeader.UG_CONVOY_CJZB_START;
+						value = UGHeader.STC_PLAYER_IMPREST;
 						break;
 					case 5025:
-						value = UGHeader.UG_CONVOY_CJZB_SAVE_HP;
+						value = UGHeader.STC_PLAYER_LOGINVO;
 						break;
 					case 5026:
-						value = UGHeader.UG_CONVOY_CJZB_SUBMIT;
+						value = UGHeader.STC_PLAYER_SCENARIOVO;
 						break;
 					case 5027:
-						value = UGHeader.UG_CONVOY_CJZB_RAID_REQ;
+						value = UGHeader.STC_PLAYER_TASK_DAILY_PROC;
 						break;
 					case 5028:
-						value = UGHeader.UG_CONVOY_CJZB_SKIP;
+						value = UGHeader.STC_PLAYER_SALARY;
 						break;
 					case 5029:
-						value = UGHeader.UG_CONVOY_CJZB_RECORD;
+						value = UGHeader.STC_PLAYER_CHAT;
 						break;
 					case 5030:
-						value = UGHeader.UG_CONVOY_CONCLUSION;
+						value = UGHeader.STC_PLAYER_FRIEND_REMOVE;
 						break;
 					case 5031:
-						value = UGHeader.UG_CONVOY_AUTO_CHECK;
+						value = UGHeader.STC_PLAYER_RUNE_GET;
 						break;
 					case 5032:
-						value = UGHeader.UG_CONVOY_AUTO_SETTING;
+						value = UGHeader.STC_PLAYER_RUNE_EXP;
 						break;
 					case 5033:
-						value = UGHeader.UG_CONVOY_AUTO_START;
+						value = UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
 						break;
 					case 5034:
-						value = UGHeader.UG_CONVOY_AUTO_REWARD;
+						value = UGHeader.STC_PLAYER_RUNE;
 						break;
 					case 5035:
-						value = UGHeader.UG_CONVOY_AUTO_NEW;
+						value = UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
 						break;
 					case 5036:
-						value = UGHeader.UG_CONVOY_AUTO_HISTORY;
+						value = UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
 						break;
 					case 5037:
-						value = UGHeader.UG_CONVOY_AUTO_FINISH;
+						value = UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
 						break;
 					case 5038:
-						value = UGHeader.UG_CONVOY_SKIP;
+						value = UGHeader.STC_PLAYER_DUNGEON_REWARD;
 						break;
 					case 5039:
-						value = UGHeader.UG_CONVOY_SKIP_AUTO;
+						value = UGHeader.STC_PLAYER_TASK_LIMITED;
 						break;
 					case 5040:
-						value = UGHeader.UG_CONVOY_ACTION_RESULT;
+						value = UGHeader.STC_PLAYER_ENTER_UNION;
 						break;
 					case 5041:
-						value = UGHeader.UG_CONVOY_AUTO_RECORD;
+						value = UGHeader.STC_PLAYER_GET_SUMMON;
 						break;
 					case 5042:
-						value = UGHeader.UG_CONVOY_CANCEL_AUTO;
+						value = UGHeader.STC_PLAYER_GET_HERO;
 						break;
 					case 5043:
-						value = UGHeader.UG_CONVOY_CJKD_START;
+						value = UGHeader.STC_PLAYER_TASK_HERO;
 						break;
 					case 5044:
-						value = UGHeader.UG_CONVOY_CJKD_SAVE;
+						value = UGHeader.STC_PLAYER_TASK_HERO_FINISH;
 						break;
 					case 5045:
-						value = UGHeader.UG_CONVOY_CJKD_RAID;
+						value = UGHeader.STC_PLAYER_SUMMON_LIST;
 						break;
 					case 5046:
-						value = UGHeader.UG_CONVOY_CJKD_FINISH;
+						value = UGHeader.STC_PLAYER_ACTIVITY;
 						break;
 					case 5047:
-						value = UGHeader.UG_CONVOY_CJKD_SIM;
+						value = UGHeader.STC_UNION_NEW_LOG;
 						break;
 					case 5048:
-						value = UGHeader.UG_CONVOY_CJKD_FAKE;
+						value = UGHeader.STC_PVP_MATCH;
 						break;
 					case 5049:
-						value = UGHeader.UG_CONVOY_CJKD_SKIP;
+						value = UGHeader.STC_PVP_REMOVE;
 						break;
 					case 5050:
-						value = UGHeader.UG_CONVOY_CJKD_RECORD;
+						value = UGHeader.STC_PVP_SETTEAM;
 						break;
 					case 5051:
-						value = UGHeader.UG_CONVOY_AUTO_EXECUTE;
+						value = UGHeader.STC_PVP_SET_START;
 						break;
 					case 5052:
-						value = UGHeader.UG_CARRIER_START_MAKE;
+						value = UGHeader.STC_PVP_OVER;
 						break;
 					case 5053:
-						value = UGHeader.UG_CARRIER_CONFIRM_MAKE;
+						value = UGHeader.STC_PVP_TIMEOUT;
 						break;
 					case 5054:
-						value = UGHeader.UG_CARRIER_YUNYING_LIST;
+						value = UGHeader.STC_PLAYER_HONOR;
 						break;
 					case 5055:
-						value = UGHeader.UG_CARRIER_YUNYING_ONLINE;
+						value = UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
 						break;
 					case 5056:
-						value = UGHeader.UG_CARRIER_YUNYING_OFFLINE;
+						value = UGHeader.STC_GAME_OPACT_INFO;
 						break;
 					case 5057:
-						value = UGHeader.UG_CARRIER_YUNYING_VERIFY;
+						value = UGHeader.STC_PLAYER_KICK_UNION;
 						break;
 					case 5058:
-						value = UGHeader.UG_CARRIER_YUNYING_BID;
+						value = UGHeader.STC_PLAYER_TASK_DAY7;
 						break;
 					case 5059:
-						value = UGHeader.UG_CARRIER_YUNYING_ACCEPT;
+						value = UGHeader.STC_PLAYER_MINE_MISS;
 						break;
 					case 5060:
-						value = UGHeader.UG_CARRIER_COMMODITY_LIST;
+						value = UGHeader.STC_PLAYER_ACHIEVE;
 						break;
 					case 5100:
-						value = UGHeader.UG_EVIL_SIEGE_BATTLE_START;
+						value = UGHeader.STC_BATTLE_ACTION;
 						break;
 					case 5101:
-						value = UGHeader.UG_EVIL_SIEGE_AREA_QUERY;
+						value = UGHeader.STC_BATTLE_START;
 						break;
 					case 5102:
-						value = UGHeader.UG_EVIL_SIEGE_OPEN_ELITE_CJZB_TASK;
+						value = UGHeader.STC_BATTLE_END;
 						break;
 					case 5103:
-						value = UGHeader.UG_EVIL_SIEGE_ATTACK_DEFENSE;
+						value = UGHeader.STC_JJC_BATTLE_RESULT;
 						break;
 					case 5104:
-						value = UGHeader.UG_EVIL_SIEGE_ASSIGN_MINE;
+						value = UGHeader.STC_GAME_BROADCAST;
 						break;
 					case 5105:
-						value = UGHeader.UG_EVIL_SIEGE_COMBAT_RESULT;
+						value = UGHeader.STC_SYSTEM_BROADCAST;
 						break;
 					case 5106:
-						value = UGHeader.UG_EVIL_SIEGE_BOSS_ADD_FLEET;
+						value = UGHeader.STC_PLAYER_IMPREST_NO;
 						break;
 					case 5107:
-						value = UGHeader.UG_EVIL_SIEGE_BOSS_REPLACE_FLEET;
+						value = UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
 						break;
 					case 5108:
-						value = UGHeader.UG_EVIL_SIEGE_CJZB_PVE_RESULT;
+						value = UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
 						break;
 					case 5109:
-						value = UGHeader.UG_EVIL_SIEGE_CJZB_PVE_BATTLE_RETREAT;
+						value = UGHeader.STC_OPACT_INFO;
 						break;
 					case 7001:
-						value = UGHeader.UG_COMMUNITY_ADVISE;
+						value = UGHeader.GM_TASK_ACCEPT;
 						break;
 					case 7002:
-						value = UGHeader.UG_COMMUNITY_INTEGRAL;
+						value = UGHeader.GM_TASK_FINISH;
 						break;
 					case 7003:
-						value = UGHeader.UG_COMMUNITY_SURVEY_SUBMIT;
+						value = UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
 						break;
 					case 9001:
-						value = UGHeader.UG_GAG_UPDATE;
+						value = UGHeader.STC_SERVER_STOP;
 						break;
 					default:
 						// A code that has no UGHeader member raises an enum exception instead of

@@ -6,7 +6,7 @@ using com.tortemex.game.protocol.game;
 /// Hand-written TypeModel with one static writer per message type, so serialization takes the
 /// type's wire layout from code rather than from reflection at run time.
 /// </summary>
-public sealed class GameSerializer : TypeModel {
+public sealed partial class GameSerializer : TypeModel {
 
 /// <summary>
 /// Writes one JJCBuyCountRequest to dest. Only field 1 (the header) and any extension data are

@@ -3,7 +3,7 @@ using ProtoBuf.Meta;
 /// <summary>
 /// Protobuf serializer.
 /// </summary>
-public sealed class GameSerializer : TypeModel {
+public sealed partial class GameSerializer : TypeModel {
 	/// <summary>
 	/// Fills the given JJCBuyCountResponse, or a new one when value is null, from a protobuf
 	/// stream. A null value is replaced before return, so the result is never null. Fields 1 and 2

@@ -14,7 +14,7 @@ public sealed partial class GameSerializer: TypeModel
         UGHeader hdr1 = obj.header;
         // The header field is written only when it differs from UG_HEADER_JJC_JJCCLEARCD, so a
         // message carrying its default type puts nothing for field 1 on the wire.
-        if(hdr1 != UGHeader.UG_HEADER_JJC_JJCCLEARCD)
+        if(hdr1 != UGHeader.JJC_CLEAR_CD)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // A header value outside the enum's defined members throws instead of being written as

@@ -22,7 +22,7 @@ public sealed partial class GameSerializer : TypeModel {
         // is left off the wire for it. A reader that finds no field 1 must fall back to that same
         // default; if the default is changed on one side only, a missing header will be read back
         // as a different code.
-        if (__header != com.tortemex.game.protocol.game.UGHeader.UH_C2S_GUILD_CREATE)
+        if (__header != com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD)
         {
             // The field header is written before the value is checked. When the code is not one of
             // the cases below, the exception is raised after the tag bytes are already in dest, so
@@ -33,806 +33,806 @@ public sealed partial class GameSerializer : TypeModel {
             // adding a case here makes this writer throw for it.
             switch ((int)__header)
             {
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_ERROR:
+                case (int)com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN:
                     // The header is written as a plain Variant, not zig-zag. A negative code would
                     // therefore take the full ten-byte varint, while small non-negative codes take
                     // one or two bytes.
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_ERROR, dest);
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_TYPE_HEART_REQUEST:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_TYPE_HEART_REQUEST, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_TYPE_HEART_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_TYPE_HEART_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_LOGIN:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_LOGIN, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_LOGIN_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_LOGIN_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_LOGOUT:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_LOGOUT, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_LOGOUT_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_LOGOUT_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_KICK:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_KICK, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_RECONNECT:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_RECONNECT, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_RECONNECT_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_RECONNECT_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_SERVER_TIME:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_SERVER_TIME, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_P2M_DISCONNECT:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_P2M_DISCONNECT, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.BATTLE_END:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.BATTLE_END, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_M2P_DISCONNECT:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_M2P_DISCONNECT, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_G2S_SKILL_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_G2S_SKILL_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2G_SKILL_REQUEST:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2G_SKILL_REQUEST, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2G_SKILL_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2G_SKILL_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_P2L_GOODSLOG_XA:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_P2L_GOODSLOG_XA, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_P2L_SELL_REWARD:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_P2L_SELL_REWARD, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_P2L_GOOD_INFORMATION_XA:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_P2L_GOOD_INFORMATION_XA, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_M2P_SNATCH_LPLATE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_M2P_SNATCH_LPLATE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_JJC_CHALLENGE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_JJC_CHALLENGE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_JJC_CHALLENGE_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_JJC_CHALLENGE_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_JJC_FINISH:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_JJC_FINISH, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.ITEM_SELL:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.ITEM_SELL, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_JJC_FINISH_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_JJC_FINISH_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.ITEM_USE:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.ITEM_USE, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_JJC_SETFORMATION:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_JJC_SETFORMATION, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_ACHIEVEMENT_UPGRADE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_ACHIEVEMENT_UPGRADE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_ACHIEVEMENT_UPGRADE_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_ACHIEVEMENT_UPGRADE_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_ACHIEVEMENT_COMMIT:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_ACHIEVEMENT_COMMIT, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_ACHIEVEMENT_COMMIT_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_ACHIEVEMENT_COMMIT_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_ACHV_COMPLETE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_ACHV_COMPLETE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_HUNTING_CHECK:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_HUNTING_CHECK, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_HUNTING_SEARCH:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_HUNTING_SEARCH, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.HERO_CREATE:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HERO_CREATE, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_HUNTING_SEARCH_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_HUNTING_SEARCH_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_HUNTING_GET:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_HUNTING_GET, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_HUNTING_GET_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_HUNTING_GET_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_DISCOVERY_CHECK:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_DISCOVERY_CHECK, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_DISCOVER:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_DISCOVER, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_DISCOVER_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_DISCOVER_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_DISCOVERDRAW:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_DISCOVERDRAW, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.SHOP_BUY:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SHOP_BUY, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_DISCOVERDRAW_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_DISCOVERDRAW_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_QUICK:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_QUICK, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_STAGE_DONE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_STAGE_DONE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.LETT_READ:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LETT_READ, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_STAGE_DONE_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_STAGE_DONE_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_PVE_STAGE_CHECK:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_PVE_STAGE_CHECK, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.JJC_OPEN:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.JJC_OPEN, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_RUNE_FESTIVAL_SIGN:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_RUNE_FESTIVAL_SIGN, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_GAUNTLET_POINT_REFRESH:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_GAUNTLET_POINT_REFRESH, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_BATTLEFIELD_STAGE_DONE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_BATTLEFIELD_STAGE_DONE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_GUILD_INFO:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_GUILD_INFO, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_GUILD_QUERY_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_GUILD_QUERY_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_GUILD_MEMBER_QUERY:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_GUILD_MEMBER_QUERY, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_GUILD_APPLY_QUERY:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_GUILD_APPLY_QUERY, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_GUILD_CREATE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_GUILD_CREATE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_GUILD_SEARCH:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_GUILD_SEARCH, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.TASK_FINISH:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TASK_FINISH, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_GUILD_SEARCH_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_GUILD_SEARCH_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_GUILD_APPLY:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_GUILD_APPLY, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_GUILD_APPLY:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_GUILD_APPLY, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_GUILD_APPLY_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_GUILD_APPLY_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_GUILD_FROMKICK:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_GUILD_FROMKICK, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_GUILD_FROM_KICK:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_GUILD_FROM_KICK, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_GUILD_APPOINTMENT:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_GUILD_APPOINTMENT, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_GUILD_APPOINTMENT:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_GUILD_APPOINTMENT, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_GUILD_ASSIGNMENT:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_GUILD_ASSIGNMENT, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_GUILD_ASSIGNMENT_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_GUILD_ASSIGNMENT_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_GUILD_EXIT:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_GUILD_EXIT, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_GUILD_EXIT_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_GUILD_EXIT_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_GUILD_GIFT_UPGRADE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_GUILD_GIFT_UPGRADE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_GUILD_GIFT_UPGRADE_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_GUILD_GIFT_UPGRADE_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_GUILD_GIFT_PICK:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_GUILD_GIFT_PICK, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_GUILD_DOG:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_GUILD_DOG, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_GUILD_DOG_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_GUILD_DOG_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.DRAW_BASE:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.DRAW_BASE, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_GUILD_FOODPACK_UPGRADE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_GUILD_FOODPACK_UPGRADE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.DRAW_BUY:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.DRAW_BUY, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_GUILD_FOODPACK_UPGRADE_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_GUILD_FOODPACK_UPGRADE_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.RES_BUY:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.RES_BUY, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_GUILD_PLEASANT:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_GUILD_PLEASANT, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_GUILD_DONATION:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_GUILD_DONATION, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_GUILD_DONATION_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_GUILD_DONATION_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_GUILD_MONSTER:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_GUILD_MONSTER, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.TOP_PVP:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TOP_PVP, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_GUILD_BOSS_CHANGE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_GUILD_BOSS_CHANGE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_GUILD_BOSS_INFO:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_GUILD_BOSS_INFO, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_GUILD_BOSS_INFO_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_GUILD_BOSS_INFO_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_GUILD_BOSS_BATTLE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_GUILD_BOSS_BATTLE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_GUILD_BOSS_HARM:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_GUILD_BOSS_HARM, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_GUILD_BOSS_HARM_RANK:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_GUILD_BOSS_HARM_RANK, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_GUILD_DICTIONARY:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_GUILD_DICTIONARY, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_GUILD_PERMISSION:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_GUILD_PERMISSION, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_GUILD_BASE_LEVEL:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_GUILD_BASE_LEVEL, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_GUILD_INFORMATION:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_GUILD_INFORMATION, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_TRANSFER_LEADERSHIP:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_TRANSFER_LEADERSHIP, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_MODIFICATION_OF_NOTICE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_MODIFICATION_OF_NOTICE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_DISMISS_GUILD:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_DISMISS_GUILD, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_POST_NOTICE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_POST_NOTICE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_USE_GUILD_MONEY:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_USE_GUILD_MONEY, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_GUILD_OPERATION_ERROR:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_GUILD_OPERATION_ERROR, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_GUILD_NEWGAINED:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_GUILD_NEWGAINED, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_GUILD_NEW_STATE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_GUILD_NEW_STATE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.SALARY_INFO:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SALARY_INFO, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_IBORDERGIANT:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_IBORDERGIANT, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_IBORDERGIANT:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_IBORDERGIANT, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.POWER_ADD:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.POWER_ADD, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_IBORDERGIANT_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_IBORDERGIANT_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.AC_LEVEL:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.AC_LEVEL, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_PET_EGG_BUY:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_PET_EGG_BUY, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_PET_EGG_BUY_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_PET_EGG_BUY_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_PET_QUALITY_PARTIALSPAWN:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_PET_QUALITY_PARTIALSPAWN, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_PET_QUALITY_PARTIALSPAWN_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_PET_QUALITY_PARTIALSPAWN_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_PET_COOK_CAKE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_PET_COOK_CAKE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_PET_COOK_CAKE_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_PET_COOK_CAKE_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_PVP_FAITNESS_FORMATION:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_PVP_FAITNESS_FORMATION, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_PVP_FAITNESS_FORMATION_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_PVP_FAITNESS_FORMATION_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.CHAT_UNION:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CHAT_UNION, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_PVP_FAITNESS_JOIN:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_PVP_FAITNESS_JOIN, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_PVP_FAITNESS_JOIN_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_PVP_FAITNESS_JOIN_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_PVP_FAITNESS_NOTICE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_PVP_FAITNESS_NOTICE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_PVP_FAITNESS_HATRED:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_PVP_FAITNESS_HATRED, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_GUILD_WAR_UPDATE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_GUILD_WAR_UPDATE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_GUILD_WAR_MATCH:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_GUILD_WAR_MATCH, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_GUILD_WAR_MATCH_DETAIL:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_GUILD_WAR_MATCH_DETAIL, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_GUILD_WAR_POINT:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_GUILD_WAR_POINT, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_GUILD_WAR_NOTICE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_GUILD_WAR_NOTICE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_GUILD_WAR_FORMATION:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_GUILD_WAR_FORMATION, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_GUILD_WAR_JOIN:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_GUILD_WAR_JOIN, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_GUILD_WAR_CHALLENGE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_GUILD_WAR_CHALLENGE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_GUILD_WAR_RECORD_REQUEST:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_GUILD_WAR_RECORD_REQUEST, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_SERVERACTIVITY_QUERY:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_SERVERACTIVITY_QUERY, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_SERVERACTIVITY_REQUEST:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_SERVERACTIVITY_REQUEST, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_SERVERACTIVITY_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_SERVERACTIVITY_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_SERVERACTIVITYRANK_QUERY:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_SERVERACTIVITYRANK_QUERY, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.UNION_CREATE:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_CREATE, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_SERVERACTIVITYRANK_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_SERVERACTIVITYRANK_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.UNION_APPLY:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_APPLY, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_GREATPRIZES_QUERY:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_GREATPRIZES_QUERY, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_GREATPRIZES_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_GREATPRIZES_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_CHRISTMAS_QUERY:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_CHRISTMAS_QUERY, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.UNION_QUIT:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_QUIT, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_CHRISTMAS_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_CHRISTMAS_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_CHRISTMAS_BUY:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_CHRISTMAS_BUY, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.UNION_KICK:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_KICK, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_CHRISTMAS_DRAW:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_CHRISTMAS_DRAW, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_CHRISTMAS_DRAW_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_CHRISTMAS_DRAW_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_CHRISTMAS_ACHIEVEMENT:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_CHRISTMAS_ACHIEVEMENT, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_CHRISTMAS_ACHIEVEMENT_DATA:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_CHRISTMAS_ACHIEVEMENT_DATA, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_CHRISTMAS_ACQUIRE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_CHRISTMAS_ACQUIRE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.UNION_DONATE:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_DONATE, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_CHRISTMAS_ACQUIRE_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_CHRISTMAS_ACQUIRE_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_CHRISTMAS_ACHIEVEMENT_CHANGE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_CHRISTMAS_ACHIEVEMENT_CHANGE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_CHRISTMAS_ACHIEVEMENT_TOTAL:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_CHRISTMAS_ACHIEVEMENT_TOTAL, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_CHRISTMAS_NOTICE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_CHRISTMAS_NOTICE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.UNION_LIST:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_LIST, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_CHRISTMAS_TREEDAY:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_CHRISTMAS_TREEDAY, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_CHRISTMAS_TREEDAY_DATA:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_CHRISTMAS_TREEDAY_DATA, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.UNION_LOG:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_LOG, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_CHRISTMAS_TREEBUY:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_CHRISTMAS_TREEBUY, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.UNION_INFO:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_INFO, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_CHRISTMAS_TREEBUY_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_CHRISTMAS_TREEBUY_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_CHRISTMAS_TREE_ACQUIRE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_CHRISTMAS_TREE_ACQUIRE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.UNION_RESET:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_RESET, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_CHRISTMAS_TREE_ACQUIRE_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_CHRISTMAS_TREE_ACQUIRE_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_CHRISTMAS_TOTAL_GIFT_MULTI:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_CHRISTMAS_TOTAL_GIFT_MULTI, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_CHRISTMAS_TOTAL_GIFT_MULTI_R:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_CHRISTMAS_TOTAL_GIFT_MULTI_R, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_CHRISTMAS_BOSS:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_CHRISTMAS_BOSS, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.UNION_DRAW:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_DRAW, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_CHRISTMAS_BOSS_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_CHRISTMAS_BOSS_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_CHRISTMAS_ALL_RANK:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_CHRISTMAS_ALL_RANK, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.UNION_READY:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_READY, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_CHRISTMAS_ALL_RANK_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_CHRISTMAS_ALL_RANK_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_CHRISTMAS_FEEDPIG:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_CHRISTMAS_FEEDPIG, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_CHRISTMAS_GIFTRETURN:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_CHRISTMAS_GIFTRETURN, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_CHRISTMAS_GIFTRETURN_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_CHRISTMAS_GIFTRETURN_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_CHRISTMAS_CONSUME_REQUEST:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_CHRISTMAS_CONSUME_REQUEST, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_NEWYEAR_QUERY:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_NEWYEAR_QUERY, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_NEWYEAR_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_NEWYEAR_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_NEWYEAR_DRAW:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_NEWYEAR_DRAW, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_JOINTQUOTA_QUERY:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_JOINTQUOTA_QUERY, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_JOINTQUOTA_PROGRESS:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_JOINTQUOTA_PROGRESS, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.PVP_MATCH:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PVP_MATCH, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_JOINTQUOTA_SHARE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_JOINTQUOTA_SHARE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_JOINTQUOTA_RANK:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_JOINTQUOTA_RANK, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_JOINTQUOTA_REWARDS:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_JOINTQUOTA_REWARDS, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.PVP_INFO:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PVP_INFO, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_PROPELL_QUERY:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_PROPELL_QUERY, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_PROPELL_HIRE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_PROPELL_HIRE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.PVP_QUIT:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PVP_QUIT, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_PROPELL_HARVEST:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_PROPELL_HARVEST, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.PVP_REWARD:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PVP_REWARD, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_PROPELL_REWARD_SEND:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_PROPELL_REWARD_SEND, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_PROPELL_OUTPUT_SEND:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_PROPELL_OUTPUT_SEND, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_PROPELL_RANK_RECORD_SEND:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_PROPELL_RANK_RECORD_SEND, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_PROPELL_GET_RECORD:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_PROPELL_GET_RECORD, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_PROPELL_RETURN_RECORD:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_PROPELL_RETURN_RECORD, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_PROPELL_SPEED_TIME_REQUEST:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_PROPELL_SPEED_TIME_REQUEST, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_PHEDEX_QUERY:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_PHEDEX_QUERY, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_PHEDEX_HIRE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_PHEDEX_HIRE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_PHEDEX_HARVEST:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_PHEDEX_HARVEST, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_PHEDEX_REWARD_SEND:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_PHEDEX_REWARD_SEND, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_PHEDEX_REWARD_RETURN:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_PHEDEX_REWARD_RETURN, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_MONTHCARD_QUERY:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_MONTHCARD_QUERY, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_MONTHCARD_BUY:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_MONTHCARD_BUY, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_MONTHCARD_GET_REWARD:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_ACTIVITY_MONTHCARD_GET_REWARD, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_COMPETITION_REQUEST:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_COMPETITION_REQUEST, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_COMPETITION_LIST:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_COMPETITION_LIST, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_COMPETITION_RANK_LIST:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_COMPETITION_RANK_LIST, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_COMPETITION_DROPPED_THRESHOLD:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_COMPETITION_DROPPED_THRESHOLD, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_COMPETITION_DROPPED_CHECKED:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_COMPETITION_DROPPED_CHECKED, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_COMPETITION_PRICE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_COMPETITION_PRICE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_COMPETITION_LIMIT:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_COMPETITION_LIMIT, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_COLUMNSUB_CARD_REQUEST:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_COLUMNSUB_CARD_REQUEST, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_COLUMNSUB_BUY_VIP_REQUEST:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_COLUMNSUB_BUY_VIP_REQUEST, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_COLUMNSUB_BUY_NORMAL_REQUEST:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_COLUMNSUB_BUY_NORMAL_REQUEST, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.MINE_INFO:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.MINE_INFO, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_COLUMNSUB_GET_REQUEST:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_COLUMNSUB_GET_REQUEST, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_COLUMNSUB_SIGN_IN_REQUEST:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_COLUMNSUB_SIGN_IN_REQUEST, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_COLUMNSUB_CARD_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_COLUMNSUB_CARD_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_COLUMNSUB_BUY_VIP_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_COLUMNSUB_BUY_VIP_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_COLUMNSUB_BUY_NORMAL_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_COLUMNSUB_BUY_NORMAL_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_COLUMNSUB_GET_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_COLUMNSUB_GET_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_COLUMNSUB_SIGN_IN_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_COLUMNSUB_SIGN_IN_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_COLUMNSUB_STATUS_UPDATE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_COLUMNSUB_STATUS_UPDATE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_COLUMNSUB_BUY_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_COLUMNSUB_BUY_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_SETGOODS:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_SETGOODS, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_SETGOODS_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_SETGOODS_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_EXCHANGE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_EXCHANGE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_EXCHANGE_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_EXCHANGE_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_BUY:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_BUY, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_BUY_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_BUY_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_EQUIPGOODS:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_EQUIPGOODS, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_EQUIPGOODS_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_EQUIPGOODS_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_USEGOODS:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_USEGOODS, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_USEGOODS_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_USEGOODS_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_COMBINE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_COMBINE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_COMBINE_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_COMBINE_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_SPANCURRENCY:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_SPANCURRENCY, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_SPANCURRENCY_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_SPANCURRENCY_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_ITEMBOX_PAGE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_ITEMBOX_PAGE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_ITEMBOX_PAGE_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_ITEMBOX_PAGE_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_POOLGOODS:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_POOLGOODS, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_EQUIP:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_EQUIP, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_EQUIP:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_EQUIP, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_UNEQUIP:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_UNEQUIP, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_UNEQUIPGOODS_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_UNEQUIPGOODS_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_GEM_ACTION:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_GEM_ACTION, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_GOODFEEL:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_GOODFEEL, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_GOODFEEL:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_GOODFEEL, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_SCROLLMAP_REQUEST:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_SCROLLMAP_REQUEST, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_SCROLLMAP_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_SCROLLMAP_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_SCROLLMAP_NTF:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_SCROLLMAP_NTF, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_SCROLLMAP_NTF:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_SCROLLMAP_NTF, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_SCROLLMAP_NTF_UPDATE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_SCROLLMAP_NTF_UPDATE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_ADD_CURRENCY:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_ADD_CURRENCY, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_GOLD_SOLID:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_GOLD_SOLID, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_GOLD_SOLID_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_GOLD_SOLID_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_OFFICIAL:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_OFFICIAL, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_OFFICIAL_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_OFFICIAL_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_DECOMPOSE_REQUEST:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_DECOMPOSE_REQUEST, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_DECOMPOSE_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_DECOMPOSE_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_GIFT:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_GIFT, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_GIFT_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_GIFT_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_WEAPON_EVOLUTION:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_WEAPON_EVOLUTION, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_WEAPON_EVOLUTION_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_WEAPON_EVOLUTION_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_PEERLESSWEAPON_SCHEME_REQUEST:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_PEERLESSWEAPON_SCHEME_REQUEST, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_COSTFUME_REQUEST:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_COSTFUME_REQUEST, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_COSTFUME_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_COSTFUME_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_SUBSTITUTE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_SUBSTITUTE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_SUBSTITUTE_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_SUBSTITUTE_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_INGTIME_REQUEST:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_INGTIME_REQUEST, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_INGTIME_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_INGTIME_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_GAIN:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_GAIN, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_TRANSMIGRATE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_TRANSMIGRATE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_TRANSMIGRATE_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_TRANSMIGRATE_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_SOULRETURN:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_SOULRETURN, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_SOULRETURN_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_SOULRETURN_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_SOULGET:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_SOULGET, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_SOULGET_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_SOULGET_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_CRITTER_REQUEST:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_CRITTER_REQUEST, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_CRITTER_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_CRITTER_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_CRITTER_ORIGINAL_REQUEST:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_CRITTER_ORIGINAL_REQUEST, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_CRITTER_ORIGINAL_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_CRITTER_ORIGINAL_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_CRITTER_BASE_ATTR:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_CRITTER_BASE_ATTR, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_LOGINITME_REQUEST:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_LOGINITME_REQUEST, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_LOGINITME_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_LOGINITME_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_CYCLEITME_REQUEST:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_CYCLEITME_REQUEST, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_CYCLEITME_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_CYCLEITME_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_CYCLEITME_IN_ACTIVITY_REQUEST:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_CYCLEITME_IN_ACTIVITY_REQUEST, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_CYCLEITME_IN_ACTIVITY_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_CYCLEITME_IN_ACTIVITY_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_GEN_INLAY_REQUEST:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_GEN_INLAY_REQUEST, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_GEN_INLAY_RESPONSE:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_GEN_INLAY_RESPONSE, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_MOVE_GEM_REQUEST:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_C2S_MOVE_GEM_REQUEST, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM, dest);
                     break;
-                case (int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_GOODSBAG_POPUP:
-                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UH_S2C_GOODSBAG_POPUP, dest);
+                case (int)com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP:
+                    ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP, dest);
                     break;
                 // This branch is reached by any number that has no case above, for example an int
                 // cast to UGHeader that is not a declared member. ThrowEnumException raises the

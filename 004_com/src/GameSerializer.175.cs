@@ -9,7 +9,7 @@ public sealed partial class GameSerializer : TypeModel
   /// Whitelist of every UGHeader value accepted for field 1. A new server code must be added here,
   /// or replies carrying it fail to deserialize.
   /// </summary>
-  private static readonly HashSet<int> KnownHeaders = new HashSet<int>
+  private static readonly HashSet<int> KnownHeaders_175 = new HashSet<int>
   {
     101, 102, 103, 104, 105, 106, 107, 108, 109, 110, 111,
     201, 202,
@@ -78,7 +78,7 @@ public sealed partial class GameSerializer : TypeModel
           int headerValue = source.ReadInt32();
           // Only listed codes become a UGHeader; any other value throws through ThrowEnumException
           // instead of storing an unnamed enum value.
-          if (KnownHeaders.Contains(headerValue))
+          if (KnownHeaders_175.Contains(headerValue))
             negotiatedValue = (UGHeader) headerValue;
           else
             source.ThrowEnumException(typeof (UGHeader), headerValue);

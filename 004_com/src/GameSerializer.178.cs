@@ -25,7 +25,7 @@ public sealed partial class GameSerializer : TypeModel
 		// entirely. A reader that sees no field 1 must fall back to that same member. If either
 		// side changes the default, a message carrying that header will decode as a different one.
 		// Every other value, including the first enum member, is written explicitly.
-		if (value != UGHeader.BATTLE_CONTINUE_BATTLE_BATTLE)
+		if (value != UGHeader.JJC_SET_DEFEND)
 		{
 			// The field key is written before the value is known to be valid. For field 1 with
 			// wire type Variant, the key byte is (1 << 3) | 0 = 0x08. If the switch reaches the
@@ -41,824 +41,824 @@ public sealed partial class GameSerializer : TypeModel
 			// Wire numbers are grouped in blocks of hundreds by message family, for example
 			// 101–111 and 201–202 for account messages. Every code written here is a positive
 			// varint. 101 fits in one byte (0x65), so the whole field is 08 65.
-			case UGHeader.ACCOUNT_LOGIN:
+			case UGHeader.LOGINOUT_LOGIN:
 				ProtoWriter.WriteInt32(101, dest);
 				break;
-			case UGHeader.ACCOUNT_INSTANCELOGIN:
+			case UGHeader.LOGINOUT_LOGOUT:
 				ProtoWriter.WriteInt32(102, dest);
 				break;
-			case UGHeader.ACCOUNT_LOGOUT:
+			case UGHeader.LOGINOUT_CREATE_ROLE:
 				ProtoWriter.WriteInt32(103, dest);
 				break;
-			case UGHeader.ACCOUNT_DISPATCHLOGIN:
+			case UGHeader.LOGINOUT_ENTER_GAME:
 				ProtoWriter.WriteInt32(104, dest);
 				break;
-			case UGHeader.ACCOUNT_UPDATEPLAYERINFO:
+			case UGHeader.LOGINOUT_ACTIVE_SIGN:
 				ProtoWriter.WriteInt32(105, dest);
 				break;
-			case UGHeader.ACCOUNT_WECHATLOGIN:
+			case UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
 				ProtoWriter.WriteInt32(106, dest);
 				break;
-			case UGHeader.ACCOUNT_CHANGENAME:
+			case UGHeader.LOGINOUT_GET_SERVERTIME:
 				ProtoWriter.WriteInt32(107, dest);
 				break;
-			case UGHeader.ACCOUNT_CHANGEHEADIMG:
+			case UGHeader.LOGINOUT_LOGIN_REWARD:
 				ProtoWriter.WriteInt32(108, dest);
 				break;
-			case UGHeader.ACCOUNT_UPDATECLIENTDATA:
+			case UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
 				ProtoWriter.WriteInt32(109, dest);
 				break;
-			case UGHeader.ACCOUNT_RESETACCOUR:
+			case UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
 				ProtoWriter.WriteInt32(110, dest);
 				break;
-			case UGHeader.ACCOUNT_GETPLAYERDETAIL:
+			case UGHeader.LOGINOUT_LOGIN_INFO_TEST:
 				ProtoWriter.WriteInt32(111, dest);
 				break;
-			case UGHeader.ACCOUNT_PUSHCHANGEPROXY:
+			case UGHeader.BATTLE_END:
 				ProtoWriter.WriteInt32(201, dest);
 				break;
-			case UGHeader.ACCOUNT_PUSHINSTANCEKICKOUT:
+			case UGHeader.BATTLE_BEGIN:
 				ProtoWriter.WriteInt32(202, dest);
 				break;
 			// The blocks are not contiguous. The lorry family is at 301–303 and the instance
 			// family jumps to 1001.
-			case UGHeader.LORRY_START:
+			case UGHeader.CLIENT_ERROR_INFO:
 				ProtoWriter.WriteInt32(301, dest);
 				break;
-			case UGHeader.LORRY_TRADE:
+			case UGHeader.CLIENT_FPS:
 				ProtoWriter.WriteInt32(302, dest);
 				break;
-			case UGHeader.LORRY_REFRESH:
+			case UGHeader.CLIENT_LOADING:
 				ProtoWriter.WriteInt32(303, dest);
 				break;
-			case UGHeader.INSTANCE_JOINREGION:
+			case UGHeader.DUNGEON_BATTLESTART:
 				ProtoWriter.WriteInt32(1001, dest);
 				break;
-			case UGHeader.INSTANCE_LEAVEREGION:
+			case UGHeader.DUNGEON_BATTLEFINISH:
 				ProtoWriter.WriteInt32(1002, dest);
 				break;
-			case UGHeader.INSTANCE_CLIENTUPDATEPOSITION:
+			case UGHeader.DUNGEON_MOBUP:
 				ProtoWriter.WriteInt32(1003, dest);
 				break;
-			case UGHeader.INSTANCE_CLIENTREPORTMSG:
+			case UGHeader.DUNGEON_RESET:
 				ProtoWriter.WriteInt32(1004, dest);
 				break;
-			case UGHeader.INSTANCE_CLIENTFIXMODEL:
+			case UGHeader.DUNGEON_REWARD:
 				ProtoWriter.WriteInt32(1005, dest);
 				break;
-			case UGHeader.COMBAT_PK:
+			case UGHeader.ITEM_COMPOUND:
 				ProtoWriter.WriteInt32(1101, dest);
 				break;
-			case UGHeader.COMBAT_PK_INVITE:
+			case UGHeader.ITEM_SELL:
 				ProtoWriter.WriteInt32(1102, dest);
 				break;
-			case UGHeader.COMBAT_PK_REPLY:
+			case UGHeader.ITEM_USE:
 				ProtoWriter.WriteInt32(1103, dest);
 				break;
-			case UGHeader.COMBAT_PK_AUTO:
+			case UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
 				ProtoWriter.WriteInt32(1104, dest);
 				break;
-			case UGHeader.COMBAT_PK_AUTO_CANCEL:
+			case UGHeader.ITEM_EXCHANGE_INFO:
 				ProtoWriter.WriteInt32(1105, dest);
 				break;
-			case UGHeader.COMBAT_HEARTBEAT:
+			case UGHeader.HERO_SET_EQUIP:
 				ProtoWriter.WriteInt32(1201, dest);
 				break;
-			case UGHeader.COMBAT_INVITE_DEFEND:
+			case UGHeader.HERO_UPGRADE_SKILL:
 				ProtoWriter.WriteInt32(1202, dest);
 				break;
 			// Do not confuse this with JJC_SET_DEFEND below. COMBAT_SET_DEFEND is a separate code,
 			// 1203.
-			case UGHeader.COMBAT_SET_DEFEND:
+			case UGHeader.HERO_UPGRADE_QUA:
 				ProtoWriter.WriteInt32(1203, dest);
 				break;
-			case UGHeader.COMBAT_ROUND_START:
+			case UGHeader.HERO_UPGRADE_STAR:
 				ProtoWriter.WriteInt32(1204, dest);
 				break;
 			// 1205 has no case. Numbers inside a family are not dense, so no code can be derived
 			// from its neighbour.
-			case UGHeader.COMBAT_CHANGE_POSITION:
+			case UGHeader.HERO_UPGRADE_LEVEL:
 				ProtoWriter.WriteInt32(1206, dest);
 				break;
-			case UGHeader.COMBAT_RESTART_INVITE_DEFEND:
+			case UGHeader.HERO_CREATE:
 				ProtoWriter.WriteInt32(1207, dest);
 				break;
-			case UGHeader.COMBAT_RESTART_CHANGE_POSITION:
+			case UGHeader.HERO_SET_RUNE:
 				ProtoWriter.WriteInt32(1208, dest);
 				break;
-			case UGHeader.COMBAT_ADD_EXP_VIEW:
+			case UGHeader.HERO_OFF_RUNE:
 				ProtoWriter.WriteInt32(1209, dest);
 				break;
-			case UGHeader.COMBAT_PROGRESS_UPDATE:
+			case UGHeader.HERO_UPGRADE_RUNE:
 				ProtoWriter.WriteInt32(1210, dest);
 				break;
-			case UGHeader.COMBAT_INTERRUPT:
+			case UGHeader.HERO_UPGRADE_TALENT:
 				ProtoWriter.WriteInt32(1211, dest);
 				break;
-			case UGHeader.COMBAT_ARENA_ADD_EXP_VIEW:
+			case UGHeader.HERO_CHANGE_SHOW:
 				ProtoWriter.WriteInt32(1212, dest);
 				break;
-			case UGHeader.SCENE_MAPTRANSFER:
+			case UGHeader.SHOP_DETAIL:
 				ProtoWriter.WriteInt32(1301, dest);
 				break;
-			case UGHeader.SCENE_ACCEPT_SUBMIT_TASK:
+			case UGHeader.SHOP_BUY:
 				ProtoWriter.WriteInt32(1302, dest);
 				break;
-			case UGHeader.SCENE_COMMIT_TASK:
+			case UGHeader.SHOP_REFRESH:
 				ProtoWriter.WriteInt32(1303, dest);
 				break;
-			case UGHeader.COMBAT_PLAY_ACTION_STATUS:
+			case UGHeader.LETT_QUERY_LIST:
 				ProtoWriter.WriteInt32(1401, dest);
 				break;
-			case UGHeader.COMBAT_PLAY_ACTION_START:
+			case UGHeader.LETT_READ:
 				ProtoWriter.WriteInt32(1402, dest);
 				break;
-			case UGHeader.COMBAT_PLAY_ACTION_END:
+			case UGHeader.LETT_ATTACHED:
 				ProtoWriter.WriteInt32(1403, dest);
 				break;
-			case UGHeader.BATTLE_START_BATTLE:
+			case UGHeader.JJC_OPEN:
 				ProtoWriter.WriteInt32(1501, dest);
 				break;
-			case UGHeader.BATTLE_END_BATTLE:
+			case UGHeader.JJC_REFRESH:
 				ProtoWriter.WriteInt32(1502, dest);
 				break;
-			case UGHeader.BATTLE_SYNC_STATE:
+			case UGHeader.JJC_BATTLE:
 				ProtoWriter.WriteInt32(1503, dest);
 				break;
-			case UGHeader.BATTLE_CONTINUE_STORY:
+			case UGHeader.JJC_BUY_COUNT:
 				ProtoWriter.WriteInt32(1504, dest);
 				break;
-			case UGHeader.BATTLE_COMPOUND_REQUEST:
+			case UGHeader.JJC_CLEAR_CD:
 				ProtoWriter.WriteInt32(1505, dest);
 				break;
-			case UGHeader.BATTLE_CONTINUE_BATTLE_BATTLE:
+			case UGHeader.JJC_SET_DEFEND:
 				ProtoWriter.WriteInt32(1506, dest);
 				break;
-			case UGHeader.BATTLE_DOUJUTT_REQUEST:
+			case UGHeader.JJC_LOG_LIST:
 				ProtoWriter.WriteInt32(1507, dest);
 				break;
-			case UGHeader.FIGHT_CONFIRINVITE:
+			case UGHeader.TASK_ACCEPT:
 				ProtoWriter.WriteInt32(1601, dest);
 				break;
-			case UGHeader.FIGHT_REJECTINVITE:
+			case UGHeader.TASK_GIVE_UP:
 				ProtoWriter.WriteInt32(1602, dest);
 				break;
-			case UGHeader.FIGHT_SELECTNATURE:
+			case UGHeader.TASK_FINISH:
 				ProtoWriter.WriteInt32(1603, dest);
 				break;
-			case UGHeader.FIGHT_BATTLEATTACK:
+			case UGHeader.TASK_DAILY_OPEN:
 				ProtoWriter.WriteInt32(1604, dest);
 				break;
-			case UGHeader.FIGHT_OVERFIGHT:
+			case UGHeader.TASK_DAILY_REWARD:
 				ProtoWriter.WriteInt32(1605, dest);
 				break;
-			case UGHeader.FIGHT_OUTFIGHT:
+			case UGHeader.TASK_DAILY_SCORE:
 				ProtoWriter.WriteInt32(1606, dest);
 				break;
-			case UGHeader.FIGHT_AUTOFIGHT:
+			case UGHeader.TASK_LIMIT_INFO:
 				ProtoWriter.WriteInt32(1607, dest);
 				break;
-			case UGHeader.FIGHT_BATTLEBEGIN:
+			case UGHeader.TASK_LIMIT_REWARD:
 				ProtoWriter.WriteInt32(1608, dest);
 				break;
-			case UGHeader.FIGHT_BATTLEREWARD:
+			case UGHeader.TASK_LIMIT_CHECK:
 				ProtoWriter.WriteInt32(1609, dest);
 				break;
-			case UGHeader.FIGHT_BATTLERECOVER:
+			case UGHeader.TASK_HERO_ACCEPT:
 				ProtoWriter.WriteInt32(1610, dest);
 				break;
-			case UGHeader.FIGHT_BATTLEREFRESH:
+			case UGHeader.TASK_HERO_GIVE_UP:
 				ProtoWriter.WriteInt32(1611, dest);
 				break;
-			case UGHeader.FIGHT_READYSTEP:
+			case UGHeader.TASK_HERO_FINISH:
 				ProtoWriter.WriteInt32(1612, dest);
 				break;
-			case UGHeader.FIGHT_WAITOPERATION:
+			case UGHeader.TASK_DRAW_DAY7:
 				ProtoWriter.WriteInt32(1613, dest);
 				break;
-			case UGHeader.FIGHT_ANIMSTEP:
+			case UGHeader.ACHIEVE_FINISH:
 				ProtoWriter.WriteInt32(1614, dest);
 				break;
-			case UGHeader.TEAM_INVITE_NOTIC:
+			case UGHeader.YUANZHENG_OPEN:
 				ProtoWriter.WriteInt32(1701, dest);
 				break;
-			case UGHeader.TEAM_REJECT_INVITE:
+			case UGHeader.YUANZHENG_RESET:
 				ProtoWriter.WriteInt32(1702, dest);
 				break;
-			case UGHeader.TEAM_OPERATION:
+			case UGHeader.YUANZHENG_REWARD:
 				ProtoWriter.WriteInt32(1703, dest);
 				break;
-			case UGHeader.TEAM_MECHANISM:
+			case UGHeader.YUANZHENG_BATTLESTART:
 				ProtoWriter.WriteInt32(1704, dest);
 				break;
-			case UGHeader.TEAM_ADJUSTTEAM:
+			case UGHeader.YUANZHENG_BATTLEFINISH:
 				ProtoWriter.WriteInt32(1705, dest);
 				break;
-			case UGHeader.AI_TEAM_REQ_INVITE:
+			case UGHeader.DRAW_BASE:
 				ProtoWriter.WriteInt32(1801, dest);
 				break;
-			case UGHeader.AI_TEAM_PUSH_INVITE:
+			case UGHeader.DRAW_BUY:
 				ProtoWriter.WriteInt32(1802, dest);
 				break;
-			case UGHeader.TUTOR_START:
+			case UGHeader.RES_BUY:
 				ProtoWriter.WriteInt32(1901, dest);
 				break;
 			// CHIEFTAN codes share the 19xx block with TUTOR_START, from 1951 upward.
-			case UGHeader.CHIEFTAN_APPLYFOR:
+			case UGHeader.TOP_JJC_REAL:
 				ProtoWriter.WriteInt32(1951, dest);
 				break;
-			case UGHeader.CHIEFTAN_MASTER_RESPONSE:
+			case UGHeader.TOP_JJC_DELAY:
 				ProtoWriter.WriteInt32(1952, dest);
 				break;
-			case UGHeader.CHIEFTAN_CHIEFTAN_GIVE_UP:
+			case UGHeader.TOP_COMBAT:
 				ProtoWriter.WriteInt32(1953, dest);
 				break;
-			case UGHeader.CHIEFTAN_SHOP_ALL_EXCHANGE_COIN:
+			case UGHeader.TOP_PVP:
 				ProtoWriter.WriteInt32(1954, dest);
 				break;
-			case UGHeader.CHIEFTAN_PULLMSG:
+			case UGHeader.TOP_UP_RANK_INFO:
 				ProtoWriter.WriteInt32(1955, dest);
 				break;
-			case UGHeader.CHIEFTAN_UPDATECOLLECTION:
+			case UGHeader.UNION_COMBAT_RANK_INFO:
 				ProtoWriter.WriteInt32(1956, dest);
 				break;
-			case UGHeader.BAIJINLING_SPORT:
+			case UGHeader.LOTTERY_INFO:
 				ProtoWriter.WriteInt32(2001, dest);
 				break;
-			case UGHeader.BAIJINLING_FORMATION:
+			case UGHeader.LOTTERY_GOLD_FREE:
 				ProtoWriter.WriteInt32(2002, dest);
 				break;
-			case UGHeader.BAIJINLING_SIGN_UP:
+			case UGHeader.LOTTERY_GOLD:
 				ProtoWriter.WriteInt32(2003, dest);
 				break;
-			case UGHeader.BAIJINLING_GIVE_UP:
+			case UGHeader.LOTTERY_GOLD10:
 				ProtoWriter.WriteInt32(2004, dest);
 				break;
 			// The JJC family is split across three runs: 2005–2010, 2051–2052 and 2061–2063.
-			case UGHeader.JJC_INTEGRAL_RANK:
+			case UGHeader.LOTTERY_DIAMOND_FREE:
 				ProtoWriter.WriteInt32(2005, dest);
 				break;
-			case UGHeader.JJC_MATCH:
+			case UGHeader.LOTTERY_DIAMOND:
 				ProtoWriter.WriteInt32(2006, dest);
 				break;
-			case UGHeader.JJC_BUY_INTEGRAL:
+			case UGHeader.LOTTERY_DIAMOND10:
 				ProtoWriter.WriteInt32(2007, dest);
 				break;
 			// This is the header this response type is named for. As a worked example, 2008 is
 			// encoded as a varint in two bytes. The low seven bits are 0x58, which get the
 			// continuation bit set to give 0xD8. The remaining bits are 2008 >> 7 = 15, giving
 			// 0x0F. With the key, the field on the wire is 08 D8 0F.
-			case UGHeader.JJC_SET_DEFEND:
+			case UGHeader.LOTTERY_TREASURE_CHEST:
 				ProtoWriter.WriteInt32(2008, dest);
 				break;
-			case UGHeader.JJC_CHANGE_POSITION:
+			case UGHeader.LOTTERY_TREASURE_RUNE:
 				ProtoWriter.WriteInt32(2009, dest);
 				break;
-			case UGHeader.JJC_GIVE_UP:
+			case UGHeader.LOTTERY_SUM_TREASURE:
 				ProtoWriter.WriteInt32(2010, dest);
 				break;
-			case UGHeader.JJC_INTEGRAL_RANK_CACHES:
+			case UGHeader.GUIDE_FINISH:
 				ProtoWriter.WriteInt32(2051, dest);
 				break;
-			case UGHeader.JJC_RANK_DAY_LIST:
+			case UGHeader.SCENARIO_FINISH:
 				ProtoWriter.WriteInt32(2052, dest);
 				break;
-			case UGHeader.JJC_SPORT_MYSELF_NOTIFY:
+			case UGHeader.VIP_GET_GIFT:
 				ProtoWriter.WriteInt32(2061, dest);
 				break;
-			case UGHeader.JJC_SPORT_CALCNOTIFY:
+			case UGHeader.VIP_GET_FIRST:
 				ProtoWriter.WriteInt32(2062, dest);
 				break;
-			case UGHeader.JJC_COMPOUND_NOTIFY:
+			case UGHeader.GET_IMPREST_NO:
 				ProtoWriter.WriteInt32(2063, dest);
 				break;
-			case UGHeader.GUILD_CREATE:
+			case UGHeader.SALARY_INFO:
 				ProtoWriter.WriteInt32(2101, dest);
 				break;
-			case UGHeader.GUILD_APPLY:
+			case UGHeader.SALARY_OBTAIN:
 				ProtoWriter.WriteInt32(2102, dest);
 				break;
 			// The guild family continues at 2151; 2153 has no case.
-			case UGHeader.GUILD_BATTLE:
+			case UGHeader.POWER_ADD:
 				ProtoWriter.WriteInt32(2151, dest);
 				break;
-			case UGHeader.GUILD_FORMATION:
+			case UGHeader.AC_LEVEL:
 				ProtoWriter.WriteInt32(2152, dest);
 				break;
-			case UGHeader.GUILD_TEAM_BATTLE:
+			case UGHeader.INACT_GROWTH_FUND_GAIN:
 				ProtoWriter.WriteInt32(2154, dest);
 				break;
-			case UGHeader.GUILD_BATTLE_DESC:
+			case UGHeader.INACT_GROWTH_FUND_BUY:
 				ProtoWriter.WriteInt32(2155, dest);
 				break;
-			case UGHeader.GUILD_MANOR_BUILDMANOR:
+			case UGHeader.CHAT_OPEN:
 				ProtoWriter.WriteInt32(2201, dest);
 				break;
-			case UGHeader.GUILD_MANOR_TAKEOVERMANOR:
+			case UGHeader.CHAT_CLOSE:
 				ProtoWriter.WriteInt32(2202, dest);
 				break;
-			case UGHeader.GUILD_MANOR_GIVEUPMANOR:
+			case UGHeader.CHAT_PUBLIC:
 				ProtoWriter.WriteInt32(2203, dest);
 				break;
-			case UGHeader.GUILD_MANOR_INSPECT:
+			case UGHeader.CHAT_PRIVATE:
 				ProtoWriter.WriteInt32(2204, dest);
 				break;
-			case UGHeader.GUILD_MANOR_DEMOLISHBUILDING:
+			case UGHeader.CHAT_OTHER_INFO:
 				ProtoWriter.WriteInt32(2205, dest);
 				break;
-			case UGHeader.GUILD_MANOR_REPAIRBUILDING:
+			case UGHeader.CHAT_UNION:
 				ProtoWriter.WriteInt32(2206, dest);
 				break;
 			// Manor income and war codes sit in their own 23xx block, apart from the 22xx manor
 			// building codes.
-			case UGHeader.GUILD_MANOR_ADDINCOME:
+			case UGHeader.FRIEND_LIST_INFO:
 				ProtoWriter.WriteInt32(2301, dest);
 				break;
-			case UGHeader.GUILD_MANOR_EXPORTINCOME:
+			case UGHeader.FRIEND_OPERATION:
 				ProtoWriter.WriteInt32(2302, dest);
 				break;
-			case UGHeader.GUILD_MANOR_LAUNCHWAR:
+			case UGHeader.FRIEND_SEARCH:
 				ProtoWriter.WriteInt32(2303, dest);
 				break;
-			case UGHeader.GUILD_MANOR_JOINWAR:
+			case UGHeader.FRIEND_RECOMMEND:
 				ProtoWriter.WriteInt32(2304, dest);
 				break;
-			case UGHeader.GUILD_MANOR_LEAVEWAR:
+			case UGHeader.FRIEND_MANA_SEND:
 				ProtoWriter.WriteInt32(2305, dest);
 				break;
-			case UGHeader.GUILD_MANOR_ADDWARENERGY:
+			case UGHeader.FRIEND_MANA_DRAW:
 				ProtoWriter.WriteInt32(2306, dest);
 				break;
-			case UGHeader.GUILD_MANOR_ANEWWAR:
+			case UGHeader.FRIEND_JJC_INFO:
 				ProtoWriter.WriteInt32(2307, dest);
 				break;
-			case UGHeader.GUILD_MANOR_BROADCAST:
+			case UGHeader.FRIEND_BATTLE:
 				ProtoWriter.WriteInt32(2308, dest);
 				break;
-			case UGHeader.GUILD_MANOR_SENDLETTER:
+			case UGHeader.REDEEM_CODE_USE:
 				ProtoWriter.WriteInt32(2351, dest);
 				break;
-			case UGHeader.GUILD_SIGIL_BUILD:
+			case UGHeader.RUNE_BOSS_OPEN:
 				ProtoWriter.WriteInt32(2401, dest);
 				break;
-			case UGHeader.GUILD_SIGIL_TAKEOVER:
+			case UGHeader.RUNE_BOSS_INFO:
 				ProtoWriter.WriteInt32(2402, dest);
 				break;
-			case UGHeader.GUILD_SIGIL_GIVEUP:
+			case UGHeader.RUNE_BOSS_BATTLE:
 				ProtoWriter.WriteInt32(2403, dest);
 				break;
-			case UGHeader.GUILD_SIGIL_INSPECT:
+			case UGHeader.RUNE_BOSS_REFRESH:
 				ProtoWriter.WriteInt32(2404, dest);
 				break;
-			case UGHeader.GUILD_SIGIL_INSTANCE:
+			case UGHeader.RUNE_BOSS_GET_REWARD:
 				ProtoWriter.WriteInt32(2405, dest);
 				break;
-			case UGHeader.GUILD_SIGIL_ADD_INCOME:
+			case UGHeader.RUNE_BOSS_CLEAR_CD:
 				ProtoWriter.WriteInt32(2406, dest);
 				break;
-			case UGHeader.GUILD_SIGIL_EXPORT_INCOME:
+			case UGHeader.RUNE_BOSS_BUY_TOKEN:
 				ProtoWriter.WriteInt32(2407, dest);
 				break;
 			// Campwar codes run contiguously from 2501 to 2528.
-			case UGHeader.GUILD_CAMPWAR_APPLY:
+			case UGHeader.UNION_CREATE:
 				ProtoWriter.WriteInt32(2501, dest);
 				break;
-			case UGHeader.GUILD_CAMPWAR_SIGNUP_LIST:
+			case UGHeader.UNION_APPLY:
 				ProtoWriter.WriteInt32(2502, dest);
 				break;
-			case UGHeader.GUILD_CAMPWAR_SING_UP_INFO:
+			case UGHeader.UNION_APPLY_LIST:
 				ProtoWriter.WriteInt32(2503, dest);
 				break;
-			case UGHeader.GUILD_CAMPWAR_PREPARETION_ENTERMIAN_PAGE:
+			case UGHeader.UNION_APPLY_HANDLE:
 				ProtoWriter.WriteInt32(2504, dest);
 				break;
-			case UGHeader.GUILD_CAMPWAR_PREPARETION_ENTERMECHANISM:
+			case UGHeader.UNION_QUIT:
 				ProtoWriter.WriteInt32(2505, dest);
 				break;
-			case UGHeader.GUILD_CAMPWAR_PREPARETION_ENTERTEST:
+			case UGHeader.UNION_APPLY_CANCEL:
 				ProtoWriter.WriteInt32(2506, dest);
 				break;
-			case UGHeader.GUILD_CAMPWAR_PERSON_INFO:
+			case UGHeader.UNION_KICK:
 				ProtoWriter.WriteInt32(2507, dest);
 				break;
-			case UGHeader.GUILD_CAMPWAR_PERSON_SAVE:
+			case UGHeader.UNION_APPOINT:
 				ProtoWriter.WriteInt32(2508, dest);
 				break;
-			case UGHeader.GUILD_CAMPWAR_TEST_LIST:
+			case UGHeader.UNION_SET_NOTICE:
 				ProtoWriter.WriteInt32(2509, dest);
 				break;
-			case UGHeader.GUILD_CAMPWAR_SAVE_LIST:
+			case UGHeader.UNION_SET_SUMMARY:
 				ProtoWriter.WriteInt32(2510, dest);
 				break;
-			case UGHeader.GUILD_CAMPWAR_TEST_SWITCH_LIST:
+			case UGHeader.UNION_SET_APPLY_LIMIT:
 				ProtoWriter.WriteInt32(2511, dest);
 				break;
-			case UGHeader.GUILD_CAMPWAR_REPORT_INFO:
+			case UGHeader.UNION_DONATE:
 				ProtoWriter.WriteInt32(2512, dest);
 				break;
-			case UGHeader.GUILD_CAMPWAR_REPORT_ADD_COUNT:
+			case UGHeader.UNION_DUNGEON_INFO:
 				ProtoWriter.WriteInt32(2513, dest);
 				break;
-			case UGHeader.GUILD_CAMPWAR_COMMON_TEST_CHANGE:
+			case UGHeader.UNION_DUNGEON_BATTLE_START:
 				ProtoWriter.WriteInt32(2514, dest);
 				break;
-			case UGHeader.GUILD_CAMPWAR_LORD_TEST_CHANGE:
+			case UGHeader.UNION_DUNGEON_BATTLE_FINISH:
 				ProtoWriter.WriteInt32(2515, dest);
 				break;
-			case UGHeader.GUILD_CAMPWAR_REPORT_LIST:
+			case UGHeader.UNION_LIST:
 				ProtoWriter.WriteInt32(2516, dest);
 				break;
-			case UGHeader.GUILD_CAMPWAR_ENTER_FORTRESS_INFO:
+			case UGHeader.UNION_SEARCH:
 				ProtoWriter.WriteInt32(2517, dest);
 				break;
-			case UGHeader.GUILD_CAMPWAR_RESTING:
+			case UGHeader.UNION_LOG:
 				ProtoWriter.WriteInt32(2518, dest);
 				break;
-			case UGHeader.GUILD_CAMPWAR_MOERALE_VALUE:
+			case UGHeader.UNION_INFO:
 				ProtoWriter.WriteInt32(2519, dest);
 				break;
-			case UGHeader.GUILD_CAMPWAR_MOERALE_EXCHANGE:
+			case UGHeader.UNION_MEMBER_LIST:
 				ProtoWriter.WriteInt32(2520, dest);
 				break;
-			case UGHeader.GUILD_CAMPWAR_MOERALE_EXCHANGE_CD:
+			case UGHeader.UNION_RESET:
 				ProtoWriter.WriteInt32(2521, dest);
 				break;
-			case UGHeader.GUILD_CAMPWAR_CAMP_INFO:
+			case UGHeader.UNION_SHOP_UP:
 				ProtoWriter.WriteInt32(2522, dest);
 				break;
-			case UGHeader.GUILD_CAMPWAR_CAMP_CALL:
+			case UGHeader.UNION_DUNGEON_BATTLE_TICK:
 				ProtoWriter.WriteInt32(2523, dest);
 				break;
-			case UGHeader.GUILD_CAMPWAR_CAMP_CALL_CD:
+			case UGHeader.UNION_DUNGEON_CHAPTER_INFO:
 				ProtoWriter.WriteInt32(2524, dest);
 				break;
-			case UGHeader.GUILD_CAMPWAR_IS_SIGNUP:
+			case UGHeader.UNION_DRAW:
 				ProtoWriter.WriteInt32(2525, dest);
 				break;
-			case UGHeader.GUILD_CAMPWAR_BROADCAST_WAR_DETAIL:
+			case UGHeader.UNION_DAMAGE:
 				ProtoWriter.WriteInt32(2526, dest);
 				break;
-			case UGHeader.GUILD_CAMPWAR_BROADCAST_FORTRESS_DETAIL:
+			case UGHeader.UNION_READY:
 				ProtoWriter.WriteInt32(2527, dest);
 				break;
-			case UGHeader.GUILD_CAMPWAR_EXCHANGE_CHECK_RESULT:
+			case UGHeader.UNION_DUNGEON_DETAIL_INFO:
 				ProtoWriter.WriteInt32(2528, dest);
 				break;
-			case UGHeader.GUILD_ALLIANCE_CREATE:
+			case UGHeader.CITY_RDM_ONLINE_PLAYER:
 				ProtoWriter.WriteInt32(2701, dest);
 				break;
-			case UGHeader.GUILD_ALLIANCE_APPLY:
+			case UGHeader.CITY_CHANGE:
 				ProtoWriter.WriteInt32(2702, dest);
 				break;
-			case UGHeader.GUILD_ALLIANCE_TEAM_FORMATION:
+			case UGHeader.CITY_PLAYER_DETAIL:
 				ProtoWriter.WriteInt32(2703, dest);
 				break;
-			case UGHeader.PRIV_ALL_PRIV:
+			case UGHeader.SUMMON_ENHANCE:
 				ProtoWriter.WriteInt32(2751, dest);
 				break;
-			case UGHeader.PRIV_ADDPRIV:
+			case UGHeader.SUMMON_IMPROVE:
 				ProtoWriter.WriteInt32(2752, dest);
 				break;
-			case UGHeader.PRIV_RESETPRIV:
+			case UGHeader.SUMMON_UPGRADE_STAR:
 				ProtoWriter.WriteInt32(2753, dest);
 				break;
-			case UGHeader.PRIV_MASTER_SETSHOP:
+			case UGHeader.SUMMON_CONVET_SOUL_STONE:
 				ProtoWriter.WriteInt32(2754, dest);
 				break;
-			case UGHeader.PRIV_PRIME_SETSHOP:
+			case UGHeader.SUMMON_UPGRADE_SKILL:
 				ProtoWriter.WriteInt32(2755, dest);
 				break;
-			case UGHeader.MATCH_CREATE:
+			case UGHeader.PVP_MATCH:
 				ProtoWriter.WriteInt32(2801, dest);
 				break;
-			case UGHeader.MATCH_APPLY:
+			case UGHeader.PVP_REMOVE_HERO:
 				ProtoWriter.WriteInt32(2802, dest);
 				break;
-			case UGHeader.MATCH_APPLY_FOR_CANCEL:
+			case UGHeader.PVP_SET_TEAM:
 				ProtoWriter.WriteInt32(2803, dest);
 				break;
-			case UGHeader.MATCH_SIGNUP:
+			case UGHeader.PVP_INFO:
 				ProtoWriter.WriteInt32(2804, dest);
 				break;
-			case UGHeader.MATCH_REPLACE_CANCEL:
+			case UGHeader.PVP_CANCEL:
 				ProtoWriter.WriteInt32(2805, dest);
 				break;
-			case UGHeader.MATCH_SPONSOR_CANCEL:
+			case UGHeader.PVP_QUIT:
 				ProtoWriter.WriteInt32(2806, dest);
 				break;
-			case UGHeader.MATCH_BET:
+			case UGHeader.PVP_REWARD:
 				ProtoWriter.WriteInt32(2807, dest);
 				break;
-			case UGHeader.MATCH_WORSHIP:
+			case UGHeader.PVP_SET_SUMMON:
 				ProtoWriter.WriteInt32(2808, dest);
 				break;
-			case UGHeader.MATCH_IS_BETED:
+			case UGHeader.PVP_LOG_LIST:
 				ProtoWriter.WriteInt32(2809, dest);
 				break;
-			case UGHeader.MSS_REPUT_APPLY:
+			case UGHeader.BATTLE_CASE_SKILL:
 				ProtoWriter.WriteInt32(2851, dest);
 				break;
-			case UGHeader.MSS_REPUT_JOIN:
+			case UGHeader.BATTLE_CLIENT_PLAY_FINISH:
 				ProtoWriter.WriteInt32(2852, dest);
 				break;
-			case UGHeader.MSS_REPUT_LIVE:
+			case UGHeader.BATTLE_EXIT:
 				ProtoWriter.WriteInt32(2853, dest);
 				break;
-			case UGHeader.MSS_REPUT_EWM_DONE:
+			case UGHeader.BATTLE_START_TEST:
 				ProtoWriter.WriteInt32(2854, dest);
 				break;
-			case UGHeader.MSS_REPUT_JOIN_SIGN_TIME:
+			case UGHeader.BATTLE_SUMMON_CALL:
 				ProtoWriter.WriteInt32(2855, dest);
 				break;
-			case UGHeader.MSS_BONUS_INFO:
+			case UGHeader.PLAYER_WORD_SET:
 				ProtoWriter.WriteInt32(2951, dest);
 				break;
-			case UGHeader.MSS_BONUS_BUY:
+			case UGHeader.PLAYER_INFO:
 				ProtoWriter.WriteInt32(2952, dest);
 				break;
-			case UGHeader.MSS_BONUS_USE:
+			case UGHeader.PLAYER_CHANGE_NAME:
 				ProtoWriter.WriteInt32(2953, dest);
 				break;
-			case UGHeader.WORLDBOSS_ENTER:
+			case UGHeader.OPACT_CUMULATIVE_TOP_UP:
 				ProtoWriter.WriteInt32(3001, dest);
 				break;
-			case UGHeader.WORLDBOSS_START_FIGHT:
+			case UGHeader.OPACT_CUMULATIVE_COMSUME:
 				ProtoWriter.WriteInt32(3002, dest);
 				break;
-			case UGHeader.WORLDBOSS_END_FIGHT:
+			case UGHeader.OPACT_CONTINUE_TOP_UP:
 				ProtoWriter.WriteInt32(3003, dest);
 				break;
-			case UGHeader.WORLDBOSS_LIFT_HOLDING:
+			case UGHeader.OPACT_SLOT_MACHINE:
 				ProtoWriter.WriteInt32(3004, dest);
 				break;
-			case UGHeader.WORLDBOSS_OPEN_ACTIVITY:
+			case UGHeader.OPACT_DRAW_TOP_UP_RANK:
 				ProtoWriter.WriteInt32(3005, dest);
 				break;
-			case UGHeader.WORLDBOSS_CLOSE_ACTIVITY:
+			case UGHeader.OPACT_DRAW_REWARD:
 				ProtoWriter.WriteInt32(3006, dest);
 				break;
-			case UGHeader.WORLD_BOSS_UPDATE_BOSS_HP:
+			case UGHeader.OPACT_OPEN:
 				ProtoWriter.WriteInt32(3007, dest);
 				break;
-			case UGHeader.LARGE_SPORT_REQUEST_COM:
+			case UGHeader.CASUAL_CIRCLE_START:
 				ProtoWriter.WriteInt32(3301, dest);
 				break;
-			case UGHeader.LARGE_SPORT_UPDATE_MATCH_TIME:
+			case UGHeader.CASUAL_CIRCLE_FINISH:
 				ProtoWriter.WriteInt32(3302, dest);
 				break;
-			case UGHeader.LARGE_SPORT_UPDATE_MATCH_INFO:
+			case UGHeader.CASUAL_INFO:
 				ProtoWriter.WriteInt32(3303, dest);
 				break;
-			case UGHeader.LARGE_SPORT_BETTING:
+			case UGHeader.CASUAL_JUMP_START:
 				ProtoWriter.WriteInt32(3304, dest);
 				break;
-			case UGHeader.LARGE_SPORT_CLOSE_COL:
+			case UGHeader.CASUAL_JUMP_FINISH:
 				ProtoWriter.WriteInt32(3305, dest);
 				break;
-			case UGHeader.COLLECTION_UPDATE_COLLECTIONS:
+			case UGHeader.PLAYER_MINE_INFO:
 				ProtoWriter.WriteInt32(3351, dest);
 				break;
-			case UGHeader.COLLECTION_DRESS_COLLECTION:
+			case UGHeader.MINE_INFO:
 				ProtoWriter.WriteInt32(3352, dest);
 				break;
-			case UGHeader.COLLECTION_UNDRESS_COLLECTION:
+			case UGHeader.MINE_DETAIL_INFO:
 				ProtoWriter.WriteInt32(3353, dest);
 				break;
-			case UGHeader.COLLECTION_COMPOSITE_COLLECTION:
+			case UGHeader.MINE_BATTLE:
 				ProtoWriter.WriteInt32(3354, dest);
 				break;
-			case UGHeader.NEW_COLLECTION_COMPOSITE_COLLECTION:
+			case UGHeader.MINE_SET_DEFEND:
 				ProtoWriter.WriteInt32(3355, dest);
 				break;
-			case UGHeader.COLLECTION_DRAW_COLLECTION:
+			case UGHeader.MINE_GIVE_UP:
 				ProtoWriter.WriteInt32(3356, dest);
 				break;
-			case UGHeader.NOT_OPEN_SKILL:
+			case UGHeader.PLAYER_MINE_LOG:
 				ProtoWriter.WriteInt32(3357, dest);
 				break;
 			// Broadcast codes start at 5001. 5023 has no case, and the sand-table group starts
 			// again at 5100.
-			case UGHeader.BROADCAST_SPEAKER_CD:
+			case UGHeader.STC_REPEAT_LOGIN:
 				ProtoWriter.WriteInt32(5001, dest);
 				break;
-			case UGHeader.BROADCAST_SPEAKER:
+			case UGHeader.STC_PLAYER_RESOURCE:
 				ProtoWriter.WriteInt32(5002, dest);
 				break;
-			case UGHeader.BROADCAST_TEAM:
+			case UGHeader.STC_PLAYER_PROPERTY:
 				ProtoWriter.WriteInt32(5003, dest);
 				break;
-			case UGHeader.BROADCAST_EQUIPMENT:
+			case UGHeader.STC_PLAYER_TARGET:
 				ProtoWriter.WriteInt32(5004, dest);
 				break;
-			case UGHeader.BROADCAST_RANK:
+			case UGHeader.STC_PLAYER_ITEM:
 				ProtoWriter.WriteInt32(5005, dest);
 				break;
-			case UGHeader.BROADCAST_HOME_SPLASH:
+			case UGHeader.STC_PLAYER_DEBRIS:
 				ProtoWriter.WriteInt32(5006, dest);
 				break;
-			case UGHeader.BROADCAST_GUILD_SPLASH:
+			case UGHeader.STC_PLAYER_HERO:
 				ProtoWriter.WriteInt32(5007, dest);
 				break;
-			case UGHeader.BROADCAST_GUILD_CAMPWARSIGNUP:
+			case UGHeader.STC_PLAYER_DUNGEON:
 				ProtoWriter.WriteInt32(5008, dest);
 				break;
-			case UGHeader.BROADCAST_GUILD_CAMPWARCALL:
+			case UGHeader.STC_PLAYER_SIGN:
 				ProtoWriter.WriteInt32(5009, dest);
 				break;
-			case UGHeader.BROADCAST_GUILD_CAMPWAROCCUPY:
+			case UGHeader.STC_PLAYER_TASK_LIST:
 				ProtoWriter.WriteInt32(5010, dest);
 				break;
-			case UGHeader.BROADCAST_GUILD_CAMPWARREPORT:
+			case UGHeader.STC_PLAYER_TASK_ACCEPT:
 				ProtoWriter.WriteInt32(5011, dest);
 				break;
-			case UGHeader.BROADCAST_GUILD_CAMPWARRESULT:
+			case UGHeader.STC_PLAYER_TASK_FINISH:
 				ProtoWriter.WriteInt32(5012, dest);
 				break;
-			case UGHeader.BROADCAST_JJCRANK_TOP_INFO:
+			case UGHeader.STC_PLAYER_TASK_PROC:
 				ProtoWriter.WriteInt32(5013, dest);
 				break;
-			case UGHeader.BROADCAST_WONDERLAND_SANDUALSURFIN_TOP_INFO:
+			case UGHeader.STC_PLAYER_HERO_GET:
 				ProtoWriter.WriteInt32(5014, dest);
 				break;
-			case UGHeader.BROADCAST_FIGHT_RANK_TOP_INFO:
+			case UGHeader.STC_PLAYER_ITEM_GET:
 				ProtoWriter.WriteInt32(5015, dest);
 				break;
-			case UGHeader.BROADCAST_GAME_POPUP:
+			case UGHeader.STC_PLAYER_HERO_EXP:
 				ProtoWriter.WriteInt32(5016, dest);
 				break;
-			case UGHeader.BROADCAST_EXCHANGE_COIN:
+			case UGHeader.STC_PLAYER_ACTION:
 				ProtoWriter.WriteInt32(5017, dest);
 				break;
-			case UGHeader.BROADCAST_SPORT:
+			case UGHeader.STC_PLAYER_NEW_LETT:
 				ProtoWriter.WriteInt32(5018, dest);
 				break;
-			case UGHeader.BROADCAST_WORLD_BOSS_REWARD:
+			case UGHeader.STC_PLAYER_JJC_DEFEND:
 				ProtoWriter.WriteInt32(5019, dest);
 				break;
-			case UGHeader.BROADCAST_DIE:
+			case UGHeader.STC_PLAYER_GUIDE_FINISH:
 				ProtoWriter.WriteInt32(5020, dest);
 				break;
-			case UGHeader.BROADCAST_ACHIEVE:
+			case UGHeader.STC_PLAYER_SHOP_CONFIG:
 				ProtoWriter.WriteInt32(5021, dest);
 				break;
-			case UGHeader.BROADCAST_TASK_FINISH:
+			case UGHeader.STC_PLAYER_SHOP_SHOWING:
 				ProtoWriter.WriteInt32(5022, dest);
 				break;
 			// 5023 is skipped, so HOLDINGCUP_TOP is 5024, not 5023.
-			case UGHeader.BROADCAST_HOLDINGCUP_TOP:
+			case UGHeader.STC_PLAYER_IMPREST:
 				ProtoWriter.WriteInt32(5024, dest);
 				break;
-			case UGHeader.BROADCAST_HOLDINGCUP_RESULT:
+			case UGHeader.STC_PLAYER_LOGINVO:
 				ProtoWriter.WriteInt32(5025, dest);
 				break;
-			case UGHeader.BROADCAST_HOLDING_TEAM:
+			case UGHeader.STC_PLAYER_SCENARIOVO:
 				ProtoWriter.WriteInt32(5026, dest);
 				break;
-			case UGHeader.BROADCAST_DEPOSITORY:
+			case UGHeader.STC_PLAYER_TASK_DAILY_PROC:
 				ProtoWriter.WriteInt32(5027, dest);
 				break;
-			case UGHeader.BROADCAST_MALL_AWARD:
+			case UGHeader.STC_PLAYER_SALARY:
 				ProtoWriter.WriteInt32(5028, dest);
 				break;
-			case UGHeader.BROADCAST_LARGE_SPORT_RESULT:
+			case UGHeader.STC_PLAYER_CHAT:
 				ProtoWriter.WriteInt32(5029, dest);
 				break;
-			case UGHeader.BROADCAST_INCOME_REWARD:
+			case UGHeader.STC_PLAYER_FRIEND_REMOVE:
 				ProtoWriter.WriteInt32(5030, dest);
 				break;
-			case UGHeader.BROADCAST_SCORE_CHANGE:
+			case UGHeader.STC_PLAYER_RUNE_GET:
 				ProtoWriter.WriteInt32(5031, dest);
 				break;
-			case UGHeader.BROADCAST_VICTORY_CHANGE:
+			case UGHeader.STC_PLAYER_RUNE_EXP:
 				ProtoWriter.WriteInt32(5032, dest);
 				break;
-			case UGHeader.BROADCAST_RANKING_CHANGE:
+			case UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
 				ProtoWriter.WriteInt32(5033, dest);
 				break;
-			case UGHeader.BROADCAST_GUILD_UPDATE_CAMPWAR_SIGNUPINFO:
+			case UGHeader.STC_PLAYER_RUNE:
 				ProtoWriter.WriteInt32(5034, dest);
 				break;
-			case UGHeader.BROADCAST_GUILD_UPDATE_CAMPWAR_TESTERINFO:
+			case UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
 				ProtoWriter.WriteInt32(5035, dest);
 				break;
-			case UGHeader.BROADCAST_GUILD_UPDATE_CAMPWAR_REPORT_COUNT:
+			case UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
 				ProtoWriter.WriteInt32(5036, dest);
 				break;
-			case UGHeader.BROADCAST_GUILD_UPDATE_CAMPWAR_REPORTLIST:
+			case UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
 				ProtoWriter.WriteInt32(5037, dest);
 				break;
-			case UGHeader.BROADCAST_GUILD_UPDATE_CAMPWAR_EXCHANGE:
+			case UGHeader.STC_PLAYER_DUNGEON_REWARD:
 				ProtoWriter.WriteInt32(5038, dest);
 				break;
-			case UGHeader.BROADCAST_GUILD_UPDATE_CAMPWAR_MORALE:
+			case UGHeader.STC_PLAYER_TASK_LIMITED:
 				ProtoWriter.WriteInt32(5039, dest);
 				break;
-			case UGHeader.BROADCAST_GUILD_UPDATE_CAMPWAR_FORTRESS:
+			case UGHeader.STC_PLAYER_ENTER_UNION:
 				ProtoWriter.WriteInt32(5040, dest);
 				break;
-			case UGHeader.BROADCAST_GUILD_UPDATE_CAMPWAR_STATUSINFO:
+			case UGHeader.STC_PLAYER_GET_SUMMON:
 				ProtoWriter.WriteInt32(5041, dest);
 				break;
-			case UGHeader.BROADCAST_GUILD_UPDATE_CAMPWAR_HOVER_MESSAGE:
+			case UGHeader.STC_PLAYER_GET_HERO:
 				ProtoWriter.WriteInt32(5042, dest);
 				break;
-			case UGHeader.BROADCAST_ALL_SPEAKER:
+			case UGHeader.STC_PLAYER_TASK_HERO:
 				ProtoWriter.WriteInt32(5043, dest);
 				break;
-			case UGHeader.BROADCAST_MARQUEE:
+			case UGHeader.STC_PLAYER_TASK_HERO_FINISH:
 				ProtoWriter.WriteInt32(5044, dest);
 				break;
-			case UGHeader.BROADCAST_JUMP:
+			case UGHeader.STC_PLAYER_SUMMON_LIST:
 				ProtoWriter.WriteInt32(5045, dest);
 				break;
-			case UGHeader.BROADCAST_ACTIVITY_COUNT:
+			case UGHeader.STC_PLAYER_ACTIVITY:
 				ProtoWriter.WriteInt32(5046, dest);
 				break;
-			case UGHeader.BROADCAST_MSS_CAPTAIN_LIVE:
+			case UGHeader.STC_UNION_NEW_LOG:
 				ProtoWriter.WriteInt32(5047, dest);
 				break;
-			case UGHeader.BROADCAST_MSS_END_MATCH:
+			case UGHeader.STC_PVP_MATCH:
 				ProtoWriter.WriteInt32(5048, dest);
 				break;
-			case UGHeader.BROADCAST_MSS_FINISH_EWM:
+			case UGHeader.STC_PVP_REMOVE:
 				ProtoWriter.WriteInt32(5049, dest);
 				break;
-			case UGHeader.BROADCAST_MSS_GROUP_TABLE:
+			case UGHeader.STC_PVP_SETTEAM:
 				ProtoWriter.WriteInt32(5050, dest);
 				break;
-			case UGHeader.BROADCAST_MSS_WINNERLIST:
+			case UGHeader.STC_PVP_SET_START:
 				ProtoWriter.WriteInt32(5051, dest);
 				break;
-			case UGHeader.BROADCAST_MSS_BLOOD_CHANGE:
+			case UGHeader.STC_PVP_OVER:
 				ProtoWriter.WriteInt32(5052, dest);
 				break;
-			case UGHeader.BROADCAST_COLLECTION_ADD_NOTIFY:
+			case UGHeader.STC_PVP_TIMEOUT:
 				ProtoWriter.WriteInt32(5053, dest);
 				break;
-			case UGHeader.BROADCAST_MALL_ADD_NOTIFY:
+			case UGHeader.STC_PLAYER_HONOR:
 				ProtoWriter.WriteInt32(5054, dest);
 				break;
-			case UGHeader.BROADCAST_LIVENESS_RANK:
+			case UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
 				ProtoWriter.WriteInt32(5055, dest);
 				break;
-			case UGHeader.BROADCAST_MSS_SHOW_KO_MATCH:
+			case UGHeader.STC_GAME_OPACT_INFO:
 				ProtoWriter.WriteInt32(5056, dest);
 				break;
-			case UGHeader.BROADCAST_MSS_SIGN_UP_COUNT:
+			case UGHeader.STC_PLAYER_KICK_UNION:
 				ProtoWriter.WriteInt32(5057, dest);
 				break;
-			case UGHeader.BROADCAST_ARENA_CHOOSE_ALL:
+			case UGHeader.STC_PLAYER_TASK_DAY7:
 				ProtoWriter.WriteInt32(5058, dest);
 				break;
-			case UGHeader.BROADCAST_FOURPUSH_GAMESTART:
+			case UGHeader.STC_PLAYER_MINE_MISS:
 				ProtoWriter.WriteInt32(5059, dest);
 				break;
-			case UGHeader.BROADCAST_FOURPUSH_ACTIVATE_SKILL:
+			case UGHeader.STC_PLAYER_ACHIEVE:
 				ProtoWriter.WriteInt32(5060, dest);
 				break;
 			// The sand-table broadcasts restart at 5100, after a gap above 5060.
-			case UGHeader.BROADCAST_NEW_SAND_TABLE_RANK:
+			case UGHeader.STC_BATTLE_ACTION:
 				ProtoWriter.WriteInt32(5100, dest);
 				break;
-			case UGHeader.BROADCAST_NEW_SAND_TABLE_TOP:
+			case UGHeader.STC_BATTLE_START:
 				ProtoWriter.WriteInt32(5101, dest);
 				break;
-			case UGHeader.BROADCAST_NEW_SAND_TABLE_CAMP_RANK:
+			case UGHeader.STC_BATTLE_END:
 				ProtoWriter.WriteInt32(5102, dest);
 				break;
-			case UGHeader.BROADCAST_NEW_SAND_TABLE_KILL_AND_DEATH:
+			case UGHeader.STC_JJC_BATTLE_RESULT:
 				ProtoWriter.WriteInt32(5103, dest);
 				break;
-			case UGHeader.BROADCAST_NEW_SAND_TABLE_CUP_AND_ENERGY:
+			case UGHeader.STC_GAME_BROADCAST:
 				ProtoWriter.WriteInt32(5104, dest);
 				break;
-			case UGHeader.BROADCAST_NEW_SAND_TABLE_BATTLE_CAMP_RECORD:
+			case UGHeader.STC_SYSTEM_BROADCAST:
 				ProtoWriter.WriteInt32(5105, dest);
 				break;
-			case UGHeader.BROADCAST_NEW_SAND_TABLE_WIN_CUP_TEAM:
+			case UGHeader.STC_PLAYER_IMPREST_NO:
 				ProtoWriter.WriteInt32(5106, dest);
 				break;
-			case UGHeader.BROADCAST_NEW_SAND_TABLE_START:
+			case UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
 				ProtoWriter.WriteInt32(5107, dest);
 				break;
-			case UGHeader.BROADCAST_NEW_SAND_TABLE_RESULT:
+			case UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
 				ProtoWriter.WriteInt32(5108, dest);
 				break;
-			case UGHeader.BROADCAST_NEW_SAND_TABLE_TEAM_FIGHT_NTF:
+			case UGHeader.STC_OPACT_INFO:
 				ProtoWriter.WriteInt32(5109, dest);
 				break;
 			// Operation codes use the 7xxx block and achievement codes use 9001. These are the
 			// highest codes written, and each still takes two varint bytes.
-			case UGHeader.OPERATION_COUNT:
+			case UGHeader.GM_TASK_ACCEPT:
 				ProtoWriter.WriteInt32(7001, dest);
 				break;
-			case UGHeader.OPERATION_HELLOWORLD:
+			case UGHeader.GM_TASK_FINISH:
 				ProtoWriter.WriteInt32(7002, dest);
 				break;
-			case UGHeader.OPERATION_SPECIALOPERATION:
+			case UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
 				ProtoWriter.WriteInt32(7003, dest);
 				break;
-			case UGHeader.ACHIEVE_UPDATE_ACHIEVE:
+			case UGHeader.STC_SERVER_STOP:
 				ProtoWriter.WriteInt32(9001, dest);
 				break;
 			// Any value that is not a named member reaches this branch, for example an integer

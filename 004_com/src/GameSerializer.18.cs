@@ -1,5 +1,5 @@
 using ProtoBuf.Meta;
-public sealed class GameSerializer : TypeModel {
+public sealed partial class GameSerializer : TypeModel {
 #pragma warning disable 168, 612, 618
 
 /// <summary>

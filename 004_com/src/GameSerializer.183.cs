@@ -8,7 +8,7 @@ using com.tortemex.game.protocol.game;
 /// a literal in this file, so the output depends on these literals and not on the numeric values of
 /// the C# enum members.
 /// </summary>
-public sealed class GameSerializer : TypeModel
+public sealed partial class GameSerializer : TypeModel
 {
     /// <summary>
     /// Writes field 1 (the header) and then any extension data. key must not be null, because the
@@ -30,12 +30,12 @@ public sealed class GameSerializer : TypeModel
         // out entirely and only extension data, if any, reaches dest. Changing which member counts
         // as the default changes the bytes of every message carrying it, so both ends must agree
         // on it.
-        if (value != UGHeader.REQ_FEVER_TIME_RANK_LIST)
+        if (value != UGHeader.DRAW_BASE)
         {
             // The tag for field 1 with wire type 0 is the single byte 0x08, from (1 << 3) | 0. It
             // is written before the value is checked. If the switch throws, dest already holds a
             // tag with no value and should be discarded rather than reused.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // Every member maps to an explicit wire number. Renumbering or reordering UGHeader
             // members in C# leaves the output unchanged, while editing a literal here changes the
             // protocol. Any header is accepted here, not only those whose names mention draw base.
@@ -50,814 +50,814 @@ public sealed class GameSerializer : TypeModel
                 break;
             // Worked bytes: REQ_ROOM_EXIT gives 08 65. 101 is 0x65, and anything below 128 fits in
             // one varint byte. Only the values 101 to 111 are that short.
-            case UGHeader.REQ_ROOM_EXIT:
+            case UGHeader.LOGINOUT_LOGIN:
                 ProtoWriter.WriteInt32(101, dest);
                 break;
-            case UGHeader.REQ_ROOM_EXIT_FOR_GAME:
+            case UGHeader.LOGINOUT_LOGOUT:
                 ProtoWriter.WriteInt32(102, dest);
                 break;
-            case UGHeader.REQ_ROOM_KICK_USER:
+            case UGHeader.LOGINOUT_CREATE_ROLE:
                 ProtoWriter.WriteInt32(103, dest);
                 break;
-            case UGHeader.REQ_ROOM_USER_DISCON:
+            case UGHeader.LOGINOUT_ENTER_GAME:
                 ProtoWriter.WriteInt32(104, dest);
                 break;
-            case UGHeader.REQ_ROOM_START:
+            case UGHeader.LOGINOUT_ACTIVE_SIGN:
                 ProtoWriter.WriteInt32(105, dest);
                 break;
-            case UGHeader.REQ_ROOM_USER_SELECTED_SEAT:
+            case UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
                 ProtoWriter.WriteInt32(106, dest);
                 break;
-            case UGHeader.REQ_ROOM_USER_SELECTED_SEAT_INFO:
+            case UGHeader.LOGINOUT_GET_SERVERTIME:
                 ProtoWriter.WriteInt32(107, dest);
                 break;
-            case UGHeader.REQ_ROOM_PRIVATE_LOAD:
+            case UGHeader.LOGINOUT_LOGIN_REWARD:
                 ProtoWriter.WriteInt32(108, dest);
                 break;
-            case UGHeader.REQ_ROOM_PRIVATE_LIST:
+            case UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
                 ProtoWriter.WriteInt32(109, dest);
                 break;
-            case UGHeader.REQ_ROOM_PRIVATE_USER_LIST:
+            case UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
                 ProtoWriter.WriteInt32(110, dest);
                 break;
-            case UGHeader.REQ_ROOM_IMAGE_CHANGE:
+            case UGHeader.LOGINOUT_LOGIN_INFO_TEST:
                 ProtoWriter.WriteInt32(111, dest);
                 break;
             // From 201 up, every value is at least 128 and takes two varint bytes. The largest,
             // 9001, is still under 16384 and never needs a third.
-            case UGHeader.REQ_CLASSIC_BET_RANK_LIST:
+            case UGHeader.BATTLE_END:
                 ProtoWriter.WriteInt32(201, dest);
                 break;
-            case UGHeader.REQ_CLASSIC_BET_RANK_LIST_ALL:
+            case UGHeader.BATTLE_BEGIN:
                 ProtoWriter.WriteInt32(202, dest);
                 break;
-            case UGHeader.SEND_CLASSIC_PLAY:
+            case UGHeader.CLIENT_ERROR_INFO:
                 ProtoWriter.WriteInt32(301, dest);
                 break;
-            case UGHeader.SEND_CLASSIC_BET:
+            case UGHeader.CLIENT_FPS:
                 ProtoWriter.WriteInt32(302, dest);
                 break;
-            case UGHeader.SEND_CLASSIC_LOBBY_RECONNECT:
+            case UGHeader.CLIENT_LOADING:
                 ProtoWriter.WriteInt32(303, dest);
                 break;
-            case UGHeader.REQ_MINIPOKER_BET_RANK_LIST:
+            case UGHeader.DUNGEON_BATTLESTART:
                 ProtoWriter.WriteInt32(1001, dest);
                 break;
-            case UGHeader.REQ_MINIPOKER_BET_RANK_LIST_ALL:
+            case UGHeader.DUNGEON_BATTLEFINISH:
                 ProtoWriter.WriteInt32(1002, dest);
                 break;
-            case UGHeader.SEND_MINIPOKER_PLAY:
+            case UGHeader.DUNGEON_MOBUP:
                 ProtoWriter.WriteInt32(1003, dest);
                 break;
-            case UGHeader.SEND_MINIPOKER_BET:
+            case UGHeader.DUNGEON_RESET:
                 ProtoWriter.WriteInt32(1004, dest);
                 break;
-            case UGHeader.SEND_MINIPOKER_LOBBY_RECONNECT:
+            case UGHeader.DUNGEON_REWARD:
                 ProtoWriter.WriteInt32(1005, dest);
                 break;
-            case UGHeader.REQ_MATCHCARD_BET_RANK_LIST:
+            case UGHeader.ITEM_COMPOUND:
                 ProtoWriter.WriteInt32(1101, dest);
                 break;
-            case UGHeader.REQ_MATCHCARD_BET_RANK_LIST_ALL:
+            case UGHeader.ITEM_SELL:
                 ProtoWriter.WriteInt32(1102, dest);
                 break;
-            case UGHeader.SEND_MATCHCARD_CARD_SELECT:
+            case UGHeader.ITEM_USE:
                 ProtoWriter.WriteInt32(1103, dest);
                 break;
-            case UGHeader.SEND_MATCHCARD_PLAY:
+            case UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
                 ProtoWriter.WriteInt32(1104, dest);
                 break;
-            case UGHeader.SEND_MATCHCARD_LOBBY_RECONNECT:
+            case UGHeader.ITEM_EXCHANGE_INFO:
                 ProtoWriter.WriteInt32(1105, dest);
                 break;
-            case UGHeader.REQ_CATCH_TEXAS_BET_RANK_LIST:
+            case UGHeader.HERO_SET_EQUIP:
                 ProtoWriter.WriteInt32(1201, dest);
                 break;
-            case UGHeader.REQ_CATCH_TEXAS_BET_RANK_LIST_ALL:
+            case UGHeader.HERO_UPGRADE_SKILL:
                 ProtoWriter.WriteInt32(1202, dest);
                 break;
-            case UGHeader.SEND_CATCH_TEXAS_CHANGE_CARD:
+            case UGHeader.HERO_UPGRADE_QUA:
                 ProtoWriter.WriteInt32(1203, dest);
                 break;
-            case UGHeader.SEND_CATCH_TEXAS_DELETE_CARD:
+            case UGHeader.HERO_UPGRADE_STAR:
                 ProtoWriter.WriteInt32(1204, dest);
                 break;
-            case UGHeader.SEND_CATCH_TEXAS_DECISION_CARD:
+            case UGHeader.HERO_UPGRADE_LEVEL:
                 ProtoWriter.WriteInt32(1206, dest);
                 break;
-            case UGHeader.SEND_CATCH_TEXAS_SELECT_NEXT_NUMBER_TYPE:
+            case UGHeader.HERO_CREATE:
                 ProtoWriter.WriteInt32(1207, dest);
                 break;
-            case UGHeader.SEND_CATCH_TEXAS_SELECT_NEXT_RANK_TYPE:
+            case UGHeader.HERO_SET_RUNE:
                 ProtoWriter.WriteInt32(1208, dest);
                 break;
-            case UGHeader.SEND_CATCH_TEXAS_SELECT_NEXT_SERIES_TYPE:
+            case UGHeader.HERO_OFF_RUNE:
                 ProtoWriter.WriteInt32(1209, dest);
                 break;
-            case UGHeader.SEND_CATCH_TEXAS_SELECT_NEXT_JOKER_TYPE:
+            case UGHeader.HERO_UPGRADE_RUNE:
                 ProtoWriter.WriteInt32(1210, dest);
                 break;
-            case UGHeader.SEND_CATCH_TEXAS_PLAY:
+            case UGHeader.HERO_UPGRADE_TALENT:
                 ProtoWriter.WriteInt32(1211, dest);
                 break;
-            case UGHeader.SEND_CATCH_TEXAS_GAME_OVER:
+            case UGHeader.HERO_CHANGE_SHOW:
                 ProtoWriter.WriteInt32(1212, dest);
                 break;
-            case UGHeader.REQ_JESTER_GOLD_BET_RANK_LIST:
+            case UGHeader.SHOP_DETAIL:
                 ProtoWriter.WriteInt32(1301, dest);
                 break;
-            case UGHeader.REQ_JESTER_GOLD_BET_RANK_LIST_ALL:
+            case UGHeader.SHOP_BUY:
                 ProtoWriter.WriteInt32(1302, dest);
                 break;
-            case UGHeader.SEND_JESTER_GOLD_PLAY:
+            case UGHeader.SHOP_REFRESH:
                 ProtoWriter.WriteInt32(1303, dest);
                 break;
-            case UGHeader.REQ_MINI_SUGAR_BET_RANK_LIST:
+            case UGHeader.LETT_QUERY_LIST:
                 ProtoWriter.WriteInt32(1401, dest);
                 break;
-            case UGHeader.REQ_MINI_SUGAR_BET_RANK_LIST_ALL:
+            case UGHeader.LETT_READ:
                 ProtoWriter.WriteInt32(1402, dest);
                 break;
-            case UGHeader.REQ_MINI_SUGAR_ONE_GAME:
+            case UGHeader.LETT_ATTACHED:
                 ProtoWriter.WriteInt32(1403, dest);
                 break;
-            case UGHeader.REQ_PAPER_FLANCETTE_BET_RANK_LIST:
+            case UGHeader.JJC_OPEN:
                 ProtoWriter.WriteInt32(1501, dest);
                 break;
-            case UGHeader.REQ_PAPER_FLANCETTE_BET_RANK_LIST_ALL:
+            case UGHeader.JJC_REFRESH:
                 ProtoWriter.WriteInt32(1502, dest);
                 break;
-            case UGHeader.SEND_PAPER_FLANCETTE_GAME_PLAY:
+            case UGHeader.JJC_BATTLE:
                 ProtoWriter.WriteInt32(1503, dest);
                 break;
-            case UGHeader.SEND_PAPER_FLANCETTE_GAME_BET:
+            case UGHeader.JJC_BUY_COUNT:
                 ProtoWriter.WriteInt32(1504, dest);
                 break;
-            case UGHeader.SEND_PAPER_FLANCETTE_COIN_RELEASE:
+            case UGHeader.JJC_CLEAR_CD:
                 ProtoWriter.WriteInt32(1505, dest);
                 break;
-            case UGHeader.SEND_PAPER_FLANCETTE_COIN_ALL_RELEASE:
+            case UGHeader.JJC_SET_DEFEND:
                 ProtoWriter.WriteInt32(1506, dest);
                 break;
-            case UGHeader.SEND_PAPER_FLANCETTE_GAME_LOBBY_RECONNECT:
+            case UGHeader.JJC_LOG_LIST:
                 ProtoWriter.WriteInt32(1507, dest);
                 break;
-            case UGHeader.REQ_BACCARAT_BET_RANK_LIST:
+            case UGHeader.TASK_ACCEPT:
                 ProtoWriter.WriteInt32(1601, dest);
                 break;
-            case UGHeader.REQ_BACCARAT_BET_RANK_LIST_ALL:
+            case UGHeader.TASK_GIVE_UP:
                 ProtoWriter.WriteInt32(1602, dest);
                 break;
-            case UGHeader.SEND_BACCARAT_PLAY:
+            case UGHeader.TASK_FINISH:
                 ProtoWriter.WriteInt32(1603, dest);
                 break;
-            case UGHeader.SEND_BACCARAT_BET:
+            case UGHeader.TASK_DAILY_OPEN:
                 ProtoWriter.WriteInt32(1604, dest);
                 break;
-            case UGHeader.REQ_BACCARAT_RECONNECT:
+            case UGHeader.TASK_DAILY_REWARD:
                 ProtoWriter.WriteInt32(1605, dest);
                 break;
-            case UGHeader.REQ_BACCARAT_SHUFFLIN:
+            case UGHeader.TASK_DAILY_SCORE:
                 ProtoWriter.WriteInt32(1606, dest);
                 break;
-            case UGHeader.REQ_BACCARAT_REDUCED_SUM_CARD:
+            case UGHeader.TASK_LIMIT_INFO:
                 ProtoWriter.WriteInt32(1607, dest);
                 break;
-            case UGHeader.REQ_BACCARAT_MIN_BET_CHANGE:
+            case UGHeader.TASK_LIMIT_REWARD:
                 ProtoWriter.WriteInt32(1608, dest);
                 break;
-            case UGHeader.REQ_BACCARAT_BET_CHANGE:
+            case UGHeader.TASK_LIMIT_CHECK:
                 ProtoWriter.WriteInt32(1609, dest);
                 break;
-            case UGHeader.REQ_BACCARAT_BANKER_BET:
+            case UGHeader.TASK_HERO_ACCEPT:
                 ProtoWriter.WriteInt32(1610, dest);
                 break;
-            case UGHeader.REQ_BACCARAT_CANCEL_BANKER_APPLY:
+            case UGHeader.TASK_HERO_GIVE_UP:
                 ProtoWriter.WriteInt32(1611, dest);
                 break;
-            case UGHeader.REQ_BACCARAT_BANKER_CANCEL_AFTER_GAME:
+            case UGHeader.TASK_HERO_FINISH:
                 ProtoWriter.WriteInt32(1612, dest);
                 break;
-            case UGHeader.REQ_BACCARAT_BANKER_RANKIN_UPDATE:
+            case UGHeader.TASK_DRAW_DAY7:
                 ProtoWriter.WriteInt32(1613, dest);
                 break;
-            case UGHeader.REQ_BACCARAT_BANKER_LIST:
+            case UGHeader.ACHIEVE_FINISH:
                 ProtoWriter.WriteInt32(1614, dest);
                 break;
-            case UGHeader.REQ_BACK_JACK_BET_RANK_LIST:
+            case UGHeader.YUANZHENG_OPEN:
                 ProtoWriter.WriteInt32(1701, dest);
                 break;
-            case UGHeader.REQ_BACK_JACK_BET_RANK_LIST_ALL:
+            case UGHeader.YUANZHENG_RESET:
                 ProtoWriter.WriteInt32(1702, dest);
                 break;
-            case UGHeader.SEND_BACK_JACK_PLAY:
+            case UGHeader.YUANZHENG_REWARD:
                 ProtoWriter.WriteInt32(1703, dest);
                 break;
-            case UGHeader.SEND_BACK_JACK_BET:
+            case UGHeader.YUANZHENG_BATTLESTART:
                 ProtoWriter.WriteInt32(1704, dest);
                 break;
-            case UGHeader.SEND_BACK_JACK_ELEMENT_SELECT:
+            case UGHeader.YUANZHENG_BATTLEFINISH:
                 ProtoWriter.WriteInt32(1705, dest);
                 break;
-            case UGHeader.REQ_FEVER_TIME_RANK_LIST:
+            case UGHeader.DRAW_BASE:
                 ProtoWriter.WriteInt32(1801, dest);
                 break;
-            case UGHeader.REQ_FEVER_TIME_RANK_LIST_ALL:
+            case UGHeader.DRAW_BUY:
                 ProtoWriter.WriteInt32(1802, dest);
                 break;
-            case UGHeader.REQ_GHOST_BET_RANK_LIST:
+            case UGHeader.RES_BUY:
                 ProtoWriter.WriteInt32(1901, dest);
                 break;
-            case UGHeader.REQ_MINI_ROOM_INFO_LIST:
+            case UGHeader.TOP_JJC_REAL:
                 ProtoWriter.WriteInt32(1951, dest);
                 break;
-            case UGHeader.REQ_MINI_ROOM_INFO_CUR_ROOM_INFO:
+            case UGHeader.TOP_JJC_DELAY:
                 ProtoWriter.WriteInt32(1952, dest);
                 break;
-            case UGHeader.REQ_MINI_ROOM_ROOM_IN:
+            case UGHeader.TOP_COMBAT:
                 ProtoWriter.WriteInt32(1953, dest);
                 break;
-            case UGHeader.REQ_MINI_ROOM_NEXT_PAGE:
+            case UGHeader.TOP_PVP:
                 ProtoWriter.WriteInt32(1954, dest);
                 break;
-            case UGHeader.REQ_MINI_ROOM_PREV_PAGE:
+            case UGHeader.TOP_UP_RANK_INFO:
                 ProtoWriter.WriteInt32(1955, dest);
                 break;
-            case UGHeader.REQ_MINI_ROOM_LOBBY_RECONNECT:
+            case UGHeader.UNION_COMBAT_RANK_INFO:
                 ProtoWriter.WriteInt32(1956, dest);
                 break;
-            case UGHeader.REQ_SHOW_DOWN_BET_RANK_LIST:
+            case UGHeader.LOTTERY_INFO:
                 ProtoWriter.WriteInt32(2001, dest);
                 break;
-            case UGHeader.REQ_SHOW_DOWN_BET_RANK_LIST_ALL:
+            case UGHeader.LOTTERY_GOLD_FREE:
                 ProtoWriter.WriteInt32(2002, dest);
                 break;
-            case UGHeader.SEND_SHOW_DOWN_SELECT_CARD:
+            case UGHeader.LOTTERY_GOLD:
                 ProtoWriter.WriteInt32(2003, dest);
                 break;
-            case UGHeader.SEND_SHOW_DOWN_BET:
+            case UGHeader.LOTTERY_GOLD10:
                 ProtoWriter.WriteInt32(2004, dest);
                 break;
-            case UGHeader.SEND_SHOW_DOWN_ADD_BET:
+            case UGHeader.LOTTERY_DIAMOND_FREE:
                 ProtoWriter.WriteInt32(2005, dest);
                 break;
-            case UGHeader.SEND_SHOW_DOWN_PLAY:
+            case UGHeader.LOTTERY_DIAMOND:
                 ProtoWriter.WriteInt32(2006, dest);
                 break;
-            case UGHeader.SEND_SHOW_DOWN_DOUBLE_UP:
+            case UGHeader.LOTTERY_DIAMOND10:
                 ProtoWriter.WriteInt32(2007, dest);
                 break;
-            case UGHeader.SEND_SHOW_DOWN_TRUMPFLIP:
+            case UGHeader.LOTTERY_TREASURE_CHEST:
                 ProtoWriter.WriteInt32(2008, dest);
                 break;
-            case UGHeader.SEND_SHOW_DOWN_BINGO:
+            case UGHeader.LOTTERY_TREASURE_RUNE:
                 ProtoWriter.WriteInt32(2009, dest);
                 break;
-            case UGHeader.SEND_SHOW_DOWN_GAME_LOBBY_RECONNECT:
+            case UGHeader.LOTTERY_SUM_TREASURE:
                 ProtoWriter.WriteInt32(2010, dest);
                 break;
-            case UGHeader.REQ_AVENGER_BET_RANK_LIST:
+            case UGHeader.GUIDE_FINISH:
                 ProtoWriter.WriteInt32(2051, dest);
                 break;
-            case UGHeader.REQ_AVENGER_BET_RANK_LIST_ALL:
+            case UGHeader.SCENARIO_FINISH:
                 ProtoWriter.WriteInt32(2052, dest);
                 break;
-            case UGHeader.REQ_PACHINKO_BET_RANK_LIST:
+            case UGHeader.VIP_GET_GIFT:
                 ProtoWriter.WriteInt32(2061, dest);
                 break;
-            case UGHeader.REQ_PACHINKO_BET_RANK_LIST_ALL:
+            case UGHeader.VIP_GET_FIRST:
                 ProtoWriter.WriteInt32(2062, dest);
                 break;
-            case UGHeader.SEND_PACHINKO_GAME_BET:
+            case UGHeader.GET_IMPREST_NO:
                 ProtoWriter.WriteInt32(2063, dest);
                 break;
-            case UGHeader.REQ_GOLD_CLON_BET_RANK_LIST:
+            case UGHeader.SALARY_INFO:
                 ProtoWriter.WriteInt32(2101, dest);
                 break;
-            case UGHeader.REQ_GOLD_CLON_BET_RANK_LIST_ALL:
+            case UGHeader.SALARY_OBTAIN:
                 ProtoWriter.WriteInt32(2102, dest);
                 break;
-            case UGHeader.REQ_BOMB_LADDER_BET_RANK_LIST:
+            case UGHeader.POWER_ADD:
                 ProtoWriter.WriteInt32(2151, dest);
                 break;
-            case UGHeader.REQ_BOMB_LADDER_BET_RANK_LIST_ALL:
+            case UGHeader.AC_LEVEL:
                 ProtoWriter.WriteInt32(2152, dest);
                 break;
-            case UGHeader.SEND_BOMB_LADDER_GAME_PLAY:
+            case UGHeader.INACT_GROWTH_FUND_GAIN:
                 ProtoWriter.WriteInt32(2154, dest);
                 break;
-            case UGHeader.SEND_BOMB_LADDER_GAME_BET:
+            case UGHeader.INACT_GROWTH_FUND_BUY:
                 ProtoWriter.WriteInt32(2155, dest);
                 break;
-            case UGHeader.REQ_CROSS_BET_RANK_LIST:
+            case UGHeader.CHAT_OPEN:
                 ProtoWriter.WriteInt32(2201, dest);
                 break;
-            case UGHeader.REQ_CROSS_BET_RANK_LIST_ALL:
+            case UGHeader.CHAT_CLOSE:
                 ProtoWriter.WriteInt32(2202, dest);
                 break;
-            case UGHeader.REQ_CROSS_ROOM_ADD:
+            case UGHeader.CHAT_PUBLIC:
                 ProtoWriter.WriteInt32(2203, dest);
                 break;
-            case UGHeader.REQ_CROSS_GAME_START:
+            case UGHeader.CHAT_PRIVATE:
                 ProtoWriter.WriteInt32(2204, dest);
                 break;
-            case UGHeader.NTF_CROSS_HITTING_USER:
+            case UGHeader.CHAT_OTHER_INFO:
                 ProtoWriter.WriteInt32(2205, dest);
                 break;
-            case UGHeader.REQ_CROSS_HITTING_USER:
+            case UGHeader.CHAT_UNION:
                 ProtoWriter.WriteInt32(2206, dest);
                 break;
             // Mighty battle and big nine alternate through 2301 to 2308, so neither game's numbers
             // form a contiguous run. Look values up by number, not by the neighbouring case.
-            case UGHeader.REQ_MIGHTY_BATTLE_BET_RANK_LIST:
+            case UGHeader.FRIEND_LIST_INFO:
                 ProtoWriter.WriteInt32(2301, dest);
                 break;
-            case UGHeader.REQ_BIG_NINE_BET_RANK_LIST:
+            case UGHeader.FRIEND_OPERATION:
                 ProtoWriter.WriteInt32(2302, dest);
                 break;
-            case UGHeader.REQ_MIGHTY_BATTLE_BET_RANK_LIST_ALL:
+            case UGHeader.FRIEND_SEARCH:
                 ProtoWriter.WriteInt32(2303, dest);
                 break;
-            case UGHeader.REQ_BIG_NINE_BET_RANK_LIST_ALL:
+            case UGHeader.FRIEND_RECOMMEND:
                 ProtoWriter.WriteInt32(2304, dest);
                 break;
-            case UGHeader.SEND_MIGHTY_BATTLE_CARD_CHOICE:
+            case UGHeader.FRIEND_MANA_SEND:
                 ProtoWriter.WriteInt32(2305, dest);
                 break;
-            case UGHeader.SEND_BIG_NINE_CARD_CHOICE:
+            case UGHeader.FRIEND_MANA_DRAW:
                 ProtoWriter.WriteInt32(2306, dest);
                 break;
-            case UGHeader.SEND_MIGHTY_BATTLE_PLAY:
+            case UGHeader.FRIEND_JJC_INFO:
                 ProtoWriter.WriteInt32(2307, dest);
                 break;
-            case UGHeader.SEND_BIG_NINE_PLAY:
+            case UGHeader.FRIEND_BATTLE:
                 ProtoWriter.WriteInt32(2308, dest);
                 break;
-            case UGHeader.SEND_MIGHTY_BATTLE_RECONNECT:
+            case UGHeader.REDEEM_CODE_USE:
                 ProtoWriter.WriteInt32(2351, dest);
                 break;
-            case UGHeader.REQ_BACCARAT_TIE_BONUS_RANK_LIST:
+            case UGHeader.RUNE_BOSS_OPEN:
                 ProtoWriter.WriteInt32(2401, dest);
                 break;
-            case UGHeader.REQ_BACCARAT_TIE_BONUS_RANK_LIST_ALL:
+            case UGHeader.RUNE_BOSS_INFO:
                 ProtoWriter.WriteInt32(2402, dest);
                 break;
-            case UGHeader.SEND_BACCARAT_TIE_BONUS_PLAY:
+            case UGHeader.RUNE_BOSS_BATTLE:
                 ProtoWriter.WriteInt32(2403, dest);
                 break;
-            case UGHeader.SEND_BACCARAT_TIE_BONUS_BET:
+            case UGHeader.RUNE_BOSS_REFRESH:
                 ProtoWriter.WriteInt32(2404, dest);
                 break;
-            case UGHeader.SEND_BACCARAT_TIE_BONUS_RECONNECT:
+            case UGHeader.RUNE_BOSS_GET_REWARD:
                 ProtoWriter.WriteInt32(2405, dest);
                 break;
-            case UGHeader.SEND_BACCARAT_TIE_BONUS_ADD_BET:
+            case UGHeader.RUNE_BOSS_CLEAR_CD:
                 ProtoWriter.WriteInt32(2406, dest);
                 break;
-            case UGHeader.SEND_BACCARAT_TIE_BONUS_INIT:
+            case UGHeader.RUNE_BOSS_BUY_TOKEN:
                 ProtoWriter.WriteInt32(2407, dest);
                 break;
-            case UGHeader.REQ_GAMBLE_BLACK_JACK_BET_RANK_LIST:
+            case UGHeader.UNION_CREATE:
                 ProtoWriter.WriteInt32(2501, dest);
                 break;
-            case UGHeader.REQ_GAMBLE_BLACK_JACK_BET_RANK_LIST_ALL:
+            case UGHeader.UNION_APPLY:
                 ProtoWriter.WriteInt32(2502, dest);
                 break;
-            case UGHeader.SEND_GAMBLE_BLACK_JACK_PLAY:
+            case UGHeader.UNION_APPLY_LIST:
                 ProtoWriter.WriteInt32(2503, dest);
                 break;
-            case UGHeader.SEND_GAMBLE_BLACK_JACK_BET:
+            case UGHeader.UNION_APPLY_HANDLE:
                 ProtoWriter.WriteInt32(2504, dest);
                 break;
-            case UGHeader.SEND_GAMBLE_BLACK_JACK_HIT:
+            case UGHeader.UNION_QUIT:
                 ProtoWriter.WriteInt32(2505, dest);
                 break;
-            case UGHeader.SEND_GAMBLE_BLACK_JACK_STAY:
+            case UGHeader.UNION_APPLY_CANCEL:
                 ProtoWriter.WriteInt32(2506, dest);
                 break;
-            case UGHeader.SEND_GAMBLE_BLACK_JACK_SP:
+            case UGHeader.UNION_KICK:
                 ProtoWriter.WriteInt32(2507, dest);
                 break;
-            case UGHeader.SEND_GAMBLE_BLACK_JACK_SURRENDER:
+            case UGHeader.UNION_APPOINT:
                 ProtoWriter.WriteInt32(2508, dest);
                 break;
-            case UGHeader.SEND_GAMBLE_BLACK_JACK_GAME_RESULT:
+            case UGHeader.UNION_SET_NOTICE:
                 ProtoWriter.WriteInt32(2509, dest);
                 break;
             // Numbers 2510 to 2528 form one sequence shared by headers with different name
             // prefixes. The next free number in this block cannot be inferred from the name
             // prefix.
-            case UGHeader.REQ_TIME_ATTACK_BET_RANK_LIST:
+            case UGHeader.UNION_SET_SUMMARY:
                 ProtoWriter.WriteInt32(2510, dest);
                 break;
-            case UGHeader.REQ_TIME_ATTACK_BET_RANK_LIST_ALL:
+            case UGHeader.UNION_SET_APPLY_LIMIT:
                 ProtoWriter.WriteInt32(2511, dest);
                 break;
-            case UGHeader.SEND_TIME_ATTACK_STATE:
+            case UGHeader.UNION_DONATE:
                 ProtoWriter.WriteInt32(2512, dest);
                 break;
-            case UGHeader.SEND_TIME_ATTACK_PLAY:
+            case UGHeader.UNION_DUNGEON_INFO:
                 ProtoWriter.WriteInt32(2513, dest);
                 break;
-            case UGHeader.SEND_TIME_ATTACK_BET_AMOUNT:
+            case UGHeader.UNION_DUNGEON_BATTLE_START:
                 ProtoWriter.WriteInt32(2514, dest);
                 break;
-            case UGHeader.REQ_TIME_ATTACK_RESULT:
+            case UGHeader.UNION_DUNGEON_BATTLE_FINISH:
                 ProtoWriter.WriteInt32(2515, dest);
                 break;
-            case UGHeader.SEND_TIME_ATTACK_GAME_OVER:
+            case UGHeader.UNION_LIST:
                 ProtoWriter.WriteInt32(2516, dest);
                 break;
-            case UGHeader.SEND_TIME_ATTACK_RECONNECT:
+            case UGHeader.UNION_SEARCH:
                 ProtoWriter.WriteInt32(2517, dest);
                 break;
-            case UGHeader.NTF_DISCONNECT_USER:
+            case UGHeader.UNION_LOG:
                 ProtoWriter.WriteInt32(2518, dest);
                 break;
-            case UGHeader.REQ_CHIPPING_BET_RANK_LIST:
+            case UGHeader.UNION_INFO:
                 ProtoWriter.WriteInt32(2519, dest);
                 break;
-            case UGHeader.REQ_CHIPPING_BET_RANK_LIST_ALL:
+            case UGHeader.UNION_MEMBER_LIST:
                 ProtoWriter.WriteInt32(2520, dest);
                 break;
-            case UGHeader.REQ_CROWN_DOUBLE_BET_RANK_LIST:
+            case UGHeader.UNION_RESET:
                 ProtoWriter.WriteInt32(2521, dest);
                 break;
-            case UGHeader.REQ_CROWN_DOUBLE_BET_RANK_LIST_ALL:
+            case UGHeader.UNION_SHOP_UP:
                 ProtoWriter.WriteInt32(2522, dest);
                 break;
-            case UGHeader.SEND_BAULLETIN_GAMBLE_BET:
+            case UGHeader.UNION_DUNGEON_BATTLE_TICK:
                 ProtoWriter.WriteInt32(2523, dest);
                 break;
-            case UGHeader.SEND_BAULLETIN_GAMBLE_BET_END:
+            case UGHeader.UNION_DUNGEON_CHAPTER_INFO:
                 ProtoWriter.WriteInt32(2524, dest);
                 break;
-            case UGHeader.SEND_BAULLETIN_GAMBLE_NEXT:
+            case UGHeader.UNION_DRAW:
                 ProtoWriter.WriteInt32(2525, dest);
                 break;
-            case UGHeader.SEND_BAULLETIN_GAMBLE_END:
+            case UGHeader.UNION_DAMAGE:
                 ProtoWriter.WriteInt32(2526, dest);
                 break;
-            case UGHeader.NTF_CHIPPING_START:
+            case UGHeader.UNION_READY:
                 ProtoWriter.WriteInt32(2527, dest);
                 break;
-            case UGHeader.NTF_CHIPPING_STOP:
+            case UGHeader.UNION_DUNGEON_DETAIL_INFO:
                 ProtoWriter.WriteInt32(2528, dest);
                 break;
-            case UGHeader.REQ_SCRATCH_CARD_BET_RANK_LIST:
+            case UGHeader.CITY_RDM_ONLINE_PLAYER:
                 ProtoWriter.WriteInt32(2701, dest);
                 break;
-            case UGHeader.REQ_SCRATCH_CARD_BET_RANK_LIST_ALL:
+            case UGHeader.CITY_CHANGE:
                 ProtoWriter.WriteInt32(2702, dest);
                 break;
-            case UGHeader.SEND_SCRATCH_CARD_BET_AMOUNT:
+            case UGHeader.CITY_PLAYER_DETAIL:
                 ProtoWriter.WriteInt32(2703, dest);
                 break;
-            case UGHeader.REQ_BUNNY_GIRL_SLOT_BET_RANK_LIST:
+            case UGHeader.SUMMON_ENHANCE:
                 ProtoWriter.WriteInt32(2751, dest);
                 break;
-            case UGHeader.REQ_BUNNY_GIRL_SLOT_BET_RANK_LIST_ALL:
+            case UGHeader.SUMMON_IMPROVE:
                 ProtoWriter.WriteInt32(2752, dest);
                 break;
-            case UGHeader.SEND_BUNNY_GIRL_SLOT_PLAY:
+            case UGHeader.SUMMON_UPGRADE_STAR:
                 ProtoWriter.WriteInt32(2753, dest);
                 break;
-            case UGHeader.SEND_BUNNY_GIRL_SLOT_BET:
+            case UGHeader.SUMMON_CONVET_SOUL_STONE:
                 ProtoWriter.WriteInt32(2754, dest);
                 break;
-            case UGHeader.SEND_BUNNY_GIRL_SLOT_RECONNECT:
+            case UGHeader.SUMMON_UPGRADE_SKILL:
                 ProtoWriter.WriteInt32(2755, dest);
                 break;
-            case UGHeader.REQ_ALL_OR_NOTHING_BET_RANK_LIST:
+            case UGHeader.PVP_MATCH:
                 ProtoWriter.WriteInt32(2801, dest);
                 break;
-            case UGHeader.REQ_ALL_OR_NOTHING_BET_RANK_LIST_ALL:
+            case UGHeader.PVP_REMOVE_HERO:
                 ProtoWriter.WriteInt32(2802, dest);
                 break;
-            case UGHeader.SEND_ALL_OR_NOTHING_REGISTER:
+            case UGHeader.PVP_SET_TEAM:
                 ProtoWriter.WriteInt32(2803, dest);
                 break;
-            case UGHeader.SEND_ALL_OR_NOTHING_BET:
+            case UGHeader.PVP_INFO:
                 ProtoWriter.WriteInt32(2804, dest);
                 break;
-            case UGHeader.SEND_ALL_OR_NOTHING_PLAY:
+            case UGHeader.PVP_CANCEL:
                 ProtoWriter.WriteInt32(2805, dest);
                 break;
-            case UGHeader.SEND_ALL_OR_NOTHING_SHUFFLE:
+            case UGHeader.PVP_QUIT:
                 ProtoWriter.WriteInt32(2806, dest);
                 break;
-            case UGHeader.SEND_ALL_OR_NOTHING_PICK:
+            case UGHeader.PVP_REWARD:
                 ProtoWriter.WriteInt32(2807, dest);
                 break;
-            case UGHeader.SEND_ALL_OR_NOTHING_GAME_OVER:
+            case UGHeader.PVP_SET_SUMMON:
                 ProtoWriter.WriteInt32(2808, dest);
                 break;
-            case UGHeader.SEND_ALL_OR_NOTHING_RECONNECT:
+            case UGHeader.PVP_LOG_LIST:
                 ProtoWriter.WriteInt32(2809, dest);
                 break;
-            case UGHeader.REQ_PICK_HALF_BET_RANK_LIST:
+            case UGHeader.BATTLE_CASE_SKILL:
                 ProtoWriter.WriteInt32(2851, dest);
                 break;
-            case UGHeader.REQ_PICK_HALF_BET_RANK_LIST_ALL:
+            case UGHeader.BATTLE_CLIENT_PLAY_FINISH:
                 ProtoWriter.WriteInt32(2852, dest);
                 break;
-            case UGHeader.SEND_PICK_HALF_BET:
+            case UGHeader.BATTLE_EXIT:
                 ProtoWriter.WriteInt32(2853, dest);
                 break;
-            case UGHeader.SEND_PICK_HALF_SHUFFLE:
+            case UGHeader.BATTLE_START_TEST:
                 ProtoWriter.WriteInt32(2854, dest);
                 break;
-            case UGHeader.SEND_PICK_HALF_PLAY:
+            case UGHeader.BATTLE_SUMMON_CALL:
                 ProtoWriter.WriteInt32(2855, dest);
                 break;
-            case UGHeader.REQ_FANMATCH_BET_RANK_LIST:
+            case UGHeader.PLAYER_WORD_SET:
                 ProtoWriter.WriteInt32(2951, dest);
                 break;
-            case UGHeader.REQ_FANMATCH_BET_RANK_LIST_ALL:
+            case UGHeader.PLAYER_INFO:
                 ProtoWriter.WriteInt32(2952, dest);
                 break;
-            case UGHeader.SEND_FANMATCH_RECONNECT:
+            case UGHeader.PLAYER_CHANGE_NAME:
                 ProtoWriter.WriteInt32(2953, dest);
                 break;
-            case UGHeader.REQ_RANK_MATCH_USER_INFO:
+            case UGHeader.OPACT_CUMULATIVE_TOP_UP:
                 ProtoWriter.WriteInt32(3001, dest);
                 break;
-            case UGHeader.REQ_RANK_MATCH_UPDATE_MY_RECORD:
+            case UGHeader.OPACT_CUMULATIVE_COMSUME:
                 ProtoWriter.WriteInt32(3002, dest);
                 break;
-            case UGHeader.REQ_RANK_MATCH_CHARACTER_CHOICE:
+            case UGHeader.OPACT_CONTINUE_TOP_UP:
                 ProtoWriter.WriteInt32(3003, dest);
                 break;
-            case UGHeader.REQ_RANK_MATCH_SHUFFLE_CARD:
+            case UGHeader.OPACT_SLOT_MACHINE:
                 ProtoWriter.WriteInt32(3004, dest);
                 break;
-            case UGHeader.REQ_RANK_MATCH_NEXT_CARD:
+            case UGHeader.OPACT_DRAW_TOP_UP_RANK:
                 ProtoWriter.WriteInt32(3005, dest);
                 break;
-            case UGHeader.REQ_RANK_MATCH_BINGO_CLEAR:
+            case UGHeader.OPACT_DRAW_REWARD:
                 ProtoWriter.WriteInt32(3006, dest);
                 break;
-            case UGHeader.REQ_RANK_MATCH_RESULT:
+            case UGHeader.OPACT_OPEN:
                 ProtoWriter.WriteInt32(3007, dest);
                 break;
-            case UGHeader.REQ_MULTI_PLAY_USER_INFO:
+            case UGHeader.CASUAL_CIRCLE_START:
                 ProtoWriter.WriteInt32(3301, dest);
                 break;
-            case UGHeader.REQ_MULTI_PLAY_UPDATE_MY_RECORD:
+            case UGHeader.CASUAL_CIRCLE_FINISH:
                 ProtoWriter.WriteInt32(3302, dest);
                 break;
-            case UGHeader.REQ_MULTI_PLAY_CHARACTER_CHOICE:
+            case UGHeader.CASUAL_INFO:
                 ProtoWriter.WriteInt32(3303, dest);
                 break;
-            case UGHeader.REQ_MULTI_PLAY_SHUFFLE_CARD:
+            case UGHeader.CASUAL_JUMP_START:
                 ProtoWriter.WriteInt32(3304, dest);
                 break;
-            case UGHeader.REQ_MULTI_PLAY_NEXT_CARD:
+            case UGHeader.CASUAL_JUMP_FINISH:
                 ProtoWriter.WriteInt32(3305, dest);
                 break;
             // Worked bytes: REQ_DRAW_BASE_BEFORE_DRAW writes 08 97 1A. 3351 is 26 × 128 + 23, so
             // the low group 23 goes first with the continuation bit set (0x97), followed by 26
             // (0x1A).
-            case UGHeader.REQ_DRAW_BASE_BEFORE_DRAW:
+            case UGHeader.PLAYER_MINE_INFO:
                 ProtoWriter.WriteInt32(3351, dest);
                 break;
-            case UGHeader.REQ_DRAW_BASE_AFTER_DRAW_PICK:
+            case UGHeader.MINE_INFO:
                 ProtoWriter.WriteInt32(3352, dest);
                 break;
-            case UGHeader.REQ_DRAW_BASE_AFTER_GAME:
+            case UGHeader.MINE_DETAIL_INFO:
                 ProtoWriter.WriteInt32(3353, dest);
                 break;
-            case UGHeader.REQ_DRAW_BASE_SUM_GAME_USE_COIN:
+            case UGHeader.MINE_BATTLE:
                 ProtoWriter.WriteInt32(3354, dest);
                 break;
-            case UGHeader.REQ_DRAW_BASE_PIECE:
+            case UGHeader.MINE_SET_DEFEND:
                 ProtoWriter.WriteInt32(3355, dest);
                 break;
-            case UGHeader.REQ_DRAW_BASE_SHUFFLE:
+            case UGHeader.MINE_GIVE_UP:
                 ProtoWriter.WriteInt32(3356, dest);
                 break;
-            case UGHeader.REQ_DRAW_BASE_SEND_USER_POINT:
+            case UGHeader.PLAYER_MINE_LOG:
                 ProtoWriter.WriteInt32(3357, dest);
                 break;
-            case UGHeader.REQ_SHOR_STORY_FESTIVE_COUNT:
+            case UGHeader.STC_REPEAT_LOGIN:
                 ProtoWriter.WriteInt32(5001, dest);
                 break;
-            case UGHeader.REQ_SHOR_STORY_FESTIVE_INFO:
+            case UGHeader.STC_PLAYER_RESOURCE:
                 ProtoWriter.WriteInt32(5002, dest);
                 break;
-            case UGHeader.REQ_SHOR_STORY_MY_RECORD_INFO:
+            case UGHeader.STC_PLAYER_PROPERTY:
                 ProtoWriter.WriteInt32(5003, dest);
                 break;
-            case UGHeader.REQ_SHOR_STORY_CLEAR_RECORD_RANK:
+            case UGHeader.STC_PLAYER_TARGET:
                 ProtoWriter.WriteInt32(5004, dest);
                 break;
-            case UGHeader.REQ_SHOR_STORY_REWARD_RANK:
+            case UGHeader.STC_PLAYER_ITEM:
                 ProtoWriter.WriteInt32(5005, dest);
                 break;
-            case UGHeader.NTF_MISSION_NORMAL_ONE_CLEAR_COMPLETE:
+            case UGHeader.STC_PLAYER_DEBRIS:
                 ProtoWriter.WriteInt32(5006, dest);
                 break;
-            case UGHeader.NTF_MISSION_NORMAL_ALL_CLEAR_COMPLETE:
+            case UGHeader.STC_PLAYER_HERO:
                 ProtoWriter.WriteInt32(5007, dest);
                 break;
-            case UGHeader.NTF_MISSION_SPECIAL_ONE_CLEAR_COMPLETE:
+            case UGHeader.STC_PLAYER_DUNGEON:
                 ProtoWriter.WriteInt32(5008, dest);
                 break;
-            case UGHeader.NTF_MISSION_SPECIAL_ALL_CLEAR_COMPLETE:
+            case UGHeader.STC_PLAYER_SIGN:
                 ProtoWriter.WriteInt32(5009, dest);
                 break;
-            case UGHeader.NTF_DAILY_POP_CLEAR_COMPLETE:
+            case UGHeader.STC_PLAYER_TASK_LIST:
                 ProtoWriter.WriteInt32(5010, dest);
                 break;
-            case UGHeader.NTF_MONSTER_CLEAR_COMPLETE:
+            case UGHeader.STC_PLAYER_TASK_ACCEPT:
                 ProtoWriter.WriteInt32(5011, dest);
                 break;
-            case UGHeader.NTF_TOP_THREE_CLEAR_COMPLETE:
+            case UGHeader.STC_PLAYER_TASK_FINISH:
                 ProtoWriter.WriteInt32(5012, dest);
                 break;
-            case UGHeader.NTF_WHAT_A_MIRACLE_COMPLETE:
+            case UGHeader.STC_PLAYER_TASK_PROC:
                 ProtoWriter.WriteInt32(5013, dest);
                 break;
-            case UGHeader.NTF_ALL_EVENT_CLEAR_COMPLETE:
+            case UGHeader.STC_PLAYER_HERO_GET:
                 ProtoWriter.WriteInt32(5014, dest);
                 break;
-            case UGHeader.NTF_ODD_EVEN_EVENT_CLEAR_COMPLETE:
+            case UGHeader.STC_PLAYER_ITEM_GET:
                 ProtoWriter.WriteInt32(5015, dest);
                 break;
-            case UGHeader.NTF_PAIR_MATCH_EVENT_CLEAR_COMPLETE:
+            case UGHeader.STC_PLAYER_HERO_EXP:
                 ProtoWriter.WriteInt32(5016, dest);
                 break;
-            case UGHeader.NTF_SECOND_ONE_EVENT_CLEAR_COMPLETE:
+            case UGHeader.STC_PLAYER_ACTION:
                 ProtoWriter.WriteInt32(5017, dest);
                 break;
-            case UGHeader.NTF_ODD_EVEN_WIN_SINGLE_CLEAR_COMPLETE:
+            case UGHeader.STC_PLAYER_NEW_LETT:
                 ProtoWriter.WriteInt32(5018, dest);
                 break;
-            case UGHeader.NTF_ODD_EVEN_WIN_SINGLE_MULTI_CLEAR_COMPLETE:
+            case UGHeader.STC_PLAYER_JJC_DEFEND:
                 ProtoWriter.WriteInt32(5019, dest);
                 break;
-            case UGHeader.NTF_ODD_EVEN_CONTINUE:
+            case UGHeader.STC_PLAYER_GUIDE_FINISH:
                 ProtoWriter.WriteInt32(5020, dest);
                 break;
-            case UGHeader.NTF_ODD_EVEN_CONTINUE_MULTI:
+            case UGHeader.STC_PLAYER_SHOP_CONFIG:
                 ProtoWriter.WriteInt32(5021, dest);
                 break;
-            case UGHeader.NTF_PAIR_MATCH_CLEAR_COMPLETE:
+            case UGHeader.STC_PLAYER_SHOP_SHOWING:
                 ProtoWriter.WriteInt32(5022, dest);
                 break;
-            case UGHeader.NTF_SECOND_ONE_CLEAR_COMPLETE:
+            case UGHeader.STC_PLAYER_IMPREST:
                 ProtoWriter.WriteInt32(5024, dest);
                 break;
-            case UGHeader.NTF_ODD_EVEN_WIN_SINGLE_RESULT_ADD:
+            case UGHeader.STC_PLAYER_LOGINVO:
                 ProtoWriter.WriteInt32(5025, dest);
                 break;
-            case UGHeader.NTF_ODD_EVEN_WIN_SINGLE_RESULT_ADD_MULTI:
+            case UGHeader.STC_PLAYER_SCENARIOVO:
                 ProtoWriter.WriteInt32(5026, dest);
                 break;
-            case UGHeader.NTF_ODD_EVEN_CONTINUE_RESULT_ADD:
+            case UGHeader.STC_PLAYER_TASK_DAILY_PROC:
                 ProtoWriter.WriteInt32(5027, dest);
                 break;
-            case UGHeader.NTF_ODD_EVEN_CONTINUE_RESULT_ADD_MULTI:
+            case UGHeader.STC_PLAYER_SALARY:
                 ProtoWriter.WriteInt32(5028, dest);
                 break;
-            case UGHeader.NTF_PAIR_MATCH_RESULT_ADD:
+            case UGHeader.STC_PLAYER_CHAT:
                 ProtoWriter.WriteInt32(5029, dest);
                 break;
-            case UGHeader.NTF_SECOND_ONE_RESULT_ADD:
+            case UGHeader.STC_PLAYER_FRIEND_REMOVE:
                 ProtoWriter.WriteInt32(5030, dest);
                 break;
-            case UGHeader.REQ_ODD_EVEN_EVENT_ITEM_USE:
+            case UGHeader.STC_PLAYER_RUNE_GET:
                 ProtoWriter.WriteInt32(5031, dest);
                 break;
-            case UGHeader.REQ_PAIR_MATCH_EVENT_ITEM_USE:
+            case UGHeader.STC_PLAYER_RUNE_EXP:
                 ProtoWriter.WriteInt32(5032, dest);
                 break;
-            case UGHeader.REQ_TOP_THREE_EVENT_ITEM_USE:
+            case UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
                 ProtoWriter.WriteInt32(5033, dest);
                 break;
-            case UGHeader.REQ_EVENT_CALENDAR_INFO:
+            case UGHeader.STC_PLAYER_RUNE:
                 ProtoWriter.WriteInt32(5034, dest);
                 break;
-            case UGHeader.REQ_EVENT_CALENDAR_DATE_SELECT:
+            case UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
                 ProtoWriter.WriteInt32(5035, dest);
                 break;
-            case UGHeader.REQ_MISSION_INFO_INIT:
+            case UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
                 ProtoWriter.WriteInt32(5036, dest);
                 break;
-            case UGHeader.REQ_CAN_GET_MISSION_REWARD_LIST:
+            case UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
                 ProtoWriter.WriteInt32(5037, dest);
                 break;
-            case UGHeader.REQ_GET_MISSION_REWARD:
+            case UGHeader.STC_PLAYER_DUNGEON_REWARD:
                 ProtoWriter.WriteInt32(5038, dest);
                 break;
-            case UGHeader.REQ_CAN_GET_MISSION_REWARD_LIST_ALL:
+            case UGHeader.STC_PLAYER_TASK_LIMITED:
                 ProtoWriter.WriteInt32(5039, dest);
                 break;
-            case UGHeader.REQ_GET_MISSION_REWARD_ALL:
+            case UGHeader.STC_PLAYER_ENTER_UNION:
                 ProtoWriter.WriteInt32(5040, dest);
                 break;
-            case UGHeader.REQ_DAILY_POP_COUNT:
+            case UGHeader.STC_PLAYER_GET_SUMMON:
                 ProtoWriter.WriteInt32(5041, dest);
                 break;
-            case UGHeader.REQ_DAILY_POP_INFO:
+            case UGHeader.STC_PLAYER_GET_HERO:
                 ProtoWriter.WriteInt32(5042, dest);
                 break;
-            case UGHeader.REQ_DAILY_POP_USE_POINT:
+            case UGHeader.STC_PLAYER_TASK_HERO:
                 ProtoWriter.WriteInt32(5043, dest);
                 break;
-            case UGHeader.REQ_DAY_MISSION_MONSTER_INFO:
+            case UGHeader.STC_PLAYER_TASK_HERO_FINISH:
                 ProtoWriter.WriteInt32(5044, dest);
                 break;
-            case UGHeader.REQ_DAY_MISSION_MONSTER_USE_POINT:
+            case UGHeader.STC_PLAYER_SUMMON_LIST:
                 ProtoWriter.WriteInt32(5045, dest);
                 break;
-            case UGHeader.REQ_EVENT_GIFTBOX_LIST:
+            case UGHeader.STC_PLAYER_ACTIVITY:
                 ProtoWriter.WriteInt32(5046, dest);
                 break;
-            case UGHeader.REQ_EVENT_GIFTBOX_RECEIVE:
+            case UGHeader.STC_UNION_NEW_LOG:
                 ProtoWriter.WriteInt32(5047, dest);
                 break;
-            case UGHeader.REQ_EVENT_INFO:
+            case UGHeader.STC_PVP_MATCH:
                 ProtoWriter.WriteInt32(5048, dest);
                 break;
-            case UGHeader.REQ_EVENT_PLAY:
+            case UGHeader.STC_PVP_REMOVE:
                 ProtoWriter.WriteInt32(5049, dest);
                 break;
-            case UGHeader.REQ_ALL_EVENT_CARD_SELECT:
+            case UGHeader.STC_PVP_SETTEAM:
                 ProtoWriter.WriteInt32(5050, dest);
                 break;
-            case UGHeader.REQ_ALL_EVENT_BASIC_PAY:
+            case UGHeader.STC_PVP_SET_START:
                 ProtoWriter.WriteInt32(5051, dest);
                 break;
-            case UGHeader.REQ_ALL_EVENT_BASIC_CONTINUE:
+            case UGHeader.STC_PVP_OVER:
                 ProtoWriter.WriteInt32(5052, dest);
                 break;
-            case UGHeader.REQ_ALL_EVENT_BASIC_START:
+            case UGHeader.STC_PVP_TIMEOUT:
                 ProtoWriter.WriteInt32(5053, dest);
                 break;
-            case UGHeader.REQ_ALL_EVENT_BASIC_END:
+            case UGHeader.STC_PLAYER_HONOR:
                 ProtoWriter.WriteInt32(5054, dest);
                 break;
-            case UGHeader.REQ_ODD_EVEN_EVENT_CARD_SELECT:
+            case UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
                 ProtoWriter.WriteInt32(5055, dest);
                 break;
-            case UGHeader.REQ_ODD_EVEN_EVENT_BASIC_PAY:
+            case UGHeader.STC_GAME_OPACT_INFO:
                 ProtoWriter.WriteInt32(5056, dest);
                 break;
-            case UGHeader.REQ_ODD_EVEN_EVENT_BASIC_CONTINUE:
+            case UGHeader.STC_PLAYER_KICK_UNION:
                 ProtoWriter.WriteInt32(5057, dest);
                 break;
-            case UGHeader.REQ_ODD_EVEN_EVENT_BASIC_START:
+            case UGHeader.STC_PLAYER_TASK_DAY7:
                 ProtoWriter.WriteInt32(5058, dest);
                 break;
-            case UGHeader.REQ_ODD_EVEN_EVENT_BASIC_END:
+            case UGHeader.STC_PLAYER_MINE_MISS:
                 ProtoWriter.WriteInt32(5059, dest);
                 break;
-            case UGHeader.REQ_ODD_EVEN_WIN_MODE_CONTINUE_MULTI:
+            case UGHeader.STC_PLAYER_ACHIEVE:
                 ProtoWriter.WriteInt32(5060, dest);
                 break;
-            case UGHeader.REQ_PVP_RULE_CHANGE:
+            case UGHeader.STC_BATTLE_ACTION:
                 ProtoWriter.WriteInt32(5100, dest);
                 break;
-            case UGHeader.REQ_PVP_READY_OPTION_CHANGE:
+            case UGHeader.STC_BATTLE_START:
                 ProtoWriter.WriteInt32(5101, dest);
                 break;
-            case UGHeader.REQ_PVP_CHARACTER_SELECT:
+            case UGHeader.STC_BATTLE_END:
                 ProtoWriter.WriteInt32(5102, dest);
                 break;
-            case UGHeader.REQ_PVP_GAME_START:
+            case UGHeader.STC_JJC_BATTLE_RESULT:
                 ProtoWriter.WriteInt32(5103, dest);
                 break;
-            case UGHeader.REQ_PVP_RECONNECT:
+            case UGHeader.STC_GAME_BROADCAST:
                 ProtoWriter.WriteInt32(5104, dest);
                 break;
-            case UGHeader.REQ_PVP_INFO:
+            case UGHeader.STC_SYSTEM_BROADCAST:
                 ProtoWriter.WriteInt32(5105, dest);
                 break;
-            case UGHeader.REQ_PVP_GAME_EXIT:
+            case UGHeader.STC_PLAYER_IMPREST_NO:
                 ProtoWriter.WriteInt32(5106, dest);
                 break;
-            case UGHeader.REQ_PVP_CHARACTER_LIST:
+            case UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
                 ProtoWriter.WriteInt32(5107, dest);
                 break;
-            case UGHeader.REQ_PVP_USER_CONNECT_CHECK:
+            case UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
                 ProtoWriter.WriteInt32(5108, dest);
                 break;
-            case UGHeader.REQ_RELAY_LADDER_GAME_INFO:
+            case UGHeader.STC_OPACT_INFO:
                 ProtoWriter.WriteInt32(5109, dest);
                 break;
-            case UGHeader.REQ_SAYING_BET_RANK_LIST:
+            case UGHeader.GM_TASK_ACCEPT:
                 ProtoWriter.WriteInt32(7001, dest);
                 break;
-            case UGHeader.REQ_SAYING_BET_RANK_LIST_ALL:
+            case UGHeader.GM_TASK_FINISH:
                 ProtoWriter.WriteInt32(7002, dest);
                 break;
-            case UGHeader.SEND_SAYING_PLAY:
+            case UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
                 ProtoWriter.WriteInt32(7003, dest);
                 break;
             // This is the largest value in the table. 9001 is 70 × 128 + 41, so the field is
             // written as 08 A9 46.
-            case UGHeader.REQ_CLASSIC_GAME_ONE_GAME:
+            case UGHeader.STC_SERVER_STOP:
                 ProtoWriter.WriteInt32(9001, dest);
                 break;
             }

@@ -19,7 +19,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             UGHeader val = obj.header;
             // CLIENT_ERROR_REPORT_REQUEST acts as this field's default, so that header is omitted
             // and only a different value goes on the wire.
-            if(val != UGHeader.CLIENT_ERROR_REPORT_REQUEST)
+            if(val != UGHeader.CLIENT_ERROR_INFO)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 UGHeader tmp = val;

@@ -429,76 +429,76 @@ public sealed partial class GameSerializer : TypeModel {
       // not change the encoding. The numbers are not contiguous, for example 5 is followed by 10,
       // and 205 by 500 and then 300.
       switch (num3) {
-        case ActionType.ACTION_TYPE_UNSELECTED:
+        case ActionType.ACTION_TYPE_NONE:
           ProtoWriter.WriteInt32(0, writer);
           break;
-        case ActionType.ACTION_TYPE_MOVE:
+        case ActionType.ACTION_TYPE_CHANGE_HP:
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case ActionType.ACTION_TYPE_ATTACK:
+        case ActionType.ACTION_TYPE_CHANGE_MP:
           ProtoWriter.WriteInt32(2, writer);
           break;
-        case ActionType.ACTION_TYPE_HIT:
+        case ActionType.ACTION_TYPE_ADD_BUFF:
           ProtoWriter.WriteInt32(3, writer);
           break;
-        case ActionType.ACTION_TYPE_HP_MOD:
+        case ActionType.ACTION_TYPE_REMOVE_BUFF:
           ProtoWriter.WriteInt32(4, writer);
           break;
-        case ActionType.ACTION_TYPE_MAX_HP_MOD:
+        case ActionType.ACTION_TYPE_REMOVE_ALL_DEBUFF:
           ProtoWriter.WriteInt32(5, writer);
           break;
-        case ActionType.ACTION_TYPE_MP_MOD:
+        case ActionType.ACTION_TYPE_BUFFACTION:
           ProtoWriter.WriteInt32(10, writer);
           break;
-        case ActionType.ACTION_TYPE_MAX_MP_MOD:
+        case ActionType.ACTION_TYPE_PURSUIT:
           ProtoWriter.WriteInt32(20, writer);
           break;
-        case ActionType.ACTION_TYPE_STAR_MOD:
+        case ActionType.ACTION_TYPE_NEXT_PURSTUI_INFO:
           ProtoWriter.WriteInt32(21, writer);
           break;
-        case ActionType.ACTION_TYPE_QUA_MOD:
+        case ActionType.ACTION_TYPE_NEXT_BUFFPURSTUI_INFO:
           ProtoWriter.WriteInt32(22, writer);
           break;
-        case ActionType.ACTION_TYPE_ATTR_MOD:
+        case ActionType.ACTION_TYPE_BUFF_DAMAGE_ADDITION:
           ProtoWriter.WriteInt32(30, writer);
           break;
-        case ActionType.ACTION_TYPE_BUFF_START:
+        case ActionType.ACTION_SUCK_ATTRIBUTE:
           ProtoWriter.WriteInt32(50, writer);
           break;
-        case ActionType.ACTION_TYPE_BUFF_END:
+        case ActionType.ACTION_CHANGE_ATTRIBUTE:
           ProtoWriter.WriteInt32(51, writer);
           break;
-        case ActionType.ACTION_TYPE_BUFF_BEGIN_ROUND:
+        case ActionType.ACTION_TURN_REPLAYHP:
           ProtoWriter.WriteInt32(100, writer);
           break;
-        case ActionType.ACTION_TYPE_BUFF_AFTER_USE_SKILL:
+        case ActionType.ACTION_TURN_REPLAYMP:
           ProtoWriter.WriteInt32(101, writer);
           break;
-        case ActionType.ACTION_TYPE_SKILL_PERF_START:
+        case ActionType.ACTION_PHYDAMAGE_IMMUNE:
           ProtoWriter.WriteInt32(200, writer);
           break;
-        case ActionType.ACTION_TYPE_SKILL_PERF_END:
+        case ActionType.ACTION_MAGICDAMAGE_IMMUNE:
           ProtoWriter.WriteInt32(201, writer);
           break;
-        case ActionType.ACTION_TYPE_SKILL_PERF_RESULT:
+        case ActionType.ACTION_TYPE_PROTECT_BEAR_DAMAGE:
           ProtoWriter.WriteInt32(202, writer);
           break;
-        case ActionType.ACTION_TYPE_SKILL_NORMAL_ATTACK_START:
+        case ActionType.ACTION_TYPE_PROTECT_ABSORB_DAMAGE:
           ProtoWriter.WriteInt32(203, writer);
           break;
-        case ActionType.ACTION_TYPE_SKILL_NORMAL_ATTACK_NORMAL_END:
+        case ActionType.ACTION_TYPE_REDUCE_DAMAGE:
           ProtoWriter.WriteInt32(204, writer);
           break;
-        case ActionType.ACTION_TYPE_SKILL_NORMAL_ATTACK_SKILL_END:
+        case ActionType.ACTION_TYPE_CONTROL_IMMUNE:
           ProtoWriter.WriteInt32(205, writer);
           break;
-        case ActionType.ACTION_TYPE_SKILL_NORMAL_ATTACK_VALUE:
+        case ActionType.ACTION_CHANGE_MODEL:
           ProtoWriter.WriteInt32(500, writer);
           break;
-        case ActionType.ACTION_TYPE_BATTLE_ROUND_START:
+        case ActionType.ACTION_TYPE_SUMMONBEAST_ENTER:
           ProtoWriter.WriteInt32(300, writer);
           break;
-        case ActionType.ACTION_TYPE_BATTLE_ROUND_END:
+        case ActionType.ACTION_TYPE_SUMMONBEAST_EXIT:
           ProtoWriter.WriteInt32(301, writer);
           break;
         // An enum value with no entry in this table throws instead of writing an unknown number.

@@ -49,30 +49,30 @@ public sealed partial class GameSerializer : TypeModel {
           // 200-205, 300-301, 500). They must stay identical to the table in the ActionType Write
           // and Read methods below, so any change has to be made in all three places.
           switch(rawType) {
-            case 0: value = global::com.tortemex.game.protocol.game.ActionType.BATTLE_START; break;
-            case 1: value = global::com.tortemex.game.protocol.game.ActionType.BATTLE_OPERATION_END; break;
-            case 2: value = global::com.tortemex.game.protocol.game.ActionType.BATTLE_ACTION_END; break;
-            case 3: value = global::com.tortemex.game.protocol.game.ActionType.BATTLE_STAGE_END; break;
-            case 4: value = global::com.tortemex.game.protocol.game.ActionType.BATTLE_STAGE_START; break;
-            case 5: value = global::com.tortemex.game.protocol.game.ActionType.BATTLE_STAGE_ACTION_START; break;
-            case 10: value = global::com.tortemex.game.protocol.game.ActionType.BATTLE_DICE; break;
-            case 20: value = global::com.tortemex.game.protocol.game.ActionType.GOLD_CHANGE; break;
-            case 21: value = global::com.tortemex.game.protocol.game.ActionType.DIAMOND_CHANGE; break;
-            case 22: value = global::com.tortemex.game.protocol.game.ActionType.BUILD_VALUE_CHANGE; break;
-            case 30: value = global::com.tortemex.game.protocol.game.ActionType.GARRISON_CHANGE; break;
-            case 50: value = global::com.tortemex.game.protocol.game.ActionType.BUY_LAND; break;
-            case 51: value = global::com.tortemex.game.protocol.game.ActionType.BUY_HOUSE; break;
-            case 100: value = global::com.tortemex.game.protocol.game.ActionType.BUY_GARRISON; break;
-            case 101: value = global::com.tortemex.game.protocol.game.ActionType.BUY_DIAMOND; break;
-            case 200: value = global::com.tortemex.game.protocol.game.ActionType.SLOT_CHANGE; break;
-            case 201: value = global::com.tortemex.game.protocol.game.ActionType.SLOT_TIMER_CHANGE; break;
-            case 202: value = global::com.tortemex.game.protocol.game.ActionType.RANG_CHANGE; break;
-            case 203: value = global::com.tortemex.game.protocol.game.ActionType.RANG_BUFF_CHANGE; break;
-            case 204: value = global::com.tortemex.game.protocol.game.ActionType.EXPEND_CHANGE; break;
-            case 205: value = global::com.tortemex.game.protocol.game.ActionType.TEAM_STATUS_CHANGE; break;
-            case 500: value = global::com.tortemex.game.protocol.game.ActionType.DISASTER_START; break;
-            case 300: value = global::com.tortemex.game.protocol.game.ActionType.PLAYER_CARD_SYN; break;
-            case 301: value = global::com.tortemex.game.protocol.game.ActionType.USE_CARD; break;
+            case 0: value = global::com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_NONE; break;
+            case 1: value = global::com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_CHANGE_HP; break;
+            case 2: value = global::com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_CHANGE_MP; break;
+            case 3: value = global::com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_ADD_BUFF; break;
+            case 4: value = global::com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_REMOVE_BUFF; break;
+            case 5: value = global::com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_REMOVE_ALL_DEBUFF; break;
+            case 10: value = global::com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_BUFFACTION; break;
+            case 20: value = global::com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_PURSUIT; break;
+            case 21: value = global::com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_NEXT_PURSTUI_INFO; break;
+            case 22: value = global::com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_NEXT_BUFFPURSTUI_INFO; break;
+            case 30: value = global::com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_BUFF_DAMAGE_ADDITION; break;
+            case 50: value = global::com.tortemex.game.protocol.game.ActionType.ACTION_SUCK_ATTRIBUTE; break;
+            case 51: value = global::com.tortemex.game.protocol.game.ActionType.ACTION_CHANGE_ATTRIBUTE; break;
+            case 100: value = global::com.tortemex.game.protocol.game.ActionType.ACTION_TURN_REPLAYHP; break;
+            case 101: value = global::com.tortemex.game.protocol.game.ActionType.ACTION_TURN_REPLAYMP; break;
+            case 200: value = global::com.tortemex.game.protocol.game.ActionType.ACTION_PHYDAMAGE_IMMUNE; break;
+            case 201: value = global::com.tortemex.game.protocol.game.ActionType.ACTION_MAGICDAMAGE_IMMUNE; break;
+            case 202: value = global::com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_PROTECT_BEAR_DAMAGE; break;
+            case 203: value = global::com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_PROTECT_ABSORB_DAMAGE; break;
+            case 204: value = global::com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_REDUCE_DAMAGE; break;
+            case 205: value = global::com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_CONTROL_IMMUNE; break;
+            case 500: value = global::com.tortemex.game.protocol.game.ActionType.ACTION_CHANGE_MODEL; break;
+            case 300: value = global::com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_SUMMONBEAST_ENTER; break;
+            case 301: value = global::com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_SUMMONBEAST_EXIT; break;
             // An unknown code stops the whole message from reading. It is not skipped and not kept
             // as extension data.
             default: source.ThrowEnumException(typeof(global::com.tortemex.game.protocol.game.ActionType), rawType); break;
@@ -171,8 +171,8 @@ public sealed partial class GameSerializer : TypeModel {
   private static void Write(global::com.tortemex.game.protocol.game.FightReason value, ProtoWriter power) {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, power);
     switch(value) {
-      case global::com.tortemex.game.protocol.game.FightReason.PK: ProtoWriter.WriteInt32(1, power); break;
-      case global::com.tortemex.game.protocol.game.FightReason.MONOPOLY: ProtoWriter.WriteInt32(2, power); break;
+      case global::com.tortemex.game.protocol.game.FightReason.DUNGEON: ProtoWriter.WriteInt32(1, power); break;
+      case global::com.tortemex.game.protocol.game.FightReason.JJC: ProtoWriter.WriteInt32(2, power); break;
       default: ProtoWriter.ThrowEnumException(power, value); break;
     }
   }
@@ -184,8 +184,8 @@ public sealed partial class GameSerializer : TypeModel {
   private static global::com.tortemex.game.protocol.game.FightReason Read(global::com.tortemex.game.protocol.game.FightReason value, ProtoReader source) {
     int raw = source.ReadInt32();
     switch(raw) {
-      case 1: return global::com.tortemex.game.protocol.game.FightReason.PK;
-      case 2: return global::com.tortemex.game.protocol.game.FightReason.MONOPOLY;
+      case 1: return global::com.tortemex.game.protocol.game.FightReason.DUNGEON;
+      case 2: return global::com.tortemex.game.protocol.game.FightReason.JJC;
       default: source.ThrowEnumException(typeof(global::com.tortemex.game.protocol.game.FightReason), raw); return default(global::com.tortemex.game.protocol.game.FightReason);
     }
   }
@@ -197,18 +197,18 @@ public sealed partial class GameSerializer : TypeModel {
   private static void Write(global::com.tortemex.game.protocol.game.Resource value, ProtoWriter power) {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, power);
     switch(value) {
-      case global::com.tortemex.game.protocol.game.Resource.res_cash: ProtoWriter.WriteInt32(1, power); break;
-      case global::com.tortemex.game.protocol.game.Resource.res_coin: ProtoWriter.WriteInt32(2, power); break;
-      case global::com.tortemex.game.protocol.game.Resource.res_pay_coin: ProtoWriter.WriteInt32(3, power); break;
-      case global::com.tortemex.game.protocol.game.Resource.res_pay_cash: ProtoWriter.WriteInt32(4, power); break;
-      case global::com.tortemex.game.protocol.game.Resource.res_garrison_pos: ProtoWriter.WriteInt32(5, power); break;
-      case global::com.tortemex.game.protocol.game.Resource.res_garrison_city: ProtoWriter.WriteInt32(6, power); break;
-      case global::com.tortemex.game.protocol.game.Resource.res_diamond: ProtoWriter.WriteInt32(7, power); break;
-      case global::com.tortemex.game.protocol.game.Resource.monopoly_token_1: ProtoWriter.WriteInt32(8, power); break;
-      case global::com.tortemex.game.protocol.game.Resource.monopoly_token_2: ProtoWriter.WriteInt32(9, power); break;
-      case global::com.tortemex.game.protocol.game.Resource.monopoly_token_3: ProtoWriter.WriteInt32(10, power); break;
-      case global::com.tortemex.game.protocol.game.Resource.monopoly_token_4: ProtoWriter.WriteInt32(11, power); break;
-      case global::com.tortemex.game.protocol.game.Resource.monopoly_token_5: ProtoWriter.WriteInt32(12, power); break;
+      case global::com.tortemex.game.protocol.game.Resource.RES_TYPE1: ProtoWriter.WriteInt32(1, power); break;
+      case global::com.tortemex.game.protocol.game.Resource.RES_TYPE2: ProtoWriter.WriteInt32(2, power); break;
+      case global::com.tortemex.game.protocol.game.Resource.RES_TYPE3: ProtoWriter.WriteInt32(3, power); break;
+      case global::com.tortemex.game.protocol.game.Resource.RES_TYPE4: ProtoWriter.WriteInt32(4, power); break;
+      case global::com.tortemex.game.protocol.game.Resource.RES_TYPE5: ProtoWriter.WriteInt32(5, power); break;
+      case global::com.tortemex.game.protocol.game.Resource.RES_TYPE6: ProtoWriter.WriteInt32(6, power); break;
+      case global::com.tortemex.game.protocol.game.Resource.RES_TYPE7: ProtoWriter.WriteInt32(7, power); break;
+      case global::com.tortemex.game.protocol.game.Resource.RES_TYPE8: ProtoWriter.WriteInt32(8, power); break;
+      case global::com.tortemex.game.protocol.game.Resource.RES_TYPE9: ProtoWriter.WriteInt32(9, power); break;
+      case global::com.tortemex.game.protocol.game.Resource.RES_TYPE10: ProtoWriter.WriteInt32(10, power); break;
+      case global::com.tortemex.game.protocol.game.Resource.RES_TYPE11: ProtoWriter.WriteInt32(11, power); break;
+      case global::com.tortemex.game.protocol.game.Resource.RES_TYPE12: ProtoWriter.WriteInt32(12, power); break;
       default: ProtoWriter.ThrowEnumException(power, value); break;
     }
   }
@@ -220,18 +220,18 @@ public sealed partial class GameSerializer : TypeModel {
   private static global::com.tortemex.game.protocol.game.Resource Read(global::com.tortemex.game.protocol.game.Resource value, ProtoReader source) {
     int raw = source.ReadInt32();
     switch(raw) {
-      case 1: return global::com.tortemex.game.protocol.game.Resource.res_cash;
-      case 2: return global::com.tortemex.game.protocol.game.Resource.res_coin;
-      case 3: return global::com.tortemex.game.protocol.game.Resource.res_pay_coin;
-      case 4: return global::com.tortemex.game.protocol.game.Resource.res_pay_cash;
-      case 5: return global::com.tortemex.game.protocol.game.Resource.res_garrison_pos;
-      case 6: return global::com.tortemex.game.protocol.game.Resource.res_garrison_city;
-      case 7: return global::com.tortemex.game.protocol.game.Resource.res_diamond;
-      case 8: return global::com.tortemex.game.protocol.game.Resource.monopoly_token_1;
-      case 9: return global::com.tortemex.game.protocol.game.Resource.monopoly_token_2;
-      case 10: return global::com.tortemex.game.protocol.game.Resource.monopoly_token_3;
-      case 11: return global::com.tortemex.game.protocol.game.Resource.monopoly_token_4;
-      case 12: return global::com.tortemex.game.protocol.game.Resource.monopoly_token_5;
+      case 1: return global::com.tortemex.game.protocol.game.Resource.RES_TYPE1;
+      case 2: return global::com.tortemex.game.protocol.game.Resource.RES_TYPE2;
+      case 3: return global::com.tortemex.game.protocol.game.Resource.RES_TYPE3;
+      case 4: return global::com.tortemex.game.protocol.game.Resource.RES_TYPE4;
+      case 5: return global::com.tortemex.game.protocol.game.Resource.RES_TYPE5;
+      case 6: return global::com.tortemex.game.protocol.game.Resource.RES_TYPE6;
+      case 7: return global::com.tortemex.game.protocol.game.Resource.RES_TYPE7;
+      case 8: return global::com.tortemex.game.protocol.game.Resource.RES_TYPE8;
+      case 9: return global::com.tortemex.game.protocol.game.Resource.RES_TYPE9;
+      case 10: return global::com.tortemex.game.protocol.game.Resource.RES_TYPE10;
+      case 11: return global::com.tortemex.game.protocol.game.Resource.RES_TYPE11;
+      case 12: return global::com.tortemex.game.protocol.game.Resource.RES_TYPE12;
       default: source.ThrowEnumException(typeof(global::com.tortemex.game.protocol.game.Resource), raw); return default(global::com.tortemex.game.protocol.game.Resource);
     }
   }
@@ -243,7 +243,7 @@ public sealed partial class GameSerializer : TypeModel {
   private static void Write(global::com.tortemex.game.protocol.game.Property value, ProtoWriter power) {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, power);
     switch(value) {
-      case global::com.tortemex.game.protocol.game.Property.controller: ProtoWriter.WriteInt32(1, power); break;
+      case global::com.tortemex.game.protocol.game.Property.PROP_TYPE1: ProtoWriter.WriteInt32(1, power); break;
       default: ProtoWriter.ThrowEnumException(power, value); break;
     }
   }
@@ -254,7 +254,7 @@ public sealed partial class GameSerializer : TypeModel {
   private static global::com.tortemex.game.protocol.game.Property Read(global::com.tortemex.game.protocol.game.Property value, ProtoReader source) {
     int raw = source.ReadInt32();
     switch(raw) {
-      case 1: return global::com.tortemex.game.protocol.game.Property.controller;
+      case 1: return global::com.tortemex.game.protocol.game.Property.PROP_TYPE1;
       default: source.ThrowEnumException(typeof(global::com.tortemex.game.protocol.game.Property), raw); return default(global::com.tortemex.game.protocol.game.Property);
     }
   }
@@ -269,30 +269,30 @@ public sealed partial class GameSerializer : TypeModel {
     switch(value) {
       // BATTLE_START is the only action kind coded as 0. That makes it the value a reader falls
       // back to when the field is missing.
-      case global::com.tortemex.game.protocol.game.ActionType.BATTLE_START: ProtoWriter.WriteInt32(0, power); break;
-      case global::com.tortemex.game.protocol.game.ActionType.BATTLE_OPERATION_END: ProtoWriter.WriteInt32(1, power); break;
-      case global::com.tortemex.game.protocol.game.ActionType.BATTLE_ACTION_END: ProtoWriter.WriteInt32(2, power); break;
-      case global::com.tortemex.game.protocol.game.ActionType.BATTLE_STAGE_END: ProtoWriter.WriteInt32(3, power); break;
-      case global::com.tortemex.game.protocol.game.ActionType.BATTLE_STAGE_START: ProtoWriter.WriteInt32(4, power); break;
-      case global::com.tortemex.game.protocol.game.ActionType.BATTLE_STAGE_ACTION_START: ProtoWriter.WriteInt32(5, power); break;
-      case global::com.tortemex.game.protocol.game.ActionType.BATTLE_DICE: ProtoWriter.WriteInt32(10, power); break;
-      case global::com.tortemex.game.protocol.game.ActionType.GOLD_CHANGE: ProtoWriter.WriteInt32(20, power); break;
-      case global::com.tortemex.game.protocol.game.ActionType.DIAMOND_CHANGE: ProtoWriter.WriteInt32(21, power); break;
-      case global::com.tortemex.game.protocol.game.ActionType.BUILD_VALUE_CHANGE: ProtoWriter.WriteInt32(22, power); break;
-      case global::com.tortemex.game.protocol.game.ActionType.GARRISON_CHANGE: ProtoWriter.WriteInt32(30, power); break;
-      case global::com.tortemex.game.protocol.game.ActionType.BUY_LAND: ProtoWriter.WriteInt32(50, power); break;
-      case global::com.tortemex.game.protocol.game.ActionType.BUY_HOUSE: ProtoWriter.WriteInt32(51, power); break;
-      case global::com.tortemex.game.protocol.game.ActionType.BUY_GARRISON: ProtoWriter.WriteInt32(100, power); break;
-      case global::com.tortemex.game.protocol.game.ActionType.BUY_DIAMOND: ProtoWriter.WriteInt32(101, power); break;
-      case global::com.tortemex.game.protocol.game.ActionType.SLOT_CHANGE: ProtoWriter.WriteInt32(200, power); break;
-      case global::com.tortemex.game.protocol.game.ActionType.SLOT_TIMER_CHANGE: ProtoWriter.WriteInt32(201, power); break;
-      case global::com.tortemex.game.protocol.game.ActionType.RANG_CHANGE: ProtoWriter.WriteInt32(202, power); break;
-      case global::com.tortemex.game.protocol.game.ActionType.RANG_BUFF_CHANGE: ProtoWriter.WriteInt32(203, power); break;
-      case global::com.tortemex.game.protocol.game.ActionType.EXPEND_CHANGE: ProtoWriter.WriteInt32(204, power); break;
-      case global::com.tortemex.game.protocol.game.ActionType.TEAM_STATUS_CHANGE: ProtoWriter.WriteInt32(205, power); break;
-      case global::com.tortemex.game.protocol.game.ActionType.DISASTER_START: ProtoWriter.WriteInt32(500, power); break;
-      case global::com.tortemex.game.protocol.game.ActionType.PLAYER_CARD_SYN: ProtoWriter.WriteInt32(300, power); break;
-      case global::com.tortemex.game.protocol.game.ActionType.USE_CARD: ProtoWriter.WriteInt32(301, power); break;
+      case global::com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_NONE: ProtoWriter.WriteInt32(0, power); break;
+      case global::com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_CHANGE_HP: ProtoWriter.WriteInt32(1, power); break;
+      case global::com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_CHANGE_MP: ProtoWriter.WriteInt32(2, power); break;
+      case global::com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_ADD_BUFF: ProtoWriter.WriteInt32(3, power); break;
+      case global::com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_REMOVE_BUFF: ProtoWriter.WriteInt32(4, power); break;
+      case global::com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_REMOVE_ALL_DEBUFF: ProtoWriter.WriteInt32(5, power); break;
+      case global::com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_BUFFACTION: ProtoWriter.WriteInt32(10, power); break;
+      case global::com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_PURSUIT: ProtoWriter.WriteInt32(20, power); break;
+      case global::com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_NEXT_PURSTUI_INFO: ProtoWriter.WriteInt32(21, power); break;
+      case global::com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_NEXT_BUFFPURSTUI_INFO: ProtoWriter.WriteInt32(22, power); break;
+      case global::com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_BUFF_DAMAGE_ADDITION: ProtoWriter.WriteInt32(30, power); break;
+      case global::com.tortemex.game.protocol.game.ActionType.ACTION_SUCK_ATTRIBUTE: ProtoWriter.WriteInt32(50, power); break;
+      case global::com.tortemex.game.protocol.game.ActionType.ACTION_CHANGE_ATTRIBUTE: ProtoWriter.WriteInt32(51, power); break;
+      case global::com.tortemex.game.protocol.game.ActionType.ACTION_TURN_REPLAYHP: ProtoWriter.WriteInt32(100, power); break;
+      case global::com.tortemex.game.protocol.game.ActionType.ACTION_TURN_REPLAYMP: ProtoWriter.WriteInt32(101, power); break;
+      case global::com.tortemex.game.protocol.game.ActionType.ACTION_PHYDAMAGE_IMMUNE: ProtoWriter.WriteInt32(200, power); break;
+      case global::com.tortemex.game.protocol.game.ActionType.ACTION_MAGICDAMAGE_IMMUNE: ProtoWriter.WriteInt32(201, power); break;
+      case global::com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_PROTECT_BEAR_DAMAGE: ProtoWriter.WriteInt32(202, power); break;
+      case global::com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_PROTECT_ABSORB_DAMAGE: ProtoWriter.WriteInt32(203, power); break;
+      case global::com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_REDUCE_DAMAGE: ProtoWriter.WriteInt32(204, power); break;
+      case global::com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_CONTROL_IMMUNE: ProtoWriter.WriteInt32(205, power); break;
+      case global::com.tortemex.game.protocol.game.ActionType.ACTION_CHANGE_MODEL: ProtoWriter.WriteInt32(500, power); break;
+      case global::com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_SUMMONBEAST_ENTER: ProtoWriter.WriteInt32(300, power); break;
+      case global::com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_SUMMONBEAST_EXIT: ProtoWriter.WriteInt32(301, power); break;
       default: ProtoWriter.ThrowEnumException(power, value); break;
     }
   }
@@ -304,30 +304,30 @@ public sealed partial class GameSerializer : TypeModel {
   private static global::com.tortemex.game.protocol.game.ActionType Read(global::com.tortemex.game.protocol.game.ActionType value, ProtoReader source) {
     int raw = source.ReadInt32();
     switch(raw) {
-      case 0: return global::com.tortemex.game.protocol.game.ActionType.BATTLE_START;
-      case 1: return global::com.tortemex.game.protocol.game.ActionType.BATTLE_OPERATION_END;
-      case 2: return global::com.tortemex.game.protocol.game.ActionType.BATTLE_ACTION_END;
-      case 3: return global::com.tortemex.game.protocol.game.ActionType.BATTLE_STAGE_END;
-      case 4: return global::com.tortemex.game.protocol.game.ActionType.BATTLE_STAGE_START;
-      case 5: return global::com.tortemex.game.protocol.game.ActionType.BATTLE_STAGE_ACTION_START;
-      case 10: return global::com.tortemex.game.protocol.game.ActionType.BATTLE_DICE;
-      case 20: return global::com.tortemex.game.protocol.game.ActionType.GOLD_CHANGE;
-      case 21: return global::com.tortemex.game.protocol.game.ActionType.DIAMOND_CHANGE;
-      case 22: return global::com.tortemex.game.protocol.game.ActionType.BUILD_VALUE_CHANGE;
-      case 30: return global::com.tortemex.game.protocol.game.ActionType.GARRISON_CHANGE;
-      case 50: return global::com.tortemex.game.protocol.game.ActionType.BUY_LAND;
-      case 51: return global::com.tortemex.game.protocol.game.ActionType.BUY_HOUSE;
-      case 100: return global::com.tortemex.game.protocol.game.ActionType.BUY_GARRISON;
-      case 101: return global::com.tortemex.game.protocol.game.ActionType.BUY_DIAMOND;
-      case 200: return global::com.tortemex.game.protocol.game.ActionType.SLOT_CHANGE;
-      case 201: return global::com.tortemex.game.protocol.game.ActionType.SLOT_TIMER_CHANGE;
-      case 202: return global::com.tortemex.game.protocol.game.ActionType.RANG_CHANGE;
-      case 203: return global::com.tortemex.game.protocol.game.ActionType.RANG_BUFF_CHANGE;
-      case 204: return global::com.tortemex.game.protocol.game.ActionType.EXPEND_CHANGE;
-      case 205: return global::com.tortemex.game.protocol.game.ActionType.TEAM_STATUS_CHANGE;
-      case 500: return global::com.tortemex.game.protocol.game.ActionType.DISASTER_START;
-      case 300: return global::com.tortemex.game.protocol.game.ActionType.PLAYER_CARD_SYN;
-      case 301: return global::com.tortemex.game.protocol.game.ActionType.USE_CARD;
+      case 0: return global::com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_NONE;
+      case 1: return global::com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_CHANGE_HP;
+      case 2: return global::com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_CHANGE_MP;
+      case 3: return global::com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_ADD_BUFF;
+      case 4: return global::com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_REMOVE_BUFF;
+      case 5: return global::com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_REMOVE_ALL_DEBUFF;
+      case 10: return global::com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_BUFFACTION;
+      case 20: return global::com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_PURSUIT;
+      case 21: return global::com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_NEXT_PURSTUI_INFO;
+      case 22: return global::com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_NEXT_BUFFPURSTUI_INFO;
+      case 30: return global::com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_BUFF_DAMAGE_ADDITION;
+      case 50: return global::com.tortemex.game.protocol.game.ActionType.ACTION_SUCK_ATTRIBUTE;
+      case 51: return global::com.tortemex.game.protocol.game.ActionType.ACTION_CHANGE_ATTRIBUTE;
+      case 100: return global::com.tortemex.game.protocol.game.ActionType.ACTION_TURN_REPLAYHP;
+      case 101: return global::com.tortemex.game.protocol.game.ActionType.ACTION_TURN_REPLAYMP;
+      case 200: return global::com.tortemex.game.protocol.game.ActionType.ACTION_PHYDAMAGE_IMMUNE;
+      case 201: return global::com.tortemex.game.protocol.game.ActionType.ACTION_MAGICDAMAGE_IMMUNE;
+      case 202: return global::com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_PROTECT_BEAR_DAMAGE;
+      case 203: return global::com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_PROTECT_ABSORB_DAMAGE;
+      case 204: return global::com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_REDUCE_DAMAGE;
+      case 205: return global::com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_CONTROL_IMMUNE;
+      case 500: return global::com.tortemex.game.protocol.game.ActionType.ACTION_CHANGE_MODEL;
+      case 300: return global::com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_SUMMONBEAST_ENTER;
+      case 301: return global::com.tortemex.game.protocol.game.ActionType.ACTION_TYPE_SUMMONBEAST_EXIT;
       default: source.ThrowEnumException(typeof(global::com.tortemex.game.protocol.game.ActionType), raw); return default(global::com.tortemex.game.protocol.game.ActionType);
     }
   }

@@ -17,10 +17,10 @@ public sealed partial class GameSerializer : TypeModel {
       	// in the DefaultValue attribute on the property. A reader that finds no field 1 therefore
       	// reports that value. This check and the attribute must name the same member; if they
       	// differ, that header will not round-trip.
-      	if(obj.header != global::com.tortemex.game.protocol.game.UGHeader.UGResponseFailHeaser_HEAD) {
+      	if(obj.header != global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE) {
         	// The tag is written before the value is looked up. If the switch below throws, the
         	// writer already holds a partial field, and the output must be discarded.
-        	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         	// Every enum member is mapped explicitly to its wire number, so the output never
         	// depends on the member's underlying numeric value. A member added to UGHeader needs a
         	// case here, or it reaches the default and throws. The numbers are not contiguous, and
@@ -28,811 +28,811 @@ public sealed partial class GameSerializer : TypeModel {
         	switch (obj.header) {
         		// Each case writes a fixed number. For example, UGHEADER_PLAYER_RESOURCE_NTF is
         		// always sent as 101, whatever its enum value is in code.
-        		case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_PLAYER_RESOURCE_NTF:
+        		case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN:
         			global::ProtoBuf.ProtoWriter.WriteInt32(101, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGResponseHeader_HEAD:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(102, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_BASIC_TEMPLATE_CONFIG_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(103, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_CHARACTER_TEMPLATE_CONFIG_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME:
 					global::ProtoBuf.ProtoWriter.WriteInt32(104, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_MOVE_SYSTEM_TEMPLATE_CONFIG_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN:
 					global::ProtoBuf.ProtoWriter.WriteInt32(105, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_SKILL_TEMPLATE_CONFIG_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
 					global::ProtoBuf.ProtoWriter.WriteInt32(106, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_ITEM_TEMPLATE_CONFIG_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME:
 					global::ProtoBuf.ProtoWriter.WriteInt32(107, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_CHAPTER_TEMPLATE_CONFIG_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD:
 					global::ProtoBuf.ProtoWriter.WriteInt32(108, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_STAGE_TEMPLATE_CONFIG_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
 					global::ProtoBuf.ProtoWriter.WriteInt32(109, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_STAGE_PIECE_TEMPLATE_CONFIG_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
 					global::ProtoBuf.ProtoWriter.WriteInt32(110, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_ACTIVITY_CHAPTER_TEMPLATE_CONFIG_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST:
 					global::ProtoBuf.ProtoWriter.WriteInt32(111, writer);
 					break;
 				// The numbers jump from 111 to 201 here. The existing values must stay as they
 				// are, because peers decode by these exact numbers.
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_LEASE_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_END:
 					global::ProtoBuf.ProtoWriter.WriteInt32(201, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_LEASE_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN:
 					global::ProtoBuf.ProtoWriter.WriteInt32(202, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_GET_SELF_NOTIFY_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO:
 					global::ProtoBuf.ProtoWriter.WriteInt32(301, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_GET_SELF_NOTIFY_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS:
 					global::ProtoBuf.ProtoWriter.WriteInt32(302, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_GET_PLAYER_MSG_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING:
 					global::ProtoBuf.ProtoWriter.WriteInt32(303, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_MODIFY_NICKNAME_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1001, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_MODIFY_NICKNAME_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1002, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_GET_MAX_CHAPTER_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1003, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_GET_MAX_CHAPTER_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1004, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_GET_MAX_CHAPTER_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1005, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_PLAYER_GET_HANGUP_INCOME_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1101, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_PLAYER_COLLECT_HANGUP_INCOME_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.ITEM_SELL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1102, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_PLAYER_QUICK_SWEEP_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.ITEM_USE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1103, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_PLAYER_QUICK_SWEEP_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1104, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_PLAYER_QUICK_SWEEP_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1105, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_ACTIVITY_GET_INTEGRAL_AWARD_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1201, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_ACTIVITY_GET_INTEGRAL_AWARD_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1202, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_ACTIVITY_GET_INTEGRAL_AWARD_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1203, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_ACTIVITY_CHAPTER_INFO_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1204, writer);
 					break;
 				// 1205 is not used by any case, so 1204 is followed directly by 1206.
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_ACTIVITY_FIRST_PASS_REWARD_GET_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1206, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_ACTIVITY_FIRST_PASS_REWARD_GET_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.HERO_CREATE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1207, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_ACTIVITY_FIRST_PASS_REWARD_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1208, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_GET_ALL_ACTIVITY_SP_REWARD_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1209, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_GET_ALL_ACTIVITY_SP_REWARD_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1210, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_GET_ALL_ACTIVITY_SP_REWARD_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1211, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_ACTIVITY_FIRST_PASS_REWARD_RES_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1212, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_ACTIVITY_CHAPTER_BOSS_INFO_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1301, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_ACTIVITY_CHAPTER_BOSS_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.SHOP_BUY:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1302, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_ACTIVITY_CHAPTER_BOSS_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1303, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_PIECE_CHALLENGE_CHAPTER_INFO_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1401, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_PIECE_CHALLENGE_CHAPTER_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.LETT_READ:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1402, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_PIECE_CHALLENGE_CHAPTER_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1403, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_GET_DAILY_MISSION_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.JJC_OPEN:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1501, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_GET_DAILY_MISSION_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1502, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_COMMIT_DAILY_MISSION_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1503, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_COMMIT_DAILY_MISSION_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1504, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_COMMIT_DAILY_MISSION_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1505, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_GET_WEEKLY_MISSION_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1506, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_GET_WEEKLY_MISSION_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1507, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_COMMIT_WEEKLY_MISSION_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1601, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_COMMIT_WEEKLY_MISSION_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1602, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_COMMIT_WEEKLY_MISSION_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.TASK_FINISH:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1603, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_WEEKLY_MISSION_LIST_NOTIFY:
+				case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1604, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_WEEKLY_MISSION_NEXT_EXPIRE_TIME_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1605, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_WEEKLY_MISSION_NEXT_EXPIRE_TIME_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1606, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_SELF_CHARACTERS_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1607, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_SELF_CHARACTERS_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1608, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_SELF_CHARACTERS_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1609, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_CHARACTER_GROWTH_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1610, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_CHARACTER_GROWTH_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1611, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_CHARACTER_GROWTH_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1612, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_GET_CHARACTER_FATEVALUE_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1613, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_GET_CHARACTER_FATEVALUE_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1614, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_GET_ACTIVITY_CHAPTER_INFO_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1701, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_GET_ACTIVITY_CHAPTER_INFO_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1702, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_GET_ACTIVITY_CHAPTER_INFO_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1703, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_SP_ENTER_COLLECT_RESOURCE_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1704, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_SP_ENTER_COLLECT_RESOURCE_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1705, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_REFRESH_CAMP_INFO_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.DRAW_BASE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1801, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_REFRESH_CAMP_INFO_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.DRAW_BUY:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1802, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_WORLD_STATUS_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.RES_BUY:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1901, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_COMMAND_STORE_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1951, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_COMMAND_STORE_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1952, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_COMMAND_STORE_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1953, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_COMMAND_STORE_RESET_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.TOP_PVP:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1954, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_COMMAND_STORE_RESET_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1955, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_COMMAND_STORE_RESET_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1956, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_CAMP_LIST_REQUEST:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2001, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_CAMP_LIST_RESPONSE:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2002, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_CHANGE_CAMP_PLAYER_SELECTED_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2003, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_CHANGE_CAMP_PLAYER_SELECTED_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2004, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_CHANGE_CAMP_PLAYER_SELECTED_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2005, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_CHARACTER_COLLECTION_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2006, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_OPEN_COMMAND_STORE_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2007, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_OPEN_COMMAND_STORE_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2008, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_OPEN_COMMAND_STORE_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2009, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_CAMP_INFO_NOTIFY:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2010, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_WHOLE_WORLD_CAMP_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2051, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_CAMP_OCCUPATION_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2052, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_GET_ACTIVITY_WHOLE_RANK_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2061, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_GET_ACTIVITY_WHOLE_RANK_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2062, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_GET_ACTIVITY_WHOLE_RANK_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2063, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_PLAYER_LEVEL_RANK_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.SALARY_INFO:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2101, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_PLAYER_LEVEL_RANK_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2102, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_QUERY_SP_INFO_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.POWER_ADD:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2151, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_QUERY_SP_INFO_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.AC_LEVEL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2152, writer);
 					break;
 				// 2153 is not used by any case, so 2152 is followed directly by 2154.
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_QUERY_SP_INFO_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2154, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_QUERY_SP_COLLECT_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2155, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_SET_CHARACTER_LOCATION_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2201, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_CHARACTER_LOCATION_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2202, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_PLAYER_LIST_LOCATION_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2203, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_EVENT_START_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2204, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_EVENT_END_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2205, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_PLAYER_EVENT_CHARACTER_ATTR_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.CHAT_UNION:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2206, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_GET_LOCAL_EVENT_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2301, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_GET_LOCAL_EVENT_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2302, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_GET_LOCAL_EVENT_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2303, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_EVENT_GATHER_ALL:
+				case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2304, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_EVENT_MONSTER_ALL:
+				case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2305, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_MONSTER_BATTLE_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2306, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_EVENT_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2307, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_CALL_REINFORCEMENT_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2308, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_CALL_REINFORCEMENT_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2351, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_GET_TARGET_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2401, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_GET_TARGET_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2402, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_GET_TARGET_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2403, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_TARGET_FINISH_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2404, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_GET_TARGET_ACHIEVE_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2405, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_GET_TARGET_ACHIEVE_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2406, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_GET_TARGET_ACHIEVE_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2407, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_BEIBAO_QUERY_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_CREATE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2501, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_BEIBAO_QUERY_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2502, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_BEIBAO_QUERY_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2503, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_USER_SKILL_LOCAION_SET_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2504, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_USER_SKILL_LOCAION_SET_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_QUIT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2505, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_USER_SKILL_LOCAION_SET_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2506, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_USE_MOVE_ITEM_2_PLOT_STAGE_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_KICK:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2507, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_USE_MOVE_ITEM_2_PIECE_STAGE_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2508, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_ITEM_EFFECT_REMOVE_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2509, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_USE_MOVE_ITEM_STOP_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2510, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_USE_MOVE_ITEM_STOP_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2511, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_USE_MOVE_ITEM_STOP_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_DONATE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2512, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_USER_SPEED_CHANGE_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2513, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_USE_MOVE_ITEM_DISAPPEAR_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2514, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_PLAYER_RESCURE_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2515, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_PLAYER_RESCURE_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_LIST:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2516, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_PLAYER_RESCURE_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2517, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_GET_NATIONAL_DAY_REWARD_STATUS_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_LOG:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2518, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_GET_NATIONAL_DAY_REWARD_STATUS_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_INFO:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2519, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_GET_NATIONAL_DAY_MISSION_REWARD_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2520, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_GET_NATIONAL_DAY_MISSION_REWARD_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_RESET:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2521, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_GET_NATIONAL_DAY_MISSION_REWARD_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2522, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_GET_SINGLE_NATIONAL_DAY_MISSION_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2523, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_GET_SINGLE_NATIONAL_DAY_MISSION_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2524, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_GET_SINGLE_NATIONAL_DAY_MISSION_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_DRAW:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2525, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_GET_NATIONAL_DAY_TREASURE_STATUS_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2526, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_GET_NATIONAL_DAY_TREASURE_STATUS_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_READY:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2527, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_GET_NATIONAL_DAY_TREASURE_REWARD_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2528, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_CAMP_SCENE_INIT_MESSAGE:
+				case global::com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2701, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_CAMP_SCENE_LOGOUT:
+				case global::com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2702, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_CAMP_MOVE_TO_COORDINATE_CLIENT:
+				case global::com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2703, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_PIECE_STAGE_SCENE_INIT_MESSAGE:
+				case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2751, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_PIECE_STAGE_SCENE_LOGOUT:
+				case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2752, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_PIECE_MOVE_TO_COORDINATE_CLIENT:
+				case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2753, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_START_ACTIVITY_REWARD:
+				case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2754, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_ACTIVITY_RANK_REWARD_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2755, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_PLOT_START_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.PVP_MATCH:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2801, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_PLOT_END_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2802, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_PLOT_END_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2803, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_STAGE_INFO_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.PVP_INFO:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2804, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_PLOT_STAGE_MONSTER_DISPEAR_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2805, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_JUMP_STAGE_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.PVP_QUIT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2806, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_SP_CELEBRITY_CARD_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.PVP_REWARD:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2807, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_STAGE_NAME_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2808, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_EVENT_SCRIPT_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2809, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_EXIT_STAGE_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2851, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_EXIT_STAGE_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2852, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_EXIT_STAGE_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2853, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_PLAYER_CHAT_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2854, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_PLAYER_CHAT_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2855, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_PLATE_XP_REWARD_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2951, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_PLATE_XP_REWARD_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2952, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_PLATE_XP_REWARD_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2953, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_GET_CAMP_FIRST_PASS_REWARD_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3001, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_GET_CAMP_FIRST_PASS_REWARD_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3002, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_GET_CAMP_FIRST_PASS_REWARD_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3003, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_CAMP_CHAPTER_INFO_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3004, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_GET_CAMP_CHAPTER_BOSS_INFO_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3005, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_GET_CAMP_CHAPTER_BOSS_INFO_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3006, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_CAMP_CHAPTER_BOSS_INFO_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3007, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_CAMP_COLLECT_EVENT_INFO_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3301, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_CAMP_COLLECT_EVENT_INFO_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3302, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_CAMP_COLLECT_EVENT_INFO_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3303, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_CAMP_COLLECT_CHAPTER_INFO_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3304, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_CAMP_COLLECT_EVENT_END_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3305, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_GET_IDEA_AWARD_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3351, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_GET_IDEA_AWARD_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.MINE_INFO:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3352, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_GET_IDEA_AWARD_NOTIFY:
+				case global::com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3353, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_GAIN_IDEA_NOTIFY:
+				case global::com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3354, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_IDEA_INFO_NOTIFY:
+				case global::com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3355, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_FINEST_CHAPTER_INFO:
+				case global::com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3356, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_FINEST_CHAPTER_REWARD:
+				case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3357, writer);
 					break;
 				// The 5001 and later values follow the same rule: the number sent is the one
 				// written in this case.
-				case global::com.tortemex.game.protocol.game.UGHeader.UGRequestHeader_HEAD:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5001, writer);
 					break;
 				// The outer check already skips this member, so this case is never reached from
 				// this method. It still records 5002 as the member's wire number.
-				case global::com.tortemex.game.protocol.game.UGHeader.UGResponseFailHeaser_HEAD:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5002, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_COMMON_TOAST:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5003, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGSERVICE_DISPATCHER_HEAD:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5004, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_RECONNECT_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5005, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_RECONNECT_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5006, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_SERVICE_MAINTENANCE_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5007, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_SERVICE_MAINTENANCE_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5008, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_SERVICE_MAINTENANCE_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5009, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_SERVER_TIME_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5010, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_SYSTEM_PERMISSION_REQUEST:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5011, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_SYSTEM_PERMISSION_RESPONSE:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5012, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_SYSTEM_PERMISSION_NOTIFY:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5013, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_ACTIVITY_LIST_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5014, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_ACTIVITY_LIST_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5015, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_START_ACTIVITY_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5016, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_START_ACTIVITY_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5017, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_STOP_ACTIVITY_NOTIFY:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5018, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_START_ACTIVITY_NOTIFY:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5019, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_ACTIVITY_MSG_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5020, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_GET_GATHER_TIME_CONFIG_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5021, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_GET_GATHER_TIME_CONFIG_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5022, writer);
 					break;
 				// 5023 is not used by any case, so 5022 is followed directly by 5024.
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_CHAT_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5024, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_CHAT_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5025, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_CHAT_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5026, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_CHAT_REDENVELOPE_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5027, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_CHAT_REDENVELOPE_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5028, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_CHAT_REDENVELOPE_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5029, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_FEEDBACK_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5030, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_FEEDBACK_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5031, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_FEEDBACK_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5032, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_BILL_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5033, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_RECHARGE_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5034, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_RECHARGE_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5035, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_FASTBUY_INFO_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5036, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_FASTBUY_INFO_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5037, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_BILL_PUSH:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5038, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_LOGIN_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5039, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_LOGIN_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5040, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_LOGOUT_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5041, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_LOGOUT_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5042, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_LOGOUT_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5043, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_PAY_STATISTICS_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5044, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_PAY_STATISTICS_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5045, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_CREATE_PLAYER_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5046, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_CREATE_PLAYER_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5047, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_SUBMIT_QUESTIONNAIRE_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5048, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_PERSONAL_INFO_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5049, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_GET_INFO_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5050, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_USER_GUIDE_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5051, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_CREATE_CHARACTER_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5052, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_CREATE_CHARACTER_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5053, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_GUIDE_COMPLETE_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5054, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_QUERY_CREATE_CHARACTERS_STATUS_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5055, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_QUERY_CREATE_CHARACTERS_STATUS_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5056, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_CAMP_CREATE_CHARACTER_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5057, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_CAMP_CREATE_CHARACTER_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5058, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_PAUSE_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5059, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_PAUSE_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5060, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_AuthChnMailServerRequest:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5100, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_AuthChnMailServerResponse:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5101, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_AuthMailServerRequest:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5102, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_AuthMailServerResponse:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5103, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_GetMaxChainIdRequest:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5104, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_GetMaxChainIdResponse:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5105, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_GetMailListRequest:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5106, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_GetMailListResponse:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5107, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_MergeContactsInfoRequest:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5108, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_MergeContactsInfoResponse:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5109, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_INTERACT_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(7001, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_INTERACT_RESP:
+				case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH:
 					global::ProtoBuf.ProtoWriter.WriteInt32(7002, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHEADER_INTERACT_NTF:
+				case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
 					global::ProtoBuf.ProtoWriter.WriteInt32(7003, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGUPDATEJSONBIN_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP:
 					global::ProtoBuf.ProtoWriter.WriteInt32(9001, writer);
 					break;
 				// A value outside the listed members throws rather than writing an unknown number.

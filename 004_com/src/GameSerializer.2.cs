@@ -12,7 +12,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
             com.tortemex.game.protocol.game.UGHeader field = obj.header;
             // Fields equal to GH_CHAT_OPEN_REQ are not written, so readers must treat a missing
             // field 1 as that value; writing it anyway would still decode but adds bytes.
-            if (field != com.tortemex.game.protocol.game.UGHeader.GH_CHAT_OPEN_REQ) {
+            if (field != com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, ProtoBuf.WireType.Variant, dest);
                 if (Enum.IsDefined(typeof(com.tortemex.game.protocol.game.UGHeader), field)) {
                     ProtoBuf.ProtoWriter.WriteInt32((int)field, dest);

@@ -1,5 +1,4 @@
 using ProtoBuf;
-using ProtoBuf.Serializers;
 using ProtoBuf.Meta;
 public sealed partial class GameSerializer : TypeModel {
     /// <summary>

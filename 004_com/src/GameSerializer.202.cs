@@ -88,919 +88,919 @@ public sealed partial class GameSerializer : TypeModel
 				switch (value = source.ReadInt32())
 				{
 				case 101:
-					header = UGHeader.PLAYER_HERO_NOTIFY;
+					header = UGHeader.LOGINOUT_LOGIN;
 					break;
 				case 102:
-					header = UGHeader.PLAYER_HERO_RELIVE_REQ;
+					header = UGHeader.LOGINOUT_LOGOUT;
 					break;
 				case 103:
-					header = UGHeader.PLAYER_HERO_RELIVE_RESP;
+					header = UGHeader.LOGINOUT_CREATE_ROLE;
 					break;
 				case 104:
-					header = UGHeader.PLAYER_HERO_RELOCATE_REQ;
+					header = UGHeader.LOGINOUT_ENTER_GAME;
 					break;
 				case 105:
-					header = UGHeader.PLAYER_HERO_RELOCATE_RESP;
+					header = UGHeader.LOGINOUT_ACTIVE_SIGN;
 					break;
 				case 106:
-					header = UGHeader.PLAYER_HERO_CHANGE_ROLE_REQ;
+					header = UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
 					break;
 				case 107:
-					header = UGHeader.PLAYER_HERO_CHANGE_ROLE_RESP;
+					header = UGHeader.LOGINOUT_GET_SERVERTIME;
 					break;
 				case 108:
-					header = UGHeader.PLAYER_HERO_ATTR_NOTIFY;
+					header = UGHeader.LOGINOUT_LOGIN_REWARD;
 					break;
 				case 109:
-					header = UGHeader.PLAYER_HERO_QUIT_REQ;
+					header = UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
 					break;
 				case 110:
-					header = UGHeader.PLAYER_HERO_QUIT_RESP;
+					header = UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
 					break;
 				case 111:
-					header = UGHeader.PLAYER_HERO_POINT_ADD_REQ;
+					header = UGHeader.LOGINOUT_LOGIN_INFO_TEST;
 					break;
 				default:
 					switch (value)
 					{
 					case 201:
-						header = UGHeader.PLAYER_HERO_ROLE_REQ;
+						header = UGHeader.BATTLE_END;
 						break;
 					case 202:
-						header = UGHeader.PLAYER_HERO_ROLE_RESP;
+						header = UGHeader.BATTLE_BEGIN;
 						break;
 					default:
 						switch (value)
 						{
 						case 301:
-							header = UGHeader.PLAYER_HERO_MOVE_REQ;
+							header = UGHeader.CLIENT_ERROR_INFO;
 							break;
 						case 302:
-							header = UGHeader.PLAYER_HERO_MOVE_NOTIFY;
+							header = UGHeader.CLIENT_FPS;
 							break;
 						case 303:
-							header = UGHeader.PLAYER_HERO_STOP_NOTIFY;
+							header = UGHeader.CLIENT_LOADING;
 							break;
 						default:
 							switch (value)
 							{
 							case 1001:
-								header = UGHeader.PLAYER_HERO_ACTION_REQ;
+								header = UGHeader.DUNGEON_BATTLESTART;
 								break;
 							case 1002:
-								header = UGHeader.PLAYER_HERO_ACTION_NOTIFY;
+								header = UGHeader.DUNGEON_BATTLEFINISH;
 								break;
 							case 1003:
-								header = UGHeader.PLAYER_HERO_ACTION_END_REQ;
+								header = UGHeader.DUNGEON_MOBUP;
 								break;
 							case 1004:
-								header = UGHeader.PLAYER_HERO_ACTION_END_NOTIFY;
+								header = UGHeader.DUNGEON_RESET;
 								break;
 							case 1005:
-								header = UGHeader.PLAYER_HERO_PREPARE_ACTION_REQ;
+								header = UGHeader.DUNGEON_REWARD;
 								break;
 							default:
 								switch (value)
 								{
 								case 1101:
-									header = UGHeader.PLAYER_HERO_SHUREN_HIT_REQ;
+									header = UGHeader.ITEM_COMPOUND;
 									break;
 								case 1102:
-									header = UGHeader.PLAYER_HERO_DEMON_HIT_REQ;
+									header = UGHeader.ITEM_SELL;
 									break;
 								case 1103:
-									header = UGHeader.PLAYER_HERO_BATTLE_POS_REQ;
+									header = UGHeader.ITEM_USE;
 									break;
 								case 1104:
-									header = UGHeader.PLAYER_HERO_BATTLE_POINT_SET_REQ;
+									header = UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
 									break;
 								case 1105:
-									header = UGHeader.PLAYER_HERO_ROLE_SKILL_POINT_SET_REQ;
+									header = UGHeader.ITEM_EXCHANGE_INFO;
 									break;
 								default:
 									switch (value)
 									{
 									case 1201:
-										header = UGHeader.PLAYER_HERO_ROUND_START_NOTIFY;
+										header = UGHeader.HERO_SET_EQUIP;
 										break;
 									case 1202:
-										header = UGHeader.PLAYER_HERO_ROUND_END_NOTIFY;
+										header = UGHeader.HERO_UPGRADE_SKILL;
 										break;
 									case 1203:
-										header = UGHeader.PLAYER_HERO_SUPPLY_NOTIFY;
+										header = UGHeader.HERO_UPGRADE_QUA;
 										break;
 									case 1204:
-										header = UGHeader.PLAYER_HERO_EXP_NOTIFY;
+										header = UGHeader.HERO_UPGRADE_STAR;
 										break;
 									default:
 										switch (value)
 										{
 										case 1206:
-											header = UGHeader.PLAYER_HERO_BUFF_INFO_NOTIFY;
+											header = UGHeader.HERO_UPGRADE_LEVEL;
 											break;
 										default:
 											switch (value)
 											{
 											case 1207:
-												header = UGHeader.PLAYER_HERO_SHOP_DATA_NOTIFY;
+												header = UGHeader.HERO_CREATE;
 												break;
 											case 1208:
-												header = UGHeader.PLAYER_HERO_SHOP_FRESH_REQ;
+												header = UGHeader.HERO_SET_RUNE;
 												break;
 											case 1209:
-												header = UGHeader.PLAYER_HERO_SHOP_SELL_REQ;
+												header = UGHeader.HERO_OFF_RUNE;
 												break;
 											case 1210:
-												header = UGHeader.PLAYER_HERO_EQUIP_BUY_REQ;
+												header = UGHeader.HERO_UPGRADE_RUNE;
 												break;
 											case 1211:
-												header = UGHeader.PLAYER_HERO_EQUIP_BUY_RESP;
+												header = UGHeader.HERO_UPGRADE_TALENT;
 												break;
 											case 1212:
-												header = UGHeader.PLAYER_HERO_EQUIP_BUY_NOTIFY;
+												header = UGHeader.HERO_CHANGE_SHOW;
 												break;
 											default:
 												switch (value)
 												{
 												case 1301:
-													header = UGHeader.PLAYER_HERO_PUT_EQUIP_REQ;
+													header = UGHeader.SHOP_DETAIL;
 													break;
 												case 1302:
-													header = UGHeader.PLAYER_HERO_PUT_EQUIP_RESP;
+													header = UGHeader.SHOP_BUY;
 													break;
 												case 1303:
-													header = UGHeader.PLAYER_HERO_PUT_EQUIP_NOTIFY;
+													header = UGHeader.SHOP_REFRESH;
 													break;
 												default:
 													switch (value)
 													{
 													case 1401:
-														header = UGHeader.PLAYER_HERO_USE_MAGIC_REQ;
+														header = UGHeader.LETT_QUERY_LIST;
 														break;
 													case 1402:
-														header = UGHeader.PLAYER_HERO_USE_MAGIC_RESP;
+														header = UGHeader.LETT_READ;
 														break;
 													case 1403:
-														header = UGHeader.PLAYER_HERO_USE_MAGIC_NOTIFY;
+														header = UGHeader.LETT_ATTACHED;
 														break;
 													default:
 														switch (value)
 														{
 														case 1501:
-															header = UGHeader.PLAYER_HERO_OCCUPY_SPACE_REQ;
+															header = UGHeader.JJC_OPEN;
 															break;
 														case 1502:
-															header = UGHeader.PLAYER_HERO_OCCUPY_SPACE_RESP;
+															header = UGHeader.JJC_REFRESH;
 															break;
 														case 1503:
-															header = UGHeader.PLAYER_HERO_OCCUPY_SPACE_NOTIFY;
+															header = UGHeader.JJC_BATTLE;
 															break;
 														case 1504:
-															header = UGHeader.PLAYER_HERO_FREE_SPACE_REQ;
+															header = UGHeader.JJC_BUY_COUNT;
 															break;
 														case 1505:
-															header = UGHeader.PLAYER_HERO_FREE_SPACE_RESP;
+															header = UGHeader.JJC_CLEAR_CD;
 															break;
 														case 1506:
-															header = UGHeader.PLAYER_HERO_FREE_SPACE_NOTIFY;
+															header = UGHeader.JJC_SET_DEFEND;
 															break;
 														case 1507:
-															header = UGHeader.PLAYER_HERO_ARRANGE_SPACE_NOTIFY;
+															header = UGHeader.JJC_LOG_LIST;
 															break;
 														default:
 															switch (value)
 															{
 															case 1601:
-																header = UGHeader.PLAYER_HERO_TUCK_CHESS_REQ;
+																header = UGHeader.TASK_ACCEPT;
 																break;
 															case 1602:
-																header = UGHeader.PLAYER_HERO_TUCK_CHESS_RESP;
+																header = UGHeader.TASK_GIVE_UP;
 																break;
 															case 1603:
-																header = UGHeader.PLAYER_HERO_GRAB_CHESS_REQ;
+																header = UGHeader.TASK_FINISH;
 																break;
 															case 1604:
-																header = UGHeader.PLAYER_HERO_GRAB_CHESS_RESP;
+																header = UGHeader.TASK_DAILY_OPEN;
 																break;
 															case 1605:
-																header = UGHeader.PLAYER_HERO_CHESS_NOTIFY;
+																header = UGHeader.TASK_DAILY_REWARD;
 																break;
 															case 1606:
-																header = UGHeader.PLAYER_HERO_CHESS_STAR_UP_NOTIFY;
+																header = UGHeader.TASK_DAILY_SCORE;
 																break;
 															case 1607:
-																header = UGHeader.PLAYER_HERO_ADVANCE_RIFT_NOTIFY;
+																header = UGHeader.TASK_LIMIT_INFO;
 																break;
 															case 1608:
-																header = UGHeader.PLAYER_HERO_RELEASE_RIFT_NOTIFY;
+																header = UGHeader.TASK_LIMIT_REWARD;
 																break;
 															case 1609:
-																header = UGHeader.PLAYER_HERO_SPA_FROST_NOTIFY;
+																header = UGHeader.TASK_LIMIT_CHECK;
 																break;
 															case 1610:
-																header = UGHeader.PLAYER_HERO_SPA_UNFROST_NOTIFY;
+																header = UGHeader.TASK_HERO_ACCEPT;
 																break;
 															case 1611:
-																header = UGHeader.PLAYER_HERO_UPGRADE_HOUSE_REQ;
+																header = UGHeader.TASK_HERO_GIVE_UP;
 																break;
 															case 1612:
-																header = UGHeader.PLAYER_HERO_UPGRADE_HOUSE_RESP;
+																header = UGHeader.TASK_HERO_FINISH;
 																break;
 															case 1613:
-																header = UGHeader.PLAYER_HERO_UPGRADE_HOUSE_NOTIFY;
+																header = UGHeader.TASK_DRAW_DAY7;
 																break;
 															case 1614:
-																header = UGHeader.PLAYER_HERO_ACTION_CONT_DAMAGE_NOTIFY;
+																header = UGHeader.ACHIEVE_FINISH;
 																break;
 															default:
 																switch (value)
 																{
 																case 1701:
-																	header = UGHeader.PLAYER_HERO_HOUSE_STAR_UP_REQ;
+																	header = UGHeader.YUANZHENG_OPEN;
 																	break;
 																case 1702:
-																	header = UGHeader.PLAYER_HERO_HOUSE_STAR_UP_RESP;
+																	header = UGHeader.YUANZHENG_RESET;
 																	break;
 																case 1703:
-																	header = UGHeader.PLAYER_HERO_HOUSE_STAR_UP_NOTIFY;
+																	header = UGHeader.YUANZHENG_REWARD;
 																	break;
 																case 1704:
-																	header = UGHeader.PLAYER_HERO_HOUSE_OPEN_REQ;
+																	header = UGHeader.YUANZHENG_BATTLESTART;
 																	break;
 																case 1705:
-																	header = UGHeader.PLAYER_HERO_HOUSE_OPEN_NOTIFY;
+																	header = UGHeader.YUANZHENG_BATTLEFINISH;
 																	break;
 																default:
 																	switch (value)
 																	{
 																	case 1801:
-																		header = UGHeader.PLAYER_HERO_SHOP_ATT_OP_REQ;
+																		header = UGHeader.DRAW_BASE;
 																		break;
 																	case 1802:
-																		header = UGHeader.PLAYER_HERO_SHOP_ATT_OP_NOTIFY;
+																		header = UGHeader.DRAW_BUY;
 																		break;
 																	default:
 																		switch (value)
 																		{
 																		case 1901:
-																			header = UGHeader.PLAYER_HERO_ATTACK_SUPPLY_REQ;
+																			header = UGHeader.RES_BUY;
 																			break;
 																		default:
 																			switch (value)
 																			{
 																			case 1951:
-																				header = UGHeader.PLAYER_HERO_SEND_GIFT_REQ;
+																				header = UGHeader.TOP_JJC_REAL;
 																				break;
 																			case 1952:
-																				header = UGHeader.PLAYER_HERO_SEND_GIFT_RESP;
+																				header = UGHeader.TOP_JJC_DELAY;
 																				break;
 																			case 1953:
-																				header = UGHeader.PLAYER_HERO_SEND_GIFT_NOTIFY;
+																				header = UGHeader.TOP_COMBAT;
 																				break;
 																			case 1954:
-																				header = UGHeader.PLAYER_HERO_RECV_GIFT_REQ;
+																				header = UGHeader.TOP_PVP;
 																				break;
 																			case 1955:
-																				header = UGHeader.PLAYER_HERO_RECV_GIFT_RESP;
+																				header = UGHeader.TOP_UP_RANK_INFO;
 																				break;
 																			case 1956:
-																				header = UGHeader.PLAYER_HERO_REMOVE_GIFT_NOTIFY;
+																				header = UGHeader.UNION_COMBAT_RANK_INFO;
 																				break;
 																			default:
 																				switch (value)
 																				{
 																				case 2001:
-																					header = UGHeader.NPC_APPEAR_NOTIFY;
+																					header = UGHeader.LOTTERY_INFO;
 																					break;
 																				case 2002:
-																					header = UGHeader.NPC_RELOCATE_REQ;
+																					header = UGHeader.LOTTERY_GOLD_FREE;
 																					break;
 																				case 2003:
-																					header = UGHeader.NPC_RELOCATE_RESP;
+																					header = UGHeader.LOTTERY_GOLD;
 																					break;
 																				case 2004:
-																					header = UGHeader.NPC_DAMAGE_REQ;
+																					header = UGHeader.LOTTERY_GOLD10;
 																					break;
 																				case 2005:
-																					header = UGHeader.NPC_DAMAGE_RESP;
+																					header = UGHeader.LOTTERY_DIAMOND_FREE;
 																					break;
 																				case 2006:
-																					header = UGHeader.NPC_BLOOD_NOTIFY;
+																					header = UGHeader.LOTTERY_DIAMOND;
 																					break;
 																				case 2007:
-																					header = UGHeader.NPC_DAMAGE_NOTIFY;
+																					header = UGHeader.LOTTERY_DIAMOND10;
 																					break;
 																				case 2008:
-																					header = UGHeader.NPC_DISAPPEAR_NOTIFY;
+																					header = UGHeader.LOTTERY_TREASURE_CHEST;
 																					break;
 																				case 2009:
-																					header = UGHeader.NPC_STATE_CHANGE_NOTIFY;
+																					header = UGHeader.LOTTERY_TREASURE_RUNE;
 																					break;
 																				case 2010:
-																					header = UGHeader.NPC_CANCEL_DAMAT_NOTIFY;
+																					header = UGHeader.LOTTERY_SUM_TREASURE;
 																					break;
 																				default:
 																					switch (value)
 																					{
 																					case 2051:
-																						header = UGHeader.HERO_APPEAR_NOTIFY;
+																						header = UGHeader.GUIDE_FINISH;
 																						break;
 																					case 2052:
-																						header = UGHeader.HERO_DISAPPEAR_NOTIFY;
+																						header = UGHeader.SCENARIO_FINISH;
 																						break;
 																					default:
 																						switch (value)
 																						{
 																						case 2061:
-																							header = UGHeader.PLAYER_APPEAR_NOTIFY;
+																							header = UGHeader.VIP_GET_GIFT;
 																							break;
 																						case 2062:
-																							header = UGHeader.PLAYER_DISAPPEAR_NOTIFY;
+																							header = UGHeader.VIP_GET_FIRST;
 																							break;
 																						case 2063:
-																							header = UGHeader.PLAYER_DAMAGE_HP_NOTIFY;
+																							header = UGHeader.GET_IMPREST_NO;
 																							break;
 																						default:
 																							switch (value)
 																							{
 																							case 2101:
-																								header = UGHeader.PLAYER_SKILL_REQ;
+																								header = UGHeader.SALARY_INFO;
 																								break;
 																							case 2102:
-																								header = UGHeader.PLAYER_SKILL_RESP;
+																								header = UGHeader.SALARY_OBTAIN;
 																								break;
 																							default:
 																								switch (value)
 																								{
 																								case 2151:
-																									header = UGHeader.EQUIP_PUT_REQ;
+																									header = UGHeader.POWER_ADD;
 																									break;
 																								case 2152:
-																									header = UGHeader.EQUIP_PUT_RESP;
+																									header = UGHeader.AC_LEVEL;
 																									break;
 																								default:
 																									switch (value)
 																									{
 																									case 2154:
-																										header = UGHeader.EQUIP_PUTOUT_REQ;
+																										header = UGHeader.INACT_GROWTH_FUND_GAIN;
 																										break;
 																									case 2155:
-																										header = UGHeader.EQUIP_PUTOUT_RESP;
+																										header = UGHeader.INACT_GROWTH_FUND_BUY;
 																										break;
 																									default:
 																										switch (value)
 																										{
 																										case 2201:
-																											header = UGHeader.ENTER_GAME_REQ;
+																											header = UGHeader.CHAT_OPEN;
 																											break;
 																										case 2202:
-																											header = UGHeader.ENTER_GAME_RESP;
+																											header = UGHeader.CHAT_CLOSE;
 																											break;
 																										case 2203:
-																											header = UGHeader.GET_TEAM_INFO_REQ;
+																											header = UGHeader.CHAT_PUBLIC;
 																											break;
 																										case 2204:
-																											header = UGHeader.GET_TEAM_INFO_RESP;
+																											header = UGHeader.CHAT_PRIVATE;
 																											break;
 																										case 2205:
-																											header = UGHeader.PLAYER_SKILL_POINT_ADD_REQ;
+																											header = UGHeader.CHAT_OTHER_INFO;
 																											break;
 																										case 2206:
-																											header = UGHeader.PLAYER_SKILL_POINT_ADD_RESP;
+																											header = UGHeader.CHAT_UNION;
 																											break;
 																										default:
 																											switch (value)
 																											{
 																											case 2301:
-																												header = UGHeader.QUEST_FINISH_REQ;
+																												header = UGHeader.FRIEND_LIST_INFO;
 																												break;
 																											case 2302:
-																												header = UGHeader.QUEST_FINISH_RESP;
+																												header = UGHeader.FRIEND_OPERATION;
 																												break;
 																											case 2303:
-																												header = UGHeader.QUEST_ACCEPT_REQ;
+																												header = UGHeader.FRIEND_SEARCH;
 																												break;
 																											case 2304:
-																												header = UGHeader.QUEST_ACCEPT_RESP;
+																												header = UGHeader.FRIEND_RECOMMEND;
 																												break;
 																											case 2305:
-																												header = UGHeader.QUEST_AUTO_SUBMIT_REQ;
+																												header = UGHeader.FRIEND_MANA_SEND;
 																												break;
 																											case 2306:
-																												header = UGHeader.QUEST_AUTO_SUBMIT_RESP;
+																												header = UGHeader.FRIEND_MANA_DRAW;
 																												break;
 																											case 2307:
-																												header = UGHeader.QUEST_ATTR_NOTIFY;
+																												header = UGHeader.FRIEND_JJC_INFO;
 																												break;
 																											case 2308:
-																												header = UGHeader.QUEST_ACCEPT_NOTIFY;
+																												header = UGHeader.FRIEND_BATTLE;
 																												break;
 																											default:
 																												switch (value)
 																												{
 																												case 2351:
-																													header = UGHeader.PLAYER_ATTR_NOTIFY;
+																													header = UGHeader.REDEEM_CODE_USE;
 																													break;
 																												default:
 																													switch (value)
 																													{
 																													case 2401:
-																														header = UGHeader.NPC_CHAT_REQ;
+																														header = UGHeader.RUNE_BOSS_OPEN;
 																														break;
 																													case 2402:
-																														header = UGHeader.NPC_CHAT_RESP;
+																														header = UGHeader.RUNE_BOSS_INFO;
 																														break;
 																													case 2403:
-																														header = UGHeader.NPC_CHAT_NOTIFY;
+																														header = UGHeader.RUNE_BOSS_BATTLE;
 																														break;
 																													case 2404:
-																														header = UGHeader.CHAT_MSG_REQ;
+																														header = UGHeader.RUNE_BOSS_REFRESH;
 																														break;
 																													case 2405:
-																														header = UGHeader.CHAT_MSG_RESP;
+																														header = UGHeader.RUNE_BOSS_GET_REWARD;
 																														break;
 																													case 2406:
-																														header = UGHeader.CHAT_MSG_NOTIFY;
+																														header = UGHeader.RUNE_BOSS_CLEAR_CD;
 																														break;
 																													case 2407:
-																														header = UGHeader.GUIDE_NOTIFY;
+																														header = UGHeader.RUNE_BOSS_BUY_TOKEN;
 																														break;
 																													default:
 																														switch (value)
 																														{
 																														case 2501:
-																															header = UGHeader.BAG_INIT_NOTIFY;
+																															header = UGHeader.UNION_CREATE;
 																															break;
 																														case 2502:
-																															header = UGHeader.BAG_USE_ITEM_REQ;
+																															header = UGHeader.UNION_APPLY;
 																															break;
 																														case 2503:
-																															header = UGHeader.BAG_USE_ITEM_RESP;
+																															header = UGHeader.UNION_APPLY_LIST;
 																															break;
 																														case 2504:
-																															header = UGHeader.BAG_DROP_ITEM_REQ;
+																															header = UGHeader.UNION_APPLY_HANDLE;
 																															break;
 																														case 2505:
-																															header = UGHeader.BAG_DROP_ITEM_RESP;
+																															header = UGHeader.UNION_QUIT;
 																															break;
 																														case 2506:
-																															header = UGHeader.BAG_DROP_ITEM_NOTIFY;
+																															header = UGHeader.UNION_APPLY_CANCEL;
 																															break;
 																														case 2507:
-																															header = UGHeader.BAG_SORT_REQ;
+																															header = UGHeader.UNION_KICK;
 																															break;
 																														case 2508:
-																															header = UGHeader.BAG_SORT_RESP;
+																															header = UGHeader.UNION_APPOINT;
 																															break;
 																														case 2509:
-																															header = UGHeader.BAG_NEW_ITEM_NOTIFY;
+																															header = UGHeader.UNION_SET_NOTICE;
 																															break;
 																														case 2510:
-																															header = UGHeader.BAG_SYN_EXTEND_NUM_REQ;
+																															header = UGHeader.UNION_SET_SUMMARY;
 																															break;
 																														case 2511:
-																															header = UGHeader.BAG_SYN_EXTEND_NUM_RESP;
+																															header = UGHeader.UNION_SET_APPLY_LIMIT;
 																															break;
 																														case 2512:
-																															header = UGHeader.BAG_SYN_OP_NOTIFY;
+																															header = UGHeader.UNION_DONATE;
 																															break;
 																														case 2513:
-																															header = UGHeader.BAG_CHANGE_ITEM_NOTIFY;
+																															header = UGHeader.UNION_DUNGEON_INFO;
 																															break;
 																														case 2514:
-																															header = UGHeader.BAG_ADD_ITEM_NOTIFY;
+																															header = UGHeader.UNION_DUNGEON_BATTLE_START;
 																															break;
 																														case 2515:
-																															header = UGHeader.BAG_PACK_AUTO_USE_ITEM_REQ;
+																															header = UGHeader.UNION_DUNGEON_BATTLE_FINISH;
 																															break;
 																														case 2516:
-																															header = UGHeader.BAG_PACK_AUTO_USE_ITEM_RESP;
+																															header = UGHeader.UNION_LIST;
 																															break;
 																														case 2517:
-																															header = UGHeader.BAG_DEL_ITEM_NOTIFY;
+																															header = UGHeader.UNION_SEARCH;
 																															break;
 																														case 2518:
-																															header = UGHeader.BAG_CHANGE_CANDY_NOTIFY;
+																															header = UGHeader.UNION_LOG;
 																															break;
 																														case 2519:
-																															header = UGHeader.BAG_QUERY_ITEM_REQ;
+																															header = UGHeader.UNION_INFO;
 																															break;
 																														case 2520:
-																															header = UGHeader.BAG_QUERY_ITEM_RESP;
+																															header = UGHeader.UNION_MEMBER_LIST;
 																															break;
 																														case 2521:
-																															header = UGHeader.BAG_CHANGE_CANDY_COUNT_REQ;
+																															header = UGHeader.UNION_RESET;
 																															break;
 																														case 2522:
-																															header = UGHeader.BAG_CHANGE_CANDY_COUNT_RESP;
+																															header = UGHeader.UNION_SHOP_UP;
 																															break;
 																														case 2523:
-																															header = UGHeader.BAG_SELL_ITEM_REQ;
+																															header = UGHeader.UNION_DUNGEON_BATTLE_TICK;
 																															break;
 																														case 2524:
-																															header = UGHeader.BAG_SELL_ITEM_RESP;
+																															header = UGHeader.UNION_DUNGEON_CHAPTER_INFO;
 																															break;
 																														case 2525:
-																															header = UGHeader.BAG_RECOVER_ITEM_REQ;
+																															header = UGHeader.UNION_DRAW;
 																															break;
 																														case 2526:
-																															header = UGHeader.BAG_RECOVER_ITEM_RESP;
+																															header = UGHeader.UNION_DAMAGE;
 																															break;
 																														case 2527:
-																															header = UGHeader.BAG_CHANGE_CANDY_SYN_REQ;
+																															header = UGHeader.UNION_READY;
 																															break;
 																														case 2528:
-																															header = UGHeader.BAG_CHANGE_CANDY_SYN_RESP;
+																															header = UGHeader.UNION_DUNGEON_DETAIL_INFO;
 																															break;
 																														default:
 																															switch (value)
 																															{
 																															case 2701:
-																																header = UGHeader.REALTIME_SYN_INFO_NOTIFY;
+																																header = UGHeader.CITY_RDM_ONLINE_PLAYER;
 																																break;
 																															case 2702:
-																																header = UGHeader.REALTIME_CHANGE_BATTLE_POS_REQ;
+																																header = UGHeader.CITY_CHANGE;
 																																break;
 																															case 2703:
-																																header = UGHeader.REALTIME_CHANGE_BATTLE_POS_RESP;
+																																header = UGHeader.CITY_PLAYER_DETAIL;
 																																break;
 																															case 2751:
-																																header = UGHeader.REALTIME_ACTION_REQ;
+																																header = UGHeader.SUMMON_ENHANCE;
 																																break;
 																															case 2752:
-																																header = UGHeader.REALTIME_ACTION_RESP;
+																																header = UGHeader.SUMMON_IMPROVE;
 																																break;
 																															case 2753:
-																																header = UGHeader.REALTIME_ACTION_END_REQ;
+																																header = UGHeader.SUMMON_UPGRADE_STAR;
 																																break;
 																															case 2754:
-																																header = UGHeader.REALTIME_ACTION_END_RESP;
+																																header = UGHeader.SUMMON_CONVET_SOUL_STONE;
 																																break;
 																															case 2755:
-																																header = UGHeader.REALTIME_ACTION_NOTIFY;
+																																header = UGHeader.SUMMON_UPGRADE_SKILL;
 																																break;
 																															default:
 																																switch (value)
 																																{
 																																case 2801:
-																																	header = UGHeader.REALTIME_CHOOSE_HERO_REQ;
+																																	header = UGHeader.PVP_MATCH;
 																																	break;
 																																case 2802:
-																																	header = UGHeader.REALTIME_CHOOSE_HERO_RESP;
+																																	header = UGHeader.PVP_REMOVE_HERO;
 																																	break;
 																																case 2803:
-																																	header = UGHeader.REALTIME_HOUSE_NOTIFY;
+																																	header = UGHeader.PVP_SET_TEAM;
 																																	break;
 																																case 2804:
-																																	header = UGHeader.REALTIME_TIME_NOTIFY;
+																																	header = UGHeader.PVP_INFO;
 																																	break;
 																																case 2805:
-																																	header = UGHeader.REALTIME_ROUND_STATE_NOTIFY;
+																																	header = UGHeader.PVP_CANCEL;
 																																	break;
 																																case 2806:
-																																	header = UGHeader.REALTIME_HERO_DAMAGE_NOTIFY;
+																																	header = UGHeader.PVP_QUIT;
 																																	break;
 																																case 2807:
-																																	header = UGHeader.REALTIME_ATTACK_RECORD_NOTIFY;
+																																	header = UGHeader.PVP_REWARD;
 																																	break;
 																																case 2808:
-																																	header = UGHeader.REALTIME_ATTACK_RECORD_REQ;
+																																	header = UGHeader.PVP_SET_SUMMON;
 																																	break;
 																																case 2809:
-																																	header = UGHeader.REALTIME_ATTACK_RECORD_RESP;
+																																	header = UGHeader.PVP_LOG_LIST;
 																																	break;
 																																default:
 																																	switch (value)
 																																	{
 																																	case 2851:
-																																		header = UGHeader.REALTIME_REAL_REMAIN_TIME_NOTIFY;
+																																		header = UGHeader.BATTLE_CASE_SKILL;
 																																		break;
 																																	case 2852:
-																																		header = UGHeader.REALTIME_BATTLE_POINT_SET_REQ;
+																																		header = UGHeader.BATTLE_CLIENT_PLAY_FINISH;
 																																		break;
 																																	case 2853:
-																																		header = UGHeader.REALTIME_BATTLE_POINT_SET_RESP;
+																																		header = UGHeader.BATTLE_EXIT;
 																																		break;
 																																	case 2854:
-																																		header = UGHeader.REALTIME_QUIT_REQ;
+																																		header = UGHeader.BATTLE_START_TEST;
 																																		break;
 																																	case 2855:
-																																		header = UGHeader.REALTIME_QUIT_RESP;
+																																		header = UGHeader.BATTLE_SUMMON_CALL;
 																																		break;
 																																	default:
 																																		switch (value)
 																																		{
 																																		case 2951:
-																																			header = UGHeader.REALTIME_FORM_INFO_REQ;
+																																			header = UGHeader.PLAYER_WORD_SET;
 																																			break;
 																																		case 2952:
-																																			header = UGHeader.REALTIME_FORM_INFO_RESP;
+																																			header = UGHeader.PLAYER_INFO;
 																																			break;
 																																		case 2953:
-																																			header = UGHeader.REALTIME_FORM_INFO_NOTIFY_TO_CLIENT;
+																																			header = UGHeader.PLAYER_CHANGE_NAME;
 																																			break;
 																																		default:
 																																			switch (value)
 																																			{
 																																			case 3001:
-																																				header = UGHeader.TEAM_INFO_NOTIFY;
+																																				header = UGHeader.OPACT_CUMULATIVE_TOP_UP;
 																																				break;
 																																			case 3002:
-																																				header = UGHeader.TEAM_CREATE_REQ;
+																																				header = UGHeader.OPACT_CUMULATIVE_COMSUME;
 																																				break;
 																																			case 3003:
-																																				header = UGHeader.TEAM_CREATE_RESP;
+																																				header = UGHeader.OPACT_CONTINUE_TOP_UP;
 																																				break;
 																																			case 3004:
-																																				header = UGHeader.TEAM_JOIN_REQ;
+																																				header = UGHeader.OPACT_SLOT_MACHINE;
 																																				break;
 																																			case 3005:
-																																				header = UGHeader.TEAM_JOIN_RESP;
+																																				header = UGHeader.OPACT_DRAW_TOP_UP_RANK;
 																																				break;
 																																			case 3006:
-																																				header = UGHeader.TEAM_QUIT_REQ;
+																																				header = UGHeader.OPACT_DRAW_REWARD;
 																																				break;
 																																			case 3007:
-																																				header = UGHeader.TEAM_QUIT_RESP;
+																																				header = UGHeader.OPACT_OPEN;
 																																				break;
 																																			default:
 																																				switch (value)
 																																				{
 																																				case 3301:
-																																					header = UGHeader.PLAYER_MEETING_REQ;
+																																					header = UGHeader.CASUAL_CIRCLE_START;
 																																					break;
 																																				case 3302:
-																																					header = UGHeader.PLAYER_MEETING_RESP;
+																																					header = UGHeader.CASUAL_CIRCLE_FINISH;
 																																					break;
 																																				case 3303:
-																																					header = UGHeader.PLAYER_MEETING_END_REQ;
+																																					header = UGHeader.CASUAL_INFO;
 																																					break;
 																																				case 3304:
-																																					header = UGHeader.PLAYER_MEETING_END_RESP;
+																																					header = UGHeader.CASUAL_JUMP_START;
 																																					break;
 																																				case 3305:
-																																					header = UGHeader.PLAYER_MEETING_END_NOTIFY;
+																																					header = UGHeader.CASUAL_JUMP_FINISH;
 																																					break;
 																																				default:
 																																					switch (value)
 																																					{
 																																					case 3351:
-																																						header = UGHeader.GUILD_INFO_REQ;
+																																						header = UGHeader.PLAYER_MINE_INFO;
 																																						break;
 																																					case 3352:
-																																						header = UGHeader.GUILD_INFO_RESP;
+																																						header = UGHeader.MINE_INFO;
 																																						break;
 																																					case 3353:
-																																						header = UGHeader.GUILD_CREATE_REQ;
+																																						header = UGHeader.MINE_DETAIL_INFO;
 																																						break;
 																																					case 3354:
-																																						header = UGHeader.GUILD_CREATE_RESP;
+																																						header = UGHeader.MINE_BATTLE;
 																																						break;
 																																					case 3355:
-																																						header = UGHeader.GUILD_DONATE_REQ;
+																																						header = UGHeader.MINE_SET_DEFEND;
 																																						break;
 																																					case 3356:
-																																						header = UGHeader.GUILD_DONATE_RESP;
+																																						header = UGHeader.MINE_GIVE_UP;
 																																						break;
 																																					case 3357:
-																																						header = UGHeader.GUILD_DONATE_NOTIFY;
+																																						header = UGHeader.PLAYER_MINE_LOG;
 																																						break;
 																																					default:
 																																						switch (value)
 																																						{
 																																						case 5001:
-																																							header = UGHeader.GAME_SYS_INFO_NOTIFY;
+																																							header = UGHeader.STC_REPEAT_LOGIN;
 																																							break;
 																																						case 5002:
-																																							header = UGHeader.GAME_PROPERTIES_SYNC_NOTIFY;
+																																							header = UGHeader.STC_PLAYER_RESOURCE;
 																																							break;
 																																						case 5003:
-																																							header = UGHeader.GAME_HEART_BEAT_REQ;
+																																							header = UGHeader.STC_PLAYER_PROPERTY;
 																																							break;
 																																						case 5004:
-																																							header = UGHeader.GAME_HEART_BEAT_RESP;
+																																							header = UGHeader.STC_PLAYER_TARGET;
 																																							break;
 																																						case 5005:
-																																							header = UGHeader.GAME_MATCH_REQ;
+																																							header = UGHeader.STC_PLAYER_ITEM;
 																																							break;
 																																						case 5006:
-																																							header = UGHeader.GAME_MATCH_RESP;
+																																							header = UGHeader.STC_PLAYER_DEBRIS;
 																																							break;
 																																						case 5007:
-																																							header = UGHeader.GAME_MATCH_NOTIFY;
+																																							header = UGHeader.STC_PLAYER_HERO;
 																																							break;
 																																						case 5008:
-																																							header = UGHeader.CHANGE_GAME_STATE_REQ;
+																																							header = UGHeader.STC_PLAYER_DUNGEON;
 																																							break;
 																																						case 5009:
-																																							header = UGHeader.CHANGE_GAME_STATE_RESP;
+																																							header = UGHeader.STC_PLAYER_SIGN;
 																																							break;
 																																						case 5010:
-																																							header = UGHeader.CHANGE_GAME_STATE_NOTIFY;
+																																							header = UGHeader.STC_PLAYER_TASK_LIST;
 																																							break;
 																																						case 5011:
-																																							header = UGHeader.WAR_READY_REQ;
+																																							header = UGHeader.STC_PLAYER_TASK_ACCEPT;
 																																							break;
 																																						case 5012:
-																																							header = UGHeader.WAR_READY_RESP;
+																																							header = UGHeader.STC_PLAYER_TASK_FINISH;
 																																							break;
 																																						case 5013:
-																																							header = UGHeader.PLAYER_STATE_NOTIFY;
+																																							header = UGHeader.STC_PLAYER_TASK_PROC;
 																																							break;
 																																						case 5014:
-																																							header = UGHeader.VERSION_INFO_REQ;
+																																							header = UGHeader.STC_PLAYER_HERO_GET;
 																																							break;
 																																						case 5015:
-																																							header = UGHeader.VERSION_INFO_RESP;
+																																							header = UGHeader.STC_PLAYER_ITEM_GET;
 																																							break;
 																																						case 5016:
-																																							header = UGHeader.HERO_DICT_REQ;
+																																							header = UGHeader.STC_PLAYER_HERO_EXP;
 																																							break;
 																																						case 5017:
-																																							header = UGHeader.HERO_DICT_RESP;
+																																							header = UGHeader.STC_PLAYER_ACTION;
 																																							break;
 																																						case 5018:
-																																							header = UGHeader.STORY_MESSAGE_NOTIFY;
+																																							header = UGHeader.STC_PLAYER_NEW_LETT;
 																																							break;
 																																						case 5019:
-																																							header = UGHeader.ROLE_DICT_REQ;
+																																							header = UGHeader.STC_PLAYER_JJC_DEFEND;
 																																							break;
 																																						case 5020:
-																																							header = UGHeader.ROLE_DICT_RESP;
+																																							header = UGHeader.STC_PLAYER_GUIDE_FINISH;
 																																							break;
 																																						case 5021:
-																																							header = UGHeader.GET_PLAYERS_IN_GAME_REQ;
+																																							header = UGHeader.STC_PLAYER_SHOP_CONFIG;
 																																							break;
 																																						case 5022:
-																																							header = UGHeader.GET_PLAYERS_IN_GAME_RESP;
+																																							header = UGHeader.STC_PLAYER_SHOP_SHOWING;
 																																							break;
 																																						default:
 																																							switch (value)
 																																							{
 																																							case 5024:
-																																								header = UGHeader.PING_REQ;
+																																								header = UGHeader.STC_PLAYER_IMPREST;
 																																								break;
 																																							case 5025:
-																																								header = UGHeader.PING_RESP;
+																																								header = UGHeader.STC_PLAYER_LOGINVO;
 																																								break;
 																																							case 5026:
-																																								header = UGHeader.LOGIN_IN_GAME_SERVER_REQ;
+																																								header = UGHeader.STC_PLAYER_SCENARIOVO;
 																																								break;
 																																							case 5027:
-																																								header = UGHeader.LOGIN_IN_GAME_SERVER_RESP;
+																																								header = UGHeader.STC_PLAYER_TASK_DAILY_PROC;
 																																								break;
 																																							case 5028:
-																																								header = UGHeader.GET_ITEM_INFO_REQ;
+																																								header = UGHeader.STC_PLAYER_SALARY;
 																																								break;
 																																							case 5029:
-																																								header = UGHeader.GET_ITEM_INFO_RESP;
+																																								header = UGHeader.STC_PLAYER_CHAT;
 																																								break;
 																																							default:
 																																								switch (value)
 																																								{
 																																								case 5030:
-																																									header = UGHeader.GET_SKILL_INFO_REQ;
+																																									header = UGHeader.STC_PLAYER_FRIEND_REMOVE;
 																																									break;
 																																								case 5031:
-																																									header = UGHeader.GET_SKILL_INFO_RESP;
+																																									header = UGHeader.STC_PLAYER_RUNE_GET;
 																																									break;
 																																								default:
 																																									switch (value)
 																																									{
 																																									case 5032:
-																																										header = UGHeader.GET_HERO_INFO_REQ;
+																																										header = UGHeader.STC_PLAYER_RUNE_EXP;
 																																										break;
 																																									case 5033:
-																																										header = UGHeader.GET_HERO_INFO_RESP;
+																																										header = UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
 																																										break;
 																																									case 5034:
-																																										header = UGHeader.NEXT_DICT_VER_INFO_REQ;
+																																										header = UGHeader.STC_PLAYER_RUNE;
 																																										break;
 																																									case 5035:
-																																										header = UGHeader.NEXT_DICT_VER_INFO_RESP;
+																																										header = UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
 																																										break;
 																																									case 5036:
-																																										header = UGHeader.BAG_INSERT_NOTIFY;
+																																										header = UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
 																																										break;
 																																									case 5037:
-																																										header = UGHeader.BAG_SHOW_ITEM_NOTIFY;
+																																										header = UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
 																																										break;
 																																									case 5038:
-																																										header = UGHeader.ADD_USE_ITEM_NOTIFY;
+																																										header = UGHeader.STC_PLAYER_DUNGEON_REWARD;
 																																										break;
 																																									case 5039:
-																																										header = UGHeader.SEND_CANDY_TO_HERO_NOTIFY;
+																																										header = UGHeader.STC_PLAYER_TASK_LIMITED;
 																																										break;
 																																									case 5040:
-																																										header = UGHeader.QUEST_INFO_NOTIFY;
+																																										header = UGHeader.STC_PLAYER_ENTER_UNION;
 																																										break;
 																																									case 5041:
-																																										header = UGHeader.QUEST_INFO_CHANGE_NOTIFY;
+																																										header = UGHeader.STC_PLAYER_GET_SUMMON;
 																																										break;
 																																									case 5042:
-																																										header = UGHeader.QUEST_INFO_DEL_NOTIFY;
+																																										header = UGHeader.STC_PLAYER_GET_HERO;
 																																										break;
 																																									case 5043:
-																																										header = UGHeader.PLAYER_ACTION_NOTIFY;
+																																										header = UGHeader.STC_PLAYER_TASK_HERO;
 																																										break;
 																																									case 5044:
-																																										header = UGHeader.IN_GAME_NOTIFY;
+																																										header = UGHeader.STC_PLAYER_TASK_HERO_FINISH;
 																																										break;
 																																									case 5045:
-																																										header = UGHeader.OUT_GAME_NOTIFY;
+																																										header = UGHeader.STC_PLAYER_SUMMON_LIST;
 																																										break;
 																																									case 5046:
-																																										header = UGHeader.OCCUPY_ANIMATION_END_REQ;
+																																										header = UGHeader.STC_PLAYER_ACTIVITY;
 																																										break;
 																																									case 5047:
-																																										header = UGHeader.OCCUPY_ANIMATION_END_RESP;
+																																										header = UGHeader.STC_UNION_NEW_LOG;
 																																										break;
 																																									case 5048:
-																																										header = UGHeader.FREE_ANIMATION_END_REQ;
+																																										header = UGHeader.STC_PVP_MATCH;
 																																										break;
 																																									case 5049:
-																																										header = UGHeader.FREE_ANIMATION_END_RESP;
+																																										header = UGHeader.STC_PVP_REMOVE;
 																																										break;
 																																									case 5050:
-																																										header = UGHeader.UI_POINT_STATE_NOTIFY;
+																																										header = UGHeader.STC_PVP_SETTEAM;
 																																										break;
 																																									case 5051:
-																																										header = UGHeader.ATTACK_NPC_TRIGGER_ADD_QUEST_NOTIFY;
+																																										header = UGHeader.STC_PVP_SET_START;
 																																										break;
 																																									case 5052:
-																																										header = UGHeader.REPORT_CLIENT_PERFORMANCE_REQ;
+																																										header = UGHeader.STC_PVP_OVER;
 																																										break;
 																																									case 5053:
-																																										header = UGHeader.REPORT_CLIENT_PERFORMANCE_RESP;
+																																										header = UGHeader.STC_PVP_TIMEOUT;
 																																										break;
 																																									case 5054:
-																																										header = UGHeader.RATE_PLAYER_REQ;
+																																										header = UGHeader.STC_PLAYER_HONOR;
 																																										break;
 																																									case 5055:
-																																										header = UGHeader.RATE_PLAYER_RESP;
+																																										header = UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
 																																										break;
 																																									case 5056:
-																																										header = UGHeader.SHOW_EXP_FLOATER_NOTIFY;
+																																										header = UGHeader.STC_GAME_OPACT_INFO;
 																																										break;
 																																									case 5057:
-																																										header = UGHeader.ACHIEVE_INFO;
+																																										header = UGHeader.STC_PLAYER_KICK_UNION;
 																																										break;
 																																									case 5058:
-																																										header = UGHeader.ACHIEVE_CHANGE;
+																																										header = UGHeader.STC_PLAYER_TASK_DAY7;
 																																										break;
 																																									case 5059:
-																																										header = UGHeader.GET_PLAYER_BASE_INFO_REQ;
+																																										header = UGHeader.STC_PLAYER_MINE_MISS;
 																																										break;
 																																									case 5060:
-																																										header = UGHeader.GET_PLAYER_BASE_INFO_RESP;
+																																										header = UGHeader.STC_PLAYER_ACHIEVE;
 																																										break;
 																																									default:
 																																										switch (value)
 																																										{
 																																										case 5100:
-																																											header = UGHeader.SANDBOX_GEN_REQ;
+																																											header = UGHeader.STC_BATTLE_ACTION;
 																																											break;
 																																										case 5101:
-																																											header = UGHeader.SANDBOX_GEN_RESP;
+																																											header = UGHeader.STC_BATTLE_START;
 																																											break;
 																																										case 5102:
-																																											header = UGHeader.SANDBOX_RANK_REQ;
+																																											header = UGHeader.STC_BATTLE_END;
 																																											break;
 																																										case 5103:
-																																											header = UGHeader.SANDBOX_RANK_RESP;
+																																											header = UGHeader.STC_JJC_BATTLE_RESULT;
 																																											break;
 																																										case 5104:
-																																											header = UGHeader.SANDBOX_RESP_REQ;
+																																											header = UGHeader.STC_GAME_BROADCAST;
 																																											break;
 																																										case 5105:
-																																											header = UGHeader.SANDBOX_RESP_RESP;
+																																											header = UGHeader.STC_SYSTEM_BROADCAST;
 																																											break;
 																																										case 5106:
-																																											header = UGHeader.SANDBOX_ATTR_NOTIFY;
+																																											header = UGHeader.STC_PLAYER_IMPREST_NO;
 																																											break;
 																																										case 5107:
-																																											header = UGHeader.SANDBOX_TREASURE_BOX_NOTIFY;
+																																											header = UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
 																																											break;
 																																										case 5108:
-																																											header = UGHeader.SANDBOX_SKIP_TO_POST_NOTIFY;
+																																											header = UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
 																																											break;
 																																										case 5109:
-																																											header = UGHeader.SANDBOX_CHALLENGE_NPC_FAIL_NOTIFY;
+																																											header = UGHeader.STC_OPACT_INFO;
 																																											break;
 																																										default:
 																																											switch (value)
 																																											{
 																																											case 7001:
-																																												header = UGHeader.MATE_ATTR_INFO_NOTIFY;
+																																												header = UGHeader.GM_TASK_ACCEPT;
 																																												break;
 																																											case 7002:
-																																												header = UGHeader.MATE_ACTIVE_INFO_NOTIFY;
+																																												header = UGHeader.GM_TASK_FINISH;
 																																												break;
 																																											case 7003:
-																																												header = UGHeader.MATE_FITTING_INFO_NOTIFY;
+																																												header = UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
 																																												break;
 																																											case 9001:
-																																												header = UGHeader.SHOW_SKILL_NOTIFY;
+																																												header = UGHeader.STC_SERVER_STOP;
 																																												break;
 																																											default:
 																																												// Any code not listed above lands here, including

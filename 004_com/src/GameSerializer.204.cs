@@ -12,7 +12,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
         // Subclasses are rejected, since only this type's fields are written.
         if(obj.GetType()!=typeof(global::com.tortemex.game.protocol.game.PlayerGetHeroNotify)) ThrowUnexpectedSubtype(typeof(global::com.tortemex.game.protocol.game.PlayerGetHeroNotify), obj.GetType());
         var __key = obj.header;
-        if(__key!=global::com.tortemex.game.protocol.game.UGHeader.HEADER_NONE)
+        if(__key!=global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO)
         {
             ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             // An undefined header code throws instead of being sent as a raw number.

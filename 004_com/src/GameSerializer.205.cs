@@ -51,802 +51,802 @@ public sealed partial class GameSerializer : TypeModel
                     switch (headerValue)
                     {
                         case 101:
-                            visited = UGHeader._CS_PLAYER_CHANGE_NICK_REQUEST;
+                            visited = UGHeader.LOGINOUT_LOGIN;
                             break;
                         case 102:
-                            visited = UGHeader._CS_PLAYER_CHANGE_IMAGE_REQUEST;
+                            visited = UGHeader.LOGINOUT_LOGOUT;
                             break;
                         case 103:
-                            visited = UGHeader._CS_PLAYER_CHANGE_IMAGE_BOX_REQUEST;
+                            visited = UGHeader.LOGINOUT_CREATE_ROLE;
                             break;
                         case 104:
-                            visited = UGHeader._CS_PLAYER_CHANGE_IMAGE_FRAME_REQUEST;
+                            visited = UGHeader.LOGINOUT_ENTER_GAME;
                             break;
                         case 105:
-                            visited = UGHeader._CS_PLAYER_CHANGE_NAMEPLATE_REQUEST;
+                            visited = UGHeader.LOGINOUT_ACTIVE_SIGN;
                             break;
                         case 106:
-                            visited = UGHeader._CS_PLAYER_REPORT_CLIENT_INFO_REQUEST;
+                            visited = UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
                             break;
                         case 107:
-                            visited = UGHeader._CS_PLAYER_REPORT_EXE_REQUEST;
+                            visited = UGHeader.LOGINOUT_GET_SERVERTIME;
                             break;
                         case 108:
-                            visited = UGHeader._CS_PLAYER_CHANGE_PROTECTION_REQUEST;
+                            visited = UGHeader.LOGINOUT_LOGIN_REWARD;
                             break;
                         case 109:
-                            visited = UGHeader._CS_PLAYER_CHANGE_MODE_REQUEST;
+                            visited = UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
                             break;
                         case 110:
-                            visited = UGHeader._CS_PLAYER_CHANGE_NETWORK_NOTICE_REQUEST;
+                            visited = UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
                             break;
                         case 111:
-                            visited = UGHeader._CS_PLAYER_CHANGE_INGAME_UI_PRESET_REQUEST;
+                            visited = UGHeader.LOGINOUT_LOGIN_INFO_TEST;
                             break;
                         case 201:
-                            visited = UGHeader._CS_PLAYER_ACHIEVE_RECORD_REQUEST;
+                            visited = UGHeader.BATTLE_END;
                             break;
                         case 202:
-                            visited = UGHeader._CS_PLAYER_ACHIEVE_STORY_REQUEST;
+                            visited = UGHeader.BATTLE_BEGIN;
                             break;
                         case 301:
-                            visited = UGHeader._CS_PLAYER_NEW_UNLOCK_CONTENT_REQUEST;
+                            visited = UGHeader.CLIENT_ERROR_INFO;
                             break;
                         case 302:
-                            visited = UGHeader._CS_PLAYER_CHANGE_NEW_CHECK_REQUEST;
+                            visited = UGHeader.CLIENT_FPS;
                             break;
                         case 303:
-                            visited = UGHeader._CS_PLAYER_LOAD_NEW_CHECKS_REQUEST;
+                            visited = UGHeader.CLIENT_LOADING;
                             break;
                         case 1001:
-                            visited = UGHeader._CS_FRIEND_CHECK_VALID_REQUEST;
+                            visited = UGHeader.DUNGEON_BATTLESTART;
                             break;
                         case 1002:
-                            visited = UGHeader._CS_FRIEND_SEARCH_REQUEST;
+                            visited = UGHeader.DUNGEON_BATTLEFINISH;
                             break;
                         case 1003:
-                            visited = UGHeader._CS_FRIEND_ADD_SEARCH_REQUEST;
+                            visited = UGHeader.DUNGEON_MOBUP;
                             break;
                         case 1004:
-                            visited = UGHeader._CS_FRIEND_ADD_REQUEST_APPROVE_REQUEST;
+                            visited = UGHeader.DUNGEON_RESET;
                             break;
                         case 1005:
-                            visited = UGHeader._CS_FRIEND_INFO_REQUEST;
+                            visited = UGHeader.DUNGEON_REWARD;
                             break;
                         case 1101:
-                            visited = UGHeader._CS_GUILD_CREATE_REQUEST;
+                            visited = UGHeader.ITEM_COMPOUND;
                             break;
                         case 1102:
-                            visited = UGHeader._CS_GUILD_INVITE_REQUEST;
+                            visited = UGHeader.ITEM_SELL;
                             break;
                         case 1103:
-                            visited = UGHeader._CS_GUILD_INVITE_APPROVE_REQUEST;
+                            visited = UGHeader.ITEM_USE;
                             break;
                         case 1104:
-                            visited = UGHeader._CS_GUILD_INFO_REQUEST;
+                            visited = UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
                             break;
                         case 1105:
-                            visited = UGHeader._CS_GUILD_MY_INFO_REQUEST;
+                            visited = UGHeader.ITEM_EXCHANGE_INFO;
                             break;
                         case 1201:
-                            visited = UGHeader._CS_GUILD_COMMON_INFO_REQUEST;
+                            visited = UGHeader.HERO_SET_EQUIP;
                             break;
                         case 1202:
-                            visited = UGHeader._CS_GUILD_LEVEL_UP_REQUEST;
+                            visited = UGHeader.HERO_UPGRADE_SKILL;
                             break;
                         case 1203:
-                            visited = UGHeader._CS_GUILD_CHANGE_MARK_REQUEST;
+                            visited = UGHeader.HERO_UPGRADE_QUA;
                             break;
                         case 1204:
-                            visited = UGHeader._CS_GUILD_CONTRIBUTION_REQUEST;
+                            visited = UGHeader.HERO_UPGRADE_STAR;
                             break;
                         case 1206:
-                            visited = UGHeader._CS_GUILD_CHANGE_NOTICE_REQUEST;
+                            visited = UGHeader.HERO_UPGRADE_LEVEL;
                             break;
                         case 1207:
-                            visited = UGHeader._CS_GUILD_CHANGE_GUILD_INFORMATION_REQUEST;
+                            visited = UGHeader.HERO_CREATE;
                             break;
                         case 1208:
-                            visited = UGHeader._CS_GUILD_RENAME_REQUEST;
+                            visited = UGHeader.HERO_SET_RUNE;
                             break;
                         case 1209:
-                            visited = UGHeader._CS_GUILD_WITHDRAWAL_GUILD_REQUEST;
+                            visited = UGHeader.HERO_OFF_RUNE;
                             break;
                         case 1210:
-                            visited = UGHeader._CS_GUILD_DETAIL_INFO_REQUEST;
+                            visited = UGHeader.HERO_UPGRADE_RUNE;
                             break;
                         case 1211:
-                            visited = UGHeader._CS_GUILD_SET_MEMBER_POSITION_REQUEST;
+                            visited = UGHeader.HERO_UPGRADE_TALENT;
                             break;
                         case 1212:
-                            visited = UGHeader._CS_GUILD_EXPEL_MEMBER_REQUEST;
+                            visited = UGHeader.HERO_CHANGE_SHOW;
                             break;
                         case 1301:
-                            visited = UGHeader._CS_GUILD_SEARCH_REQUEST;
+                            visited = UGHeader.SHOP_DETAIL;
                             break;
                         case 1302:
-                            visited = UGHeader._CS_GUILD_SORT_SEARCH_REQUEST;
+                            visited = UGHeader.SHOP_BUY;
                             break;
                         case 1303:
-                            visited = UGHeader._CS_GUILD_ADD_APPLICATION_REQUEST;
+                            visited = UGHeader.SHOP_REFRESH;
                             break;
                         case 1401:
-                            visited = UGHeader._CS_GUILD_BOARD_WRITE_REQUEST;
+                            visited = UGHeader.LETT_QUERY_LIST;
                             break;
                         case 1402:
-                            visited = UGHeader._CS_GUILD_BOARD_LIST_REQUEST;
+                            visited = UGHeader.LETT_READ;
                             break;
                         case 1403:
-                            visited = UGHeader._CS_GUILD_BOARD_DELETE_REQUEST;
+                            visited = UGHeader.LETT_ATTACHED;
                             break;
                         case 1501:
-                            visited = UGHeader._CS_GUILD_SHOP_GOODS_LIST_REQUEST;
+                            visited = UGHeader.JJC_OPEN;
                             break;
                         case 1502:
-                            visited = UGHeader._CS_GUILD_BUY_GOODS_REQUEST;
+                            visited = UGHeader.JJC_REFRESH;
                             break;
                         case 1503:
-                            visited = UGHeader._CS_PASS_CHECK_BUY_PASS_REQUEST;
+                            visited = UGHeader.JJC_BATTLE;
                             break;
                         case 1504:
-                            visited = UGHeader._CS_PASS_HELPER_BUY_PASS_REQUEST;
+                            visited = UGHeader.JJC_BUY_COUNT;
                             break;
                         case 1505:
-                            visited = UGHeader._CS_PASS_PASS_SHOP_ITEM_BUY_REQUEST;
+                            visited = UGHeader.JJC_CLEAR_CD;
                             break;
                         case 1506:
-                            visited = UGHeader._CS_PASS_BUY_GEM_PKG_REQUEST;
+                            visited = UGHeader.JJC_SET_DEFEND;
                             break;
                         case 1507:
-                            visited = UGHeader._CS_SHOP_BUY_ITEM_SHOP_REQUEST;
+                            visited = UGHeader.JJC_LOG_LIST;
                             break;
                         case 1601:
-                            visited = UGHeader._CS_GUILD_SCORE_INFO_REQUEST;
+                            visited = UGHeader.TASK_ACCEPT;
                             break;
                         case 1602:
-                            visited = UGHeader._CS_GUILD_SCORE_INVITE_REQUEST;
+                            visited = UGHeader.TASK_GIVE_UP;
                             break;
                         case 1603:
-                            visited = UGHeader._CS_GUILD_SCORE_CONTRIBUTION_REQUEST;
+                            visited = UGHeader.TASK_FINISH;
                             break;
                         case 1604:
-                            visited = UGHeader._CS_GUILD_SCORE_ROYAL_CLASH_SEARCH_REQUEST;
+                            visited = UGHeader.TASK_DAILY_OPEN;
                             break;
                         case 1605:
-                            visited = UGHeader._CS_GUILD_SCORE_ROYAL_CLASH_SET_BPM_REQUEST;
+                            visited = UGHeader.TASK_DAILY_REWARD;
                             break;
                         case 1606:
-                            visited = UGHeader._CS_GUILD_SCORE_ROYAL_CLASH_INVITE_REQUEST;
+                            visited = UGHeader.TASK_DAILY_SCORE;
                             break;
                         case 1607:
-                            visited = UGHeader._CS_GUILD_SCORE_ROYAL_CLASH_KICK_REQUEST;
+                            visited = UGHeader.TASK_LIMIT_INFO;
                             break;
                         case 1608:
-                            visited = UGHeader._CS_GUILD_SCORE_ROYAL_CLASH_READY_REQUEST;
+                            visited = UGHeader.TASK_LIMIT_REWARD;
                             break;
                         case 1609:
-                            visited = UGHeader._CS_GUILD_SCORE_ROYAL_CLASH_MY_INFO_REQUEST;
+                            visited = UGHeader.TASK_LIMIT_CHECK;
                             break;
                         case 1610:
-                            visited = UGHeader._CS_GUILD_SCORE_ROYAL_CLASH_BAN_LIST_REQUEST;
+                            visited = UGHeader.TASK_HERO_ACCEPT;
                             break;
                         case 1611:
-                            visited = UGHeader._CS_GUILD_SCORE_ROYAL_CLASH_BAN_REQUEST;
+                            visited = UGHeader.TASK_HERO_GIVE_UP;
                             break;
                         case 1612:
-                            visited = UGHeader._CS_GUILD_SCORE_ROYAL_CLASH_BAN_RELEASE_REQUEST;
+                            visited = UGHeader.TASK_HERO_FINISH;
                             break;
                         case 1613:
-                            visited = UGHeader._CS_GUILD_SCORE_ROYAL_CLASH_PROGRESS_INFO_REQUEST;
+                            visited = UGHeader.TASK_DRAW_DAY7;
                             break;
                         case 1614:
-                            visited = UGHeader._CS_GUILD_SCORE_ROYAL_CLASH_REWARD_REQUEST;
+                            visited = UGHeader.ACHIEVE_FINISH;
                             break;
                         case 1701:
-                            visited = UGHeader._CS_ARENA_SYNC_MY_INFO_REQUEST;
+                            visited = UGHeader.YUANZHENG_OPEN;
                             break;
                         case 1702:
-                            visited = UGHeader._CS_ARENA_RANK_LIST_REQUEST;
+                            visited = UGHeader.YUANZHENG_RESET;
                             break;
                         case 1703:
-                            visited = UGHeader._CS_ARENA_BATTLE_LIST_REQUEST;
+                            visited = UGHeader.YUANZHENG_REWARD;
                             break;
                         case 1704:
-                            visited = UGHeader._CS_ARENA_START_RANK_REQUEST;
+                            visited = UGHeader.YUANZHENG_BATTLESTART;
                             break;
                         case 1705:
-                            visited = UGHeader._CS_ARENA_BATTLE_RESULT_REQUEST;
+                            visited = UGHeader.YUANZHENG_BATTLEFINISH;
                             break;
                         case 1801:
-                            visited = UGHeader._CS_SKY_RACE_STATE_SYNC_REQUEST;
+                            visited = UGHeader.DRAW_BASE;
                             break;
                         case 1802:
-                            visited = UGHeader._CS_SKY_RACE_START_RACE_REQUEST;
+                            visited = UGHeader.DRAW_BUY;
                             break;
                         case 1901:
-                            visited = UGHeader._CS_GUILD_EVENT_SUPPLY_INFO_REQUEST;
+                            visited = UGHeader.RES_BUY;
                             break;
                         case 1951:
-                            visited = UGHeader._CS_GUILD_RESULT_INFO_REQUEST;
+                            visited = UGHeader.TOP_JJC_REAL;
                             break;
                         case 1952:
-                            visited = UGHeader._CS_GUILD_RESULT_STAT_REQUEST;
+                            visited = UGHeader.TOP_JJC_DELAY;
                             break;
                         case 1953:
-                            visited = UGHeader._CS_GUILD_RESULT_DETAIL_REQUEST;
+                            visited = UGHeader.TOP_COMBAT;
                             break;
                         case 1954:
-                            visited = UGHeader._CS_GUILD_RESULT_EVENT_GET_REQUEST;
+                            visited = UGHeader.TOP_PVP;
                             break;
                         case 1955:
-                            visited = UGHeader._CS_GUILD_RESULT_EVENT_SET_REQUEST;
+                            visited = UGHeader.TOP_UP_RANK_INFO;
                             break;
                         case 1956:
-                            visited = UGHeader._CS_GUILD_RESULT_STOLEN_REQUEST;
+                            visited = UGHeader.UNION_COMBAT_RANK_INFO;
                             break;
                         case 2001:
-                            visited = UGHeader._CS_MINING_UNLOCK_MATERIAL_TIER_REQUEST;
+                            visited = UGHeader.LOTTERY_INFO;
                             break;
                         case 2002:
-                            visited = UGHeader._CS_MINING_STAMINA_RECOVER_REQUEST;
+                            visited = UGHeader.LOTTERY_GOLD_FREE;
                             break;
                         case 2003:
-                            visited = UGHeader._CS_MINING_AUTO_RECOVER_ON_REQUEST;
+                            visited = UGHeader.LOTTERY_GOLD;
                             break;
                         case 2004:
-                            visited = UGHeader._CS_MINING_AUTO_RECOVER_OFF_REQUEST;
+                            visited = UGHeader.LOTTERY_GOLD10;
                             break;
                         case 2005:
-                            visited = UGHeader._CS_MINING_MATERIAL_LEVEL_UP_REQUEST;
+                            visited = UGHeader.LOTTERY_DIAMOND_FREE;
                             break;
                         case 2006:
-                            visited = UGHeader._CS_MINING_START_REQUEST;
+                            visited = UGHeader.LOTTERY_DIAMOND;
                             break;
                         case 2007:
-                            visited = UGHeader._CS_MINING_END_REQUEST;
+                            visited = UGHeader.LOTTERY_DIAMOND10;
                             break;
                         case 2008:
-                            visited = UGHeader._CS_MINING_BATTLE_SET_DECK_REQUEST;
+                            visited = UGHeader.LOTTERY_TREASURE_CHEST;
                             break;
                         case 2009:
-                            visited = UGHeader._CS_MINING_RECEIVE_KEEPING_COST_REQUEST;
+                            visited = UGHeader.LOTTERY_TREASURE_RUNE;
                             break;
                         case 2010:
-                            visited = UGHeader._CS_MINING_GIVE_UP_REQUEST;
+                            visited = UGHeader.LOTTERY_SUM_TREASURE;
                             break;
                         case 2051:
-                            visited = UGHeader._CS_META_BATTLE_START_REQUEST;
+                            visited = UGHeader.GUIDE_FINISH;
                             break;
                         case 2052:
-                            visited = UGHeader._CS_META_BATTLE_END_REQUEST;
+                            visited = UGHeader.SCENARIO_FINISH;
                             break;
                         case 2061:
-                            visited = UGHeader._CS_BOSS_INFO_REQUEST;
+                            visited = UGHeader.VIP_GET_GIFT;
                             break;
                         case 2062:
-                            visited = UGHeader._CS_BOSS_START_REQUEST;
+                            visited = UGHeader.VIP_GET_FIRST;
                             break;
                         case 2063:
-                            visited = UGHeader._CS_BOSS_END_REQUEST;
+                            visited = UGHeader.GET_IMPREST_NO;
                             break;
                         case 2101:
-                            visited = UGHeader._CS_FAILURE_START_REQUEST;
+                            visited = UGHeader.SALARY_INFO;
                             break;
                         case 2102:
-                            visited = UGHeader._CS_FAILURE_RETRY_REQUEST;
+                            visited = UGHeader.SALARY_OBTAIN;
                             break;
                         case 2151:
-                            visited = UGHeader._CS_STAGE_INFO_REQUEST;
+                            visited = UGHeader.POWER_ADD;
                             break;
                         case 2152:
-                            visited = UGHeader._CS_STAGE_NORMAL_START_REQUEST;
+                            visited = UGHeader.AC_LEVEL;
                             break;
                         case 2154:
-                            visited = UGHeader._CS_STAGE_NORMAL_START_FASTER_REQUEST;
+                            visited = UGHeader.INACT_GROWTH_FUND_GAIN;
                             break;
                         case 2155:
-                            visited = UGHeader._CS_STAGE_UPDATE_REQUEST;
+                            visited = UGHeader.INACT_GROWTH_FUND_BUY;
                             break;
                         case 2201:
-                            visited = UGHeader._CS_TACTIC_START_REQUEST;
+                            visited = UGHeader.CHAT_OPEN;
                             break;
                         case 2202:
-                            visited = UGHeader._CS_TACTIC_RETRY_REQUEST;
+                            visited = UGHeader.CHAT_CLOSE;
                             break;
                         case 2203:
-                            visited = UGHeader._CS_TACTIC_UPDATE_REQUEST;
+                            visited = UGHeader.CHAT_PUBLIC;
                             break;
                         case 2204:
-                            visited = UGHeader._CS_TACTIC_AUTO_UNLOCK_REQUEST;
+                            visited = UGHeader.CHAT_PRIVATE;
                             break;
                         case 2205:
-                            visited = UGHeader._CS_TACTIC_AUTO_BATTLE_REQUEST;
+                            visited = UGHeader.CHAT_OTHER_INFO;
                             break;
                         case 2206:
-                            visited = UGHeader._CS_TACTIC_SKIP_REQUEST;
+                            visited = UGHeader.CHAT_UNION;
                             break;
                         case 2301:
-                            visited = UGHeader._CS_MISSION_START_REQUEST;
+                            visited = UGHeader.FRIEND_LIST_INFO;
                             break;
                         case 2302:
-                            visited = UGHeader._CS_MISSION_RETRY_REQUEST;
+                            visited = UGHeader.FRIEND_OPERATION;
                             break;
                         case 2303:
-                            visited = UGHeader._CS_MISSION_END_REQUEST;
+                            visited = UGHeader.FRIEND_SEARCH;
                             break;
                         case 2304:
-                            visited = UGHeader._CS_MISSION_START_RAID_REQEUST;
+                            visited = UGHeader.FRIEND_RECOMMEND;
                             break;
                         case 2305:
-                            visited = UGHeader._CS_MISSION_ROTATE_COST_REQUEST;
+                            visited = UGHeader.FRIEND_MANA_SEND;
                             break;
                         case 2306:
-                            visited = UGHeader._CS_MISSION_SELECT_CAMP_BUFF_REQUEST;
+                            visited = UGHeader.FRIEND_MANA_DRAW;
                             break;
                         case 2307:
-                            visited = UGHeader._CS_MISSION_RESET_CAMP_BUFF_REQUEST;
+                            visited = UGHeader.FRIEND_JJC_INFO;
                             break;
                         case 2308:
-                            visited = UGHeader._CS_MISSION_END_RAID_REQEUST;
+                            visited = UGHeader.FRIEND_BATTLE;
                             break;
                         case 2351:
-                            visited = UGHeader._CS_ABYSS_ENTER_REQUEST;
+                            visited = UGHeader.REDEEM_CODE_USE;
                             break;
                         case 2401:
-                            visited = UGHeader._CS_PARTY_START_REQUEST;
+                            visited = UGHeader.RUNE_BOSS_OPEN;
                             break;
                         case 2402:
-                            visited = UGHeader._CS_PARTY_RETRY_REQUEST;
+                            visited = UGHeader.RUNE_BOSS_INFO;
                             break;
                         case 2403:
-                            visited = UGHeader._CS_PARTY_BOSS_INFO_REQUEST;
+                            visited = UGHeader.RUNE_BOSS_BATTLE;
                             break;
                         case 2404:
-                            visited = UGHeader._CS_PARTY_UPDATE_REQUEST;
+                            visited = UGHeader.RUNE_BOSS_REFRESH;
                             break;
                         case 2405:
-                            visited = UGHeader._CS_PARTY_AUTO_UNLOCK_REQUEST;
+                            visited = UGHeader.RUNE_BOSS_GET_REWARD;
                             break;
                         case 2406:
-                            visited = UGHeader._CS_PARTY_AUTO_SPEED_UP_REQUEST;
+                            visited = UGHeader.RUNE_BOSS_CLEAR_CD;
                             break;
                         case 2407:
-                            visited = UGHeader._CS_PARTY_SKIP_REQUEST;
+                            visited = UGHeader.RUNE_BOSS_BUY_TOKEN;
                             break;
                         case 2501:
-                            visited = UGHeader._CS_RAID_START_REQUEST;
+                            visited = UGHeader.UNION_CREATE;
                             break;
                         case 2502:
-                            visited = UGHeader._CS_RAID_RETRY_REQUEST;
+                            visited = UGHeader.UNION_APPLY;
                             break;
                         case 2503:
-                            visited = UGHeader._CS_RAID_END_REQUEST;
+                            visited = UGHeader.UNION_APPLY_LIST;
                             break;
                         case 2504:
-                            visited = UGHeader._CS_RAID_BOSS_INFO_REQUEST;
+                            visited = UGHeader.UNION_APPLY_HANDLE;
                             break;
                         case 2505:
-                            visited = UGHeader._CS_RAID_DESTROY_BY_OTHER_START_REQUEST;
+                            visited = UGHeader.UNION_QUIT;
                             break;
                         case 2506:
-                            visited = UGHeader._CS_RAID_COLLECT_KEN_REQUEST;
+                            visited = UGHeader.UNION_APPLY_CANCEL;
                             break;
                         case 2507:
-                            visited = UGHeader._CS_RAID_ENTER_CHECK_REQUEST;
+                            visited = UGHeader.UNION_KICK;
                             break;
                         case 2508:
-                            visited = UGHeader._CS_RAID_BOSS_CHANGE_REQUEST;
+                            visited = UGHeader.UNION_APPOINT;
                             break;
                         case 2509:
-                            visited = UGHeader._CS_RAID_LIST_REQUEST;
+                            visited = UGHeader.UNION_SET_NOTICE;
                             break;
                         case 2510:
-                            visited = UGHeader._CS_RAID_RANKING_REQUEST;
+                            visited = UGHeader.UNION_SET_SUMMARY;
                             break;
                         case 2511:
-                            visited = UGHeader._CS_RAID_ATTACK_LOG_REQUEST;
+                            visited = UGHeader.UNION_SET_APPLY_LIMIT;
                             break;
                         case 2512:
-                            visited = UGHeader._CS_CO_OP_READY_CHECK_REQUEST;
+                            visited = UGHeader.UNION_DONATE;
                             break;
                         case 2513:
-                            visited = UGHeader._CS_RAID_GET_ZENITH_REQUEST;
+                            visited = UGHeader.UNION_DUNGEON_INFO;
                             break;
                         case 2514:
-                            visited = UGHeader._CS_RAID_DESTROY_BY_OTHER_END_REQUEST;
+                            visited = UGHeader.UNION_DUNGEON_BATTLE_START;
                             break;
                         case 2515:
-                            visited = UGHeader._CS_RAID_DESTROY_BY_OTHER_SUCCESS_REQUEST;
+                            visited = UGHeader.UNION_DUNGEON_BATTLE_FINISH;
                             break;
                         case 2516:
-                            visited = UGHeader._CS_RAID_DETAIL_INFO_REQUEST;
+                            visited = UGHeader.UNION_LIST;
                             break;
                         case 2517:
-                            visited = UGHeader._CS_RAID_DIRECT_ENTER_REQUEST;
+                            visited = UGHeader.UNION_SEARCH;
                             break;
                         case 2518:
-                            visited = UGHeader._CS_RAID_READY_SKILL_SET_REQUEST;
+                            visited = UGHeader.UNION_LOG;
                             break;
                         case 2519:
-                            visited = UGHeader._CS_RAID_BATTLE_SKILL_SET_REQUEST;
+                            visited = UGHeader.UNION_INFO;
                             break;
                         case 2520:
-                            visited = UGHeader._CS_RAID_SKILL_INFO_REQUEST;
+                            visited = UGHeader.UNION_MEMBER_LIST;
                             break;
                         case 2521:
-                            visited = UGHeader._CS_RAID_RESTART_REQUEST;
+                            visited = UGHeader.UNION_RESET;
                             break;
                         case 2522:
-                            visited = UGHeader._CS_RAID_BATTLE_CHECK_INVALID_REQUEST;
+                            visited = UGHeader.UNION_SHOP_UP;
                             break;
                         case 2523:
-                            visited = UGHeader._CS_RAID_DESTROY_BY_OTHER_ENTER_REQUEST;
+                            visited = UGHeader.UNION_DUNGEON_BATTLE_TICK;
                             break;
                         case 2524:
-                            visited = UGHeader._CS_RAID_SKIP_REQUEST;
+                            visited = UGHeader.UNION_DUNGEON_CHAPTER_INFO;
                             break;
                         case 2525:
-                            visited = UGHeader._CS_RAID_ENTER_AVAILABLE_REQUEST;
+                            visited = UGHeader.UNION_DRAW;
                             break;
                         case 2526:
-                            visited = UGHeader._CS_RAID_DESTROY_BY_OTHER_ABORT_REQUEST;
+                            visited = UGHeader.UNION_DAMAGE;
                             break;
                         case 2527:
-                            visited = UGHeader._CS_RAID_ATTACK_INFO_REQUEST;
+                            visited = UGHeader.UNION_READY;
                             break;
                         case 2528:
-                            visited = UGHeader._CS_RAID_DESTROY_BY_OTHER_RESULT_INFO_REQUEST;
+                            visited = UGHeader.UNION_DUNGEON_DETAIL_INFO;
                             break;
                         case 2701:
-                            visited = UGHeader._CS_EXERCISE_SEARCH_REQUEST;
+                            visited = UGHeader.CITY_RDM_ONLINE_PLAYER;
                             break;
                         case 2702:
-                            visited = UGHeader._CS_EXERCISE_START_REQUEST;
+                            visited = UGHeader.CITY_CHANGE;
                             break;
                         case 2703:
-                            visited = UGHeader._CS_EXERCISE_END_REQUEST;
+                            visited = UGHeader.CITY_PLAYER_DETAIL;
                             break;
                         case 2751:
-                            visited = UGHeader._CS_CLAN_BATTLE_SIGN_UP_REQUEST;
+                            visited = UGHeader.SUMMON_ENHANCE;
                             break;
                         case 2752:
-                            visited = UGHeader._CS_CLAN_BATTLE_ENEMY_INFO_REQUEST;
+                            visited = UGHeader.SUMMON_IMPROVE;
                             break;
                         case 2753:
-                            visited = UGHeader._CS_CLAN_BATTLE_START_REQUEST;
+                            visited = UGHeader.SUMMON_UPGRADE_STAR;
                             break;
                         case 2754:
-                            visited = UGHeader._CS_CLAN_BATTLE_END_REQUEST;
+                            visited = UGHeader.SUMMON_CONVET_SOUL_STONE;
                             break;
                         case 2755:
-                            visited = UGHeader._CS_CLAN_BATTLE_DETAIL_DATA_REQUEST;
+                            visited = UGHeader.SUMMON_UPGRADE_SKILL;
                             break;
                         case 2801:
-                            visited = UGHeader._CS_ROYAL_CLASH_USER_MATCH_REQUEST;
+                            visited = UGHeader.PVP_MATCH;
                             break;
                         case 2802:
-                            visited = UGHeader._CS_ROYAL_CLASH_CONSUME_PVP_COUNT_REQUEST;
+                            visited = UGHeader.PVP_REMOVE_HERO;
                             break;
                         case 2803:
-                            visited = UGHeader._CS_ROYAL_CLASH_BATTLE_SEARCH_REQUEST;
+                            visited = UGHeader.PVP_SET_TEAM;
                             break;
                         case 2804:
-                            visited = UGHeader._CS_ROYAL_CLASH_BATTLE_START_REQUEST;
+                            visited = UGHeader.PVP_INFO;
                             break;
                         case 2805:
-                            visited = UGHeader._CS_ROYAL_CLASH_BATTLE_RESULT_REQUEST;
+                            visited = UGHeader.PVP_CANCEL;
                             break;
                         case 2806:
-                            visited = UGHeader._CS_ROYAL_CLASH_USER_BATTLE_SET_REQUEST;
+                            visited = UGHeader.PVP_QUIT;
                             break;
                         case 2807:
-                            visited = UGHeader._CS_ROYAL_CLASH_PVP_REWARD_REQUEST;
+                            visited = UGHeader.PVP_REWARD;
                             break;
                         case 2808:
-                            visited = UGHeader._CS_ROYAL_CLASH_USER_LIST_REQUEST;
+                            visited = UGHeader.PVP_SET_SUMMON;
                             break;
                         case 2809:
-                            visited = UGHeader._CS_ROYAL_CLASH_USER_INFO_REQUEST;
+                            visited = UGHeader.PVP_LOG_LIST;
                             break;
                         case 2851:
-                            visited = UGHeader._CS_PVP_RANK_RENEWING_REQUEST;
+                            visited = UGHeader.BATTLE_CASE_SKILL;
                             break;
                         case 2852:
-                            visited = UGHeader._CS_PVP_USER_MATCH_REQUEST;
+                            visited = UGHeader.BATTLE_CLIENT_PLAY_FINISH;
                             break;
                         case 2853:
-                            visited = UGHeader._CS_PVP_CONSUME_PVP_KEN_REQUEST;
+                            visited = UGHeader.BATTLE_EXIT;
                             break;
                         case 2854:
-                            visited = UGHeader._CS_PVP_BATTLE_START_REQUEST;
+                            visited = UGHeader.BATTLE_START_TEST;
                             break;
                         case 2855:
-                            visited = UGHeader._CS_PVP_BATTLE_RESULT_REQUEST;
+                            visited = UGHeader.BATTLE_SUMMON_CALL;
                             break;
                         case 2951:
-                            visited = UGHeader._CS_GOLEMFARM_START_REQUEST;
+                            visited = UGHeader.PLAYER_WORD_SET;
                             break;
                         case 2952:
-                            visited = UGHeader._CS_GOLEMFARM_END_REQUEST;
+                            visited = UGHeader.PLAYER_INFO;
                             break;
                         case 2953:
-                            visited = UGHeader._CS_GOLEMFARM_UPGRADE_REQUEST;
+                            visited = UGHeader.PLAYER_CHANGE_NAME;
                             break;
                         case 3001:
-                            visited = UGHeader._CS_GUARDIAN_SYNC_REQUEST;
+                            visited = UGHeader.OPACT_CUMULATIVE_TOP_UP;
                             break;
                         case 3002:
-                            visited = UGHeader._CS_GUARDIAN_EXPAND_BOARD_REQUEST;
+                            visited = UGHeader.OPACT_CUMULATIVE_COMSUME;
                             break;
                         case 3003:
-                            visited = UGHeader._CS_GUARDIAN_OPEN_UI_REQUEST;
+                            visited = UGHeader.OPACT_CONTINUE_TOP_UP;
                             break;
                         case 3004:
-                            visited = UGHeader._CS_GUARDIAN_OPEN_SKILL_PAGE_REQUEST;
+                            visited = UGHeader.OPACT_SLOT_MACHINE;
                             break;
                         case 3005:
-                            visited = UGHeader._CS_GUARDIAN_SET_MAP_SKILL_REQUEST;
+                            visited = UGHeader.OPACT_DRAW_TOP_UP_RANK;
                             break;
                         case 3006:
-                            visited = UGHeader._CS_GUARDIAN_OPEN_BOARD_REQUEST;
+                            visited = UGHeader.OPACT_DRAW_REWARD;
                             break;
                         case 3007:
-                            visited = UGHeader._CS_GUARDIAN_CHANGE_VIEW_DECK_REQUEST;
+                            visited = UGHeader.OPACT_OPEN;
                             break;
                         case 3301:
-                            visited = UGHeader._CS_WORLD_GUILD_WAR_SYNC_INFO_REQUEST;
+                            visited = UGHeader.CASUAL_CIRCLE_START;
                             break;
                         case 3302:
-                            visited = UGHeader._CS_WORLD_GUILD_WAR_SYNC_MY_GUILD_INFO_REQUEST;
+                            visited = UGHeader.CASUAL_CIRCLE_FINISH;
                             break;
                         case 3303:
-                            visited = UGHeader._CS_WORLD_GUILD_JOIN_CONTINENT_REQUEST;
+                            visited = UGHeader.CASUAL_INFO;
                             break;
                         case 3304:
-                            visited = UGHeader._CS_WORLD_GUILD_WAR_STATISTICS_REQUEST;
+                            visited = UGHeader.CASUAL_JUMP_START;
                             break;
                         case 3305:
-                            visited = UGHeader._CS_WORLD_GUILD_WAR_SYNC_MY_AREA_INFO_REQUEST;
+                            visited = UGHeader.CASUAL_JUMP_FINISH;
                             break;
                         case 3351:
-                            visited = UGHeader._CS_WORLD_GUILD_WAR_BATTLE_START_REQUEST;
+                            visited = UGHeader.PLAYER_MINE_INFO;
                             break;
                         case 3352:
-                            visited = UGHeader._CS_WORLD_GUILD_WAR_BATTLE_END_REQUEST;
+                            visited = UGHeader.MINE_INFO;
                             break;
                         case 3353:
-                            visited = UGHeader._CS_WORLD_GUILD_WAR_CONVERT_STANDBY_REQUEST;
+                            visited = UGHeader.MINE_DETAIL_INFO;
                             break;
                         case 3354:
-                            visited = UGHeader._CS_WORLD_GUILD_WAR_DECK_CHANGE_REQUEST;
+                            visited = UGHeader.MINE_BATTLE;
                             break;
                         case 3355:
-                            visited = UGHeader._CS_WORLD_GUILD_WAR_SELECT_MAP_AFFIX_REQUEST;
+                            visited = UGHeader.MINE_SET_DEFEND;
                             break;
                         case 3356:
-                            visited = UGHeader._CS_WORLD_GUILD_WAR_BATTLE_SUSPEND_REQUEST;
+                            visited = UGHeader.MINE_GIVE_UP;
                             break;
                         case 3357:
-                            visited = UGHeader._CS_WORLD_GUILD_WAR_BATTLE_RESUME_REQUEST;
+                            visited = UGHeader.PLAYER_MINE_LOG;
                             break;
                         case 5001:
-                            visited = UGHeader._US_HEART_BEAT;
+                            visited = UGHeader.STC_REPEAT_LOGIN;
                             break;
                         case 5002:
-                            visited = UGHeader._US_PLAYER_CHANGE_NICK_NOTIFY;
+                            visited = UGHeader.STC_PLAYER_RESOURCE;
                             break;
                         case 5003:
-                            visited = UGHeader._US_PLAYER_CHANGE_IMAGE_NOTIFY;
+                            visited = UGHeader.STC_PLAYER_PROPERTY;
                             break;
                         case 5004:
-                            visited = UGHeader._US_PLAYER_GET_HERO_NOTIFY;
+                            visited = UGHeader.STC_PLAYER_TARGET;
                             break;
                         case 5005:
-                            visited = UGHeader._US_PLAYER_GET_POINT_NOTIFY;
+                            visited = UGHeader.STC_PLAYER_ITEM;
                             break;
                         case 5006:
-                            visited = UGHeader._US_PLAYER_GET_ITEM_NOTIFY;
+                            visited = UGHeader.STC_PLAYER_DEBRIS;
                             break;
                         case 5007:
-                            visited = UGHeader._US_PLAYER_GET_EQUIP_NOTIFY;
+                            visited = UGHeader.STC_PLAYER_HERO;
                             break;
                         case 5008:
-                            visited = UGHeader._US_PLAYER_GET_STYLE_NOTIFY;
+                            visited = UGHeader.STC_PLAYER_DUNGEON;
                             break;
                         case 5009:
-                            visited = UGHeader._US_PLAYER_GET_COSTUME_NOTIFY;
+                            visited = UGHeader.STC_PLAYER_SIGN;
                             break;
                         case 5010:
-                            visited = UGHeader._US_PLAYER_GET_GUILD_COSTUME_NOTIFY;
+                            visited = UGHeader.STC_PLAYER_TASK_LIST;
                             break;
                         case 5011:
-                            visited = UGHeader._US_PLAYER_GET_ACCESSORY_NOTIFY;
+                            visited = UGHeader.STC_PLAYER_TASK_ACCEPT;
                             break;
                         case 5012:
-                            visited = UGHeader._US_PLAYER_GET_CHAR_ACCESSORY_NOTIFY;
+                            visited = UGHeader.STC_PLAYER_TASK_FINISH;
                             break;
                         case 5013:
-                            visited = UGHeader._US_PLAYER_GET_PET_NOTIFY;
+                            visited = UGHeader.STC_PLAYER_TASK_PROC;
                             break;
                         case 5014:
-                            visited = UGHeader._US_PLAYER_GET_PET_TOKEN_NOTIFY;
+                            visited = UGHeader.STC_PLAYER_HERO_GET;
                             break;
                         case 5015:
-                            visited = UGHeader._US_PLAYER_GET_FURNITURE_NOTIFY;
+                            visited = UGHeader.STC_PLAYER_ITEM_GET;
                             break;
                         case 5016:
-                            visited = UGHeader._US_PLAYER_GET_FREE_FUNRNITURE_NOTIFY;
+                            visited = UGHeader.STC_PLAYER_HERO_EXP;
                             break;
                         case 5017:
-                            visited = UGHeader._US_PLAYER_GET_WALL_PAPER_NOTIFY;
+                            visited = UGHeader.STC_PLAYER_ACTION;
                             break;
                         case 5018:
-                            visited = UGHeader._US_PLAYER_GET_FLOOR_PAPER_NOTIFY;
+                            visited = UGHeader.STC_PLAYER_NEW_LETT;
                             break;
                         case 5019:
-                            visited = UGHeader._US_PLAYER_GET_FACILITY_NOTIFY;
+                            visited = UGHeader.STC_PLAYER_JJC_DEFEND;
                             break;
                         case 5020:
-                            visited = UGHeader._US_PLAYER_GET_PRESET_NOTIFY;
+                            visited = UGHeader.STC_PLAYER_GUIDE_FINISH;
                             break;
                         case 5021:
-                            visited = UGHeader._US_PLAYER_GET_CODE2_NOTIFY;
+                            visited = UGHeader.STC_PLAYER_SHOP_CONFIG;
                             break;
                         case 5022:
-                            visited = UGHeader._US_PLAYER_GET_RESOURCE_NOTIFY;
+                            visited = UGHeader.STC_PLAYER_SHOP_SHOWING;
                             break;
                         case 5024:
-                            visited = UGHeader._US_PLAYER_ACHIEVE_RECORD_NOTIFY;
+                            visited = UGHeader.STC_PLAYER_IMPREST;
                             break;
                         case 5025:
-                            visited = UGHeader._US_PLAYER_ACHIEVE_STORY_NOTIFY;
+                            visited = UGHeader.STC_PLAYER_LOGINVO;
                             break;
                         case 5026:
-                            visited = UGHeader._US_PLAYER_NEW_UNLOCK_CONTENT_NOTIFY;
+                            visited = UGHeader.STC_PLAYER_SCENARIOVO;
                             break;
                         case 5027:
-                            visited = UGHeader._US_PLAYER_CHANGE_NEW_CHECK_NOTIFY;
+                            visited = UGHeader.STC_PLAYER_TASK_DAILY_PROC;
                             break;
                         case 5028:
-                            visited = UGHeader._US_PLAYER_GET_GUARDIAN_NOTIFY;
+                            visited = UGHeader.STC_PLAYER_SALARY;
                             break;
                         case 5029:
-                            visited = UGHeader._US_PLAYER_GET_GUARDIAN_ITEM_NOTIFY;
+                            visited = UGHeader.STC_PLAYER_CHAT;
                             break;
                         case 5030:
-                            visited = UGHeader._US_PLAYER_GET_POINT_ERROR_NOTIFY;
+                            visited = UGHeader.STC_PLAYER_FRIEND_REMOVE;
                             break;
                         case 5031:
-                            visited = UGHeader._US_PLAYER_GET_KEEP_PAGE_INFO_NOTIFY;
+                            visited = UGHeader.STC_PLAYER_RUNE_GET;
                             break;
                         case 5032:
-                            visited = UGHeader._US_PLAYER_GET_THEMISS_QUEST_NOTIFY;
+                            visited = UGHeader.STC_PLAYER_RUNE_EXP;
                             break;
                         case 5033:
-                            visited = UGHeader._US_PLAYER_GET_LOOP_MINE_NOTIFY;
+                            visited = UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
                             break;
                         case 5034:
-                            visited = UGHeader._US_PLAYER_GET_WORLD_GUILD_SUPPLY_NOTIFY;
+                            visited = UGHeader.STC_PLAYER_RUNE;
                             break;
                         case 5035:
-                            visited = UGHeader._US_PLAYER_GET_PASS_POINT_NOTIFY;
+                            visited = UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
                             break;
                         case 5036:
-                            visited = UGHeader._US_PLAYER_GET_WORLD_BOSS_COLLABORATION_NOTIFY;
+                            visited = UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
                             break;
                         case 5037:
-                            visited = UGHeader._US_PLAYER_GET_DEPENDENT_POINT_NOTIFY;
+                            visited = UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
                             break;
                         case 5038:
-                            visited = UGHeader._US_PLAYER_GET_DEPENDENT_ITEM_NOTIFY;
+                            visited = UGHeader.STC_PLAYER_DUNGEON_REWARD;
                             break;
                         case 5039:
-                            visited = UGHeader._US_PLAYER_GET_DEPENDENT_EQUIP_NOTIFY;
+                            visited = UGHeader.STC_PLAYER_TASK_LIMITED;
                             break;
                         case 5040:
-                            visited = UGHeader._US_PLAYER_GET_DEPENDENT_STYLE_NOTIFY;
+                            visited = UGHeader.STC_PLAYER_ENTER_UNION;
                             break;
                         case 5041:
-                            visited = UGHeader._US_PLAYER_GET_DEPENDENT_COSTUME_NOTIFY;
+                            visited = UGHeader.STC_PLAYER_GET_SUMMON;
                             break;
                         case 5042:
-                            visited = UGHeader._US_PLAYER_GET_DEPENDENT_ACCESSORY_NOTIFY;
+                            visited = UGHeader.STC_PLAYER_GET_HERO;
                             break;
                         case 5043:
-                            visited = UGHeader._US_PLAYER_GET_DEPENDENT_CHAR_ACCESSORY_NOTIFY;
+                            visited = UGHeader.STC_PLAYER_TASK_HERO;
                             break;
                         case 5044:
-                            visited = UGHeader._US_PLAYER_GET_DEPENDENT_PET_NOTIFY;
+                            visited = UGHeader.STC_PLAYER_TASK_HERO_FINISH;
                             break;
                         case 5045:
-                            visited = UGHeader._US_PLAYER_GET_DEPENDENT_FURNITURE_NOTIFY;
+                            visited = UGHeader.STC_PLAYER_SUMMON_LIST;
                             break;
                         case 5046:
-                            visited = UGHeader._US_PLAYER_GET_DEPENDENT_FREE_FUNRNITURE_NOTIFY;
+                            visited = UGHeader.STC_PLAYER_ACTIVITY;
                             break;
                         case 5047:
-                            visited = UGHeader._US_PLAYER_GET_DEPENDENT_WALL_PAPER_NOTIFY;
+                            visited = UGHeader.STC_UNION_NEW_LOG;
                             break;
                         case 5048:
-                            visited = UGHeader._US_PLAYER_GET_DEPENDENT_FLOOR_PAPER_NOTIFY;
+                            visited = UGHeader.STC_PVP_MATCH;
                             break;
                         case 5049:
-                            visited = UGHeader._US_PLAYER_GET_DEPENDENT_FACILITY_NOTIFY;
+                            visited = UGHeader.STC_PVP_REMOVE;
                             break;
                         case 5050:
-                            visited = UGHeader._US_PLAYER_GET_DEPENDENT_RESOURCE_NOTIFY;
+                            visited = UGHeader.STC_PVP_SETTEAM;
                             break;
                         case 5051:
-                            visited = UGHeader._US_GUILD_NEW_JOINED_NOTIFY;
+                            visited = UGHeader.STC_PVP_SET_START;
                             break;
                         case 5052:
-                            visited = UGHeader._US_GUILD_MEMBER_INFO_CHANGE_NOTIFY;
+                            visited = UGHeader.STC_PVP_OVER;
                             break;
                         case 5053:
-                            visited = UGHeader._US_GUILD_LEAVED_NOTIFY;
+                            visited = UGHeader.STC_PVP_TIMEOUT;
                             break;
                         case 5054:
-                            visited = UGHeader._US_GUILD_GATHER_TO_SIGN_INIT_NOTIFY;
+                            visited = UGHeader.STC_PLAYER_HONOR;
                             break;
                         case 5055:
-                            visited = UGHeader._US_GUILD_BOARD_WRITE_NOTIFY;
+                            visited = UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
                             break;
                         case 5056:
-                            visited = UGHeader._US_GUILD_BOARD_DELETE_NOTIFY;
+                            visited = UGHeader.STC_GAME_OPACT_INFO;
                             break;
                         case 5057:
-                            visited = UGHeader._US_GUILD_BUFF_GET_NOTIFY;
+                            visited = UGHeader.STC_PLAYER_KICK_UNION;
                             break;
                         case 5058:
-                            visited = UGHeader._US_GUILD_BUFF_UPDATE_NOTIFY;
+                            visited = UGHeader.STC_PLAYER_TASK_DAY7;
                             break;
                         case 5059:
-                            visited = UGHeader._US_GUILD_EVENT_SUPPLY_NOTIFY;
+                            visited = UGHeader.STC_PLAYER_MINE_MISS;
                             break;
                         case 5060:
-                            visited = UGHeader._US_GUILD_GET_COMMON_BUFF_NOTIFY;
+                            visited = UGHeader.STC_PLAYER_ACHIEVE;
                             break;
                         case 5100:
-                            visited = UGHeader._US_FRIEND_NEW_ADDED_NOTIFY;
+                            visited = UGHeader.STC_BATTLE_ACTION;
                             break;
                         case 5101:
-                            visited = UGHeader._US_FRIEND_DELETED_NOTIFY;
+                            visited = UGHeader.STC_BATTLE_START;
                             break;
                         case 5102:
-                            visited = UGHeader._US_FRIEND_RECOMMENDED_NOTIFY;
+                            visited = UGHeader.STC_BATTLE_END;
                             break;
                         case 5103:
-                            visited = UGHeader._US_FRIEND_CANDIDATE_ADDED_NOTIFY;
+                            visited = UGHeader.STC_JJC_BATTLE_RESULT;
                             break;
                         case 5104:
-                            visited = UGHeader._US_MAIL_NEW_ADDED_NOTIFY;
+                            visited = UGHeader.STC_GAME_BROADCAST;
                             break;
                         case 5105:
-                            visited = UGHeader._US_MAIL_STATUS_CHANGED_NOTIFY;
+                            visited = UGHeader.STC_SYSTEM_BROADCAST;
                             break;
                         case 5106:
-                            visited = UGHeader._US_GUILD_NEW_ADDED_NOTIFY;
+                            visited = UGHeader.STC_PLAYER_IMPREST_NO;
                             break;
                         case 5107:
-                            visited = UGHeader._US_GUILD_STATUS_CHANGED_NOTIFY;
+                            visited = UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
                             break;
                         case 5108:
-                            visited = UGHeader._US_MESSAGE_NOTIFICATION_NEW_ADDED_NOTIFY;
+                            visited = UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
                             break;
                         case 5109:
-                            visited = UGHeader._US_MESSAGE_NOTIFICATION_STATUS_CHANGED_NOTIFY;
+                            visited = UGHeader.STC_OPACT_INFO;
                             break;
                         case 7001:
-                            visited = UGHeader._VSS_HERO_GRADE_NOTI;
+                            visited = UGHeader.GM_TASK_ACCEPT;
                             break;
                         case 7002:
-                            visited = UGHeader._VSS_HERO_EXP_NOTI;
+                            visited = UGHeader.GM_TASK_FINISH;
                             break;
                         case 7003:
-                            visited = UGHeader._VSS_HERO_LEVEL_NOTI;
+                            visited = UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
                             break;
                         case 9001:
-                            visited = UGHeader._ACK;
+                            visited = UGHeader.STC_SERVER_STOP;
                             break;
                         // An unlisted header code stops the read with an enum exception instead of
                         // keeping an unknown value. The message is rejected as a whole, so

@@ -24,7 +24,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
 			// CHARACTER_TEMPLATE_LIST_RES is treated as the default and is never written. An
 			// absent field 1 must therefore decode back to that member. Changing the default here
 			// requires the same change on the reading side.
-			if (val != com.tortemex.game.protocol.game.UGHeader.CHARACTER_TEMPLATE_LIST_RES)
+			if (val != com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON)
 			{
 				// The field key is written before the value. Every path through the switch below
 				// must either write exactly one varint or throw; otherwise the stream is left
@@ -38,7 +38,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
 				// branch and throws.
 				switch (val)
 				{
-					case com.tortemex.game.protocol.game.UGHeader.ACCOUNT_LOGIN:
+					case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN:
 					{
 						// Wire numbers 1 through 127 fit in one varint byte. Every other number
 						// used here takes two bytes. For example, 1303 = 10·128 + 23 is encoded as
@@ -46,1333 +46,1333 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
 						ProtoBuf.ProtoWriter.WriteInt32((int)101, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.ACCOUNT_SELECT:
+					case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)102, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.CHARACTER_TEMPLATE_LIST:
+					case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)103, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.CHARACTER_CREATE:
+					case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)104, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.CHARACTER_DELETE:
+					case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)105, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.CHARACTER_ENTER:
+					case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)106, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.MAP_ENTER:
+					case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)107, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.MAP_CHANGE:
+					case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)108, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.ENTITY_MOVE:
+					case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)109, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.ENTITY_SKILL_USE:
+					case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)110, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.ENTITY_ARTES_USE:
+					case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)111, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.RELAY_REQUEST:
+					case com.tortemex.game.protocol.game.UGHeader.BATTLE_END:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)201, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.RELAY_RESPONSE:
+					case com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)202, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.HEADER_ITEM_BASE:
+					case com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)301, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.HEADER_ITEM_ATTRIBUTE:
+					case com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)302, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.HEADER_ITEM_EQUIPMENT:
+					case com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)303, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.ARTES_TEMPLATE_LIST:
+					case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1001, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.ARTES_TEMPLATE_INFO:
+					case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1002, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.ARTES_EXCITURE_REQUEST:
+					case com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1003, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.HUNTER_EXCITURE_REQUEST:
+					case com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1004, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.ARTES_LEVEL_UP:
+					case com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1005, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.ASSIGNMENTS_TEMPLATE_LIST:
+					case com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1101, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.ASSIGNMENTS_TEMPLATE_INFO:
+					case com.tortemex.game.protocol.game.UGHeader.ITEM_SELL:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1102, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.ASSIGNMENTS_EXCITER_REQUEST:
+					case com.tortemex.game.protocol.game.UGHeader.ITEM_USE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1103, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.ASSIGNMENTS_MIRACLE_RESULT:
+					case com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1104, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.ASSIGNMENTS_LEVEL_UP:
+					case com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1105, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.SKILL_TEMPLATE_LIST:
+					case com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1201, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.SKILL_TEMPLATE_INFO:
+					case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1202, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.SKILL_EXCITURE_REQUEST:
+					case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1203, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.SKILL_MIRACLE_RESULT:
+					case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1204, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.CHARACTER_SKILL_LIST:
+					case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1206, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.CHARACTER_SKILL_GROUP_CHANGE:
+					case com.tortemex.game.protocol.game.UGHeader.HERO_CREATE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1207, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.SKILL_EQUIPMENT_LOCK:
+					case com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1208, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.CHARACTER_ARTS_LIST:
+					case com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1209, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.CHARACTER_ARTS_INFO:
+					case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1210, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.CHARACTER_ARTS_GROUP_CHANGE:
+					case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1211, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.ARTES_EQUIPMENT_LOCK:
+					case com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1212, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.DUNGEON_ENTER_REQUEST:
+					case com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1301, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.DUNGEON_LEAVE_REQUEST:
+					case com.tortemex.game.protocol.game.UGHeader.SHOP_BUY:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1302, dest);
 						break;
 					}
 					// DUNGEON_PASS_NOTIFY writes 1303. The separately named DUNGEN_PASS_NOTIFY
 					// writes 5055. They are distinct members with distinct wire numbers.
-					case com.tortemex.game.protocol.game.UGHeader.DUNGEON_PASS_NOTIFY:
+					case com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1303, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST:
+					case com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1401, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.FRIEND_ADD:
+					case com.tortemex.game.protocol.game.UGHeader.LETT_READ:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1402, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.FRIEND_DELETE:
+					case com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1403, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.ENTERPRISE_CREATE:
+					case com.tortemex.game.protocol.game.UGHeader.JJC_OPEN:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1501, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.ENTERPRISE_DELETE:
+					case com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1502, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.ENTERPRISE_LEVEL_UP:
+					case com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1503, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.ENTERPRISE_INFO:
+					case com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1504, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.ENTERPRISE_INFO_EDIT:
+					case com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1505, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.ENTERPRISE_TOURNAMENT_INFO:
+					case com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1506, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.ENTERPRISE_MEMBER_LIST:
+					case com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1507, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.TEAM_CREATE:
+					case com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1601, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.TEAM_DELETE:
+					case com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1602, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.TEAM_LEAVE:
+					case com.tortemex.game.protocol.game.UGHeader.TASK_FINISH:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1603, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.TEAM_INFO:
+					case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1604, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.TEAM_INFO_EDIT:
+					case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1605, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.TEAM_TOURNAMENT_INFO:
+					case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1606, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.TEAM_MEMBER_LIST:
+					case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1607, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.TEAM_INVITE_SEND:
+					case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1608, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.TEAM_INVITE_RESULT:
+					case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1609, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.TEAM_MEMBER_CHANGE:
+					case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1610, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.TEAM_JOIN_SUCCESS:
+					case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1611, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.TEAM_JOIN_RELAY:
+					case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1612, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.TEAM_MEMBER_ENTER_NOTIFY:
+					case com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1613, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.CLAN_CREATE:
+					case com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1614, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.CONNECT_CREATE:
+					case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1701, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.CONNECT_IN_LIST:
+					case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1702, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.CONNECT_IN_APPROVE:
+					case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1703, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.CONNECT_OUT_LIST:
+					case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1704, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.CONNECT_OUT_CANCEL:
+					case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1705, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.QUEST_LIST_REQUEST:
+					case com.tortemex.game.protocol.game.UGHeader.DRAW_BASE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1801, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.QUEST_INFO_REQUEST:
+					case com.tortemex.game.protocol.game.UGHeader.DRAW_BUY:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1802, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.ITEM_SPRINK_OPERATION:
+					case com.tortemex.game.protocol.game.UGHeader.RES_BUY:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1901, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.MAIL_LIST_REQUEST:
+					case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1951, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.MAIL_DETAIL_REQUEST:
+					case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1952, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.MAIL_DELETE_REQUEST:
+					case com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1953, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.MAIL_ATTACHMENT_GET_REQUEST:
+					case com.tortemex.game.protocol.game.UGHeader.TOP_PVP:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1954, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.MAIL_ATTACHMENT_INFO_REQUEST:
+					case com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1955, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.MAIL_SEND_REQUEST:
+					case com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)1956, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.SHOP_SCHEDULE_REQUEST:
+					case com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2001, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.SHOP_TAB_REQUEST:
+					case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2002, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.SHOP_ITEM_REQUEST:
+					case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2003, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.SHOP_SALE_LIST_REQUEST:
+					case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2004, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.SHOP_BUY_ITEM:
+					case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2005, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.SHOP_BUY_PRODUCT:
+					case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2006, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.SHOP_BUY_SET:
+					case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2007, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.SHOP_SELL_ITEM:
+					case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2008, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.SHOP_EQUIPMENT_EMBLEM_SETTING:
+					case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2009, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.SHOP_EMBLEM_RETRIEVE:
+					case com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2010, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.BOX_LIST_REQUEST:
+					case com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2051, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.BOX_STORAGE:
+					case com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2052, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.DYEING_PALETTE_LIST_REQUEST:
+					case com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2061, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.DYEING_PALETTE_UPDATE_REQUEST:
+					case com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2062, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.DYEING_DYE:
+					case com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2063, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.CLAN_USER_SEARCH:
+					case com.tortemex.game.protocol.game.UGHeader.SALARY_INFO:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2101, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.CLAN_ASSIGNMENT_COMPLETE:
+					case com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2102, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.CLAN_CREATE_2:
+					case com.tortemex.game.protocol.game.UGHeader.POWER_ADD:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2151, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.CLAN_SEARCH:
+					case com.tortemex.game.protocol.game.UGHeader.AC_LEVEL:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2152, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.CLAN_REQUEST_SIMPLE:
+					case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2154, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.CLAN_APPROVE_SIMPLE:
+					case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2155, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.CLAN_INFO_REQUEST:
+					case com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2201, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.CLAN_INFO_EDIT_REQUEST:
+					case com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2202, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.CLAN_MEMBER_LIST_REQUEST:
+					case com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2203, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.CLAN_MEMBER_DELETE_REQUEST:
+					case com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2204, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.CLAN_MEMBER_GRADE_EDIT_REQUEST:
+					case com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2205, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.CLAN_REQUEST_LIST_REQUEST:
+					case com.tortemex.game.protocol.game.UGHeader.CHAT_UNION:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2206, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.CLAN_APPROVE_REQUEST:
+					case com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2301, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.CLAN_INVITE_REQUEST:
+					case com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2302, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.CLAN_INVITE_RESULT:
+					case com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2303, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.CLAN_CAMPAIGN_REQUEST:
+					case com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2304, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.CLAN_LEAVE_REQUEST:
+					case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2305, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.CLAN_BREAK_REQUEST:
+					case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2306, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.CLAN_DELEGATE_REQUEST:
+					case com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2307, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.CLAN_CHANGE_REQUEST:
+					case com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2308, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.CLAN_HONOR_INFO_REQUEST:
+					case com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2351, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.VERSUS_QUEUE_ENTER:
+					case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2401, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.VERSUS_QUEUE_CANCEL:
+					case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2402, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.VERSUS_CAMP_SELECT:
+					case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2403, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.VERSUS_STYLE_STORE:
+					case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2404, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.VERSUS_PREPARATION:
+					case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2405, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.VERSUS_PREPARATION_READY:
+					case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2406, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.VERSUS_PLAY_REPORT_ADD:
+					case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2407, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.VERSUS_GUILD_MEMBER_LIST:
+					case com.tortemex.game.protocol.game.UGHeader.UNION_CREATE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2501, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.VERSUS_GUILD_DETAIL_INFO:
+					case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2502, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.VERSUS_GUILD_DETAIL_PLAY_INFO:
+					case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2503, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.VERSUS_GUILD_DETAIL_EQUIPMENT_INFO:
+					case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2504, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.VERSUS_GUILD_DETAIL_WORK_INFO:
+					case com.tortemex.game.protocol.game.UGHeader.UNION_QUIT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2505, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.VERSUS_GUILD_HONOR_INFO:
+					case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2506, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.VERSUS_ENTRY_LIST:
+					case com.tortemex.game.protocol.game.UGHeader.UNION_KICK:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2507, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.VERSUS_ENTRY_DETAIL_INFO:
+					case com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2508, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.VERSUS_ENTRY_DETAIL_PLAY_INFO:
+					case com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2509, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.VERSUS_ENTRY_DETAIL_EQUIPMENT_INFO:
+					case com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2510, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.VERSUS_ENTRY_DETAIL_WORK_INFO:
+					case com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2511, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.VERSUS_BATTLE_INFO:
+					case com.tortemex.game.protocol.game.UGHeader.UNION_DONATE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2512, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.VERSUS_BATTLE_PLAY_INFO:
+					case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2513, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.VERSUS_BATTLE_EQUIPMENT_INFO:
+					case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2514, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.VERSUS_BATTLE_WORK_INFO:
+					case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2515, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.VERSUS_EVENT_PROGRESS_INFO:
+					case com.tortemex.game.protocol.game.UGHeader.UNION_LIST:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2516, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.VERSUS_EVENT_WEEK1_SCHEDULE:
+					case com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2517, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.VERSUS_EVENT_WEEK1_POINT:
+					case com.tortemex.game.protocol.game.UGHeader.UNION_LOG:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2518, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.VERSUS_EVENT_WEEK2_POINT:
+					case com.tortemex.game.protocol.game.UGHeader.UNION_INFO:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2519, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.VERSUS_EVENT_WEEK3_POINT:
+					case com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2520, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.VERSUS_EVENT_WEEK3_DETAILINFO:
+					case com.tortemex.game.protocol.game.UGHeader.UNION_RESET:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2521, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.VERSUS_EVENT_HONOR_INFO:
+					case com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2522, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.VERSUS_VOTE_EVENT_PROGRESS_INFO:
+					case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2523, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.VERSUS_VOTE_EVENT_WEEK2_POINT:
+					case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2524, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.VERSUS_VOTE_EVENT_WEEK2_GUILD_DETAIL_INFO:
+					case com.tortemex.game.protocol.game.UGHeader.UNION_DRAW:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2525, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.VERSUS_VOTE_EVENT_WEEK2_GUILD_DETAIL_PLAY_INFO:
+					case com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2526, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.VERSUS_VOTE_EVENT_WEEK2_GUILD_DETAIL_EQUIPMENT_INFO:
+					case com.tortemex.game.protocol.game.UGHeader.UNION_READY:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2527, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.VERSUS_VOTE_EVENT_WEEK2_GUILD_DETAIL_WORK_INFO:
+					case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2528, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.TIME_ATTACK_ENTRY_LIST:
+					case com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2701, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.TIME_ATTACK_ENTRY_INFO:
+					case com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2702, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.TIME_ATTACK_EVENT_INFO:
+					case com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2703, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.FOREST_TEST_EVENT_INFO:
+					case com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2751, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.FOREST_TEST_TOTAL_RANKING:
+					case com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2752, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.FOREST_TEST_RANKING_IN:
+					case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2753, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.FOREST_TEST_EVENT_CLEAR_REQUEST:
+					case com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2754, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.FOREST_TEST_EXCITURE_CLEAR_REQUEST:
+					case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2755, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.EVENT_LIST:
+					case com.tortemex.game.protocol.game.UGHeader.PVP_MATCH:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2801, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.EVENT_INFO:
+					case com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2802, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.EVENT_CLAN_BATTLE_BOARD_INFO:
+					case com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2803, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.EVENT_CLAN_BATTLE_MEMBER_INFO:
+					case com.tortemex.game.protocol.game.UGHeader.PVP_INFO:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2804, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.EVENT_CLAN_BATTLE_POINT_HISTORY:
+					case com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2805, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.EVENT_CLAN_BATTLE_RANK_BOARD:
+					case com.tortemex.game.protocol.game.UGHeader.PVP_QUIT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2806, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.EVENT_CLAN_BATTLE_REWARD:
+					case com.tortemex.game.protocol.game.UGHeader.PVP_REWARD:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2807, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.EVENT_CLAN_BATTLE_REVIVE:
+					case com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2808, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.EVENT_CLAN_BATTLE_ENTRY_RESULT:
+					case com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2809, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.GACHA_LIST_REQUEST:
+					case com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2851, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.GACHA_PRODUCT_LIST_REQUEST:
+					case com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2852, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.GACHA_ACTION:
+					case com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2853, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.GACHA_STEP3_PRODUCT_LIST_REQUEST:
+					case com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2854, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.GACHA_STEP3_ACTION:
+					case com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2855, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.MILEAGE_INFO_REQUEST:
+					case com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2951, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.MILEAGE_RECEIVE_REQUEST:
+					case com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2952, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.MILEAGE_EXCHANGE_REQUEST:
+					case com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)2953, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.EVENT_INFO_REQUEST:
+					case com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)3001, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.EVENT_ATTENDANCE_REQUEST:
+					case com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)3002, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.EVENT_DETAIL_REQUEST:
+					case com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)3003, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.CHANGE_REQUEST:
+					case com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)3004, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.SCENARIO_REQUEST:
+					case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)3005, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.MISSION_COMPLETE_REQUEST:
+					case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)3006, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.DELAY_ACHIEVEMENT_REQUEST:
+					case com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)3007, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.RAID_EVENT_INFO:
+					case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)3301, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.RAID_AGGRO_POINT_RANKING:
+					case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)3302, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.RAID_ATTACK_POINT_RANKING:
+					case com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)3303, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.RAID_RARE_GACHA_LIST:
+					case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)3304, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.RAID_RARE_GACHA_ACTION:
+					case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)3305, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.CONTINUE_LOGIN_SEND_CONDITION_REQ:
+					case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)3351, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.CONTINUE_LOGIN_ACCEPT_REQ:
+					case com.tortemex.game.protocol.game.UGHeader.MINE_INFO:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)3352, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.BOX_OPEN_REQ:
+					case com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)3353, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.FIRST_BUY_REQ:
+					case com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)3354, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.BUY_RATE_REQ:
+					case com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)3355, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.VOICE_REQ:
+					case com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)3356, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.VOICE_EXTEND_REQ:
+					case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)3357, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.HEADER_BEGIN:
+					case com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5001, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.RESULT_DEFINE:
+					case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5002, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.SYSTEM_ERROR:
+					case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5003, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.ANNOUNCE:
+					case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5004, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.GAME_CONFIG:
+					case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5005, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.ACCOUN_LOGIN_RES:
+					case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5006, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.ACCOUNT_SELECT_RES:
+					case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5007, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.CHARACTER_TEMPLATE_LIST_RES:
+					case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5008, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.CHARACTER_CREATE_RES:
+					case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5009, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.CHARACTER_DELETE_RES:
+					case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5010, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.CHARACTER_ENTER_RES:
+					case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5011, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.MAP_ENTER_RES:
+					case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5012, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.MAP_OBJECT_CREATE_NOTIFY:
+					case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5013, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.MAP_OBJECT_POSITION_SYNC_NOTIFY:
+					case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5014, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.MAP_OBJECT_SUMMON_NOTIFY:
+					case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5015, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.MAP_CHANGE_RES:
+					case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5016, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.ENTITY_MOVE_RES:
+					case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5017, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.ENTITY_MOVE_NOTIFY:
+					case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5018, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.ENTITY_FIELD_NOTIFY:
+					case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5019, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.ENTITY_SKILL_USE_RES:
+					case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5020, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.ENTITY_SKILL_USE_NOTIFY:
+					case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5021, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.ENTITY_ARTES_USE_RES:
+					case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5022, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.ENTITY_ARTES_USE_NOTIFY:
+					case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST:
 					{
 						// 5024 is written here. No member in this switch writes 5023, so a value
 						// of 5023 on the wire has no matching case.
 						ProtoBuf.ProtoWriter.WriteInt32((int)5024, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.ENTITY_MODIFY_STATE_NOTIFY:
+					case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5025, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.ENTITY_MODIFY_COMPLETE_STATE_NOTIFY:
+					case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5026, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.ENTITY_MODIFY_INCOMPLETE_STATE_NOTIFY:
+					case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5027, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.RELAY_RESPONSE_RES:
+					case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5028, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.CHARACTER_TEMPLATE_INFO:
+					case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5029, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.ITEM_BASE_DATA_LIST_RES:
+					case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5030, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.ITEM_ATTRIBUTE_INFO:
+					case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5031, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.EQUIPMENT_CHARACTER_INFO:
+					case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5032, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.ARTES_TEMPLATE_LIST_RES:
+					case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5033, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.ARTES_TEMPLATE_INFO_DATA:
+					case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5034, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.ARTES_EXCITURE_RES:
+					case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5035, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.HUNTER_EXCITURE_RES:
+					case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5036, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.ASSIGNMENTS_TEMPLATE_LIST_RES:
+					case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5037, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.ASSIGNMENTS_TEMPLATE_INFO_DATA:
+					case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5038, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.ASSIGNMENTS_EXCITER_RES:
+					case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5039, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.ASSIGNMENTS_MIRACLE_RES:
+					case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5040, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.ASSIGNMENTS_LEVEL_UP_RES:
+					case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5041, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.SKILL_TEMPLATE_LIST_RES:
+					case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5042, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.SKILL_TEMPLATE_INFO:
+					case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5043, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.SKILL_EXCITURE_RES:
+					case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5044, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.SKILL_MIRACLE_RES:
+					case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5045, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.CHARACTER_SKILL_LIST_COMPLETION:
+					case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5046, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.CHARACTER_SKILL_GROUP_CHANGE_RES:
+					case com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5047, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.SKILL_EQUIPMENT_LOCK_RES:
+					case com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5048, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.CHARACTER_ARTS_LIST_COMPLETION:
+					case com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5049, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.CHARACTER_ARTES_INFO:
+					case com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5050, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.CHARACTER_ARTS_GROUP_CHANGE_RES:
+					case com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5051, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.ARTES_EQUIPMENT_LOCKRES:
+					case com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5052, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.DUNGEON_ENTER_RES:
+					case com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5053, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.DUNGEON_LEAVE_RES:
+					case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5054, dest);
 						break;
 					}
 					// This member is different from DUNGEON_PASS_NOTIFY, which writes 1303. A
 					// reader mapping 5055 must resolve it back to this spelling.
-					case com.tortemex.game.protocol.game.UGHeader.DUNGEN_PASS_NOTIFY:
+					case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5055, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_COMPLETION:
+					case com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5056, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.FRIEND_ADD_RES:
+					case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5057, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.FRIEND_DELETE_RES:
+					case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5058, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.FRIEND_STATUS_NOTIFY:
+					case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5059, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.FRIEND_ENTER_NOTIFY:
+					case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5060, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.ENTERPRISE_CREATE_RES:
+					case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5100, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.ENTERPRISE_DELETE_REQ:
+					case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5101, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.ENTERPRISE_LEVEL_UP_RES:
+					case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5102, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.ENTERPRISE_INFO_RES:
+					case com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5103, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.ENTERPRISE_INFO_EDIT_RES:
+					case com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5104, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.ENTERPRISE_TOURNAMENT_INFO_RES:
+					case com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5105, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.ENTERPRISE_MEMBER_LIST_RES:
+					case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5106, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.TEAM_CREATE_RES:
+					case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5107, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.TEAM_INVITE_SEND_NOTIFY:
+					case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5108, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.TEAM_JOIN_UPDATE_MEMBER_STEP_NOTIFY:
+					case com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)5109, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.VERSUS_QUEUE_ENTER_RES:
+					case com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)7001, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.VERSUS_PREPARATION_NOTIFY:
+					case com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)7002, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.VERSUS_PLAY_REPORT_ADD_NOTIFY:
+					case com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)7003, dest);
 						break;
 					}
-					case com.tortemex.game.protocol.game.UGHeader.DATA_EMPTY:
+					case com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32((int)9001, dest);
 						break;

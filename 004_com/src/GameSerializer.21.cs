@@ -21,11 +21,11 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel
 			// HEADER_UG_301_REQUEST_ROOM_PLAYER_COUNT is treated as the default and never emitted.
 			// Field 1 is then simply absent from the output, and neither the field header nor a
 			// value is written for it.
-			if(val!=UGHeader.HEADER_UG_301_REQUEST_ROOM_PLAYER_COUNT)
+			if(val!=UGHeader.CLIENT_ERROR_INFO)
 			{
 				// The field header must come before the value and must carry wire type Varint to
 				// match WriteInt32. For field 1 this is the single byte 0x08, from (1 << 3) | 0.
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Varint,dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,dest);
 				// Each case writes a literal integer rather than casting the enum. The number on
 				// the wire therefore comes from this table alone, and it matches the number
 				// embedded in each member's name. A new enum member needs its own case here, or
@@ -34,549 +34,549 @@ public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel
 				{
 				    // Values 1 to 127 fit in one varint byte. HEADER_UG_001_CLIENT_REGIST is
 				    // written as 0x08 0x65 (101).
-				    case UGHeader.HEADER_UG_001_CLIENT_REGIST: 
+				    case UGHeader.LOGINOUT_LOGIN: 
 						ProtoBuf.ProtoWriter.WriteInt32(101,dest);break;
-				    case UGHeader.HEADER_UG_002_CLIENT_OPEN_SERVICE: 
+				    case UGHeader.LOGINOUT_LOGOUT: 
 						ProtoBuf.ProtoWriter.WriteInt32(102,dest);break;
-				    case UGHeader.HEADER_UG_003_REGIST_HEART_BEAT: 
+				    case UGHeader.LOGINOUT_CREATE_ROLE: 
 						ProtoBuf.ProtoWriter.WriteInt32(103,dest);break;
 				    // HEADER_UG_004_CLIENT_ERROR_REPORT encodes as the two bytes 0x08 0x68, since
 				    // 104 is 0x68.
-				    case UGHeader.HEADER_UG_004_CLIENT_ERROR_REPORT: 
+				    case UGHeader.LOGINOUT_ENTER_GAME: 
 						ProtoBuf.ProtoWriter.WriteInt32(104,dest);break;
-				    case UGHeader.HEADER_UG_005_UPLOAD_VIDEO_ADPORT: 
+				    case UGHeader.LOGINOUT_ACTIVE_SIGN: 
 						ProtoBuf.ProtoWriter.WriteInt32(105,dest);break;
-				    case UGHeader.HEADER_UG_006_UPLOAD_PLAY_START: 
+				    case UGHeader.LOGINOUT_CON_ACTIVE_SIGN: 
 						ProtoBuf.ProtoWriter.WriteInt32(106,dest);break;
-				    case UGHeader.HEADER_UG_007_UPLOAD_GIVE_UP_ANSWER: 
+				    case UGHeader.LOGINOUT_GET_SERVERTIME: 
 						ProtoBuf.ProtoWriter.WriteInt32(107,dest);break;
-				    case UGHeader.HEADER_UG_008_MINI_GAME_RESOURCE_DOWNLOAD: 
+				    case UGHeader.LOGINOUT_LOGIN_REWARD: 
 						ProtoBuf.ProtoWriter.WriteInt32(108,dest);break;
-				    case UGHeader.HEADER_UG_009_MINI_GAME_RESOURCE_DOWNLOAD_COMPLETE: 
+				    case UGHeader.LOGINOUT_ONLINE_SIGN_REWARD: 
 						ProtoBuf.ProtoWriter.WriteInt32(109,dest);break;
-				    case UGHeader.HEADER_UG_010_MINI_GAME_ON_INIT: 
+				    case UGHeader.LOGINOUT_LOGIN_REWARD_TEST: 
 						ProtoBuf.ProtoWriter.WriteInt32(110,dest);break;
-				    case UGHeader.HEADER_UG_011_MINI_GAME_ON_INIT_RESULT: 
+				    case UGHeader.LOGINOUT_LOGIN_INFO_TEST: 
 						ProtoBuf.ProtoWriter.WriteInt32(111,dest);break;
 				    // From 201 upward every value needs two varint bytes, because it is at or
 				    // above 128. For example, 201 is written as 0xC9 0x01 after the field header.
-				    case UGHeader.HEADER_UG_201_PLAYER_SIGN_IN: 
+				    case UGHeader.BATTLE_END: 
 						ProtoBuf.ProtoWriter.WriteInt32(201,dest);break;
-				    case UGHeader.HEADER_UG_202_PLAYER_EXIT: 
+				    case UGHeader.BATTLE_BEGIN: 
 						ProtoBuf.ProtoWriter.WriteInt32(202,dest);break;
-				    case UGHeader.HEADER_UG_301_REQUEST_ROOM_PLAYER_COUNT: 
+				    case UGHeader.CLIENT_ERROR_INFO: 
 						ProtoBuf.ProtoWriter.WriteInt32(301,dest);break;
-				    case UGHeader.HEADER_UG_302_REQUEST_ROOM_PLAYER_COUNT_RESULT: 
+				    case UGHeader.CLIENT_FPS: 
 						ProtoBuf.ProtoWriter.WriteInt32(302,dest);break;
-				    case UGHeader.HEADER_UG_303_REQUEST_ROOM_KEEP_SINGING: 
+				    case UGHeader.CLIENT_LOADING: 
 						ProtoBuf.ProtoWriter.WriteInt32(303,dest);break;
-				    case UGHeader.HEADER_UG_1001_GIVE_UP_ANSWER: 
+				    case UGHeader.DUNGEON_BATTLESTART: 
 						ProtoBuf.ProtoWriter.WriteInt32(1001,dest);break;
-				    case UGHeader.HEADER_UG_1002_UPLOAD_AUDIO_SOCECR_RESULT: 
+				    case UGHeader.DUNGEON_BATTLEFINISH: 
 						ProtoBuf.ProtoWriter.WriteInt32(1002,dest);break;
-				    case UGHeader.HEADER_UG_1003_SYNC_MROE_REAL_AUDIO_SCORE_EVENT: 
+				    case UGHeader.DUNGEON_MOBUP: 
 						ProtoBuf.ProtoWriter.WriteInt32(1003,dest);break;
-				    case UGHeader.HEADER_UG_1004_SYNC_MORE_REAL_SCORE_EVENT: 
+				    case UGHeader.DUNGEON_RESET: 
 						ProtoBuf.ProtoWriter.WriteInt32(1004,dest);break;
-				    case UGHeader.HEADER_UG_1005_SYNC_MORE_REAL_BARRAGE_SCORE: 
+				    case UGHeader.DUNGEON_REWARD: 
 						ProtoBuf.ProtoWriter.WriteInt32(1005,dest);break;
-				    case UGHeader.HEADER_UG_1101_UPDATE_LYRIC_STAGE_REQUEST: 
+				    case UGHeader.ITEM_COMPOUND: 
 						ProtoBuf.ProtoWriter.WriteInt32(1101,dest);break;
-				    case UGHeader.HEADER_UG_1102_UPDATE_LYRIC_STAGE: 
+				    case UGHeader.ITEM_SELL: 
 						ProtoBuf.ProtoWriter.WriteInt32(1102,dest);break;
-				    case UGHeader.HEADER_UG_1103_UPDATE_LYRIC_STAGE_NOTIFY: 
+				    case UGHeader.ITEM_USE: 
 						ProtoBuf.ProtoWriter.WriteInt32(1103,dest);break;
-				    case UGHeader.HEADER_UG_1104_PANALTY_TEAM_SCORE: 
+				    case UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE: 
 						ProtoBuf.ProtoWriter.WriteInt32(1104,dest);break;
-				    case UGHeader.HEADER_UG_1105_CONTRIBUTION_TEAM_SCORE: 
+				    case UGHeader.ITEM_EXCHANGE_INFO: 
 						ProtoBuf.ProtoWriter.WriteInt32(1105,dest);break;
-				    case UGHeader.HEADER_UG_1201_UPDATE_GIFT_COIN_REQUEST: 
+				    case UGHeader.HERO_SET_EQUIP: 
 						ProtoBuf.ProtoWriter.WriteInt32(1201,dest);break;
-				    case UGHeader.HEADER_UG_1202_UPDATE_GIFT_COIN: 
+				    case UGHeader.HERO_UPGRADE_SKILL: 
 						ProtoBuf.ProtoWriter.WriteInt32(1202,dest);break;
-				    case UGHeader.HEADER_UG_1203_UPDATE_GIFT_COIN_NOTIFY: 
+				    case UGHeader.HERO_UPGRADE_QUA: 
 						ProtoBuf.ProtoWriter.WriteInt32(1203,dest);break;
-				    case UGHeader.HEADER_UG_1204_SYNC_HEROSHOW_ALL_LIVES: 
+				    case UGHeader.HERO_UPGRADE_STAR: 
 						ProtoBuf.ProtoWriter.WriteInt32(1204,dest);break;
-				    case UGHeader.HEADER_UG_1206_FLOWER_SWIM_TRIGGER: 
+				    case UGHeader.HERO_UPGRADE_LEVEL: 
 						ProtoBuf.ProtoWriter.WriteInt32(1206,dest);break;
-				    case UGHeader.HEADER_UG_1207_ONLINE_USERS_SYNC_RESULT: 
+				    case UGHeader.HERO_CREATE: 
 						ProtoBuf.ProtoWriter.WriteInt32(1207,dest);break;
-				    case UGHeader.HEADER_UG_1208_UI_PERMISSION_SYNC: 
+				    case UGHeader.HERO_SET_RUNE: 
 						ProtoBuf.ProtoWriter.WriteInt32(1208,dest);break;
-				    case UGHeader.HEADER_UG_1209_LOGS_REPOT: 
+				    case UGHeader.HERO_OFF_RUNE: 
 						ProtoBuf.ProtoWriter.WriteInt32(1209,dest);break;
-				    case UGHeader.HEADER_UG_1210_YYWB_LIVE_INFO_EVENT: 
+				    case UGHeader.HERO_UPGRADE_RUNE: 
 						ProtoBuf.ProtoWriter.WriteInt32(1210,dest);break;
-				    case UGHeader.HEADER_UG_1211_DATA_BOARD_INIT_SYNC: 
+				    case UGHeader.HERO_UPGRADE_TALENT: 
 						ProtoBuf.ProtoWriter.WriteInt32(1211,dest);break;
-				    case UGHeader.HEADER_UG_1212_DOWNLOAD_SONG_PROGRESS: 
+				    case UGHeader.HERO_CHANGE_SHOW: 
 						ProtoBuf.ProtoWriter.WriteInt32(1212,dest);break;
-				    case UGHeader.HEADER_UG_1301_LIGHTING_HDMI_CUT_SCREEN_REQUEST: 
+				    case UGHeader.SHOP_DETAIL: 
 						ProtoBuf.ProtoWriter.WriteInt32(1301,dest);break;
-				    case UGHeader.HEADER_UG_1302_LIGHTING_HDMI_CUT_SCREEN_RESULT: 
+				    case UGHeader.SHOP_BUY: 
 						ProtoBuf.ProtoWriter.WriteInt32(1302,dest);break;
-				    case UGHeader.HEADER_UG_1303_LIGHTING_TRIANGLE_RECOGNIZE: 
+				    case UGHeader.SHOP_REFRESH: 
 						ProtoBuf.ProtoWriter.WriteInt32(1303,dest);break;
-				    case UGHeader.HEADER_UG_1401_LOCAL_ENVIRONMENT_SYNC: 
+				    case UGHeader.LETT_QUERY_LIST: 
 						ProtoBuf.ProtoWriter.WriteInt32(1401,dest);break;
-				    case UGHeader.HEADER_UG_1402_CHECK_LOCAL_EQUIPMENT_SPECIFICION: 
+				    case UGHeader.LETT_READ: 
 						ProtoBuf.ProtoWriter.WriteInt32(1402,dest);break;
-				    case UGHeader.HEADER_UG_1403_UPLOAD_VIDEO_ADPROT_BY_DEVICE_IP: 
+				    case UGHeader.LETT_ATTACHED: 
 						ProtoBuf.ProtoWriter.WriteInt32(1403,dest);break;
-				    case UGHeader.HEADER_UG_1501_KSONG_SERVER_START_SING_REQUEST: 
+				    case UGHeader.JJC_OPEN: 
 						ProtoBuf.ProtoWriter.WriteInt32(1501,dest);break;
-				    case UGHeader.HEADER_UG_1502_KSONG_SERVER_START_SING_RESULT: 
+				    case UGHeader.JJC_REFRESH: 
 						ProtoBuf.ProtoWriter.WriteInt32(1502,dest);break;
-				    case UGHeader.HEADER_UG_1503_KSONG_SERVER_STOP_SINGING_REQUEST: 
+				    case UGHeader.JJC_BATTLE: 
 						ProtoBuf.ProtoWriter.WriteInt32(1503,dest);break;
-				    case UGHeader.HEADER_UG_1504_KSONG_SERVER_STOP_SINGING_RESULT: 
+				    case UGHeader.JJC_BUY_COUNT: 
 						ProtoBuf.ProtoWriter.WriteInt32(1504,dest);break;
-				    case UGHeader.HEADER_UG_1505_GET_SONG_BY_KSONG_REQUEST: 
+				    case UGHeader.JJC_CLEAR_CD: 
 						ProtoBuf.ProtoWriter.WriteInt32(1505,dest);break;
-				    case UGHeader.HEADER_UG_1506_GET_SONG_BY_KSONG_RESULT: 
+				    case UGHeader.JJC_SET_DEFEND: 
 						ProtoBuf.ProtoWriter.WriteInt32(1506,dest);break;
-				    case UGHeader.HEADER_UG_1507_CLIENT_UPLOAD_AUTO_SING_BAG: 
+				    case UGHeader.JJC_LOG_LIST: 
 						ProtoBuf.ProtoWriter.WriteInt32(1507,dest);break;
-				    case UGHeader.HEADER_UG_1601_KMICPUB_SCORE_SYNC: 
+				    case UGHeader.TASK_ACCEPT: 
 						ProtoBuf.ProtoWriter.WriteInt32(1601,dest);break;
-				    case UGHeader.HEADER_UG_1602_KMICPUB_ALL_STREAM_COIN_SUM: 
+				    case UGHeader.TASK_GIVE_UP: 
 						ProtoBuf.ProtoWriter.WriteInt32(1602,dest);break;
-				    case UGHeader.HEADER_UG_1603_KMICPUB_TEAM_STREAM_COIN_SUM: 
+				    case UGHeader.TASK_FINISH: 
 						ProtoBuf.ProtoWriter.WriteInt32(1603,dest);break;
-				    case UGHeader.HEADER_UG_1604_KMICPUB_PLAYER_SIGN_IN: 
+				    case UGHeader.TASK_DAILY_OPEN: 
 						ProtoBuf.ProtoWriter.WriteInt32(1604,dest);break;
-				    case UGHeader.HEADER_UG_1605_KMICPUB_VOTE: 
+				    case UGHeader.TASK_DAILY_REWARD: 
 						ProtoBuf.ProtoWriter.WriteInt32(1605,dest);break;
-				    case UGHeader.HEADER_UG_1606_KMICPUB_VOTE_END: 
+				    case UGHeader.TASK_DAILY_SCORE: 
 						ProtoBuf.ProtoWriter.WriteInt32(1606,dest);break;
-				    case UGHeader.HEADER_UG_1607_KMICPUB_VOTE_RESET: 
+				    case UGHeader.TASK_LIMIT_INFO: 
 						ProtoBuf.ProtoWriter.WriteInt32(1607,dest);break;
-				    case UGHeader.HEADER_UG_1608_KMICPUB_PK_VOTE_MODE: 
+				    case UGHeader.TASK_LIMIT_REWARD: 
 						ProtoBuf.ProtoWriter.WriteInt32(1608,dest);break;
-				    case UGHeader.HEADER_UG_1609_KMICPUB_SCORE_TRIGGER: 
+				    case UGHeader.TASK_LIMIT_CHECK: 
 						ProtoBuf.ProtoWriter.WriteInt32(1609,dest);break;
-				    case UGHeader.HEADER_UG_1610_KMICPUB_SCORE_CHECK_TRIGGER: 
+				    case UGHeader.TASK_HERO_ACCEPT: 
 						ProtoBuf.ProtoWriter.WriteInt32(1610,dest);break;
-				    case UGHeader.HEADER_UG_1611_KMICPUB_SING_DELAY: 
+				    case UGHeader.TASK_HERO_GIVE_UP: 
 						ProtoBuf.ProtoWriter.WriteInt32(1611,dest);break;
-				    case UGHeader.HEADER_UG_1612_KMICPUB_PK_START: 
+				    case UGHeader.TASK_HERO_FINISH: 
 						ProtoBuf.ProtoWriter.WriteInt32(1612,dest);break;
-				    case UGHeader.HEADER_UG_1613_KMICPUB_PK_END: 
+				    case UGHeader.TASK_DRAW_DAY7: 
 						ProtoBuf.ProtoWriter.WriteInt32(1613,dest);break;
-				    case UGHeader.HEADER_UG_1614_KMICPUB_ON_PK_SING: 
+				    case UGHeader.ACHIEVE_FINISH: 
 						ProtoBuf.ProtoWriter.WriteInt32(1614,dest);break;
-				    case UGHeader.HEADER_UG_1701_KMICPUB_RANDOM_VOTE: 
+				    case UGHeader.YUANZHENG_OPEN: 
 						ProtoBuf.ProtoWriter.WriteInt32(1701,dest);break;
-				    case UGHeader.HEADER_UG_1702_KMICPUB_RANDOM_VOTE_END: 
+				    case UGHeader.YUANZHENG_RESET: 
 						ProtoBuf.ProtoWriter.WriteInt32(1702,dest);break;
-				    case UGHeader.HEADER_UG_1703_KMICPUB_RANDOM_VOTE_RESET: 
+				    case UGHeader.YUANZHENG_REWARD: 
 						ProtoBuf.ProtoWriter.WriteInt32(1703,dest);break;
-				    case UGHeader.HEADER_UG_1704_KMICPUB_RANDOM_VOTE_TIME: 
+				    case UGHeader.YUANZHENG_BATTLESTART: 
 						ProtoBuf.ProtoWriter.WriteInt32(1704,dest);break;
-				    case UGHeader.HEADER_UG_1705_KMICPUB_RANDOM_SING: 
+				    case UGHeader.YUANZHENG_BATTLEFINISH: 
 						ProtoBuf.ProtoWriter.WriteInt32(1705,dest);break;
-				    case UGHeader.HEADER_UG_1801_COLLECTIVEUI_OPERATE_TRIGGER: 
+				    case UGHeader.DRAW_BASE: 
 						ProtoBuf.ProtoWriter.WriteInt32(1801,dest);break;
-				    case UGHeader.HEADER_UG_1802_COLLECTIVEUI_SEND_SPECIAL_EFFECT: 
+				    case UGHeader.DRAW_BUY: 
 						ProtoBuf.ProtoWriter.WriteInt32(1802,dest);break;
-				    case UGHeader.HEADER_UG_1901_HIT_HEROSHOW: 
+				    case UGHeader.RES_BUY: 
 						ProtoBuf.ProtoWriter.WriteInt32(1901,dest);break;
-				    case UGHeader.HEADER_UG_1951_CONTESTANTS_LIST_REQUEST: 
+				    case UGHeader.TOP_JJC_REAL: 
 						ProtoBuf.ProtoWriter.WriteInt32(1951,dest);break;
-				    case UGHeader.HEADER_UG_1952_CONTESTANTS_LIST_RESPONSE: 
+				    case UGHeader.TOP_JJC_DELAY: 
 						ProtoBuf.ProtoWriter.WriteInt32(1952,dest);break;
-				    case UGHeader.HEADER_UG_1953_CONTESTANTS_CURRENT_SING_CHANGED_REQUEST: 
+				    case UGHeader.TOP_COMBAT: 
 						ProtoBuf.ProtoWriter.WriteInt32(1953,dest);break;
-				    case UGHeader.HEADER_UG_1954_CONTESTANTS_CURRENT_SING_CHANGED_RESPONSE: 
+				    case UGHeader.TOP_PVP: 
 						ProtoBuf.ProtoWriter.WriteInt32(1954,dest);break;
-				    case UGHeader.HEADER_UG_1955_IN_COMPANY_RANDOM_VOTE: 
+				    case UGHeader.TOP_UP_RANK_INFO: 
 						ProtoBuf.ProtoWriter.WriteInt32(1955,dest);break;
-				    case UGHeader.HEADER_UG_1956_GAME_DEVICE_SCREEEN_SHOT: 
+				    case UGHeader.UNION_COMBAT_RANK_INFO: 
 						ProtoBuf.ProtoWriter.WriteInt32(1956,dest);break;
-				    case UGHeader.HEADER_UG_2001_REFRESH_OATH: 
+				    case UGHeader.LOTTERY_INFO: 
 						ProtoBuf.ProtoWriter.WriteInt32(2001,dest);break;
-				    case UGHeader.HEADER_UG_2002_REFRESH_TEAM_RESULT_SCORE: 
+				    case UGHeader.LOTTERY_GOLD_FREE: 
 						ProtoBuf.ProtoWriter.WriteInt32(2002,dest);break;
-				    case UGHeader.HEADER_UG_2003_REFRESH_COMPANY_RESULT: 
+				    case UGHeader.LOTTERY_GOLD: 
 						ProtoBuf.ProtoWriter.WriteInt32(2003,dest);break;
-				    case UGHeader.HEADER_UG_2004_REFRESH_TEAM_MEMBERS: 
+				    case UGHeader.LOTTERY_GOLD10: 
 						ProtoBuf.ProtoWriter.WriteInt32(2004,dest);break;
-				    case UGHeader.HEADER_UG_2005_FETCH_RESULT_BOARD_PREVIEW: 
+				    case UGHeader.LOTTERY_DIAMOND_FREE: 
 						ProtoBuf.ProtoWriter.WriteInt32(2005,dest);break;
-				    case UGHeader.HEADER_UG_2006_FETCH_DEFAULT_RESULT_BOARD_SHOWTYPE: 
+				    case UGHeader.LOTTERY_DIAMOND: 
 						ProtoBuf.ProtoWriter.WriteInt32(2006,dest);break;
-				    case UGHeader.HEADER_UG_2007_SYNC_RANDOM_AUDIENCE_SCORE: 
+				    case UGHeader.LOTTERY_DIAMOND10: 
 						ProtoBuf.ProtoWriter.WriteInt32(2007,dest);break;
-				    case UGHeader.HEADER_UG_2008_REFRESH_WELFARE_PHASE: 
+				    case UGHeader.LOTTERY_TREASURE_CHEST: 
 						ProtoBuf.ProtoWriter.WriteInt32(2008,dest);break;
-				    case UGHeader.HEADER_UG_2009_RESULT_TEAM_DATA_NOTIFY: 
+				    case UGHeader.LOTTERY_TREASURE_RUNE: 
 						ProtoBuf.ProtoWriter.WriteInt32(2009,dest);break;
-				    case UGHeader.HEADER_UG_2010_RESULT_PLAYERS_DATA_NOTIFY: 
+				    case UGHeader.LOTTERY_SUM_TREASURE: 
 						ProtoBuf.ProtoWriter.WriteInt32(2010,dest);break;
-				    case UGHeader.HEADER_UG_2051_REQ_CLICK_SAVE_ANGEL_BTN: 
+				    case UGHeader.GUIDE_FINISH: 
 						ProtoBuf.ProtoWriter.WriteInt32(2051,dest);break;
-				    case UGHeader.HEADER_UG_2052_SYNC_SAVE_ANGEL_RECORD: 
+				    case UGHeader.SCENARIO_FINISH: 
 						ProtoBuf.ProtoWriter.WriteInt32(2052,dest);break;
-				    case UGHeader.HEADER_UG_2061_QUALIFICATION_ROUNT_CHANGED: 
+				    case UGHeader.VIP_GET_GIFT: 
 						ProtoBuf.ProtoWriter.WriteInt32(2061,dest);break;
-				    case UGHeader.HEADER_UG_2062_SYNC_DIS_CHOOSE_SOLUTION: 
+				    case UGHeader.VIP_GET_FIRST: 
 						ProtoBuf.ProtoWriter.WriteInt32(2062,dest);break;
-				    case UGHeader.HEADER_UG_2063_SYNC_LIMIT_QUALIFICATION_DEVICE: 
+				    case UGHeader.GET_IMPREST_NO: 
 						ProtoBuf.ProtoWriter.WriteInt32(2063,dest);break;
-				    case UGHeader.HEADER_UG_2101_KSONG_PLAY_HEARTBEAT: 
+				    case UGHeader.SALARY_INFO: 
 						ProtoBuf.ProtoWriter.WriteInt32(2101,dest);break;
-				    case UGHeader.HEADER_UG_2102_KSONG_PLAY_STARTSING_INVALID: 
+				    case UGHeader.SALARY_OBTAIN: 
 						ProtoBuf.ProtoWriter.WriteInt32(2102,dest);break;
-				    case UGHeader.HEADER_UG_2151_NOTIFY_GROUP_DATA_TO_UNITY: 
+				    case UGHeader.POWER_ADD: 
 						ProtoBuf.ProtoWriter.WriteInt32(2151,dest);break;
-				    case UGHeader.HEADER_UG_2152_IN_COMPETITION_CHANGE_SCORE: 
+				    case UGHeader.AC_LEVEL: 
 						ProtoBuf.ProtoWriter.WriteInt32(2152,dest);break;
-				    case UGHeader.HEADER_UG_2154_REFRESH_COMPANY_RESULT_MC: 
+				    case UGHeader.INACT_GROWTH_FUND_GAIN: 
 						ProtoBuf.ProtoWriter.WriteInt32(2154,dest);break;
-				    case UGHeader.HEADER_UG_2155_IN_COMPETITION_CLOSE_RANDOM_VOTE: 
+				    case UGHeader.INACT_GROWTH_FUND_BUY: 
 						ProtoBuf.ProtoWriter.WriteInt32(2155,dest);break;
-				    case UGHeader.HEADER_UG_2201_MIKE_PHASE_SYNC_LIGHT: 
+				    case UGHeader.CHAT_OPEN: 
 						ProtoBuf.ProtoWriter.WriteInt32(2201,dest);break;
-				    case UGHeader.HEADER_UG_2202_MIKE_PHASE_SYNC_CUT_SCREEN: 
+				    case UGHeader.CHAT_CLOSE: 
 						ProtoBuf.ProtoWriter.WriteInt32(2202,dest);break;
-				    case UGHeader.HEADER_UG_2203_MIKE_PHASE_OPEN_CAMERA_CAPTURE: 
+				    case UGHeader.CHAT_PUBLIC: 
 						ProtoBuf.ProtoWriter.WriteInt32(2203,dest);break;
-				    case UGHeader.HEADER_UG_2204_MIKE_PHASE_OPEN_SYNC_LIGHT_AND_CAMERA_SEQUENCE: 
+				    case UGHeader.CHAT_PRIVATE: 
 						ProtoBuf.ProtoWriter.WriteInt32(2204,dest);break;
-				    case UGHeader.HEADER_UG_2205_MIKE_PHASE_RESUME_LIGHT: 
+				    case UGHeader.CHAT_OTHER_INFO: 
 						ProtoBuf.ProtoWriter.WriteInt32(2205,dest);break;
-				    case UGHeader.HEADER_UG_2206_MIKE_PHASE_SYNC_LIGHT_LIGHTNESS: 
+				    case UGHeader.CHAT_UNION: 
 						ProtoBuf.ProtoWriter.WriteInt32(2206,dest);break;
-				    case UGHeader.HEADER_UG_2301_TEAM_EXCHANGE_POSITION: 
+				    case UGHeader.FRIEND_LIST_INFO: 
 						ProtoBuf.ProtoWriter.WriteInt32(2301,dest);break;
-				    case UGHeader.HEADER_UG_2302_REFRESH_STUDIO_AUDIENCE_SINGDATA: 
+				    case UGHeader.FRIEND_OPERATION: 
 						ProtoBuf.ProtoWriter.WriteInt32(2302,dest);break;
-				    case UGHeader.HEADER_UG_2303_APPLY_MULITI_SINGER_LIGHT_MODE: 
+				    case UGHeader.FRIEND_SEARCH: 
 						ProtoBuf.ProtoWriter.WriteInt32(2303,dest);break;
-				    case UGHeader.HEADER_UG_2304_PLAY_AUDIENCE_ANIMATION: 
+				    case UGHeader.FRIEND_RECOMMEND: 
 						ProtoBuf.ProtoWriter.WriteInt32(2304,dest);break;
-				    case UGHeader.HEADER_UG_2305_APPLY_STUDIO_LIGHT_MODE: 
+				    case UGHeader.FRIEND_MANA_SEND: 
 						ProtoBuf.ProtoWriter.WriteInt32(2305,dest);break;
-				    case UGHeader.HEADER_UG_2306_APPLY_6_TO_4_LIGHT_MODE: 
+				    case UGHeader.FRIEND_MANA_DRAW: 
 						ProtoBuf.ProtoWriter.WriteInt32(2306,dest);break;
-				    case UGHeader.HEADER_UG_2307_REFRESH_SCORE_VIEW: 
+				    case UGHeader.FRIEND_JJC_INFO: 
 						ProtoBuf.ProtoWriter.WriteInt32(2307,dest);break;
-				    case UGHeader.HEADER_UG_2308_CAMERA_SCENE_CHANGE: 
+				    case UGHeader.FRIEND_BATTLE: 
 						ProtoBuf.ProtoWriter.WriteInt32(2308,dest);break;
-				    case UGHeader.HEADER_UG_2351_SCREEN_CONFIG_UPDATE: 
+				    case UGHeader.REDEEM_CODE_USE: 
 						ProtoBuf.ProtoWriter.WriteInt32(2351,dest);break;
-				    case UGHeader.HEADER_UG_2401_SHOW_GROUP_ANGLE_REQUEST: 
+				    case UGHeader.RUNE_BOSS_OPEN: 
 						ProtoBuf.ProtoWriter.WriteInt32(2401,dest);break;
-				    case UGHeader.HEADER_UG_2402_LIFT_REQUEST: 
+				    case UGHeader.RUNE_BOSS_INFO: 
 						ProtoBuf.ProtoWriter.WriteInt32(2402,dest);break;
-				    case UGHeader.HEADER_UG_2403_OPERATE_SPECIAL_DEVICE_REQUEST: 
+				    case UGHeader.RUNE_BOSS_BATTLE: 
 						ProtoBuf.ProtoWriter.WriteInt32(2403,dest);break;
-				    case UGHeader.HEADER_UG_2404_OPERATE_HOIST_REQUEST: 
+				    case UGHeader.RUNE_BOSS_REFRESH: 
 						ProtoBuf.ProtoWriter.WriteInt32(2404,dest);break;
-				    case UGHeader.HEADER_UG_2405_LIFT_LED_PLAY_REQUEST: 
+				    case UGHeader.RUNE_BOSS_GET_REWARD: 
 						ProtoBuf.ProtoWriter.WriteInt32(2405,dest);break;
-				    case UGHeader.HEADER_UG_2406_TEAM_EXIT_BROADCAST: 
+				    case UGHeader.RUNE_BOSS_CLEAR_CD: 
 						ProtoBuf.ProtoWriter.WriteInt32(2406,dest);break;
-				    case UGHeader.HEADER_UG_2407_GET_MOSHOU_COIN_RESULT: 
+				    case UGHeader.RUNE_BOSS_BUY_TOKEN: 
 						ProtoBuf.ProtoWriter.WriteInt32(2407,dest);break;
-				    case UGHeader.HEADER_UG_2501_LIFT_FORCE_STOP_RESULT_NOTIFY: 
+				    case UGHeader.UNION_CREATE: 
 						ProtoBuf.ProtoWriter.WriteInt32(2501,dest);break;
-				    case UGHeader.HEADER_UG_2502_RECTANGLE_PLAY_REQUEST: 
+				    case UGHeader.UNION_APPLY: 
 						ProtoBuf.ProtoWriter.WriteInt32(2502,dest);break;
-				    case UGHeader.HEADER_UG_2503_ANGLE_OF_SHOWHEADGROUP_REQUEST: 
+				    case UGHeader.UNION_APPLY_LIST: 
 						ProtoBuf.ProtoWriter.WriteInt32(2503,dest);break;
-				    case UGHeader.HEADER_UG_2504_PLAY_SPECIAL_COLOR_PLAN_REQUEST: 
+				    case UGHeader.UNION_APPLY_HANDLE: 
 						ProtoBuf.ProtoWriter.WriteInt32(2504,dest);break;
-				    case UGHeader.HEADER_UG_2505_DEVICE_TEST_FINISH_REQUEST: 
+				    case UGHeader.UNION_QUIT: 
 						ProtoBuf.ProtoWriter.WriteInt32(2505,dest);break;
-				    case UGHeader.HEADER_UG_2506_RESET_HOST_DEVICE_POSITION: 
+				    case UGHeader.UNION_APPLY_CANCEL: 
 						ProtoBuf.ProtoWriter.WriteInt32(2506,dest);break;
-				    case UGHeader.HEADER_UG_2507_SET_DEVICE_SPEED: 
+				    case UGHeader.UNION_KICK: 
 						ProtoBuf.ProtoWriter.WriteInt32(2507,dest);break;
-				    case UGHeader.HEADER_UG_2508_STUDIO_LED_BASIC_LIGHTNESS: 
+				    case UGHeader.UNION_APPOINT: 
 						ProtoBuf.ProtoWriter.WriteInt32(2508,dest);break;
-				    case UGHeader.HEADER_UG_2509_STUDIO_LED_SET_GROUNDED: 
+				    case UGHeader.UNION_SET_NOTICE: 
 						ProtoBuf.ProtoWriter.WriteInt32(2509,dest);break;
-				    case UGHeader.HEADER_UG_2510_SIMULATION_PK_CURSOR: 
+				    case UGHeader.UNION_SET_SUMMARY: 
 						ProtoBuf.ProtoWriter.WriteInt32(2510,dest);break;
-				    case UGHeader.HEADER_UG_2511_SIMULATION_CLIENT_COIN_CUST_CURSOR: 
+				    case UGHeader.UNION_SET_APPLY_LIMIT: 
 						ProtoBuf.ProtoWriter.WriteInt32(2511,dest);break;
-				    case UGHeader.HEADER_UG_2512_SIMULATION_GIVE_UP: 
+				    case UGHeader.UNION_DONATE: 
 						ProtoBuf.ProtoWriter.WriteInt32(2512,dest);break;
-				    case UGHeader.HEADER_UG_2513_SIMULATION_MIKE_STATUS: 
+				    case UGHeader.UNION_DUNGEON_INFO: 
 						ProtoBuf.ProtoWriter.WriteInt32(2513,dest);break;
-				    case UGHeader.HEADER_UG_2514_SIMULATION_TEAM_SCORE: 
+				    case UGHeader.UNION_DUNGEON_BATTLE_START: 
 						ProtoBuf.ProtoWriter.WriteInt32(2514,dest);break;
-				    case UGHeader.HEADER_UG_2515_SIMULATION_CLIENT_SCORE: 
+				    case UGHeader.UNION_DUNGEON_BATTLE_FINISH: 
 						ProtoBuf.ProtoWriter.WriteInt32(2515,dest);break;
-				    case UGHeader.HEADER_UG_2516_SIMULATION_CUSTOM_SCORE: 
+				    case UGHeader.UNION_LIST: 
 						ProtoBuf.ProtoWriter.WriteInt32(2516,dest);break;
-				    case UGHeader.HEADER_UG_2517_SIMULATION_NONE_CUST_SCORE: 
+				    case UGHeader.UNION_SEARCH: 
 						ProtoBuf.ProtoWriter.WriteInt32(2517,dest);break;
-				    case UGHeader.HEADER_UG_2518_SIMULATION_COMPANY: 
+				    case UGHeader.UNION_LOG: 
 						ProtoBuf.ProtoWriter.WriteInt32(2518,dest);break;
-				    case UGHeader.HEADER_UG_2519_SIMULATION_AUDIO: 
+				    case UGHeader.UNION_INFO: 
 						ProtoBuf.ProtoWriter.WriteInt32(2519,dest);break;
-				    case UGHeader.HEADER_UG_2520_SIMULATION_PANALTY_TEAM_SCORE: 
+				    case UGHeader.UNION_MEMBER_LIST: 
 						ProtoBuf.ProtoWriter.WriteInt32(2520,dest);break;
-				    case UGHeader.HEADER_UG_2521_SIMULATION_TEAM_REAL_SCORE: 
+				    case UGHeader.UNION_RESET: 
 						ProtoBuf.ProtoWriter.WriteInt32(2521,dest);break;
-				    case UGHeader.HEADER_UG_2522_SIMULATION_PLAYER_REAL_SCORE: 
+				    case UGHeader.UNION_SHOP_UP: 
 						ProtoBuf.ProtoWriter.WriteInt32(2522,dest);break;
-				    case UGHeader.HEADER_UG_2523_SIMULATION_LIGHT_RECOGNIZE: 
+				    case UGHeader.UNION_DUNGEON_BATTLE_TICK: 
 						ProtoBuf.ProtoWriter.WriteInt32(2523,dest);break;
-				    case UGHeader.HEADER_UG_2524_RETAKE_LIFT_DATA: 
+				    case UGHeader.UNION_DUNGEON_CHAPTER_INFO: 
 						ProtoBuf.ProtoWriter.WriteInt32(2524,dest);break;
-				    case UGHeader.HEADER_UG_2525_SIMULATION_DEVICE: 
+				    case UGHeader.UNION_DRAW: 
 						ProtoBuf.ProtoWriter.WriteInt32(2525,dest);break;
-				    case UGHeader.HEADER_UG_2526_SIMULATION_RANDOM_AUDIENCE_SCORE: 
+				    case UGHeader.UNION_DAMAGE: 
 						ProtoBuf.ProtoWriter.WriteInt32(2526,dest);break;
-				    case UGHeader.HEADER_UG_2527_SIMULATION_FETCH_RESULT_BOARD_PREVIEW: 
+				    case UGHeader.UNION_READY: 
 						ProtoBuf.ProtoWriter.WriteInt32(2527,dest);break;
-				    case UGHeader.HEADER_UG_2528_FETCH_DEFAULT_RESULT_BOARD_SHOWTYPE: 
+				    case UGHeader.UNION_DUNGEON_DETAIL_INFO: 
 						ProtoBuf.ProtoWriter.WriteInt32(2528,dest);break;
-				    case UGHeader.HEADER_UG_2701_SCISSOR_LIFT_REQUEST: 
+				    case UGHeader.CITY_RDM_ONLINE_PLAYER: 
 						ProtoBuf.ProtoWriter.WriteInt32(2701,dest);break;
-				    case UGHeader.HEADER_UG_2702_SCISSOR_LIFT_RESULT: 
+				    case UGHeader.CITY_CHANGE: 
 						ProtoBuf.ProtoWriter.WriteInt32(2702,dest);break;
-				    case UGHeader.HEADER_UG_2703_SCISSOR_LIFT_TIMEOUT_NOTIFY: 
+				    case UGHeader.CITY_PLAYER_DETAIL: 
 						ProtoBuf.ProtoWriter.WriteInt32(2703,dest);break;
-				    case UGHeader.HEADER_UG_2751_DEVICE_UPDATE_FIRMWARE_REQUEST: 
+				    case UGHeader.SUMMON_ENHANCE: 
 						ProtoBuf.ProtoWriter.WriteInt32(2751,dest);break;
-				    case UGHeader.HEADER_UG_2752_DEVICE_FEEDBACK_UPDATE_FIRMWARE_RESULT: 
+				    case UGHeader.SUMMON_IMPROVE: 
 						ProtoBuf.ProtoWriter.WriteInt32(2752,dest);break;
-				    case UGHeader.HEADER_UG_2753_DEVICE_FEEDBACK_UPDATE_FIRMWARE_PROGRESS: 
+				    case UGHeader.SUMMON_UPGRADE_STAR: 
 						ProtoBuf.ProtoWriter.WriteInt32(2753,dest);break;
-				    case UGHeader.HEADER_UG_2754_DEVICE_OPEN_OR_CLOSE_UPDATE_FIRMWARE_UI: 
+				    case UGHeader.SUMMON_CONVET_SOUL_STONE: 
 						ProtoBuf.ProtoWriter.WriteInt32(2754,dest);break;
-				    case UGHeader.HEADER_UG_2755_DEVICE_FEEDBACK_UPDATE_FIRMWARE_ROLLBACK_RESULT: 
+				    case UGHeader.SUMMON_UPGRADE_SKILL: 
 						ProtoBuf.ProtoWriter.WriteInt32(2755,dest);break;
-				    case UGHeader.HEADER_UG_2801_SEND_EXPRESSION_INFO: 
+				    case UGHeader.PVP_MATCH: 
 						ProtoBuf.ProtoWriter.WriteInt32(2801,dest);break;
-				    case UGHeader.HEADER_UG_2802_SEND_ACTION_INFO: 
+				    case UGHeader.PVP_REMOVE_HERO: 
 						ProtoBuf.ProtoWriter.WriteInt32(2802,dest);break;
-				    case UGHeader.HEADER_UG_2803_NOTIFY_EXPRESSION_INFO: 
+				    case UGHeader.PVP_SET_TEAM: 
 						ProtoBuf.ProtoWriter.WriteInt32(2803,dest);break;
-				    case UGHeader.HEADER_UG_2804_NOTIFY_ACTION_INFO: 
+				    case UGHeader.PVP_INFO: 
 						ProtoBuf.ProtoWriter.WriteInt32(2804,dest);break;
-				    case UGHeader.HEADER_UG_2805_DEVICE_CONNECTED: 
+				    case UGHeader.PVP_CANCEL: 
 						ProtoBuf.ProtoWriter.WriteInt32(2805,dest);break;
-				    case UGHeader.HEADER_UG_2806_DEVICE_DISCONNECTED: 
+				    case UGHeader.PVP_QUIT: 
 						ProtoBuf.ProtoWriter.WriteInt32(2806,dest);break;
-				    case UGHeader.HEADER_UG_2807_NOTIFY_SERVANT_ACTION_INFO: 
+				    case UGHeader.PVP_REWARD: 
 						ProtoBuf.ProtoWriter.WriteInt32(2807,dest);break;
-				    case UGHeader.HEADER_UG_2808_SERVANT_CONNECTED: 
+				    case UGHeader.PVP_SET_SUMMON: 
 						ProtoBuf.ProtoWriter.WriteInt32(2808,dest);break;
-				    case UGHeader.HEADER_UG_2809_SERVANT_DISCONNECTED: 
+				    case UGHeader.PVP_LOG_LIST: 
 						ProtoBuf.ProtoWriter.WriteInt32(2809,dest);break;
-				    case UGHeader.HEADER_UG_2851_CHALLENGE_DEVICE_TEST: 
+				    case UGHeader.BATTLE_CASE_SKILL: 
 						ProtoBuf.ProtoWriter.WriteInt32(2851,dest);break;
-				    case UGHeader.HEADER_UG_2852_CHALLENGE_DEVICE_EXAMINATION_DATA: 
+				    case UGHeader.BATTLE_CLIENT_PLAY_FINISH: 
 						ProtoBuf.ProtoWriter.WriteInt32(2852,dest);break;
-				    case UGHeader.HEADER_UG_2853_CHALLENGE_DEVICE_STATUS_LIST: 
+				    case UGHeader.BATTLE_EXIT: 
 						ProtoBuf.ProtoWriter.WriteInt32(2853,dest);break;
-				    case UGHeader.HEADER_UG_2854_ALLIANCE_MATCH_DEVICE_TEST: 
+				    case UGHeader.BATTLE_START_TEST: 
 						ProtoBuf.ProtoWriter.WriteInt32(2854,dest);break;
-				    case UGHeader.HEADER_UG_2855_ALLIANCE_MATCH_DEVICE_EXAMINATION_DATA: 
+				    case UGHeader.BATTLE_SUMMON_CALL: 
 						ProtoBuf.ProtoWriter.WriteInt32(2855,dest);break;
-				    case UGHeader.HEADER_UG_2951_LED_ENABLE_NOTIFY: 
+				    case UGHeader.PLAYER_WORD_SET: 
 						ProtoBuf.ProtoWriter.WriteInt32(2951,dest);break;
-				    case UGHeader.HEADER_UG_2952_COIN_AUTO_ANSWER_NOTIFY: 
+				    case UGHeader.PLAYER_INFO: 
 						ProtoBuf.ProtoWriter.WriteInt32(2952,dest);break;
-				    case UGHeader.HEADER_UG_2953_IN_FCB_ZWJ_CHANGE_PLAYER: 
+				    case UGHeader.PLAYER_CHANGE_NAME: 
 						ProtoBuf.ProtoWriter.WriteInt32(2953,dest);break;
-				    case UGHeader.HEADER_UG_3001_STOP_CHARGING: 
+				    case UGHeader.OPACT_CUMULATIVE_TOP_UP: 
 						ProtoBuf.ProtoWriter.WriteInt32(3001,dest);break;
-				    case UGHeader.HEADER_UG_3002_PRIMARY_POWER_NOTIFY: 
+				    case UGHeader.OPACT_CUMULATIVE_COMSUME: 
 						ProtoBuf.ProtoWriter.WriteInt32(3002,dest);break;
-				    case UGHeader.HEADER_UG_3003_REFRESH_STATUS_NOTIFY: 
+				    case UGHeader.OPACT_CONTINUE_TOP_UP: 
 						ProtoBuf.ProtoWriter.WriteInt32(3003,dest);break;
-				    case UGHeader.HEADER_UG_3004_REFRESH_INSIDE_ROOM_COUNTING_END: 
+				    case UGHeader.OPACT_SLOT_MACHINE: 
 						ProtoBuf.ProtoWriter.WriteInt32(3004,dest);break;
-				    case UGHeader.HEADER_UG_3005_REFRESH_OUTSIDE_ROOM_COUNTING_START: 
+				    case UGHeader.OPACT_DRAW_TOP_UP_RANK: 
 						ProtoBuf.ProtoWriter.WriteInt32(3005,dest);break;
-				    case UGHeader.HEADER_UG_3006_REFRESH_OUTSIDE_ROOM_COUNTING_END: 
+				    case UGHeader.OPACT_DRAW_REWARD: 
 						ProtoBuf.ProtoWriter.WriteInt32(3006,dest);break;
-				    case UGHeader.HEADER_UG_3007_PLAYER_STATUS_NOTIFY: 
+				    case UGHeader.OPACT_OPEN: 
 						ProtoBuf.ProtoWriter.WriteInt32(3007,dest);break;
-				    case UGHeader.HEADER_UG_3301_REFRESH_ONLINE_COUNT: 
+				    case UGHeader.CASUAL_CIRCLE_START: 
 						ProtoBuf.ProtoWriter.WriteInt32(3301,dest);break;
-				    case UGHeader.HEADER_UG_3302_SERVANT_SCORE_EVENT: 
+				    case UGHeader.CASUAL_CIRCLE_FINISH: 
 						ProtoBuf.ProtoWriter.WriteInt32(3302,dest);break;
-				    case UGHeader.HEADER_UG_3303_SERVANT_GIVE_UP_ANSWER: 
+				    case UGHeader.CASUAL_INFO: 
 						ProtoBuf.ProtoWriter.WriteInt32(3303,dest);break;
-				    case UGHeader.HEADER_UG_3304_SERVANT_LIGHTING_TRIANGLE: 
+				    case UGHeader.CASUAL_JUMP_START: 
 						ProtoBuf.ProtoWriter.WriteInt32(3304,dest);break;
-				    case UGHeader.HEADER_UG_3305_SERVANT_SYNC_MIKE_STATUS: 
+				    case UGHeader.CASUAL_JUMP_FINISH: 
 						ProtoBuf.ProtoWriter.WriteInt32(3305,dest);break;
-				    case UGHeader.HEADER_UG_3351_COLLECT_AUDIO_CERTIFICATE_REQ: 
+				    case UGHeader.PLAYER_MINE_INFO: 
 						ProtoBuf.ProtoWriter.WriteInt32(3351,dest);break;
-				    case UGHeader.HEADER_UG_3352_COLLECT_AUDIO_CERTIFICATE_RESP: 
+				    case UGHeader.MINE_INFO: 
 						ProtoBuf.ProtoWriter.WriteInt32(3352,dest);break;
-				    case UGHeader.HEADER_UG_3353_COLLECT_AUDIO_CERTIFICATE_IMG_LIST_NOTIFY: 
+				    case UGHeader.MINE_DETAIL_INFO: 
 						ProtoBuf.ProtoWriter.WriteInt32(3353,dest);break;
-				    case UGHeader.HEADER_UG_3354_COLLECT_AUDIO_CERTIFICATE_IMG_RECEVICE_SUCCESS_NOTIFY: 
+				    case UGHeader.MINE_BATTLE: 
 						ProtoBuf.ProtoWriter.WriteInt32(3354,dest);break;
-				    case UGHeader.HEADER_UG_3355_COLLECT_AUDIO_CERTIFICATE_IMG_READY_END_NOTIFY: 
+				    case UGHeader.MINE_SET_DEFEND: 
 						ProtoBuf.ProtoWriter.WriteInt32(3355,dest);break;
-				    case UGHeader.HEADER_UG_3356_COLLECT_AUDIO_CERTIFICATE_IMG_READY_END_ACK: 
+				    case UGHeader.MINE_GIVE_UP: 
 						ProtoBuf.ProtoWriter.WriteInt32(3356,dest);break;
-				    case UGHeader.HEADER_UG_3357_COLLECT_AUDIO_CERTIFICATE_COMP_NOTIFY: 
+				    case UGHeader.PLAYER_MINE_LOG: 
 						ProtoBuf.ProtoWriter.WriteInt32(3357,dest);break;
 				    // Values up to 16383 still take two varint bytes. 5001 is 0x1389, written as
 				    // 0x89 0x27, so no header in this table costs more than three bytes including
 				    // the field header.
-				    case UGHeader.HEADER_UG_5001_CHANGE_SOURCE: 
+				    case UGHeader.STC_REPEAT_LOGIN: 
 						ProtoBuf.ProtoWriter.WriteInt32(5001,dest);break;
-				    case UGHeader.HEADER_UG_5002_BGM_PALY_STATE: 
+				    case UGHeader.STC_PLAYER_RESOURCE: 
 						ProtoBuf.ProtoWriter.WriteInt32(5002,dest);break;
-				    case UGHeader.HEADER_UG_5003_HOST_JUMP_QUALIFICATION: 
+				    case UGHeader.STC_PLAYER_PROPERTY: 
 						ProtoBuf.ProtoWriter.WriteInt32(5003,dest);break;
-				    case UGHeader.HEADER_UG_5004_APPLY_HOST_ANGLE: 
+				    case UGHeader.STC_PLAYER_TARGET: 
 						ProtoBuf.ProtoWriter.WriteInt32(5004,dest);break;
-				    case UGHeader.HEADER_UG_5005_HOST_SENIORITY: 
+				    case UGHeader.STC_PLAYER_ITEM: 
 						ProtoBuf.ProtoWriter.WriteInt32(5005,dest);break;
-				    case UGHeader.HEADER_UG_5006_SCORING_MONITORING: 
+				    case UGHeader.STC_PLAYER_DEBRIS: 
 						ProtoBuf.ProtoWriter.WriteInt32(5006,dest);break;
-				    case UGHeader.HEADER_UG_5007_CAMERA_BOX: 
+				    case UGHeader.STC_PLAYER_HERO: 
 						ProtoBuf.ProtoWriter.WriteInt32(5007,dest);break;
-				    case UGHeader.HEADER_UG_5008_STUDIO_LED_DEVICE_MODE_CHANGE: 
+				    case UGHeader.STC_PLAYER_DUNGEON: 
 						ProtoBuf.ProtoWriter.WriteInt32(5008,dest);break;
-				    case UGHeader.HEADER_UG_5009_DEVICE_CONNECTION: 
+				    case UGHeader.STC_PLAYER_SIGN: 
 						ProtoBuf.ProtoWriter.WriteInt32(5009,dest);break;
-				    case UGHeader.HEADER_UG_5010_CAURSOR_OFFSET: 
+				    case UGHeader.STC_PLAYER_TASK_LIST: 
 						ProtoBuf.ProtoWriter.WriteInt32(5010,dest);break;
-				    case UGHeader.HEADER_UG_5011_CONFIRM_SONG_GIFT: 
+				    case UGHeader.STC_PLAYER_TASK_ACCEPT: 
 						ProtoBuf.ProtoWriter.WriteInt32(5011,dest);break;
-				    case UGHeader.HEADER_UG_5012_PANALTY_CLICK: 
+				    case UGHeader.STC_PLAYER_TASK_FINISH: 
 						ProtoBuf.ProtoWriter.WriteInt32(5012,dest);break;
-				    case UGHeader.HEADER_UG_5013_SAVE_ANGEL: 
+				    case UGHeader.STC_PLAYER_TASK_PROC: 
 						ProtoBuf.ProtoWriter.WriteInt32(5013,dest);break;
-				    case UGHeader.HEADER_UG_5014_ABSTANCE_FOULU: 
+				    case UGHeader.STC_PLAYER_HERO_GET: 
 						ProtoBuf.ProtoWriter.WriteInt32(5014,dest);break;
-				    case UGHeader.HEADER_UG_5015_TEAM_FOULU_TREND: 
+				    case UGHeader.STC_PLAYER_ITEM_GET: 
 						ProtoBuf.ProtoWriter.WriteInt32(5015,dest);break;
-				    case UGHeader.HEADER_UG_5016_LIGHT_HEIGHT_OPEN: 
+				    case UGHeader.STC_PLAYER_HERO_EXP: 
 						ProtoBuf.ProtoWriter.WriteInt32(5016,dest);break;
-				    case UGHeader.HEADER_UG_5017_LIGHT_COLOR_MODE_CHANGE: 
+				    case UGHeader.STC_PLAYER_ACTION: 
 						ProtoBuf.ProtoWriter.WriteInt32(5017,dest);break;
-				    case UGHeader.HEADER_UG_5018_STUDIO_LED_CONTROL_RGB_LIGTH: 
+				    case UGHeader.STC_PLAYER_NEW_LETT: 
 						ProtoBuf.ProtoWriter.WriteInt32(5018,dest);break;
-				    case UGHeader.HEADER_UG_5019_ANGLE_BEHIND_LIGHT: 
+				    case UGHeader.STC_PLAYER_JJC_DEFEND: 
 						ProtoBuf.ProtoWriter.WriteInt32(5019,dest);break;
-				    case UGHeader.HEADER_UG_5020_STUDIO_CONTROL_RGB_BEHIND: 
+				    case UGHeader.STC_PLAYER_GUIDE_FINISH: 
 						ProtoBuf.ProtoWriter.WriteInt32(5020,dest);break;
-				    case UGHeader.HEADER_UG_5021_LIFT_INTERVAlL_CONTROL: 
+				    case UGHeader.STC_PLAYER_SHOP_CONFIG: 
 						ProtoBuf.ProtoWriter.WriteInt32(5021,dest);break;
-				    case UGHeader.HEADER_UG_5022_REFRESH_MIKE_LIST_COLOR: 
+				    case UGHeader.STC_PLAYER_SHOP_SHOWING: 
 						ProtoBuf.ProtoWriter.WriteInt32(5022,dest);break;
 				    // There is no case for 5023, just as there is none for 1205 or 2153. Those
 				    // numbers are never produced by this writer.
-				    case UGHeader.HEADER_UG_5024_RESULT_BOARD_SLLEP_MODE: 
+				    case UGHeader.STC_PLAYER_IMPREST: 
 						ProtoBuf.ProtoWriter.WriteInt32(5024,dest);break;
-				    case UGHeader.HEADER_UG_5025_REQ_MO_SHOU_XIAN_CHANG: 
+				    case UGHeader.STC_PLAYER_LOGINVO: 
 						ProtoBuf.ProtoWriter.WriteInt32(5025,dest);break;
-				    case UGHeader.HEADER_UG_5026_RESULT_MO_SHOU_XIAN_CHANG: 
+				    case UGHeader.STC_PLAYER_SCENARIOVO: 
 						ProtoBuf.ProtoWriter.WriteInt32(5026,dest);break;
-				    case UGHeader.HEADER_UG_5027_CAMERAS_SCENE_CHANGE: 
+				    case UGHeader.STC_PLAYER_TASK_DAILY_PROC: 
 						ProtoBuf.ProtoWriter.WriteInt32(5027,dest);break;
-				    case UGHeader.HEADER_UG_5028_REQ_CAMERAS_RE_ADJUST: 
+				    case UGHeader.STC_PLAYER_SALARY: 
 						ProtoBuf.ProtoWriter.WriteInt32(5028,dest);break;
-				    case UGHeader.HEADER_UG_5029_TOTAL_PANSHI_RESULT_BOARD_GIFT: 
+				    case UGHeader.STC_PLAYER_CHAT: 
 						ProtoBuf.ProtoWriter.WriteInt32(5029,dest);break;
-				    case UGHeader.HEADER_UG_5030_GROUP_DEVICE_MODE: 
+				    case UGHeader.STC_PLAYER_FRIEND_REMOVE: 
 						ProtoBuf.ProtoWriter.WriteInt32(5030,dest);break;
-				    case UGHeader.HEADER_UG_5031_APPROACH_AVOIDANCE_COMMAND: 
+				    case UGHeader.STC_PLAYER_RUNE_GET: 
 						ProtoBuf.ProtoWriter.WriteInt32(5031,dest);break;
-				    case UGHeader.HEADER_UG_5032_AUDIO_AVOIDANCE_SERVER: 
+				    case UGHeader.STC_PLAYER_RUNE_EXP: 
 						ProtoBuf.ProtoWriter.WriteInt32(5032,dest);break;
-				    case UGHeader.HEADER_UG_5033_STUDIO_LED_TRIPLE_MODE: 
+				    case UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST: 
 						ProtoBuf.ProtoWriter.WriteInt32(5033,dest);break;
-				    case UGHeader.HEADER_UG_5034_STUDIO_LED_POST_MODE: 
+				    case UGHeader.STC_PLAYER_RUNE: 
 						ProtoBuf.ProtoWriter.WriteInt32(5034,dest);break;
-				    case UGHeader.HEADER_UG_5035_LIFT_LED_MODE_CHANGE: 
+				    case UGHeader.STC_PLAYER_FRIEND_MANA_SEND: 
 						ProtoBuf.ProtoWriter.WriteInt32(5035,dest);break;
-				    case UGHeader.HEADER_UG_5036_LIFT_BACKGROUND_STRENGTH: 
+				    case UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER: 
 						ProtoBuf.ProtoWriter.WriteInt32(5036,dest);break;
-				    case UGHeader.HEADER_UG_5037_LIFT_RANDOM_TEXT: 
+				    case UGHeader.STC_PLAYER_RUNE_BOSS_HELP: 
 						ProtoBuf.ProtoWriter.WriteInt32(5037,dest);break;
-				    case UGHeader.HEADER_UG_5038_BODY_SENSE_TIME: 
+				    case UGHeader.STC_PLAYER_DUNGEON_REWARD: 
 						ProtoBuf.ProtoWriter.WriteInt32(5038,dest);break;
-				    case UGHeader.HEADER_UG_5039_DECIBEL_WAVE: 
+				    case UGHeader.STC_PLAYER_TASK_LIMITED: 
 						ProtoBuf.ProtoWriter.WriteInt32(5039,dest);break;
-				    case UGHeader.HEADER_UG_5040_REFRESH_COMPANY_RESULT_MC: 
+				    case UGHeader.STC_PLAYER_ENTER_UNION: 
 						ProtoBuf.ProtoWriter.WriteInt32(5040,dest);break;
-				    case UGHeader.HEADER_UG_5041_RECALL_LIFT_LED_MESSAGE: 
+				    case UGHeader.STC_PLAYER_GET_SUMMON: 
 						ProtoBuf.ProtoWriter.WriteInt32(5041,dest);break;
-				    case UGHeader.HEADER_UG_5042_MIKE_STAND_LIGHTING: 
+				    case UGHeader.STC_PLAYER_GET_HERO: 
 						ProtoBuf.ProtoWriter.WriteInt32(5042,dest);break;
-				    case UGHeader.HEADER_UG_5043_STRENGTH_OF_HOST_ENVIRONMENT: 
+				    case UGHeader.STC_PLAYER_TASK_HERO: 
 						ProtoBuf.ProtoWriter.WriteInt32(5043,dest);break;
-				    case UGHeader.HEADER_UG_5044_MIKE_LIST_FOCUS_MODE: 
+				    case UGHeader.STC_PLAYER_TASK_HERO_FINISH: 
 						ProtoBuf.ProtoWriter.WriteInt32(5044,dest);break;
-				    case UGHeader.HEADER_UG_5045_ROOM_TEAM_LED_CHANGE_FOCUS: 
+				    case UGHeader.STC_PLAYER_SUMMON_LIST: 
 						ProtoBuf.ProtoWriter.WriteInt32(5045,dest);break;
-				    case UGHeader.HEADER_UG_5046_MODEYAO_WATCH_CYCLE: 
+				    case UGHeader.STC_PLAYER_ACTIVITY: 
 						ProtoBuf.ProtoWriter.WriteInt32(5046,dest);break;
-				    case UGHeader.HEADER_UG_5047_REFRESH_HEAD_SCORE: 
+				    case UGHeader.STC_UNION_NEW_LOG: 
 						ProtoBuf.ProtoWriter.WriteInt32(5047,dest);break;
-				    case UGHeader.HEADER_UG_5048_CUSTOM_COLOR_ID_SET: 
+				    case UGHeader.STC_PVP_MATCH: 
 						ProtoBuf.ProtoWriter.WriteInt32(5048,dest);break;
-				    case UGHeader.HEADER_UG_5049_AUDIENCE_SHINING: 
+				    case UGHeader.STC_PVP_REMOVE: 
 						ProtoBuf.ProtoWriter.WriteInt32(5049,dest);break;
-				    case UGHeader.HEADER_UG_5050_AUDIENCE_TO_CUSTOM: 
+				    case UGHeader.STC_PVP_SETTEAM: 
 						ProtoBuf.ProtoWriter.WriteInt32(5050,dest);break;
-				    case UGHeader.HEADER_UG_5051_AUDIENCE_GROUP_FOCUS: 
+				    case UGHeader.STC_PVP_SET_START: 
 						ProtoBuf.ProtoWriter.WriteInt32(5051,dest);break;
-				    case UGHeader.HEADER_UG_5052_DOUBLE_KICK_SCORE: 
+				    case UGHeader.STC_PVP_OVER: 
 						ProtoBuf.ProtoWriter.WriteInt32(5052,dest);break;
-				    case UGHeader.HEADER_UG_5053_REFRESH_CROWN_GIFT_ONEKEY_STATE: 
+				    case UGHeader.STC_PVP_TIMEOUT: 
 						ProtoBuf.ProtoWriter.WriteInt32(5053,dest);break;
-				    case UGHeader.HEADER_UG_5054_SCENE_PACKAGE: 
+				    case UGHeader.STC_PLAYER_HONOR: 
 						ProtoBuf.ProtoWriter.WriteInt32(5054,dest);break;
-				    case UGHeader.HEADER_UG_5055_WORK_MODE_CHANGE: 
+				    case UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP: 
 						ProtoBuf.ProtoWriter.WriteInt32(5055,dest);break;
-				    case UGHeader.HEADER_UG_5056_SPOTLIGHT_COLOR_CHANGE: 
+				    case UGHeader.STC_GAME_OPACT_INFO: 
 						ProtoBuf.ProtoWriter.WriteInt32(5056,dest);break;
-				    case UGHeader.HEADER_UG_5057_SPOTLIGHT_GROUP_COLOR_CHANGE: 
+				    case UGHeader.STC_PLAYER_KICK_UNION: 
 						ProtoBuf.ProtoWriter.WriteInt32(5057,dest);break;
-				    case UGHeader.HEADER_UG_5058_EFFECTOR_COLOR_CHANGE: 
+				    case UGHeader.STC_PLAYER_TASK_DAY7: 
 						ProtoBuf.ProtoWriter.WriteInt32(5058,dest);break;
-				    case UGHeader.HEADER_UG_5059_INTERNET_ROOM_VISIBLE_DEVICES: 
+				    case UGHeader.STC_PLAYER_MINE_MISS: 
 						ProtoBuf.ProtoWriter.WriteInt32(5059,dest);break;
-				    case UGHeader.HEADER_UG_5060_SERVANT_HOST_SWITCH: 
+				    case UGHeader.STC_PLAYER_ACHIEVE: 
 						ProtoBuf.ProtoWriter.WriteInt32(5060,dest);break;
 				    // The numbering jumps from 5060 to 5100. The wire values are taken exactly as
 				    // listed, not as a continuous range.
-				    case UGHeader.HEADER_UG_5100_CHECK_GROUPID: 
+				    case UGHeader.STC_BATTLE_ACTION: 
 						ProtoBuf.ProtoWriter.WriteInt32(5100,dest);break;
-				    case UGHeader.HEADER_UG_5101_QR_DECODE: 
+				    case UGHeader.STC_BATTLE_START: 
 						ProtoBuf.ProtoWriter.WriteInt32(5101,dest);break;
-				    case UGHeader.HEADER_UG_5102_CAMERA_DEVICE_OK: 
+				    case UGHeader.STC_BATTLE_END: 
 						ProtoBuf.ProtoWriter.WriteInt32(5102,dest);break;
-				    case UGHeader.HEADER_UG_5103_CAMERA_DEVICE_ZOOM: 
+				    case UGHeader.STC_JJC_BATTLE_RESULT: 
 						ProtoBuf.ProtoWriter.WriteInt32(5103,dest);break;
-				    case UGHeader.HEADER_UG_5104_LIFT_DRAG: 
+				    case UGHeader.STC_GAME_BROADCAST: 
 						ProtoBuf.ProtoWriter.WriteInt32(5104,dest);break;
-				    case UGHeader.HEADER_UG_5105_FEEDBACK_QIANGPAN: 
+				    case UGHeader.STC_SYSTEM_BROADCAST: 
 						ProtoBuf.ProtoWriter.WriteInt32(5105,dest);break;
-				    case UGHeader.HEADER_UG_5106_TEAM_LIGHT_MODE_NOTIFY: 
+				    case UGHeader.STC_PLAYER_IMPREST_NO: 
 						ProtoBuf.ProtoWriter.WriteInt32(5106,dest);break;
-				    case UGHeader.HEADER_UG_5107_ROOM_TEAM_LIGHT_MODE_NOTIFY: 
+				    case UGHeader.STC_PLAYER_OPACT_FUNC_PROC: 
 						ProtoBuf.ProtoWriter.WriteInt32(5107,dest);break;
-				    case UGHeader.HEADER_UG_5108_DECIBEL_COLOR_CHANGE: 
+				    case UGHeader.STC_PLAYER_OPACT_DRAW_COUNT: 
 						ProtoBuf.ProtoWriter.WriteInt32(5108,dest);break;
-				    case UGHeader.HEADER_UG_5109_ROOM_TEAM_COLOR_CHANGE: 
+				    case UGHeader.STC_OPACT_INFO: 
 						ProtoBuf.ProtoWriter.WriteInt32(5109,dest);break;
-				    case UGHeader.HEADER_UG_7001_UPDATE_PROGRAM: 
+				    case UGHeader.GM_TASK_ACCEPT: 
 						ProtoBuf.ProtoWriter.WriteInt32(7001,dest);break;
-				    case UGHeader.HEADER_UG_7002_UPDATE_PROGRAM_REPORT: 
+				    case UGHeader.GM_TASK_FINISH: 
 						ProtoBuf.ProtoWriter.WriteInt32(7002,dest);break;
-				    case UGHeader.HEADER_UG_7003_DOWNLOAD_RESOURCE_REPORT: 
+				    case UGHeader.GM_TASK_FINISH_ALL_SYSTEM: 
 						ProtoBuf.ProtoWriter.WriteInt32(7003,dest);break;
 				    // 9001 is the largest value written, encoded as 0x08 0xA9 0x46.
-				    case UGHeader.HEADER_UG_9001_RESYNC_DATA: 
+				    case UGHeader.STC_SERVER_STOP: 
 						ProtoBuf.ProtoWriter.WriteInt32(9001,dest);break;
 				    // Any header value without a case, such as an integer cast to UGHeader that
 				    // names no member, makes the writer throw instead of emitting an unknown

@@ -16,7 +16,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
         // A header equal to TaskAcceptNotify is treated as the default and is not written at all.
         // The reading side must assume TaskAcceptNotify when field 1 is absent. If that default
         // changes on one side only, the header would be decoded wrongly.
-        if(tmp6 != UGHeader.TaskAcceptNotify)
+        if(tmp6 != UGHeader.STC_PLAYER_TASK_ACCEPT)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // This switch acts as an allow-list. Only named UGHeader members are written, and any
@@ -25,827 +25,806 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
             // with that header will throw.
             switch(tmp6)
             {
-                    case UGHeader.SCHeartbeatRes:
+                    case UGHeader.LOGINOUT_LOGIN:
                     // Every case writes the enum's numeric value as a plain varint, so the wire
                     // carries the number rather than the name. Renumbering a member changes the
                     // bytes on the wire.
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.SCHeartbeatRes, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.LOGINOUT_LOGIN, dest);
                     break;
-                    case UGHeader.LoginReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.LoginReq, dest);
+                    case UGHeader.LOGINOUT_LOGOUT:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.LOGINOUT_LOGOUT, dest);
                     break;
-                    case UGHeader.LoginRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.LoginRes, dest);
+                    case UGHeader.LOGINOUT_CREATE_ROLE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.LOGINOUT_CREATE_ROLE, dest);
                     break;
-                    case UGHeader.CreateUserReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.CreateUserReq, dest);
+                    case UGHeader.LOGINOUT_ENTER_GAME:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.LOGINOUT_ENTER_GAME, dest);
                     break;
-                    case UGHeader.CreateUserRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.CreateUserRes, dest);
+                    case UGHeader.LOGINOUT_ACTIVE_SIGN:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.LOGINOUT_ACTIVE_SIGN, dest);
                     break;
-                    case UGHeader.BeginGameNotify:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.BeginGameNotify, dest);
+                    case UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.LOGINOUT_CON_ACTIVE_SIGN, dest);
                     break;
-                    case UGHeader.ReconnectReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ReconnectReq, dest);
+                    case UGHeader.LOGINOUT_GET_SERVERTIME:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.LOGINOUT_GET_SERVERTIME, dest);
                     break;
-                    case UGHeader.ReconnectRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ReconnectRes, dest);
+                    case UGHeader.LOGINOUT_LOGIN_REWARD:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.LOGINOUT_LOGIN_REWARD, dest);
                     break;
-                    case UGHeader.ReconnectSuccessRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ReconnectSuccessRes, dest);
+                    case UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.LOGINOUT_ONLINE_SIGN_REWARD, dest);
                     break;
-                    case UGHeader.NoticeNewReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.NoticeNewReq, dest);
+                    case UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.LOGINOUT_LOGIN_REWARD_TEST, dest);
                     break;
-                    case UGHeader.NoticeNewRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.NoticeNewRes, dest);
+                    case UGHeader.LOGINOUT_LOGIN_INFO_TEST:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.LOGINOUT_LOGIN_INFO_TEST, dest);
                     break;
-                    case UGHeader.RedPointReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.RedPointReq, dest);
+                    case UGHeader.BATTLE_END:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.BATTLE_END, dest);
                     break;
-                    case UGHeader.RedPointRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.RedPointRes, dest);
+                    case UGHeader.BATTLE_BEGIN:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.BATTLE_BEGIN, dest);
                     break;
-                    case UGHeader.StrengthReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.StrengthReq, dest);
+                    case UGHeader.CLIENT_ERROR_INFO:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.CLIENT_ERROR_INFO, dest);
                     break;
-                    case UGHeader.StrengthRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.StrengthRes, dest);
+                    case UGHeader.CLIENT_FPS:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.CLIENT_FPS, dest);
                     break;
-                    case UGHeader.VigorReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.VigorReq, dest);
+                    case UGHeader.CLIENT_LOADING:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.CLIENT_LOADING, dest);
                     break;
-                    case UGHeader.VigorRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.VigorRes, dest);
+                    case UGHeader.DUNGEON_BATTLESTART:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.DUNGEON_BATTLESTART, dest);
                     break;
-                    case UGHeader.MoneyReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.MoneyReq, dest);
+                    case UGHeader.DUNGEON_BATTLEFINISH:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.DUNGEON_BATTLEFINISH, dest);
                     break;
-                    case UGHeader.MoneyRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.MoneyRes, dest);
+                    case UGHeader.DUNGEON_MOBUP:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.DUNGEON_MOBUP, dest);
                     break;
-                    case UGHeader.WoodReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.WoodReq, dest);
+                    case UGHeader.DUNGEON_RESET:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.DUNGEON_RESET, dest);
                     break;
-                    case UGHeader.WoodRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.WoodRes, dest);
+                    case UGHeader.DUNGEON_REWARD:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.DUNGEON_REWARD, dest);
                     break;
-                    case UGHeader.FoodReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.FoodReq, dest);
+                    case UGHeader.ITEM_COMPOUND:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ITEM_COMPOUND, dest);
                     break;
-                    case UGHeader.FoodRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.FoodRes, dest);
+                    case UGHeader.ITEM_SELL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ITEM_SELL, dest);
                     break;
-                    case UGHeader.JadeReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.JadeReq, dest);
+                    case UGHeader.ITEM_USE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ITEM_USE, dest);
                     break;
-                    case UGHeader.JadeRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.JadeRes, dest);
+                    case UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE, dest);
                     break;
-                    case UGHeader.SendMailReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.SendMailReq, dest);
+                    case UGHeader.ITEM_EXCHANGE_INFO:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ITEM_EXCHANGE_INFO, dest);
                     break;
-                    case UGHeader.SendMailRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.SendMailRes, dest);
+                    case UGHeader.HERO_SET_EQUIP:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.HERO_SET_EQUIP, dest);
                     break;
-                    case UGHeader.MailDeleteReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.MailDeleteReq, dest);
+                    case UGHeader.HERO_UPGRADE_SKILL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.HERO_UPGRADE_SKILL, dest);
                     break;
-                    case UGHeader.MailDeleteRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.MailDeleteRes, dest);
+                    case UGHeader.HERO_UPGRADE_QUA:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.HERO_UPGRADE_QUA, dest);
                     break;
-                    case UGHeader.GetMailReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.GetMailReq, dest);
+                    case UGHeader.HERO_UPGRADE_STAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.HERO_UPGRADE_STAR, dest);
                     break;
-                    case UGHeader.GetMailRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.GetMailRes, dest);
+                    case UGHeader.HERO_UPGRADE_LEVEL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.HERO_UPGRADE_LEVEL, dest);
                     break;
-                    case UGHeader.FriendChatReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.FriendChatReq, dest);
+                    case UGHeader.HERO_CREATE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.HERO_CREATE, dest);
                     break;
-                    case UGHeader.FriendChatRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.FriendChatRes, dest);
+                    case UGHeader.HERO_SET_RUNE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.HERO_SET_RUNE, dest);
                     break;
-                    case UGHeader.FriendListReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.FriendListReq, dest);
+                    case UGHeader.HERO_OFF_RUNE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.HERO_OFF_RUNE, dest);
                     break;
-                    case UGHeader.FriendListRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.FriendListRes, dest);
+                    case UGHeader.HERO_UPGRADE_RUNE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.HERO_UPGRADE_RUNE, dest);
                     break;
-                    case UGHeader.AddFriendReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.AddFriendReq, dest);
+                    case UGHeader.HERO_UPGRADE_TALENT:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.HERO_UPGRADE_TALENT, dest);
                     break;
-                    case UGHeader.AddFriendRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.AddFriendRes, dest);
+                    case UGHeader.HERO_CHANGE_SHOW:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.HERO_CHANGE_SHOW, dest);
                     break;
-                    case UGHeader.CommonNotifyNotice:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.CommonNotifyNotice, dest);
+                    case UGHeader.SHOP_DETAIL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.SHOP_DETAIL, dest);
                     break;
-                    case UGHeader.CumulativeDiscountNotify:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.CumulativeDiscountNotify, dest);
+                    case UGHeader.SHOP_BUY:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.SHOP_BUY, dest);
                     break;
-                    case UGHeader.EquipReinforceReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.EquipReinforceReq, dest);
+                    case UGHeader.SHOP_REFRESH:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.SHOP_REFRESH, dest);
                     break;
-                    case UGHeader.EquipReinforceRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.EquipReinforceRes, dest);
+                    case UGHeader.LETT_QUERY_LIST:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.LETT_QUERY_LIST, dest);
                     break;
-                    case UGHeader.EquipImproveReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.EquipImproveReq, dest);
+                    case UGHeader.LETT_READ:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.LETT_READ, dest);
                     break;
-                    case UGHeader.EquipImproveRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.EquipImproveRes, dest);
+                    case UGHeader.LETT_ATTACHED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.LETT_ATTACHED, dest);
                     break;
-                    case UGHeader.EquipUpgradeReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.EquipUpgradeReq, dest);
+                    case UGHeader.JJC_OPEN:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.JJC_OPEN, dest);
                     break;
-                    case UGHeader.EquipUpgradeRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.EquipUpgradeRes, dest);
+                    case UGHeader.JJC_REFRESH:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.JJC_REFRESH, dest);
                     break;
-                    case UGHeader.EquipDecomposeReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.EquipDecomposeReq, dest);
+                    case UGHeader.JJC_BATTLE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.JJC_BATTLE, dest);
                     break;
-                    case UGHeader.EquipDecomposeRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.EquipDecomposeRes, dest);
+                    case UGHeader.JJC_BUY_COUNT:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.JJC_BUY_COUNT, dest);
                     break;
-                    case UGHeader.EquipmentChangeNotify:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.EquipmentChangeNotify, dest);
+                    case UGHeader.JJC_CLEAR_CD:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.JJC_CLEAR_CD, dest);
                     break;
-                    case UGHeader.EnchantReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.EnchantReq, dest);
+                    case UGHeader.JJC_SET_DEFEND:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.JJC_SET_DEFEND, dest);
                     break;
-                    case UGHeader.EnchantRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.EnchantRes, dest);
+                    case UGHeader.JJC_LOG_LIST:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.JJC_LOG_LIST, dest);
                     break;
-                    case UGHeader.EquipInlaySlotReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.EquipInlaySlotReq, dest);
+                    case UGHeader.TASK_ACCEPT:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.TASK_ACCEPT, dest);
                     break;
-                    case UGHeader.EquipInlaySlotRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.EquipInlaySlotRes, dest);
+                    case UGHeader.TASK_GIVE_UP:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.TASK_GIVE_UP, dest);
                     break;
-                    case UGHeader.EquipInlayGemReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.EquipInlayGemReq, dest);
+                    case UGHeader.TASK_FINISH:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.TASK_FINISH, dest);
                     break;
-                    case UGHeader.EquipInlayGemRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.EquipInlayGemRes, dest);
+                    case UGHeader.TASK_DAILY_OPEN:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.TASK_DAILY_OPEN, dest);
                     break;
-                    case UGHeader.EquipInlayGemCancelReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.EquipInlayGemCancelReq, dest);
+                    case UGHeader.TASK_DAILY_REWARD:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.TASK_DAILY_REWARD, dest);
                     break;
-                    case UGHeader.EquipInlayGemCancelRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.EquipInlayGemCancelRes, dest);
+                    case UGHeader.TASK_DAILY_SCORE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.TASK_DAILY_SCORE, dest);
                     break;
-                    case UGHeader.GemTrainReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.GemTrainReq, dest);
+                    case UGHeader.TASK_LIMIT_INFO:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.TASK_LIMIT_INFO, dest);
                     break;
-                    case UGHeader.GemTrainRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.GemTrainRes, dest);
+                    case UGHeader.TASK_LIMIT_REWARD:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.TASK_LIMIT_REWARD, dest);
                     break;
-                    case UGHeader.CardAddReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.CardAddReq, dest);
+                    case UGHeader.TASK_LIMIT_CHECK:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.TASK_LIMIT_CHECK, dest);
                     break;
-                    case UGHeader.CardAddRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.CardAddRes, dest);
+                    case UGHeader.TASK_HERO_ACCEPT:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.TASK_HERO_ACCEPT, dest);
                     break;
-                    case UGHeader.CardReplaceReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.CardReplaceReq, dest);
+                    case UGHeader.TASK_HERO_GIVE_UP:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.TASK_HERO_GIVE_UP, dest);
                     break;
-                    case UGHeader.CardReplaceRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.CardReplaceRes, dest);
+                    case UGHeader.TASK_HERO_FINISH:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.TASK_HERO_FINISH, dest);
                     break;
-                    case UGHeader.CardRemoveReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.CardRemoveReq, dest);
+                    case UGHeader.TASK_DRAW_DAY7:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.TASK_DRAW_DAY7, dest);
                     break;
-                    case UGHeader.CardRemoveRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.CardRemoveRes, dest);
+                    case UGHeader.ACHIEVE_FINISH:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ACHIEVE_FINISH, dest);
                     break;
-                    case UGHeader.CardLockReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.CardLockReq, dest);
+                    case UGHeader.YUANZHENG_OPEN:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.YUANZHENG_OPEN, dest);
                     break;
-                    case UGHeader.CardLockRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.CardLockRes, dest);
+                    case UGHeader.YUANZHENG_RESET:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.YUANZHENG_RESET, dest);
                     break;
-                    case UGHeader.CardUnlockReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.CardUnlockReq, dest);
+                    case UGHeader.YUANZHENG_REWARD:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.YUANZHENG_REWARD, dest);
                     break;
-                    case UGHeader.CardUnlockRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.CardUnlockRes, dest);
+                    case UGHeader.YUANZHENG_BATTLESTART:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.YUANZHENG_BATTLESTART, dest);
                     break;
-                    case UGHeader.HeroChangeNotify:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.HeroChangeNotify, dest);
+                    case UGHeader.YUANZHENG_BATTLEFINISH:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.YUANZHENG_BATTLEFINISH, dest);
                     break;
-                    case UGHeader.HeroCompoundReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.HeroCompoundReq, dest);
+                    case UGHeader.DRAW_BASE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.DRAW_BASE, dest);
                     break;
-                    case UGHeader.HeroCompoundRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.HeroCompoundRes, dest);
+                    case UGHeader.DRAW_BUY:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.DRAW_BUY, dest);
                     break;
-                    case UGHeader.HeroFormUpdateReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.HeroFormUpdateReq, dest);
+                    case UGHeader.RES_BUY:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.RES_BUY, dest);
                     break;
-                    case UGHeader.HeroFormUpdateRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.HeroFormUpdateRes, dest);
+                    case UGHeader.TOP_JJC_REAL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.TOP_JJC_REAL, dest);
                     break;
-                    case UGHeader.HeroFormActivateReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.HeroFormActivateReq, dest);
+                    case UGHeader.TOP_JJC_DELAY:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.TOP_JJC_DELAY, dest);
                     break;
-                    case UGHeader.HeroFormActivateRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.HeroFormActivateRes, dest);
+                    case UGHeader.TOP_COMBAT:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.TOP_COMBAT, dest);
                     break;
-                    case UGHeader.FormListReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.FormListReq, dest);
+                    case UGHeader.TOP_PVP:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.TOP_PVP, dest);
                     break;
-                    case UGHeader.FormListRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.FormListRes, dest);
+                    case UGHeader.TOP_UP_RANK_INFO:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.TOP_UP_RANK_INFO, dest);
                     break;
-                    case UGHeader.FormSwitchReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.FormSwitchReq, dest);
+                    case UGHeader.UNION_COMBAT_RANK_INFO:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.UNION_COMBAT_RANK_INFO, dest);
                     break;
-                    case UGHeader.FormSwitchRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.FormSwitchRes, dest);
+                    case UGHeader.LOTTERY_INFO:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.LOTTERY_INFO, dest);
                     break;
-                    case UGHeader.FormDelReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.FormDelReq, dest);
+                    case UGHeader.LOTTERY_GOLD_FREE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.LOTTERY_GOLD_FREE, dest);
                     break;
-                    case UGHeader.FormDelRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.FormDelRes, dest);
+                    case UGHeader.LOTTERY_GOLD:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.LOTTERY_GOLD, dest);
                     break;
-                    case UGHeader.LevelRewardReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.LevelRewardReq, dest);
+                    case UGHeader.LOTTERY_GOLD10:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.LOTTERY_GOLD10, dest);
                     break;
-                    case UGHeader.LevelRewardRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.LevelRewardRes, dest);
+                    case UGHeader.LOTTERY_DIAMOND_FREE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.LOTTERY_DIAMOND_FREE, dest);
                     break;
-                    case UGHeader.LevelRewardNotify:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.LevelRewardNotify, dest);
+                    case UGHeader.LOTTERY_DIAMOND:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.LOTTERY_DIAMOND, dest);
                     break;
-                    case UGHeader.ConsumeRebateReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ConsumeRebateReq, dest);
+                    case UGHeader.LOTTERY_DIAMOND10:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.LOTTERY_DIAMOND10, dest);
                     break;
-                    case UGHeader.ConsumeRebateRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ConsumeRebateRes, dest);
+                    case UGHeader.LOTTERY_TREASURE_CHEST:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.LOTTERY_TREASURE_CHEST, dest);
                     break;
-                    case UGHeader.ScoreExchangeReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ScoreExchangeReq, dest);
+                    case UGHeader.LOTTERY_TREASURE_RUNE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.LOTTERY_TREASURE_RUNE, dest);
                     break;
-                    case UGHeader.ScoreExchangeRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ScoreExchangeRes, dest);
+                    case UGHeader.LOTTERY_SUM_TREASURE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.LOTTERY_SUM_TREASURE, dest);
                     break;
-                    case UGHeader.ScoreExchangeUpdateNotify:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ScoreExchangeUpdateNotify, dest);
+                    case UGHeader.GUIDE_FINISH:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.GUIDE_FINISH, dest);
                     break;
-                    case UGHeader.TaskListReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.TaskListReq, dest);
+                    case UGHeader.SCENARIO_FINISH:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.SCENARIO_FINISH, dest);
                     break;
-                    case UGHeader.TaskListRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.TaskListRes, dest);
+                    case UGHeader.VIP_GET_GIFT:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.VIP_GET_GIFT, dest);
                     break;
-                    case UGHeader.TaskCompleteReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.TaskCompleteReq, dest);
+                    case UGHeader.VIP_GET_FIRST:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.VIP_GET_FIRST, dest);
                     break;
-                    case UGHeader.TaskCompleteRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.TaskCompleteRes, dest);
+                    case UGHeader.GET_IMPREST_NO:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.GET_IMPREST_NO, dest);
                     break;
-                    case UGHeader.TaskNotify:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.TaskNotify, dest);
+                    case UGHeader.SALARY_INFO:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.SALARY_INFO, dest);
                     break;
-                    case UGHeader.TaskAcceptReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.TaskAcceptReq, dest);
+                    case UGHeader.SALARY_OBTAIN:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.SALARY_OBTAIN, dest);
                     break;
-                    case UGHeader.TaskAcceptRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.TaskAcceptRes, dest);
+                    case UGHeader.POWER_ADD:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.POWER_ADD, dest);
                     break;
-                    case UGHeader.TaskAcceptNotify:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.TaskAcceptNotify, dest);
+                    case UGHeader.AC_LEVEL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.AC_LEVEL, dest);
                     break;
-                    case UGHeader.TaskUpdateNotify:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.TaskUpdateNotify, dest);
+                    case UGHeader.INACT_GROWTH_FUND_GAIN:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.INACT_GROWTH_FUND_GAIN, dest);
                     break;
-                    case UGHeader.SignInReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.SignInReq, dest);
+                    case UGHeader.INACT_GROWTH_FUND_BUY:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.INACT_GROWTH_FUND_BUY, dest);
                     break;
-                    case UGHeader.SignInRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.SignInRes, dest);
+                    case UGHeader.CHAT_OPEN:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.CHAT_OPEN, dest);
                     break;
-                    case UGHeader.MonthTaskTimeReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.MonthTaskTimeReq, dest);
+                    case UGHeader.CHAT_CLOSE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.CHAT_CLOSE, dest);
                     break;
-                    case UGHeader.MonthTaskTimeRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.MonthTaskTimeRes, dest);
+                    case UGHeader.CHAT_PUBLIC:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.CHAT_PUBLIC, dest);
                     break;
-                    case UGHeader.MonthTaskListReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.MonthTaskListReq, dest);
+                    case UGHeader.CHAT_PRIVATE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.CHAT_PRIVATE, dest);
                     break;
-                    case UGHeader.MonthTaskListRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.MonthTaskListRes, dest);
+                    case UGHeader.CHAT_OTHER_INFO:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.CHAT_OTHER_INFO, dest);
                     break;
-                    case UGHeader.MonthTaskCompleteReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.MonthTaskCompleteReq, dest);
+                    case UGHeader.CHAT_UNION:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.CHAT_UNION, dest);
                     break;
-                    case UGHeader.MonthTaskCompleteRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.MonthTaskCompleteRes, dest);
+                    case UGHeader.FRIEND_LIST_INFO:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.FRIEND_LIST_INFO, dest);
                     break;
-                    case UGHeader.MonthTaskNotify:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.MonthTaskNotify, dest);
+                    case UGHeader.FRIEND_OPERATION:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.FRIEND_OPERATION, dest);
                     break;
-                    case UGHeader.MonthTaskAcceptReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.MonthTaskAcceptReq, dest);
+                    case UGHeader.FRIEND_SEARCH:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.FRIEND_SEARCH, dest);
                     break;
-                    case UGHeader.MonthTaskAcceptRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.MonthTaskAcceptRes, dest);
+                    case UGHeader.FRIEND_RECOMMEND:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.FRIEND_RECOMMEND, dest);
                     break;
-                    case UGHeader.MonthTaskAcceptNotify:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.MonthTaskAcceptNotify, dest);
+                    case UGHeader.FRIEND_MANA_SEND:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.FRIEND_MANA_SEND, dest);
                     break;
-                    case UGHeader.MonthTaskUpdateNotify:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.MonthTaskUpdateNotify, dest);
+                    case UGHeader.FRIEND_MANA_DRAW:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.FRIEND_MANA_DRAW, dest);
                     break;
-                    case UGHeader.DungeonEntryReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.DungeonEntryReq, dest);
+                    case UGHeader.FRIEND_JJC_INFO:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.FRIEND_JJC_INFO, dest);
                     break;
-                    case UGHeader.DungeonEntryRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.DungeonEntryRes, dest);
+                    case UGHeader.FRIEND_BATTLE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.FRIEND_BATTLE, dest);
                     break;
-                    case UGHeader.DungeonListReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.DungeonListReq, dest);
+                    case UGHeader.REDEEM_CODE_USE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.REDEEM_CODE_USE, dest);
                     break;
-                    case UGHeader.DungeonListRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.DungeonListRes, dest);
+                    case UGHeader.RUNE_BOSS_OPEN:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.RUNE_BOSS_OPEN, dest);
                     break;
-                    case UGHeader.DungeonListUpdateNotify:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.DungeonListUpdateNotify, dest);
+                    case UGHeader.RUNE_BOSS_INFO:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.RUNE_BOSS_INFO, dest);
                     break;
-                    case UGHeader.RuneDecomposeReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.RuneDecomposeReq, dest);
+                    case UGHeader.RUNE_BOSS_BATTLE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.RUNE_BOSS_BATTLE, dest);
                     break;
-                    case UGHeader.RuneDecomposeRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.RuneDecomposeRes, dest);
+                    case UGHeader.RUNE_BOSS_REFRESH:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.RUNE_BOSS_REFRESH, dest);
                     break;
-                    case UGHeader.RuneEquipReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.RuneEquipReq, dest);
+                    case UGHeader.RUNE_BOSS_GET_REWARD:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.RUNE_BOSS_GET_REWARD, dest);
                     break;
-                    case UGHeader.RuneEquipRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.RuneEquipRes, dest);
+                    case UGHeader.RUNE_BOSS_CLEAR_CD:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.RUNE_BOSS_CLEAR_CD, dest);
                     break;
-                    case UGHeader.RuneExchangeReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.RuneExchangeReq, dest);
+                    case UGHeader.RUNE_BOSS_BUY_TOKEN:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.RUNE_BOSS_BUY_TOKEN, dest);
                     break;
-                    case UGHeader.RuneExchangeRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.RuneExchangeRes, dest);
+                    case UGHeader.UNION_CREATE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.UNION_CREATE, dest);
                     break;
-                    case UGHeader.RuneInlayReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.RuneInlayReq, dest);
+                    case UGHeader.UNION_APPLY:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.UNION_APPLY, dest);
                     break;
-                    case UGHeader.RuneInlayRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.RuneInlayRes, dest);
+                    case UGHeader.UNION_APPLY_LIST:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.UNION_APPLY_LIST, dest);
                     break;
-                    case UGHeader.RuneRemoveAllReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.RuneRemoveAllReq, dest);
+                    case UGHeader.UNION_APPLY_HANDLE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.UNION_APPLY_HANDLE, dest);
                     break;
-                    case UGHeader.RuneRemoveAllRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.RuneRemoveAllRes, dest);
+                    case UGHeader.UNION_QUIT:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.UNION_QUIT, dest);
                     break;
-                    case UGHeader.RuneRemoveReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.RuneRemoveReq, dest);
+                    case UGHeader.UNION_APPLY_CANCEL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.UNION_APPLY_CANCEL, dest);
                     break;
-                    case UGHeader.RuneRemoveRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.RuneRemoveRes, dest);
+                    case UGHeader.UNION_KICK:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.UNION_KICK, dest);
                     break;
-                    case UGHeader.RuneUpgradeReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.RuneUpgradeReq, dest);
+                    case UGHeader.UNION_APPOINT:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.UNION_APPOINT, dest);
                     break;
-                    case UGHeader.RuneUpgradeRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.RuneUpgradeRes, dest);
+                    case UGHeader.UNION_SET_NOTICE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.UNION_SET_NOTICE, dest);
                     break;
-                    case UGHeader.TowerEnterReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.TowerEnterReq, dest);
+                    case UGHeader.UNION_SET_SUMMARY:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.UNION_SET_SUMMARY, dest);
                     break;
-                    case UGHeader.TowerEnterRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.TowerEnterRes, dest);
+                    case UGHeader.UNION_SET_APPLY_LIMIT:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.UNION_SET_APPLY_LIMIT, dest);
                     break;
-                    case UGHeader.TowerResetReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.TowerResetReq, dest);
+                    case UGHeader.UNION_DONATE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.UNION_DONATE, dest);
                     break;
-                    case UGHeader.TowerResetRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.TowerResetRes, dest);
+                    case UGHeader.UNION_DUNGEON_INFO:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.UNION_DUNGEON_INFO, dest);
                     break;
-                    case UGHeader.TowerDataReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.TowerDataReq, dest);
+                    case UGHeader.UNION_DUNGEON_BATTLE_START:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.UNION_DUNGEON_BATTLE_START, dest);
                     break;
-                    case UGHeader.TowerDataRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.TowerDataRes, dest);
+                    case UGHeader.UNION_DUNGEON_BATTLE_FINISH:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.UNION_DUNGEON_BATTLE_FINISH, dest);
                     break;
-                    case UGHeader.TowerRankReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.TowerRankReq, dest);
+                    case UGHeader.UNION_LIST:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.UNION_LIST, dest);
                     break;
-                    case UGHeader.TowerRankRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.TowerRankRes, dest);
+                    case UGHeader.UNION_SEARCH:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.UNION_SEARCH, dest);
                     break;
-                    case UGHeader.TowerRewardReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.TowerRewardReq, dest);
+                    case UGHeader.UNION_LOG:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.UNION_LOG, dest);
                     break;
-                    case UGHeader.TowerRewardRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.TowerRewardRes, dest);
+                    case UGHeader.UNION_INFO:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.UNION_INFO, dest);
                     break;
-                    case UGHeader.TowerDataUpdateNotify:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.TowerDataUpdateNotify, dest);
+                    case UGHeader.UNION_MEMBER_LIST:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.UNION_MEMBER_LIST, dest);
                     break;
-                    case UGHeader.GetDrawCardReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.GetDrawCardReq, dest);
+                    case UGHeader.UNION_RESET:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.UNION_RESET, dest);
                     break;
-                    case UGHeader.GetDrawCardRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.GetDrawCardRes, dest);
+                    case UGHeader.UNION_SHOP_UP:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.UNION_SHOP_UP, dest);
                     break;
-                    case UGHeader.GetPlayerDrawCardReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.GetPlayerDrawCardReq, dest);
+                    case UGHeader.UNION_DUNGEON_BATTLE_TICK:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.UNION_DUNGEON_BATTLE_TICK, dest);
                     break;
-                    case UGHeader.GetPlayerDrawCardRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.GetPlayerDrawCardRes, dest);
+                    case UGHeader.UNION_DUNGEON_CHAPTER_INFO:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.UNION_DUNGEON_CHAPTER_INFO, dest);
                     break;
-                    case UGHeader.DrawBoxPositionUpdateNotify:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.DrawBoxPositionUpdateNotify, dest);
+                    case UGHeader.UNION_DRAW:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.UNION_DRAW, dest);
                     break;
-                    case UGHeader.DrawCardReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.DrawCardReq, dest);
+                    case UGHeader.UNION_DAMAGE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.UNION_DAMAGE, dest);
                     break;
-                    case UGHeader.DrawCardRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.DrawCardRes, dest);
+                    case UGHeader.UNION_READY:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.UNION_READY, dest);
                     break;
-                    case UGHeader.ExchangeActivityReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ExchangeActivityReq, dest);
+                    case UGHeader.UNION_DUNGEON_DETAIL_INFO:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.UNION_DUNGEON_DETAIL_INFO, dest);
                     break;
-                    case UGHeader.ExchangeActivityRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ExchangeActivityRes, dest);
+                    case UGHeader.CITY_RDM_ONLINE_PLAYER:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.CITY_RDM_ONLINE_PLAYER, dest);
                     break;
-                    case UGHeader.ExchangeShopExchangeReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ExchangeShopExchangeReq, dest);
+                    case UGHeader.CITY_CHANGE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.CITY_CHANGE, dest);
                     break;
-                    case UGHeader.ExchangeShopExchangeRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ExchangeShopExchangeRes, dest);
+                    case UGHeader.CITY_PLAYER_DETAIL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.CITY_PLAYER_DETAIL, dest);
                     break;
-                    case UGHeader.ShopListReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ShopListReq, dest);
+                    case UGHeader.SUMMON_ENHANCE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.SUMMON_ENHANCE, dest);
                     break;
-                    case UGHeader.ShopListRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ShopListRes, dest);
+                    case UGHeader.SUMMON_IMPROVE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.SUMMON_IMPROVE, dest);
                     break;
-                    case UGHeader.BuyGoldReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.BuyGoldReq, dest);
+                    case UGHeader.SUMMON_UPGRADE_STAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.SUMMON_UPGRADE_STAR, dest);
                     break;
-                    case UGHeader.BuyGoldRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.BuyGoldRes, dest);
+                    case UGHeader.SUMMON_CONVET_SOUL_STONE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.SUMMON_CONVET_SOUL_STONE, dest);
                     break;
-                    case UGHeader.BuyActivityReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.BuyActivityReq, dest);
+                    case UGHeader.SUMMON_UPGRADE_SKILL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.SUMMON_UPGRADE_SKILL, dest);
                     break;
-                    case UGHeader.BuyActivityRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.BuyActivityRes, dest);
+                    case UGHeader.PVP_MATCH:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.PVP_MATCH, dest);
                     break;
-                    case UGHeader.MallListReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.MallListReq, dest);
+                    case UGHeader.PVP_REMOVE_HERO:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.PVP_REMOVE_HERO, dest);
                     break;
-                    case UGHeader.MallListRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.MallListRes, dest);
+                    case UGHeader.PVP_SET_TEAM:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.PVP_SET_TEAM, dest);
                     break;
-                    case UGHeader.BuyGoodReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.BuyGoodReq, dest);
+                    case UGHeader.PVP_INFO:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.PVP_INFO, dest);
                     break;
-                    case UGHeader.BuyGoodRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.BuyGoodRes, dest);
+                    case UGHeader.PVP_CANCEL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.PVP_CANCEL, dest);
                     break;
-                    case UGHeader.DailyMallUpgradeReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.DailyMallUpgradeReq, dest);
+                    case UGHeader.PVP_QUIT:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.PVP_QUIT, dest);
                     break;
-                    case UGHeader.DailyMallUpgradeRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.DailyMallUpgradeRes, dest);
+                    case UGHeader.PVP_REWARD:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.PVP_REWARD, dest);
                     break;
-                    case UGHeader.StoryPointStartReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.StoryPointStartReq, dest);
+                    case UGHeader.PVP_SET_SUMMON:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.PVP_SET_SUMMON, dest);
                     break;
-                    case UGHeader.StoryPointStartRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.StoryPointStartRes, dest);
+                    case UGHeader.PVP_LOG_LIST:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.PVP_LOG_LIST, dest);
                     break;
-                    case UGHeader.StoryPointSweepReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.StoryPointSweepReq, dest);
+                    case UGHeader.BATTLE_CASE_SKILL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.BATTLE_CASE_SKILL, dest);
                     break;
-                    case UGHeader.StoryPointSweepRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.StoryPointSweepRes, dest);
+                    case UGHeader.BATTLE_CLIENT_PLAY_FINISH:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.BATTLE_CLIENT_PLAY_FINISH, dest);
                     break;
-                    case UGHeader.ResetChapterReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ResetChapterReq, dest);
+                    case UGHeader.BATTLE_EXIT:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.BATTLE_EXIT, dest);
                     break;
-                    case UGHeader.ResetChapterRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ResetChapterRes, dest);
+                    case UGHeader.BATTLE_START_TEST:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.BATTLE_START_TEST, dest);
                     break;
-                    case UGHeader.PointDataReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.PointDataReq, dest);
+                    case UGHeader.BATTLE_SUMMON_CALL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.BATTLE_SUMMON_CALL, dest);
                     break;
-                    case UGHeader.PointDataRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.PointDataRes, dest);
+                    case UGHeader.PLAYER_WORD_SET:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.PLAYER_WORD_SET, dest);
                     break;
-                    case UGHeader.ChapterDataReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ChapterDataReq, dest);
+                    case UGHeader.PLAYER_INFO:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.PLAYER_INFO, dest);
                     break;
-                    case UGHeader.ChapterDataRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ChapterDataRes, dest);
+                    case UGHeader.PLAYER_CHANGE_NAME:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.PLAYER_CHANGE_NAME, dest);
                     break;
-                    case UGHeader.DayPointProgressReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.DayPointProgressReq, dest);
+                    case UGHeader.OPACT_CUMULATIVE_TOP_UP:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.OPACT_CUMULATIVE_TOP_UP, dest);
                     break;
-                    case UGHeader.DayPointProgressRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.DayPointProgressRes, dest);
+                    case UGHeader.OPACT_CUMULATIVE_COMSUME:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.OPACT_CUMULATIVE_COMSUME, dest);
                     break;
-                    case UGHeader.DayPointRewardReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.DayPointRewardReq, dest);
+                    case UGHeader.OPACT_CONTINUE_TOP_UP:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.OPACT_CONTINUE_TOP_UP, dest);
                     break;
-                    case UGHeader.DayPointRewardRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.DayPointRewardRes, dest);
+                    case UGHeader.OPACT_SLOT_MACHINE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.OPACT_SLOT_MACHINE, dest);
                     break;
-                    case UGHeader.ChapterBoxRewardReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ChapterBoxRewardReq, dest);
+                    case UGHeader.OPACT_DRAW_TOP_UP_RANK:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.OPACT_DRAW_TOP_UP_RANK, dest);
                     break;
-                    case UGHeader.ChapterBoxRewardRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ChapterBoxRewardRes, dest);
+                    case UGHeader.OPACT_DRAW_REWARD:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.OPACT_DRAW_REWARD, dest);
                     break;
-                    case UGHeader.AccessChapterDataNotify:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.AccessChapterDataNotify, dest);
+                    case UGHeader.OPACT_OPEN:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.OPACT_OPEN, dest);
                     break;
-                    case UGHeader.BattleStartReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.BattleStartReq, dest);
+                    case UGHeader.CASUAL_CIRCLE_START:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.CASUAL_CIRCLE_START, dest);
                     break;
-                    case UGHeader.BattleStartRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.BattleStartRes, dest);
+                    case UGHeader.CASUAL_CIRCLE_FINISH:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.CASUAL_CIRCLE_FINISH, dest);
                     break;
-                    case UGHeader.BattleHeartbeatReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.BattleHeartbeatReq, dest);
+                    case UGHeader.CASUAL_INFO:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.CASUAL_INFO, dest);
                     break;
-                    case UGHeader.BattleHeartbeatRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.BattleHeartbeatRes, dest);
+                    case UGHeader.CASUAL_JUMP_START:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.CASUAL_JUMP_START, dest);
                     break;
-                    case UGHeader.BattleEndReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.BattleEndReq, dest);
+                    case UGHeader.CASUAL_JUMP_FINISH:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.CASUAL_JUMP_FINISH, dest);
                     break;
-                    case UGHeader.BattleEndRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.BattleEndRes, dest);
+                    case UGHeader.PLAYER_MINE_INFO:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.PLAYER_MINE_INFO, dest);
                     break;
-                    case UGHeader.BattleSettlementNotify:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.BattleSettlementNotify, dest);
+                    case UGHeader.MINE_INFO:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.MINE_INFO, dest);
                     break;
-                    case UGHeader.BattleWaveStartNotify:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.BattleWaveStartNotify, dest);
+                    case UGHeader.MINE_DETAIL_INFO:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.MINE_DETAIL_INFO, dest);
                     break;
-                    case UGHeader.CreateBattleTeamReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.CreateBattleTeamReq, dest);
+                    case UGHeader.MINE_BATTLE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.MINE_BATTLE, dest);
                     break;
-                    case UGHeader.CreateBattleTeamRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.CreateBattleTeamRes, dest);
+                    case UGHeader.MINE_SET_DEFEND:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.MINE_SET_DEFEND, dest);
                     break;
-                    case UGHeader.EditBattleTeamReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.EditBattleTeamReq, dest);
+                    case UGHeader.MINE_GIVE_UP:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.MINE_GIVE_UP, dest);
                     break;
-                    case UGHeader.EditBattleTeamRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.EditBattleTeamRes, dest);
+                    case UGHeader.PLAYER_MINE_LOG:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.PLAYER_MINE_LOG, dest);
                     break;
-                    case UGHeader.AddBattleTeamReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.AddBattleTeamReq, dest);
+                    case UGHeader.STC_REPEAT_LOGIN:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_REPEAT_LOGIN, dest);
                     break;
-                    case UGHeader.AddBattleTeamRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.AddBattleTeamRes, dest);
+                    case UGHeader.STC_PLAYER_RESOURCE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_RESOURCE, dest);
                     break;
-                    case UGHeader.DeleteBattleTeamReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.DeleteBattleTeamReq, dest);
+                    case UGHeader.STC_PLAYER_PROPERTY:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_PROPERTY, dest);
                     break;
-                    case UGHeader.DeleteBattleTeamRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.DeleteBattleTeamRes, dest);
+                    case UGHeader.STC_PLAYER_TARGET:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_TARGET, dest);
                     break;
-                    case UGHeader.BattleTeamListReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.BattleTeamListReq, dest);
+                    case UGHeader.STC_PLAYER_ITEM:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_ITEM, dest);
                     break;
-                    case UGHeader.BattleTeamListRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.BattleTeamListRes, dest);
+                    case UGHeader.STC_PLAYER_DEBRIS:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_DEBRIS, dest);
                     break;
-                    case UGHeader.ExitReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ExitReq, dest);
+                    case UGHeader.STC_PLAYER_HERO:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_HERO, dest);
                     break;
-                    case UGHeader.KickPlayerReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.KickPlayerReq, dest);
+                    case UGHeader.STC_PLAYER_DUNGEON:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_DUNGEON, dest);
                     break;
-                    case UGHeader.ReadyReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ReadyReq, dest);
+                    case UGHeader.STC_PLAYER_SIGN:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_SIGN, dest);
                     break;
-                    case UGHeader.CoopTowerBattleStart:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.CoopTowerBattleStart, dest);
+                    case UGHeader.STC_PLAYER_TASK_LIST:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_TASK_LIST, dest);
                     break;
-                    case UGHeader.StartBattleReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.StartBattleReq, dest);
+                    case UGHeader.STC_PLAYER_TASK_ACCEPT:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_TASK_ACCEPT, dest);
                     break;
-                    case UGHeader.StartBattleResponse:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.StartBattleResponse, dest);
+                    case UGHeader.STC_PLAYER_TASK_FINISH:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_TASK_FINISH, dest);
                     break;
-                    case UGHeader.MatchCreateRoomReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.MatchCreateRoomReq, dest);
+                    case UGHeader.STC_PLAYER_TASK_PROC:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_TASK_PROC, dest);
                     break;
-                    case UGHeader.ServerPushNotifyReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ServerPushNotifyReq, dest);
+                    case UGHeader.STC_PLAYER_HERO_GET:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_HERO_GET, dest);
                     break;
-                    case UGHeader.BattleInputOperationTest:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.BattleInputOperationTest, dest);
+                    case UGHeader.STC_PLAYER_ITEM_GET:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_ITEM_GET, dest);
                     break;
-                    case UGHeader.BattleAccMapNotify:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.BattleAccMapNotify, dest);
+                    case UGHeader.STC_PLAYER_HERO_EXP:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_HERO_EXP, dest);
                     break;
-                    case UGHeader.BattleMapRankReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.BattleMapRankReq, dest);
+                    case UGHeader.STC_PLAYER_ACTION:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_ACTION, dest);
                     break;
-                    case UGHeader.BattleMapRankRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.BattleMapRankRes, dest);
+                    case UGHeader.STC_PLAYER_NEW_LETT:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_NEW_LETT, dest);
                     break;
-                    case UGHeader.RankListReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.RankListReq, dest);
+                    case UGHeader.STC_PLAYER_JJC_DEFEND:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_JJC_DEFEND, dest);
                     break;
-                    case UGHeader.RankListRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.RankListRes, dest);
+                    case UGHeader.STC_PLAYER_GUIDE_FINISH:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_GUIDE_FINISH, dest);
                     break;
-                    case UGHeader.LadderOpenReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.LadderOpenReq, dest);
+                    case UGHeader.STC_PLAYER_SHOP_CONFIG:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_SHOP_CONFIG, dest);
                     break;
-                    case UGHeader.LadderOpenRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.LadderOpenRes, dest);
+                    case UGHeader.STC_PLAYER_SHOP_SHOWING:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_SHOP_SHOWING, dest);
                     break;
-                    case UGHeader.LadderStartReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.LadderStartReq, dest);
+                    case UGHeader.STC_PLAYER_IMPREST:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_IMPREST, dest);
                     break;
-                    case UGHeader.LadderStartRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.LadderStartRes, dest);
+                    case UGHeader.STC_PLAYER_LOGINVO:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_LOGINVO, dest);
                     break;
-                    case UGHeader.LadderResetReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.LadderResetReq, dest);
+                    case UGHeader.STC_PLAYER_SCENARIOVO:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_SCENARIOVO, dest);
                     break;
-                    case UGHeader.LadderResetRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.LadderResetRes, dest);
+                    case UGHeader.STC_PLAYER_TASK_DAILY_PROC:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_TASK_DAILY_PROC, dest);
                     break;
-                    case UGHeader.LadderRankListReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.LadderRankListReq, dest);
+                    case UGHeader.STC_PLAYER_SALARY:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_SALARY, dest);
                     break;
-                    case UGHeader.LadderRankListRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.LadderRankListRes, dest);
+                    case UGHeader.STC_PLAYER_CHAT:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_CHAT, dest);
                     break;
-                    case UGHeader.SinglePvpMatchReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.SinglePvpMatchReq, dest);
+                    case UGHeader.STC_PLAYER_FRIEND_REMOVE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_FRIEND_REMOVE, dest);
                     break;
-                    case UGHeader.SinglePvpMatchRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.SinglePvpMatchRes, dest);
+                    case UGHeader.STC_PLAYER_RUNE_GET:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_RUNE_GET, dest);
                     break;
-                    case UGHeader.SinglePvpMatchNotify:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.SinglePvpMatchNotify, dest);
+                    case UGHeader.STC_PLAYER_RUNE_EXP:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_RUNE_EXP, dest);
                     break;
-                    case UGHeader.SinglePvpMatchStopReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.SinglePvpMatchStopReq, dest);
+                    case UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST, dest);
                     break;
-                    case UGHeader.SinglePvpMatchStopRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.SinglePvpMatchStopRes, dest);
+                    case UGHeader.STC_PLAYER_RUNE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_RUNE, dest);
                     break;
-                    case UGHeader.ActivityListReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ActivityListReq, dest);
+                    case UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_FRIEND_MANA_SEND, dest);
                     break;
-                    case UGHeader.ActivityListRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ActivityListRes, dest);
+                    case UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER, dest);
                     break;
-                    case UGHeader.ActivityRewardReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ActivityRewardReq, dest);
+                    case UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_RUNE_BOSS_HELP, dest);
                     break;
-                    case UGHeader.ActivityRewardRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ActivityRewardRes, dest);
+                    case UGHeader.STC_PLAYER_DUNGEON_REWARD:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_DUNGEON_REWARD, dest);
                     break;
-                    case UGHeader.ActivityRDetailReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ActivityRDetailReq, dest);
+                    case UGHeader.STC_PLAYER_TASK_LIMITED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_TASK_LIMITED, dest);
                     break;
-                    case UGHeader.ActivityRDetailRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ActivityRDetailRes, dest);
+                    case UGHeader.STC_PLAYER_ENTER_UNION:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_ENTER_UNION, dest);
                     break;
-                    case UGHeader.ActivityTimeReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ActivityTimeReq, dest);
+                    case UGHeader.STC_PLAYER_GET_SUMMON:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_GET_SUMMON, dest);
                     break;
-                    case UGHeader.ActivityTimeRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ActivityTimeRes, dest);
+                    case UGHeader.STC_PLAYER_GET_HERO:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_GET_HERO, dest);
                     break;
-                    case UGHeader.ActivityBigBuyConfigReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ActivityBigBuyConfigReq, dest);
+                    case UGHeader.STC_PLAYER_TASK_HERO:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_TASK_HERO, dest);
                     break;
-                    case UGHeader.ActivityBigBuyConfigRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ActivityBigBuyConfigRes, dest);
+                    case UGHeader.STC_PLAYER_TASK_HERO_FINISH:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_TASK_HERO_FINISH, dest);
                     break;
-                    case UGHeader.ActivityBigBuyChargeReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ActivityBigBuyChargeReq, dest);
+                    case UGHeader.STC_PLAYER_SUMMON_LIST:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_SUMMON_LIST, dest);
                     break;
-                    case UGHeader.ActivityBigBuyChargeRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ActivityBigBuyChargeRes, dest);
+                    case UGHeader.STC_PLAYER_ACTIVITY:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_ACTIVITY, dest);
                     break;
-                    case UGHeader.ActivitySpringWishReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ActivitySpringWishReq, dest);
+                    case UGHeader.STC_UNION_NEW_LOG:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_UNION_NEW_LOG, dest);
                     break;
-                    case UGHeader.ActivitySpringWishRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ActivitySpringWishRes, dest);
+                    case UGHeader.STC_PVP_MATCH:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_PVP_MATCH, dest);
                     break;
-                    case UGHeader.ActivitySpringOperateReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ActivitySpringOperateReq, dest);
+                    case UGHeader.STC_PVP_REMOVE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_PVP_REMOVE, dest);
                     break;
-                    case UGHeader.ActivitySpringOperateRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ActivitySpringOperateRes, dest);
+                    case UGHeader.STC_PVP_SETTEAM:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_PVP_SETTEAM, dest);
                     break;
-                    case UGHeader.ActivitySpringGetReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ActivitySpringGetReq, dest);
+                    case UGHeader.STC_PVP_SET_START:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_PVP_SET_START, dest);
                     break;
-                    case UGHeader.ActivitySpringGetRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ActivitySpringGetRes, dest);
+                    case UGHeader.STC_PVP_OVER:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_PVP_OVER, dest);
                     break;
-                    case UGHeader.ActivityMaterialBonusListReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ActivityMaterialBonusListReq, dest);
+                    case UGHeader.STC_PVP_TIMEOUT:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_PVP_TIMEOUT, dest);
                     break;
-                    case UGHeader.ActivityMaterialBonusListRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ActivityMaterialBonusListRes, dest);
+                    case UGHeader.STC_PLAYER_HONOR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_HONOR, dest);
                     break;
-                    case UGHeader.ActivityMaterialBonusChargeReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ActivityMaterialBonusChargeReq, dest);
+                    case UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP, dest);
                     break;
-                    case UGHeader.ActivityMaterialBonusChargeRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ActivityMaterialBonusChargeRes, dest);
+                    case UGHeader.STC_GAME_OPACT_INFO:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_GAME_OPACT_INFO, dest);
                     break;
-                    case UGHeader.ActivityUpdateNotify:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ActivityUpdateNotify, dest);
+                    case UGHeader.STC_PLAYER_KICK_UNION:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_KICK_UNION, dest);
                     break;
-                    case UGHeader.ActivityLoginSevenDayListReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ActivityLoginSevenDayListReq, dest);
+                    case UGHeader.STC_PLAYER_TASK_DAY7:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_TASK_DAY7, dest);
                     break;
-                    case UGHeader.ActivityLoginSevenDayListRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ActivityLoginSevenDayListRes, dest);
+                    case UGHeader.STC_PLAYER_MINE_MISS:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_MINE_MISS, dest);
                     break;
-                    case UGHeader.ActivityLoginSevenDayRewardReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ActivityLoginSevenDayRewardReq, dest);
+                    case UGHeader.STC_PLAYER_ACHIEVE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_ACHIEVE, dest);
                     break;
-                    case UGHeader.ActivityLoginSevenDayRewardRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ActivityLoginSevenDayRewardRes, dest);
+                    case UGHeader.STC_BATTLE_ACTION:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_BATTLE_ACTION, dest);
                     break;
-                    case UGHeader.ActivityFundListReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ActivityFundListReq, dest);
+                    case UGHeader.STC_BATTLE_START:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_BATTLE_START, dest);
                     break;
-                    case UGHeader.ActivityFundListRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ActivityFundListRes, dest);
+                    case UGHeader.STC_BATTLE_END:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_BATTLE_END, dest);
                     break;
-                    case UGHeader.ActivityFundRewardReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ActivityFundRewardReq, dest);
+                    case UGHeader.STC_JJC_BATTLE_RESULT:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_JJC_BATTLE_RESULT, dest);
                     break;
-                    case UGHeader.ActivityFundRewardRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ActivityFundRewardRes, dest);
+                    case UGHeader.STC_GAME_BROADCAST:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_GAME_BROADCAST, dest);
                     break;
-                    case UGHeader.MysticalMerchantReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.MysticalMerchantReq, dest);
+                    case UGHeader.STC_SYSTEM_BROADCAST:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_SYSTEM_BROADCAST, dest);
                     break;
-                    case UGHeader.MysticalMerchantRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.MysticalMerchantRes, dest);
+                    case UGHeader.STC_PLAYER_IMPREST_NO:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_IMPREST_NO, dest);
                     break;
-                    case UGHeader.MysticalMerchantBuyReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.MysticalMerchantBuyReq, dest);
+                    case UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_OPACT_FUNC_PROC, dest);
                     break;
-                    case UGHeader.MysticalMerchantBuyRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.MysticalMerchantBuyRes, dest);
+                    case UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_OPACT_DRAW_COUNT, dest);
                     break;
-                    case UGHeader.LevelFundReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.LevelFundReq, dest);
+                    case UGHeader.STC_OPACT_INFO:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_OPACT_INFO, dest);
                     break;
-                    case UGHeader.LevelFundRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.LevelFundRes, dest);
+                    case UGHeader.GM_TASK_ACCEPT:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.GM_TASK_ACCEPT, dest);
                     break;
-                    case UGHeader.LevelFundRewardReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.LevelFundRewardReq, dest);
+                    case UGHeader.GM_TASK_FINISH:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.GM_TASK_FINISH, dest);
                     break;
-                    case UGHeader.LevelFundRewardRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.LevelFundRewardRes, dest);
+                    case UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.GM_TASK_FINISH_ALL_SYSTEM, dest);
                     break;
-                    case UGHeader.InitRoleReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.InitRoleReq, dest);
-                    break;
-                    case UGHeader.InitRoleRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.InitRoleRes, dest);
-                    break;
-                    case UGHeader.ActivationCodeReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ActivationCodeReq, dest);
-                    break;
-                    case UGHeader.ActivationCodeRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.ActivationCodeRes, dest);
-                    break;
-                    case UGHeader.PlayerNameChangeReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.PlayerNameChangeReq, dest);
-                    break;
-                    case UGHeader.PlayerNameChangeRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.PlayerNameChangeRes, dest);
-                    break;
-                    case UGHeader.StatisticsReq:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.StatisticsReq, dest);
-                    break;
-                    case UGHeader.StatisticsRes:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.StatisticsRes, dest);
+                    case UGHeader.STC_SERVER_STOP:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)UGHeader.STC_SERVER_STOP, dest);
                     break;
                     // An unknown header value throws through the writer instead of writing a
                     // number the reader may not recognise.

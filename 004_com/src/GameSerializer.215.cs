@@ -1,6 +1,5 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
-using ProtoBuf.Serializers;
 using System;
 using System.Collections.Generic;
 using com.tortemex.game.protocol.game;
@@ -10,7 +9,7 @@ using com.tortemex.game.protocol.game;
 /// message type code and field 2 the list of quest ids. Any other field number is kept as extension
 /// data instead of being dropped.
 /// </summary>
-public sealed class GameSerializer : TypeModel
+public sealed partial class GameSerializer : TypeModel
 {
   /// <summary>
   /// Reads one TaskAcceptNotify from the reader. obj may be null, and then an instance is created
@@ -50,802 +49,802 @@ public sealed class GameSerializer : TypeModel
           switch (enumvalue)
           {
             case 101:
-              header = UGHeader.MsgMapBCBCGroup;
+              header = UGHeader.LOGINOUT_LOGIN;
               break;
             case 102:
-              header = UGHeader.ReqGetMapsBCBCGroup;
+              header = UGHeader.LOGINOUT_LOGOUT;
               break;
             case 103:
-              header = UGHeader.AckGetMapsBCBCGroup;
+              header = UGHeader.LOGINOUT_CREATE_ROLE;
               break;
             case 104:
-              header = UGHeader.ReqEnterMapBCBCGroup;
+              header = UGHeader.LOGINOUT_ENTER_GAME;
               break;
             case 105:
-              header = UGHeader.NoticeMapsBCBCGroup;
+              header = UGHeader.LOGINOUT_ACTIVE_SIGN;
               break;
             case 106:
-              header = UGHeader.NoticeUserJoinBCBCGroup;
+              header = UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
               break;
             case 107:
-              header = UGHeader.NoticeUserQuitBCBCGroup;
+              header = UGHeader.LOGINOUT_GET_SERVERTIME;
               break;
             case 108:
-              header = UGHeader.NoticeUserMoveBCBCGroup;
+              header = UGHeader.LOGINOUT_LOGIN_REWARD;
               break;
             case 109:
-              header = UGHeader.NoticeUserChangeSceneBCBCGroup;
+              header = UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
               break;
             case 110:
-              header = UGHeader.MapNoticeBCBCGroup;
+              header = UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
               break;
             case 111:
-              header = UGHeader.NoticeSessionQuitBCBCGroup;
+              header = UGHeader.LOGINOUT_LOGIN_INFO_TEST;
               break;
             case 201:
-              header = UGHeader.ReqRegSessionBCBCGroup;
+              header = UGHeader.BATTLE_END;
               break;
             case 202:
-              header = UGHeader.NoticeUserScanBCBCGroup;
+              header = UGHeader.BATTLE_BEGIN;
               break;
             case 301:
-              header = UGHeader.FriendRequestJointBCBCGroup;
+              header = UGHeader.CLIENT_ERROR_INFO;
               break;
             case 302:
-              header = UGHeader.NoticeFriendOnlineBCBCGroup;
+              header = UGHeader.CLIENT_FPS;
               break;
             case 303:
-              header = UGHeader.NoticeFriendOfflineBCBCGroup;
+              header = UGHeader.CLIENT_LOADING;
               break;
             case 1001:
-              header = UGHeader.RequestFollowTDr;
+              header = UGHeader.DUNGEON_BATTLESTART;
               break;
             case 1002:
-              header = UGHeader.RequestChangeTeamModelTdr;
+              header = UGHeader.DUNGEON_BATTLEFINISH;
               break;
             case 1003:
-              header = UGHeader.ResponseChangeTeamModelTdr;
+              header = UGHeader.DUNGEON_MOBUP;
               break;
             case 1004:
-              header = UGHeader.NoticeTeamChangeModelTdr;
+              header = UGHeader.DUNGEON_RESET;
               break;
             case 1005:
-              header = UGHeader.NoticeTeamChangeModelSimpleTdr;
+              header = UGHeader.DUNGEON_REWARD;
               break;
             case 1101:
-              header = UGHeader.RequestTeamTdr;
+              header = UGHeader.ITEM_COMPOUND;
               break;
             case 1102:
-              header = UGHeader.ResponseTeamTdr;
+              header = UGHeader.ITEM_SELL;
               break;
             case 1103:
-              header = UGHeader.RequestJoinTeamTdr;
+              header = UGHeader.ITEM_USE;
               break;
             case 1104:
-              header = UGHeader.ResponseJoinTeamTdr;
+              header = UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
               break;
             case 1105:
-              header = UGHeader.NoticeTeamChangeMap;
+              header = UGHeader.ITEM_EXCHANGE_INFO;
               break;
             case 1201:
-              header = UGHeader.RequestTeamChatTdr;
+              header = UGHeader.HERO_SET_EQUIP;
               break;
             case 1202:
-              header = UGHeader.RequestPrivateChatTdr;
+              header = UGHeader.HERO_UPGRADE_SKILL;
               break;
             case 1203:
-              header = UGHeader.RequestWorldChatTdr;
+              header = UGHeader.HERO_UPGRADE_QUA;
               break;
             case 1204:
-              header = UGHeader.RequestSystemNoticeTdr;
+              header = UGHeader.HERO_UPGRADE_STAR;
               break;
             case 1206:
-              header = UGHeader.ResponseTeamChatTdr;
+              header = UGHeader.HERO_UPGRADE_LEVEL;
               break;
             case 1207:
-              header = UGHeader.ResponsePrivateChatTdr;
+              header = UGHeader.HERO_CREATE;
               break;
             case 1208:
-              header = UGHeader.ResponseWorldChatTdr;
+              header = UGHeader.HERO_SET_RUNE;
               break;
             case 1209:
-              header = UGHeader.ResponseSystemNoticeTdr;
+              header = UGHeader.HERO_OFF_RUNE;
               break;
             case 1210:
-              header = UGHeader.NoticeTeamChatTdr;
+              header = UGHeader.HERO_UPGRADE_RUNE;
               break;
             case 1211:
-              header = UGHeader.NoticePrivateChatTdr;
+              header = UGHeader.HERO_UPGRADE_TALENT;
               break;
             case 1212:
-              header = UGHeader.NoticeWorldChatTdr;
+              header = UGHeader.HERO_CHANGE_SHOW;
               break;
             case 1301:
-              header = UGHeader.ResponseFollowTDr;
+              header = UGHeader.SHOP_DETAIL;
               break;
             case 1302:
-              header = UGHeader.NoticeFollow2UsersTdr;
+              header = UGHeader.SHOP_BUY;
               break;
             case 1303:
-              header = UGHeader.NoticeFollow2TeamTdr;
+              header = UGHeader.SHOP_REFRESH;
               break;
             case 1401:
-              header = UGHeader.RequestSetTitleTdr;
+              header = UGHeader.LETT_QUERY_LIST;
               break;
             case 1402:
-              header = UGHeader.ResponseSetTitleTdr;
+              header = UGHeader.LETT_READ;
               break;
             case 1403:
-              header = UGHeader.NoticeTitleStatusTdr;
+              header = UGHeader.LETT_ATTACHED;
               break;
             case 1501:
-              header = UGHeader.RequestCreateTrainTeamTdr;
+              header = UGHeader.JJC_OPEN;
               break;
             case 1502:
-              header = UGHeader.ResponseCreateTrainTeamTdr;
+              header = UGHeader.JJC_REFRESH;
               break;
             case 1503:
-              header = UGHeader.RequestTrainChargeSkillTdr;
+              header = UGHeader.JJC_BATTLE;
               break;
             case 1504:
-              header = UGHeader.ResponseTrainChargeSkillTdr;
+              header = UGHeader.JJC_BUY_COUNT;
               break;
             case 1505:
-              header = UGHeader.NoticeTrainMembersTdr;
+              header = UGHeader.JJC_CLEAR_CD;
               break;
             case 1506:
-              header = UGHeader.NoticeTrainFinishTdr;
+              header = UGHeader.JJC_SET_DEFEND;
               break;
             case 1507:
-              header = UGHeader.RequestTrainTeamInfoTdr;
+              header = UGHeader.JJC_LOG_LIST;
               break;
             case 1601:
-              header = UGHeader.RequestCreateFightTdr;
+              header = UGHeader.TASK_ACCEPT;
               break;
             case 1602:
-              header = UGHeader.ResponseCreateFightTdr;
+              header = UGHeader.TASK_GIVE_UP;
               break;
             case 1603:
-              header = UGHeader.RequestJoinFightTdr;
+              header = UGHeader.TASK_FINISH;
               break;
             case 1604:
-              header = UGHeader.ResponseJoinFightTdr;
+              header = UGHeader.TASK_DAILY_OPEN;
               break;
             case 1605:
-              header = UGHeader.RequestFightMemberCountTdr;
+              header = UGHeader.TASK_DAILY_REWARD;
               break;
             case 1606:
-              header = UGHeader.ResponseFightMemberCountTdr;
+              header = UGHeader.TASK_DAILY_SCORE;
               break;
             case 1607:
-              header = UGHeader.NoticeFightCountTdr;
+              header = UGHeader.TASK_LIMIT_INFO;
               break;
             case 1608:
-              header = UGHeader.NoticeCreateFightTdr;
+              header = UGHeader.TASK_LIMIT_REWARD;
               break;
             case 1609:
-              header = UGHeader.RequestFightCancelJoinTdr;
+              header = UGHeader.TASK_LIMIT_CHECK;
               break;
             case 1610:
-              header = UGHeader.ResponseFightCancelJoinTdr;
+              header = UGHeader.TASK_HERO_ACCEPT;
               break;
             case 1611:
-              header = UGHeader.NoticeFightFlagTeamTdr;
+              header = UGHeader.TASK_HERO_GIVE_UP;
               break;
             case 1612:
-              header = UGHeader.NoticeFightFlagPlayerTdr;
+              header = UGHeader.TASK_HERO_FINISH;
               break;
             case 1613:
-              header = UGHeader.NoticeFightEndFlagPlayerTdr;
+              header = UGHeader.TASK_DRAW_DAY7;
               break;
             case 1614:
-              header = UGHeader.NoticeFightEndTdr;
+              header = UGHeader.ACHIEVE_FINISH;
               break;
             case 1701:
-              header = UGHeader.RequestClientGetActionTdr;
+              header = UGHeader.YUANZHENG_OPEN;
               break;
             case 1702:
-              header = UGHeader.NoticeActionTdr;
+              header = UGHeader.YUANZHENG_RESET;
               break;
             case 1703:
-              header = UGHeader.RequestClientBeginActionTdr;
+              header = UGHeader.YUANZHENG_REWARD;
               break;
             case 1704:
-              header = UGHeader.ResponseClientBeginActionTdr;
+              header = UGHeader.YUANZHENG_BATTLESTART;
               break;
             case 1705:
-              header = UGHeader.RequestClientSyncActionTdr;
+              header = UGHeader.YUANZHENG_BATTLEFINISH;
               break;
             case 1801:
-              header = UGHeader.RequestClientInteractionTdr;
+              header = UGHeader.DRAW_BASE;
               break;
             case 1802:
-              header = UGHeader.NoticeClientInteractionTdr;
+              header = UGHeader.DRAW_BUY;
               break;
             case 1901:
-              header = UGHeader.RequestClientEmotionTdr;
+              header = UGHeader.RES_BUY;
               break;
             case 1951:
-              header = UGHeader.RequestCreateTeamTdr;
+              header = UGHeader.TOP_JJC_REAL;
               break;
             case 1952:
-              header = UGHeader.ResponseCreateTeamTdr;
+              header = UGHeader.TOP_JJC_DELAY;
               break;
             case 1953:
-              header = UGHeader.RequestJoinTeamEmailTdr;
+              header = UGHeader.TOP_COMBAT;
               break;
             case 1954:
-              header = UGHeader.NoticeTeamEmailTdr;
+              header = UGHeader.TOP_PVP;
               break;
             case 1955:
-              header = UGHeader.ResponseJoinTeamEmailTdr;
+              header = UGHeader.TOP_UP_RANK_INFO;
               break;
             case 1956:
-              header = UGHeader.NoticeJoinTeamTdr;
+              header = UGHeader.UNION_COMBAT_RANK_INFO;
               break;
             case 2001:
-              header = UGHeader.RequestClientGetItemsTdr;
+              header = UGHeader.LOTTERY_INFO;
               break;
             case 2002:
-              header = UGHeader.NoticeClientGetItemsTdr;
+              header = UGHeader.LOTTERY_GOLD_FREE;
               break;
             case 2003:
-              header = UGHeader.ResponseUseItemsTdr;
+              header = UGHeader.LOTTERY_GOLD;
               break;
             case 2004:
-              header = UGHeader.NoticeUseItemsTdr;
+              header = UGHeader.LOTTERY_GOLD10;
               break;
             case 2005:
-              header = UGHeader.NoticeItemsChangeTdr;
+              header = UGHeader.LOTTERY_DIAMOND_FREE;
               break;
             case 2006:
-              header = UGHeader.NoticeCarozenChangeTdr;
+              header = UGHeader.LOTTERY_DIAMOND;
               break;
             case 2007:
-              header = UGHeader.RequestCarozenFightTdr;
+              header = UGHeader.LOTTERY_DIAMOND10;
               break;
             case 2008:
-              header = UGHeader.ResponseCarozenFightTdr;
+              header = UGHeader.LOTTERY_TREASURE_CHEST;
               break;
             case 2009:
-              header = UGHeader.ResponseCarozenChestTdr;
+              header = UGHeader.LOTTERY_TREASURE_RUNE;
               break;
             case 2010:
-              header = UGHeader.RequestCarozenFightEndTdr;
+              header = UGHeader.LOTTERY_SUM_TREASURE;
               break;
             case 2051:
-              header = UGHeader.RequestSignTdr;
+              header = UGHeader.GUIDE_FINISH;
               break;
             case 2052:
-              header = UGHeader.ResponseSignTdr;
+              header = UGHeader.SCENARIO_FINISH;
               break;
             case 2061:
-              header = UGHeader.RequestBoxGetItemTdr;
+              header = UGHeader.VIP_GET_GIFT;
               break;
             case 2062:
-              header = UGHeader.ResponseBoxGetItemTdr;
+              header = UGHeader.VIP_GET_FIRST;
               break;
             case 2063:
-              header = UGHeader.BoxItemsExpireNoticeTdr;
+              header = UGHeader.GET_IMPREST_NO;
               break;
             case 2101:
-              header = UGHeader.RequestShopBuyItemTdr;
+              header = UGHeader.SALARY_INFO;
               break;
             case 2102:
-              header = UGHeader.ResponseShopBuyItemTdr;
+              header = UGHeader.SALARY_OBTAIN;
               break;
             case 2151:
-              header = UGHeader.RequestGMBasicTdr;
+              header = UGHeader.POWER_ADD;
               break;
             case 2152:
-              header = UGHeader.ResponseGMBasicTdr;
+              header = UGHeader.AC_LEVEL;
               break;
             case 2154:
-              header = UGHeader.RequestGMDBTdr;
+              header = UGHeader.INACT_GROWTH_FUND_GAIN;
               break;
             case 2155:
-              header = UGHeader.ResponseGMDBTdr;
+              header = UGHeader.INACT_GROWTH_FUND_BUY;
               break;
             case 2201:
-              header = UGHeader.RequestClientGrowthTdr;
+              header = UGHeader.CHAT_OPEN;
               break;
             case 2202:
-              header = UGHeader.NoticeClientGrowthChangeTdr;
+              header = UGHeader.CHAT_CLOSE;
               break;
             case 2203:
-              header = UGHeader.RequestClientChangeGrowthPointTdr;
+              header = UGHeader.CHAT_PUBLIC;
               break;
             case 2204:
-              header = UGHeader.ResponseClientChangeGrowthPointTdr;
+              header = UGHeader.CHAT_PRIVATE;
               break;
             case 2205:
-              header = UGHeader.NoticeGrowthListenTdr;
+              header = UGHeader.CHAT_OTHER_INFO;
               break;
             case 2206:
-              header = UGHeader.RequestClientChangeXPointTdr;
+              header = UGHeader.CHAT_UNION;
               break;
             case 2301:
-              header = UGHeader.RequestQuickBuyTdr;
+              header = UGHeader.FRIEND_LIST_INFO;
               break;
             case 2302:
-              header = UGHeader.ResponseQuickBuyTdr;
+              header = UGHeader.FRIEND_OPERATION;
               break;
             case 2303:
-              header = UGHeader.RequestRmbBuyTdr;
+              header = UGHeader.FRIEND_SEARCH;
               break;
             case 2304:
-              header = UGHeader.ResponseRmbBuyTdr;
+              header = UGHeader.FRIEND_RECOMMEND;
               break;
             case 2305:
-              header = UGHeader.RequestQuickMultiBuyTdr;
+              header = UGHeader.FRIEND_MANA_SEND;
               break;
             case 2306:
-              header = UGHeader.ResponseQuickMultiBuyTdr;
+              header = UGHeader.FRIEND_MANA_DRAW;
               break;
             case 2307:
-              header = UGHeader.RequestRmbMultiBuyTdr;
+              header = UGHeader.FRIEND_JJC_INFO;
               break;
             case 2308:
-              header = UGHeader.ResponseRmbMultiBuyTdr;
+              header = UGHeader.FRIEND_BATTLE;
               break;
             case 2351:
-              header = UGHeader.RequestShopChangeTdr;
+              header = UGHeader.REDEEM_CODE_USE;
               break;
             case 2401:
-              header = UGHeader.RequestAuctionDianpuTdr;
+              header = UGHeader.RUNE_BOSS_OPEN;
               break;
             case 2402:
-              header = UGHeader.ResponseAuctionDianpuTdr;
+              header = UGHeader.RUNE_BOSS_INFO;
               break;
             case 2403:
-              header = UGHeader.RequestAuctionSaleTdr;
+              header = UGHeader.RUNE_BOSS_BATTLE;
               break;
             case 2404:
-              header = UGHeader.ResponseAuctionSaleTdr;
+              header = UGHeader.RUNE_BOSS_REFRESH;
               break;
             case 2405:
-              header = UGHeader.RequestAuctionBuyTdr;
+              header = UGHeader.RUNE_BOSS_GET_REWARD;
               break;
             case 2406:
-              header = UGHeader.ResponseAuctionBuyTdr;
+              header = UGHeader.RUNE_BOSS_CLEAR_CD;
               break;
             case 2407:
-              header = UGHeader.RequestAuctionUndercarriageTdr;
+              header = UGHeader.RUNE_BOSS_BUY_TOKEN;
               break;
             case 2501:
-              header = UGHeader.RequestGetMailsTdr;
+              header = UGHeader.UNION_CREATE;
               break;
             case 2502:
-              header = UGHeader.ResponseGetMailsTdr;
+              header = UGHeader.UNION_APPLY;
               break;
             case 2503:
-              header = UGHeader.RequestDeletMailTdr;
+              header = UGHeader.UNION_APPLY_LIST;
               break;
             case 2504:
-              header = UGHeader.ResponseDeletMailTdr;
+              header = UGHeader.UNION_APPLY_HANDLE;
               break;
             case 2505:
-              header = UGHeader.RequestGetMailItemTdr;
+              header = UGHeader.UNION_QUIT;
               break;
             case 2506:
-              header = UGHeader.ResponseGetMailItemTdr;
+              header = UGHeader.UNION_APPLY_CANCEL;
               break;
             case 2507:
-              header = UGHeader.RequestGetMailDetailedTdr;
+              header = UGHeader.UNION_KICK;
               break;
             case 2508:
-              header = UGHeader.ResponseGetMailDetailedTdr;
+              header = UGHeader.UNION_APPOINT;
               break;
             case 2509:
-              header = UGHeader.NoticeMailsChangeTdr;
+              header = UGHeader.UNION_SET_NOTICE;
               break;
             case 2510:
-              header = UGHeader.RequestGetMailsSimpleTdr;
+              header = UGHeader.UNION_SET_SUMMARY;
               break;
             case 2511:
-              header = UGHeader.ResponseGetMailsSimpleTdr;
+              header = UGHeader.UNION_SET_APPLY_LIMIT;
               break;
             case 2512:
-              header = UGHeader.RequestFriendsSimpleTdr;
+              header = UGHeader.UNION_DONATE;
               break;
             case 2513:
-              header = UGHeader.ResponseFriendsSimpleTdr;
+              header = UGHeader.UNION_DUNGEON_INFO;
               break;
             case 2514:
-              header = UGHeader.RequestFindFriendTdr;
+              header = UGHeader.UNION_DUNGEON_BATTLE_START;
               break;
             case 2515:
-              header = UGHeader.ResponseFindFriendTdr;
+              header = UGHeader.UNION_DUNGEON_BATTLE_FINISH;
               break;
             case 2516:
-              header = UGHeader.RequestAddFriendTdr;
+              header = UGHeader.UNION_LIST;
               break;
             case 2517:
-              header = UGHeader.ResponseAddFriendTdr;
+              header = UGHeader.UNION_SEARCH;
               break;
             case 2518:
-              header = UGHeader.RequestSearchFriendInfoTdr;
+              header = UGHeader.UNION_LOG;
               break;
             case 2519:
-              header = UGHeader.ResponseSearchFriendInfoTdr;
+              header = UGHeader.UNION_INFO;
               break;
             case 2520:
-              header = UGHeader.RequestReceivedSimpleFriendsTdr;
+              header = UGHeader.UNION_MEMBER_LIST;
               break;
             case 2521:
-              header = UGHeader.ResponseReceivedSimpleFriendsTdr;
+              header = UGHeader.UNION_RESET;
               break;
             case 2522:
-              header = UGHeader.RequestAcceptSimpleFriendsTdr;
+              header = UGHeader.UNION_SHOP_UP;
               break;
             case 2523:
-              header = UGHeader.ResponseAcceptSimpleFriendsTdr;
+              header = UGHeader.UNION_DUNGEON_BATTLE_TICK;
               break;
             case 2524:
-              header = UGHeader.RequestSendSimpleFriendsTdr;
+              header = UGHeader.UNION_DUNGEON_CHAPTER_INFO;
               break;
             case 2525:
-              header = UGHeader.ResponseSendSimpleFriendsTdr;
+              header = UGHeader.UNION_DRAW;
               break;
             case 2526:
-              header = UGHeader.RequestDeleteSimpleFriendsTdr;
+              header = UGHeader.UNION_DAMAGE;
               break;
             case 2527:
-              header = UGHeader.NoticeChangeFriendInfoTdr;
+              header = UGHeader.UNION_READY;
               break;
             case 2528:
-              header = UGHeader.RequestSystemMailTdr;
+              header = UGHeader.UNION_DUNGEON_DETAIL_INFO;
               break;
             case 2701:
-              header = UGHeader.RequestAchievementListTdr;
+              header = UGHeader.CITY_RDM_ONLINE_PLAYER;
               break;
             case 2702:
-              header = UGHeader.ResponseAchievementListTdr;
+              header = UGHeader.CITY_CHANGE;
               break;
             case 2703:
-              header = UGHeader.NoticeAchievementProcessTdr;
+              header = UGHeader.CITY_PLAYER_DETAIL;
               break;
             case 2751:
-              header = UGHeader.RequestTaskListTdr;
+              header = UGHeader.SUMMON_ENHANCE;
               break;
             case 2752:
-              header = UGHeader.ResponseTaskListTdr;
+              header = UGHeader.SUMMON_IMPROVE;
               break;
             case 2753:
-              header = UGHeader.RequestTaskAcceptTdr;
+              header = UGHeader.SUMMON_UPGRADE_STAR;
               break;
             case 2754:
-              header = UGHeader.ResponseTaskAcceptTdr;
+              header = UGHeader.SUMMON_CONVET_SOUL_STONE;
               break;
             case 2755:
-              header = UGHeader.NoticeTaskChangeTdr;
+              header = UGHeader.SUMMON_UPGRADE_SKILL;
               break;
             case 2801:
-              header = UGHeader.RequestAdvShopTdr;
+              header = UGHeader.PVP_MATCH;
               break;
             case 2802:
-              header = UGHeader.ResponseAdvShopTdr;
+              header = UGHeader.PVP_REMOVE_HERO;
               break;
             case 2803:
-              header = UGHeader.RequestAdvBuyTdr;
+              header = UGHeader.PVP_SET_TEAM;
               break;
             case 2804:
-              header = UGHeader.ResponseAdvBuyTdr;
+              header = UGHeader.PVP_INFO;
               break;
             case 2805:
-              header = UGHeader.RequestAdvBuyMultiTdr;
+              header = UGHeader.PVP_CANCEL;
               break;
             case 2806:
-              header = UGHeader.ResponseAdvBuyMultiTdr;
+              header = UGHeader.PVP_QUIT;
               break;
             case 2807:
-              header = UGHeader.RequestAdvRmbBuyMultiTdr;
+              header = UGHeader.PVP_REWARD;
               break;
             case 2808:
-              header = UGHeader.ResponseAdvRmbBuyMultiTdr;
+              header = UGHeader.PVP_SET_SUMMON;
               break;
             case 2809:
-              header = UGHeader.RequestAdvTradedTdr;
+              header = UGHeader.PVP_LOG_LIST;
               break;
             case 2851:
-              header = UGHeader.RequestCDKeyTdr;
+              header = UGHeader.BATTLE_CASE_SKILL;
               break;
             case 2852:
-              header = UGHeader.ResponseCDKeyTdr;
+              header = UGHeader.BATTLE_CLIENT_PLAY_FINISH;
               break;
             case 2853:
-              header = UGHeader.RequestGMCDKeyTdr;
+              header = UGHeader.BATTLE_EXIT;
               break;
             case 2854:
-              header = UGHeader.ResponseGMCDKeyTdr;
+              header = UGHeader.BATTLE_START_TEST;
               break;
             case 2855:
-              header = UGHeader.RequestServerNoticeTdr;
+              header = UGHeader.BATTLE_SUMMON_CALL;
               break;
             case 2951:
-              header = UGHeader.RequestCreateSignalTeamTdr;
+              header = UGHeader.PLAYER_WORD_SET;
               break;
             case 2952:
-              header = UGHeader.ResponseCreateSignalTeamTdr;
+              header = UGHeader.PLAYER_INFO;
               break;
             case 2953:
-              header = UGHeader.NoticeDestroySignalTeamTdr;
+              header = UGHeader.PLAYER_CHANGE_NAME;
               break;
             case 3001:
-              header = UGHeader.NoticeLoginMailCountTdr;
+              header = UGHeader.OPACT_CUMULATIVE_TOP_UP;
               break;
             case 3002:
-              header = UGHeader.NoticeLoginTaskCountTdr;
+              header = UGHeader.OPACT_CUMULATIVE_COMSUME;
               break;
             case 3003:
-              header = UGHeader.NoticeNewMailTdr;
+              header = UGHeader.OPACT_CONTINUE_TOP_UP;
               break;
             case 3004:
-              header = UGHeader.NoticeNewTaskTdr;
+              header = UGHeader.OPACT_SLOT_MACHINE;
               break;
             case 3005:
-              header = UGHeader.NoticeNewAchievementTdr;
+              header = UGHeader.OPACT_DRAW_TOP_UP_RANK;
               break;
             case 3006:
-              header = UGHeader.NoticeLoginFightTimeTdr;
+              header = UGHeader.OPACT_DRAW_REWARD;
               break;
             case 3007:
-              header = UGHeader.NoticeNewAchievementRankTdr;
+              header = UGHeader.OPACT_OPEN;
               break;
             case 3301:
-              header = UGHeader.RequestChargeInfoTdr;
+              header = UGHeader.CASUAL_CIRCLE_START;
               break;
             case 3302:
-              header = UGHeader.ResponseChargeInfoTdr;
+              header = UGHeader.CASUAL_CIRCLE_FINISH;
               break;
             case 3303:
-              header = UGHeader.RequestCharge19YuanTdr;
+              header = UGHeader.CASUAL_INFO;
               break;
             case 3304:
-              header = UGHeader.ResponseCharge19YuanTdr;
+              header = UGHeader.CASUAL_JUMP_START;
               break;
             case 3305:
-              header = UGHeader.NoticeChargeNumberTdr;
+              header = UGHeader.CASUAL_JUMP_FINISH;
               break;
             case 3351:
-              header = UGHeader.RequestChargeOrderTdr;
+              header = UGHeader.PLAYER_MINE_INFO;
               break;
             case 3352:
-              header = UGHeader.ResponseChargeOrderTdr;
+              header = UGHeader.MINE_INFO;
               break;
             case 3353:
-              header = UGHeader.RequestChargeSumTdr;
+              header = UGHeader.MINE_DETAIL_INFO;
               break;
             case 3354:
-              header = UGHeader.ResponseChargeSumTdr;
+              header = UGHeader.MINE_BATTLE;
               break;
             case 3355:
-              header = UGHeader.RequestCardChargeTdr;
+              header = UGHeader.MINE_SET_DEFEND;
               break;
             case 3356:
-              header = UGHeader.ResponseCardChargeTdr;
+              header = UGHeader.MINE_GIVE_UP;
               break;
             case 3357:
-              header = UGHeader.NoticeCardNumberTdr;
+              header = UGHeader.PLAYER_MINE_LOG;
               break;
             case 5001:
-              header = UGHeader.RequestCommunityAllTdr;
+              header = UGHeader.STC_REPEAT_LOGIN;
               break;
             case 5002:
-              header = UGHeader.ResponseCommunityAllTdr;
+              header = UGHeader.STC_PLAYER_RESOURCE;
               break;
             case 5003:
-              header = UGHeader.RequestCommunityGuildTdr;
+              header = UGHeader.STC_PLAYER_PROPERTY;
               break;
             case 5004:
-              header = UGHeader.ResponseCommunityGuildTdr;
+              header = UGHeader.STC_PLAYER_TARGET;
               break;
             case 5005:
-              header = UGHeader.RequestCommunityTeamTdr;
+              header = UGHeader.STC_PLAYER_ITEM;
               break;
             case 5006:
-              header = UGHeader.ResponseCommunityTeamTdr;
+              header = UGHeader.STC_PLAYER_DEBRIS;
               break;
             case 5007:
-              header = UGHeader.RequestCommunityFightTdr;
+              header = UGHeader.STC_PLAYER_HERO;
               break;
             case 5008:
-              header = UGHeader.ResponseCommunityFightTdr;
+              header = UGHeader.STC_PLAYER_DUNGEON;
               break;
             case 5009:
-              header = UGHeader.RequestCommunityHelpTdr;
+              header = UGHeader.STC_PLAYER_SIGN;
               break;
             case 5010:
-              header = UGHeader.ResponseCommunityHelpTdr;
+              header = UGHeader.STC_PLAYER_TASK_LIST;
               break;
             case 5011:
-              header = UGHeader.RequestCommunityPositionTdr;
+              header = UGHeader.STC_PLAYER_TASK_ACCEPT;
               break;
             case 5012:
-              header = UGHeader.ResponseCommunityPositionTdr;
+              header = UGHeader.STC_PLAYER_TASK_FINISH;
               break;
             case 5013:
-              header = UGHeader.RequestCommunityGuildSimpleTdr;
+              header = UGHeader.STC_PLAYER_TASK_PROC;
               break;
             case 5014:
-              header = UGHeader.ResponseCommunityGuildSimpleTdr;
+              header = UGHeader.STC_PLAYER_HERO_GET;
               break;
             case 5015:
-              header = UGHeader.RequestCreateGuildTdr;
+              header = UGHeader.STC_PLAYER_ITEM_GET;
               break;
             case 5016:
-              header = UGHeader.ResponseCreateGuildTdr;
+              header = UGHeader.STC_PLAYER_HERO_EXP;
               break;
             case 5017:
-              header = UGHeader.RequestCommunityGuildMemberTdr;
+              header = UGHeader.STC_PLAYER_ACTION;
               break;
             case 5018:
-              header = UGHeader.ResponseCommunityGuildMemberTdr;
+              header = UGHeader.STC_PLAYER_NEW_LETT;
               break;
             case 5019:
-              header = UGHeader.RequestAcceptJoinTeamTdr;
+              header = UGHeader.STC_PLAYER_JJC_DEFEND;
               break;
             case 5020:
-              header = UGHeader.ResponseAcceptJoinTeamTdr;
+              header = UGHeader.STC_PLAYER_GUIDE_FINISH;
               break;
             case 5021:
-              header = UGHeader.NoticeAcceptJoinTeamTdr;
+              header = UGHeader.STC_PLAYER_SHOP_CONFIG;
               break;
             case 5022:
-              header = UGHeader.RequestAcceptJoinGuildTdr;
+              header = UGHeader.STC_PLAYER_SHOP_SHOWING;
               break;
             case 5024:
-              header = UGHeader.ResponseAcceptJoinGuildTdr;
+              header = UGHeader.STC_PLAYER_IMPREST;
               break;
             case 5025:
-              header = UGHeader.RequestInvitedJoinGuildTdr;
+              header = UGHeader.STC_PLAYER_LOGINVO;
               break;
             case 5026:
-              header = UGHeader.ResponseInvitedJoinGuildTdr;
+              header = UGHeader.STC_PLAYER_SCENARIOVO;
               break;
             case 5027:
-              header = UGHeader.RequestLeaveGuildTdr;
+              header = UGHeader.STC_PLAYER_TASK_DAILY_PROC;
               break;
             case 5028:
-              header = UGHeader.ResponseLeaveGuildTdr;
+              header = UGHeader.STC_PLAYER_SALARY;
               break;
             case 5029:
-              header = UGHeader.RequestDeleteGuildTdr;
+              header = UGHeader.STC_PLAYER_CHAT;
               break;
             case 5030:
-              header = UGHeader.ResponseDeleteGuildTdr;
+              header = UGHeader.STC_PLAYER_FRIEND_REMOVE;
               break;
             case 5031:
-              header = UGHeader.RequestCreateFastTeamTdr;
+              header = UGHeader.STC_PLAYER_RUNE_GET;
               break;
             case 5032:
-              header = UGHeader.ResponseCreateFastTeamTdr;
+              header = UGHeader.STC_PLAYER_RUNE_EXP;
               break;
             case 5033:
-              header = UGHeader.NoticeFastTeamTdr;
+              header = UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
               break;
             case 5034:
-              header = UGHeader.RequestGetFastTeamTdr;
+              header = UGHeader.STC_PLAYER_RUNE;
               break;
             case 5035:
-              header = UGHeader.ResponseGetFastTeamTdr;
+              header = UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
               break;
             case 5036:
-              header = UGHeader.RequestLeaderSelectPlayerTdr;
+              header = UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
               break;
             case 5037:
-              header = UGHeader.ResponseLeaderSelectPlayerTdr;
+              header = UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
               break;
             case 5038:
-              header = UGHeader.NoticeWaittingPlayerTdr;
+              header = UGHeader.STC_PLAYER_DUNGEON_REWARD;
               break;
             case 5039:
-              header = UGHeader.RequestWaittingToJointTdr;
+              header = UGHeader.STC_PLAYER_TASK_LIMITED;
               break;
             case 5040:
-              header = UGHeader.ResponseWaittingToJointTdr;
+              header = UGHeader.STC_PLAYER_ENTER_UNION;
               break;
             case 5041:
-              header = UGHeader.NoticeFastTeamSettingTdr;
+              header = UGHeader.STC_PLAYER_GET_SUMMON;
               break;
             case 5042:
-              header = UGHeader.NoticeFastTeamFullTdr;
+              header = UGHeader.STC_PLAYER_GET_HERO;
               break;
             case 5043:
-              header = UGHeader.RequestLeaderBeginFightTdr;
+              header = UGHeader.STC_PLAYER_TASK_HERO;
               break;
             case 5044:
-              header = UGHeader.ResponseLeaderBeginFightTdr;
+              header = UGHeader.STC_PLAYER_TASK_HERO_FINISH;
               break;
             case 5045:
-              header = UGHeader.NoticeBeginFightTdr;
+              header = UGHeader.STC_PLAYER_SUMMON_LIST;
               break;
             case 5046:
-              header = UGHeader.RequestDeleteFastTeamTdr;
+              header = UGHeader.STC_PLAYER_ACTIVITY;
               break;
             case 5047:
-              header = UGHeader.ResponseDeleteFastTeamTdr;
+              header = UGHeader.STC_UNION_NEW_LOG;
               break;
             case 5048:
-              header = UGHeader.RequestEnterScenarioReadyTdr;
+              header = UGHeader.STC_PVP_MATCH;
               break;
             case 5049:
-              header = UGHeader.ResponseEnterScenarioReadyTdr;
+              header = UGHeader.STC_PVP_REMOVE;
               break;
             case 5050:
-              header = UGHeader.RequestFriendHelpTdr;
+              header = UGHeader.STC_PVP_SETTEAM;
               break;
             case 5051:
-              header = UGHeader.ResponseFriendHelpTdr;
+              header = UGHeader.STC_PVP_SET_START;
               break;
             case 5052:
-              header = UGHeader.RequestSendGuildDonateTdr;
+              header = UGHeader.STC_PVP_OVER;
               break;
             case 5053:
-              header = UGHeader.ResponseSendGuildDonateTdr;
+              header = UGHeader.STC_PVP_TIMEOUT;
               break;
             case 5054:
-              header = UGHeader.NoticeGuildDonateTdr;
+              header = UGHeader.STC_PLAYER_HONOR;
               break;
             case 5055:
-              header = UGHeader.RequestShareTaskTdr;
+              header = UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
               break;
             case 5056:
-              header = UGHeader.ResponseShareTaskTdr;
+              header = UGHeader.STC_GAME_OPACT_INFO;
               break;
             case 5057:
-              header = UGHeader.RequestShareTaskInviteTdr;
+              header = UGHeader.STC_PLAYER_KICK_UNION;
               break;
             case 5058:
-              header = UGHeader.ResponseShareTaskInviteTdr;
+              header = UGHeader.STC_PLAYER_TASK_DAY7;
               break;
             case 5059:
-              header = UGHeader.RequestGetShareTaskInviteTdr;
+              header = UGHeader.STC_PLAYER_MINE_MISS;
               break;
             case 5060:
-              header = UGHeader.ResponseGetShareTaskInviteTdr;
+              header = UGHeader.STC_PLAYER_ACHIEVE;
               break;
             case 5100:
-              header = UGHeader.RequestGuildFunctionListTdr;
+              header = UGHeader.STC_BATTLE_ACTION;
               break;
             case 5101:
-              header = UGHeader.ResponseGuildFunctionListTdr;
+              header = UGHeader.STC_BATTLE_START;
               break;
             case 5102:
-              header = UGHeader.RequestOpenGuildFunctionTdr;
+              header = UGHeader.STC_BATTLE_END;
               break;
             case 5103:
-              header = UGHeader.ResponseOpenGuildFunctionTdr;
+              header = UGHeader.STC_JJC_BATTLE_RESULT;
               break;
             case 5104:
-              header = UGHeader.NoticeOpenGuildFunctionTdr;
+              header = UGHeader.STC_GAME_BROADCAST;
               break;
             case 5105:
-              header = UGHeader.RequestGuildMemberDonateTdr;
+              header = UGHeader.STC_SYSTEM_BROADCAST;
               break;
             case 5106:
-              header = UGHeader.ResponseGuildMemberDonateTdr;
+              header = UGHeader.STC_PLAYER_IMPREST_NO;
               break;
             case 5107:
-              header = UGHeader.RequestTidInfoInMapTdr;
+              header = UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
               break;
             case 5108:
-              header = UGHeader.ResponseTidInfoInMapTdr;
+              header = UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
               break;
             case 5109:
-              header = UGHeader.NoticeGuildFunctionChangeTdr;
+              header = UGHeader.STC_OPACT_INFO;
               break;
             case 7001:
-              header = UGHeader.RequestExchangeInfoTdr;
+              header = UGHeader.GM_TASK_ACCEPT;
               break;
             case 7002:
-              header = UGHeader.ResponseExchangeInfoTdr;
+              header = UGHeader.GM_TASK_FINISH;
               break;
             case 7003:
-              header = UGHeader.RequestExchangeTdr;
+              header = UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
               break;
             case 9001:
-              header = UGHeader.ErrorTdr;
+              header = UGHeader.STC_SERVER_STOP;
               break;
             default:
               // Rejects any code not listed above, including 0 and negative values. The call

@@ -23,812 +23,812 @@ public sealed partial class GameSerializer : TypeModel {
         // holds it, field 1 is left off the wire entirely, so a reader gets whatever value it
         // assumes for an absent field 1. Changing this comparison changes which header goes
         // silent, and both sides must agree on it.
-        if (val != UGHeader.CNY_MSG_COMPOSE_STATUS_UPDATE_C) {
+        if (val != UGHeader.STC_PLAYER_HERO_GET) {
             // The field-1 key is written before the value is checked against the known codes. The
             // key and the value must stay adjacent, with nothing else written between them, or the
             // stream is corrupted.
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (val) {
-                case UGHeader.HERO_GET_NOTIFY_S:  // 101
+                case UGHeader.LOGINOUT_LOGIN:  // 101
                     // Every case writes the same thing: the enum's integer value as a varint. The
                     // case list only acts as a whitelist of codes. For example, HERO_GET_NOTIFY is
                     // sent as 9001, which takes two varint bytes. Negative values would take ten
                     // bytes if any ever appeared.
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.ADD_T:  // 102
+                case UGHeader.LOGINOUT_LOGOUT:  // 102
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.HERO_COMPOSE_RESOLVE_S:  // 103
+                case UGHeader.LOGINOUT_CREATE_ROLE:  // 103
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.HERO_COMPOSE_RESOLVE_M:  // 104
+                case UGHeader.LOGINOUT_ENTER_GAME:  // 104
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.ITEM_COMPOSE_S:  // 105
+                case UGHeader.LOGINOUT_ACTIVE_SIGN:  // 105
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.HERO_SKILL_UPGRADE_S:  // 106
+                case UGHeader.LOGINOUT_CON_ACTIVE_SIGN:  // 106
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.HERO_RISE_S:  // 107
+                case UGHeader.LOGINOUT_GET_SERVERTIME:  // 107
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.HERO_FIRE_S:  // 108
+                case UGHeader.LOGINOUT_LOGIN_REWARD:  // 108
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.HERO_YYMALL_S:  // 109
+                case UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:  // 109
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.HERO_ILLUSTIST_S:  // 110
+                case UGHeader.LOGINOUT_LOGIN_REWARD_TEST:  // 110
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.ROLE_INFO_T:  // 111
+                case UGHeader.LOGINOUT_LOGIN_INFO_TEST:  // 111
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.USER_LEGION_INFO_S:  // 201
+                case UGHeader.BATTLE_END:  // 201
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.USER_LEGION_CREATE_S:  // 202
+                case UGHeader.BATTLE_BEGIN:  // 202
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.USER_LEGION_BASE_T:  // 301
+                case UGHeader.CLIENT_ERROR_INFO:  // 301
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.USER_LEGION_HERO_T:  // 302
+                case UGHeader.CLIENT_FPS:  // 302
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.USER_LEGION_HERO_LIST_T:  // 303
+                case UGHeader.CLIENT_LOADING:  // 303
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.USER_ARENA_S:  // 1001
+                case UGHeader.DUNGEON_BATTLESTART:  // 1001
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.USER_ARENA_CHALLENGE_S:  // 1002
+                case UGHeader.DUNGEON_BATTLEFINISH:  // 1002
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.ARENA_COMBA_NOTIFY_T:  // 1003
+                case UGHeader.DUNGEON_MOBUP:  // 1003
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.ARENA_EXCHANGE_S:  // 1004
+                case UGHeader.DUNGEON_RESET:  // 1004
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.ARENA_REWARD_CHEST_S:  // 1005
+                case UGHeader.DUNGEON_REWARD:  // 1005
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.ARENA_GLORY_RECORD_S:  // 1101
+                case UGHeader.ITEM_COMPOUND:  // 1101
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.ARENA_MIAOSHA_S:  // 1102
+                case UGHeader.ITEM_SELL:  // 1102
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.ARENA_MINGREN_S:  // 1103
+                case UGHeader.ITEM_USE:  // 1103
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.ARENA_KING_S:  // 1104
+                case UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:  // 1104
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.ARENA_GLORY_T:  // 1105
+                case UGHeader.ITEM_EXCHANGE_INFO:  // 1105
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.PREDICT_INFO_S:  // 1201
+                case UGHeader.HERO_SET_EQUIP:  // 1201
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.PREDICT_DICE_S:  // 1202
+                case UGHeader.HERO_UPGRADE_SKILL:  // 1202
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.PREDICT_FREE_CHESS_S:  // 1203
+                case UGHeader.HERO_UPGRADE_QUA:  // 1203
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.PREDICT_CHESS_ROULETTE_S:  // 1204
+                case UGHeader.HERO_UPGRADE_STAR:  // 1204
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.PREDICT_CHESS_MOVE_NOTIFY_TEMP:  // 1206
+                case UGHeader.HERO_UPGRADE_LEVEL:  // 1206
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.PREDICT_DICE_UPDATE:  // 1207
+                case UGHeader.HERO_CREATE:  // 1207
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.PREDICT_DIRECTION_STEP:  // 1208
+                case UGHeader.HERO_SET_RUNE:  // 1208
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.PREDICT_DICE_PASS:  // 1209
+                case UGHeader.HERO_OFF_RUNE:  // 1209
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.PREDICT_GGK_MOVE_NOTIFY:  // 1210
+                case UGHeader.HERO_UPGRADE_RUNE:  // 1210
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.PREDICT_REACTIVATE_COST:  // 1211
+                case UGHeader.HERO_UPGRADE_TALENT:  // 1211
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.PREDICT_SWITCH_NUM:  // 1212
+                case UGHeader.HERO_CHANGE_SHOW:  // 1212
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.TOWER_STATE_S:  // 1301
+                case UGHeader.SHOP_DETAIL:  // 1301
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.TOWER_ENTER_S:  // 1302
+                case UGHeader.SHOP_BUY:  // 1302
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.TOWER_GATE_RESULT_NOTIFY_T:  // 1303
+                case UGHeader.SHOP_REFRESH:  // 1303
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.DEATH_INFO_S:  // 1401
+                case UGHeader.LETT_QUERY_LIST:  // 1401
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.DEATH_RANK_S:  // 1402
+                case UGHeader.LETT_READ:  // 1402
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.DEATH_RESTORE_S:  // 1403
+                case UGHeader.LETT_ATTACHED:  // 1403
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.INVASION_INFO_S:  // 1501
+                case UGHeader.JJC_OPEN:  // 1501
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.INVASION_ONRISE_S:  // 1502
+                case UGHeader.JJC_REFRESH:  // 1502
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.INVASION_CANCEL_S:  // 1503
+                case UGHeader.JJC_BATTLE:  // 1503
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.INVASION_FIRE_RESOLVED_S:  // 1504
+                case UGHeader.JJC_BUY_COUNT:  // 1504
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.INVASION_FIRE_RESOLVED_C:  // 1505
+                case UGHeader.JJC_CLEAR_CD:  // 1505
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.INVASION_FIRE_T:  // 1506
+                case UGHeader.JJC_SET_DEFEND:  // 1506
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.INVASION_GUILD_TIP_T:  // 1507
+                case UGHeader.JJC_LOG_LIST:  // 1507
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.GM_CMD_S:  // 1601
+                case UGHeader.TASK_ACCEPT:  // 1601
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.GM_META_INFO_S:  // 1602
+                case UGHeader.TASK_GIVE_UP:  // 1602
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.GM_USERINFO_S:  // 1603
+                case UGHeader.TASK_FINISH:  // 1603
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.GM_CURRENCY_S:  // 1604
+                case UGHeader.TASK_DAILY_OPEN:  // 1604
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.GM_BAG_INFO_S:  // 1605
+                case UGHeader.TASK_DAILY_REWARD:  // 1605
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.GM_HERO_INFO_S:  // 1606
+                case UGHeader.TASK_DAILY_SCORE:  // 1606
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.GM_REF_RESET_S:  // 1607
+                case UGHeader.TASK_LIMIT_INFO:  // 1607
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.GM_HTTP_METHOD_S:  // 1608
+                case UGHeader.TASK_LIMIT_REWARD:  // 1608
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.GM_HERO_GIVE_PRIVILEGE_S:  // 1609
+                case UGHeader.TASK_LIMIT_CHECK:  // 1609
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.GM_ACT_INFO_S:  // 1610
+                case UGHeader.TASK_HERO_ACCEPT:  // 1610
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.GM_WAR_RECORD_S:  // 1611
+                case UGHeader.TASK_HERO_GIVE_UP:  // 1611
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.GM_ARENA_DETAIL_S:  // 1612
+                case UGHeader.TASK_HERO_FINISH:  // 1612
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.GM_ADD_USERINFO_S:  // 1613
+                case UGHeader.TASK_DRAW_DAY7:  // 1613
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.GM_ADD_HERO_S:  // 1614
+                case UGHeader.ACHIEVE_FINISH:  // 1614
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.NW_CHANNEDL_BIND_S:  // 1701
+                case UGHeader.YUANZHENG_OPEN:  // 1701
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.NW_CHANNEL_USERINFO_S:  // 1702
+                case UGHeader.YUANZHENG_RESET:  // 1702
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.NW_CHANNEL_GAME_INFO_S:  // 1703
+                case UGHeader.YUANZHENG_REWARD:  // 1703
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.NW_CLIENT_BUTTON_ENABLE_S:  // 1704
+                case UGHeader.YUANZHENG_BATTLESTART:  // 1704
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.NW_SHARE_HERO_LOGIN_S:  // 1705
+                case UGHeader.YUANZHENG_BATTLEFINISH:  // 1705
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.CAMP_YLMF_RES_INFO_S:  // 1801
+                case UGHeader.DRAW_BASE:  // 1801
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.CAMP_YLMF_SUMMON_S:  // 1802
+                case UGHeader.DRAW_BUY:  // 1802
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.PROPHET_RESOURCE_INFO_S:  // 1901
+                case UGHeader.RES_BUY:  // 1901
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.PROPHET_ROULETTE_S:  // 1951
+                case UGHeader.TOP_JJC_REAL:  // 1951
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.PROPHET_END_ROULETTE_S:  // 1952
+                case UGHeader.TOP_JJC_DELAY:  // 1952
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.PROPHET_BUY_S:  // 1953
+                case UGHeader.TOP_COMBAT:  // 1953
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.PROPHET_SET_S:  // 1954
+                case UGHeader.TOP_PVP:  // 1954
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.PROPHET_CLOSE_NOTIFY_S:  // 1955
+                case UGHeader.TOP_UP_RANK_INFO:  // 1955
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.PROPHET_FIRE_S:  // 1956
+                case UGHeader.UNION_COMBAT_RANK_INFO:  // 1956
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.HE_INFO_S:  // 2001
+                case UGHeader.LOTTERY_INFO:  // 2001
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.HE_UPGRADE_COST_INFO_S:  // 2002
+                case UGHeader.LOTTERY_GOLD_FREE:  // 2002
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.HE_UPGRADE_S:  // 2003
+                case UGHeader.LOTTERY_GOLD:  // 2003
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.HE_CARD_INFO_S:  // 2004
+                case UGHeader.LOTTERY_GOLD10:  // 2004
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.HE_CARD_INFO_UPDATE_C:  // 2005
+                case UGHeader.LOTTERY_DIAMOND_FREE:  // 2005
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.HE_CARD_APPLY_S:  // 2006
+                case UGHeader.LOTTERY_DIAMOND:  // 2006
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.HE_INCOME_APPLY_S:  // 2007
+                case UGHeader.LOTTERY_DIAMOND10:  // 2007
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.HE_TALENT_APPLY_S:  // 2008
+                case UGHeader.LOTTERY_TREASURE_CHEST:  // 2008
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.HE_TALENT_SELECT_S:  // 2009
+                case UGHeader.LOTTERY_TREASURE_RUNE:  // 2009
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.HE_TALENT_UPDATE_T:  // 2010
+                case UGHeader.LOTTERY_SUM_TREASURE:  // 2010
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.SHARED_HEROES_T:  // 2051
+                case UGHeader.GUIDE_FINISH:  // 2051
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.SHARED_HERO_INFO_LIST_S:  // 2052
+                case UGHeader.SCENARIO_FINISH:  // 2052
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.SHAREHERO_LIST:  // 2061
+                case UGHeader.VIP_GET_GIFT:  // 2061
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.SHAREHERO_EDIT_S:  // 2062
+                case UGHeader.VIP_GET_FIRST:  // 2062
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.SHAREHERO_LOGIN_S:  // 2063
+                case UGHeader.GET_IMPREST_NO:  // 2063
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.TA_INFO_S:  // 2101
+                case UGHeader.SALARY_INFO:  // 2101
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.TA_DO_S:  // 2102
+                case UGHeader.SALARY_OBTAIN:  // 2102
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.KDH_USER_JOIN_S:  // 2151
+                case UGHeader.POWER_ADD:  // 2151
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.KDH_GUILD_APPLY_S:  // 2152
+                case UGHeader.AC_LEVEL:  // 2152
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.KDH_RECORD:  // 2154
+                case UGHeader.INACT_GROWTH_FUND_GAIN:  // 2154
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.KDH_FIRE:  // 2155
+                case UGHeader.INACT_GROWTH_FUND_BUY:  // 2155
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.WHEEL_INIT_S:  // 2201
+                case UGHeader.CHAT_OPEN:  // 2201
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.WHEEL_CONSULT_S:  // 2202
+                case UGHeader.CHAT_CLOSE:  // 2202
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.WHEEL_RE_CONSULT_S:  // 2203
+                case UGHeader.CHAT_PUBLIC:  // 2203
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.WHEEL_SAVE_S:  // 2204
+                case UGHeader.CHAT_PRIVATE:  // 2204
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.WHEEL_CONSULTAPPLY_S:  // 2205
+                case UGHeader.CHAT_OTHER_INFO:  // 2205
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.WHEEL_STOPCONSULT_S:  // 2206
+                case UGHeader.CHAT_UNION:  // 2206
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.FCM_ASCORE_S:  // 2301
+                case UGHeader.FRIEND_LIST_INFO:  // 2301
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.FCM_CSCORE_S:  // 2302
+                case UGHeader.FRIEND_OPERATION:  // 2302
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.FCM_CHALLENGE_RESULT_S:  // 2303
+                case UGHeader.FRIEND_SEARCH:  // 2303
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.FCM_CHESTS_S:  // 2304
+                case UGHeader.FRIEND_RECOMMEND:  // 2304
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.FCM_CHEST_EXCHANGE_S:  // 2305
+                case UGHeader.FRIEND_MANA_SEND:  // 2305
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.FCM_RANK_S:  // 2306
+                case UGHeader.FRIEND_MANA_DRAW:  // 2306
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.FCM_RANK_LIST_INFO_S:  // 2307
+                case UGHeader.FRIEND_JJC_INFO:  // 2307
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.FCM_HISTORY_RECORD_S:  // 2308
+                case UGHeader.FRIEND_BATTLE:  // 2308
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.FCM_C_SCORE_TEMP_UPDATE:  // 2351
+                case UGHeader.REDEEM_CODE_USE:  // 2351
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.FCM_CCHEST_INFO_S:  // 2401
+                case UGHeader.RUNE_BOSS_OPEN:  // 2401
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.FCM_CCHEST_SAVE_S:  // 2402
+                case UGHeader.RUNE_BOSS_INFO:  // 2402
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.FCM_CCHEST_SAVE_MSG_S:  // 2403
+                case UGHeader.RUNE_BOSS_BATTLE:  // 2403
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.FCM_CCHEST_SAVE_NUM_S:  // 2404
+                case UGHeader.RUNE_BOSS_REFRESH:  // 2404
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.FCM_CCHEST_CAN_OPEN_S:  // 2405
+                case UGHeader.RUNE_BOSS_GET_REWARD:  // 2405
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.FCM_CCHEST_RAND_ITEMS_S:  // 2406
+                case UGHeader.RUNE_BOSS_CLEAR_CD:  // 2406
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.FCM_CCHEST_OPEN_S:  // 2407
+                case UGHeader.RUNE_BOSS_BUY_TOKEN:  // 2407
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.GVE_SERVER_info_S:  // 2501
+                case UGHeader.UNION_CREATE:  // 2501
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.GVE_SCORE_S:  // 2502
+                case UGHeader.UNION_APPLY:  // 2502
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.GVE_RANK_S:  // 2503
+                case UGHeader.UNION_APPLY_LIST:  // 2503
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.GVE_REWARD_S:  // 2504
+                case UGHeader.UNION_APPLY_HANDLE:  // 2504
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.GVE_HISTORY_S:  // 2505
+                case UGHeader.UNION_QUIT:  // 2505
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.GVE_RECORD_S:  // 2506
+                case UGHeader.UNION_APPLY_CANCEL:  // 2506
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.GET_NEW_HEROLIST_S:  // 2507
+                case UGHeader.UNION_KICK:  // 2507
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.GVE_CHANNEL_ENTER_S:  // 2508
+                case UGHeader.UNION_APPOINT:  // 2508
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.GET_NEW_TEAMLIST_S:  // 2509
+                case UGHeader.UNION_SET_NOTICE:  // 2509
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.GVE_CHANNEL_GUILD_NUM_S:  // 2510
+                case UGHeader.UNION_SET_SUMMARY:  // 2510
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.GVE_CHANNEL_GUILD_DETAIL_S:  // 2511
+                case UGHeader.UNION_SET_APPLY_LIMIT:  // 2511
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.GVE_RECRUIT_BUY_ZHAOMU_S:  // 2512
+                case UGHeader.UNION_DONATE:  // 2512
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.GVE_RECRUIT_INFO_S:  // 2513
+                case UGHeader.UNION_DUNGEON_INFO:  // 2513
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.GVE_RECRUIT_RECORD_S:  // 2514
+                case UGHeader.UNION_DUNGEON_BATTLE_START:  // 2514
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.USER_PIC_LIST_S:  // 2515
+                case UGHeader.UNION_DUNGEON_BATTLE_FINISH:  // 2515
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.NEW_USER_TIP_S:  // 2516
+                case UGHeader.UNION_LIST:  // 2516
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.GVE_machine_S:  // 2517
+                case UGHeader.UNION_SEARCH:  // 2517
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.Gve_guild_ID_S:  // 2518
+                case UGHeader.UNION_LOG:  // 2518
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.Gve_guild_Newsource_S:  // 2519
+                case UGHeader.UNION_INFO:  // 2519
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.GVE_pre_start_fight:  // 2520
+                case UGHeader.UNION_MEMBER_LIST:  // 2520
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.GVE_GuildScoreNotify:  // 2521
+                case UGHeader.UNION_RESET:  // 2521
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.GVE_msgNewRank:  // 2522
+                case UGHeader.UNION_SHOP_UP:  // 2522
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.GVE_get_claim_equip:  // 2523
+                case UGHeader.UNION_DUNGEON_BATTLE_TICK:  // 2523
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.ResetTimeNotify:  // 2524
+                case UGHeader.UNION_DUNGEON_CHAPTER_INFO:  // 2524
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.GVE_ENTERMACHINE_S:  // 2525
+                case UGHeader.UNION_DRAW:  // 2525
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.GVE_BATTLE_BEGIN_INFO:  // 2526
+                case UGHeader.UNION_DAMAGE:  // 2526
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.GVE_RECOVER_HEROLIST_S:  // 2527
+                case UGHeader.UNION_READY:  // 2527
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.GVE_RECOVER_HERO_S:  // 2528
+                case UGHeader.UNION_DUNGEON_DETAIL_INFO:  // 2528
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.LBJ_RESOURCE_INFO_S:  // 2701
+                case UGHeader.CITY_RDM_ONLINE_PLAYER:  // 2701
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.LBJ_ROULETTE_S:  // 2702
+                case UGHeader.CITY_CHANGE:  // 2702
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.LBJ_ROULETTE_ANIM_END_S:  // 2703
+                case UGHeader.CITY_PLAYER_DETAIL:  // 2703
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.LBJ_TASK_DONE_S:  // 2751
+                case UGHeader.SUMMON_ENHANCE:  // 2751
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.LBJ_TASK_RECEIVE_S:  // 2752
+                case UGHeader.SUMMON_IMPROVE:  // 2752
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.LBJ_ROULETTE_NOTIFY_S:  // 2753
+                case UGHeader.SUMMON_UPGRADE_STAR:  // 2753
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.LBJ_PRODUCT_LOGIN_S:  // 2754
+                case UGHeader.SUMMON_CONVET_SOUL_STONE:  // 2754
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.LBJ_PRODUCT_PAY_S:  // 2755
+                case UGHeader.SUMMON_UPGRADE_SKILL:  // 2755
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.MLZ_ARENA_S:  // 2801
+                case UGHeader.PVP_MATCH:  // 2801
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.MLZ_FIGHT_S:  // 2802
+                case UGHeader.PVP_REMOVE_HERO:  // 2802
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.MLZ_CF_INFO_S:  // 2803
+                case UGHeader.PVP_SET_TEAM:  // 2803
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.MLZ_BATTLE_RESULT_N:  // 2804
+                case UGHeader.PVP_INFO:  // 2804
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.MLZ_CHEST_N:  // 2805
+                case UGHeader.PVP_CANCEL:  // 2805
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.MLZ_CHEST_EXCHANGE_S:  // 2806
+                case UGHeader.PVP_QUIT:  // 2806
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.MLZ_GLORY_RECORD_T:  // 2807
+                case UGHeader.PVP_REWARD:  // 2807
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.MLZ_GLORY_RECORD_S:  // 2808
+                case UGHeader.PVP_SET_SUMMON:  // 2808
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.MLZ_SELF_C_INFO_S:  // 2809
+                case UGHeader.PVP_LOG_LIST:  // 2809
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.MLZ_METICAL_S:  // 2851
+                case UGHeader.BATTLE_CASE_SKILL:  // 2851
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.MLZ_MED_DET_S:  // 2852
+                case UGHeader.BATTLE_CLIENT_PLAY_FINISH:  // 2852
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.MLZ_MED_CHARGE_S:  // 2853
+                case UGHeader.BATTLE_EXIT:  // 2853
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.MLZ_MED_CHOOSE_S:  // 2854
+                case UGHeader.BATTLE_START_TEST:  // 2854
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.MLZ_MED_UPDATE_T:  // 2855
+                case UGHeader.BATTLE_SUMMON_CALL:  // 2855
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.MLZ_BOX_SHARE_T:  // 2951
+                case UGHeader.PLAYER_WORD_SET:  // 2951
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.MLZ_TOWER_ENTER_S:  // 2952
+                case UGHeader.PLAYER_INFO:  // 2952
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.MLZ_TOWER_GATE_RESULT_NOTIFY_T:  // 2953
+                case UGHeader.PLAYER_CHANGE_NAME:  // 2953
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.MLZ_PREDICT_INFO_S:  // 3001
+                case UGHeader.OPACT_CUMULATIVE_TOP_UP:  // 3001
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.MLZ_PREDICT_DICE_S:  // 3002
+                case UGHeader.OPACT_CUMULATIVE_COMSUME:  // 3002
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.MLZ_PREDICT_MOVE_NOTIFY_S:  // 3003
+                case UGHeader.OPACT_CONTINUE_TOP_UP:  // 3003
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.MLZ_PREDICT_FREE_CHESS_S:  // 3004
+                case UGHeader.OPACT_SLOT_MACHINE:  // 3004
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.MLZ_PREDICT_REACTIVATE_COST:  // 3005
+                case UGHeader.OPACT_DRAW_TOP_UP_RANK:  // 3005
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.MLZ_PREDICT_REACTIVATE_S:  // 3006
+                case UGHeader.OPACT_DRAW_REWARD:  // 3006
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.MLZ_PREDICT_CHESS_FINISH_C:  // 3007
+                case UGHeader.OPACT_OPEN:  // 3007
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.MLZ_PREDICT_OTHER_INFO_S:  // 3301
+                case UGHeader.CASUAL_CIRCLE_START:  // 3301
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.MLZ_CHALLENGE_HIS_S:  // 3302
+                case UGHeader.CASUAL_CIRCLE_FINISH:  // 3302
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.MLZ_CHALLENGE_RECORD_S:  // 3303
+                case UGHeader.CASUAL_INFO:  // 3303
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.MLZ_CHALLENGE_VICTORIES_S:  // 3304
+                case UGHeader.CASUAL_JUMP_START:  // 3304
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.MLZ_CHALLENGE_FAILURES_S:  // 3305
+                case UGHeader.CASUAL_JUMP_FINISH:  // 3305
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.MLZ_ARENA_OTHER_RESULT_NOTIFY:  // 3351
+                case UGHeader.PLAYER_MINE_INFO:  // 3351
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.MLZ_CHEST_START_S:  // 3352
+                case UGHeader.MINE_INFO:  // 3352
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.MLZ_CHEST_OPEN_S:  // 3353
+                case UGHeader.MINE_DETAIL_INFO:  // 3353
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.MLZ_ARENA_CHEST_NOTIFY:  // 3354
+                case UGHeader.MINE_BATTLE:  // 3354
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.MLZ_CHEST_UPDATE_S:  // 3355
+                case UGHeader.MINE_SET_DEFEND:  // 3355
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.MLZ_CHEST_NOTIFY_S:  // 3356
+                case UGHeader.MINE_GIVE_UP:  // 3356
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.MLZ_CHEST_VIEW_S:  // 3357
+                case UGHeader.PLAYER_MINE_LOG:  // 3357
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.CNY_MSG_ENTER_S:  // 5001
+                case UGHeader.STC_REPEAT_LOGIN:  // 5001
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.CNY_MSG_MALL_LIST_S:  // 5002
+                case UGHeader.STC_PLAYER_RESOURCE:  // 5002
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.CNY_MSG_BUY_S:  // 5003
+                case UGHeader.STC_PLAYER_PROPERTY:  // 5003
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.CNY_MSG_DRAW_S:  // 5004
+                case UGHeader.STC_PLAYER_TARGET:  // 5004
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.CNY_MSG_IS_FIRST_GIVING_REWARD_S:  // 5005
+                case UGHeader.STC_PLAYER_ITEM:  // 5005
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.CNY_MSG_GIVING_PACKING_S:  // 5006
+                case UGHeader.STC_PLAYER_DEBRIS:  // 5006
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.CNY_MSG_REWARD_PACKING_S:  // 5007
+                case UGHeader.STC_PLAYER_HERO:  // 5007
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.CNY_MSG_WOLD_RECENT_LIST_S:  // 5008
+                case UGHeader.STC_PLAYER_DUNGEON:  // 5008
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.CNY_MSG_HALL_RECENT_LIST_S:  // 5009
+                case UGHeader.STC_PLAYER_SIGN:  // 5009
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.CNY_MSG_HALL_RECENT_USER_LIST_S:  // 5010
+                case UGHeader.STC_PLAYER_TASK_LIST:  // 5010
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.CNY_MSG_COMPOSE_S:  // 5011
+                case UGHeader.STC_PLAYER_TASK_ACCEPT:  // 5011
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.CNY_MSG_DECOMPOSE_S:  // 5012
+                case UGHeader.STC_PLAYER_TASK_FINISH:  // 5012
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.CNY_MSG_COMPOSE_STATUS_S:  // 5013
+                case UGHeader.STC_PLAYER_TASK_PROC:  // 5013
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.CNY_MSG_COMPOSE_STATUS_UPDATE_C:  // 5014
+                case UGHeader.STC_PLAYER_HERO_GET:  // 5014
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.CNY_MSG_COMPOSE_RESET_S:  // 5015
+                case UGHeader.STC_PLAYER_ITEM_GET:  // 5015
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.CNY_MSG_COMPOSE_RESULT_S:  // 5016
+                case UGHeader.STC_PLAYER_HERO_EXP:  // 5016
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.CNY_MSG_WOLD_LOG_LIST_S:  // 5017
+                case UGHeader.STC_PLAYER_ACTION:  // 5017
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.CNY_MSG_CAMP_WIN_LOG_S:  // 5018
+                case UGHeader.STC_PLAYER_NEW_LETT:  // 5018
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.CNY_MSG_SELFSERVICE_LOG_S:  // 5019
+                case UGHeader.STC_PLAYER_JJC_DEFEND:  // 5019
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.CNY_MSG_BLESS_BAG_RECENT_LIST_S:  // 5020
+                case UGHeader.STC_PLAYER_GUIDE_FINISH:  // 5020
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.CNY_MSG_BLESS_BAG_INFO_S:  // 5021
+                case UGHeader.STC_PLAYER_SHOP_CONFIG:  // 5021
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.CNY_MSG_BLESS_BAG_OPEN_S:  // 5022
+                case UGHeader.STC_PLAYER_SHOP_SHOWING:  // 5022
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.SRV_ADVISOR_LABEL_ADD_S:  // 5024
+                case UGHeader.STC_PLAYER_IMPREST:  // 5024
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.SRV_ADVISOR_LABEL_LIST_S:  // 5025
+                case UGHeader.STC_PLAYER_LOGINVO:  // 5025
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.SRV_ADVISOR_LABEL_DELETE_S:  // 5026
+                case UGHeader.STC_PLAYER_SCENARIOVO:  // 5026
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.SRV_ADVISOR_LABEL_HIDE_S:  // 5027
+                case UGHeader.STC_PLAYER_TASK_DAILY_PROC:  // 5027
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.SRV_ADVISOR_LABLE_USER_OVERVIEW_S:  // 5028
+                case UGHeader.STC_PLAYER_SALARY:  // 5028
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.SRV_ADVISOR_LABLE_USER_INFO_S:  // 5029
+                case UGHeader.STC_PLAYER_CHAT:  // 5029
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.SRV_ADVISOR_GOODS_ADD_S:  // 5030
+                case UGHeader.STC_PLAYER_FRIEND_REMOVE:  // 5030
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.SRV_ADVISOR_GOODS_LIST_OVERVIEW_S:  // 5031
+                case UGHeader.STC_PLAYER_RUNE_GET:  // 5031
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.SRV_ADVISOR_GOODS_LIST_S:  // 5032
+                case UGHeader.STC_PLAYER_RUNE_EXP:  // 5032
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.SRV_ADVISOR_GOODS_DELETE_S:  // 5033
+                case UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:  // 5033
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.SRV_ADVISOR_GOODS_UP_S:  // 5034
+                case UGHeader.STC_PLAYER_RUNE:  // 5034
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.SRV_ADVISOR_GOODS_DOWN_S:  // 5035
+                case UGHeader.STC_PLAYER_FRIEND_MANA_SEND:  // 5035
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.SRV_ADVISOR_TEMPLATE_ADD_S:  // 5036
+                case UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:  // 5036
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.SRV_ADVISOR_TEMPLATE_LIST_S:  // 5037
+                case UGHeader.STC_PLAYER_RUNE_BOSS_HELP:  // 5037
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.SRV_ADVISOR_TEMPLATE_DELETE_S:  // 5038
+                case UGHeader.STC_PLAYER_DUNGEON_REWARD:  // 5038
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.SRV_ADVISOR_TEMPLATE_INFO_S:  // 5039
+                case UGHeader.STC_PLAYER_TASK_LIMITED:  // 5039
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.SRV_ADVISOR_TEMPLATE_EDIT_S:  // 5040
+                case UGHeader.STC_PLAYER_ENTER_UNION:  // 5040
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.SRV_ADVISOR_ROLES_LIST_S:  // 5041
+                case UGHeader.STC_PLAYER_GET_SUMMON:  // 5041
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.SRV_ADVISOR_ROLES_ADD_S:  // 5042
+                case UGHeader.STC_PLAYER_GET_HERO:  // 5042
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.SRV_ADVISOR_ROLES_DEL_S:  // 5043
+                case UGHeader.STC_PLAYER_TASK_HERO:  // 5043
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.SRV_ADVISOR_MSG_ADD_S:  // 5044
+                case UGHeader.STC_PLAYER_TASK_HERO_FINISH:  // 5044
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.SRV_ADVISOR_MSG_INFO_S:  // 5045
+                case UGHeader.STC_PLAYER_SUMMON_LIST:  // 5045
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.SRV_ADVISOR_MSG_LIST_S:  // 5046
+                case UGHeader.STC_PLAYER_ACTIVITY:  // 5046
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.SRV_ADVISOR_MSG_DELETE_S:  // 5047
+                case UGHeader.STC_UNION_NEW_LOG:  // 5047
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.SRV_ADVISOR_GROUP_USER_INFO_S:  // 5048
+                case UGHeader.STC_PVP_MATCH:  // 5048
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.SRV_ADVISOR_GROUP_LIST_S:  // 5049
+                case UGHeader.STC_PVP_REMOVE:  // 5049
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.SRV_ADVISOR_GROUP_ADD_S:  // 5050
+                case UGHeader.STC_PVP_SETTEAM:  // 5050
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.SRV_ADVISOR_GROUP_MODIFY_S:  // 5051
+                case UGHeader.STC_PVP_SET_START:  // 5051
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.SRV_ADVISOR_GROUP_DEL_S:  // 5052
+                case UGHeader.STC_PVP_OVER:  // 5052
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.SRV_ADV_MEMBER_ADD_S:  // 5053
+                case UGHeader.STC_PVP_TIMEOUT:  // 5053
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.SRV_ADV_MEMBER_DEL_S:  // 5054
+                case UGHeader.STC_PLAYER_HONOR:  // 5054
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.SRV_ADV_MEMBER_LIST_S:  // 5055
+                case UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:  // 5055
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.SRV_ADV_MEMBER_USER_INFO_S:  // 5056
+                case UGHeader.STC_GAME_OPACT_INFO:  // 5056
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.INV_LIST_S:  // 5057
+                case UGHeader.STC_PLAYER_KICK_UNION:  // 5057
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.INV_INFO_S:  // 5058
+                case UGHeader.STC_PLAYER_TASK_DAY7:  // 5058
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.INV_ADD_S:  // 5059
+                case UGHeader.STC_PLAYER_MINE_MISS:  // 5059
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.LOGIN_S_LOGIN:  // 5060
+                case UGHeader.STC_PLAYER_ACHIEVE:  // 5060
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.HERO_MASTER_EXP_S:  // 5100
+                case UGHeader.STC_BATTLE_ACTION:  // 5100
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.HERO_INNER_TRAINING_S:  // 5101
+                case UGHeader.STC_BATTLE_START:  // 5101
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.HERO_FORGE_S:  // 5102
+                case UGHeader.STC_BATTLE_END:  // 5102
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.HERO_UPGRADE_S:  // 5103
+                case UGHeader.STC_JJC_BATTLE_RESULT:  // 5103
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.IMITATION_S:  // 5104
+                case UGHeader.STC_GAME_BROADCAST:  // 5104
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.HERO_TRAIN_S:  // 5105
+                case UGHeader.STC_SYSTEM_BROADCAST:  // 5105
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.HERO_TRAIN_MONEY_S:  // 5106
+                case UGHeader.STC_PLAYER_IMPREST_NO:  // 5106
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.HERO_TRAIN_LOCATE_S:  // 5107
+                case UGHeader.STC_PLAYER_OPACT_FUNC_PROC:  // 5107
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.HERO_TALENT_HALI_S:  // 5108
+                case UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:  // 5108
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.USER_NEW_INFO_S:  // 5109
+                case UGHeader.STC_OPACT_INFO:  // 5109
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.ROLE_INFO_CHANGE_NOTIFY:  // 7001
+                case UGHeader.GM_TASK_ACCEPT:  // 7001
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.HERO_ADD_NOTIFY:  // 7002
+                case UGHeader.GM_TASK_FINISH:  // 7002
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.HERO_REMOVE_NOTIFY:  // 7003
+                case UGHeader.GM_TASK_FINISH_ALL_SYSTEM:  // 7003
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
-                case UGHeader.HERO_GET_NOTIFY:  // 9001
+                case UGHeader.STC_SERVER_STOP:  // 9001
                     ProtoWriter.WriteInt32((int)val, writer);
                     break;
                 default:

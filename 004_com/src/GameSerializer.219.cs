@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using ProtoBuf.Serializers;
 
 using game = com.tortemex.game.protocol.game;
             
@@ -9,7 +8,7 @@ using game = com.tortemex.game.protocol.game;
 /// Hand-written protobuf-net type model that decodes game protocol messages directly from a
 /// ProtoReader instead of using runtime reflection.
 /// </summary>
-public sealed class GameSerializer : TypeModel
+public sealed partial class GameSerializer : TypeModel
 {
     /// <summary>
     /// Reads one HeroGetNotify message from the current position of source and returns it, filling
@@ -46,1332 +45,1332 @@ public sealed class GameSerializer : TypeModel
                         {
                             case 101:
                                 {
-                                    hdValue = game.UGHeader.T_RT_HEART;
+                                    hdValue = game.UGHeader.LOGINOUT_LOGIN;
                                     break;
                                 }
                             case 102:
                                 {
-                                    hdValue = game.UGHeader.T_UC_LOGIN;
+                                    hdValue = game.UGHeader.LOGINOUT_LOGOUT;
                                     break;
                                 }
                             case 103:
                                 {
-                                    hdValue = game.UGHeader.T_UC_LOGOUT;
+                                    hdValue = game.UGHeader.LOGINOUT_CREATE_ROLE;
                                     break;
                                 }
                             case 104:
                                 {
-                                    hdValue = game.UGHeader.T_UC_CMD;
+                                    hdValue = game.UGHeader.LOGINOUT_ENTER_GAME;
                                     break;
                                 }
                             case 105:
                                 {
-                                    hdValue = game.UGHeader.T_UC_BALANCE;
+                                    hdValue = game.UGHeader.LOGINOUT_ACTIVE_SIGN;
                                     break;
                                 }
                             case 106:
                                 {
-                                    hdValue = game.UGHeader.T_UC_INFO;
+                                    hdValue = game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
                                     break;
                                 }
                             case 107:
                                 {
-                                    hdValue = game.UGHeader.T_UC_VERSION;
+                                    hdValue = game.UGHeader.LOGINOUT_GET_SERVERTIME;
                                     break;
                                 }
                             case 108:
                                 {
-                                    hdValue = game.UGHeader.T_UC_OTHERPLAY;
+                                    hdValue = game.UGHeader.LOGINOUT_LOGIN_REWARD;
                                     break;
                                 }
                             case 109:
                                 {
-                                    hdValue = game.UGHeader.T_UC_PRINT;
+                                    hdValue = game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
                                     break;
                                 }
                             case 110:
                                 {
-                                    hdValue = game.UGHeader.T_UC_CMD_AVIATOR;
+                                    hdValue = game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
                                     break;
                                 }
                             case 111:
                                 {
-                                    hdValue = game.UGHeader.T_UC_AVIATOR_LOGIN_RSP;
+                                    hdValue = game.UGHeader.LOGINOUT_LOGIN_INFO_TEST;
                                     break;
                                 }
                             case 201:
                                 {
-                                    hdValue = game.UGHeader.T_SC_RSP;
+                                    hdValue = game.UGHeader.BATTLE_END;
                                     break;
                                 }
                             case 202:
                                 {
-                                    hdValue = game.UGHeader.T_SC_TASK;
+                                    hdValue = game.UGHeader.BATTLE_BEGIN;
                                     break;
                                 }
                             case 301:
                                 {
-                                    hdValue = game.UGHeader.T_ENV_TEST;
+                                    hdValue = game.UGHeader.CLIENT_ERROR_INFO;
                                     break;
                                 }
                             case 302:
                                 {
-                                    hdValue = game.UGHeader.T_ENV_CONSUME;
+                                    hdValue = game.UGHeader.CLIENT_FPS;
                                     break;
                                 }
                             case 303:
                                 {
-                                    hdValue = game.UGHeader.T_ENV_RECOVER;
+                                    hdValue = game.UGHeader.CLIENT_LOADING;
                                     break;
                                 }
                             case 1001:
                                 {
-                                    hdValue = game.UGHeader.T_GT_REGISTER_REQ;
+                                    hdValue = game.UGHeader.DUNGEON_BATTLESTART;
                                     break;
                                 }
                             case 1002:
                                 {
-                                    hdValue = game.UGHeader.T_GT_REGISTER_RSP;
+                                    hdValue = game.UGHeader.DUNGEON_BATTLEFINISH;
                                     break;
                                 }
                             case 1003:
                                 {
-                                    hdValue = game.UGHeader.T_GT_LOGIN_GET_ROLE_REQ;
+                                    hdValue = game.UGHeader.DUNGEON_MOBUP;
                                     break;
                                 }
                             case 1004:
                                 {
-                                    hdValue = game.UGHeader.T_GT_LOGIN_GET_ROLE_RSP;
+                                    hdValue = game.UGHeader.DUNGEON_RESET;
                                     break;
                                 }
                             case 1005:
                                 {
-                                    hdValue = game.UGHeader.T_GT_LOGIN_ENTER_GAME;
+                                    hdValue = game.UGHeader.DUNGEON_REWARD;
                                     break;
                                 }
                             case 1101:
                                 {
-                                    hdValue = game.UGHeader.T_GT_HERO_GIFT_NOTIFY;
+                                    hdValue = game.UGHeader.ITEM_COMPOUND;
                                     break;
                                 }
                             case 1102:
                                 {
-                                    hdValue = game.UGHeader.T_GT_HERO_ADD_GIFT_NOTIFY;
+                                    hdValue = game.UGHeader.ITEM_SELL;
                                     break;
                                 }
                             case 1103:
                                 {
-                                    hdValue = game.UGHeader.T_GT_HERO_APPLY_GIFT_REQ;
+                                    hdValue = game.UGHeader.ITEM_USE;
                                     break;
                                 }
                             case 1104:
                                 {
-                                    hdValue = game.UGHeader.T_GT_HERO_APPLY_GIFT_RSP;
+                                    hdValue = game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
                                     break;
                                 }
                             case 1105:
                                 {
-                                    hdValue = game.UGHeader.T_GT_HERO_GET_NOTIFY;
+                                    hdValue = game.UGHeader.ITEM_EXCHANGE_INFO;
                                     break;
                                 }
                             case 1201:
                                 {
-                                    hdValue = game.UGHeader.T_GT_HERO_SOUL_NOTIFY;
+                                    hdValue = game.UGHeader.HERO_SET_EQUIP;
                                     break;
                                 }
                             case 1202:
                                 {
-                                    hdValue = game.UGHeader.T_GT_HERO_ADD_SOUL_NOTIFY;
+                                    hdValue = game.UGHeader.HERO_UPGRADE_SKILL;
                                     break;
                                 }
                             case 1203:
                                 {
-                                    hdValue = game.UGHeader.T_GT_HERO_HERO_SOUL_REQ;
+                                    hdValue = game.UGHeader.HERO_UPGRADE_QUA;
                                     break;
                                 }
                             case 1204:
                                 {
-                                    hdValue = game.UGHeader.T_GT_HERO_HERO_SOUL_RSP;
+                                    hdValue = game.UGHeader.HERO_UPGRADE_STAR;
                                     break;
                                 }
                             case 1206:
                                 {
-                                    hdValue = game.UGHeader.T_GT_HERO_HERO_TEAM_USE_REQ;
+                                    hdValue = game.UGHeader.HERO_UPGRADE_LEVEL;
                                     break;
                                 }
                             case 1207:
                                 {
-                                    hdValue = game.UGHeader.T_GT_HERO_HERO_TEAM_USE_RSP;
+                                    hdValue = game.UGHeader.HERO_CREATE;
                                     break;
                                 }
                             case 1208:
                                 {
-                                    hdValue = game.UGHeader.T_GT_HERO_BAG_USE_NOTIFY;
+                                    hdValue = game.UGHeader.HERO_SET_RUNE;
                                     break;
                                 }
                             case 1209:
                                 {
-                                    hdValue = game.UGHeader.T_GT_HERO_HERO_BAG_USE_REQ;
+                                    hdValue = game.UGHeader.HERO_OFF_RUNE;
                                     break;
                                 }
                             case 1210:
                                 {
-                                    hdValue = game.UGHeader.T_GT_HERO_HERO_BAG_USE_RSP;
+                                    hdValue = game.UGHeader.HERO_UPGRADE_RUNE;
                                     break;
                                 }
                             case 1211:
                                 {
-                                    hdValue = game.UGHeader.T_GT_HERO_HERO_ATTR_NOTIFY;
+                                    hdValue = game.UGHeader.HERO_UPGRADE_TALENT;
                                     break;
                                 }
                             case 1212:
                                 {
-                                    hdValue = game.UGHeader.T_GT_HERO_HERO_ATTR_PUSH_NOTIFY;
+                                    hdValue = game.UGHeader.HERO_CHANGE_SHOW;
                                     break;
                                 }
                             case 1301:
                                 {
-                                    hdValue = game.UGHeader.T_GT_MAIL_NOTIFY;
+                                    hdValue = game.UGHeader.SHOP_DETAIL;
                                     break;
                                 }
                             case 1302:
                                 {
-                                    hdValue = game.UGHeader.T_GT_MAIL_READ_REQ;
+                                    hdValue = game.UGHeader.SHOP_BUY;
                                     break;
                                 }
                             case 1303:
                                 {
-                                    hdValue = game.UGHeader.T_GT_MAIL_DELETE_REQ;
+                                    hdValue = game.UGHeader.SHOP_REFRESH;
                                     break;
                                 }
                             case 1401:
                                 {
-                                    hdValue = game.UGHeader.T_GT_TERRITORY_NOTIFY;
+                                    hdValue = game.UGHeader.LETT_QUERY_LIST;
                                     break;
                                 }
                             case 1402:
                                 {
-                                    hdValue = game.UGHeader.T_GT_TERRITORY_UPGRADE_REQ;
+                                    hdValue = game.UGHeader.LETT_READ;
                                     break;
                                 }
                             case 1403:
                                 {
-                                    hdValue = game.UGHeader.T_GT_TERRITORY_UPGRADE_RSP;
+                                    hdValue = game.UGHeader.LETT_ATTACHED;
                                     break;
                                 }
                             case 1501:
                                 {
-                                    hdValue = game.UGHeader.T_GT_BARRACKS_NOTIFY;
+                                    hdValue = game.UGHeader.JJC_OPEN;
                                     break;
                                 }
                             case 1502:
                                 {
-                                    hdValue = game.UGHeader.T_GT_BARRACKS_UPGRADE_REQ;
+                                    hdValue = game.UGHeader.JJC_REFRESH;
                                     break;
                                 }
                             case 1503:
                                 {
-                                    hdValue = game.UGHeader.T_GT_BARRACKS_UPGRADE_RSP;
+                                    hdValue = game.UGHeader.JJC_BATTLE;
                                     break;
                                 }
                             case 1504:
                                 {
-                                    hdValue = game.UGHeader.T_GT_BARRACKS_PROD_NOTIFY;
+                                    hdValue = game.UGHeader.JJC_BUY_COUNT;
                                     break;
                                 }
                             case 1505:
                                 {
-                                    hdValue = game.UGHeader.T_GT_BARRACKS_PROD_SOLDIER_REQ;
+                                    hdValue = game.UGHeader.JJC_CLEAR_CD;
                                     break;
                                 }
                             case 1506:
                                 {
-                                    hdValue = game.UGHeader.T_GT_BARRACKS_PROD_SOLDIER_RSP;
+                                    hdValue = game.UGHeader.JJC_SET_DEFEND;
                                     break;
                                 }
                             case 1507:
                                 {
-                                    hdValue = game.UGHeader.T_GT_BARRACKS_PROD_RATE_REQ;
+                                    hdValue = game.UGHeader.JJC_LOG_LIST;
                                     break;
                                 }
                             case 1601:
                                 {
-                                    hdValue = game.UGHeader.T_GT_WS_BUILD_NOTIFY;
+                                    hdValue = game.UGHeader.TASK_ACCEPT;
                                     break;
                                 }
                             case 1602:
                                 {
-                                    hdValue = game.UGHeader.T_GT_WS_BUY_CONSUME_REQ;
+                                    hdValue = game.UGHeader.TASK_GIVE_UP;
                                     break;
                                 }
                             case 1603:
                                 {
-                                    hdValue = game.UGHeader.T_GT_WS_BUY_CONSUME_RSP;
+                                    hdValue = game.UGHeader.TASK_FINISH;
                                     break;
                                 }
                             case 1604:
                                 {
-                                    hdValue = game.UGHeader.T_GT_WS_BUY_SELL_REQ;
+                                    hdValue = game.UGHeader.TASK_DAILY_OPEN;
                                     break;
                                 }
                             case 1605:
                                 {
-                                    hdValue = game.UGHeader.T_GT_WS_BUY_SELL_RSP;
+                                    hdValue = game.UGHeader.TASK_DAILY_REWARD;
                                     break;
                                 }
                             case 1606:
                                 {
-                                    hdValue = game.UGHeader.T_GT_WS_BUY_ALL_SELL_REQ;
+                                    hdValue = game.UGHeader.TASK_DAILY_SCORE;
                                     break;
                                 }
                             case 1607:
                                 {
-                                    hdValue = game.UGHeader.T_GT_WS_BUY_ALL_SELL_RSP;
+                                    hdValue = game.UGHeader.TASK_LIMIT_INFO;
                                     break;
                                 }
                             case 1608:
                                 {
-                                    hdValue = game.UGHeader.T_GT_WS_BUY_ITEM_REQ;
+                                    hdValue = game.UGHeader.TASK_LIMIT_REWARD;
                                     break;
                                 }
                             case 1609:
                                 {
-                                    hdValue = game.UGHeader.T_GT_WS_BUY_ITEM_RSP;
+                                    hdValue = game.UGHeader.TASK_LIMIT_CHECK;
                                     break;
                                 }
                             case 1610:
                                 {
-                                    hdValue = game.UGHeader.T_GT_WS_REFRESH_SELL_ITEM_REQ;
+                                    hdValue = game.UGHeader.TASK_HERO_ACCEPT;
                                     break;
                                 }
                             case 1611:
                                 {
-                                    hdValue = game.UGHeader.T_GT_WS_REFRESH_SELL_ITEM_RSP;
+                                    hdValue = game.UGHeader.TASK_HERO_GIVE_UP;
                                     break;
                                 }
                             case 1612:
                                 {
-                                    hdValue = game.UGHeader.T_GT_COLLECT_CONSUME_REQ;
+                                    hdValue = game.UGHeader.TASK_HERO_FINISH;
                                     break;
                                 }
                             case 1613:
                                 {
-                                    hdValue = game.UGHeader.T_GT_COLLECT_CONSUME_RSP;
+                                    hdValue = game.UGHeader.TASK_DRAW_DAY7;
                                     break;
                                 }
                             case 1614:
                                 {
-                                    hdValue = game.UGHeader.T_GT_WS_UPGRADE_REQ;
+                                    hdValue = game.UGHeader.ACHIEVE_FINISH;
                                     break;
                                 }
                             case 1701:
                                 {
-                                    hdValue = game.UGHeader.T_GT_STATE_NOTIFY;
+                                    hdValue = game.UGHeader.YUANZHENG_OPEN;
                                     break;
                                 }
                             case 1702:
                                 {
-                                    hdValue = game.UGHeader.T_GT_STATE_UPGRADE_REQ;
+                                    hdValue = game.UGHeader.YUANZHENG_RESET;
                                     break;
                                 }
                             case 1703:
                                 {
-                                    hdValue = game.UGHeader.T_GT_STATE_UPGRADE_RSP;
+                                    hdValue = game.UGHeader.YUANZHENG_REWARD;
                                     break;
                                 }
                             case 1704:
                                 {
-                                    hdValue = game.UGHeader.T_GT_STATE_RD_NOTIFY;
+                                    hdValue = game.UGHeader.YUANZHENG_BATTLESTART;
                                     break;
                                 }
                             case 1705:
                                 {
-                                    hdValue = game.UGHeader.T_GT_STATE_RD_RESEARCH_REQ;
+                                    hdValue = game.UGHeader.YUANZHENG_BATTLEFINISH;
                                     break;
                                 }
                             case 1801:
                                 {
-                                    hdValue = game.UGHeader.T_GT_WTASK_NOTIFY_REQ;
+                                    hdValue = game.UGHeader.DRAW_BASE;
                                     break;
                                 }
                             case 1802:
                                 {
-                                    hdValue = game.UGHeader.T_GT_WTASK_NOTIFY_RSP;
+                                    hdValue = game.UGHeader.DRAW_BUY;
                                     break;
                                 }
                             case 1901:
                                 {
-                                    hdValue = game.UGHeader.T_GT_BUILDING_NOTIFY;
+                                    hdValue = game.UGHeader.RES_BUY;
                                     break;
                                 }
                             case 1951:
                                 {
-                                    hdValue = game.UGHeader.T_GT_ENEMY_NOTIFY;
+                                    hdValue = game.UGHeader.TOP_JJC_REAL;
                                     break;
                                 }
                             case 1952:
                                 {
-                                    hdValue = game.UGHeader.T_GT_ENEMY_SEARCH_REQ;
+                                    hdValue = game.UGHeader.TOP_JJC_DELAY;
                                     break;
                                 }
                             case 1953:
                                 {
-                                    hdValue = game.UGHeader.T_GT_ENEMY_SEARCH_RSP;
+                                    hdValue = game.UGHeader.TOP_COMBAT;
                                     break;
                                 }
                             case 1954:
                                 {
-                                    hdValue = game.UGHeader.T_GT_ENEMY_CHANGE_REQ;
+                                    hdValue = game.UGHeader.TOP_PVP;
                                     break;
                                 }
                             case 1955:
                                 {
-                                    hdValue = game.UGHeader.T_GT_ENEMY_CHANGE_RSP;
+                                    hdValue = game.UGHeader.TOP_UP_RANK_INFO;
                                     break;
                                 }
                             case 1956:
                                 {
-                                    hdValue = game.UGHeader.T_GT_ENEMY_ADD_NOTIFY;
+                                    hdValue = game.UGHeader.UNION_COMBAT_RANK_INFO;
                                     break;
                                 }
                             case 2001:
                                 {
-                                    hdValue = game.UGHeader.T_GT_ALLI_LIST_REQ;
+                                    hdValue = game.UGHeader.LOTTERY_INFO;
                                     break;
                                 }
                             case 2002:
                                 {
-                                    hdValue = game.UGHeader.T_GT_ALLI_LIST_RSP;
+                                    hdValue = game.UGHeader.LOTTERY_GOLD_FREE;
                                     break;
                                 }
                             case 2003:
                                 {
-                                    hdValue = game.UGHeader.T_GT_MY_ALLI_NOTIFY;
+                                    hdValue = game.UGHeader.LOTTERY_GOLD;
                                     break;
                                 }
                             case 2004:
                                 {
-                                    hdValue = game.UGHeader.T_GT_ALLI_CREATE_REQ;
+                                    hdValue = game.UGHeader.LOTTERY_GOLD10;
                                     break;
                                 }
                             case 2005:
                                 {
-                                    hdValue = game.UGHeader.T_GT_ALLI_CREATE_RSP;
+                                    hdValue = game.UGHeader.LOTTERY_DIAMOND_FREE;
                                     break;
                                 }
                             case 2006:
                                 {
-                                    hdValue = game.UGHeader.T_GT_ALLI_APPLY_REQ;
+                                    hdValue = game.UGHeader.LOTTERY_DIAMOND;
                                     break;
                                 }
                             case 2007:
                                 {
-                                    hdValue = game.UGHeader.T_GT_ALLI_APPLY_RSP;
+                                    hdValue = game.UGHeader.LOTTERY_DIAMOND10;
                                     break;
                                 }
                             case 2008:
                                 {
-                                    hdValue = game.UGHeader.T_GT_ALLI_DETAIL_REQ;
+                                    hdValue = game.UGHeader.LOTTERY_TREASURE_CHEST;
                                     break;
                                 }
                             case 2009:
                                 {
-                                    hdValue = game.UGHeader.T_GT_ALLI_DETAIL_RSP;
+                                    hdValue = game.UGHeader.LOTTERY_TREASURE_RUNE;
                                     break;
                                 }
                             case 2010:
                                 {
-                                    hdValue = game.UGHeader.T_GT_ALLI_MEMBER_DETAIL_REQ;
+                                    hdValue = game.UGHeader.LOTTERY_SUM_TREASURE;
                                     break;
                                 }
                             case 2051:
                                 {
-                                    hdValue = game.UGHeader.T_GT_ALLI_MEMBER_LIST_REQ;
+                                    hdValue = game.UGHeader.GUIDE_FINISH;
                                     break;
                                 }
                             case 2052:
                                 {
-                                    hdValue = game.UGHeader.T_GT_ALLI_MEMBER_LIST_RSP;
+                                    hdValue = game.UGHeader.SCENARIO_FINISH;
                                     break;
                                 }
                             case 2061:
                                 {
-                                    hdValue = game.UGHeader.T_GT_ALLI_INFO_NOTIFY;
+                                    hdValue = game.UGHeader.VIP_GET_GIFT;
                                     break;
                                 }
                             case 2062:
                                 {
-                                    hdValue = game.UGHeader.T_GT_ALLI_APPLY_LIST_REQ;
+                                    hdValue = game.UGHeader.VIP_GET_FIRST;
                                     break;
                                 }
                             case 2063:
                                 {
-                                    hdValue = game.UGHeader.T_GT_ALLI_APPLY_LIST_RSP;
+                                    hdValue = game.UGHeader.GET_IMPREST_NO;
                                     break;
                                 }
                             case 2101:
                                 {
-                                    hdValue = game.UGHeader.T_GT_CHAT_INBOX_NOTIFY;
+                                    hdValue = game.UGHeader.SALARY_INFO;
                                     break;
                                 }
                             case 2102:
                                 {
-                                    hdValue = game.UGHeader.T_GT_CHAT_SEND_REQ;
+                                    hdValue = game.UGHeader.SALARY_OBTAIN;
                                     break;
                                 }
                             case 2151:
                                 {
-                                    hdValue = game.UGHeader.T_GT_VIP_NOTIFY;
+                                    hdValue = game.UGHeader.POWER_ADD;
                                     break;
                                 }
                             case 2152:
                                 {
-                                    hdValue = game.UGHeader.T_GT_VIP_RECEIVE_REWARD_REQ;
+                                    hdValue = game.UGHeader.AC_LEVEL;
                                     break;
                                 }
                             case 2154:
                                 {
-                                    hdValue = game.UGHeader.T_GT_VIP_ADD_NOTIFY;
+                                    hdValue = game.UGHeader.INACT_GROWTH_FUND_GAIN;
                                     break;
                                 }
                             case 2155:
                                 {
-                                    hdValue = game.UGHeader.T_GT_VIP_RECEIVE_NOTIFY;
+                                    hdValue = game.UGHeader.INACT_GROWTH_FUND_BUY;
                                     break;
                                 }
                             case 2201:
                                 {
-                                    hdValue = game.UGHeader.T_GT_MC_NOTIFY;
+                                    hdValue = game.UGHeader.CHAT_OPEN;
                                     break;
                                 }
                             case 2202:
                                 {
-                                    hdValue = game.UGHeader.T_GT_MC_FORCE_REQ;
+                                    hdValue = game.UGHeader.CHAT_CLOSE;
                                     break;
                                 }
                             case 2203:
                                 {
-                                    hdValue = game.UGHeader.T_GT_MC_FORCE_RSP;
+                                    hdValue = game.UGHeader.CHAT_PUBLIC;
                                     break;
                                 }
                             case 2204:
                                 {
-                                    hdValue = game.UGHeader.T_GT_MC_INTEL_REQ;
+                                    hdValue = game.UGHeader.CHAT_PRIVATE;
                                     break;
                                 }
                             case 2205:
                                 {
-                                    hdValue = game.UGHeader.T_GT_MC_INTEL_RSP;
+                                    hdValue = game.UGHeader.CHAT_OTHER_INFO;
                                     break;
                                 }
                             case 2206:
                                 {
-                                    hdValue = game.UGHeader.T_GT_MC_CAPACITY_LIST_REQ;
+                                    hdValue = game.UGHeader.CHAT_UNION;
                                     break;
                                 }
                             case 2301:
                                 {
-                                    hdValue = game.UGHeader.T_GT_PLOT_NOTIFY;
+                                    hdValue = game.UGHeader.FRIEND_LIST_INFO;
                                     break;
                                 }
                             case 2302:
                                 {
-                                    hdValue = game.UGHeader.T_GT_PLOT_STEP_NOTIFY;
+                                    hdValue = game.UGHeader.FRIEND_OPERATION;
                                     break;
                                 }
                             case 2303:
                                 {
-                                    hdValue = game.UGHeader.T_GT_PLOT_STEP_UPDATE_NOTIFY;
+                                    hdValue = game.UGHeader.FRIEND_SEARCH;
                                     break;
                                 }
                             case 2304:
                                 {
-                                    hdValue = game.UGHeader.T_GT_PLOT_CUR_STEP_REQ;
+                                    hdValue = game.UGHeader.FRIEND_RECOMMEND;
                                     break;
                                 }
                             case 2305:
                                 {
-                                    hdValue = game.UGHeader.T_GT_PLOT_CUR_STEP_RSP;
+                                    hdValue = game.UGHeader.FRIEND_MANA_SEND;
                                     break;
                                 }
                             case 2306:
                                 {
-                                    hdValue = game.UGHeader.T_GT_PLOT_BATTLE_REQ;
+                                    hdValue = game.UGHeader.FRIEND_MANA_DRAW;
                                     break;
                                 }
                             case 2307:
                                 {
-                                    hdValue = game.UGHeader.T_GT_PLOT_BATTLE_RSP;
+                                    hdValue = game.UGHeader.FRIEND_JJC_INFO;
                                     break;
                                 }
                             case 2308:
                                 {
-                                    hdValue = game.UGHeader.T_GT_PLOT_DIALOG_NOTIFY;
+                                    hdValue = game.UGHeader.FRIEND_BATTLE;
                                     break;
                                 }
                             case 2351:
                                 {
-                                    hdValue = game.UGHeader.T_GT_JC_NOTIFY;
+                                    hdValue = game.UGHeader.REDEEM_CODE_USE;
                                     break;
                                 }
                             case 2401:
                                 {
-                                    hdValue = game.UGHeader.T_GT_ODBLD_NOTIFY;
+                                    hdValue = game.UGHeader.RUNE_BOSS_OPEN;
                                     break;
                                 }
                             case 2402:
                                 {
-                                    hdValue = game.UGHeader.T_GT_ODBLD_WIPE_REQ;
+                                    hdValue = game.UGHeader.RUNE_BOSS_INFO;
                                     break;
                                 }
                             case 2403:
                                 {
-                                    hdValue = game.UGHeader.T_GT_ODBLD_WIPE_RSP;
+                                    hdValue = game.UGHeader.RUNE_BOSS_BATTLE;
                                     break;
                                 }
                             case 2404:
                                 {
-                                    hdValue = game.UGHeader.T_GT_ODBLD_WIPE_ADD_NOTIFY;
+                                    hdValue = game.UGHeader.RUNE_BOSS_REFRESH;
                                     break;
                                 }
                             case 2405:
                                 {
-                                    hdValue = game.UGHeader.T_GT_ODBLD_ADD_NOTIFY;
+                                    hdValue = game.UGHeader.RUNE_BOSS_GET_REWARD;
                                     break;
                                 }
                             case 2406:
                                 {
-                                    hdValue = game.UGHeader.T_GT_ODBLD_RESET_TIME_REQ;
+                                    hdValue = game.UGHeader.RUNE_BOSS_CLEAR_CD;
                                     break;
                                 }
                             case 2407:
                                 {
-                                    hdValue = game.UGHeader.T_GT_ODBLD_RESET_TIME_RSP;
+                                    hdValue = game.UGHeader.RUNE_BOSS_BUY_TOKEN;
                                     break;
                                 }
                             case 2501:
                                 {
-                                    hdValue = game.UGHeader.T_GT_REWARD_NOTIFY;
+                                    hdValue = game.UGHeader.UNION_CREATE;
                                     break;
                                 }
                             case 2502:
                                 {
-                                    hdValue = game.UGHeader.T_GT_REWARD_SIGN_REQ;
+                                    hdValue = game.UGHeader.UNION_APPLY;
                                     break;
                                 }
                             case 2503:
                                 {
-                                    hdValue = game.UGHeader.T_GT_REWARD_SIGN_RSP;
+                                    hdValue = game.UGHeader.UNION_APPLY_LIST;
                                     break;
                                 }
                             case 2504:
                                 {
-                                    hdValue = game.UGHeader.T_GT_REWARD_ADV_NOTIFY;
+                                    hdValue = game.UGHeader.UNION_APPLY_HANDLE;
                                     break;
                                 }
                             case 2505:
                                 {
-                                    hdValue = game.UGHeader.T_GT_REWARD_ADV_RESERVE_REQ;
+                                    hdValue = game.UGHeader.UNION_QUIT;
                                     break;
                                 }
                             case 2506:
                                 {
-                                    hdValue = game.UGHeader.T_GT_REWARD_ADV_RESERVE_RSP;
+                                    hdValue = game.UGHeader.UNION_APPLY_CANCEL;
                                     break;
                                 }
                             case 2507:
                                 {
-                                    hdValue = game.UGHeader.T_GT_REWARD_OFFLINE_NOTIFY;
+                                    hdValue = game.UGHeader.UNION_KICK;
                                     break;
                                 }
                             case 2508:
                                 {
-                                    hdValue = game.UGHeader.T_GT_REWARD_TASK_NOTIFY;
+                                    hdValue = game.UGHeader.UNION_APPOINT;
                                     break;
                                 }
                             case 2509:
                                 {
-                                    hdValue = game.UGHeader.T_GT_REWARD_TASK_GET_REQ;
+                                    hdValue = game.UGHeader.UNION_SET_NOTICE;
                                     break;
                                 }
                             case 2510:
                                 {
-                                    hdValue = game.UGHeader.T_GT_REWARD_TASK_GET_RSP;
+                                    hdValue = game.UGHeader.UNION_SET_SUMMARY;
                                     break;
                                 }
                             case 2511:
                                 {
-                                    hdValue = game.UGHeader.T_GT_REWARD_DAILY_NOTIFY;
+                                    hdValue = game.UGHeader.UNION_SET_APPLY_LIMIT;
                                     break;
                                 }
                             case 2512:
                                 {
-                                    hdValue = game.UGHeader.T_GT_REWARD_DAILY_GET_REQ;
+                                    hdValue = game.UGHeader.UNION_DONATE;
                                     break;
                                 }
                             case 2513:
                                 {
-                                    hdValue = game.UGHeader.T_GT_REWARD_DAILY_GET_RSP;
+                                    hdValue = game.UGHeader.UNION_DUNGEON_INFO;
                                     break;
                                 }
                             case 2514:
                                 {
-                                    hdValue = game.UGHeader.T_GT_REWARD_WEEK_NOTIFY;
+                                    hdValue = game.UGHeader.UNION_DUNGEON_BATTLE_START;
                                     break;
                                 }
                             case 2515:
                                 {
-                                    hdValue = game.UGHeader.T_GT_REWARD_WEEK_GET_REQ;
+                                    hdValue = game.UGHeader.UNION_DUNGEON_BATTLE_FINISH;
                                     break;
                                 }
                             case 2516:
                                 {
-                                    hdValue = game.UGHeader.T_GT_REWARD_WEEK_GET_RSP;
+                                    hdValue = game.UGHeader.UNION_LIST;
                                     break;
                                 }
                             case 2517:
                                 {
-                                    hdValue = game.UGHeader.T_GT_REWARD_FIRST_CHARGE_NOTIFY;
+                                    hdValue = game.UGHeader.UNION_SEARCH;
                                     break;
                                 }
                             case 2518:
                                 {
-                                    hdValue = game.UGHeader.T_GT_REWARD_FIRST_CHARGE_GET;
+                                    hdValue = game.UGHeader.UNION_LOG;
                                     break;
                                 }
                             case 2519:
                                 {
-                                    hdValue = game.UGHeader.T_GT_REWARD_SN_NOTIFY;
+                                    hdValue = game.UGHeader.UNION_INFO;
                                     break;
                                 }
                             case 2520:
                                 {
-                                    hdValue = game.UGHeader.T_GT_REWARD_SN_UPDATE_NOTIFY;
+                                    hdValue = game.UGHeader.UNION_MEMBER_LIST;
                                     break;
                                 }
                             case 2521:
                                 {
-                                    hdValue = game.UGHeader.T_GT_REWARD_SN_NUM_CHANGE_NOTIFY;
+                                    hdValue = game.UGHeader.UNION_RESET;
                                     break;
                                 }
                             case 2522:
                                 {
-                                    hdValue = game.UGHeader.T_GT_REWARD_GIFT_NOTIFY;
+                                    hdValue = game.UGHeader.UNION_SHOP_UP;
                                     break;
                                 }
                             case 2523:
                                 {
-                                    hdValue = game.UGHeader.T_GT_REWARD_GIFT_RECEIVE;
+                                    hdValue = game.UGHeader.UNION_DUNGEON_BATTLE_TICK;
                                     break;
                                 }
                             case 2524:
                                 {
-                                    hdValue = game.UGHeader.T_GT_REWARD_GIFT_RESET_TIME_NOTIFY;
+                                    hdValue = game.UGHeader.UNION_DUNGEON_CHAPTER_INFO;
                                     break;
                                 }
                             case 2525:
                                 {
-                                    hdValue = game.UGHeader.T_GT_REWARD_GIFT_ADD_NOTIFY;
+                                    hdValue = game.UGHeader.UNION_DRAW;
                                     break;
                                 }
                             case 2526:
                                 {
-                                    hdValue = game.UGHeader.T_GT_GIFT_NOTIFY_MSG;
+                                    hdValue = game.UGHeader.UNION_DAMAGE;
                                     break;
                                 }
                             case 2527:
                                 {
-                                    hdValue = game.UGHeader.T_GT_GIFT_GET_REQ;
+                                    hdValue = game.UGHeader.UNION_READY;
                                     break;
                                 }
                             case 2528:
                                 {
-                                    hdValue = game.UGHeader.T_GT_GIFT_GET_RSP;
+                                    hdValue = game.UGHeader.UNION_DUNGEON_DETAIL_INFO;
                                     break;
                                 }
                             case 2701:
                                 {
-                                    hdValue = game.UGHeader.T_GT_MONTHCARD_NOTIFY;
+                                    hdValue = game.UGHeader.CITY_RDM_ONLINE_PLAYER;
                                     break;
                                 }
                             case 2702:
                                 {
-                                    hdValue = game.UGHeader.T_GT_MONTHCARD_RECEIVE_REQ;
+                                    hdValue = game.UGHeader.CITY_CHANGE;
                                     break;
                                 }
                             case 2703:
                                 {
-                                    hdValue = game.UGHeader.T_GT_MONTHCARD_RECEIVE_RSP;
+                                    hdValue = game.UGHeader.CITY_PLAYER_DETAIL;
                                     break;
                                 }
                             case 2751:
                                 {
-                                    hdValue = game.UGHeader.T_GT_CF_INFO_NOTIFY;
+                                    hdValue = game.UGHeader.SUMMON_ENHANCE;
                                     break;
                                 }
                             case 2752:
                                 {
-                                    hdValue = game.UGHeader.T_GT_CF_LAST_LV_PACK_REQ;
+                                    hdValue = game.UGHeader.SUMMON_IMPROVE;
                                     break;
                                 }
                             case 2753:
                                 {
-                                    hdValue = game.UGHeader.T_GT_CF_LAST_LV_PACK_RSP;
+                                    hdValue = game.UGHeader.SUMMON_UPGRADE_STAR;
                                     break;
                                 }
                             case 2754:
                                 {
-                                    hdValue = game.UGHeader.T_GT_CF_RECEIVE_REWARD_REQ;
+                                    hdValue = game.UGHeader.SUMMON_CONVET_SOUL_STONE;
                                     break;
                                 }
                             case 2755:
                                 {
-                                    hdValue = game.UGHeader.T_GT_CF_RECEIVE_REWARD_RSP;
+                                    hdValue = game.UGHeader.SUMMON_UPGRADE_SKILL;
                                     break;
                                 }
                             case 2801:
                                 {
-                                    hdValue = game.UGHeader.T_GT_TAB_TIPS_NOTIFY;
+                                    hdValue = game.UGHeader.PVP_MATCH;
                                     break;
                                 }
                             case 2802:
                                 {
-                                    hdValue = game.UGHeader.T_GT_TAB_TIPS_CLICK_REQ;
+                                    hdValue = game.UGHeader.PVP_REMOVE_HERO;
                                     break;
                                 }
                             case 2803:
                                 {
-                                    hdValue = game.UGHeader.T_GT_TAB_TIPS_CLICK_RSP;
+                                    hdValue = game.UGHeader.PVP_SET_TEAM;
                                     break;
                                 }
                             case 2804:
                                 {
-                                    hdValue = game.UGHeader.T_GT_GUIDE_NOTIFY;
+                                    hdValue = game.UGHeader.PVP_INFO;
                                     break;
                                 }
                             case 2805:
                                 {
-                                    hdValue = game.UGHeader.T_GT_GUIDE_UPDATE_NOTIFY;
+                                    hdValue = game.UGHeader.PVP_CANCEL;
                                     break;
                                 }
                             case 2806:
                                 {
-                                    hdValue = game.UGHeader.T_GT_GUIDE_COMPLETE_REQ;
+                                    hdValue = game.UGHeader.PVP_QUIT;
                                     break;
                                 }
                             case 2807:
                                 {
-                                    hdValue = game.UGHeader.T_GT_GUIDE_COMPLETE_RSP;
+                                    hdValue = game.UGHeader.PVP_REWARD;
                                     break;
                                 }
                             case 2808:
                                 {
-                                    hdValue = game.UGHeader.T_GT_GUIDE_PULL_REQ;
+                                    hdValue = game.UGHeader.PVP_SET_SUMMON;
                                     break;
                                 }
                             case 2809:
                                 {
-                                    hdValue = game.UGHeader.T_GT_GUIDE_PULL_RSP;
+                                    hdValue = game.UGHeader.PVP_LOG_LIST;
                                     break;
                                 }
                             case 2851:
                                 {
-                                    hdValue = game.UGHeader.T_GT_IR_NOTIFY_MSG;
+                                    hdValue = game.UGHeader.BATTLE_CASE_SKILL;
                                     break;
                                 }
                             case 2852:
                                 {
-                                    hdValue = game.UGHeader.T_GT_IR_RESEARCH_REQ;
+                                    hdValue = game.UGHeader.BATTLE_CLIENT_PLAY_FINISH;
                                     break;
                                 }
                             case 2853:
                                 {
-                                    hdValue = game.UGHeader.T_GT_IR_RESEARCH_RSP;
+                                    hdValue = game.UGHeader.BATTLE_EXIT;
                                     break;
                                 }
                             case 2854:
                                 {
-                                    hdValue = game.UGHeader.T_GT_IR_RESEARCH_NOTIFY;
+                                    hdValue = game.UGHeader.BATTLE_START_TEST;
                                     break;
                                 }
                             case 2855:
                                 {
-                                    hdValue = game.UGHeader.T_GT_IR_RECEIVE_REWARD_REQ;
+                                    hdValue = game.UGHeader.BATTLE_SUMMON_CALL;
                                     break;
                                 }
                             case 2951:
                                 {
-                                    hdValue = game.UGHeader.T_GT_EXTRAS_NOTIFY;
+                                    hdValue = game.UGHeader.PLAYER_WORD_SET;
                                     break;
                                 }
                             case 2952:
                                 {
-                                    hdValue = game.UGHeader.T_GT_EXTRAS_GM_REQ;
+                                    hdValue = game.UGHeader.PLAYER_INFO;
                                     break;
                                 }
                             case 2953:
                                 {
-                                    hdValue = game.UGHeader.T_GT_EXTRAS_GM_RSP;
+                                    hdValue = game.UGHeader.PLAYER_CHANGE_NAME;
                                     break;
                                 }
                             case 3001:
                                 {
-                                    hdValue = game.UGHeader.T_GT_CM_CHAT_NOTIFY;
+                                    hdValue = game.UGHeader.OPACT_CUMULATIVE_TOP_UP;
                                     break;
                                 }
                             case 3002:
                                 {
-                                    hdValue = game.UGHeader.T_GT_CM_ADD_BLACK_REQ;
+                                    hdValue = game.UGHeader.OPACT_CUMULATIVE_COMSUME;
                                     break;
                                 }
                             case 3003:
                                 {
-                                    hdValue = game.UGHeader.T_GT_CM_ADD_BLACK_RSP;
+                                    hdValue = game.UGHeader.OPACT_CONTINUE_TOP_UP;
                                     break;
                                 }
                             case 3004:
                                 {
-                                    hdValue = game.UGHeader.T_GT_CM_ADD_BLACK_NOTIFY;
+                                    hdValue = game.UGHeader.OPACT_SLOT_MACHINE;
                                     break;
                                 }
                             case 3005:
                                 {
-                                    hdValue = game.UGHeader.T_GT_CM_NO_DISTURB_REQ;
+                                    hdValue = game.UGHeader.OPACT_DRAW_TOP_UP_RANK;
                                     break;
                                 }
                             case 3006:
                                 {
-                                    hdValue = game.UGHeader.T_GT_CM_NO_DISTURB_RSP;
+                                    hdValue = game.UGHeader.OPACT_DRAW_REWARD;
                                     break;
                                 }
                             case 3007:
                                 {
-                                    hdValue = game.UGHeader.T_GT_CM_NO_DISTURB_NOTIFY;
+                                    hdValue = game.UGHeader.OPACT_OPEN;
                                     break;
                                 }
                             case 3301:
                                 {
-                                    hdValue = game.UGHeader.T_GT_WT_LOGIN_NOTIFY;
+                                    hdValue = game.UGHeader.CASUAL_CIRCLE_START;
                                     break;
                                 }
                             case 3302:
                                 {
-                                    hdValue = game.UGHeader.T_GT_WT_SHOP_BUY_REQ;
+                                    hdValue = game.UGHeader.CASUAL_CIRCLE_FINISH;
                                     break;
                                 }
                             case 3303:
                                 {
-                                    hdValue = game.UGHeader.T_GT_WT_SHOP_BUY_RSP;
+                                    hdValue = game.UGHeader.CASUAL_INFO;
                                     break;
                                 }
                             case 3304:
                                 {
-                                    hdValue = game.UGHeader.T_GT_WT_SHOP_REFRESH_REQ;
+                                    hdValue = game.UGHeader.CASUAL_JUMP_START;
                                     break;
                                 }
                             case 3305:
                                 {
-                                    hdValue = game.UGHeader.T_GT_WT_SHOP_REFRESH_RSP;
+                                    hdValue = game.UGHeader.CASUAL_JUMP_FINISH;
                                     break;
                                 }
                             case 3351:
                                 {
-                                    hdValue = game.UGHeader.T_GT_WTASK_ENTER_FB_NOTIFY;
+                                    hdValue = game.UGHeader.PLAYER_MINE_INFO;
                                     break;
                                 }
                             case 3352:
                                 {
-                                    hdValue = game.UGHeader.T_GT_WTASK_ENTER_FE_DIFF_MODE_NOTIFY;
+                                    hdValue = game.UGHeader.MINE_INFO;
                                     break;
                                 }
                             case 3353:
                                 {
-                                    hdValue = game.UGHeader.T_GT_WTASK_ENTER_FB_REQ;
+                                    hdValue = game.UGHeader.MINE_DETAIL_INFO;
                                     break;
                                 }
                             case 3354:
                                 {
-                                    hdValue = game.UGHeader.T_GT_WTASK_ENTER_FB_RSP;
+                                    hdValue = game.UGHeader.MINE_BATTLE;
                                     break;
                                 }
                             case 3355:
                                 {
-                                    hdValue = game.UGHeader.T_GT_WTASK_CREATE_CITY_REQ;
+                                    hdValue = game.UGHeader.MINE_SET_DEFEND;
                                     break;
                                 }
                             case 3356:
                                 {
-                                    hdValue = game.UGHeader.T_GT_WTASK_CREATE_CITY_RSP;
+                                    hdValue = game.UGHeader.MINE_GIVE_UP;
                                     break;
                                 }
                             case 3357:
                                 {
-                                    hdValue = game.UGHeader.T_GT_WTASK_FIRE_NOTIFY;
+                                    hdValue = game.UGHeader.PLAYER_MINE_LOG;
                                     break;
                                 }
                             case 5001:
                                 {
-                                    hdValue = game.UGHeader.T_GS_REPORT_NEW_TEST;
+                                    hdValue = game.UGHeader.STC_REPEAT_LOGIN;
                                     break;
                                 }
                             case 5002:
                                 {
-                                    hdValue = game.UGHeader.T_GS_REPORT_SET_GAME_MODE;
+                                    hdValue = game.UGHeader.STC_PLAYER_RESOURCE;
                                     break;
                                 }
                             case 5003:
                                 {
-                                    hdValue = game.UGHeader.T_GS_REPORT_NEW;
+                                    hdValue = game.UGHeader.STC_PLAYER_PROPERTY;
                                     break;
                                 }
                             case 5004:
                                 {
-                                    hdValue = game.UGHeader.T_GS_REPORT_REQ;
+                                    hdValue = game.UGHeader.STC_PLAYER_TARGET;
                                     break;
                                 }
                             case 5005:
                                 {
-                                    hdValue = game.UGHeader.T_GS_REPORT_RSP;
+                                    hdValue = game.UGHeader.STC_PLAYER_ITEM;
                                     break;
                                 }
                             case 5006:
                                 {
-                                    hdValue = game.UGHeader.T_GS_REPORT_READ_REQ;
+                                    hdValue = game.UGHeader.STC_PLAYER_DEBRIS;
                                     break;
                                 }
                             case 5007:
                                 {
-                                    hdValue = game.UGHeader.T_GS_REPORT_SHARE_REQ;
+                                    hdValue = game.UGHeader.STC_PLAYER_HERO;
                                     break;
                                 }
                             case 5008:
                                 {
-                                    hdValue = game.UGHeader.T_GS_REPORT_COLLECT_REQ;
+                                    hdValue = game.UGHeader.STC_PLAYER_DUNGEON;
                                     break;
                                 }
                             case 5009:
                                 {
-                                    hdValue = game.UGHeader.T_GS_REPORT_COLLECT_RSP;
+                                    hdValue = game.UGHeader.STC_PLAYER_SIGN;
                                     break;
                                 }
                             case 5010:
                                 {
-                                    hdValue = game.UGHeader.T_GS_REPORT_DELETE_REQ;
+                                    hdValue = game.UGHeader.STC_PLAYER_TASK_LIST;
                                     break;
                                 }
                             case 5011:
                                 {
-                                    hdValue = game.UGHeader.T_GS_REPORT_DELETE_RSP;
+                                    hdValue = game.UGHeader.STC_PLAYER_TASK_ACCEPT;
                                     break;
                                 }
                             case 5012:
                                 {
-                                    hdValue = game.UGHeader.T_GS_REPORT_GM_RECORD_REQ;
+                                    hdValue = game.UGHeader.STC_PLAYER_TASK_FINISH;
                                     break;
                                 }
                             case 5013:
                                 {
-                                    hdValue = game.UGHeader.T_GS_REPORT_GM_RECORD_RSP;
+                                    hdValue = game.UGHeader.STC_PLAYER_TASK_PROC;
                                     break;
                                 }
                             case 5014:
                                 {
-                                    hdValue = game.UGHeader.T_GS_REPORT_SYN_VALUES;
+                                    hdValue = game.UGHeader.STC_PLAYER_HERO_GET;
                                     break;
                                 }
                             case 5015:
                                 {
-                                    hdValue = game.UGHeader.T_GS_REPORT_ATTR_INFO;
+                                    hdValue = game.UGHeader.STC_PLAYER_ITEM_GET;
                                     break;
                                 }
                             case 5016:
                                 {
-                                    hdValue = game.UGHeader.T_GS_REPORT_FIGHTERS;
+                                    hdValue = game.UGHeader.STC_PLAYER_HERO_EXP;
                                     break;
                                 }
                             case 5017:
                                 {
-                                    hdValue = game.UGHeader.T_GS_REPORT_FIGHTER;
+                                    hdValue = game.UGHeader.STC_PLAYER_ACTION;
                                     break;
                                 }
                             case 5018:
                                 {
-                                    hdValue = game.UGHeader.T_GS_REPORT_SKILL;
+                                    hdValue = game.UGHeader.STC_PLAYER_NEW_LETT;
                                     break;
                                 }
                             case 5019:
                                 {
-                                    hdValue = game.UGHeader.T_GS_REPORT_SKILL_EFFECT;
+                                    hdValue = game.UGHeader.STC_PLAYER_JJC_DEFEND;
                                     break;
                                 }
                             case 5020:
                                 {
-                                    hdValue = game.UGHeader.T_GS_REPORT_SKILL_EFFECT2;
+                                    hdValue = game.UGHeader.STC_PLAYER_GUIDE_FINISH;
                                     break;
                                 }
                             case 5021:
                                 {
-                                    hdValue = game.UGHeader.T_GS_REPORT_SKILL_EFFECT3;
+                                    hdValue = game.UGHeader.STC_PLAYER_SHOP_CONFIG;
                                     break;
                                 }
                             case 5022:
                                 {
-                                    hdValue = game.UGHeader.T_GS_REPORT_SKILL_EFFECT4;
+                                    hdValue = game.UGHeader.STC_PLAYER_SHOP_SHOWING;
                                     break;
                                 }
                             case 5024:
                                 {
-                                    hdValue = game.UGHeader.T_GS_REPORT_PRISON;
+                                    hdValue = game.UGHeader.STC_PLAYER_IMPREST;
                                     break;
                                 }
                             case 5025:
                                 {
-                                    hdValue = game.UGHeader.T_GS_REPORT_REFRESH_FIGHTER;
+                                    hdValue = game.UGHeader.STC_PLAYER_LOGINVO;
                                     break;
                                 }
                             case 5026:
                                 {
-                                    hdValue = game.UGHeader.T_GS_REPORT_HIT_RATE;
+                                    hdValue = game.UGHeader.STC_PLAYER_SCENARIOVO;
                                     break;
                                 }
                             case 5027:
                                 {
-                                    hdValue = game.UGHeader.T_GS_REPORT_HIT_RATE_RSP;
+                                    hdValue = game.UGHeader.STC_PLAYER_TASK_DAILY_PROC;
                                     break;
                                 }
                             case 5028:
                                 {
-                                    hdValue = game.UGHeader.T_GS_REPORT_SKILL_HIT_RATE;
+                                    hdValue = game.UGHeader.STC_PLAYER_SALARY;
                                     break;
                                 }
                             case 5029:
                                 {
-                                    hdValue = game.UGHeader.T_GS_REPORT_POWER_INFO;
+                                    hdValue = game.UGHeader.STC_PLAYER_CHAT;
                                     break;
                                 }
                             case 5030:
                                 {
-                                    hdValue = game.UGHeader.T_GS_REPORT_EXTRA_DODGE_EFFECT;
+                                    hdValue = game.UGHeader.STC_PLAYER_FRIEND_REMOVE;
                                     break;
                                 }
                             case 5031:
                                 {
-                                    hdValue = game.UGHeader.T_GS_REPORT_SKILL_EFFECT5;
+                                    hdValue = game.UGHeader.STC_PLAYER_RUNE_GET;
                                     break;
                                 }
                             case 5032:
                                 {
-                                    hdValue = game.UGHeader.T_GS_REPORT_CLEAR_REQ;
+                                    hdValue = game.UGHeader.STC_PLAYER_RUNE_EXP;
                                     break;
                                 }
                             case 5033:
                                 {
-                                    hdValue = game.UGHeader.T_GS_REPORT_CLEAR_RSP;
+                                    hdValue = game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
                                     break;
                                 }
                             case 5034:
                                 {
-                                    hdValue = game.UGHeader.T_GS_REPORT_DELETE_ALL_REQ;
+                                    hdValue = game.UGHeader.STC_PLAYER_RUNE;
                                     break;
                                 }
                             case 5035:
                                 {
-                                    hdValue = game.UGHeader.T_GS_REPORT_DELETE_ALL_RSP;
+                                    hdValue = game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
                                     break;
                                 }
                             case 5036:
                                 {
-                                    hdValue = game.UGHeader.T_GS_REPORT_SKILL_EFFECT6;
+                                    hdValue = game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
                                     break;
                                 }
                             case 5037:
                                 {
-                                    hdValue = game.UGHeader.T_GS_REPORT_SKILL_EFFECT7;
+                                    hdValue = game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
                                     break;
                                 }
                             case 5038:
                                 {
-                                    hdValue = game.UGHeader.T_GS_REPORT_SKILL_EFFECT8;
+                                    hdValue = game.UGHeader.STC_PLAYER_DUNGEON_REWARD;
                                     break;
                                 }
                             case 5039:
                                 {
-                                    hdValue = game.UGHeader.T_GS_REPORT_SKILL_EFFECT9;
+                                    hdValue = game.UGHeader.STC_PLAYER_TASK_LIMITED;
                                     break;
                                 }
                             case 5040:
                                 {
-                                    hdValue = game.UGHeader.T_GS_REPORT_SKILL_EFFECT10;
+                                    hdValue = game.UGHeader.STC_PLAYER_ENTER_UNION;
                                     break;
                                 }
                             case 5041:
                                 {
-                                    hdValue = game.UGHeader.T_GS_REPORT_SKILL_EFFECT11;
+                                    hdValue = game.UGHeader.STC_PLAYER_GET_SUMMON;
                                     break;
                                 }
                             case 5042:
                                 {
-                                    hdValue = game.UGHeader.T_GS_REPORT_SKILL_EFFECT12;
+                                    hdValue = game.UGHeader.STC_PLAYER_GET_HERO;
                                     break;
                                 }
                             case 5043:
                                 {
-                                    hdValue = game.UGHeader.T_GS_REPORT_SKILL_EFFECT13;
+                                    hdValue = game.UGHeader.STC_PLAYER_TASK_HERO;
                                     break;
                                 }
                             case 5044:
                                 {
-                                    hdValue = game.UGHeader.T_GS_REPORT_SKILL_EFFECT14;
+                                    hdValue = game.UGHeader.STC_PLAYER_TASK_HERO_FINISH;
                                     break;
                                 }
                             case 5045:
                                 {
-                                    hdValue = game.UGHeader.T_GS_REPORT_SKILL_EFFECT15;
+                                    hdValue = game.UGHeader.STC_PLAYER_SUMMON_LIST;
                                     break;
                                 }
                             case 5046:
                                 {
-                                    hdValue = game.UGHeader.T_GS_REPORT_SKILL_EFFECT16;
+                                    hdValue = game.UGHeader.STC_PLAYER_ACTIVITY;
                                     break;
                                 }
                             case 5047:
                                 {
-                                    hdValue = game.UGHeader.T_GS_REPORT_SKILL_EFFECT17;
+                                    hdValue = game.UGHeader.STC_UNION_NEW_LOG;
                                     break;
                                 }
                             case 5048:
                                 {
-                                    hdValue = game.UGHeader.T_GS_REPORT_SKILL_EFFECT18;
+                                    hdValue = game.UGHeader.STC_PVP_MATCH;
                                     break;
                                 }
                             case 5049:
                                 {
-                                    hdValue = game.UGHeader.T_GS_REPORT_SKILL_EFFECT19;
+                                    hdValue = game.UGHeader.STC_PVP_REMOVE;
                                     break;
                                 }
                             case 5050:
                                 {
-                                    hdValue = game.UGHeader.T_GS_REPORT_SKILL_EFFECT20;
+                                    hdValue = game.UGHeader.STC_PVP_SETTEAM;
                                     break;
                                 }
                             case 5051:
                                 {
-                                    hdValue = game.UGHeader.T_GS_REPORT_SHARE_SCREEN_SHOT;
+                                    hdValue = game.UGHeader.STC_PVP_SET_START;
                                     break;
                                 }
                             case 5052:
                                 {
-                                    hdValue = game.UGHeader.T_GS_REPORT_SHARE_GET_PIC;
+                                    hdValue = game.UGHeader.STC_PVP_OVER;
                                     break;
                                 }
                             case 5053:
                                 {
-                                    hdValue = game.UGHeader.T_GS_REPORT_DEBUG_EXEC_ACTION_GROUP;
+                                    hdValue = game.UGHeader.STC_PVP_TIMEOUT;
                                     break;
                                 }
                             case 5054:
                                 {
-                                    hdValue = game.UGHeader.T_GS_REPORT_DEBUG_POSITION;
+                                    hdValue = game.UGHeader.STC_PLAYER_HONOR;
                                     break;
                                 }
                             case 5055:
                                 {
-                                    hdValue = game.UGHeader.T_GS_REPORT_DEBUG_RANDOM;
+                                    hdValue = game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
                                     break;
                                 }
                             case 5056:
                                 {
-                                    hdValue = game.UGHeader.T_GS_REPORT_DEBUG_RANGE;
+                                    hdValue = game.UGHeader.STC_GAME_OPACT_INFO;
                                     break;
                                 }
                             case 5057:
                                 {
-                                    hdValue = game.UGHeader.T_GS_REPORT_DEBUG_ADJUST;
+                                    hdValue = game.UGHeader.STC_PLAYER_KICK_UNION;
                                     break;
                                 }
                             case 5058:
                                 {
-                                    hdValue = game.UGHeader.T_GS_REPORT_DEBUG_BOUNCE_RESULT;
+                                    hdValue = game.UGHeader.STC_PLAYER_TASK_DAY7;
                                     break;
                                 }
                             case 5059:
                                 {
-                                    hdValue = game.UGHeader.T_GS_REPORT_DEBUG_BOUNCE_DATA;
+                                    hdValue = game.UGHeader.STC_PLAYER_MINE_MISS;
                                     break;
                                 }
                             case 5060:
                                 {
-                                    hdValue = game.UGHeader.T_GS_REPORT_DEBUG_DATA;
+                                    hdValue = game.UGHeader.STC_PLAYER_ACHIEVE;
                                     break;
                                 }
                             case 5100:
                                 {
-                                    hdValue = game.UGHeader.T_GS_NOTIFY_HAS_NEW;
+                                    hdValue = game.UGHeader.STC_BATTLE_ACTION;
                                     break;
                                 }
                             case 5101:
                                 {
-                                    hdValue = game.UGHeader.T_GS_NOTIFY_HAS_NEW_REPORT;
+                                    hdValue = game.UGHeader.STC_BATTLE_START;
                                     break;
                                 }
                             case 5102:
                                 {
-                                    hdValue = game.UGHeader.T_GS_NOTIFY_HAS_NEW_LETTER;
+                                    hdValue = game.UGHeader.STC_BATTLE_END;
                                     break;
                                 }
                             case 5103:
                                 {
-                                    hdValue = game.UGHeader.T_GS_NOTIFY_HAS_NEW_ATTACK_NOTICE;
+                                    hdValue = game.UGHeader.STC_JJC_BATTLE_RESULT;
                                     break;
                                 }
                             case 5104:
                                 {
-                                    hdValue = game.UGHeader.T_GS_NOTIFY_HAS_NEW_WAR;
+                                    hdValue = game.UGHeader.STC_GAME_BROADCAST;
                                     break;
                                 }
                             case 5105:
                                 {
-                                    hdValue = game.UGHeader.T_GS_NOTIFY_HAS_NEW_NOT_READ_MAIL;
+                                    hdValue = game.UGHeader.STC_SYSTEM_BROADCAST;
                                     break;
                                 }
                             case 5106:
                                 {
-                                    hdValue = game.UGHeader.T_GS_NOTIFY_HAS_NEW_NOT_READ_QQ;
+                                    hdValue = game.UGHeader.STC_PLAYER_IMPREST_NO;
                                     break;
                                 }
                             case 5107:
                                 {
-                                    hdValue = game.UGHeader.T_GS_NOTIFY_HAS_NEW_FR_APPLY;
+                                    hdValue = game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
                                     break;
                                 }
                             case 5108:
                                 {
-                                    hdValue = game.UGHeader.T_GS_NOTIFY_READ_NO_KEEP;
+                                    hdValue = game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
                                     break;
                                 }
                             case 5109:
                                 {
-                                    hdValue = game.UGHeader.T_GS_NOTIFY_READ_NO_RESOURCE;
+                                    hdValue = game.UGHeader.STC_OPACT_INFO;
                                     break;
                                 }
                             case 7001:
                                 {
-                                    hdValue = game.UGHeader.T_CO_WORLD_WANDER_NOTIFY;
+                                    hdValue = game.UGHeader.GM_TASK_ACCEPT;
                                     break;
                                 }
                             case 7002:
                                 {
-                                    hdValue = game.UGHeader.T_CO_WORLD_WANDER_UPDATE_NOTIFY;
+                                    hdValue = game.UGHeader.GM_TASK_FINISH;
                                     break;
                                 }
                             case 7003:
                                 {
-                                    hdValue = game.UGHeader.T_CO_WORLD_WANDER_ACTION_REQ;
+                                    hdValue = game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
                                     break;
                                 }
                             case 9001:
                                 {
-                                    hdValue = game.UGHeader.T_DISCONNECT_NOTIFY;
+                                    hdValue = game.UGHeader.STC_SERVER_STOP;
                                     break;
                                 }
                             default:

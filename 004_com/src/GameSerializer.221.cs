@@ -7,7 +7,7 @@ using ProtoBuf.Meta;
 /// message type and is called again for nested messages, such as the Item overload used for list
 /// entries.
 /// </summary>
-public sealed class GameSerializer : TypeModel {
+public sealed partial class GameSerializer : TypeModel {
 
     /// <summary>
     /// This reads an ItemGetNotify from the current reader position. It fills the given instance,

@@ -20,7 +20,7 @@ public sealed partial class GameSerializer : TypeModel
         // default. A reader that sees no field 1 restores that same default, so the round trip
         // still holds. If the default ever changes, the reader and this check must change
         // together, or an omitted header would read back as a different value.
-        if(val != com.tortemex.game.protocol.game.UGHeader.UG_RUNE_GET_NOTIFY)
+        if(val != com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET)
         {
             // The key for field 1 is written before the value is known to be mappable. An
             // unrecognised header therefore throws after this key is already in the stream, which
@@ -37,808 +37,808 @@ public sealed partial class GameSerializer : TypeModel
             // below 16384 fits in two.
             switch(val)
             {
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_CLIENT_UPDATE_RESPONSE:
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN:
                     ProtoWriter.WriteInt32(101, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_CLIENT_UPDATE_RESPONSE:
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT:
                     ProtoWriter.WriteInt32(102, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_GUEST_REGISTER_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE:
                     ProtoWriter.WriteInt32(103, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_GUEST_REGISTER_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME:
                     ProtoWriter.WriteInt32(104, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_GUEST_REGISTER_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN:
                     ProtoWriter.WriteInt32(105, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_GUEST_REGISTER_ERROR:
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
                     ProtoWriter.WriteInt32(106, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_GUEST_REGISTER_ERROR_BLOCKED:
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME:
                     ProtoWriter.WriteInt32(107, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_GUEST_REGISTER_ERROR_BLOCKED_REQUIRED_OPERATOR_INFO:
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD:
                     ProtoWriter.WriteInt32(108, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_GUEST_REGISTER_ERROR_WHITELIST:
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
                     ProtoWriter.WriteInt32(109, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_GUEST_LOGIN_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
                     ProtoWriter.WriteInt32(110, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_GUEST_LOGIN_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST:
                     ProtoWriter.WriteInt32(111, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_AUTH_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.BATTLE_END:
                     ProtoWriter.WriteInt32(201, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_AUTH_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN:
                     ProtoWriter.WriteInt32(202, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_LOGIN_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO:
                     ProtoWriter.WriteInt32(301, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_LOGIN_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS:
                     ProtoWriter.WriteInt32(302, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_LOGIN_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING:
                     ProtoWriter.WriteInt32(303, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_GAME_START_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART:
                     ProtoWriter.WriteInt32(1001, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_GAME_START_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH:
                     ProtoWriter.WriteInt32(1002, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_GAME_START_READY_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP:
                     ProtoWriter.WriteInt32(1003, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_GAME_START_READY_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET:
                     ProtoWriter.WriteInt32(1004, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_GAME_START_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD:
                     ProtoWriter.WriteInt32(1005, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_GUEST_LOGIN_WITH_GOOGLE_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND:
                     ProtoWriter.WriteInt32(1101, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_GUEST_LOGIN_WITH_GOOGLE_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.ITEM_SELL:
                     ProtoWriter.WriteInt32(1102, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_GUEST_LOGIN_WITH_GOOGLE_ERROR_INVALID_TOKEN:
+                case com.tortemex.game.protocol.game.UGHeader.ITEM_USE:
                     ProtoWriter.WriteInt32(1103, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_AUTH_WITH_GOOGLE_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
                     ProtoWriter.WriteInt32(1104, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_AUTH_WITH_GOOGLE_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO:
                     ProtoWriter.WriteInt32(1105, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_COMP2_PICK_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP:
                     ProtoWriter.WriteInt32(1201, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_COMP2_PICK_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL:
                     ProtoWriter.WriteInt32(1202, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_COMP2_PICK_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA:
                     ProtoWriter.WriteInt32(1203, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_COMP2_PICK_ANC_LT:
+                case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR:
                     ProtoWriter.WriteInt32(1204, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_COMP2_PICK_CREEP_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL:
                     ProtoWriter.WriteInt32(1206, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_COMP2_PICK_CREEP_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.HERO_CREATE:
                     ProtoWriter.WriteInt32(1207, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_COMP2_PICK_CREEP_ALREADY_ERROR:
+                case com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE:
                     ProtoWriter.WriteInt32(1208, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_COMP2_PICK_FINISH_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE:
                     ProtoWriter.WriteInt32(1209, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_COMP2_RACE_CHANGE_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE:
                     ProtoWriter.WriteInt32(1210, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_COMP2_PICK_CREEP_REWARD_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT:
                     ProtoWriter.WriteInt32(1211, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_COMP2_PICK_CREEP_REWARD_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW:
                     ProtoWriter.WriteInt32(1212, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_COMP2_RUNE_TRADE_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL:
                     ProtoWriter.WriteInt32(1301, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_COMP2_RUNE_TRADE_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.SHOP_BUY:
                     ProtoWriter.WriteInt32(1302, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_COMP2_RUNE_TRADE_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH:
                     ProtoWriter.WriteInt32(1303, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_COMP2_RUNE_SHOP_OPEN_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST:
                     ProtoWriter.WriteInt32(1401, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_COMP2_RUNE_SHOP_OPEN_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.LETT_READ:
                     ProtoWriter.WriteInt32(1402, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_COMP2_RUNE_SHOP_OPEN_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED:
                     ProtoWriter.WriteInt32(1403, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_COMP2_LEVEL_UP_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.JJC_OPEN:
                     ProtoWriter.WriteInt32(1501, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_COMP2_LEVEL_UP_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH:
                     ProtoWriter.WriteInt32(1502, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_COMP2_LEVEL_UP_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE:
                     ProtoWriter.WriteInt32(1503, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_COMP2_LEVEL_UP_ANC_LT:
+                case com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT:
                     ProtoWriter.WriteInt32(1504, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_COMP2_STAT_VALUE_TRADE_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD:
                     ProtoWriter.WriteInt32(1505, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_COMP2_STAT_VALUE_TRADE_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND:
                     ProtoWriter.WriteInt32(1506, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_COMP2_STAT_VALUE_TRADE_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST:
                     ProtoWriter.WriteInt32(1507, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_COMP2_ETC_REWARD_STAT_POINT_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT:
                     ProtoWriter.WriteInt32(1601, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_COMP2_ETC_REWARD_STAT_POINT_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP:
                     ProtoWriter.WriteInt32(1602, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_COMP2_ETC_REWARD_STAT_POINT_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_FINISH:
                     ProtoWriter.WriteInt32(1603, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_COMP2_ESSENCE_REWARD_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN:
                     ProtoWriter.WriteInt32(1604, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_COMP2_ESSENCE_REWARD_PICK_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD:
                     ProtoWriter.WriteInt32(1605, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_COMP2_ESSENCE_REWARD_PICK_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE:
                     ProtoWriter.WriteInt32(1606, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_COMP2_ESSENCE_REWARD_PICK_AGAIN_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO:
                     ProtoWriter.WriteInt32(1607, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_COMP2_ESSENCE_REWARD_PICK_AGAIN_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD:
                     ProtoWriter.WriteInt32(1608, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_COMP2_ESSENCE_REWARD_RECEIVE_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK:
                     ProtoWriter.WriteInt32(1609, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_COMP2_ESSENCE_REWARD_RECEIVE_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT:
                     ProtoWriter.WriteInt32(1610, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_COMP2_READY_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP:
                     ProtoWriter.WriteInt32(1611, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_COMP2_SKIN_CHANGE_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH:
                     ProtoWriter.WriteInt32(1612, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_COMP2_SKIN_CHANGE_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7:
                     ProtoWriter.WriteInt32(1613, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_COMP2_SKIN_CHANGE_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH:
                     ProtoWriter.WriteInt32(1614, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_ESSENCE_STACK_START_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN:
                     ProtoWriter.WriteInt32(1701, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_ESSENCE_STACK_START_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET:
                     ProtoWriter.WriteInt32(1702, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_ESSENCE_STACK_START_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD:
                     ProtoWriter.WriteInt32(1703, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_ESSENCE_STACK_NOTE_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART:
                     ProtoWriter.WriteInt32(1704, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_ESSENCE_STACK_NOTE_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH:
                     ProtoWriter.WriteInt32(1705, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_ESSENCE_TRADE_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.DRAW_BASE:
                     ProtoWriter.WriteInt32(1801, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_ESSENCE_TRADE_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.DRAW_BUY:
                     ProtoWriter.WriteInt32(1802, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_RUNE_EQUIP_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.RES_BUY:
                     ProtoWriter.WriteInt32(1901, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_RUNE_EQUIP_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL:
                     ProtoWriter.WriteInt32(1951, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_RUNE_EQUIP_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY:
                     ProtoWriter.WriteInt32(1952, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_RUNE_UNEQUIP_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT:
                     ProtoWriter.WriteInt32(1953, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_RUNE_UNEQUIP_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.TOP_PVP:
                     ProtoWriter.WriteInt32(1954, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_RUNE_UNEQUIP_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO:
                     ProtoWriter.WriteInt32(1955, dest);
                     break;
                 // This is the code 1956 case named in the note on the UG_RUNE_GET_NOTIFY case. Do
                 // not merge the two cases.
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_RUNE_GET_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO:
                     ProtoWriter.WriteInt32(1956, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_BOSS_RAID_START_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO:
                     ProtoWriter.WriteInt32(2001, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_BOSS_RAID_START_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE:
                     ProtoWriter.WriteInt32(2002, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_BOSS_RAID_START_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD:
                     ProtoWriter.WriteInt32(2003, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_BOSS_RAID_READY_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10:
                     ProtoWriter.WriteInt32(2004, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_BOSS_RAID_READY_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE:
                     ProtoWriter.WriteInt32(2005, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_BOSS_RAID_READY_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND:
                     ProtoWriter.WriteInt32(2006, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_BOSS_RAID_SKIP_READY_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10:
                     ProtoWriter.WriteInt32(2007, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_BOSS_RAID_SKIP_READY_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST:
                     ProtoWriter.WriteInt32(2008, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_BOSS_RAID_SKIP_READY_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE:
                     ProtoWriter.WriteInt32(2009, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_BOSS_RAID_END_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE:
                     ProtoWriter.WriteInt32(2010, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_BOSS_RAID_END_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH:
                     ProtoWriter.WriteInt32(2051, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_BOSS_RAID_END_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH:
                     ProtoWriter.WriteInt32(2052, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_BOSS_RAID_TIME_UP_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT:
                     ProtoWriter.WriteInt32(2061, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_BOSS_RAID_TIME_UP_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST:
                     ProtoWriter.WriteInt32(2062, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_BOSS_RAID_TIME_UP_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO:
                     ProtoWriter.WriteInt32(2063, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_COMP2_BOSS_RAID_INFO_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.SALARY_INFO:
                     ProtoWriter.WriteInt32(2101, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_COMP2_BOSS_RAID_INFO_1ST_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN:
                     ProtoWriter.WriteInt32(2102, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_COMP2_BOSS_RAID2_INFO_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.POWER_ADD:
                     ProtoWriter.WriteInt32(2151, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_COMP2_BOSS_RAID_INFO_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.AC_LEVEL:
                     ProtoWriter.WriteInt32(2152, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_COMP2_BOSS_RAID2_INFO_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN:
                     ProtoWriter.WriteInt32(2154, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_COMP2_BOSS_RAID_INFO_1ST_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY:
                     ProtoWriter.WriteInt32(2155, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_RAID_EXIT_IMMEDIATELY_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN:
                     ProtoWriter.WriteInt32(2201, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_RAID_RESPAWN_SUKILL_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE:
                     ProtoWriter.WriteInt32(2202, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_RAID_RESPAWN_SUKILL_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC:
                     ProtoWriter.WriteInt32(2203, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_RAID_RESPAWN_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE:
                     ProtoWriter.WriteInt32(2204, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_RAID_END:
+                case com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO:
                     ProtoWriter.WriteInt32(2205, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_BOSS_RAID_RANK_INFO_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.CHAT_UNION:
                     ProtoWriter.WriteInt32(2206, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_BOSS_RAID_RANK_INFO_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO:
                     ProtoWriter.WriteInt32(2301, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_BOSS_RAID_RANK_INFO_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION:
                     ProtoWriter.WriteInt32(2302, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_BOSS_RAID_CLEAR_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH:
                     ProtoWriter.WriteInt32(2303, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_BOSS_RAID_CLEAR_REWARD_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND:
                     ProtoWriter.WriteInt32(2304, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_BOSS_RAID_CLEAR_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND:
                     ProtoWriter.WriteInt32(2305, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_BOSS_RAID_CLEAR_ANC_RAIDEND_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW:
                     ProtoWriter.WriteInt32(2306, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_BOSS_RAID_CLEAR_ANC_RANK_INFO:
+                case com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO:
                     ProtoWriter.WriteInt32(2307, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_BOSS_RAID_CLEAR_ANC_FINISH_INFO:
+                case com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE:
                     ProtoWriter.WriteInt32(2308, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_BOSS_RAID_GIVEUP_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE:
                     ProtoWriter.WriteInt32(2351, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_ARENA_SURVIVAL_START_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN:
                     ProtoWriter.WriteInt32(2401, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_ARENA_SURVIVAL_START_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO:
                     ProtoWriter.WriteInt32(2402, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_ARENA_SURVIVAL_START_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE:
                     ProtoWriter.WriteInt32(2403, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_ARENA_SURVIVAL_READY_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH:
                     ProtoWriter.WriteInt32(2404, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_ARENA_SURVIVAL_READY_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD:
                     ProtoWriter.WriteInt32(2405, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_ARENA_SURVIVAL_READY_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD:
                     ProtoWriter.WriteInt32(2406, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_ARENA_SURVIVAL_END_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN:
                     ProtoWriter.WriteInt32(2407, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_ARENA_SURVIVAL_END_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_CREATE:
                     ProtoWriter.WriteInt32(2501, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_ARENA_SURVIVAL_END_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY:
                     ProtoWriter.WriteInt32(2502, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_ARENA_SURVIVAL_REWARD_RECEIVE_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST:
                     ProtoWriter.WriteInt32(2503, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_ARENA_SURVIVAL_REWARD_RECEIVE_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE:
                     ProtoWriter.WriteInt32(2504, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_ARENA_SURVIVAL_REWARD_RECEIVE_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_QUIT:
                     ProtoWriter.WriteInt32(2505, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_ARENA_SURVIVAL_ARENA_EXIT_IMMEDIATELY_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL:
                     ProtoWriter.WriteInt32(2506, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_ARENA_SURVIVAL_SKIP_READY_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_KICK:
                     ProtoWriter.WriteInt32(2507, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_ARENA_SURVIVAL_BREAK_IN_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT:
                     ProtoWriter.WriteInt32(2508, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_ARENA_SURVIVAL_BREAK_IN_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE:
                     ProtoWriter.WriteInt32(2509, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_ARENA_SURVIVAL_BREAK_IN_CAST_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY:
                     ProtoWriter.WriteInt32(2510, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_ARENA_SURVIVAL_BREAK_IN_CANCEL_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT:
                     ProtoWriter.WriteInt32(2511, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_ARENA_SURVIVAL_BREAK_IN_CANCEL_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_DONATE:
                     ProtoWriter.WriteInt32(2512, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_ARENA_SURVIVAL_BREAK_IN_CANCEL_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO:
                     ProtoWriter.WriteInt32(2513, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_ARENA_SURVIVAL_BREAK_IN_CAST_SUCCESS_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START:
                     ProtoWriter.WriteInt32(2514, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_ARENA_SURVIVAL_RESPAWN_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH:
                     ProtoWriter.WriteInt32(2515, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_ARENA_SURVIVAL_RULE_CHANGE_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_LIST:
                     ProtoWriter.WriteInt32(2516, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_ARENA_SURVIVAL_BONUS_POINT_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH:
                     ProtoWriter.WriteInt32(2517, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_ARENA_SURVIVAL_END_STATUS_CHANGE_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_LOG:
                     ProtoWriter.WriteInt32(2518, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_ARENA_SURVIVAL_ARENA_END_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_INFO:
                     ProtoWriter.WriteInt32(2519, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_ARENA_SURVIVAL_FINISH_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST:
                     ProtoWriter.WriteInt32(2520, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_ARENA_SURVIVAL_RESPAWN_STATUS:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_RESET:
                     ProtoWriter.WriteInt32(2521, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_ARENA_SURVIVAL_RESPAWN_SELECT_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP:
                     ProtoWriter.WriteInt32(2522, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_ARENA_SURVIVAL_RESPAWN_SELECT_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK:
                     ProtoWriter.WriteInt32(2523, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_ARENA_SURVIVAL_RESPAWN_SELECT_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO:
                     ProtoWriter.WriteInt32(2524, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_ARENA_SURVIVAL_ANNOUNCE_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_DRAW:
                     ProtoWriter.WriteInt32(2525, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_ARENA_SURVIVAL_SKIP_READY_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE:
                     ProtoWriter.WriteInt32(2526, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_ARENA_SURVIVAL_SKIP_READY_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_READY:
                     ProtoWriter.WriteInt32(2527, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_ARENA_SURVIVAL_RANK_INFO_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO:
                     ProtoWriter.WriteInt32(2528, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_COMP2_FREE_SHOP_OPEN_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER:
                     ProtoWriter.WriteInt32(2701, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_COMP2_FREE_SHOP_OPEN_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE:
                     ProtoWriter.WriteInt32(2702, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_COMP2_FREE_SHOP_OPEN_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL:
                     ProtoWriter.WriteInt32(2703, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_COMP2_FREE_SHOP_BUY_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE:
                     ProtoWriter.WriteInt32(2751, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_COMP2_FREE_SHOP_BUY_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE:
                     ProtoWriter.WriteInt32(2752, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_COMP2_FREE_SHOP_BUY_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR:
                     ProtoWriter.WriteInt32(2753, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_FREE_COIN_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE:
                     ProtoWriter.WriteInt32(2754, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_COMP2_FREE_SHOP_CHANGE_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL:
                     ProtoWriter.WriteInt32(2755, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_ARENA_GURILLA_START_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.PVP_MATCH:
                     ProtoWriter.WriteInt32(2801, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_ARENA_GURILLA_START_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO:
                     ProtoWriter.WriteInt32(2802, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_ARENA_GURILLA_START_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM:
                     ProtoWriter.WriteInt32(2803, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_ARENA_GURILLA_READY_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.PVP_INFO:
                     ProtoWriter.WriteInt32(2804, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_ARENA_GURILLA_READY_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL:
                     ProtoWriter.WriteInt32(2805, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_ARENA_GURILLA_READY_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.PVP_QUIT:
                     ProtoWriter.WriteInt32(2806, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_ARENA_GURILLA_END_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.PVP_REWARD:
                     ProtoWriter.WriteInt32(2807, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_ARENA_GURILLA_END_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON:
                     ProtoWriter.WriteInt32(2808, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_ARENA_GURILLA_END_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST:
                     ProtoWriter.WriteInt32(2809, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_ARENA_GURILLA_REWARD_RECEIVE_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL:
                     ProtoWriter.WriteInt32(2851, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_ARENA_GURILLA_REWARD_RECEIVE_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH:
                     ProtoWriter.WriteInt32(2852, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_ARENA_GURILLA_REWARD_RECEIVE_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT:
                     ProtoWriter.WriteInt32(2853, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_ARENA_GURILLA_ARENA_EXIT_IMMEDIATELY_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST:
                     ProtoWriter.WriteInt32(2854, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_ARENA_GURILLA_SKIP_READY_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL:
                     ProtoWriter.WriteInt32(2855, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_ARENA_GURILLA_SKIP_READY_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET:
                     ProtoWriter.WriteInt32(2951, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_ARENA_GURILLA_SKIP_READY_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO:
                     ProtoWriter.WriteInt32(2952, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_ARENA_GURILLA_RANK_INFO_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME:
                     ProtoWriter.WriteInt32(2953, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_ARENA_PIT_START_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP:
                     ProtoWriter.WriteInt32(3001, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_ARENA_PIT_START_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME:
                     ProtoWriter.WriteInt32(3002, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_ARENA_PIT_START_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP:
                     ProtoWriter.WriteInt32(3003, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_ARENA_PIT_START_READY_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE:
                     ProtoWriter.WriteInt32(3004, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_ARENA_PIT_START_READY_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK:
                     ProtoWriter.WriteInt32(3005, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_ARENA_PIT_START_READY_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD:
                     ProtoWriter.WriteInt32(3006, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_ARENA_PIT_END_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN:
                     ProtoWriter.WriteInt32(3007, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_ARENA_PIT_END_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START:
                     ProtoWriter.WriteInt32(3301, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_ARENA_PIT_END_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH:
                     ProtoWriter.WriteInt32(3302, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_ARENA_PIT_REWARD_RECEIVE_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO:
                     ProtoWriter.WriteInt32(3303, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_ARENA_PIT_REWARD_RECEIVE_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START:
                     ProtoWriter.WriteInt32(3304, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_ARENA_PIT_REWARD_RECEIVE_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH:
                     ProtoWriter.WriteInt32(3305, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_ARENA_PIT_SKIP_READY_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO:
                     ProtoWriter.WriteInt32(3351, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_ARENA_PIT_SKIP_READY_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.MINE_INFO:
                     ProtoWriter.WriteInt32(3352, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_ARENA_PIT_SKIP_READY_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO:
                     ProtoWriter.WriteInt32(3353, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_ARENA_PIT_RANK_INFO_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE:
                     ProtoWriter.WriteInt32(3354, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_ARENA_PIT_BDU_GAUGE_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND:
                     ProtoWriter.WriteInt32(3355, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_ARENA_PIT_BUFF_RESPAWN_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP:
                     ProtoWriter.WriteInt32(3356, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_ARENA_PIT_WAIT_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG:
                     ProtoWriter.WriteInt32(3357, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_GAME_PAUSE_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN:
                     ProtoWriter.WriteInt32(5001, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_GAME_PAUSE_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE:
                     ProtoWriter.WriteInt32(5002, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_GAME_PAUSE_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY:
                     ProtoWriter.WriteInt32(5003, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_GAME_RESUME_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET:
                     ProtoWriter.WriteInt32(5004, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_GAME_RESUME_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM:
                     ProtoWriter.WriteInt32(5005, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_GAME_RESUME_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS:
                     ProtoWriter.WriteInt32(5006, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_GAME_EXIT_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO:
                     ProtoWriter.WriteInt32(5007, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_GAME_EXIT_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON:
                     ProtoWriter.WriteInt32(5008, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_GAME_EXIT_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN:
                     ProtoWriter.WriteInt32(5009, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_GAME_END_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST:
                     ProtoWriter.WriteInt32(5010, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_GAME_END_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT:
                     ProtoWriter.WriteInt32(5011, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_GAME_END_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH:
                     ProtoWriter.WriteInt32(5012, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_HERO_LOAD_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC:
                     ProtoWriter.WriteInt32(5013, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_HERO_LOAD_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET:
                     ProtoWriter.WriteInt32(5014, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_HERO_LOAD_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET:
                     ProtoWriter.WriteInt32(5015, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_HERO_READY_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP:
                     ProtoWriter.WriteInt32(5016, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_HERO_READY_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION:
                     ProtoWriter.WriteInt32(5017, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_HERO_READY_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT:
                     ProtoWriter.WriteInt32(5018, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_HERO_MOVE_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND:
                     ProtoWriter.WriteInt32(5019, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_HERO_MOVE_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH:
                     ProtoWriter.WriteInt32(5020, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_HERO_MOVE_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG:
                     ProtoWriter.WriteInt32(5021, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_HERO_MOVE_STOP_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING:
                     ProtoWriter.WriteInt32(5022, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_HERO_MOVE_STOP_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST:
                     ProtoWriter.WriteInt32(5024, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_HERO_MOVE_STOP_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO:
                     ProtoWriter.WriteInt32(5025, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_HERO_ATTACK_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO:
                     ProtoWriter.WriteInt32(5026, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_HERO_ATTACK_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC:
                     ProtoWriter.WriteInt32(5027, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_HERO_ATTACK_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY:
                     ProtoWriter.WriteInt32(5028, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_HERO_ATTACK:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT:
                     ProtoWriter.WriteInt32(5029, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_HERO_ATTACK_STOP_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE:
                     ProtoWriter.WriteInt32(5030, dest);
                     break;
                 // UG_RUNE_GET_NOTIFY maps to 5031 and UG_SC_RUNE_GET_NOTIFY maps to 1956; these
                 // are separate members with separate codes. This case is only reached when the
                 // header differs from the default, so for this message type it never runs in
                 // practice.
-                case com.tortemex.game.protocol.game.UGHeader.UG_RUNE_GET_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET:
                     ProtoWriter.WriteInt32(5031, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_HERO_ATTACK_STOP_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP:
                     ProtoWriter.WriteInt32(5032, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_HERO_ATTACK_STOP_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
                     ProtoWriter.WriteInt32(5033, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_HERO_CHARGE_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE:
                     ProtoWriter.WriteInt32(5034, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_HERO_CHARGE_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
                     ProtoWriter.WriteInt32(5035, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_HERO_CHARGE_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
                     ProtoWriter.WriteInt32(5036, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_HERO_SKILL_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
                     ProtoWriter.WriteInt32(5037, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_HERO_SKILL_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD:
                     ProtoWriter.WriteInt32(5038, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_HERO_SKILL_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED:
                     ProtoWriter.WriteInt32(5039, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_HERO_SKILL:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION:
                     ProtoWriter.WriteInt32(5040, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_HERO_HP_POTION_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON:
                     ProtoWriter.WriteInt32(5041, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_HERO_HP_POTION_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO:
                     ProtoWriter.WriteInt32(5042, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_HERO_HP_POTION_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO:
                     ProtoWriter.WriteInt32(5043, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_HERO_MP_POTION_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH:
                     ProtoWriter.WriteInt32(5044, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_HERO_MP_POTION_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST:
                     ProtoWriter.WriteInt32(5045, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_HERO_MP_POTION_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY:
                     ProtoWriter.WriteInt32(5046, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_HERO_RESURRECTION_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG:
                     ProtoWriter.WriteInt32(5047, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_HERO_RESURRECTION_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH:
                     ProtoWriter.WriteInt32(5048, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_HERO_RESURRECTION_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE:
                     ProtoWriter.WriteInt32(5049, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_HERO_INFO_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM:
                     ProtoWriter.WriteInt32(5050, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_HERO_INFO_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START:
                     ProtoWriter.WriteInt32(5051, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_HERO_EXP_UP:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER:
                     ProtoWriter.WriteInt32(5052, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_HERO_HP_UP:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT:
                     ProtoWriter.WriteInt32(5053, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_HERO_MP_UP:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR:
                     ProtoWriter.WriteInt32(5054, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_HERO_SPEED_UP:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
                     ProtoWriter.WriteInt32(5055, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_HERO_GET_ITEM:
+                case com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO:
                     ProtoWriter.WriteInt32(5056, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_HERO_GET_ITEM_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION:
                     ProtoWriter.WriteInt32(5057, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_HERO_GET_ITEM_LIMIT_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7:
                     ProtoWriter.WriteInt32(5058, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_HERO_GET_RELICT:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS:
                     ProtoWriter.WriteInt32(5059, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_HERO_GET_CREEP_GENE:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE:
                     ProtoWriter.WriteInt32(5060, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_CREEP_REMOVE:
+                case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION:
                     ProtoWriter.WriteInt32(5100, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_CREEP_CREATE:
+                case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START:
                     ProtoWriter.WriteInt32(5101, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_CREEP_MOVE_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END:
                     ProtoWriter.WriteInt32(5102, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_CREEP_HP_UPDATE:
+                case com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT:
                     ProtoWriter.WriteInt32(5103, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_CREEP_DIE:
+                case com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST:
                     ProtoWriter.WriteInt32(5104, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_ENEMY_DIE:
+                case com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST:
                     ProtoWriter.WriteInt32(5105, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_CREEP_RESPAWN_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO:
                     ProtoWriter.WriteInt32(5106, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_CREEP_RESPAWN_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
                     ProtoWriter.WriteInt32(5107, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_CREEP_RESPAWN:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
                     ProtoWriter.WriteInt32(5108, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_CREEP_HP_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO:
                     ProtoWriter.WriteInt32(5109, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_USE_ITEM_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT:
                     ProtoWriter.WriteInt32(7001, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_USE_ITEM_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH:
                     ProtoWriter.WriteInt32(7002, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_SC_USE_ITEM_ANC:
+                case com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
                     ProtoWriter.WriteInt32(7003, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UG_CS_GAME_DATA_COLLECT_REQ:
+                case com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP:
                     ProtoWriter.WriteInt32(9001, dest);
                     break;
                 default:

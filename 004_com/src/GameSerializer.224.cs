@@ -1,4 +1,4 @@
-public sealed class GameSerializer : global::ProtoBuf.Meta.TypeModel
+public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
 {
 /// <summary>
 /// Fills obj from the reader, or builds a new PlayerHeroExpNotify when obj is null, and always

@@ -20,7 +20,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
         {
             // The field header is emitted before the code is checked, so an unknown code throws
             // after partial output has reached dest, and that writer should not be reused.
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // Only the listed codes are written, and gaps inside a run such as 1205, 2153 and 5023
             // are rejected like any other unlisted code; adding a code to UGHeader needs a
             // matching case here or writing it will throw.

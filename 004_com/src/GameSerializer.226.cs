@@ -2,8 +2,6 @@ using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using com.tortemex.game.protocol.game;
-using com.tortemex.game.protocol.login;
-using com.tortemex.game.protocol.push;
 
 
 public sealed partial class GameSerializer : TypeModel

@@ -47,802 +47,802 @@ public sealed partial class GameSerializer : TypeModel
                             switch (__enum)
                             {
                                 case 101:
-                                    __value = UGHeader.OUT_HEART;
+                                    __value = UGHeader.LOGINOUT_LOGIN;
                                     break;
                                 case 102:
-                                    __value = UGHeader.OUT_RECONNECT;
+                                    __value = UGHeader.LOGINOUT_LOGOUT;
                                     break;
                                 case 103:
-                                    __value = UGHeader.OUT_CLOSE;
+                                    __value = UGHeader.LOGINOUT_CREATE_ROLE;
                                     break;
                                 case 104:
-                                    __value = UGHeader.SELECT_AREA;
+                                    __value = UGHeader.LOGINOUT_ENTER_GAME;
                                     break;
                                 case 105:
-                                    __value = UGHeader.ENTER_GAME;
+                                    __value = UGHeader.LOGINOUT_ACTIVE_SIGN;
                                     break;
                                 case 106:
-                                    __value = UGHeader.ENTER_SCENE;
+                                    __value = UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
                                     break;
                                 case 107:
-                                    __value = UGHeader.IN_RECONNECT;
+                                    __value = UGHeader.LOGINOUT_GET_SERVERTIME;
                                     break;
                                 case 108:
-                                    __value = UGHeader.ENTER_SCENE_BREAK;
+                                    __value = UGHeader.LOGINOUT_LOGIN_REWARD;
                                     break;
                                 case 109:
-                                    __value = UGHeader.ENTER_SCENE_2;
+                                    __value = UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
                                     break;
                                 case 110:
-                                    __value = UGHeader.IN_RECONNECT_2;
+                                    __value = UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
                                     break;
                                 case 111:
-                                    __value = UGHeader.WAIT_ENTER_SCENE;
+                                    __value = UGHeader.LOGINOUT_LOGIN_INFO_TEST;
                                     break;
                                 case 201:
-                                    __value = UGHeader.IN_GROWUP;
+                                    __value = UGHeader.BATTLE_END;
                                     break;
                                 case 202:
-                                    __value = UGHeader.IN_ROLECHANGE;
+                                    __value = UGHeader.BATTLE_BEGIN;
                                     break;
                                 case 301:
-                                    __value = UGHeader.IN_GETMAIL;
+                                    __value = UGHeader.CLIENT_ERROR_INFO;
                                     break;
                                 case 302:
-                                    __value = UGHeader.IN_MAILINFO;
+                                    __value = UGHeader.CLIENT_FPS;
                                     break;
                                 case 303:
-                                    __value = UGHeader.IN_DELMAIL;
+                                    __value = UGHeader.CLIENT_LOADING;
                                     break;
                                 case 1001:
-                                    __value = UGHeader.IN_FRIENDLIST;
+                                    __value = UGHeader.DUNGEON_BATTLESTART;
                                     break;
                                 case 1002:
-                                    __value = UGHeader.IN_MAKEFRIEND;
+                                    __value = UGHeader.DUNGEON_BATTLEFINISH;
                                     break;
                                 case 1003:
-                                    __value = UGHeader.IN_REOMVEFRIEND;
+                                    __value = UGHeader.DUNGEON_MOBUP;
                                     break;
                                 case 1004:
-                                    __value = UGHeader.IN_BEFRIENDLIST;
+                                    __value = UGHeader.DUNGEON_RESET;
                                     break;
                                 case 1005:
-                                    __value = UGHeader.IN_AGREEFRIEND;
+                                    __value = UGHeader.DUNGEON_REWARD;
                                     break;
                                 case 1101:
-                                    __value = UGHeader.IN_RING;
+                                    __value = UGHeader.ITEM_COMPOUND;
                                     break;
                                 case 1102:
-                                    __value = UGHeader.IN_RINGTOP;
+                                    __value = UGHeader.ITEM_SELL;
                                     break;
                                 case 1103:
-                                    __value = UGHeader.IN_RINGMYINFO;
+                                    __value = UGHeader.ITEM_USE;
                                     break;
                                 case 1104:
-                                    __value = UGHeader.IN_RINGSERVERINFO;
+                                    __value = UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
                                     break;
                                 case 1105:
-                                    __value = UGHeader.IN_RINGBATTLE;
+                                    __value = UGHeader.ITEM_EXCHANGE_INFO;
                                     break;
                                 case 1201:
-                                    __value = UGHeader.IN_SECRETKEY;
+                                    __value = UGHeader.HERO_SET_EQUIP;
                                     break;
                                 case 1202:
-                                    __value = UGHeader.IN_BUYGOODS;
+                                    __value = UGHeader.HERO_UPGRADE_SKILL;
                                     break;
                                 case 1203:
-                                    __value = UGHeader.IN_GETSHOP;
+                                    __value = UGHeader.HERO_UPGRADE_QUA;
                                     break;
                                 case 1204:
-                                    __value = UGHeader.IN_DGSHOP;
+                                    __value = UGHeader.HERO_UPGRADE_STAR;
                                     break;
                                 case 1206:
-                                    __value = UGHeader.IN_GUILDSHOP;
+                                    __value = UGHeader.HERO_UPGRADE_LEVEL;
                                     break;
                                 case 1207:
-                                    __value = UGHeader.IN_GETDGSHOP;
+                                    __value = UGHeader.HERO_CREATE;
                                     break;
                                 case 1208:
-                                    __value = UGHeader.IN_SWALLOW_STAR;
+                                    __value = UGHeader.HERO_SET_RUNE;
                                     break;
                                 case 1209:
-                                    __value = UGHeader.IN_SHOP;
+                                    __value = UGHeader.HERO_OFF_RUNE;
                                     break;
                                 case 1210:
-                                    __value = UGHeader.IN_ENCHANT;
+                                    __value = UGHeader.HERO_UPGRADE_RUNE;
                                     break;
                                 case 1211:
-                                    __value = UGHeader.IN_TURN;
+                                    __value = UGHeader.HERO_UPGRADE_TALENT;
                                     break;
                                 case 1212:
-                                    __value = UGHeader.IN_TURNINFO;
+                                    __value = UGHeader.HERO_CHANGE_SHOW;
                                     break;
                                 case 1301:
-                                    __value = UGHeader.IN_SMELT;
+                                    __value = UGHeader.SHOP_DETAIL;
                                     break;
                                 case 1302:
-                                    __value = UGHeader.IN_SMELT_TURN;
+                                    __value = UGHeader.SHOP_BUY;
                                     break;
                                 case 1303:
-                                    __value = UGHeader.IN_SMELT_EFFECT;
+                                    __value = UGHeader.SHOP_REFRESH;
                                     break;
                                 case 1401:
-                                    __value = UGHeader.IN_PRIVATE_CHAT;
+                                    __value = UGHeader.LETT_QUERY_LIST;
                                     break;
                                 case 1402:
-                                    __value = UGHeader.IN_PRIVATE_CHAT_NEW_LIST;
+                                    __value = UGHeader.LETT_READ;
                                     break;
                                 case 1403:
-                                    __value = UGHeader.IN_PRIVATE_CHAT_LIST;
+                                    __value = UGHeader.LETT_ATTACHED;
                                     break;
                                 case 1501:
-                                    __value = UGHeader.IN_GUILDSIGN;
+                                    __value = UGHeader.JJC_OPEN;
                                     break;
                                 case 1502:
-                                    __value = UGHeader.IN_GUILDINFO;
+                                    __value = UGHeader.JJC_REFRESH;
                                     break;
                                 case 1503:
-                                    __value = UGHeader.IN_GUILDAPPLAY;
+                                    __value = UGHeader.JJC_BATTLE;
                                     break;
                                 case 1504:
-                                    __value = UGHeader.IN_MEMBERINFO;
+                                    __value = UGHeader.JJC_BUY_COUNT;
                                     break;
                                 case 1505:
-                                    __value = UGHeader.IN_JOINGUILD;
+                                    __value = UGHeader.JJC_CLEAR_CD;
                                     break;
                                 case 1506:
-                                    __value = UGHeader.IN_INVITE;
+                                    __value = UGHeader.JJC_SET_DEFEND;
                                     break;
                                 case 1507:
-                                    __value = UGHeader.IN_DEALJOIN;
+                                    __value = UGHeader.JJC_LOG_LIST;
                                     break;
                                 case 1601:
-                                    __value = UGHeader.IN_RESETCD;
+                                    __value = UGHeader.TASK_ACCEPT;
                                     break;
                                 case 1602:
-                                    __value = UGHeader.IN_READMESSAGE;
+                                    __value = UGHeader.TASK_GIVE_UP;
                                     break;
                                 case 1603:
-                                    __value = UGHeader.IN_RESETBUY;
+                                    __value = UGHeader.TASK_FINISH;
                                     break;
                                 case 1604:
-                                    __value = UGHeader.IN_READDMG;
+                                    __value = UGHeader.TASK_DAILY_OPEN;
                                     break;
                                 case 1605:
-                                    __value = UGHeader.IN_READREP;
+                                    __value = UGHeader.TASK_DAILY_REWARD;
                                     break;
                                 case 1606:
-                                    __value = UGHeader.IN_BUYGOLD;
+                                    __value = UGHeader.TASK_DAILY_SCORE;
                                     break;
                                 case 1607:
-                                    __value = UGHeader.IN_GETXP;
+                                    __value = UGHeader.TASK_LIMIT_INFO;
                                     break;
                                 case 1608:
-                                    __value = UGHeader.IN_BUYXP;
+                                    __value = UGHeader.TASK_LIMIT_REWARD;
                                     break;
                                 case 1609:
-                                    __value = UGHeader.IN_SALESEXPRESS;
+                                    __value = UGHeader.TASK_LIMIT_CHECK;
                                     break;
                                 case 1610:
-                                    __value = UGHeader.IN_BUYEVOLUTION;
+                                    __value = UGHeader.TASK_HERO_ACCEPT;
                                     break;
                                 case 1611:
-                                    __value = UGHeader.IN_BUYGODEVO;
+                                    __value = UGHeader.TASK_HERO_GIVE_UP;
                                     break;
                                 case 1612:
-                                    __value = UGHeader.IN_GUIDE;
+                                    __value = UGHeader.TASK_HERO_FINISH;
                                     break;
                                 case 1613:
-                                    __value = UGHeader.IN_GUIDENOTICE;
+                                    __value = UGHeader.TASK_DRAW_DAY7;
                                     break;
                                 case 1614:
-                                    __value = UGHeader.IN_FINISH_GUIDE;
+                                    __value = UGHeader.ACHIEVE_FINISH;
                                     break;
                                 case 1701:
-                                    __value = UGHeader.IN_VIP_INFO;
+                                    __value = UGHeader.YUANZHENG_OPEN;
                                     break;
                                 case 1702:
-                                    __value = UGHeader.IN_VIP_BUY;
+                                    __value = UGHeader.YUANZHENG_RESET;
                                     break;
                                 case 1703:
-                                    __value = UGHeader.IN_VIP_SUPERBAG_SHOW;
+                                    __value = UGHeader.YUANZHENG_REWARD;
                                     break;
                                 case 1704:
-                                    __value = UGHeader.IN_VIP_SUPERBAG_CHOOSE;
+                                    __value = UGHeader.YUANZHENG_BATTLESTART;
                                     break;
                                 case 1705:
-                                    __value = UGHeader.IN_VIP_SUPERBAG_BUY;
+                                    __value = UGHeader.YUANZHENG_BATTLEFINISH;
                                     break;
                                 case 1801:
-                                    __value = UGHeader.IN_GETFORUM;
+                                    __value = UGHeader.DRAW_BASE;
                                     break;
                                 case 1802:
-                                    __value = UGHeader.IN_DELFORUM;
+                                    __value = UGHeader.DRAW_BUY;
                                     break;
                                 case 1901:
-                                    __value = UGHeader.IN_FESTIVALACT;
+                                    __value = UGHeader.RES_BUY;
                                     break;
                                 case 1951:
-                                    __value = UGHeader.IN_ACTLIST;
+                                    __value = UGHeader.TOP_JJC_REAL;
                                     break;
                                 case 1952:
-                                    __value = UGHeader.IN_ACTINFO;
+                                    __value = UGHeader.TOP_JJC_DELAY;
                                     break;
                                 case 1953:
-                                    __value = UGHeader.IN_AWARDACT;
+                                    __value = UGHeader.TOP_COMBAT;
                                     break;
                                 case 1954:
-                                    __value = UGHeader.IN_CHECKINACT;
+                                    __value = UGHeader.TOP_PVP;
                                     break;
                                 case 1955:
-                                    __value = UGHeader.IN_GETGOODSACT;
+                                    __value = UGHeader.TOP_UP_RANK_INFO;
                                     break;
                                 case 1956:
-                                    __value = UGHeader.IN_FISHINGACT;
+                                    __value = UGHeader.UNION_COMBAT_RANK_INFO;
                                     break;
                                 case 2001:
-                                    __value = UGHeader.IN_GETZHANJI;
+                                    __value = UGHeader.LOTTERY_INFO;
                                     break;
                                 case 2002:
-                                    __value = UGHeader.IN_ZHANJIINFO;
+                                    __value = UGHeader.LOTTERY_GOLD_FREE;
                                     break;
                                 case 2003:
-                                    __value = UGHeader.In_BEATEN_LIST;
+                                    __value = UGHeader.LOTTERY_GOLD;
                                     break;
                                 case 2004:
-                                    __value = UGHeader.In_BEATEN_FIGHT;
+                                    __value = UGHeader.LOTTERY_GOLD10;
                                     break;
                                 case 2005:
-                                    __value = UGHeader.IN_GETGIFT;
+                                    __value = UGHeader.LOTTERY_DIAMOND_FREE;
                                     break;
                                 case 2006:
-                                    __value = UGHeader.IN_ALGETGIFT;
+                                    __value = UGHeader.LOTTERY_DIAMOND;
                                     break;
                                 case 2007:
-                                    __value = UGHeader.IN_ALBOTGETGIFT;
+                                    __value = UGHeader.LOTTERY_DIAMOND10;
                                     break;
                                 case 2008:
-                                    __value = UGHeader.IN_GETAWARD;
+                                    __value = UGHeader.LOTTERY_TREASURE_CHEST;
                                     break;
                                 case 2009:
-                                    __value = UGHeader.IN_INFOFRIEND;
+                                    __value = UGHeader.LOTTERY_TREASURE_RUNE;
                                     break;
                                 case 2010:
-                                    __value = UGHeader.IN_REFRESH_INFO;
+                                    __value = UGHeader.LOTTERY_SUM_TREASURE;
                                     break;
                                 case 2051:
-                                    __value = UGHeader.IN_GM;
+                                    __value = UGHeader.GUIDE_FINISH;
                                     break;
                                 case 2052:
-                                    __value = UGHeader.IN_OPENLOG;
+                                    __value = UGHeader.SCENARIO_FINISH;
                                     break;
                                 case 2061:
-                                    __value = UGHeader.IN_TEST_PK;
+                                    __value = UGHeader.VIP_GET_GIFT;
                                     break;
                                 case 2062:
-                                    __value = UGHeader.IN_TEST_PK_GUILD_ARENA;
+                                    __value = UGHeader.VIP_GET_FIRST;
                                     break;
                                 case 2063:
-                                    __value = UGHeader.IN_TEST_SAVE;
+                                    __value = UGHeader.GET_IMPREST_NO;
                                     break;
                                 case 2101:
-                                    __value = UGHeader.IN_GETARENA;
+                                    __value = UGHeader.SALARY_INFO;
                                     break;
                                 case 2102:
-                                    __value = UGHeader.IN_ARENPVP;
+                                    __value = UGHeader.SALARY_OBTAIN;
                                     break;
                                 case 2151:
-                                    __value = UGHeader.IN_GETPVE;
+                                    __value = UGHeader.POWER_ADD;
                                     break;
                                 case 2152:
-                                    __value = UGHeader.IN_PVEBATTLE;
+                                    __value = UGHeader.AC_LEVEL;
                                     break;
                                 case 2154:
-                                    __value = UGHeader.IN_BATTLE_FAST_PASS;
+                                    __value = UGHeader.INACT_GROWTH_FUND_GAIN;
                                     break;
                                 case 2155:
-                                    __value = UGHeader.IN_BATTLE_FAST_PASS_FORMATION;
+                                    __value = UGHeader.INACT_GROWTH_FUND_BUY;
                                     break;
                                 case 2201:
-                                    __value = UGHeader.IN_LOGIN;
+                                    __value = UGHeader.CHAT_OPEN;
                                     break;
                                 case 2202:
-                                    __value = UGHeader.IN_CREATE;
+                                    __value = UGHeader.CHAT_CLOSE;
                                     break;
                                 case 2203:
-                                    __value = UGHeader.IN_NOTICE;
+                                    __value = UGHeader.CHAT_PUBLIC;
                                     break;
                                 case 2204:
-                                    __value = UGHeader.IN_READNOTICE;
+                                    __value = UGHeader.CHAT_PRIVATE;
                                     break;
                                 case 2205:
-                                    __value = UGHeader.IN_ANNOUNCE;
+                                    __value = UGHeader.CHAT_OTHER_INFO;
                                     break;
                                 case 2206:
-                                    __value = UGHeader.IN_READANNOUNCE;
+                                    __value = UGHeader.CHAT_UNION;
                                     break;
                                 case 2301:
-                                    __value = UGHeader.IN_SUMMON;
+                                    __value = UGHeader.FRIEND_LIST_INFO;
                                     break;
                                 case 2302:
-                                    __value = UGHeader.IN_SKILLLIST;
+                                    __value = UGHeader.FRIEND_OPERATION;
                                     break;
                                 case 2303:
-                                    __value = UGHeader.IN_EQUIPLIST;
+                                    __value = UGHeader.FRIEND_SEARCH;
                                     break;
                                 case 2304:
-                                    __value = UGHeader.IN_ACTION;
+                                    __value = UGHeader.FRIEND_RECOMMEND;
                                     break;
                                 case 2305:
-                                    __value = UGHeader.IN_OPEN;
+                                    __value = UGHeader.FRIEND_MANA_SEND;
                                     break;
                                 case 2306:
-                                    __value = UGHeader.IN_STRENGTHEN;
+                                    __value = UGHeader.FRIEND_MANA_DRAW;
                                     break;
                                 case 2307:
-                                    __value = UGHeader.IN_ADDPOINT;
+                                    __value = UGHeader.FRIEND_JJC_INFO;
                                     break;
                                 case 2308:
-                                    __value = UGHeader.IN_TARGET;
+                                    __value = UGHeader.FRIEND_BATTLE;
                                     break;
                                 case 2351:
-                                    __value = UGHeader.IN_PROPERTY;
+                                    __value = UGHeader.REDEEM_CODE_USE;
                                     break;
                                 case 2401:
-                                    __value = UGHeader.IN_MERGE;
+                                    __value = UGHeader.RUNE_BOSS_OPEN;
                                     break;
                                 case 2402:
-                                    __value = UGHeader.IN_EATMERGE;
+                                    __value = UGHeader.RUNE_BOSS_INFO;
                                     break;
                                 case 2403:
-                                    __value = UGHeader.IN_ROLL;
+                                    __value = UGHeader.RUNE_BOSS_BATTLE;
                                     break;
                                 case 2404:
-                                    __value = UGHeader.IN_WISH;
+                                    __value = UGHeader.RUNE_BOSS_REFRESH;
                                     break;
                                 case 2405:
-                                    __value = UGHeader.IN_BUYWISH;
+                                    __value = UGHeader.RUNE_BOSS_GET_REWARD;
                                     break;
                                 case 2406:
-                                    __value = UGHeader.IN_REFRESH_ATTR;
+                                    __value = UGHeader.RUNE_BOSS_CLEAR_CD;
                                     break;
                                 case 2407:
-                                    __value = UGHeader.IN_REFRESH_SAVE;
+                                    __value = UGHeader.RUNE_BOSS_BUY_TOKEN;
                                     break;
                                 case 2501:
-                                    __value = UGHeader.IN_SCENE;
+                                    __value = UGHeader.UNION_CREATE;
                                     break;
                                 case 2502:
-                                    __value = UGHeader.IN_GUILD_SCENE;
+                                    __value = UGHeader.UNION_APPLY;
                                     break;
                                 case 2503:
-                                    __value = UGHeader.IN_NAME;
+                                    __value = UGHeader.UNION_APPLY_LIST;
                                     break;
                                 case 2504:
-                                    __value = UGHeader.IN_GUILD_NAME;
+                                    __value = UGHeader.UNION_APPLY_HANDLE;
                                     break;
                                 case 2505:
-                                    __value = UGHeader.IN_FLUSH;
+                                    __value = UGHeader.UNION_QUIT;
                                     break;
                                 case 2506:
-                                    __value = UGHeader.IN_RUNCAR;
+                                    __value = UGHeader.UNION_APPLY_CANCEL;
                                     break;
                                 case 2507:
-                                    __value = UGHeader.IN_JOINCAR;
+                                    __value = UGHeader.UNION_KICK;
                                     break;
                                 case 2508:
-                                    __value = UGHeader.IN_ALLCHANGESKILL;
+                                    __value = UGHeader.UNION_APPOINT;
                                     break;
                                 case 2509:
-                                    __value = UGHeader.IN_ALLCHANGEEQUIP;
+                                    __value = UGHeader.UNION_SET_NOTICE;
                                     break;
                                 case 2510:
-                                    __value = UGHeader.IN_USESKILL;
+                                    __value = UGHeader.UNION_SET_SUMMARY;
                                     break;
                                 case 2511:
-                                    __value = UGHeader.IN_LEARNSKILL;
+                                    __value = UGHeader.UNION_SET_APPLY_LIMIT;
                                     break;
                                 case 2512:
-                                    __value = UGHeader.IN_CHANGESKILL;
+                                    __value = UGHeader.UNION_DONATE;
                                     break;
                                 case 2513:
-                                    __value = UGHeader.IN_ALLCHANGETPSKILL;
+                                    __value = UGHeader.UNION_DUNGEON_INFO;
                                     break;
                                 case 2514:
-                                    __value = UGHeader.IN_LEARNTPSKILL;
+                                    __value = UGHeader.UNION_DUNGEON_BATTLE_START;
                                     break;
                                 case 2515:
-                                    __value = UGHeader.IN_CHANGETPSKILL;
+                                    __value = UGHeader.UNION_DUNGEON_BATTLE_FINISH;
                                     break;
                                 case 2516:
-                                    __value = UGHeader.IN_SUMMONPSKILL;
+                                    __value = UGHeader.UNION_LIST;
                                     break;
                                 case 2517:
-                                    __value = UGHeader.IN_UNSUMMONPSKILL;
+                                    __value = UGHeader.UNION_SEARCH;
                                     break;
                                 case 2518:
-                                    __value = UGHeader.IN_ALLCHANGETALENT;
+                                    __value = UGHeader.UNION_LOG;
                                     break;
                                 case 2519:
-                                    __value = UGHeader.IN_LEARNTALENT;
+                                    __value = UGHeader.UNION_INFO;
                                     break;
                                 case 2520:
-                                    __value = UGHeader.IN_OPENTALENT;
+                                    __value = UGHeader.UNION_MEMBER_LIST;
                                     break;
                                 case 2521:
-                                    __value = UGHeader.IN_CHANGETALENT;
+                                    __value = UGHeader.UNION_RESET;
                                     break;
                                 case 2522:
-                                    __value = UGHeader.IN_OPENFORMATION;
+                                    __value = UGHeader.UNION_SHOP_UP;
                                     break;
                                 case 2523:
-                                    __value = UGHeader.IN_ADDGOODS;
+                                    __value = UGHeader.UNION_DUNGEON_BATTLE_TICK;
                                     break;
                                 case 2524:
-                                    __value = UGHeader.IN_ROLEDETAILDATE;
+                                    __value = UGHeader.UNION_DUNGEON_CHAPTER_INFO;
                                     break;
                                 case 2525:
-                                    __value = UGHeader.IN_ADDROLE;
+                                    __value = UGHeader.UNION_DRAW;
                                     break;
                                 case 2526:
-                                    __value = UGHeader.IN_ALLCHANGESEAL;
+                                    __value = UGHeader.UNION_DAMAGE;
                                     break;
                                 case 2527:
-                                    __value = UGHeader.IN_USESEAL;
+                                    __value = UGHeader.UNION_READY;
                                     break;
                                 case 2528:
-                                    __value = UGHeader.IN_STOPSEAL;
+                                    __value = UGHeader.UNION_DUNGEON_DETAIL_INFO;
                                     break;
                                 case 2701:
-                                    __value = UGHeader.IN_INCARNATION_BUY;
+                                    __value = UGHeader.CITY_RDM_ONLINE_PLAYER;
                                     break;
                                 case 2702:
-                                    __value = UGHeader.IN_INCARNATION_BATTLE;
+                                    __value = UGHeader.CITY_CHANGE;
                                     break;
                                 case 2703:
-                                    __value = UGHeader.IN_INCARNATION_RESET;
+                                    __value = UGHeader.CITY_PLAYER_DETAIL;
                                     break;
                                 case 2751:
-                                    __value = UGHeader.IN_LIKE;
+                                    __value = UGHeader.SUMMON_ENHANCE;
                                     break;
                                 case 2752:
-                                    __value = UGHeader.IN_LIKE_LIST;
+                                    __value = UGHeader.SUMMON_IMPROVE;
                                     break;
                                 case 2753:
-                                    __value = UGHeader.IN_LIKE_FRIEND_RED;
+                                    __value = UGHeader.SUMMON_UPGRADE_STAR;
                                     break;
                                 case 2754:
-                                    __value = UGHeader.IN_TOPLIKE;
+                                    __value = UGHeader.SUMMON_CONVET_SOUL_STONE;
                                     break;
                                 case 2755:
-                                    __value = UGHeader.IN_SUMLIKE;
+                                    __value = UGHeader.SUMMON_UPGRADE_SKILL;
                                     break;
                                 case 2801:
-                                    __value = UGHeader.IN_FASHION_ALL_CHANGE;
+                                    __value = UGHeader.PVP_MATCH;
                                     break;
                                 case 2802:
-                                    __value = UGHeader.IN_FASHION_CHANGE;
+                                    __value = UGHeader.PVP_REMOVE_HERO;
                                     break;
                                 case 2803:
-                                    __value = UGHeader.IN_FASHION_UPGRADE;
+                                    __value = UGHeader.PVP_SET_TEAM;
                                     break;
                                 case 2804:
-                                    __value = UGHeader.IN_FASHION_LIST;
+                                    __value = UGHeader.PVP_INFO;
                                     break;
                                 case 2805:
-                                    __value = UGHeader.IN_FASHION_SAVE;
+                                    __value = UGHeader.PVP_CANCEL;
                                     break;
                                 case 2806:
-                                    __value = UGHeader.IN_FASHION_SAVE_LIST;
+                                    __value = UGHeader.PVP_QUIT;
                                     break;
                                 case 2807:
-                                    __value = UGHeader.IN_FASHION_SAVE_CHANGE;
+                                    __value = UGHeader.PVP_REWARD;
                                     break;
                                 case 2808:
-                                    __value = UGHeader.IN_FASHION_SAVE_APPLY;
+                                    __value = UGHeader.PVP_SET_SUMMON;
                                     break;
                                 case 2809:
-                                    __value = UGHeader.IN_FASHION_SAVE_NAME;
+                                    __value = UGHeader.PVP_LOG_LIST;
                                     break;
                                 case 2851:
-                                    __value = UGHeader.IN_ROLE_BUY;
+                                    __value = UGHeader.BATTLE_CASE_SKILL;
                                     break;
                                 case 2852:
-                                    __value = UGHeader.IN_ROLE_LIST_1;
+                                    __value = UGHeader.BATTLE_CLIENT_PLAY_FINISH;
                                     break;
                                 case 2853:
-                                    __value = UGHeader.IN_ROLE_LIST_2;
+                                    __value = UGHeader.BATTLE_EXIT;
                                     break;
                                 case 2854:
-                                    __value = UGHeader.In_ROLE_UPLV;
+                                    __value = UGHeader.BATTLE_START_TEST;
                                     break;
                                 case 2855:
-                                    __value = UGHeader.In_ROLE_ADDITION;
+                                    __value = UGHeader.BATTLE_SUMMON_CALL;
                                     break;
                                 case 2951:
-                                    __value = UGHeader.IN_XIAOYOU_BUY;
+                                    __value = UGHeader.PLAYER_WORD_SET;
                                     break;
                                 case 2952:
-                                    __value = UGHeader.IN_XIAOYOU_BATTLE;
+                                    __value = UGHeader.PLAYER_INFO;
                                     break;
                                 case 2953:
-                                    __value = UGHeader.IN_XIAOYOU_REST;
+                                    __value = UGHeader.PLAYER_CHANGE_NAME;
                                     break;
                                 case 3001:
-                                    __value = UGHeader.IN_CHALLENGE;
+                                    __value = UGHeader.OPACT_CUMULATIVE_TOP_UP;
                                     break;
                                 case 3002:
-                                    __value = UGHeader.IN_CHALLENGE_RESET;
+                                    __value = UGHeader.OPACT_CUMULATIVE_COMSUME;
                                     break;
                                 case 3003:
-                                    __value = UGHeader.IN_CHALLENGE_BATTLE;
+                                    __value = UGHeader.OPACT_CONTINUE_TOP_UP;
                                     break;
                                 case 3004:
-                                    __value = UGHeader.IN_CHALLENGE_PASS;
+                                    __value = UGHeader.OPACT_SLOT_MACHINE;
                                     break;
                                 case 3005:
-                                    __value = UGHeader.IN_CHALLENGE_REWARD;
+                                    __value = UGHeader.OPACT_DRAW_TOP_UP_RANK;
                                     break;
                                 case 3006:
-                                    __value = UGHeader.IN_CHALLENGE_MONSTER;
+                                    __value = UGHeader.OPACT_DRAW_REWARD;
                                     break;
                                 case 3007:
-                                    __value = UGHeader.IN_CHALLENGE_REWARD_INFO;
+                                    __value = UGHeader.OPACT_OPEN;
                                     break;
                                 case 3301:
-                                    __value = UGHeader.IN_SEASON_BUY;
+                                    __value = UGHeader.CASUAL_CIRCLE_START;
                                     break;
                                 case 3302:
-                                    __value = UGHeader.IN_SEASON_BATTLE;
+                                    __value = UGHeader.CASUAL_CIRCLE_FINISH;
                                     break;
                                 case 3303:
-                                    __value = UGHeader.IN_SEASON_CD_RESET;
+                                    __value = UGHeader.CASUAL_INFO;
                                     break;
                                 case 3304:
-                                    __value = UGHeader.IN_SEASON_AUTO_BATTLE;
+                                    __value = UGHeader.CASUAL_JUMP_START;
                                     break;
                                 case 3305:
-                                    __value = UGHeader.IN_SEASON_AUTO_BATTLE_END;
+                                    __value = UGHeader.CASUAL_JUMP_FINISH;
                                     break;
                                 case 3351:
-                                    __value = UGHeader.IN_TREASURE_SHOW;
+                                    __value = UGHeader.PLAYER_MINE_INFO;
                                     break;
                                 case 3352:
-                                    __value = UGHeader.IN_TREASURE_BATTLE;
+                                    __value = UGHeader.MINE_INFO;
                                     break;
                                 case 3353:
-                                    __value = UGHeader.IN_TREASURE_CAPTURE;
+                                    __value = UGHeader.MINE_DETAIL_INFO;
                                     break;
                                 case 3354:
-                                    __value = UGHeader.IN_TREASURE_LEAVE;
+                                    __value = UGHeader.MINE_BATTLE;
                                     break;
                                 case 3355:
-                                    __value = UGHeader.IN_TREASURE_AWARD;
+                                    __value = UGHeader.MINE_SET_DEFEND;
                                     break;
                                 case 3356:
-                                    __value = UGHeader.IN_TREASURE_BATTLE_MULTI;
+                                    __value = UGHeader.MINE_GIVE_UP;
                                     break;
                                 case 3357:
-                                    __value = UGHeader.IN_TREASURE_RESET;
+                                    __value = UGHeader.PLAYER_MINE_LOG;
                                     break;
                                 case 5001:
-                                    __value = UGHeader.IN_CREATE_PARTY;
+                                    __value = UGHeader.STC_REPEAT_LOGIN;
                                     break;
                                 case 5002:
-                                    __value = UGHeader.IN_GETPARTY_LIST;
+                                    __value = UGHeader.STC_PLAYER_RESOURCE;
                                     break;
                                 case 5003:
-                                    __value = UGHeader.IN_GETPARTY_INFO;
+                                    __value = UGHeader.STC_PLAYER_PROPERTY;
                                     break;
                                 case 5004:
-                                    __value = UGHeader.IN_APPLY_JOIN_PARTY;
+                                    __value = UGHeader.STC_PLAYER_TARGET;
                                     break;
                                 case 5005:
-                                    __value = UGHeader.IN_GETAPPLY_LIST;
+                                    __value = UGHeader.STC_PLAYER_ITEM;
                                     break;
                                 case 5006:
-                                    __value = UGHeader.IN_INVITE_JOIN_PARTY;
+                                    __value = UGHeader.STC_PLAYER_DEBRIS;
                                     break;
                                 case 5007:
-                                    __value = UGHeader.IN_DEAL_APPLY_LIST;
+                                    __value = UGHeader.STC_PLAYER_HERO;
                                     break;
                                 case 5008:
-                                    __value = UGHeader.IN_REMOVE_PARTY_MEMBER;
+                                    __value = UGHeader.STC_PLAYER_DUNGEON;
                                     break;
                                 case 5009:
-                                    __value = UGHeader.IN_SET_TELEPORT;
+                                    __value = UGHeader.STC_PLAYER_SIGN;
                                     break;
                                 case 5010:
-                                    __value = UGHeader.IN_START_PARTY_BATTLE;
+                                    __value = UGHeader.STC_PLAYER_TASK_LIST;
                                     break;
                                 case 5011:
-                                    __value = UGHeader.IN_SET_HERO;
+                                    __value = UGHeader.STC_PLAYER_TASK_ACCEPT;
                                     break;
                                 case 5012:
-                                    __value = UGHeader.IN_SET_OFFICER;
+                                    __value = UGHeader.STC_PLAYER_TASK_FINISH;
                                     break;
                                 case 5013:
-                                    __value = UGHeader.IN_CHANGE_MAX_MEMBER;
+                                    __value = UGHeader.STC_PLAYER_TASK_PROC;
                                     break;
                                 case 5014:
-                                    __value = UGHeader.IN_UPDATE_INFO;
+                                    __value = UGHeader.STC_PLAYER_HERO_GET;
                                     break;
                                 case 5015:
-                                    __value = UGHeader.IN_DISSOLVE_PARTY;
+                                    __value = UGHeader.STC_PLAYER_ITEM_GET;
                                     break;
                                 case 5016:
-                                    __value = UGHeader.IN_CHANGE_PARTY_NAME;
+                                    __value = UGHeader.STC_PLAYER_HERO_EXP;
                                     break;
                                 case 5017:
-                                    __value = UGHeader.IN_EXIT_PARTY;
+                                    __value = UGHeader.STC_PLAYER_ACTION;
                                     break;
                                 case 5018:
-                                    __value = UGHeader.IN_GIVEUP_BATTLE;
+                                    __value = UGHeader.STC_PLAYER_NEW_LETT;
                                     break;
                                 case 5019:
-                                    __value = UGHeader.IN_LEVEL_UP_PARTY;
+                                    __value = UGHeader.STC_PLAYER_JJC_DEFEND;
                                     break;
                                 case 5020:
-                                    __value = UGHeader.IN_AUTO_PERMIT_JOIN;
+                                    __value = UGHeader.STC_PLAYER_GUIDE_FINISH;
                                     break;
                                 case 5021:
-                                    __value = UGHeader.IN_READ_PARTY_SYSTEM_MSG;
+                                    __value = UGHeader.STC_PLAYER_SHOP_CONFIG;
                                     break;
                                 case 5022:
-                                    __value = UGHeader.IN_GET_TEAM_SYSTEM_MSG;
+                                    __value = UGHeader.STC_PLAYER_SHOP_SHOWING;
                                     break;
                                 case 5024:
-                                    __value = UGHeader.IN_GET_ONLINE_MEMBER_LIST;
+                                    __value = UGHeader.STC_PLAYER_IMPREST;
                                     break;
                                 case 5025:
-                                    __value = UGHeader.IN_SHARE_PARTY_INFO;
+                                    __value = UGHeader.STC_PLAYER_LOGINVO;
                                     break;
                                 case 5026:
-                                    __value = UGHeader.IN_MATCH_PARY;
+                                    __value = UGHeader.STC_PLAYER_SCENARIOVO;
                                     break;
                                 case 5027:
-                                    __value = UGHeader.IN_CANCEL_MATCH;
+                                    __value = UGHeader.STC_PLAYER_TASK_DAILY_PROC;
                                     break;
                                 case 5028:
-                                    __value = UGHeader.IN_SHARE_TIPS_CNT;
+                                    __value = UGHeader.STC_PLAYER_SALARY;
                                     break;
                                 case 5029:
-                                    __value = UGHeader.IN_GIVE_UP_MATCH;
+                                    __value = UGHeader.STC_PLAYER_CHAT;
                                     break;
                                 case 5030:
-                                    __value = UGHeader.IN_GET_TEAM_TIPS;
+                                    __value = UGHeader.STC_PLAYER_FRIEND_REMOVE;
                                     break;
                                 case 5031:
-                                    __value = UGHeader.IN_MATCH_BATTLE_OVER;
+                                    __value = UGHeader.STC_PLAYER_RUNE_GET;
                                     break;
                                 case 5032:
-                                    __value = UGHeader.IN_MATCH_ERROR;
+                                    __value = UGHeader.STC_PLAYER_RUNE_EXP;
                                     break;
                                 case 5033:
-                                    __value = UGHeader.IN_ENTER_PARTY_GROUP;
+                                    __value = UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
                                     break;
                                 case 5034:
-                                    __value = UGHeader.IN_LEAVE_PARTY_GROUP;
+                                    __value = UGHeader.STC_PLAYER_RUNE;
                                     break;
                                 case 5035:
-                                    __value = UGHeader.IN_LIST_PARTY_GROUP;
+                                    __value = UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
                                     break;
                                 case 5036:
-                                    __value = UGHeader.IN_TRAINING;
+                                    __value = UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
                                     break;
                                 case 5037:
-                                    __value = UGHeader.IN_DELETEROLE;
+                                    __value = UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
                                     break;
                                 case 5038:
-                                    __value = UGHeader.IN_RECOVERROLE;
+                                    __value = UGHeader.STC_PLAYER_DUNGEON_REWARD;
                                     break;
                                 case 5039:
-                                    __value = UGHeader.IN_MATCH_GET_CNT;
+                                    __value = UGHeader.STC_PLAYER_TASK_LIMITED;
                                     break;
                                 case 5040:
-                                    __value = UGHeader.IN_OPEN_SIMPLE_GUIDE;
+                                    __value = UGHeader.STC_PLAYER_ENTER_UNION;
                                     break;
                                 case 5041:
-                                    __value = UGHeader.IN_SET_PARTY_PLACE;
+                                    __value = UGHeader.STC_PLAYER_GET_SUMMON;
                                     break;
                                 case 5042:
-                                    __value = UGHeader.IN_OPEN_WAR_ROOM;
+                                    __value = UGHeader.STC_PLAYER_GET_HERO;
                                     break;
                                 case 5043:
-                                    __value = UGHeader.IN_CLOSE_WAR_ROOM;
+                                    __value = UGHeader.STC_PLAYER_TASK_HERO;
                                     break;
                                 case 5044:
-                                    __value = UGHeader.IN_USE_WAR_IDEA;
+                                    __value = UGHeader.STC_PLAYER_TASK_HERO_FINISH;
                                     break;
                                 case 5045:
-                                    __value = UGHeader.IN_LEAVE_WAR_ROOM;
+                                    __value = UGHeader.STC_PLAYER_SUMMON_LIST;
                                     break;
                                 case 5046:
-                                    __value = UGHeader.IN_MEMBER_IDEA_MSG;
+                                    __value = UGHeader.STC_PLAYER_ACTIVITY;
                                     break;
                                 case 5047:
-                                    __value = UGHeader.IN_LEVEL_TELEPORT;
+                                    __value = UGHeader.STC_UNION_NEW_LOG;
                                     break;
                                 case 5048:
-                                    __value = UGHeader.IN_FLUSH_TELEPORT;
+                                    __value = UGHeader.STC_PVP_MATCH;
                                     break;
                                 case 5049:
-                                    __value = UGHeader.IN_PARTY_HP;
+                                    __value = UGHeader.STC_PVP_REMOVE;
                                     break;
                                 case 5050:
-                                    __value = UGHeader.IN_RANDOM_INVITE;
+                                    __value = UGHeader.STC_PVP_SETTEAM;
                                     break;
                                 case 5051:
-                                    __value = UGHeader.IN_GET_HAS_INVITE;
+                                    __value = UGHeader.STC_PVP_SET_START;
                                     break;
                                 case 5052:
-                                    __value = UGHeader.IN_PARTY_POP_HELP;
+                                    __value = UGHeader.STC_PVP_OVER;
                                     break;
                                 case 5053:
-                                    __value = UGHeader.IN_CHANGE_BOSS;
+                                    __value = UGHeader.STC_PVP_TIMEOUT;
                                     break;
                                 case 5054:
-                                    __value = UGHeader.IN_UPDATE_BOSS_INFO;
+                                    __value = UGHeader.STC_PLAYER_HONOR;
                                     break;
                                 case 5055:
-                                    __value = UGHeader.IN_UPDATE_SPECIAL_BOSS_INFO;
+                                    __value = UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
                                     break;
                                 case 5056:
-                                    __value = UGHeader.IN_UPDATE_MEMBER_INFO;
+                                    __value = UGHeader.STC_GAME_OPACT_INFO;
                                     break;
                                 case 5057:
-                                    __value = UGHeader.IN_UPDATE_ROLE_INFO;
+                                    __value = UGHeader.STC_PLAYER_KICK_UNION;
                                     break;
                                 case 5058:
-                                    __value = UGHeader.IN_UPDATE_ROLE_TALENT;
+                                    __value = UGHeader.STC_PLAYER_TASK_DAY7;
                                     break;
                                 case 5059:
-                                    __value = UGHeader.IN_CHANGE_OFFICER_LIST;
+                                    __value = UGHeader.STC_PLAYER_MINE_MISS;
                                     break;
                                 case 5060:
-                                    __value = UGHeader.IN_UPDATE_BOSS_LIST;
+                                    __value = UGHeader.STC_PLAYER_ACHIEVE;
                                     break;
                                 case 5100:
-                                    __value = UGHeader.IN_GET_TARGET_MATCH_ROOM;
+                                    __value = UGHeader.STC_BATTLE_ACTION;
                                     break;
                                 case 5101:
-                                    __value = UGHeader.IN_GET_SHARE_BOSS;
+                                    __value = UGHeader.STC_BATTLE_START;
                                     break;
                                 case 5102:
-                                    __value = UGHeader.IN_SHARE_BOSS;
+                                    __value = UGHeader.STC_BATTLE_END;
                                     break;
                                 case 5103:
-                                    __value = UGHeader.IN_CANCEL_SHARE_BOSS;
+                                    __value = UGHeader.STC_JJC_BATTLE_RESULT;
                                     break;
                                 case 5104:
-                                    __value = UGHeader.IN_MOVE_TO_SHARE_FRONT;
+                                    __value = UGHeader.STC_GAME_BROADCAST;
                                     break;
                                 case 5105:
-                                    __value = UGHeader.IN_CHANGE_EMOTION;
+                                    __value = UGHeader.STC_SYSTEM_BROADCAST;
                                     break;
                                 case 5106:
-                                    __value = UGHeader.IN_CHANGE_MEMBER_VIP;
+                                    __value = UGHeader.STC_PLAYER_IMPREST_NO;
                                     break;
                                 case 5107:
-                                    __value = UGHeader.IN_BAN_CHAT;
+                                    __value = UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
                                     break;
                                 case 5108:
-                                    __value = UGHeader.IN_BATTLE_INFO_UPDATE;
+                                    __value = UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
                                     break;
                                 case 5109:
-                                    __value = UGHeader.IN_MATCH_INFO;
+                                    __value = UGHeader.STC_OPACT_INFO;
                                     break;
                                 case 7001:
-                                    __value = UGHeader.IN_CITY_INTERACTION;
+                                    __value = UGHeader.GM_TASK_ACCEPT;
                                     break;
                                 case 7002:
-                                    __value = UGHeader.IN_DRESSING_COSTUME;
+                                    __value = UGHeader.GM_TASK_FINISH;
                                     break;
                                 case 7003:
-                                    __value = UGHeader.IN_UNDRESSING_COSTUME;
+                                    __value = UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
                                     break;
                                 case 9001:
-                                    __value = UGHeader.IN_SYNC;
+                                    __value = UGHeader.STC_SERVER_STOP;
                                     break;
                                 // An unknown header number aborts the whole read with an exception
                                 // rather than being skipped. A peer that sends a newer header kind

@@ -6,7 +6,7 @@ using com.tortemex.game.protocol.game;
 /// a fixed order with fixed field numbers, and that layout must stay in step with whatever reads
 /// these messages.
 /// </summary>
-public sealed class GameSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Writes one PlayerShopConfigNotify as protobuf fields: each entry of sc as field 1, then
@@ -48,7 +48,7 @@ public sealed class GameSerializer : ProtoBuf.Meta.TypeModel
         // so this value acts as the field's default. A message with no field 2 therefore has to be
         // read back as this value. Changing this constant changes the meaning of every message
         // that omits the field.
-        if (val1 != UGHeader.PKGCMD_NOTIFY_WORLD_MAP_MONSTER_REVIVE)
+        if (val1 != UGHeader.STC_PLAYER_SHOP_CONFIG)
         {
             // The header is written as a varint before its value, so the switch below must write
             // exactly one value on every non-throwing path, or the stream is left with a field
@@ -63,803 +63,803 @@ public sealed class GameSerializer : ProtoBuf.Meta.TypeModel
             // such gaps.
             switch (val)
             {
-                case UGHeader.PKGCMD_LOGIN_REQ:
+                case UGHeader.LOGINOUT_LOGIN:
                     // Values below 128 take one varint byte: 101 is sent as the single byte 0x65.
                     ProtoBuf.ProtoWriter.WriteInt32(101, dest);
                     break;
-                case UGHeader.PKGCMD_LOGIN_RESP:
+                case UGHeader.LOGINOUT_LOGOUT:
                     ProtoBuf.ProtoWriter.WriteInt32(102, dest);
                     break;
-                case UGHeader.PKGCMD_ENTER_REQ:
+                case UGHeader.LOGINOUT_CREATE_ROLE:
                     ProtoBuf.ProtoWriter.WriteInt32(103, dest);
                     break;
-                case UGHeader.PKGCMD_ENTER_RESP:
+                case UGHeader.LOGINOUT_ENTER_GAME:
                     ProtoBuf.ProtoWriter.WriteInt32(104, dest);
                     break;
-                case UGHeader.PKGCMD_DEVICESTATUS_REQ:
+                case UGHeader.LOGINOUT_ACTIVE_SIGN:
                     ProtoBuf.ProtoWriter.WriteInt32(105, dest);
                     break;
-                case UGHeader.PKGCMD_DEVICESTATUS_RESP:
+                case UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
                     ProtoBuf.ProtoWriter.WriteInt32(106, dest);
                     break;
-                case UGHeader.PKGCMD_HEARTBEAT_REQ:
+                case UGHeader.LOGINOUT_GET_SERVERTIME:
                     ProtoBuf.ProtoWriter.WriteInt32(107, dest);
                     break;
-                case UGHeader.PKGCMD_HEARTBEAT_RESP:
+                case UGHeader.LOGINOUT_LOGIN_REWARD:
                     ProtoBuf.ProtoWriter.WriteInt32(108, dest);
                     break;
-                case UGHeader.PKGCMD_PINGPONG_REQ:
+                case UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
                     ProtoBuf.ProtoWriter.WriteInt32(109, dest);
                     break;
-                case UGHeader.PKGCMD_PINGPONG_RESP:
+                case UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
                     ProtoBuf.ProtoWriter.WriteInt32(110, dest);
                     break;
-                case UGHeader.PKGCMD_MSGTIP_NOTICE:
+                case UGHeader.LOGINOUT_LOGIN_INFO_TEST:
                     ProtoBuf.ProtoWriter.WriteInt32(111, dest);
                     break;
-                case UGHeader.PKGCMD_MAIL_LIST_REQ:
+                case UGHeader.BATTLE_END:
                     ProtoBuf.ProtoWriter.WriteInt32(201, dest);
                     break;
-                case UGHeader.PKGCMD_MAIL_LIST_RESP:
+                case UGHeader.BATTLE_BEGIN:
                     ProtoBuf.ProtoWriter.WriteInt32(202, dest);
                     break;
-                case UGHeader.PKGCMD_MAIL_BONUS_REQ:
+                case UGHeader.CLIENT_ERROR_INFO:
                     ProtoBuf.ProtoWriter.WriteInt32(301, dest);
                     break;
-                case UGHeader.PKGCMD_MAIL_BONUS_RESP:
+                case UGHeader.CLIENT_FPS:
                     ProtoBuf.ProtoWriter.WriteInt32(302, dest);
                     break;
-                case UGHeader.PKGCMD_MAIL_BONUS_NOTICE:
+                case UGHeader.CLIENT_LOADING:
                     ProtoBuf.ProtoWriter.WriteInt32(303, dest);
                     break;
-                case UGHeader.PKGCMD_LOAD_REQ:
+                case UGHeader.DUNGEON_BATTLESTART:
                     ProtoBuf.ProtoWriter.WriteInt32(1001, dest);
                     break;
-                case UGHeader.PKGCMD_LOAD_RESP:
+                case UGHeader.DUNGEON_BATTLEFINISH:
                     ProtoBuf.ProtoWriter.WriteInt32(1002, dest);
                     break;
-                case UGHeader.PKGCMD_EQUIP_UPGRADE_REQ:
+                case UGHeader.DUNGEON_MOBUP:
                     ProtoBuf.ProtoWriter.WriteInt32(1003, dest);
                     break;
-                case UGHeader.PKGCMD_EQUIP_UPGRADE_RESP:
+                case UGHeader.DUNGEON_RESET:
                     ProtoBuf.ProtoWriter.WriteInt32(1004, dest);
                     break;
-                case UGHeader.PKGCMD_EQUIP_UPGRADE_NOTICE:
+                case UGHeader.DUNGEON_REWARD:
                     ProtoBuf.ProtoWriter.WriteInt32(1005, dest);
                     break;
-                case UGHeader.PKGCMD_REWARD_REQ:
+                case UGHeader.ITEM_COMPOUND:
                     ProtoBuf.ProtoWriter.WriteInt32(1101, dest);
                     break;
-                case UGHeader.PKGCMD_REWARD_RESP:
+                case UGHeader.ITEM_SELL:
                     ProtoBuf.ProtoWriter.WriteInt32(1102, dest);
                     break;
-                case UGHeader.PKGCMD_EQUIP_COMPOSE_REQ:
+                case UGHeader.ITEM_USE:
                     ProtoBuf.ProtoWriter.WriteInt32(1103, dest);
                     break;
-                case UGHeader.PKGCMD_EQUIP_COMPOSE_RESP:
+                case UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
                     ProtoBuf.ProtoWriter.WriteInt32(1104, dest);
                     break;
-                case UGHeader.PKGCMD_EQUIP_COMPOSE_NOTICE:
+                case UGHeader.ITEM_EXCHANGE_INFO:
                     ProtoBuf.ProtoWriter.WriteInt32(1105, dest);
                     break;
-                case UGHeader.PKGCMD_EQUIP_EXCHANGE_REQ:
+                case UGHeader.HERO_SET_EQUIP:
                     ProtoBuf.ProtoWriter.WriteInt32(1201, dest);
                     break;
-                case UGHeader.PKGCMD_EQUIP_EXCHANGE_RESP:
+                case UGHeader.HERO_UPGRADE_SKILL:
                     ProtoBuf.ProtoWriter.WriteInt32(1202, dest);
                     break;
-                case UGHeader.PKGCMD_EQUIP_EXCHANGE_NOTICE:
+                case UGHeader.HERO_UPGRADE_QUA:
                     ProtoBuf.ProtoWriter.WriteInt32(1203, dest);
                     break;
-                case UGHeader.PKGCMD_PACKET_SELL_REQ:
+                case UGHeader.HERO_UPGRADE_STAR:
                     ProtoBuf.ProtoWriter.WriteInt32(1204, dest);
                     break;
-                case UGHeader.PKGCMD_PACKET_SELL_RESP:
+                case UGHeader.HERO_UPGRADE_LEVEL:
                     ProtoBuf.ProtoWriter.WriteInt32(1206, dest);
                     break;
-                case UGHeader.PKGCMD_SELL_BACK_REQ:
+                case UGHeader.HERO_CREATE:
                     ProtoBuf.ProtoWriter.WriteInt32(1207, dest);
                     break;
-                case UGHeader.PKGCMD_SELL_BACK_RESP:
+                case UGHeader.HERO_SET_RUNE:
                     ProtoBuf.ProtoWriter.WriteInt32(1208, dest);
                     break;
-                case UGHeader.PKGCMD_EQUIPWEAR_REQ:
+                case UGHeader.HERO_OFF_RUNE:
                     ProtoBuf.ProtoWriter.WriteInt32(1209, dest);
                     break;
-                case UGHeader.PKGCMD_EQUIPWEAR_RESP:
+                case UGHeader.HERO_UPGRADE_RUNE:
                     ProtoBuf.ProtoWriter.WriteInt32(1210, dest);
                     break;
-                case UGHeader.PKGCMD_PACKET_ADD_NOTICE:
+                case UGHeader.HERO_UPGRADE_TALENT:
                     ProtoBuf.ProtoWriter.WriteInt32(1211, dest);
                     break;
-                case UGHeader.PKGCMD_PACKET_MODIFY_NOTICE:
+                case UGHeader.HERO_CHANGE_SHOW:
                     ProtoBuf.ProtoWriter.WriteInt32(1212, dest);
                     break;
-                case UGHeader.PKGCMD_CUR_INFO_NOTICE:
+                case UGHeader.SHOP_DETAIL:
                     ProtoBuf.ProtoWriter.WriteInt32(1301, dest);
                     break;
-                case UGHeader.PKGCMD_TALENT_SPEND_REQ:
+                case UGHeader.SHOP_BUY:
                     ProtoBuf.ProtoWriter.WriteInt32(1302, dest);
                     break;
-                case UGHeader.PKGCMD_TALENT_SPEND_RESP:
+                case UGHeader.SHOP_REFRESH:
                     ProtoBuf.ProtoWriter.WriteInt32(1303, dest);
                     break;
-                case UGHeader.PKGCMD_CHALLENGE_STAGE_REQ:
+                case UGHeader.LETT_QUERY_LIST:
                     ProtoBuf.ProtoWriter.WriteInt32(1401, dest);
                     break;
-                case UGHeader.PKGCMD_CHALLENGE_STAGE_RESP:
+                case UGHeader.LETT_READ:
                     ProtoBuf.ProtoWriter.WriteInt32(1402, dest);
                     break;
-                case UGHeader.PKGCMD_CHALLENGE_STAGE_NOTICE:
+                case UGHeader.LETT_ATTACHED:
                     ProtoBuf.ProtoWriter.WriteInt32(1403, dest);
                     break;
-                case UGHeader.PKGCMD_ARENA_INFO_REQ:
+                case UGHeader.JJC_OPEN:
                     ProtoBuf.ProtoWriter.WriteInt32(1501, dest);
                     break;
-                case UGHeader.PKGCMD_ARENA_INFO_RESP:
+                case UGHeader.JJC_REFRESH:
                     ProtoBuf.ProtoWriter.WriteInt32(1502, dest);
                     break;
-                case UGHeader.PKGCMD_ARENA_CHALLENGE_REQ:
+                case UGHeader.JJC_BATTLE:
                     ProtoBuf.ProtoWriter.WriteInt32(1503, dest);
                     break;
-                case UGHeader.PKGCMD_ARENA_CHALLENGE_RESP:
+                case UGHeader.JJC_BUY_COUNT:
                     ProtoBuf.ProtoWriter.WriteInt32(1504, dest);
                     break;
-                case UGHeader.PKGCMD_ARENA_RECORDS_REQ:
+                case UGHeader.JJC_CLEAR_CD:
                     ProtoBuf.ProtoWriter.WriteInt32(1505, dest);
                     break;
-                case UGHeader.PKGCMD_ARENA_RECORDS_RESP:
+                case UGHeader.JJC_SET_DEFEND:
                     ProtoBuf.ProtoWriter.WriteInt32(1506, dest);
                     break;
-                case UGHeader.PKGCMD_ARENA_FORMATION_REQ:
+                case UGHeader.JJC_LOG_LIST:
                     ProtoBuf.ProtoWriter.WriteInt32(1507, dest);
                     break;
-                case UGHeader.PKGCMD_ARENA_BAO_INFO_REQ:
+                case UGHeader.TASK_ACCEPT:
                     ProtoBuf.ProtoWriter.WriteInt32(1601, dest);
                     break;
-                case UGHeader.PKGCMD_ARENA_BAO_INFO_RESP:
+                case UGHeader.TASK_GIVE_UP:
                     ProtoBuf.ProtoWriter.WriteInt32(1602, dest);
                     break;
-                case UGHeader.PKGCMD_ARENA_BAO_UNLOCK_REQ:
+                case UGHeader.TASK_FINISH:
                     ProtoBuf.ProtoWriter.WriteInt32(1603, dest);
                     break;
-                case UGHeader.PKGCMD_ARENA_BAO_UNLOCK_RESP:
+                case UGHeader.TASK_DAILY_OPEN:
                     ProtoBuf.ProtoWriter.WriteInt32(1604, dest);
                     break;
-                case UGHeader.PKGCMD_ARENA_BAO_ACCELERATE_REQ:
+                case UGHeader.TASK_DAILY_REWARD:
                     ProtoBuf.ProtoWriter.WriteInt32(1605, dest);
                     break;
-                case UGHeader.PKGCMD_ARENA_BAO_ACCELERATE_RESP:
+                case UGHeader.TASK_DAILY_SCORE:
                     ProtoBuf.ProtoWriter.WriteInt32(1606, dest);
                     break;
-                case UGHeader.PKGCMD_ARENA_BAO_OPEN_REQ:
+                case UGHeader.TASK_LIMIT_INFO:
                     ProtoBuf.ProtoWriter.WriteInt32(1607, dest);
                     break;
-                case UGHeader.PKGCMD_ARENA_BAO_OPEN_RESP:
+                case UGHeader.TASK_LIMIT_REWARD:
                     ProtoBuf.ProtoWriter.WriteInt32(1608, dest);
                     break;
-                case UGHeader.PKGCMD_ARENA_BAO_LOOT_LIST_REQ:
+                case UGHeader.TASK_LIMIT_CHECK:
                     ProtoBuf.ProtoWriter.WriteInt32(1609, dest);
                     break;
-                case UGHeader.PKGCMD_ARENA_BAO_LOOT_LIST_RESP:
+                case UGHeader.TASK_HERO_ACCEPT:
                     ProtoBuf.ProtoWriter.WriteInt32(1610, dest);
                     break;
-                case UGHeader.PKGCMD_ARENA_BAO_LOOT_FORMATION_REQ:
+                case UGHeader.TASK_HERO_GIVE_UP:
                     ProtoBuf.ProtoWriter.WriteInt32(1611, dest);
                     break;
-                case UGHeader.PKGCMD_ARENA_BAO_LOOT_FORMATION_RESP:
+                case UGHeader.TASK_HERO_FINISH:
                     ProtoBuf.ProtoWriter.WriteInt32(1612, dest);
                     break;
-                case UGHeader.PKGCMD_ARENA_BAO_LOOT_REQ:
+                case UGHeader.TASK_DRAW_DAY7:
                     ProtoBuf.ProtoWriter.WriteInt32(1613, dest);
                     break;
-                case UGHeader.PKGCMD_ARENA_BAO_LOOT_RESP:
+                case UGHeader.ACHIEVE_FINISH:
                     ProtoBuf.ProtoWriter.WriteInt32(1614, dest);
                     break;
-                case UGHeader.PKGCMD_ARENA_BAO_ACTIVE_NOTICE:
+                case UGHeader.YUANZHENG_OPEN:
                     ProtoBuf.ProtoWriter.WriteInt32(1701, dest);
                     break;
-                case UGHeader.PKGCMD_ARENA_BAO_RECORD_LIST_REQ:
+                case UGHeader.YUANZHENG_RESET:
                     ProtoBuf.ProtoWriter.WriteInt32(1702, dest);
                     break;
-                case UGHeader.PKGCMD_ARENA_BAO_RECORD_LIST_RESP:
+                case UGHeader.YUANZHENG_REWARD:
                     ProtoBuf.ProtoWriter.WriteInt32(1703, dest);
                     break;
-                case UGHeader.PKGCMD_ARENA_BAO_RECORD_REQ:
+                case UGHeader.YUANZHENG_BATTLESTART:
                     ProtoBuf.ProtoWriter.WriteInt32(1704, dest);
                     break;
-                case UGHeader.PKGCMD_ARENA_BAO_RECORD_RESP:
+                case UGHeader.YUANZHENG_BATTLEFINISH:
                     ProtoBuf.ProtoWriter.WriteInt32(1705, dest);
                     break;
-                case UGHeader.PKGCMD_ARENA_BAO_RANK_LIST_REQ:
+                case UGHeader.DRAW_BASE:
                     ProtoBuf.ProtoWriter.WriteInt32(1801, dest);
                     break;
-                case UGHeader.PKGCMD_ARENA_BAO_RANK_LIST_RESP:
+                case UGHeader.DRAW_BUY:
                     ProtoBuf.ProtoWriter.WriteInt32(1802, dest);
                     break;
-                case UGHeader.PKGCMD_ARENA_BAO_LOOT_DISCOVER_REQ:
+                case UGHeader.RES_BUY:
                     ProtoBuf.ProtoWriter.WriteInt32(1901, dest);
                     break;
-                case UGHeader.PKGCMD_COMMON_REQ:
+                case UGHeader.TOP_JJC_REAL:
                     ProtoBuf.ProtoWriter.WriteInt32(1951, dest);
                     break;
-                case UGHeader.PKGCMD_COMMON_RESP:
+                case UGHeader.TOP_JJC_DELAY:
                     ProtoBuf.ProtoWriter.WriteInt32(1952, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_ICON_INFO_REQ:
+                case UGHeader.TOP_COMBAT:
                     ProtoBuf.ProtoWriter.WriteInt32(1953, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_ICON_INFO_RESP:
+                case UGHeader.TOP_PVP:
                     ProtoBuf.ProtoWriter.WriteInt32(1954, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_ICON_REGISTER_REQ:
+                case UGHeader.TOP_UP_RANK_INFO:
                     ProtoBuf.ProtoWriter.WriteInt32(1955, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_ICON_REGISTER_RESP:
+                case UGHeader.UNION_COMBAT_RANK_INFO:
                     ProtoBuf.ProtoWriter.WriteInt32(1956, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_LIST_REQ:
+                case UGHeader.LOTTERY_INFO:
                     ProtoBuf.ProtoWriter.WriteInt32(2001, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_LIST_RESP:
+                case UGHeader.LOTTERY_GOLD_FREE:
                     ProtoBuf.ProtoWriter.WriteInt32(2002, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_CREATE_REQ:
+                case UGHeader.LOTTERY_GOLD:
                     ProtoBuf.ProtoWriter.WriteInt32(2003, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_CREATE_RESP:
+                case UGHeader.LOTTERY_GOLD10:
                     ProtoBuf.ProtoWriter.WriteInt32(2004, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_INFO_REQ:
+                case UGHeader.LOTTERY_DIAMOND_FREE:
                     ProtoBuf.ProtoWriter.WriteInt32(2005, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_INFO_RESP:
+                case UGHeader.LOTTERY_DIAMOND:
                     ProtoBuf.ProtoWriter.WriteInt32(2006, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_APPLICATION_LIST_REQ:
+                case UGHeader.LOTTERY_DIAMOND10:
                     ProtoBuf.ProtoWriter.WriteInt32(2007, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_APPLICATION_LIST_RESP:
+                case UGHeader.LOTTERY_TREASURE_CHEST:
                     ProtoBuf.ProtoWriter.WriteInt32(2008, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_ACTION_FROM_US_REQ:
+                case UGHeader.LOTTERY_TREASURE_RUNE:
                     ProtoBuf.ProtoWriter.WriteInt32(2009, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_ACTION_FROM_US_RESP:
+                case UGHeader.LOTTERY_SUM_TREASURE:
                     ProtoBuf.ProtoWriter.WriteInt32(2010, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_CONTRIBUTION_REQ:
+                case UGHeader.GUIDE_FINISH:
                     ProtoBuf.ProtoWriter.WriteInt32(2051, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_CONTRIBUTION_RESP:
+                case UGHeader.SCENARIO_FINISH:
                     ProtoBuf.ProtoWriter.WriteInt32(2052, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_CONTRIBUTION_COND_REQ:
+                case UGHeader.VIP_GET_GIFT:
                     ProtoBuf.ProtoWriter.WriteInt32(2061, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_CONTRIBUTION_COND_RESP:
+                case UGHeader.VIP_GET_FIRST:
                     ProtoBuf.ProtoWriter.WriteInt32(2062, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_CONTRIBUTION_COND_NOTICE:
+                case UGHeader.GET_IMPREST_NO:
                     ProtoBuf.ProtoWriter.WriteInt32(2063, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_MEMBER_LIST_REQ:
+                case UGHeader.SALARY_INFO:
                     ProtoBuf.ProtoWriter.WriteInt32(2101, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_MEMBER_LIST_RESP:
+                case UGHeader.SALARY_OBTAIN:
                     ProtoBuf.ProtoWriter.WriteInt32(2102, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_SIGN_REQ:
+                case UGHeader.POWER_ADD:
                     ProtoBuf.ProtoWriter.WriteInt32(2151, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_SIGN_RESP:
+                case UGHeader.AC_LEVEL:
                     ProtoBuf.ProtoWriter.WriteInt32(2152, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_LEAVE_REQ:
+                case UGHeader.INACT_GROWTH_FUND_GAIN:
                     ProtoBuf.ProtoWriter.WriteInt32(2154, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_LEAVE_RESP:
+                case UGHeader.INACT_GROWTH_FUND_BUY:
                     ProtoBuf.ProtoWriter.WriteInt32(2155, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_QUERY_MEMBER_INFO_REQ:
+                case UGHeader.CHAT_OPEN:
                     ProtoBuf.ProtoWriter.WriteInt32(2201, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_QUERY_MEMBER_INFO_RESP:
+                case UGHeader.CHAT_CLOSE:
                     ProtoBuf.ProtoWriter.WriteInt32(2202, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_APPROVE_REQ:
+                case UGHeader.CHAT_PUBLIC:
                     ProtoBuf.ProtoWriter.WriteInt32(2203, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_APPROVE_RESP:
+                case UGHeader.CHAT_PRIVATE:
                     ProtoBuf.ProtoWriter.WriteInt32(2204, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_KICK_OUT_REQ:
+                case UGHeader.CHAT_OTHER_INFO:
                     ProtoBuf.ProtoWriter.WriteInt32(2205, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_KICK_OUT_RESP:
+                case UGHeader.CHAT_UNION:
                     ProtoBuf.ProtoWriter.WriteInt32(2206, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_SETTING_REQ:
+                case UGHeader.FRIEND_LIST_INFO:
                     ProtoBuf.ProtoWriter.WriteInt32(2301, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_SETTING_RESP:
+                case UGHeader.FRIEND_OPERATION:
                     ProtoBuf.ProtoWriter.WriteInt32(2302, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_APPROVE_ALL_REQ:
+                case UGHeader.FRIEND_SEARCH:
                     ProtoBuf.ProtoWriter.WriteInt32(2303, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_APPROVE_ALL_RESP:
+                case UGHeader.FRIEND_RECOMMEND:
                     ProtoBuf.ProtoWriter.WriteInt32(2304, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_POST_UPDATE_REQ:
+                case UGHeader.FRIEND_MANA_SEND:
                     ProtoBuf.ProtoWriter.WriteInt32(2305, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_POST_UPDATE_RESP:
+                case UGHeader.FRIEND_MANA_DRAW:
                     ProtoBuf.ProtoWriter.WriteInt32(2306, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_CHECKIN_REQ:
+                case UGHeader.FRIEND_JJC_INFO:
                     ProtoBuf.ProtoWriter.WriteInt32(2307, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_CHECKIN_RESP:
+                case UGHeader.FRIEND_BATTLE:
                     ProtoBuf.ProtoWriter.WriteInt32(2308, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_POSITION_GUILD_SETTING_REQ:
+                case UGHeader.REDEEM_CODE_USE:
                     ProtoBuf.ProtoWriter.WriteInt32(2351, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_AUCTION_MEMBER_LIST_REQ:
+                case UGHeader.RUNE_BOSS_OPEN:
                     ProtoBuf.ProtoWriter.WriteInt32(2401, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_AUCTION_MEMBER_LIST_RESP:
+                case UGHeader.RUNE_BOSS_INFO:
                     ProtoBuf.ProtoWriter.WriteInt32(2402, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_AUCTION_ITEM_LIST_REQ:
+                case UGHeader.RUNE_BOSS_BATTLE:
                     ProtoBuf.ProtoWriter.WriteInt32(2403, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_AUCTION_ITEM_LIST_RESP:
+                case UGHeader.RUNE_BOSS_REFRESH:
                     ProtoBuf.ProtoWriter.WriteInt32(2404, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_AUCTION_BAG_REQ:
+                case UGHeader.RUNE_BOSS_GET_REWARD:
                     ProtoBuf.ProtoWriter.WriteInt32(2405, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_AUCTION_BAG_RESP:
+                case UGHeader.RUNE_BOSS_CLEAR_CD:
                     ProtoBuf.ProtoWriter.WriteInt32(2406, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_AUCTION_CHANGE_ITEM_REQ:
+                case UGHeader.RUNE_BOSS_BUY_TOKEN:
                     ProtoBuf.ProtoWriter.WriteInt32(2407, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_AUCTION_SETTING_REQ:
+                case UGHeader.UNION_CREATE:
                     ProtoBuf.ProtoWriter.WriteInt32(2501, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_AUCTION_SETTING_RESP:
+                case UGHeader.UNION_APPLY:
                     ProtoBuf.ProtoWriter.WriteInt32(2502, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_AUCTION_LIST_REQ:
+                case UGHeader.UNION_APPLY_LIST:
                     ProtoBuf.ProtoWriter.WriteInt32(2503, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_AUCTION_LIST_RESP:
+                case UGHeader.UNION_APPLY_HANDLE:
                     ProtoBuf.ProtoWriter.WriteInt32(2504, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_AUCTION_START_REQ:
+                case UGHeader.UNION_QUIT:
                     ProtoBuf.ProtoWriter.WriteInt32(2505, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_AUCTION_START_RESP:
+                case UGHeader.UNION_APPLY_CANCEL:
                     ProtoBuf.ProtoWriter.WriteInt32(2506, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_AUCTION_START_NOTICE:
+                case UGHeader.UNION_KICK:
                     ProtoBuf.ProtoWriter.WriteInt32(2507, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_AUCTION_BID_REQ:
+                case UGHeader.UNION_APPOINT:
                     ProtoBuf.ProtoWriter.WriteInt32(2508, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_AUCTION_BID_RESP:
+                case UGHeader.UNION_SET_NOTICE:
                     ProtoBuf.ProtoWriter.WriteInt32(2509, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_AUCTION_RECORD_LIST_REQ:
+                case UGHeader.UNION_SET_SUMMARY:
                     ProtoBuf.ProtoWriter.WriteInt32(2510, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_AUCTION_RECORD_LIST_RESP:
+                case UGHeader.UNION_SET_APPLY_LIMIT:
                     ProtoBuf.ProtoWriter.WriteInt32(2511, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_RANK_REQ:
+                case UGHeader.UNION_DONATE:
                     ProtoBuf.ProtoWriter.WriteInt32(2512, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_RANK_RESP:
+                case UGHeader.UNION_DUNGEON_INFO:
                     ProtoBuf.ProtoWriter.WriteInt32(2513, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_CHAT_QUERY_REQ:
+                case UGHeader.UNION_DUNGEON_BATTLE_START:
                     ProtoBuf.ProtoWriter.WriteInt32(2514, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_CHAT_QUERY_RESP:
+                case UGHeader.UNION_DUNGEON_BATTLE_FINISH:
                     ProtoBuf.ProtoWriter.WriteInt32(2515, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_CHAT_REQ:
+                case UGHeader.UNION_LIST:
                     ProtoBuf.ProtoWriter.WriteInt32(2516, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_CHAT_RESP:
+                case UGHeader.UNION_SEARCH:
                     ProtoBuf.ProtoWriter.WriteInt32(2517, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_CHAT_NOTICE:
+                case UGHeader.UNION_LOG:
                     ProtoBuf.ProtoWriter.WriteInt32(2518, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_INVITE_LIST_REQ:
+                case UGHeader.UNION_INFO:
                     ProtoBuf.ProtoWriter.WriteInt32(2519, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_INVITE_LIST_RESP:
+                case UGHeader.UNION_MEMBER_LIST:
                     ProtoBuf.ProtoWriter.WriteInt32(2520, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_INVITE_IM_REQ:
+                case UGHeader.UNION_RESET:
                     ProtoBuf.ProtoWriter.WriteInt32(2521, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_INVITE_IM_RESP:
+                case UGHeader.UNION_SHOP_UP:
                     ProtoBuf.ProtoWriter.WriteInt32(2522, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_INVITE_IM_THIS_REQ:
+                case UGHeader.UNION_DUNGEON_BATTLE_TICK:
                     ProtoBuf.ProtoWriter.WriteInt32(2523, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_INVITE_IM_THIS_RESP:
+                case UGHeader.UNION_DUNGEON_CHAPTER_INFO:
                     ProtoBuf.ProtoWriter.WriteInt32(2524, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_INVITE_IM_RESULT:
+                case UGHeader.UNION_DRAW:
                     ProtoBuf.ProtoWriter.WriteInt32(2525, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_TRUSTEE_SETTING_REQ:
+                case UGHeader.UNION_DAMAGE:
                     ProtoBuf.ProtoWriter.WriteInt32(2526, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_TRUSTEE_SETTING_RESP:
+                case UGHeader.UNION_READY:
                     ProtoBuf.ProtoWriter.WriteInt32(2527, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_TRANSFER_REQ:
+                case UGHeader.UNION_DUNGEON_DETAIL_INFO:
                     ProtoBuf.ProtoWriter.WriteInt32(2528, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_OPERATION_LOG_REQ:
+                case UGHeader.CITY_RDM_ONLINE_PLAYER:
                     ProtoBuf.ProtoWriter.WriteInt32(2701, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_OPERATION_LOG_RESP:
+                case UGHeader.CITY_CHANGE:
                     ProtoBuf.ProtoWriter.WriteInt32(2702, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_UPGRADE_REQ:
+                case UGHeader.CITY_PLAYER_DETAIL:
                     ProtoBuf.ProtoWriter.WriteInt32(2703, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_SPEED_UP_REQ:
+                case UGHeader.SUMMON_ENHANCE:
                     ProtoBuf.ProtoWriter.WriteInt32(2751, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_SPEED_UP_RESP:
+                case UGHeader.SUMMON_IMPROVE:
                     ProtoBuf.ProtoWriter.WriteInt32(2752, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_BUILD_TREE_REQ:
+                case UGHeader.SUMMON_UPGRADE_STAR:
                     ProtoBuf.ProtoWriter.WriteInt32(2753, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_BUILD_TREE_RESP:
+                case UGHeader.SUMMON_CONVET_SOUL_STONE:
                     ProtoBuf.ProtoWriter.WriteInt32(2754, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_UPDATE_ALTAR_REQ:
+                case UGHeader.SUMMON_UPGRADE_SKILL:
                     ProtoBuf.ProtoWriter.WriteInt32(2755, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_ONE_CLICK_COMPLETE_REQ:
+                case UGHeader.PVP_MATCH:
                     ProtoBuf.ProtoWriter.WriteInt32(2801, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_ONE_CLICK_COMPLETE_RESP:
+                case UGHeader.PVP_REMOVE_HERO:
                     ProtoBuf.ProtoWriter.WriteInt32(2802, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_SHARE_OPEN_CASE_REQ:
+                case UGHeader.PVP_SET_TEAM:
                     ProtoBuf.ProtoWriter.WriteInt32(2803, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_SHARE_OPEN_CASE_RESP:
+                case UGHeader.PVP_INFO:
                     ProtoBuf.ProtoWriter.WriteInt32(2804, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_SHARE_ENTER_HELP_REQ:
+                case UGHeader.PVP_CANCEL:
                     ProtoBuf.ProtoWriter.WriteInt32(2805, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_SHARE_ENTER_HELP_RESP:
+                case UGHeader.PVP_QUIT:
                     ProtoBuf.ProtoWriter.WriteInt32(2806, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_SHARE_ENTER_HELP_NOTICE:
+                case UGHeader.PVP_REWARD:
                     ProtoBuf.ProtoWriter.WriteInt32(2807, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_SHARE_VIEW_REQ:
+                case UGHeader.PVP_SET_SUMMON:
                     ProtoBuf.ProtoWriter.WriteInt32(2808, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_SHARE_VIEW_RESP:
+                case UGHeader.PVP_LOG_LIST:
                     ProtoBuf.ProtoWriter.WriteInt32(2809, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_SHARE_KILLED_MONSTER_REQ:
+                case UGHeader.BATTLE_CASE_SKILL:
                     ProtoBuf.ProtoWriter.WriteInt32(2851, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_SHARE_KILLED_MONSTER_RESP:
+                case UGHeader.BATTLE_CLIENT_PLAY_FINISH:
                     ProtoBuf.ProtoWriter.WriteInt32(2852, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_SHARE_COMPLETE_HELP_REQ:
+                case UGHeader.BATTLE_EXIT:
                     ProtoBuf.ProtoWriter.WriteInt32(2853, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_SHARE_COMPLETE_HELP_RESP:
+                case UGHeader.BATTLE_START_TEST:
                     ProtoBuf.ProtoWriter.WriteInt32(2854, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_SHARE_COMPLETE_HELP_NOTICE:
+                case UGHeader.BATTLE_SUMMON_CALL:
                     ProtoBuf.ProtoWriter.WriteInt32(2855, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_SIGN_IN_REQ:
+                case UGHeader.PLAYER_WORD_SET:
                     ProtoBuf.ProtoWriter.WriteInt32(2951, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_SIGN_IN_RESP:
+                case UGHeader.PLAYER_INFO:
                     ProtoBuf.ProtoWriter.WriteInt32(2952, dest);
                     break;
-                case UGHeader.PKGCMD_GUILD_SIGN_IN_NOTICE:
+                case UGHeader.PLAYER_CHANGE_NAME:
                     ProtoBuf.ProtoWriter.WriteInt32(2953, dest);
                     break;
-                case UGHeader.PKGCMD_CAMP_PERSON_COUNT_REQ:
+                case UGHeader.OPACT_CUMULATIVE_TOP_UP:
                     ProtoBuf.ProtoWriter.WriteInt32(3001, dest);
                     break;
-                case UGHeader.PKGCMD_CAMP_PERSON_COUNT_RESP:
+                case UGHeader.OPACT_CUMULATIVE_COMSUME:
                     ProtoBuf.ProtoWriter.WriteInt32(3002, dest);
                     break;
-                case UGHeader.PKGCMD_CAMP_REGISTER_REQ:
+                case UGHeader.OPACT_CONTINUE_TOP_UP:
                     ProtoBuf.ProtoWriter.WriteInt32(3003, dest);
                     break;
-                case UGHeader.PKGCMD_CAMP_REGISTER_RESP:
+                case UGHeader.OPACT_SLOT_MACHINE:
                     ProtoBuf.ProtoWriter.WriteInt32(3004, dest);
                     break;
-                case UGHeader.PKGCMD_CAMP_CACHE_REQ:
+                case UGHeader.OPACT_DRAW_TOP_UP_RANK:
                     ProtoBuf.ProtoWriter.WriteInt32(3005, dest);
                     break;
-                case UGHeader.PKGCMD_CAMP_CACHE_RESP:
+                case UGHeader.OPACT_DRAW_REWARD:
                     ProtoBuf.ProtoWriter.WriteInt32(3006, dest);
                     break;
-                case UGHeader.PKGCMD_CAMP_FORCE_ENTER_REQ:
+                case UGHeader.OPACT_OPEN:
                     ProtoBuf.ProtoWriter.WriteInt32(3007, dest);
                     break;
-                case UGHeader.PKGCMD_CAMP_FORCE_QUERY_REQ:
+                case UGHeader.CASUAL_CIRCLE_START:
                     ProtoBuf.ProtoWriter.WriteInt32(3301, dest);
                     break;
-                case UGHeader.PKGCMD_CAMP_FORCE_QUERY_RESP:
+                case UGHeader.CASUAL_CIRCLE_FINISH:
                     ProtoBuf.ProtoWriter.WriteInt32(3302, dest);
                     break;
-                case UGHeader.PKGCMD_CAMP_FORCE_REQ:
+                case UGHeader.CASUAL_INFO:
                     ProtoBuf.ProtoWriter.WriteInt32(3303, dest);
                     break;
-                case UGHeader.PKGCMD_CAMP_FORCE_RESP:
+                case UGHeader.CASUAL_JUMP_START:
                     ProtoBuf.ProtoWriter.WriteInt32(3304, dest);
                     break;
-                case UGHeader.PKGCMD_CAMP_FORCE_NOTICE:
+                case UGHeader.CASUAL_JUMP_FINISH:
                     ProtoBuf.ProtoWriter.WriteInt32(3305, dest);
                     break;
-                case UGHeader.PKGCMD_CAMP_OUTSIDE_HURT_REQ:
+                case UGHeader.PLAYER_MINE_INFO:
                     ProtoBuf.ProtoWriter.WriteInt32(3351, dest);
                     break;
-                case UGHeader.PKGCMD_CAMP_OUTSIDE_HURT_RESP:
+                case UGHeader.MINE_INFO:
                     ProtoBuf.ProtoWriter.WriteInt32(3352, dest);
                     break;
-                case UGHeader.PKGCMD_CAMP_OUTSIDE_QUERY_REQ:
+                case UGHeader.MINE_DETAIL_INFO:
                     ProtoBuf.ProtoWriter.WriteInt32(3353, dest);
                     break;
-                case UGHeader.PKGCMD_CAMP_OUTSIDE_QUERY_RESP:
+                case UGHeader.MINE_BATTLE:
                     ProtoBuf.ProtoWriter.WriteInt32(3354, dest);
                     break;
-                case UGHeader.PKGCMD_CAMP_OUTSIDE_CHEST_REQ:
+                case UGHeader.MINE_SET_DEFEND:
                     ProtoBuf.ProtoWriter.WriteInt32(3355, dest);
                     break;
-                case UGHeader.PKGCMD_CAMP_OUTSIDE_CHEST_RESP:
+                case UGHeader.MINE_GIVE_UP:
                     ProtoBuf.ProtoWriter.WriteInt32(3356, dest);
                     break;
-                case UGHeader.PKGCMD_CAMP_OUTSIDE_CHALLENGE_REQ:
+                case UGHeader.PLAYER_MINE_LOG:
                     ProtoBuf.ProtoWriter.WriteInt32(3357, dest);
                     break;
-                case UGHeader.PKGCMD_REQ_OK_TOUCH:
+                case UGHeader.STC_REPEAT_LOGIN:
                     ProtoBuf.ProtoWriter.WriteInt32(5001, dest);
                     break;
-                case UGHeader.PKGCMD_NOTIFY_GUILD_MONITOR_CHANGED:
+                case UGHeader.STC_PLAYER_RESOURCE:
                     ProtoBuf.ProtoWriter.WriteInt32(5002, dest);
                     break;
-                case UGHeader.PKGCMD_NOTIFY_ENTER_GUILD_BOSS_MAP:
+                case UGHeader.STC_PLAYER_PROPERTY:
                     ProtoBuf.ProtoWriter.WriteInt32(5003, dest);
                     break;
-                case UGHeader.PKGCMD_NOTIFY_GUILD_BOSS_HURT:
+                case UGHeader.STC_PLAYER_TARGET:
                     ProtoBuf.ProtoWriter.WriteInt32(5004, dest);
                     break;
-                case UGHeader.PKGCMD_NOTIFY_GUILD_BOSS_GET_BOUNS:
+                case UGHeader.STC_PLAYER_ITEM:
                     ProtoBuf.ProtoWriter.WriteInt32(5005, dest);
                     break;
-                case UGHeader.PKGCMD_NOTIFY_GUILD_BOSS_CHANGE_BOSS:
+                case UGHeader.STC_PLAYER_DEBRIS:
                     ProtoBuf.ProtoWriter.WriteInt32(5006, dest);
                     break;
-                case UGHeader.PKGCMD_NOTIFY_GUILD_BOSS_CP_KILLED_IT:
+                case UGHeader.STC_PLAYER_HERO:
                     ProtoBuf.ProtoWriter.WriteInt32(5007, dest);
                     break;
-                case UGHeader.PKGCMD_NOTIFY_GUILD_BOSS_CHANGE_HP:
+                case UGHeader.STC_PLAYER_DUNGEON:
                     ProtoBuf.ProtoWriter.WriteInt32(5008, dest);
                     break;
-                case UGHeader.PKGCMD_REQ_GUILD_BOSS_ENTER_MAP:
+                case UGHeader.STC_PLAYER_SIGN:
                     ProtoBuf.ProtoWriter.WriteInt32(5009, dest);
                     break;
-                case UGHeader.PKGCMD_NOTIFY_GUILD_BOSS_REVIVE:
+                case UGHeader.STC_PLAYER_TASK_LIST:
                     ProtoBuf.ProtoWriter.WriteInt32(5010, dest);
                     break;
-                case UGHeader.PKGCMD_NOTIFY_GUILD_BOSS_REVIVE_NUM:
+                case UGHeader.STC_PLAYER_TASK_ACCEPT:
                     ProtoBuf.ProtoWriter.WriteInt32(5011, dest);
                     break;
-                case UGHeader.PKGCMD_REQ_GUILD_BOSS_REVIVE:
+                case UGHeader.STC_PLAYER_TASK_FINISH:
                     ProtoBuf.ProtoWriter.WriteInt32(5012, dest);
                     break;
-                case UGHeader.PKGCMD_REQ_GUILD_BOSS_HURT_COMMON:
+                case UGHeader.STC_PLAYER_TASK_PROC:
                     ProtoBuf.ProtoWriter.WriteInt32(5013, dest);
                     break;
-                case UGHeader.PKGCMD_NOTIFY_NEW_OF_GUILD_BOSS_BOUNS:
+                case UGHeader.STC_PLAYER_HERO_GET:
                     ProtoBuf.ProtoWriter.WriteInt32(5014, dest);
                     break;
-                case UGHeader.PKGCMD_WIN_GUILD_BOSS_BOUNS:
+                case UGHeader.STC_PLAYER_ITEM_GET:
                     ProtoBuf.ProtoWriter.WriteInt32(5015, dest);
                     break;
-                case UGHeader.PKGCMD_REQ_ENTER_WORLD_MAP:
+                case UGHeader.STC_PLAYER_HERO_EXP:
                     ProtoBuf.ProtoWriter.WriteInt32(5016, dest);
                     break;
-                case UGHeader.PKGCMD_NOTIFY_WORLD_MAP_CHANGE_BOSS:
+                case UGHeader.STC_PLAYER_ACTION:
                     ProtoBuf.ProtoWriter.WriteInt32(5017, dest);
                     break;
-                case UGHeader.PKGCMD_NOTIFY_WORLD_MAP_CHANGE_HP:
+                case UGHeader.STC_PLAYER_NEW_LETT:
                     ProtoBuf.ProtoWriter.WriteInt32(5018, dest);
                     break;
-                case UGHeader.PKGCMD_NOTIFY_WORLD_MAP_CP_KILLED_IT:
+                case UGHeader.STC_PLAYER_JJC_DEFEND:
                     ProtoBuf.ProtoWriter.WriteInt32(5019, dest);
                     break;
-                case UGHeader.PKGCMD_NOTIFY_WORLD_MAP_HURT:
+                case UGHeader.STC_PLAYER_GUIDE_FINISH:
                     ProtoBuf.ProtoWriter.WriteInt32(5020, dest);
                     break;
-                case UGHeader.PKGCMD_NOTIFY_WORLD_MAP_MONSTER_REVIVE:
+                case UGHeader.STC_PLAYER_SHOP_CONFIG:
                     ProtoBuf.ProtoWriter.WriteInt32(5021, dest);
                     break;
-                case UGHeader.PKGCMD_REQ_WORLD_MAP_REVIVE:
+                case UGHeader.STC_PLAYER_SHOP_SHOWING:
                     ProtoBuf.ProtoWriter.WriteInt32(5022, dest);
                     break;
-                case UGHeader.PKGCMD_REQ_WORLD_MAP_HURT_COMMON:
+                case UGHeader.STC_PLAYER_IMPREST:
                     ProtoBuf.ProtoWriter.WriteInt32(5024, dest);
                     break;
-                case UGHeader.PKGCMD_NOTIFY_TO_ACTIVITY_RESOURCE:
+                case UGHeader.STC_PLAYER_LOGINVO:
                     ProtoBuf.ProtoWriter.WriteInt32(5025, dest);
                     break;
-                case UGHeader.PKGCMD_REQ_GATHER_RESOURCE:
+                case UGHeader.STC_PLAYER_SCENARIOVO:
                     ProtoBuf.ProtoWriter.WriteInt32(5026, dest);
                     break;
-                case UGHeader.PKGCMD_NOTIFY_OP_GATHER_SUCCESS:
+                case UGHeader.STC_PLAYER_TASK_DAILY_PROC:
                     ProtoBuf.ProtoWriter.WriteInt32(5027, dest);
                     break;
-                case UGHeader.PKGCMD_WIN_GATHER_BOUNS:
+                case UGHeader.STC_PLAYER_SALARY:
                     ProtoBuf.ProtoWriter.WriteInt32(5028, dest);
                     break;
-                case UGHeader.PKGCMD_REQ_ACTIVITY_REVIVE:
+                case UGHeader.STC_PLAYER_CHAT:
                     ProtoBuf.ProtoWriter.WriteInt32(5029, dest);
                     break;
-                case UGHeader.PKGCMD_NOTIFY_OTHER_SKIP_STAGE:
+                case UGHeader.STC_PLAYER_FRIEND_REMOVE:
                     ProtoBuf.ProtoWriter.WriteInt32(5030, dest);
                     break;
-                case UGHeader.PKGCMD_NOTIFY_BOSS_WORLD_PLAYER_HURT:
+                case UGHeader.STC_PLAYER_RUNE_GET:
                     ProtoBuf.ProtoWriter.WriteInt32(5031, dest);
                     break;
-                case UGHeader.PKGCMD_REQ_TOUCHED_MONSTER:
+                case UGHeader.STC_PLAYER_RUNE_EXP:
                     ProtoBuf.ProtoWriter.WriteInt32(5032, dest);
                     break;
-                case UGHeader.PKGCMD_REQ_BOSS_WORLD_PLAYERS_STATUS:
+                case UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
                     ProtoBuf.ProtoWriter.WriteInt32(5033, dest);
                     break;
-                case UGHeader.PKGCMD_NOTIFY_ALL_PLAYER_ENTERED_BOSS_WORLD:
+                case UGHeader.STC_PLAYER_RUNE:
                     ProtoBuf.ProtoWriter.WriteInt32(5034, dest);
                     break;
-                case UGHeader.PKGCMD_NOTIFY_OTHER_PLAYER_LEAVED_BOSS_WORLD:
+                case UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
                     ProtoBuf.ProtoWriter.WriteInt32(5035, dest);
                     break;
-                case UGHeader.PKGCMD_REQ_BOSS_WORLD_PLAYER_REVIVE:
+                case UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
                     ProtoBuf.ProtoWriter.WriteInt32(5036, dest);
                     break;
-                case UGHeader.PKGCMD_NOTIFY_BOSS_WORLD_PLAYER_STATUS_CHANGE:
+                case UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
                     ProtoBuf.ProtoWriter.WriteInt32(5037, dest);
                     break;
-                case UGHeader.PKGCMD_NOTIFY_BOSS_WORLD_PLAYER_KILLED_BOSS:
+                case UGHeader.STC_PLAYER_DUNGEON_REWARD:
                     ProtoBuf.ProtoWriter.WriteInt32(5038, dest);
                     break;
-                case UGHeader.PKGCMD_REQ_BOSS_WORLD_REVIVE_COMMON:
+                case UGHeader.STC_PLAYER_TASK_LIMITED:
                     ProtoBuf.ProtoWriter.WriteInt32(5039, dest);
                     break;
-                case UGHeader.PKGCMD_NOTIFY_BOSS_WORLD_MAP_FINISH:
+                case UGHeader.STC_PLAYER_ENTER_UNION:
                     ProtoBuf.ProtoWriter.WriteInt32(5040, dest);
                     break;
-                case UGHeader.PKGCMD_REQ_BOSS_WORLD_MAP_STATUS:
+                case UGHeader.STC_PLAYER_GET_SUMMON:
                     ProtoBuf.ProtoWriter.WriteInt32(5041, dest);
                     break;
-                case UGHeader.PKGCMD_REQ_GUILD_BOSS_ENTER_MAP_NEW:
+                case UGHeader.STC_PLAYER_GET_HERO:
                     ProtoBuf.ProtoWriter.WriteInt32(5042, dest);
                     break;
-                case UGHeader.PKGCMD_NOTIFY_GUILD_BOSS_CHANGE_BOSS_NEW:
+                case UGHeader.STC_PLAYER_TASK_HERO:
                     ProtoBuf.ProtoWriter.WriteInt32(5043, dest);
                     break;
-                case UGHeader.PKGCMD_NOTIFY_GUILD_BOSS_CHANGE_HP_NEW:
+                case UGHeader.STC_PLAYER_TASK_HERO_FINISH:
                     ProtoBuf.ProtoWriter.WriteInt32(5044, dest);
                     break;
-                case UGHeader.PKGCMD_NOTIFY_GUILD_BOSS_CP_KILLED_IT_NEW:
+                case UGHeader.STC_PLAYER_SUMMON_LIST:
                     ProtoBuf.ProtoWriter.WriteInt32(5045, dest);
                     break;
-                case UGHeader.PKGCMD_NOTIFY_GUILD_BOSS_HURT_NEW:
+                case UGHeader.STC_PLAYER_ACTIVITY:
                     ProtoBuf.ProtoWriter.WriteInt32(5046, dest);
                     break;
-                case UGHeader.PKGCMD_NOTIFY_GUILD_BOSS_REVIVE_NEW:
+                case UGHeader.STC_UNION_NEW_LOG:
                     ProtoBuf.ProtoWriter.WriteInt32(5047, dest);
                     break;
-                case UGHeader.PKGCMD_REQ_GUILD_BOSS_REVIVE_NEW:
+                case UGHeader.STC_PVP_MATCH:
                     ProtoBuf.ProtoWriter.WriteInt32(5048, dest);
                     break;
-                case UGHeader.PKGCMD_REQ_GUILD_BOSS_HURT_COMMON_NEW:
+                case UGHeader.STC_PVP_REMOVE:
                     ProtoBuf.ProtoWriter.WriteInt32(5049, dest);
                     break;
-                case UGHeader.PKGCMD_NOTIFY_NEW_OF_GUILD_BOSS_BOUNS_NEW:
+                case UGHeader.STC_PVP_SETTEAM:
                     ProtoBuf.ProtoWriter.WriteInt32(5050, dest);
                     break;
-                case UGHeader.PKGCMD_WIN_GUILD_BOSS_BOUNS_NEW:
+                case UGHeader.STC_PVP_SET_START:
                     ProtoBuf.ProtoWriter.WriteInt32(5051, dest);
                     break;
-                case UGHeader.PKGCMD_REQ_ENTER_WORLD_MAP_NEW:
+                case UGHeader.STC_PVP_OVER:
                     ProtoBuf.ProtoWriter.WriteInt32(5052, dest);
                     break;
-                case UGHeader.PKGCMD_NOTIFY_WORLD_MAP_CHANGE_BOSS_NEW:
+                case UGHeader.STC_PVP_TIMEOUT:
                     ProtoBuf.ProtoWriter.WriteInt32(5053, dest);
                     break;
-                case UGHeader.PKGCMD_NOTIFY_WORLD_MAP_CHANGE_HP_NEW:
+                case UGHeader.STC_PLAYER_HONOR:
                     ProtoBuf.ProtoWriter.WriteInt32(5054, dest);
                     break;
-                case UGHeader.PKGCMD_NOTIFY_WORLD_MAP_CP_KILLED_IT_NEW:
+                case UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
                     ProtoBuf.ProtoWriter.WriteInt32(5055, dest);
                     break;
-                case UGHeader.PKGCMD_NOTIFY_WORLD_MAP_HURT_NEW:
+                case UGHeader.STC_GAME_OPACT_INFO:
                     ProtoBuf.ProtoWriter.WriteInt32(5056, dest);
                     break;
-                case UGHeader.PKGCMD_NOTIFY_WORLD_MAP_MONSTER_REVIVE_NEW:
+                case UGHeader.STC_PLAYER_KICK_UNION:
                     ProtoBuf.ProtoWriter.WriteInt32(5057, dest);
                     break;
-                case UGHeader.PKGCMD_REQ_WORLD_MAP_REVIVE_NEW:
+                case UGHeader.STC_PLAYER_TASK_DAY7:
                     ProtoBuf.ProtoWriter.WriteInt32(5058, dest);
                     break;
-                case UGHeader.PKGCMD_REQ_WORLD_MAP_HURT_COMMON_NEW:
+                case UGHeader.STC_PLAYER_MINE_MISS:
                     ProtoBuf.ProtoWriter.WriteInt32(5059, dest);
                     break;
-                case UGHeader.PKGCMD_NOTIFY_TO_ACTIVITY_RESOURCE_NEW:
+                case UGHeader.STC_PLAYER_ACHIEVE:
                     ProtoBuf.ProtoWriter.WriteInt32(5060, dest);
                     break;
-                case UGHeader.PKGCMD_NOTIFY_REASOURCE_QUITE:
+                case UGHeader.STC_BATTLE_ACTION:
                     ProtoBuf.ProtoWriter.WriteInt32(5100, dest);
                     break;
-                case UGHeader.PKGCMD_NOTIFY_STOP_STATUS:
+                case UGHeader.STC_BATTLE_START:
                     ProtoBuf.ProtoWriter.WriteInt32(5101, dest);
                     break;
-                case UGHeader.PKGCMD_REQ_CHALLENGED_MONSTER:
+                case UGHeader.STC_BATTLE_END:
                     ProtoBuf.ProtoWriter.WriteInt32(5102, dest);
                     break;
-                case UGHeader.PKGCMD_NOTIFY_MONSTER_REVIVE:
+                case UGHeader.STC_JJC_BATTLE_RESULT:
                     ProtoBuf.ProtoWriter.WriteInt32(5103, dest);
                     break;
-                case UGHeader.PKGCMD_REQ_TOUCHED_JINGYING_BOSS:
+                case UGHeader.STC_GAME_BROADCAST:
                     ProtoBuf.ProtoWriter.WriteInt32(5104, dest);
                     break;
-                case UGHeader.PKGCMD_REQ_JINGYING_BOSS_REVIVE:
+                case UGHeader.STC_SYSTEM_BROADCAST:
                     ProtoBuf.ProtoWriter.WriteInt32(5105, dest);
                     break;
-                case UGHeader.PKGCMD_NOTIFY_SINGLE_MAP:
+                case UGHeader.STC_PLAYER_IMPREST_NO:
                     ProtoBuf.ProtoWriter.WriteInt32(5106, dest);
                     break;
-                case UGHeader.PKGCMD_NOTIFY_OTHER_FINISH_SINGLE_MAP:
+                case UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
                     ProtoBuf.ProtoWriter.WriteInt32(5107, dest);
                     break;
-                case UGHeader.PKGCMD_REQ_FINISH_SINGLEE_MAP:
+                case UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
                     ProtoBuf.ProtoWriter.WriteInt32(5108, dest);
                     break;
-                case UGHeader.PKGCMD_REQ_USE_CIKI_WAKE_OTHER_PLAYERS:
+                case UGHeader.STC_OPACT_INFO:
                     ProtoBuf.ProtoWriter.WriteInt32(5109, dest);
                     break;
-                case UGHeader.PKGCMD_BEING_VIP_BROADCAST:
+                case UGHeader.GM_TASK_ACCEPT:
                     ProtoBuf.ProtoWriter.WriteInt32(7001, dest);
                     break;
-                case UGHeader.PKGCMD_HUNTING_INFO_REQ:
+                case UGHeader.GM_TASK_FINISH:
                     ProtoBuf.ProtoWriter.WriteInt32(7002, dest);
                     break;
-                case UGHeader.PKGCMD_HUNTING_INFO_RESP:
+                case UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
                     ProtoBuf.ProtoWriter.WriteInt32(7003, dest);
                     break;
-                case UGHeader.PKGCMD_EV_MSG_DATA:
+                case UGHeader.STC_SERVER_STOP:
                     // Larger codes take more bytes: 9001 needs 14 bits and is sent as two varint
                     // bytes, 0xA9 0x46, since 9001 = 70 * 128 + 41.
                     ProtoBuf.ProtoWriter.WriteInt32(9001, dest);

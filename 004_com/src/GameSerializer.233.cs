@@ -7,7 +7,7 @@ using System;
 /// Serializer model whose Read overload rebuilds a PlayerImprestNotify from a protobuf-net
 /// ProtoReader. Each protobuf field number is handled by its own case below.
 /// </summary>
-public sealed class GameSerializer : TypeModel {
+public sealed partial class GameSerializer : TypeModel {
   /// <summary>
   /// Reads fields until the reader reports no more headers, then returns the object. If the caller
   /// passes null, the object is created the first time any field (known or unknown) is seen. If the
@@ -52,537 +52,537 @@ public sealed class GameSerializer : TypeModel {
           switch (fieldNumber)
           {
             case 101:
-            tmp = com.tortemex.game.protocol.game.UGHeader._101_SERVER_GAMESERVER_PING; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN; break;
             case 102:
-            tmp = com.tortemex.game.protocol.game.UGHeader._102_SERVER_GAMESERVER_PING_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT; break;
             case 103:
-            tmp = com.tortemex.game.protocol.game.UGHeader._103_SERVER_GAMESERVER_LOAD_PLAYER_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE; break;
             case 104:
-            tmp = com.tortemex.game.protocol.game.UGHeader._104_SERVER_GAMESERVER_LOAD_PLAYER_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME; break;
             case 105:
-            tmp = com.tortemex.game.protocol.game.UGHeader._105_SERVER_GAMESERVER_ATTACK_POINT; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN; break;
             case 106:
-            tmp = com.tortemex.game.protocol.game.UGHeader._106_SERVER_GAMESERVER_ADD_COIN_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN; break;
             case 107:
-            tmp = com.tortemex.game.protocol.game.UGHeader._107_SERVER_GAMESERVER_ADD_DIAMOND_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME; break;
             case 108:
-            tmp = com.tortemex.game.protocol.game.UGHeader._108_SERVER_GAMESERVER_ADD_ENERGY_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD; break;
             case 109:
-            tmp = com.tortemex.game.protocol.game.UGHeader._109_SERVER_GAMESERVER_UPDATE_GIFT_RECEIVED_STATE_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD; break;
             case 110:
-            tmp = com.tortemex.game.protocol.game.UGHeader._110_SERVER_GAMESERVER_UPDATE_GIFT_RECEIVED_STATE_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST; break;
             case 111:
-            tmp = com.tortemex.game.protocol.game.UGHeader._111_SERVER_GAMESERVER_DAILY_RESET_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST; break;
             case 201:
-            tmp = com.tortemex.game.protocol.game.UGHeader._201_LOGIN_VERIFY_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.BATTLE_END; break;
             case 202:
-            tmp = com.tortemex.game.protocol.game.UGHeader._202_LOGIN_VERIFY_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN; break;
             case 301:
-            tmp = com.tortemex.game.protocol.game.UGHeader._301_VERNOTIFY; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO; break;
             case 302:
-            tmp = com.tortemex.game.protocol.game.UGHeader._302_CONFIG_CHANGE; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS; break;
             case 303:
-            tmp = com.tortemex.game.protocol.game.UGHeader._303_CONFIG_TXT_SYNC_NOTIFY; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING; break;
             case 1001:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1001_TEST; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART; break;
             case 1002:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1002_TEST_DATA; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH; break;
             case 1003:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1003_MASK_STRING; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP; break;
             case 1004:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1004_DATA_PACK; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET; break;
             case 1005:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1005_ACK_PACK; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD; break;
             case 1101:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1101_READY; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND; break;
             case 1102:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1102_READY_START; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.ITEM_SELL; break;
             case 1103:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1103_START; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.ITEM_USE; break;
             case 1104:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1104_END; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE; break;
             case 1105:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1105_BATTLE_MSG; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO; break;
             case 1201:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1201_BATTLE_CREATE_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP; break;
             case 1202:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1202_BATTLE_CREATE_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL; break;
             case 1203:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1203_BATTLE_READY; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA; break;
             case 1204:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1204_BATTLE_START; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR; break;
             case 1206:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1206_BATTLE_OPERATION_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL; break;
             case 1207:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1207_BATTLE_APPLY_BEGIN_GAME; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.HERO_CREATE; break;
             case 1208:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1208_BATTLE_BEGIN_GAME; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE; break;
             case 1209:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1209_BATTLE_MOVE_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE; break;
             case 1210:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1210_BATTLE_MOVE_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE; break;
             case 1211:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1211_BATTLE_CLEAR_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT; break;
             case 1212:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1212_BATTLE_CLEAR_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW; break;
             case 1301:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1301_BATTLE_DESTROY_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL; break;
             case 1302:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1302_BATTLE_DESTROY_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.SHOP_BUY; break;
             case 1303:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1303_BATTLE_OVER; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH; break;
             case 1401:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1401_DESK_INFO; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST; break;
             case 1402:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1402_DESK_INFO_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.LETT_READ; break;
             case 1403:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1403_DESK_INFO_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED; break;
             case 1501:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1501_MESSAGE_INPUT_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.JJC_OPEN; break;
             case 1502:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1502_MESSAGE_INPUT; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH; break;
             case 1503:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1503_MESSAGE_SELECT_SKIN_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE; break;
             case 1504:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1504_MESSAGE_SELECT_SKIN; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT; break;
             case 1505:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1505_MESSAGE_REMOVE_SELECT_SKIN_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD; break;
             case 1506:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1506_MESSAGE_REMOVE_SELECT_SKIN; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND; break;
             case 1507:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1507_MESSAGE_CLEAR_ALL; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST; break;
             case 1601:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1601_PROP_INFO; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT; break;
             case 1602:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1602_PROP_INFO_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP; break;
             case 1603:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1603_PROP_INFO_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.TASK_FINISH; break;
             case 1604:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1604_PROMOTE_NOTIFY; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN; break;
             case 1605:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1605_PROP_USE_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD; break;
             case 1606:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1606_PROP_UPDATE_NOTIFY; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE; break;
             case 1607:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1607_PROP_USE_NOTIFY; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO; break;
             case 1608:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1608_PROP_SOLO_SHUFFE_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD; break;
             case 1609:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1609_PROP_HINT_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK; break;
             case 1610:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1610_PROP_SNAPSHOT_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT; break;
             case 1611:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1611_PROP_SNAPSHOT_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP; break;
             case 1612:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1612_PROP_SNAPSHOT_REVERT_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH; break;
             case 1613:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1613_PROP_SNAPSHOT_REVERT_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7; break;
             case 1614:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1614_PROP_SNAPSHOT_INFO; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH; break;
             case 1701:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1701_SINGLE_START_GAME_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN; break;
             case 1702:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1702_SINGLE_PLAYER_READY; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET; break;
             case 1703:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1703_SINGLE_PLAYER_READY_CANCEL; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD; break;
             case 1704:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1704_SINGLE_START_GAME_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART; break;
             case 1705:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1705_SINGLE_GAME_SERVER_SELECTED; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH; break;
             case 1801:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1801_MATCH_MULTIPLAYER_GAME_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.DRAW_BASE; break;
             case 1802:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1802_MATCH_MULTIPLAYER_GAME_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.DRAW_BUY; break;
             case 1901:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1901_CLEAR_CARD_POINT; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.RES_BUY; break;
             case 1951:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1951_TASK_FINISH_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL; break;
             case 1952:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1952_TASK_FINISH_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY; break;
             case 1953:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1953_TASK_BATCH_FINISH_NOTIFY; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT; break;
             case 1954:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1954_TASK_SETTLEMENT_PLUNDERS_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.TOP_PVP; break;
             case 1955:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1955_TASK_SETTLEMENT_PLUNDERS_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO; break;
             case 1956:
-            tmp = com.tortemex.game.protocol.game.UGHeader._1956_TASK_PLUNDERS_INFO_SYNC; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO; break;
             case 2001:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2001_MALL_LIST_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO; break;
             case 2002:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2002_MALL_LIST_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE; break;
             case 2003:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2003_MALL_BUY_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD; break;
             case 2004:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2004_MALL_BUY_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10; break;
             case 2005:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2005_MALL_SKIN_BUY_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE; break;
             case 2006:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2006_MALL_SKIN_BUY_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND; break;
             case 2007:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2007_MALL_ASK_SINGLE_ITEM_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10; break;
             case 2008:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2008_MALL_ASK_SINGLE_ITEM_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST; break;
             case 2009:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2009_MALL_REFRESH_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE; break;
             case 2010:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2010_MALL_REFRESH_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE; break;
             case 2051:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2051_MALL_PIRATE_OPEN_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH; break;
             case 2052:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2052_MALL_PIRATE_OPEN_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH; break;
             case 2061:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2061_MALL_RANKER_BAG_OPEN_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT; break;
             case 2062:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2062_MALL_RANKER_BAG_OPEN_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST; break;
             case 2063:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2063_MALL_RANKER_BAG_OPEN_NOTIFY; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO; break;
             case 2101:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2101_GUIDE_STATE_SAVE_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.SALARY_INFO; break;
             case 2102:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2102_GUIDE_STATE_SAVE_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN; break;
             case 2151:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2151_PLDR_LIST_NOTIFY; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.POWER_ADD; break;
             case 2152:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2152_PLDR_WEEK_RANK_INFO_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.AC_LEVEL; break;
             case 2154:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2154_PLDR_REWARD_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN; break;
             case 2155:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2155_PLDR_REWARD_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY; break;
             case 2201:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2201_GIFT_DATA_PUT_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN; break;
             case 2202:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2202_GIFT_DATA_GET_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE; break;
             case 2203:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2203_GIFT_DATA_GET_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC; break;
             case 2204:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2204_GIFT_GET_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE; break;
             case 2205:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2205_GIFT_GET_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO; break;
             case 2206:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2206_GIFT_SHIP_INFO_NOTIFY; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.CHAT_UNION; break;
             case 2301:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2301_FRIEND_LIST_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO; break;
             case 2302:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2302_FRIEND_LIST_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION; break;
             case 2303:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2303_FRIEND_SEARCH_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH; break;
             case 2304:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2304_FRIEND_SEARCH_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND; break;
             case 2305:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2305_FRIEND_ADD_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND; break;
             case 2306:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2306_FRIEND_ADD_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW; break;
             case 2307:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2307_FRIEND_REMOVE_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO; break;
             case 2308:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2308_FRIEND_REMOVE_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE; break;
             case 2351:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2351_FRINED_INFO_NOTIFY; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE; break;
             case 2401:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2401_ACHIEVEMENT_LIST_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN; break;
             case 2402:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2402_ACHIEVEMENT_LIST_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO; break;
             case 2403:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2403_ACHIEVEMENT_FETCH_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE; break;
             case 2404:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2404_ACHIEVEMENT_FETCH_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH; break;
             case 2405:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2405_ACHIEVEMENT_FETCH_REWARD_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD; break;
             case 2406:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2406_ACHIEVEMENT_FETCH_REWARD_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD; break;
             case 2407:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2407_ACHIEVEMENT_FORCE_COMPLETE_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN; break;
             case 2501:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2501_VIP_LIST_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.UNION_CREATE; break;
             case 2502:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2502_VIP_LIST_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY; break;
             case 2503:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2503_VIP_REWARD_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST; break;
             case 2504:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2504_VIP_REWARD_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE; break;
             case 2505:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2505_VIP_INFO_NOTIFY; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.UNION_QUIT; break;
             case 2506:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2506_VIP_BET_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL; break;
             case 2507:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2507_VIP_BET_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.UNION_KICK; break;
             case 2508:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2508_VIP_RESET_BET_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT; break;
             case 2509:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2509_VIP_RESET_BET_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE; break;
             case 2510:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2510_VIP_TAKE_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY; break;
             case 2511:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2511_VIP_TAKE_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT; break;
             case 2512:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2512_VIP_TAKE_ALL_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.UNION_DONATE; break;
             case 2513:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2513_VIP_TAKE_ALL_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO; break;
             case 2514:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2514_VIP_CREATE_NEW_BET_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START; break;
             case 2515:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2515_VIP_CREATE_NEW_BET_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH; break;
             case 2516:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2516_VIP_DEL_LOSE_BET_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.UNION_LIST; break;
             case 2517:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2517_VIP_DEL_LOSE_BET_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH; break;
             case 2518:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2518_VIP_TOTAL_BET_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.UNION_LOG; break;
             case 2519:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2519_VIP_TOTAL_BET_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.UNION_INFO; break;
             case 2520:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2520_VIP_EXCHANGE_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST; break;
             case 2521:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2521_VIP_EXCHANGE_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.UNION_RESET; break;
             case 2522:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2522_VIP_ITEM_LIST_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP; break;
             case 2523:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2523_VIP_ITEM_LIST_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK; break;
             case 2524:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2524_VIP_ITEM_RECORD_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO; break;
             case 2525:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2525_VIP_ITEM_RECORD_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.UNION_DRAW; break;
             case 2526:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2526_VIP_ITEM_BUY_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE; break;
             case 2527:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2527_VIP_ITEM_BUY_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.UNION_READY; break;
             case 2528:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2528_VIP_MONTH_CARD_BUY_NOTIFY; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO; break;
             case 2701:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2701_PLDR_LIST_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER; break;
             case 2702:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2702_PLDR_REWARD_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE; break;
             case 2703:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2703_PLDR_REWARD_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL; break;
             case 2751:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2751_NOTICE_OP_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE; break;
             case 2752:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2752_NOTICE_OPTION_SELECT_OP_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE; break;
             case 2753:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2753_NOTICE_OP_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR; break;
             case 2754:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2754_POPUP_INFO_NOTIFY; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE; break;
             case 2755:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2755_POPUP_STATE_CHANGE_NOTIFY; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL; break;
             case 2801:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2801_DAILY_RECHARGE_SIGN_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.PVP_MATCH; break;
             case 2802:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2802_DAILY_RECHARGE_SIGN_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO; break;
             case 2803:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2803_DAILY_RECHARGE_REWARD_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM; break;
             case 2804:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2804_DAILY_RECHARGE_REWARD_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.PVP_INFO; break;
             case 2805:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2805_DAILY_RECHARGE_INFO_NOTIFY; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL; break;
             case 2806:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2806_DAILY_RECHARGE_PURCHASE_REWARD_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.PVP_QUIT; break;
             case 2807:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2807_DAILY_RECHARGE_PURCHASE_REWARD_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.PVP_REWARD; break;
             case 2808:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2808_DAILY_RECHARGE_PURCHASE_INFO_NOTIFY; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON; break;
             case 2809:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2809_DAILY_RECHARGE_PURCHASE_DAY_PASSED_NOTIFY; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST; break;
             case 2851:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2851_BP_INFO_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL; break;
             case 2852:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2852_BP_INFO_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH; break;
             case 2853:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2853_BP_REWARD_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT; break;
             case 2854:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2854_BP_REWARD_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST; break;
             case 2855:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2855_BP_INFO_NOTIFY; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL; break;
             case 2951:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2951_WHEEL_INFO_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET; break;
             case 2952:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2952_WHEEL_INFO_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO; break;
             case 2953:
-            tmp = com.tortemex.game.protocol.game.UGHeader._2953_WHEEL_REWARD_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME; break;
             case 3001:
-            tmp = com.tortemex.game.protocol.game.UGHeader._3001_CHALLENGE_INFO_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP; break;
             case 3002:
-            tmp = com.tortemex.game.protocol.game.UGHeader._3002_CHALLENGE_INFO_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME; break;
             case 3003:
-            tmp = com.tortemex.game.protocol.game.UGHeader._3003_CHALLENGE_ENTER_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP; break;
             case 3004:
-            tmp = com.tortemex.game.protocol.game.UGHeader._3004_CHALLENGE_ENTER_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE; break;
             case 3005:
-            tmp = com.tortemex.game.protocol.game.UGHeader._3005_CHALLENGE_EXIT_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK; break;
             case 3006:
-            tmp = com.tortemex.game.protocol.game.UGHeader._3006_CHALLENGE_EXIT_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD; break;
             case 3007:
-            tmp = com.tortemex.game.protocol.game.UGHeader._3007_CHALLENGE_RECV_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN; break;
             case 3301:
-            tmp = com.tortemex.game.protocol.game.UGHeader._3301_ACTIVITY_PANEL_INFO_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START; break;
             case 3302:
-            tmp = com.tortemex.game.protocol.game.UGHeader._3302_ACTIVITY_PANEL_INFO_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH; break;
             case 3303:
-            tmp = com.tortemex.game.protocol.game.UGHeader._3303_ACTIVITY_PANEL_INFO_NOTIFY; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO; break;
             case 3304:
-            tmp = com.tortemex.game.protocol.game.UGHeader._3304_ACTIVITY_GAME_PLAY_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START; break;
             case 3305:
-            tmp = com.tortemex.game.protocol.game.UGHeader._3305_ACTIVITY_SWITCH_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH; break;
             case 3351:
-            tmp = com.tortemex.game.protocol.game.UGHeader._3351_ACTIVITY_340_SIGN_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO; break;
             case 3352:
-            tmp = com.tortemex.game.protocol.game.UGHeader._3352_ACTIVITY_340_SIGN_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.MINE_INFO; break;
             case 3353:
-            tmp = com.tortemex.game.protocol.game.UGHeader._3353_ACTIVITY_340_TASK_SUBMIT_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO; break;
             case 3354:
-            tmp = com.tortemex.game.protocol.game.UGHeader._3354_ACTIVITY_340_TASK_SUBMIT_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE; break;
             case 3355:
-            tmp = com.tortemex.game.protocol.game.UGHeader._3355_ACTIVITY_340_TASK_UPDATE_NOTIFY; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND; break;
             case 3356:
-            tmp = com.tortemex.game.protocol.game.UGHeader._3356_ACTIVITY_340_TASK_REWARD_CLAIM_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP; break;
             case 3357:
-            tmp = com.tortemex.game.protocol.game.UGHeader._3357_ACTIVITY_340_TASK_REWARD_CLAIM_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG; break;
             case 5001:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5001_GM_CMD_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN; break;
             case 5002:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5002_GM_CMD_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE; break;
             case 5003:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5003_WHEEL_RESET; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY; break;
             case 5004:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5004_VIP_RESET; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET; break;
             case 5005:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5005_RANKER_BAG_OPEN; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM; break;
             case 5006:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5006_MALL_RANKER_BAG_UPDATE_INFO_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS; break;
             case 5007:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5007_MALL_REFRESH_FORCE_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO; break;
             case 5008:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5008_MALL_TEST_MODE_UPDATE_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON; break;
             case 5009:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5009_MALL_UPDATE_INFO_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN; break;
             case 5010:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5010_GUIDE_GLOBAL_SWITCH_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST; break;
             case 5011:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5011_MATCH_MULTIPLAYER_GAME_REQ_FORCE; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT; break;
             case 5012:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5012_FESTIVAL_SKIN_COMPONENT_OPEN_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH; break;
             case 5013:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5013_DAILY_RECHARGE_INFO_RESET_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC; break;
             case 5014:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5014_DAILY_RECHARGE_REST_DAY_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET; break;
             case 5015:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5015_DAILY_RECHARGE_GET_REWARD_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET; break;
             case 5016:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5016_BP_INFO_RESET_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP; break;
             case 5017:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5017_BP_ADD_EXP_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION; break;
             case 5018:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5018_BP_ADD_LEVEL_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT; break;
             case 5019:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5019_BP_GET_REWARD_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND; break;
             case 5020:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5020_LOGIN_NOTIFY_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH; break;
             case 5021:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5021_OX_ADD_EXCHANGE_RECORD_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG; break;
             case 5022:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5022_CLEAR_ALL_POP_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING; break;
             case 5024:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5024_OX_SEGMENT_CHANGE_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST; break;
             case 5025:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5025_ADD_FLOW_DATA_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO; break;
             case 5026:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5026_PUSH_ALL_NEW_TIP_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO; break;
             case 5027:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5027_CHANGE_PROP_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC; break;
             case 5028:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5028_CHANGE_AWARD_STATE_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY; break;
             case 5029:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5029_ADD_OFFER_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT; break;
             case 5030:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5030_SEND_MAIL_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE; break;
             case 5031:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5031_INIT_ACTIVITY_INFO_BY_ID_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET; break;
             case 5032:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5032_SET_WEEK_TIME_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP; break;
             case 5033:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5033_ACTIVITY_206_SPECIAL_COIN_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST; break;
             case 5034:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5034_SEND_PERSON_MAIL_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE; break;
             case 5035:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5035_JOINT_ACTIVITY_ADD_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND; break;
             case 5036:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5036_JOINT_ACTIVITY_RESET_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER; break;
             case 5037:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5037_ADD_365_DAY_POINT_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP; break;
             case 5038:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5038_ADD_365_DAY_RECENT_POINT_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD; break;
             case 5039:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5039_ACTIVITY_340_SIGN_RESET_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED; break;
             case 5040:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5040_CLEAR_ALL_TIP_WAIT_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION; break;
             case 5041:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5041_ADD_339_TOKEN_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON; break;
             case 5042:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5042_PROMOTE_SEGMENT_CHANGE_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO; break;
             case 5043:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5043_PROMOTE_RECORD_ADD_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO; break;
             case 5044:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5044_PROMOTE_RECORD_RESET_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH; break;
             case 5045:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5045_PROMOTE_EXTRA_ADD_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST; break;
             case 5046:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5046_PROMOTE_EXTRA_RESET_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY; break;
             case 5047:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5047_PLAYER_NAME_SEND_MAIL_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG; break;
             case 5048:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5048_SP_LV_SEND_MAIL_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH; break;
             case 5049:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5049_CHALLENGE_RESET_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE; break;
             case 5050:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5050_CHANGE_MAIL_STATE_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM; break;
             case 5051:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5051_MAJIANG_SWIFT_RESET_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START; break;
             case 5052:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5052_MAJIANG_SWIFT_POINT_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER; break;
             case 5053:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5053_SINGLE_START_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT; break;
             case 5054:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5054_SET_AREA_DIFFICULTY_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR; break;
             case 5055:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5055_SET_BATTLE_SERVER_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP; break;
             case 5056:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5056_SET_PLDH_RANK_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO; break;
             case 5057:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5057_SET_PLDH_SCORE_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION; break;
             case 5058:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5058_RESET_PLDH_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7; break;
             case 5059:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5059_PLDH_REWARD_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS; break;
             case 5060:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5060_NEON_TEST_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE; break;
             case 5100:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5100_DIREDT_OPER_CMD_REQ; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION; break;
             case 5101:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5101_DIREDT_OPER_CMD_RSP; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START; break;
             case 5102:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5102_RANK_DATA_UPLOAD_GM_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END; break;
             case 5103:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5103_RESET_RANK_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT; break;
             case 5104:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5104_GM_RESET_SEASON_RANK_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST; break;
             case 5105:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5105_ADD_TASK_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST; break;
             case 5106:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5106_FINISH_TASK_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO; break;
             case 5107:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5107_ADD_ACHIEVEMENT_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC; break;
             case 5108:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5108_CHANGE_ACHIEVEMENT_STATE_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT; break;
             case 5109:
-            tmp = com.tortemex.game.protocol.game.UGHeader._5109_CLEAR_PICTURE_DATA_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO; break;
             case 7001:
-            tmp = com.tortemex.game.protocol.game.UGHeader._7001_SET_EVENT_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT; break;
             case 7002:
-            tmp = com.tortemex.game.protocol.game.UGHeader._7002_EVENT_COMPLETE_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH; break;
             case 7003:
-            tmp = com.tortemex.game.protocol.game.UGHeader._7003_FACE_BOOK_GET_REWARD_CMD; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM; break;
             case 9001:
-            tmp = com.tortemex.game.protocol.game.UGHeader._9001_TEST_NOTIFY; break;
+            tmp = com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP; break;
             // Any code with no case, including 0 and negative values, makes ThrowEnumException
             // raise an exception naming UGHeader and the bad value. Reading stops there, and the
             // header is not assigned.

@@ -9,7 +9,7 @@ public sealed partial class GameSerializer : TypeModel
     /// </summary>
     private static com.tortemex.game.protocol.game.PlayerSalaryNotify Read(com.tortemex.game.protocol.game.PlayerSalaryNotify obj, ProtoReader reader)
     {
-        // Holds the last accepted header code. It is only assigned after IsKnownHeader passes, and
+        // Holds the last accepted header code. It is only assigned after IsKnownHeader_238 passes, and
         // the else branch throws, so an unvalidated value never reaches player.header.
         com.tortemex.game.protocol.game.UGHeader header = default;
         int num;
@@ -31,7 +31,7 @@ public sealed partial class GameSerializer : TypeModel
                         }
                         var player = obj;
                         int value = reader.ReadInt32();
-                        if (IsKnownHeader(value))
+                        if (IsKnownHeader_238(value))
                         {
                             header = (com.tortemex.game.protocol.game.UGHeader)value;
                         }
@@ -122,7 +122,7 @@ public sealed partial class GameSerializer : TypeModel
         return obj;
     }
 
-    private static bool IsKnownHeader(int value)
+    private static bool IsKnownHeader_238(int value)
     {
         // Only these UGHeader codes are accepted. Gaps such as 1205, 2153 or 5023 are rejected
         // even though their neighbours pass, so a new enum member must be added here too, or every

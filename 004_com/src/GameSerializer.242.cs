@@ -47,7 +47,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
         new[] { 9001, 9001 },
     };
 
-    private static bool IsKnownHeader(int value)
+    private static bool IsKnownHeader_242(int value)
     {
         foreach (int[] range in KnownHeaderRanges)
         {
@@ -71,7 +71,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
         if (headerValue != DefaultFriendAddRequestHeader)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            if (IsKnownHeader(headerValue))
+            if (IsKnownHeader_242(headerValue))
             {
                 ProtoBuf.ProtoWriter.WriteInt32(headerValue, writer);
             }

@@ -152,1066 +152,1066 @@ public sealed partial class GameSerializer : TypeModel
 					// falls through to the final else and is rejected like any other unknown code.
 					if (num == 101)
 					{
-						header = UGHeader.EAccountAddress;
+						header = UGHeader.LOGINOUT_LOGIN;
 					}
 					else if (num == 102)
 					{
-						header = UGHeader.EAccountAddressRes;
+						header = UGHeader.LOGINOUT_LOGOUT;
 					}
 					else if (num == 103)
 					{
-						header = UGHeader.EAccountConnectToBattle;
+						header = UGHeader.LOGINOUT_CREATE_ROLE;
 					}
 					else if (num == 104)
 					{
-						header = UGHeader.EAccountConnectToBattleRes;
+						header = UGHeader.LOGINOUT_ENTER_GAME;
 					}
 					else if (num == 105)
 					{
-						header = UGHeader.EAccountEnter;
+						header = UGHeader.LOGINOUT_ACTIVE_SIGN;
 					}
 					else if (num == 106)
 					{
-						header = UGHeader.EAccountEnterRes;
+						header = UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
 					}
 					else if (num == 107)
 					{
-						header = UGHeader.EAccountTokenInvalidNotify;
+						header = UGHeader.LOGINOUT_GET_SERVERTIME;
 					}
 					else if (num == 108)
 					{
-						header = UGHeader.EAccountReconnect;
+						header = UGHeader.LOGINOUT_LOGIN_REWARD;
 					}
 					else if (num == 109)
 					{
-						header = UGHeader.EAccountReconnectRes;
+						header = UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
 					}
 					else if (num == 110)
 					{
-						header = UGHeader.EAccoutLeaveRes;
+						header = UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
 					}
 					else if (num == 111)
 					{
-						header = UGHeader.EAccoutLeave;
+						header = UGHeader.LOGINOUT_LOGIN_INFO_TEST;
 					}
 					else if (num == 201)
 					{
-						header = UGHeader.EHelloRequest;
+						header = UGHeader.BATTLE_END;
 					}
 					else if (num == 202)
 					{
-						header = UGHeader.EHelloResponse;
+						header = UGHeader.BATTLE_BEGIN;
 					}
 					else if (num == 301)
 					{
-						header = UGHeader.EHandshake;
+						header = UGHeader.CLIENT_ERROR_INFO;
 					}
 					else if (num == 302)
 					{
-						header = UGHeader.EHandshakeRes;
+						header = UGHeader.CLIENT_FPS;
 					}
 					else if (num == 303)
 					{
-						header = UGHeader.EKickMsgNotify;
+						header = UGHeader.CLIENT_LOADING;
 					}
 					else if (num == 1001)
 					{
-						header = UGHeader.ELoginRequest;
+						header = UGHeader.DUNGEON_BATTLESTART;
 					}
 					else if (num == 1002)
 					{
-						header = UGHeader.ELoginResponse;
+						header = UGHeader.DUNGEON_BATTLEFINISH;
 					}
 					else if (num == 1003)
 					{
-						header = UGHeader.ELoginRepeatNotify;
+						header = UGHeader.DUNGEON_MOBUP;
 					}
 					else if (num == 1004)
 					{
-						header = UGHeader.ELoginBanNotify;
+						header = UGHeader.DUNGEON_RESET;
 					}
 					else if (num == 1005)
 					{
-						header = UGHeader.ELoginBackConfirm;
+						header = UGHeader.DUNGEON_REWARD;
 					}
 					else if (num == 1101)
 					{
-						header = UGHeader.ECrystalMineGoLayerRequest;
+						header = UGHeader.ITEM_COMPOUND;
 					}
 					else if (num == 1102)
 					{
-						header = UGHeader.ECrystalMineGoLayerResponse;
+						header = UGHeader.ITEM_SELL;
 					}
 					else if (num == 1103)
 					{
-						header = UGHeader.ECrystalMineGoDownRequest;
+						header = UGHeader.ITEM_USE;
 					}
 					else if (num == 1104)
 					{
-						header = UGHeader.ECrystalMineGoDownResponse;
+						header = UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
 					}
 					else if (num == 1105)
 					{
-						header = UGHeader.ECrystalMineRobNotify;
+						header = UGHeader.ITEM_EXCHANGE_INFO;
 					}
 					else if (num == 1201)
 					{
-						header = UGHeader.EContributeTypeRequest;
+						header = UGHeader.HERO_SET_EQUIP;
 					}
 					else if (num == 1202)
 					{
-						header = UGHeader.EContributeTypeResponse;
+						header = UGHeader.HERO_UPGRADE_SKILL;
 					}
 					else if (num == 1203)
 					{
-						header = UGHeader.EContributeInfoRequest;
+						header = UGHeader.HERO_UPGRADE_QUA;
 					}
 					else if (num == 1204)
 					{
-						header = UGHeader.EContributeInfoResponse;
+						header = UGHeader.HERO_UPGRADE_STAR;
 					}
 					else if (num == 1206)
 					{
-						header = UGHeader.EContributeSubmitRequest;
+						header = UGHeader.HERO_UPGRADE_LEVEL;
 					}
 					else if (num == 1207)
 					{
-						header = UGHeader.EContributeSubmitResponse;
+						header = UGHeader.HERO_CREATE;
 					}
 					else if (num == 1208)
 					{
-						header = UGHeader.EContributeAwardRequest;
+						header = UGHeader.HERO_SET_RUNE;
 					}
 					else if (num == 1209)
 					{
-						header = UGHeader.EContributeAwardResponse;
+						header = UGHeader.HERO_OFF_RUNE;
 					}
 					else if (num == 1210)
 					{
-						header = UGHeader.EContributeAwardNotify;
+						header = UGHeader.HERO_UPGRADE_RUNE;
 					}
 					else if (num == 1211)
 					{
-						header = UGHeader.EContributeRankRequest;
+						header = UGHeader.HERO_UPGRADE_TALENT;
 					}
 					else if (num == 1212)
 					{
-						header = UGHeader.EContributeRankResponse;
+						header = UGHeader.HERO_CHANGE_SHOW;
 					}
 					else if (num == 1301)
 					{
-						header = UGHeader.EFriendBaseInfoRequest;
+						header = UGHeader.SHOP_DETAIL;
 					}
 					else if (num == 1302)
 					{
-						header = UGHeader.EFriendBaseInfoResponse;
+						header = UGHeader.SHOP_BUY;
 					}
 					else if (num == 1303)
 					{
-						header = UGHeader.EFriendBaseInfoNotify;
+						header = UGHeader.SHOP_REFRESH;
 					}
 					else if (num == 1401)
 					{
-						header = UGHeader.EGuildJoinRecommendRequest;
+						header = UGHeader.LETT_QUERY_LIST;
 					}
 					else if (num == 1402)
 					{
-						header = UGHeader.EGuildJoinRecommendResponse;
+						header = UGHeader.LETT_READ;
 					}
 					else if (num == 1403)
 					{
-						header = UGHeader.EGuildJoinResponse;
+						header = UGHeader.LETT_ATTACHED;
 					}
 					else if (num == 1501)
 					{
-						header = UGHeader.ECheckExistRequest;
+						header = UGHeader.JJC_OPEN;
 					}
 					else if (num == 1502)
 					{
-						header = UGHeader.ECheckExistResponse;
+						header = UGHeader.JJC_REFRESH;
 					}
 					else if (num == 1503)
 					{
-						header = UGHeader.ELoginGidLeaderRequest;
+						header = UGHeader.JJC_BATTLE;
 					}
 					else if (num == 1504)
 					{
-						header = UGHeader.ELoginGidLeaderResponse;
+						header = UGHeader.JJC_BUY_COUNT;
 					}
 					else if (num == 1505)
 					{
-						header = UGHeader.EEventNotify;
+						header = UGHeader.JJC_CLEAR_CD;
 					}
 					else if (num == 1506)
 					{
-						header = UGHeader.EEventTotalRequest;
+						header = UGHeader.JJC_SET_DEFEND;
 					}
 					else if (num == 1507)
 					{
-						header = UGHeader.EEventTotalResponse;
+						header = UGHeader.JJC_LOG_LIST;
 					}
 					else if (num == 1601)
 					{
-						header = UGHeader.EGuildCreateCheckRequest;
+						header = UGHeader.TASK_ACCEPT;
 					}
 					else if (num == 1602)
 					{
-						header = UGHeader.EGuildCreateCheckResponse;
+						header = UGHeader.TASK_GIVE_UP;
 					}
 					else if (num == 1603)
 					{
-						header = UGHeader.EGuildCreateRequest;
+						header = UGHeader.TASK_FINISH;
 					}
 					else if (num == 1604)
 					{
-						header = UGHeader.EGuildCreateResponse;
+						header = UGHeader.TASK_DAILY_OPEN;
 					}
 					else if (num == 1605)
 					{
-						header = UGHeader.EMyGuildBaseInfoNotify;
+						header = UGHeader.TASK_DAILY_REWARD;
 					}
 					else if (num == 1606)
 					{
-						header = UGHeader.EGuildDetailInfoRequest;
+						header = UGHeader.TASK_DAILY_SCORE;
 					}
 					else if (num == 1607)
 					{
-						header = UGHeader.EGuildDetailInfoResponse;
+						header = UGHeader.TASK_LIMIT_INFO;
 					}
 					else if (num == 1608)
 					{
-						header = UGHeader.EGuildMemberStateSet;
+						header = UGHeader.TASK_LIMIT_REWARD;
 					}
 					else if (num == 1609)
 					{
-						header = UGHeader.EGuildMemberStateSetRes;
+						header = UGHeader.TASK_LIMIT_CHECK;
 					}
 					else if (num == 1610)
 					{
-						header = UGHeader.EGuildMemberFuncSet;
+						header = UGHeader.TASK_HERO_ACCEPT;
 					}
 					else if (num == 1611)
 					{
-						header = UGHeader.EGuildMemberFuncSetRes;
+						header = UGHeader.TASK_HERO_GIVE_UP;
 					}
 					else if (num == 1612)
 					{
-						header = UGHeader.EGuildListRequest;
+						header = UGHeader.TASK_HERO_FINISH;
 					}
 					else if (num == 1613)
 					{
-						header = UGHeader.EGuildListResponse;
+						header = UGHeader.TASK_DRAW_DAY7;
 					}
 					else if (num == 1614)
 					{
-						header = UGHeader.EGuildQuitRequest;
+						header = UGHeader.ACHIEVE_FINISH;
 					}
 					else if (num == 1701)
 					{
-						header = UGHeader.EGuildSkillBuildListRequest;
+						header = UGHeader.YUANZHENG_OPEN;
 					}
 					else if (num == 1702)
 					{
-						header = UGHeader.EGuildSkillBuildListResponse;
+						header = UGHeader.YUANZHENG_RESET;
 					}
 					else if (num == 1703)
 					{
-						header = UGHeader.EGuildSkillUpRequest;
+						header = UGHeader.YUANZHENG_REWARD;
 					}
 					else if (num == 1704)
 					{
-						header = UGHeader.EGuildSkillUpResponse;
+						header = UGHeader.YUANZHENG_BATTLESTART;
 					}
 					else if (num == 1705)
 					{
-						header = UGHeader.EGuildSkillIconRequest;
+						header = UGHeader.YUANZHENG_BATTLEFINISH;
 					}
 					else if (num == 1801)
 					{
-						header = UGHeader.ELeaguePVPRequest;
+						header = UGHeader.DRAW_BASE;
 					}
 					else if (num == 1802)
 					{
-						header = UGHeader.ELeaguePVPResponse;
+						header = UGHeader.DRAW_BUY;
 					}
 					else if (num == 1901)
 					{
-						header = UGHeader.EGuildHuntRequest;
+						header = UGHeader.RES_BUY;
 					}
 					else if (num == 1951)
 					{
-						header = UGHeader.EGuildOrderListRequest;
+						header = UGHeader.TOP_JJC_REAL;
 					}
 					else if (num == 1952)
 					{
-						header = UGHeader.EGuildOrderListResponse;
+						header = UGHeader.TOP_JJC_DELAY;
 					}
 					else if (num == 1953)
 					{
-						header = UGHeader.EGuildOrderApplyRequest;
+						header = UGHeader.TOP_COMBAT;
 					}
 					else if (num == 1954)
 					{
-						header = UGHeader.EGuildOrderApplyResponse;
+						header = UGHeader.TOP_PVP;
 					}
 					else if (num == 1955)
 					{
-						header = UGHeader.EGuildOrderLeaveRequest;
+						header = UGHeader.TOP_UP_RANK_INFO;
 					}
 					else if (num == 1956)
 					{
-						header = UGHeader.EGuildOrderLeaveResponse;
+						header = UGHeader.UNION_COMBAT_RANK_INFO;
 					}
 					else if (num == 2001)
 					{
-						header = UGHeader.EMailListRequest;
+						header = UGHeader.LOTTERY_INFO;
 					}
 					else if (num == 2002)
 					{
-						header = UGHeader.EMailListResponse;
+						header = UGHeader.LOTTERY_GOLD_FREE;
 					}
 					else if (num == 2003)
 					{
-						header = UGHeader.EMailReadNotify;
+						header = UGHeader.LOTTERY_GOLD;
 					}
 					else if (num == 2004)
 					{
-						header = UGHeader.EMailDelRequest;
+						header = UGHeader.LOTTERY_GOLD10;
 					}
 					else if (num == 2005)
 					{
-						header = UGHeader.EMailDelResponse;
+						header = UGHeader.LOTTERY_DIAMOND_FREE;
 					}
 					else if (num == 2006)
 					{
-						header = UGHeader.EMailAttachmentListRequest;
+						header = UGHeader.LOTTERY_DIAMOND;
 					}
 					else if (num == 2007)
 					{
-						header = UGHeader.EMailAttachmentListResponse;
+						header = UGHeader.LOTTERY_DIAMOND10;
 					}
 					else if (num == 2008)
 					{
-						header = UGHeader.EMailAttachmentRequest;
+						header = UGHeader.LOTTERY_TREASURE_CHEST;
 					}
 					else if (num == 2009)
 					{
-						header = UGHeader.EMailAttachmentResponse;
+						header = UGHeader.LOTTERY_TREASURE_RUNE;
 					}
 					else if (num == 2010)
 					{
-						header = UGHeader.EMailCountNotify;
+						header = UGHeader.LOTTERY_SUM_TREASURE;
 					}
 					else if (num == 2051)
 					{
-						header = UGHeader.ELeaderBoardListRequest;
+						header = UGHeader.GUIDE_FINISH;
 					}
 					else if (num == 2052)
 					{
-						header = UGHeader.ELeaderBoardListResponse;
+						header = UGHeader.SCENARIO_FINISH;
 					}
 					else if (num == 2061)
 					{
-						header = UGHeader.EMallCatalogRequest;
+						header = UGHeader.VIP_GET_GIFT;
 					}
 					else if (num == 2062)
 					{
-						header = UGHeader.EMallBuyRequest;
+						header = UGHeader.VIP_GET_FIRST;
 					}
 					else if (num == 2063)
 					{
-						header = UGHeader.EMallBuyResponse;
+						header = UGHeader.GET_IMPREST_NO;
 					}
 					else if (num == 2101)
 					{
-						header = UGHeader.EFriendGetListRequest;
+						header = UGHeader.SALARY_INFO;
 					}
 					else if (num == 2102)
 					{
-						header = UGHeader.EFriendGetListResponse;
+						header = UGHeader.SALARY_OBTAIN;
 					}
 					else if (num == 2151)
 					{
-						header = UGHeader.ERoleSearchRequest;
+						header = UGHeader.POWER_ADD;
 					}
 					else if (num == 2152)
 					{
-						header = UGHeader.ERoleSearchResponse;
+						header = UGHeader.AC_LEVEL;
 					}
 					else if (num == 2154)
 					{
-						header = UGHeader.EFriendAddRequest;
+						header = UGHeader.INACT_GROWTH_FUND_GAIN;
 					}
 					else if (num == 2155)
 					{
-						header = UGHeader.EFriendAddResponse;
+						header = UGHeader.INACT_GROWTH_FUND_BUY;
 					}
 					else if (num == 2201)
 					{
-						header = UGHeader.EFriendAddAgreeRequest;
+						header = UGHeader.CHAT_OPEN;
 					}
 					else if (num == 2202)
 					{
-						header = UGHeader.EFriendAddAgreeResponse;
+						header = UGHeader.CHAT_CLOSE;
 					}
 					else if (num == 2203)
 					{
-						header = UGHeader.EFriendAddRequestNotify;
+						header = UGHeader.CHAT_PUBLIC;
 					}
 					else if (num == 2204)
 					{
-						header = UGHeader.EFriendDelRequest;
+						header = UGHeader.CHAT_PRIVATE;
 					}
 					else if (num == 2205)
 					{
-						header = UGHeader.EFriendDelResponse;
+						header = UGHeader.CHAT_OTHER_INFO;
 					}
 					else if (num == 2206)
 					{
-						header = UGHeader.EFriendDelNotify;
+						header = UGHeader.CHAT_UNION;
 					}
 					else if (num == 2301)
 					{
-						header = UGHeader.ERoleGiveStaminaRequest;
+						header = UGHeader.FRIEND_LIST_INFO;
 					}
 					else if (num == 2302)
 					{
-						header = UGHeader.ERoleGiveStaminaResponse;
+						header = UGHeader.FRIEND_OPERATION;
 					}
 					else if (num == 2303)
 					{
-						header = UGHeader.ERoleGetStaminaRequest;
+						header = UGHeader.FRIEND_SEARCH;
 					}
 					else if (num == 2304)
 					{
-						header = UGHeader.ERoleGetStaminaResponse;
+						header = UGHeader.FRIEND_RECOMMEND;
 					}
 					else if (num == 2305)
 					{
-						header = UGHeader.ERoleGiveStaminaNotify;
+						header = UGHeader.FRIEND_MANA_SEND;
 					}
 					else if (num == 2306)
 					{
-						header = UGHeader.EGetAllStaminaRequest;
+						header = UGHeader.FRIEND_MANA_DRAW;
 					}
 					else if (num == 2307)
 					{
-						header = UGHeader.EGetAllStaminaResponse;
+						header = UGHeader.FRIEND_JJC_INFO;
 					}
 					else if (num == 2308)
 					{
-						header = UGHeader.EServerNotify;
+						header = UGHeader.FRIEND_BATTLE;
 					}
 					else if (num == 2351)
 					{
-						header = UGHeader.EGuildReqListRefuseNotify;
+						header = UGHeader.REDEEM_CODE_USE;
 					}
 					else if (num == 2401)
 					{
-						header = UGHeader.EFashionUnlockNotify;
+						header = UGHeader.RUNE_BOSS_OPEN;
 					}
 					else if (num == 2402)
 					{
-						header = UGHeader.EWearFashionRequest;
+						header = UGHeader.RUNE_BOSS_INFO;
 					}
 					else if (num == 2403)
 					{
 						// This member's name has no leading E, unlike the others. It is kept
 						// exactly as it is in the enum, because the name here has to match the
 						// enum member.
-						header = UGHeader.WearFashionResponse;
+						header = UGHeader.RUNE_BOSS_BATTLE;
 					}
 					else if (num == 2404)
 					{
-						header = UGHeader.EAddExpFashionRequest;
+						header = UGHeader.RUNE_BOSS_REFRESH;
 					}
 					else if (num == 2405)
 					{
-						header = UGHeader.EAddExpFashionResponsel;
+						header = UGHeader.RUNE_BOSS_GET_REWARD;
 					}
 					else if (num == 2406)
 					{
-						header = UGHeader.EFashionAttrRequest;
+						header = UGHeader.RUNE_BOSS_CLEAR_CD;
 					}
 					else if (num == 2407)
 					{
-						header = UGHeader.EFashionAttrResponse;
+						header = UGHeader.RUNE_BOSS_BUY_TOKEN;
 					}
 					else if (num == 2501)
 					{
-						header = UGHeader.EGuildChallengeCreatRequest;
+						header = UGHeader.UNION_CREATE;
 					}
 					else if (num == 2502)
 					{
-						header = UGHeader.EGuildChallengeCreatResponse;
+						header = UGHeader.UNION_APPLY;
 					}
 					else if (num == 2503)
 					{
-						header = UGHeader.EGuildChallengeJoinRequest;
+						header = UGHeader.UNION_APPLY_LIST;
 					}
 					else if (num == 2504)
 					{
-						header = UGHeader.EGuildChallengeJoinResponse;
+						header = UGHeader.UNION_APPLY_HANDLE;
 					}
 					else if (num == 2505)
 					{
-						header = UGHeader.EGuildChallengeListRequest;
+						header = UGHeader.UNION_QUIT;
 					}
 					else if (num == 2506)
 					{
-						header = UGHeader.EGuildChallengeListResponse;
+						header = UGHeader.UNION_APPLY_CANCEL;
 					}
 					else if (num == 2507)
 					{
-						header = UGHeader.EGuildChallengeInfoRequest;
+						header = UGHeader.UNION_KICK;
 					}
 					else if (num == 2508)
 					{
-						header = UGHeader.EGuildChallengeInfoResponse;
+						header = UGHeader.UNION_APPOINT;
 					}
 					else if (num == 2509)
 					{
-						header = UGHeader.EGuildChallengeEndNotify;
+						header = UGHeader.UNION_SET_NOTICE;
 					}
 					else if (num == 2510)
 					{
-						header = UGHeader.EGuildChallengeRankInfoRequest;
+						header = UGHeader.UNION_SET_SUMMARY;
 					}
 					else if (num == 2511)
 					{
-						header = UGHeader.EGuildChallengeRankInfoResponse;
+						header = UGHeader.UNION_SET_APPLY_LIMIT;
 					}
 					else if (num == 2512)
 					{
-						header = UGHeader.EGuildChallengeAttackNumRequest;
+						header = UGHeader.UNION_DONATE;
 					}
 					else if (num == 2513)
 					{
-						header = UGHeader.EGuildChallengeAttackNumResponse;
+						header = UGHeader.UNION_DUNGEON_INFO;
 					}
 					else if (num == 2514)
 					{
-						header = UGHeader.EGuildChallengeStageStartRequest;
+						header = UGHeader.UNION_DUNGEON_BATTLE_START;
 					}
 					else if (num == 2515)
 					{
-						header = UGHeader.EGuildChallengeStageStartResponse;
+						header = UGHeader.UNION_DUNGEON_BATTLE_FINISH;
 					}
 					else if (num == 2516)
 					{
-						header = UGHeader.EGuildChallengeStageStartNotify;
+						header = UGHeader.UNION_LIST;
 					}
 					else if (num == 2517)
 					{
-						header = UGHeader.EGuildChallengeExistStageRequest;
+						header = UGHeader.UNION_SEARCH;
 					}
 					else if (num == 2518)
 					{
-						header = UGHeader.EGuildChallengeExistStageResponse;
+						header = UGHeader.UNION_LOG;
 					}
 					else if (num == 2519)
 					{
-						header = UGHeader.EGuildChallengeProcessRequest;
+						header = UGHeader.UNION_INFO;
 					}
 					else if (num == 2520)
 					{
-						header = UGHeader.EGuildChallengeProcessResponse;
+						header = UGHeader.UNION_MEMBER_LIST;
 					}
 					else if (num == 2521)
 					{
-						header = UGHeader.EGuildChallengeReadyRequest;
+						header = UGHeader.UNION_RESET;
 					}
 					else if (num == 2522)
 					{
-						header = UGHeader.EGuildChallengeReadyResponse;
+						header = UGHeader.UNION_SHOP_UP;
 					}
 					else if (num == 2523)
 					{
-						header = UGHeader.EGuildChallengeQuitRequest;
+						header = UGHeader.UNION_DUNGEON_BATTLE_TICK;
 					}
 					else if (num == 2524)
 					{
-						header = UGHeader.EGuildChallengeQuitResponse;
+						header = UGHeader.UNION_DUNGEON_CHAPTER_INFO;
 					}
 					else if (num == 2525)
 					{
-						header = UGHeader.EGuildChallengePrepareRequest;
+						header = UGHeader.UNION_DRAW;
 					}
 					else if (num == 2526)
 					{
-						header = UGHeader.EGuildChallengePrepareResponse;
+						header = UGHeader.UNION_DAMAGE;
 					}
 					else if (num == 2527)
 					{
-						header = UGHeader.EGuildChallengeRankInfoNotify;
+						header = UGHeader.UNION_READY;
 					}
 					else if (num == 2528)
 					{
-						header = UGHeader.EGuildChallengeAttackNumNotify;
+						header = UGHeader.UNION_DUNGEON_DETAIL_INFO;
 					}
 					else if (num == 2701)
 					{
-						header = UGHeader.EUnionCreateRequest;
+						header = UGHeader.CITY_RDM_ONLINE_PLAYER;
 					}
 					else if (num == 2702)
 					{
-						header = UGHeader.EUnionCreateResponse;
+						header = UGHeader.CITY_CHANGE;
 					}
 					else if (num == 2703)
 					{
-						header = UGHeader.EUnionReqeustGidRequest;
+						header = UGHeader.CITY_PLAYER_DETAIL;
 					}
 					else if (num == 2751)
 					{
-						header = UGHeader.EUnionJoinRequest;
+						header = UGHeader.SUMMON_ENHANCE;
 					}
 					else if (num == 2752)
 					{
-						header = UGHeader.EUnionJoinResponse;
+						header = UGHeader.SUMMON_IMPROVE;
 					}
 					else if (num == 2753)
 					{
-						header = UGHeader.EUnionJoinAgreeRequest;
+						header = UGHeader.SUMMON_UPGRADE_STAR;
 					}
 					else if (num == 2754)
 					{
-						header = UGHeader.EUnionJoinAgreeResponse;
+						header = UGHeader.SUMMON_CONVET_SOUL_STONE;
 					}
 					else if (num == 2755)
 					{
-						header = UGHeader.EUnionBaseInfoNotify;
+						header = UGHeader.SUMMON_UPGRADE_SKILL;
 					}
 					else if (num == 2801)
 					{
-						header = UGHeader.EUnionReflashRequest;
+						header = UGHeader.PVP_MATCH;
 					}
 					else if (num == 2802)
 					{
-						header = UGHeader.EUnionReflashResponse;
+						header = UGHeader.PVP_REMOVE_HERO;
 					}
 					else if (num == 2803)
 					{
-						header = UGHeader.EUnionQuitRequest;
+						header = UGHeader.PVP_SET_TEAM;
 					}
 					else if (num == 2804)
 					{
-						header = UGHeader.EUnionQuitResponse;
+						header = UGHeader.PVP_INFO;
 					}
 					else if (num == 2805)
 					{
-						header = UGHeader.EUnionKillBossNotify;
+						header = UGHeader.PVP_CANCEL;
 					}
 					else if (num == 2806)
 					{
-						header = UGHeader.EUnionGetMemberRequest;
+						header = UGHeader.PVP_QUIT;
 					}
 					else if (num == 2807)
 					{
-						header = UGHeader.EUnionGetMemberResponse;
+						header = UGHeader.PVP_REWARD;
 					}
 					else if (num == 2808)
 					{
-						header = UGHeader.EUnionFuncListRequest;
+						header = UGHeader.PVP_SET_SUMMON;
 					}
 					else if (num == 2809)
 					{
-						header = UGHeader.EUnionFuncListResponse;
+						header = UGHeader.PVP_LOG_LIST;
 					}
 					else if (num == 2851)
 					{
-						header = UGHeader.EGuildPowerChangeNotify;
+						header = UGHeader.BATTLE_CASE_SKILL;
 					}
 					else if (num == 2852)
 					{
-						header = UGHeader.EGuildUnionBossAwardNotify;
+						header = UGHeader.BATTLE_CLIENT_PLAY_FINISH;
 					}
 					else if (num == 2853)
 					{
-						header = UGHeader.EUnionFlagRankListRequest;
+						header = UGHeader.BATTLE_EXIT;
 					}
 					else if (num == 2854)
 					{
-						header = UGHeader.EUnionFlagRankListResponse;
+						header = UGHeader.BATTLE_START_TEST;
 					}
 					else if (num == 2855)
 					{
-						header = UGHeader.EUnionDefBossAwardNotify;
+						header = UGHeader.BATTLE_SUMMON_CALL;
 					}
 					else if (num == 2951)
 					{
-						header = UGHeader.EEventShareIndexRequest;
+						header = UGHeader.PLAYER_WORD_SET;
 					}
 					else if (num == 2952)
 					{
-						header = UGHeader.EEventShareIndexResponse;
+						header = UGHeader.PLAYER_INFO;
 					}
 					else if (num == 2953)
 					{
-						header = UGHeader.EEventShareAwardRequest;
+						header = UGHeader.PLAYER_CHANGE_NAME;
 					}
 					else if (num == 3001)
 					{
-						header = UGHeader.EOldMailListInfoNotify;
+						header = UGHeader.OPACT_CUMULATIVE_TOP_UP;
 					}
 					else if (num == 3002)
 					{
-						header = UGHeader.EOldMailInfoReadRequest;
+						header = UGHeader.OPACT_CUMULATIVE_COMSUME;
 					}
 					else if (num == 3003)
 					{
-						header = UGHeader.EOldMailInfoReadResponse;
+						header = UGHeader.OPACT_CONTINUE_TOP_UP;
 					}
 					else if (num == 3004)
 					{
-						header = UGHeader.EOldMailAttachListRequest;
+						header = UGHeader.OPACT_SLOT_MACHINE;
 					}
 					else if (num == 3005)
 					{
-						header = UGHeader.EOldMailAttachListResponse;
+						header = UGHeader.OPACT_DRAW_TOP_UP_RANK;
 					}
 					else if (num == 3006)
 					{
-						header = UGHeader.EOldMailAttachReadRequest;
+						header = UGHeader.OPACT_DRAW_REWARD;
 					}
 					else if (num == 3007)
 					{
-						header = UGHeader.EOldMailAttachReadResponse;
+						header = UGHeader.OPACT_OPEN;
 					}
 					else if (num == 3301)
 					{
-						header = UGHeader.EPvpEnterRequest;
+						header = UGHeader.CASUAL_CIRCLE_START;
 					}
 					else if (num == 3302)
 					{
-						header = UGHeader.EPvpEnterResponse;
+						header = UGHeader.CASUAL_CIRCLE_FINISH;
 					}
 					else if (num == 3303)
 					{
-						header = UGHeader.EPvpQuerySignRequest;
+						header = UGHeader.CASUAL_INFO;
 					}
 					else if (num == 3304)
 					{
-						header = UGHeader.EPvpQuerySignResponse;
+						header = UGHeader.CASUAL_JUMP_START;
 					}
 					else if (num == 3305)
 					{
-						header = UGHeader.EPvpSignUpRequest;
+						header = UGHeader.CASUAL_JUMP_FINISH;
 					}
 					else if (num == 3351)
 					{
-						header = UGHeader.EPvpBattleLoadNotify;
+						header = UGHeader.PLAYER_MINE_INFO;
 					}
 					else if (num == 3352)
 					{
-						header = UGHeader.EPvpBattleStartNotify;
+						header = UGHeader.MINE_INFO;
 					}
 					else if (num == 3353)
 					{
-						header = UGHeader.EPvpBattleResultNotify;
+						header = UGHeader.MINE_DETAIL_INFO;
 					}
 					else if (num == 3354)
 					{
-						header = UGHeader.EPvpRankResultNotify;
+						header = UGHeader.MINE_BATTLE;
 					}
 					else if (num == 3355)
 					{
-						header = UGHeader.EPvpBattleRecordRequest;
+						header = UGHeader.MINE_SET_DEFEND;
 					}
 					else if (num == 3356)
 					{
-						header = UGHeader.EPvpBattleRecordResponse;
+						header = UGHeader.MINE_GIVE_UP;
 					}
 					else if (num == 3357)
 					{
-						header = UGHeader.EPvpBattleRecordReq;
+						header = UGHeader.PLAYER_MINE_LOG;
 					}
 					else if (num == 5001)
 					{
-						header = UGHeader.ERoleListRequest;
+						header = UGHeader.STC_REPEAT_LOGIN;
 					}
 					else if (num == 5002)
 					{
-						header = UGHeader.ERoleListResponse;
+						header = UGHeader.STC_PLAYER_RESOURCE;
 					}
 					else if (num == 5003)
 					{
-						header = UGHeader.ERoleCreationRequest;
+						header = UGHeader.STC_PLAYER_PROPERTY;
 					}
 					else if (num == 5004)
 					{
-						header = UGHeader.ERoleCreationResponse;
+						header = UGHeader.STC_PLAYER_TARGET;
 					}
 					else if (num == 5005)
 					{
-						header = UGHeader.ERoleDeletionRequest;
+						header = UGHeader.STC_PLAYER_ITEM;
 					}
 					else if (num == 5006)
 					{
-						header = UGHeader.ERoleDeletionResponse;
+						header = UGHeader.STC_PLAYER_DEBRIS;
 					}
 					else if (num == 5007)
 					{
-						header = UGHeader.ERoleLoadHeroRequest;
+						header = UGHeader.STC_PLAYER_HERO;
 					}
 					else if (num == 5008)
 					{
-						header = UGHeader.ERoleLoadHeroResponse;
+						header = UGHeader.STC_PLAYER_DUNGEON;
 					}
 					else if (num == 5009)
 					{
-						header = UGHeader.ERoleLoadSkillRequest;
+						header = UGHeader.STC_PLAYER_SIGN;
 					}
 					else if (num == 5010)
 					{
-						header = UGHeader.ERoleLoadSkillResponse;
+						header = UGHeader.STC_PLAYER_TASK_LIST;
 					}
 					else if (num == 5011)
 					{
-						header = UGHeader.ERoleLoadEquipRequest;
+						header = UGHeader.STC_PLAYER_TASK_ACCEPT;
 					}
 					else if (num == 5012)
 					{
-						header = UGHeader.ERoleLoadEquipResponse;
+						header = UGHeader.STC_PLAYER_TASK_FINISH;
 					}
 					else if (num == 5013)
 					{
-						header = UGHeader.ERoleLoadAchievementRequest;
+						header = UGHeader.STC_PLAYER_TASK_PROC;
 					}
 					else if (num == 5014)
 					{
-						header = UGHeader.ERoleLoadAchievementResponse;
+						header = UGHeader.STC_PLAYER_HERO_GET;
 					}
 					else if (num == 5015)
 					{
-						header = UGHeader.ERoleLoadGemResponse;
+						header = UGHeader.STC_PLAYER_ITEM_GET;
 					}
 					else if (num == 5016)
 					{
-						header = UGHeader.ERoleFinishResponse;
+						header = UGHeader.STC_PLAYER_HERO_EXP;
 					}
 					else if (num == 5017)
 					{
-						header = UGHeader.ERoleInfoNotify;
+						header = UGHeader.STC_PLAYER_ACTION;
 					}
 					else if (num == 5018)
 					{
-						header = UGHeader.ERoleHeroChangeNotify;
+						header = UGHeader.STC_PLAYER_NEW_LETT;
 					}
 					else if (num == 5019)
 					{
-						header = UGHeader.ERoleSceneChangeNotify;
+						header = UGHeader.STC_PLAYER_JJC_DEFEND;
 					}
 					else if (num == 5020)
 					{
-						header = UGHeader.ERoleGoldChangeNotify;
+						header = UGHeader.STC_PLAYER_GUIDE_FINISH;
 					}
 					else if (num == 5021)
 					{
-						header = UGHeader.ERoleDiamondChangeNotify;
+						header = UGHeader.STC_PLAYER_SHOP_CONFIG;
 					}
 					else if (num == 5022)
 					{
-						header = UGHeader.ERoleQuestNotify;
+						header = UGHeader.STC_PLAYER_SHOP_SHOWING;
 					}
 					else if (num == 5024)
 					{
-						header = UGHeader.ERoleShopListRequest;
+						header = UGHeader.STC_PLAYER_IMPREST;
 					}
 					else if (num == 5025)
 					{
-						header = UGHeader.ERoleShopListResponse;
+						header = UGHeader.STC_PLAYER_LOGINVO;
 					}
 					else if (num == 5026)
 					{
-						header = UGHeader.ERoleShopBuyRequest;
+						header = UGHeader.STC_PLAYER_SCENARIOVO;
 					}
 					else if (num == 5027)
 					{
-						header = UGHeader.ERoleShopBuyResponse;
+						header = UGHeader.STC_PLAYER_TASK_DAILY_PROC;
 					}
 					else if (num == 5028)
 					{
-						header = UGHeader.ERoleArenaAtkListRequest;
+						header = UGHeader.STC_PLAYER_SALARY;
 					}
 					else if (num == 5029)
 					{
-						header = UGHeader.ERoleArenaAtkListResponse;
+						header = UGHeader.STC_PLAYER_CHAT;
 					}
 					else if (num == 5030)
 					{
-						header = UGHeader.ERoleArenaDreamStartRequest;
+						header = UGHeader.STC_PLAYER_FRIEND_REMOVE;
 					}
 					else if (num == 5031)
 					{
-						header = UGHeader.ERoleArenaDreamStartResponse;
+						header = UGHeader.STC_PLAYER_RUNE_GET;
 					}
 					else if (num == 5032)
 					{
-						header = UGHeader.ERoleArenaStartRequest;
+						header = UGHeader.STC_PLAYER_RUNE_EXP;
 					}
 					else if (num == 5033)
 					{
-						header = UGHeader.ERoleArenaStartResponse;
+						header = UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
 					}
 					else if (num == 5034)
 					{
-						header = UGHeader.ERoleArenaEndRequest;
+						header = UGHeader.STC_PLAYER_RUNE;
 					}
 					else if (num == 5035)
 					{
-						header = UGHeader.ERoleArenaEndResponse;
+						header = UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
 					}
 					else if (num == 5036)
 					{
-						header = UGHeader.ERoleArenaResetRequest;
+						header = UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
 					}
 					else if (num == 5037)
 					{
-						header = UGHeader.ERoleArenaResetResponse;
+						header = UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
 					}
 					else if (num == 5038)
 					{
-						header = UGHeader.ERoleArenaReportRequest;
+						header = UGHeader.STC_PLAYER_DUNGEON_REWARD;
 					}
 					else if (num == 5039)
 					{
-						header = UGHeader.ERoleArenaReportResponse;
+						header = UGHeader.STC_PLAYER_TASK_LIMITED;
 					}
 					else if (num == 5040)
 					{
-						header = UGHeader.ERoleArenaFormationReq;
+						header = UGHeader.STC_PLAYER_ENTER_UNION;
 					}
 					else if (num == 5041)
 					{
-						header = UGHeader.ERoleArenaFormationRes;
+						header = UGHeader.STC_PLAYER_GET_SUMMON;
 					}
 					else if (num == 5042)
 					{
-						header = UGHeader.ERoleEquipStrengRequest;
+						header = UGHeader.STC_PLAYER_GET_HERO;
 					}
 					else if (num == 5043)
 					{
-						header = UGHeader.ERoleEquipStrengResponse;
+						header = UGHeader.STC_PLAYER_TASK_HERO;
 					}
 					else if (num == 5044)
 					{
-						header = UGHeader.ERoleEquipRepRequest;
+						header = UGHeader.STC_PLAYER_TASK_HERO_FINISH;
 					}
 					else if (num == 5045)
 					{
-						header = UGHeader.ERoleEquipRepResponse;
+						header = UGHeader.STC_PLAYER_SUMMON_LIST;
 					}
 					else if (num == 5046)
 					{
-						header = UGHeader.ERoleEquipAwaRequest;
+						header = UGHeader.STC_PLAYER_ACTIVITY;
 					}
 					else if (num == 5047)
 					{
-						header = UGHeader.ERoleEquipAwaResponse;
+						header = UGHeader.STC_UNION_NEW_LOG;
 					}
 					else if (num == 5048)
 					{
-						header = UGHeader.ERoleEquipLvUpRequest;
+						header = UGHeader.STC_PVP_MATCH;
 					}
 					else if (num == 5049)
 					{
-						header = UGHeader.ERoleEquipLvUpResponse;
+						header = UGHeader.STC_PVP_REMOVE;
 					}
 					else if (num == 5050)
 					{
-						header = UGHeader.ERoleHeroChangeHeroSkillActive;
+						header = UGHeader.STC_PVP_SETTEAM;
 					}
 					else if (num == 5051)
 					{
-						header = UGHeader.ERoleHeroChangeHeroSkillPassive;
+						header = UGHeader.STC_PVP_SET_START;
 					}
 					else if (num == 5052)
 					{
-						header = UGHeader.ERoleSkillLvUpRequest;
+						header = UGHeader.STC_PVP_OVER;
 					}
 					else if (num == 5053)
 					{
-						header = UGHeader.ERoleSkillLvUpResponse;
+						header = UGHeader.STC_PVP_TIMEOUT;
 					}
 					else if (num == 5054)
 					{
-						header = UGHeader.ERoleGemLvUpRequest;
+						header = UGHeader.STC_PLAYER_HONOR;
 					}
 					else if (num == 5055)
 					{
-						header = UGHeader.ERoleGemLvUpResponse;
+						header = UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
 					}
 					else if (num == 5056)
 					{
-						header = UGHeader.ERoleNormalItemExchangeReq;
+						header = UGHeader.STC_GAME_OPACT_INFO;
 					}
 					else if (num == 5057)
 					{
-						header = UGHeader.ERoleNormalMaterialExchangeReq;
+						header = UGHeader.STC_PLAYER_KICK_UNION;
 					}
 					else if (num == 5058)
 					{
-						header = UGHeader.ERoleMallRefreshReq;
+						header = UGHeader.STC_PLAYER_TASK_DAY7;
 					}
 					else if (num == 5059)
 					{
-						header = UGHeader.ERoleSevenDayLoginReq;
+						header = UGHeader.STC_PLAYER_MINE_MISS;
 					}
 					else if (num == 5060)
 					{
-						header = UGHeader.EQuestFinishReq;
+						header = UGHeader.STC_PLAYER_ACHIEVE;
 					}
 					else if (num == 5100)
 					{
-						header = UGHeader.ETurnTableLoginReq;
+						header = UGHeader.STC_BATTLE_ACTION;
 					}
 					else if (num == 5101)
 					{
-						header = UGHeader.ETurnTableLoginRes;
+						header = UGHeader.STC_BATTLE_START;
 					}
 					else if (num == 5102)
 					{
-						header = UGHeader.ETurntableReq;
+						header = UGHeader.STC_BATTLE_END;
 					}
 					else if (num == 5103)
 					{
-						header = UGHeader.ETurntableRes;
+						header = UGHeader.STC_JJC_BATTLE_RESULT;
 					}
 					else if (num == 5104)
 					{
-						header = UGHeader.ETurntableSubmitReq;
+						header = UGHeader.STC_GAME_BROADCAST;
 					}
 					else if (num == 5105)
 					{
-						header = UGHeader.ETurntableSubmitRes;
+						header = UGHeader.STC_SYSTEM_BROADCAST;
 					}
 					else if (num == 5106)
 					{
-						header = UGHeader.ETurntableMailNotify;
+						header = UGHeader.STC_PLAYER_IMPREST_NO;
 					}
 					else if (num == 5107)
 					{
-						header = UGHeader.ETurntableArmyPlunderReq;
+						header = UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
 					}
 					else if (num == 5108)
 					{
-						header = UGHeader.ETurntableArmyPlunderRes;
+						header = UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
 					}
 					else if (num == 5109)
 					{
-						header = UGHeader.ETurntableArmyPlunderNotify;
+						header = UGHeader.STC_OPACT_INFO;
 					}
 					else if (num == 7001)
 					{
-						header = UGHeader.EGmWorldChatNotify;
+						header = UGHeader.GM_TASK_ACCEPT;
 					}
 					else if (num == 7002)
 					{
-						header = UGHeader.EGmGuildChatNotify;
+						header = UGHeader.GM_TASK_FINISH;
 					}
 					else if (num == 7003)
 					{
-						header = UGHeader.EGmPrivateChatNotify;
+						header = UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
 					}
 					else
 					{
@@ -1225,7 +1225,7 @@ public sealed partial class GameSerializer : TypeModel
 							// before the client can read messages that carry it.
 							reader.ThrowEnumException(typeof(UGHeader), num);
 						}
-						header = UGHeader.EGmReloadGmLib;
+						header = UGHeader.STC_SERVER_STOP;
 					}
 					// The decoded header is written only after a match. If field 1 appears again,
 					// the later value replaces the earlier one.

@@ -20,7 +20,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
 		// finds no field 1 must fall back to 5034.
 		if((int)__enum__name__header != 5034)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			// Only the listed codes are written. Any other value, including gaps such as 1205,
 			// 2153 or 5023, throws before anything follows field 1, so the message is left
 			// incomplete.

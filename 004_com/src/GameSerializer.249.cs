@@ -1,7 +1,7 @@
 using com.tortemex.game.protocol.game;
 using ProtoBuf;
 using ProtoBuf.Meta;
-public sealed class GameSerializer : TypeModel
+public sealed partial class GameSerializer : TypeModel
 {
 
 /// <summary>

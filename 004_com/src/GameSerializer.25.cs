@@ -1,7 +1,7 @@
 using ProtoBuf.Meta;
 using ProtoBuf;
 using g = com.tortemex.game.protocol.game;
-public sealed class GameSerializer : TypeModel
+public sealed partial class GameSerializer : TypeModel
 {
     private static g::ClientFpsResponse Read(g::ClientFpsResponse obj, ProtoReader reader)
     {

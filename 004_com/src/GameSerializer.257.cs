@@ -8,7 +8,7 @@ using ProtoBuf.Meta;
 /// Hand-written protobuf-net reader for PlayerEnterUnionNotify; field 1 is the message-type code,
 /// field 2 the player id, anything else is kept as extension data.
 /// </summary>
-public sealed class GameSerializer : TypeModel
+public sealed partial class GameSerializer : TypeModel
 {
 	private static PlayerEnterUnionNotify Read(PlayerEnterUnionNotify instance, ProtoReader source)
 	{

@@ -37,802 +37,802 @@ sealed public partial class GameSerializer : ProtoBuf.Meta.TypeModel {
                         // member are needed.
                         switch(n7){
                             case 101:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHTask;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN;
                                 break;
                             case 102:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHTaskList;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT;
                                 break;
                             case 103:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHTaskComplete;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE;
                                 break;
                             case 104:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHTaskResetTimeComplete;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME;
                                 break;
                             case 105:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHTaskCompletePush;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN;
                                 break;
                             case 106:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHTaskProgress;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
                                 break;
                             case 107:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHTaskCompleteChapterMax;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME;
                                 break;
                             case 108:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHTaskCompletePushChapterMax;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD;
                                 break;
                             case 109:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHTaskOpenChapterPush;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
                                 break;
                             case 110:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.DHTask;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
                                 break;
                             case 111:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.DHTaskExCount;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST;
                                 break;
                             case 201:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHHeroChange;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.BATTLE_END;
                                 break;
                             case 202:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.DHHeroJoin;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN;
                                 break;
                             case 301:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHHeroSoul;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO;
                                 break;
                             case 302:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHHeroSoulList;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS;
                                 break;
                             case 303:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHHeroSoulAdvance;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING;
                                 break;
                             case 1001:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHHeroFriendship;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART;
                                 break;
                             case 1002:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHHeroFriendshipList;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH;
                                 break;
                             case 1003:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHHeroFriendshipAdvance;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP;
                                 break;
                             case 1004:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.DHHeroFriendshipAttr;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET;
                                 break;
                             case 1005:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.DHHeroFriendshipExCount;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD;
                                 break;
                             case 1101:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHHeroEquip;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND;
                                 break;
                             case 1102:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHHeroEquipItem;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.ITEM_SELL;
                                 break;
                             case 1103:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHHeroEquipItems;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.ITEM_USE;
                                 break;
                             case 1104:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHHeroEquipJewel;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
                                 break;
                             case 1105:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHHeroEquipInfo;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO;
                                 break;
                             case 1201:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHHeroFate;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP;
                                 break;
                             case 1202:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHHeroFateOution;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL;
                                 break;
                             case 1203:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHHeroFateProgress;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA;
                                 break;
                             case 1204:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHHeroFateCD;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR;
                                 break;
                             case 1206:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHHeroFateAdd;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL;
                                 break;
                             case 1207:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHHeroFateSellPushList;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.HERO_CREATE;
                                 break;
                             case 1208:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHHeroFateSellPushItem;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE;
                                 break;
                             case 1209:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHHeroFateListEvent;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE;
                                 break;
                             case 1210:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHHeroFateSlotList;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE;
                                 break;
                             case 1211:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHHeroFateExpandFrequency;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT;
                                 break;
                             case 1212:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHHeroFateExpandSlot;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW;
                                 break;
                             case 1301:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHHeroSkin;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL;
                                 break;
                             case 1302:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHHeroSkinList;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.SHOP_BUY;
                                 break;
                             case 1303:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHHeroSkinSelected;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH;
                                 break;
                             case 1401:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHHeroEmblem;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST;
                                 break;
                             case 1402:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHHeroEmblemList;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.LETT_READ;
                                 break;
                             case 1403:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHHeroEmblemRefresh;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED;
                                 break;
                             case 1501:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHHeroCombat;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.JJC_OPEN;
                                 break;
                             case 1502:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHHeroCombatResult;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH;
                                 break;
                             case 1503:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHHeroCombatExpProgress;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE;
                                 break;
                             case 1504:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHHeroCombatExpStart;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT;
                                 break;
                             case 1505:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHHeroCombatLevelup;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD;
                                 break;
                             case 1506:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHHeroCombatSkillUpdate;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND;
                                 break;
                             case 1507:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHHeroCombatEquipCD;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST;
                                 break;
                             case 1601:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHHeroPower;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT;
                                 break;
                             case 1602:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHHeroPowerTotal;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP;
                                 break;
                             case 1603:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHHeroPowerEquips;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.TASK_FINISH;
                                 break;
                             case 1604:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHHeroPowerFate;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN;
                                 break;
                             case 1605:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHHeroPowerSkin;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD;
                                 break;
                             case 1606:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHHeroPowerTotalPush;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE;
                                 break;
                             case 1607:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHHeroPowerEquipsDBG;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO;
                                 break;
                             case 1608:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHHeroPowerFateDBG;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD;
                                 break;
                             case 1609:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHHeroNumAttrTotal;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK;
                                 break;
                             case 1610:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHHeroNumAttrEquip;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT;
                                 break;
                             case 1611:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHHeroNumAttrFate;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP;
                                 break;
                             case 1612:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHHeroNumAttrMapBuff;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH;
                                 break;
                             case 1613:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHHeroNumAttrEmblem;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7;
                                 break;
                             case 1614:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHHeroNumAttrFriendship;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH;
                                 break;
                             case 1701:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHHeroBoss;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN;
                                 break;
                             case 1702:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHHeroBossList;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET;
                                 break;
                             case 1703:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHHeroBossKillInfo;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD;
                                 break;
                             case 1704:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHHeroBossList2;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART;
                                 break;
                             case 1705:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.DHHeroBoss;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH;
                                 break;
                             case 1801:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHHeroTreasure;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.DRAW_BASE;
                                 break;
                             case 1802:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHHeroTreasureList;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.DRAW_BUY;
                                 break;
                             case 1901:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHChallenge;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.RES_BUY;
                                 break;
                             case 1951:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHArena;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL;
                                 break;
                             case 1952:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHArenaList;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY;
                                 break;
                             case 1953:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHArenaProfile;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT;
                                 break;
                             case 1954:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHArenaInfo;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.TOP_PVP;
                                 break;
                             case 1955:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHArenaRecordList;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO;
                                 break;
                             case 1956:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.DHArenaRecord;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO;
                                 break;
                             case 2001:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHItemPut;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO;
                                 break;
                             case 2002:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHItemGet;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE;
                                 break;
                             case 2003:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHItemQuite;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD;
                                 break;
                             case 2004:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHItemSump;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10;
                                 break;
                             case 2005:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHItemMaterial;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE;
                                 break;
                             case 2006:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHItemGrid;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND;
                                 break;
                             case 2007:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.DHItemCommon;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10;
                                 break;
                             case 2008:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.DHItemNew;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST;
                                 break;
                             case 2009:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHAttrEquipInfo;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE;
                                 break;
                             case 2010:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHItemIndex;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE;
                                 break;
                             case 2051:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHExtractList;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH;
                                 break;
                             case 2052:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHExtractResult;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH;
                                 break;
                             case 2061:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHInherit;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT;
                                 break;
                             case 2062:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHInheritList;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST;
                                 break;
                             case 2063:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHInheritRefresh;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO;
                                 break;
                             case 2101:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHStarAltar;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.SALARY_INFO;
                                 break;
                             case 2102:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHStarAltarList;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN;
                                 break;
                             case 2151:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHShopItem;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.POWER_ADD;
                                 break;
                             case 2152:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHShopItemList;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.AC_LEVEL;
                                 break;
                             case 2154:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHShopCoinRefresh;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN;
                                 break;
                             case 2155:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHShopMystery;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY;
                                 break;
                             case 2201:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRune;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN;
                                 break;
                             case 2202:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRuneCollection;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE;
                                 break;
                             case 2203:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRuneGroup;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC;
                                 break;
                             case 2204:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRuneListNotify;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE;
                                 break;
                             case 2205:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRunePanel;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO;
                                 break;
                             case 2206:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRuneTreasureList;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.CHAT_UNION;
                                 break;
                             case 2301:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHBlit;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO;
                                 break;
                             case 2302:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHBlitReward;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION;
                                 break;
                             case 2303:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHBlitItemList;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH;
                                 break;
                             case 2304:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHBlitDispatchStart;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND;
                                 break;
                             case 2305:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHBlitDispatchStop;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND;
                                 break;
                             case 2306:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHBlitDispatchSpeedup;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW;
                                 break;
                             case 2307:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHBlitGetItemsReward;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO;
                                 break;
                             case 2308:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHBlitGetCompleteItemsReward;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE;
                                 break;
                             case 2351:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHBlitDispatchPush;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE;
                                 break;
                             case 2401:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHGoldCopy;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN;
                                 break;
                             case 2402:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHGoldCopyReward;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO;
                                 break;
                             case 2403:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHGoldCopyRefreshTime;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE;
                                 break;
                             case 2404:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.DHGoldCopy;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH;
                                 break;
                             case 2405:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.DHGoldCopyTimes;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD;
                                 break;
                             case 2406:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHGoldCopyAddTimes;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD;
                                 break;
                             case 2407:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHGoldCopyResetTime;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN;
                                 break;
                             case 2501:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHSoulArea;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UNION_CREATE;
                                 break;
                             case 2502:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHSoulAreaReward;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY;
                                 break;
                             case 2503:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHSoulAreaOneKeyReward;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST;
                                 break;
                             case 2504:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHSoulAreaQuickBattle;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE;
                                 break;
                             case 2505:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHSoulAreaSweep;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UNION_QUIT;
                                 break;
                             case 2506:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHSoulAreaSweepQuick;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL;
                                 break;
                             case 2507:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHSoulAreaCollectItemsReward;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UNION_KICK;
                                 break;
                             case 2508:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.DHSoulArea;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT;
                                 break;
                             case 2509:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.DHSoulAreaSweepTimes;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE;
                                 break;
                             case 2510:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHSoulAreaSweepingTimes;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY;
                                 break;
                             case 2511:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHSoulAreaGetItemsQueueReward;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT;
                                 break;
                             case 2512:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHSoulAreaStartBuildWave;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UNION_DONATE;
                                 break;
                             case 2513:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHSoulAreaCheckMaxCorrectWave;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO;
                                 break;
                             case 2514:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHSoulAreaBuildWaveComplete;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START;
                                 break;
                             case 2515:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHSoulAreaBuildWaveProgress;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH;
                                 break;
                             case 2516:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.DHSoulAreaBuildWaveTimes;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UNION_LIST;
                                 break;
                             case 2517:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHSoulAreaBuildWave;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH;
                                 break;
                             case 2518:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHSoulAreaBuildWaveStop;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UNION_LOG;
                                 break;
                             case 2519:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHSoulAreaBuildWaveOneKeyReward;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UNION_INFO;
                                 break;
                             case 2520:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.DHSoulAreaNewRecord;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST;
                                 break;
                             case 2521:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHSoulAreaAddWaveTimes;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UNION_RESET;
                                 break;
                             case 2522:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHSoulAreaUpdateChapterCountData;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP;
                                 break;
                             case 2523:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHSoulAreaAddBuyItemsList;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK;
                                 break;
                             case 2524:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHSoulAreaGetItemsQueueProgressList;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO;
                                 break;
                             case 2525:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHSoulAreaUpdateItemsQueueProgress;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UNION_DRAW;
                                 break;
                             case 2526:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHSoulAreaUpdateChapterPassData;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE;
                                 break;
                             case 2527:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHSoulAreaJoinQuickBattleList;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UNION_READY;
                                 break;
                             case 2528:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.DHSoulAreaQuickBattleTimes;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO;
                                 break;
                             case 2701:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHSurprise;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER;
                                 break;
                             case 2702:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.DHSurprise;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE;
                                 break;
                             case 2703:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.DHSurpriseState;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL;
                                 break;
                             case 2751:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHSignInInfo;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE;
                                 break;
                             case 2752:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHSignInCollect;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE;
                                 break;
                             case 2753:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.DHSignIn;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR;
                                 break;
                             case 2754:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.DHSignInReceiveIndex;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE;
                                 break;
                             case 2755:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHSignInCommonCollect;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL;
                                 break;
                             case 2801:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHBag;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.PVP_MATCH;
                                 break;
                             case 2802:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHBagUpdate;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO;
                                 break;
                             case 2803:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHBagChange;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM;
                                 break;
                             case 2804:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHBagSale;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.PVP_INFO;
                                 break;
                             case 2805:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHBagSaleAll;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL;
                                 break;
                             case 2806:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHBagExpenseGrid;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.PVP_QUIT;
                                 break;
                             case 2807:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHBagExtendUsing;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.PVP_REWARD;
                                 break;
                             case 2808:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHBagAddItemList;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON;
                                 break;
                             case 2809:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHBagDecompose;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST;
                                 break;
                             case 2851:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHShopSecretInfo;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL;
                                 break;
                             case 2852:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHShopSecretRefresh;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH;
                                 break;
                             case 2853:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHShopSecretBuy;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT;
                                 break;
                             case 2854:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHShopSecretInfoUpdate;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST;
                                 break;
                             case 2855:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHShopSecretStar;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL;
                                 break;
                             case 2951:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHTimeGetTime;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET;
                                 break;
                             case 2952:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.DHTimeAddCount;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO;
                                 break;
                             case 2953:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.DHTimeUrsaCount;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME;
                                 break;
                             case 3001:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHGuildGetInfo;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP;
                                 break;
                             case 3002:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHGuildCreate;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME;
                                 break;
                             case 3003:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHGuildJoin;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP;
                                 break;
                             case 3004:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHGuildGetJoinList;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE;
                                 break;
                             case 3005:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHGuildGetMemberList;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK;
                                 break;
                             case 3006:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHGuildQuit;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD;
                                 break;
                             case 3007:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHGuildMemberOperation;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN;
                                 break;
                             case 3301:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHGuildBossUpdate;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START;
                                 break;
                             case 3302:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHGuildBossFight;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH;
                                 break;
                             case 3303:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHGuildBossOpen;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO;
                                 break;
                             case 3304:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHGuildBossBattleData;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START;
                                 break;
                             case 3305:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHGuildBossPlayerStatisticsList;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH;
                                 break;
                             case 3351:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHGuildHallFight;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO;
                                 break;
                             case 3352:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHGuildHallOpen;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.MINE_INFO;
                                 break;
                             case 3353:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHGuildHallBattleData;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO;
                                 break;
                             case 3354:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHGuildHallBoardList;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE;
                                 break;
                             case 3355:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHGuildHallPlayerStatisticsList;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND;
                                 break;
                             case 3356:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHGuildHallPlayerRef;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP;
                                 break;
                             case 3357:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHGuildHallPlayerRefesh;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG;
                                 break;
                             case 5001:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRank;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN;
                                 break;
                             case 5002:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankList;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE;
                                 break;
                             case 5003:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankProfile;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY;
                                 break;
                             case 5004:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UGNRankChildType;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET;
                                 break;
                             case 5005:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankPerfect;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM;
                                 break;
                             case 5006:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankPerfectMap;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS;
                                 break;
                             case 5007:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankGetMax;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO;
                                 break;
                             case 5008:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankBuildWave;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON;
                                 break;
                             case 5009:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankBuildWaveMap;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN;
                                 break;
                             case 5010:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankPerfectFate;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST;
                                 break;
                             case 5011:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankChildSet;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT;
                                 break;
                             case 5012:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankGetMaxFate;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH;
                                 break;
                             case 5013:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankBuildWaveFate;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC;
                                 break;
                             case 5014:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankBuildWaveMapFate;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET;
                                 break;
                             case 5015:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankKillBossList;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET;
                                 break;
                             case 5016:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankKillBossBattleList;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP;
                                 break;
                             case 5017:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankKillBossProgressList;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION;
                                 break;
                             case 5018:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankKillBossMap;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT;
                                 break;
                             case 5019:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankDayFightPower;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND;
                                 break;
                             case 5020:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankDayFightPowerMap;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH;
                                 break;
                             case 5021:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankDayChangePower;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG;
                                 break;
                             case 5022:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankDayChangePowerMap;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING;
                                 break;
                             case 5024:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankLevel;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST;
                                 break;
                             case 5025:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankLevelMap;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO;
                                 break;
                             case 5026:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankHero;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO;
                                 break;
                             case 5027:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankHeroMap;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC;
                                 break;
                             case 5028:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankHeroMapBuild;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY;
                                 break;
                             case 5029:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankAvgLevel;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT;
                                 break;
                             case 5030:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankAvgLevelMap;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE;
                                 break;
                             case 5031:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankBlit;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET;
                                 break;
                             case 5032:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankBlitMap;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP;
                                 break;
                             case 5033:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankHeroFate;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
                                 break;
                             case 5034:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankHeroFateMap;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE;
                                 break;
                             case 5035:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankHeroFateMapBuild;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
                                 break;
                             case 5036:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankHeroCollect;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
                                 break;
                             case 5037:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankHeroCollectMap;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
                                 break;
                             case 5038:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankHeroThree;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD;
                                 break;
                             case 5039:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankHeroThreeMap;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED;
                                 break;
                             case 5040:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankTreasure;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION;
                                 break;
                             case 5041:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankTreasureMap;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON;
                                 break;
                             case 5042:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankTreasureMapBuild;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO;
                                 break;
                             case 5043:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankTask;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO;
                                 break;
                             case 5044:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankTaskMap;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH;
                                 break;
                             case 5045:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankDayActive;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST;
                                 break;
                             case 5046:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankDayActiveMap;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY;
                                 break;
                             case 5047:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankRune;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG;
                                 break;
                             case 5048:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankRuneMap;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH;
                                 break;
                             case 5049:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankRuneMapBuild;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE;
                                 break;
                             case 5050:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankTitle;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM;
                                 break;
                             case 5051:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankTitleKind;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START;
                                 break;
                             case 5052:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankQualifyingBy;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER;
                                 break;
                             case 5053:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankQualifyingByMap;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT;
                                 break;
                             case 5054:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankQualifyingVieAll;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR;
                                 break;
                             case 5055:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankQualifyingVIEAllMap;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
                                 break;
                             case 5056:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankQualifyingContinuousWin;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO;
                                 break;
                             case 5057:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankQualifyingContinuousWinMap;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION;
                                 break;
                             case 5058:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankChallengeHistory;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7;
                                 break;
                             case 5059:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankChallengeHistoryMap;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS;
                                 break;
                             case 5060:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankChallengeHistoryMapBuild;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE;
                                 break;
                             case 5100:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHChatCountAwardMax;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION;
                                 break;
                             case 5101:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHChatCountAwardMaxMap;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START;
                                 break;
                             case 5102:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHChatCountAwardMaxMapBuild;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END;
                                 break;
                             case 5103:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHChatVipMap;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT;
                                 break;
                             case 5104:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHChatVipMapLoad;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST;
                                 break;
                             case 5105:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHChatVipMapBuild;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST;
                                 break;
                             case 5106:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankCombatHeroRank;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO;
                                 break;
                             case 5107:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankCombatHeroRankMap;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
                                 break;
                             case 5108:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankHeroCombat;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
                                 break;
                             case 5109:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHRankHeroCombatMap;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO;
                                 break;
                             case 7001:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.DHNotifyNum;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT;
                                 break;
                             case 7002:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHNotifyReq;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH;
                                 break;
                             case 7003:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.UHNotifyNumChange;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
                                 break;
                             case 9001:
-                                tmpheader = com.tortemex.game.protocol.game.UGHeader.DHInfo;
+                                tmpheader = com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP;
                                 break;
                             // An unknown or unlisted header value raises the reader's enum
                             // exception, so the whole read fails instead of storing an unmapped

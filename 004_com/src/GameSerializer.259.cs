@@ -6,7 +6,7 @@ using System.Collections.Generic;
 /// Serializer for the game's protocol messages; each Write method emits one message type in
 /// protobuf wire format through protobuf-net's ProtoWriter.
 /// </summary>
-public sealed class GameSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Writes a TaskHeroFinishNotify in the order header (field 1), task ids (field 2), then any

@@ -1,7 +1,7 @@
 using System;
 using ProtoBuf.Meta;
 using com.tortemex.game.protocol.game;
-public sealed class GameSerializer : TypeModel
+public sealed partial class GameSerializer : TypeModel
 {
     private static void Write(ClientLoadingRequest obj, ProtoBuf.ProtoWriter dest)
     {

@@ -5,7 +5,7 @@ using ProtoBuf;
 /// Hand-written protobuf serializer for the game protocol messages. Each Write method emits one
 /// message's fields in ascending field number and leaves out fields that hold their default value.
 /// </summary>
-public sealed class GameSerializer : global::ProtoBuf.Meta.TypeModel {
+public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel {
   /// <summary>
   /// Writes one DungeonSummonMpNotify: header as field 1, dun_mp as field 2, then any retained
   /// extension data. If both fields are at their defaults, only the extension data is written,

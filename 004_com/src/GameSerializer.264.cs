@@ -11,7 +11,7 @@ public sealed partial class GameSerializer : TypeModel
   /// Header codes accepted for field 1; the ranges have gaps, so a new code must be added here or
   /// messages carrying it fail to read.
   /// </summary>
-  private static readonly HashSet<int> KnownHeaderValues = new HashSet<int>
+  private static readonly HashSet<int> KnownHeaderValues_264 = new HashSet<int>
   {
     101, 102, 103, 104, 105, 106, 107, 108, 109, 110, 111,
     201, 202,
@@ -76,9 +76,9 @@ public sealed partial class GameSerializer : TypeModel
           if (instance == null)
             ProtoReader.NoteObject((object) (instance = new DungeonSummonMpNotify()), source);
           int enumValue = source.ReadInt32();
-          // Only codes in KnownHeaderValues are accepted; any other value throws instead of
+          // Only codes in KnownHeaderValues_264 are accepted; any other value throws instead of
           // producing an undefined enum.
-          if (KnownHeaderValues.Contains(enumValue))
+          if (KnownHeaderValues_264.Contains(enumValue))
             valueFrom = (UGHeader) enumValue;
           else
             source.ThrowEnumException(typeof (UGHeader), enumValue);

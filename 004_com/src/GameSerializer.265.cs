@@ -16,7 +16,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel {
         // message with that header round-trips only if the reading side also takes VipUpgradeReq
         // as the value of a missing field 1. If the default changes here, it has to change on the
         // reading side too.
-        if (header != com.tortemex.game.protocol.game.UGHeader.VipUpgradeReq) {
+        if (header != com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG) {
             // The tag byte for field 1 is (1 << 3) | 0 = 0x08. It is emitted before the switch
             // checks the value, so an unlisted header throws after 0x08 is already in the writer.
             // Output from a call that throws has to be discarded rather than sent.
@@ -28,836 +28,836 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel {
             switch (header) {
                 // Codes 101–111 are all below 128, so each fits in one varint byte. For example,
                 // 101 is 0x65, and field 1 with this header is 08 65.
-                case com.tortemex.game.protocol.game.UGHeader.HTReqGameStatus:
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN:
                     global::ProtoBuf.ProtoWriter.WriteInt32(101, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.HTListRoomReq:
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(102, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.HTReqPlayerInfoUrl:
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(103, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.HTReqSignatureUrl:
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME:
                     global::ProtoBuf.ProtoWriter.WriteInt32(104, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.HTReqPlayerConfUrl:
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN:
                     global::ProtoBuf.ProtoWriter.WriteInt32(105, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.HTReqParterIDUrl:
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
                     global::ProtoBuf.ProtoWriter.WriteInt32(106, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.HTReqImportRecharge:
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME:
                     global::ProtoBuf.ProtoWriter.WriteInt32(107, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.HTGetOnlinePlayer:
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(108, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.HTGetPlayerInfo:
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(109, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.HTGetServerTime:
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
                     global::ProtoBuf.ProtoWriter.WriteInt32(110, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.HTSetServerPort:
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST:
                     global::ProtoBuf.ProtoWriter.WriteInt32(111, writer);
                     break;
                 // From here on every code is 128 or more and takes two varint bytes. For example,
                 // 201 is C9 01 (low seven bits 0x49 with the continuation bit set, then 1).
-                case com.tortemex.game.protocol.game.UGHeader.FTJoinRoomReq:
+                case com.tortemex.game.protocol.game.UGHeader.BATTLE_END:
                     global::ProtoBuf.ProtoWriter.WriteInt32(201, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.FTCreateRoomReq:
+                case com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN:
                     global::ProtoBuf.ProtoWriter.WriteInt32(202, writer);
                     break;
                 // This block is 301–303. No member in this switch maps to 304–1000.
-                case com.tortemex.game.protocol.game.UGHeader.FTFollowNotify:
+                case com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(301, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.FTFollowInfoReq:
+                case com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS:
                     global::ProtoBuf.ProtoWriter.WriteInt32(302, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.FTFollowRankReq:
+                case com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING:
                     global::ProtoBuf.ProtoWriter.WriteInt32(303, writer);
                     break;
                 // Codes 1001–1005. The next block starts at 1101, and nothing here maps to
                 // 1006–1100.
-                case com.tortemex.game.protocol.game.UGHeader.PlayerStatusReq:
+                case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1001, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.PlayerFightStatusReq:
+                case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1002, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.PlayerRecycleGoldReq:
+                case com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1003, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.HeartTestReq:
+                case com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1004, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.RechargeNotify:
+                case com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1005, writer);
                     break;
                 // Codes 1101–1105.
-                case com.tortemex.game.protocol.game.UGHeader.FTAutoFire:
+                case com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1101, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.FTFire:
+                case com.tortemex.game.protocol.game.UGHeader.ITEM_SELL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1102, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.FTCheckFired:
+                case com.tortemex.game.protocol.game.UGHeader.ITEM_USE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1103, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.FTFireLevel:
+                case com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1104, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.FTSwitchFireLevel:
+                case com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1105, writer);
                     break;
                 // Codes 1201–1212. No member here maps to 1205, so the numbers in this block are
                 // not contiguous.
-                case com.tortemex.game.protocol.game.UGHeader.FTPlayerMove:
+                case com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1201, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.FTFrozenFish:
+                case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1202, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.FTOpenChest:
+                case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1203, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.FTEnergyBong:
+                case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1204, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.FTGetFishInfo:
+                case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1206, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.FTGetFreeNum:
+                case com.tortemex.game.protocol.game.UGHeader.HERO_CREATE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1207, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.FTEnergyInfo:
+                case com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1208, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.FTGetBulletInfo:
+                case com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1209, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.FTSynMove:
+                case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1210, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.FTGetFreeEnergy:
+                case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1211, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.FTEnterOrLeaveFreeEnergyRoom:
+                case com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1212, writer);
                     break;
                 // Codes 1301–1303.
-                case com.tortemex.game.protocol.game.UGHeader.HacthGanBoss:
+                case com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1301, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.FireGanBoss:
+                case com.tortemex.game.protocol.game.UGHeader.SHOP_BUY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1302, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.CleanBoss:
+                case com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1303, writer);
                     break;
                 // Codes 1401–1403.
-                case com.tortemex.game.protocol.game.UGHeader.GetPrizepool:
+                case com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1401, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.BuyFreezeTime:
+                case com.tortemex.game.protocol.game.UGHeader.LETT_READ:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1402, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.BuyTripleFire:
+                case com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1403, writer);
                     break;
                 // Codes 1501–1507.
-                case com.tortemex.game.protocol.game.UGHeader.PrizootStatus:
+                case com.tortemex.game.protocol.game.UGHeader.JJC_OPEN:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1501, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.GetPrizepoolTimes:
+                case com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1502, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.ReqHistoryPrizepool:
+                case com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1503, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.ReqHistoryPrizootInfo:
+                case com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1504, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.PrizootGMsgWorld:
+                case com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1505, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.ReqMillionaire:
+                case com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1506, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.ReqWithdraw:
+                case com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1507, writer);
                     break;
                 // Codes 1601–1614, contiguous.
-                case com.tortemex.game.protocol.game.UGHeader.CrystalCompose:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1601, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.CrystalBuildCDTime:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1602, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.CrystalConverGold:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_FINISH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1603, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.CrystalCatchFish:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1604, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.CrystalSelfie:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1605, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.CrystalAssist:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1606, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.CrystalOpenChest:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1607, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.CrystalGiveup:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1608, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.CrystalBuilderCount:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1609, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.CrystalPickCount:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1610, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.CrystalMonomer:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1611, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.CrystalDualDesign:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1612, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.CrystalTransformFish:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1613, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.CrystalExplode:
+                case com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1614, writer);
                     break;
                 // Codes 1701–1705.
-                case com.tortemex.game.protocol.game.UGHeader.TurntableStatusReq:
+                case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1701, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.TurntableDrawReq:
+                case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1702, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.TurntableResetReq:
+                case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1703, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.TurntableBulletFreezeTimeReq:
+                case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1704, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.PlayerLocateRequest:
+                case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1705, writer);
                     break;
                 // Codes 1801–1802.
-                case com.tortemex.game.protocol.game.UGHeader.CheckToysReq:
+                case com.tortemex.game.protocol.game.UGHeader.DRAW_BASE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1801, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.DrawToysReq:
+                case com.tortemex.game.protocol.game.UGHeader.DRAW_BUY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1802, writer);
                     break;
                 // 1901 stands alone. The next code is 1951, which begins a run up to 1956.
-                case com.tortemex.game.protocol.game.UGHeader.ExchangeSnakeInfoReq:
+                case com.tortemex.game.protocol.game.UGHeader.RES_BUY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1901, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.RewardTurtleInfoReq:
+                case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1951, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.RewardTurtleProbRequest:
+                case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1952, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.RewardTurtleAddRatioReq:
+                case com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1953, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.RewardTurtleRewardReq:
+                case com.tortemex.game.protocol.game.UGHeader.TOP_PVP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1954, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.TaskInfoRequest:
+                case com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1955, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.TaskRewardRequest:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1956, writer);
                     break;
                 // Codes 2001–2010, contiguous.
-                case com.tortemex.game.protocol.game.UGHeader.BlowBubbleReq:
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2001, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.ExplodeBubbleReq:
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2002, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.OpenBubbleBoxOrSkillReq:
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2003, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.GetBubbleBoxReq:
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2004, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.CleanBubbleBoxReq:
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2005, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.DrawPurpleDiamondReq:
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2006, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.OpenGridReq:
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2007, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.GetBubbleArchiveInfoReq:
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2008, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.DrawBubbleArchivePrizeReq:
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2009, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.GetBubbleFromBossReq:
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2010, writer);
                     break;
                 // Codes 2051–2052, then 2061–2063 below. Nothing maps to 2053–2060.
-                case com.tortemex.game.protocol.game.UGHeader.GetRoomStatusReq:
+                case com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2051, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.RoomLevelConfReq:
+                case com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2052, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.MermaidFreezeTimesTotal:
+                case com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2061, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.MermaidFreezeTimesSave:
+                case com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2062, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.MermaidFreezeTimeChoose:
+                case com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2063, writer);
                     break;
                 // Codes 2101–2102, then 2151–2155 below. No member here maps to 2153.
-                case com.tortemex.game.protocol.game.UGHeader.DragonHelpGetStatus:
+                case com.tortemex.game.protocol.game.UGHeader.SALARY_INFO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2101, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.DragonHelpParHelp:
+                case com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2102, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.DragonActiveGetStatus:
+                case com.tortemex.game.protocol.game.UGHeader.POWER_ADD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2151, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.DragonActiveStartChallenge:
+                case com.tortemex.game.protocol.game.UGHeader.AC_LEVEL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2152, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.DragonFireActive:
+                case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2154, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.DragonEncourageChallenge:
+                case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2155, writer);
                     break;
                 // Codes 2201–2206.
-                case com.tortemex.game.protocol.game.UGHeader.DragonBeadsGetStatus:
+                case com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2201, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.DragonBeadsBroadcast:
+                case com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2202, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.DragonBeadsPicSend:
+                case com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2203, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.DragonBeadsPicRecv:
+                case com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2204, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.DragonBeadsPicGet:
+                case com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2205, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.DragonBeadsPicExchange:
+                case com.tortemex.game.protocol.game.UGHeader.CHAT_UNION:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2206, writer);
                     break;
                 // Codes 2301–2308 are contiguous. The last member of this block jumps to 2351.
-                case com.tortemex.game.protocol.game.UGHeader.MermaidRevivalGBStatus:
+                case com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2301, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.MermaidRevivalCollectBomb:
+                case com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2302, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.MermaidRevivalGetAwards:
+                case com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2303, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.MermaidRevivalUpgrade:
+                case com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2304, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.MermaidRevivalExchange:
+                case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2305, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.MermaidRevivalFireAutoFree:
+                case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2306, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.MermaidRevivalPath:
+                case com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2307, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.MermaidRevivalFreeFireNum:
+                case com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2308, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.MermaidRevivalKillBomb:
+                case com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2351, writer);
                     break;
                 // Codes 2401–2407.
-                case com.tortemex.game.protocol.game.UGHeader.TyrantsIconsGetInfo:
+                case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2401, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.TyrantsIconsGetStatusS2C:
+                case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2402, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.TyrantsIconsGetPassCard:
+                case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2403, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.TyrantsIconsReceiveReward:
+                case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2404, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.TyrantsIconsExchangeCrystalEquip:
+                case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2405, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.TyrantsIconsGetStatusS2S:
+                case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2406, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.TyrantsIconMegaBossGetReward:
+                case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2407, writer);
                     break;
                 // Codes 2501–2528, contiguous. No member here maps to 2601–2700.
-                case com.tortemex.game.protocol.game.UGHeader.TyrantsIconsGetStatus:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_CREATE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2501, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.TyrantsIconsLogin:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2502, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.TyrantsIconsGreetingsOne:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2503, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.TyrantsIconsGreetingsAll:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2504, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.TyrantsIconsExchangeTool:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_QUIT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2505, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.TyrantsIconsReceiveToolPrize:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2506, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.TyrantsIconsReceiveTaskReward:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_KICK:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2507, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.TyrantsIconsReceiveLotteryReward:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2508, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.TyrantsIconsReceiveActiveReward_1:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2509, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.TyrantsIconsReceiveActiveReward_2:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2510, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.TyrantsIconsReceiveActiveReward_3:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2511, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.TyrantsIconsReceiveDayActiveReward_1:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_DONATE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2512, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.TyrantsIconsReceiveDayActiveReward_2:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2513, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.TyrantsIconsReceiveDayActiveReward_3:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2514, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.TyrantsIconsGetStore:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2515, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.TyrantsIconsBuyStore:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_LIST:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2516, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.TyrantsIconsGetWheelReward:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2517, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.TyrantsIconsGetRedPrize:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_LOG:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2518, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.TyrantsIconsReceiveToolPrizePackage:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_INFO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2519, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.TyrantsIconsCombineCrystalCard:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2520, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.TyrantsIconsBuyLevelCard:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_RESET:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2521, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.TyrantsIconsReceiveLevelDemandReward:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2522, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.TyrantsIconsGetBirthdayBlessGift:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2523, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.TyrantsIconsGetCrystalInfo:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2524, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.TyrantsIconsReceiveCrystalCard:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_DRAW:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2525, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.TyrantsIconsGetFishermanInfo:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2526, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.TyrantsIconsActiveFisherman:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_READY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2527, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.TyrantsIconsDonateStuff:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2528, writer);
                     break;
                 // Codes 2701–2703, followed by 2751–2755.
-                case com.tortemex.game.protocol.game.UGHeader.TyrantsUserTaskTransformFish:
+                case com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2701, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.TyrantsUserTaskInfo:
+                case com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2702, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.TyrantsUserTaskReward:
+                case com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2703, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.PetGetInfo:
+                case com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2751, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.PetCaptureReward:
+                case com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2752, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.PetBuyReflushTimes:
+                case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2753, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.PetUpgradeStar:
+                case com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2754, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.PetFight:
+                case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2755, writer);
                     break;
                 // Codes 2801–2809, then 2851–2855.
-                case com.tortemex.game.protocol.game.UGHeader.LockGetInfoReq:
+                case com.tortemex.game.protocol.game.UGHeader.PVP_MATCH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2801, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.LockSelectBossReq:
+                case com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2802, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.LockChallengeBossReq:
+                case com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2803, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.LockEntryBossReq:
+                case com.tortemex.game.protocol.game.UGHeader.PVP_INFO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2804, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.LockExitBossReq:
+                case com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2805, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.LockSubmitClueReq:
+                case com.tortemex.game.protocol.game.UGHeader.PVP_QUIT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2806, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.LockCollectPaperReq:
+                case com.tortemex.game.protocol.game.UGHeader.PVP_REWARD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2807, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.LockReviveBossReq:
+                case com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2808, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.LockGetSecretReq:
+                case com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2809, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.LockRankReq:
+                case com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2851, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.LockGetRabbitReq:
+                case com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2852, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.LockBossHelperReq:
+                case com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2853, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.LockAutoChallengeReq:
+                case com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2854, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.LockCostTimesReq:
+                case com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2855, writer);
                     break;
                 // Codes 2951–2953.
-                case com.tortemex.game.protocol.game.UGHeader.SnowballGgetInfoReq:
+                case com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2951, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.SnowballSelectBossReq:
+                case com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2952, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.SnowBallTransformFishReq:
+                case com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2953, writer);
                     break;
                 // Codes 3001–3007.
-                case com.tortemex.game.protocol.game.UGHeader.TumorGetActivity:
+                case com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3001, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.TumorSelectBossReq:
+                case com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3002, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.TumorChallengeBossReq:
+                case com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3003, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.TumorExitBossReq:
+                case com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3004, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.TumorReviveBossReq:
+                case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3005, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.TumorTransformFishReq:
+                case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3006, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.TumorAttackToolsReq:
+                case com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3007, writer);
                     break;
                 // Codes 3301–3305, then 3351–3357. Nothing maps to 3306–3350.
-                case com.tortemex.game.protocol.game.UGHeader.ArmyGetInfoReq:
+                case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3301, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.ArmySelectBossReq:
+                case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3302, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.ArmyChallengeBossReq:
+                case com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3303, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.ArmyEntryBossReq:
+                case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3304, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.ArmyExitBossReq:
+                case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3305, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.ArmySubmitClueReq:
+                case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3351, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.ArmyCollectPaperReq:
+                case com.tortemex.game.protocol.game.UGHeader.MINE_INFO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3352, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.ArmyReviveBossReq:
+                case com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3353, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.ArmyGetSecretReq:
+                case com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3354, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.ArmyRankReq:
+                case com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3355, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.ArmyGetRabbitReq:
+                case com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3356, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.ArmyCostTimesReq:
+                case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3357, writer);
                     break;
                 // Codes 5001–5060, except 5023, which no member here maps to. Any code up to 16383
                 // still takes two varint bytes. For example, 5001 is 89 27.
-                case com.tortemex.game.protocol.game.UGHeader.PlayerGetInfoReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5001, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.PlayerGetPropsReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5002, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.DailyGoldReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5003, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.ExperienceUpgradeReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5004, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.ExperienceUpgradeRewardReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5005, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.FirstRechargeReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5006, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.FirstRechargeRewardReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5007, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.MallArticleReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5008, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.MallBuyReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5009, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.MallRechargeModeReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5010, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.MallRechargeReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5011, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.MallBuyGoldReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5012, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.EmailGetAttachesReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5013, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.EmailGetPropsReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5014, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.PiggyBankOpenReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5015, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.PiggyBankBreakReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5016, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.HornNotify:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5017, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.GiftExchangeReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5018, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.GroupBuyReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5019, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.GroupBuyInfoReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5020, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.MallGoodsTypeReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5021, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.CrystalWarehouseInfoReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5022, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UnionMallReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5024, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.ConFerenceShowCashReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5025, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.ConFerenceOptionReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5026, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.ConFerenceTaskstateReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5027, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.ConFerenceTaskOneInfoReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5028, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.ConFerenceTaskUpdateReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5029, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.ConFerenceTaskokReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5030, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.ConFerenceFishnumReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5031, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.ConFerencePeopleReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5032, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.ConFerenceTaskTypeReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5033, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.ConFerenceInviteMsgReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5034, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.GiftGetOpenDayReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5035, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.GiftGetGiftInfoReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5036, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.GiftBuyReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5037, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.GiftAllBuyReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5038, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.GiftDrawPrizeReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5039, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.ConFerenceMessageReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5040, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.MailListReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5041, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.MailSetReadOrCollectReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5042, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.CDSummonOpenReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5043, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.CDSummonBuyReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5044, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.CDSummonDrawReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5045, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.VipUpgradeStatusReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5046, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.VipUpgradeReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5047, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.VipUpgradeRewardReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5048, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.NewYearGiftInfoReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5049, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.NewYearGiftBuyReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5050, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.NewYearGiftRewardReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5051, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.MobileStatusReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5052, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.MobileBindVerificationCodeReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5053, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.MobileBindPhoneVerificationReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5054, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.MobileBindPhoneModifyReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5055, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.MobileBindGetBackPhoneVerificationReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5056, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.MobileBindGetBackoriginalPhoneReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5057, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.MobileBindGetBackNewPhoneVerificationReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5058, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.MobileBindGetBackPhoneModifyReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5059, writer);
                     break;
                 // After 5060, numbering jumps to 5100–5109 in this block.
-                case com.tortemex.game.protocol.game.UGHeader.TreasureChestOpenReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5060, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.TreasureChestInfoReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5100, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.TreasureChestBuyReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5101, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.TreasureChestDrawRewardReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5102, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.SecurePasswdStatusReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5103, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.SecurePasswdSetReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5104, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.SecurePasswdVerifyReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5105, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.SecurePasswdModifyReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5106, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.SecurePasswdClearVerifyReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5107, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.SecurePasswdSetBySelfReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5108, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.SecurePasswdModifyBySelfReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5109, writer);
                     break;
                 // Codes 7001–7003.
-                case com.tortemex.game.protocol.game.UGHeader.GetActivityReq:
+                case com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(7001, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.GetActivityTaskReq:
+                case com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(7002, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.ReceiveActivityTaskReq:
+                case com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
                     global::ProtoBuf.ProtoWriter.WriteInt32(7003, writer);
                     break;
                 // 9001, the largest code here, is encoded as A9 46. Every header code fits in at
                 // most two varint bytes, so field 1 never takes more than three bytes including
                 // its tag.
-                case com.tortemex.game.protocol.game.UGHeader.BeginnerGuideReq:
+                case com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(9001, writer);
                     break;
                 default:

@@ -2,14 +2,13 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using ProtoBuf.Serializers;
 
 /// <summary>
 /// Writes PPNotify as protobuf, leaving out fields that hold zero, null or empty values.
 /// </summary>
-public sealed class GameSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
 {
-    private static readonly HashSet<int> KnownHeaderValues = new HashSet<int>
+    private static readonly HashSet<int> KnownHeaderValues_267 = new HashSet<int>
     {
         101, 102, 103, 104, 105, 106, 107, 108, 109, 110, 111,
         201, 202,
@@ -69,11 +68,11 @@ public sealed class GameSerializer : ProtoBuf.Meta.TypeModel
         // field 1 and a reader falls back to its own default.
         if (headerValue != DefaultHeaderValue)
         {
-            // A header value outside KnownHeaderValues still gets its field key written before
+            // A header value outside KnownHeaderValues_267 still gets its field key written before
             // ThrowEnumException is reached, so the writer can be left holding a key with no
             // value.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            if (KnownHeaderValues.Contains(headerValue))
+            if (KnownHeaderValues_267.Contains(headerValue))
                 ProtoBuf.ProtoWriter.WriteInt32(headerValue, dest);
             else
                 ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)val1);

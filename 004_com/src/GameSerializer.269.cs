@@ -1,7 +1,7 @@
 using com.tortemex.game.protocol;
 using ProtoBuf;
 
-public sealed class GameSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
 {
     private static void Write(com.tortemex.game.protocol.game.PPRemoveNotify obj, ProtoWriter writer)
     {

@@ -7,7 +7,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
     /// Allowed wire values for UGHeader; gaps in a run (1205, 2153, 5023) are rejected like any
     /// other unlisted number, so a new enum member must also be added here.
     /// </summary>
-    private static readonly HashSet<int> UGHeaderValues = new HashSet<int> {
+    private static readonly HashSet<int> UGHeaderValues_27 = new HashSet<int> {
         101, 102, 103, 104, 105, 106, 107, 108, 109, 110, 111,
         201, 202,
         301, 302, 303,
@@ -69,7 +69,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
             switch (field) {
                 case 1:
                     int value = reader.ReadInt32();
-                    if (UGHeaderValues.Contains(value)) {
+                    if (UGHeaderValues_27.Contains(value)) {
                         header = (UGHeader)value;
                     } else {
                         // An unlisted header code fails the whole read rather than being stored as

@@ -20,7 +20,7 @@ public sealed partial class GameSerializer : TypeModel
                 // The header is left off the wire when it equals this member, so a reader that
                 // finds no field 1 has to fall back to this same member. Changing the skipped
                 // member changes how every absent header is read.
-                if (header != UGHeader.AlreadyGetShopReward)
+                if (header != UGHeader.STC_PVP_SET_START)
                 {
                     // The header goes out as a plain varint. Wire numbers like 5051 take two
                     // bytes, because each varint byte carries seven bits.
@@ -31,802 +31,802 @@ public sealed partial class GameSerializer : TypeModel
                     // it falls through to the default and throws.
                     switch (header)
                     {
-                        case UGHeader.HEADERDATAREQ:
+                        case UGHeader.LOGINOUT_LOGIN:
                             ProtoWriter.WriteInt32(101, writer);
                             break;
-                        case UGHeader.SVRPULSE:
+                        case UGHeader.LOGINOUT_LOGOUT:
                             ProtoWriter.WriteInt32(102, writer);
                             break;
-                        case UGHeader.CREATESEATREQ:
+                        case UGHeader.LOGINOUT_CREATE_ROLE:
                             ProtoWriter.WriteInt32(103, writer);
                             break;
-                        case UGHeader.REENTERSEATREQ:
+                        case UGHeader.LOGINOUT_ENTER_GAME:
                             ProtoWriter.WriteInt32(104, writer);
                             break;
-                        case UGHeader.REFRESHSEATREQ:
+                        case UGHeader.LOGINOUT_ACTIVE_SIGN:
                             ProtoWriter.WriteInt32(105, writer);
                             break;
-                        case UGHeader.OUTSEATREQ:
+                        case UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
                             ProtoWriter.WriteInt32(106, writer);
                             break;
-                        case UGHeader.COSTPLAYERREQ:
+                        case UGHeader.LOGINOUT_GET_SERVERTIME:
                             ProtoWriter.WriteInt32(107, writer);
                             break;
-                        case UGHeader.SEATMODELREQ:
+                        case UGHeader.LOGINOUT_LOGIN_REWARD:
                             ProtoWriter.WriteInt32(108, writer);
                             break;
-                        case UGHeader.SEATMODELREADY:
+                        case UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
                             ProtoWriter.WriteInt32(109, writer);
                             break;
-                        case UGHeader.SEATSERVERREQ:
+                        case UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
                             ProtoWriter.WriteInt32(110, writer);
                             break;
-                        case UGHeader.SEATCHANGEREQ:
+                        case UGHeader.LOGINOUT_LOGIN_INFO_TEST:
                             ProtoWriter.WriteInt32(111, writer);
                             break;
-                        case UGHeader.REQSTARTPOS:
+                        case UGHeader.BATTLE_END:
                             ProtoWriter.WriteInt32(201, writer);
                             break;
-                        case UGHeader.REQSTARTLOADEND:
+                        case UGHeader.BATTLE_BEGIN:
                             ProtoWriter.WriteInt32(202, writer);
                             break;
-                        case UGHeader.PPSTARTPOS:
+                        case UGHeader.CLIENT_ERROR_INFO:
                             ProtoWriter.WriteInt32(301, writer);
                             break;
-                        case UGHeader.PPSTARTENTERMAP:
+                        case UGHeader.CLIENT_FPS:
                             ProtoWriter.WriteInt32(302, writer);
                             break;
-                        case UGHeader.PPSTARTGAMEOVER:
+                        case UGHeader.CLIENT_LOADING:
                             ProtoWriter.WriteInt32(303, writer);
                             break;
-                        case UGHeader.REQSTARTSETTEAM:
+                        case UGHeader.DUNGEON_BATTLESTART:
                             ProtoWriter.WriteInt32(1001, writer);
                             break;
-                        case UGHeader.REQSTARTREADYGAME:
+                        case UGHeader.DUNGEON_BATTLEFINISH:
                             ProtoWriter.WriteInt32(1002, writer);
                             break;
-                        case UGHeader.REQCALLFORREWARD:
+                        case UGHeader.DUNGEON_MOBUP:
                             ProtoWriter.WriteInt32(1003, writer);
                             break;
-                        case UGHeader.REQSWITCHTEAMREQ:
+                        case UGHeader.DUNGEON_RESET:
                             ProtoWriter.WriteInt32(1004, writer);
                             break;
-                        case UGHeader.REQSYNSETTEAM:
+                        case UGHeader.DUNGEON_REWARD:
                             ProtoWriter.WriteInt32(1005, writer);
                             break;
-                        case UGHeader.PPSTARTSETTEAM:
+                        case UGHeader.ITEM_COMPOUND:
                             ProtoWriter.WriteInt32(1101, writer);
                             break;
-                        case UGHeader.PPSTARTREADYGAME:
+                        case UGHeader.ITEM_SELL:
                             ProtoWriter.WriteInt32(1102, writer);
                             break;
-                        case UGHeader.PPSTARTRESULT:
+                        case UGHeader.ITEM_USE:
                             ProtoWriter.WriteInt32(1103, writer);
                             break;
-                        case UGHeader.PPSWITCHREQRSP:
+                        case UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
                             ProtoWriter.WriteInt32(1104, writer);
                             break;
-                        case UGHeader.PPSTARTSYNSETTEAM:
+                        case UGHeader.ITEM_EXCHANGE_INFO:
                             ProtoWriter.WriteInt32(1105, writer);
                             break;
-                        case UGHeader.POINTSITUATION_REQ:
+                        case UGHeader.HERO_SET_EQUIP:
                             ProtoWriter.WriteInt32(1201, writer);
                             break;
-                        case UGHeader.CONTROLPOINTFIRSTLIGHT_REQ:
+                        case UGHeader.HERO_UPGRADE_SKILL:
                             ProtoWriter.WriteInt32(1202, writer);
                             break;
-                        case UGHeader.STARTAPPOINT_REQ:
+                        case UGHeader.HERO_UPGRADE_QUA:
                             ProtoWriter.WriteInt32(1203, writer);
                             break;
-                        case UGHeader.ENDAPPOINT_REQ:
+                        case UGHeader.HERO_UPGRADE_STAR:
                             ProtoWriter.WriteInt32(1204, writer);
                             break;
-                        case UGHeader.POINTCOUNTDOWNSTATE_REQ:
+                        case UGHeader.HERO_UPGRADE_LEVEL:
                             ProtoWriter.WriteInt32(1206, writer);
                             break;
-                        case UGHeader.APOINTSTARTEND_REQ:
+                        case UGHeader.HERO_CREATE:
                             ProtoWriter.WriteInt32(1207, writer);
                             break;
-                        case UGHeader.ADDPOINTCAMP_REQ:
+                        case UGHeader.HERO_SET_RUNE:
                             ProtoWriter.WriteInt32(1208, writer);
                             break;
-                        case UGHeader.ADDPOINTTEAM_REQ:
+                        case UGHeader.HERO_OFF_RUNE:
                             ProtoWriter.WriteInt32(1209, writer);
                             break;
-                        case UGHeader.ADDTEAMSCORE_REQ:
+                        case UGHeader.HERO_UPGRADE_RUNE:
                             ProtoWriter.WriteInt32(1210, writer);
                             break;
-                        case UGHeader.RESULT3V3_NOTIFY:
+                        case UGHeader.HERO_UPGRADE_TALENT:
                             ProtoWriter.WriteInt32(1211, writer);
                             break;
-                        case UGHeader.PoCaiJiangLi_REQ:
+                        case UGHeader.HERO_CHANGE_SHOW:
                             ProtoWriter.WriteInt32(1212, writer);
                             break;
-                        case UGHeader.FCSTARTSTATE_REQ:
+                        case UGHeader.SHOP_DETAIL:
                             ProtoWriter.WriteInt32(1301, writer);
                             break;
-                        case UGHeader.FCROBBERSTATE_REQ:
+                        case UGHeader.SHOP_BUY:
                             ProtoWriter.WriteInt32(1302, writer);
                             break;
-                        case UGHeader.FCROBBERSTATEING_REQ:
+                        case UGHeader.SHOP_REFRESH:
                             ProtoWriter.WriteInt32(1303, writer);
                             break;
-                        case UGHeader.PP_INITPLAYER:
+                        case UGHeader.LETT_QUERY_LIST:
                             ProtoWriter.WriteInt32(1401, writer);
                             break;
-                        case UGHeader.PP_RELIVE:
+                        case UGHeader.LETT_READ:
                             ProtoWriter.WriteInt32(1402, writer);
                             break;
-                        case UGHeader.PP_SENDKILLERID:
+                        case UGHeader.LETT_ATTACHED:
                             ProtoWriter.WriteInt32(1403, writer);
                             break;
-                        case UGHeader.BLOODREQ:
+                        case UGHeader.JJC_OPEN:
                             ProtoWriter.WriteInt32(1501, writer);
                             break;
-                        case UGHeader.PLAYERDIE:
+                        case UGHeader.JJC_REFRESH:
                             ProtoWriter.WriteInt32(1502, writer);
                             break;
-                        case UGHeader.TIMERESPONSE:
+                        case UGHeader.JJC_BATTLE:
                             ProtoWriter.WriteInt32(1503, writer);
                             break;
-                        case UGHeader.EREQRANKLIST:
+                        case UGHeader.JJC_BUY_COUNT:
                             ProtoWriter.WriteInt32(1504, writer);
                             break;
-                        case UGHeader.EBROADCASTAWARDLIST:
+                        case UGHeader.JJC_CLEAR_CD:
                             ProtoWriter.WriteInt32(1505, writer);
                             break;
-                        case UGHeader.EREBLOODREQ:
+                        case UGHeader.JJC_SET_DEFEND:
                             ProtoWriter.WriteInt32(1506, writer);
                             break;
-                        case UGHeader.REBIRTH_RES:
+                        case UGHeader.JJC_LOG_LIST:
                             ProtoWriter.WriteInt32(1507, writer);
                             break;
-                        case UGHeader.BASE_BLOOD_NOTIFY:
+                        case UGHeader.TASK_ACCEPT:
                             ProtoWriter.WriteInt32(1601, writer);
                             break;
-                        case UGHeader.BASE_BLOODCHANGE_NOTIFY:
+                        case UGHeader.TASK_GIVE_UP:
                             ProtoWriter.WriteInt32(1602, writer);
                             break;
-                        case UGHeader.BASEBLOODREQ:
+                        case UGHeader.TASK_FINISH:
                             ProtoWriter.WriteInt32(1603, writer);
                             break;
-                        case UGHeader.ALLPLAYERBASE_BLOOD_NOTIFY:
+                        case UGHeader.TASK_DAILY_OPEN:
                             ProtoWriter.WriteInt32(1604, writer);
                             break;
-                        case UGHeader.ALLPLAYERBASE_BLOOD_REQ:
+                        case UGHeader.TASK_DAILY_REWARD:
                             ProtoWriter.WriteInt32(1605, writer);
                             break;
-                        case UGHeader.OPENAFT:
+                        case UGHeader.TASK_DAILY_SCORE:
                             ProtoWriter.WriteInt32(1606, writer);
                             break;
-                        case UGHeader.SELECTPLAYERSETTLEMENT:
+                        case UGHeader.TASK_LIMIT_INFO:
                             ProtoWriter.WriteInt32(1607, writer);
                             break;
-                        case UGHeader.PETCHANGE_NOTIFY:
+                        case UGHeader.TASK_LIMIT_REWARD:
                             ProtoWriter.WriteInt32(1608, writer);
                             break;
-                        case UGHeader.GLOBAL_TIME_NOTIFY:
+                        case UGHeader.TASK_LIMIT_CHECK:
                             ProtoWriter.WriteInt32(1609, writer);
                             break;
-                        case UGHeader.PVP_RESULT_REQ:
+                        case UGHeader.TASK_HERO_ACCEPT:
                             ProtoWriter.WriteInt32(1610, writer);
                             break;
-                        case UGHeader.PVP_RESULT_NOTIFY:
+                        case UGHeader.TASK_HERO_GIVE_UP:
                             ProtoWriter.WriteInt32(1611, writer);
                             break;
-                        case UGHeader.PVP_BOX_OPEN_REQ:
+                        case UGHeader.TASK_HERO_FINISH:
                             ProtoWriter.WriteInt32(1612, writer);
                             break;
-                        case UGHeader.PVP_BOX_EXTREF_TIME_NOTIFY:
+                        case UGHeader.TASK_DRAW_DAY7:
                             ProtoWriter.WriteInt32(1613, writer);
                             break;
-                        case UGHeader.PVP_BOX_OPEN_PROGRESS_NOTIFY:
+                        case UGHeader.ACHIEVE_FINISH:
                             ProtoWriter.WriteInt32(1614, writer);
                             break;
-                        case UGHeader.CALLDEVICEREQ:
+                        case UGHeader.YUANZHENG_OPEN:
                             ProtoWriter.WriteInt32(1701, writer);
                             break;
-                        case UGHeader.DEV_CHECK_TIME_NOTIFY:
+                        case UGHeader.YUANZHENG_RESET:
                             ProtoWriter.WriteInt32(1702, writer);
                             break;
-                        case UGHeader.DEV_CHECK_TIMEOUT_NOTIFY:
+                        case UGHeader.YUANZHENG_REWARD:
                             ProtoWriter.WriteInt32(1703, writer);
                             break;
-                        case UGHeader.DEV_CHECK_RESAULT_NOTIFY:
+                        case UGHeader.YUANZHENG_BATTLESTART:
                             ProtoWriter.WriteInt32(1704, writer);
                             break;
-                        case UGHeader.DEV_OPERATION_RESAULT:
+                        case UGHeader.YUANZHENG_BATTLEFINISH:
                             ProtoWriter.WriteInt32(1705, writer);
                             break;
-                        case UGHeader.PP_ADD_NPC:
+                        case UGHeader.DRAW_BASE:
                             ProtoWriter.WriteInt32(1801, writer);
                             break;
-                        case UGHeader.PP_DESTROY_NPC:
+                        case UGHeader.DRAW_BUY:
                             ProtoWriter.WriteInt32(1802, writer);
                             break;
-                        case UGHeader.PPSTARTHERO:
+                        case UGHeader.RES_BUY:
                             ProtoWriter.WriteInt32(1901, writer);
                             break;
-                        case UGHeader.BUFFERISCHANGE_REQ:
+                        case UGHeader.TOP_JJC_REAL:
                             ProtoWriter.WriteInt32(1951, writer);
                             break;
-                        case UGHeader.USEBUFFER_REQ:
+                        case UGHeader.TOP_JJC_DELAY:
                             ProtoWriter.WriteInt32(1952, writer);
                             break;
-                        case UGHeader.ADDBUFFER_REQ:
+                        case UGHeader.TOP_COMBAT:
                             ProtoWriter.WriteInt32(1953, writer);
                             break;
-                        case UGHeader.REMOVEBUFFER_REQ:
+                        case UGHeader.TOP_PVP:
                             ProtoWriter.WriteInt32(1954, writer);
                             break;
-                        case UGHeader.BUFFERTRIGGER_REQ:
+                        case UGHeader.TOP_UP_RANK_INFO:
                             ProtoWriter.WriteInt32(1955, writer);
                             break;
-                        case UGHeader.GETADDBUFFERINFO:
+                        case UGHeader.UNION_COMBAT_RANK_INFO:
                             ProtoWriter.WriteInt32(1956, writer);
                             break;
-                        case UGHeader.REQPOSITIN_REQ:
+                        case UGHeader.LOTTERY_INFO:
                             ProtoWriter.WriteInt32(2001, writer);
                             break;
-                        case UGHeader.REQCHANGEMONSTER_REQ:
+                        case UGHeader.LOTTERY_GOLD_FREE:
                             ProtoWriter.WriteInt32(2002, writer);
                             break;
-                        case UGHeader.REQCHANGECOLOR_REQ:
+                        case UGHeader.LOTTERY_GOLD:
                             ProtoWriter.WriteInt32(2003, writer);
                             break;
-                        case UGHeader.ENTERMONSTERMODEL_REQ:
+                        case UGHeader.LOTTERY_GOLD10:
                             ProtoWriter.WriteInt32(2004, writer);
                             break;
-                        case UGHeader.CHANGEMONSTERMODEL_REQ:
+                        case UGHeader.LOTTERY_DIAMOND_FREE:
                             ProtoWriter.WriteInt32(2005, writer);
                             break;
-                        case UGHeader.OUTMONSTERMODEL_REQ:
+                        case UGHeader.LOTTERY_DIAMOND:
                             ProtoWriter.WriteInt32(2006, writer);
                             break;
-                        case UGHeader.PLAYERPOSITIONSSTATE_REQ:
+                        case UGHeader.LOTTERY_DIAMOND10:
                             ProtoWriter.WriteInt32(2007, writer);
                             break;
-                        case UGHeader.USECHECK_REQ:
+                        case UGHeader.LOTTERY_TREASURE_CHEST:
                             ProtoWriter.WriteInt32(2008, writer);
                             break;
-                        case UGHeader.COSTCOLOR_REQ:
+                        case UGHeader.LOTTERY_TREASURE_RUNE:
                             ProtoWriter.WriteInt32(2009, writer);
                             break;
-                        case UGHeader.ADDCOLOR_REQ:
+                        case UGHeader.LOTTERY_SUM_TREASURE:
                             ProtoWriter.WriteInt32(2010, writer);
                             break;
-                        case UGHeader.SERVERPOSITION_NOTIFY:
+                        case UGHeader.GUIDE_FINISH:
                             ProtoWriter.WriteInt32(2051, writer);
                             break;
-                        case UGHeader.SERVERSTATES_NOTIFY:
+                        case UGHeader.SCENARIO_FINISH:
                             ProtoWriter.WriteInt32(2052, writer);
                             break;
-                        case UGHeader.SERVERCHANGECOLOR_NOTIFY:
+                        case UGHeader.VIP_GET_GIFT:
                             ProtoWriter.WriteInt32(2061, writer);
                             break;
-                        case UGHeader.REQSERVERCHANGECOLOR_NOTIFY:
+                        case UGHeader.VIP_GET_FIRST:
                             ProtoWriter.WriteInt32(2062, writer);
                             break;
-                        case UGHeader.ADDSHAPE_NOTIFY:
+                        case UGHeader.GET_IMPREST_NO:
                             ProtoWriter.WriteInt32(2063, writer);
                             break;
-                        case UGHeader.MONSTERMODELLIST_NOTIFY:
+                        case UGHeader.SALARY_INFO:
                             ProtoWriter.WriteInt32(2101, writer);
                             break;
-                        case UGHeader.COSTSHAPE_NOTIFY:
+                        case UGHeader.SALARY_OBTAIN:
                             ProtoWriter.WriteInt32(2102, writer);
                             break;
-                        case UGHeader.SERVERCOSTSHAPE_NOTIFY:
+                        case UGHeader.POWER_ADD:
                             ProtoWriter.WriteInt32(2151, writer);
                             break;
-                        case UGHeader.REQSERVERCOSTSHAPE_NOTIFY:
+                        case UGHeader.AC_LEVEL:
                             ProtoWriter.WriteInt32(2152, writer);
                             break;
-                        case UGHeader.REQSERVERCHANGEMONSTER_NOTIFY:
+                        case UGHeader.INACT_GROWTH_FUND_GAIN:
                             ProtoWriter.WriteInt32(2154, writer);
                             break;
-                        case UGHeader.SHAPE_DISAPPEAR_NOTIFY:
+                        case UGHeader.INACT_GROWTH_FUND_BUY:
                             ProtoWriter.WriteInt32(2155, writer);
                             break;
-                        case UGHeader.SHAPPEARRESULTREQ:
+                        case UGHeader.CHAT_OPEN:
                             ProtoWriter.WriteInt32(2201, writer);
                             break;
-                        case UGHeader.CANCELSHAPR_REQ:
+                        case UGHeader.CHAT_CLOSE:
                             ProtoWriter.WriteInt32(2202, writer);
                             break;
-                        case UGHeader.CANCELSHAPE_NOTIFY:
+                        case UGHeader.CHAT_PUBLIC:
                             ProtoWriter.WriteInt32(2203, writer);
                             break;
-                        case UGHeader.ONLYSHAPPEAR_NOTIFY:
+                        case UGHeader.CHAT_PRIVATE:
                             ProtoWriter.WriteInt32(2204, writer);
                             break;
-                        case UGHeader.TRIGGERISOUT_NOTIFY:
+                        case UGHeader.CHAT_OTHER_INFO:
                             ProtoWriter.WriteInt32(2205, writer);
                             break;
-                        case UGHeader.FIRSTPERSPECTIVEAD_REQ:
+                        case UGHeader.CHAT_UNION:
                             ProtoWriter.WriteInt32(2206, writer);
                             break;
-                        case UGHeader.STARTCONTINUEDDETECT:
+                        case UGHeader.FRIEND_LIST_INFO:
                             ProtoWriter.WriteInt32(2301, writer);
                             break;
-                        case UGHeader.STARTDETECT:
+                        case UGHeader.FRIEND_OPERATION:
                             ProtoWriter.WriteInt32(2302, writer);
                             break;
-                        case UGHeader.STOPDETECT:
+                        case UGHeader.FRIEND_SEARCH:
                             ProtoWriter.WriteInt32(2303, writer);
                             break;
-                        case UGHeader.STARTCONTINUEDDETECTBACK:
+                        case UGHeader.FRIEND_RECOMMEND:
                             ProtoWriter.WriteInt32(2304, writer);
                             break;
-                        case UGHeader.STARTDETECTBACK:
+                        case UGHeader.FRIEND_MANA_SEND:
                             ProtoWriter.WriteInt32(2305, writer);
                             break;
-                        case UGHeader.STOPDETECTBACK:
+                        case UGHeader.FRIEND_MANA_DRAW:
                             ProtoWriter.WriteInt32(2306, writer);
                             break;
-                        case UGHeader.CONTROLDETECTIONTIME_NOTIFY:
+                        case UGHeader.FRIEND_JJC_INFO:
                             ProtoWriter.WriteInt32(2307, writer);
                             break;
-                        case UGHeader.CONTROLDETECTIONREADY_NOTIFY:
+                        case UGHeader.FRIEND_BATTLE:
                             ProtoWriter.WriteInt32(2308, writer);
                             break;
-                        case UGHeader.ALLMAPACTIONOVER_NOTIFY:
+                        case UGHeader.REDEEM_CODE_USE:
                             ProtoWriter.WriteInt32(2351, writer);
                             break;
-                        case UGHeader.SWITCHACTING:
+                        case UGHeader.RUNE_BOSS_OPEN:
                             ProtoWriter.WriteInt32(2401, writer);
                             break;
-                        case UGHeader.CONTROLACTINGTYPE_NOTIFY:
+                        case UGHeader.RUNE_BOSS_INFO:
                             ProtoWriter.WriteInt32(2402, writer);
                             break;
-                        case UGHeader.ACTIONPOINTS_NOTIFY:
+                        case UGHeader.RUNE_BOSS_BATTLE:
                             ProtoWriter.WriteInt32(2403, writer);
                             break;
-                        case UGHeader.ACTIONSTATE_NOTIFY:
+                        case UGHeader.RUNE_BOSS_REFRESH:
                             ProtoWriter.WriteInt32(2404, writer);
                             break;
-                        case UGHeader.ACTIONDETECTIONTIME_NOTIFY:
+                        case UGHeader.RUNE_BOSS_GET_REWARD:
                             ProtoWriter.WriteInt32(2405, writer);
                             break;
-                        case UGHeader.ACTIONDETECTIONREADY_NOTIFY:
+                        case UGHeader.RUNE_BOSS_CLEAR_CD:
                             ProtoWriter.WriteInt32(2406, writer);
                             break;
-                        case UGHeader.ALLMAPACTION_UNCHOOSE_NOTIFY:
+                        case UGHeader.RUNE_BOSS_BUY_TOKEN:
                             ProtoWriter.WriteInt32(2407, writer);
                             break;
-                        case UGHeader.PILLARNUMINFO_NOTIFY:
+                        case UGHeader.UNION_CREATE:
                             ProtoWriter.WriteInt32(2501, writer);
                             break;
-                        case UGHeader.TRIGGERIDLIST_NOTIFY:
+                        case UGHeader.UNION_APPLY:
                             ProtoWriter.WriteInt32(2502, writer);
                             break;
-                        case UGHeader.SPECIFICROLEVISIBLE_NOTIFY:
+                        case UGHeader.UNION_APPLY_LIST:
                             ProtoWriter.WriteInt32(2503, writer);
                             break;
-                        case UGHeader.FIRALARM_NOTIFY:
+                        case UGHeader.UNION_APPLY_HANDLE:
                             ProtoWriter.WriteInt32(2504, writer);
                             break;
-                        case UGHeader.FIRSTOPENSHOPRESERVATION_NOTIFY:
+                        case UGHeader.UNION_QUIT:
                             ProtoWriter.WriteInt32(2505, writer);
                             break;
-                        case UGHeader.FTIMERESPONSE:
+                        case UGHeader.UNION_APPLY_CANCEL:
                             ProtoWriter.WriteInt32(2506, writer);
                             break;
-                        case UGHeader.FIRSTPERSPECTIVESHOW_NOTIFY:
+                        case UGHeader.UNION_KICK:
                             ProtoWriter.WriteInt32(2507, writer);
                             break;
-                        case UGHeader.SHORTCUTAETC_NOTIFY:
+                        case UGHeader.UNION_APPOINT:
                             ProtoWriter.WriteInt32(2508, writer);
                             break;
-                        case UGHeader.CHANGEMODELBACKTOHUMAN:
+                        case UGHeader.UNION_SET_NOTICE:
                             ProtoWriter.WriteInt32(2509, writer);
                             break;
-                        case UGHeader.SHOWMODELISDECLAREWAR_NOTIFY:
+                        case UGHeader.UNION_SET_SUMMARY:
                             ProtoWriter.WriteInt32(2510, writer);
                             break;
-                        case UGHeader.BUFFCOST_NOTIFY:
+                        case UGHeader.UNION_SET_APPLY_LIMIT:
                             ProtoWriter.WriteInt32(2511, writer);
                             break;
-                        case UGHeader.BUFFERINFOLIST_NOTIFY:
+                        case UGHeader.UNION_DONATE:
                             ProtoWriter.WriteInt32(2512, writer);
                             break;
-                        case UGHeader.SHOWPOS_NOTIFY:
+                        case UGHeader.UNION_DUNGEON_INFO:
                             ProtoWriter.WriteInt32(2513, writer);
                             break;
-                        case UGHeader.FPSHOWPOS_NOTIFY:
+                        case UGHeader.UNION_DUNGEON_BATTLE_START:
                             ProtoWriter.WriteInt32(2514, writer);
                             break;
-                        case UGHeader.ROLEOUTOFCONTROL_NOTIFY:
+                        case UGHeader.UNION_DUNGEON_BATTLE_FINISH:
                             ProtoWriter.WriteInt32(2515, writer);
                             break;
-                        case UGHeader.BULLETSTART:
+                        case UGHeader.UNION_LIST:
                             ProtoWriter.WriteInt32(2516, writer);
                             break;
-                        case UGHeader.FCBULLETSTART:
+                        case UGHeader.UNION_SEARCH:
                             ProtoWriter.WriteInt32(2517, writer);
                             break;
-                        case UGHeader.CHANGE_ACTION_MODE:
+                        case UGHeader.UNION_LOG:
                             ProtoWriter.WriteInt32(2518, writer);
                             break;
-                        case UGHeader.SURPLUSBLOOD_NOTIFY:
+                        case UGHeader.UNION_INFO:
                             ProtoWriter.WriteInt32(2519, writer);
                             break;
-                        case UGHeader.SIZECHANGE_NOTIFY:
+                        case UGHeader.UNION_MEMBER_LIST:
                             ProtoWriter.WriteInt32(2520, writer);
                             break;
-                        case UGHeader.SKILLRELEASESTART:
+                        case UGHeader.UNION_RESET:
                             ProtoWriter.WriteInt32(2521, writer);
                             break;
-                        case UGHeader.FCSKILLRELEASESTART:
+                        case UGHeader.UNION_SHOP_UP:
                             ProtoWriter.WriteInt32(2522, writer);
                             break;
-                        case UGHeader.STAMINA_NOTIFY:
+                        case UGHeader.UNION_DUNGEON_BATTLE_TICK:
                             ProtoWriter.WriteInt32(2523, writer);
                             break;
-                        case UGHeader.INPUTPASSWORD:
+                        case UGHeader.UNION_DUNGEON_CHAPTER_INFO:
                             ProtoWriter.WriteInt32(2524, writer);
                             break;
-                        case UGHeader.PASSWORDISEND:
+                        case UGHeader.UNION_DRAW:
                             ProtoWriter.WriteInt32(2525, writer);
                             break;
-                        case UGHeader.SAYSOCANCEL:
+                        case UGHeader.UNION_DAMAGE:
                             ProtoWriter.WriteInt32(2526, writer);
                             break;
-                        case UGHeader.CLIENTINFO_NOTIFY:
+                        case UGHeader.UNION_READY:
                             ProtoWriter.WriteInt32(2527, writer);
                             break;
-                        case UGHeader.OBSERVER:
+                        case UGHeader.UNION_DUNGEON_DETAIL_INFO:
                             ProtoWriter.WriteInt32(2528, writer);
                             break;
-                        case UGHeader.ACIVITY_TOP_REQ:
+                        case UGHeader.CITY_RDM_ONLINE_PLAYER:
                             ProtoWriter.WriteInt32(2701, writer);
                             break;
-                        case UGHeader.ACIVITY_POWER_REQ:
+                        case UGHeader.CITY_CHANGE:
                             ProtoWriter.WriteInt32(2702, writer);
                             break;
-                        case UGHeader.FIRST_PERSONAL_NOTIFY:
+                        case UGHeader.CITY_PLAYER_DETAIL:
                             ProtoWriter.WriteInt32(2703, writer);
                             break;
-                        case UGHeader.HERO_OPERATION_REQ:
+                        case UGHeader.SUMMON_ENHANCE:
                             ProtoWriter.WriteInt32(2751, writer);
                             break;
-                        case UGHeader.HERO_UZIOPERATION_REQ:
+                        case UGHeader.SUMMON_IMPROVE:
                             ProtoWriter.WriteInt32(2752, writer);
                             break;
-                        case UGHeader.HERO_READLYOPERATION_NOTIFY:
+                        case UGHeader.SUMMON_UPGRADE_STAR:
                             ProtoWriter.WriteInt32(2753, writer);
                             break;
-                        case UGHeader.HERO_START_PPWAITING_NOTIFY:
+                        case UGHeader.SUMMON_CONVET_SOUL_STONE:
                             ProtoWriter.WriteInt32(2754, writer);
                             break;
-                        case UGHeader.HERO_FIRSTCOUNTDOWNINFO_NOTIFY:
+                        case UGHeader.SUMMON_UPGRADE_SKILL:
                             ProtoWriter.WriteInt32(2755, writer);
                             break;
-                        case UGHeader.PICKBLOOD_REQ:
+                        case UGHeader.PVP_MATCH:
                             ProtoWriter.WriteInt32(2801, writer);
                             break;
-                        case UGHeader.GETCAPTURETIME_REQ:
+                        case UGHeader.PVP_REMOVE_HERO:
                             ProtoWriter.WriteInt32(2802, writer);
                             break;
-                        case UGHeader.NOTIFYCAPTURETIME_NOTIFY:
+                        case UGHeader.PVP_SET_TEAM:
                             ProtoWriter.WriteInt32(2803, writer);
                             break;
-                        case UGHeader.GETCURPOS_REQ:
+                        case UGHeader.PVP_INFO:
                             ProtoWriter.WriteInt32(2804, writer);
                             break;
-                        case UGHeader.NOTIFYCURPOS_NOTIFY:
+                        case UGHeader.PVP_CANCEL:
                             ProtoWriter.WriteInt32(2805, writer);
                             break;
-                        case UGHeader.CALLBLOOD_REQ:
+                        case UGHeader.PVP_QUIT:
                             ProtoWriter.WriteInt32(2806, writer);
                             break;
-                        case UGHeader.CALLBLOOD_NOTIFY:
+                        case UGHeader.PVP_REWARD:
                             ProtoWriter.WriteInt32(2807, writer);
                             break;
-                        case UGHeader.REBORNPOS_NOTIFY:
+                        case UGHeader.PVP_SET_SUMMON:
                             ProtoWriter.WriteInt32(2808, writer);
                             break;
-                        case UGHeader.PP_PLAYER_POWER_INFO_NOTIFY:
+                        case UGHeader.PVP_LOG_LIST:
                             ProtoWriter.WriteInt32(2809, writer);
                             break;
-                        case UGHeader.STATISTIC_ACTIVITY_INFO_REQ:
+                        case UGHeader.BATTLE_CASE_SKILL:
                             ProtoWriter.WriteInt32(2851, writer);
                             break;
-                        case UGHeader.STATISTIC_ACTIVITY_INFO_NOTIFY:
+                        case UGHeader.BATTLE_CLIENT_PLAY_FINISH:
                             ProtoWriter.WriteInt32(2852, writer);
                             break;
-                        case UGHeader.STATISTIC_ACTIVITY_INFO_BROADCAST_REQ:
+                        case UGHeader.BATTLE_EXIT:
                             ProtoWriter.WriteInt32(2853, writer);
                             break;
-                        case UGHeader.MISSILEFLY_NOTIFY:
+                        case UGHeader.BATTLE_START_TEST:
                             ProtoWriter.WriteInt32(2854, writer);
                             break;
-                        case UGHeader.HERO_STATE_NOTIFY:
+                        case UGHeader.BATTLE_SUMMON_CALL:
                             ProtoWriter.WriteInt32(2855, writer);
                             break;
-                        case UGHeader.CATCHBALL_REQ:
+                        case UGHeader.PLAYER_WORD_SET:
                             ProtoWriter.WriteInt32(2951, writer);
                             break;
-                        case UGHeader.SHOOT_REQ:
+                        case UGHeader.PLAYER_INFO:
                             ProtoWriter.WriteInt32(2952, writer);
                             break;
-                        case UGHeader.ROLLBALL_REQ:
+                        case UGHeader.PLAYER_CHANGE_NAME:
                             ProtoWriter.WriteInt32(2953, writer);
                             break;
-                        case UGHeader.GAMEOVER:
+                        case UGHeader.OPACT_CUMULATIVE_TOP_UP:
                             ProtoWriter.WriteInt32(3001, writer);
                             break;
-                        case UGHeader.GAMERESULTDATA:
+                        case UGHeader.OPACT_CUMULATIVE_COMSUME:
                             ProtoWriter.WriteInt32(3002, writer);
                             break;
-                        case UGHeader.REQGAMEOVER:
+                        case UGHeader.OPACT_CONTINUE_TOP_UP:
                             ProtoWriter.WriteInt32(3003, writer);
                             break;
-                        case UGHeader.REQBACKHUMAN:
+                        case UGHeader.OPACT_SLOT_MACHINE:
                             ProtoWriter.WriteInt32(3004, writer);
                             break;
-                        case UGHeader.CHANGESERVERCOLOR:
+                        case UGHeader.OPACT_DRAW_TOP_UP_RANK:
                             ProtoWriter.WriteInt32(3005, writer);
                             break;
-                        case UGHeader.USEEQUIP_REQ:
+                        case UGHeader.OPACT_DRAW_REWARD:
                             ProtoWriter.WriteInt32(3006, writer);
                             break;
-                        case UGHeader.RESULTVALUE_REQ:
+                        case UGHeader.OPACT_OPEN:
                             ProtoWriter.WriteInt32(3007, writer);
                             break;
-                        case UGHeader.SCENEPOSREQ:
+                        case UGHeader.CASUAL_CIRCLE_START:
                             ProtoWriter.WriteInt32(3301, writer);
                             break;
-                        case UGHeader.LASTBLOODREQ:
+                        case UGHeader.CASUAL_CIRCLE_FINISH:
                             ProtoWriter.WriteInt32(3302, writer);
                             break;
-                        case UGHeader.BLOODNUMREQ:
+                        case UGHeader.CASUAL_INFO:
                             ProtoWriter.WriteInt32(3303, writer);
                             break;
-                        case UGHeader.ANSWERQUIZ_REQ:
+                        case UGHeader.CASUAL_JUMP_START:
                             ProtoWriter.WriteInt32(3304, writer);
                             break;
-                        case UGHeader.SKILLLEVELUP_REQ:
+                        case UGHeader.CASUAL_JUMP_FINISH:
                             ProtoWriter.WriteInt32(3305, writer);
                             break;
-                        case UGHeader.BUYSHOPDATA_REQ:
+                        case UGHeader.PLAYER_MINE_INFO:
                             ProtoWriter.WriteInt32(3351, writer);
                             break;
-                        case UGHeader.BUYSHOPDATACOM_REQ:
+                        case UGHeader.MINE_INFO:
                             ProtoWriter.WriteInt32(3352, writer);
                             break;
-                        case UGHeader.USEEQUIP_REQ1:
+                        case UGHeader.MINE_DETAIL_INFO:
                             ProtoWriter.WriteInt32(3353, writer);
                             break;
-                        case UGHeader.BUYPLUGIN_REQ:
+                        case UGHeader.MINE_BATTLE:
                             ProtoWriter.WriteInt32(3354, writer);
                             break;
-                        case UGHeader.USEPLUGIN_REQ:
+                        case UGHeader.MINE_SET_DEFEND:
                             ProtoWriter.WriteInt32(3355, writer);
                             break;
-                        case UGHeader.OFFPLUGIN_REQ:
+                        case UGHeader.MINE_GIVE_UP:
                             ProtoWriter.WriteInt32(3356, writer);
                             break;
-                        case UGHeader.UPPLUGIN_REQ:
+                        case UGHeader.PLAYER_MINE_LOG:
                             ProtoWriter.WriteInt32(3357, writer);
                             break;
-                        case UGHeader.CommonNoticeInfo:
+                        case UGHeader.STC_REPEAT_LOGIN:
                             ProtoWriter.WriteInt32(5001, writer);
                             break;
-                        case UGHeader.ClientModelListInfo:
+                        case UGHeader.STC_PLAYER_RESOURCE:
                             ProtoWriter.WriteInt32(5002, writer);
                             break;
-                        case UGHeader.UnlockGameMode:
+                        case UGHeader.STC_PLAYER_PROPERTY:
                             ProtoWriter.WriteInt32(5003, writer);
                             break;
-                        case UGHeader.NoticeClientGameMode:
+                        case UGHeader.STC_PLAYER_TARGET:
                             ProtoWriter.WriteInt32(5004, writer);
                             break;
-                        case UGHeader.UseStakeInfo:
+                        case UGHeader.STC_PLAYER_ITEM:
                             ProtoWriter.WriteInt32(5005, writer);
                             break;
-                        case UGHeader.NewInitData:
+                        case UGHeader.STC_PLAYER_DEBRIS:
                             ProtoWriter.WriteInt32(5006, writer);
                             break;
-                        case UGHeader.WaitAccGameReq:
+                        case UGHeader.STC_PLAYER_HERO:
                             ProtoWriter.WriteInt32(5007, writer);
                             break;
-                        case UGHeader.AddNewTask:
+                        case UGHeader.STC_PLAYER_DUNGEON:
                             ProtoWriter.WriteInt32(5008, writer);
                             break;
-                        case UGHeader.ApplyPKResult:
+                        case UGHeader.STC_PLAYER_SIGN:
                             ProtoWriter.WriteInt32(5009, writer);
                             break;
-                        case UGHeader.ApplyTeamCaptainNotify:
+                        case UGHeader.STC_PLAYER_TASK_LIST:
                             ProtoWriter.WriteInt32(5010, writer);
                             break;
-                        case UGHeader.FinalComputeNotify:
+                        case UGHeader.STC_PLAYER_TASK_ACCEPT:
                             ProtoWriter.WriteInt32(5011, writer);
                             break;
-                        case UGHeader.ApplyPKResultRequst:
+                        case UGHeader.STC_PLAYER_TASK_FINISH:
                             ProtoWriter.WriteInt32(5012, writer);
                             break;
-                        case UGHeader.ApplyPKResultResponsne:
+                        case UGHeader.STC_PLAYER_TASK_PROC:
                             ProtoWriter.WriteInt32(5013, writer);
                             break;
-                        case UGHeader.ApplyLevelResult:
+                        case UGHeader.STC_PLAYER_HERO_GET:
                             ProtoWriter.WriteInt32(5014, writer);
                             break;
-                        case UGHeader.ApplyTeamCaptainResultRequest:
+                        case UGHeader.STC_PLAYER_ITEM_GET:
                             ProtoWriter.WriteInt32(5015, writer);
                             break;
-                        case UGHeader.ApplyTeamCaptainResultResponse:
+                        case UGHeader.STC_PLAYER_HERO_EXP:
                             ProtoWriter.WriteInt32(5016, writer);
                             break;
-                        case UGHeader.ApplyEquipLevel:
+                        case UGHeader.STC_PLAYER_ACTION:
                             ProtoWriter.WriteInt32(5017, writer);
                             break;
-                        case UGHeader.ApplyEquipNum:
+                        case UGHeader.STC_PLAYER_NEW_LETT:
                             ProtoWriter.WriteInt32(5018, writer);
                             break;
-                        case UGHeader.ApplyGradeChange:
+                        case UGHeader.STC_PLAYER_JJC_DEFEND:
                             ProtoWriter.WriteInt32(5019, writer);
                             break;
-                        case UGHeader.ApplySellCoin:
+                        case UGHeader.STC_PLAYER_GUIDE_FINISH:
                             ProtoWriter.WriteInt32(5020, writer);
                             break;
-                        case UGHeader.LevelAfford:
+                        case UGHeader.STC_PLAYER_SHOP_CONFIG:
                             ProtoWriter.WriteInt32(5021, writer);
                             break;
-                        case UGHeader.TeamCaptain:
+                        case UGHeader.STC_PLAYER_SHOP_SHOWING:
                             ProtoWriter.WriteInt32(5022, writer);
                             break;
-                        case UGHeader.UpdateNewTask:
+                        case UGHeader.STC_PLAYER_IMPREST:
                             ProtoWriter.WriteInt32(5024, writer);
                             break;
-                        case UGHeader.EnterPKLevel:
+                        case UGHeader.STC_PLAYER_LOGINVO:
                             ProtoWriter.WriteInt32(5025, writer);
                             break;
-                        case UGHeader.HavingGetAward:
+                        case UGHeader.STC_PLAYER_SCENARIOVO:
                             ProtoWriter.WriteInt32(5026, writer);
                             break;
-                        case UGHeader.AddEquipWindow:
+                        case UGHeader.STC_PLAYER_TASK_DAILY_PROC:
                             ProtoWriter.WriteInt32(5027, writer);
                             break;
-                        case UGHeader.NewTaskLevlUp:
+                        case UGHeader.STC_PLAYER_SALARY:
                             ProtoWriter.WriteInt32(5028, writer);
                             break;
-                        case UGHeader.ShowNewTaskWindow:
+                        case UGHeader.STC_PLAYER_CHAT:
                             ProtoWriter.WriteInt32(5029, writer);
                             break;
-                        case UGHeader.SkipNewTask:
+                        case UGHeader.STC_PLAYER_FRIEND_REMOVE:
                             ProtoWriter.WriteInt32(5030, writer);
                             break;
-                        case UGHeader.ClickSellCoin:
+                        case UGHeader.STC_PLAYER_RUNE_GET:
                             ProtoWriter.WriteInt32(5031, writer);
                             break;
-                        case UGHeader.ShowReRollWindow:
+                        case UGHeader.STC_PLAYER_RUNE_EXP:
                             ProtoWriter.WriteInt32(5032, writer);
                             break;
-                        case UGHeader.ReRollClickReRoll:
+                        case UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
                             ProtoWriter.WriteInt32(5033, writer);
                             break;
-                        case UGHeader.ReRollClickSellAll:
+                        case UGHeader.STC_PLAYER_RUNE:
                             ProtoWriter.WriteInt32(5034, writer);
                             break;
-                        case UGHeader.ReRollClickSellCoin:
+                        case UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
                             ProtoWriter.WriteInt32(5035, writer);
                             break;
-                        case UGHeader.JustLevelFitInfo:
+                        case UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
                             ProtoWriter.WriteInt32(5036, writer);
                             break;
-                        case UGHeader.AddAfford:
+                        case UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
                             ProtoWriter.WriteInt32(5037, writer);
                             break;
-                        case UGHeader.ShowReRollTips:
+                        case UGHeader.STC_PLAYER_DUNGEON_REWARD:
                             ProtoWriter.WriteInt32(5038, writer);
                             break;
-                        case UGHeader.ShowReRollClickTips:
+                        case UGHeader.STC_PLAYER_TASK_LIMITED:
                             ProtoWriter.WriteInt32(5039, writer);
                             break;
-                        case UGHeader.ShowReRollClickTips1:
+                        case UGHeader.STC_PLAYER_ENTER_UNION:
                             ProtoWriter.WriteInt32(5040, writer);
                             break;
-                        case UGHeader.ShowReRollClickTips2:
+                        case UGHeader.STC_PLAYER_GET_SUMMON:
                             ProtoWriter.WriteInt32(5041, writer);
                             break;
-                        case UGHeader.ShowAftordTips:
+                        case UGHeader.STC_PLAYER_GET_HERO:
                             ProtoWriter.WriteInt32(5042, writer);
                             break;
-                        case UGHeader.ShowAftordClickTips:
+                        case UGHeader.STC_PLAYER_TASK_HERO:
                             ProtoWriter.WriteInt32(5043, writer);
                             break;
-                        case UGHeader.ShowClickFitTips:
+                        case UGHeader.STC_PLAYER_TASK_HERO_FINISH:
                             ProtoWriter.WriteInt32(5044, writer);
                             break;
-                        case UGHeader.ShowBuyClickTips:
+                        case UGHeader.STC_PLAYER_SUMMON_LIST:
                             ProtoWriter.WriteInt32(5045, writer);
                             break;
-                        case UGHeader.SkipPVP:
+                        case UGHeader.STC_PLAYER_ACTIVITY:
                             ProtoWriter.WriteInt32(5046, writer);
                             break;
-                        case UGHeader.ClickSkipPVP:
+                        case UGHeader.STC_UNION_NEW_LOG:
                             ProtoWriter.WriteInt32(5047, writer);
                             break;
-                        case UGHeader.ShowPVPClickTips:
+                        case UGHeader.STC_PVP_MATCH:
                             ProtoWriter.WriteInt32(5048, writer);
                             break;
-                        case UGHeader.GoPVPSkip:
+                        case UGHeader.STC_PVP_REMOVE:
                             ProtoWriter.WriteInt32(5049, writer);
                             break;
-                        case UGHeader.NotGetShopReward:
+                        case UGHeader.STC_PVP_SETTEAM:
                             ProtoWriter.WriteInt32(5050, writer);
                             break;
-                        case UGHeader.AlreadyGetShopReward:
+                        case UGHeader.STC_PVP_SET_START:
                             ProtoWriter.WriteInt32(5051, writer);
                             break;
-                        case UGHeader.GetShopReward:
+                        case UGHeader.STC_PVP_OVER:
                             ProtoWriter.WriteInt32(5052, writer);
                             break;
-                        case UGHeader.TurningSoldierTopic:
+                        case UGHeader.STC_PVP_TIMEOUT:
                             ProtoWriter.WriteInt32(5053, writer);
                             break;
-                        case UGHeader.ClickTurningSoldier:
+                        case UGHeader.STC_PLAYER_HONOR:
                             ProtoWriter.WriteInt32(5054, writer);
                             break;
-                        case UGHeader.ZombiesRiots:
+                        case UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
                             ProtoWriter.WriteInt32(5055, writer);
                             break;
-                        case UGHeader.ClickZombiesRiots:
+                        case UGHeader.STC_GAME_OPACT_INFO:
                             ProtoWriter.WriteInt32(5056, writer);
                             break;
-                        case UGHeader.BarricadingOurHouse:
+                        case UGHeader.STC_PLAYER_KICK_UNION:
                             ProtoWriter.WriteInt32(5057, writer);
                             break;
-                        case UGHeader.ClickBarricadingOurHouse:
+                        case UGHeader.STC_PLAYER_TASK_DAY7:
                             ProtoWriter.WriteInt32(5058, writer);
                             break;
-                        case UGHeader.TeamCaptainPen:
+                        case UGHeader.STC_PLAYER_MINE_MISS:
                             ProtoWriter.WriteInt32(5059, writer);
                             break;
-                        case UGHeader.TeamCaptainPenSkip:
+                        case UGHeader.STC_PLAYER_ACHIEVE:
                             ProtoWriter.WriteInt32(5060, writer);
                             break;
-                        case UGHeader.CityMakingLevel:
+                        case UGHeader.STC_BATTLE_ACTION:
                             ProtoWriter.WriteInt32(5100, writer);
                             break;
-                        case UGHeader.RandEventLevel:
+                        case UGHeader.STC_BATTLE_START:
                             ProtoWriter.WriteInt32(5101, writer);
                             break;
-                        case UGHeader.RandEventTime:
+                        case UGHeader.STC_BATTLE_END:
                             ProtoWriter.WriteInt32(5102, writer);
                             break;
-                        case UGHeader.TeamCaptainPenSkillCD:
+                        case UGHeader.STC_JJC_BATTLE_RESULT:
                             ProtoWriter.WriteInt32(5103, writer);
                             break;
-                        case UGHeader.BattleCommand:
+                        case UGHeader.STC_GAME_BROADCAST:
                             ProtoWriter.WriteInt32(5104, writer);
                             break;
-                        case UGHeader.ServerInfo:
+                        case UGHeader.STC_SYSTEM_BROADCAST:
                             ProtoWriter.WriteInt32(5105, writer);
                             break;
-                        case UGHeader.FireOut:
+                        case UGHeader.STC_PLAYER_IMPREST_NO:
                             ProtoWriter.WriteInt32(5106, writer);
                             break;
-                        case UGHeader.LevelDetail:
+                        case UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
                             ProtoWriter.WriteInt32(5107, writer);
                             break;
-                        case UGHeader.ApplyToken:
+                        case UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
                             ProtoWriter.WriteInt32(5108, writer);
                             break;
-                        case UGHeader.LevelIcon:
+                        case UGHeader.STC_OPACT_INFO:
                             ProtoWriter.WriteInt32(5109, writer);
                             break;
-                        case UGHeader.PP_SCREEN_NOTIFY:
+                        case UGHeader.GM_TASK_ACCEPT:
                             ProtoWriter.WriteInt32(7001, writer);
                             break;
-                        case UGHeader.PP_REALTIME_SYN_NOTIFY:
+                        case UGHeader.GM_TASK_FINISH:
                             ProtoWriter.WriteInt32(7002, writer);
                             break;
-                        case UGHeader.PP_STATE_SYN_NOTIFY:
+                        case UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
                             ProtoWriter.WriteInt32(7003, writer);
                             break;
-                        case UGHeader.Print_Update_Competition:
+                        case UGHeader.STC_SERVER_STOP:
                             ProtoWriter.WriteInt32(9001, writer);
                             break;
                         default:

@@ -2,7 +2,6 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
 
-using com.protobuf;
 using com.tortemex.game.protocol.game;
 
 public sealed partial class GameSerializer : TypeModel {

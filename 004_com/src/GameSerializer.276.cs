@@ -12,7 +12,7 @@ public sealed partial class GameSerializer : TypeModel
 			// emit.
 			if (inst.GetType() != typeof(com.tortemex.game.protocol.game.BattleActionNotify)) TypeModel.ThrowUnexpectedSubtype(typeof(com.tortemex.game.protocol.game.BattleActionNotify), inst.GetType());
 			com.tortemex.game.protocol.game.UGHeader tmp = inst.header;
-			if (tmp != com.tortemex.game.protocol.game.UGHeader.BITMAP_BYTES)
+			if (tmp != com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				// Values outside UGHeader throw instead of sending a number the reader cannot map.

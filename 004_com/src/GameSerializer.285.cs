@@ -28,7 +28,7 @@ public sealed partial class GameSerializer : TypeModel
       // The field header is written before the switch checks the value. If the default branch
       // throws, field 1's tag is already in the output with no value after it, so the buffer holds
       // a truncated message and must be discarded, not sent.
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       // Only the codes listed here can be written. Every other integer, including 0 or a value
       // cast into the enum that has no case, falls to the default branch and throws. Adding a
       // member to the header enum therefore needs a matching case here, or sending it will fail at

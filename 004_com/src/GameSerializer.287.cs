@@ -24,11 +24,11 @@ public sealed partial class GameSerializer : TypeModel {
         // a reader sees field 1 as absent and falls back to its own default. Changing this
         // comparison changes which header value travels implicitly, and both sides must agree on
         // it.
-        if (val__header != global::com.tortemex.game.protocol.game.UGHeader.CBT_ROGUELIKE_BET_BATTLE_EVENT_HEADER) {
+        if (val__header != global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY) {
             // The field header is written before the switch picks the value. If the switch then
             // throws for an unknown member, the writer is left holding a tag with no value, so the
             // output must be discarded.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // Each member is mapped to an explicit wire number rather than cast from the C# enum,
             // so the wire format stays the same if the enum's declaration order or underlying
             // values change. Every new UGHeader member needs a case here, or it falls through to
@@ -37,1077 +37,1077 @@ public sealed partial class GameSerializer : TypeModel {
             // Reusing a number for a different member would make peers decode it as the wrong
             // header.
             switch (val__header) {
-                case global::com.tortemex.game.protocol.game.UGHeader.META_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN: {
                     // The value is written as a varint, so 101 takes one byte on the wire and a
                     // value such as 1101 takes two.
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 101, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.SOCIAL_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 102, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ROLE_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 103, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CHAT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 104, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.BASE_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 105, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CARD_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 106, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.MISS_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 107, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.GVG_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 108, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.PUSH_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 109, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CURRENCY_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 110, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 111, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ROGUELIKE_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_END: {
                     // ROGUELIKE_HEADER starts the 2xx block, and the 1xx block ends at 111. Number
                     // ranges, not just names, group related headers.
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 201, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.DIAMONDBOX_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 202, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CARD_POOL_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 301, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.FIRST_CHARGE_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 302, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.VIP_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 303, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART: {
                     // Values from here on exceed 127, so each of them encodes as a two-byte
                     // varint.
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1001, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.RANK_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1002, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.QUIZ_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1003, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.TALENT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1004, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.BIOGRAPHY_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1005, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ERROR_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1101, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.PING_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.ITEM_SELL: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1102, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.LOGIN_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.ITEM_USE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1103, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.RELOAD_GAMEDATA_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1104, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.WORLD_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1105, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CURRENCY_GET_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1201, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CURRENCY_ADD_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1202, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CURRENCY_EXCHANGE_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1203, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CURRENCY_BUY_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1204, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.MAIL_COMMON_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1206, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.MAIL_RECEIVE_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.HERO_CREATE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1207, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.MAIL_DELETE_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1208, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.HERO_GET_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1209, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.HERO_LEVELUP_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1210, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.HERO_AWAKEN_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1211, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.EQUIM_GET_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1212, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.TEAM_LIST_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1301, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.TEAM_SET_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.SHOP_BUY: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1302, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.GUIDE_ADVANCE_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1303, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ARENA_INFO_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1401, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ARENA_RANK_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.LETT_READ: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1402, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ARENA_CHALLENGE_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1403, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ACTIVITY_INFO_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.JJC_OPEN: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1501, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ACTIVITY_REWARD_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1502, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ACTIVITY_SUBMIT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1503, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ACTIVITY_BUY_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1504, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ACTIVITY_BARGAIN_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1505, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ACTIVITY_EVENT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1506, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ACTIVITY_PAY_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1507, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.RED_SIGN_INFO_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1601, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.RED_SIGN_TASK_GET_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1602, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.RED_SIGN_REWARD_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.TASK_FINISH: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1603, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.RED_SIGN_TIMER_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1604, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.RED_SIGN_GROUP_NOTIFY_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1605, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.RED_SIGN_ROGUELIKE_NOTIFY_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1606, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.RED_SIGN_ARENA_NOTIFY_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1607, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.RED_SIGN_ACTIVITY_NOTIFY_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1608, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.RED_SIGN_GVG_NOTIFY_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1609, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.RED_SIGN_DIAMONDBOX_NOTIFY_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1610, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.RED_SIGN_MAIL_NOTIFY_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1611, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.RED_SIGN_TASK_NOTIFY_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1612, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.RED_SIGN_QUESTION_NOTIFY_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1613, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.RED_SIGN_BIOGRAPHY_NOTIFY_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1614, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.TICK_INFO_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1701, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.TICK_ADVANCE_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1702, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.TICK_RESET_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1703, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.FUNCTION_OPEN_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1704, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.SHOP_INFO_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1705, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.HERO_ROLL_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.DRAW_BASE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1801, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.HERO_ROLL_REPLACE_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.DRAW_BUY: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1802, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CARD_POOL_DRAW_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.RES_BUY: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1901, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ARENA_CHALLENGE_TERMS_POOL_GET_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1951, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ARENA_CHALLENGE_TERMS_SAVE_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1952, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ARENA_CHALLENGE_TERMS_INFO_GET_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1953, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ARENA_CHALLENGE_REFRESH_PLAYER_DATA_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.TOP_PVP: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1954, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ARENA_CHALLENGE_REFRESH_RANK_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1955, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ARENA_CHALLENGE_TERMS_VERIFT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1956, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_INFO_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2001, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_REFRESH_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2002, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLE_START_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2003, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLE_END_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2004, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_POINT_CIRCLET_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2005, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_UPGRADE_DEV_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2006, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_UPGRADE_EVENT_CIRCLET_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2007, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_VOTE_EVENT_CIRCLET_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2008, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_ILLUSION_START_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2009, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_ILLUSION_END_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2010, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_SELECT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2051, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_SELECT_CARD_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2052, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_COMPOSE_CIRCLET_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2061, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_DROP_CIRCLET_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2062, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BREAK_CIRCLET_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2063, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ROGUELIKE_INFO_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.SALARY_INFO: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2101, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ROGUELIKE_BUILD_INFO_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2102, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ROGUELIKE_MATCH_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.POWER_ADD: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2151, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ROGUELIKE_RECORD_RESULT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.AC_LEVEL: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2152, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ROGUELIKE_UPLOAD_HERO_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2154, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ROGUELIKE_CHOOSE_HERO_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2155, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ROGUELIKE_EXPLORE_START_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2201, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ROGUELIKE_EXPLORE_CONTINUE_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2202, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ROGUELIKE_SELECT_HERO_TALENT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2203, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ROGUELIKE_RESET_TALENT_EVENT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2204, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ROGUELIKE_UPDATE_HERO_TALENT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2205, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ROGUELIKE_BUY_EQUIPMENT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.CHAT_UNION: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2206, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ROGUELIKE_POINT_CIRCLET_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2301, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ROGUELIKE_CHOOSE_CIRCLET_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2302, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ROGUELIKE_TAKE_CIRCLET_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2303, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ROGUELIKE_UPGRADE_EVENT_CIRCLET_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2304, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ROGUELIKE_VOTE_EVENT_CIRCLET_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2305, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ROGUELIKE_COMPOSE_CIRCLET_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2306, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ROGUELIKE_BREAK_CIRCLET_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2307, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ROGUELIKE_DROP_CIRCLET_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2308, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ROGUELIKE_SELL_CIRCLET_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2351, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ROGUELIKE_RANDOM_EVENT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2401, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ROGUELIKE_GROW_UNIT_EVENT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2402, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ROGUELIKE_COIN_EVENT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2403, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ROGUELIKE_JURY_EVENT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2404, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ROGUELIKE_BET_ENTER_EVENT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2405, writer);
                     break;
                 }
                 // This is ROGUELIKE_BET_BATTLE_EVENT_HEADER, which is distinct from the CBT_
                 // variant skipped above. It is always written explicitly.
-                case global::com.tortemex.game.protocol.game.UGHeader.ROGUELIKE_BET_BATTLE_EVENT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2406, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ROGUELIKE_REPLACE_HERO_EVENT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2407, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ROGUELIKE_HOSPITAL_EVENT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_CREATE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2501, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ROGUELIKE_SELL_UNIT_EVENT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2502, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ROGUELIKE_DEVELOP_EVENT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2503, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ROGUELIKE_RESET_COST_EVENT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2504, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ROGUELIKE_REPLACE_EVENT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_QUIT: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2505, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ROGUELIKE_SECRECT_BOX_EVENT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2506, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ROGUELIKE_VACATION_EVENT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_KICK: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2507, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ROGUELIKE_HIDE_EVENT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2508, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ROGUELIKE_TALENT_EVENT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2509, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ROGUELIKE_TALENT_CIRCLET_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2510, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ROGUELIKE_EVOLVE_EVENT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2511, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ROGUELIKE_COST_EVENT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_DONATE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2512, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ROGUELIKE_BOSS_EVENT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2513, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ROGUELIKE_FINAL_CHALLENGE_EVENT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2514, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ROGUELIKE_ENTER_FINAL_CHALLENGE_EVENT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2515, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ROGUELIKE_OUT_FINAL_CHALLENGE_EVENT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_LIST: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2516, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ROGUELIKE_CHOOSE_FINAL_CHALLENGE_CIRCLET_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2517, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ROGUELIKE_INJURY_CIRCLET_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_LOG: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2518, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ROGUELIKE_BUFF_COST_EVENT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_INFO: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2519, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ROGUELIKE_ADD_COST_EVENT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2520, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ROGUELIKE_CIRCLET_KNIGHT_CIRCLET_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_RESET: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2521, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ROGUELIKE_FAIRY_BOWL_EVENT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2522, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ROGUELIKE_DEATH_MAGE_CIRCLET_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2523, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ROGUELIKE_STATUE_KNIGHT_CIRCLET_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2524, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ROGUELIKE_WILL_BALL_CIRCLET_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_DRAW: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2525, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ROGUELIKE_CHEST_EVENT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2526, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ROGUELIKE_KING_SHIP_EVENT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_READY: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2527, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ROGUELIKE_START_DUEL_EVENT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2528, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.GVG_INFO_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2701, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.GVG_BUILD_INFO_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2702, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.GVG_MATCH_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2703, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.GVG_RECORD_RESULT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2751, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.GVG_UPLOAD_HERO_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2752, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.GVG_CHOOSE_HERO_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2753, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.GVG_SET_BUILD_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2754, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.GVG_SELECT_BUILD_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2755, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.GVGLIKE_SELECT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.PVP_MATCH: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2801, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.GVGLIKE_RECRUIT_SELECT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2802, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.GVGLIKE_RECRUIT_UNIT_SELECT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2803, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.GVGLIKE_CHESSBOARD_INFO_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.PVP_INFO: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2804, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.GVGLIKE_BUY_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2805, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.GVGLIKE_SELL_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.PVP_QUIT: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2806, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.GVGLIKE_EQUIMENT_BUY_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.PVP_REWARD: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2807, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.GVGLIKE_CHESS_RESET_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2808, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.GVGLIKE_REPLACE_SELECT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2809, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.GVGLIKE_BATTLE_SELECT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2851, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.GVGLIKE_BATTLE_SELECT_END_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2852, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.GVGLIKE_KILL_BOT_SELECT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2853, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.GVGLIKE_SWITCH_CHESS_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2854, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.GVGLIKE_RANK_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2855, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.GUILD_CREATE_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2951, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.GUILD_JOIN_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2952, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.GUILD_BATTLE_SKILL_UPGRADE_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2953, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.MONTH_CARD_INFO_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 3001, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.MONTH_CARD_REWARD_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 3002, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.MONTH_CARD_BUY_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 3003, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.MEMBER_CARD_INFO_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 3004, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.MEMBER_CARD_REWARD_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 3005, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.MEMBER_CARD_BUY_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 3006, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.MEMBER_BUY_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 3007, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ADV_BINDING_PLAYER_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 3301, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ADV_GET_REWARD_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 3302, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ADV_SIGN_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 3303, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ADV_RESIGN_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 3304, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ADV_PLAYER_REPORT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 3305, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ADV_ORDER_INCREMENT_ENTER_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 3351, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ADV_ORDER_INCREMENT_REWARD_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.MINE_INFO: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 3352, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ADV_SIGN_COUNT_ENTER_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 3353, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ADV_SIGN_COUNT_REWARD_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 3354, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ADV_SIGN_COUNT_REPAIR_ENTER_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 3355, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ADV_SIGN_COUNT_REPAIR_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 3356, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ADV_SIGN_COUNT_AUTO_REPAIR_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 3357, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_INFO_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5001, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_ALTER_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5002, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_DUNGEON_INFO_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5003, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_DUNGEON_BATTLE_START_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5004, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_DUNGEON_BATTLE_END_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5005, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_DUNGEON_MOP_UP_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5006, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_ACTIVITY_INFO_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5007, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_ACTIVITY_SELECTED_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5008, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_ACTIVITY_BATTLE_START_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5009, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_ACTIVITY_BATTLE_END_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5010, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_ACTIVITY_CHARGE_LEVEL_INFO_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5011, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_ACTIVITY_CHARGE_LEVEL_PURCHASE_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5012, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_ACTIVITY_CHARGE_LEVEL_GET_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5013, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_ACTIVITY_CBT_CHARGE_TIMER_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5014, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_ACTIVITY_LUNAR_NY_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5015, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_ACTIVITY_ARENA_ABLE_NOTIFY_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5016, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_ACTIVITY_EVERY_DAY_INFO_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5017, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_ACTIVITY_EVERY_DAY_GET_REWARD_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5018, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_ACTIVITY_WORLD_COURIER_INFO_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5019, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_ACTIVITY_WORLD_COURIER_GET_REWARD_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5020, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_GUILD_INFO_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5021, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_GUILD_JOIN_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5022, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_GUILD_BATTLE_SKILL_UPGRADE_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5024, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_ADV_BINDING_PLAYER_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5025, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_ADV_GET_REWARD_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5026, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_ADV_SIGN_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5027, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_ADV_RESIGN_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5028, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_ADV_PLAYER_REPORT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5029, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_ROGUELIKE_INFO_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5030, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_ROGUELIKE_POINT_CIRCLET_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5031, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_ROGUELIKE_CHOOSE_CIRCLET_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5032, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_ROGUELIKE_TAKE_CIRCLET_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5033, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_ROGUELIKE_GET_NODE_WAY_REWARD_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5034, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_ROGUELIKE_DEV_UPGRADE_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5035, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_ROGUELIKE_UPGRADE_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5036, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_ROGUELIKE_VOTE_UPGRADE_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5037, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_ROGUELIKE_COMPOSE_CIRCLET_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5038, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_ROGUELIKE_BREAK_CIRCLET_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5039, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_ROGUELIKE_DROP_CIRCLET_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5040, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_ROGUELIKE_RANDOM_EVENT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5041, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_ROGUELIKE_GROW_UNIT_EVENT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5042, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_ROGUELIKE_COIN_EVENT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5043, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_ROGUELIKE_JURY_EVENT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5044, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_ROGUELIKE_BET_ENTER_EVENT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5045, writer);
                     break;
                 }
                 // CBT_ROGUELIKE_BET_BATTLE_EVENT_HEADER can never reach this case, because the
                 // check before the switch already skips field 1 for it.
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_ROGUELIKE_BET_BATTLE_EVENT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5046, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_ROGUELIKE_REPLACE_HERO_EVENT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5047, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_ROGUELIKE_HOSPITAL_EVENT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5048, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_ROGUELIKE_SELL_UNIT_EVENT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5049, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_ROGUELIKE_DEVELOP_EVENT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5050, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_ROGUELIKE_RESET_COST_EVENT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5051, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_ROGUELIKE_REPLACE_EVENT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5052, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_ROGUELIKE_SECRECT_BOX_EVENT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5053, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_ROGUELIKE_VACATION_EVENT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5054, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_ROGUELIKE_HIDE_EVENT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5055, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_ROGUELIKE_TALENT_EVENT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5056, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_ROGUELIKE_TALENT_CIRCLET_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5057, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_ROGUELIKE_EVOLVE_EVENT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5058, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_ROGUELIKE_COST_EVENT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5059, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_ROGUELIKE_BATTLE_TYPE_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5060, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_PVE_BOSS_INFO_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5100, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_PVE_BOSS_BATTLE_RECORD_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5101, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_PVE_BOSS_GVG_NOTIFY_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5102, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_PVE_BOSS_BATTLE_START_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5103, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_PVE_BOSS_BATTLE_END_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5104, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_PVE_BOSS_SWEEP_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5105, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_PVE_BOSS_SWEEP_ROLLING_REWARD_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5106, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_PVE_BOSS_BUY_TIMES_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5107, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_PVE_BOSS_DAMAGE_BOARD_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5108, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CBT_PVE_BOSS_SPECIAL_DAMANGE_BOARD_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 5109, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CHECK_UPDATE_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 7001, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.CDN_INIT_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 7002, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.LUA_UPDATE_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 7003, writer);
                     break;
                 }
-                case global::com.tortemex.game.protocol.game.UGHeader.ROOM_CLOSE_HEADER: {
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 9001, writer);
                     break;
                 }

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using global::ProtoBuf.Meta;
 
 public sealed partial class GameSerializer : TypeModel {
-    private static readonly HashSet<int> KnownHeaderValues = new HashSet<int> {
+    private static readonly HashSet<int> KnownHeaderValues_289 = new HashSet<int> {
         101, 102, 103, 104, 105, 106, 107, 108, 109, 110, 111,
         201, 202,
         301, 302, 303,
@@ -59,10 +59,10 @@ public sealed partial class GameSerializer : TypeModel {
         if ((int)header != 5104) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             int headerValue = (int)header;
-            // Only codes listed in KnownHeaderValues are written; any other cast value throws
+            // Only codes listed in KnownHeaderValues_289 are written; any other cast value throws
             // instead of emitting an unknown number. A code added to UGHeader must also be added
             // to the set.
-            if (KnownHeaderValues.Contains(headerValue)) {
+            if (KnownHeaderValues_289.Contains(headerValue)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(headerValue, writer);
             } else {
                 global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, header);

@@ -44,808 +44,808 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
                 // contract here, not the enum's underlying value. Renumbering a case changes which
                 // header old clients decode.
                 case 101:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyPlayerState;
+                    type = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN;
                     break;
                 case 102:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyPlayerCurRoom;
+                    type = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT;
                     break;
                 case 103:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyPlayerJoinRoom;
+                    type = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE;
                     break;
                 case 104:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyPlayerLeaveRoom;
+                    type = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME;
                     break;
                 case 105:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyPlayerQuickStart;
+                    type = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN;
                     break;
                 case 106:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyPlayerQuickStartCancel;
+                    type = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
                     break;
                 case 107:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyPlayerCreateRoom;
+                    type = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME;
                     break;
                 case 108:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyPlayerKickRoomPlayer;
+                    type = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD;
                     break;
                 case 109:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyPlayerRoomPlayerStatus;
+                    type = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
                     break;
                 case 110:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyPlayerRoomPlayerChangeTeam;
+                    type = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
                     break;
                 case 111:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyPlayerRoomPlayerAddBot;
+                    type = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST;
                     break;
                 case 201:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyInviteFriendPlay;
+                    type = com.tortemex.game.protocol.game.UGHeader.BATTLE_END;
                     break;
                 case 202:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyInviteFriendPlayResponse;
+                    type = com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN;
                     break;
                 case 301:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyPartyChat;
+                    type = com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO;
                     break;
                 case 302:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyRoomChat;
+                    type = com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS;
                     break;
                 case 303:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyChannelChat;
+                    type = com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING;
                     break;
                 case 1001:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyPartyCreate;
+                    type = com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART;
                     break;
                 case 1002:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyPartyLeave;
+                    type = com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH;
                     break;
                 case 1003:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyPartyInviteFriendToRoom;
+                    type = com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP;
                     break;
                 case 1004:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyPartyInviteFriendToRoomResponse;
+                    type = com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET;
                     break;
                 case 1005:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyPartyKickAFriend;
+                    type = com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD;
                     break;
                 case 1101:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyPartyFriendAddFriend;
+                    type = com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND;
                     break;
                 case 1102:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyPartyFriendAddFriendResponse;
+                    type = com.tortemex.game.protocol.game.UGHeader.ITEM_SELL;
                     break;
                 case 1103:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyPartyFriendDel;
+                    type = com.tortemex.game.protocol.game.UGHeader.ITEM_USE;
                     break;
                 case 1104:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyPartyFriendInvite;
+                    type = com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
                     break;
                 case 1105:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyPartyFriendFoundByNickname;
+                    type = com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO;
                     break;
                 case 1201:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyChannelAddClient;
+                    type = com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP;
                     break;
                 case 1202:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyChannelRemoveClient;
+                    type = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL;
                     break;
                 case 1203:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyChannelConnectToChannel;
+                    type = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA;
                     break;
                 case 1204:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyChannelRoomList;
+                    type = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR;
                     break;
                 case 1206:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyChannelNewRoomCreated;
+                    type = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL;
                     break;
                 case 1207:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyChannelDestroyRoomInChannel;
+                    type = com.tortemex.game.protocol.game.UGHeader.HERO_CREATE;
                     break;
                 case 1208:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyChannelUpdateRoom;
+                    type = com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE;
                     break;
                 case 1209:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyChannelCurPlayerUpdate;
+                    type = com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE;
                     break;
                 case 1210:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyChannelDisconnect;
+                    type = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE;
                     break;
                 case 1211:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyChannelUserConnect;
+                    type = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT;
                     break;
                 case 1212:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyChannelUserDisconnect;
+                    type = com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW;
                     break;
                 case 1301:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyPartyFriendsLevelSyncFriendStars;
+                    type = com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL;
                     break;
                 case 1302:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyPartyFriendsLevelSyncFriendEnergy;
+                    type = com.tortemex.game.protocol.game.UGHeader.SHOP_BUY;
                     break;
                 case 1303:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyPartyFriendLevelSyncRequestLeaderboards;
+                    type = com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH;
                     break;
                 case 1401:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyDeckManagerCreateLineup;
+                    type = com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST;
                     break;
                 case 1402:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyDeckManagerUpdateLineup;
+                    type = com.tortemex.game.protocol.game.UGHeader.LETT_READ;
                     break;
                 case 1403:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyDeckManagerDeleteLineup;
+                    type = com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED;
                     break;
                 case 1501:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyQuestsAsk;
+                    type = com.tortemex.game.protocol.game.UGHeader.JJC_OPEN;
                     break;
                 case 1502:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyQuestsResponse;
+                    type = com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH;
                     break;
                 case 1503:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyQuestsComplete;
+                    type = com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE;
                     break;
                 case 1504:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyQuestsSingleUpdate;
+                    type = com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT;
                     break;
                 case 1505:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyQuestsRewardList;
+                    type = com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD;
                     break;
                 case 1506:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyQuestsGetRewards;
+                    type = com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND;
                     break;
                 case 1507:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyQuestsDestroy;
+                    type = com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST;
                     break;
                 case 1601:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyMercenariesRequest;
+                    type = com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT;
                     break;
                 case 1602:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyMercenariesGetCollection;
+                    type = com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP;
                     break;
                 case 1603:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyMercenariesRetireAMercenary;
+                    type = com.tortemex.game.protocol.game.UGHeader.TASK_FINISH;
                     break;
                 case 1604:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyMercenariesGetCollectionByTeam;
+                    type = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN;
                     break;
                 case 1605:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyMercenariesGetTasks;
+                    type = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD;
                     break;
                 case 1606:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyMercenariesAbilityLevelUp;
+                    type = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE;
                     break;
                 case 1607:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyMercenariesGetTasksForMercenary;
+                    type = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO;
                     break;
                 case 1608:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbySubCollectionGetCollection;
+                    type = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD;
                     break;
                 case 1609:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyMercenariesGetSubCollectionTasks;
+                    type = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK;
                     break;
                 case 1610:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyMercenariesSubCollectionTaskComplete;
+                    type = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT;
                     break;
                 case 1611:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyMercenariesTaskComplete;
+                    type = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP;
                     break;
                 case 1612:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyMercenariesGetTaskScenario;
+                    type = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH;
                     break;
                 case 1613:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyMercenariesGetTaskScenarioForMerceneray;
+                    type = com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7;
                     break;
                 case 1614:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyMercenariesSubCollectionTaskResetGame;
+                    type = com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH;
                     break;
                 case 1701:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyAchievementLeaderboardRequest;
+                    type = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN;
                     break;
                 case 1702:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyAchievementGetAchievements;
+                    type = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET;
                     break;
                 case 1703:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyAchievementSetAchievement;
+                    type = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD;
                     break;
                 case 1704:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyAchievementCompleteAchievement;
+                    type = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART;
                     break;
                 case 1705:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyAchievementLeaderboard;
+                    type = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH;
                     break;
                 case 1801:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyAccountStateInformation;
+                    type = com.tortemex.game.protocol.game.UGHeader.DRAW_BASE;
                     break;
                 case 1802:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyAccountChangeNickname;
+                    type = com.tortemex.game.protocol.game.UGHeader.DRAW_BUY;
                     break;
                 case 1901:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyBattlepayCommands;
+                    type = com.tortemex.game.protocol.game.UGHeader.RES_BUY;
                     break;
                 case 1951:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyPVListNotifyNewPlayerView;
+                    type = com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL;
                     break;
                 case 1952:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyPVListViewClosedClient;
+                    type = com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY;
                     break;
                 case 1953:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyPVListViewListUpdate;
+                    type = com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT;
                     break;
                 case 1954:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyPVListAskPlayerViews;
+                    type = com.tortemex.game.protocol.game.UGHeader.TOP_PVP;
                     break;
                 case 1955:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyPVListPlayerViewsResponse;
+                    type = com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO;
                     break;
                 case 1956:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyPVListPlayerViewClose;
+                    type = com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO;
                     break;
                 case 2001:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyTradeNew;
+                    type = com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO;
                     break;
                 case 2002:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyTradeAccept;
+                    type = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE;
                     break;
                 case 2003:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyTradeEnd;
+                    type = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD;
                     break;
                 case 2004:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyTradeListResponse;
+                    type = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10;
                     break;
                 case 2005:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyTradeGetTradeList;
+                    type = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE;
                     break;
                 case 2006:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyTradeAddItem;
+                    type = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND;
                     break;
                 case 2007:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyTradeRemoveItem;
+                    type = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10;
                     break;
                 case 2008:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyTradeItemUpdated;
+                    type = com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST;
                     break;
                 case 2009:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyTradeCurListItemsResponse;
+                    type = com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE;
                     break;
                 case 2010:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyTradeRecived;
+                    type = com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE;
                     break;
                 case 2051:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyMarketListSetJoin;
+                    type = com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH;
                     break;
                 case 2052:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyMarketListResponse;
+                    type = com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH;
                     break;
                 case 2061:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyMarketListUpdateCard;
+                    type = com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT;
                     break;
                 case 2062:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyMarketListCurState;
+                    type = com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST;
                     break;
                 case 2063:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyMarketListUpdateCardBuy;
+                    type = com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO;
                     break;
                 case 2101:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbySpectatorSendMessageResponse;
+                    type = com.tortemex.game.protocol.game.UGHeader.SALARY_INFO;
                     break;
                 case 2102:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbySpectatorSendMessage;
+                    type = com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN;
                     break;
                 case 2151:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyArenaHasFreeRun;
+                    type = com.tortemex.game.protocol.game.UGHeader.POWER_ADD;
                     break;
                 case 2152:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyArenaRunCost;
+                    type = com.tortemex.game.protocol.game.UGHeader.AC_LEVEL;
                     break;
                 case 2154:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyArenaBeginGame;
+                    type = com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN;
                     break;
                 case 2155:
-                    type = com.tortemex.game.protocol.game.UGHeader.LobbyArenaEndRun;
+                    type = com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY;
                     break;
                 case 2201:
-                    type = com.tortemex.game.protocol.game.UGHeader.NotificationToastCreate;
+                    type = com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN;
                     break;
                 case 2202:
-                    type = com.tortemex.game.protocol.game.UGHeader.NotificationToastListResponse;
+                    type = com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE;
                     break;
                 case 2203:
-                    type = com.tortemex.game.protocol.game.UGHeader.NotificationToastRemove;
+                    type = com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC;
                     break;
                 case 2204:
-                    type = com.tortemex.game.protocol.game.UGHeader.NotificationQuestFinishResponse;
+                    type = com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE;
                     break;
                 case 2205:
-                    type = com.tortemex.game.protocol.game.UGHeader.NotificationDraftResult;
+                    type = com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO;
                     break;
                 case 2206:
-                    type = com.tortemex.game.protocol.game.UGHeader.NotificationClientQuestsUpdate;
+                    type = com.tortemex.game.protocol.game.UGHeader.CHAT_UNION;
                     break;
                 case 2301:
-                    type = com.tortemex.game.protocol.game.UGHeader.MatchingRoomsCreate;
+                    type = com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO;
                     break;
                 case 2302:
-                    type = com.tortemex.game.protocol.game.UGHeader.MatchingRoomsGetList;
+                    type = com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION;
                     break;
                 case 2303:
-                    type = com.tortemex.game.protocol.game.UGHeader.MatchingRoomsListResponse;
+                    type = com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH;
                     break;
                 case 2304:
-                    type = com.tortemex.game.protocol.game.UGHeader.MatchingRoomsJoin;
+                    type = com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND;
                     break;
                 case 2305:
-                    type = com.tortemex.game.protocol.game.UGHeader.MatchingRoomsCreateAndJoin;
+                    type = com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND;
                     break;
                 case 2306:
-                    type = com.tortemex.game.protocol.game.UGHeader.MatchingRoomsClientConnected;
+                    type = com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW;
                     break;
                 case 2307:
-                    type = com.tortemex.game.protocol.game.UGHeader.MatchingRoomsClientDisconnect;
+                    type = com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO;
                     break;
                 case 2308:
-                    type = com.tortemex.game.protocol.game.UGHeader.MatchingRoomsDestroy;
+                    type = com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE;
                     break;
                 case 2351:
-                    type = com.tortemex.game.protocol.game.UGHeader.MatchingRoomsFindMatch;
+                    type = com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE;
                     break;
                 case 2401:
-                    type = com.tortemex.game.protocol.game.UGHeader.MatchingRoomPlayerLoadingDone;
+                    type = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN;
                     break;
                 case 2402:
-                    type = com.tortemex.game.protocol.game.UGHeader.MatchingRoomStatus;
+                    type = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO;
                     break;
                 case 2403:
-                    type = com.tortemex.game.protocol.game.UGHeader.MatchingRoomEquip;
+                    type = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE;
                     break;
                 case 2404:
-                    type = com.tortemex.game.protocol.game.UGHeader.MatchingRoomFinishEquip;
+                    type = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH;
                     break;
                 case 2405:
-                    type = com.tortemex.game.protocol.game.UGHeader.MatchingRoomFinishReEquip;
+                    type = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD;
                     break;
                 case 2406:
-                    type = com.tortemex.game.protocol.game.UGHeader.MatchingRoomFinishGlobalReEquip;
+                    type = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD;
                     break;
                 case 2407:
-                    type = com.tortemex.game.protocol.game.UGHeader.MatchingRoomReady;
+                    type = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN;
                     break;
                 case 2501:
-                    type = com.tortemex.game.protocol.game.UGHeader.InGameSendPing;
+                    type = com.tortemex.game.protocol.game.UGHeader.UNION_CREATE;
                     break;
                 case 2502:
-                    type = com.tortemex.game.protocol.game.UGHeader.InGameStartSimulation;
+                    type = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY;
                     break;
                 case 2503:
-                    type = com.tortemex.game.protocol.game.UGHeader.InGameFinishSimulation;
+                    type = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST;
                     break;
                 case 2504:
-                    type = com.tortemex.game.protocol.game.UGHeader.InGameGameStarted;
+                    type = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE;
                     break;
                 case 2505:
-                    type = com.tortemex.game.protocol.game.UGHeader.InGamePlayerEquip;
+                    type = com.tortemex.game.protocol.game.UGHeader.UNION_QUIT;
                     break;
                 case 2506:
-                    type = com.tortemex.game.protocol.game.UGHeader.InGameGameLoadInfo;
+                    type = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL;
                     break;
                 case 2507:
-                    type = com.tortemex.game.protocol.game.UGHeader.InGameGameLoadInfoEnd;
+                    type = com.tortemex.game.protocol.game.UGHeader.UNION_KICK;
                     break;
                 case 2508:
-                    type = com.tortemex.game.protocol.game.UGHeader.InGameEquipDone;
+                    type = com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT;
                     break;
                 case 2509:
-                    type = com.tortemex.game.protocol.game.UGHeader.InGamePlayerReEquip;
+                    type = com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE;
                     break;
                 case 2510:
-                    type = com.tortemex.game.protocol.game.UGHeader.InGamePlayerEquipDone;
+                    type = com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY;
                     break;
                 case 2511:
-                    type = com.tortemex.game.protocol.game.UGHeader.InGameGameFinished;
+                    type = com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT;
                     break;
                 case 2512:
-                    type = com.tortemex.game.protocol.game.UGHeader.InGamePlayerInfoFinished;
+                    type = com.tortemex.game.protocol.game.UGHeader.UNION_DONATE;
                     break;
                 case 2513:
-                    type = com.tortemex.game.protocol.game.UGHeader.InGameStartPlayerInfo;
+                    type = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO;
                     break;
                 case 2514:
-                    type = com.tortemex.game.protocol.game.UGHeader.InGamePlayerDead;
+                    type = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START;
                     break;
                 case 2515:
-                    type = com.tortemex.game.protocol.game.UGHeader.InGamePlayerRevived;
+                    type = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH;
                     break;
                 case 2516:
-                    type = com.tortemex.game.protocol.game.UGHeader.InGamePlayerEmote;
+                    type = com.tortemex.game.protocol.game.UGHeader.UNION_LIST;
                     break;
                 case 2517:
-                    type = com.tortemex.game.protocol.game.UGHeader.InGamePlayerSetReady;
+                    type = com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH;
                     break;
                 case 2518:
-                    type = com.tortemex.game.protocol.game.UGHeader.InGamePlayerReplaceCard;
+                    type = com.tortemex.game.protocol.game.UGHeader.UNION_LOG;
                     break;
                 case 2519:
-                    type = com.tortemex.game.protocol.game.UGHeader.InGamePlayerReplaceCarded;
+                    type = com.tortemex.game.protocol.game.UGHeader.UNION_INFO;
                     break;
                 case 2520:
-                    type = com.tortemex.game.protocol.game.UGHeader.InGamePlayerHistoryTileList;
+                    type = com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST;
                     break;
                 case 2521:
-                    type = com.tortemex.game.protocol.game.UGHeader.InGameGoatedTime;
+                    type = com.tortemex.game.protocol.game.UGHeader.UNION_RESET;
                     break;
                 case 2522:
-                    type = com.tortemex.game.protocol.game.UGHeader.InGameGoatedExperienceTime;
+                    type = com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP;
                     break;
                 case 2523:
-                    type = com.tortemex.game.protocol.game.UGHeader.InGamePlayerSelectHero;
+                    type = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK;
                     break;
                 case 2524:
-                    type = com.tortemex.game.protocol.game.UGHeader.InGameGoatedStatue;
+                    type = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO;
                     break;
                 case 2525:
-                    type = com.tortemex.game.protocol.game.UGHeader.InGameGoatedStatueDisplaied;
+                    type = com.tortemex.game.protocol.game.UGHeader.UNION_DRAW;
                     break;
                 case 2526:
-                    type = com.tortemex.game.protocol.game.UGHeader.InGameBombTracking;
+                    type = com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE;
                     break;
                 case 2527:
-                    type = com.tortemex.game.protocol.game.UGHeader.InGameRefreshGame;
+                    type = com.tortemex.game.protocol.game.UGHeader.UNION_READY;
                     break;
                 case 2528:
-                    type = com.tortemex.game.protocol.game.UGHeader.InGameRefreshDone;
+                    type = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO;
                     break;
                 case 2701:
-                    type = com.tortemex.game.protocol.game.UGHeader.AdventureListsCommands;
+                    type = com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER;
                     break;
                 case 2702:
-                    type = com.tortemex.game.protocol.game.UGHeader.AdventureConfigCommands;
+                    type = com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE;
                     break;
                 case 2703:
-                    type = com.tortemex.game.protocol.game.UGHeader.AdventureBuyOpenBases;
+                    type = com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL;
                     break;
                 case 2751:
-                    type = com.tortemex.game.protocol.game.UGHeader.NetCacheResponse;
+                    type = com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE;
                     break;
                 case 2752:
-                    type = com.tortemex.game.protocol.game.UGHeader.NetCacheRequestNetCache;
+                    type = com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE;
                     break;
                 case 2753:
-                    type = com.tortemex.game.protocol.game.UGHeader.NetCacheRequestNetCacheInfo;
+                    type = com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR;
                     break;
                 case 2754:
-                    type = com.tortemex.game.protocol.game.UGHeader.NetCacheShareServerVersion;
+                    type = com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE;
                     break;
                 case 2755:
-                    type = com.tortemex.game.protocol.game.UGHeader.NetCacheUpdate;
+                    type = com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL;
                     break;
                 case 2801:
-                    type = com.tortemex.game.protocol.game.UGHeader.UtilAvailableCurrency;
+                    type = com.tortemex.game.protocol.game.UGHeader.PVP_MATCH;
                     break;
                 case 2802:
-                    type = com.tortemex.game.protocol.game.UGHeader.UtilClientOptions;
+                    type = com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO;
                     break;
                 case 2803:
-                    type = com.tortemex.game.protocol.game.UGHeader.UtilServerLogging;
+                    type = com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM;
                     break;
                 case 2804:
-                    type = com.tortemex.game.protocol.game.UGHeader.UtilRandomPackBrowserResponse;
+                    type = com.tortemex.game.protocol.game.UGHeader.PVP_INFO;
                     break;
                 case 2805:
-                    type = com.tortemex.game.protocol.game.UGHeader.UtilAskRandomPackBrowserListData;
+                    type = com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL;
                     break;
                 case 2806:
-                    type = com.tortemex.game.protocol.game.UGHeader.UtilPlayerNameConcert;
+                    type = com.tortemex.game.protocol.game.UGHeader.PVP_QUIT;
                     break;
                 case 2807:
-                    type = com.tortemex.game.protocol.game.UGHeader.UtilLoginStatusMessage;
+                    type = com.tortemex.game.protocol.game.UGHeader.PVP_REWARD;
                     break;
                 case 2808:
-                    type = com.tortemex.game.protocol.game.UGHeader.UtilDeckCardListRequest;
+                    type = com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON;
                     break;
                 case 2809:
-                    type = com.tortemex.game.protocol.game.UGHeader.UtilCardListResponse;
+                    type = com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST;
                     break;
                 case 2851:
-                    type = com.tortemex.game.protocol.game.UGHeader.UserServicesLoaded;
+                    type = com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL;
                     break;
                 case 2852:
-                    type = com.tortemex.game.protocol.game.UGHeader.UserServicesMultiAccount;
+                    type = com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH;
                     break;
                 case 2853:
-                    type = com.tortemex.game.protocol.game.UGHeader.UserServicesRequestLatestBrnEventId;
+                    type = com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT;
                     break;
                 case 2854:
-                    type = com.tortemex.game.protocol.game.UGHeader.UserServicesBonusDetailResponse;
+                    type = com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST;
                     break;
                 case 2855:
-                    type = com.tortemex.game.protocol.game.UGHeader.UserServicesBonusResponse;
+                    type = com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL;
                     break;
                 case 2951:
-                    type = com.tortemex.game.protocol.game.UGHeader.GuildServicesStarted;
+                    type = com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET;
                     break;
                 case 2952:
-                    type = com.tortemex.game.protocol.game.UGHeader.GuildServicesGetWeeklyLeaderboard;
+                    type = com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO;
                     break;
                 case 2953:
-                    type = com.tortemex.game.protocol.game.UGHeader.GuildServicesSubmitScore;
+                    type = com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME;
                     break;
                 case 3001:
-                    type = com.tortemex.game.protocol.game.UGHeader.ReconnectionStatus;
+                    type = com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP;
                     break;
                 case 3002:
-                    type = com.tortemex.game.protocol.game.UGHeader.ReconnectionGetClientStatus;
+                    type = com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME;
                     break;
                 case 3003:
-                    type = com.tortemex.game.protocol.game.UGHeader.ReconnectionGameRestart;
+                    type = com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP;
                     break;
                 case 3004:
-                    type = com.tortemex.game.protocol.game.UGHeader.ReconnectionSpectateGame;
+                    type = com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE;
                     break;
                 case 3005:
-                    type = com.tortemex.game.protocol.game.UGHeader.ReconnectionDisconnectByInactivity;
+                    type = com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK;
                     break;
                 case 3006:
-                    type = com.tortemex.game.protocol.game.UGHeader.ReconnectionClientDisconnected;
+                    type = com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD;
                     break;
                 case 3007:
-                    type = com.tortemex.game.protocol.game.UGHeader.ReconnectionHasResumingMatch;
+                    type = com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN;
                     break;
                 case 3301:
-                    type = com.tortemex.game.protocol.game.UGHeader.ChallengeServerCreate;
+                    type = com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START;
                     break;
                 case 3302:
-                    type = com.tortemex.game.protocol.game.UGHeader.ChallengeServerListResponse;
+                    type = com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH;
                     break;
                 case 3303:
-                    type = com.tortemex.game.protocol.game.UGHeader.ChallengeServerJoin;
+                    type = com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO;
                     break;
                 case 3304:
-                    type = com.tortemex.game.protocol.game.UGHeader.ChallengeServerPlayerDisconnect;
+                    type = com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START;
                     break;
                 case 3305:
-                    type = com.tortemex.game.protocol.game.UGHeader.ChallengeServerDestroy;
+                    type = com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH;
                     break;
                 case 3351:
-                    type = com.tortemex.game.protocol.game.UGHeader.ChallengeCommandsMainClient;
+                    type = com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO;
                     break;
                 case 3352:
-                    type = com.tortemex.game.protocol.game.UGHeader.ChallengeCommandMainClientBeginGame;
+                    type = com.tortemex.game.protocol.game.UGHeader.MINE_INFO;
                     break;
                 case 3353:
-                    type = com.tortemex.game.protocol.game.UGHeader.ChallengeCommandsSecondaryClient;
+                    type = com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO;
                     break;
                 case 3354:
-                    type = com.tortemex.game.protocol.game.UGHeader.ChallengeTimerStartChallenge;
+                    type = com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE;
                     break;
                 case 3355:
-                    type = com.tortemex.game.protocol.game.UGHeader.ChallengeTimerCloseRoom;
+                    type = com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND;
                     break;
                 case 3356:
-                    type = com.tortemex.game.protocol.game.UGHeader.ChallengeCommandsLeaveRoom;
+                    type = com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP;
                     break;
                 case 3357:
-                    type = com.tortemex.game.protocol.game.UGHeader.ChallengeCommandsCancel;
+                    type = com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG;
                     break;
                 // No codes are mapped between 3357 and 5001, so anything in that range is
                 // rejected.
                 case 5001:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncCreateServerObj;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN;
                     break;
                 case 5002:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncCreateClientObj;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE;
                     break;
                 case 5003:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncRemoveObj;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY;
                     break;
                 case 5004:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncSyncObj;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET;
                     break;
                 case 5005:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncServerCreateInventoryCard;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM;
                     break;
                 case 5006:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncClientCreateInventoryCard;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS;
                     break;
                 case 5007:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncRemoveInventoryCard;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO;
                     break;
                 case 5008:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncAddInventoryCard;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON;
                     break;
                 case 5009:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncNotifyPlayer;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN;
                     break;
                 case 5010:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncAddObjWithoutOwner;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST;
                     break;
                 case 5011:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncRemoveObjWithoutOWner;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT;
                     break;
                 case 5012:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncLoadGameBoardState;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH;
                     break;
                 case 5013:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncPlayerSideSetActive;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC;
                     break;
                 case 5014:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncSyncObjEntities;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET;
                     break;
                 case 5015:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncFullSyncEnd;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET;
                     break;
                 case 5016:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncZoneFullSyncEnd;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP;
                     break;
                 case 5017:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncPlayActionPlayAnim;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION;
                     break;
                 case 5018:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncFace;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT;
                     break;
                 case 5019:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncActivateSpell;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND;
                     break;
                 case 5020:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncDeactivateSpell;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH;
                     break;
                 case 5021:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncSpellMustHaveTarget;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG;
                     break;
                 case 5022:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncSpellRequestProcessTarget;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING;
                     break;
                 case 5024:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncUnkownHiddenCard;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST;
                     break;
                 case 5025:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncUnkownEnchantment;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO;
                     break;
                 case 5026:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncCardBacktoOwner;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO;
                     break;
                 case 5027:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncRequestForEntityHandle;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC;
                     break;
                 case 5028:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncBeginMulligunPhase;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY;
                     break;
                 case 5029:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncNextMulligunPhase;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT;
                     break;
                 case 5030:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncCardReplaced;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE;
                     break;
                 case 5031:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncCardDrawn;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET;
                     break;
                 case 5032:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncBeginFinalize;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP;
                     break;
                 case 5033:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncMulliganPhaseFinished;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
                     break;
                 case 5034:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncMulliganPhaseStarted;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE;
                     break;
                 case 5035:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncWaitForOpponent;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
                     break;
                 case 5036:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncMouseClickOverHand;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
                     break;
                 case 5037:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncRemoveTutorialMask;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
                     break;
                 case 5038:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncForceEndTurn;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD;
                     break;
                 case 5039:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncSetPlayerInputEnabled;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED;
                     break;
                 case 5040:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncToBeSummonThisTurn;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION;
                     break;
                 case 5041:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncAttackMode;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON;
                     break;
                 case 5042:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncZonesPosChange;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO;
                     break;
                 case 5043:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncPlayerOpenFindServerPageReply;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO;
                     break;
                 case 5044:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncSummonEnchantment;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH;
                     break;
                 case 5045:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncAttachEnchantment;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST;
                     break;
                 case 5046:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncRemoveEnchantment;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY;
                     break;
                 case 5047:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncRecruitEnchantment;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG;
                     break;
                 case 5048:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncMetaDataEvent;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH;
                     break;
                 case 5049:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncMetaDataInfo;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE;
                     break;
                 case 5050:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncMetaDataObjectMd5;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM;
                     break;
                 case 5051:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncMetaDataInfoSmall;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START;
                     break;
                 case 5052:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncMetaDataTaunt;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER;
                     break;
                 case 5053:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncMetaDataSound;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT;
                     break;
                 case 5054:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncMetaDataStep;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR;
                     break;
                 case 5055:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncMetaDataReset;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
                     break;
                 case 5056:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncEntityChoices;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO;
                     break;
                 case 5057:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncPlaySound;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION;
                     break;
                 case 5058:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncPlayFx;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7;
                     break;
                 case 5059:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncToClientRedeal;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS;
                     break;
                 case 5060:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncRedealDone;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE;
                     break;
                 // The object-sync mercenary block starts at 5100 rather than continuing from 5060.
                 // Codes 5061 to 5099 are therefore rejected by the default branch.
                 case 5100:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncMercenaryInfo;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION;
                     break;
                 case 5101:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncMercenaryTaurntInfo;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START;
                     break;
                 case 5102:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncMercenaryUpdateObjective;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END;
                     break;
                 case 5103:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncMercenaryEquipment;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT;
                     break;
                 case 5104:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncMercenaryAbility;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST;
                     break;
                 case 5105:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncMercenaryAbilityUnlockCounter;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST;
                     break;
                 case 5106:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncMercenaryNoLongerInHand;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO;
                     break;
                 case 5107:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncMercenaryCompleteTask;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
                     break;
                 case 5108:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncMercenaryNoLongerInDeck;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
                     break;
                 case 5109:
-                    type = com.tortemex.game.protocol.game.UGHeader.GameObjSyncChangeMercenaryAnim;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO;
                     break;
                 // The scene codes occupy only 7001 to 7003, and 9001 below is a single standalone
                 // code.
                 case 7001:
-                    type = com.tortemex.game.protocol.game.UGHeader.SceneNotifyNetWorkError;
+                    type = com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT;
                     break;
                 case 7002:
-                    type = com.tortemex.game.protocol.game.UGHeader.SceneEnterNewScene;
+                    type = com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH;
                     break;
                 case 7003:
-                    type = com.tortemex.game.protocol.game.UGHeader.SceneLeaveScene;
+                    type = com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
                     break;
                 case 9001:
-                    type = com.tortemex.game.protocol.game.UGHeader.RequestSuccess;
+                    type = com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP;
                     break;
                 default:
                     // Every wire number that has no case above ends up here, including the gaps

@@ -14,7 +14,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
         {
             // kSystemBroadcastNotify is never written, so field 1 is present only for other kinds.
             // A reader that finds field 1 missing must fall back to its own default.
-            case com.tortemex.game.protocol.game.UGHeader.kSystemBroadcastNotify:
+            case com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST:
                 break;
             default:
                 // This header is written before the value is checked. If the value is unlisted,

@@ -1,11 +1,10 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
-using ProtoBuf.Serializers;
 using System;
 using System.Collections.Generic;
 using System.Reflection;
 
-public sealed class GameSerializer : TypeModel
+public sealed partial class GameSerializer : TypeModel
 {
     /// <summary>
     /// Reads one SystemBroadcastNotify, merging into obj when one is given. The object is only

@@ -10,7 +10,7 @@ public sealed partial class GameSerializer : TypeModel {
     com.tortemex.game.protocol.game.UGHeader val0 = typed.header;
     // The default header is left out entirely, matching the DefaultValue on the property; a reader
     // restores it as EUgh_None.
-    if((int)val0 != (int)UGHeader.EUgh_None) {
+    if((int)val0 != (int)UGHeader.STC_PLAYER_MINE_MISS) {
       // The field header is written before the value is checked, so an unlisted code throws after
       // part of the field is already in the stream.
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);

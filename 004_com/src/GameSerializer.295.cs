@@ -37,802 +37,802 @@ public sealed partial class GameSerializer : TypeModel
                     switch (headerValue)
                     {
                         case 101:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.USER_MINE_BATTLE_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN;
                             break;
                         case 102:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.USER_MINE_BF_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT;
                             break;
                         case 103:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.USER_ESCAPE_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE;
                             break;
                         case 104:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.USER_BREAK_MK_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME;
                             break;
                         case 105:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.USER_BATTLE_END_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN;
                             break;
                         case 106:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.USER_BATTLE_FINISH_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
                             break;
                         case 107:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.USER_BATTLE_REVIVE_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME;
                             break;
                         case 108:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.USER_BATTLE_START_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD;
                             break;
                         case 109:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CARTOON_BATTLE_END_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
                             break;
                         case 110:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.USER_NEW_BATTLE_START_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
                             break;
                         case 111:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.A_USER_BF_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST;
                             break;
                         case 201:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.USER_CONVOY_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_END;
                             break;
                         case 202:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.USER_CONVOY_OUTCOME_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN;
                             break;
                         case 301:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.USER_PVP_ARENA_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO;
                             break;
                         case 302:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.ARENA_NEW_START_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS;
                             break;
                         case 303:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.USER_PVP_ARENA_END_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING;
                             break;
                         case 1001:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.USER_DUNGEON_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART;
                             break;
                         case 1002:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.USER_DUNGEON_START_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH;
                             break;
                         case 1003:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.TEAM_DUNGEON_LAY_OUT_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP;
                             break;
                         case 1004:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.TEAM_DUNGEON_MODIFY_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET;
                             break;
                         case 1005:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.MATCH_SUCCESS_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD;
                             break;
                         case 1101:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.GUILD_DUNGEON_OPEN_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND;
                             break;
                         case 1102:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.GUILD_DUNGEON_END_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.ITEM_SELL;
                             break;
                         case 1103:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.GD_CREST_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.ITEM_USE;
                             break;
                         case 1104:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.GD_USER_ENTER_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
                             break;
                         case 1105:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.GD_CREST_END_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO;
                             break;
                         case 1201:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.UE_DUNGEON_OPEN_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP;
                             break;
                         case 1202:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.UE_DUNGEON_CLOSE_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL;
                             break;
                         case 1203:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.UE_DUNGEON_MATCH_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA;
                             break;
                         case 1204:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.UE_DUNGEON_START_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR;
                             break;
                         case 1206:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.TEAM_FORCE_OUT_NOTICE;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL;
                             break;
                         case 1207:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.UE_GLOBAL_DUNGEON_OPEN;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.HERO_CREATE;
                             break;
                         case 1208:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.UE_DUNGEON_STOP_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE;
                             break;
                         case 1209:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SCAEN_PLAYER_ENTER;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE;
                             break;
                         case 1210:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SCENE_PLAYER_LEAVE;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE;
                             break;
                         case 1211:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SCENE_TIME_OVER_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT;
                             break;
                         case 1212:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.UE_DUNGEON_END_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW;
                             break;
                         case 1301:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.ATTACK_PVP_PLAYER_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL;
                             break;
                         case 1302:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.ATTACK_PVP_PLAYER_END_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.SHOP_BUY;
                             break;
                         case 1303:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_RANK_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH;
                             break;
                         case 1401:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.USER_START_EM_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST;
                             break;
                         case 1402:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.USER_FINISH_EM_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LETT_READ;
                             break;
                         case 1403:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.USER_EM_ATTEND_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED;
                             break;
                         case 1501:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.GUILD_BOSS_ENTER_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.JJC_OPEN;
                             break;
                         case 1502:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.GUILD_BOSS_OPEN_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH;
                             break;
                         case 1503:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.GUILD_BOSS_RAW_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE;
                             break;
                         case 1504:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.GUILD_BOSS_TIME_OVER_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT;
                             break;
                         case 1505:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.GUILD_BOSS_STOP_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD;
                             break;
                         case 1506:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.GUILD_BOSS_UPDATE_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND;
                             break;
                         case 1507:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.GUILD_BOSS_END_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST;
                             break;
                         case 1601:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.MP_DUNGEON_OPEN_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT;
                             break;
                         case 1602:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.MP_DUNGEON_START_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP;
                             break;
                         case 1603:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.MP_DUNGEON_LAYOUT_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.TASK_FINISH;
                             break;
                         case 1604:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.MP_DUNGEON_UNLOCK_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN;
                             break;
                         case 1605:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.MP_DUNGEON_END_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD;
                             break;
                         case 1606:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.MP_DUNGEON_CLOSE_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE;
                             break;
                         case 1607:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.MP_DUNGEON_MATCH_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO;
                             break;
                         case 1608:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.MP_SCENE_PLAYER_ENTER;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD;
                             break;
                         case 1609:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.MP_SCENE_PLAYER_LEAVE;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK;
                             break;
                         case 1610:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.MP_DUNGEON_STOP_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT;
                             break;
                         case 1611:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.MP_DUNGEON_TIME_OVER_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP;
                             break;
                         case 1612:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.MP_DUNGEON_UPDATE_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH;
                             break;
                         case 1613:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.MP_OPEN_DOOR_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7;
                             break;
                         case 1614:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.MP_DUNGEON_SUCCESS_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH;
                             break;
                         case 1701:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SIEGE_PRE_NOTICE_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN;
                             break;
                         case 1702:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SIEGE_OPEN_NOTICE_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET;
                             break;
                         case 1703:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SIEGE_END_NOTICE_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD;
                             break;
                         case 1704:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SIEGE_ARMOR_NOTICE_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART;
                             break;
                         case 1705:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SIEGE_NOTICE_NUM_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH;
                             break;
                         case 1801:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.GLOAL_CUSTOMS_OPEN;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.DRAW_BASE;
                             break;
                         case 1802:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.GLOBAL_CUSTOMS_MATCH_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.DRAW_BUY;
                             break;
                         case 1901:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.MF_DUNGEON_OPEN_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.RES_BUY;
                             break;
                         case 1951:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.RAID_DUNGEON_OPEN_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL;
                             break;
                         case 1952:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.RAID_DUNGEON_END_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY;
                             break;
                         case 1953:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.RAID_DUNGEON_TEAM_OUT_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT;
                             break;
                         case 1954:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.RAID_DUNGEON_TEAM_JOIN_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.TOP_PVP;
                             break;
                         case 1955:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.RAID_DUNGEON_TEAM_GIVEUP_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO;
                             break;
                         case 1956:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.RD_DUNGEON_MATCH_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO;
                             break;
                         case 2001:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.AGGREGATE_OPEN_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO;
                             break;
                         case 2002:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.AGGREGATE_START_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE;
                             break;
                         case 2003:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.AGGREGATE_CONT_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD;
                             break;
                         case 2004:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.AGGREGATE_EXIT_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10;
                             break;
                         case 2005:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.AGGREGATE_PRE_OPEN_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE;
                             break;
                         case 2006:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.AGGREGATE_READY_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND;
                             break;
                         case 2007:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.AGGREGATE_FREE_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10;
                             break;
                         case 2008:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.AGGREGATE_ATTEND_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST;
                             break;
                         case 2009:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.AGGREGATE_OFF_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE;
                             break;
                         case 2010:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.AGGREGATE_SUB_OPEN_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE;
                             break;
                         case 2051:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.STAGE_PRE_OPEN;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH;
                             break;
                         case 2052:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.INNOVATION_START_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH;
                             break;
                         case 2061:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.APK_PRE_OPEN_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT;
                             break;
                         case 2062:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.APK_START_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST;
                             break;
                         case 2063:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.APK_PRISON_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO;
                             break;
                         case 2101:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.APK_PRE_OPEN_NOTIFY2;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.SALARY_INFO;
                             break;
                         case 2102:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.APK_OPEN_NOTIFY2;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN;
                             break;
                         case 2151:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.AD_PRE_OPEN_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.POWER_ADD;
                             break;
                         case 2152:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.AD_OPEN_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.AC_LEVEL;
                             break;
                         case 2154:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.AD_TOKEN_OVER_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN;
                             break;
                         case 2155:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.AD_END_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY;
                             break;
                         case 2201:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.BA_PRE_OPEN_NOTICE_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN;
                             break;
                         case 2202:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.BA_OPEN_NOTICE_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE;
                             break;
                         case 2203:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.BA_END_NOTICE_NOTI;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC;
                             break;
                         case 2204:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.BA_RESULT_NOTICE_NOTI;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE;
                             break;
                         case 2205:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.BA_VOTE_BEGIN_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO;
                             break;
                         case 2206:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.BA_BATTLE_END_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.CHAT_UNION;
                             break;
                         case 2301:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.PK_PRE_OPEN_NOTICE_NOTI;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO;
                             break;
                         case 2302:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.PK_OPEN_NOTICE_NOTI;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION;
                             break;
                         case 2303:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.PK_END_NOTICE_NOTI;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH;
                             break;
                         case 2304:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.PK_TITLE_CHANGE_NOTI;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND;
                             break;
                         case 2305:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.PK_RESULT_NOTICE_NOTI;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND;
                             break;
                         case 2306:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.USER_PK_BATTLE_END_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW;
                             break;
                         case 2307:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.USER_PK_FINISH_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO;
                             break;
                         case 2308:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.GROUP_PK_FINAL_START_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE;
                             break;
                         case 2351:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.MATCH_PK_SCENE_START_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE;
                             break;
                         case 2401:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.COUNTRY_APK_PRE_OPEN_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN;
                             break;
                         case 2402:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.COUNTRY_APK_START_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO;
                             break;
                         case 2403:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.UG_COUNTRY_APK_PRISON_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE;
                             break;
                         case 2404:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.COUNTRY_CHANGE_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH;
                             break;
                         case 2405:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.COUNTRY_APK_MILITARY_BANNER_CHANGE_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD;
                             break;
                         case 2406:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.COUNTRY_KILL_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD;
                             break;
                         case 2407:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.COUNTRY_APK_FINAL_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN;
                             break;
                         case 2501:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.GET_ON_FIELD_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_CREATE;
                             break;
                         case 2502:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CALL_OUT_FIELD_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY;
                             break;
                         case 2503:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.GROUP_BATTLE_PRE_OPEN;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST;
                             break;
                         case 2504:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.GP_OPEN_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE;
                             break;
                         case 2505:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.GP_READY_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_QUIT;
                             break;
                         case 2506:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.GP_START_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL;
                             break;
                         case 2507:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.AA_PRE_OPEN_NOTICE_NI;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_KICK;
                             break;
                         case 2508:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.AA_OPEN_NOTICE_NI;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT;
                             break;
                         case 2509:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.AA_END_NOTICE_NI;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE;
                             break;
                         case 2510:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.AA_RESURRECT_NI;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY;
                             break;
                         case 2511:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.AA_FINISH_NOTICE_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT;
                             break;
                         case 2512:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.AA_TIMEOUT_NOTICE_NOTFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DONATE;
                             break;
                         case 2513:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.COUNTRY_DUNGEON_ARMY_NUM_CHANGE_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO;
                             break;
                         case 2514:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.GP_GROUP_UPDATE_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START;
                             break;
                         case 2515:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.GP_CREATE_ENEMY_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH;
                             break;
                         case 2516:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.GP_FINISH_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_LIST;
                             break;
                         case 2517:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.VISIT_PRE_OPEN_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH;
                             break;
                         case 2518:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.VISIT_OPEN_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_LOG;
                             break;
                         case 2519:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.VISIT_DUNGEON_ATTEND_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_INFO;
                             break;
                         case 2520:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.VISIT_FREE_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST;
                             break;
                         case 2521:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.VISIT_DUNGEON_UPDATE_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_RESET;
                             break;
                         case 2522:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.VD_TEST_NI;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP;
                             break;
                         case 2523:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.VD_FINISH_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK;
                             break;
                         case 2524:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.VD_OPEN_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO;
                             break;
                         case 2525:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.VD_READY_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DRAW;
                             break;
                         case 2526:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.VD_END_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE;
                             break;
                         case 2527:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.VD_FREE_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_READY;
                             break;
                         case 2528:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CALLS_FOR_GP_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO;
                             break;
                         case 2701:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.GF_EVENT_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER;
                             break;
                         case 2702:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.GF_DUNGEON_END_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE;
                             break;
                         case 2703:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.USER_GROUP_DUNGEON_INFO_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL;
                             break;
                         case 2751:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CB_ANNC_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE;
                             break;
                         case 2752:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CB_FIGHT_START_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE;
                             break;
                         case 2753:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CB_BATTLE_END_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR;
                             break;
                         case 2754:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CB_CHALLENGE_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE;
                             break;
                         case 2755:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CB_ROUND_END_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL;
                             break;
                         case 2801:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_QUESTION_START_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.PVP_MATCH;
                             break;
                         case 2802:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_QUESTION_BATTLE_END_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO;
                             break;
                         case 2803:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_QUESTION_ANSWERED_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM;
                             break;
                         case 2804:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_QUESTION_IS_RIGHT_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.PVP_INFO;
                             break;
                         case 2805:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.GF_EVENT_OPEN_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL;
                             break;
                         case 2806:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.GF_EVENT_END_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.PVP_QUIT;
                             break;
                         case 2807:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.GF_TASK_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.PVP_REWARD;
                             break;
                         case 2808:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.GF_TASK_RESULT_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON;
                             break;
                         case 2809:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.GF_EVENT_RESULT_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST;
                             break;
                         case 2851:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.GD_EVENT_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL;
                             break;
                         case 2852:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.GD_ATTACK_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH;
                             break;
                         case 2853:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.GD_FREE_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT;
                             break;
                         case 2854:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.GD_TRAP_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST;
                             break;
                         case 2855:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.GD_EVENT_RESULT_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL;
                             break;
                         case 2951:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.GROUP_FIGHT_ACT_START_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET;
                             break;
                         case 2952:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.GROUP_FIGHT_ROUND_PREPARE_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO;
                             break;
                         case 2953:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.GROUP_FIGHT_ACT_DISTOURY_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME;
                             break;
                         case 3001:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.DP_HELP_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP;
                             break;
                         case 3002:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.DP_ANSWER_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME;
                             break;
                         case 3003:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.DP_DUNGEON_OPEN_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP;
                             break;
                         case 3004:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.DP_DUNGEON_END_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE;
                             break;
                         case 3005:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.DP_DUNGEON_MATCH_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK;
                             break;
                         case 3006:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.DP_RESULT_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD;
                             break;
                         case 3007:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.DP_DUNGEON_START_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN;
                             break;
                         case 3301:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.OFFLINE_ARENA_OPEN_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START;
                             break;
                         case 3302:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.OFFLINE_ARENA_END_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH;
                             break;
                         case 3303:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.OFFLINE_MATCH_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO;
                             break;
                         case 3304:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.OFFLINE_START_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START;
                             break;
                         case 3305:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.OFFLINE_END_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH;
                             break;
                         case 3351:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SPF_BOSS_DUNGEON_OPEN_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO;
                             break;
                         case 3352:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SPF_BOSS_DUNGEON_CLOSE_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.MINE_INFO;
                             break;
                         case 3353:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SPF_BOSS_DUNGEON_MATCH_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO;
                             break;
                         case 3354:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SPF_BOSS_DUNGEON_START_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE;
                             break;
                         case 3355:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SPF_BOSS_DUNGEON_FINISH_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND;
                             break;
                         case 3356:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SPF_BOSS_DUNGEON_RESULT_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP;
                             break;
                         case 3357:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SPF_BOSS_START_NEXT_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG;
                             break;
                         case 5001:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SF_OPEN_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN;
                             break;
                         case 5002:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SF_STAKE_END_NOTICE_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE;
                             break;
                         case 5003:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SF_END_NOTICE_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY;
                             break;
                         case 5004:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SF_SOLD_NUM_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET;
                             break;
                         case 5005:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SF_ADD_SOLD_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM;
                             break;
                         case 5006:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SF_REMAIN_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS;
                             break;
                         case 5007:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SF_STAKE_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO;
                             break;
                         case 5008:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SF_TEAM_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON;
                             break;
                         case 5009:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SF_STATE_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN;
                             break;
                         case 5010:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SF_INTERVAL_CHANGE_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST;
                             break;
                         case 5011:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SF_INTERVAL_NUM_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT;
                             break;
                         case 5012:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SF_ARMY_STATE_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH;
                             break;
                         case 5013:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SF_REWARD_MAIL_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC;
                             break;
                         case 5014:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SF_TIME_REMAIN_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET;
                             break;
                         case 5015:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SF_END_CLOSE_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET;
                             break;
                         case 5016:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SF_FREE_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP;
                             break;
                         case 5017:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SF_REMAIN_TIME_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION;
                             break;
                         case 5018:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SF_DEAD_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT;
                             break;
                         case 5019:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SF_FINISH_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND;
                             break;
                         case 5020:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SF_CLOSE_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH;
                             break;
                         case 5021:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SF_CHARGE_OPEN_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG;
                             break;
                         case 5022:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SF_CHARGE_CLOSE_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING;
                             break;
                         case 5024:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SF_BAN_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST;
                             break;
                         case 5025:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SF_OFFLINE_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO;
                             break;
                         case 5026:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SF_STAGE_INFO_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO;
                             break;
                         case 5027:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SF_SHOUT_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC;
                             break;
                         case 5028:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SF_STAKE_END_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY;
                             break;
                         case 5029:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SF_EFFECT_OPEN_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT;
                             break;
                         case 5030:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SF_EFFECT_START_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE;
                             break;
                         case 5031:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SF_EFFECT_BUFF_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET;
                             break;
                         case 5032:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SF_EFFECT_TIME_UP_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP;
                             break;
                         case 5033:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SF_EFFECT_END_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
                             break;
                         case 5034:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SF_RANK_CHANGE_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE;
                             break;
                         case 5035:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SF_ATTACK_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
                             break;
                         case 5036:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SF_LACK_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
                             break;
                         case 5037:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SF_NUM_CHANGE_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
                             break;
                         case 5038:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SF_CLOSE_POINT_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD;
                             break;
                         case 5039:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SF_PHASE_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED;
                             break;
                         case 5040:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SF_BANNER_BREAK_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION;
                             break;
                         case 5041:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SF_DATA_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON;
                             break;
                         case 5042:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SF_EFFECT_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO;
                             break;
                         case 5043:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SF_EFFECT_END_SOON_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO;
                             break;
                         case 5044:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SF_START_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH;
                             break;
                         case 5045:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SF_CLOSE_END_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST;
                             break;
                         case 5046:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SF_DEFENCE_FOCUS_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY;
                             break;
                         case 5047:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SC_SKIP_END_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG;
                             break;
                         case 5048:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SC_VOTE_END_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH;
                             break;
                         case 5049:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SC_BURST_CLOSE_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE;
                             break;
                         case 5050:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SC_OPEN_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM;
                             break;
                         case 5051:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SC_PRE_OPEN_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START;
                             break;
                         case 5052:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SC_SELECT_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER;
                             break;
                         case 5053:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SC_CHARACTER_IS_NULL_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT;
                             break;
                         case 5054:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SC_USER_LEAVE_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR;
                             break;
                         case 5055:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SC_CLOSE_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
                             break;
                         case 5056:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SC_SKIP_BEGIN_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO;
                             break;
                         case 5057:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SC_BURST_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION;
                             break;
                         case 5058:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SC_BURST_CHARACTER_CLOSE_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7;
                             break;
                         case 5059:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SC_VOTE_BEGIN_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS;
                             break;
                         case 5060:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SC_BURST_OPEN_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE;
                             break;
                         case 5100:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SC_AID_FIGHTING_SIEGE_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION;
                             break;
                         case 5101:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SC_AID_FIGHTING_OPEN_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START;
                             break;
                         case 5102:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SC_AID_FIGHTING_SELECT_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END;
                             break;
                         case 5103:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SC_AID_FIGHTING_NOT_SELECT_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT;
                             break;
                         case 5104:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SC_AID_FIGHTING_END_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST;
                             break;
                         case 5105:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SC_END_CLOSE_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST;
                             break;
                         case 5106:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SC_AID_FIGHTING_MATCH_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO;
                             break;
                         case 5107:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SC_AID_FIGHTING_BATTLE_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
                             break;
                         case 5108:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SC_AID_FIGHTING_TIMEUP_BATTLE;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
                             break;
                         case 5109:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SC_BEGIN_CLOSE_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO;
                             break;
                         case 7001:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.AVA_DUNGEON_END_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT;
                             break;
                         case 7002:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.AVA_BATTLE_FINISH_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH;
                             break;
                         case 7003:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.AVA_BATTLE_SENE_START_NOTIFY;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
                             break;
                         case 9001:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.PUSH_DATA;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP;
                             break;
                         default:
                             // Any unlisted number fails the whole read with an exception. Nothing

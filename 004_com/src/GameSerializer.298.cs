@@ -23,7 +23,7 @@ public sealed partial class GameSerializer : TypeModel
           // Field 1 is then absent from the output, and its case inside the switch is never taken
           // from this method. If the default member changes, this check and the reader's default
           // must change with it.
-          if (header != UGHeader.SBJLHistoryTrangAnDetail)
+          if (header != UGHeader.STC_PLAYER_IMPREST_NO)
           {
             // The field header is written before the switch picks a number. For a header value the
             // switch does not list, the header bytes are already in dest when the exception is
@@ -34,805 +34,805 @@ public sealed partial class GameSerializer : TypeModel
             // new member needs its own case here, or writing it throws.
             switch (header)
             {
-              case UGHeader.Snb:
+              case UGHeader.LOGINOUT_LOGIN:
                 ProtoWriter.WriteInt32(101, dest);
                 break;
-              case UGHeader.CLogin:
+              case UGHeader.LOGINOUT_LOGOUT:
                 ProtoWriter.WriteInt32(102, dest);
                 break;
-              case UGHeader.SLogin:
+              case UGHeader.LOGINOUT_CREATE_ROLE:
                 ProtoWriter.WriteInt32(103, dest);
                 break;
-              case UGHeader.CLanguage:
+              case UGHeader.LOGINOUT_ENTER_GAME:
                 ProtoWriter.WriteInt32(104, dest);
                 break;
-              case UGHeader.CVersion:
+              case UGHeader.LOGINOUT_ACTIVE_SIGN:
                 ProtoWriter.WriteInt32(105, dest);
                 break;
-              case UGHeader.CReConnect:
+              case UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
                 ProtoWriter.WriteInt32(106, dest);
                 break;
-              case UGHeader.SReConnect:
+              case UGHeader.LOGINOUT_GET_SERVERTIME:
                 ProtoWriter.WriteInt32(107, dest);
                 break;
-              case UGHeader.CLoginVerify:
+              case UGHeader.LOGINOUT_LOGIN_REWARD:
                 ProtoWriter.WriteInt32(108, dest);
                 break;
-              case UGHeader.SLoginVerify:
+              case UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
                 ProtoWriter.WriteInt32(109, dest);
                 break;
-              case UGHeader.CUserState:
+              case UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
                 ProtoWriter.WriteInt32(110, dest);
                 break;
-              case UGHeader.SUserState:
+              case UGHeader.LOGINOUT_LOGIN_INFO_TEST:
                 ProtoWriter.WriteInt32(111, dest);
                 break;
-              case UGHeader.CDHProc:
+              case UGHeader.BATTLE_END:
                 ProtoWriter.WriteInt32(201, dest);
                 break;
-              case UGHeader.SDHProc:
+              case UGHeader.BATTLE_BEGIN:
                 ProtoWriter.WriteInt32(202, dest);
                 break;
-              case UGHeader.CPing:
+              case UGHeader.CLIENT_ERROR_INFO:
                 ProtoWriter.WriteInt32(301, dest);
                 break;
-              case UGHeader.SPing:
+              case UGHeader.CLIENT_FPS:
                 ProtoWriter.WriteInt32(302, dest);
                 break;
-              case UGHeader.CCongestion:
+              case UGHeader.CLIENT_LOADING:
                 ProtoWriter.WriteInt32(303, dest);
                 break;
-              case UGHeader.CLoginRegAcct:
+              case UGHeader.DUNGEON_BATTLESTART:
                 ProtoWriter.WriteInt32(1001, dest);
                 break;
-              case UGHeader.SLoginRegAcct:
+              case UGHeader.DUNGEON_BATTLEFINISH:
                 ProtoWriter.WriteInt32(1002, dest);
                 break;
-              case UGHeader.CLoginRegBill:
+              case UGHeader.DUNGEON_MOBUP:
                 ProtoWriter.WriteInt32(1003, dest);
                 break;
-              case UGHeader.SLoginRegBill:
+              case UGHeader.DUNGEON_RESET:
                 ProtoWriter.WriteInt32(1004, dest);
                 break;
-              case UGHeader.CBGameLogout:
+              case UGHeader.DUNGEON_REWARD:
                 ProtoWriter.WriteInt32(1005, dest);
                 break;
-              case UGHeader.CGameList:
+              case UGHeader.ITEM_COMPOUND:
                 ProtoWriter.WriteInt32(1101, dest);
                 break;
-              case UGHeader.SGameList:
+              case UGHeader.ITEM_SELL:
                 ProtoWriter.WriteInt32(1102, dest);
                 break;
-              case UGHeader.CGameJoin:
+              case UGHeader.ITEM_USE:
                 ProtoWriter.WriteInt32(1103, dest);
                 break;
-              case UGHeader.SGameJoin:
+              case UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
                 ProtoWriter.WriteInt32(1104, dest);
                 break;
-              case UGHeader.SNewBillCome:
+              case UGHeader.ITEM_EXCHANGE_INFO:
                 ProtoWriter.WriteInt32(1105, dest);
                 break;
-              case UGHeader.CRoomJoin:
+              case UGHeader.HERO_SET_EQUIP:
                 ProtoWriter.WriteInt32(1201, dest);
                 break;
-              case UGHeader.SRoomJoin:
+              case UGHeader.HERO_UPGRADE_SKILL:
                 ProtoWriter.WriteInt32(1202, dest);
                 break;
-              case UGHeader.CRoomQuit:
+              case UGHeader.HERO_UPGRADE_QUA:
                 ProtoWriter.WriteInt32(1203, dest);
                 break;
-              case UGHeader.SRoomQuit:
+              case UGHeader.HERO_UPGRADE_STAR:
                 ProtoWriter.WriteInt32(1204, dest);
                 break;
-              case UGHeader.SRoomPlayerNotify:
+              case UGHeader.HERO_UPGRADE_LEVEL:
                 ProtoWriter.WriteInt32(1206, dest);
                 break;
-              case UGHeader.SRoomNumChangeNotify:
+              case UGHeader.HERO_CREATE:
                 ProtoWriter.WriteInt32(1207, dest);
                 break;
-              case UGHeader.CRoomGroupChange:
+              case UGHeader.HERO_SET_RUNE:
                 ProtoWriter.WriteInt32(1208, dest);
                 break;
-              case UGHeader.SRoomGroupChange:
+              case UGHeader.HERO_OFF_RUNE:
                 ProtoWriter.WriteInt32(1209, dest);
                 break;
-              case UGHeader.CRoomVIPSwitch:
+              case UGHeader.HERO_UPGRADE_RUNE:
                 ProtoWriter.WriteInt32(1210, dest);
                 break;
-              case UGHeader.SRoomVIPSwitch:
+              case UGHeader.HERO_UPGRADE_TALENT:
                 ProtoWriter.WriteInt32(1211, dest);
                 break;
-              case UGHeader.SRoomVIPNotify:
+              case UGHeader.HERO_CHANGE_SHOW:
                 ProtoWriter.WriteInt32(1212, dest);
                 break;
-              case UGHeader.CStart:
+              case UGHeader.SHOP_DETAIL:
                 ProtoWriter.WriteInt32(1301, dest);
                 break;
-              case UGHeader.SStart:
+              case UGHeader.SHOP_BUY:
                 ProtoWriter.WriteInt32(1302, dest);
                 break;
-              case UGHeader.SStartNotify:
+              case UGHeader.SHOP_REFRESH:
                 ProtoWriter.WriteInt32(1303, dest);
                 break;
-              case UGHeader.CStrPic:
+              case UGHeader.LETT_QUERY_LIST:
                 ProtoWriter.WriteInt32(1401, dest);
                 break;
-              case UGHeader.SStrPic:
+              case UGHeader.LETT_READ:
                 ProtoWriter.WriteInt32(1402, dest);
                 break;
-              case UGHeader.SStrPicNotify:
+              case UGHeader.LETT_ATTACHED:
                 ProtoWriter.WriteInt32(1403, dest);
                 break;
-              case UGHeader.CCmd:
+              case UGHeader.JJC_OPEN:
                 ProtoWriter.WriteInt32(1501, dest);
                 break;
-              case UGHeader.SCmd:
+              case UGHeader.JJC_REFRESH:
                 ProtoWriter.WriteInt32(1502, dest);
                 break;
-              case UGHeader.SCmdNotify:
+              case UGHeader.JJC_BATTLE:
                 ProtoWriter.WriteInt32(1503, dest);
                 break;
-              case UGHeader.SDealCardNotify:
+              case UGHeader.JJC_BUY_COUNT:
                 ProtoWriter.WriteInt32(1504, dest);
                 break;
-              case UGHeader.SGameResultNotify:
+              case UGHeader.JJC_CLEAR_CD:
                 ProtoWriter.WriteInt32(1505, dest);
                 break;
-              case UGHeader.SRoomDateNotify:
+              case UGHeader.JJC_SET_DEFEND:
                 ProtoWriter.WriteInt32(1506, dest);
                 break;
-              case UGHeader.SAfterResultNotify:
+              case UGHeader.JJC_LOG_LIST:
                 ProtoWriter.WriteInt32(1507, dest);
                 break;
-              case UGHeader.CChipIn:
+              case UGHeader.TASK_ACCEPT:
                 ProtoWriter.WriteInt32(1601, dest);
                 break;
-              case UGHeader.SChipIn:
+              case UGHeader.TASK_GIVE_UP:
                 ProtoWriter.WriteInt32(1602, dest);
                 break;
-              case UGHeader.SChipInNotify:
+              case UGHeader.TASK_FINISH:
                 ProtoWriter.WriteInt32(1603, dest);
                 break;
-              case UGHeader.CChipPlace:
+              case UGHeader.TASK_DAILY_OPEN:
                 ProtoWriter.WriteInt32(1604, dest);
                 break;
-              case UGHeader.SChipPlace:
+              case UGHeader.TASK_DAILY_REWARD:
                 ProtoWriter.WriteInt32(1605, dest);
                 break;
-              case UGHeader.SChipPlaceNotify:
+              case UGHeader.TASK_DAILY_SCORE:
                 ProtoWriter.WriteInt32(1606, dest);
                 break;
-              case UGHeader.CCancel:
+              case UGHeader.TASK_LIMIT_INFO:
                 ProtoWriter.WriteInt32(1607, dest);
                 break;
-              case UGHeader.SCancel:
+              case UGHeader.TASK_LIMIT_REWARD:
                 ProtoWriter.WriteInt32(1608, dest);
                 break;
-              case UGHeader.SCancelNotify:
+              case UGHeader.TASK_LIMIT_CHECK:
                 ProtoWriter.WriteInt32(1609, dest);
                 break;
-              case UGHeader.CReConChipIn:
+              case UGHeader.TASK_HERO_ACCEPT:
                 ProtoWriter.WriteInt32(1610, dest);
                 break;
-              case UGHeader.SReConChipIn:
+              case UGHeader.TASK_HERO_GIVE_UP:
                 ProtoWriter.WriteInt32(1611, dest);
                 break;
-              case UGHeader.SReConChipInNotify:
+              case UGHeader.TASK_HERO_FINISH:
                 ProtoWriter.WriteInt32(1612, dest);
                 break;
-              case UGHeader.CReConChipPlace:
+              case UGHeader.TASK_DRAW_DAY7:
                 ProtoWriter.WriteInt32(1613, dest);
                 break;
-              case UGHeader.SReConChipPlace:
+              case UGHeader.ACHIEVE_FINISH:
                 ProtoWriter.WriteInt32(1614, dest);
                 break;
-              case UGHeader.CHistory:
+              case UGHeader.YUANZHENG_OPEN:
                 ProtoWriter.WriteInt32(1701, dest);
                 break;
-              case UGHeader.SHistory:
+              case UGHeader.YUANZHENG_RESET:
                 ProtoWriter.WriteInt32(1702, dest);
                 break;
-              case UGHeader.CExtHistory:
+              case UGHeader.YUANZHENG_REWARD:
                 ProtoWriter.WriteInt32(1703, dest);
                 break;
-              case UGHeader.SExtHistory:
+              case UGHeader.YUANZHENG_BATTLESTART:
                 ProtoWriter.WriteInt32(1704, dest);
                 break;
-              case UGHeader.SSndHistory:
+              case UGHeader.YUANZHENG_BATTLEFINISH:
                 ProtoWriter.WriteInt32(1705, dest);
                 break;
-              case UGHeader.CInstructions:
+              case UGHeader.DRAW_BASE:
                 ProtoWriter.WriteInt32(1801, dest);
                 break;
-              case UGHeader.SInstructions:
+              case UGHeader.DRAW_BUY:
                 ProtoWriter.WriteInt32(1802, dest);
                 break;
-              case UGHeader.CBoardOperation:
+              case UGHeader.RES_BUY:
                 ProtoWriter.WriteInt32(1901, dest);
                 break;
-              case UGHeader.CTaskList:
+              case UGHeader.TOP_JJC_REAL:
                 ProtoWriter.WriteInt32(1951, dest);
                 break;
-              case UGHeader.STaskList:
+              case UGHeader.TOP_JJC_DELAY:
                 ProtoWriter.WriteInt32(1952, dest);
                 break;
-              case UGHeader.CHistoryTaskList:
+              case UGHeader.TOP_COMBAT:
                 ProtoWriter.WriteInt32(1953, dest);
                 break;
-              case UGHeader.SHistoryTaskList:
+              case UGHeader.TOP_PVP:
                 ProtoWriter.WriteInt32(1954, dest);
                 break;
-              case UGHeader.CTaskReward:
+              case UGHeader.TOP_UP_RANK_INFO:
                 ProtoWriter.WriteInt32(1955, dest);
                 break;
-              case UGHeader.STaskReward:
+              case UGHeader.UNION_COMBAT_RANK_INFO:
                 ProtoWriter.WriteInt32(1956, dest);
                 break;
-              case UGHeader.CLebaQuery:
+              case UGHeader.LOTTERY_INFO:
                 ProtoWriter.WriteInt32(2001, dest);
                 break;
-              case UGHeader.SLebaQuery:
+              case UGHeader.LOTTERY_GOLD_FREE:
                 ProtoWriter.WriteInt32(2002, dest);
                 break;
-              case UGHeader.CLebaOj:
+              case UGHeader.LOTTERY_GOLD:
                 ProtoWriter.WriteInt32(2003, dest);
                 break;
-              case UGHeader.SLebaOj:
+              case UGHeader.LOTTERY_GOLD10:
                 ProtoWriter.WriteInt32(2004, dest);
                 break;
-              case UGHeader.SLebaCurrData:
+              case UGHeader.LOTTERY_DIAMOND_FREE:
                 ProtoWriter.WriteInt32(2005, dest);
                 break;
-              case UGHeader.SLebaBroadcast:
+              case UGHeader.LOTTERY_DIAMOND:
                 ProtoWriter.WriteInt32(2006, dest);
                 break;
-              case UGHeader.CLebaAdd:
+              case UGHeader.LOTTERY_DIAMOND10:
                 ProtoWriter.WriteInt32(2007, dest);
                 break;
-              case UGHeader.SLebaAdd:
+              case UGHeader.LOTTERY_TREASURE_CHEST:
                 ProtoWriter.WriteInt32(2008, dest);
                 break;
-              case UGHeader.SLebaElmtNotify:
+              case UGHeader.LOTTERY_TREASURE_RUNE:
                 ProtoWriter.WriteInt32(2009, dest);
                 break;
-              case UGHeader.SLebaLottery:
+              case UGHeader.LOTTERY_SUM_TREASURE:
                 ProtoWriter.WriteInt32(2010, dest);
                 break;
-              case UGHeader.CNBStart:
+              case UGHeader.GUIDE_FINISH:
                 ProtoWriter.WriteInt32(2051, dest);
                 break;
-              case UGHeader.SNBStart:
+              case UGHeader.SCENARIO_FINISH:
                 ProtoWriter.WriteInt32(2052, dest);
                 break;
-              case UGHeader.CCallBanker:
+              case UGHeader.VIP_GET_GIFT:
                 ProtoWriter.WriteInt32(2061, dest);
                 break;
-              case UGHeader.SCallBanker:
+              case UGHeader.VIP_GET_FIRST:
                 ProtoWriter.WriteInt32(2062, dest);
                 break;
-              case UGHeader.SCallBankerNotify:
+              case UGHeader.GET_IMPREST_NO:
                 ProtoWriter.WriteInt32(2063, dest);
                 break;
-              case UGHeader.CZJHStart:
+              case UGHeader.SALARY_INFO:
                 ProtoWriter.WriteInt32(2101, dest);
                 break;
-              case UGHeader.SZJHStart:
+              case UGHeader.SALARY_OBTAIN:
                 ProtoWriter.WriteInt32(2102, dest);
                 break;
-              case UGHeader.CZJHPlay:
+              case UGHeader.POWER_ADD:
                 ProtoWriter.WriteInt32(2151, dest);
                 break;
-              case UGHeader.SZJHPlay:
+              case UGHeader.AC_LEVEL:
                 ProtoWriter.WriteInt32(2152, dest);
                 break;
-              case UGHeader.SZJHPlayNotify:
+              case UGHeader.INACT_GROWTH_FUND_GAIN:
                 ProtoWriter.WriteInt32(2154, dest);
                 break;
-              case UGHeader.SZJHLookNotify:
+              case UGHeader.INACT_GROWTH_FUND_BUY:
                 ProtoWriter.WriteInt32(2155, dest);
                 break;
-              case UGHeader.CBJLStart:
+              case UGHeader.CHAT_OPEN:
                 ProtoWriter.WriteInt32(2201, dest);
                 break;
-              case UGHeader.SBJLStart:
+              case UGHeader.CHAT_CLOSE:
                 ProtoWriter.WriteInt32(2202, dest);
                 break;
-              case UGHeader.SBJLCurrData:
+              case UGHeader.CHAT_PUBLIC:
                 ProtoWriter.WriteInt32(2203, dest);
                 break;
-              case UGHeader.SBJLRecord:
+              case UGHeader.CHAT_PRIVATE:
                 ProtoWriter.WriteInt32(2204, dest);
                 break;
-              case UGHeader.SBJLNotify:
+              case UGHeader.CHAT_OTHER_INFO:
                 ProtoWriter.WriteInt32(2205, dest);
                 break;
-              case UGHeader.SBJLRecordNotify:
+              case UGHeader.CHAT_UNION:
                 ProtoWriter.WriteInt32(2206, dest);
                 break;
-              case UGHeader.CDZPKStart:
+              case UGHeader.FRIEND_LIST_INFO:
                 ProtoWriter.WriteInt32(2301, dest);
                 break;
-              case UGHeader.SDZPKStart:
+              case UGHeader.FRIEND_OPERATION:
                 ProtoWriter.WriteInt32(2302, dest);
                 break;
-              case UGHeader.CDZPKPlay:
+              case UGHeader.FRIEND_SEARCH:
                 ProtoWriter.WriteInt32(2303, dest);
                 break;
-              case UGHeader.SDZPKPlay:
+              case UGHeader.FRIEND_RECOMMEND:
                 ProtoWriter.WriteInt32(2304, dest);
                 break;
-              case UGHeader.SDZPKPlayNotify:
+              case UGHeader.FRIEND_MANA_SEND:
                 ProtoWriter.WriteInt32(2305, dest);
                 break;
-              case UGHeader.SDZPKLookNotify:
+              case UGHeader.FRIEND_MANA_DRAW:
                 ProtoWriter.WriteInt32(2306, dest);
                 break;
-              case UGHeader.SDZPKWinNotify:
+              case UGHeader.FRIEND_JJC_INFO:
                 ProtoWriter.WriteInt32(2307, dest);
                 break;
-              case UGHeader.SDZPKRecordNotify:
+              case UGHeader.FRIEND_BATTLE:
                 ProtoWriter.WriteInt32(2308, dest);
                 break;
-              case UGHeader.CHistoryDZPK:
+              case UGHeader.REDEEM_CODE_USE:
                 ProtoWriter.WriteInt32(2351, dest);
                 break;
-              case UGHeader.CAnimalStart:
+              case UGHeader.RUNE_BOSS_OPEN:
                 ProtoWriter.WriteInt32(2401, dest);
                 break;
-              case UGHeader.SAnimalStart:
+              case UGHeader.RUNE_BOSS_INFO:
                 ProtoWriter.WriteInt32(2402, dest);
                 break;
-              case UGHeader.CAnimalPlay:
+              case UGHeader.RUNE_BOSS_BATTLE:
                 ProtoWriter.WriteInt32(2403, dest);
                 break;
-              case UGHeader.SAnimalPlay:
+              case UGHeader.RUNE_BOSS_REFRESH:
                 ProtoWriter.WriteInt32(2404, dest);
                 break;
-              case UGHeader.SAnimalPlayNotify:
+              case UGHeader.RUNE_BOSS_GET_REWARD:
                 ProtoWriter.WriteInt32(2405, dest);
                 break;
-              case UGHeader.SAnimalWinNotify:
+              case UGHeader.RUNE_BOSS_CLEAR_CD:
                 ProtoWriter.WriteInt32(2406, dest);
                 break;
-              case UGHeader.SAnimalRecordNotify:
+              case UGHeader.RUNE_BOSS_BUY_TOKEN:
                 ProtoWriter.WriteInt32(2407, dest);
                 break;
-              case UGHeader.CBRStart:
+              case UGHeader.UNION_CREATE:
                 ProtoWriter.WriteInt32(2501, dest);
                 break;
-              case UGHeader.SBRStart:
+              case UGHeader.UNION_APPLY:
                 ProtoWriter.WriteInt32(2502, dest);
                 break;
-              case UGHeader.SBRControlNotify:
+              case UGHeader.UNION_APPLY_LIST:
                 ProtoWriter.WriteInt32(2503, dest);
                 break;
-              case UGHeader.SBRRecordNotify:
+              case UGHeader.UNION_APPLY_HANDLE:
                 ProtoWriter.WriteInt32(2504, dest);
                 break;
-              case UGHeader.CBRPreserve:
+              case UGHeader.UNION_QUIT:
                 ProtoWriter.WriteInt32(2505, dest);
                 break;
-              case UGHeader.SBRPreserve:
+              case UGHeader.UNION_APPLY_CANCEL:
                 ProtoWriter.WriteInt32(2506, dest);
                 break;
-              case UGHeader.CBRResult:
+              case UGHeader.UNION_KICK:
                 ProtoWriter.WriteInt32(2507, dest);
                 break;
-              case UGHeader.SBRResult:
+              case UGHeader.UNION_APPOINT:
                 ProtoWriter.WriteInt32(2508, dest);
                 break;
-              case UGHeader.CBRCancel:
+              case UGHeader.UNION_SET_NOTICE:
                 ProtoWriter.WriteInt32(2509, dest);
                 break;
-              case UGHeader.SBRCancel:
+              case UGHeader.UNION_SET_SUMMARY:
                 ProtoWriter.WriteInt32(2510, dest);
                 break;
-              case UGHeader.CBRHistory:
+              case UGHeader.UNION_SET_APPLY_LIMIT:
                 ProtoWriter.WriteInt32(2511, dest);
                 break;
-              case UGHeader.SBRHistory:
+              case UGHeader.UNION_DONATE:
                 ProtoWriter.WriteInt32(2512, dest);
                 break;
-              case UGHeader.CBJLHistory:
+              case UGHeader.UNION_DUNGEON_INFO:
                 ProtoWriter.WriteInt32(2513, dest);
                 break;
-              case UGHeader.SBJLHistory:
+              case UGHeader.UNION_DUNGEON_BATTLE_START:
                 ProtoWriter.WriteInt32(2514, dest);
                 break;
-              case UGHeader.CBJLHistoryDetail:
+              case UGHeader.UNION_DUNGEON_BATTLE_FINISH:
                 ProtoWriter.WriteInt32(2515, dest);
                 break;
-              case UGHeader.SBJLHistoryDetail:
+              case UGHeader.UNION_LIST:
                 ProtoWriter.WriteInt32(2516, dest);
                 break;
-              case UGHeader.CNNBHistory:
+              case UGHeader.UNION_SEARCH:
                 ProtoWriter.WriteInt32(2517, dest);
                 break;
-              case UGHeader.SNNBHistory:
+              case UGHeader.UNION_LOG:
                 ProtoWriter.WriteInt32(2518, dest);
                 break;
-              case UGHeader.CDZPKHistory:
+              case UGHeader.UNION_INFO:
                 ProtoWriter.WriteInt32(2519, dest);
                 break;
-              case UGHeader.SDZPKHistory:
+              case UGHeader.UNION_MEMBER_LIST:
                 ProtoWriter.WriteInt32(2520, dest);
                 break;
-              case UGHeader.CDZPKHistoryDetail:
+              case UGHeader.UNION_RESET:
                 ProtoWriter.WriteInt32(2521, dest);
                 break;
-              case UGHeader.SDZPKHistoryDetail:
+              case UGHeader.UNION_SHOP_UP:
                 ProtoWriter.WriteInt32(2522, dest);
                 break;
-              case UGHeader.CAnimalHistory:
+              case UGHeader.UNION_DUNGEON_BATTLE_TICK:
                 ProtoWriter.WriteInt32(2523, dest);
                 break;
-              case UGHeader.SAnimalHistory:
+              case UGHeader.UNION_DUNGEON_CHAPTER_INFO:
                 ProtoWriter.WriteInt32(2524, dest);
                 break;
-              case UGHeader.CAnimalHistoryDetail:
+              case UGHeader.UNION_DRAW:
                 ProtoWriter.WriteInt32(2525, dest);
                 break;
-              case UGHeader.SAnimalHistoryDetail:
+              case UGHeader.UNION_DAMAGE:
                 ProtoWriter.WriteInt32(2526, dest);
                 break;
-              case UGHeader.CBRHistoryDetail:
+              case UGHeader.UNION_READY:
                 ProtoWriter.WriteInt32(2527, dest);
                 break;
-              case UGHeader.SBRHistoryDetail:
+              case UGHeader.UNION_DUNGEON_DETAIL_INFO:
                 ProtoWriter.WriteInt32(2528, dest);
                 break;
-              case UGHeader.CHBJLStart:
+              case UGHeader.CITY_RDM_ONLINE_PLAYER:
                 ProtoWriter.WriteInt32(2701, dest);
                 break;
-              case UGHeader.SHBJLStart:
+              case UGHeader.CITY_CHANGE:
                 ProtoWriter.WriteInt32(2702, dest);
                 break;
-              case UGHeader.SHBJLRecordNotify:
+              case UGHeader.CITY_PLAYER_DETAIL:
                 ProtoWriter.WriteInt32(2703, dest);
                 break;
-              case UGHeader.CHHTStart:
+              case UGHeader.SUMMON_ENHANCE:
                 ProtoWriter.WriteInt32(2751, dest);
                 break;
-              case UGHeader.SHHTStart:
+              case UGHeader.SUMMON_IMPROVE:
                 ProtoWriter.WriteInt32(2752, dest);
                 break;
-              case UGHeader.CHHTPlay:
+              case UGHeader.SUMMON_UPGRADE_STAR:
                 ProtoWriter.WriteInt32(2753, dest);
                 break;
-              case UGHeader.SHHTPlay:
+              case UGHeader.SUMMON_CONVET_SOUL_STONE:
                 ProtoWriter.WriteInt32(2754, dest);
                 break;
-              case UGHeader.SHHTPlayNotify:
+              case UGHeader.SUMMON_UPGRADE_SKILL:
                 ProtoWriter.WriteInt32(2755, dest);
                 break;
-              case UGHeader.SHHTRecord:
+              case UGHeader.PVP_MATCH:
                 ProtoWriter.WriteInt32(2801, dest);
                 break;
-              case UGHeader.SHHTRecordNotify:
+              case UGHeader.PVP_REMOVE_HERO:
                 ProtoWriter.WriteInt32(2802, dest);
                 break;
-              case UGHeader.CHHTHistory:
+              case UGHeader.PVP_SET_TEAM:
                 ProtoWriter.WriteInt32(2803, dest);
                 break;
-              case UGHeader.CHHTHistoryDetail:
+              case UGHeader.PVP_INFO:
                 ProtoWriter.WriteInt32(2804, dest);
                 break;
-              case UGHeader.SHHTHistory:
+              case UGHeader.PVP_CANCEL:
                 ProtoWriter.WriteInt32(2805, dest);
                 break;
-              case UGHeader.SHHTHistoryDetail:
+              case UGHeader.PVP_QUIT:
                 ProtoWriter.WriteInt32(2806, dest);
                 break;
-              case UGHeader.CBBStart:
+              case UGHeader.PVP_REWARD:
                 ProtoWriter.WriteInt32(2807, dest);
                 break;
-              case UGHeader.SBBStart:
+              case UGHeader.PVP_SET_SUMMON:
                 ProtoWriter.WriteInt32(2808, dest);
                 break;
-              case UGHeader.CBBPlay:
+              case UGHeader.PVP_LOG_LIST:
                 ProtoWriter.WriteInt32(2809, dest);
                 break;
-              case UGHeader.SBBPlay:
+              case UGHeader.BATTLE_CASE_SKILL:
                 ProtoWriter.WriteInt32(2851, dest);
                 break;
-              case UGHeader.SBBPlayNotify:
+              case UGHeader.BATTLE_CLIENT_PLAY_FINISH:
                 ProtoWriter.WriteInt32(2852, dest);
                 break;
-              case UGHeader.SBBLookNotify:
+              case UGHeader.BATTLE_EXIT:
                 ProtoWriter.WriteInt32(2853, dest);
                 break;
-              case UGHeader.SBBRecordNotify:
+              case UGHeader.BATTLE_START_TEST:
                 ProtoWriter.WriteInt32(2854, dest);
                 break;
-              case UGHeader.CBBHistory:
+              case UGHeader.BATTLE_SUMMON_CALL:
                 ProtoWriter.WriteInt32(2855, dest);
                 break;
-              case UGHeader.CLHDStart:
+              case UGHeader.PLAYER_WORD_SET:
                 ProtoWriter.WriteInt32(2951, dest);
                 break;
-              case UGHeader.SLHDStart:
+              case UGHeader.PLAYER_INFO:
                 ProtoWriter.WriteInt32(2952, dest);
                 break;
-              case UGHeader.SLHDRecord:
+              case UGHeader.PLAYER_CHANGE_NAME:
                 ProtoWriter.WriteInt32(2953, dest);
                 break;
-              case UGHeader.CEBGStart:
+              case UGHeader.OPACT_CUMULATIVE_TOP_UP:
                 ProtoWriter.WriteInt32(3001, dest);
                 break;
-              case UGHeader.SEBGStart:
+              case UGHeader.OPACT_CUMULATIVE_COMSUME:
                 ProtoWriter.WriteInt32(3002, dest);
                 break;
-              case UGHeader.CEBGPlay:
+              case UGHeader.OPACT_CONTINUE_TOP_UP:
                 ProtoWriter.WriteInt32(3003, dest);
                 break;
-              case UGHeader.SEBGPlay:
+              case UGHeader.OPACT_SLOT_MACHINE:
                 ProtoWriter.WriteInt32(3004, dest);
                 break;
-              case UGHeader.SEBGCtlNotify:
+              case UGHeader.OPACT_DRAW_TOP_UP_RANK:
                 ProtoWriter.WriteInt32(3005, dest);
                 break;
-              case UGHeader.SEBGWinNotify:
+              case UGHeader.OPACT_DRAW_REWARD:
                 ProtoWriter.WriteInt32(3006, dest);
                 break;
-              case UGHeader.SEBGRankNotify:
+              case UGHeader.OPACT_OPEN:
                 ProtoWriter.WriteInt32(3007, dest);
                 break;
-              case UGHeader.CCARStart:
+              case UGHeader.CASUAL_CIRCLE_START:
                 ProtoWriter.WriteInt32(3301, dest);
                 break;
-              case UGHeader.SCARStart:
+              case UGHeader.CASUAL_CIRCLE_FINISH:
                 ProtoWriter.WriteInt32(3302, dest);
                 break;
-              case UGHeader.SCARCtlNotify:
+              case UGHeader.CASUAL_INFO:
                 ProtoWriter.WriteInt32(3303, dest);
                 break;
-              case UGHeader.SCARRecordNotify:
+              case UGHeader.CASUAL_JUMP_START:
                 ProtoWriter.WriteInt32(3304, dest);
                 break;
-              case UGHeader.CCARHistory:
+              case UGHeader.CASUAL_JUMP_FINISH:
                 ProtoWriter.WriteInt32(3305, dest);
                 break;
-              case UGHeader.CCATStart:
+              case UGHeader.PLAYER_MINE_INFO:
                 ProtoWriter.WriteInt32(3351, dest);
                 break;
-              case UGHeader.SCATStart:
+              case UGHeader.MINE_INFO:
                 ProtoWriter.WriteInt32(3352, dest);
                 break;
-              case UGHeader.SCATCtlNotify:
+              case UGHeader.MINE_DETAIL_INFO:
                 ProtoWriter.WriteInt32(3353, dest);
                 break;
-              case UGHeader.SCATRecordNotify:
+              case UGHeader.MINE_BATTLE:
                 ProtoWriter.WriteInt32(3354, dest);
                 break;
-              case UGHeader.SCATRankNotify:
+              case UGHeader.MINE_SET_DEFEND:
                 ProtoWriter.WriteInt32(3355, dest);
                 break;
-              case UGHeader.CCATRank:
+              case UGHeader.MINE_GIVE_UP:
                 ProtoWriter.WriteInt32(3356, dest);
                 break;
-              case UGHeader.SCATRank:
+              case UGHeader.PLAYER_MINE_LOG:
                 ProtoWriter.WriteInt32(3357, dest);
                 break;
-              case UGHeader.CBXRChipInNotify:
+              case UGHeader.STC_REPEAT_LOGIN:
                 ProtoWriter.WriteInt32(5001, dest);
                 break;
-              case UGHeader.CBXRScore:
+              case UGHeader.STC_PLAYER_RESOURCE:
                 ProtoWriter.WriteInt32(5002, dest);
                 break;
-              case UGHeader.SBXRScore:
+              case UGHeader.STC_PLAYER_PROPERTY:
                 ProtoWriter.WriteInt32(5003, dest);
                 break;
-              case UGHeader.CBXRBack:
+              case UGHeader.STC_PLAYER_TARGET:
                 ProtoWriter.WriteInt32(5004, dest);
                 break;
-              case UGHeader.SBXRBack:
+              case UGHeader.STC_PLAYER_ITEM:
                 ProtoWriter.WriteInt32(5005, dest);
                 break;
-              case UGHeader.CBXRStart:
+              case UGHeader.STC_PLAYER_DEBRIS:
                 ProtoWriter.WriteInt32(5006, dest);
                 break;
               // The _old members keep 5007 and 5009. The later SBXRStart and SBXRPlay use 5021 and
               // 5022, so both pairs stay distinct on the wire.
-              case UGHeader.SBXRStart_old:
+              case UGHeader.STC_PLAYER_HERO:
                 ProtoWriter.WriteInt32(5007, dest);
                 break;
-              case UGHeader.CBXRPlay:
+              case UGHeader.STC_PLAYER_DUNGEON:
                 ProtoWriter.WriteInt32(5008, dest);
                 break;
-              case UGHeader.SBXRPlay_old:
+              case UGHeader.STC_PLAYER_SIGN:
                 ProtoWriter.WriteInt32(5009, dest);
                 break;
-              case UGHeader.SBXRPlayNotify:
+              case UGHeader.STC_PLAYER_TASK_LIST:
                 ProtoWriter.WriteInt32(5010, dest);
                 break;
-              case UGHeader.SBXRWinNotify:
+              case UGHeader.STC_PLAYER_TASK_ACCEPT:
                 ProtoWriter.WriteInt32(5011, dest);
                 break;
-              case UGHeader.CBXRHistory:
+              case UGHeader.STC_PLAYER_TASK_FINISH:
                 ProtoWriter.WriteInt32(5012, dest);
                 break;
-              case UGHeader.CBXRHistoryDetail:
+              case UGHeader.STC_PLAYER_TASK_PROC:
                 ProtoWriter.WriteInt32(5013, dest);
                 break;
-              case UGHeader.SBXRHistory:
+              case UGHeader.STC_PLAYER_HERO_GET:
                 ProtoWriter.WriteInt32(5014, dest);
                 break;
-              case UGHeader.SBXRHistoryDetail:
+              case UGHeader.STC_PLAYER_ITEM_GET:
                 ProtoWriter.WriteInt32(5015, dest);
                 break;
-              case UGHeader.SBXREmptyRecordNotify:
+              case UGHeader.STC_PLAYER_HERO_EXP:
                 ProtoWriter.WriteInt32(5016, dest);
                 break;
-              case UGHeader.CBXREmphasis:
+              case UGHeader.STC_PLAYER_ACTION:
                 ProtoWriter.WriteInt32(5017, dest);
                 break;
-              case UGHeader.SBXREmphasis:
+              case UGHeader.STC_PLAYER_NEW_LETT:
                 ProtoWriter.WriteInt32(5018, dest);
                 break;
-              case UGHeader.CBXRSearch:
+              case UGHeader.STC_PLAYER_JJC_DEFEND:
                 ProtoWriter.WriteInt32(5019, dest);
                 break;
-              case UGHeader.SBXRSearch:
+              case UGHeader.STC_PLAYER_GUIDE_FINISH:
                 ProtoWriter.WriteInt32(5020, dest);
                 break;
-              case UGHeader.SBXRStart:
+              case UGHeader.STC_PLAYER_SHOP_CONFIG:
                 ProtoWriter.WriteInt32(5021, dest);
                 break;
-              case UGHeader.SBXRPlay:
+              case UGHeader.STC_PLAYER_SHOP_SHOWING:
                 ProtoWriter.WriteInt32(5022, dest);
                 break;
-              case UGHeader.SCXJBroadNotify:
+              case UGHeader.STC_PLAYER_IMPREST:
                 ProtoWriter.WriteInt32(5024, dest);
                 break;
-              case UGHeader.CSDJStart:
+              case UGHeader.STC_PLAYER_LOGINVO:
                 ProtoWriter.WriteInt32(5025, dest);
                 break;
-              case UGHeader.SSDJStart:
+              case UGHeader.STC_PLAYER_SCENARIOVO:
                 ProtoWriter.WriteInt32(5026, dest);
                 break;
-              case UGHeader.CSDJPlay:
+              case UGHeader.STC_PLAYER_TASK_DAILY_PROC:
                 ProtoWriter.WriteInt32(5027, dest);
                 break;
-              case UGHeader.SSDJTime:
+              case UGHeader.STC_PLAYER_SALARY:
                 ProtoWriter.WriteInt32(5028, dest);
                 break;
-              case UGHeader.SSDJResult:
+              case UGHeader.STC_PLAYER_CHAT:
                 ProtoWriter.WriteInt32(5029, dest);
                 break;
-              case UGHeader.SSDJPlayNotify:
+              case UGHeader.STC_PLAYER_FRIEND_REMOVE:
                 ProtoWriter.WriteInt32(5030, dest);
                 break;
-              case UGHeader.SSDJFreeze:
+              case UGHeader.STC_PLAYER_RUNE_GET:
                 ProtoWriter.WriteInt32(5031, dest);
                 break;
-              case UGHeader.SSDJScrollStop:
+              case UGHeader.STC_PLAYER_RUNE_EXP:
                 ProtoWriter.WriteInt32(5032, dest);
                 break;
-              case UGHeader.CSDJRecord:
+              case UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
                 ProtoWriter.WriteInt32(5033, dest);
                 break;
-              case UGHeader.SSDJRecord:
+              case UGHeader.STC_PLAYER_RUNE:
                 ProtoWriter.WriteInt32(5034, dest);
                 break;
-              case UGHeader.CSDJHistory:
+              case UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
                 ProtoWriter.WriteInt32(5035, dest);
                 break;
-              case UGHeader.SSDJHistory:
+              case UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
                 ProtoWriter.WriteInt32(5036, dest);
                 break;
-              case UGHeader.CSDJHistoryDetail:
+              case UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
                 ProtoWriter.WriteInt32(5037, dest);
                 break;
-              case UGHeader.SSDJHistoryDetail:
+              case UGHeader.STC_PLAYER_DUNGEON_REWARD:
                 ProtoWriter.WriteInt32(5038, dest);
                 break;
-              case UGHeader.SSDJEmptyRecordNotify:
+              case UGHeader.STC_PLAYER_TASK_LIMITED:
                 ProtoWriter.WriteInt32(5039, dest);
                 break;
-              case UGHeader.CSDJPlace:
+              case UGHeader.STC_PLAYER_ENTER_UNION:
                 ProtoWriter.WriteInt32(5040, dest);
                 break;
-              case UGHeader.SSDJPlace:
+              case UGHeader.STC_PLAYER_GET_SUMMON:
                 ProtoWriter.WriteInt32(5041, dest);
                 break;
-              case UGHeader.SSDJPlaceNotify:
+              case UGHeader.STC_PLAYER_GET_HERO:
                 ProtoWriter.WriteInt32(5042, dest);
                 break;
-              case UGHeader.CSDJContinue:
+              case UGHeader.STC_PLAYER_TASK_HERO:
                 ProtoWriter.WriteInt32(5043, dest);
                 break;
-              case UGHeader.SSDJContinue:
+              case UGHeader.STC_PLAYER_TASK_HERO_FINISH:
                 ProtoWriter.WriteInt32(5044, dest);
                 break;
-              case UGHeader.CSDJCancel:
+              case UGHeader.STC_PLAYER_SUMMON_LIST:
                 ProtoWriter.WriteInt32(5045, dest);
                 break;
-              case UGHeader.SSDJCancel:
+              case UGHeader.STC_PLAYER_ACTIVITY:
                 ProtoWriter.WriteInt32(5046, dest);
                 break;
-              case UGHeader.CSDJReset:
+              case UGHeader.STC_UNION_NEW_LOG:
                 ProtoWriter.WriteInt32(5047, dest);
                 break;
-              case UGHeader.CBRReConChipIn:
+              case UGHeader.STC_PVP_MATCH:
                 ProtoWriter.WriteInt32(5048, dest);
                 break;
-              case UGHeader.CBRReConChipPlace:
+              case UGHeader.STC_PVP_REMOVE:
                 ProtoWriter.WriteInt32(5049, dest);
                 break;
-              case UGHeader.CBBReConChipIn:
+              case UGHeader.STC_PVP_SETTEAM:
                 ProtoWriter.WriteInt32(5050, dest);
                 break;
-              case UGHeader.CBBReConChipPlace:
+              case UGHeader.STC_PVP_SET_START:
                 ProtoWriter.WriteInt32(5051, dest);
                 break;
-              case UGHeader.SFTStart:
+              case UGHeader.STC_PVP_OVER:
                 ProtoWriter.WriteInt32(5052, dest);
                 break;
-              case UGHeader.SFTPlayNotify:
+              case UGHeader.STC_PVP_TIMEOUT:
                 ProtoWriter.WriteInt32(5053, dest);
                 break;
-              case UGHeader.SFTResult:
+              case UGHeader.STC_PLAYER_HONOR:
                 ProtoWriter.WriteInt32(5054, dest);
                 break;
-              case UGHeader.CFTLook:
+              case UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
                 ProtoWriter.WriteInt32(5055, dest);
                 break;
-              case UGHeader.SFTLook:
+              case UGHeader.STC_GAME_OPACT_INFO:
                 ProtoWriter.WriteInt32(5056, dest);
                 break;
-              case UGHeader.SFTLookNotify:
+              case UGHeader.STC_PLAYER_KICK_UNION:
                 ProtoWriter.WriteInt32(5057, dest);
                 break;
-              case UGHeader.SFTRecord:
+              case UGHeader.STC_PLAYER_TASK_DAY7:
                 ProtoWriter.WriteInt32(5058, dest);
                 break;
-              case UGHeader.SFTRecordNotify:
+              case UGHeader.STC_PLAYER_MINE_MISS:
                 ProtoWriter.WriteInt32(5059, dest);
                 break;
-              case UGHeader.CFTHistory:
+              case UGHeader.STC_PLAYER_ACHIEVE:
                 ProtoWriter.WriteInt32(5060, dest);
                 break;
-              case UGHeader.STeenPattiControlNotify:
+              case UGHeader.STC_BATTLE_ACTION:
                 ProtoWriter.WriteInt32(5100, dest);
                 break;
-              case UGHeader.STeenPattiRecordNotify:
+              case UGHeader.STC_BATTLE_START:
                 ProtoWriter.WriteInt32(5101, dest);
                 break;
-              case UGHeader.CBJLSBPairNotify:
+              case UGHeader.STC_BATTLE_END:
                 ProtoWriter.WriteInt32(5102, dest);
                 break;
               // The TrangAn group, 5103 to 5106, follows the 5102 entry with no gaps.
-              case UGHeader.CBJLHistoryTrangAn:
+              case UGHeader.STC_JJC_BATTLE_RESULT:
                 ProtoWriter.WriteInt32(5103, dest);
                 break;
-              case UGHeader.SBJLHistoryTrangAn:
+              case UGHeader.STC_GAME_BROADCAST:
                 ProtoWriter.WriteInt32(5104, dest);
                 break;
-              case UGHeader.CBJLHistoryTrangAnDetail:
+              case UGHeader.STC_SYSTEM_BROADCAST:
                 ProtoWriter.WriteInt32(5105, dest);
                 break;
-              case UGHeader.SBJLHistoryTrangAnDetail:
+              case UGHeader.STC_PLAYER_IMPREST_NO:
                 ProtoWriter.WriteInt32(5106, dest);
                 break;
-              case UGHeader.CTET20x20Start:
+              case UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
                 ProtoWriter.WriteInt32(5107, dest);
                 break;
-              case UGHeader.STET20x20Start:
+              case UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
                 ProtoWriter.WriteInt32(5108, dest);
                 break;
-              case UGHeader.STET20x20RecordNotify:
+              case UGHeader.STC_OPACT_INFO:
                 ProtoWriter.WriteInt32(5109, dest);
                 break;
-              case UGHeader.SError:
+              case UGHeader.GM_TASK_ACCEPT:
                 ProtoWriter.WriteInt32(7001, dest);
                 break;
-              case UGHeader.SNotice:
+              case UGHeader.GM_TASK_FINISH:
                 ProtoWriter.WriteInt32(7002, dest);
                 break;
-              case UGHeader.SNoticeNotify:
+              case UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
                 ProtoWriter.WriteInt32(7003, dest);
                 break;
-              case UGHeader.SCloseGoOut:
+              case UGHeader.STC_SERVER_STOP:
                 ProtoWriter.WriteInt32(9001, dest);
                 break;
               // A header value with no case fails here, after field 1's header has been written.

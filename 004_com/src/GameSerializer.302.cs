@@ -2,7 +2,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel {
 
   private const int DefaultPlayerOpactDrawCountHeader = 5108;
 
-  private static readonly global::System.Collections.Generic.HashSet<int> KnownHeaders = new global::System.Collections.Generic.HashSet<int> {
+  private static readonly global::System.Collections.Generic.HashSet<int> KnownHeaders_302 = new global::System.Collections.Generic.HashSet<int> {
     101, 102, 103, 104, 105, 106, 107, 108, 109, 110, 111,
     201, 202,
     301, 302, 303,
@@ -61,10 +61,10 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel {
     // shifts the meaning of an absent header.
     if (headerValue != DefaultPlayerOpactDrawCountHeader) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-      // Values outside KnownHeaders are rejected instead of written, so an int cast into UGHeader
+      // Values outside KnownHeaders_302 are rejected instead of written, so an int cast into UGHeader
       // that matches no listed code throws here; new header codes must be added to the set before
       // they can be sent.
-      if (KnownHeaders.Contains(headerValue)) {
+      if (KnownHeaders_302.Contains(headerValue)) {
         global::ProtoBuf.ProtoWriter.WriteInt32(headerValue, writer);
       } else {
         global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, header);

@@ -46,802 +46,802 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
                 // rather than a cast, so only the listed codes are accepted. A member added to
                 // UGHeader without a matching case here is rejected when read.
                 case (int)101:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_SEVEN_DAY_2_UPDATE_INFO_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN;
                     break;
                 case (int)102:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_SEVEN_DAY_2_ACTIVATE_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT;
                     break;
                 case (int)103:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_SEVEN_DAY_2_FETCH_REWARD_REQ;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE;
                     break;
                 case (int)104:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_SEVEN_DAY_2_FETCH_REWARD_RESP;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME;
                     break;
                 case (int)105:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_SEVEN_DAY_2_BASE_DATA_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN;
                     break;
                 case (int)106:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_SEVEN_DAY_2_FETCH_ALL_REQ;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
                     break;
                 case (int)107:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_SEVEN_DAY_2_FETCH_ALL_RESP;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME;
                     break;
                 case (int)108:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_SEVEN_DAY_2_RESIDE_STAY_DATE_PARALLEL_RESP;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD;
                     break;
                 case (int)109:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_SEVEN_DAY_2_TAKE_BONUS_REQ;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
                     break;
                 case (int)110:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_SEVEN_DAY_2_TAKE_BONUS_RESP;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
                     break;
                 case (int)111:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_SEVEN_DAY_2_TAKE_QUEST_ADVANCE_REWARD_REQ;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST;
                     break;
                 case (int)201:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_FIRST_PAY_FIRST_ADD_INFO;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_END;
                     break;
                 case (int)202:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_FIRST_PAY_FETCH_REWARD;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN;
                     break;
                 case (int)301:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_FIRST_PAY_TWO_INFO;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO;
                     break;
                 case (int)302:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_FIRST_PAY_TWO_ACTIVATE;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS;
                     break;
                 case (int)303:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_FIRST_PAY_TWO_GET_REWARD;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING;
                     break;
                 case (int)1001:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_GOODS_PICTURE_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART;
                     break;
                 case (int)1002:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_GOODS_PICTURE_BUY_REQ;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH;
                     break;
                 case (int)1003:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_GOODS_PICTURE_BUY_RESP;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP;
                     break;
                 case (int)1004:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_GOODS_PICTURE_FETCH_REWARD_REQ;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET;
                     break;
                 case (int)1005:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_GOODS_PICTURE_FETCH_REWARD_RESP;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD;
                     break;
                 case (int)1101:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_SINGLE_RMB_INFO_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND;
                     break;
                 case (int)1102:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_SINGLE_RMB_ACTIVATE;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.ITEM_SELL;
                     break;
                 case (int)1103:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_SINGLE_RMB_GET_REWARD;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.ITEM_USE;
                     break;
                 case (int)1104:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_SINGLE_RMB_GET_BONUS;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
                     break;
                 case (int)1105:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_SINGLE_RMB_THREE_STAGE_INFO_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO;
                     break;
                 case (int)1201:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_GRADE_EVALUATE_INFO_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP;
                     break;
                 case (int)1202:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_GRADE_EVALUATE_ACTIVATE;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL;
                     break;
                 case (int)1203:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_GRADE_EVALUATE_GET_REWARD;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA;
                     break;
                 case (int)1204:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_GRADE_EVALUATE_GET_BONUS;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR;
                     break;
                 case (int)1206:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_VIP_COURSE_INFO_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL;
                     break;
                 case (int)1207:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_VIP_COURSE_ACTIVATE;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.HERO_CREATE;
                     break;
                 case (int)1208:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_VIP_COURSE_GET_REWARD;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE;
                     break;
                 case (int)1209:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_VIP_COURSE_GET_BONUS;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE;
                     break;
                 case (int)1210:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_VIP_COURSE_THREE_STAGE_INFO_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE;
                     break;
                 case (int)1211:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_VIP_COURSE_DOUBLE_COUPON_INFO_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT;
                     break;
                 case (int)1212:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_VIP_COURSE_ACTIVATE_SKIP_SECOND_STAGE;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW;
                     break;
                 case (int)1301:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_ARPU_DOUBLE_INFO_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL;
                     break;
                 case (int)1302:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_ARPU_DOUBLE_ACTIVATE;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.SHOP_BUY;
                     break;
                 case (int)1303:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_ARPU_DOUBLE_FETCH_TIMER_REWARD;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH;
                     break;
                 case (int)1401:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_NEW_SERVER_CARNIVAL_INFO_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST;
                     break;
                 case (int)1402:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_NEW_SERVER_CARNIVAL_COUNT_INCREATE;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.LETT_READ;
                     break;
                 case (int)1403:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_NEW_SERVER_CARNIVAL_MAIN_INFO_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED;
                     break;
                 case (int)1501:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_QUEST_ANYTIME_PROGRESS_UPDATE_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.JJC_OPEN;
                     break;
                 case (int)1502:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_QUEST_ANYTIME_COMPLETE_FETCH_REWARD;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH;
                     break;
                 case (int)1503:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_QUEST_ANYTIME_ANNO_HINT_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE;
                     break;
                 case (int)1504:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_QUEST_ACHIEVE_UPGRADE_CURRENT_LEVEL_NEW_GOAL_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT;
                     break;
                 case (int)1505:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_QUEST_ACHIEVE_FETCH_GOLD_AWARD;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD;
                     break;
                 case (int)1506:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_QUEST_ACHIEVE_UPGRADE_LEVEL_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND;
                     break;
                 case (int)1507:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_QUEST_ACHIEVE_ALL_FINISHED_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST;
                     break;
                 case (int)1601:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_QUEST_MONTHLY_PROGRESS_UPDATE_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT;
                     break;
                 case (int)1602:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_QUEST_MONTHLY_COMPLETE_FETCH_REWARD;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP;
                     break;
                 case (int)1603:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_QUEST_MONTHLY_NEW_QUEST_ARRIVE_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.TASK_FINISH;
                     break;
                 case (int)1604:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_QUEST_MONTHLY_QUEST_INVALID_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN;
                     break;
                 case (int)1605:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_QUEST_MONTHLY_QUEST_ENABLE_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD;
                     break;
                 case (int)1606:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_QUEST_MONTHLY_OVER_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE;
                     break;
                 case (int)1607:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_QUEST_MONTHLY_REISSUE_REQ;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO;
                     break;
                 case (int)1608:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_QUEST_MONTHLY_REISSUE_RESP;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD;
                     break;
                 case (int)1609:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_QUEST_MONTHLY_ACTIVITY_REQ;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK;
                     break;
                 case (int)1610:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_QUEST_MONTHLY_ACTIVITY_RESP;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT;
                     break;
                 case (int)1611:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_QUEST_MONTH_INFO_REQ;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP;
                     break;
                 case (int)1612:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_QUEST_MONTH_INFO_RESP;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH;
                     break;
                 case (int)1613:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_QUEST_MONTH_BUY_REQ;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7;
                     break;
                 case (int)1614:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_QUEST_MONTH_BUY_RESP;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH;
                     break;
                 case (int)1701:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_QUEST_LIMITED_TIME_PROGRESS_UPDATE_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN;
                     break;
                 case (int)1702:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_QUEST_LIMITED_TIME_COMPLETE_FETCH_REWARD;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET;
                     break;
                 case (int)1703:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_QUEST_LIMITED_TIME_IS_ALL_COMPLETED;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD;
                     break;
                 case (int)1704:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_QUEST_DAILY_REFRESH_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART;
                     break;
                 case (int)1705:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_QUEST_LIMITED_TIME_QUEST_INVALID_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH;
                     break;
                 case (int)1801:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_OPENGIFT_DATE_SHOP_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.DRAW_BASE;
                     break;
                 case (int)1802:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_OPENGIFT_DATE_SHOP_ORDER;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.DRAW_BUY;
                     break;
                 case (int)1901:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_MIRACLE_ACTIVITY_UPDATE_INFO_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.RES_BUY;
                     break;
                 case (int)1951:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_CONSUME_CARNIVAL_INFO_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL;
                     break;
                 case (int)1952:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_CONSUME_CARNIVAL_RANK_INFO_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY;
                     break;
                 case (int)1953:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_CONSUME_CARNIVAL_BUY_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT;
                     break;
                 case (int)1954:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_CONSUME_CARNIVAL_REQ_AWARD_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.TOP_PVP;
                     break;
                 case (int)1955:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_CONSUME_CARNIVAL_SELF_INFO_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO;
                     break;
                 case (int)1956:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_CONSUME_CARNIVAL_RANK_COUNT_VER;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO;
                     break;
                 case (int)2001:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_SIGN_SEVEN_INFO_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO;
                     break;
                 case (int)2002:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_SIGN_SEVEN_SIGN_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE;
                     break;
                 case (int)2003:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_SIGN_SEVEN_BONUS_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD;
                     break;
                 case (int)2004:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_SIGN_SEVEN_DONE_FETCH_REWARD;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10;
                     break;
                 case (int)2005:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_LOGIN_SEVEN_INFO_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE;
                     break;
                 case (int)2006:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_LOGIN_SEVEN_DONE_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND;
                     break;
                 case (int)2007:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_LOGIN_SEVEN_BONUS_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10;
                     break;
                 case (int)2008:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_LOGIN_SEVEN_DONE_FETCH_REWARD;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST;
                     break;
                 case (int)2009:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_LOGIN_SEVEN_DORMANCY_STATUS_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE;
                     break;
                 case (int)2010:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_LOGIN_SEVEN_DORMANCY_RESIGN_REQ;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE;
                     break;
                 case (int)2051:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_LIMITED_LOAD_SALE_INFO;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH;
                     break;
                 case (int)2052:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_LIMITED_LOAD_SALE_BUY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH;
                     break;
                 case (int)2061:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_DOUBLE_GIFT;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT;
                     break;
                 case (int)2062:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_DOUBLE_GIFT_BUY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST;
                     break;
                 case (int)2063:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_DOUBLE_GIFT_ANNOUNCE;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO;
                     break;
                 case (int)2101:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_SIGN_ACCUMULATE_UPDATE_INFO_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.SALARY_INFO;
                     break;
                 case (int)2102:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_SIGN_ACCUMULATE_SIGN_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN;
                     break;
                 case (int)2151:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_RIPPLE_DATA;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.POWER_ADD;
                     break;
                 case (int)2152:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_RIPPLE_PERSONAL_INFORM;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.AC_LEVEL;
                     break;
                 case (int)2154:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_RIPPLE_FOR_SEND;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN;
                     break;
                 case (int)2155:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_RIPPLE_FOR_INVITE;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY;
                     break;
                 case (int)2201:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_THE_NATIONAL_ACTIVITY_DATA;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN;
                     break;
                 case (int)2202:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_THE_NATIONAL_ACTIVITY_BUG_REQ;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE;
                     break;
                 case (int)2203:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_THE_NATIONAL_ACTIVITY_BUG_RESP;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC;
                     break;
                 case (int)2204:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_THE_NATIONAL_ACTIVITY_FETCH_REQ;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE;
                     break;
                 case (int)2205:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_THE_NATIONAL_ACTIVITY_FETCH_RESP;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO;
                     break;
                 case (int)2206:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_THE_NATIONAL_ACTIVITY_FETCH_ALL_REQ;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.CHAT_UNION;
                     break;
                 case (int)2301:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_MID_AUTUMN_SALES_INFO_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO;
                     break;
                 case (int)2302:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_MID_AUTUMN_SALES_DO_EXCHANGE;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION;
                     break;
                 case (int)2303:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_MID_AUTUMN_EXCHANGE_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH;
                     break;
                 case (int)2304:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_MID_AUTUMN_CONSUME_RANK_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND;
                     break;
                 case (int)2305:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_MID_AUTUMN_PVE_RANK_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND;
                     break;
                 case (int)2306:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_MID_AUTUMN_FRIEND_PK_RANK_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW;
                     break;
                 case (int)2307:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_MID_AUTUMN_PK_RANK_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO;
                     break;
                 case (int)2308:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_MID_AUTUMN_HAS_HIGH_RECHARGE_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE;
                     break;
                 case (int)2351:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_HOLIDAY_UPDATE_INFO_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE;
                     break;
                 case (int)2401:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_GROWTH_ACTIVITY_INFO_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN;
                     break;
                 case (int)2402:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_GROWTH_ACTIVITY_OPEN;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO;
                     break;
                 case (int)2403:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_GROWTH_ACTIVITY_FETCH_REWARD;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE;
                     break;
                 case (int)2404:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_GROWTH_ACTIVITY_STAGE_INFO;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH;
                     break;
                 case (int)2405:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_GROWTH_ACTIVITY_REQ_ROLES;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD;
                     break;
                 case (int)2406:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_GROWTH_ACTIVITY_GO_COMPLETE;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD;
                     break;
                 case (int)2407:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_GROWTH_ACTIVITY_PAY_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN;
                     break;
                 case (int)2501:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_NEW_VIP_INVESTMENT_STATE_UPDATE;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.UNION_CREATE;
                     break;
                 case (int)2502:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_NEW_VIP_INVESTMENT_BOUGHT;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY;
                     break;
                 case (int)2503:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_NEW_VIP_INVESTMENT_FETCH_REWARD;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST;
                     break;
                 case (int)2504:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_NEW_VIP_INVESTMENT_FETCH_ALL_REWARD;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE;
                     break;
                 case (int)2505:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_NEW_VIP_INVESTMENT_LEVEL;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.UNION_QUIT;
                     break;
                 case (int)2506:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_NEW_VIP_INVESTMENT_FETCH_LEVEL_REWARD;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL;
                     break;
                 case (int)2507:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_NEW_VIP_INVESTMENT_DAILY_REFRESH;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.UNION_KICK;
                     break;
                 case (int)2508:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_NEW_VIP_INVESTMENT_DAILY_BUY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT;
                     break;
                 case (int)2509:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_NEW_VIP_INVESTMENT_REWARD_INFO;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE;
                     break;
                 case (int)2510:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_NEW_VIP_INVESTMENT_LEFT_TIME;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY;
                     break;
                 case (int)2511:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_NEW_VIP_INVESTMENT_SHOW_TAB;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT;
                     break;
                 case (int)2512:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_NEW_VIP_INVESTMENT_TASK_INFO;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.UNION_DONATE;
                     break;
                 case (int)2513:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_NEW_VIP_INVESTMENT_FETCH_TASK_REWARD;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO;
                     break;
                 case (int)2514:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_NEW_VIP_INVESTMENT_CHANGE_TASK_INFO;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START;
                     break;
                 case (int)2515:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_NEW_VIP_INVESTMENT_DAILY_REFRESH_TEN;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH;
                     break;
                 case (int)2516:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_NEW_VIP_INVESTMENT_NEED_TIPS_TO_REFRESH;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.UNION_LIST;
                     break;
                 case (int)2517:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_NEW_VIP_INVESTMENT_FETCH_ONE_COLOR_AND_ENHANCE;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH;
                     break;
                 case (int)2518:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_NEW_VIP_INVESTMENT_FETCH_TEN_COLOR_AND_ENHANCE;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.UNION_LOG;
                     break;
                 case (int)2519:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_NEW_VIP_INVESTMENT_LIMITED_GROWTH_STATE;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.UNION_INFO;
                     break;
                 case (int)2520:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_NEW_VIP_INVESTMENT_TASK_SCORE;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST;
                     break;
                 case (int)2521:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_NEW_VIP_INVESTMENT_FETCH_TASK_SCORE_REWARD;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.UNION_RESET;
                     break;
                 case (int)2522:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_NEW_VIP_INVESTMENT_SHOW_BUTTON;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP;
                     break;
                 case (int)2523:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_NEW_VIP_INVESTMENT_TASK_STATE_UPDATE;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK;
                     break;
                 case (int)2524:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_NEW_VIP_ACTIVE_INFO;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO;
                     break;
                 case (int)2525:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_NEW_VIP_ACTIVE_BUY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.UNION_DRAW;
                     break;
                 case (int)2526:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_NEW_VIP_ACTIVE_RECV_REWARDS;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE;
                     break;
                 case (int)2527:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_NEW_VIP_ACTIVE_LEFT_TIME;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.UNION_READY;
                     break;
                 case (int)2528:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_ROLE_RECLAIM_LEFT_TIME;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO;
                     break;
                 case (int)2701:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_DOUBLE_PERIOD_ACTIVITY_START_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER;
                     break;
                 case (int)2702:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_DOUBLE_PERIOD_ACTIVITY_END_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE;
                     break;
                 case (int)2703:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_DOUBLE_PERIOD_ACTIVITY_SP_ARENA_ADD_MULTI_SCORE;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL;
                     break;
                 case (int)2751:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_RECHARGE_NEW_ANNO_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE;
                     break;
                 case (int)2752:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_RECHARGE_CARNIVAL_INFO_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE;
                     break;
                 case (int)2753:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_RECHARGE_CARNIVAL_BUY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR;
                     break;
                 case (int)2754:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_RECHARGE_CARNIVAL_FETCH_WINNER_LIST;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE;
                     break;
                 case (int)2755:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_RECHARGE_CARNIVAL_SHOW_AWARD;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL;
                     break;
                 case (int)2801:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_DAILY_BUY_INFO_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.PVP_MATCH;
                     break;
                 case (int)2802:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_DAILY_BUY_BUY_ITEM;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO;
                     break;
                 case (int)2803:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_DAILY_BILL_FETCH_REWARD;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM;
                     break;
                 case (int)2804:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_DAILY_BILL_PLUS_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.PVP_INFO;
                     break;
                 case (int)2805:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_DAILY_BILL_IDCARD_DIRECT_BUY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL;
                     break;
                 case (int)2806:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_DAILY_BILL_IS_DIRECT_BUY_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.PVP_QUIT;
                     break;
                 case (int)2807:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_DAILY_BUY_USE_CARD_REQ;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.PVP_REWARD;
                     break;
                 case (int)2808:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_DAILY_BUY_USE_CARD_RESP;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON;
                     break;
                 case (int)2809:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_DAILY_BILL_UPDATE_COUNT_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST;
                     break;
                 case (int)2851:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_CROSSDAY_SALE_STATE_NTF;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL;
                     break;
                 case (int)2852:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_CROSSDAY_SALE_BUY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH;
                     break;
                 case (int)2853:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_CROSSDAY_SALE_FETCH_REWARD;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT;
                     break;
                 case (int)2854:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_CROSSDAY_SALE_ALL_REWARD;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST;
                     break;
                 case (int)2855:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_CROSSDAY_SALE_DAILY_HINT;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL;
                     break;
                 case (int)2951:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_TWO_RECHARGE_ACTIVITY_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET;
                     break;
                 case (int)2952:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_TWO_RECHARGE_CARNIVAL_CALLBACK;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO;
                     break;
                 case (int)2953:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_TWO_RECHARGE_FETCH_REWARD;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME;
                     break;
                 case (int)3001:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_RECHARGE_PACK_INFO;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP;
                     break;
                 case (int)3002:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_RECHARGE_PACK_BUY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME;
                     break;
                 case (int)3003:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_NEW_RECHARGE_STATE_INFO_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP;
                     break;
                 case (int)3004:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_NEW_RECHARGE_STATE_UPDATE_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE;
                     break;
                 case (int)3005:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_NEW_RECHARGE_STATE_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK;
                     break;
                 case (int)3006:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_NEW_RECHARGE_STATE_LEFT_TIME;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD;
                     break;
                 case (int)3007:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_RECHAEGE_RESIGN_REQ;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN;
                     break;
                 case (int)3301:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_RECHARGE_FASHION_INFO;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START;
                     break;
                 case (int)3302:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_EQUIP_FASHION_INFO;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH;
                     break;
                 case (int)3303:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_MODIFY_EQUIP_FASHION_INFO;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO;
                     break;
                 case (int)3304:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_MODIFY_EQUIP_DYNAMIC_FASHION_STATE;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START;
                     break;
                 case (int)3305:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_MODIFY_EQUIP_STATIC_FASHION_STATE;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH;
                     break;
                 case (int)3351:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_TOP_CHARGE_CUR_BOARD_REQ;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO;
                     break;
                 case (int)3352:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_TOP_CHARGE_CUR_BOARD_RESP;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.MINE_INFO;
                     break;
                 case (int)3353:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_TOP_CHARGE_CUR_BOARD_LAST_INFO_REQ;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO;
                     break;
                 case (int)3354:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_TOP_CHARGE_CUR_BOARD_LAST_INFO_RESP;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE;
                     break;
                 case (int)3355:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_TOP_CHARGE_PANNEL_REWORD_REQ;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND;
                     break;
                 case (int)3356:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_TOP_CHARGE_PANNEL_REWORD_RESP;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP;
                     break;
                 case (int)3357:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_TOP_CHARGE_AWARD_REMIND;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG;
                     break;
                 case (int)5001:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_RECHARGE_REBATE_INFO_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN;
                     break;
                 case (int)5002:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_RECHARGE_REBATE_ACTIVATE;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE;
                     break;
                 case (int)5003:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_RECHARGE_REBATE_EXCHANGE;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY;
                     break;
                 case (int)5004:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_GAME_REVIEW_SHARE;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET;
                     break;
                 case (int)5005:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_GAME_REVIEW_AWARD_FETCH;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM;
                     break;
                 case (int)5006:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_GAME_REVIEW_INFORM;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS;
                     break;
                 case (int)5007:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_LEVEL_AWARD_INFORM;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO;
                     break;
                 case (int)5008:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_LEVEL_AWARD_RECORD;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON;
                     break;
                 case (int)5009:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_LEVEL_AWARD_ASK_FOR_FREE;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN;
                     break;
                 case (int)5010:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_FESTIVAL_INFORM;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST;
                     break;
                 case (int)5011:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_FESTIVAL_EXCHANGE;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT;
                     break;
                 case (int)5012:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_FESTIVAL_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH;
                     break;
                 case (int)5013:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_FESTIVAL_FETCH_ANSWER;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC;
                     break;
                 case (int)5014:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_FESTIVAL_INFO_INPUT;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET;
                     break;
                 case (int)5015:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_FESTIVAL_FRIENDS_INFORM;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET;
                     break;
                 case (int)5016:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_FESTIVAL_SELECT_FRIEND;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP;
                     break;
                 case (int)5017:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_FESTIVAL_TASK_INFORM;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION;
                     break;
                 case (int)5018:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_FESTIVAL_TASK_EXCHANGE;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT;
                     break;
                 case (int)5019:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_FESTIVAL_TASK_FETCH;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND;
                     break;
                 case (int)5020:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_HORCRUX_INFORM;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH;
                     break;
                 case (int)5021:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_HORCRUX_ACTIVE;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG;
                     break;
                 case (int)5022:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_THE_NEED_KNOW_ACTIVE_START_INFORM;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING;
                     break;
                 case (int)5024:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_TRUSTEESHIP_INFORM;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST;
                     break;
                 case (int)5025:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_TRUSTEESHIP_SELECT;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO;
                     break;
                 case (int)5026:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_RECOMMEND_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO;
                     break;
                 case (int)5027:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_CONSUME_RECORD;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC;
                     break;
                 case (int)5028:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_SEVEN_VISIT_ALARM_CLOCK_INFORM;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY;
                     break;
                 case (int)5029:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_SEVEN_VISIT_ALARM_CLOCK_SELECT;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT;
                     break;
                 case (int)5030:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_SEVEN_VISIT_ALARM_CLOCK_FINISH_FETCH;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE;
                     break;
                 case (int)5031:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_WORTH_WATCH_INFORM;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET;
                     break;
                 case (int)5032:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_SEVEN_EXCHANGE_INFORM;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP;
                     break;
                 case (int)5033:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_SEVEN_EXCHANGE_SELECT_GIFT;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
                     break;
                 case (int)5034:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_SEVEN_EXCHANGE_EXCHANGE;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE;
                     break;
                 case (int)5035:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_SEVEN_EXCHANGE_NEW_TURN;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
                     break;
                 case (int)5036:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_SERIES_RECHARGE_INFORM;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
                     break;
                 case (int)5037:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_SERIES_RECHARGE_CHARGE;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
                     break;
                 case (int)5038:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_SERIES_RECHARGE_ACTION;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD;
                     break;
                 case (int)5039:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_COLLECT_CARDS_INFORM;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED;
                     break;
                 case (int)5040:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_COLLECT_CARDS_ACTIVATE;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION;
                     break;
                 case (int)5041:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_COLLECT_CARDS_USE;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON;
                     break;
                 case (int)5042:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_COLLECT_CARDS_SEE;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO;
                     break;
                 case (int)5043:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_NEW_COURSE_SEVEN_ACTIVATE;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO;
                     break;
                 case (int)5044:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_TREASURE_TURNTABLE_INFORM;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH;
                     break;
                 case (int)5045:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_TREASURE_TURNTABLE_TURN;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST;
                     break;
                 case (int)5046:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_TREASURE_TURNTABLE_FETCH;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY;
                     break;
                 case (int)5047:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_FATE_OF_WINCEST_INFORM;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG;
                     break;
                 case (int)5048:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_FATE_OF_WINCEST_ACTIVE;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH;
                     break;
                 case (int)5049:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_FATE_OF_WINCEST_SHARE;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE;
                     break;
                 case (int)5050:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_PRIOR_TIME_INFORM;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM;
                     break;
                 case (int)5051:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_MOON_CARD_INFORM;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START;
                     break;
                 case (int)5052:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_MOON_CARD_ACTIVATE;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER;
                     break;
                 case (int)5053:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_MOON_CARD_GET_REWARD;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT;
                     break;
                 case (int)5054:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_RELOADING_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR;
                     break;
                 case (int)5055:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_HORCRUX_RECEIVED_INFORM;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
                     break;
                 case (int)5056:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_RECHARGE_REEV_INFORM;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO;
                     break;
                 case (int)5057:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_PICK_GOLD_INFORM;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION;
                     break;
                 case (int)5058:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_PICK_GOLD_RECORD;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7;
                     break;
                 case (int)5059:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_HORSE_STANU_INFORM;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS;
                     break;
                 case (int)5060:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_HORSE_STANU_ACTIVATE;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE;
                     break;
                 case (int)5100:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_LIMIT_SHOP_PACK_MONEY_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION;
                     break;
                 case (int)5101:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_LIMIT_SHOP_PACK_STATE_JOIN_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START;
                     break;
                 case (int)5102:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_LIMIT_SHOP_PACK_BUY_PACK_REQ;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END;
                     break;
                 case (int)5103:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_LIMIT_SHOP_PACK_BUY_PACK_RESP;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT;
                     break;
                 case (int)5104:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_LIMIT_SHOP_EXCHANGE_INIT_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST;
                     break;
                 case (int)5105:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_LIMIT_SHOP_EXCHANGE_UPDATE_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST;
                     break;
                 case (int)5106:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_LIMIT_SHOP_EXCHANGE_REFRESH_REQ;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO;
                     break;
                 case (int)5107:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_LIMIT_SHOP_EXCHANGE_GET_REWARD_REQ;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
                     break;
                 case (int)5108:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_LIMIT_SHOP_SINGLE_REPORT_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
                     break;
                 case (int)5109:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_LIMIT_SHOP_SYSTEM_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO;
                     break;
                 case (int)7001:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_TASTE_CARD_AWARD_BUY_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT;
                     break;
                 case (int)7002:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_TASTE_CARD_INFO_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH;
                     break;
                 case (int)7003:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_TASTE_CARD_FETCH_REWARD;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
                     break;
                 case (int)9001:
-                    value = global::com.tortemex.game.protocol.game.UGHeader.UG_RANKING_TIMESTAMP_NOTIFY;
+                    value = global::com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP;
                     break;
                 // A code missing from the cases above ends up here. This includes the gaps inside
                 // the numbered blocks, such as 1205, 2153 and 5023, as well as any code a newer

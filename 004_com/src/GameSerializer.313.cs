@@ -60,7 +60,7 @@ public sealed partial class GameSerializer : TypeModel
         com.tortemex.game.protocol.game.UGHeader header;
         // Header is left out when it equals MG_CASUAL_CIRCLE_FINISH_RESP, so readers must treat a
         // missing field 1 as that value.
-        if ((header = instance.header) != com.tortemex.game.protocol.game.UGHeader.MG_CASUAL_CIRCLE_FINISH_RESP)
+        if ((header = instance.header) != com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // Only header values in this set are written. Any other value throws, so the writer

@@ -10,7 +10,7 @@ public sealed partial class GameSerializer : TypeModel
     /// Header codes accepted from field 1. Any value not listed makes Read throw, including gaps
     /// inside a range such as 1205 or 5023.
     /// </summary>
-    private static readonly HashSet<int> KnownHeaderValues = new HashSet<int>
+    private static readonly HashSet<int> KnownHeaderValues_314 = new HashSet<int>
     {
         101, 102, 103, 104, 105, 106, 107, 108, 109, 110, 111,
         201, 202,
@@ -86,7 +86,7 @@ public sealed partial class GameSerializer : TypeModel
                     num2 = reader.ReadInt32();
                     // The code is checked before the cast, so an unknown number never becomes a
                     // UGHeader value.
-                    if (!KnownHeaderValues.Contains(num2))
+                    if (!KnownHeaderValues_314.Contains(num2))
                     {
                         reader.ThrowEnumException(typeof(UGHeader), num2);
                     }

@@ -32,7 +32,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
             // | 0). It is written before the switch checks the value. So when an unlisted header
             // throws, the writer already holds this tag with no value after it, and that partial
             // output cannot be read back as a valid message.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             // The switch acts as a whitelist. Only the numbers listed below are written, and each
             // case writes the same number it matched, so the bytes equal those of
             // WriteInt32((int)header) for any listed value. A number with no case throws, even if

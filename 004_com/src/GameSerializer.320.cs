@@ -6,7 +6,7 @@ using com.tortemex.game.protocol.game;
 
 public sealed partial class GameSerializer : TypeModel
 {
-	private static readonly HashSet<int> KnownHeaderValues = new HashSet<int>
+	private static readonly HashSet<int> KnownHeaderValues_320 = new HashSet<int>
 	{
 		101, 102, 103, 104, 105, 106, 107, 108, 109, 110, 111,
 		201, 202,
@@ -68,7 +68,7 @@ public sealed partial class GameSerializer : TypeModel
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			int headerValue = (int)uGHeader;
-			if (KnownHeaderValues.Contains(headerValue))
+			if (KnownHeaderValues_320.Contains(headerValue))
 			{
 				ProtoWriter.WriteInt32(headerValue, writer);
 			}

@@ -1,4 +1,4 @@
-public sealed class GameSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Fills the given instance, or builds a new one on first need, from the reader's fields until

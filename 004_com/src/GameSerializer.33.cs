@@ -22,7 +22,7 @@ public sealed partial class GameSerializer : TypeModel
         // Field 2 is omitted when the header equals DUNGEON_RESET_REQ, so a reader that finds no
         // field 2 must take that value as the default; changing the default here without changing
         // the reader would silently alter decoded headers.
-        if (obj.header != global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET_REQ)
+        if (obj.header != global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET)
         {
             // The header goes out as a plain varint rather than zigzag, so a negative value would
             // take ten bytes; every accepted value here is positive.

@@ -44,1336 +44,1336 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
                 // below like any other unknown code.
                 if (num2 == 101)
                 {
-                    value2 = UGHeader.CG_ROLE_LOGIN;
+                    value2 = UGHeader.LOGINOUT_LOGIN;
                     break;
                 }
                 if (num2 == 102)
                 {
-                    value2 = UGHeader.GC_ROLE_LOGIN;
+                    value2 = UGHeader.LOGINOUT_LOGOUT;
                     break;
                 }
                 if (num2 == 103)
                 {
-                    value2 = UGHeader.CG_ROLE_LOGOUT;
+                    value2 = UGHeader.LOGINOUT_CREATE_ROLE;
                     break;
                 }
                 if (num2 == 104)
                 {
-                    value2 = UGHeader.GC_ROLE_LOGOUT;
+                    value2 = UGHeader.LOGINOUT_ENTER_GAME;
                     break;
                 }
                 if (num2 == 105)
                 {
-                    value2 = UGHeader.CG_ROLE_REVIVE;
+                    value2 = UGHeader.LOGINOUT_ACTIVE_SIGN;
                     break;
                 }
                 if (num2 == 106)
                 {
-                    value2 = UGHeader.GC_ROLE_REVIVE;
+                    value2 = UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
                     break;
                 }
                 if (num2 == 107)
                 {
-                    value2 = UGHeader.CG_ROLE_ATTR_VALUE;
+                    value2 = UGHeader.LOGINOUT_GET_SERVERTIME;
                     break;
                 }
                 if (num2 == 108)
                 {
-                    value2 = UGHeader.GC_ROLE_ATTR_VALUE;
+                    value2 = UGHeader.LOGINOUT_LOGIN_REWARD;
                     break;
                 }
                 if (num2 == 109)
                 {
-                    value2 = UGHeader.CG_ROLE_ATTR_ALLOT;
+                    value2 = UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
                     break;
                 }
                 if (num2 == 110)
                 {
-                    value2 = UGHeader.GC_ROLE_ATTR_ALLOT;
+                    value2 = UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
                     break;
                 }
                 if (num2 == 111)
                 {
-                    value2 = UGHeader.GC_ROLE_ATTR_ALLOT_UPDATE;
+                    value2 = UGHeader.LOGINOUT_LOGIN_INFO_TEST;
                     break;
                 }
                 if (num2 == 201)
                 {
-                    value2 = UGHeader.CG_PLAYER_MOVE;
+                    value2 = UGHeader.BATTLE_END;
                     break;
                 }
                 if (num2 == 202)
                 {
-                    value2 = UGHeader.GC_PLAYER_MOVE;
+                    value2 = UGHeader.BATTLE_BEGIN;
                     break;
                 }
                 if (num2 == 301)
                 {
-                    value2 = UGHeader.CG_ENTITY_REMOVE;
+                    value2 = UGHeader.CLIENT_ERROR_INFO;
                     break;
                 }
                 if (num2 == 302)
                 {
-                    value2 = UGHeader.GC_ENTITY_REMOVE;
+                    value2 = UGHeader.CLIENT_FPS;
                     break;
                 }
                 if (num2 == 303)
                 {
-                    value2 = UGHeader.GC_ENTITY_NOTICE;
+                    value2 = UGHeader.CLIENT_LOADING;
                     break;
                 }
                 if (num2 == 1001)
                 {
-                    value2 = UGHeader.CG_CHAT_SEND;
+                    value2 = UGHeader.DUNGEON_BATTLESTART;
                     break;
                 }
                 if (num2 == 1002)
                 {
-                    value2 = UGHeader.GC_CHAT_SEND;
+                    value2 = UGHeader.DUNGEON_BATTLEFINISH;
                     break;
                 }
                 if (num2 == 1003)
                 {
-                    value2 = UGHeader.CG_CHAT_READ;
+                    value2 = UGHeader.DUNGEON_MOBUP;
                     break;
                 }
                 if (num2 == 1004)
                 {
-                    value2 = UGHeader.GC_CHAT_READ;
+                    value2 = UGHeader.DUNGEON_RESET;
                     break;
                 }
                 if (num2 == 1005)
                 {
-                    value2 = UGHeader.GC_CHAT_NOTICE;
+                    value2 = UGHeader.DUNGEON_REWARD;
                     break;
                 }
                 if (num2 == 1101)
                 {
-                    value2 = UGHeader.CG_CHAT_BAN_LIST;
+                    value2 = UGHeader.ITEM_COMPOUND;
                     break;
                 }
                 if (num2 == 1102)
                 {
-                    value2 = UGHeader.GC_CHAT_BAN_LIST;
+                    value2 = UGHeader.ITEM_SELL;
                     break;
                 }
                 if (num2 == 1103)
                 {
-                    value2 = UGHeader.CG_CHAT_BAN;
+                    value2 = UGHeader.ITEM_USE;
                     break;
                 }
                 if (num2 == 1104)
                 {
-                    value2 = UGHeader.GC_CHAT_BAN;
+                    value2 = UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
                     break;
                 }
                 if (num2 == 1105)
                 {
-                    value2 = UGHeader.GC_CHAT_BAN_NOTICE;
+                    value2 = UGHeader.ITEM_EXCHANGE_INFO;
                     break;
                 }
                 if (num2 == 1201)
                 {
-                    value2 = UGHeader.CG_CHAT_FRIEND_LIST;
+                    value2 = UGHeader.HERO_SET_EQUIP;
                     break;
                 }
                 if (num2 == 1202)
                 {
-                    value2 = UGHeader.GC_CHAT_FRIEND_LIST;
+                    value2 = UGHeader.HERO_UPGRADE_SKILL;
                     break;
                 }
                 if (num2 == 1203)
                 {
-                    value2 = UGHeader.CG_CHAT_FRIEND_ADD;
+                    value2 = UGHeader.HERO_UPGRADE_QUA;
                     break;
                 }
                 if (num2 == 1204)
                 {
-                    value2 = UGHeader.GC_CHAT_FRIEND_ADD;
+                    value2 = UGHeader.HERO_UPGRADE_STAR;
                     break;
                 }
                 if (num2 == 1206)
                 {
-                    value2 = UGHeader.CG_CHAT_FRIEND_LINKMAN;
+                    value2 = UGHeader.HERO_UPGRADE_LEVEL;
                     break;
                 }
                 if (num2 == 1207)
                 {
-                    value2 = UGHeader.GC_CHAT_FRIEND_LINKMAN;
+                    value2 = UGHeader.HERO_CREATE;
                     break;
                 }
                 if (num2 == 1208)
                 {
-                    value2 = UGHeader.CG_CHAT_RES;
+                    value2 = UGHeader.HERO_SET_RUNE;
                     break;
                 }
                 if (num2 == 1209)
                 {
-                    value2 = UGHeader.GC_CHAT_RES;
+                    value2 = UGHeader.HERO_OFF_RUNE;
                     break;
                 }
                 if (num2 == 1210)
                 {
-                    value2 = UGHeader.GC_CHAT_FRIEND_NOTICE;
+                    value2 = UGHeader.HERO_UPGRADE_RUNE;
                     break;
                 }
                 if (num2 == 1211)
                 {
-                    value2 = UGHeader.CG_CHAT_FRIEND_READ;
+                    value2 = UGHeader.HERO_UPGRADE_TALENT;
                     break;
                 }
                 if (num2 == 1212)
                 {
-                    value2 = UGHeader.GC_CHAT_FRIEND_READ;
+                    value2 = UGHeader.HERO_CHANGE_SHOW;
                     break;
                 }
                 if (num2 == 1301)
                 {
-                    value2 = UGHeader.CG_CHAT_AUTO_BROADCAST_LIST;
+                    value2 = UGHeader.SHOP_DETAIL;
                     break;
                 }
                 if (num2 == 1302)
                 {
-                    value2 = UGHeader.GC_CHAT_AUTO_BROADCAST_LIST;
+                    value2 = UGHeader.SHOP_BUY;
                     break;
                 }
                 if (num2 == 1303)
                 {
-                    value2 = UGHeader.GC_CHAT_AUTO_BROADCAST;
+                    value2 = UGHeader.SHOP_REFRESH;
                     break;
                 }
                 if (num2 == 1401)
                 {
-                    value2 = UGHeader.CG_CHAT_RECORD_LIST;
+                    value2 = UGHeader.LETT_QUERY_LIST;
                     break;
                 }
                 if (num2 == 1402)
                 {
-                    value2 = UGHeader.GC_CHAT_RECORD_LIST;
+                    value2 = UGHeader.LETT_READ;
                     break;
                 }
                 if (num2 == 1403)
                 {
-                    value2 = UGHeader.GC_CHAT_RECORD_NOTICE;
+                    value2 = UGHeader.LETT_ATTACHED;
                     break;
                 }
                 if (num2 == 1501)
                 {
-                    value2 = UGHeader.CG_BACKPACK_LIST;
+                    value2 = UGHeader.JJC_OPEN;
                     break;
                 }
                 if (num2 == 1502)
                 {
-                    value2 = UGHeader.GC_BACKPACK_LIST;
+                    value2 = UGHeader.JJC_REFRESH;
                     break;
                 }
                 if (num2 == 1503)
                 {
-                    value2 = UGHeader.CG_BACKPACK_USE;
+                    value2 = UGHeader.JJC_BATTLE;
                     break;
                 }
                 if (num2 == 1504)
                 {
-                    value2 = UGHeader.GC_BACKPACK_USE;
+                    value2 = UGHeader.JJC_BUY_COUNT;
                     break;
                 }
                 if (num2 == 1505)
                 {
-                    value2 = UGHeader.GC_BACKPACK_SIZE;
+                    value2 = UGHeader.JJC_CLEAR_CD;
                     break;
                 }
                 if (num2 == 1506)
                 {
-                    value2 = UGHeader.CG_BACKPACK_RESOLVE;
+                    value2 = UGHeader.JJC_SET_DEFEND;
                     break;
                 }
                 if (num2 == 1507)
                 {
-                    value2 = UGHeader.GC_BACKPACK_RESOLVE;
+                    value2 = UGHeader.JJC_LOG_LIST;
                     break;
                 }
                 if (num2 == 1601)
                 {
-                    value2 = UGHeader.CG_MAIL_LIST;
+                    value2 = UGHeader.TASK_ACCEPT;
                     break;
                 }
                 if (num2 == 1602)
                 {
-                    value2 = UGHeader.GC_MAIL_LIST;
+                    value2 = UGHeader.TASK_GIVE_UP;
                     break;
                 }
                 if (num2 == 1603)
                 {
-                    value2 = UGHeader.CG_MAIL_READ;
+                    value2 = UGHeader.TASK_FINISH;
                     break;
                 }
                 if (num2 == 1604)
                 {
-                    value2 = UGHeader.GC_MAIL_READ;
+                    value2 = UGHeader.TASK_DAILY_OPEN;
                     break;
                 }
                 if (num2 == 1605)
                 {
-                    value2 = UGHeader.CG_MAIL_DEL;
+                    value2 = UGHeader.TASK_DAILY_REWARD;
                     break;
                 }
                 if (num2 == 1606)
                 {
-                    value2 = UGHeader.GC_MAIL_DEL;
+                    value2 = UGHeader.TASK_DAILY_SCORE;
                     break;
                 }
                 if (num2 == 1607)
                 {
-                    value2 = UGHeader.CG_MAIL_FETCH;
+                    value2 = UGHeader.TASK_LIMIT_INFO;
                     break;
                 }
                 if (num2 == 1608)
                 {
-                    value2 = UGHeader.GC_MAIL_FETCH;
+                    value2 = UGHeader.TASK_LIMIT_REWARD;
                     break;
                 }
                 if (num2 == 1609)
                 {
-                    value2 = UGHeader.GC_MAIL_COUNT;
+                    value2 = UGHeader.TASK_LIMIT_CHECK;
                     break;
                 }
                 if (num2 == 1610)
                 {
-                    value2 = UGHeader.GC_MAIL_NOTICE;
+                    value2 = UGHeader.TASK_HERO_ACCEPT;
                     break;
                 }
                 if (num2 == 1611)
                 {
-                    value2 = UGHeader.CG_MAIL_READ_ALL;
+                    value2 = UGHeader.TASK_HERO_GIVE_UP;
                     break;
                 }
                 if (num2 == 1612)
                 {
-                    value2 = UGHeader.GC_MAIL_READ_ALL;
+                    value2 = UGHeader.TASK_HERO_FINISH;
                     break;
                 }
                 if (num2 == 1613)
                 {
-                    value2 = UGHeader.CG_MAIL_DEL_FETCHED;
+                    value2 = UGHeader.TASK_DRAW_DAY7;
                     break;
                 }
                 if (num2 == 1614)
                 {
-                    value2 = UGHeader.GC_MAIL_DEL_FETCHED;
+                    value2 = UGHeader.ACHIEVE_FINISH;
                     break;
                 }
                 if (num2 == 1701)
                 {
-                    value2 = UGHeader.CG_GLOBAL_MOD_VALUE;
+                    value2 = UGHeader.YUANZHENG_OPEN;
                     break;
                 }
                 if (num2 == 1702)
                 {
-                    value2 = UGHeader.CG_GLOBAL_MOD_VALUE_LIST;
+                    value2 = UGHeader.YUANZHENG_RESET;
                     break;
                 }
                 if (num2 == 1703)
                 {
-                    value2 = UGHeader.GC_GLOBAL_MOD_VALUE;
+                    value2 = UGHeader.YUANZHENG_REWARD;
                     break;
                 }
                 if (num2 == 1704)
                 {
-                    value2 = UGHeader.GC_GLOBAL_MOD_VALUE_LIST;
+                    value2 = UGHeader.YUANZHENG_BATTLESTART;
                     break;
                 }
                 if (num2 == 1705)
                 {
-                    value2 = UGHeader.GC_GLOBAL_MOD_VALUE_NOTICE;
+                    value2 = UGHeader.YUANZHENG_BATTLEFINISH;
                     break;
                 }
                 if (num2 == 1801)
                 {
-                    value2 = UGHeader.CG_GM_CMD;
+                    value2 = UGHeader.DRAW_BASE;
                     break;
                 }
                 if (num2 == 1802)
                 {
-                    value2 = UGHeader.GC_GM_CMD;
+                    value2 = UGHeader.DRAW_BUY;
                     break;
                 }
                 if (num2 == 1901)
                 {
-                    value2 = UGHeader.GC_ALERT;
+                    value2 = UGHeader.RES_BUY;
                     break;
                 }
                 if (num2 == 1951)
                 {
-                    value2 = UGHeader.CG_TRIAL_TOWER_DETAIL;
+                    value2 = UGHeader.TOP_JJC_REAL;
                     break;
                 }
                 if (num2 == 1952)
                 {
-                    value2 = UGHeader.GC_TRIAL_TOWER_DETAIL;
+                    value2 = UGHeader.TOP_JJC_DELAY;
                     break;
                 }
                 if (num2 == 1953)
                 {
-                    value2 = UGHeader.CG_TRIAL_TOWER_BATTLE;
+                    value2 = UGHeader.TOP_COMBAT;
                     break;
                 }
                 if (num2 == 1954)
                 {
-                    value2 = UGHeader.GC_TRIAL_TOWER_BATTLE;
+                    value2 = UGHeader.TOP_PVP;
                     break;
                 }
                 if (num2 == 1955)
                 {
-                    value2 = UGHeader.CG_TRIAL_TOWER_RESET;
+                    value2 = UGHeader.TOP_UP_RANK_INFO;
                     break;
                 }
                 if (num2 == 1956)
                 {
-                    value2 = UGHeader.GC_TRIAL_TOWER_RESET;
+                    value2 = UGHeader.UNION_COMBAT_RANK_INFO;
                     break;
                 }
                 if (num2 == 2001)
                 {
-                    value2 = UGHeader.CG_SUMMON_INFO;
+                    value2 = UGHeader.LOTTERY_INFO;
                     break;
                 }
                 if (num2 == 2002)
                 {
-                    value2 = UGHeader.GC_SUMMON_INFO;
+                    value2 = UGHeader.LOTTERY_GOLD_FREE;
                     break;
                 }
                 if (num2 == 2003)
                 {
-                    value2 = UGHeader.CG_SUMMON_DO;
+                    value2 = UGHeader.LOTTERY_GOLD;
                     break;
                 }
                 if (num2 == 2004)
                 {
-                    value2 = UGHeader.GC_SUMMON_DO;
+                    value2 = UGHeader.LOTTERY_GOLD10;
                     break;
                 }
                 if (num2 == 2005)
                 {
-                    value2 = UGHeader.CG_SUMMON_LOG;
+                    value2 = UGHeader.LOTTERY_DIAMOND_FREE;
                     break;
                 }
                 if (num2 == 2006)
                 {
-                    value2 = UGHeader.GC_SUMMON_LOG;
+                    value2 = UGHeader.LOTTERY_DIAMOND;
                     break;
                 }
                 if (num2 == 2007)
                 {
-                    value2 = UGHeader.GC_SUMMON_NOTICE;
+                    value2 = UGHeader.LOTTERY_DIAMOND10;
                     break;
                 }
                 if (num2 == 2008)
                 {
-                    value2 = UGHeader.CG_SUMMON_DO_10;
+                    value2 = UGHeader.LOTTERY_TREASURE_CHEST;
                     break;
                 }
                 if (num2 == 2009)
                 {
-                    value2 = UGHeader.GC_SUMMON_DO_10;
+                    value2 = UGHeader.LOTTERY_TREASURE_RUNE;
                     break;
                 }
                 if (num2 == 2010)
                 {
-                    value2 = UGHeader.CG_SUMMON_INFO_ALL;
+                    value2 = UGHeader.LOTTERY_SUM_TREASURE;
                     break;
                 }
                 if (num2 == 2051)
                 {
-                    value2 = UGHeader.CG_STRENGTH_EQUIP;
+                    value2 = UGHeader.GUIDE_FINISH;
                     break;
                 }
                 if (num2 == 2052)
                 {
-                    value2 = UGHeader.GC_STRENGTH_EQUIP;
+                    value2 = UGHeader.SCENARIO_FINISH;
                     break;
                 }
                 if (num2 == 2061)
                 {
-                    value2 = UGHeader.CG_SOUL_KILL;
+                    value2 = UGHeader.VIP_GET_GIFT;
                     break;
                 }
                 if (num2 == 2062)
                 {
-                    value2 = UGHeader.GC_SOUL_KILL;
+                    value2 = UGHeader.VIP_GET_FIRST;
                     break;
                 }
                 if (num2 == 2063)
                 {
-                    value2 = UGHeader.CG_SOUL_KILL_AUTO;
+                    value2 = UGHeader.GET_IMPREST_NO;
                     break;
                 }
                 if (num2 == 2101)
                 {
-                    value2 = UGHeader.CG_VIP_INFO;
+                    value2 = UGHeader.SALARY_INFO;
                     break;
                 }
                 if (num2 == 2102)
                 {
-                    value2 = UGHeader.GC_VIP_INFO;
+                    value2 = UGHeader.SALARY_OBTAIN;
                     break;
                 }
                 if (num2 == 2151)
                 {
-                    value2 = UGHeader.CG_OPENLIZ_INFO;
+                    value2 = UGHeader.POWER_ADD;
                     break;
                 }
                 if (num2 == 2152)
                 {
-                    value2 = UGHeader.GC_OPENLIZ_INFO;
+                    value2 = UGHeader.AC_LEVEL;
                     break;
                 }
                 if (num2 == 2154)
                 {
-                    value2 = UGHeader.GC_OPENLIZ_BACK;
+                    value2 = UGHeader.INACT_GROWTH_FUND_GAIN;
                     break;
                 }
                 if (num2 == 2155)
                 {
-                    value2 = UGHeader.GC_OPENLIZ_REACH;
+                    value2 = UGHeader.INACT_GROWTH_FUND_BUY;
                     break;
                 }
                 if (num2 == 2201)
                 {
-                    value2 = UGHeader.CG_GUILD_CREATE;
+                    value2 = UGHeader.CHAT_OPEN;
                     break;
                 }
                 if (num2 == 2202)
                 {
-                    value2 = UGHeader.GC_GUILD_CREATE;
+                    value2 = UGHeader.CHAT_CLOSE;
                     break;
                 }
                 if (num2 == 2203)
                 {
-                    value2 = UGHeader.CG_GUILD_INFO;
+                    value2 = UGHeader.CHAT_PUBLIC;
                     break;
                 }
                 if (num2 == 2204)
                 {
-                    value2 = UGHeader.GC_GUILD_INFO;
+                    value2 = UGHeader.CHAT_PRIVATE;
                     break;
                 }
                 if (num2 == 2205)
                 {
-                    value2 = UGHeader.CG_GUILD_MEMBERS;
+                    value2 = UGHeader.CHAT_OTHER_INFO;
                     break;
                 }
                 if (num2 == 2206)
                 {
-                    value2 = UGHeader.GC_GUILD_MEMBERS;
+                    value2 = UGHeader.CHAT_UNION;
                     break;
                 }
                 if (num2 == 2301)
                 {
-                    value2 = UGHeader.CG_UNION_CREATE;
+                    value2 = UGHeader.FRIEND_LIST_INFO;
                     break;
                 }
                 if (num2 == 2302)
                 {
-                    value2 = UGHeader.GC_UNION_CREATE;
+                    value2 = UGHeader.FRIEND_OPERATION;
                     break;
                 }
                 if (num2 == 2303)
                 {
-                    value2 = UGHeader.CG_UNION_INFO;
+                    value2 = UGHeader.FRIEND_SEARCH;
                     break;
                 }
                 if (num2 == 2304)
                 {
-                    value2 = UGHeader.GC_UNION_INFO;
+                    value2 = UGHeader.FRIEND_RECOMMEND;
                     break;
                 }
                 if (num2 == 2305)
                 {
-                    value2 = UGHeader.CG_UNION_MEMBERS;
+                    value2 = UGHeader.FRIEND_MANA_SEND;
                     break;
                 }
                 if (num2 == 2306)
                 {
-                    value2 = UGHeader.GC_UNION_MEMBERS;
+                    value2 = UGHeader.FRIEND_MANA_DRAW;
                     break;
                 }
                 if (num2 == 2307)
                 {
-                    value2 = UGHeader.CG_UNION_JOIN;
+                    value2 = UGHeader.FRIEND_JJC_INFO;
                     break;
                 }
                 if (num2 == 2308)
                 {
-                    value2 = UGHeader.GC_UNION_JOIN;
+                    value2 = UGHeader.FRIEND_BATTLE;
                     break;
                 }
                 if (num2 == 2351)
                 {
-                    value2 = UGHeader.GC_UNION_JOIN_NOTICE;
+                    value2 = UGHeader.REDEEM_CODE_USE;
                     break;
                 }
                 if (num2 == 2401)
                 {
-                    value2 = UGHeader.CG_LADDER_INFO;
+                    value2 = UGHeader.RUNE_BOSS_OPEN;
                     break;
                 }
                 if (num2 == 2402)
                 {
-                    value2 = UGHeader.GC_LADDER_INFO;
+                    value2 = UGHeader.RUNE_BOSS_INFO;
                     break;
                 }
                 if (num2 == 2403)
                 {
-                    value2 = UGHeader.CG_LADDER_RANKING;
+                    value2 = UGHeader.RUNE_BOSS_BATTLE;
                     break;
                 }
                 if (num2 == 2404)
                 {
-                    value2 = UGHeader.GC_LADDER_RANKING;
+                    value2 = UGHeader.RUNE_BOSS_REFRESH;
                     break;
                 }
                 if (num2 == 2405)
                 {
-                    value2 = UGHeader.CG_LADDER_BATTLE_DEL;
+                    value2 = UGHeader.RUNE_BOSS_GET_REWARD;
                     break;
                 }
                 if (num2 == 2406)
                 {
-                    value2 = UGHeader.GC_LADDER_BATTLE_DEL;
+                    value2 = UGHeader.RUNE_BOSS_CLEAR_CD;
                     break;
                 }
                 if (num2 == 2407)
                 {
-                    value2 = UGHeader.CG_LADDER_MODIFY_NAME;
+                    value2 = UGHeader.RUNE_BOSS_BUY_TOKEN;
                     break;
                 }
                 if (num2 == 2501)
                 {
-                    value2 = UGHeader.CG_TEAM_INFO;
+                    value2 = UGHeader.UNION_CREATE;
                     break;
                 }
                 if (num2 == 2502)
                 {
-                    value2 = UGHeader.GC_TEAM_INFO;
+                    value2 = UGHeader.UNION_APPLY;
                     break;
                 }
                 if (num2 == 2503)
                 {
-                    value2 = UGHeader.GC_TEAM_JOIN;
+                    value2 = UGHeader.UNION_APPLY_LIST;
                     break;
                 }
                 if (num2 == 2504)
                 {
-                    value2 = UGHeader.GC_TEAM_LEAVE;
+                    value2 = UGHeader.UNION_APPLY_HANDLE;
                     break;
                 }
                 if (num2 == 2505)
                 {
-                    value2 = UGHeader.CG_TEAM_INVITE;
+                    value2 = UGHeader.UNION_QUIT;
                     break;
                 }
                 if (num2 == 2506)
                 {
-                    value2 = UGHeader.GC_TEAM_INVITE;
+                    value2 = UGHeader.UNION_APPLY_CANCEL;
                     break;
                 }
                 if (num2 == 2507)
                 {
-                    value2 = UGHeader.GC_TEAM_INVITE_NOTICE;
+                    value2 = UGHeader.UNION_KICK;
                     break;
                 }
                 if (num2 == 2508)
                 {
-                    value2 = UGHeader.CG_TEAM_INVITE_REPLY;
+                    value2 = UGHeader.UNION_APPOINT;
                     break;
                 }
                 if (num2 == 2509)
                 {
-                    value2 = UGHeader.GC_TEAM_INVITE_REPLY;
+                    value2 = UGHeader.UNION_SET_NOTICE;
                     break;
                 }
                 if (num2 == 2510)
                 {
-                    value2 = UGHeader.CG_TEAM_LEAVE;
+                    value2 = UGHeader.UNION_SET_SUMMARY;
                     break;
                 }
                 if (num2 == 2511)
                 {
-                    value2 = UGHeader.CG_TEAM_APPROVE;
+                    value2 = UGHeader.UNION_SET_APPLY_LIMIT;
                     break;
                 }
                 if (num2 == 2512)
                 {
-                    value2 = UGHeader.GC_TEAM_APPROVE;
+                    value2 = UGHeader.UNION_DONATE;
                     break;
                 }
                 if (num2 == 2513)
                 {
-                    value2 = UGHeader.GC_TEAM_APPROVE_NOTICE;
+                    value2 = UGHeader.UNION_DUNGEON_INFO;
                     break;
                 }
                 if (num2 == 2514)
                 {
-                    value2 = UGHeader.GC_TEAM_REFRESH;
+                    value2 = UGHeader.UNION_DUNGEON_BATTLE_START;
                     break;
                 }
                 if (num2 == 2515)
                 {
-                    value2 = UGHeader.GC_TEAM_KICK;
+                    value2 = UGHeader.UNION_DUNGEON_BATTLE_FINISH;
                     break;
                 }
                 if (num2 == 2516)
                 {
-                    value2 = UGHeader.CG_TEAM_KICK;
+                    value2 = UGHeader.UNION_LIST;
                     break;
                 }
                 if (num2 == 2517)
                 {
-                    value2 = UGHeader.CG_TEAM_LEADER;
+                    value2 = UGHeader.UNION_SEARCH;
                     break;
                 }
                 if (num2 == 2518)
                 {
-                    value2 = UGHeader.GC_TEAM_LEADER;
+                    value2 = UGHeader.UNION_LOG;
                     break;
                 }
                 if (num2 == 2519)
                 {
-                    value2 = UGHeader.GC_TEAM_READY;
+                    value2 = UGHeader.UNION_INFO;
                     break;
                 }
                 if (num2 == 2520)
                 {
-                    value2 = UGHeader.CG_TEAM_READY;
+                    value2 = UGHeader.UNION_MEMBER_LIST;
                     break;
                 }
                 if (num2 == 2521)
                 {
-                    value2 = UGHeader.CG_TEAM_RECOMMEND;
+                    value2 = UGHeader.UNION_RESET;
                     break;
                 }
                 if (num2 == 2522)
                 {
-                    value2 = UGHeader.GC_TEAM_RECOMMEND;
+                    value2 = UGHeader.UNION_SHOP_UP;
                     break;
                 }
                 if (num2 == 2523)
                 {
-                    value2 = UGHeader.CG_TEAM_APPLY;
+                    value2 = UGHeader.UNION_DUNGEON_BATTLE_TICK;
                     break;
                 }
                 if (num2 == 2524)
                 {
-                    value2 = UGHeader.GC_TEAM_APPLY;
+                    value2 = UGHeader.UNION_DUNGEON_CHAPTER_INFO;
                     break;
                 }
                 if (num2 == 2525)
                 {
-                    value2 = UGHeader.CG_TEAM_BEGIN;
+                    value2 = UGHeader.UNION_DRAW;
                     break;
                 }
                 if (num2 == 2526)
                 {
-                    value2 = UGHeader.GC_TEAM_BEGIN;
+                    value2 = UGHeader.UNION_DAMAGE;
                     break;
                 }
                 if (num2 == 2527)
                 {
-                    value2 = UGHeader.GC_TEAM_BEGIN_NOTICE;
+                    value2 = UGHeader.UNION_READY;
                     break;
                 }
                 if (num2 == 2528)
                 {
-                    value2 = UGHeader.GC_TEAM_PASS_BATTLE;
+                    value2 = UGHeader.UNION_DUNGEON_DETAIL_INFO;
                     break;
                 }
                 if (num2 == 2701)
                 {
-                    value2 = UGHeader.CG_SHOP_INFO;
+                    value2 = UGHeader.CITY_RDM_ONLINE_PLAYER;
                     break;
                 }
                 if (num2 == 2702)
                 {
-                    value2 = UGHeader.GC_SHOP_INFO;
+                    value2 = UGHeader.CITY_CHANGE;
                     break;
                 }
                 if (num2 == 2703)
                 {
-                    value2 = UGHeader.CG_SHOP_BUY;
+                    value2 = UGHeader.CITY_PLAYER_DETAIL;
                     break;
                 }
                 if (num2 == 2751)
                 {
-                    value2 = UGHeader.CG_BILL_LIST;
+                    value2 = UGHeader.SUMMON_ENHANCE;
                     break;
                 }
                 if (num2 == 2752)
                 {
-                    value2 = UGHeader.GC_BILL_LIST;
+                    value2 = UGHeader.SUMMON_IMPROVE;
                     break;
                 }
                 if (num2 == 2753)
                 {
-                    value2 = UGHeader.CG_BILL_ORDER;
+                    value2 = UGHeader.SUMMON_UPGRADE_STAR;
                     break;
                 }
                 if (num2 == 2754)
                 {
-                    value2 = UGHeader.GC_BILL_ORDER;
+                    value2 = UGHeader.SUMMON_CONVET_SOUL_STONE;
                     break;
                 }
                 if (num2 == 2755)
                 {
-                    value2 = UGHeader.GC_BILL_NOTICE;
+                    value2 = UGHeader.SUMMON_UPGRADE_SKILL;
                     break;
                 }
                 if (num2 == 2801)
                 {
-                    value2 = UGHeader.CG_OFFLINE_INFO;
+                    value2 = UGHeader.PVP_MATCH;
                     break;
                 }
                 if (num2 == 2802)
                 {
-                    value2 = UGHeader.GC_OFFLINE_INFO;
+                    value2 = UGHeader.PVP_REMOVE_HERO;
                     break;
                 }
                 if (num2 == 2803)
                 {
-                    value2 = UGHeader.CG_OFFLINE_GET;
+                    value2 = UGHeader.PVP_SET_TEAM;
                     break;
                 }
                 if (num2 == 2804)
                 {
-                    value2 = UGHeader.GC_OFFLINE_GET;
+                    value2 = UGHeader.PVP_INFO;
                     break;
                 }
                 if (num2 == 2805)
                 {
-                    value2 = UGHeader.CG_OFFLINE_CRIT_GET;
+                    value2 = UGHeader.PVP_CANCEL;
                     break;
                 }
                 if (num2 == 2806)
                 {
-                    value2 = UGHeader.GC_OFFLINE_CRIT_GET;
+                    value2 = UGHeader.PVP_QUIT;
                     break;
                 }
                 if (num2 == 2807)
                 {
-                    value2 = UGHeader.CG_SWEEP_IDLE;
+                    value2 = UGHeader.PVP_REWARD;
                     break;
                 }
                 if (num2 == 2808)
                 {
-                    value2 = UGHeader.GC_SWEEP_IDLE;
+                    value2 = UGHeader.PVP_SET_SUMMON;
                     break;
                 }
                 if (num2 == 2809)
                 {
-                    value2 = UGHeader.CG_OFFLINE_ALL_GET;
+                    value2 = UGHeader.PVP_LOG_LIST;
                     break;
                 }
                 if (num2 == 2851)
                 {
-                    value2 = UGHeader.CG_ONLINE_INFO;
+                    value2 = UGHeader.BATTLE_CASE_SKILL;
                     break;
                 }
                 if (num2 == 2852)
                 {
-                    value2 = UGHeader.GC_ONLINE_INFO;
+                    value2 = UGHeader.BATTLE_CLIENT_PLAY_FINISH;
                     break;
                 }
                 if (num2 == 2853)
                 {
-                    value2 = UGHeader.CG_ONLINE_GET;
+                    value2 = UGHeader.BATTLE_EXIT;
                     break;
                 }
                 if (num2 == 2854)
                 {
-                    value2 = UGHeader.GC_ONLINE_GET;
+                    value2 = UGHeader.BATTLE_START_TEST;
                     break;
                 }
                 if (num2 == 2855)
                 {
-                    value2 = UGHeader.GC_ONLINE_NOTICE;
+                    value2 = UGHeader.BATTLE_SUMMON_CALL;
                     break;
                 }
                 if (num2 == 2951)
                 {
-                    value2 = UGHeader.CG_NOTICE_YET;
+                    value2 = UGHeader.PLAYER_WORD_SET;
                     break;
                 }
                 if (num2 == 2952)
                 {
-                    value2 = UGHeader.GC_NOTICE_YET;
+                    value2 = UGHeader.PLAYER_INFO;
                     break;
                 }
                 if (num2 == 2953)
                 {
-                    value2 = UGHeader.CG_NOTICE_READ;
+                    value2 = UGHeader.PLAYER_CHANGE_NAME;
                     break;
                 }
                 if (num2 == 3001)
                 {
-                    value2 = UGHeader.CG_FRIEND_ONLINE;
+                    value2 = UGHeader.OPACT_CUMULATIVE_TOP_UP;
                     break;
                 }
                 if (num2 == 3002)
                 {
-                    value2 = UGHeader.GC_FRIEND_ONLINE;
+                    value2 = UGHeader.OPACT_CUMULATIVE_COMSUME;
                     break;
                 }
                 if (num2 == 3003)
                 {
-                    value2 = UGHeader.CG_FRIEND_INDEX;
+                    value2 = UGHeader.OPACT_CONTINUE_TOP_UP;
                     break;
                 }
                 if (num2 == 3004)
                 {
-                    value2 = UGHeader.GC_FRIEND_INDEX;
+                    value2 = UGHeader.OPACT_SLOT_MACHINE;
                     break;
                 }
                 if (num2 == 3005)
                 {
-                    value2 = UGHeader.CG_FRIEND_SEARCH;
+                    value2 = UGHeader.OPACT_DRAW_TOP_UP_RANK;
                     break;
                 }
                 if (num2 == 3006)
                 {
-                    value2 = UGHeader.GC_FRIEND_SEARCH;
+                    value2 = UGHeader.OPACT_DRAW_REWARD;
                     break;
                 }
                 if (num2 == 3007)
                 {
-                    value2 = UGHeader.GC_FRIEND_NOTICE;
+                    value2 = UGHeader.OPACT_OPEN;
                     break;
                 }
                 if (num2 == 3301)
                 {
-                    value2 = UGHeader.CG_MONTH_GET;
+                    value2 = UGHeader.CASUAL_CIRCLE_START;
                     break;
                 }
                 if (num2 == 3302)
                 {
-                    value2 = UGHeader.GC_MONTH_GET;
+                    value2 = UGHeader.CASUAL_CIRCLE_FINISH;
                     break;
                 }
                 if (num2 == 3303)
                 {
-                    value2 = UGHeader.CG_MONTH_INFO;
+                    value2 = UGHeader.CASUAL_INFO;
                     break;
                 }
                 if (num2 == 3304)
                 {
-                    value2 = UGHeader.GC_MONTH_INFO;
+                    value2 = UGHeader.CASUAL_JUMP_START;
                     break;
                 }
                 if (num2 == 3305)
                 {
-                    value2 = UGHeader.GC_MONTH_NOTICE;
+                    value2 = UGHeader.CASUAL_JUMP_FINISH;
                     break;
                 }
                 if (num2 == 3351)
                 {
-                    value2 = UGHeader.CG_REBATE_INFO;
+                    value2 = UGHeader.PLAYER_MINE_INFO;
                     break;
                 }
                 if (num2 == 3352)
                 {
-                    value2 = UGHeader.GC_REBATE_INFO;
+                    value2 = UGHeader.MINE_INFO;
                     break;
                 }
                 if (num2 == 3353)
                 {
-                    value2 = UGHeader.CG_REBATE_ALL;
+                    value2 = UGHeader.MINE_DETAIL_INFO;
                     break;
                 }
                 if (num2 == 3354)
                 {
-                    value2 = UGHeader.GC_REBATE_ALL;
+                    value2 = UGHeader.MINE_BATTLE;
                     break;
                 }
                 if (num2 == 3355)
                 {
-                    value2 = UGHeader.GC_REBATE_NOTICE;
+                    value2 = UGHeader.MINE_SET_DEFEND;
                     break;
                 }
                 if (num2 == 3356)
                 {
-                    value2 = UGHeader.CG_REBATE_STATUS;
+                    value2 = UGHeader.MINE_GIVE_UP;
                     break;
                 }
                 if (num2 == 3357)
                 {
-                    value2 = UGHeader.GC_REBATE_STATUS;
+                    value2 = UGHeader.PLAYER_MINE_LOG;
                     break;
                 }
                 if (num2 == 5001)
                 {
-                    value2 = UGHeader.CG_STAGE_INFO;
+                    value2 = UGHeader.STC_REPEAT_LOGIN;
                     break;
                 }
                 if (num2 == 5002)
                 {
-                    value2 = UGHeader.GC_STAGE_INFO;
+                    value2 = UGHeader.STC_PLAYER_RESOURCE;
                     break;
                 }
                 if (num2 == 5003)
                 {
-                    value2 = UGHeader.CG_STAGE_BATTLE;
+                    value2 = UGHeader.STC_PLAYER_PROPERTY;
                     break;
                 }
                 if (num2 == 5004)
                 {
-                    value2 = UGHeader.GC_STAGE_BATTLE;
+                    value2 = UGHeader.STC_PLAYER_TARGET;
                     break;
                 }
                 if (num2 == 5005)
                 {
-                    value2 = UGHeader.CG_STAGE_PASS;
+                    value2 = UGHeader.STC_PLAYER_ITEM;
                     break;
                 }
                 if (num2 == 5006)
                 {
-                    value2 = UGHeader.GC_STAGE_PASS;
+                    value2 = UGHeader.STC_PLAYER_DEBRIS;
                     break;
                 }
                 if (num2 == 5007)
                 {
-                    value2 = UGHeader.CG_STAGE_BUY_TIME;
+                    value2 = UGHeader.STC_PLAYER_HERO;
                     break;
                 }
                 if (num2 == 5008)
                 {
-                    value2 = UGHeader.CG_STAGE_RAIDS;
+                    value2 = UGHeader.STC_PLAYER_DUNGEON;
                     break;
                 }
                 if (num2 == 5009)
                 {
-                    value2 = UGHeader.GC_STAGE_RAIDS;
+                    value2 = UGHeader.STC_PLAYER_SIGN;
                     break;
                 }
                 // This branch covers 5010 only. A value near it, such as 5023, gets no match and
                 // throws.
                 if (num2 == 5010)
                 {
-                    value2 = UGHeader.GC_RUNE_BOSS_BATTLE;
+                    value2 = UGHeader.STC_PLAYER_TASK_LIST;
                     break;
                 }
                 if (num2 == 5011)
                 {
-                    value2 = UGHeader.CG_TIANTA_INFO;
+                    value2 = UGHeader.STC_PLAYER_TASK_ACCEPT;
                     break;
                 }
                 if (num2 == 5012)
                 {
-                    value2 = UGHeader.GC_TIANTA_INFO;
+                    value2 = UGHeader.STC_PLAYER_TASK_FINISH;
                     break;
                 }
                 if (num2 == 5013)
                 {
-                    value2 = UGHeader.CG_TIANTA_BATTLE;
+                    value2 = UGHeader.STC_PLAYER_TASK_PROC;
                     break;
                 }
                 if (num2 == 5014)
                 {
-                    value2 = UGHeader.GC_TIANTA_BATTLE;
+                    value2 = UGHeader.STC_PLAYER_HERO_GET;
                     break;
                 }
                 if (num2 == 5015)
                 {
-                    value2 = UGHeader.CG_TIANTA_TOP;
+                    value2 = UGHeader.STC_PLAYER_ITEM_GET;
                     break;
                 }
                 if (num2 == 5016)
                 {
-                    value2 = UGHeader.GC_TIANTA_TOP;
+                    value2 = UGHeader.STC_PLAYER_HERO_EXP;
                     break;
                 }
                 if (num2 == 5017)
                 {
-                    value2 = UGHeader.GC_TIANTA_BATTLE_END;
+                    value2 = UGHeader.STC_PLAYER_ACTION;
                     break;
                 }
                 if (num2 == 5018)
                 {
-                    value2 = UGHeader.CG_LUOLI_INFO;
+                    value2 = UGHeader.STC_PLAYER_NEW_LETT;
                     break;
                 }
                 if (num2 == 5019)
                 {
-                    value2 = UGHeader.GC_LUOLI_INFO;
+                    value2 = UGHeader.STC_PLAYER_JJC_DEFEND;
                     break;
                 }
                 if (num2 == 5020)
                 {
-                    value2 = UGHeader.CG_LUOLI_BATTLE;
+                    value2 = UGHeader.STC_PLAYER_GUIDE_FINISH;
                     break;
                 }
                 if (num2 == 5021)
                 {
-                    value2 = UGHeader.GC_LUOLI_BATTLE;
+                    value2 = UGHeader.STC_PLAYER_SHOP_CONFIG;
                     break;
                 }
                 if (num2 == 5022)
                 {
-                    value2 = UGHeader.GC_LUOLI_TIP_KILL;
+                    value2 = UGHeader.STC_PLAYER_SHOP_SHOWING;
                     break;
                 }
                 if (num2 == 5024)
                 {
-                    value2 = UGHeader.GC_NEXT_STAGE;
+                    value2 = UGHeader.STC_PLAYER_IMPREST;
                     break;
                 }
                 if (num2 == 5025)
                 {
-                    value2 = UGHeader.GC_CHAPTER_OPEN;
+                    value2 = UGHeader.STC_PLAYER_LOGINVO;
                     break;
                 }
                 if (num2 == 5026)
                 {
-                    value2 = UGHeader.GC_STAGE_FAIL;
+                    value2 = UGHeader.STC_PLAYER_SCENARIOVO;
                     break;
                 }
                 if (num2 == 5027)
                 {
-                    value2 = UGHeader.GC_STAGE_PASS_NOTICE;
+                    value2 = UGHeader.STC_PLAYER_TASK_DAILY_PROC;
                     break;
                 }
                 if (num2 == 5028)
                 {
-                    value2 = UGHeader.CG_STAGE_SWITCH;
+                    value2 = UGHeader.STC_PLAYER_SALARY;
                     break;
                 }
                 if (num2 == 5029)
                 {
-                    value2 = UGHeader.GC_STAGE_SWITCH;
+                    value2 = UGHeader.STC_PLAYER_CHAT;
                     break;
                 }
                 if (num2 == 5030)
                 {
-                    value2 = UGHeader.GC_STAGE_FLASH;
+                    value2 = UGHeader.STC_PLAYER_FRIEND_REMOVE;
                     break;
                 }
                 if (num2 == 5031)
                 {
-                    value2 = UGHeader.CG_STAGE_FLASH_BATTLE;
+                    value2 = UGHeader.STC_PLAYER_RUNE_GET;
                     break;
                 }
                 if (num2 == 5032)
                 {
-                    value2 = UGHeader.GC_STAGE_FLASH_BATTLE;
+                    value2 = UGHeader.STC_PLAYER_RUNE_EXP;
                     break;
                 }
                 if (num2 == 5033)
                 {
-                    value2 = UGHeader.CG_DISCOVER_INFO;
+                    value2 = UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
                     break;
                 }
                 if (num2 == 5034)
                 {
-                    value2 = UGHeader.GC_DISCOVER_INFO;
+                    value2 = UGHeader.STC_PLAYER_RUNE;
                     break;
                 }
                 if (num2 == 5035)
                 {
-                    value2 = UGHeader.CG_DISCOVER_OPEN;
+                    value2 = UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
                     break;
                 }
                 if (num2 == 5036)
                 {
-                    value2 = UGHeader.GC_DISCOVER_OPEN;
+                    value2 = UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
                     break;
                 }
                 if (num2 == 5037)
                 {
-                    value2 = UGHeader.CG_DISCOVER_USE;
+                    value2 = UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
                     break;
                 }
                 if (num2 == 5038)
                 {
-                    value2 = UGHeader.GC_DISCOVER_USE;
+                    value2 = UGHeader.STC_PLAYER_DUNGEON_REWARD;
                     break;
                 }
                 if (num2 == 5039)
                 {
-                    value2 = UGHeader.CG_DISCOVER_DETAIL;
+                    value2 = UGHeader.STC_PLAYER_TASK_LIMITED;
                     break;
                 }
                 if (num2 == 5040)
                 {
-                    value2 = UGHeader.GC_DISCOVER_DETAIL;
+                    value2 = UGHeader.STC_PLAYER_ENTER_UNION;
                     break;
                 }
                 if (num2 == 5041)
                 {
-                    value2 = UGHeader.GC_DISCOVER_NOTICE;
+                    value2 = UGHeader.STC_PLAYER_GET_SUMMON;
                     break;
                 }
                 if (num2 == 5042)
                 {
-                    value2 = UGHeader.GC_SURPRISE;
+                    value2 = UGHeader.STC_PLAYER_GET_HERO;
                     break;
                 }
                 if (num2 == 5043)
                 {
-                    value2 = UGHeader.CG_SWEEP_TOWER_LIST;
+                    value2 = UGHeader.STC_PLAYER_TASK_HERO;
                     break;
                 }
                 if (num2 == 5044)
                 {
-                    value2 = UGHeader.GC_SWEEP_TOWER_LIST;
+                    value2 = UGHeader.STC_PLAYER_TASK_HERO_FINISH;
                     break;
                 }
                 if (num2 == 5045)
                 {
-                    value2 = UGHeader.CG_SWEEP_TOWER_LOG;
+                    value2 = UGHeader.STC_PLAYER_SUMMON_LIST;
                     break;
                 }
                 if (num2 == 5046)
                 {
-                    value2 = UGHeader.GC_SWEEP_TOWER_LOG;
+                    value2 = UGHeader.STC_PLAYER_ACTIVITY;
                     break;
                 }
                 if (num2 == 5047)
                 {
-                    value2 = UGHeader.GC_SWEEP_TOWER_NOTICE;
+                    value2 = UGHeader.STC_UNION_NEW_LOG;
                     break;
                 }
                 if (num2 == 5048)
                 {
-                    value2 = UGHeader.CG_BONUS_TOWER_INFO;
+                    value2 = UGHeader.STC_PVP_MATCH;
                     break;
                 }
                 if (num2 == 5049)
                 {
-                    value2 = UGHeader.GC_BONUS_TOWER_INFO;
+                    value2 = UGHeader.STC_PVP_REMOVE;
                     break;
                 }
                 if (num2 == 5050)
                 {
-                    value2 = UGHeader.CG_BONUS_TOWER_START;
+                    value2 = UGHeader.STC_PVP_SETTEAM;
                     break;
                 }
                 if (num2 == 5051)
                 {
-                    value2 = UGHeader.GC_BONUS_TOWER_START;
+                    value2 = UGHeader.STC_PVP_SET_START;
                     break;
                 }
                 if (num2 == 5052)
                 {
-                    value2 = UGHeader.CG_BONUS_TOWER_END;
+                    value2 = UGHeader.STC_PVP_OVER;
                     break;
                 }
                 if (num2 == 5053)
                 {
-                    value2 = UGHeader.GC_BONUS_TOWER_END;
+                    value2 = UGHeader.STC_PVP_TIMEOUT;
                     break;
                 }
                 if (num2 == 5054)
                 {
-                    value2 = UGHeader.GC_BONUS_TOWER_NOTICE;
+                    value2 = UGHeader.STC_PLAYER_HONOR;
                     break;
                 }
                 if (num2 == 5055)
                 {
-                    value2 = UGHeader.GC_CHAPTER_GATE_OPEN;
+                    value2 = UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
                     break;
                 }
                 if (num2 == 5056)
                 {
-                    value2 = UGHeader.CG_OPENLIZ_TP;
+                    value2 = UGHeader.STC_GAME_OPACT_INFO;
                     break;
                 }
                 if (num2 == 5057)
                 {
-                    value2 = UGHeader.GC_OPENLIZ_TP;
+                    value2 = UGHeader.STC_PLAYER_KICK_UNION;
                     break;
                 }
                 if (num2 == 5058)
                 {
-                    value2 = UGHeader.GC_FIRST_BATTLE;
+                    value2 = UGHeader.STC_PLAYER_TASK_DAY7;
                     break;
                 }
                 if (num2 == 5059)
                 {
-                    value2 = UGHeader.CG_EXPERIENCE_INFO;
+                    value2 = UGHeader.STC_PLAYER_MINE_MISS;
                     break;
                 }
                 if (num2 == 5060)
                 {
-                    value2 = UGHeader.GC_EXPERIENCE_INFO;
+                    value2 = UGHeader.STC_PLAYER_ACHIEVE;
                     break;
                 }
                 if (num2 == 5100)
                 {
-                    value2 = UGHeader.CG_BOSS_MAIN_INFO;
+                    value2 = UGHeader.STC_BATTLE_ACTION;
                     break;
                 }
                 if (num2 == 5101)
                 {
-                    value2 = UGHeader.GC_BOSS_MAIN_INFO;
+                    value2 = UGHeader.STC_BATTLE_START;
                     break;
                 }
                 if (num2 == 5102)
                 {
-                    value2 = UGHeader.CG_BOSS_MAIN_START_BATTLE;
+                    value2 = UGHeader.STC_BATTLE_END;
                     break;
                 }
                 if (num2 == 5103)
                 {
-                    value2 = UGHeader.GC_BOSS_MAIN_START_BATTLE;
+                    value2 = UGHeader.STC_JJC_BATTLE_RESULT;
                     break;
                 }
                 if (num2 == 5104)
                 {
-                    value2 = UGHeader.CG_BOSS_MAIN_END_BATTLE;
+                    value2 = UGHeader.STC_GAME_BROADCAST;
                     break;
                 }
                 if (num2 == 5105)
                 {
-                    value2 = UGHeader.GC_BOSS_MAIN_END_BATTLE;
+                    value2 = UGHeader.STC_SYSTEM_BROADCAST;
                     break;
                 }
                 if (num2 == 5106)
                 {
-                    value2 = UGHeader.GC_MAIN_BATTLE_END;
+                    value2 = UGHeader.STC_PLAYER_IMPREST_NO;
                     break;
                 }
                 if (num2 == 5107)
                 {
-                    value2 = UGHeader.GC_ALL_MAIN_END;
+                    value2 = UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
                     break;
                 }
                 if (num2 == 5108)
                 {
-                    value2 = UGHeader.GC_MAIN_BATTLE_SERVER_END;
+                    value2 = UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
                     break;
                 }
                 if (num2 == 5109)
                 {
-                    value2 = UGHeader.GC_ALL_BOSS_DEAD;
+                    value2 = UGHeader.STC_OPACT_INFO;
                     break;
                 }
                 if (num2 == 7001)
                 {
-                    value2 = UGHeader.CG_CHALLENGE_ENTER;
+                    value2 = UGHeader.GM_TASK_ACCEPT;
                     break;
                 }
                 if (num2 == 7002)
                 {
-                    value2 = UGHeader.CG_CHALLENGE_START_BATTLE;
+                    value2 = UGHeader.GM_TASK_FINISH;
                     break;
                 }
                 if (num2 == 7003)
                 {
-                    value2 = UGHeader.CG_CHALLENGE_END_BATTLE;
+                    value2 = UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
                     break;
                 }
                 // 9001 is the highest code accepted here. Anything above it, and any negative or
                 // zero value, reaches the throw.
                 if (num2 == 9001)
                 {
-                    value2 = UGHeader.GC_SERVER_PALYER_LIST;
+                    value2 = UGHeader.STC_SERVER_STOP;
                     break;
                 }
                 // This throws for any value that has no mapping, so the whole read fails rather

@@ -1,4 +1,4 @@
-public sealed class GameSerializer : global::ProtoBuf.Meta.TypeModel {
+public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel {
   /// <summary>
   /// Writes the two known fields in ascending field order, 1 and then 2, followed by any stored
   /// extension fields. A field whose value equals its default is left out, so an object with both
@@ -16,7 +16,7 @@ public sealed class GameSerializer : global::ProtoBuf.Meta.TypeModel {
       // entirely. That value is treated as the default here, so the reader has to restore it when
       // the field is absent. If the default ever changes, old and new peers will disagree about
       // what a missing field 1 means.
-      if(val != global::com.tortemex.game.protocol.game.UGHeader.UGRUNE_BOSS_BUY_TOKEN_RESPONSE)
+      if(val != global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN)
       {
         // Field 1 goes out as a plain varint holding the wire number chosen below, not the enum
         // member's value in C#. Only the numbers in this table reach the wire, so reordering or
@@ -25,7 +25,7 @@ public sealed class GameSerializer : global::ProtoBuf.Meta.TypeModel {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch(val)
         {
-          case global::com.tortemex.game.protocol.game.UGHeader.UG_RUNE_SUMMON_REQUEST:
+          case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN:
             // Each case pairs one header with one fixed wire number, for example 101 for
             // UG_RUNE_SUMMON_REQUEST. The numbers fall into groups of hundreds or thousands and
             // have gaps, such as 1205 and 2153, which are absent. No two cases may share a number,
@@ -33,802 +33,802 @@ public sealed class GameSerializer : global::ProtoBuf.Meta.TypeModel {
             // as a varint, and 9001 also takes two bytes.
             global::ProtoBuf.ProtoWriter.WriteInt32(101, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UG_RUNE_RESET_EP_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT:
             global::ProtoBuf.ProtoWriter.WriteInt32(102, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UG_RUNE_RESET_RP_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE:
             global::ProtoBuf.ProtoWriter.WriteInt32(103, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UG_RUNE_RESET_RP_ALL_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME:
             global::ProtoBuf.ProtoWriter.WriteInt32(104, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UG_RUNE_RESET_SUMMON_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN:
             global::ProtoBuf.ProtoWriter.WriteInt32(105, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UG_RUNE_COUNT_SETTING_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
             global::ProtoBuf.ProtoWriter.WriteInt32(106, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UG_RUNE_COUNT_SELL_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME:
             global::ProtoBuf.ProtoWriter.WriteInt32(107, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UG_RUNE_BOSS_GET_BOSS_INFO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD:
             global::ProtoBuf.ProtoWriter.WriteInt32(108, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UG_RUNE_BOSS_MERGE_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
             global::ProtoBuf.ProtoWriter.WriteInt32(109, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UG_RUNE_BOSS_RESERVE_HERO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
             global::ProtoBuf.ProtoWriter.WriteInt32(110, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UG_RUNE_BOSS_FIGHT_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST:
             global::ProtoBuf.ProtoWriter.WriteInt32(111, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGPVP_GET_MATCH_INFO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_END:
             global::ProtoBuf.ProtoWriter.WriteInt32(201, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGPVP_SET_MATCH_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN:
             global::ProtoBuf.ProtoWriter.WriteInt32(202, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCH_UPSTAR_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO:
             global::ProtoBuf.ProtoWriter.WriteInt32(301, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCH_ADD_BADGE_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS:
             global::ProtoBuf.ProtoWriter.WriteInt32(302, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCH_REMOVE_BADGE_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING:
             global::ProtoBuf.ProtoWriter.WriteInt32(303, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCOS_COS_INFO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART:
             global::ProtoBuf.ProtoWriter.WriteInt32(1001, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCOS_COPY_HERO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH:
             global::ProtoBuf.ProtoWriter.WriteInt32(1002, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCOS_COP_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP:
             global::ProtoBuf.ProtoWriter.WriteInt32(1003, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCOS_REFRESH_HERO_INFO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET:
             global::ProtoBuf.ProtoWriter.WriteInt32(1004, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCOS_HERO_LINEUP_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD:
             global::ProtoBuf.ProtoWriter.WriteInt32(1005, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGARENA_ARENA_INFO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND:
             global::ProtoBuf.ProtoWriter.WriteInt32(1101, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGARENA_ARENA_RANK_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.ITEM_SELL:
             global::ProtoBuf.ProtoWriter.WriteInt32(1102, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGARENA_ARENA_TOP_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.ITEM_USE:
             global::ProtoBuf.ProtoWriter.WriteInt32(1103, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGARENA_ARENA_CLEAR_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
             global::ProtoBuf.ProtoWriter.WriteInt32(1104, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGARENA_ARENA_RECORD_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO:
             global::ProtoBuf.ProtoWriter.WriteInt32(1105, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGBABEL_BABEL_INFO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP:
             global::ProtoBuf.ProtoWriter.WriteInt32(1201, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGBABEL_BABEL_RANK_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL:
             global::ProtoBuf.ProtoWriter.WriteInt32(1202, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGBABEL_FINISH_FLOOR_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA:
             global::ProtoBuf.ProtoWriter.WriteInt32(1203, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGBABEL_MAX_FLOOR_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR:
             global::ProtoBuf.ProtoWriter.WriteInt32(1204, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGBABEL_FLOOR_RANK_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL:
             global::ProtoBuf.ProtoWriter.WriteInt32(1206, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGBABEL_FIX_LINEUP_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.HERO_CREATE:
             global::ProtoBuf.ProtoWriter.WriteInt32(1207, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGBABEL_GET_CAN_REVIVE_HERO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE:
             global::ProtoBuf.ProtoWriter.WriteInt32(1208, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGBABEL_GET_TEMP_HERO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE:
             global::ProtoBuf.ProtoWriter.WriteInt32(1209, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGBABEL_SHORT_REVIVE_HERO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE:
             global::ProtoBuf.ProtoWriter.WriteInt32(1210, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGBABEL_RECOVERY_HERO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT:
             global::ProtoBuf.ProtoWriter.WriteInt32(1211, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGBABEL_REMOVE_TEMP_HERO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW:
             global::ProtoBuf.ProtoWriter.WriteInt32(1212, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCFARM_CFARM_INFO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL:
             global::ProtoBuf.ProtoWriter.WriteInt32(1301, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCFARM_CFARM_RANK_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.SHOP_BUY:
             global::ProtoBuf.ProtoWriter.WriteInt32(1302, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCFARM_CFARM_TOP_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH:
             global::ProtoBuf.ProtoWriter.WriteInt32(1303, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGDEFENCE_DEFENCE_INFO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST:
             global::ProtoBuf.ProtoWriter.WriteInt32(1401, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGDEFENCE_DEFENCE_RANK_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.LETT_READ:
             global::ProtoBuf.ProtoWriter.WriteInt32(1402, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGDEFENCE_DEFENCE_TOP_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED:
             global::ProtoBuf.ProtoWriter.WriteInt32(1403, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGORAID_ORAID_INFO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.JJC_OPEN:
             global::ProtoBuf.ProtoWriter.WriteInt32(1501, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGORAID_ORAID_RANK_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH:
             global::ProtoBuf.ProtoWriter.WriteInt32(1502, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGORAID_ORAID_CHOICE_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE:
             global::ProtoBuf.ProtoWriter.WriteInt32(1503, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGORAID_ORAID_BUFF_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT:
             global::ProtoBuf.ProtoWriter.WriteInt32(1504, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGORAID_ORAID_BUY_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD:
             global::ProtoBuf.ProtoWriter.WriteInt32(1505, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGORAID_ORAID_TRY_MOVE_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND:
             global::ProtoBuf.ProtoWriter.WriteInt32(1506, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGORAID_ORAID_TRY_ATTACK_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST:
             global::ProtoBuf.ProtoWriter.WriteInt32(1507, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGFATTLE_FATTLE_INFO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT:
             global::ProtoBuf.ProtoWriter.WriteInt32(1601, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGFATTLE_FATTLE_RANK_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP:
             global::ProtoBuf.ProtoWriter.WriteInt32(1602, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGFATTLE_FATTLE_FIGHT_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.TASK_FINISH:
             global::ProtoBuf.ProtoWriter.WriteInt32(1603, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGFATTLE_FATTLE_SHARES_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN:
             global::ProtoBuf.ProtoWriter.WriteInt32(1604, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGFATTLE_FATTLE_RECORD_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD:
             global::ProtoBuf.ProtoWriter.WriteInt32(1605, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGFATTLE_FATTLE_EXCESS_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE:
             global::ProtoBuf.ProtoWriter.WriteInt32(1606, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGFATTLE_FATTLE_BUY_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO:
             global::ProtoBuf.ProtoWriter.WriteInt32(1607, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGFATTLE_FATTLE_INFO_SEND_DIAMOND_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD:
             global::ProtoBuf.ProtoWriter.WriteInt32(1608, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGFATTLE_FATTLE_INFO_DEF_LIST_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK:
             global::ProtoBuf.ProtoWriter.WriteInt32(1609, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGFATTLE_FATTLE_SET_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT:
             global::ProtoBuf.ProtoWriter.WriteInt32(1610, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGFATTLE_FATTLE_TOP_VIDEO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP:
             global::ProtoBuf.ProtoWriter.WriteInt32(1611, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGFATTLE_FATTLE_TOP_RANK_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH:
             global::ProtoBuf.ProtoWriter.WriteInt32(1612, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGFATTLE_FATTLE_SELFNSHIP_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7:
             global::ProtoBuf.ProtoWriter.WriteInt32(1613, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGFATTLE_FATTLE_UPGRADE_NSHIP_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH:
             global::ProtoBuf.ProtoWriter.WriteInt32(1614, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCOMPETE_COMPETE_INFO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN:
             global::ProtoBuf.ProtoWriter.WriteInt32(1701, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCOMPETE_COMPETE_RANK_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET:
             global::ProtoBuf.ProtoWriter.WriteInt32(1702, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCOMPETE_COMPETE_FIGHT_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD:
             global::ProtoBuf.ProtoWriter.WriteInt32(1703, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCOMPETE_COMPETE_BUY_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART:
             global::ProtoBuf.ProtoWriter.WriteInt32(1704, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCOMPETE_COMPETE_FINISH_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH:
             global::ProtoBuf.ProtoWriter.WriteInt32(1705, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCITY_ENTER_CITY_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.DRAW_BASE:
             global::ProtoBuf.ProtoWriter.WriteInt32(1801, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCITY_SEARCH_PLAYER_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.DRAW_BUY:
             global::ProtoBuf.ProtoWriter.WriteInt32(1802, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGRACE_RACE_INFO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.RES_BUY:
             global::ProtoBuf.ProtoWriter.WriteInt32(1901, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGRACE_RACE_FIGHT_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL:
             global::ProtoBuf.ProtoWriter.WriteInt32(1951, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGRACE_RACE_RECORD_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY:
             global::ProtoBuf.ProtoWriter.WriteInt32(1952, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGRACE_RACE_START_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT:
             global::ProtoBuf.ProtoWriter.WriteInt32(1953, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGRACE_RACE_TEAM_TEST_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.TOP_PVP:
             global::ProtoBuf.ProtoWriter.WriteInt32(1954, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGRACE_RACE_TEAM_AGREE_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO:
             global::ProtoBuf.ProtoWriter.WriteInt32(1955, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGRACE_RACE_BUY_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO:
             global::ProtoBuf.ProtoWriter.WriteInt32(1956, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGGUILD_INFO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO:
             global::ProtoBuf.ProtoWriter.WriteInt32(2001, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGGUILD_GUILD_SERVICE_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE:
             global::ProtoBuf.ProtoWriter.WriteInt32(2002, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGGUILD_FIND_LIST_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD:
             global::ProtoBuf.ProtoWriter.WriteInt32(2003, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGGUILD_MEMBER_LIST_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10:
             global::ProtoBuf.ProtoWriter.WriteInt32(2004, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGGUILD_APPLY_LIST_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE:
             global::ProtoBuf.ProtoWriter.WriteInt32(2005, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGGUILD_PRAISE_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND:
             global::ProtoBuf.ProtoWriter.WriteInt32(2006, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGGUILD_DONATE_INFO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10:
             global::ProtoBuf.ProtoWriter.WriteInt32(2007, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGGUILD_DONATE_GOODS_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST:
             global::ProtoBuf.ProtoWriter.WriteInt32(2008, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGGUILD_CONTRIBUTE_GUILD_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE:
             global::ProtoBuf.ProtoWriter.WriteInt32(2009, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGGUILD_CONTRIBUTE_LIST_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE:
             global::ProtoBuf.ProtoWriter.WriteInt32(2010, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGGUILD_RESET_GUILD_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH:
             global::ProtoBuf.ProtoWriter.WriteInt32(2051, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGGUILD_TIMES_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH:
             global::ProtoBuf.ProtoWriter.WriteInt32(2052, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGGBOSS_GBOSS_START_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT:
             global::ProtoBuf.ProtoWriter.WriteInt32(2061, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGGBOSS_GBOSS_FIGHT_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST:
             global::ProtoBuf.ProtoWriter.WriteInt32(2062, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGGBOSS_GBOSS_TESTFIGHT_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO:
             global::ProtoBuf.ProtoWriter.WriteInt32(2063, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGGREPORT_GREPORT_REPORTINFO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.SALARY_INFO:
             global::ProtoBuf.ProtoWriter.WriteInt32(2101, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGGREPORT_GREPORT_LIST_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN:
             global::ProtoBuf.ProtoWriter.WriteInt32(2102, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGTIMEAR_TIMEAREA_INFO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.POWER_ADD:
             global::ProtoBuf.ProtoWriter.WriteInt32(2151, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGTIMEAR_TIMEAREA_RANK_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.AC_LEVEL:
             global::ProtoBuf.ProtoWriter.WriteInt32(2152, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGTIMEAR_TIMEAREA_FIGHT_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN:
             global::ProtoBuf.ProtoWriter.WriteInt32(2154, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGTIMEAR_TIMEAREA_BUY_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY:
             global::ProtoBuf.ProtoWriter.WriteInt32(2155, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGGTASK_GTASK_INFO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN:
             global::ProtoBuf.ProtoWriter.WriteInt32(2201, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGGTASK_GTASK_LIST_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE:
             global::ProtoBuf.ProtoWriter.WriteInt32(2202, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGGTASK_GT_REWARD_REFRESH_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC:
             global::ProtoBuf.ProtoWriter.WriteInt32(2203, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGGTASK_GT_REWARD_GET_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE:
             global::ProtoBuf.ProtoWriter.WriteInt32(2204, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGGTASK_GT_REWARD_HELP_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO:
             global::ProtoBuf.ProtoWriter.WriteInt32(2205, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGGTASK_EMPLOY_INFO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.CHAT_UNION:
             global::ProtoBuf.ProtoWriter.WriteInt32(2206, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGNRAID_NRAID_INFO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO:
             global::ProtoBuf.ProtoWriter.WriteInt32(2301, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGNRAID_NRAID_RANK_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION:
             global::ProtoBuf.ProtoWriter.WriteInt32(2302, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGNRAID_NRAID_FIGHT_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH:
             global::ProtoBuf.ProtoWriter.WriteInt32(2303, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGNRAID_NRAID_BUY_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND:
             global::ProtoBuf.ProtoWriter.WriteInt32(2304, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGNRAID_NRAID_MULTI_TOP_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND:
             global::ProtoBuf.ProtoWriter.WriteInt32(2305, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGNRAID_NRAID_PERSONAL_TOP_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW:
             global::ProtoBuf.ProtoWriter.WriteInt32(2306, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGNRAID_NRAID_GET_REWARD_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO:
             global::ProtoBuf.ProtoWriter.WriteInt32(2307, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGNRAID_NRAID_HUDDLE_REWARD_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE:
             global::ProtoBuf.ProtoWriter.WriteInt32(2308, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGNRAID_NRAID_JUMP_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE:
             global::ProtoBuf.ProtoWriter.WriteInt32(2351, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGRAFFLE_RAFFLE_INFO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN:
             global::ProtoBuf.ProtoWriter.WriteInt32(2401, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGRAFFLE_RAFFLE_RANK_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO:
             global::ProtoBuf.ProtoWriter.WriteInt32(2402, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGRAFFLE_RAFFLE_FIGHT_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE:
             global::ProtoBuf.ProtoWriter.WriteInt32(2403, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGRAFFLE_RAFFLE_BUY_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH:
             global::ProtoBuf.ProtoWriter.WriteInt32(2404, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGRAFFLE_RAFFLE_TOP_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD:
             global::ProtoBuf.ProtoWriter.WriteInt32(2405, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGRAFFLE_RAFFLE_TOP_VIDEO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD:
             global::ProtoBuf.ProtoWriter.WriteInt32(2406, writer);
             break;
           // This case never runs, because the check above skips the whole switch when the header
           // is UGRUNE_BOSS_BUY_TOKEN_RESPONSE. It still fixes the wire number 2407 for this
           // header, and that number has to match what the reader uses.
-          case global::com.tortemex.game.protocol.game.UGHeader.UGRUNE_BOSS_BUY_TOKEN_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN:
             global::ProtoBuf.ProtoWriter.WriteInt32(2407, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSKILL_RESET_SK_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.UNION_CREATE:
             global::ProtoBuf.ProtoWriter.WriteInt32(2501, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSKILL_UP_SK_LV_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY:
             global::ProtoBuf.ProtoWriter.WriteInt32(2502, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSKILL_RESET_INFO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST:
             global::ProtoBuf.ProtoWriter.WriteInt32(2503, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSKILL_UP_SKM_LV_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE:
             global::ProtoBuf.ProtoWriter.WriteInt32(2504, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSKILL_RESET_SKM_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.UNION_QUIT:
             global::ProtoBuf.ProtoWriter.WriteInt32(2505, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSKILL_GET_SK_COST_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL:
             global::ProtoBuf.ProtoWriter.WriteInt32(2506, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSKILL_NG_GET_RESULT_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.UNION_KICK:
             global::ProtoBuf.ProtoWriter.WriteInt32(2507, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSKILL_NG_GET_VALUE_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT:
             global::ProtoBuf.ProtoWriter.WriteInt32(2508, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSKILL_NG_RESET_VALUE_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE:
             global::ProtoBuf.ProtoWriter.WriteInt32(2509, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSKILL_NG_CHANGE_POINT_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY:
             global::ProtoBuf.ProtoWriter.WriteInt32(2510, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSKILL_NG_RESET_RESULT_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT:
             global::ProtoBuf.ProtoWriter.WriteInt32(2511, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSKILL_NG_BUY_POINT_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.UNION_DONATE:
             global::ProtoBuf.ProtoWriter.WriteInt32(2512, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSKILL_GEM_INFO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO:
             global::ProtoBuf.ProtoWriter.WriteInt32(2513, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSKILL_GEM_CREATE_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START:
             global::ProtoBuf.ProtoWriter.WriteInt32(2514, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSKILL_GEM_EQUIP_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH:
             global::ProtoBuf.ProtoWriter.WriteInt32(2515, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSKILL_GEM_UNSEAL_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.UNION_LIST:
             global::ProtoBuf.ProtoWriter.WriteInt32(2516, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSKILL_GEM_DESTROY_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH:
             global::ProtoBuf.ProtoWriter.WriteInt32(2517, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSKILL_GEMMIX_INFO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.UNION_LOG:
             global::ProtoBuf.ProtoWriter.WriteInt32(2518, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSKILL_GEMMIX_MIX_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.UNION_INFO:
             global::ProtoBuf.ProtoWriter.WriteInt32(2519, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSKILL_GEMMIX_REPLACE_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST:
             global::ProtoBuf.ProtoWriter.WriteInt32(2520, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSKILL_GEM_ALL_DESTROY_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.UNION_RESET:
             global::ProtoBuf.ProtoWriter.WriteInt32(2521, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSKILL_GEM_OPEN_COUNT_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP:
             global::ProtoBuf.ProtoWriter.WriteInt32(2522, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSKILL_NG_BUY_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK:
             global::ProtoBuf.ProtoWriter.WriteInt32(2523, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSKILL_GM_UNLOCK_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO:
             global::ProtoBuf.ProtoWriter.WriteInt32(2524, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSKILL_NG_RANDOM_RESULT_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.UNION_DRAW:
             global::ProtoBuf.ProtoWriter.WriteInt32(2525, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSKILL_NG_CHANGE_RESULT_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE:
             global::ProtoBuf.ProtoWriter.WriteInt32(2526, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSKILL_NG_SAVE_RESULT_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.UNION_READY:
             global::ProtoBuf.ProtoWriter.WriteInt32(2527, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UG_SKILL_GEMMIX_FUNCREGION_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO:
             global::ProtoBuf.ProtoWriter.WriteInt32(2528, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGGEM_GEM_INFO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER:
             global::ProtoBuf.ProtoWriter.WriteInt32(2701, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGGEM_UPGRADE_LEVEL_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE:
             global::ProtoBuf.ProtoWriter.WriteInt32(2702, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGGEM_UPGRADE_P_L_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL:
             global::ProtoBuf.ProtoWriter.WriteInt32(2703, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGORGAN_ORGAN_INFO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE:
             global::ProtoBuf.ProtoWriter.WriteInt32(2751, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGORGAN_BUILD_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE:
             global::ProtoBuf.ProtoWriter.WriteInt32(2752, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGORGAN_UPGRADE_RESP:
+          case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR:
             global::ProtoBuf.ProtoWriter.WriteInt32(2753, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGORGAN_RESET_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE:
             global::ProtoBuf.ProtoWriter.WriteInt32(2754, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGORGAN_GET_CATCH_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL:
             global::ProtoBuf.ProtoWriter.WriteInt32(2755, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSNATCH_SNATCH_INFO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.PVP_MATCH:
             global::ProtoBuf.ProtoWriter.WriteInt32(2801, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSNATCH_SNATCH_RANK_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO:
             global::ProtoBuf.ProtoWriter.WriteInt32(2802, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSNATCH_SNATCH_PURSUE_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM:
             global::ProtoBuf.ProtoWriter.WriteInt32(2803, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSNATCH_SNATCH_PURSUE_USER_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.PVP_INFO:
             global::ProtoBuf.ProtoWriter.WriteInt32(2804, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSNATCH_SNATCH_MEET_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL:
             global::ProtoBuf.ProtoWriter.WriteInt32(2805, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSNATCH_SNATCH_FIGHT_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.PVP_QUIT:
             global::ProtoBuf.ProtoWriter.WriteInt32(2806, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSNATCH_SNATCH_RESULT_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.PVP_REWARD:
             global::ProtoBuf.ProtoWriter.WriteInt32(2807, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSNATCH_SNATCH_COLLECT_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON:
             global::ProtoBuf.ProtoWriter.WriteInt32(2808, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSNATCH_SNATCH_TOP_CLEAR_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST:
             global::ProtoBuf.ProtoWriter.WriteInt32(2809, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSNATCH_SNATCH_PRISION_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL:
             global::ProtoBuf.ProtoWriter.WriteInt32(2851, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSNATCH_SNATCH_HELP_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH:
             global::ProtoBuf.ProtoWriter.WriteInt32(2852, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSNATCH_SNATCH_TOP_VIDEO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT:
             global::ProtoBuf.ProtoWriter.WriteInt32(2853, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSNATCH_SNATCH_RANK_JUMP_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST:
             global::ProtoBuf.ProtoWriter.WriteInt32(2854, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSNATCH_SNATCH_USER_TOP_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL:
             global::ProtoBuf.ProtoWriter.WriteInt32(2855, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSSHOP_SSHOP_INFO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET:
             global::ProtoBuf.ProtoWriter.WriteInt32(2951, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSSHOP_SSHOP_REFRESH_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO:
             global::ProtoBuf.ProtoWriter.WriteInt32(2952, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSSHOP_SSHOP_BUY_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME:
             global::ProtoBuf.ProtoWriter.WriteInt32(2953, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGTRAIN_TRAIN_INFO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP:
             global::ProtoBuf.ProtoWriter.WriteInt32(3001, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGTRAIN_TRAIN_RESET_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME:
             global::ProtoBuf.ProtoWriter.WriteInt32(3002, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGTRAIN_TRAIN_STRENGTHEN_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP:
             global::ProtoBuf.ProtoWriter.WriteInt32(3003, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGTRAIN_TRAIN_UP_GRADE_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE:
             global::ProtoBuf.ProtoWriter.WriteInt32(3004, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGTRAIN_TRAIN_UPGRADE_SP_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK:
             global::ProtoBuf.ProtoWriter.WriteInt32(3005, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGTRAIN_TRAIN_UP_STAR_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD:
             global::ProtoBuf.ProtoWriter.WriteInt32(3006, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGTRAIN_TRAIN_UP_STAR_P_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN:
             global::ProtoBuf.ProtoWriter.WriteInt32(3007, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGWORLD_MAZE_INFO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START:
             global::ProtoBuf.ProtoWriter.WriteInt32(3301, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGWORLD_MAZE_CHECK_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH:
             global::ProtoBuf.ProtoWriter.WriteInt32(3302, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGWORLD_MAZE_CHOOSE_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO:
             global::ProtoBuf.ProtoWriter.WriteInt32(3303, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGWORLD_MAZE_DEL_CHOOSE_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START:
             global::ProtoBuf.ProtoWriter.WriteInt32(3304, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGWORLD_MAZE_BB_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH:
             global::ProtoBuf.ProtoWriter.WriteInt32(3305, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGWORLD_GET_CASE_BY_ID_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO:
             global::ProtoBuf.ProtoWriter.WriteInt32(3351, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGWORLD_GET_CASE_LIST_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.MINE_INFO:
             global::ProtoBuf.ProtoWriter.WriteInt32(3352, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGWORLD_BUY_BIG_MAP_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO:
             global::ProtoBuf.ProtoWriter.WriteInt32(3353, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGWORLD_BUY_CASE_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE:
             global::ProtoBuf.ProtoWriter.WriteInt32(3354, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGWORLD_USE_CASE_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND:
             global::ProtoBuf.ProtoWriter.WriteInt32(3355, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGWORLD_SELL_CASE_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP:
             global::ProtoBuf.ProtoWriter.WriteInt32(3356, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGGEXTRA_GET_REWARD_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG:
             global::ProtoBuf.ProtoWriter.WriteInt32(3357, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGACTIVITY_ACT_INFO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN:
             global::ProtoBuf.ProtoWriter.WriteInt32(5001, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGACTIVITY_ACT_FIGHT_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE:
             global::ProtoBuf.ProtoWriter.WriteInt32(5002, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGACTIVITY_ACT_ISLAND_INFO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY:
             global::ProtoBuf.ProtoWriter.WriteInt32(5003, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGACTIVITY_ACT_ISLAND_SET_HERO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET:
             global::ProtoBuf.ProtoWriter.WriteInt32(5004, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGACTIVITY_ACT_ISLAND_BUY_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM:
             global::ProtoBuf.ProtoWriter.WriteInt32(5005, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGACTIVITY_ACT_ISLAND_SPEED_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS:
             global::ProtoBuf.ProtoWriter.WriteInt32(5006, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGACTIVITY_ACT_GETDIR_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO:
             global::ProtoBuf.ProtoWriter.WriteInt32(5007, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGACTIVITY_ACT_SENDRT_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON:
             global::ProtoBuf.ProtoWriter.WriteInt32(5008, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGACTIVITY_ACT_ISLAND_TRUPPEN_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN:
             global::ProtoBuf.ProtoWriter.WriteInt32(5009, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGACTIVITY_ACT_ISLAND_SHIP_FINISH_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST:
             global::ProtoBuf.ProtoWriter.WriteInt32(5010, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGACTIVITY_ACT_ISLAND_ZONE_FINISH_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT:
             global::ProtoBuf.ProtoWriter.WriteInt32(5011, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGACTIVITY_ACT_ISLAND_COLLECT_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH:
             global::ProtoBuf.ProtoWriter.WriteInt32(5012, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGACTIVITY_ACT_ISLAND_ATTACK_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC:
             global::ProtoBuf.ProtoWriter.WriteInt32(5013, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGACTIVITY_ACT_ISLAND_RANK_INFO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET:
             global::ProtoBuf.ProtoWriter.WriteInt32(5014, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGACTIVITY_ACT_ISLAND_RECORD_INFO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET:
             global::ProtoBuf.ProtoWriter.WriteInt32(5015, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGACTIVITY_ACT_ISLAND_ATTACK_SPEED_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP:
             global::ProtoBuf.ProtoWriter.WriteInt32(5016, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGACTIVITY_ACT_ISLAND_PUSH_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION:
             global::ProtoBuf.ProtoWriter.WriteInt32(5017, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGACTIVITY_ACT_ISLAND_RESOURCE_MONEY_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT:
             global::ProtoBuf.ProtoWriter.WriteInt32(5018, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGACTIVITY_ACT_EXP_INFO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND:
             global::ProtoBuf.ProtoWriter.WriteInt32(5019, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGACTIVITY_ACT_EXP_PASS_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH:
             global::ProtoBuf.ProtoWriter.WriteInt32(5020, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGACTIVITY_ACT_EXP_BUY_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG:
             global::ProtoBuf.ProtoWriter.WriteInt32(5021, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGACTIVITY_ACT_EXP_SWEEP_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING:
             global::ProtoBuf.ProtoWriter.WriteInt32(5022, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGACTIVITY_ACT_EXP_START_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST:
             global::ProtoBuf.ProtoWriter.WriteInt32(5024, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGACTIVITY_ACT_RESOURCE_INFO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO:
             global::ProtoBuf.ProtoWriter.WriteInt32(5025, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGACTIVITY_ACT_RESOURCE_FIGHT_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO:
             global::ProtoBuf.ProtoWriter.WriteInt32(5026, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGACTIVITY_ACT_RESOURCE_BUY_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC:
             global::ProtoBuf.ProtoWriter.WriteInt32(5027, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGACTIVITY_ACT_RESOURCE_SWEEP_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY:
             global::ProtoBuf.ProtoWriter.WriteInt32(5028, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGACTIVITY_ACT_RESOURCE_START_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT:
             global::ProtoBuf.ProtoWriter.WriteInt32(5029, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGACTIVITY_ACT_RESOURCE_SEING_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE:
             global::ProtoBuf.ProtoWriter.WriteInt32(5030, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGACTIVITY_ACT_ISLAND_SHOP_INFO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET:
             global::ProtoBuf.ProtoWriter.WriteInt32(5031, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGACTIVITY_ACT_ISLAND_SHOP_BUY_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP:
             global::ProtoBuf.ProtoWriter.WriteInt32(5032, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGACTIVITY_ACT_RUNMAN_INFO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
             global::ProtoBuf.ProtoWriter.WriteInt32(5033, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGACTIVITY_ACT_RUNMAN_SET_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE:
             global::ProtoBuf.ProtoWriter.WriteInt32(5034, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGACTIVITY_ACT_RUNMAN_RANK_INFO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
             global::ProtoBuf.ProtoWriter.WriteInt32(5035, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGACTIVITY_ACT_RUNMAN_REWARD_INFO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
             global::ProtoBuf.ProtoWriter.WriteInt32(5036, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGACTIVITY_ACT_ZHUANPAN_INFO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
             global::ProtoBuf.ProtoWriter.WriteInt32(5037, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGACTIVITY_ACT_ZHUANPAN_FREE_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD:
             global::ProtoBuf.ProtoWriter.WriteInt32(5038, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGACTIVITY_ACT_ZHUANPAN_DRAW_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED:
             global::ProtoBuf.ProtoWriter.WriteInt32(5039, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGACTIVITY_ACT_ZHUANPAN_LOCK_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION:
             global::ProtoBuf.ProtoWriter.WriteInt32(5040, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGACTIVITY_ACT_BINGO_INFO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON:
             global::ProtoBuf.ProtoWriter.WriteInt32(5041, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGACTIVITY_ACT_BINGO_SET_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO:
             global::ProtoBuf.ProtoWriter.WriteInt32(5042, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGACTIVITY_ACT_BINGO_ANSWER_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO:
             global::ProtoBuf.ProtoWriter.WriteInt32(5043, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGACTIVITY_ACT_BINGO_RESET_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH:
             global::ProtoBuf.ProtoWriter.WriteInt32(5044, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGACTIVITY_ACT_SNAKE_INFO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST:
             global::ProtoBuf.ProtoWriter.WriteInt32(5045, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGACTIVITY_ACT_SNAKE_REWARD_INFO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY:
             global::ProtoBuf.ProtoWriter.WriteInt32(5046, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGACTIVITY_ACT_SNAKE_RANK_INFO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG:
             global::ProtoBuf.ProtoWriter.WriteInt32(5047, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGACTIVITY_ACT_SNAKE_UPDATE_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH:
             global::ProtoBuf.ProtoWriter.WriteInt32(5048, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGACTIVITY_ACT_CLINK_INFO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE:
             global::ProtoBuf.ProtoWriter.WriteInt32(5049, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGACTIVITY_ACT_CLINK_OPERATE_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM:
             global::ProtoBuf.ProtoWriter.WriteInt32(5050, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGACTIVITY_ACT_CLINK_RANK_INFO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START:
             global::ProtoBuf.ProtoWriter.WriteInt32(5051, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGACTIVITY_ACT_CLINK_MACH_INFO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER:
             global::ProtoBuf.ProtoWriter.WriteInt32(5052, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGACTIVITY_ACT_SOLSTICE_INFO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT:
             global::ProtoBuf.ProtoWriter.WriteInt32(5053, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGACTIVITY_ACT_SOLSTICE_SET_HERO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR:
             global::ProtoBuf.ProtoWriter.WriteInt32(5054, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGACTIVITY_ACT_SOLSTICE_FIGHT_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
             global::ProtoBuf.ProtoWriter.WriteInt32(5055, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGACTIVITY_ACT_SOLSTICE_PASS_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO:
             global::ProtoBuf.ProtoWriter.WriteInt32(5056, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGACTIVITY_ACT_SOLSTICE_RESET_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION:
             global::ProtoBuf.ProtoWriter.WriteInt32(5057, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGTASK_TASK_INFO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7:
             global::ProtoBuf.ProtoWriter.WriteInt32(5058, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGTASK_TASK_ACCEPT_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS:
             global::ProtoBuf.ProtoWriter.WriteInt32(5059, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGTASK_TASK_FINISH_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE:
             global::ProtoBuf.ProtoWriter.WriteInt32(5060, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCEREMONY_CERE_INFO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION:
             global::ProtoBuf.ProtoWriter.WriteInt32(5100, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCEREMONY_CERE_NEWPLY_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START:
             global::ProtoBuf.ProtoWriter.WriteInt32(5101, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCEREMONY_CERE_SUCCEES_RESPSONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END:
             global::ProtoBuf.ProtoWriter.WriteInt32(5102, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCEREMONY_CERE_RECAST_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT:
             global::ProtoBuf.ProtoWriter.WriteInt32(5103, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCEREMONY_CERE_CELEBRATE_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST:
             global::ProtoBuf.ProtoWriter.WriteInt32(5104, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCEREMONY_CERE_SHOPINFO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST:
             global::ProtoBuf.ProtoWriter.WriteInt32(5105, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCEREMONY_CERE_SHOPBUY_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO:
             global::ProtoBuf.ProtoWriter.WriteInt32(5106, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCEREMONY_CERE_FIRSTBUY_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
             global::ProtoBuf.ProtoWriter.WriteInt32(5107, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCEREMONY_CERE_SHOPRECORD_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
             global::ProtoBuf.ProtoWriter.WriteInt32(5108, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCEREMONY_CERE_RANKINFO_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO:
             global::ProtoBuf.ProtoWriter.WriteInt32(5109, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGFRIEND_LIST_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT:
             global::ProtoBuf.ProtoWriter.WriteInt32(7001, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGFRIEND_RECOMMEND_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH:
             global::ProtoBuf.ProtoWriter.WriteInt32(7002, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGFRIEND_SEND_GIFE_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
             global::ProtoBuf.ProtoWriter.WriteInt32(7003, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCDKEY_USE_CDKEY_RESPONSE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP:
             global::ProtoBuf.ProtoWriter.WriteInt32(9001, writer);
             break;
           default:

@@ -25,7 +25,7 @@ public sealed partial class GameSerializer : TypeModel
 		// the wire. A reader that finds no field 1 has to fall back to this same value. If the
 		// default were changed on one side only, messages carrying that header would be read back
 		// as a different header.
-		if (header != com.tortemex.game.protocol.game.UGHeader.CS_OFFLINE_REVENUE_INFO)
+		if (header != com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO)
 		{
 			// Field 1, wire type Variant. The tag byte is (1 << 3) | 0 = 0x08. The field header
 			// goes out before the switch, so the value written by the matching case follows it
@@ -39,161 +39,161 @@ public sealed partial class GameSerializer : TypeModel
 			switch (header)
 			{
 			// Connection and session codes use the 101–111 range.
-			case com.tortemex.game.protocol.game.UGHeader.CS_CONNECT:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN:
 				ProtoWriter.WriteInt32(101, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.CS_DISCONNECT:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT:
 				ProtoWriter.WriteInt32(102, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.CS_HEARTBEAT:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE:
 				ProtoWriter.WriteInt32(103, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.CS_ERROR:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME:
 				ProtoWriter.WriteInt32(104, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.CS_KICK:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN:
 				ProtoWriter.WriteInt32(105, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.CS_PING:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
 				ProtoWriter.WriteInt32(106, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.CS_PONG:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME:
 				ProtoWriter.WriteInt32(107, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.CS_SERVER_TIME:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD:
 				ProtoWriter.WriteInt32(108, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.CS_VERSION_CHECK:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
 				ProtoWriter.WriteInt32(109, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.CS_RECONNECT:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
 				ProtoWriter.WriteInt32(110, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.CS_SYSTEM_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST:
 				ProtoWriter.WriteInt32(111, dest);
 				break;
 			default:
 				// Group for 201–202.
 				switch (header)
 				{
-				case com.tortemex.game.protocol.game.UGHeader.CS_BA_LOGIN:
+				case com.tortemex.game.protocol.game.UGHeader.BATTLE_END:
 					ProtoWriter.WriteInt32(201, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.CS_BA_LOGOUT:
+				case com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN:
 					ProtoWriter.WriteInt32(202, dest);
 					break;
 				default:
 					// Group for the auth codes, 301–303.
 					switch (header)
 					{
-					case com.tortemex.game.protocol.game.UGHeader.CS_AUTH_LOGIN:
+					case com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO:
 						ProtoWriter.WriteInt32(301, dest);
 						break;
-					case com.tortemex.game.protocol.game.UGHeader.CS_AUTH_STAND_ALONE:
+					case com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS:
 						ProtoWriter.WriteInt32(302, dest);
 						break;
-					case com.tortemex.game.protocol.game.UGHeader.CS_AUTH_RELOGIN:
+					case com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING:
 						ProtoWriter.WriteInt32(303, dest);
 						break;
 					default:
 						// Group for 1001–1005.
 						switch (header)
 						{
-						case com.tortemex.game.protocol.game.UGHeader.CS_USER_BIND_CURRENCY:
+						case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART:
 							ProtoWriter.WriteInt32(1001, dest);
 							break;
-						case com.tortemex.game.protocol.game.UGHeader.CS_USER_QUERY_CURRENCY:
+						case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH:
 							ProtoWriter.WriteInt32(1002, dest);
 							break;
-						case com.tortemex.game.protocol.game.UGHeader.CS_UPDATE_AVATAR:
+						case com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP:
 							ProtoWriter.WriteInt32(1003, dest);
 							break;
-						case com.tortemex.game.protocol.game.UGHeader.CS_GUILD_CHANGE_NAME:
+						case com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET:
 							ProtoWriter.WriteInt32(1004, dest);
 							break;
-						case com.tortemex.game.protocol.game.UGHeader.CS_USER_CHANGE_NAME:
+						case com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD:
 							ProtoWriter.WriteInt32(1005, dest);
 							break;
 						default:
 							// Group for the item codes, 1101–1105.
 							switch (header)
 							{
-							case com.tortemex.game.protocol.game.UGHeader.CS_GET_ITEM:
+							case com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND:
 								ProtoWriter.WriteInt32(1101, dest);
 								break;
-							case com.tortemex.game.protocol.game.UGHeader.CS_SELL_ITEM:
+							case com.tortemex.game.protocol.game.UGHeader.ITEM_SELL:
 								ProtoWriter.WriteInt32(1102, dest);
 								break;
-							case com.tortemex.game.protocol.game.UGHeader.CS_BUY_ITEM:
+							case com.tortemex.game.protocol.game.UGHeader.ITEM_USE:
 								ProtoWriter.WriteInt32(1103, dest);
 								break;
-							case com.tortemex.game.protocol.game.UGHeader.CS_BUY_ITEM_LIST:
+							case com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
 								ProtoWriter.WriteInt32(1104, dest);
 								break;
-							case com.tortemex.game.protocol.game.UGHeader.CS_SWAP_OPPOSITE:
+							case com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO:
 								ProtoWriter.WriteInt32(1105, dest);
 								break;
 							default:
 								// Group for 1201–1212. There is no case that writes 1205.
 								switch (header)
 								{
-								case com.tortemex.game.protocol.game.UGHeader.CS_BOT_CREATE:
+								case com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP:
 									ProtoWriter.WriteInt32(1201, dest);
 									break;
-								case com.tortemex.game.protocol.game.UGHeader.CS_BOT_JOIN:
+								case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL:
 									ProtoWriter.WriteInt32(1202, dest);
 									break;
-								case com.tortemex.game.protocol.game.UGHeader.CS_BOT_EXIT:
+								case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA:
 									ProtoWriter.WriteInt32(1203, dest);
 									break;
-								case com.tortemex.game.protocol.game.UGHeader.CS_BOT_QUERY:
+								case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR:
 									ProtoWriter.WriteInt32(1204, dest);
 									break;
-								case com.tortemex.game.protocol.game.UGHeader.CS_BOT_QUERY_MY:
+								case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL:
 									ProtoWriter.WriteInt32(1206, dest);
 									break;
-								case com.tortemex.game.protocol.game.UGHeader.CS_BOT_ACCEPT_INVITE:
+								case com.tortemex.game.protocol.game.UGHeader.HERO_CREATE:
 									ProtoWriter.WriteInt32(1207, dest);
 									break;
-								case com.tortemex.game.protocol.game.UGHeader.CS_BOT_SELECT_DRIVER:
+								case com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE:
 									ProtoWriter.WriteInt32(1208, dest);
 									break;
-								case com.tortemex.game.protocol.game.UGHeader.CS_BOT_APPLY_JOIN:
+								case com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE:
 									ProtoWriter.WriteInt32(1209, dest);
 									break;
-								case com.tortemex.game.protocol.game.UGHeader.CS_BOT_APPLY_QUERY:
+								case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE:
 									ProtoWriter.WriteInt32(1210, dest);
 									break;
-								case com.tortemex.game.protocol.game.UGHeader.CS_BOT_APPLY_AGREE:
+								case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT:
 									ProtoWriter.WriteInt32(1211, dest);
 									break;
-								case com.tortemex.game.protocol.game.UGHeader.CS_BOT_APPLY_REFUSE:
+								case com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW:
 									ProtoWriter.WriteInt32(1212, dest);
 									break;
 								default:
 									// Group for 1301–1303.
 									switch (header)
 									{
-									case com.tortemex.game.protocol.game.UGHeader.CS_BANKING_HANDLE_MONEY:
+									case com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL:
 										ProtoWriter.WriteInt32(1301, dest);
 										break;
-									case com.tortemex.game.protocol.game.UGHeader.CS_BANKING_EXIT:
+									case com.tortemex.game.protocol.game.UGHeader.SHOP_BUY:
 										ProtoWriter.WriteInt32(1302, dest);
 										break;
-									case com.tortemex.game.protocol.game.UGHeader.CS_BANKING_INFO:
+									case com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH:
 										ProtoWriter.WriteInt32(1303, dest);
 										break;
 									default:
 										// Group for 1401–1403.
 										switch (header)
 										{
-										case com.tortemex.game.protocol.game.UGHeader.CS_GUILD_NEW:
+										case com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST:
 											ProtoWriter.WriteInt32(1401, dest);
 											break;
-										case com.tortemex.game.protocol.game.UGHeader.CS_GUILD_LIST:
+										case com.tortemex.game.protocol.game.UGHeader.LETT_READ:
 											ProtoWriter.WriteInt32(1402, dest);
 											break;
-										case com.tortemex.game.protocol.game.UGHeader.CS_GUILD_ENTER:
+										case com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED:
 											ProtoWriter.WriteInt32(1403, dest);
 											break;
 										default:
@@ -203,102 +203,102 @@ public sealed partial class GameSerializer : TypeModel
 											// whole field is 08 DF 0B.
 											switch (header)
 											{
-											case com.tortemex.game.protocol.game.UGHeader.CS_RUNE_REFINE_INFO:
+											case com.tortemex.game.protocol.game.UGHeader.JJC_OPEN:
 												ProtoWriter.WriteInt32(1501, dest);
 												break;
-											case com.tortemex.game.protocol.game.UGHeader.CS_RUNE_REFINE:
+											case com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH:
 												ProtoWriter.WriteInt32(1502, dest);
 												break;
 											// 1503 takes two varint bytes, because any value from
 											// 128 to 16383 takes two.
-											case com.tortemex.game.protocol.game.UGHeader.CS_RUNE_BOSS_INFO:
+											case com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE:
 												ProtoWriter.WriteInt32(1503, dest);
 												break;
-											case com.tortemex.game.protocol.game.UGHeader.CS_RUNE_BOSS_ENTER:
+											case com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT:
 												ProtoWriter.WriteInt32(1504, dest);
 												break;
-											case com.tortemex.game.protocol.game.UGHeader.CS_RUNE_KING_DICE:
+											case com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD:
 												ProtoWriter.WriteInt32(1505, dest);
 												break;
-											case com.tortemex.game.protocol.game.UGHeader.CS_RUNE_KING_ATTACK:
+											case com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND:
 												ProtoWriter.WriteInt32(1506, dest);
 												break;
-											case com.tortemex.game.protocol.game.UGHeader.CS_RUNE_KING_ATK_INFO:
+											case com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST:
 												ProtoWriter.WriteInt32(1507, dest);
 												break;
 											default:
 												// Mail codes, 1601–1614.
 												switch (header)
 												{
-												case com.tortemex.game.protocol.game.UGHeader.CS_MAIL_SINGLE:
+												case com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT:
 													ProtoWriter.WriteInt32(1601, dest);
 													break;
-												case com.tortemex.game.protocol.game.UGHeader.CS_MAIL_MULTI:
+												case com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP:
 													ProtoWriter.WriteInt32(1602, dest);
 													break;
-												case com.tortemex.game.protocol.game.UGHeader.CS_MAIL_LIST:
+												case com.tortemex.game.protocol.game.UGHeader.TASK_FINISH:
 													ProtoWriter.WriteInt32(1603, dest);
 													break;
-												case com.tortemex.game.protocol.game.UGHeader.CS_MAIL_READ:
+												case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN:
 													ProtoWriter.WriteInt32(1604, dest);
 													break;
-												case com.tortemex.game.protocol.game.UGHeader.CS_MAIL_DELETE:
+												case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD:
 													ProtoWriter.WriteInt32(1605, dest);
 													break;
-												case com.tortemex.game.protocol.game.UGHeader.CS_MAIL_SYSTEM:
+												case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE:
 													ProtoWriter.WriteInt32(1606, dest);
 													break;
-												case com.tortemex.game.protocol.game.UGHeader.CS_MAIL_KEEP_TOP:
+												case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO:
 													ProtoWriter.WriteInt32(1607, dest);
 													break;
-												case com.tortemex.game.protocol.game.UGHeader.CS_MAIL_COLLECT:
+												case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD:
 													ProtoWriter.WriteInt32(1608, dest);
 													break;
-												case com.tortemex.game.protocol.game.UGHeader.CS_MAIL_DELETE_ALL:
+												case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK:
 													ProtoWriter.WriteInt32(1609, dest);
 													break;
-												case com.tortemex.game.protocol.game.UGHeader.CS_MAIL_AUTO_COLLECT:
+												case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT:
 													ProtoWriter.WriteInt32(1610, dest);
 													break;
-												case com.tortemex.game.protocol.game.UGHeader.CS_MAIL_SET_FLAG:
+												case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP:
 													ProtoWriter.WriteInt32(1611, dest);
 													break;
-												case com.tortemex.game.protocol.game.UGHeader.CS_MAIL_COLLECT_ALL:
+												case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH:
 													ProtoWriter.WriteInt32(1612, dest);
 													break;
-												case com.tortemex.game.protocol.game.UGHeader.CS_MAIL_NOTIFY_CLOSE:
+												case com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7:
 													ProtoWriter.WriteInt32(1613, dest);
 													break;
-												case com.tortemex.game.protocol.game.UGHeader.CS_MAIL_NOTIFY_OPEN:
+												case com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH:
 													ProtoWriter.WriteInt32(1614, dest);
 													break;
 												default:
 													// Server notice codes, 1701–1705.
 													switch (header)
 													{
-													case com.tortemex.game.protocol.game.UGHeader.CS_SERVER_NOTICE:
+													case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN:
 														ProtoWriter.WriteInt32(1701, dest);
 														break;
-													case com.tortemex.game.protocol.game.UGHeader.CS_SERVER_NOTICE_LIST:
+													case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET:
 														ProtoWriter.WriteInt32(1702, dest);
 														break;
-													case com.tortemex.game.protocol.game.UGHeader.CS_SERVER_NOTICE_DETAIL:
+													case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD:
 														ProtoWriter.WriteInt32(1703, dest);
 														break;
-													case com.tortemex.game.protocol.game.UGHeader.CS_SERVER_NOTICE_DELETE:
+													case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART:
 														ProtoWriter.WriteInt32(1704, dest);
 														break;
-													case com.tortemex.game.protocol.game.UGHeader.CS_SERVER_NOTICE_CONTENT:
+													case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH:
 														ProtoWriter.WriteInt32(1705, dest);
 														break;
 													default:
 														// Feedback codes, 1801–1802.
 														switch (header)
 														{
-														case com.tortemex.game.protocol.game.UGHeader.CS_FEEDBACK_NEW:
+														case com.tortemex.game.protocol.game.UGHeader.DRAW_BASE:
 															ProtoWriter.WriteInt32(1801, dest);
 															break;
-														case com.tortemex.game.protocol.game.UGHeader.CS_FEEDBACK_REPLY:
+														case com.tortemex.game.protocol.game.UGHeader.DRAW_BUY:
 															ProtoWriter.WriteInt32(1802, dest);
 															break;
 														default:
@@ -307,62 +307,62 @@ public sealed partial class GameSerializer : TypeModel
 															// fall in the 1900s.
 															switch (header)
 															{
-															case com.tortemex.game.protocol.game.UGHeader.CS_TEMPLATE_VERSION:
+															case com.tortemex.game.protocol.game.UGHeader.RES_BUY:
 																ProtoWriter.WriteInt32(1901, dest);
 																break;
 															default:
 																switch (header)
 																{
-																case com.tortemex.game.protocol.game.UGHeader.CS_TEMPLATE_ABSTRACT_CONTENT:
+																case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL:
 																	ProtoWriter.WriteInt32(1951, dest);
 																	break;
-																case com.tortemex.game.protocol.game.UGHeader.CS_TEMPLATE_CONTENT_FILE_INDEX:
+																case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY:
 																	ProtoWriter.WriteInt32(1952, dest);
 																	break;
-																case com.tortemex.game.protocol.game.UGHeader.CS_TEMPLATE_CONTENT_FILE:
+																case com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT:
 																	ProtoWriter.WriteInt32(1953, dest);
 																	break;
-																case com.tortemex.game.protocol.game.UGHeader.CS_TEMPLATE_CONTENT_SINGLE:
+																case com.tortemex.game.protocol.game.UGHeader.TOP_PVP:
 																	ProtoWriter.WriteInt32(1954, dest);
 																	break;
-																case com.tortemex.game.protocol.game.UGHeader.CS_TEMPLATE_CONTENT_REMAIN:
+																case com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO:
 																	ProtoWriter.WriteInt32(1955, dest);
 																	break;
-																case com.tortemex.game.protocol.game.UGHeader.CS_TEMPLATE_TAG_CHANGE:
+																case com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO:
 																	ProtoWriter.WriteInt32(1956, dest);
 																	break;
 																default:
 																	switch (header)
 																	{
 																	// Group for 2001–2010.
-																	case com.tortemex.game.protocol.game.UGHeader.CS_KUNG_FU_TASK_NEW:
+																	case com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO:
 																		ProtoWriter.WriteInt32(2001, dest);
 																		break;
-																	case com.tortemex.game.protocol.game.UGHeader.CS_KUNG_FU_TASK_DISBAND:
+																	case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE:
 																		ProtoWriter.WriteInt32(2002, dest);
 																		break;
-																	case com.tortemex.game.protocol.game.UGHeader.CS_KUNG_FU_TASK_MATCH:
+																	case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD:
 																		ProtoWriter.WriteInt32(2003, dest);
 																		break;
-																	case com.tortemex.game.protocol.game.UGHeader.CS_KUNG_FU_TASK_QUIT_MATCH:
+																	case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10:
 																		ProtoWriter.WriteInt32(2004, dest);
 																		break;
-																	case com.tortemex.game.protocol.game.UGHeader.CS_KUNG_FU_TASK_READY_MATCH:
+																	case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE:
 																		ProtoWriter.WriteInt32(2005, dest);
 																		break;
-																	case com.tortemex.game.protocol.game.UGHeader.CS_KUNG_FU_TASK_LIST:
+																	case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND:
 																		ProtoWriter.WriteInt32(2006, dest);
 																		break;
-																	case com.tortemex.game.protocol.game.UGHeader.CS_KUNG_FU_TASK_QUERY:
+																	case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10:
 																		ProtoWriter.WriteInt32(2007, dest);
 																		break;
-																	case com.tortemex.game.protocol.game.UGHeader.CS_KUNG_FU_TASK_APPLY_JOIN:
+																	case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST:
 																		ProtoWriter.WriteInt32(2008, dest);
 																		break;
-																	case com.tortemex.game.protocol.game.UGHeader.CS_KUNG_FU_TASK_REPLY_JOIN:
+																	case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE:
 																		ProtoWriter.WriteInt32(2009, dest);
 																		break;
-																	case com.tortemex.game.protocol.game.UGHeader.CS_KUNG_FU_TASK_INVITE_JOIN:
+																	case com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE:
 																		ProtoWriter.WriteInt32(2010, dest);
 																		break;
 																	default:
@@ -370,31 +370,31 @@ public sealed partial class GameSerializer : TypeModel
 																		// 2051–2052, 2061–2063 and 2101–2102.
 																		switch (header)
 																		{
-																		case com.tortemex.game.protocol.game.UGHeader.CS_CHAT_SWITCH:
+																		case com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH:
 																			ProtoWriter.WriteInt32(2051, dest);
 																			break;
-																		case com.tortemex.game.protocol.game.UGHeader.CS_CHAT_QUERY_INFO_ON_USE:
+																		case com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH:
 																			ProtoWriter.WriteInt32(2052, dest);
 																			break;
 																		default:
 																			switch (header)
 																			{
-																			case com.tortemex.game.protocol.game.UGHeader.CS_CHAT_WORLD:
+																			case com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT:
 																				ProtoWriter.WriteInt32(2061, dest);
 																				break;
-																			case com.tortemex.game.protocol.game.UGHeader.CS_CHAT_SINGLE:
+																			case com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST:
 																				ProtoWriter.WriteInt32(2062, dest);
 																				break;
-																			case com.tortemex.game.protocol.game.UGHeader.CS_CHAT_HORN:
+																			case com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO:
 																				ProtoWriter.WriteInt32(2063, dest);
 																				break;
 																			default:
 																				switch (header)
 																				{
-																				case com.tortemex.game.protocol.game.UGHeader.CS_CHAT_WORLD_LIMIT:
+																				case com.tortemex.game.protocol.game.UGHeader.SALARY_INFO:
 																					ProtoWriter.WriteInt32(2101, dest);
 																					break;
-																				case com.tortemex.game.protocol.game.UGHeader.CS_CHAT_SERVER_NOTICE:
+																				case com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN:
 																					ProtoWriter.WriteInt32(2102, dest);
 																					break;
 																				default:
@@ -402,72 +402,72 @@ public sealed partial class GameSerializer : TypeModel
 																					// into two groups. No case writes 2153.
 																					switch (header)
 																					{
-																					case com.tortemex.game.protocol.game.UGHeader.CS_SETTINGS_RADIO:
+																					case com.tortemex.game.protocol.game.UGHeader.POWER_ADD:
 																						ProtoWriter.WriteInt32(2151, dest);
 																						break;
-																					case com.tortemex.game.protocol.game.UGHeader.CS_SETTINGS_CLOSE_NOTIFY:
+																					case com.tortemex.game.protocol.game.UGHeader.AC_LEVEL:
 																						ProtoWriter.WriteInt32(2152, dest);
 																						break;
 																					default:
 																						switch (header)
 																						{
-																						case com.tortemex.game.protocol.game.UGHeader.CS_SETTINGS_BIND_MOBILE:
+																						case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN:
 																							ProtoWriter.WriteInt32(2154, dest);
 																							break;
-																						case com.tortemex.game.protocol.game.UGHeader.CS_SETTINGS_LOCK_ACCOUNT:
+																						case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY:
 																							ProtoWriter.WriteInt32(2155, dest);
 																							break;
 																						default:
 																							// Group for 2201–2206.
 																							switch (header)
 																							{
-																							case com.tortemex.game.protocol.game.UGHeader.CS_FRIEND_FIND:
+																							case com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN:
 																								ProtoWriter.WriteInt32(2201, dest);
 																								break;
-																							case com.tortemex.game.protocol.game.UGHeader.CS_FRIEND_ADD:
+																							case com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE:
 																								ProtoWriter.WriteInt32(2202, dest);
 																								break;
-																							case com.tortemex.game.protocol.game.UGHeader.CS_FRIEND_ACCEPT:
+																							case com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC:
 																								ProtoWriter.WriteInt32(2203, dest);
 																								break;
-																							case com.tortemex.game.protocol.game.UGHeader.CS_FRIEND_REMOVE:
+																							case com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE:
 																								ProtoWriter.WriteInt32(2204, dest);
 																								break;
-																							case com.tortemex.game.protocol.game.UGHeader.CS_FRIEND_BLOCK:
+																							case com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO:
 																								ProtoWriter.WriteInt32(2205, dest);
 																								break;
-																							case com.tortemex.game.protocol.game.UGHeader.CS_FRIEND_QUERY_INFO:
+																							case com.tortemex.game.protocol.game.UGHeader.CHAT_UNION:
 																								ProtoWriter.WriteInt32(2206, dest);
 																								break;
 																							default:
 																								// Daily work codes, 2301–2308 and 2351.
 																								switch (header)
 																								{
-																								case com.tortemex.game.protocol.game.UGHeader.CS_DAILY_WORK_FINISH:
+																								case com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO:
 																									ProtoWriter.WriteInt32(2301, dest);
 																									break;
-																								case com.tortemex.game.protocol.game.UGHeader.CS_DAILY_WORK_WORD:
+																								case com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION:
 																									ProtoWriter.WriteInt32(2302, dest);
 																									break;
-																								case com.tortemex.game.protocol.game.UGHeader.CS_DAILY_WORK_START_ONE:
+																								case com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH:
 																									ProtoWriter.WriteInt32(2303, dest);
 																									break;
-																								case com.tortemex.game.protocol.game.UGHeader.CS_DAILY_WORK_SPUTTER:
+																								case com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND:
 																									ProtoWriter.WriteInt32(2304, dest);
 																									break;
-																								case com.tortemex.game.protocol.game.UGHeader.CS_DAILY_WORK_SUPPLEMENT:
+																								case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND:
 																									ProtoWriter.WriteInt32(2305, dest);
 																									break;
-																								case com.tortemex.game.protocol.game.UGHeader.CS_DAILY_WORK_AUTO_WORK:
+																								case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW:
 																									ProtoWriter.WriteInt32(2306, dest);
 																									break;
-																								case com.tortemex.game.protocol.game.UGHeader.CS_DAILY_WORK_SET_AUTO_WORK:
+																								case com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO:
 																									ProtoWriter.WriteInt32(2307, dest);
 																									break;
-																								case com.tortemex.game.protocol.game.UGHeader.CS_DAILY_WORK_REPLY_STATE:
+																								case com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE:
 																									ProtoWriter.WriteInt32(2308, dest);
 																									break;
-																								case com.tortemex.game.protocol.game.UGHeader.CS_DAILY_WORK_DAILY_FINISH_LIST:
+																								case com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE:
 																									ProtoWriter.WriteInt32(2351, dest);
 																									break;
 																								default:
@@ -477,113 +477,113 @@ public sealed partial class GameSerializer : TypeModel
 																									// is never reached.
 																									switch (header)
 																									{
-																									case com.tortemex.game.protocol.game.UGHeader.CS_OFFLINE_REVENUE_FINISH:
+																									case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN:
 																										ProtoWriter.WriteInt32(2401, dest);
 																										break;
-																									case com.tortemex.game.protocol.game.UGHeader.CS_OFFLINE_REVENUE_INFO:
+																									case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO:
 																										ProtoWriter.WriteInt32(2402, dest);
 																										break;
-																									case com.tortemex.game.protocol.game.UGHeader.CS_OFFLINE_REVENUE_RECEIVE:
+																									case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE:
 																										ProtoWriter.WriteInt32(2403, dest);
 																										break;
-																									case com.tortemex.game.protocol.game.UGHeader.CS_OFFLINE_REVENUE_ACCEPT:
+																									case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH:
 																										ProtoWriter.WriteInt32(2404, dest);
 																										break;
-																									case com.tortemex.game.protocol.game.UGHeader.CS_OFFLINE_REVENUE_AUTO:
+																									case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD:
 																										ProtoWriter.WriteInt32(2405, dest);
 																										break;
-																									case com.tortemex.game.protocol.game.UGHeader.CS_OFFLINE_REVENUE_FINISH_AGAIN:
+																									case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD:
 																										ProtoWriter.WriteInt32(2406, dest);
 																										break;
-																									case com.tortemex.game.protocol.game.UGHeader.CS_OFFLINE_REVENUE_AGAIN_INFO:
+																									case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN:
 																										ProtoWriter.WriteInt32(2407, dest);
 																										break;
 																									default:
 																										// Group for 2501–2528.
 																										switch (header)
 																										{
-																										case com.tortemex.game.protocol.game.UGHeader.CS_GROW_UP_HISTORY:
+																										case com.tortemex.game.protocol.game.UGHeader.UNION_CREATE:
 																											ProtoWriter.WriteInt32(2501, dest);
 																											break;
-																										case com.tortemex.game.protocol.game.UGHeader.CS_GROW_UP_RENOWN:
+																										case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY:
 																											ProtoWriter.WriteInt32(2502, dest);
 																											break;
-																										case com.tortemex.game.protocol.game.UGHeader.CS_GROW_UP_FIGHTING:
+																										case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST:
 																											ProtoWriter.WriteInt32(2503, dest);
 																											break;
-																										case com.tortemex.game.protocol.game.UGHeader.CS_GROW_UP_LIVENESS:
+																										case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE:
 																											ProtoWriter.WriteInt32(2504, dest);
 																											break;
-																										case com.tortemex.game.protocol.game.UGHeader.CS_GROW_UP_INVITE:
+																										case com.tortemex.game.protocol.game.UGHeader.UNION_QUIT:
 																											ProtoWriter.WriteInt32(2505, dest);
 																											break;
-																										case com.tortemex.game.protocol.game.UGHeader.CS_GROW_UP_BIND:
+																										case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL:
 																											ProtoWriter.WriteInt32(2506, dest);
 																											break;
-																										case com.tortemex.game.protocol.game.UGHeader.CS_GROW_UP_FORCE:
+																										case com.tortemex.game.protocol.game.UGHeader.UNION_KICK:
 																											ProtoWriter.WriteInt32(2507, dest);
 																											break;
-																										case com.tortemex.game.protocol.game.UGHeader.CS_GROW_UP_INVITE_NEW:
+																										case com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT:
 																											ProtoWriter.WriteInt32(2508, dest);
 																											break;
-																										case com.tortemex.game.protocol.game.UGHeader.CS_GROW_UP_INVITE_HISTORY:
+																										case com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE:
 																											ProtoWriter.WriteInt32(2509, dest);
 																											break;
-																										case com.tortemex.game.protocol.game.UGHeader.CS_GROW_UP_INVITE_REPEAT_GET:
+																										case com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY:
 																											ProtoWriter.WriteInt32(2510, dest);
 																											break;
-																										case com.tortemex.game.protocol.game.UGHeader.CS_GROW_UP_INVITE_DETAIL:
+																										case com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT:
 																											ProtoWriter.WriteInt32(2511, dest);
 																											break;
-																										case com.tortemex.game.protocol.game.UGHeader.CS_GROW_UP_REGRESSION_TO_HELP:
+																										case com.tortemex.game.protocol.game.UGHeader.UNION_DONATE:
 																											ProtoWriter.WriteInt32(2512, dest);
 																											break;
-																										case com.tortemex.game.protocol.game.UGHeader.CS_GROW_UP_TODAY_GOLD:
+																										case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO:
 																											ProtoWriter.WriteInt32(2513, dest);
 																											break;
-																										case com.tortemex.game.protocol.game.UGHeader.CS_GROW_UP_FIND_BACK:
+																										case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START:
 																											ProtoWriter.WriteInt32(2514, dest);
 																											break;
-																										case com.tortemex.game.protocol.game.UGHeader.CS_GROW_UP_FIND_BACK_CASH:
+																										case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH:
 																											ProtoWriter.WriteInt32(2515, dest);
 																											break;
-																										case com.tortemex.game.protocol.game.UGHeader.CS_GROW_UP_FIND_BACK_ONE_KEY:
+																										case com.tortemex.game.protocol.game.UGHeader.UNION_LIST:
 																											ProtoWriter.WriteInt32(2516, dest);
 																											break;
-																										case com.tortemex.game.protocol.game.UGHeader.CS_GROW_UP_FIND_BACK_CASH_ONE_KEY:
+																										case com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH:
 																											ProtoWriter.WriteInt32(2517, dest);
 																											break;
-																										case com.tortemex.game.protocol.game.UGHeader.CS_GROW_UP_ONE_CLICK_EXP_INFO:
+																										case com.tortemex.game.protocol.game.UGHeader.UNION_LOG:
 																											ProtoWriter.WriteInt32(2518, dest);
 																											break;
-																										case com.tortemex.game.protocol.game.UGHeader.CS_GROW_UP_ONE_CLICK_EXP_OPERATE:
+																										case com.tortemex.game.protocol.game.UGHeader.UNION_INFO:
 																											ProtoWriter.WriteInt32(2519, dest);
 																											break;
-																										case com.tortemex.game.protocol.game.UGHeader.CS_GROW_UP_ONE_CLICK_EXP_ADD_EXP:
+																										case com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST:
 																											ProtoWriter.WriteInt32(2520, dest);
 																											break;
-																										case com.tortemex.game.protocol.game.UGHeader.CS_GROW_UP_ONE_CLICK_EXP_NOTIFY_INFO:
+																										case com.tortemex.game.protocol.game.UGHeader.UNION_RESET:
 																											ProtoWriter.WriteInt32(2521, dest);
 																											break;
-																										case com.tortemex.game.protocol.game.UGHeader.CS_GROW_UP_ONE_CLICK_EXP_BUY_ONE_KEY:
+																										case com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP:
 																											ProtoWriter.WriteInt32(2522, dest);
 																											break;
-																										case com.tortemex.game.protocol.game.UGHeader.CS_GROW_UP_ONE_CLICK_EXP_PERCENT_INFO:
+																										case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK:
 																											ProtoWriter.WriteInt32(2523, dest);
 																											break;
-																										case com.tortemex.game.protocol.game.UGHeader.CS_GROW_UP_ONE_CLICK_EXP_PERCENT_GET:
+																										case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO:
 																											ProtoWriter.WriteInt32(2524, dest);
 																											break;
-																										case com.tortemex.game.protocol.game.UGHeader.CS_GROW_UP_STAR:
+																										case com.tortemex.game.protocol.game.UGHeader.UNION_DRAW:
 																											ProtoWriter.WriteInt32(2525, dest);
 																											break;
-																										case com.tortemex.game.protocol.game.UGHeader.CS_GROW_UP_GRADE:
+																										case com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE:
 																											ProtoWriter.WriteInt32(2526, dest);
 																											break;
-																										case com.tortemex.game.protocol.game.UGHeader.CS_GROW_UP_GRADE_ACTION:
+																										case com.tortemex.game.protocol.game.UGHeader.UNION_READY:
 																											ProtoWriter.WriteInt32(2527, dest);
 																											break;
-																										case com.tortemex.game.protocol.game.UGHeader.CS_GROW_UP_ALL_FIND_BACK_STATE:
+																										case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO:
 																											ProtoWriter.WriteInt32(2528, dest);
 																											break;
 																										default:
@@ -592,377 +592,377 @@ public sealed partial class GameSerializer : TypeModel
 																											// one nested in the previous group's default.
 																											switch (header)
 																											{
-																											case com.tortemex.game.protocol.game.UGHeader.CS_INVESTIGATE_NOW_GET:
+																											case com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER:
 																												ProtoWriter.WriteInt32(2701, dest);
 																												break;
-																											case com.tortemex.game.protocol.game.UGHeader.CS_INVESTIGATE_HISTORY_RECORD:
+																											case com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE:
 																												ProtoWriter.WriteInt32(2702, dest);
 																												break;
-																											case com.tortemex.game.protocol.game.UGHeader.CS_INVESTIGATE_DRAW_AWARD:
+																											case com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL:
 																												ProtoWriter.WriteInt32(2703, dest);
 																												break;
 																											default:
 																												switch (header)
 																												{
-																												case com.tortemex.game.protocol.game.UGHeader.CS_SPEED_BALL_TASK_GET:
+																												case com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE:
 																													ProtoWriter.WriteInt32(2751, dest);
 																													break;
-																												case com.tortemex.game.protocol.game.UGHeader.CS_SPEED_BALL_TASK_OPERATION:
+																												case com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE:
 																													ProtoWriter.WriteInt32(2752, dest);
 																													break;
-																												case com.tortemex.game.protocol.game.UGHeader.CS_SPEED_BALL_TASK_FINISH:
+																												case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR:
 																													ProtoWriter.WriteInt32(2753, dest);
 																													break;
-																												case com.tortemex.game.protocol.game.UGHeader.CS_SPEED_BALL_TASK_GIVE_UP:
+																												case com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE:
 																													ProtoWriter.WriteInt32(2754, dest);
 																													break;
-																												case com.tortemex.game.protocol.game.UGHeader.CS_SPEED_BALL_TASK_TIMEOUT:
+																												case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL:
 																													ProtoWriter.WriteInt32(2755, dest);
 																													break;
 																												default:
 																													switch (header)
 																													{
-																													case com.tortemex.game.protocol.game.UGHeader.CS_CELEBRATION_INFO:
+																													case com.tortemex.game.protocol.game.UGHeader.PVP_MATCH:
 																														ProtoWriter.WriteInt32(2801, dest);
 																														break;
-																													case com.tortemex.game.protocol.game.UGHeader.CS_CELEBRATION_REWARD:
+																													case com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO:
 																														ProtoWriter.WriteInt32(2802, dest);
 																														break;
-																													case com.tortemex.game.protocol.game.UGHeader.CS_CELEBRATION_INVITE:
+																													case com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM:
 																														ProtoWriter.WriteInt32(2803, dest);
 																														break;
-																													case com.tortemex.game.protocol.game.UGHeader.CS_CELEBRATION_INVITE_INFO:
+																													case com.tortemex.game.protocol.game.UGHeader.PVP_INFO:
 																														ProtoWriter.WriteInt32(2804, dest);
 																														break;
-																													case com.tortemex.game.protocol.game.UGHeader.CS_CELEBRATION_REWARD_LEVEL:
+																													case com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL:
 																														ProtoWriter.WriteInt32(2805, dest);
 																														break;
-																													case com.tortemex.game.protocol.game.UGHeader.CS_CELEBRATION_BUY_REWARD_INFO:
+																													case com.tortemex.game.protocol.game.UGHeader.PVP_QUIT:
 																														ProtoWriter.WriteInt32(2806, dest);
 																														break;
-																													case com.tortemex.game.protocol.game.UGHeader.CS_CELEBRATION_BUY_REWARD:
+																													case com.tortemex.game.protocol.game.UGHeader.PVP_REWARD:
 																														ProtoWriter.WriteInt32(2807, dest);
 																														break;
-																													case com.tortemex.game.protocol.game.UGHeader.CS_CELEBRATION_SCORE_ACTION:
+																													case com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON:
 																														ProtoWriter.WriteInt32(2808, dest);
 																														break;
-																													case com.tortemex.game.protocol.game.UGHeader.CS_CELEBRATION_REWARD_BAG:
+																													case com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST:
 																														ProtoWriter.WriteInt32(2809, dest);
 																														break;
 																													default:
 																														switch (header)
 																														{
-																														case com.tortemex.game.protocol.game.UGHeader.CS_HAPPY_BUY_COUNTS_GET:
+																														case com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL:
 																															ProtoWriter.WriteInt32(2851, dest);
 																															break;
-																														case com.tortemex.game.protocol.game.UGHeader.CS_HAPPY_BUY_COUNTS_SET:
+																														case com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH:
 																															ProtoWriter.WriteInt32(2852, dest);
 																															break;
-																														case com.tortemex.game.protocol.game.UGHeader.CS_HAPPY_BUY_COUNTS_CLEAN_DATA:
+																														case com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT:
 																															ProtoWriter.WriteInt32(2853, dest);
 																															break;
-																														case com.tortemex.game.protocol.game.UGHeader.CS_HAPPY_BUY_COUNTS_GET_BACK:
+																														case com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST:
 																															ProtoWriter.WriteInt32(2854, dest);
 																															break;
-																														case com.tortemex.game.protocol.game.UGHeader.CS_HAPPY_BUY_COUNTS_EVERY_DAY_AROUND:
+																														case com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL:
 																															ProtoWriter.WriteInt32(2855, dest);
 																															break;
 																														default:
 																															switch (header)
 																															{
-																															case com.tortemex.game.protocol.game.UGHeader.CS_WISH_QUERY:
+																															case com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET:
 																																ProtoWriter.WriteInt32(2951, dest);
 																																break;
-																															case com.tortemex.game.protocol.game.UGHeader.CS_WISH_MAKE:
+																															case com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO:
 																																ProtoWriter.WriteInt32(2952, dest);
 																																break;
-																															case com.tortemex.game.protocol.game.UGHeader.CS_WISH_QUERY_MY:
+																															case com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME:
 																																ProtoWriter.WriteInt32(2953, dest);
 																																break;
 																															default:
 																																switch (header)
 																																{
-																																case com.tortemex.game.protocol.game.UGHeader.CS_WISH_ACCEPT:
+																																case com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP:
 																																	ProtoWriter.WriteInt32(3001, dest);
 																																	break;
-																																case com.tortemex.game.protocol.game.UGHeader.CS_WISH_FULFIL:
+																																case com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME:
 																																	ProtoWriter.WriteInt32(3002, dest);
 																																	break;
-																																case com.tortemex.game.protocol.game.UGHeader.CS_WISH_LIST:
+																																case com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP:
 																																	ProtoWriter.WriteInt32(3003, dest);
 																																	break;
-																																case com.tortemex.game.protocol.game.UGHeader.CS_WISH_COMMENT:
+																																case com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE:
 																																	ProtoWriter.WriteInt32(3004, dest);
 																																	break;
-																																case com.tortemex.game.protocol.game.UGHeader.CS_WISH_PRAISE:
+																																case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK:
 																																	ProtoWriter.WriteInt32(3005, dest);
 																																	break;
-																																case com.tortemex.game.protocol.game.UGHeader.CS_WISH_DELETE:
+																																case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD:
 																																	ProtoWriter.WriteInt32(3006, dest);
 																																	break;
-																																case com.tortemex.game.protocol.game.UGHeader.CS_WISH_FINISH_INFO:
+																																case com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN:
 																																	ProtoWriter.WriteInt32(3007, dest);
 																																	break;
 																																default:
 																																	switch (header)
 																																	{
 																																	// Group for 3301–3305, then 3351–3357.
-																																	case com.tortemex.game.protocol.game.UGHeader.CS_HORSE_POSITION_CARD_RANK_QUERY:
+																																	case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START:
 																																		ProtoWriter.WriteInt32(3301, dest);
 																																		break;
-																																	case com.tortemex.game.protocol.game.UGHeader.CS_HORSE_POSITION_LEAD_CARD_PURCHASES_BUY:
+																																	case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH:
 																																		ProtoWriter.WriteInt32(3302, dest);
 																																		break;
-																																	case com.tortemex.game.protocol.game.UGHeader.CS_HORSE_POSITION_LEAD_CARD_PURCHASES_SELL:
+																																	case com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO:
 																																		ProtoWriter.WriteInt32(3303, dest);
 																																		break;
-																																	case com.tortemex.game.protocol.game.UGHeader.CS_HORSE_POSITION_TIPS:
+																																	case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START:
 																																		ProtoWriter.WriteInt32(3304, dest);
 																																		break;
-																																	case com.tortemex.game.protocol.game.UGHeader.CS_HORSE_POSITION_FRIENDLY_REMIND:
+																																	case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH:
 																																		ProtoWriter.WriteInt32(3305, dest);
 																																		break;
 																																	default:
 																																		switch (header)
 																																		{
-																																		case com.tortemex.game.protocol.game.UGHeader.CS_TREASURE_BUY:
+																																		case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO:
 																																			ProtoWriter.WriteInt32(3351, dest);
 																																			break;
-																																		case com.tortemex.game.protocol.game.UGHeader.CS_TREASURE_REBUY:
+																																		case com.tortemex.game.protocol.game.UGHeader.MINE_INFO:
 																																			ProtoWriter.WriteInt32(3352, dest);
 																																			break;
-																																		case com.tortemex.game.protocol.game.UGHeader.CS_TREASURE_RECEIVE:
+																																		case com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO:
 																																			ProtoWriter.WriteInt32(3353, dest);
 																																			break;
-																																		case com.tortemex.game.protocol.game.UGHeader.CS_TREASURE_DRAW:
+																																		case com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE:
 																																			ProtoWriter.WriteInt32(3354, dest);
 																																			break;
-																																		case com.tortemex.game.protocol.game.UGHeader.CS_TREASURE_AUTO_DRAW:
+																																		case com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND:
 																																			ProtoWriter.WriteInt32(3355, dest);
 																																			break;
-																																		case com.tortemex.game.protocol.game.UGHeader.CS_TREASURE_QUERY:
+																																		case com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP:
 																																			ProtoWriter.WriteInt32(3356, dest);
 																																			break;
-																																		case com.tortemex.game.protocol.game.UGHeader.CS_TREASURE_UPDATE:
+																																		case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG:
 																																			ProtoWriter.WriteInt32(3357, dest);
 																																			break;
 																																		default:
 																																			switch (header)
 																																			{
 																																			// Group for 5001–5022.
-																																			case com.tortemex.game.protocol.game.UGHeader.CS_GM_NEW_FROM_ADMIN:
+																																			case com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN:
 																																				ProtoWriter.WriteInt32(5001, dest);
 																																				break;
-																																			case com.tortemex.game.protocol.game.UGHeader.CS_EMAIL_REQ_CALLBACK:
+																																			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE:
 																																				ProtoWriter.WriteInt32(5002, dest);
 																																				break;
-																																			case com.tortemex.game.protocol.game.UGHeader.CS_GM_LIST:
+																																			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY:
 																																				ProtoWriter.WriteInt32(5003, dest);
 																																				break;
-																																			case com.tortemex.game.protocol.game.UGHeader.CS_GM_REPLY:
+																																			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET:
 																																				ProtoWriter.WriteInt32(5004, dest);
 																																				break;
-																																			case com.tortemex.game.protocol.game.UGHeader.CS_QUESTION_NEW:
+																																			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM:
 																																				ProtoWriter.WriteInt32(5005, dest);
 																																				break;
-																																			case com.tortemex.game.protocol.game.UGHeader.CS_QUESTION_QUERY_HELP_CATEGORY:
+																																			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS:
 																																				ProtoWriter.WriteInt32(5006, dest);
 																																				break;
-																																			case com.tortemex.game.protocol.game.UGHeader.CS_QUESTION_QUERY_HELP_DOC:
+																																			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO:
 																																				ProtoWriter.WriteInt32(5007, dest);
 																																				break;
-																																			case com.tortemex.game.protocol.game.UGHeader.CS_QUESTION_SEARCH_HELP_DOC:
+																																			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON:
 																																				ProtoWriter.WriteInt32(5008, dest);
 																																				break;
-																																			case com.tortemex.game.protocol.game.UGHeader.CS_QUESTION_INVEST:
+																																			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN:
 																																				ProtoWriter.WriteInt32(5009, dest);
 																																				break;
-																																			case com.tortemex.game.protocol.game.UGHeader.CS_ARTIFICIAL_INVEST:
+																																			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST:
 																																				ProtoWriter.WriteInt32(5010, dest);
 																																				break;
-																																			case com.tortemex.game.protocol.game.UGHeader.CS_GM_FOLLOW_UP:
+																																			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT:
 																																				ProtoWriter.WriteInt32(5011, dest);
 																																				break;
-																																			case com.tortemex.game.protocol.game.UGHeader.CS_GM_FOLLOW:
+																																			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH:
 																																				ProtoWriter.WriteInt32(5012, dest);
 																																				break;
-																																			case com.tortemex.game.protocol.game.UGHeader.CS_GM_CHAT_MSG:
+																																			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC:
 																																				ProtoWriter.WriteInt32(5013, dest);
 																																				break;
-																																			case com.tortemex.game.protocol.game.UGHeader.CS_GM_CHAT_SINGLE_QUESTION:
+																																			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET:
 																																				ProtoWriter.WriteInt32(5014, dest);
 																																				break;
-																																			case com.tortemex.game.protocol.game.UGHeader.CS_HEARTBEATS:
+																																			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET:
 																																				ProtoWriter.WriteInt32(5015, dest);
 																																				break;
-																																			case com.tortemex.game.protocol.game.UGHeader.CS_QUESTION_SEARCH_QUESTION:
+																																			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP:
 																																				ProtoWriter.WriteInt32(5016, dest);
 																																				break;
-																																			case com.tortemex.game.protocol.game.UGHeader.CS_GM_CATEGORY_LIST:
+																																			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION:
 																																				ProtoWriter.WriteInt32(5017, dest);
 																																				break;
-																																			case com.tortemex.game.protocol.game.UGHeader.CS_QUESTION_DETAIL:
+																																			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT:
 																																				ProtoWriter.WriteInt32(5018, dest);
 																																				break;
-																																			case com.tortemex.game.protocol.game.UGHeader.CS_GM_INIT_ON_LOGIN:
+																																			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND:
 																																				ProtoWriter.WriteInt32(5019, dest);
 																																				break;
-																																			case com.tortemex.game.protocol.game.UGHeader.CS_GM_SPS_SERVER_STATE:
+																																			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH:
 																																				ProtoWriter.WriteInt32(5020, dest);
 																																				break;
-																																			case com.tortemex.game.protocol.game.UGHeader.CS_GM_SPS_ACTION:
+																																			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG:
 																																				ProtoWriter.WriteInt32(5021, dest);
 																																				break;
-																																			case com.tortemex.game.protocol.game.UGHeader.CS_GM_CONNECT_SERVICE:
+																																			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING:
 																																				ProtoWriter.WriteInt32(5022, dest);
 																																				break;
 																																			default:
 																																				switch (header)
 																																				{
 																																				// Group for 5024–5060. No case writes 5023.
-																																				case com.tortemex.game.protocol.game.UGHeader.CS_NEW_GM_CATEGORY:
+																																				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST:
 																																					ProtoWriter.WriteInt32(5024, dest);
 																																					break;
-																																				case com.tortemex.game.protocol.game.UGHeader.CS_GM_OPERATE_TYPE:
+																																				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO:
 																																					ProtoWriter.WriteInt32(5025, dest);
 																																					break;
-																																				case com.tortemex.game.protocol.game.UGHeader.CS_GM_WAIT_SERVICE:
+																																				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO:
 																																					ProtoWriter.WriteInt32(5026, dest);
 																																					break;
-																																				case com.tortemex.game.protocol.game.UGHeader.CS_GM_ROBOT_ADD:
+																																				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC:
 																																					ProtoWriter.WriteInt32(5027, dest);
 																																					break;
-																																				case com.tortemex.game.protocol.game.UGHeader.CS_NEW_GM_CHAT_INFO:
+																																				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY:
 																																					ProtoWriter.WriteInt32(5028, dest);
 																																					break;
-																																				case com.tortemex.game.protocol.game.UGHeader.CS_CHECK_NEW_GM_CHAT_PROGRESS:
+																																				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT:
 																																					ProtoWriter.WriteInt32(5029, dest);
 																																					break;
-																																				case com.tortemex.game.protocol.game.UGHeader.CS_CLEAR_STATUS:
+																																				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE:
 																																					ProtoWriter.WriteInt32(5030, dest);
 																																					break;
-																																				case com.tortemex.game.protocol.game.UGHeader.CS_GM_FILE_UPLOAD_URL:
+																																				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET:
 																																					ProtoWriter.WriteInt32(5031, dest);
 																																					break;
-																																				case com.tortemex.game.protocol.game.UGHeader.CS_GM_NOTICE:
+																																				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP:
 																																					ProtoWriter.WriteInt32(5032, dest);
 																																					break;
-																																				case com.tortemex.game.protocol.game.UGHeader.CS_GM_NOTICE_CONTENT:
+																																				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
 																																					ProtoWriter.WriteInt32(5033, dest);
 																																					break;
-																																				case com.tortemex.game.protocol.game.UGHeader.CS_GM_NOTICE_SNAPSHOT:
+																																				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE:
 																																					ProtoWriter.WriteInt32(5034, dest);
 																																					break;
-																																				case com.tortemex.game.protocol.game.UGHeader.CS_GM_HOT:
+																																				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
 																																					ProtoWriter.WriteInt32(5035, dest);
 																																					break;
-																																				case com.tortemex.game.protocol.game.UGHeader.CS_GM_HOT_CONTENT:
+																																				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
 																																					ProtoWriter.WriteInt32(5036, dest);
 																																					break;
-																																				case com.tortemex.game.protocol.game.UGHeader.CS_GM_ACTIVITY:
+																																				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
 																																					ProtoWriter.WriteInt32(5037, dest);
 																																					break;
-																																				case com.tortemex.game.protocol.game.UGHeader.CS_GM_ACTIVITY_CONTENT:
+																																				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD:
 																																					ProtoWriter.WriteInt32(5038, dest);
 																																					break;
-																																				case com.tortemex.game.protocol.game.UGHeader.CS_GM_ACTIVITY_SNAPSHOT:
+																																				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED:
 																																					ProtoWriter.WriteInt32(5039, dest);
 																																					break;
-																																				case com.tortemex.game.protocol.game.UGHeader.CS_GUESS_PRICE_QUERY_OPEN:
+																																				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION:
 																																					ProtoWriter.WriteInt32(5040, dest);
 																																					break;
-																																				case com.tortemex.game.protocol.game.UGHeader.CS_GUESS_PRICE_QUERY_STATE:
+																																				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON:
 																																					ProtoWriter.WriteInt32(5041, dest);
 																																					break;
-																																				case com.tortemex.game.protocol.game.UGHeader.CS_GUESS_PRICE_BUY:
+																																				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO:
 																																					ProtoWriter.WriteInt32(5042, dest);
 																																					break;
-																																				case com.tortemex.game.protocol.game.UGHeader.CS_GUESS_PRICE_RANK_LIST:
+																																				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO:
 																																					ProtoWriter.WriteInt32(5043, dest);
 																																					break;
-																																				case com.tortemex.game.protocol.game.UGHeader.CS_GUESS_PRICE_MY_INFO:
+																																				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH:
 																																					ProtoWriter.WriteInt32(5044, dest);
 																																					break;
-																																				case com.tortemex.game.protocol.game.UGHeader.CS_END_ONLINE_SERVICE:
+																																				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST:
 																																					ProtoWriter.WriteInt32(5045, dest);
 																																					break;
-																																				case com.tortemex.game.protocol.game.UGHeader.CS_GM_COUNTDOWN_ACTION:
+																																				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY:
 																																					ProtoWriter.WriteInt32(5046, dest);
 																																					break;
-																																				case com.tortemex.game.protocol.game.UGHeader.CS_GM_TYPE_QUESTION_LIST:
+																																				case com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG:
 																																					ProtoWriter.WriteInt32(5047, dest);
 																																					break;
-																																				case com.tortemex.game.protocol.game.UGHeader.CS_GM_HISTORY_GM_QUESTION_LIST:
+																																				case com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH:
 																																					ProtoWriter.WriteInt32(5048, dest);
 																																					break;
-																																				case com.tortemex.game.protocol.game.UGHeader.CS_GM_HISTORY_ARTIFICIAL_QUESTION_LIST:
+																																				case com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE:
 																																					ProtoWriter.WriteInt32(5049, dest);
 																																					break;
-																																				case com.tortemex.game.protocol.game.UGHeader.CS_GM_HISTORY_QUESTION_DETAIL:
+																																				case com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM:
 																																					ProtoWriter.WriteInt32(5050, dest);
 																																					break;
-																																				case com.tortemex.game.protocol.game.UGHeader.CS_GM_HISTORY_QUESTION_DETAIL_REMAIN:
+																																				case com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START:
 																																					ProtoWriter.WriteInt32(5051, dest);
 																																					break;
-																																				case com.tortemex.game.protocol.game.UGHeader.CS_GM_CHAT_INFO_REMAIN:
+																																				case com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER:
 																																					ProtoWriter.WriteInt32(5052, dest);
 																																					break;
-																																				case com.tortemex.game.protocol.game.UGHeader.CS_UPLOAD_GM_FILE_URL:
+																																				case com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT:
 																																					ProtoWriter.WriteInt32(5053, dest);
 																																					break;
-																																				case com.tortemex.game.protocol.game.UGHeader.CS_DOWNLOAD_GM_FILE_URL:
+																																				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR:
 																																					ProtoWriter.WriteInt32(5054, dest);
 																																					break;
-																																				case com.tortemex.game.protocol.game.UGHeader.CS_GM_COUNTDOWN_CANCEL:
+																																				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
 																																					ProtoWriter.WriteInt32(5055, dest);
 																																					break;
-																																				case com.tortemex.game.protocol.game.UGHeader.CS_UPLOAD_LOG_URL:
+																																				case com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO:
 																																					ProtoWriter.WriteInt32(5056, dest);
 																																					break;
-																																				case com.tortemex.game.protocol.game.UGHeader.CS_GM_FLOAT_CHECK:
+																																				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION:
 																																					ProtoWriter.WriteInt32(5057, dest);
 																																					break;
-																																				case com.tortemex.game.protocol.game.UGHeader.CS_GM_USER_INFO:
+																																				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7:
 																																					ProtoWriter.WriteInt32(5058, dest);
 																																					break;
-																																				case com.tortemex.game.protocol.game.UGHeader.CS_GM_CHECK_INIT:
+																																				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS:
 																																					ProtoWriter.WriteInt32(5059, dest);
 																																					break;
-																																				case com.tortemex.game.protocol.game.UGHeader.CS_GM_DELETE_QUESTION:
+																																				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE:
 																																					ProtoWriter.WriteInt32(5060, dest);
 																																					break;
 																																				default:
 																																					switch (header)
 																																					{
 																																					// Group for 5100–5109.
-																																					case com.tortemex.game.protocol.game.UGHeader.CS_BUILD_FORMATION:
+																																					case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION:
 																																						ProtoWriter.WriteInt32(5100, dest);
 																																						break;
-																																					case com.tortemex.game.protocol.game.UGHeader.CS_BUILD_FORMATION_INFO:
+																																					case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START:
 																																						ProtoWriter.WriteInt32(5101, dest);
 																																						break;
-																																					case com.tortemex.game.protocol.game.UGHeader.CS_BUILD_EVOLVE:
+																																					case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END:
 																																						ProtoWriter.WriteInt32(5102, dest);
 																																						break;
-																																					case com.tortemex.game.protocol.game.UGHeader.CS_BUILD_EVOLVE_CANCEL:
+																																					case com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT:
 																																						ProtoWriter.WriteInt32(5103, dest);
 																																						break;
-																																					case com.tortemex.game.protocol.game.UGHeader.CS_BUILD_EVOLVE_INFO:
+																																					case com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST:
 																																						ProtoWriter.WriteInt32(5104, dest);
 																																						break;
-																																					case com.tortemex.game.protocol.game.UGHeader.CS_BUILD_EVOLVE_END:
+																																					case com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST:
 																																						ProtoWriter.WriteInt32(5105, dest);
 																																						break;
-																																					case com.tortemex.game.protocol.game.UGHeader.CS_BUILD_INFO_LOCATION:
+																																					case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO:
 																																						ProtoWriter.WriteInt32(5106, dest);
 																																						break;
-																																					case com.tortemex.game.protocol.game.UGHeader.CS_BUILD_OPEN_OR_CLOSE:
+																																					case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
 																																						ProtoWriter.WriteInt32(5107, dest);
 																																						break;
-																																					case com.tortemex.game.protocol.game.UGHeader.CS_BUILD_EFFECT_OPEN_OR_CLOSE:
+																																					case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
 																																						ProtoWriter.WriteInt32(5108, dest);
 																																						break;
-																																					case com.tortemex.game.protocol.game.UGHeader.CS_BUILD_REFRESH:
+																																					case com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO:
 																																						ProtoWriter.WriteInt32(5109, dest);
 																																						break;
 																																					default:
@@ -970,16 +970,16 @@ public sealed partial class GameSerializer : TypeModel
 																																						{
 																																						// The last group holds the BS_ codes (7001–7003) and
 																																						// BC_BOT_DELETE_ROOM (9001).
-																																						case com.tortemex.game.protocol.game.UGHeader.BS_REQUEST_CURRENCY:
+																																						case com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT:
 																																							ProtoWriter.WriteInt32(7001, dest);
 																																							break;
-																																						case com.tortemex.game.protocol.game.UGHeader.BS_DEDUCT_CURRENCY:
+																																						case com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH:
 																																							ProtoWriter.WriteInt32(7002, dest);
 																																							break;
-																																						case com.tortemex.game.protocol.game.UGHeader.BS_ADD_CURRENCY:
+																																						case com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
 																																							ProtoWriter.WriteInt32(7003, dest);
 																																							break;
-																																						case com.tortemex.game.protocol.game.UGHeader.BC_BOT_DELETE_ROOM:
+																																						case com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP:
 																																							ProtoWriter.WriteInt32(9001, dest);
 																																							break;
 																																						default:

@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 /// Serializer model holding the per-type read routines. Only the routine for RuneBossInfoRequest is
 /// shown here.
 /// </summary>
-public sealed class GameSerializer : TypeModel
+public sealed partial class GameSerializer : TypeModel
 {
   /// <summary>
   /// Reads one RuneBossInfoRequest from the reader's current message. If instance is non-null, the
@@ -45,809 +45,809 @@ public sealed class GameSerializer : TypeModel
           {
             // Codes in the 100s cover connection, heartbeat, login and redirect traffic.
             case 101:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.ClientHeartBeatRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN;
               break;
             case 102:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.ClientHeartBeatResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT;
               break;
             case 103:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.LogintRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE;
               break;
             case 104:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.LogintResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME;
               break;
             case 105:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GatewayMessageTest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN;
               break;
             case 106:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.TestUgRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
               break;
             case 107:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.RedirectGameServerRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME;
               break;
             case 108:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.RedirectGameServerResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD;
               break;
             case 109:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.ReLoginRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
               break;
             case 110:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.ReLoginResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
               break;
             case 111:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.SetLoginMailRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST;
               break;
             // The 200s, 300s and 1000s blocks each start their numbering again at x01.
             case 201:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GameDataRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_END;
               break;
             case 202:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GameDataResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN;
               break;
             case 301:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.BattleFieldInitializeRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO;
               break;
             case 302:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.BattleFieldInitializeResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS;
               break;
             case 303:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.BattleFieldInitializeNotice;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING;
               break;
             case 1001:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.TransferRandomEventNotice;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART;
               break;
             case 1002:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.SetCurrentRandomEventRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH;
               break;
             case 1003:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.SetCurrentRandomEventResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP;
               break;
             case 1004:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.BreakRandomEventRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET;
               break;
             case 1005:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.BreakRandomEventResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD;
               break;
             case 1101:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.LobbyDataRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND;
               break;
             case 1102:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.LobbyDataResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.ITEM_SELL;
               break;
             case 1103:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.ItemInfoNotice;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.ITEM_USE;
               break;
             case 1104:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.ActorEventNotice;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
               break;
             case 1105:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.ActiveEventNotice;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO;
               break;
             case 1201:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.AFKRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP;
               break;
             case 1202:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.AFKResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL;
               break;
             case 1203:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.BreakAFKRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA;
               break;
             case 1204:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.BreakAFKResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR;
               break;
             // 1205 has no case, so a header of 1205 reaches the default branch and throws.
             case 1206:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.AFKGoodsRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL;
               break;
             case 1207:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.AFKGoodsResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.HERO_CREATE;
               break;
             case 1208:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.BreakAFKGoodsRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE;
               break;
             case 1209:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.BreakAFKGoodsResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE;
               break;
             case 1210:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.AFKGoodsInit;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE;
               break;
             case 1211:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.AFKAddGoods;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT;
               break;
             case 1212:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.AFKRemoveGoods;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW;
               break;
             case 1301:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.SetLoginEventReceivedRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL;
               break;
             case 1302:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.SetLoginEventReceivedResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.SHOP_BUY;
               break;
             case 1303:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.BreakLoginEventRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH;
               break;
             case 1401:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.SetTrainingStageRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST;
               break;
             case 1402:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.SetTrainingStageResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.LETT_READ;
               break;
             case 1403:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.BreakTrainingStageRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED;
               break;
             case 1501:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.CreateCharacterRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.JJC_OPEN;
               break;
             case 1502:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.CreateCharacterResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH;
               break;
             case 1503:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.DeleteCharacterRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE;
               break;
             case 1504:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.DeleteCharacterResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT;
               break;
             case 1505:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.InitializePlayerDataRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD;
               break;
             case 1506:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.InitializePlayerDataResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND;
               break;
             case 1507:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.FatigueValueUpdateNotice;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST;
               break;
             case 1601:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.AccountActorDataRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT;
               break;
             case 1602:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.AccountActorDataResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP;
               break;
             case 1603:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.AccountActorCreateRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.TASK_FINISH;
               break;
             case 1604:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.AccountActorCreateResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN;
               break;
             case 1605:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.AccountActorDeleteRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD;
               break;
             case 1606:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.AccountActorDeleteResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE;
               break;
             case 1607:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.EditorModeActorDataRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO;
               break;
             case 1608:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.InitializeLoginDataRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD;
               break;
             case 1609:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.InitializeLoginDataResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK;
               break;
             case 1610:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.AccountPlayerDataRefreshNotice;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT;
               break;
             case 1611:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.FatigueValueRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP;
               break;
             case 1612:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.SetPlayerSettingsRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH;
               break;
             case 1613:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.SetPlayerSettingsResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7;
               break;
             case 1614:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.AccountActorCreateNotice;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH;
               break;
             case 1701:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.MasterPlayerDataRefreshNotice;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN;
               break;
             case 1702:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.ActorInfoRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET;
               break;
             case 1703:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.ActorInfoResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD;
               break;
             case 1704:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.ItemSettingRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART;
               break;
             case 1705:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.ItemSettingResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH;
               break;
             case 1801:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.MailGetRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.DRAW_BASE;
               break;
             case 1802:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.MailGetResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.DRAW_BUY;
               break;
             case 1901:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.UserReportRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.RES_BUY;
               break;
             case 1951:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.ContentsStartRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL;
               break;
             case 1952:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.ContentsStartResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY;
               break;
             case 1953:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.ContentsRecordRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT;
               break;
             case 1954:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.ContentsRecordResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.TOP_PVP;
               break;
             case 1955:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.SummonBossAlertNotice;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO;
               break;
             case 1956:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.ServerMessageNotice;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO;
               break;
             case 2001:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.MultiStartRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO;
               break;
             case 2002:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.MultiStartResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE;
               break;
             case 2003:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.MultiRequestMemberInvite;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD;
               break;
             case 2004:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.MultiResponseMemberInvite;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10;
               break;
             case 2005:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.MultiNoticeMemberInvite;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE;
               break;
             case 2006:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.MultiRequestMemberConfirm;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND;
               break;
             case 2007:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.MultiResponseMemberConfirm;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10;
               break;
             case 2008:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.MultiRequestMemberCancel;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST;
               break;
             case 2009:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.MultiResponseMemberCancel;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE;
               break;
             case 2010:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.MultiMemberLevelUpNotice;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE;
               break;
             case 2051:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.MultiRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH;
               break;
             case 2052:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.MultiResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH;
               break;
             case 2061:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.MultiRequestRefresh;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT;
               break;
             case 2062:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.MultiResponseRefresh;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST;
               break;
             case 2063:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.MultiNoticeRefresh;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO;
               break;
             case 2101:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.FriendRegisterRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.SALARY_INFO;
               break;
             case 2102:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.FriendRegisterResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN;
               break;
             case 2151:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.FriendListSettingRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.POWER_ADD;
               break;
             case 2152:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.FriendListSettingResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.AC_LEVEL;
               break;
             // 2153 has no case. After 2152 the next accepted code is 2154.
             case 2154:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.FriendListDirectRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN;
               break;
             case 2155:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.FriendListDirectResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY;
               break;
             case 2201:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.FriendRequestNotice;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN;
               break;
             case 2202:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.FriendRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE;
               break;
             case 2203:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.FriendResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC;
               break;
             case 2204:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.FriendAccept;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE;
               break;
             case 2205:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.FriendCancelNotice;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO;
               break;
             case 2206:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.FriendBreakNotice;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.CHAT_UNION;
               break;
             case 2301:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GuildListRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO;
               break;
             case 2302:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GuildListResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION;
               break;
             case 2303:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GuildCreateRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH;
               break;
             case 2304:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GuildCreateResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND;
               break;
             case 2305:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GuildDestroyRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND;
               break;
             case 2306:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GuildDestroyResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW;
               break;
             case 2307:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GuildMemberLevelUpNotice;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO;
               break;
             case 2308:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GuildSettingRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE;
               break;
             case 2351:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GuildRefreshNotice;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE;
               break;
             case 2401:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GuildJoinRequestNotice;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN;
               break;
             case 2402:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GuildJoinRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO;
               break;
             case 2403:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GuildJoinRequestResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE;
               break;
             case 2404:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GuildJoinAccept;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH;
               break;
             case 2405:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GuildJoinCancelNotice;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD;
               break;
             case 2406:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GuildJoinCancel;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD;
               break;
             case 2407:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GuildJoinCancelResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN;
               break;
             case 2501:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GuildRankingRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_CREATE;
               break;
             case 2502:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GuildRankingResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY;
               break;
             case 2503:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GuildRewardRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST;
               break;
             case 2504:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GuildRewardResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE;
               break;
             case 2505:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GuildRankingTotalRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_QUIT;
               break;
             case 2506:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GuildRankingTotalResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL;
               break;
             case 2507:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GuildRankingWeeklyRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_KICK;
               break;
             case 2508:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GuildRankingWeeklyResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT;
               break;
             case 2509:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GuildRankingCurrentRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE;
               break;
             case 2510:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GuildRankingCurrentResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY;
               break;
             case 2511:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GuildRewardApplyRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT;
               break;
             case 2512:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GuildRewardApplyResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_DONATE;
               break;
             case 2513:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GuildShopBonusRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO;
               break;
             case 2514:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GuildShopBonusResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START;
               break;
             case 2515:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GuildPandoraRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH;
               break;
             case 2516:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GuildPandoraResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_LIST;
               break;
             case 2517:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GuildPandoraOccupyWallRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH;
               break;
             case 2518:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GuildPandoraOccupyWallResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_LOG;
               break;
             case 2519:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GuildPandoraSummonRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_INFO;
               break;
             case 2520:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GuildPandoraSummonResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST;
               break;
             case 2521:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GuildPandoraSummonCancelRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_RESET;
               break;
             case 2522:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GuildPandoraSummonCancelResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP;
               break;
             case 2523:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GuildPandoraSummonSupportRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK;
               break;
             case 2524:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GuildPandoraSummonSupportResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO;
               break;
             case 2525:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GuildPandoraRecruitInGuildRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_DRAW;
               break;
             case 2526:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GuildPandoraRecruitInGuildResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE;
               break;
             case 2527:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GuildPrizeRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_READY;
               break;
             case 2528:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GuildPrizeResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO;
               break;
             case 2701:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.RankingRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER;
               break;
             case 2702:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.RankingResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE;
               break;
             case 2703:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.RankingDirectRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL;
               break;
             case 2751:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.TosRewardApplyRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE;
               break;
             case 2752:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.TosRewardApplyResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE;
               break;
             case 2753:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.TosRewardResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR;
               break;
             case 2754:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.TosRewardApplyUpdateNotice;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE;
               break;
             case 2755:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.TosRewardApplyUpdateTempNotice;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL;
               break;
             case 2801:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.WeeklyBossRecordRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.PVP_MATCH;
               break;
             case 2802:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.WeeklyBossRecordResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO;
               break;
             case 2803:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.WeeklyBossPrizeRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM;
               break;
             case 2804:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.WeeklyBossPrizeResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.PVP_INFO;
               break;
             case 2805:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.WeeklyBossCachedPrizeResetRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL;
               break;
             case 2806:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.WeeklyBossCachedPrizeResetResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.PVP_QUIT;
               break;
             case 2807:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.SetWeeklyBossStageLevelRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.PVP_REWARD;
               break;
             case 2808:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.SetWeeklyBossStageLevelResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON;
               break;
             case 2809:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.WeeklyBossPrizeAllRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST;
               break;
             case 2851:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.SetNormalDungeonClearInfoRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL;
               break;
             case 2852:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.SetNormalDungeonClearInfoResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH;
               break;
             case 2853:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.NormalDungeonRaidPrizeRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT;
               break;
             case 2854:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.NormalDungeonRaidPrizeResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST;
               break;
             case 2855:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.NormalDungeonRaidPrizeResetRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL;
               break;
             case 2951:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.BalanceGameStartRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET;
               break;
             case 2952:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.BalanceGameStartResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO;
               break;
             case 2953:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.BalanceGameClearResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME;
               break;
             case 3001:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.ScheduledContentsStartRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP;
               break;
             case 3002:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.ScheduledContentsStartResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME;
               break;
             case 3003:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.ScheduledContentsRecordRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP;
               break;
             case 3004:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.ScheduledContentsRecordResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE;
               break;
             case 3005:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.ScheduledContentsPrizeRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK;
               break;
             case 3006:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.ScheduledContentsPrizeResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD;
               break;
             case 3007:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.ScheduledContentsStageInfoRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN;
               break;
             case 3301:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.RuneRaidInfoRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START;
               break;
             case 3302:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.RuneRaidInfoResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH;
               break;
             case 3303:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.RuneRaidUpdateNotice;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO;
               break;
             case 3304:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.RuneRaidKillNotice;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START;
               break;
             case 3305:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.EmperorBattleClear;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH;
               break;
             // This is the code that matches the message being read here. The switch still accepts
             // every other listed code as well.
             case 3351:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.RuneBossInfoRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO;
               break;
             case 3352:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.RuneBossInfoResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.MINE_INFO;
               break;
             case 3353:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.RuneBossSummonRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO;
               break;
             case 3354:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.RuneBossSummonResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE;
               break;
             case 3355:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.RuneBossSummonCancelRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND;
               break;
             case 3356:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.RuneBossSummonCancelResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP;
               break;
             case 3357:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.RuneBossKillNotice;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG;
               break;
             case 5001:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.ChatPublicMessageRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN;
               break;
             case 5002:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.ChatPublicMessageResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE;
               break;
             case 5003:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.ChatPublicMessageNotice;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY;
               break;
             case 5004:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.ChatPrivateMessageRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET;
               break;
             case 5005:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.ChatPrivateMessageResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM;
               break;
             case 5006:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.ChatPrivateMessaggeNotice;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS;
               break;
             case 5007:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.ChatGuildMessageRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO;
               break;
             case 5008:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.ChatGuildMessageResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON;
               break;
             case 5009:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.ChatGuildMessageNotice;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN;
               break;
             case 5010:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.ChatGuildReadyChatRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST;
               break;
             case 5011:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.ChatGuildReadyChatResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT;
               break;
             case 5012:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.ChatGuildReadyChatNotice;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH;
               break;
             case 5013:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.ChatMultiMessageRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC;
               break;
             case 5014:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.ChatMultiMessageResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET;
               break;
             case 5015:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.ChatMultiMessageNotice;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET;
               break;
             case 5016:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.ChatMultiReadyChatRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP;
               break;
             case 5017:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.ChatMultiReadyChatResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION;
               break;
             case 5018:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.ChatMultiReadyChatNotice;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT;
               break;
             case 5019:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.ChatBlockRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND;
               break;
             case 5020:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.ChatBlockResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH;
               break;
             case 5021:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.ChatHimmelReadyChatRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG;
               break;
             case 5022:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.ChatHimmelReadyChatResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING;
               break;
             // 5023 has no case. After 5022 the next accepted code is 5024.
             case 5024:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.ShopStatusRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST;
               break;
             case 5025:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.ShopStatusResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO;
               break;
             case 5026:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.ShopBuyRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO;
               break;
             case 5027:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.ShopBuyResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC;
               break;
             case 5028:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.ShopGemShopUpdateNotice;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY;
               break;
             case 5029:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.ShopGemWordUpdateNotice;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT;
               break;
             case 5030:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.SaleItemSelectRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE;
               break;
             case 5031:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.SaleItemSelectCancelRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET;
               break;
             case 5032:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.SaleItemSelectCancelResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP;
               break;
             case 5033:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.SalePlayerSelectRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
               break;
             case 5034:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.PurchaseUGRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE;
               break;
             case 5035:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.PurchaseUGResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
               break;
             case 5036:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.AdBuyRecordRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
               break;
             case 5037:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.AdBuyRecordResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
               break;
             case 5038:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.AdBuyRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD;
               break;
             case 5039:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.AdBuyResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED;
               break;
             case 5040:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.AdBuyWaitingNotice;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION;
               break;
             case 5041:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.UGEventShopStatusRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON;
               break;
             case 5042:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.UGEventShopStatusResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO;
               break;
             case 5043:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.UGEventShopBuyRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO;
               break;
             case 5044:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.UGEventShopBuyResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH;
               break;
             case 5045:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.LimitShopStatusRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST;
               break;
             case 5046:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.LimitShopStatusResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY;
               break;
             case 5047:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.LimitShopBuyRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG;
               break;
             case 5048:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.LimitShopBuyResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH;
               break;
             case 5049:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GachaGameRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE;
               break;
             case 5050:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GachaGameResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM;
               break;
             case 5051:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GachaGameCountRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START;
               break;
             case 5052:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GachaGameCountResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER;
               break;
             case 5053:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GachaGameRestartNotice;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT;
               break;
             case 5054:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GachaShopGoodsRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR;
               break;
             case 5055:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GachaShopGoodsResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
               break;
             case 5056:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GachaShopBoxNotice;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO;
               break;
             case 5057:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GachaShopItemResetNotice;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION;
               break;
             case 5058:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GachaShopTermEndNotice;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7;
               break;
             case 5059:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GachaShopBuyRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS;
               break;
             case 5060:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GachaShopBuyResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE;
               break;
             // The numbering jumps from 5060 to 5100. Codes 5061 to 5099 are all rejected.
             case 5100:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.SuperVIPBundleShopStatusRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION;
               break;
             case 5101:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.SuperVIPBundleShopStatusResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START;
               break;
             case 5102:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.SuperVIPBundleShopBuyRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END;
               break;
             case 5103:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.SuperVIPBundleShopBuyResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT;
               break;
             case 5104:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.BundleShopStatusRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST;
               break;
             case 5105:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.BundleShopStatusResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST;
               break;
             case 5106:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.BundleShopBuyRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO;
               break;
             case 5107:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.BundleShopBuyResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
               break;
             case 5108:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.SuperVIPBundleShopNewOpenNotice;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
               break;
             case 5109:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.SuperVIPBundleShopExpireNotic;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO;
               break;
             case 7001:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.UserInquiryRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT;
               break;
             case 7002:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.CountInquiryRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH;
               break;
             case 7003:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.CountInquiryResponse;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
               break;
             case 9001:
-              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.TosAgreeRequest;
+              ugHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP;
               break;
             // An unlisted code, for example 0, 1205 or any negative value, leads here.
             default:

@@ -1,6 +1,5 @@
 using ProtoBuf.Meta;
 using ProtoBuf;
-using ProtoBuf.Serializers;
 using com.tortemex.game.protocol.game;
 
 public sealed partial class GameSerializer : TypeModel
@@ -50,802 +49,802 @@ public sealed partial class GameSerializer : TypeModel
                             switch (value)
                             {
                                 case 101:
-                                    header = UGHeader.GUEST_LOGIN_C;
+                                    header = UGHeader.LOGINOUT_LOGIN;
                                     break;
                                 case 102:
-                                    header = UGHeader.REGIST_USER_C;
+                                    header = UGHeader.LOGINOUT_LOGOUT;
                                     break;
                                 case 103:
-                                    header = UGHeader.MATCH_C;
+                                    header = UGHeader.LOGINOUT_CREATE_ROLE;
                                     break;
                                 case 104:
-                                    header = UGHeader.CANCEL_MATCH_C;
+                                    header = UGHeader.LOGINOUT_ENTER_GAME;
                                     break;
                                 case 105:
-                                    header = UGHeader.CONFIRM_GAME_C;
+                                    header = UGHeader.LOGINOUT_ACTIVE_SIGN;
                                     break;
                                 case 106:
-                                    header = UGHeader.PUT_WORD_C;
+                                    header = UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
                                     break;
                                 case 107:
-                                    header = UGHeader.WIN_GAME_C;
+                                    header = UGHeader.LOGINOUT_GET_SERVERTIME;
                                     break;
                                 case 108:
-                                    header = UGHeader.LOST_GAME_C;
+                                    header = UGHeader.LOGINOUT_LOGIN_REWARD;
                                     break;
                                 case 109:
-                                    header = UGHeader.GAME_RECONNECT_C;
+                                    header = UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
                                     break;
                                 case 110:
-                                    header = UGHeader.LEAVE_GAME_C;
+                                    header = UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
                                     break;
                                 case 111:
-                                    header = UGHeader.GET_ALL_M_EGG_C;
+                                    header = UGHeader.LOGINOUT_LOGIN_INFO_TEST;
                                     break;
                                 case 201:
-                                    header = UGHeader.CREATE_TOURNAMENT_C;
+                                    header = UGHeader.BATTLE_END;
                                     break;
                                 case 202:
-                                    header = UGHeader.JOIN_TOURNAMENT_C;
+                                    header = UGHeader.BATTLE_BEGIN;
                                     break;
                                 case 301:
-                                    header = UGHeader.TESTSERVER_SETSIMPLE_C;
+                                    header = UGHeader.CLIENT_ERROR_INFO;
                                     break;
                                 case 302:
-                                    header = UGHeader.TESTSERVER_TIMEMOD_C;
+                                    header = UGHeader.CLIENT_FPS;
                                     break;
                                 case 303:
-                                    header = UGHeader.TESTSERVER_MATCHING_ENABLE;
+                                    header = UGHeader.CLIENT_LOADING;
                                     break;
                                 case 1001:
-                                    header = UGHeader.GET_USERINFO_C;
+                                    header = UGHeader.DUNGEON_BATTLESTART;
                                     break;
                                 case 1002:
-                                    header = UGHeader.SET_USERNAME_C;
+                                    header = UGHeader.DUNGEON_BATTLEFINISH;
                                     break;
                                 case 1003:
-                                    header = UGHeader.SET_PROFILEIMAGE_C;
+                                    header = UGHeader.DUNGEON_MOBUP;
                                     break;
                                 case 1004:
-                                    header = UGHeader.SET_PROFILEICONIMAGE_C;
+                                    header = UGHeader.DUNGEON_RESET;
                                     break;
                                 case 1005:
-                                    header = UGHeader.EDIT_MYINFO_C;
+                                    header = UGHeader.DUNGEON_REWARD;
                                     break;
                                 case 1101:
-                                    header = UGHeader.GET_LAST_WORD_C;
+                                    header = UGHeader.ITEM_COMPOUND;
                                     break;
                                 case 1102:
-                                    header = UGHeader.GET_M_DICTIONARY_C;
+                                    header = UGHeader.ITEM_SELL;
                                     break;
                                 case 1103:
-                                    header = UGHeader.GET_M_DICTIONARY_V2_C;
+                                    header = UGHeader.ITEM_USE;
                                     break;
                                 case 1104:
-                                    header = UGHeader.LIKE_M_DICTIONARY_C;
+                                    header = UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
                                     break;
                                 case 1105:
-                                    header = UGHeader.EDIT_M_DICTIONARY_C;
+                                    header = UGHeader.ITEM_EXCHANGE_INFO;
                                     break;
                                 case 1201:
-                                    header = UGHeader.PURCHASE_PRODUCT_C;
+                                    header = UGHeader.HERO_SET_EQUIP;
                                     break;
                                 case 1202:
-                                    header = UGHeader.PURCHASE_AD_C;
+                                    header = UGHeader.HERO_UPGRADE_SKILL;
                                     break;
                                 case 1203:
-                                    header = UGHeader.GET_M_PRODUCT_C;
+                                    header = UGHeader.HERO_UPGRADE_QUA;
                                     break;
                                 case 1204:
-                                    header = UGHeader.GACHA_C;
+                                    header = UGHeader.HERO_UPGRADE_STAR;
                                     break;
                                 case 1206:
-                                    header = UGHeader.GACHA_TICKET_C;
+                                    header = UGHeader.HERO_UPGRADE_LEVEL;
                                     break;
                                 case 1207:
-                                    header = UGHeader.GET_MAIL_C;
+                                    header = UGHeader.HERO_CREATE;
                                     break;
                                 case 1208:
-                                    header = UGHeader.READ_MAIL_C;
+                                    header = UGHeader.HERO_SET_RUNE;
                                     break;
                                 case 1209:
-                                    header = UGHeader.RECEIVE_MAIL_C;
+                                    header = UGHeader.HERO_OFF_RUNE;
                                     break;
                                 case 1210:
-                                    header = UGHeader.RECEIPT_VERIIFY_C;
+                                    header = UGHeader.HERO_UPGRADE_RUNE;
                                     break;
                                 case 1211:
-                                    header = UGHeader.USE_GACHA_API_C;
+                                    header = UGHeader.HERO_UPGRADE_TALENT;
                                     break;
                                 case 1212:
-                                    header = UGHeader.USE_WORD_TICKET_API_C;
+                                    header = UGHeader.HERO_CHANGE_SHOW;
                                     break;
                                 case 1301:
-                                    header = UGHeader.GET_USERMISSION_C;
+                                    header = UGHeader.SHOP_DETAIL;
                                     break;
                                 case 1302:
-                                    header = UGHeader.ACHIEVE_USERMISSION_C;
+                                    header = UGHeader.SHOP_BUY;
                                     break;
                                 case 1303:
-                                    header = UGHeader.RECEIVE_MISSION_C;
+                                    header = UGHeader.SHOP_REFRESH;
                                     break;
                                 case 1401:
-                                    header = UGHeader.INIT_RANK_USER_INFO_C;
+                                    header = UGHeader.LETT_QUERY_LIST;
                                     break;
                                 case 1402:
-                                    header = UGHeader.GET_MASTER_USER_C;
+                                    header = UGHeader.LETT_READ;
                                     break;
                                 case 1403:
-                                    header = UGHeader.UPDATE_RANK_TABLE_C;
+                                    header = UGHeader.LETT_ATTACHED;
                                     break;
                                 case 1501:
-                                    header = UGHeader.GET_M_EVENT_TABLE_C;
+                                    header = UGHeader.JJC_OPEN;
                                     break;
                                 case 1502:
-                                    header = UGHeader.START_EVENT_C;
+                                    header = UGHeader.JJC_REFRESH;
                                     break;
                                 case 1503:
-                                    header = UGHeader.EVENT_CHECK_C;
+                                    header = UGHeader.JJC_BATTLE;
                                     break;
                                 case 1504:
-                                    header = UGHeader.EVENT_RESULT_C;
+                                    header = UGHeader.JJC_BUY_COUNT;
                                     break;
                                 case 1505:
-                                    header = UGHeader.EVENT_ACHIEVE_C;
+                                    header = UGHeader.JJC_CLEAR_CD;
                                     break;
                                 case 1506:
-                                    header = UGHeader.EVENT_RECEID_C;
+                                    header = UGHeader.JJC_SET_DEFEND;
                                     break;
                                 case 1507:
-                                    header = UGHeader.UPDATE_EVENT_MISSION_C;
+                                    header = UGHeader.JJC_LOG_LIST;
                                     break;
                                 case 1601:
-                                    header = UGHeader.GET_USER_ITEM_C;
+                                    header = UGHeader.TASK_ACCEPT;
                                     break;
                                 case 1602:
-                                    header = UGHeader.GET_M_ITEM_C;
+                                    header = UGHeader.TASK_GIVE_UP;
                                     break;
                                 case 1603:
-                                    header = UGHeader.GET_M_DECO_C;
+                                    header = UGHeader.TASK_FINISH;
                                     break;
                                 case 1604:
-                                    header = UGHeader.GET_M_PLAY_C;
+                                    header = UGHeader.TASK_DAILY_OPEN;
                                     break;
                                 case 1605:
-                                    header = UGHeader.SELL_ITEM_C;
+                                    header = UGHeader.TASK_DAILY_REWARD;
                                     break;
                                 case 1606:
-                                    header = UGHeader.SHOP_LIST_C;
+                                    header = UGHeader.TASK_DAILY_SCORE;
                                     break;
                                 case 1607:
-                                    header = UGHeader.BUY_ITEM_C;
+                                    header = UGHeader.TASK_LIMIT_INFO;
                                     break;
                                 case 1608:
-                                    header = UGHeader.SELL_ALL_ITEM_C;
+                                    header = UGHeader.TASK_LIMIT_REWARD;
                                     break;
                                 case 1609:
-                                    header = UGHeader.SET_ITEM_REDPOINT_C;
+                                    header = UGHeader.TASK_LIMIT_CHECK;
                                     break;
                                 case 1610:
-                                    header = UGHeader.GIVE_ITEM_C;
+                                    header = UGHeader.TASK_HERO_ACCEPT;
                                     break;
                                 case 1611:
-                                    header = UGHeader.FIND_ITEM_LIST_C;
+                                    header = UGHeader.TASK_HERO_GIVE_UP;
                                     break;
                                 case 1612:
-                                    header = UGHeader.FIND_ITEM_BUY_C;
+                                    header = UGHeader.TASK_HERO_FINISH;
                                     break;
                                 case 1613:
-                                    header = UGHeader.GET_USER_REWARD_C;
+                                    header = UGHeader.TASK_DRAW_DAY7;
                                     break;
                                 case 1614:
-                                    header = UGHeader.RECEIVE_ITEM_REWARD_C;
+                                    header = UGHeader.ACHIEVE_FINISH;
                                     break;
                                 case 1701:
-                                    header = UGHeader.GET_FRIENDLIST_C;
+                                    header = UGHeader.YUANZHENG_OPEN;
                                     break;
                                 case 1702:
-                                    header = UGHeader.GET_FRIENDREQUEST_C;
+                                    header = UGHeader.YUANZHENG_RESET;
                                     break;
                                 case 1703:
-                                    header = UGHeader.GET_FRIENDSEARCH_C;
+                                    header = UGHeader.YUANZHENG_REWARD;
                                     break;
                                 case 1704:
-                                    header = UGHeader.GET_FRIEND_KEIGEN_CODE_C;
+                                    header = UGHeader.YUANZHENG_BATTLESTART;
                                     break;
                                 case 1705:
-                                    header = UGHeader.FRIEND_CERTIFI_KEIGEN_CODE_C;
+                                    header = UGHeader.YUANZHENG_BATTLEFINISH;
                                     break;
                                 case 1801:
-                                    header = UGHeader.POPUP_COLLECTION_C;
+                                    header = UGHeader.DRAW_BASE;
                                     break;
                                 case 1802:
-                                    header = UGHeader.POPUP_COLLECTION_CLEAR_C;
+                                    header = UGHeader.DRAW_BUY;
                                     break;
                                 case 1901:
-                                    header = UGHeader.GET_NOTICE_C;
+                                    header = UGHeader.RES_BUY;
                                     break;
                                 case 1951:
-                                    header = UGHeader.REQUEST_COUPON_C;
+                                    header = UGHeader.TOP_JJC_REAL;
                                     break;
                                 case 1952:
-                                    header = UGHeader.REQUEST_COUPON_ITEM_C;
+                                    header = UGHeader.TOP_JJC_DELAY;
                                     break;
                                 case 1953:
-                                    header = UGHeader.REQUEST_COUPON_GACHA_C;
+                                    header = UGHeader.TOP_COMBAT;
                                     break;
                                 case 1954:
-                                    header = UGHeader.REGIST_GACHA_C;
+                                    header = UGHeader.TOP_PVP;
                                     break;
                                 case 1955:
-                                    header = UGHeader.GET_REGIST_GACHA_C;
+                                    header = UGHeader.TOP_UP_RANK_INFO;
                                     break;
                                 case 1956:
-                                    header = UGHeader.GET_REGIST_GACHA_LIST_C;
+                                    header = UGHeader.UNION_COMBAT_RANK_INFO;
                                     break;
                                 case 2001:
-                                    header = UGHeader.TUTORIAL_SET_FINISH_C;
+                                    header = UGHeader.LOTTERY_INFO;
                                     break;
                                 case 2002:
-                                    header = UGHeader.TUTORIAL_DELETE_C;
+                                    header = UGHeader.LOTTERY_GOLD_FREE;
                                     break;
                                 case 2003:
-                                    header = UGHeader.TUTORIAL_GET_C;
+                                    header = UGHeader.LOTTERY_GOLD;
                                     break;
                                 case 2004:
-                                    header = UGHeader.GET_M_TUTORIAL_CHOICE;
+                                    header = UGHeader.LOTTERY_GOLD10;
                                     break;
                                 case 2005:
-                                    header = UGHeader.GET_TUTORIAL_DECKDATA_C;
+                                    header = UGHeader.LOTTERY_DIAMOND_FREE;
                                     break;
                                 case 2006:
-                                    header = UGHeader.TUTORIAL_CREATE_MATCH_C;
+                                    header = UGHeader.LOTTERY_DIAMOND;
                                     break;
                                 case 2007:
-                                    header = UGHeader.TUTORIAL_DECLINE_CONFIRM_C;
+                                    header = UGHeader.LOTTERY_DIAMOND10;
                                     break;
                                 case 2008:
-                                    header = UGHeader.TUTORIAL_PLAYER_TURN_WORD_C;
+                                    header = UGHeader.LOTTERY_TREASURE_CHEST;
                                     break;
                                 case 2009:
-                                    header = UGHeader.TUTORIAL_CPU_PUT_WORD_C;
+                                    header = UGHeader.LOTTERY_TREASURE_RUNE;
                                     break;
                                 case 2010:
-                                    header = UGHeader.TUTORIAL_SET_DECKDATA_C;
+                                    header = UGHeader.LOTTERY_SUM_TREASURE;
                                     break;
                                 case 2051:
-                                    header = UGHeader.TUTORIALV2_SET_FINISH_C;
+                                    header = UGHeader.GUIDE_FINISH;
                                     break;
                                 case 2052:
-                                    header = UGHeader.TUTORIALV2_DATE_GET_C;
+                                    header = UGHeader.SCENARIO_FINISH;
                                     break;
                                 case 2061:
-                                    header = UGHeader.TUTORIAL_V3_SET_FINISH_C;
+                                    header = UGHeader.VIP_GET_GIFT;
                                     break;
                                 case 2062:
-                                    header = UGHeader.TUTORIAL_V3_DATA_GET_C;
+                                    header = UGHeader.VIP_GET_FIRST;
                                     break;
                                 case 2063:
-                                    header = UGHeader.TUTORIAL_V3_FINISH_LOG_C;
+                                    header = UGHeader.GET_IMPREST_NO;
                                     break;
                                 case 2101:
-                                    header = UGHeader.GET_IDURA_LIST_C;
+                                    header = UGHeader.SALARY_INFO;
                                     break;
                                 case 2102:
-                                    header = UGHeader.UPDATE_IDURA_C;
+                                    header = UGHeader.SALARY_OBTAIN;
                                     break;
                                 case 2151:
-                                    header = UGHeader.GET_M_SPECIAL_APPEAL_C;
+                                    header = UGHeader.POWER_ADD;
                                     break;
                                 case 2152:
-                                    header = UGHeader.UPDATE_SPECIAL_APPEAL_C;
+                                    header = UGHeader.AC_LEVEL;
                                     break;
                                 case 2154:
-                                    header = UGHeader.GET_M_APPEAL_REWARD_C;
+                                    header = UGHeader.INACT_GROWTH_FUND_GAIN;
                                     break;
                                 case 2155:
-                                    header = UGHeader.RECEIVE_APPEAL_REWARD_C;
+                                    header = UGHeader.INACT_GROWTH_FUND_BUY;
                                     break;
                                 case 2201:
-                                    header = UGHeader.TUTORIAL_START_SCENARIO_BATTLE_C;
+                                    header = UGHeader.CHAT_OPEN;
                                     break;
                                 case 2202:
-                                    header = UGHeader.TUTORIAL_PLAYER_TURN_WORD_BATTLE_C;
+                                    header = UGHeader.CHAT_CLOSE;
                                     break;
                                 case 2203:
-                                    header = UGHeader.TUTORIAL_CPU_TURN_WORD_BATTLE_C;
+                                    header = UGHeader.CHAT_PUBLIC;
                                     break;
                                 case 2204:
-                                    header = UGHeader.TUTORIAL_BATTLE_FINISH_C;
+                                    header = UGHeader.CHAT_PRIVATE;
                                     break;
                                 case 2205:
-                                    header = UGHeader.GET_M_SCENARIO_STATUS_C;
+                                    header = UGHeader.CHAT_OTHER_INFO;
                                     break;
                                 case 2206:
-                                    header = UGHeader.GET_M_BATTLE_STATUS_C;
+                                    header = UGHeader.CHAT_UNION;
                                     break;
                                 case 2301:
-                                    header = UGHeader.GET_ACHIEVE_MEDAL_LIST_C;
+                                    header = UGHeader.FRIEND_LIST_INFO;
                                     break;
                                 case 2302:
-                                    header = UGHeader.SET_RESOCE_VERSION_C;
+                                    header = UGHeader.FRIEND_OPERATION;
                                     break;
                                 case 2303:
-                                    header = UGHeader.GET_BATTLE_USER_DATA_C;
+                                    header = UGHeader.FRIEND_SEARCH;
                                     break;
                                 case 2304:
-                                    header = UGHeader.GET_M_NOTICE_C;
+                                    header = UGHeader.FRIEND_RECOMMEND;
                                     break;
                                 case 2305:
-                                    header = UGHeader.READ_NOTICE_C;
+                                    header = UGHeader.FRIEND_MANA_SEND;
                                     break;
                                 case 2306:
-                                    header = UGHeader.CLEAR_REDDOT_C;
+                                    header = UGHeader.FRIEND_MANA_DRAW;
                                     break;
                                 case 2307:
-                                    header = UGHeader.MAIN_REVIEW_C;
+                                    header = UGHeader.FRIEND_JJC_INFO;
                                     break;
                                 case 2308:
-                                    header = UGHeader.GET_REDDOT_INFO_C;
+                                    header = UGHeader.FRIEND_BATTLE;
                                     break;
                                 case 2351:
-                                    header = UGHeader.COMPLETE_TUTORIAL_SCENE_C;
+                                    header = UGHeader.REDEEM_CODE_USE;
                                     break;
                                 case 2401:
-                                    header = UGHeader.GET_USER_PIECE_C;
+                                    header = UGHeader.RUNE_BOSS_OPEN;
                                     break;
                                 case 2402:
-                                    header = UGHeader.PUT_PIECE_C;
+                                    header = UGHeader.RUNE_BOSS_INFO;
                                     break;
                                 case 2403:
-                                    header = UGHeader.VIEW_PIECE_CELEMONY_C;
+                                    header = UGHeader.RUNE_BOSS_BATTLE;
                                     break;
                                 case 2404:
-                                    header = UGHeader.GET_M_PIECE_REWARD_C;
+                                    header = UGHeader.RUNE_BOSS_REFRESH;
                                     break;
                                 case 2405:
-                                    header = UGHeader.RECEIVE_PIECE_REWARD_C;
+                                    header = UGHeader.RUNE_BOSS_GET_REWARD;
                                     break;
                                 case 2406:
-                                    header = UGHeader.MOVE_PIECE_C;
+                                    header = UGHeader.RUNE_BOSS_CLEAR_CD;
                                     break;
                                 case 2407:
-                                    header = UGHeader.GET_MOVED_PIECE_INFO_C;
+                                    header = UGHeader.RUNE_BOSS_BUY_TOKEN;
                                     break;
                                 case 2501:
-                                    header = UGHeader.LOGIN_BONUS_INFO_C;
+                                    header = UGHeader.UNION_CREATE;
                                     break;
                                 case 2502:
-                                    header = UGHeader.RECEIVE_LOGIN_BONUS_C;
+                                    header = UGHeader.UNION_APPLY;
                                     break;
                                 case 2503:
-                                    header = UGHeader.GET_M_RECOMMEND_ITEM_C;
+                                    header = UGHeader.UNION_APPLY_LIST;
                                     break;
                                 case 2504:
-                                    header = UGHeader.GET_USER_RECOMMEND_ITEM_C;
+                                    header = UGHeader.UNION_APPLY_HANDLE;
                                     break;
                                 case 2505:
-                                    header = UGHeader.UPDATE_RECOMMEND_ITEM_C;
+                                    header = UGHeader.UNION_QUIT;
                                     break;
                                 case 2506:
-                                    header = UGHeader.READER_M_RECOMMEND_ITEM_C;
+                                    header = UGHeader.UNION_APPLY_CANCEL;
                                     break;
                                 case 2507:
-                                    header = UGHeader.RECEIPT_RECOMMEND_ITEM_C;
+                                    header = UGHeader.UNION_KICK;
                                     break;
                                 case 2508:
-                                    header = UGHeader.UPDATE_RECOMMEND_ITEM_EFFECT_C;
+                                    header = UGHeader.UNION_APPOINT;
                                     break;
                                 case 2509:
-                                    header = UGHeader.CHANGE_PIECE_COLOR_C;
+                                    header = UGHeader.UNION_SET_NOTICE;
                                     break;
                                 case 2510:
-                                    header = UGHeader.SET_BIRTHDAY_C;
+                                    header = UGHeader.UNION_SET_SUMMARY;
                                     break;
                                 case 2511:
-                                    header = UGHeader.CHANGE_COLOR_RATE_C;
+                                    header = UGHeader.UNION_SET_APPLY_LIMIT;
                                     break;
                                 case 2512:
-                                    header = UGHeader.GET_SELECT_MODE_C;
+                                    header = UGHeader.UNION_DONATE;
                                     break;
                                 case 2513:
-                                    header = UGHeader.GET_WORD_C;
+                                    header = UGHeader.UNION_DUNGEON_INFO;
                                     break;
                                 case 2514:
-                                    header = UGHeader.REGISTE_WORD_C;
+                                    header = UGHeader.UNION_DUNGEON_BATTLE_START;
                                     break;
                                 case 2515:
-                                    header = UGHeader.GET_INPUT_SAMPLE_WORD_C;
+                                    header = UGHeader.UNION_DUNGEON_BATTLE_FINISH;
                                     break;
                                 case 2516:
-                                    header = UGHeader.GET_MATCHING_MODE_C;
+                                    header = UGHeader.UNION_LIST;
                                     break;
                                 case 2517:
-                                    header = UGHeader.REQUEST_PUSH_BUDGE_C;
+                                    header = UGHeader.UNION_SEARCH;
                                     break;
                                 case 2518:
-                                    header = UGHeader.UPDATE_IPAD_PIECE_C;
+                                    header = UGHeader.UNION_LOG;
                                     break;
                                 case 2519:
-                                    header = UGHeader.RECEIVE_POPUP_COMMENT_C;
+                                    header = UGHeader.UNION_INFO;
                                     break;
                                 case 2520:
-                                    header = UGHeader.RECEIVE_MAINTENANCE_MSG_C;
+                                    header = UGHeader.UNION_MEMBER_LIST;
                                     break;
                                 case 2521:
-                                    header = UGHeader.GET_PURCHASE_PRODUCT_LIST_C;
+                                    header = UGHeader.UNION_RESET;
                                     break;
                                 case 2522:
-                                    header = UGHeader.UPDATE_PURCHASE_PRODUCT_C;
+                                    header = UGHeader.UNION_SHOP_UP;
                                     break;
                                 case 2523:
-                                    header = UGHeader.GET_RECOMMENED_WORD_C;
+                                    header = UGHeader.UNION_DUNGEON_BATTLE_TICK;
                                     break;
                                 case 2524:
-                                    header = UGHeader.GET_M_AVATAR_INFO_C;
+                                    header = UGHeader.UNION_DUNGEON_CHAPTER_INFO;
                                     break;
                                 case 2525:
-                                    header = UGHeader.GET_USER_AVATAR_INFO_C;
+                                    header = UGHeader.UNION_DRAW;
                                     break;
                                 case 2526:
-                                    header = UGHeader.UPDATE_AVATAR_C;
+                                    header = UGHeader.UNION_DAMAGE;
                                     break;
                                 case 2527:
-                                    header = UGHeader.PURCHASE_AVATAR_PRODUCT_C;
+                                    header = UGHeader.UNION_READY;
                                     break;
                                 case 2528:
-                                    header = UGHeader.PUT_AVATAR_MEDALS_C;
+                                    header = UGHeader.UNION_DUNGEON_DETAIL_INFO;
                                     break;
                                 case 2701:
-                                    header = UGHeader.GET_USER_WORDS_RAND_C;
+                                    header = UGHeader.CITY_RDM_ONLINE_PLAYER;
                                     break;
                                 case 2702:
-                                    header = UGHeader.UPDATE_USER_WORDS_RAND_C;
+                                    header = UGHeader.CITY_CHANGE;
                                     break;
                                 case 2703:
-                                    header = UGHeader.UPDATE_ORIGINAL_COMMENT_C;
+                                    header = UGHeader.CITY_PLAYER_DETAIL;
                                     break;
                                 case 2751:
-                                    header = UGHeader.GET_M_WORK_DICTIONARY_REWARD_C;
+                                    header = UGHeader.SUMMON_ENHANCE;
                                     break;
                                 case 2752:
-                                    header = UGHeader.SET_USER_WORK_DICTIONARY_REWARD_C;
+                                    header = UGHeader.SUMMON_IMPROVE;
                                     break;
                                 case 2753:
-                                    header = UGHeader.GET_USER_WORK_DICTIONARY_REWARD_C;
+                                    header = UGHeader.SUMMON_UPGRADE_STAR;
                                     break;
                                 case 2754:
-                                    header = UGHeader.INFO_WORK_DICTIONARY_REWARD_C;
+                                    header = UGHeader.SUMMON_CONVET_SOUL_STONE;
                                     break;
                                 case 2755:
-                                    header = UGHeader.RECEIVE_WORK_DICTIONARY_REWARD_C;
+                                    header = UGHeader.SUMMON_UPGRADE_SKILL;
                                     break;
                                 case 2801:
-                                    header = UGHeader.CREATE_SPECIAL_MATCH_C;
+                                    header = UGHeader.PVP_MATCH;
                                     break;
                                 case 2802:
-                                    header = UGHeader.APPLY_SPECIAL_MATCH_C;
+                                    header = UGHeader.PVP_REMOVE_HERO;
                                     break;
                                 case 2803:
-                                    header = UGHeader.DECLINE_SPECIAL_MATCH_C;
+                                    header = UGHeader.PVP_SET_TEAM;
                                     break;
                                 case 2804:
-                                    header = UGHeader.LEAVE_SPECIAL_MATCH_C;
+                                    header = UGHeader.PVP_INFO;
                                     break;
                                 case 2805:
-                                    header = UGHeader.RECTEATE_SPECIAL_MATCH_C;
+                                    header = UGHeader.PVP_CANCEL;
                                     break;
                                 case 2806:
-                                    header = UGHeader.AWAY_SPECIAL_MEMBER_C;
+                                    header = UGHeader.PVP_QUIT;
                                     break;
                                 case 2807:
-                                    header = UGHeader.START_SPECIAL_MATCH_C;
+                                    header = UGHeader.PVP_REWARD;
                                     break;
                                 case 2808:
-                                    header = UGHeader.UPDATE_SPECIAL_MATCH_Q;
+                                    header = UGHeader.PVP_SET_SUMMON;
                                     break;
                                 case 2809:
-                                    header = UGHeader.MEMBER_MOVE_FINISHED_C;
+                                    header = UGHeader.PVP_LOG_LIST;
                                     break;
                                 case 2851:
-                                    header = UGHeader.GET_USER_CHARACTER_C;
+                                    header = UGHeader.BATTLE_CASE_SKILL;
                                     break;
                                 case 2852:
-                                    header = UGHeader.DEAL_X_C;
+                                    header = UGHeader.BATTLE_CLIENT_PLAY_FINISH;
                                     break;
                                 case 2853:
-                                    header = UGHeader.SET_CHARACTER_ON_WORD_C;
+                                    header = UGHeader.BATTLE_EXIT;
                                     break;
                                 case 2854:
-                                    header = UGHeader.GACHA_CHARACTER_C;
+                                    header = UGHeader.BATTLE_START_TEST;
                                     break;
                                 case 2855:
-                                    header = UGHeader.VIEW_CHARACTER_GACHA_C;
+                                    header = UGHeader.BATTLE_SUMMON_CALL;
                                     break;
                                 case 2951:
-                                    header = UGHeader.UPDATE_RESILIENCE_MEMORY_M;
+                                    header = UGHeader.PLAYER_WORD_SET;
                                     break;
                                 case 2952:
-                                    header = UGHeader.GET_RESILIENCE_MEMORY_C;
+                                    header = UGHeader.PLAYER_INFO;
                                     break;
                                 case 2953:
-                                    header = UGHeader.ADD_RESILIENCE_MEMORY_C;
+                                    header = UGHeader.PLAYER_CHANGE_NAME;
                                     break;
                                 case 3001:
-                                    header = UGHeader.BLOCK_SELECT_WORD_C;
+                                    header = UGHeader.OPACT_CUMULATIVE_TOP_UP;
                                     break;
                                 case 3002:
-                                    header = UGHeader.INITIALIZE_CLIENT_C;
+                                    header = UGHeader.OPACT_CUMULATIVE_COMSUME;
                                     break;
                                 case 3003:
-                                    header = UGHeader.SELECT_BLOCK_WORD_C;
+                                    header = UGHeader.OPACT_CONTINUE_TOP_UP;
                                     break;
                                 case 3004:
-                                    header = UGHeader.START_WORD_X_C;
+                                    header = UGHeader.OPACT_SLOT_MACHINE;
                                     break;
                                 case 3005:
-                                    header = UGHeader.DECIDE_WORD_X_C;
+                                    header = UGHeader.OPACT_DRAW_TOP_UP_RANK;
                                     break;
                                 case 3006:
-                                    header = UGHeader.CHANGE_SENTENCE_X_Q;
+                                    header = UGHeader.OPACT_DRAW_REWARD;
                                     break;
                                 case 3007:
-                                    header = UGHeader.WATCH_AD_C;
+                                    header = UGHeader.OPACT_OPEN;
                                     break;
                                 case 3301:
-                                    header = UGHeader.GET_USER_GIMMICK_C;
+                                    header = UGHeader.CASUAL_CIRCLE_START;
                                     break;
                                 case 3302:
-                                    header = UGHeader.GIMMICK_WIN_WORD_C;
+                                    header = UGHeader.CASUAL_CIRCLE_FINISH;
                                     break;
                                 case 3303:
-                                    header = UGHeader.GIMMICK_LOSE_WORD_C;
+                                    header = UGHeader.CASUAL_INFO;
                                     break;
                                 case 3304:
-                                    header = UGHeader.SET_MAISTER_FINISHED_C;
+                                    header = UGHeader.CASUAL_JUMP_START;
                                     break;
                                 case 3305:
-                                    header = UGHeader.GET_MASTER_CONT_WORDS_C;
+                                    header = UGHeader.CASUAL_JUMP_FINISH;
                                     break;
                                 case 3351:
-                                    header = UGHeader.GET_M_RECOMMEND_THEME_C;
+                                    header = UGHeader.PLAYER_MINE_INFO;
                                     break;
                                 case 3352:
-                                    header = UGHeader.CREATE_THEME_MATCH_C;
+                                    header = UGHeader.MINE_INFO;
                                     break;
                                 case 3353:
-                                    header = UGHeader.ACCEPT_THEME_C;
+                                    header = UGHeader.MINE_DETAIL_INFO;
                                     break;
                                 case 3354:
-                                    header = UGHeader.DECLINE_THEME_C;
+                                    header = UGHeader.MINE_BATTLE;
                                     break;
                                 case 3355:
-                                    header = UGHeader.THEME_READY_C;
+                                    header = UGHeader.MINE_SET_DEFEND;
                                     break;
                                 case 3356:
-                                    header = UGHeader.CANCEL_THEME_MATCH_C;
+                                    header = UGHeader.MINE_GIVE_UP;
                                     break;
                                 case 3357:
-                                    header = UGHeader.THEME_CHECK_C;
+                                    header = UGHeader.PLAYER_MINE_LOG;
                                     break;
                                 case 5001:
-                                    header = UGHeader.CHANGE_STATE_Q;
+                                    header = UGHeader.STC_REPEAT_LOGIN;
                                     break;
                                 case 5002:
-                                    header = UGHeader.ERROR_Q;
+                                    header = UGHeader.STC_PLAYER_RESOURCE;
                                     break;
                                 case 5003:
-                                    header = UGHeader.MATCH_Q;
+                                    header = UGHeader.STC_PLAYER_PROPERTY;
                                     break;
                                 case 5004:
-                                    header = UGHeader.CANCEL_MATCH_Q;
+                                    header = UGHeader.STC_PLAYER_TARGET;
                                     break;
                                 case 5005:
-                                    header = UGHeader.CONFIRM_GAME_Q;
+                                    header = UGHeader.STC_PLAYER_ITEM;
                                     break;
                                 case 5006:
-                                    header = UGHeader.PUT_WORD_Q;
+                                    header = UGHeader.STC_PLAYER_DEBRIS;
                                     break;
                                 case 5007:
-                                    header = UGHeader.WIN_WORD_Q;
+                                    header = UGHeader.STC_PLAYER_HERO;
                                     break;
                                 case 5008:
-                                    header = UGHeader.LOSE_WORD_Q;
+                                    header = UGHeader.STC_PLAYER_DUNGEON;
                                     break;
                                 case 5009:
-                                    header = UGHeader.WIN_GAME_Q;
+                                    header = UGHeader.STC_PLAYER_SIGN;
                                     break;
                                 case 5010:
-                                    header = UGHeader.LOSE_GAME_Q;
+                                    header = UGHeader.STC_PLAYER_TASK_LIST;
                                     break;
                                 case 5011:
-                                    header = UGHeader.TIME_OVER_WORD_Q;
+                                    header = UGHeader.STC_PLAYER_TASK_ACCEPT;
                                     break;
                                 case 5012:
-                                    header = UGHeader.DEAL_DRAW_CARD;
+                                    header = UGHeader.STC_PLAYER_TASK_FINISH;
                                     break;
                                 case 5013:
-                                    header = UGHeader.GAME_RECONNECT_Q;
+                                    header = UGHeader.STC_PLAYER_TASK_PROC;
                                     break;
                                 case 5014:
-                                    header = UGHeader.CONSTANTS_INFO_Q;
+                                    header = UGHeader.STC_PLAYER_HERO_GET;
                                     break;
                                 case 5015:
-                                    header = UGHeader.LEAVE_GAME_Q;
+                                    header = UGHeader.STC_PLAYER_ITEM_GET;
                                     break;
                                 case 5016:
-                                    header = UGHeader.CREATE_TOURNAMENT_Q;
+                                    header = UGHeader.STC_PLAYER_HERO_EXP;
                                     break;
                                 case 5017:
-                                    header = UGHeader.JOIN_TOURNAMENT_Q;
+                                    header = UGHeader.STC_PLAYER_ACTION;
                                     break;
                                 case 5018:
-                                    header = UGHeader.REWARD_TOURNAMENT_Q;
+                                    header = UGHeader.STC_PLAYER_NEW_LETT;
                                     break;
                                 case 5019:
-                                    header = UGHeader.TOURNAMENT_STATE_CNFIRMED_Q;
+                                    header = UGHeader.STC_PLAYER_JJC_DEFEND;
                                     break;
                                 case 5020:
-                                    header = UGHeader.SEND_STANDBY_MESSAGE_Q;
+                                    header = UGHeader.STC_PLAYER_GUIDE_FINISH;
                                     break;
                                 case 5021:
-                                    header = UGHeader.INVALID_WORD_Q;
+                                    header = UGHeader.STC_PLAYER_SHOP_CONFIG;
                                     break;
                                 case 5022:
-                                    header = UGHeader.TESTSERVER_SETSIMPLE_Q;
+                                    header = UGHeader.STC_PLAYER_SHOP_SHOWING;
                                     break;
                                 case 5024:
-                                    header = UGHeader.GET_USER_DEVICE_INFO_Q;
+                                    header = UGHeader.STC_PLAYER_IMPREST;
                                     break;
                                 case 5025:
-                                    header = UGHeader.SERVERTIME_OFFSET_Q;
+                                    header = UGHeader.STC_PLAYER_LOGINVO;
                                     break;
                                 case 5026:
-                                    header = UGHeader.GET_MAINTENANCE_INFO_Q;
+                                    header = UGHeader.STC_PLAYER_SCENARIOVO;
                                     break;
                                 case 5027:
-                                    header = UGHeader.FORCE_UPDATE_INFO_Q;
+                                    header = UGHeader.STC_PLAYER_TASK_DAILY_PROC;
                                     break;
                                 case 5028:
-                                    header = UGHeader.REGIST_USER_Q;
+                                    header = UGHeader.STC_PLAYER_SALARY;
                                     break;
                                 case 5029:
-                                    header = UGHeader.CORRECT_USER_Q;
+                                    header = UGHeader.STC_PLAYER_CHAT;
                                     break;
                                 case 5030:
-                                    header = UGHeader.GET_USERINFO_Q;
+                                    header = UGHeader.STC_PLAYER_FRIEND_REMOVE;
                                     break;
                                 case 5031:
-                                    header = UGHeader.SET_USERNAME_Q;
+                                    header = UGHeader.STC_PLAYER_RUNE_GET;
                                     break;
                                 case 5032:
-                                    header = UGHeader.SET_PROFILEIMAGE_Q;
+                                    header = UGHeader.STC_PLAYER_RUNE_EXP;
                                     break;
                                 case 5033:
-                                    header = UGHeader.SET_PROFILEICONIMAGE_Q;
+                                    header = UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
                                     break;
                                 case 5034:
-                                    header = UGHeader.EDIT_MYINFO_Q;
+                                    header = UGHeader.STC_PLAYER_RUNE;
                                     break;
                                 case 5035:
-                                    header = UGHeader.GET_LAST_WORD_Q;
+                                    header = UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
                                     break;
                                 case 5036:
-                                    header = UGHeader.GET_M_DICTIONARY_Q;
+                                    header = UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
                                     break;
                                 case 5037:
-                                    header = UGHeader.GET_M_DICTIONARY_V2_Q;
+                                    header = UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
                                     break;
                                 case 5038:
-                                    header = UGHeader.LIKE_M_DICTIONARY_Q;
+                                    header = UGHeader.STC_PLAYER_DUNGEON_REWARD;
                                     break;
                                 case 5039:
-                                    header = UGHeader.EDIT_M_DICTIONARY_Q;
+                                    header = UGHeader.STC_PLAYER_TASK_LIMITED;
                                     break;
                                 case 5040:
-                                    header = UGHeader.PURCHASE_PRODUCT_Q;
+                                    header = UGHeader.STC_PLAYER_ENTER_UNION;
                                     break;
                                 case 5041:
-                                    header = UGHeader.PURCHASE_AD_Q;
+                                    header = UGHeader.STC_PLAYER_GET_SUMMON;
                                     break;
                                 case 5042:
-                                    header = UGHeader.GET_M_PRODUCT_Q;
+                                    header = UGHeader.STC_PLAYER_GET_HERO;
                                     break;
                                 case 5043:
-                                    header = UGHeader.GACHA_Q;
+                                    header = UGHeader.STC_PLAYER_TASK_HERO;
                                     break;
                                 case 5044:
-                                    header = UGHeader.GACHA_TICKET_Q;
+                                    header = UGHeader.STC_PLAYER_TASK_HERO_FINISH;
                                     break;
                                 case 5045:
-                                    header = UGHeader.GET_MAIL_Q;
+                                    header = UGHeader.STC_PLAYER_SUMMON_LIST;
                                     break;
                                 case 5046:
-                                    header = UGHeader.READ_MAIL_Q;
+                                    header = UGHeader.STC_PLAYER_ACTIVITY;
                                     break;
                                 case 5047:
-                                    header = UGHeader.RECEIVE_MAIL_Q;
+                                    header = UGHeader.STC_UNION_NEW_LOG;
                                     break;
                                 case 5048:
-                                    header = UGHeader.RECEIPT_VERIIFY_Q;
+                                    header = UGHeader.STC_PVP_MATCH;
                                     break;
                                 case 5049:
-                                    header = UGHeader.USE_GACHA_API_Q;
+                                    header = UGHeader.STC_PVP_REMOVE;
                                     break;
                                 case 5050:
-                                    header = UGHeader.USE_WORD_TICKET_API_Q;
+                                    header = UGHeader.STC_PVP_SETTEAM;
                                     break;
                                 case 5051:
-                                    header = UGHeader.GET_USERMISSION_Q;
+                                    header = UGHeader.STC_PVP_SET_START;
                                     break;
                                 case 5052:
-                                    header = UGHeader.ACHIEVE_USERMISSION_Q;
+                                    header = UGHeader.STC_PVP_OVER;
                                     break;
                                 case 5053:
-                                    header = UGHeader.RECEIVE_MISSION_Q;
+                                    header = UGHeader.STC_PVP_TIMEOUT;
                                     break;
                                 case 5054:
-                                    header = UGHeader.ALREADY_RECEIVE_MISSION_Q;
+                                    header = UGHeader.STC_PLAYER_HONOR;
                                     break;
                                 case 5055:
-                                    header = UGHeader.INIT_RANK_USER_INFO_Q;
+                                    header = UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
                                     break;
                                 case 5056:
-                                    header = UGHeader.GET_MASTER_USER_Q;
+                                    header = UGHeader.STC_GAME_OPACT_INFO;
                                     break;
                                 case 5057:
-                                    header = UGHeader.UPDATE_RANK_TABLE_Q;
+                                    header = UGHeader.STC_PLAYER_KICK_UNION;
                                     break;
                                 case 5058:
-                                    header = UGHeader.GET_M_EVENT_TABLE_Q;
+                                    header = UGHeader.STC_PLAYER_TASK_DAY7;
                                     break;
                                 case 5059:
-                                    header = UGHeader.START_EVENT_Q;
+                                    header = UGHeader.STC_PLAYER_MINE_MISS;
                                     break;
                                 case 5060:
-                                    header = UGHeader.EVENT_CHECK_Q;
+                                    header = UGHeader.STC_PLAYER_ACHIEVE;
                                     break;
                                 case 5100:
-                                    header = UGHeader.GET_USER_ITEM_Q;
+                                    header = UGHeader.STC_BATTLE_ACTION;
                                     break;
                                 case 5101:
-                                    header = UGHeader.GET_M_ITEM_Q;
+                                    header = UGHeader.STC_BATTLE_START;
                                     break;
                                 case 5102:
-                                    header = UGHeader.GET_M_DECO_Q;
+                                    header = UGHeader.STC_BATTLE_END;
                                     break;
                                 case 5103:
-                                    header = UGHeader.GET_ENUM_DATA_Q;
+                                    header = UGHeader.STC_JJC_BATTLE_RESULT;
                                     break;
                                 case 5104:
-                                    header = UGHeader.SELL_ITEM_Q;
+                                    header = UGHeader.STC_GAME_BROADCAST;
                                     break;
                                 case 5105:
-                                    header = UGHeader.SHOP_LIST_Q;
+                                    header = UGHeader.STC_SYSTEM_BROADCAST;
                                     break;
                                 case 5106:
-                                    header = UGHeader.BUY_ITEM_Q;
+                                    header = UGHeader.STC_PLAYER_IMPREST_NO;
                                     break;
                                 case 5107:
-                                    header = UGHeader.SELL_ALL_ITEM_Q;
+                                    header = UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
                                     break;
                                 case 5108:
-                                    header = UGHeader.SET_ITEM_REDPOINT_Q;
+                                    header = UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
                                     break;
                                 case 5109:
-                                    header = UGHeader.COMPOSE_ITEM_Q;
+                                    header = UGHeader.STC_OPACT_INFO;
                                     break;
                                 case 7001:
-                                    header = UGHeader.ERROR_DIALOG_Q;
+                                    header = UGHeader.GM_TASK_ACCEPT;
                                     break;
                                 case 7002:
-                                    header = UGHeader.RANKING_PASSED_Q;
+                                    header = UGHeader.GM_TASK_FINISH;
                                     break;
                                 case 7003:
-                                    header = UGHeader.BAN_NOTICE_Q;
+                                    header = UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
                                     break;
                                 case 9001:
-                                    header = UGHeader.LOGIN_BONUS_SCHEMA_Q;
+                                    header = UGHeader.STC_SERVER_STOP;
                                     break;
                                 default:
                                     // A wire value with no case here, including gaps inside a

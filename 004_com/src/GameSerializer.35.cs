@@ -2,7 +2,7 @@ using com.tortemex.game.protocol.game;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-public sealed class GameSerializer : TypeModel
+public sealed partial class GameSerializer : TypeModel
 {
     /// <summary>
     /// Decodes one DungeonBattleStartRequest from the reader. A non-null obj is filled in place, so
@@ -54,807 +54,807 @@ public sealed class GameSerializer : TypeModel
                     switch(enumValue)
                     {
                         case 101:
-                            tmp = UGHeader.LOADING_START_RES;
+                            tmp = UGHeader.LOGINOUT_LOGIN;
                             break;
                         case 102:
-                            tmp = UGHeader.ESTIMATE_OK_RES;
+                            tmp = UGHeader.LOGINOUT_LOGOUT;
                             break;
                         case 103:
-                            tmp = UGHeader.BATTLE_MONSTER_LIST_RES;
+                            tmp = UGHeader.LOGINOUT_CREATE_ROLE;
                             break;
                         case 104:
-                            tmp = UGHeader.BATTLE_CARD_LIST_RES;
+                            tmp = UGHeader.LOGINOUT_ENTER_GAME;
                             break;
                         case 105:
-                            tmp = UGHeader.BATTLE_SUMMARY_MONSTER_LIST_RES;
+                            tmp = UGHeader.LOGINOUT_ACTIVE_SIGN;
                             break;
                         case 106:
-                            tmp = UGHeader.BATTLE_SUMMARY_CARD_INFO_LIST_RES;
+                            tmp = UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
                             break;
                         case 107:
-                            tmp = UGHeader.BATTLE_AROUND_MONSTER_LIST_RES;
+                            tmp = UGHeader.LOGINOUT_GET_SERVERTIME;
                             break;
                         case 108:
-                            tmp = UGHeader.BATTLE_ROUND_RES;
+                            tmp = UGHeader.LOGINOUT_LOGIN_REWARD;
                             break;
                         case 109:
-                            tmp = UGHeader.LOADING_PROGRESS_RES;
+                            tmp = UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
                             break;
                         case 110:
-                            tmp = UGHeader.EXPOINT_ADD_RES;
+                            tmp = UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
                             break;
                         case 111:
-                            tmp = UGHeader.BATTLE_OPPONENT_MONSTER_LIST_RES;
+                            tmp = UGHeader.LOGINOUT_LOGIN_INFO_TEST;
                             break;
                         case 201:
-                            tmp = UGHeader.END_SIMPLEDROP_RES;
+                            tmp = UGHeader.BATTLE_END;
                             break;
                         case 202:
-                            tmp = UGHeader.END_DROP_RES;
+                            tmp = UGHeader.BATTLE_BEGIN;
                             break;
                         case 301:
-                            tmp = UGHeader.DEAD_REVIVE_RES;
+                            tmp = UGHeader.CLIENT_ERROR_INFO;
                             break;
                         case 302:
-                            tmp = UGHeader.DEAD_REVIVE_CARD_RES;
+                            tmp = UGHeader.CLIENT_FPS;
                             break;
                         case 303:
-                            tmp = UGHeader.DEAD_TEST_RES;
+                            tmp = UGHeader.CLIENT_LOADING;
                             break;
                         case 1001:
-                            tmp = UGHeader.LOBBY_STAMINA_RES;
+                            tmp = UGHeader.DUNGEON_BATTLESTART;
                             break;
                         case 1002:
-                            tmp = UGHeader.LOBBY_ADVISE_RES;
+                            tmp = UGHeader.DUNGEON_BATTLEFINISH;
                             break;
                         case 1003:
-                            tmp = UGHeader.LOBBY_BATTLE_C_RES;
+                            tmp = UGHeader.DUNGEON_MOBUP;
                             break;
                         case 1004:
-                            tmp = UGHeader.LOBBY_WANTED_LIST_RES;
+                            tmp = UGHeader.DUNGEON_RESET;
                             break;
                         case 1005:
-                            tmp = UGHeader.LOBBY_START_RES;
+                            tmp = UGHeader.DUNGEON_REWARD;
                             break;
                         case 1101:
-                            tmp = UGHeader.RAID_JOIN_RES;
+                            tmp = UGHeader.ITEM_COMPOUND;
                             break;
                         case 1102:
-                            tmp = UGHeader.RAID_MEMBERS_RES;
+                            tmp = UGHeader.ITEM_SELL;
                             break;
                         case 1103:
-                            tmp = UGHeader.RAID_UPGRADE_RES;
+                            tmp = UGHeader.ITEM_USE;
                             break;
                         case 1104:
-                            tmp = UGHeader.RAID_START_RES;
+                            tmp = UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
                             break;
                         case 1105:
-                            tmp = UGHeader.RAID_REFLECTION_RES;
+                            tmp = UGHeader.ITEM_EXCHANGE_INFO;
                             break;
                         case 1201:
-                            tmp = UGHeader.ATTACK_RES;
+                            tmp = UGHeader.HERO_SET_EQUIP;
                             break;
                         case 1202:
-                            tmp = UGHeader.TARGET_ORDER_RES;
+                            tmp = UGHeader.HERO_UPGRADE_SKILL;
                             break;
                         case 1203:
-                            tmp = UGHeader.AGI_END_RES;
+                            tmp = UGHeader.HERO_UPGRADE_QUA;
                             break;
                         case 1204:
-                            tmp = UGHeader.SKILLDONE_RES;
+                            tmp = UGHeader.HERO_UPGRADE_STAR;
                             break;
                         case 1206:
-                            tmp = UGHeader.BECOME_FEVERTIME_RES;
+                            tmp = UGHeader.HERO_UPGRADE_LEVEL;
                             break;
                         case 1207:
-                            tmp = UGHeader.MONSTER_ESCAPE_RES;
+                            tmp = UGHeader.HERO_CREATE;
                             break;
                         case 1208:
-                            tmp = UGHeader.COGNITIVE_ORDER_RES;
+                            tmp = UGHeader.HERO_SET_RUNE;
                             break;
                         case 1209:
-                            tmp = UGHeader.SP_RECOVER_RES;
+                            tmp = UGHeader.HERO_OFF_RUNE;
                             break;
                         case 1210:
-                            tmp = UGHeader.END_SP_RECOVER_RES;
+                            tmp = UGHeader.HERO_UPGRADE_RUNE;
                             break;
                         case 1211:
-                            tmp = UGHeader.ATK_ESCAPE_RES;
+                            tmp = UGHeader.HERO_UPGRADE_TALENT;
                             break;
                         case 1212:
-                            tmp = UGHeader.EFFECT_SP_RES;
+                            tmp = UGHeader.HERO_CHANGE_SHOW;
                             break;
                         case 1301:
-                            tmp = UGHeader.WANTED_LIST_RES;
+                            tmp = UGHeader.SHOP_DETAIL;
                             break;
                         case 1302:
-                            tmp = UGHeader.WANTED_CHECK_RES;
+                            tmp = UGHeader.SHOP_BUY;
                             break;
                         case 1303:
-                            tmp = UGHeader.WANTED_START_RES;
+                            tmp = UGHeader.SHOP_REFRESH;
                             break;
                         case 1401:
-                            tmp = UGHeader.WANTED_ATTACK_RES;
+                            tmp = UGHeader.LETT_QUERY_LIST;
                             break;
                         case 1402:
-                            tmp = UGHeader.WANTED_SKILLDONE_RES;
+                            tmp = UGHeader.LETT_READ;
                             break;
                         case 1403:
-                            tmp = UGHeader.WANTED_SP_RECOVER_RES;
+                            tmp = UGHeader.LETT_ATTACHED;
                             break;
                         case 1501:
-                            tmp = UGHeader.EVENT_ENTOR_LIST_RES;
+                            tmp = UGHeader.JJC_OPEN;
                             break;
                         case 1502:
-                            tmp = UGHeader.EVENT_ENTOR_START_RES;
+                            tmp = UGHeader.JJC_REFRESH;
                             break;
                         case 1503:
-                            tmp = UGHeader.EVENT_ENTOR_DROP_RES;
+                            tmp = UGHeader.JJC_BATTLE;
                             break;
                         case 1504:
-                            tmp = UGHeader.RAID_BATTLE_ENTOR_LIST_RES;
+                            tmp = UGHeader.JJC_BUY_COUNT;
                             break;
                         case 1505:
-                            tmp = UGHeader.RAID_BATTLE_ENTOR_START_RES;
+                            tmp = UGHeader.JJC_CLEAR_CD;
                             break;
                         case 1506:
-                            tmp = UGHeader.RAID_BATTLE_ENTOR_DROP_RES;
+                            tmp = UGHeader.JJC_SET_DEFEND;
                             break;
                         case 1507:
-                            tmp = UGHeader.RAID_TIMER_RES;
+                            tmp = UGHeader.JJC_LOG_LIST;
                             break;
                         case 1601:
-                            tmp = UGHeader.EVENT_ENTOR_DAMEAGE_RANKING_RES;
+                            tmp = UGHeader.TASK_ACCEPT;
                             break;
                         case 1602:
-                            tmp = UGHeader.EVENT_ENTOR_ENEMY_RES;
+                            tmp = UGHeader.TASK_GIVE_UP;
                             break;
                         case 1603:
-                            tmp = UGHeader.EVENT_ENTOR_ATTACK_RES;
+                            tmp = UGHeader.TASK_FINISH;
                             break;
                         case 1604:
-                            tmp = UGHeader.EVENT_ENTOR_AGI_END_RES;
+                            tmp = UGHeader.TASK_DAILY_OPEN;
                             break;
                         case 1605:
-                            tmp = UGHeader.EVENT_ENTOR_SKILLDONE_RES;
+                            tmp = UGHeader.TASK_DAILY_REWARD;
                             break;
                         case 1606:
-                            tmp = UGHeader.EVENT_ENTOR_SP_RECOVER_RES;
+                            tmp = UGHeader.TASK_DAILY_SCORE;
                             break;
                         case 1607:
-                            tmp = UGHeader.EVENT_ENTOR_BECOME_FEVERTIME_RES;
+                            tmp = UGHeader.TASK_LIMIT_INFO;
                             break;
                         case 1608:
-                            tmp = UGHeader.PART_LIST_RES;
+                            tmp = UGHeader.TASK_LIMIT_REWARD;
                             break;
                         case 1609:
-                            tmp = UGHeader.PART_BATTLE_START_RES;
+                            tmp = UGHeader.TASK_LIMIT_CHECK;
                             break;
                         case 1610:
-                            tmp = UGHeader.PART_BATTLE_DROP_RES;
+                            tmp = UGHeader.TASK_HERO_ACCEPT;
                             break;
                         case 1611:
-                            tmp = UGHeader.QUESTEE_LIST_RES;
+                            tmp = UGHeader.TASK_HERO_GIVE_UP;
                             break;
                         case 1612:
-                            tmp = UGHeader.QUESTEE_START_RES;
+                            tmp = UGHeader.TASK_HERO_FINISH;
                             break;
                         case 1613:
-                            tmp = UGHeader.QUESTEE_BATTLE_RES;
+                            tmp = UGHeader.TASK_DRAW_DAY7;
                             break;
                         case 1614:
-                            tmp = UGHeader.QUESTEE_DROP_RES;
+                            tmp = UGHeader.ACHIEVE_FINISH;
                             break;
                         case 1701:
-                            tmp = UGHeader.DL_LIST_RES;
+                            tmp = UGHeader.YUANZHENG_OPEN;
                             break;
                         case 1702:
-                            tmp = UGHeader.DL_START_RES;
+                            tmp = UGHeader.YUANZHENG_RESET;
                             break;
                         case 1703:
-                            tmp = UGHeader.DL_ESTIMATE_OK_RES;
+                            tmp = UGHeader.YUANZHENG_REWARD;
                             break;
                         case 1704:
-                            tmp = UGHeader.DL_ENTOR_ATTACK_RES;
+                            tmp = UGHeader.YUANZHENG_BATTLESTART;
                             break;
                         case 1705:
-                            tmp = UGHeader.DL_DROP_RES;
+                            tmp = UGHeader.YUANZHENG_BATTLEFINISH;
                             break;
                         case 1801:
-                            tmp = UGHeader.COC_LIST_RES;
+                            tmp = UGHeader.DRAW_BASE;
                             break;
                         case 1802:
-                            tmp = UGHeader.COC_START_RES;
+                            tmp = UGHeader.DRAW_BUY;
                             break;
                         case 1901:
-                            tmp = UGHeader.DUNGEON_SKIP_LIST_RES;
+                            tmp = UGHeader.RES_BUY;
                             break;
                         case 1951:
-                            tmp = UGHeader.DGE_START_RES;
+                            tmp = UGHeader.TOP_JJC_REAL;
                             break;
                         case 1952:
-                            tmp = UGHeader.DGE_FLOOR_RES;
+                            tmp = UGHeader.TOP_JJC_DELAY;
                             break;
                         case 1953:
-                            tmp = UGHeader.DGE_COMMENT_RES;
+                            tmp = UGHeader.TOP_COMBAT;
                             break;
                         case 1954:
-                            tmp = UGHeader.DGE_SCRATCH_RES;
+                            tmp = UGHeader.TOP_PVP;
                             break;
                         case 1955:
-                            tmp = UGHeader.DGE_FLOOR_ESTIMATE_RES;
+                            tmp = UGHeader.TOP_UP_RANK_INFO;
                             break;
                         case 1956:
-                            tmp = UGHeader.DGE_PARTY_INFO_RES;
+                            tmp = UGHeader.UNION_COMBAT_RANK_INFO;
                             break;
                         case 2001:
-                            tmp = UGHeader.GVG_BEFOREMATCHING_DAMEAGE_RES;
+                            tmp = UGHeader.LOTTERY_INFO;
                             break;
                         case 2002:
-                            tmp = UGHeader.GVG_RESULTLIST_RES;
+                            tmp = UGHeader.LOTTERY_GOLD_FREE;
                             break;
                         case 2003:
-                            tmp = UGHeader.GVG_GUILDRANK_RES;
+                            tmp = UGHeader.LOTTERY_GOLD;
                             break;
                         case 2004:
-                            tmp = UGHeader.GVG_RESULTBYPAGE_RES;
+                            tmp = UGHeader.LOTTERY_GOLD10;
                             break;
                         case 2005:
-                            tmp = UGHeader.GVG_INDIVIDUAL_RANKING_RES;
+                            tmp = UGHeader.LOTTERY_DIAMOND_FREE;
                             break;
                         case 2006:
-                            tmp = UGHeader.GVG_MATCHINGLIST_RES;
+                            tmp = UGHeader.LOTTERY_DIAMOND;
                             break;
                         case 2007:
-                            tmp = UGHeader.GVG_ATTACK_RES;
+                            tmp = UGHeader.LOTTERY_DIAMOND10;
                             break;
                         case 2008:
-                            tmp = UGHeader.GVG_SKILLDONE_RESL;
+                            tmp = UGHeader.LOTTERY_TREASURE_CHEST;
                             break;
                         case 2009:
-                            tmp = UGHeader.GVG_SP_RECOVER_RES;
+                            tmp = UGHeader.LOTTERY_TREASURE_RUNE;
                             break;
                         case 2010:
-                            tmp = UGHeader.GVG_BECOME_FEVERTIME_RES;
+                            tmp = UGHeader.LOTTERY_SUM_TREASURE;
                             break;
                         case 2051:
-                            tmp = UGHeader.GVGPROGRESS_ENTORLIST_RES;
+                            tmp = UGHeader.GUIDE_FINISH;
                             break;
                         case 2052:
-                            tmp = UGHeader.GVGPROGRESS_ENTORDROP_RES;
+                            tmp = UGHeader.SCENARIO_FINISH;
                             break;
                         case 2061:
-                            tmp = UGHeader.GVGREWARD_LIST_RES;
+                            tmp = UGHeader.VIP_GET_GIFT;
                             break;
                         case 2062:
-                            tmp = UGHeader.GVGREWARD_DROP_LIST_RES;
+                            tmp = UGHeader.VIP_GET_FIRST;
                             break;
                         case 2063:
-                            tmp = UGHeader.GVGREWARD_RECEIVE_RES;
+                            tmp = UGHeader.GET_IMPREST_NO;
                             break;
                         case 2101:
-                            tmp = UGHeader.BEFOREMATCH_ESTIMATE_OK_RES;
+                            tmp = UGHeader.SALARY_INFO;
                             break;
                         case 2102:
-                            tmp = UGHeader.BEFOREMATCH_ENTOR_ATTACK_RES;
+                            tmp = UGHeader.SALARY_OBTAIN;
                             break;
                         case 2151:
-                            tmp = UGHeader.DLP_START_RES;
+                            tmp = UGHeader.POWER_ADD;
                             break;
                         case 2152:
-                            tmp = UGHeader.DLP_SP_RECOVER_RES;
+                            tmp = UGHeader.AC_LEVEL;
                             break;
                         case 2154:
-                            tmp = UGHeader.DLP_SKILLDONE_RES;
+                            tmp = UGHeader.INACT_GROWTH_FUND_GAIN;
                             break;
                         case 2155:
-                            tmp = UGHeader.DLP_SWITCHING_SPEACIALSIGNAL_RES;
+                            tmp = UGHeader.INACT_GROWTH_FUND_BUY;
                             break;
                         case 2201:
-                            tmp = UGHeader.HBW_START_RES;
+                            tmp = UGHeader.CHAT_OPEN;
                             break;
                         case 2202:
-                            tmp = UGHeader.HBW_ORBIT_RES;
+                            tmp = UGHeader.CHAT_CLOSE;
                             break;
                         case 2203:
-                            tmp = UGHeader.HBW_CRYSTAL_RES;
+                            tmp = UGHeader.CHAT_PUBLIC;
                             break;
                         case 2204:
-                            tmp = UGHeader.HBW_ATTACK_RES;
+                            tmp = UGHeader.CHAT_PRIVATE;
                             break;
                         case 2205:
-                            tmp = UGHeader.HBW_AGI_END_RES;
+                            tmp = UGHeader.CHAT_OTHER_INFO;
                             break;
                         case 2206:
-                            tmp = UGHeader.HBW_RESTEER_NOTIFY_RES;
+                            tmp = UGHeader.CHAT_UNION;
                             break;
                         case 2301:
-                            tmp = UGHeader.EVENT_RAID_NORMAL_DMG_RANKING_RES;
+                            tmp = UGHeader.FRIEND_LIST_INFO;
                             break;
                         case 2302:
-                            tmp = UGHeader.EVENT_RAID_NORMAL_LASTATK_ATK_CNT_RES;
+                            tmp = UGHeader.FRIEND_OPERATION;
                             break;
                         case 2303:
-                            tmp = UGHeader.EVENT_RAID_NORMAL_ENEMY_RES;
+                            tmp = UGHeader.FRIEND_SEARCH;
                             break;
                         case 2304:
-                            tmp = UGHeader.EVENT_RAID_NORMAL_ATTACK_RES;
+                            tmp = UGHeader.FRIEND_RECOMMEND;
                             break;
                         case 2305:
-                            tmp = UGHeader.EVENT_RAID_NORMAL_AGI_END_RES;
+                            tmp = UGHeader.FRIEND_MANA_SEND;
                             break;
                         case 2306:
-                            tmp = UGHeader.EVENT_RAID_NORMAL_SKILLDONE_RES;
+                            tmp = UGHeader.FRIEND_MANA_DRAW;
                             break;
                         case 2307:
-                            tmp = UGHeader.EVENT_RAID_NORMAL_SP_RECOVER_RES;
+                            tmp = UGHeader.FRIEND_JJC_INFO;
                             break;
                         case 2308:
-                            tmp = UGHeader.EVENT_RAID_NORMAL_BECOME_FEVERTIME_RES;
+                            tmp = UGHeader.FRIEND_BATTLE;
                             break;
                         case 2351:
-                            tmp = UGHeader.EVENT_RAID_REWARD_LIST_RES;
+                            tmp = UGHeader.REDEEM_CODE_USE;
                             break;
                         case 2401:
-                            tmp = UGHeader.WANTED_RAID_DAMAGE_RANKING_RES;
+                            tmp = UGHeader.RUNE_BOSS_OPEN;
                             break;
                         case 2402:
-                            tmp = UGHeader.WANTED_RAID_LASTATK_ATK_CNT_RES;
+                            tmp = UGHeader.RUNE_BOSS_INFO;
                             break;
                         case 2403:
-                            tmp = UGHeader.WANTED_RAID_ENEMY_RES;
+                            tmp = UGHeader.RUNE_BOSS_BATTLE;
                             break;
                         case 2404:
-                            tmp = UGHeader.WANTED_RAID_ATTACK_RES;
+                            tmp = UGHeader.RUNE_BOSS_REFRESH;
                             break;
                         case 2405:
-                            tmp = UGHeader.WANTED_RAID_AGI_END_RES;
+                            tmp = UGHeader.RUNE_BOSS_GET_REWARD;
                             break;
                         case 2406:
-                            tmp = UGHeader.WANTED_RAID_SKILLDONE_RES;
+                            tmp = UGHeader.RUNE_BOSS_CLEAR_CD;
                             break;
                         case 2407:
-                            tmp = UGHeader.WANTED_RAID_SP_RECOVER_RES;
+                            tmp = UGHeader.RUNE_BOSS_BUY_TOKEN;
                             break;
                         case 2501:
-                            tmp = UGHeader.EVENT_RAID_EX_DMG_RANKING_RES;
+                            tmp = UGHeader.UNION_CREATE;
                             break;
                         case 2502:
-                            tmp = UGHeader.EVENT_RAID_EX_LASTATK_ATK_CNT_RES;
+                            tmp = UGHeader.UNION_APPLY;
                             break;
                         case 2503:
-                            tmp = UGHeader.EVENT_RAID_EX_ENEMY_RES;
+                            tmp = UGHeader.UNION_APPLY_LIST;
                             break;
                         case 2504:
-                            tmp = UGHeader.EVENT_RAID_EX_ATTACK_RES;
+                            tmp = UGHeader.UNION_APPLY_HANDLE;
                             break;
                         case 2505:
-                            tmp = UGHeader.EVENT_RAID_EX_AGI_END_RES;
+                            tmp = UGHeader.UNION_QUIT;
                             break;
                         case 2506:
-                            tmp = UGHeader.EVENT_RAID_EX_SKILLDONE_RES;
+                            tmp = UGHeader.UNION_APPLY_CANCEL;
                             break;
                         case 2507:
-                            tmp = UGHeader.EVENT_RAID_EX_SP_RECOVER_RES;
+                            tmp = UGHeader.UNION_KICK;
                             break;
                         case 2508:
-                            tmp = UGHeader.EVENT_RAID_EX_BECOME_FEVERTIME_RES;
+                            tmp = UGHeader.UNION_APPOINT;
                             break;
                         case 2509:
-                            tmp = UGHeader.EVENT_RAID_EX_LASTATK_MONS_RES;
+                            tmp = UGHeader.UNION_SET_NOTICE;
                             break;
                         case 2510:
-                            tmp = UGHeader.EVENT_RAID_EX_SWITCH_SPECIALSIGNAL_RES;
+                            tmp = UGHeader.UNION_SET_SUMMARY;
                             break;
                         case 2511:
-                            tmp = UGHeader.EVENT_RAID_EX_INFO_RES;
+                            tmp = UGHeader.UNION_SET_APPLY_LIMIT;
                             break;
                         case 2512:
-                            tmp = UGHeader.EVENT_MONSTER_EVOLVE_RES;
+                            tmp = UGHeader.UNION_DONATE;
                             break;
                         case 2513:
-                            tmp = UGHeader.EVENT_MONSTER_EVOLVE_NOTIFY_RES;
+                            tmp = UGHeader.UNION_DUNGEON_INFO;
                             break;
                         case 2514:
-                            tmp = UGHeader.EVENT_RAID_EX_CHANGED_MAX_BOSS_RES;
+                            tmp = UGHeader.UNION_DUNGEON_BATTLE_START;
                             break;
                         case 2515:
-                            tmp = UGHeader.EVENT_RAID_EX_RETREAT_MONSTER_RES;
+                            tmp = UGHeader.UNION_DUNGEON_BATTLE_FINISH;
                             break;
                         case 2516:
-                            tmp = UGHeader.EVENT_RAID_EX_EXPIRED_RES;
+                            tmp = UGHeader.UNION_LIST;
                             break;
                         case 2517:
-                            tmp = UGHeader.EVENT_RAID_EX_BOSS_POS_INIT_RES;
+                            tmp = UGHeader.UNION_SEARCH;
                             break;
                         case 2518:
-                            tmp = UGHeader.EVENT_RAID_EX_BOSS_POS_RES;
+                            tmp = UGHeader.UNION_LOG;
                             break;
                         case 2519:
-                            tmp = UGHeader.EVENT_RAID_EX_BOSS_POS_MOVE_RES;
+                            tmp = UGHeader.UNION_INFO;
                             break;
                         case 2520:
-                            tmp = UGHeader.EVENT_RAID_EX_CHANGED_MAX_BOSS_POS_RES;
+                            tmp = UGHeader.UNION_MEMBER_LIST;
                             break;
                         case 2521:
-                            tmp = UGHeader.EVENT_RAID_EX_REACH_BOSS_POS_RES;
+                            tmp = UGHeader.UNION_RESET;
                             break;
                         case 2522:
-                            tmp = UGHeader.EVENT_RAID_EX_RESET_BOSS_POS_RES;
+                            tmp = UGHeader.UNION_SHOP_UP;
                             break;
                         case 2523:
-                            tmp = UGHeader.EVENT_RAID_EX_ALREADY_RETREAT_MONSTER_RES;
+                            tmp = UGHeader.UNION_DUNGEON_BATTLE_TICK;
                             break;
                         case 2524:
-                            tmp = UGHeader.EVENT_RAID_EX_MAIN_MONSTER_CHANGE_RES;
+                            tmp = UGHeader.UNION_DUNGEON_CHAPTER_INFO;
                             break;
                         case 2525:
-                            tmp = UGHeader.EVENT_RAID_EX_DISABLE_ATTACK_RES;
+                            tmp = UGHeader.UNION_DRAW;
                             break;
                         case 2526:
-                            tmp = UGHeader.EVENT_RAID_NORMAL_EARLY_ARRIVAL_S1_RES;
+                            tmp = UGHeader.UNION_DAMAGE;
                             break;
                         case 2527:
-                            tmp = UGHeader.EVENT_RAID_WANTED_EARLY_ARRIVAL_W1_RES;
+                            tmp = UGHeader.UNION_READY;
                             break;
                         case 2528:
-                            tmp = UGHeader.EVENT_RAID_EX_EARLY_ARRIVAL_S2_RES;
+                            tmp = UGHeader.UNION_DUNGEON_DETAIL_INFO;
                             break;
                         case 2701:
-                            tmp = UGHeader.SR_INFO_RES;
+                            tmp = UGHeader.CITY_RDM_ONLINE_PLAYER;
                             break;
                         case 2702:
-                            tmp = UGHeader.SR_START_RES;
+                            tmp = UGHeader.CITY_CHANGE;
                             break;
                         case 2703:
-                            tmp = UGHeader.SR_SETPOINT_RES;
+                            tmp = UGHeader.CITY_PLAYER_DETAIL;
                             break;
                         case 2751:
-                            tmp = UGHeader.SR_REWARD_LIST_RES;
+                            tmp = UGHeader.SUMMON_ENHANCE;
                             break;
                         case 2752:
-                            tmp = UGHeader.SR_TEASER_R_RES;
+                            tmp = UGHeader.SUMMON_IMPROVE;
                             break;
                         case 2753:
-                            tmp = UGHeader.SR_TEASER_B_RES;
+                            tmp = UGHeader.SUMMON_UPGRADE_STAR;
                             break;
                         case 2754:
-                            tmp = UGHeader.SR_QUOTA_LIST_RES;
+                            tmp = UGHeader.SUMMON_CONVET_SOUL_STONE;
                             break;
                         case 2755:
-                            tmp = UGHeader.SR_REWARD_GET_RES;
+                            tmp = UGHeader.SUMMON_UPGRADE_SKILL;
                             break;
                         case 2801:
-                            tmp = UGHeader.SR_PARTNERS_LIST_RES;
+                            tmp = UGHeader.PVP_MATCH;
                             break;
                         case 2802:
-                            tmp = UGHeader.SR_PARTNERS_FLOOR_RES;
+                            tmp = UGHeader.PVP_REMOVE_HERO;
                             break;
                         case 2803:
-                            tmp = UGHeader.SR_LIKE_GOOD_RES;
+                            tmp = UGHeader.PVP_SET_TEAM;
                             break;
                         case 2804:
-                            tmp = UGHeader.SR_LIKE_CANCEL_RES;
+                            tmp = UGHeader.PVP_INFO;
                             break;
                         case 2805:
-                            tmp = UGHeader.SR_COMMENT_RES;
+                            tmp = UGHeader.PVP_CANCEL;
                             break;
                         case 2806:
-                            tmp = UGHeader.SR_FLOOR_LIST_RES;
+                            tmp = UGHeader.PVP_QUIT;
                             break;
                         case 2807:
-                            tmp = UGHeader.SR_FLOOR_DETAIL_RES;
+                            tmp = UGHeader.PVP_REWARD;
                             break;
                         case 2808:
-                            tmp = UGHeader.SR_PARTY_LIST_RES;
+                            tmp = UGHeader.PVP_SET_SUMMON;
                             break;
                         case 2809:
-                            tmp = UGHeader.SR_FLOOR_CHAT_RES;
+                            tmp = UGHeader.PVP_LOG_LIST;
                             break;
                         case 2851:
-                            tmp = UGHeader.SR_QUEST_LIST_RES;
+                            tmp = UGHeader.BATTLE_CASE_SKILL;
                             break;
                         case 2852:
-                            tmp = UGHeader.SR_QUEST_FLOOR_RES;
+                            tmp = UGHeader.BATTLE_CLIENT_PLAY_FINISH;
                             break;
                         case 2853:
-                            tmp = UGHeader.SR_QUEST_COMMENT_RES;
+                            tmp = UGHeader.BATTLE_EXIT;
                             break;
                         case 2854:
-                            tmp = UGHeader.SR_QUEST_PARTNERS_RES;
+                            tmp = UGHeader.BATTLE_START_TEST;
                             break;
                         case 2855:
-                            tmp = UGHeader.SR_QUEST_PARTY_RES;
+                            tmp = UGHeader.BATTLE_SUMMON_CALL;
                             break;
                         case 2951:
-                            tmp = UGHeader.SR_PARTIAL_STAGE_SELECT_RES;
+                            tmp = UGHeader.PLAYER_WORD_SET;
                             break;
                         case 2952:
-                            tmp = UGHeader.SR_PARTIAL_LIST_RES;
+                            tmp = UGHeader.PLAYER_INFO;
                             break;
                         case 2953:
-                            tmp = UGHeader.SR_PARTIAL_START_RES;
+                            tmp = UGHeader.PLAYER_CHANGE_NAME;
                             break;
                         case 3001:
-                            tmp = UGHeader.FREELOTTERY_BATTLERESULT_INFO_RES;
+                            tmp = UGHeader.OPACT_CUMULATIVE_TOP_UP;
                             break;
                         case 3002:
-                            tmp = UGHeader.FREELOTTERY_BATTLERESULT_FLOOR_RES;
+                            tmp = UGHeader.OPACT_CUMULATIVE_COMSUME;
                             break;
                         case 3003:
-                            tmp = UGHeader.FREELOTTERY_BATTLERESULT_LIKE_RES;
+                            tmp = UGHeader.OPACT_CONTINUE_TOP_UP;
                             break;
                         case 3004:
-                            tmp = UGHeader.FREELOTTERY_BATTLERESULT_LIKE_DEL_RES;
+                            tmp = UGHeader.OPACT_SLOT_MACHINE;
                             break;
                         case 3005:
-                            tmp = UGHeader.FREELOTTERY_BATTLERESULT_FLOOR_COMMENT_RES;
+                            tmp = UGHeader.OPACT_DRAW_TOP_UP_RANK;
                             break;
                         case 3006:
-                            tmp = UGHeader.FREELOTTERY_BATTLERESULT_FLOOR_ALL_RES;
+                            tmp = UGHeader.OPACT_DRAW_REWARD;
                             break;
                         case 3007:
-                            tmp = UGHeader.FREELOTTERY_BATTLEINSTANCE_INFO_RES;
+                            tmp = UGHeader.OPACT_OPEN;
                             break;
                         case 3301:
-                            tmp = UGHeader.DL_EX_INFO_RES;
+                            tmp = UGHeader.CASUAL_CIRCLE_START;
                             break;
                         case 3302:
-                            tmp = UGHeader.DL_EX_START_RES;
+                            tmp = UGHeader.CASUAL_CIRCLE_FINISH;
                             break;
                         case 3303:
-                            tmp = UGHeader.DL_EX_ESTIMATE_OK_RES;
+                            tmp = UGHeader.CASUAL_INFO;
                             break;
                         case 3304:
-                            tmp = UGHeader.DL_EX_ENTOR_ATTACK_RES;
+                            tmp = UGHeader.CASUAL_JUMP_START;
                             break;
                         case 3305:
-                            tmp = UGHeader.DL_EX_DROP_RES;
+                            tmp = UGHeader.CASUAL_JUMP_FINISH;
                             break;
                         case 3351:
-                            tmp = UGHeader.DL_REWARD_LIST_RES;
+                            tmp = UGHeader.PLAYER_MINE_INFO;
                             break;
                         case 3352:
-                            tmp = UGHeader.GVGPROGRESS_LIST_RES;
+                            tmp = UGHeader.MINE_INFO;
                             break;
                         case 3353:
-                            tmp = UGHeader.WCC_PROGRESS_LIST_RES;
+                            tmp = UGHeader.MINE_DETAIL_INFO;
                             break;
                         case 3354:
-                            tmp = UGHeader.WCC_GACHA_LOG_LIST_RES;
+                            tmp = UGHeader.MINE_BATTLE;
                             break;
                         case 3355:
-                            tmp = UGHeader.WCC_GACHA_LIST_RES;
+                            tmp = UGHeader.MINE_SET_DEFEND;
                             break;
                         case 3356:
-                            tmp = UGHeader.WCC_GACHA_EXCHANGE_RES;
+                            tmp = UGHeader.MINE_GIVE_UP;
                             break;
                         case 3357:
-                            tmp = UGHeader.WCC_REWARD_LIST_RES;
+                            tmp = UGHeader.PLAYER_MINE_LOG;
                             break;
                         case 5001:
-                            tmp = UGHeader.PATROL_INFO_RES;
+                            tmp = UGHeader.STC_REPEAT_LOGIN;
                             break;
                         case 5002:
-                            tmp = UGHeader.PATROL_START_RES;
+                            tmp = UGHeader.STC_PLAYER_RESOURCE;
                             break;
                         case 5003:
-                            tmp = UGHeader.PATROL_RESULT_RES;
+                            tmp = UGHeader.STC_PLAYER_PROPERTY;
                             break;
                         case 5004:
-                            tmp = UGHeader.PATROL_END_RES;
+                            tmp = UGHeader.STC_PLAYER_TARGET;
                             break;
                         case 5005:
-                            tmp = UGHeader.FIRST_REWARD_GET_RES;
+                            tmp = UGHeader.STC_PLAYER_ITEM;
                             break;
                         case 5006:
-                            tmp = UGHeader.JUNIORNOVICE_COLLECTION_INFO_RES;
+                            tmp = UGHeader.STC_PLAYER_DEBRIS;
                             break;
                         case 5007:
-                            tmp = UGHeader.JUNIORNOVICE_COLLECTION_CHECK_RES;
+                            tmp = UGHeader.STC_PLAYER_HERO;
                             break;
                         case 5008:
-                            tmp = UGHeader.JUNIORNOVICE_COLLECTION_GIVE_RES;
+                            tmp = UGHeader.STC_PLAYER_DUNGEON;
                             break;
                         case 5009:
-                            tmp = UGHeader.DLC_QUEST_LIST_RES;
+                            tmp = UGHeader.STC_PLAYER_SIGN;
                             break;
                         case 5010:
-                            tmp = UGHeader.DLC_QUEST_OPEN_RES;
+                            tmp = UGHeader.STC_PLAYER_TASK_LIST;
                             break;
                         case 5011:
-                            tmp = UGHeader.DLC_QUEST_ENTOR_LIST_RES;
+                            tmp = UGHeader.STC_PLAYER_TASK_ACCEPT;
                             break;
                         case 5012:
-                            tmp = UGHeader.DLC_QUEST_REWARD_RES;
+                            tmp = UGHeader.STC_PLAYER_TASK_FINISH;
                             break;
                         case 5013:
-                            tmp = UGHeader.DLC_QUEST_BADGE_RES;
+                            tmp = UGHeader.STC_PLAYER_TASK_PROC;
                             break;
                         case 5014:
-                            tmp = UGHeader.DL_CONTINUE_INFO_RES;
+                            tmp = UGHeader.STC_PLAYER_HERO_GET;
                             break;
                         case 5015:
-                            tmp = UGHeader.DL_CONTINUE_START_RES;
+                            tmp = UGHeader.STC_PLAYER_ITEM_GET;
                             break;
                         case 5016:
-                            tmp = UGHeader.DL_CONTINUE_ESTIMATE_OK_RES;
+                            tmp = UGHeader.STC_PLAYER_HERO_EXP;
                             break;
                         case 5017:
-                            tmp = UGHeader.DL_CONTINUE_ENTOR_ATTACK_RES;
+                            tmp = UGHeader.STC_PLAYER_ACTION;
                             break;
                         case 5018:
-                            tmp = UGHeader.DL_CONTINUE_DROP_RES;
+                            tmp = UGHeader.STC_PLAYER_NEW_LETT;
                             break;
                         case 5019:
-                            tmp = UGHeader.DLB_LIST_RES;
+                            tmp = UGHeader.STC_PLAYER_JJC_DEFEND;
                             break;
                         case 5020:
-                            tmp = UGHeader.DLB_INFO_LIST_RES;
+                            tmp = UGHeader.STC_PLAYER_GUIDE_FINISH;
                             break;
                         case 5021:
-                            tmp = UGHeader.DLB_START_RES;
+                            tmp = UGHeader.STC_PLAYER_SHOP_CONFIG;
                             break;
                         case 5022:
-                            tmp = UGHeader.DLB_ESTIMATE_OK_RES;
+                            tmp = UGHeader.STC_PLAYER_SHOP_SHOWING;
                             break;
                         case 5024:
-                            tmp = UGHeader.DLB_ENTOR_ATTACK_RES;
+                            tmp = UGHeader.STC_PLAYER_IMPREST;
                             break;
                         case 5025:
-                            tmp = UGHeader.DLB_DROP_RES;
+                            tmp = UGHeader.STC_PLAYER_LOGINVO;
                             break;
                         case 5026:
-                            tmp = UGHeader.RECOVER_CONTINENT_RES;
+                            tmp = UGHeader.STC_PLAYER_SCENARIOVO;
                             break;
                         case 5027:
-                            tmp = UGHeader.CONTINENT_WORLDS_CHECK_RES;
+                            tmp = UGHeader.STC_PLAYER_TASK_DAILY_PROC;
                             break;
                         case 5028:
-                            tmp = UGHeader.LAYG_SETTING_LIST_RES;
+                            tmp = UGHeader.STC_PLAYER_SALARY;
                             break;
                         case 5029:
-                            tmp = UGHeader.LAYG_OPEN_RES;
+                            tmp = UGHeader.STC_PLAYER_CHAT;
                             break;
                         case 5030:
-                            tmp = UGHeader.LAYG_START_RES;
+                            tmp = UGHeader.STC_PLAYER_FRIEND_REMOVE;
                             break;
                         case 5031:
-                            tmp = UGHeader.LAYG_ESTIMATE_OK_RES;
+                            tmp = UGHeader.STC_PLAYER_RUNE_GET;
                             break;
                         case 5032:
-                            tmp = UGHeader.LAYG_ATTACK_RES;
+                            tmp = UGHeader.STC_PLAYER_RUNE_EXP;
                             break;
                         case 5033:
-                            tmp = UGHeader.LAYG_DROP_RES;
+                            tmp = UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
                             break;
                         case 5034:
-                            tmp = UGHeader.EX_TRIAL_INFO_RES;
+                            tmp = UGHeader.STC_PLAYER_RUNE;
                             break;
                         case 5035:
-                            tmp = UGHeader.EX_TRIAL_START_RES;
+                            tmp = UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
                             break;
                         case 5036:
-                            tmp = UGHeader.EX_TRIAL_ESTIMATE_OK_RES;
+                            tmp = UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
                             break;
                         case 5037:
-                            tmp = UGHeader.EX_TRIAL_ENTOR_ATTACK_RES;
+                            tmp = UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
                             break;
                         case 5038:
-                            tmp = UGHeader.EX_TRIAL_DROP_RES;
+                            tmp = UGHeader.STC_PLAYER_DUNGEON_REWARD;
                             break;
                         case 5039:
-                            tmp = UGHeader.EXT_INFO_RES;
+                            tmp = UGHeader.STC_PLAYER_TASK_LIMITED;
                             break;
                         case 5040:
-                            tmp = UGHeader.EXT_START_RES;
+                            tmp = UGHeader.STC_PLAYER_ENTER_UNION;
                             break;
                         case 5041:
-                            tmp = UGHeader.EXT_ESTIMATE_OK_RES;
+                            tmp = UGHeader.STC_PLAYER_GET_SUMMON;
                             break;
                         case 5042:
-                            tmp = UGHeader.EXT_ENTOR_ATTACK_RES;
+                            tmp = UGHeader.STC_PLAYER_GET_HERO;
                             break;
                         case 5043:
-                            tmp = UGHeader.EXT_DROP_RES;
+                            tmp = UGHeader.STC_PLAYER_TASK_HERO;
                             break;
                         case 5044:
-                            tmp = UGHeader.LEI_LIST_RES;
+                            tmp = UGHeader.STC_PLAYER_TASK_HERO_FINISH;
                             break;
                         case 5045:
-                            tmp = UGHeader.LEI_START_RES;
+                            tmp = UGHeader.STC_PLAYER_SUMMON_LIST;
                             break;
                         case 5046:
-                            tmp = UGHeader.LEI_TIME_RES;
+                            tmp = UGHeader.STC_PLAYER_ACTIVITY;
                             break;
                         case 5047:
-                            tmp = UGHeader.LEI_TIME_ATTACK_RES;
+                            tmp = UGHeader.STC_UNION_NEW_LOG;
                             break;
                         case 5048:
-                            tmp = UGHeader.LEI_TIME_DROP_RES;
+                            tmp = UGHeader.STC_PVP_MATCH;
                             break;
                         case 5049:
-                            tmp = UGHeader.PHOTO_ALBUM_LIST_RES;
+                            tmp = UGHeader.STC_PVP_REMOVE;
                             break;
                         case 5050:
-                            tmp = UGHeader.PHOTO_INFO_RES;
+                            tmp = UGHeader.STC_PVP_SETTEAM;
                             break;
                         case 5051:
-                            tmp = UGHeader.WORLD_CHALLENGE_INFO_RES;
+                            tmp = UGHeader.STC_PVP_SET_START;
                             break;
                         case 5052:
-                            tmp = UGHeader.WORLD_CHALLENGE_START_RES;
+                            tmp = UGHeader.STC_PVP_OVER;
                             break;
                         case 5053:
-                            tmp = UGHeader.WORLD_CHALLENGE_ESTIMATE_OK_RES;
+                            tmp = UGHeader.STC_PVP_TIMEOUT;
                             break;
                         case 5054:
-                            tmp = UGHeader.WORLD_CHALLENGE_ENTOR_ATTACK_RES;
+                            tmp = UGHeader.STC_PLAYER_HONOR;
                             break;
                         case 5055:
-                            tmp = UGHeader.WORLD_CHALLENGE_DROP_RES;
+                            tmp = UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
                             break;
                         case 5056:
-                            tmp = UGHeader.WORLD_CHALLENGE_REWARD_LIST_RES;
+                            tmp = UGHeader.STC_GAME_OPACT_INFO;
                             break;
                         case 5057:
-                            tmp = UGHeader.GVG_WCC_BEFOREMATCHING_DAMEAGE_RES;
+                            tmp = UGHeader.STC_PLAYER_KICK_UNION;
                             break;
                         case 5058:
-                            tmp = UGHeader.GVG_WCC_GUILDRANK_RES;
+                            tmp = UGHeader.STC_PLAYER_TASK_DAY7;
                             break;
                         case 5059:
-                            tmp = UGHeader.GVG_WCC_INDIVIDUAL_RANKING_RES;
+                            tmp = UGHeader.STC_PLAYER_MINE_MISS;
                             break;
                         case 5060:
-                            tmp = UGHeader.GVGWCC_PROGRESS_LIST_RES;
+                            tmp = UGHeader.STC_PLAYER_ACHIEVE;
                             break;
                         case 5100:
                             // Code 5100 maps to a member ending in _REQ, while its neighbours end
                             // in _RES. The mapping is kept exactly as listed, and the wire code
                             // alone decides the member.
-                            tmp = UGHeader.CCH_DATA_REQ;
+                            tmp = UGHeader.STC_BATTLE_ACTION;
                             break;
                         case 5101:
-                            tmp = UGHeader.ARENA_CHALLENGE_RES;
+                            tmp = UGHeader.STC_BATTLE_START;
                             break;
                         case 5102:
-                            tmp = UGHeader.ARENA_CHALLENGE_RANK_LIST_RES;
+                            tmp = UGHeader.STC_BATTLE_END;
                             break;
                         case 5103:
-                            tmp = UGHeader.ARENA_CHALLENGE_FLOOR_RES;
+                            tmp = UGHeader.STC_JJC_BATTLE_RESULT;
                             break;
                         case 5104:
-                            tmp = UGHeader.MATERIAL_TRANSITION_LIMIT_RES;
+                            tmp = UGHeader.STC_GAME_BROADCAST;
                             break;
                         case 5105:
-                            tmp = UGHeader.LOBBY_BATTLE_MATERIAL_RES;
+                            tmp = UGHeader.STC_SYSTEM_BROADCAST;
                             break;
                         case 5106:
-                            tmp = UGHeader.CBT_BP_INFO_RES;
+                            tmp = UGHeader.STC_PLAYER_IMPREST_NO;
                             break;
                         case 5107:
-                            tmp = UGHeader.CBT_BP_START_RES;
+                            tmp = UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
                             break;
                         case 5108:
-                            tmp = UGHeader.CBT_BP_ESTIMATE_OK_RES;
+                            tmp = UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
                             break;
                         case 5109:
-                            tmp = UGHeader.CBT_BP_DROP_RES;
+                            tmp = UGHeader.STC_OPACT_INFO;
                             break;
                         case 7001:
-                            tmp = UGHeader.INFOMATION_CHECK_RES;
+                            tmp = UGHeader.GM_TASK_ACCEPT;
                             break;
                         case 7002:
-                            tmp = UGHeader.INFOMATION_SET_RES;
+                            tmp = UGHeader.GM_TASK_FINISH;
                             break;
                         case 7003:
-                            tmp = UGHeader.INFOMATION_DEL_RES;
+                            tmp = UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
                             break;
                         case 9001:
                             // 9001 is the highest code in the table. Any larger value reaches the
                             // default branch.
-                            tmp = UGHeader.COMMON_BATTLE_REQUEST;
+                            tmp = UGHeader.STC_SERVER_STOP;
                             break;
                         default:
                             // An unknown code does not fall back to a default header.

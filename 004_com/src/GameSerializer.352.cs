@@ -7,7 +7,7 @@ using ProtoBuf.Meta;
 /// Hand-written protobuf-net type model for the rename request. The reader method below replaces
 /// reflection-based deserialization.
 /// </summary>
-public sealed class GameSerializer : TypeModel
+public sealed partial class GameSerializer : TypeModel
 {
     /// <summary>
     /// Fills obj from the reader, or builds one if obj is null, and returns it. Each field is read

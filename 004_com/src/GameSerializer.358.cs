@@ -44,1332 +44,1332 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
                     {
                         case 101:
                             {
-                                header = UGHeader.LOGIN_REQUEST;
+                                header = UGHeader.LOGINOUT_LOGIN;
                                 break;
                             }
                         case 102:
                             {
-                                header = UGHeader.LOGIN_HEART_BEAT_REQUEST;
+                                header = UGHeader.LOGINOUT_LOGOUT;
                                 break;
                             }
                         case 103:
                             {
-                                header = UGHeader.LOGOUT_REQUEST;
+                                header = UGHeader.LOGINOUT_CREATE_ROLE;
                                 break;
                             }
                         case 104:
                             {
-                                header = UGHeader.RELOGIN_REQUEST;
+                                header = UGHeader.LOGINOUT_ENTER_GAME;
                                 break;
                             }
                         case 105:
                             {
-                                header = UGHeader.GET_ACCOUNT_INFO_REQUEST;
+                                header = UGHeader.LOGINOUT_ACTIVE_SIGN;
                                 break;
                             }
                         case 106:
                             {
-                                header = UGHeader.GET_ROLE_INFO_REQUEST;
+                                header = UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
                                 break;
                             }
                         case 107:
                             {
-                                header = UGHeader.QUERY_SYSTEM_TIME_REQUEST;
+                                header = UGHeader.LOGINOUT_GET_SERVERTIME;
                                 break;
                             }
                         case 108:
                             {
-                                header = UGHeader.QUERY_CONFIG_MD5_REQUEST;
+                                header = UGHeader.LOGINOUT_LOGIN_REWARD;
                                 break;
                             }
                         case 109:
                             {
-                                header = UGHeader.QUERY_CONFIG_DATA_REQUEST;
+                                header = UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
                                 break;
                             }
                         case 110:
                             {
-                                header = UGHeader.QUERY_TIMER_REQUEST;
+                                header = UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
                                 break;
                             }
                         case 111:
                             {
-                                header = UGHeader.QUERY_MAINTAIN_STATUS_REQUEST;
+                                header = UGHeader.LOGINOUT_LOGIN_INFO_TEST;
                                 break;
                             }
                         case 201:
                             {
-                                header = UGHeader.MOVE_REQUEST;
+                                header = UGHeader.BATTLE_END;
                                 break;
                             }
                         case 202:
                             {
-                                header = UGHeader.FOLLOW_REQUEST;
+                                header = UGHeader.BATTLE_BEGIN;
                                 break;
                             }
                         case 301:
                             {
-                                header = UGHeader.PICK_UP_REQUEST;
+                                header = UGHeader.CLIENT_ERROR_INFO;
                                 break;
                             }
                         case 302:
                             {
-                                header = UGHeader.USE_ITEM_REQUEST;
+                                header = UGHeader.CLIENT_FPS;
                                 break;
                             }
                         case 303:
                             {
-                                header = UGHeader.QUERY_BAG_REQUEST;
+                                header = UGHeader.CLIENT_LOADING;
                                 break;
                             }
                         case 1001:
                             {
-                                header = UGHeader.ACCEPT_TASK_REQUEST;
+                                header = UGHeader.DUNGEON_BATTLESTART;
                                 break;
                             }
                         case 1002:
                             {
-                                header = UGHeader.SUBMIT_TASK_REQUEST;
+                                header = UGHeader.DUNGEON_BATTLEFINISH;
                                 break;
                             }
                         case 1003:
                             {
-                                header = UGHeader.QUERY_MAIN_TASK_REQUEST;
+                                header = UGHeader.DUNGEON_MOBUP;
                                 break;
                             }
                         case 1004:
                             {
-                                header = UGHeader.QUERY_TASK_LOG_REQUEST;
+                                header = UGHeader.DUNGEON_RESET;
                                 break;
                             }
                         case 1005:
                             {
-                                header = UGHeader.QUERY_TASK_REQUEST;
+                                header = UGHeader.DUNGEON_REWARD;
                                 break;
                             }
                         case 1101:
                             {
-                                header = UGHeader.QUERY_SKILL_REQUEST;
+                                header = UGHeader.ITEM_COMPOUND;
                                 break;
                             }
                         case 1102:
                             {
-                                header = UGHeader.LEARN_SKILL_REQUEST;
+                                header = UGHeader.ITEM_SELL;
                                 break;
                             }
                         case 1103:
                             {
-                                header = UGHeader.TALENT_RESET_REQUEST;
+                                header = UGHeader.ITEM_USE;
                                 break;
                             }
                         case 1104:
                             {
-                                header = UGHeader.TALENT_SKILL_REQUEST;
+                                header = UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
                                 break;
                             }
                         case 1105:
                             {
-                                header = UGHeader.USE_TITLE_REQUEST;
+                                header = UGHeader.ITEM_EXCHANGE_INFO;
                                 break;
                             }
                         case 1201:
                             {
-                                header = UGHeader.REQUEST_FRIEND_REQUEST;
+                                header = UGHeader.HERO_SET_EQUIP;
                                 break;
                             }
                         case 1202:
                             {
-                                header = UGHeader.DEAL_FRIEND_REQUEST;
+                                header = UGHeader.HERO_UPGRADE_SKILL;
                                 break;
                             }
                         case 1203:
                             {
-                                header = UGHeader.DELETE_FRIEND_REQUEST;
+                                header = UGHeader.HERO_UPGRADE_QUA;
                                 break;
                             }
                         case 1204:
                             {
-                                header = UGHeader.QUERY_FRIEND_REQUEST;
+                                header = UGHeader.HERO_UPGRADE_STAR;
                                 break;
                             }
                         case 1206:
                             {
-                                header = UGHeader.ADD_BLACK_REQUEST;
+                                header = UGHeader.HERO_UPGRADE_LEVEL;
                                 break;
                             }
                         case 1207:
                             {
-                                header = UGHeader.REMOVE_BLACK_REQUEST;
+                                header = UGHeader.HERO_CREATE;
                                 break;
                             }
                         case 1208:
                             {
-                                header = UGHeader.QUERY_BLACK_REQUEST;
+                                header = UGHeader.HERO_SET_RUNE;
                                 break;
                             }
                         case 1209:
                             {
-                                header = UGHeader.SEND_CHAT_REQUEST;
+                                header = UGHeader.HERO_OFF_RUNE;
                                 break;
                             }
                         case 1210:
                             {
-                                header = UGHeader.SEND_MAIL_REQUEST;
+                                header = UGHeader.HERO_UPGRADE_RUNE;
                                 break;
                             }
                         case 1211:
                             {
-                                header = UGHeader.ATTACH_MAIL_REQUEST;
+                                header = UGHeader.HERO_UPGRADE_TALENT;
                                 break;
                             }
                         case 1212:
                             {
-                                header = UGHeader.DELETE_MAIL_REQUEST;
+                                header = UGHeader.HERO_CHANGE_SHOW;
                                 break;
                             }
                         case 1301:
                             {
-                                header = UGHeader.CREATE_CLAN_REQUEST;
+                                header = UGHeader.SHOP_DETAIL;
                                 break;
                             }
                         case 1302:
                             {
-                                header = UGHeader.DISSOLVE_CLAN_REQUEST;
+                                header = UGHeader.SHOP_BUY;
                                 break;
                             }
                         case 1303:
                             {
-                                header = UGHeader.QUERY_CLAN_REQUEST;
+                                header = UGHeader.SHOP_REFRESH;
                                 break;
                             }
                         case 1401:
                             {
-                                header = UGHeader.BEGIN_TEAM_REQUEST;
+                                header = UGHeader.LETT_QUERY_LIST;
                                 break;
                             }
                         case 1402:
                             {
-                                header = UGHeader.END_TEAM_REQUEST;
+                                header = UGHeader.LETT_READ;
                                 break;
                             }
                         case 1403:
                             {
-                                header = UGHeader.QUERY_TEAM_REQUEST;
+                                header = UGHeader.LETT_ATTACHED;
                                 break;
                             }
                         case 1501:
                             {
-                                header = UGHeader.REQUEST_TEAM_REQUEST;
+                                header = UGHeader.JJC_OPEN;
                                 break;
                             }
                         case 1502:
                             {
-                                header = UGHeader.DEAL_TEAM_REQUEST;
+                                header = UGHeader.JJC_REFRESH;
                                 break;
                             }
                         case 1503:
                             {
-                                header = UGHeader.QUIT_TEAM_REQUEST;
+                                header = UGHeader.JJC_BATTLE;
                                 break;
                             }
                         case 1504:
                             {
-                                header = UGHeader.LEADER_TEAM_REQUEST;
+                                header = UGHeader.JJC_BUY_COUNT;
                                 break;
                             }
                         case 1505:
                             {
-                                header = UGHeader.KICK_TEAM_REQUEST;
+                                header = UGHeader.JJC_CLEAR_CD;
                                 break;
                             }
                         case 1506:
                             {
-                                header = UGHeader.INVITE_TEAM_REQUEST;
+                                header = UGHeader.JJC_SET_DEFEND;
                                 break;
                             }
                         case 1507:
                             {
-                                header = UGHeader.DEAL_INVITE_TEAM_REQUEST;
+                                header = UGHeader.JJC_LOG_LIST;
                                 break;
                             }
                         case 1601:
                             {
-                                header = UGHeader.QUERY_RANK_REQUEST;
+                                header = UGHeader.TASK_ACCEPT;
                                 break;
                             }
                         case 1602:
                             {
-                                header = UGHeader.QUERY_ACTIVITY_REQUEST;
+                                header = UGHeader.TASK_GIVE_UP;
                                 break;
                             }
                         case 1603:
                             {
-                                header = UGHeader.JOIN_ACTIVITY_REQUEST;
+                                header = UGHeader.TASK_FINISH;
                                 break;
                             }
                         case 1604:
                             {
-                                header = UGHeader.QUERY_SCHEDULE_REQUEST;
+                                header = UGHeader.TASK_DAILY_OPEN;
                                 break;
                             }
                         case 1605:
                             {
-                                header = UGHeader.ACCEPT_SCHEDULE_REQUEST;
+                                header = UGHeader.TASK_DAILY_REWARD;
                                 break;
                             }
                         case 1606:
                             {
-                                header = UGHeader.SUBMIT_SCHEDULE_REQUEST;
+                                header = UGHeader.TASK_DAILY_SCORE;
                                 break;
                             }
                         case 1607:
                             {
-                                header = UGHeader.EXCHANGE_SCORE_REQUEST;
+                                header = UGHeader.TASK_LIMIT_INFO;
                                 break;
                             }
                         case 1608:
                             {
-                                header = UGHeader.PUBLISH_ACTIVITY_REQUEST;
+                                header = UGHeader.TASK_LIMIT_REWARD;
                                 break;
                             }
                         case 1609:
                             {
-                                header = UGHeader.QUERY_USER_ACTIVITY_REQUEST;
+                                header = UGHeader.TASK_LIMIT_CHECK;
                                 break;
                             }
                         case 1610:
                             {
-                                header = UGHeader.SIGN_ACTIVITY_REQUEST;
+                                header = UGHeader.TASK_HERO_ACCEPT;
                                 break;
                             }
                         case 1611:
                             {
-                                header = UGHeader.FETCH_ACCUMULATE_REQUEST;
+                                header = UGHeader.TASK_HERO_GIVE_UP;
                                 break;
                             }
                         case 1612:
                             {
-                                header = UGHeader.LOTTERY_REQUEST;
+                                header = UGHeader.TASK_HERO_FINISH;
                                 break;
                             }
                         case 1613:
                             {
-                                header = UGHeader.FETCH_SEVEN_DIAY_REQUEST;
+                                header = UGHeader.TASK_DRAW_DAY7;
                                 break;
                             }
                         case 1614:
                             {
-                                header = UGHeader.CUSTOM_ACTIVITY_REQUEST;
+                                header = UGHeader.ACHIEVE_FINISH;
                                 break;
                             }
                         case 1701:
                             {
-                                header = UGHeader.QUERY_ALL_PROPERTY_REQUEST;
+                                header = UGHeader.YUANZHENG_OPEN;
                                 break;
                             }
                         case 1702:
                             {
-                                header = UGHeader.INCREASE_STAR_REQUEST;
+                                header = UGHeader.YUANZHENG_RESET;
                                 break;
                             }
                         case 1703:
                             {
-                                header = UGHeader.USE_DIAMOND_REQUEST;
+                                header = UGHeader.YUANZHENG_REWARD;
                                 break;
                             }
                         case 1704:
                             {
-                                header = UGHeader.EXCHANGE_COIN_REQUEST;
+                                header = UGHeader.YUANZHENG_BATTLESTART;
                                 break;
                             }
                         case 1705:
                             {
-                                header = UGHeader.EXCHANGE_ENERGY_REQUEST;
+                                header = UGHeader.YUANZHENG_BATTLEFINISH;
                                 break;
                             }
                         case 1801:
                             {
-                                header = UGHeader.QUERY_CONTEND_SERVE_REQUEST;
+                                header = UGHeader.DRAW_BASE;
                                 break;
                             }
                         case 1802:
                             {
-                                header = UGHeader.CONTEND_SERVE_REQUEST;
+                                header = UGHeader.DRAW_BUY;
                                 break;
                             }
                         case 1901:
                             {
-                                header = UGHeader.SAVE_GUIDE_REQUEST;
+                                header = UGHeader.RES_BUY;
                                 break;
                             }
                         case 1951:
                             {
-                                header = UGHeader.QUERY_SYSTEM_REQUEST;
+                                header = UGHeader.TOP_JJC_REAL;
                                 break;
                             }
                         case 1952:
                             {
-                                header = UGHeader.QUERY_DAILY_REQUEST;
+                                header = UGHeader.TOP_JJC_DELAY;
                                 break;
                             }
                         case 1953:
                             {
-                                header = UGHeader.QUERY_DAILY_REWARD_REQUEST;
+                                header = UGHeader.TOP_COMBAT;
                                 break;
                             }
                         case 1954:
                             {
-                                header = UGHeader.QUERY_LIMIT_REWARD_REQUEST;
+                                header = UGHeader.TOP_PVP;
                                 break;
                             }
                         case 1955:
                             {
-                                header = UGHeader.UPGATE_REWARD_REQUEST;
+                                header = UGHeader.TOP_UP_RANK_INFO;
                                 break;
                             }
                         case 1956:
                             {
-                                header = UGHeader.LEVEL_REWARD_REQUEST;
+                                header = UGHeader.UNION_COMBAT_RANK_INFO;
                                 break;
                             }
                         case 2001:
                             {
-                                header = UGHeader.QUERY_SHOP_REQUEST;
+                                header = UGHeader.LOTTERY_INFO;
                                 break;
                             }
                         case 2002:
                             {
-                                header = UGHeader.BUY_ITEM_REQUEST;
+                                header = UGHeader.LOTTERY_GOLD_FREE;
                                 break;
                             }
                         case 2003:
                             {
-                                header = UGHeader.QUERY_SHOP_DISCOUNT_REQUEST;
+                                header = UGHeader.LOTTERY_GOLD;
                                 break;
                             }
                         case 2004:
                             {
-                                header = UGHeader.QUERY_CHARGE_REQUEST;
+                                header = UGHeader.LOTTERY_GOLD10;
                                 break;
                             }
                         case 2005:
                             {
-                                header = UGHeader.BUY_VIP_GIFT_REQUEST;
+                                header = UGHeader.LOTTERY_DIAMOND_FREE;
                                 break;
                             }
                         case 2006:
                             {
-                                header = UGHeader.FETCH_VIP_DAILY_REQUEST;
+                                header = UGHeader.LOTTERY_DIAMOND;
                                 break;
                             }
                         case 2007:
                             {
-                                header = UGHeader.FETCH_VIP_WEEKLY_REQUEST;
+                                header = UGHeader.LOTTERY_DIAMOND10;
                                 break;
                             }
                         case 2008:
                             {
-                                header = UGHeader.FETCH_VIP_LUXIOUS_REQUEST;
+                                header = UGHeader.LOTTERY_TREASURE_CHEST;
                                 break;
                             }
                         case 2009:
                             {
-                                header = UGHeader.QUERY_TIME_SHOP_REQUEST;
+                                header = UGHeader.LOTTERY_TREASURE_RUNE;
                                 break;
                             }
                         case 2010:
                             {
-                                header = UGHeader.BUY_TIME_ITEM_REQUEST;
+                                header = UGHeader.LOTTERY_SUM_TREASURE;
                                 break;
                             }
                         case 2051:
                             {
-                                header = UGHeader.RAND_SHOP_REQUEST;
+                                header = UGHeader.GUIDE_FINISH;
                                 break;
                             }
                         case 2052:
                             {
-                                header = UGHeader.BUY_SHOP_ITEM_REQUEST;
+                                header = UGHeader.SCENARIO_FINISH;
                                 break;
                             }
                         case 2061:
                             {
-                                header = UGHeader.RAND_FRIEND_SHOP_REQUEST;
+                                header = UGHeader.VIP_GET_GIFT;
                                 break;
                             }
                         case 2062:
                             {
-                                header = UGHeader.BUY_FRIEND_SHOP_REQUEST;
+                                header = UGHeader.VIP_GET_FIRST;
                                 break;
                             }
                         case 2063:
                             {
-                                header = UGHeader.BUY_FRIEND_SHOP_GOODS_REQUEST;
+                                header = UGHeader.GET_IMPREST_NO;
                                 break;
                             }
                         case 2101:
                             {
-                                header = UGHeader.BULLET_SHOP_REQUEST;
+                                header = UGHeader.SALARY_INFO;
                                 break;
                             }
                         case 2102:
                             {
-                                header = UGHeader.BUY_BULLET_REQUEST;
+                                header = UGHeader.SALARY_OBTAIN;
                                 break;
                             }
                         case 2151:
                             {
-                                header = UGHeader.FETCH_MAIL_REQUEST;
+                                header = UGHeader.POWER_ADD;
                                 break;
                             }
                         case 2152:
                             {
-                                header = UGHeader.RECYCLE_EQUIP_REQUEST;
+                                header = UGHeader.AC_LEVEL;
                                 break;
                             }
                         case 2154:
                             {
-                                header = UGHeader.SHOP_NEXT_RESET_REQUEST;
+                                header = UGHeader.INACT_GROWTH_FUND_GAIN;
                                 break;
                             }
                         case 2155:
                             {
-                                header = UGHeader.CHANGE_ROLE_NAME_REQUEST;
+                                header = UGHeader.INACT_GROWTH_FUND_BUY;
                                 break;
                             }
                         case 2201:
                             {
-                                header = UGHeader.QUERY_ROBOT_BOSS_REQUEST;
+                                header = UGHeader.CHAT_OPEN;
                                 break;
                             }
                         case 2202:
                             {
-                                header = UGHeader.START_ROBOT_BOSS_REQUEST;
+                                header = UGHeader.CHAT_CLOSE;
                                 break;
                             }
                         case 2203:
                             {
-                                header = UGHeader.GIVEUP_ROBOT_BOSS_REQUEST;
+                                header = UGHeader.CHAT_PUBLIC;
                                 break;
                             }
                         case 2204:
                             {
-                                header = UGHeader.RESET_ROBOT_BOSS_REQUEST;
+                                header = UGHeader.CHAT_PRIVATE;
                                 break;
                             }
                         case 2205:
                             {
-                                header = UGHeader.FETCH_ROBOT_BOSS_REQUEST;
+                                header = UGHeader.CHAT_OTHER_INFO;
                                 break;
                             }
                         case 2206:
                             {
-                                header = UGHeader.BEAT_ROBOT_BOSS_REQUEST;
+                                header = UGHeader.CHAT_UNION;
                                 break;
                             }
                         case 2301:
                             {
-                                header = UGHeader.QUERY_ENDLESS_REQUEST;
+                                header = UGHeader.FRIEND_LIST_INFO;
                                 break;
                             }
                         case 2302:
                             {
-                                header = UGHeader.CHALLENGE_ENDLESS_REQUEST;
+                                header = UGHeader.FRIEND_OPERATION;
                                 break;
                             }
                         case 2303:
                             {
-                                header = UGHeader.FETCH_ENDLESS_REQUEST;
+                                header = UGHeader.FRIEND_SEARCH;
                                 break;
                             }
                         case 2304:
                             {
-                                header = UGHeader.RESET_ENDLESS_REQUEST;
+                                header = UGHeader.FRIEND_RECOMMEND;
                                 break;
                             }
                         case 2305:
                             {
-                                header = UGHeader.QUERY_ENDLESS_RANK_REQUEST;
+                                header = UGHeader.FRIEND_MANA_SEND;
                                 break;
                             }
                         case 2306:
                             {
-                                header = UGHeader.QUERY_ENDLESS_AWARD_REQUEST;
+                                header = UGHeader.FRIEND_MANA_DRAW;
                                 break;
                             }
                         case 2307:
                             {
-                                header = UGHeader.QUERY_ENDLESS_BUFF_REQUEST;
+                                header = UGHeader.FRIEND_JJC_INFO;
                                 break;
                             }
                         case 2308:
                             {
-                                header = UGHeader.FETCH_ENDLESS_BUFF_REQUEST;
+                                header = UGHeader.FRIEND_BATTLE;
                                 break;
                             }
                         case 2351:
                             {
-                                header = UGHeader.OFFICAL_LOGIN_REQUEST;
+                                header = UGHeader.REDEEM_CODE_USE;
                                 break;
                             }
                         case 2401:
                             {
-                                header = UGHeader.QUERY_DEVIL_SOUL_REQUEST;
+                                header = UGHeader.RUNE_BOSS_OPEN;
                                 break;
                             }
                         case 2402:
                             {
-                                header = UGHeader.SOUL_BUY_SPIRIT_REQUEST;
+                                header = UGHeader.RUNE_BOSS_INFO;
                                 break;
                             }
                         case 2403:
                             {
-                                header = UGHeader.REFRESH_SOUL_REQUEST;
+                                header = UGHeader.RUNE_BOSS_BATTLE;
                                 break;
                             }
                         case 2404:
                             {
-                                header = UGHeader.START_XIE_SHEN_REQUEST;
+                                header = UGHeader.RUNE_BOSS_REFRESH;
                                 break;
                             }
                         case 2405:
                             {
-                                header = UGHeader.SPIRIT_TO_NORMAL_REQUEST;
+                                header = UGHeader.RUNE_BOSS_GET_REWARD;
                                 break;
                             }
                         case 2406:
                             {
-                                header = UGHeader.LEAVE_XIE_SHEN_REQUEST;
+                                header = UGHeader.RUNE_BOSS_CLEAR_CD;
                                 break;
                             }
                         case 2407:
                             {
-                                header = UGHeader.DEVIL_SOUL_RESET_REQUEST;
+                                header = UGHeader.RUNE_BOSS_BUY_TOKEN;
                                 break;
                             }
                         case 2501:
                             {
-                                header = UGHeader.PALACE_QUERY_INFO_REQUEST;
+                                header = UGHeader.UNION_CREATE;
                                 break;
                             }
                         case 2502:
                             {
-                                header = UGHeader.PALACE_QUERY_TEAMLIST_REQUEST;
+                                header = UGHeader.UNION_APPLY;
                                 break;
                             }
                         case 2503:
                             {
-                                header = UGHeader.PALACE_REQUEST_QUICK_REQUEST;
+                                header = UGHeader.UNION_APPLY_LIST;
                                 break;
                             }
                         case 2504:
                             {
-                                header = UGHeader.PALACE_CREATE_TEAM_REQUEST;
+                                header = UGHeader.UNION_APPLY_HANDLE;
                                 break;
                             }
                         case 2505:
                             {
-                                header = UGHeader.PALACE_REQUEST_TEAM_REQUEST;
+                                header = UGHeader.UNION_QUIT;
                                 break;
                             }
                         case 2506:
                             {
-                                header = UGHeader.PALACE_DEAL_REQUEST_REQUEST;
+                                header = UGHeader.UNION_APPLY_CANCEL;
                                 break;
                             }
                         case 2507:
                             {
-                                header = UGHeader.PALACE_LEAVE_TEAM_REQUEST;
+                                header = UGHeader.UNION_KICK;
                                 break;
                             }
                         case 2508:
                             {
-                                header = UGHeader.PALACE_START_GAME_REQUEST;
+                                header = UGHeader.UNION_APPOINT;
                                 break;
                             }
                         case 2509:
                             {
-                                header = UGHeader.PALACE_QUIT_GAME_REQUEST;
+                                header = UGHeader.UNION_SET_NOTICE;
                                 break;
                             }
                         case 2510:
                             {
-                                header = UGHeader.PALACE_BUILD_TOWER_REQUEST;
+                                header = UGHeader.UNION_SET_SUMMARY;
                                 break;
                             }
                         case 2511:
                             {
-                                header = UGHeader.PALACE_CONTINUE_GAME_REQUEST;
+                                header = UGHeader.UNION_SET_APPLY_LIMIT;
                                 break;
                             }
                         case 2512:
                             {
-                                header = UGHeader.PALACE_GAME_OP_REQUEST;
+                                header = UGHeader.UNION_DONATE;
                                 break;
                             }
                         case 2513:
                             {
-                                header = UGHeader.PALACE_EMOJI_REQUEST;
+                                header = UGHeader.UNION_DUNGEON_INFO;
                                 break;
                             }
                         case 2514:
                             {
-                                header = UGHeader.PALACE_STAGE_INFO_REQUEST;
+                                header = UGHeader.UNION_DUNGEON_BATTLE_START;
                                 break;
                             }
                         case 2515:
                             {
-                                header = UGHeader.PALACE_AWARD_INFO_REQUEST;
+                                header = UGHeader.UNION_DUNGEON_BATTLE_FINISH;
                                 break;
                             }
                         case 2516:
                             {
-                                header = UGHeader.PALACE_ENTER_REQUEST;
+                                header = UGHeader.UNION_LIST;
                                 break;
                             }
                         case 2517:
                             {
-                                header = UGHeader.PALACE_REQUEST_SNYC_REQUEST;
+                                header = UGHeader.UNION_SEARCH;
                                 break;
                             }
                         case 2518:
                             {
-                                header = UGHeader.PALACE_PROGRESS_REQUEST;
+                                header = UGHeader.UNION_LOG;
                                 break;
                             }
                         case 2519:
                             {
-                                header = UGHeader.PALACE_END_REQUEST;
+                                header = UGHeader.UNION_INFO;
                                 break;
                             }
                         case 2520:
                             {
-                                header = UGHeader.PALACE_SNYC_REQUEST;
+                                header = UGHeader.UNION_MEMBER_LIST;
                                 break;
                             }
                         case 2521:
                             {
-                                header = UGHeader.PALACE_STATE_REQUEST;
+                                header = UGHeader.UNION_RESET;
                                 break;
                             }
                         case 2522:
                             {
-                                header = UGHeader.PALACE_ANSWIER_REQUEST;
+                                header = UGHeader.UNION_SHOP_UP;
                                 break;
                             }
                         case 2523:
                             {
-                                header = UGHeader.PALACE_REWARD_REQUEST;
+                                header = UGHeader.UNION_DUNGEON_BATTLE_TICK;
                                 break;
                             }
                         case 2524:
                             {
-                                header = UGHeader.PALACE_RANK_REQUEST;
+                                header = UGHeader.UNION_DUNGEON_CHAPTER_INFO;
                                 break;
                             }
                         case 2525:
                             {
-                                header = UGHeader.PALACE_ROOM_SNYC_SIGN_UP_REQUEST;
+                                header = UGHeader.UNION_DRAW;
                                 break;
                             }
                         case 2526:
                             {
-                                header = UGHeader.PLLACE_BACK_HALL_REQUEST;
+                                header = UGHeader.UNION_DAMAGE;
                                 break;
                             }
                         case 2527:
                             {
-                                header = UGHeader.PALACE_UNREADY_REQUEST;
+                                header = UGHeader.UNION_READY;
                                 break;
                             }
                         case 2528:
                             {
-                                header = UGHeader.PALACE_QUERY_MOD_REQUEST;
+                                header = UGHeader.UNION_DUNGEON_DETAIL_INFO;
                                 break;
                             }
                         case 2701:
                             {
-                                header = UGHeader.ENTER_LUOXIA_REQUEST;
+                                header = UGHeader.CITY_RDM_ONLINE_PLAYER;
                                 break;
                             }
                         case 2702:
                             {
-                                header = UGHeader.ENTER_XIAOWU_REQUEST;
+                                header = UGHeader.CITY_CHANGE;
                                 break;
                             }
                         case 2703:
                             {
-                                header = UGHeader.ENTER_WANJIE_REQUEST;
+                                header = UGHeader.CITY_PLAYER_DETAIL;
                                 break;
                             }
                         case 2751:
                             {
-                                header = UGHeader.FOUND_ROBOT_BOSS_REQUEST;
+                                header = UGHeader.SUMMON_ENHANCE;
                                 break;
                             }
                         case 2752:
                             {
-                                header = UGHeader.KILL_BOSS_ROBOT_REQUEST;
+                                header = UGHeader.SUMMON_IMPROVE;
                                 break;
                             }
                         case 2753:
                             {
-                                header = UGHeader.ENTER_ROBOT_BOSS_DANYUAN_REQUEST;
+                                header = UGHeader.SUMMON_UPGRADE_STAR;
                                 break;
                             }
                         case 2754:
                             {
-                                header = UGHeader.ENTER_ROBOT_BOSS_YOU_REQUEST;
+                                header = UGHeader.SUMMON_CONVET_SOUL_STONE;
                                 break;
                             }
                         case 2755:
                             {
-                                header = UGHeader.ENTER_ROBOT_BOSS_TIAOWU_REQUEST;
+                                header = UGHeader.SUMMON_UPGRADE_SKILL;
                                 break;
                             }
                         case 2801:
                             {
-                                header = UGHeader.INVITE_COPY_TONG_REQUEST;
+                                header = UGHeader.PVP_MATCH;
                                 break;
                             }
                         case 2802:
                             {
-                                header = UGHeader.DEAL_INVITE_COPY_TONG_REQUEST;
+                                header = UGHeader.PVP_REMOVE_HERO;
                                 break;
                             }
                         case 2803:
                             {
-                                header = UGHeader.QUICK_INVITE_COPY_TONG_REQUEST;
+                                header = UGHeader.PVP_SET_TEAM;
                                 break;
                             }
                         case 2804:
                             {
-                                header = UGHeader.ENTER_COPY_TONG_REQUEST;
+                                header = UGHeader.PVP_INFO;
                                 break;
                             }
                         case 2805:
                             {
-                                header = UGHeader.SETTLE_COPY_TONG_REQUEST;
+                                header = UGHeader.PVP_CANCEL;
                                 break;
                             }
                         case 2806:
                             {
-                                header = UGHeader.QUIT_COPY_TONG_REQUEST;
+                                header = UGHeader.PVP_QUIT;
                                 break;
                             }
                         case 2807:
                             {
-                                header = UGHeader.KICK_COPY_TONG_REQUEST;
+                                header = UGHeader.PVP_REWARD;
                                 break;
                             }
                         case 2808:
                             {
-                                header = UGHeader.TONG_GIVEUP_SECHDULED_REQUEST;
+                                header = UGHeader.PVP_SET_SUMMON;
                                 break;
                             }
                         case 2809:
                             {
-                                header = UGHeader.TONG_READY_REQUEST;
+                                header = UGHeader.PVP_LOG_LIST;
                                 break;
                             }
                         case 2851:
                             {
-                                header = UGHeader.INVITE_COPY_ARENA_REQUEST;
+                                header = UGHeader.BATTLE_CASE_SKILL;
                                 break;
                             }
                         case 2852:
                             {
-                                header = UGHeader.DEAL_INVITE_COPY_ARENA_REQUEST;
+                                header = UGHeader.BATTLE_CLIENT_PLAY_FINISH;
                                 break;
                             }
                         case 2853:
                             {
-                                header = UGHeader.ENTER_COPY_ARENA_REQUEST;
+                                header = UGHeader.BATTLE_EXIT;
                                 break;
                             }
                         case 2854:
                             {
-                                header = UGHeader.SETTLE_COPY_ARENA_REQUEST;
+                                header = UGHeader.BATTLE_START_TEST;
                                 break;
                             }
                         case 2855:
                             {
-                                header = UGHeader.QUIT_COPY_ARENA_REQUEST;
+                                header = UGHeader.BATTLE_SUMMON_CALL;
                                 break;
                             }
                         case 2951:
                             {
-                                header = UGHeader.QUICK_INVITE_COPY_SHUIHUA_REQUEST;
+                                header = UGHeader.PLAYER_WORD_SET;
                                 break;
                             }
                         case 2952:
                             {
-                                header = UGHeader.QUERY_TEAMLIST_SHUIHUA_REQUEST;
+                                header = UGHeader.PLAYER_INFO;
                                 break;
                             }
                         case 2953:
                             {
-                                header = UGHeader.MATCH_COPY_SHUIHUA_REQUEST;
+                                header = UGHeader.PLAYER_CHANGE_NAME;
                                 break;
                             }
                         case 3001:
                             {
-                                header = UGHeader.AUTOPK_CONFIG_REQUEST;
+                                header = UGHeader.OPACT_CUMULATIVE_TOP_UP;
                                 break;
                             }
                         case 3002:
                             {
-                                header = UGHeader.QUERY_HOOK_GAINS_REQUEST;
+                                header = UGHeader.OPACT_CUMULATIVE_COMSUME;
                                 break;
                             }
                         case 3003:
                             {
-                                header = UGHeader.FETCH_HOOK_GAINS_REQUEST;
+                                header = UGHeader.OPACT_CONTINUE_TOP_UP;
                                 break;
                             }
                         case 3004:
                             {
-                                header = UGHeader.HOOKPK_RANK_REQUEST;
+                                header = UGHeader.OPACT_SLOT_MACHINE;
                                 break;
                             }
                         case 3005:
                             {
-                                header = UGHeader.HOOKPK_BEAT_REQUEST;
+                                header = UGHeader.OPACT_DRAW_TOP_UP_RANK;
                                 break;
                             }
                         case 3006:
                             {
-                                header = UGHeader.PICK_UP_ITEM_REQUEST;
+                                header = UGHeader.OPACT_DRAW_REWARD;
                                 break;
                             }
                         case 3007:
                             {
-                                header = UGHeader.HOOKPK_GIVEUP_REQUEST;
+                                header = UGHeader.OPACT_OPEN;
                                 break;
                             }
                         case 3301:
                             {
-                                header = UGHeader.ENTER_COMMON_SERVER_REQUEST;
+                                header = UGHeader.CASUAL_CIRCLE_START;
                                 break;
                             }
                         case 3302:
                             {
-                                header = UGHeader.COMMON_SERVER_CHECK_REQUEST;
+                                header = UGHeader.CASUAL_CIRCLE_FINISH;
                                 break;
                             }
                         case 3303:
                             {
-                                header = UGHeader.REQUEST_COMMON_SERVE_REQUEST;
+                                header = UGHeader.CASUAL_INFO;
                                 break;
                             }
                         case 3304:
                             {
-                                header = UGHeader.QUERY_COMMON_SERVE_RANK_REQUEST;
+                                header = UGHeader.CASUAL_JUMP_START;
                                 break;
                             }
                         case 3305:
                             {
-                                header = UGHeader.COMMON_SERVE_BATTLE_REQUEST;
+                                header = UGHeader.CASUAL_JUMP_FINISH;
                                 break;
                             }
                         case 3351:
                             {
-                                header = UGHeader.CREATE_POINTARENA_TEAM_REQUEST;
+                                header = UGHeader.PLAYER_MINE_INFO;
                                 break;
                             }
                         case 3352:
                             {
-                                header = UGHeader.INVITE_POINTARENA_TEAM_REQUEST;
+                                header = UGHeader.MINE_INFO;
                                 break;
                             }
                         case 3353:
                             {
-                                header = UGHeader.DEAL_POINTARENA_TEAM_REQUEST;
+                                header = UGHeader.MINE_DETAIL_INFO;
                                 break;
                             }
                         case 3354:
                             {
-                                header = UGHeader.SOS_POINTARENA_TEAM_REQUEST;
+                                header = UGHeader.MINE_BATTLE;
                                 break;
                             }
                         case 3355:
                             {
-                                header = UGHeader.QUERY_POINTARENA_TEAMS_REQUEST;
+                                header = UGHeader.MINE_SET_DEFEND;
                                 break;
                             }
                         case 3356:
                             {
-                                header = UGHeader.JOIN_POINTARENA_TEAM_REQUEST;
+                                header = UGHeader.MINE_GIVE_UP;
                                 break;
                             }
                         case 3357:
                             {
-                                header = UGHeader.QUIT_POINTARENA_TEAM_REQUEST;
+                                header = UGHeader.PLAYER_MINE_LOG;
                                 break;
                             }
                         case 5001:
                             {
-                                header = UGHeader.ACTION_REQUEST;
+                                header = UGHeader.STC_REPEAT_LOGIN;
                                 break;
                             }
                         case 5002:
                             {
-                                header = UGHeader.CHANGE_ATTR_REQUEST;
+                                header = UGHeader.STC_PLAYER_RESOURCE;
                                 break;
                             }
                         case 5003:
                             {
-                                header = UGHeader.STAR_UP_REQUEST;
+                                header = UGHeader.STC_PLAYER_PROPERTY;
                                 break;
                             }
                         case 5004:
                             {
-                                header = UGHeader.BATTLE_LOGIN_REQUEST;
+                                header = UGHeader.STC_PLAYER_TARGET;
                                 break;
                             }
                         case 5005:
                             {
-                                header = UGHeader.FINISH_GUIDE_REQUEST;
+                                header = UGHeader.STC_PLAYER_ITEM;
                                 break;
                             }
                         case 5006:
                             {
-                                header = UGHeader.USE_EMOJI_REQUEST;
+                                header = UGHeader.STC_PLAYER_DEBRIS;
                                 break;
                             }
                         case 5007:
                             {
-                                header = UGHeader.ADD_TIMER_REQUEST;
+                                header = UGHeader.STC_PLAYER_HERO;
                                 break;
                             }
                         case 5008:
                             {
-                                header = UGHeader.QUERY_PHYSICAL_REQUEST;
+                                header = UGHeader.STC_PLAYER_DUNGEON;
                                 break;
                             }
                         case 5009:
                             {
-                                header = UGHeader.QUERY_FRIENDLY_REQUEST;
+                                header = UGHeader.STC_PLAYER_SIGN;
                                 break;
                             }
                         case 5010:
                             {
-                                header = UGHeader.OPERATOR_BAG_REQUEST;
+                                header = UGHeader.STC_PLAYER_TASK_LIST;
                                 break;
                             }
                         case 5011:
                             {
-                                header = UGHeader.EQUIP_COMPOSE_REQUEST;
+                                header = UGHeader.STC_PLAYER_TASK_ACCEPT;
                                 break;
                             }
                         case 5012:
                             {
-                                header = UGHeader.EQUIP_SHARPEN_REQUEST;
+                                header = UGHeader.STC_PLAYER_TASK_FINISH;
                                 break;
                             }
                         case 5013:
                             {
-                                header = UGHeader.EQUIP_UPGRADE_REQUEST;
+                                header = UGHeader.STC_PLAYER_TASK_PROC;
                                 break;
                             }
                         case 5014:
                             {
-                                header = UGHeader.EQUIP_RECAST_REQUEST;
+                                header = UGHeader.STC_PLAYER_HERO_GET;
                                 break;
                             }
                         case 5015:
                             {
-                                header = UGHeader.RECAST_ATTR_REQUEST;
+                                header = UGHeader.STC_PLAYER_ITEM_GET;
                                 break;
                             }
                         case 5016:
                             {
-                                header = UGHeader.INLAY_STONE_REQUEST;
+                                header = UGHeader.STC_PLAYER_HERO_EXP;
                                 break;
                             }
                         case 5017:
                             {
-                                header = UGHeader.EQUIP_ON_REQUEST;
+                                header = UGHeader.STC_PLAYER_ACTION;
                                 break;
                             }
                         case 5018:
                             {
-                                header = UGHeader.QUERY_THDJ_REQUEST;
+                                header = UGHeader.STC_PLAYER_NEW_LETT;
                                 break;
                             }
                         case 5019:
                             {
-                                header = UGHeader.SHENLONG_USE_STONE_REQUEST;
+                                header = UGHeader.STC_PLAYER_JJC_DEFEND;
                                 break;
                             }
                         case 5020:
                             {
-                                header = UGHeader.ROLE_ATTACK_REQUEST;
+                                header = UGHeader.STC_PLAYER_GUIDE_FINISH;
                                 break;
                             }
                         case 5021:
                             {
-                                header = UGHeader.HEART_BEAT_REQUEST;
+                                header = UGHeader.STC_PLAYER_SHOP_CONFIG;
                                 break;
                             }
                         case 5022:
                             {
-                                header = UGHeader.RECAST_CANCEL_REQUEST;
+                                header = UGHeader.STC_PLAYER_SHOP_SHOWING;
                                 break;
                             }
                         case 5024:
                             {
-                                header = UGHeader.PET_USE_REQUEST;
+                                header = UGHeader.STC_PLAYER_IMPREST;
                                 break;
                             }
                         case 5025:
                             {
-                                header = UGHeader.PET_STAR_UP_REQUEST;
+                                header = UGHeader.STC_PLAYER_LOGINVO;
                                 break;
                             }
                         case 5026:
                             {
-                                header = UGHeader.QUERY_WORLD_BOSS_REQUEST;
+                                header = UGHeader.STC_PLAYER_SCENARIOVO;
                                 break;
                             }
                         case 5027:
                             {
-                                header = UGHeader.START_WORLD_BOSS_REQUEST;
+                                header = UGHeader.STC_PLAYER_TASK_DAILY_PROC;
                                 break;
                             }
                         case 5028:
                             {
-                                header = UGHeader.HELP_WORLD_BOSS_REQUEST;
+                                header = UGHeader.STC_PLAYER_SALARY;
                                 break;
                             }
                         case 5029:
                             {
-                                header = UGHeader.BEGIN_AUTO_WORLD_BOSS_REQUEST;
+                                header = UGHeader.STC_PLAYER_CHAT;
                                 break;
                             }
                         case 5030:
                             {
-                                header = UGHeader.END_AUTO_WORLD_BOSS_REQUEST;
+                                header = UGHeader.STC_PLAYER_FRIEND_REMOVE;
                                 break;
                             }
                         case 5031:
                             {
-                                header = UGHeader.BUY_BLACK_MARKET_REQUEST;
+                                header = UGHeader.STC_PLAYER_RUNE_GET;
                                 break;
                             }
                         case 5032:
                             {
-                                header = UGHeader.RAND_BLACK_MARKET_REQUEST;
+                                header = UGHeader.STC_PLAYER_RUNE_EXP;
                                 break;
                             }
                         case 5033:
                             {
-                                header = UGHeader.REFINE_STONE_REQUEST;
+                                header = UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
                                 break;
                             }
                         case 5034:
                             {
-                                header = UGHeader.FEED_PET_REQUEST;
+                                header = UGHeader.STC_PLAYER_RUNE;
                                 break;
                             }
                         case 5035:
                             {
-                                header = UGHeader.CREATE_WX_ROLE_REQUEST;
+                                header = UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
                                 break;
                             }
                         case 5036:
                             {
-                                header = UGHeader.EQUIP_RECOVER_RQUEST;
+                                header = UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
                                 break;
                             }
                         case 5037:
                             {
-                                header = UGHeader.EQUIP_CASTOUT_RQUEST;
+                                header = UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
                                 break;
                             }
                         case 5038:
                             {
-                                header = UGHeader.EQUIP_DECOMPOSE_REQUEST;
+                                header = UGHeader.STC_PLAYER_DUNGEON_REWARD;
                                 break;
                             }
                         case 5039:
                             {
-                                header = UGHeader.PICK_ALL_EQUIP_REQUEST;
+                                header = UGHeader.STC_PLAYER_TASK_LIMITED;
                                 break;
                             }
                         case 5040:
                             {
-                                header = UGHeader.EQUIPLIST_RECOVER_REQUEST;
+                                header = UGHeader.STC_PLAYER_ENTER_UNION;
                                 break;
                             }
                         case 5041:
                             {
-                                header = UGHeader.EQUIPLIST_CASTOUT_REQUEST;
+                                header = UGHeader.STC_PLAYER_GET_SUMMON;
                                 break;
                             }
                         case 5042:
                             {
-                                header = UGHeader.EQUIPLIST_DECOMPOSE_REQUEST;
+                                header = UGHeader.STC_PLAYER_GET_HERO;
                                 break;
                             }
                         case 5043:
                             {
-                                header = UGHeader.SUBMIT_MODIFY_LEVEL_REQUEST;
+                                header = UGHeader.STC_PLAYER_TASK_HERO;
                                 break;
                             }
                         case 5044:
                             {
-                                header = UGHeader.QUERY_NEW_TASK_REQUEST;
+                                header = UGHeader.STC_PLAYER_TASK_HERO_FINISH;
                                 break;
                             }
                         case 5045:
                             {
-                                header = UGHeader.RECEIVE_FIRST_AWARD_REQUEST;
+                                header = UGHeader.STC_PLAYER_SUMMON_LIST;
                                 break;
                             }
                         case 5046:
                             {
-                                header = UGHeader.RECEIVE_SERIES_REWARD_REQUEST;
+                                header = UGHeader.STC_PLAYER_ACTIVITY;
                                 break;
                             }
                         case 5047:
                             {
-                                header = UGHeader.QUERY_BEAUTY_REQUEST;
+                                header = UGHeader.STC_UNION_NEW_LOG;
                                 break;
                             }
                         case 5048:
                             {
-                                header = UGHeader.GIVE_BEAUTY_REQUEST;
+                                header = UGHeader.STC_PVP_MATCH;
                                 break;
                             }
                         case 5049:
                             {
-                                header = UGHeader.ACTIVE_BEAUTY_REQUEST;
+                                header = UGHeader.STC_PVP_REMOVE;
                                 break;
                             }
                         case 5050:
                             {
-                                header = UGHeader.FETCH_GIFT_REQUEST;
+                                header = UGHeader.STC_PVP_SETTEAM;
                                 break;
                             }
                         case 5051:
                             {
-                                header = UGHeader.USE_BEAUTY_REQUEST;
+                                header = UGHeader.STC_PVP_SET_START;
                                 break;
                             }
                         case 5052:
                             {
-                                header = UGHeader.TAKE_CARD_REQUEST;
+                                header = UGHeader.STC_PVP_OVER;
                                 break;
                             }
                         case 5053:
                             {
-                                header = UGHeader.OPEN_CARD_REQUEST;
+                                header = UGHeader.STC_PVP_TIMEOUT;
                                 break;
                             }
                         case 5054:
                             {
-                                header = UGHeader.REFRESH_CARD_REQUEST;
+                                header = UGHeader.STC_PLAYER_HONOR;
                                 break;
                             }
                         case 5055:
                             {
-                                header = UGHeader.REFRESH_ANSWER_REQUEST;
+                                header = UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
                                 break;
                             }
                         case 5056:
                             {
-                                header = UGHeader.CHANGE_VIP_EXP_REQUEST;
+                                header = UGHeader.STC_GAME_OPACT_INFO;
                                 break;
                             }
                         case 5057:
                             {
-                                header = UGHeader.GET_FIRST_REQUEST;
+                                header = UGHeader.STC_PLAYER_KICK_UNION;
                                 break;
                             }
                         case 5058:
                             {
-                                header = UGHeader.CHANGE_TEAM_INDEX_REQUEST;
+                                header = UGHeader.STC_PLAYER_TASK_DAY7;
                                 break;
                             }
                         case 5059:
                             {
-                                header = UGHeader.CHANGE_TASK_VALUE_REQUEST;
+                                header = UGHeader.STC_PLAYER_MINE_MISS;
                                 break;
                             }
                         case 5060:
                             {
-                                header = UGHeader.SAVE_NEW_GUIDE_REQUEST;
+                                header = UGHeader.STC_PLAYER_ACHIEVE;
                                 break;
                             }
                         case 5100:
                             {
-                                header = UGHeader.ADD_GUILD_DONATE_REQUEST;
+                                header = UGHeader.STC_BATTLE_ACTION;
                                 break;
                             }
                         case 5101:
                             {
-                                header = UGHeader.UNION_MERGE_REQUEST;
+                                header = UGHeader.STC_BATTLE_START;
                                 break;
                             }
                         case 5102:
                             {
-                                header = UGHeader.GUILD_DONATE_REQUEST;
+                                header = UGHeader.STC_BATTLE_END;
                                 break;
                             }
                         case 5103:
                             {
-                                header = UGHeader.UPGRADE_DONATE_INFO_REQUEST;
+                                header = UGHeader.STC_JJC_BATTLE_RESULT;
                                 break;
                             }
                         case 5104:
                             {
-                                header = UGHeader.FETCH_DONATE_REWARD_REQUEST;
+                                header = UGHeader.STC_GAME_BROADCAST;
                                 break;
                             }
                         case 5105:
                             {
-                                header = UGHeader.GUIDE_SERVE_REQUEST;
+                                header = UGHeader.STC_SYSTEM_BROADCAST;
                                 break;
                             }
                         case 5106:
                             {
-                                header = UGHeader.OPEN_CHEST_REQUEST;
+                                header = UGHeader.STC_PLAYER_IMPREST_NO;
                                 break;
                             }
                         case 5107:
                             {
-                                header = UGHeader.QUERY_CHEST_REQUEST;
+                                header = UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
                                 break;
                             }
                         case 5108:
                             {
-                                header = UGHeader.REQUEST_NEW_TEAM_REQUEST;
+                                header = UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
                                 break;
                             }
                         case 5109:
                             {
-                                header = UGHeader.BUY_XIAOWU_COUNT_REQUEST;
+                                header = UGHeader.STC_OPACT_INFO;
                                 break;
                             }
                         case 7001:
                             {
-                                header = UGHeader.STORE_REQUEST;
+                                header = UGHeader.GM_TASK_ACCEPT;
                                 break;
                             }
                         case 7002:
                             {
-                                header = UGHeader.FETCH_REQUEST;
+                                header = UGHeader.GM_TASK_FINISH;
                                 break;
                             }
                         case 7003:
                             {
-                                header = UGHeader.DELETE_REQUEST;
+                                header = UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
                                 break;
                             }
                         case 9001:
                             {
-                                header = UGHeader.MESSAGE_VERIFY_REQUEST;
+                                header = UGHeader.STC_SERVER_STOP;
                                 break;
                             }
                         // Any number without a case ends the read with an exception. Because of
@@ -1382,7 +1382,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
                             }
                     }
                     // The code is stored only after it has been successfully mapped. For example,
-                    // a wire value of 201 becomes UGHeader.MOVE_REQUEST here.
+                    // a wire value of 201 becomes UGHeader.BATTLE_END here.
                     obj.header = header;
                     break;
                 case 2:

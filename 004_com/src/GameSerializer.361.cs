@@ -1,7 +1,7 @@
 using ProtoBuf.Meta;
 using com.tortemex.game.protocol.game;
 
-public sealed class GameSerializer : TypeModel
+public sealed partial class GameSerializer : TypeModel
 {
     /// <summary>
     /// Reads one PlayerSearchRequest from the reader, merging into obj when obj is passed in; a new
@@ -40,1072 +40,1072 @@ public sealed class GameSerializer : TypeModel
                     switch (headerValue)
                     {
                         case 101:
-                            header = UGHeader.EMUgmLoginReq;
+                            header = UGHeader.LOGINOUT_LOGIN;
                             break;
 
                         case 102:
-                            header = UGHeader.EMUgmQueryPlayerReq;
+                            header = UGHeader.LOGINOUT_LOGOUT;
                             break;
 
                         case 103:
-                            header = UGHeader.EMUgmPrizeItemReq;
+                            header = UGHeader.LOGINOUT_CREATE_ROLE;
                             break;
 
                         case 104:
-                            header = UGHeader.EMUgmPrizeSilverReq;
+                            header = UGHeader.LOGINOUT_ENTER_GAME;
                             break;
 
                         case 105:
-                            header = UGHeader.EMUgmPrizeGoldReq;
+                            header = UGHeader.LOGINOUT_ACTIVE_SIGN;
                             break;
 
                         case 106:
-                            header = UGHeader.EMUgmUnblockPlayerReq;
+                            header = UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
                             break;
 
                         case 107:
-                            header = UGHeader.EMUgmRenamePlayerReq;
+                            header = UGHeader.LOGINOUT_GET_SERVERTIME;
                             break;
 
                         case 108:
-                            header = UGHeader.EMUgmClosedReq;
+                            header = UGHeader.LOGINOUT_LOGIN_REWARD;
                             break;
 
                         case 109:
-                            header = UGHeader.EMUgmSilenceReq;
+                            header = UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
                             break;
 
                         case 110:
-                            header = UGHeader.EMUgmUnsilenceReq;
+                            header = UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
                             break;
 
                         case 111:
-                            header = UGHeader.EMUgmPlayerPresentTextReq;
+                            header = UGHeader.LOGINOUT_LOGIN_INFO_TEST;
                             break;
 
                         case 201:
-                            header = UGHeader.EMUgmQueryPrizeGroupReq;
+                            header = UGHeader.BATTLE_END;
                             break;
 
                         case 202:
-                            header = UGHeader.EMUgmSendMailReq;
+                            header = UGHeader.BATTLE_BEGIN;
                             break;
 
                         case 301:
-                            header = UGHeader.EMUgmSetGeneralReq;
+                            header = UGHeader.CLIENT_ERROR_INFO;
                             break;
 
                         case 302:
-                            header = UGHeader.EMUgmSetGeneralSkillReq;
+                            header = UGHeader.CLIENT_FPS;
                             break;
 
                         // Case names such as Waigua1 are kept exactly as the enum spells them.
                         case 303:
-                            header = UGHeader.EMUgmSetGeneralWaigua1LevelReq;
+                            header = UGHeader.CLIENT_LOADING;
                             break;
 
                         case 1001:
-                            header = UGHeader.EMUgmResetGeneralAssistantSkilltimeReq;
+                            header = UGHeader.DUNGEON_BATTLESTART;
                             break;
 
                         case 1002:
-                            header = UGHeader.EMUgmResetGeneralAssistantFragmentReq;
+                            header = UGHeader.DUNGEON_BATTLEFINISH;
                             break;
 
                         case 1003:
-                            header = UGHeader.EMUgmSetGeneralAssistantLevelReq;
+                            header = UGHeader.DUNGEON_MOBUP;
                             break;
 
                         case 1004:
-                            header = UGHeader.EMUgmSetGeneralAssistantStarReq;
+                            header = UGHeader.DUNGEON_RESET;
                             break;
 
                         case 1005:
-                            header = UGHeader.EMUgmAssignGeneralAssistantReq;
+                            header = UGHeader.DUNGEON_REWARD;
                             break;
 
                         case 1101:
-                            header = UGHeader.EMUgmEquipStrengthenReq;
+                            header = UGHeader.ITEM_COMPOUND;
                             break;
 
                         case 1102:
-                            header = UGHeader.EMUgmEquipmentDecomposeReq;
+                            header = UGHeader.ITEM_SELL;
                             break;
 
                         case 1103:
-                            header = UGHeader.EMUgmSetEquipmentLevelReq;
+                            header = UGHeader.ITEM_USE;
                             break;
 
                         case 1104:
-                            header = UGHeader.EMUgmSetEquipmentExpReq;
+                            header = UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
                             break;
 
                         case 1105:
-                            header = UGHeader.EMUgmAssignEquipmentReq;
+                            header = UGHeader.ITEM_EXCHANGE_INFO;
                             break;
 
                         case 1201:
-                            header = UGHeader.EMUgmTreasureCollectSwitchReq;
+                            header = UGHeader.HERO_SET_EQUIP;
                             break;
 
                         case 1202:
-                            header = UGHeader.EMUgmTreasureStrengthenReq;
+                            header = UGHeader.HERO_UPGRADE_SKILL;
                             break;
 
                         case 1203:
-                            header = UGHeader.EMUgmTreasureDecomposeReq;
+                            header = UGHeader.HERO_UPGRADE_QUA;
                             break;
 
                         case 1204:
-                            header = UGHeader.EMUgmTreasureLotteryReq;
+                            header = UGHeader.HERO_UPGRADE_STAR;
                             break;
 
                         case 1206:
-                            header = UGHeader.EMUgmAssignTreasureReq;
+                            header = UGHeader.HERO_UPGRADE_LEVEL;
                             break;
 
                         case 1207:
-                            header = UGHeader.EMUgmDelsouoxiaGuanyuReq;
+                            header = UGHeader.HERO_CREATE;
                             break;
 
                         case 1208:
-                            header = UGHeader.EMUgmDelsouoxiaTreasureReq;
+                            header = UGHeader.HERO_SET_RUNE;
                             break;
 
                         case 1209:
-                            header = UGHeader.EMUgmSetTreasureLevelReq;
+                            header = UGHeader.HERO_OFF_RUNE;
                             break;
 
                         case 1210:
-                            header = UGHeader.EMUgmSetTreasureExpReq;
+                            header = UGHeader.HERO_UPGRADE_RUNE;
                             break;
 
                         case 1211:
-                            header = UGHeader.EMUgmTreasureRefineReq;
+                            header = UGHeader.HERO_UPGRADE_TALENT;
                             break;
 
                         case 1212:
-                            header = UGHeader.EMUgmTreasureResetReq;
+                            header = UGHeader.HERO_CHANGE_SHOW;
                             break;
 
                         case 1301:
-                            header = UGHeader.EMUgmStoneCollectReq;
+                            header = UGHeader.SHOP_DETAIL;
                             break;
 
                         case 1302:
-                            header = UGHeader.EMUgmStoneMixReq;
+                            header = UGHeader.SHOP_BUY;
                             break;
 
                         case 1303:
-                            header = UGHeader.EMUgmStoneEquipReq;
+                            header = UGHeader.SHOP_REFRESH;
                             break;
 
                         case 1401:
-                            header = UGHeader.EMUgmHorseCollectSwitchReq;
+                            header = UGHeader.LETT_QUERY_LIST;
                             break;
 
                         case 1402:
-                            header = UGHeader.EMUgmHorseCallReq;
+                            header = UGHeader.LETT_READ;
                             break;
 
                         case 1403:
-                            header = UGHeader.EMUgmHorseReplaceReq;
+                            header = UGHeader.LETT_ATTACHED;
                             break;
 
                         case 1501:
-                            header = UGHeader.EMUgmAddLordExpReq;
+                            header = UGHeader.JJC_OPEN;
                             break;
 
                         case 1502:
-                            header = UGHeader.EMUgmAddGuildExpReq;
+                            header = UGHeader.JJC_REFRESH;
                             break;
 
                         case 1503:
-                            header = UGHeader.EMUgmAddVipExpReq;
+                            header = UGHeader.JJC_BATTLE;
                             break;
 
                         case 1504:
-                            header = UGHeader.EMUgmAddDungeonProgressReq;
+                            header = UGHeader.JJC_BUY_COUNT;
                             break;
 
                         case 1505:
-                            header = UGHeader.EMUgmAddDungeonDifficultyReq;
+                            header = UGHeader.JJC_CLEAR_CD;
                             break;
 
                         case 1506:
-                            header = UGHeader.EMUgmExecuteCmdReq;
+                            header = UGHeader.JJC_SET_DEFEND;
                             break;
 
                         case 1507:
-                            header = UGHeader.EMUgmAddDungeonFightscoreReq;
+                            header = UGHeader.JJC_LOG_LIST;
                             break;
 
                         case 1601:
-                            header = UGHeader.EMUgmResetVigorReq;
+                            header = UGHeader.TASK_ACCEPT;
                             break;
 
                         case 1602:
-                            header = UGHeader.EMUgmResetThewReq;
+                            header = UGHeader.TASK_GIVE_UP;
                             break;
 
                         case 1603:
-                            header = UGHeader.EMUgmResetWarControlReq;
+                            header = UGHeader.TASK_FINISH;
                             break;
 
                         case 1604:
-                            header = UGHeader.EMUgmResetBroadpassControlReq;
+                            header = UGHeader.TASK_DAILY_OPEN;
                             break;
 
                         case 1605:
-                            header = UGHeader.EMUgmResetManorRefreshPresentReq;
+                            header = UGHeader.TASK_DAILY_REWARD;
                             break;
 
                         case 1606:
-                            header = UGHeader.EMUgmResetArenaCountReq;
+                            header = UGHeader.TASK_DAILY_SCORE;
                             break;
 
                         case 1607:
-                            header = UGHeader.EMUgmResetShopRefreshReq;
+                            header = UGHeader.TASK_LIMIT_INFO;
                             break;
 
                         case 1608:
-                            header = UGHeader.EMUgmResetDailyTaskReq;
+                            header = UGHeader.TASK_LIMIT_REWARD;
                             break;
 
                         case 1609:
-                            header = UGHeader.EMUgmResetSigninReq;
+                            header = UGHeader.TASK_LIMIT_CHECK;
                             break;
 
                         case 1610:
-                            header = UGHeader.EMUgmResetBuyCountReq;
+                            header = UGHeader.TASK_HERO_ACCEPT;
                             break;
 
                         case 1611:
-                            header = UGHeader.EMUgmResetTowerReq;
+                            header = UGHeader.TASK_HERO_GIVE_UP;
                             break;
 
                         case 1612:
-                            header = UGHeader.EMUgmResetWorldBossReq;
+                            header = UGHeader.TASK_HERO_FINISH;
                             break;
 
                         case 1613:
-                            header = UGHeader.EMUgmSetFunctionOpenReq;
+                            header = UGHeader.TASK_DRAW_DAY7;
                             break;
 
                         case 1614:
-                            header = UGHeader.EMUgmSetGlobalFunctionOpenReq;
+                            header = UGHeader.ACHIEVE_FINISH;
                             break;
 
                         case 1701:
-                            header = UGHeader.EMUgmRenameGuildReq;
+                            header = UGHeader.YUANZHENG_OPEN;
                             break;
 
                         case 1702:
-                            header = UGHeader.EMUgmSetGuildLevelReq;
+                            header = UGHeader.YUANZHENG_RESET;
                             break;
 
                         case 1703:
-                            header = UGHeader.EMUgmGuildExitGuildReq;
+                            header = UGHeader.YUANZHENG_REWARD;
                             break;
 
                         case 1704:
-                            header = UGHeader.EMUgmGuildKickOutMemberReq;
+                            header = UGHeader.YUANZHENG_BATTLESTART;
                             break;
 
                         case 1705:
-                            header = UGHeader.EMUgmDelGuildReq;
+                            header = UGHeader.YUANZHENG_BATTLEFINISH;
                             break;
 
                         case 1801:
-                            header = UGHeader.EMUgmAddSkillExpReq;
+                            header = UGHeader.DRAW_BASE;
                             break;
 
                         case 1802:
-                            header = UGHeader.EMUgmAllSkillAllLevelMaxReq;
+                            header = UGHeader.DRAW_BUY;
                             break;
 
                         case 1901:
-                            header = UGHeader.EMUgmOpenAllCampaignReq;
+                            header = UGHeader.RES_BUY;
                             break;
 
                         case 1951:
-                            header = UGHeader.EMUgmViewStatisticInfoReq;
+                            header = UGHeader.TOP_JJC_REAL;
                             break;
 
                         case 1952:
-                            header = UGHeader.EMUgmSetAutoTollgateReq;
+                            header = UGHeader.TOP_JJC_DELAY;
                             break;
 
                         case 1953:
-                            header = UGHeader.EMUgmClientAutoFightReq;
+                            header = UGHeader.TOP_COMBAT;
                             break;
 
                         case 1954:
-                            header = UGHeader.EMUgmSkipTeamDungeonReq;
+                            header = UGHeader.TOP_PVP;
                             break;
 
                         case 1955:
-                            header = UGHeader.EMUgmIgnoreNormalDungeonPassReq;
+                            header = UGHeader.TOP_UP_RANK_INFO;
                             break;
 
                         case 1956:
-                            header = UGHeader.EMUgmAddLostTeamDungeonProcessReq;
+                            header = UGHeader.UNION_COMBAT_RANK_INFO;
                             break;
 
                         case 2001:
-                            header = UGHeader.EMUgmCaravanBanditComeNowReq;
+                            header = UGHeader.LOTTERY_INFO;
                             break;
 
                         case 2002:
-                            header = UGHeader.EMUgmCaravanSpeedUpReq;
+                            header = UGHeader.LOTTERY_GOLD_FREE;
                             break;
 
                         case 2003:
-                            header = UGHeader.EMUgmCaravanRefreshPresentReq;
+                            header = UGHeader.LOTTERY_GOLD;
                             break;
 
                         case 2004:
-                            header = UGHeader.EMUgmCaravanOpenGuardTeamStageReq;
+                            header = UGHeader.LOTTERY_GOLD10;
                             break;
 
                         case 2005:
-                            header = UGHeader.EMUgmFestivalLobbyIncreaseQuarterViewCountReq;
+                            header = UGHeader.LOTTERY_DIAMOND_FREE;
                             break;
 
                         case 2006:
-                            header = UGHeader.EMUgmFestivalLobbyIncreaseCardViewCountReq;
+                            header = UGHeader.LOTTERY_DIAMOND;
                             break;
 
                         case 2007:
-                            header = UGHeader.EMUgmFestivalLobbyOpenNewGroupReq;
+                            header = UGHeader.LOTTERY_DIAMOND10;
                             break;
 
                         case 2008:
-                            header = UGHeader.EMUgmFestivalLobbyResetDiscussCardPrizeFlagReq;
+                            header = UGHeader.LOTTERY_TREASURE_CHEST;
                             break;
 
                         case 2009:
-                            header = UGHeader.EMUgmFestivalLobbyResetQuarterViewReq;
+                            header = UGHeader.LOTTERY_TREASURE_RUNE;
                             break;
 
                         case 2010:
-                            header = UGHeader.EMUgmFestivalLobbyResetAllReq;
+                            header = UGHeader.LOTTERY_SUM_TREASURE;
                             break;
 
                         case 2051:
-                            header = UGHeader.EMUgmCrossServerOpenReq;
+                            header = UGHeader.GUIDE_FINISH;
                             break;
 
                         case 2052:
-                            header = UGHeader.EMUgmCrossServerSeasonResetEnrollStatusReq;
+                            header = UGHeader.SCENARIO_FINISH;
                             break;
 
                         case 2061:
-                            header = UGHeader.EMUgmQuitTeamDungeonReq;
+                            header = UGHeader.VIP_GET_GIFT;
                             break;
 
                         case 2062:
-                            header = UGHeader.EMUgmKictoutTeamDungeonMemberReq;
+                            header = UGHeader.VIP_GET_FIRST;
                             break;
 
                         case 2063:
-                            header = UGHeader.EMUgmSetLeadingDungeonGradeReq;
+                            header = UGHeader.GET_IMPREST_NO;
                             break;
 
                         case 2101:
-                            header = UGHeader.EMUgmGetActivityListReq;
+                            header = UGHeader.SALARY_INFO;
                             break;
 
                         case 2102:
-                            header = UGHeader.EMUgmActivityCmdReq;
+                            header = UGHeader.SALARY_OBTAIN;
                             break;
 
                         case 2151:
-                            header = UGHeader.EMUgmActivityAddIntegrationTimesReq;
+                            header = UGHeader.POWER_ADD;
                             break;
 
                         case 2152:
-                            header = UGHeader.EMUgmAddActiveDayReq;
+                            header = UGHeader.AC_LEVEL;
                             break;
 
                         case 2154:
-                            header = UGHeader.EMUgmActivityFestivalStartNowReq;
+                            header = UGHeader.INACT_GROWTH_FUND_GAIN;
                             break;
 
                         case 2155:
-                            header = UGHeader.EMUgmActivityFestivalEndNowReq;
+                            header = UGHeader.INACT_GROWTH_FUND_BUY;
                             break;
 
                         case 2201:
-                            header = UGHeader.EMUgmChatVoiceReq;
+                            header = UGHeader.CHAT_OPEN;
                             break;
 
                         case 2202:
-                            header = UGHeader.EMUgmShakeChatBannedReq;
+                            header = UGHeader.CHAT_CLOSE;
                             break;
 
                         case 2203:
-                            header = UGHeader.EMUgmChatCountryReq;
+                            header = UGHeader.CHAT_PUBLIC;
                             break;
 
                         case 2204:
-                            header = UGHeader.EMUgmChatBroadcastReq;
+                            header = UGHeader.CHAT_PRIVATE;
                             break;
 
                         case 2205:
-                            header = UGHeader.EMUgmChatWorldReq;
+                            header = UGHeader.CHAT_OTHER_INFO;
                             break;
 
                         case 2206:
-                            header = UGHeader.EMUgmChatPrivateReq;
+                            header = UGHeader.CHAT_UNION;
                             break;
 
                         case 2301:
-                            header = UGHeader.EMUgmEveningPartyOpenReq;
+                            header = UGHeader.FRIEND_LIST_INFO;
                             break;
 
                         case 2302:
-                            header = UGHeader.EMUgmEveningPartyCloseReq;
+                            header = UGHeader.FRIEND_OPERATION;
                             break;
 
                         case 2303:
-                            header = UGHeader.EMUgmEveningPartyAddSeasonReq;
+                            header = UGHeader.FRIEND_SEARCH;
                             break;
 
                         case 2304:
-                            header = UGHeader.EMUgmEveningPartyAddEveningActivityReq;
+                            header = UGHeader.FRIEND_RECOMMEND;
                             break;
 
                         case 2305:
-                            header = UGHeader.EMUgmEveningPartyResetEveningActivityReq;
+                            header = UGHeader.FRIEND_MANA_SEND;
                             break;
 
                         case 2306:
-                            header = UGHeader.EMUgmEveningPartyStartNowReq;
+                            header = UGHeader.FRIEND_MANA_DRAW;
                             break;
 
                         case 2307:
-                            header = UGHeader.EMUgmEveningPartyResetSeasonReq;
+                            header = UGHeader.FRIEND_JJC_INFO;
                             break;
 
                         case 2308:
-                            header = UGHeader.EMUgmEveningPartyQueryReq;
+                            header = UGHeader.FRIEND_BATTLE;
                             break;
 
                         case 2351:
-                            header = UGHeader.EMUgmFestivalGetOtherPartnerInfoReq;
+                            header = UGHeader.REDEEM_CODE_USE;
                             break;
 
                         case 2401:
-                            header = UGHeader.EMUgmFestivalActionChartOpenReq;
+                            header = UGHeader.RUNE_BOSS_OPEN;
                             break;
 
                         case 2402:
-                            header = UGHeader.EMUgmFestivalActionChartChangeActionReq;
+                            header = UGHeader.RUNE_BOSS_INFO;
                             break;
 
                         case 2403:
-                            header = UGHeader.EMUgmFestivalActionChartPlayerCardReq;
+                            header = UGHeader.RUNE_BOSS_BATTLE;
                             break;
 
                         case 2404:
-                            header = UGHeader.EMUgmFestivalActionChartLeisureTimeReq;
+                            header = UGHeader.RUNE_BOSS_REFRESH;
                             break;
 
                         case 2405:
-                            header = UGHeader.EMUgmFestivalActionChartResetTalkingReq;
+                            header = UGHeader.RUNE_BOSS_GET_REWARD;
                             break;
 
                         case 2406:
-                            header = UGHeader.EMUgmFestivalActionChartResetCycleReq;
+                            header = UGHeader.RUNE_BOSS_CLEAR_CD;
                             break;
 
                         case 2407:
-                            header = UGHeader.EMUgmFestivalActionChartSetCyclePrizeDaysReq;
+                            header = UGHeader.RUNE_BOSS_BUY_TOKEN;
                             break;
 
                         case 2501:
-                            header = UGHeader.EMUgmRealityShowAddRoundReq;
+                            header = UGHeader.UNION_CREATE;
                             break;
 
                         case 2502:
-                            header = UGHeader.EMUgmRealityShowReinstateRoundReq;
+                            header = UGHeader.UNION_APPLY;
                             break;
 
                         case 2503:
-                            header = UGHeader.EMUgmRealityShowResetRoundReq;
+                            header = UGHeader.UNION_APPLY_LIST;
                             break;
 
                         case 2504:
-                            header = UGHeader.EMUgmFestivalActionChartSetOccuptionTypeReq;
+                            header = UGHeader.UNION_APPLY_HANDLE;
                             break;
 
                         case 2505:
-                            header = UGHeader.EMUgmStoneUnloadReq;
+                            header = UGHeader.UNION_QUIT;
                             break;
 
                         case 2506:
-                            header = UGHeader.EMUgmStoneRefreshReq;
+                            header = UGHeader.UNION_APPLY_CANCEL;
                             break;
 
                         case 2507:
-                            header = UGHeader.EMUgmStoneReplaceReq;
+                            header = UGHeader.UNION_KICK;
                             break;
 
                         case 2508:
-                            header = UGHeader.EMUgmMITUStoneRefreshReq;
+                            header = UGHeader.UNION_APPOINT;
                             break;
 
                         case 2509:
-                            header = UGHeader.EMUgmSetpiecesPutonReq;
+                            header = UGHeader.UNION_SET_NOTICE;
                             break;
 
                         case 2510:
-                            header = UGHeader.EMUgmHorseStageupReq;
+                            header = UGHeader.UNION_SET_SUMMARY;
                             break;
 
                         case 2511:
-                            header = UGHeader.EMUgmSetHorseLevelReq;
+                            header = UGHeader.UNION_SET_APPLY_LIMIT;
                             break;
 
                         case 2512:
-                            header = UGHeader.EMUgmSetEquipTrumpReq;
+                            header = UGHeader.UNION_DONATE;
                             break;
 
                         case 2513:
-                            header = UGHeader.EMUgmAddTrumpSoulstoneReq;
+                            header = UGHeader.UNION_DUNGEON_INFO;
                             break;
 
                         case 2514:
-                            header = UGHeader.EMUgmAddLeadingDungeonSuccessValueReq;
+                            header = UGHeader.UNION_DUNGEON_BATTLE_START;
                             break;
 
                         case 2515:
-                            header = UGHeader.EMUgmGmSetFightValueReq;
+                            header = UGHeader.UNION_DUNGEON_BATTLE_FINISH;
                             break;
 
                         case 2516:
-                            header = UGHeader.EMUgmGmSetGeneralSoulLevelReq;
+                            header = UGHeader.UNION_LIST;
                             break;
 
                         case 2517:
-                            header = UGHeader.EMUgmGmSetAchievementValueReq;
+                            header = UGHeader.UNION_SEARCH;
                             break;
 
                         case 2518:
-                            header = UGHeader.EMUgmGmAddMysteriousShopItemReq;
+                            header = UGHeader.UNION_LOG;
                             break;
 
                         case 2519:
-                            header = UGHeader.EMUgmGmSetBookLevelReq;
+                            header = UGHeader.UNION_INFO;
                             break;
 
                         case 2520:
-                            header = UGHeader.EMUgmGmShowInterFaceReq;
+                            header = UGHeader.UNION_MEMBER_LIST;
                             break;
 
                         case 2521:
-                            header = UGHeader.EMUgmPlayerModuleDataReq;
+                            header = UGHeader.UNION_RESET;
                             break;
 
                         case 2522:
-                            header = UGHeader.EMUgmPlayerLevelReq;
+                            header = UGHeader.UNION_SHOP_UP;
                             break;
 
                         case 2523:
-                            header = UGHeader.EMUgmPlayerExploitReq;
+                            header = UGHeader.UNION_DUNGEON_BATTLE_TICK;
                             break;
 
                         case 2524:
-                            header = UGHeader.EMUgmSetPlayerRechargeReq;
+                            header = UGHeader.UNION_DUNGEON_CHAPTER_INFO;
                             break;
 
                         case 2525:
-                            header = UGHeader.EMUgmPrivilegeCardAddReq;
+                            header = UGHeader.UNION_DRAW;
                             break;
 
                         case 2526:
-                            header = UGHeader.EMUgmPrivilegeDayGiftReq;
+                            header = UGHeader.UNION_DAMAGE;
                             break;
 
                         case 2527:
-                            header = UGHeader.EMUgmPrivilegeRefreshReq;
+                            header = UGHeader.UNION_READY;
                             break;
 
                         case 2528:
-                            header = UGHeader.EMUgmActivityGoldtreeResetLeftCountReq;
+                            header = UGHeader.UNION_DUNGEON_DETAIL_INFO;
                             break;
 
                         case 2701:
-                            header = UGHeader.EMUgmArenaResetRankReq;
+                            header = UGHeader.CITY_RDM_ONLINE_PLAYER;
                             break;
 
                         case 2702:
-                            header = UGHeader.EMUgmArenaSetRankReq;
+                            header = UGHeader.CITY_CHANGE;
                             break;
 
                         case 2703:
-                            header = UGHeader.EMUgmArenaAddCountReq;
+                            header = UGHeader.CITY_PLAYER_DETAIL;
                             break;
 
                         case 2751:
-                            header = UGHeader.EMUgmTowerSetFloorReq;
+                            header = UGHeader.SUMMON_ENHANCE;
                             break;
 
                         case 2752:
-                            header = UGHeader.EMUgmTowerResetReq;
+                            header = UGHeader.SUMMON_IMPROVE;
                             break;
 
                         case 2753:
-                            header = UGHeader.EMUgmTowerAddCountReq;
+                            header = UGHeader.SUMMON_UPGRADE_STAR;
                             break;
 
                         case 2754:
-                            header = UGHeader.EMUgmTowerSkipReq;
+                            header = UGHeader.SUMMON_CONVET_SOUL_STONE;
                             break;
 
                         case 2755:
-                            header = UGHeader.EMUgmTowerOpenReq;
+                            header = UGHeader.SUMMON_UPGRADE_SKILL;
                             break;
 
                         case 2801:
-                            header = UGHeader.EMUgmWorldBossStartNowReq;
+                            header = UGHeader.PVP_MATCH;
                             break;
 
                         case 2802:
-                            header = UGHeader.EMUgmWorldBossEndNowReq;
+                            header = UGHeader.PVP_REMOVE_HERO;
                             break;
 
                         case 2803:
-                            header = UGHeader.EMUgmWorldBossSetHpReq;
+                            header = UGHeader.PVP_SET_TEAM;
                             break;
 
                         case 2804:
-                            header = UGHeader.EMUgmWorldBossResetReq;
+                            header = UGHeader.PVP_INFO;
                             break;
 
                         case 2805:
-                            header = UGHeader.EMUgmMineOpenReq;
+                            header = UGHeader.PVP_CANCEL;
                             break;
 
                         case 2806:
-                            header = UGHeader.EMUgmMineResetReq;
+                            header = UGHeader.PVP_QUIT;
                             break;
 
                         case 2807:
-                            header = UGHeader.EMUgmMineSetLevelReq;
+                            header = UGHeader.PVP_REWARD;
                             break;
 
                         case 2808:
-                            header = UGHeader.EMUgmMineAddCountReq;
+                            header = UGHeader.PVP_SET_SUMMON;
                             break;
 
                         case 2809:
-                            header = UGHeader.EMUgmMineSettleReq;
+                            header = UGHeader.PVP_LOG_LIST;
                             break;
 
                         case 2851:
-                            header = UGHeader.EMUgmCountryWarStartNowReq;
+                            header = UGHeader.BATTLE_CASE_SKILL;
                             break;
 
                         case 2852:
-                            header = UGHeader.EMUgmCountryWarEndNowReq;
+                            header = UGHeader.BATTLE_CLIENT_PLAY_FINISH;
                             break;
 
                         case 2853:
-                            header = UGHeader.EMUgmCountryWarResetReq;
+                            header = UGHeader.BATTLE_EXIT;
                             break;
 
                         case 2854:
-                            header = UGHeader.EMUgmCountryWarSetScoreReq;
+                            header = UGHeader.BATTLE_START_TEST;
                             break;
 
                         case 2855:
-                            header = UGHeader.EMUgmCountryWarAddCountReq;
+                            header = UGHeader.BATTLE_SUMMON_CALL;
                             break;
 
                         case 2951:
-                            header = UGHeader.EMUgmRankRefreshReq;
+                            header = UGHeader.PLAYER_WORD_SET;
                             break;
 
                         case 2952:
-                            header = UGHeader.EMUgmRankResetReq;
+                            header = UGHeader.PLAYER_INFO;
                             break;
 
                         case 2953:
-                            header = UGHeader.EMUgmRankClearReq;
+                            header = UGHeader.PLAYER_CHANGE_NAME;
                             break;
 
                         case 3001:
-                            header = UGHeader.EMUgmMonthCardAddReq;
+                            header = UGHeader.OPACT_CUMULATIVE_TOP_UP;
                             break;
 
                         case 3002:
-                            header = UGHeader.EMUgmMonthCardResetReq;
+                            header = UGHeader.OPACT_CUMULATIVE_COMSUME;
                             break;
 
                         case 3003:
-                            header = UGHeader.EMUgmFirstRechargeResetReq;
+                            header = UGHeader.OPACT_CONTINUE_TOP_UP;
                             break;
 
                         case 3004:
-                            header = UGHeader.EMUgmRechargeRebateResetReq;
+                            header = UGHeader.OPACT_SLOT_MACHINE;
                             break;
 
                         case 3005:
-                            header = UGHeader.EMUgmVipGiftResetReq;
+                            header = UGHeader.OPACT_DRAW_TOP_UP_RANK;
                             break;
 
                         case 3006:
-                            header = UGHeader.EMUgmFundResetReq;
+                            header = UGHeader.OPACT_DRAW_REWARD;
                             break;
 
                         case 3007:
-                            header = UGHeader.EMUgmGrowthPlanResetReq;
+                            header = UGHeader.OPACT_OPEN;
                             break;
 
                         case 3301:
-                            header = UGHeader.EMUgmPetCollectReq;
+                            header = UGHeader.CASUAL_CIRCLE_START;
                             break;
 
                         case 3302:
-                            header = UGHeader.EMUgmPetCallReq;
+                            header = UGHeader.CASUAL_CIRCLE_FINISH;
                             break;
 
                         case 3303:
-                            header = UGHeader.EMUgmPetSetLevelReq;
+                            header = UGHeader.CASUAL_INFO;
                             break;
 
                         case 3304:
-                            header = UGHeader.EMUgmPetSetStarReq;
+                            header = UGHeader.CASUAL_JUMP_START;
                             break;
 
                         case 3305:
-                            header = UGHeader.EMUgmPetResetReq;
+                            header = UGHeader.CASUAL_JUMP_FINISH;
                             break;
 
                         case 3351:
-                            header = UGHeader.EMUgmWingCollectReq;
+                            header = UGHeader.PLAYER_MINE_INFO;
                             break;
 
                         case 3352:
-                            header = UGHeader.EMUgmWingSetLevelReq;
+                            header = UGHeader.MINE_INFO;
                             break;
 
                         case 3353:
-                            header = UGHeader.EMUgmWingSetStarReq;
+                            header = UGHeader.MINE_DETAIL_INFO;
                             break;
 
                         case 3354:
-                            header = UGHeader.EMUgmWingResetReq;
+                            header = UGHeader.MINE_BATTLE;
                             break;
 
                         case 3355:
-                            header = UGHeader.EMUgmFashionCollectReq;
+                            header = UGHeader.MINE_SET_DEFEND;
                             break;
 
                         case 3356:
-                            header = UGHeader.EMUgmFashionResetReq;
+                            header = UGHeader.MINE_GIVE_UP;
                             break;
 
                         case 3357:
-                            header = UGHeader.EMUgmTitleAddReq;
+                            header = UGHeader.PLAYER_MINE_LOG;
                             break;
 
                         // Codes from 5001 upward map to the ...Rsp, wrong-message and no-response
                         // members as well as to requests. Any of them is accepted in field 1 here,
                         // not only the player query code 102.
                         case 5001:
-                            header = UGHeader.EMUgmWrongMsgHeaderReq;
+                            header = UGHeader.STC_REPEAT_LOGIN;
                             break;
 
                         case 5002:
-                            header = UGHeader.EMUgmWrongMsgDataReq;
+                            header = UGHeader.STC_PLAYER_RESOURCE;
                             break;
 
                         case 5003:
-                            header = UGHeader.EMUgmNoReponseMsgReq;
+                            header = UGHeader.STC_PLAYER_PROPERTY;
                             break;
 
                         case 5004:
-                            header = UGHeader.EMUgmNoReponseMsgReq1;
+                            header = UGHeader.STC_PLAYER_TARGET;
                             break;
 
                         case 5005:
-                            header = UGHeader.EMUgmNoReponseMsgReq2;
+                            header = UGHeader.STC_PLAYER_ITEM;
                             break;
 
                         case 5006:
-                            header = UGHeader.EMUgmNoReponseMsgReq3;
+                            header = UGHeader.STC_PLAYER_DEBRIS;
                             break;
 
                         case 5007:
-                            header = UGHeader.EMUgmNoReponseMsgReq4;
+                            header = UGHeader.STC_PLAYER_HERO;
                             break;
 
                         case 5008:
-                            header = UGHeader.EMUgmNoReponseMsgReq5;
+                            header = UGHeader.STC_PLAYER_DUNGEON;
                             break;
 
                         case 5009:
-                            header = UGHeader.EMUgmNoReponseMsgReq6;
+                            header = UGHeader.STC_PLAYER_SIGN;
                             break;
 
                         case 5010:
-                            header = UGHeader.EMUgmNoReponseMsgReq7;
+                            header = UGHeader.STC_PLAYER_TASK_LIST;
                             break;
 
                         case 5011:
-                            header = UGHeader.EMUgmNoReponseMsgReq8;
+                            header = UGHeader.STC_PLAYER_TASK_ACCEPT;
                             break;
 
                         case 5012:
-                            header = UGHeader.EMUgmNoReponseMsgReq9;
+                            header = UGHeader.STC_PLAYER_TASK_FINISH;
                             break;
 
                         case 5013:
-                            header = UGHeader.EMUgmNoReponseMsgReq10;
+                            header = UGHeader.STC_PLAYER_TASK_PROC;
                             break;
 
                         case 5014:
-                            header = UGHeader.EMUgmNoReponseMsgReq11;
+                            header = UGHeader.STC_PLAYER_HERO_GET;
                             break;
 
                         case 5015:
-                            header = UGHeader.EMUgmNoReponseMsgReq12;
+                            header = UGHeader.STC_PLAYER_ITEM_GET;
                             break;
 
                         case 5016:
-                            header = UGHeader.EMUgmNoReponseMsgReq13;
+                            header = UGHeader.STC_PLAYER_HERO_EXP;
                             break;
 
                         case 5017:
-                            header = UGHeader.EMUgmNoReponseMsgReq14;
+                            header = UGHeader.STC_PLAYER_ACTION;
                             break;
 
                         case 5018:
-                            header = UGHeader.EMUgmWrongMsgHeaderRsp;
+                            header = UGHeader.STC_PLAYER_NEW_LETT;
                             break;
 
                         case 5019:
-                            header = UGHeader.EMUgmWrongMsgDataRsp;
+                            header = UGHeader.STC_PLAYER_JJC_DEFEND;
                             break;
 
                         case 5020:
-                            header = UGHeader.EMUgmNoReponseMsgRsp1;
+                            header = UGHeader.STC_PLAYER_GUIDE_FINISH;
                             break;
 
                         case 5021:
-                            header = UGHeader.EMUgmNoReponseMsgRsp2;
+                            header = UGHeader.STC_PLAYER_SHOP_CONFIG;
                             break;
 
                         case 5022:
-                            header = UGHeader.EMUgmNoReponseMsgRsp3;
+                            header = UGHeader.STC_PLAYER_SHOP_SHOWING;
                             break;
 
                         case 5024:
-                            header = UGHeader.EMUgmNoReponseMsgRsp4;
+                            header = UGHeader.STC_PLAYER_IMPREST;
                             break;
 
                         case 5025:
-                            header = UGHeader.EMUgmNoReponseMsgRsp5;
+                            header = UGHeader.STC_PLAYER_LOGINVO;
                             break;
 
                         case 5026:
-                            header = UGHeader.EMUgmNoReponseMsgRsp6;
+                            header = UGHeader.STC_PLAYER_SCENARIOVO;
                             break;
 
                         case 5027:
-                            header = UGHeader.EMUgmNoReponseMsgRsp7;
+                            header = UGHeader.STC_PLAYER_TASK_DAILY_PROC;
                             break;
 
                         case 5028:
-                            header = UGHeader.EMUgmNoReponseMsgRsp8;
+                            header = UGHeader.STC_PLAYER_SALARY;
                             break;
 
                         case 5029:
-                            header = UGHeader.EMUgmNoReponseMsgRsp9;
+                            header = UGHeader.STC_PLAYER_CHAT;
                             break;
 
                         case 5030:
-                            header = UGHeader.EMUgmNoReponseMsgRsp10;
+                            header = UGHeader.STC_PLAYER_FRIEND_REMOVE;
                             break;
 
                         case 5031:
-                            header = UGHeader.EMUgmNoReponseMsgRsp11;
+                            header = UGHeader.STC_PLAYER_RUNE_GET;
                             break;
 
                         case 5032:
-                            header = UGHeader.EMUgmNoReponseMsgRsp12;
+                            header = UGHeader.STC_PLAYER_RUNE_EXP;
                             break;
 
                         case 5033:
-                            header = UGHeader.EMUgmNoReponseMsgRsp13;
+                            header = UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
                             break;
 
                         case 5034:
-                            header = UGHeader.EMUgmNoReponseMsgRsp14;
+                            header = UGHeader.STC_PLAYER_RUNE;
                             break;
 
                         case 5035:
-                            header = UGHeader.EMUgmQueryPlayerRsp;
+                            header = UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
                             break;
 
                         case 5036:
-                            header = UGHeader.EMUgmPrizeItemRsp;
+                            header = UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
                             break;
 
                         case 5037:
-                            header = UGHeader.EMUgmPrizeSilverRsp;
+                            header = UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
                             break;
 
                         case 5038:
-                            header = UGHeader.EMUgmPrizeGoldRsp;
+                            header = UGHeader.STC_PLAYER_DUNGEON_REWARD;
                             break;
 
                         case 5039:
-                            header = UGHeader.EMUgmUnblockPlayerRsp;
+                            header = UGHeader.STC_PLAYER_TASK_LIMITED;
                             break;
 
                         case 5040:
-                            header = UGHeader.EMUgmRenamePlayerRsp;
+                            header = UGHeader.STC_PLAYER_ENTER_UNION;
                             break;
 
                         case 5041:
-                            header = UGHeader.EMUgmSilenceRsp;
+                            header = UGHeader.STC_PLAYER_GET_SUMMON;
                             break;
 
                         case 5042:
-                            header = UGHeader.EMUgmUnsilenceRsp;
+                            header = UGHeader.STC_PLAYER_GET_HERO;
                             break;
 
                         case 5043:
-                            header = UGHeader.EMUgmPlayerPresentTextRsp;
+                            header = UGHeader.STC_PLAYER_TASK_HERO;
                             break;
 
                         case 5044:
-                            header = UGHeader.EMUgmQueryPrizeGroupRsp;
+                            header = UGHeader.STC_PLAYER_TASK_HERO_FINISH;
                             break;
 
                         case 5045:
-                            header = UGHeader.EMUgmSendMailRsp;
+                            header = UGHeader.STC_PLAYER_SUMMON_LIST;
                             break;
 
                         case 5046:
-                            header = UGHeader.EMUgmSetGeneralRsp;
+                            header = UGHeader.STC_PLAYER_ACTIVITY;
                             break;
 
                         case 5047:
-                            header = UGHeader.EMUgmSetGeneralSkillRsp;
+                            header = UGHeader.STC_UNION_NEW_LOG;
                             break;
 
                         case 5048:
-                            header = UGHeader.EMUgmSetGeneralWaigua1LevelRsp;
+                            header = UGHeader.STC_PVP_MATCH;
                             break;
 
                         case 5049:
-                            header = UGHeader.EMUgmResetGeneralAssistantSkilltimeRsp;
+                            header = UGHeader.STC_PVP_REMOVE;
                             break;
 
                         case 5050:
-                            header = UGHeader.EMUgmResetGeneralAssistantFragmentRsp;
+                            header = UGHeader.STC_PVP_SETTEAM;
                             break;
 
                         case 5051:
-                            header = UGHeader.EMUgmEquipStrengthenRsp;
+                            header = UGHeader.STC_PVP_SET_START;
                             break;
 
                         case 5052:
-                            header = UGHeader.EMUgmEquipmentDecomposeRsp;
+                            header = UGHeader.STC_PVP_OVER;
                             break;
 
                         case 5053:
-                            header = UGHeader.EMUgmSetEquipmentLevelRsp;
+                            header = UGHeader.STC_PVP_TIMEOUT;
                             break;
 
                         case 5054:
-                            header = UGHeader.EMUgmSetEquipmentExpRsp;
+                            header = UGHeader.STC_PLAYER_HONOR;
                             break;
 
                         case 5055:
-                            header = UGHeader.EMUgmAssignEquipmentRsp;
+                            header = UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
                             break;
 
                         case 5056:
-                            header = UGHeader.EMUgmTreasureCollectSwitchRsp;
+                            header = UGHeader.STC_GAME_OPACT_INFO;
                             break;
 
                         case 5057:
-                            header = UGHeader.EMUgmTreasureStrengthenRsp;
+                            header = UGHeader.STC_PLAYER_KICK_UNION;
                             break;
 
                         case 5058:
-                            header = UGHeader.EMUgmTreasureDecomposeRsp;
+                            header = UGHeader.STC_PLAYER_TASK_DAY7;
                             break;
 
                         case 5059:
-                            header = UGHeader.EMUgmTreasureLotteryRsp;
+                            header = UGHeader.STC_PLAYER_MINE_MISS;
                             break;
 
                         case 5060:
-                            header = UGHeader.EMUgmAssignTreasureRsp;
+                            header = UGHeader.STC_PLAYER_ACHIEVE;
                             break;
 
                         case 5100:
-                            header = UGHeader.EMUgmPlayerModuleDataRsp;
+                            header = UGHeader.STC_BATTLE_ACTION;
                             break;
 
                         case 5101:
-                            header = UGHeader.EMUgmPlayerLevelRsp;
+                            header = UGHeader.STC_BATTLE_START;
                             break;
 
                         case 5102:
-                            header = UGHeader.EMUgmPlayerExploitRsp;
+                            header = UGHeader.STC_BATTLE_END;
                             break;
 
                         case 5103:
-                            header = UGHeader.EMUgmSetPlayerRechargeRsp;
+                            header = UGHeader.STC_JJC_BATTLE_RESULT;
                             break;
 
                         case 5104:
-                            header = UGHeader.EMUgmStoneCollectRsp;
+                            header = UGHeader.STC_GAME_BROADCAST;
                             break;
 
                         case 5105:
-                            header = UGHeader.EMUgmStoneMixRsp;
+                            header = UGHeader.STC_SYSTEM_BROADCAST;
                             break;
 
                         case 5106:
-                            header = UGHeader.EMUgmStoneEquipRsp;
+                            header = UGHeader.STC_PLAYER_IMPREST_NO;
                             break;
 
                         case 5107:
-                            header = UGHeader.EMUgmHorseCollectSwitchRsp;
+                            header = UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
                             break;
 
                         case 5108:
-                            header = UGHeader.EMUgmHorseCallRsp;
+                            header = UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
                             break;
 
                         case 5109:
-                            header = UGHeader.EMUgmHorseReplaceRsp;
+                            header = UGHeader.STC_OPACT_INFO;
                             break;
 
                         case 7001:
-                            header = UGHeader.EMUgmPrivilegeCardAddRsp;
+                            header = UGHeader.GM_TASK_ACCEPT;
                             break;
 
                         case 7002:
-                            header = UGHeader.EMUgmPrivilegeDayGiftRsp;
+                            header = UGHeader.GM_TASK_FINISH;
                             break;
 
                         case 7003:
-                            header = UGHeader.EMUgmPrivilegeRefreshRsp;
+                            header = UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
                             break;
 
                         // 9001 maps to EMUgmHeaderMax and is accepted like any other listed code.
                         case 9001:
-                            header = UGHeader.EMUgmHeaderMax;
+                            header = UGHeader.STC_SERVER_STOP;
                             break;
 
                         // Any code not listed above is rejected by throwing from

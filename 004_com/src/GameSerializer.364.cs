@@ -29,7 +29,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             // Varint gives the single tag byte (1 << 3) | 0 = 8. If the switch below then throws,
             // that tag byte has already been written, so a caller that catches the exception must
             // throw away the writer's output instead of sending it.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // Only the values listed here may be written, so the header works as a closed set.
             // Each value goes out as a plain Int32 varint: 101 fits in one byte (0x65), while 1001
             // = 7 * 128 + 105 takes two bytes (0xE9 0x07). To add a new header value, add a case

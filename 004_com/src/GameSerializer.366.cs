@@ -15,7 +15,7 @@ public sealed partial class GameSerializer : TypeModel {
       if(obj.GetType() != typeof(FriendRecommendResponse)) ThrowUnexpectedSubtype(typeof(FriendRecommendResponse), obj.GetType());
   // The header is omitted when it equals FRIEND_RECOMMEND_RESPONSE, so the reader must assume that
   // value when field 1 is absent.
-  if(obj.header != UGHeader.FRIEND_RECOMMEND_RESPONSE) {
+  if(obj.header != UGHeader.FRIEND_RECOMMEND) {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     // Values not declared in UGHeader throw instead of being written.
     if(Enum.IsDefined(typeof(UGHeader), obj.header)) ProtoWriter.WriteInt32((int)obj.header, writer);

@@ -2,7 +2,7 @@
 /// Serializer model for the game's protocol messages. The writer shown turns one friend mana send
 /// request into protobuf wire bytes, using fixed field numbers and fixed enum wire values.
 /// </summary>
-public sealed class GameSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
 	/// Writes field 1 (header) and then field 2 (role_id), then any extension data. Each field is
@@ -43,810 +43,810 @@ public sealed class GameSerializer : ProtoBuf.Meta.TypeModel
 				// value, from 201 up to 9001, is below 16384 and takes exactly two. Example: 2306
 				// encodes as 0x82 0x12 (2306 = 18 × 128 + 2), so a header of FRIEND_INTERACTION is
 				// written as 08 82 12.
-				case global::com.tortemex.game.protocol.game.UGHeader.RESERVERED:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN:
 				// WriteInt32 is used for every value. All values here are positive, so each stays
 				// within the one-byte or two-byte size noted above.
 				global::ProtoBuf.ProtoWriter.WriteInt32(101, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UNKNOWN_HEADER:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(102, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ERROR_INFO:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(103, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.SESSION_ERROR:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME:
 				global::ProtoBuf.ProtoWriter.WriteInt32(104, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.PB_ERROR:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(105, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.VERIFY_TYPE_ERROR:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(106, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.SERVER_BUSY:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME:
 				global::ProtoBuf.ProtoWriter.WriteInt32(107, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.NAME_FORMAT_REGEX:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(108, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.NAME_CONTAINT_SENSITIVE:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(109, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.NAME_CONTAINT_TOO_LONG:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(110, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.NEW_CONTENT_NOT_INTERRUPT_EVENT:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(111, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.LOGIN:
+				case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_END:
 				global::ProtoBuf.ProtoWriter.WriteInt32(201, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.PLAYER:
+				case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(202, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.SIGN_IN:
+				case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(301, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.MAIL:
+				case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS:
 				global::ProtoBuf.ProtoWriter.WriteInt32(302, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.TASK:
+				case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING:
 				global::ProtoBuf.ProtoWriter.WriteInt32(303, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.EVENT:
+				case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1001, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ACHIEVEMENT:
+				case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1002, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.STORY:
+				case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1003, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.TRIFLES:
+				case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1004, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ACTIVITY:
+				case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1005, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.FRIEND:
+				case global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1101, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.MAIL_BOX:
+				case global::com.tortemex.game.protocol.game.UGHeader.ITEM_SELL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1102, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.MAIL_CHAT:
+				case global::com.tortemex.game.protocol.game.UGHeader.ITEM_USE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1103, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.MAIL_NOTICE:
+				case global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1104, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.MAIL_FORBIDDEN:
+				case global::com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1105, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.PARK_CHAT:
+				case global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1201, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.PARK_MODE:
+				case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1202, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.PARK_ADVENTURE:
+				case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1203, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.PARK_TEAM:
+				case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1204, dest);
 				break;
 				// The number jumps from 1204 to 1206 here. Each wire number is fixed per member
 				// and must not be shifted to close a gap, or existing readers would decode a
 				// different category.
-				case global::com.tortemex.game.protocol.game.UGHeader.PARK_PERSONAL:
+				case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1206, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.PARK_DISPLAY:
+				case global::com.tortemex.game.protocol.game.UGHeader.HERO_CREATE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1207, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.PARK_STORE:
+				case global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1208, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.PARK_STALLS:
+				case global::com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1209, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.PARK_CAMP:
+				case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1210, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.PARK_FACILITY:
+				case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1211, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.PARK_WORLD_BOSS:
+				case global::com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1212, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.BOX_PET:
+				case global::com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1301, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.CONSUMER:
+				case global::com.tortemex.game.protocol.game.UGHeader.SHOP_BUY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1302, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.SHOP:
+				case global::com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1303, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.RANK:
+				case global::com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1401, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ARENA:
+				case global::com.tortemex.game.protocol.game.UGHeader.LETT_READ:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1402, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ADVENTURE:
+				case global::com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1403, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UG_HEADER_EXCHANGE_CODE:
+				case global::com.tortemex.game.protocol.game.UGHeader.JJC_OPEN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1501, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UG_HEADER_INVITE:
+				case global::com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1502, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_PASS:
+				case global::com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1503, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.GUILD:
+				case global::com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1504, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.RECHARGE:
+				case global::com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1505, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.BLACK_MARKET:
+				case global::com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1506, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ROSSO_TRAVEL:
+				case global::com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1507, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.TEAM:
+				case global::com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1601, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.SCENE_DATA:
+				case global::com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1602, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HOME_BUILDING_DATA:
+				case global::com.tortemex.game.protocol.game.UGHeader.TASK_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1603, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HOME_DATA:
+				case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1604, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.MONSTER_LAB:
+				case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1605, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.MESSAGE_RESERVED:
+				case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1606, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.PETS:
+				case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1607, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ADLER_RESTAURANT:
+				case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1608, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.EVENT_CENTER:
+				case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1609, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HOME_SANDBOX:
+				case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1610, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.CARNIVAL:
+				case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1611, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.VETO_POINT:
+				case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1612, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.EXPLORATION:
+				case global::com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1613, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_CALLS:
+				case global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1614, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.OBSERVATION:
+				case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1701, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.OPENTOP:
+				case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1702, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.INTERACTION:
+				case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1703, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.RECOMMEND:
+				case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1704, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.MIRROR:
+				case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1705, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ROSSO_LANTERN_FIRE:
+				case global::com.tortemex.game.protocol.game.UGHeader.DRAW_BASE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1801, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ROSSO_SPIN:
+				case global::com.tortemex.game.protocol.game.UGHeader.DRAW_BUY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1802, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.TENACITY:
+				case global::com.tortemex.game.protocol.game.UGHeader.RES_BUY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1901, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.SUN_SHADOW:
+				case global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1951, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.PET_JELLY:
+				case global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1952, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HOLIDAY_SHOP:
+				case global::com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1953, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.FINANCE:
+				case global::com.tortemex.game.protocol.game.UGHeader.TOP_PVP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1954, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.TEACHER_SEVEN_DAYS:
+				case global::com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1955, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.TEACHER_SIGN:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1956, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.CHAT_P2P:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2001, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.CHAT_CHANNEL:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2002, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.CHAT_BATCH:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2003, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.GM_OPERATOR:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2004, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.CDK:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2005, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.MAINTAINCE:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2006, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HOME_BUILDING_OPERATE:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2007, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.MAIL_PERSONAL:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2008, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.MAIL_ASSIST:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2009, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.REEL_STORY:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2010, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.PERSON_RECOMMEND:
+				case global::com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2051, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.AVATAR:
+				case global::com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2052, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_PROC:
+				case global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2061, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.PROC_REEL:
+				case global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2062, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_FIELD_PICK:
+				case global::com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2063, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.STONE_SOLID_MAP:
+				case global::com.tortemex.game.protocol.game.UGHeader.SALARY_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2101, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.STONE_SOLID_COLLECT:
+				case global::com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2102, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.STONE_RACE_PASS_INFO:
+				case global::com.tortemex.game.protocol.game.UGHeader.POWER_ADD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2151, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.STONE_RACE_SETTLE:
+				case global::com.tortemex.game.protocol.game.UGHeader.AC_LEVEL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2152, dest);
 				break;
 				// The sequence skips 2153. This case keeps 2154 so its bytes stay as readers
 				// expect.
-				case global::com.tortemex.game.protocol.game.UGHeader.STONE_RACE_PASS_SETTLE:
+				case global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2154, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.STONE_RACE_REWARD_CARD_SETTLE:
+				case global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2155, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.DISCOUNT:
+				case global::com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2201, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.PROCESS_INFO:
+				case global::com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2202, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.RANK_INFO_REQUEST:
+				case global::com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2203, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.COMMON_OPTIONS:
+				case global::com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2204, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.STONE_SOLID_PROMOTE:
+				case global::com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2205, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.WALL:
+				case global::com.tortemex.game.protocol.game.UGHeader.CHAT_UNION:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2206, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.RECORD:
+				case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2301, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.INVITE:
+				case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2302, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.STONE_FRIEND_BOSS:
+				case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2303, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.STONE_FRIEND_FEED:
+				case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2304, dest);
 				break;
 				case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2305, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_INTERACTION:
+				case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2306, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.STONE_GROW_POINTS:
+				case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2307, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.OTHER_PLAYER_SPIN:
+				case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2308, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.NEW_FRIEND:
+				case global::com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2351, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.LOGIN_PARK_REWARD:
+				case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2401, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.MAP_INTERACTION_REWARD:
+				case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2402, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.REVIEW:
+				case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2403, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_ATTRACTION_VALUE_KEY:
+				case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2404, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_SIGN:
+				case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2405, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.PARK_STORAGE:
+				case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2406, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.PARK_LEVEL:
+				case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2407, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.SANDBOX:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_CREATE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2501, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.WHACK:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2502, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.CARD:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2503, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.TOWER_DEFENSE:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2504, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.TREE:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_QUIT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2505, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.BINGO:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2506, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.FILL_THE_COLOR:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_KICK:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2507, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HOME_BLOCK:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2508, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.SANDBOX_STORY:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2509, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.CAT_ACTIVITY:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2510, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.CAT_ACTIVITY_ANNIVERSARY:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2511, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.CAT_GROW:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_DONATE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2512, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.GUIDE_AI:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2513, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.CAT_RESCUE:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2514, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.CAT_MAP:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2515, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.CAT_DECORATION:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_LIST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2516, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.DOG_RUN:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2517, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.MIGRATION_ANIMAL:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_LOG:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2518, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.CAT_DINING:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2519, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.SPACE_ODYSSEY_ACTIVITY:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2520, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.BOMB_RUSH:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_RESET:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2521, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.RYTHM_ACTIVITY:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2522, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.CARNIVAL_PROGRESS:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2523, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.PUZZLE:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2524, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.EDITOR_GAME:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_DRAW:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2525, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.COMIC_CIRCLE_TASK:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2526, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.SHARED_MAP:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_READY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2527, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.TREE_ADVENTURE:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2528, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.CARD_GACHA:
+				case global::com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2701, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.COMUNITY:
+				case global::com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2702, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.NEWSPAPER:
+				case global::com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2703, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.GUIDE_STORY:
+				case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2751, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.STORY_DISCUSSION:
+				case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2752, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.STORY_AI:
+				case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2753, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.CHEF_RANK:
+				case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2754, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.SALARY_REPORT:
+				case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2755, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.LIFE_SET:
+				case global::com.tortemex.game.protocol.game.UGHeader.PVP_MATCH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2801, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.LIFE_SET_EXP:
+				case global::com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2802, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.LIFE_SET_QUESTION:
+				case global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2803, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.LIFE_SET_EXPLORE:
+				case global::com.tortemex.game.protocol.game.UGHeader.PVP_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2804, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.LIFE_SET_ACT_CALL:
+				case global::com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2805, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.STAMPS:
+				case global::com.tortemex.game.protocol.game.UGHeader.PVP_QUIT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2806, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.LETTER:
+				case global::com.tortemex.game.protocol.game.UGHeader.PVP_REWARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2807, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.POINT_GIVE:
+				case global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2808, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.SUPPLY_HANDLE:
+				case global::com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2809, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.TOPIC:
+				case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2851, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.TOPIC_BAG:
+				case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2852, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.TOPIC_FORUM:
+				case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2853, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ASK:
+				case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2854, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ANSWER:
+				case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2855, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.COMIC_QUESTION:
+				case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2951, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.COMIC_RECORD:
+				case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2952, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.COMIC_OPTIONS:
+				case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2953, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.GUILD_INFORMATION:
+				case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3001, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.GUILD_MEMBER:
+				case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3002, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.GUILD_ORDER:
+				case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3003, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.GUILD_AUTHORITY:
+				case global::com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3004, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.GUILD_HR_HALL:
+				case global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3005, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.GUILD_QA_AV:
+				case global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3006, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.GUILD_WAR:
+				case global::com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3007, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.NORMAL_GACHA:
+				case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3301, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ACTIVITY_GACHA:
+				case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3302, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.GUARANTEE_BIG_REWARD:
+				case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3303, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.SELECTOR:
+				case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3304, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.TIMING:
+				case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3305, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.CARNIVAL_GACHA:
+				case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3351, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.WARRANTY_GACHA:
+				case global::com.tortemex.game.protocol.game.UGHeader.MINE_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3352, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.NORMAL_GACHA_V1:
+				case global::com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3353, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ACTIVITY_GACHA_V1:
+				case global::com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3354, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.GUARANTEE_BIG_REWARD_V1:
+				case global::com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3355, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.SELECTOR_V1:
+				case global::com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3356, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.TIMING_V1:
+				case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3357, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.PARK_BOX_PET_INFO:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5001, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ADVANCED_BATTLE_CREATE_ROOM:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5002, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ADVANCED_BATTLE_INVITE_ROOM:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5003, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ADVANCED_BATTLE_MEMBER_READY:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5004, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ADVANCED_BATTLE_KICK_OUT_ROOM:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5005, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ADVANCED_BATTLE_LEAVE_ROOM:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5006, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ADVANCED_BATTLE_QUICK_JION_ROOM:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5007, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ADVANCED_BATTLE_MEMEBER_CHANGE:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5008, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ADVANCED_BATTLE_ROOM_OPTION_SET:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5009, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ADVANCED_BATTLE_ROOM_DESTROY:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5010, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ADVANCED_BATTLE_BATTLE_RESULT:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5011, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ADVANCED_BATTLE_CHECK_SPIRIT:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5012, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ADVANCED_BATTLE_USE_SPIRIT:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5013, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ADVANCED_BATTLE_READY:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5014, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ADVANCED_BATTLE_BATTLE_END:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5015, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ADVANCED_BATTLE_MATCH_BEGIN:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5016, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ADVANCED_BATTLE_INVITE_BY_WECHAT:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5017, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ADVANCED_BATTLE_WECHAT_INVITE_REQ:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5018, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ADVANCED_BATTLE_GET_SPIRIT_HISTORY:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5019, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ADVANCED_BATTLE_GET_LEAST_SPIRIT:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5020, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ADVANCED_BATTLE_GET_EXPIRE_SPIRIT:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5021, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ADVANCED_BATTLE_SPIRIT_HISTORY:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5022, dest);
 				break;
 				// The sequence skips 5023. Numbering continues at 5024 for this member.
-				case global::com.tortemex.game.protocol.game.UGHeader.ADVANCED_BATTLE_BATTLE_BEGIN_INFO:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5024, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ADVANCED_BATTLE_GRAB_SPIRIT_SEED:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5025, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ADVANCED_BATTLE_EXCUTE_ACTION:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5026, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ADVANCED_BATTLE_CHEER:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5027, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ADVANCED_BATTLE_GET_CHEER_INFO:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5028, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ADVANCED_BATTLE_BING_WECHAT:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5029, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ADVANCED_BATTLE_BATTLE_ACTION:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5030, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ADVANCED_BATTLE_BATTLE_END_2:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5031, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ADVANCED_BATTLE_REVIVE_PET:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5032, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ADVANCED_BATTLE_CHANGE_PET:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5033, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ADVANCED_BATTLE_PREWAR:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5034, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ADVANCED_BATTLE_EXIT_TYPE:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5035, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ADVANCED_BATTLE_ALL_SPIRIT_HISTORY:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5036, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ADVANCED_BATTLE_RANK_LIST:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5037, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ADVANCED_BATTLE_OPEN_RANK_LIST:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5038, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ADVANCED_BATTLE_SPIRIT_DETAIL_HISTORY:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5039, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ADVANCED_BATTLE_MAX_WIN_STREAK:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5040, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ADVANCED_BATTLE_OPSET:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5041, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ADVANCED_BATTLE_SPIRIT_CHANGE_HISTORY:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5042, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ADVANCED_BATTLE_CHECK_ROOMID:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5043, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ADVANCED_BATTLE_CREATE_PLAY_ROOM:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5044, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ADVANCED_BATTLE_PLAY_ROOM_CHAT:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5045, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ADVANCED_BATTLE_UNMATCH_SKILL_CHECK:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5046, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ADVANCED_BATTLE_NPC_ADD:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5047, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ADVANCED_BATTLE_CREAT_NPC_ROOM:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5048, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ADVANCED_BATTLE_BEGIN_DRAW_CARD:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5049, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ADVANCED_BATTLE_END_DRAW_CARD:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5050, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ADVANCED_BATTLE_WITHDRAW_CARD:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5051, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ADVANCED_BATTLE_RECASTING_CARD:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5052, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ADVANCED_BATTLE_GIVEUP_SKILL:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5053, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ADVANCED_BATTLE_STAY_CREATE_NPC_ROOM:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5054, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ADVANCED_BATTLE_SINGLE_CHEER:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5055, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ADVANCED_BATTLE_CREATE_NPC_ROOM_COUNTDOWN:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5056, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ADVANCED_BATTLE_BTL_EXE_RESULT:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5057, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ADVANCED_BATTLE_INFO:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5058, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ADVANCED_BATTLE_GET_WIN_REWARD:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5059, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.ADVANCED_BATTLE_One_CLICK_PREPARE:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5060, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.PARK_MONSTER_GO_DESTINATION:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5100, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.PARK_MONSTER_UPDATE_HUNGER:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5101, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.PARK_SYNC_NFLAG:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5102, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.PARK_MONSTER_UNLOCK_SKILL:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5103, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.PARK_MONSTER_CHAT:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5104, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.PARK_MONSTER_SKILL:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5105, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.PARK_MONSTER_BURST:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5106, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.PARK_BUILDING_BURST:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5107, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.PARK_MONSTER_LONGTERM_MODIFIER_BURST_CLEAR:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5108, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.PARK_BUILDING_UPGRADE:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5109, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.SERVER_INFO:
+				case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(7001, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.LATEST_NEWS:
+				case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(7002, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HAND_SHAKE:
+				case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
 				global::ProtoBuf.ProtoWriter.WriteInt32(7003, dest);
 				break;
-				case global::com.tortemex.game.protocol.game.UGHeader.GUIDE:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(9001, dest);
 				break;
 				// Any value without a case ends here. This covers an integer cast into UGHeader

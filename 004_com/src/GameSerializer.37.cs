@@ -130,809 +130,809 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
                             // matches this type. This reader still accepts any listed header, not
                             // only the dungeon ones.
                             case 101:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_DungeonBattleStartRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN;
                                 break;
                             case 102:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_DungeonGetViewRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT;
                                 break;
                             case 103:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_DungeonBattleEndRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE;
                                 break;
                             case 104:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_DungeonBegin_DungeonBattleStartResponse;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME;
                                 break;
                             case 105:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_DungeonView_DungeonGetViewResponse;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN;
                                 break;
                             case 106:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_DungeonBattleResultQueue_DungeonBattleEndRequest;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
                                 break;
                             case 107:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_DungeonBattleStartResponse;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME;
                                 break;
                             case 108:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_DungeonGetViewResponse;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD;
                                 break;
                             case 109:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_DungeonBattleResultResponse;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
                                 break;
                             case 110:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_DungeonBattleStartBroadcast;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
                                 break;
                             case 111:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_DungeonBattleStateBroadcast;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST;
                                 break;
                             // Within a group the numbers run in steps of one. When a member is
                             // added to UGHeader, its wire number needs a case here, or messages
                             // carrying it will fail to read.
                             case 201:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_DungeonGiveUpRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_END;
                                 break;
                             case 202:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_DungeonGiveUpRequest;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN;
                                 break;
                             case 301:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_GmSetAllDungeonsCompleted_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO;
                                 break;
                             case 302:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_TriggerDungeonContentExecution_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS;
                                 break;
                             case 303:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_TriggerSubDungeonWithRecentResult_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING;
                                 break;
                             case 1001:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_CruiseRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART;
                                 break;
                             case 1002:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_GetArtifactInfoRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH;
                                 break;
                             case 1003:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_EquipArtifactRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP;
                                 break;
                             case 1004:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_InheritArtifactRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET;
                                 break;
                             case 1005:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_GetArtifactInfoResponse;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD;
                                 break;
                             case 1101:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_GetConstellationInfoRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND;
                                 break;
                             case 1102:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_LevelUpConstellationStarRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ITEM_SELL;
                                 break;
                             case 1103:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_SetConstellationHeroRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ITEM_USE;
                                 break;
                             case 1104:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_CompleteConstellationGuideEventRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
                                 break;
                             case 1105:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_GetConstellationInfoResponse;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO;
                                 break;
                             // 1205 has no case, so between 1204 and 1206 that wire value is
                             // rejected by the default branch.
                             case 1201:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_EquipAssistTeamRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP;
                                 break;
                             case 1202:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_EquipAssistTeamByAssistHeroRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL;
                                 break;
                             case 1203:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_OpenFirstAssistAreaRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA;
                                 break;
                             case 1204:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_LinkAssistTeamRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR;
                                 break;
                             case 1206:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_OpenExclusiveAreaRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL;
                                 break;
                             case 1207:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_OpenLegacyAreaRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.HERO_CREATE;
                                 break;
                             case 1208:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_OpenLegacyAreaSkillRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE;
                                 break;
                             case 1209:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_ReplaceSkillRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE;
                                 break;
                             case 1210:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_QuickSkillChangeRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE;
                                 break;
                             case 1211:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_ResetSkillTreeRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT;
                                 break;
                             case 1212:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_SaveSkillSetRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW;
                                 break;
                             case 1301:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_GetDeckRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL;
                                 break;
                             case 1302:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_ChangeDeckListRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.SHOP_BUY;
                                 break;
                             case 1303:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_ChangeDeckRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH;
                                 break;
                             case 1401:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_GetDecorationRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST;
                                 break;
                             case 1402:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_FurnishDecorationRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.LETT_READ;
                                 break;
                             case 1403:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_DisplayDecorationRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED;
                                 break;
                             case 1501:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_GetEquipmentInfoRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.JJC_OPEN;
                                 break;
                             case 1502:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_EquipEquipmentRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH;
                                 break;
                             case 1503:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_ChangeEquipmentRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE;
                                 break;
                             case 1504:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_SellEquipmentRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT;
                                 break;
                             case 1505:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_LevelUpEquipmentRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD;
                                 break;
                             case 1506:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_QualityUpEquipmentRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND;
                                 break;
                             case 1507:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_InheritEquipmentRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST;
                                 break;
                             case 1601:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_GetSpecialEquipmentInfoRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT;
                                 break;
                             case 1602:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_EquipSpecialEquipmentRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP;
                                 break;
                             case 1603:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_ChangeSpecialEquipmentRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.TASK_FINISH;
                                 break;
                             case 1604:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_LevelUpSpecialEquipmentRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN;
                                 break;
                             case 1605:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_InheritSpecialEquipmentRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD;
                                 break;
                             case 1606:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_SellSpecialEquipmentRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE;
                                 break;
                             case 1607:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_OpenSpecialEquipmentRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO;
                                 break;
                             case 1608:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_SwitchSpecialEquipmentRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD;
                                 break;
                             case 1609:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_OpenStarChipSlotRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK;
                                 break;
                             case 1610:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_EquipStarChipRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT;
                                 break;
                             case 1611:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_RemoveStarChipRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP;
                                 break;
                             case 1612:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_SellStarChipRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH;
                                 break;
                             case 1613:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_ConvertStarChipToRelicConstellationDustRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7;
                                 break;
                             case 1614:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_ConvertStarChipToMaterialsRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH;
                                 break;
                             case 1701:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_GetFamiliarInfoRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN;
                                 break;
                             case 1702:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_FamiliarIntensifyRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET;
                                 break;
                             case 1703:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_FamiliarLevelUpRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD;
                                 break;
                             case 1704:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_FamiliarConditionQualityUpRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART;
                                 break;
                             case 1705:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_SkipFamiliarQuestRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH;
                                 break;
                             case 1801:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_LearnSpellRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.DRAW_BASE;
                                 break;
                             case 1802:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_LearnSpellBookRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.DRAW_BUY;
                                 break;
                             case 1901:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_GetGrimoireInfoRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.RES_BUY;
                                 break;
                             case 1951:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_CreateDailyGrimoireRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL;
                                 break;
                             case 1952:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_CreateCardGrimoireRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY;
                                 break;
                             case 1953:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_ChangeGrimoirePageNameRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT;
                                 break;
                             case 1954:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_PlaceCardToDailyGrimoireRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.TOP_PVP;
                                 break;
                             case 1955:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_PlaceWeaponToDailyGrimoireRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO;
                                 break;
                             case 1956:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_ActivatePageBuffRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO;
                                 break;
                             case 2001:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_GetHeroInfoRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO;
                                 break;
                             case 2002:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_IntensifyRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE;
                                 break;
                             case 2003:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_LevelUpRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD;
                                 break;
                             case 2004:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_QualityUpRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10;
                                 break;
                             case 2005:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_HeroUnlockCostumeLimitedRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE;
                                 break;
                             case 2006:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_CostumeChangeRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND;
                                 break;
                             case 2007:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_CameraControlChangeRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10;
                                 break;
                             case 2008:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_HeroDisplayRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST;
                                 break;
                             case 2009:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_HeroDisplayModeSettingRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE;
                                 break;
                             case 2010:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_HeroRosterModeSetRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE;
                                 break;
                             case 2051:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_HeroAppendInfoRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH;
                                 break;
                             case 2052:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_HeroIntensify_HeroAppendInfo;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH;
                                 break;
                             case 2061:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_CheckOwnWeaponHeroRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT;
                                 break;
                             case 2062:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_CheckBossKillHeroRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST;
                                 break;
                             case 2063:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_CheckHeroUntilRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO;
                                 break;
                             case 2101:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_GetQuestBoardInfoRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.SALARY_INFO;
                                 break;
                             case 2102:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_StartQuestRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN;
                                 break;
                             case 2151:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_ItemGateRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.POWER_ADD;
                                 break;
                             case 2152:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_ItemGate_GmRequest;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.AC_LEVEL;
                                 break;
                             case 2154:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_HeroUnlockCostumeRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN;
                                 break;
                             case 2155:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_HeroSelectUnlockCostumePieceRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY;
                                 break;
                             case 2201:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_GetPartnerInfoRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN;
                                 break;
                             case 2202:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_IntensifyPartnerStatusRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE;
                                 break;
                             case 2203:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_ReplacePartnerSkillRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC;
                                 break;
                             case 2204:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_InheritPartnerRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE;
                                 break;
                             case 2205:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_ChangeHeroPartnerRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO;
                                 break;
                             case 2206:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_SetPartnerSkillToShortcutRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.CHAT_UNION;
                                 break;
                             case 2301:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_GetWeaponInfoRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO;
                                 break;
                             case 2302:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_IntensifyWeaponStatusRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION;
                                 break;
                             case 2303:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_EquipWeaponRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH;
                                 break;
                             case 2304:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_InheritWeaponRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND;
                                 break;
                             case 2305:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_GetMuscleInfoRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND;
                                 break;
                             case 2306:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_ChangeWeaponRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW;
                                 break;
                             case 2307:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_SkipWeaponQuestRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO;
                                 break;
                             case 2308:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_SellWeaponRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE;
                                 break;
                             case 2351:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_IntensifyMuscleRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE;
                                 break;
                             case 2401:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_GetWorldMissionInfoRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN;
                                 break;
                             case 2402:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_StartWorldMissionSetRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO;
                                 break;
                             case 2403:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_CompleteWorldMissionSetRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE;
                                 break;
                             case 2404:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_DiscoverSecretWorldMissionRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH;
                                 break;
                             case 2405:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_ActivateTestModeWorldMissionRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD;
                                 break;
                             case 2406:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_TriggerWorldMissionStartFlowRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD;
                                 break;
                             case 2407:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_TriggerWorldMissionBackLogFlowRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN;
                                 break;
                             case 2501:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_SummonGachaRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.UNION_CREATE;
                                 break;
                             case 2502:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_RefreshShowLineupRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY;
                                 break;
                             case 2503:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_StartStoryCutSceneRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST;
                                 break;
                             case 2504:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_EndStoryCutSceneRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE;
                                 break;
                             case 2505:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_CompleteColosseumRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.UNION_QUIT;
                                 break;
                             case 2506:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_StartColosseumDungeonRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL;
                                 break;
                             case 2507:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_EndColosseumDungeonRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.UNION_KICK;
                                 break;
                             case 2508:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_GetHeroPromotionInfoRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT;
                                 break;
                             case 2509:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_IntensifyPromotionRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE;
                                 break;
                             case 2510:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_UnsealStatusRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY;
                                 break;
                             case 2511:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_CompleteAiAtobeSettingRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT;
                                 break;
                             case 2512:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_ChangeHeroEffectRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.UNION_DONATE;
                                 break;
                             case 2513:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_CheckBossBattleDungeonUntilRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO;
                                 break;
                             case 2514:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_CheckGetEmblemRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START;
                                 break;
                             case 2515:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_CheckTestModeUntilRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH;
                                 break;
                             case 2516:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_OpenNewRelationShipRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.UNION_LIST;
                                 break;
                             case 2517:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_ActionCameraStartRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH;
                                 break;
                             case 2518:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_ActionCameraEndRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.UNION_LOG;
                                 break;
                             case 2519:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_EmploySupportRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.UNION_INFO;
                                 break;
                             case 2520:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_GetSupportPartyEmployApplicationListRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST;
                                 break;
                             case 2521:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_GetEmployMyselfSupportPartyListRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.UNION_RESET;
                                 break;
                             case 2522:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_ConsentPartyApllicantRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP;
                                 break;
                             case 2523:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_FinishColosseumRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK;
                                 break;
                             case 2524:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_GetDroomSummaryRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO;
                                 break;
                             case 2525:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_GetDroomDetailRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.UNION_DRAW;
                                 break;
                             case 2526:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_CompleteCameraIntroductionRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE;
                                 break;
                             case 2527:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_IntensifyAbyssGateStateRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.UNION_READY;
                                 break;
                             case 2528:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_SetCameraStateTagRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO;
                                 break;
                             case 2701:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_RequestCraftRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER;
                                 break;
                             case 2702:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_QualityUpRewardOpenRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE;
                                 break;
                             case 2703:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_CraftQualityUpRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL;
                                 break;
                             case 2751:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_FamiliarCraftRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE;
                                 break;
                             case 2752:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_FamiliarConditionQualityUpGuaranteedRewardOpenRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE;
                                 break;
                             case 2753:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_FamiliarQualityUpRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR;
                                 break;
                             case 2754:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_FamiliarUpgradeKitCraftRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE;
                                 break;
                             case 2755:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_FamiliarUpgradeKitQualityUpRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL;
                                 break;
                             case 2801:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_SpellBookCraftRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.PVP_MATCH;
                                 break;
                             case 2802:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_SpellBookQualityUpRewardOpenRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO;
                                 break;
                             case 2803:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_SpellBookQualityUpRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM;
                                 break;
                             case 2804:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_SpellCraftRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.PVP_INFO;
                                 break;
                             case 2805:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_SpellQualityUpRewardOpenRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL;
                                 break;
                             case 2806:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_SpellQualityUpRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.PVP_QUIT;
                                 break;
                             case 2807:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_SpellLevelUpRewardOpenRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.PVP_REWARD;
                                 break;
                             case 2808:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_SpellLevelUpRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON;
                                 break;
                             case 2809:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_SpellExpUpRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST;
                                 break;
                             case 2851:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_EquipmentCraftRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL;
                                 break;
                             case 2852:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_EquipmentQualityUpRewardOpenRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH;
                                 break;
                             case 2853:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_EquipmentQualityUpRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT;
                                 break;
                             case 2854:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_EquipmentUnleashRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST;
                                 break;
                             case 2855:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_EquipmentOrnamentComposeRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL;
                                 break;
                             case 2951:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_RelicComposeRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET;
                                 break;
                             case 2952:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_RelicLevelUpRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO;
                                 break;
                             case 2953:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_ItemResolveRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME;
                                 break;
                             case 3001:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_SyncStoryData;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP;
                                 break;
                             case 3002:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_StoryDataGetOtherInfoRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME;
                                 break;
                             case 3003:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_StoryDataLoadSaveRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP;
                                 break;
                             case 3004:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_StoryDataSetAllRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE;
                                 break;
                             case 3005:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_StoryDataSetNumberResetRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK;
                                 break;
                             case 3006:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_StoryDataSetPosRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD;
                                 break;
                             case 3007:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_SetAllVoiceListenedRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN;
                                 break;
                             case 3301:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_GetRelationshipRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START;
                                 break;
                             case 3302:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_GetRelationInfoRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH;
                                 break;
                             case 3303:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_ViewRelationshipHistoryRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO;
                                 break;
                             case 3304:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_RelationStoryProjectRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START;
                                 break;
                             case 3305:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_RelationHeroTranscendenceRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH;
                                 break;
                             case 3351:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_OpenSecretTreeNodeRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO;
                                 break;
                             case 3352:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_CompleteSecretTreeNodeOpeningRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.MINE_INFO;
                                 break;
                             case 3353:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_ReleaseSecretTreeNodeRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO;
                                 break;
                             case 3354:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_FinishSecretTreeOpenDirectionRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE;
                                 break;
                             case 3355:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_CloseSecretTreeDialogRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND;
                                 break;
                             case 3356:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_NextSecretTreeRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP;
                                 break;
                             case 3357:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_CurrentSecretTreeRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG;
                                 break;
                             case 5001:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_DialogEndRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN;
                                 break;
                             case 5002:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_GetRecommendedBattleSkillInfoRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE;
                                 break;
                             case 5003:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_SelectBattleSkillRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY;
                                 break;
                             case 5004:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_UpdateBattleSkillSlotSetRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET;
                                 break;
                             case 5005:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_ReselectBattleSkillRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM;
                                 break;
                             case 5006:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_IntensifyFieldSkillRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS;
                                 break;
                             case 5007:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_SelectFieldSkillRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO;
                                 break;
                             case 5008:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_ConvertCoinWithMaterialRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON;
                                 break;
                             case 5009:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_TrainwreckGetModeInfoRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN;
                                 break;
                             case 5010:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_TrainwreckSelectModeRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST;
                                 break;
                             case 5011:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_TrainwreckResetModeRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT;
                                 break;
                             case 5012:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_EquipCoinToCostumeRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH;
                                 break;
                             case 5013:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_HorizonDungeonGetViewRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC;
                                 break;
                             case 5014:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_HorizonDungeonFloorOpenRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET;
                                 break;
                             case 5015:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_HorizonDungeonSetTargetGoalRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET;
                                 break;
                             case 5016:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_HorizonDungeonBattleStartRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP;
                                 break;
                             case 5017:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_HorizonDungeonBattleEndRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION;
                                 break;
                             case 5018:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_RemodelableDungeonGetViewRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT;
                                 break;
                             case 5019:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_RemodelableDungeonFloorOpenRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND;
                                 break;
                             case 5020:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_RemodelableDungeonFloorSelectRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH;
                                 break;
                             // 5023 has no case, so that wire value is rejected by the default
                             // branch even though its neighbours are accepted.
                             case 5021:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_RemodelableDungeonBattleStartRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG;
                                 break;
                             case 5022:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_RemodelableDungeonBattleEndRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING;
                                 break;
                             case 5024:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_ActivateCoinTreeSlotRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST;
                                 break;
                             case 5025:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_EquipCoinToCoinTreeRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO;
                                 break;
                             case 5026:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_OpenNewJobAdvancementRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO;
                                 break;
                             case 5027:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_UnlockJobAdvancementFreeNodeRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC;
                                 break;
                             case 5028:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_OpenJobAdvancementTreeRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY;
                                 break;
                             case 5029:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_UnlockJobAdvancementSpecialNodeRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT;
                                 break;
                             case 5030:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_GetQuestListRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE;
                                 break;
                             case 5031:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_StartJobAdvancementQuestRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET;
                                 break;
                             case 5032:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_TriggerQuestRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP;
                                 break;
                             case 5033:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_TriggerQuestBatchRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
                                 break;
                             case 5034:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_BookmarkReachGridRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE;
                                 break;
                             case 5035:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_OrderOmenForceStartRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
                                 break;
                             case 5036:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_UnlockAdvancementFreeNodeRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
                                 break;
                             case 5037:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_UnlockAdvancementSpecialNodeRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
                                 break;
                             case 5038:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_UnlockAdvancementRankUpNodeRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD;
                                 break;
                             case 5039:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_ChangeAdvancementSetRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED;
                                 break;
                             case 5040:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_UnlockAdvancementAllNodeRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION;
                                 break;
                             case 5041:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_OpenStarChipRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON;
                                 break;
                             case 5042:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_OpenNewEsotericSkillRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO;
                                 break;
                             case 5043:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_OpenNewSkillRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO;
                                 break;
                             case 5044:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_UpgradeKitGetViewRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH;
                                 break;
                             case 5045:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_UpgradeKitRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST;
                                 break;
                             case 5046:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_UpgradeKitUnlockSkillRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY;
                                 break;
                             case 5047:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_IntensifyPerkRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG;
                                 break;
                             case 5048:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_IntensifyFamiliarSpellPassiveRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH;
                                 break;
                             case 5049:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_IntensifyFamiliarSpellSlotOpenRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE;
                                 break;
                             case 5050:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_OpenAdvancementResetRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM;
                                 break;
                             case 5051:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_InfiniteDungeonDataRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START;
                                 break;
                             case 5052:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_IntensifyOrderOmenSpiritRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER;
                                 break;
                             case 5053:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_IntensifyOrderOmenSpiritStateRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT;
                                 break;
                             case 5054:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_ActivateOrderOmenSpiritStateRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR;
                                 break;
                             case 5055:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_IntensifyEsotericSkillRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
                                 break;
                             case 5056:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_ObtainPointRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO;
                                 break;
                             case 5057:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_GetPlacableDeckListRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION;
                                 break;
                             case 5058:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_SetPlacableDeckRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7;
                                 break;
                             case 5059:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_ReinforcSkillBagRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS;
                                 break;
                             case 5060:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_PromiseMazeSetRsvpRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE;
                                 break;
                             case 5100:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_TutorialBattle1BossRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION;
                                 break;
                             case 5101:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_TutorialNextDungeonRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START;
                                 break;
                             case 5102:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_EquipSpecialEquipWhenMadokaAdvanceRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END;
                                 break;
                             case 5103:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_EquipSoulShardWhenArcheHunterAdvanceRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT;
                                 break;
                             case 5104:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_StartMadokaAdvanceRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST;
                                 break;
                             case 5105:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_StartArcheHunterAdvanceRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST;
                                 break;
                             case 5106:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_StartReverserAdvanceRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO;
                                 break;
                             case 5107:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_UnlockReverserAdvanceNodeRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
                                 break;
                             case 5108:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_ActiveLaplusDungeonCodeRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
                                 break;
                             case 5109:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_ChangedGothicExchangeItemRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO;
                                 break;
                             case 7001:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_RnsCheckRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT;
                                 break;
                             case 7002:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_RnsUserAgentRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH;
                                 break;
                             case 7003:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_RnsKeywordRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
                                 break;
                             case 9001:
-                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.ID_LogErrorRequest_ACK;
+                                headerValue = global::com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP;
                                 break;
                             // Any unlisted number, including 0 and negative values, ends up here.
                             default:

@@ -1,6 +1,5 @@
 using ProtoBuf;
 using com.tortemex.game.protocol.game;
-using com.tortemex.game.protocol.combat;
 
 public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
 {

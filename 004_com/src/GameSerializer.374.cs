@@ -3,7 +3,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using com.tortemex.game.protocol.game;
 
-public sealed class GameSerializer : TypeModel {
+public sealed partial class GameSerializer : TypeModel {
     private static FriendManaDrawResponse Read(FriendManaDrawResponse instance, ProtoReader source)
     {
         UGHeader key;

@@ -15,7 +15,7 @@ public sealed partial class GameSerializer : TypeModel {
     // Field 1 is omitted when the header equals DefaultFriendBattleHeader, so a reader must treat
     // a missing field as that value.
     if ((int)value != DefaultFriendBattleHeader) {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       if (Enum.IsDefined(typeof(UGHeader), value)) {
         ProtoWriter.WriteInt32((int)value, dest);
       } else {

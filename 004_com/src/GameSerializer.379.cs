@@ -24,7 +24,7 @@ public sealed partial class GameSerializer : TypeModel {
         // wire. A reader that fills in the same default gets it back without any bytes being sent.
         // Changing the default here without changing the reader would make requests carrying this
         // value decode as something else.
-        if (header != UGHeader.UGHEAD_C2GS_INFUSE_FAST) {
+        if (header != UGHeader.FRIEND_JJC_INFO) {
             // Writing the key before the value is required because the value has no tag of its
             // own. The key for field 1 as a varint is (1 << 3) | 0, which is the single byte 08.
             // The switch below must always write exactly one value after this key, or throw, so
@@ -35,807 +35,807 @@ public sealed partial class GameSerializer : TypeModel {
             // editing a number in a case changes the protocol. Each number must stay unique so a
             // reader can map it back to one member.
             switch (header) {
-                case UGHeader.UGHEAD_C2GS_LOGIN:
+                case UGHeader.LOGINOUT_LOGIN:
                     // The wire number is written as a plain varint. Numbers up to 127 take one
                     // byte and numbers up to 16383 take two. For example, 101 is the one byte 65.
                     ProtoWriter.WriteInt32(101, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_REGISTER:
+                case UGHeader.LOGINOUT_LOGOUT:
                     ProtoWriter.WriteInt32(102, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_UPDATE_SNAME:
+                case UGHeader.LOGINOUT_CREATE_ROLE:
                     ProtoWriter.WriteInt32(103, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_UPDATE_WXNAME:
+                case UGHeader.LOGINOUT_ENTER_GAME:
                     ProtoWriter.WriteInt32(104, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_CHECK_LTO_TOKEN:
+                case UGHeader.LOGINOUT_ACTIVE_SIGN:
                     ProtoWriter.WriteInt32(105, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_LOGIN_GUILD_INFO:
+                case UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
                     ProtoWriter.WriteInt32(106, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_GET_ROLE_LIST:
+                case UGHeader.LOGINOUT_GET_SERVERTIME:
                     ProtoWriter.WriteInt32(107, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_LOGIN_WITH_ACCOUNT:
+                case UGHeader.LOGINOUT_LOGIN_REWARD:
                     ProtoWriter.WriteInt32(108, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_BIND_WITH_PHONENUMBER:
+                case UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
                     ProtoWriter.WriteInt32(109, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_GET_VALIDATE_CODE:
+                case UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
                     ProtoWriter.WriteInt32(110, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_GET_REGISTER_TOKEN:
+                case UGHeader.LOGINOUT_LOGIN_INFO_TEST:
                     ProtoWriter.WriteInt32(111, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_LOGIN_RESULT:
+                case UGHeader.BATTLE_END:
                     ProtoWriter.WriteInt32(201, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_LOGIN_GUILD_INFO:
+                case UGHeader.BATTLE_BEGIN:
                     ProtoWriter.WriteInt32(202, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_ENTER_GAME:
+                case UGHeader.CLIENT_ERROR_INFO:
                     ProtoWriter.WriteInt32(301, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_ENTER_GAME_DONE:
+                case UGHeader.CLIENT_FPS:
                     ProtoWriter.WriteInt32(302, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_RESUME_GAME:
+                case UGHeader.CLIENT_LOADING:
                     ProtoWriter.WriteInt32(303, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_ENTER_GAME_INFO:
+                case UGHeader.DUNGEON_BATTLESTART:
                     ProtoWriter.WriteInt32(1001, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_ENTER_GAME_ERROR:
+                case UGHeader.DUNGEON_BATTLEFINISH:
                     ProtoWriter.WriteInt32(1002, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_ENTER_GAME_SUCCEED:
+                case UGHeader.DUNGEON_MOBUP:
                     ProtoWriter.WriteInt32(1003, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_ENTER_LEAVE_GAME:
+                case UGHeader.DUNGEON_RESET:
                     ProtoWriter.WriteInt32(1004, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_RESUME_GAME_SUCCEED:
+                case UGHeader.DUNGEON_REWARD:
                     ProtoWriter.WriteInt32(1005, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_CREATE_ROLE:
+                case UGHeader.ITEM_COMPOUND:
                     ProtoWriter.WriteInt32(1101, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_DELETE_ROLE:
+                case UGHeader.ITEM_SELL:
                     ProtoWriter.WriteInt32(1102, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_DELETE_ROLE_CANCEL:
+                case UGHeader.ITEM_USE:
                     ProtoWriter.WriteInt32(1103, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_CREATE_ROLE_RESULT:
+                case UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
                     ProtoWriter.WriteInt32(1104, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_DELETE_ROLE_RESULT:
+                case UGHeader.ITEM_EXCHANGE_INFO:
                     ProtoWriter.WriteInt32(1105, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_GET_ROLE_INFO:
+                case UGHeader.HERO_SET_EQUIP:
                     ProtoWriter.WriteInt32(1201, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_GET_BAG_INFO:
+                case UGHeader.HERO_UPGRADE_SKILL:
                     ProtoWriter.WriteInt32(1202, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_GET_BAG_INFO_DONE:
+                case UGHeader.HERO_UPGRADE_QUA:
                     ProtoWriter.WriteInt32(1203, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_GET_POWER:
+                case UGHeader.HERO_UPGRADE_STAR:
                     ProtoWriter.WriteInt32(1204, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_ROLE_INFO:
+                case UGHeader.HERO_UPGRADE_LEVEL:
                     ProtoWriter.WriteInt32(1206, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_BAG_INFO:
+                case UGHeader.HERO_CREATE:
                     ProtoWriter.WriteInt32(1207, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_BAG_INFO_DONE:
+                case UGHeader.HERO_SET_RUNE:
                     ProtoWriter.WriteInt32(1208, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_UPDATE_POWER:
+                case UGHeader.HERO_OFF_RUNE:
                     ProtoWriter.WriteInt32(1209, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_PLAYER_VIP_LEVEL:
+                case UGHeader.HERO_UPGRADE_RUNE:
                     ProtoWriter.WriteInt32(1210, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_CHARACTER_MONEY_CHANGED:
+                case UGHeader.HERO_UPGRADE_TALENT:
                     ProtoWriter.WriteInt32(1211, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_CHARACTER_LEVEL_CHANGED:
+                case UGHeader.HERO_CHANGE_SHOW:
                     ProtoWriter.WriteInt32(1212, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_GET_ITEM_INFO:
+                case UGHeader.SHOP_DETAIL:
                     ProtoWriter.WriteInt32(1301, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_USE_ITEM:
+                case UGHeader.SHOP_BUY:
                     ProtoWriter.WriteInt32(1302, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_GET_ACTIVITY:
+                case UGHeader.SHOP_REFRESH:
                     ProtoWriter.WriteInt32(1303, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_ITEM_INFO:
+                case UGHeader.LETT_QUERY_LIST:
                     ProtoWriter.WriteInt32(1401, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_ITEM_INFO_DONE:
+                case UGHeader.LETT_READ:
                     ProtoWriter.WriteInt32(1402, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_ACTIVITY_INFO:
+                case UGHeader.LETT_ATTACHED:
                     ProtoWriter.WriteInt32(1403, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_REWARD_ONLINE_TIME_INFO:
+                case UGHeader.JJC_OPEN:
                     ProtoWriter.WriteInt32(1501, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_REWARD_ONLINE_TIME:
+                case UGHeader.JJC_REFRESH:
                     ProtoWriter.WriteInt32(1502, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_REWARD_DAILY_WELFARE_INFO:
+                case UGHeader.JJC_BATTLE:
                     ProtoWriter.WriteInt32(1503, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_REWARD_DAILY_WELFARE:
+                case UGHeader.JJC_BUY_COUNT:
                     ProtoWriter.WriteInt32(1504, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_WELFARE_ONLINE_TIME:
+                case UGHeader.JJC_CLEAR_CD:
                     ProtoWriter.WriteInt32(1505, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_REWARD_ONLINE_DAY_INFO:
+                case UGHeader.JJC_SET_DEFEND:
                     ProtoWriter.WriteInt32(1506, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_REWARD_ONLINE_DAY:
+                case UGHeader.JJC_LOG_LIST:
                     ProtoWriter.WriteInt32(1507, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_WELFARE_ONLINE_TIME_INFO:
+                case UGHeader.TASK_ACCEPT:
                     ProtoWriter.WriteInt32(1601, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_WELFARE_ONLINE_TIME:
+                case UGHeader.TASK_GIVE_UP:
                     ProtoWriter.WriteInt32(1602, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_WELFARE_DAILY_INFO:
+                case UGHeader.TASK_FINISH:
                     ProtoWriter.WriteInt32(1603, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_WELFARE_DAILY:
+                case UGHeader.TASK_DAILY_OPEN:
                     ProtoWriter.WriteInt32(1604, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_WELFARE_ONLINE_DAY_INFO:
+                case UGHeader.TASK_DAILY_REWARD:
                     ProtoWriter.WriteInt32(1605, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_WELFARE_ONLINE_DAY:
+                case UGHeader.TASK_DAILY_SCORE:
                     ProtoWriter.WriteInt32(1606, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_SEVEN_DAY_INFO:
+                case UGHeader.TASK_LIMIT_INFO:
                     ProtoWriter.WriteInt32(1607, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_SEVEN_DAY_AWARD:
+                case UGHeader.TASK_LIMIT_REWARD:
                     ProtoWriter.WriteInt32(1608, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_SEVEN_DAY_INFO:
+                case UGHeader.TASK_LIMIT_CHECK:
                     ProtoWriter.WriteInt32(1609, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_SEVEN_DAY_ACTIVITY_INFO:
+                case UGHeader.TASK_HERO_ACCEPT:
                     ProtoWriter.WriteInt32(1610, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_CHARGE_REQ:
+                case UGHeader.TASK_HERO_GIVE_UP:
                     ProtoWriter.WriteInt32(1611, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_CHARGE_RESULT:
+                case UGHeader.TASK_HERO_FINISH:
                     ProtoWriter.WriteInt32(1612, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_CHARGE_REMAINDER_TIME:
+                case UGHeader.TASK_DRAW_DAY7:
                     ProtoWriter.WriteInt32(1613, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_GET_MONTH_CART_INFO:
+                case UGHeader.ACHIEVE_FINISH:
                     ProtoWriter.WriteInt32(1614, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_CHARGE_FAV_REQ:
+                case UGHeader.YUANZHENG_OPEN:
                     ProtoWriter.WriteInt32(1701, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_GET_FAV_INFO_REQ:
+                case UGHeader.YUANZHENG_RESET:
                     ProtoWriter.WriteInt32(1702, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_CLOSE_FAV_REQ:
+                case UGHeader.YUANZHENG_REWARD:
                     ProtoWriter.WriteInt32(1703, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_RET_FAV_INFO:
+                case UGHeader.YUANZHENG_BATTLESTART:
                     ProtoWriter.WriteInt32(1704, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_CLOSE_FAV:
+                case UGHeader.YUANZHENG_BATTLEFINISH:
                     ProtoWriter.WriteInt32(1705, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_GET_VIP_INFO:
+                case UGHeader.DRAW_BASE:
                     ProtoWriter.WriteInt32(1801, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_UPDATE_VIP_INFO:
+                case UGHeader.DRAW_BUY:
                     ProtoWriter.WriteInt32(1802, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_GET_DISCOUNT:
+                case UGHeader.RES_BUY:
                     ProtoWriter.WriteInt32(1901, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_GET_BALANCE_VIP_INFO:
+                case UGHeader.TOP_JJC_REAL:
                     ProtoWriter.WriteInt32(1951, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_GET_BLANCE_VIP_INFO:
+                case UGHeader.TOP_JJC_DELAY:
                     ProtoWriter.WriteInt32(1952, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_SEND_BALANCE_VIP_FLOWER:
+                case UGHeader.TOP_COMBAT:
                     ProtoWriter.WriteInt32(1953, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_GET_BALANCE_VIP_BENEFIT:
+                case UGHeader.TOP_PVP:
                     ProtoWriter.WriteInt32(1954, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_SEND_FLOWER_VIP_LVL_CHANGED:
+                case UGHeader.TOP_UP_RANK_INFO:
                     ProtoWriter.WriteInt32(1955, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_SEND_FLOWER_SUCCESS:
+                case UGHeader.UNION_COMBAT_RANK_INFO:
                     ProtoWriter.WriteInt32(1956, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_GET_ACTIVITY_INFO:
+                case UGHeader.LOTTERY_INFO:
                     ProtoWriter.WriteInt32(2001, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_ENTER_ACTIVITY:
+                case UGHeader.LOTTERY_GOLD_FREE:
                     ProtoWriter.WriteInt32(2002, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_GET_ACTIVITY_AWARD:
+                case UGHeader.LOTTERY_GOLD:
                     ProtoWriter.WriteInt32(2003, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_GET_ACTIVITY_REWARD_STATE:
+                case UGHeader.LOTTERY_GOLD10:
                     ProtoWriter.WriteInt32(2004, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_GET_ACTIVITY_CHARGE_STATE:
+                case UGHeader.LOTTERY_DIAMOND_FREE:
                     ProtoWriter.WriteInt32(2005, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_GET_FIRST_RECHARGE_GIFT:
+                case UGHeader.LOTTERY_DIAMOND:
                     ProtoWriter.WriteInt32(2006, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_GET_FIRST_LIMIT_GIFT:
+                case UGHeader.LOTTERY_DIAMOND10:
                     ProtoWriter.WriteInt32(2007, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_GET_LOTTERY_INFO:
+                case UGHeader.LOTTERY_TREASURE_CHEST:
                     ProtoWriter.WriteInt32(2008, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_DO_LOTTERY:
+                case UGHeader.LOTTERY_TREASURE_RUNE:
                     ProtoWriter.WriteInt32(2009, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_GET_ACCUMULATE_CHARGE:
+                case UGHeader.LOTTERY_SUM_TREASURE:
                     ProtoWriter.WriteInt32(2010, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_GET_ACTIVITY_REWARD_INFO:
+                case UGHeader.GUIDE_FINISH:
                     ProtoWriter.WriteInt32(2051, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_GET_ACTIVITY_REWARD:
+                case UGHeader.SCENARIO_FINISH:
                     ProtoWriter.WriteInt32(2052, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_BUY_ACTIVITY_ITEM:
+                case UGHeader.VIP_GET_GIFT:
                     ProtoWriter.WriteInt32(2061, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_GET_ACTIVITY_ITEM_INFO:
+                case UGHeader.VIP_GET_FIRST:
                     ProtoWriter.WriteInt32(2062, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_ACTIVITY_CALENDAR:
+                case UGHeader.GET_IMPREST_NO:
                     ProtoWriter.WriteInt32(2063, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_ACTIVITY_INFO_LIST:
+                case UGHeader.SALARY_INFO:
                     ProtoWriter.WriteInt32(2101, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_ACTIVITY_INFO_DONE:
+                case UGHeader.SALARY_OBTAIN:
                     ProtoWriter.WriteInt32(2102, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_ACTIVITY_CHARGE_STATE:
+                case UGHeader.POWER_ADD:
                     ProtoWriter.WriteInt32(2151, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_FIRST_RECHARGE_GIFT:
+                case UGHeader.AC_LEVEL:
                     ProtoWriter.WriteInt32(2152, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_FIRST_LIMIT_GIFT:
+                case UGHeader.INACT_GROWTH_FUND_GAIN:
                     ProtoWriter.WriteInt32(2154, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_LOTTERY_INFO:
+                case UGHeader.INACT_GROWTH_FUND_BUY:
                     ProtoWriter.WriteInt32(2155, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_ACTIVITY_REWARD_INFO:
+                case UGHeader.CHAT_OPEN:
                     ProtoWriter.WriteInt32(2201, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_ACTIVITY_EXPIRED:
+                case UGHeader.CHAT_CLOSE:
                     ProtoWriter.WriteInt32(2202, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_ACTIVITY_ITEM_INFO:
+                case UGHeader.CHAT_PUBLIC:
                     ProtoWriter.WriteInt32(2203, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_ACTIVITY_REWARD_RESULT:
+                case UGHeader.CHAT_PRIVATE:
                     ProtoWriter.WriteInt32(2204, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_LOTTERY_RESULT:
+                case UGHeader.CHAT_OTHER_INFO:
                     ProtoWriter.WriteInt32(2205, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_ACTIVITY_CALENDAR:
+                case UGHeader.CHAT_UNION:
                     ProtoWriter.WriteInt32(2206, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_GET_INFUSE_INFO:
+                case UGHeader.FRIEND_LIST_INFO:
                     ProtoWriter.WriteInt32(2301, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_INFUSING_LEVEL_UP:
+                case UGHeader.FRIEND_OPERATION:
                     ProtoWriter.WriteInt32(2302, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_INFUSING_TAB_UNLOCK:
+                case UGHeader.FRIEND_SEARCH:
                     ProtoWriter.WriteInt32(2303, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_INFUSING_TAB_UP:
+                case UGHeader.FRIEND_RECOMMEND:
                     ProtoWriter.WriteInt32(2304, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_INFUSING_ESTONE_UP:
+                case UGHeader.FRIEND_MANA_SEND:
                     ProtoWriter.WriteInt32(2305, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_GET_INFUSE_TITLE:
+                case UGHeader.FRIEND_MANA_DRAW:
                     ProtoWriter.WriteInt32(2306, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_INFUSE_FAST:
+                case UGHeader.FRIEND_JJC_INFO:
                     ProtoWriter.WriteInt32(2307, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_INFUSE_MYSTERIOUS_AUDIENCE:
+                case UGHeader.FRIEND_BATTLE:
                     ProtoWriter.WriteInt32(2308, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_GET_INFUSE_TITLE_BACK:
+                case UGHeader.REDEEM_CODE_USE:
                     ProtoWriter.WriteInt32(2351, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_INFUSE_INFO:
+                case UGHeader.RUNE_BOSS_OPEN:
                     ProtoWriter.WriteInt32(2401, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_INFUSE_LEVEL_RESULT:
+                case UGHeader.RUNE_BOSS_INFO:
                     ProtoWriter.WriteInt32(2402, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_INFUSE_TAB_RESULT:
+                case UGHeader.RUNE_BOSS_BATTLE:
                     ProtoWriter.WriteInt32(2403, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_INFUSE_ESTONE_RESULT:
+                case UGHeader.RUNE_BOSS_REFRESH:
                     ProtoWriter.WriteInt32(2404, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_INFUSE_FAST_RESULT:
+                case UGHeader.RUNE_BOSS_GET_REWARD:
                     ProtoWriter.WriteInt32(2405, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_INFUSE_FASTING:
+                case UGHeader.RUNE_BOSS_CLEAR_CD:
                     ProtoWriter.WriteInt32(2406, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_INFUSE_MYSTERIOUSAUDIENCE:
+                case UGHeader.RUNE_BOSS_BUY_TOKEN:
                     ProtoWriter.WriteInt32(2407, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_GET_SOUL_INFO:
+                case UGHeader.UNION_CREATE:
                     ProtoWriter.WriteInt32(2501, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_SOUL_LEVEL_UP:
+                case UGHeader.UNION_APPLY:
                     ProtoWriter.WriteInt32(2502, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_SOUL_RISE:
+                case UGHeader.UNION_APPLY_LIST:
                     ProtoWriter.WriteInt32(2503, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_SOUL_COMPOSE:
+                case UGHeader.UNION_APPLY_HANDLE:
                     ProtoWriter.WriteInt32(2504, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_SOUL_RESET:
+                case UGHeader.UNION_QUIT:
                     ProtoWriter.WriteInt32(2505, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_SOUL_APPEAR_INVITE_FRIEND:
+                case UGHeader.UNION_APPLY_CANCEL:
                     ProtoWriter.WriteInt32(2506, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_SOUL_APPEAR_INVITE_FRIEND_RES:
+                case UGHeader.UNION_KICK:
                     ProtoWriter.WriteInt32(2507, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_ERASE_SOUL_GET:
+                case UGHeader.UNION_APPOINT:
                     ProtoWriter.WriteInt32(2508, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_SKILL_CHIP_BAG_OPER:
+                case UGHeader.UNION_SET_NOTICE:
                     ProtoWriter.WriteInt32(2509, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_SOUL_SKILL_INTE_REMOVE:
+                case UGHeader.UNION_SET_SUMMARY:
                     ProtoWriter.WriteInt32(2510, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_SOUL_SKILL_COMPOSE:
+                case UGHeader.UNION_SET_APPLY_LIMIT:
                     ProtoWriter.WriteInt32(2511, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_SOUL_RECAST:
+                case UGHeader.UNION_DONATE:
                     ProtoWriter.WriteInt32(2512, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_SOUL_PAGE_CC:
+                case UGHeader.UNION_DUNGEON_INFO:
                     ProtoWriter.WriteInt32(2513, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_SOUL_SKILL_INTEN:
+                case UGHeader.UNION_DUNGEON_BATTLE_START:
                     ProtoWriter.WriteInt32(2514, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_SOUL_SKILL_CONVERT:
+                case UGHeader.UNION_DUNGEON_BATTLE_FINISH:
                     ProtoWriter.WriteInt32(2515, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_SOUL_BOTH_APPEAR_INVITE_FRIEND:
+                case UGHeader.UNION_LIST:
                     ProtoWriter.WriteInt32(2516, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_SOUL_BOTH_APPEAR_INVITE_FRIEND_RES:
+                case UGHeader.UNION_SEARCH:
                     ProtoWriter.WriteInt32(2517, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_SOUL_BOTH_APPEAR_ACCEPT_INVITE:
+                case UGHeader.UNION_LOG:
                     ProtoWriter.WriteInt32(2518, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_SOUL_BOTH_APPEAR_ACCEPT_INVITE_RES:
+                case UGHeader.UNION_INFO:
                     ProtoWriter.WriteInt32(2519, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_APPEAR_SOUL_CHANGE:
+                case UGHeader.UNION_MEMBER_LIST:
                     ProtoWriter.WriteInt32(2520, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_QUERY_DEFINED_SOUL_PAGE:
+                case UGHeader.UNION_RESET:
                     ProtoWriter.WriteInt32(2521, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_SET_DEFINED_SOUL_PAGE:
+                case UGHeader.UNION_SHOP_UP:
                     ProtoWriter.WriteInt32(2522, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_FASHION_SOUL_CHANGE:
+                case UGHeader.UNION_DUNGEON_BATTLE_TICK:
                     ProtoWriter.WriteInt32(2523, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_GET_YSFD_POINT_INFO:
+                case UGHeader.UNION_DUNGEON_CHAPTER_INFO:
                     ProtoWriter.WriteInt32(2524, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_YSFD_POINT_UPGRADE:
+                case UGHeader.UNION_DRAW:
                     ProtoWriter.WriteInt32(2525, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_YSFD_USE_UPGRADE_POINT:
+                case UGHeader.UNION_DAMAGE:
                     ProtoWriter.WriteInt32(2526, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_YSFD_RESET_POINT:
+                case UGHeader.UNION_READY:
                     ProtoWriter.WriteInt32(2527, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_YSFD_SPEED_UP:
+                case UGHeader.UNION_DUNGEON_DETAIL_INFO:
                     ProtoWriter.WriteInt32(2528, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_SOUL_INFO:
+                case UGHeader.CITY_RDM_ONLINE_PLAYER:
                     ProtoWriter.WriteInt32(2701, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_SOUL_RESET_RESULT:
+                case UGHeader.CITY_CHANGE:
                     ProtoWriter.WriteInt32(2702, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_SOUL_ERASE_RESULT:
+                case UGHeader.CITY_PLAYER_DETAIL:
                     ProtoWriter.WriteInt32(2703, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_SKILL_CHIP_BAG_OPER_RESULT:
+                case UGHeader.SUMMON_ENHANCE:
                     ProtoWriter.WriteInt32(2751, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_SOUL_SKILL_INTE_REMOVE_RESULT:
+                case UGHeader.SUMMON_IMPROVE:
                     ProtoWriter.WriteInt32(2752, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_SOUL_SKILL_COMPOSE_RESULT:
+                case UGHeader.SUMMON_UPGRADE_STAR:
                     ProtoWriter.WriteInt32(2753, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_SOUL_RECAST_RESULT:
+                case UGHeader.SUMMON_CONVET_SOUL_STONE:
                     ProtoWriter.WriteInt32(2754, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_SOUL_PAGE_CC_RESULT:
+                case UGHeader.SUMMON_UPGRADE_SKILL:
                     ProtoWriter.WriteInt32(2755, dest);
                     break;
-                case UGHeader.UGHEAD_S2C_INVITE_SOUL_APPEAR:
+                case UGHeader.PVP_MATCH:
                     ProtoWriter.WriteInt32(2801, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_INVITE_SOUL_APPEAR_RES:
+                case UGHeader.PVP_REMOVE_HERO:
                     ProtoWriter.WriteInt32(2802, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_F_INVIE_SOUL_APPEAR:
+                case UGHeader.PVP_SET_TEAM:
                     ProtoWriter.WriteInt32(2803, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_S2C_BOTH_APPEAR:
+                case UGHeader.PVP_INFO:
                     ProtoWriter.WriteInt32(2804, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_F_BOTH_APPEAR_STATUS:
+                case UGHeader.PVP_CANCEL:
                     ProtoWriter.WriteInt32(2805, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_F_INVATE_BOTH_APPEAR:
+                case UGHeader.PVP_QUIT:
                     ProtoWriter.WriteInt32(2806, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_F_BOTH_APPEAR_ACCEPT_RES:
+                case UGHeader.PVP_REWARD:
                     ProtoWriter.WriteInt32(2807, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_T_BOTH_APPEAR_ACCEPT_ERR:
+                case UGHeader.PVP_SET_SUMMON:
                     ProtoWriter.WriteInt32(2808, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_S2C_IN_BOTH_APPEAR:
+                case UGHeader.PVP_LOG_LIST:
                     ProtoWriter.WriteInt32(2809, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_SET_DEFINED_SOUL_PAGE:
+                case UGHeader.BATTLE_CASE_SKILL:
                     ProtoWriter.WriteInt32(2851, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_DEFINED_SOUL_PAGE_HEAD:
+                case UGHeader.BATTLE_CLIENT_PLAY_FINISH:
                     ProtoWriter.WriteInt32(2852, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_DEFINED_SOUL_PAGE_INFO:
+                case UGHeader.BATTLE_EXIT:
                     ProtoWriter.WriteInt32(2853, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_DEFINED_SOUL_PAGE_TAIL:
+                case UGHeader.BATTLE_START_TEST:
                     ProtoWriter.WriteInt32(2854, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_SOUL_END:
+                case UGHeader.BATTLE_SUMMON_CALL:
                     ProtoWriter.WriteInt32(2855, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_YSFD_POINT_INFO:
+                case UGHeader.PLAYER_WORD_SET:
                     ProtoWriter.WriteInt32(2951, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_YSFD_POINT_CONVERT_RESULT:
+                case UGHeader.PLAYER_INFO:
                     ProtoWriter.WriteInt32(2952, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_YSFD_POINT_RESET_RESULT:
+                case UGHeader.PLAYER_CHANGE_NAME:
                     ProtoWriter.WriteInt32(2953, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_GET_JJC_INFO:
+                case UGHeader.OPACT_CUMULATIVE_TOP_UP:
                     ProtoWriter.WriteInt32(3001, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_GET_CHALLENGE_TOP_PLAYER_INFO:
+                case UGHeader.OPACT_CUMULATIVE_COMSUME:
                     ProtoWriter.WriteInt32(3002, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_RESET_CHALLENGE_CD:
+                case UGHeader.OPACT_CONTINUE_TOP_UP:
                     ProtoWriter.WriteInt32(3003, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_FOUR_PLAYER_TEAM_INFO:
+                case UGHeader.OPACT_SLOT_MACHINE:
                     ProtoWriter.WriteInt32(3004, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_BUY_CHALLENGE_COUNT_TIMES:
+                case UGHeader.OPACT_DRAW_TOP_UP_RANK:
                     ProtoWriter.WriteInt32(3005, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_GET_KING_DRAWS:
+                case UGHeader.OPACT_DRAW_REWARD:
                     ProtoWriter.WriteInt32(3006, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_SYNC_PVP_RESULT:
+                case UGHeader.OPACT_OPEN:
                     ProtoWriter.WriteInt32(3007, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_PLAYER_JJC_INFO:
+                case UGHeader.CASUAL_CIRCLE_START:
                     ProtoWriter.WriteInt32(3301, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_CHALLENGE_TOP_PLAYER_INFO:
+                case UGHeader.CASUAL_CIRCLE_FINISH:
                     ProtoWriter.WriteInt32(3302, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_RESET_CHALLENGE_CD_RESULT:
+                case UGHeader.CASUAL_INFO:
                     ProtoWriter.WriteInt32(3303, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_FOUR_PLAYER_TEAM_INFO:
+                case UGHeader.CASUAL_JUMP_START:
                     ProtoWriter.WriteInt32(3304, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_BUY_CHALLENGE_COUNT_TIMES:
+                case UGHeader.CASUAL_JUMP_FINISH:
                     ProtoWriter.WriteInt32(3305, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_GET_FRIEND_LIST_USER_INFO:
+                case UGHeader.PLAYER_MINE_INFO:
                     ProtoWriter.WriteInt32(3351, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_FRIEND_OPER:
+                case UGHeader.MINE_INFO:
                     ProtoWriter.WriteInt32(3352, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_FINDPLAYER_BY_NAMEOREMAIL:
+                case UGHeader.MINE_DETAIL_INFO:
                     ProtoWriter.WriteInt32(3353, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_APPLY_FRIEND_BATCH:
+                case UGHeader.MINE_BATTLE:
                     ProtoWriter.WriteInt32(3354, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_REFRESH_FRIEND_RECOMMEND_LIST:
+                case UGHeader.MINE_SET_DEFEND:
                     ProtoWriter.WriteInt32(3355, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_DELETE_FRIEND_BATCH:
+                case UGHeader.MINE_GIVE_UP:
                     ProtoWriter.WriteInt32(3356, dest);
                     break;
                 // This is the code a friend arena-info request normally carries. 3357 is 0x0D1D,
                 // and as a varint it becomes 9D 1A: the low 7 bits are 0x1D with the continuation
                 // bit set, and the remaining bits give 0x1A.
-                case UGHeader.UGHEAD_C2GS_GET_FRIEND_JJC_INFO:
+                case UGHeader.PLAYER_MINE_LOG:
                     ProtoWriter.WriteInt32(3357, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_FRIEND_LIST_USER_INFO:
+                case UGHeader.STC_REPEAT_LOGIN:
                     ProtoWriter.WriteInt32(5001, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_FRIEND_LIST_CHARACTER_INFO:
+                case UGHeader.STC_PLAYER_RESOURCE:
                     ProtoWriter.WriteInt32(5002, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_FRIEND_LIST_CHARACTER_INFO_AFTER:
+                case UGHeader.STC_PLAYER_PROPERTY:
                     ProtoWriter.WriteInt32(5003, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_FRIEND_REQUEST:
+                case UGHeader.STC_PLAYER_TARGET:
                     ProtoWriter.WriteInt32(5004, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_FRIEND_INVITe:
+                case UGHeader.STC_PLAYER_ITEM:
                     ProtoWriter.WriteInt32(5005, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_FRIEND_APPLY_FRIEND_FAIL:
+                case UGHeader.STC_PLAYER_DEBRIS:
                     ProtoWriter.WriteInt32(5006, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_FRIEND_CSNAME_UPDATE:
+                case UGHeader.STC_PLAYER_HERO:
                     ProtoWriter.WriteInt32(5007, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_FRIEND_BATTLEPOWER_UPDATE:
+                case UGHeader.STC_PLAYER_DUNGEON:
                     ProtoWriter.WriteInt32(5008, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_FRIEND_GUILD_UPDATE:
+                case UGHeader.STC_PLAYER_SIGN:
                     ProtoWriter.WriteInt32(5009, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_FRIEND_PROFESSION_UPDATE:
+                case UGHeader.STC_PLAYER_TASK_LIST:
                     ProtoWriter.WriteInt32(5010, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_FRIEND_LEVEL_UPDATE:
+                case UGHeader.STC_PLAYER_TASK_ACCEPT:
                     ProtoWriter.WriteInt32(5011, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_FRIEND_ONLINE_UPDATE:
+                case UGHeader.STC_PLAYER_TASK_FINISH:
                     ProtoWriter.WriteInt32(5012, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_FRIEND_RELATIONSHIP_CHANGE:
+                case UGHeader.STC_PLAYER_TASK_PROC:
                     ProtoWriter.WriteInt32(5013, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_FRIEND_PLAYER_INFO:
+                case UGHeader.STC_PLAYER_HERO_GET:
                     ProtoWriter.WriteInt32(5014, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_FRIEND_FASHION_UPDATE:
+                case UGHeader.STC_PLAYER_ITEM_GET:
                     ProtoWriter.WriteInt32(5015, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_FRIEND_4V4F_INFO:
+                case UGHeader.STC_PLAYER_HERO_EXP:
                     ProtoWriter.WriteInt32(5016, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_FRIEND_SOUL_VALUE:
+                case UGHeader.STC_PLAYER_ACTION:
                     ProtoWriter.WriteInt32(5017, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_FRIEND_BLACKLIST_SIDE:
+                case UGHeader.STC_PLAYER_NEW_LETT:
                     ProtoWriter.WriteInt32(5018, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_FRIEND_INTIMACY_UPDATE:
+                case UGHeader.STC_PLAYER_JJC_DEFEND:
                     ProtoWriter.WriteInt32(5019, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_FRIEND_INTIMACYSIDE_UPDATE:
+                case UGHeader.STC_PLAYER_GUIDE_FINISH:
                     ProtoWriter.WriteInt32(5020, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_FRIEND_4V4F_INFO:
+                case UGHeader.STC_PLAYER_SHOP_CONFIG:
                     ProtoWriter.WriteInt32(5021, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_FRIEND_BARRAGE:
+                case UGHeader.STC_PLAYER_SHOP_SHOWING:
                     ProtoWriter.WriteInt32(5022, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_FRIEND_JJC_INFO:
+                case UGHeader.STC_PLAYER_IMPREST:
                     ProtoWriter.WriteInt32(5024, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_CHAT_CONTENT:
+                case UGHeader.STC_PLAYER_LOGINVO:
                     ProtoWriter.WriteInt32(5025, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_CHAT_SYSTEM:
+                case UGHeader.STC_PLAYER_SCENARIOVO:
                     ProtoWriter.WriteInt32(5026, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_CHAT_SYSTEM_GLOBAL:
+                case UGHeader.STC_PLAYER_TASK_DAILY_PROC:
                     ProtoWriter.WriteInt32(5027, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_CHAT_SYSTEM_EXTERN_DATA:
+                case UGHeader.STC_PLAYER_SALARY:
                     ProtoWriter.WriteInt32(5028, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_CHAT_AFTER:
+                case UGHeader.STC_PLAYER_CHAT:
                     ProtoWriter.WriteInt32(5029, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_PLAYER_BATTLE_POWER:
+                case UGHeader.STC_PLAYER_FRIEND_REMOVE:
                     ProtoWriter.WriteInt32(5030, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_HANDLE_QUICK_APPLY:
+                case UGHeader.STC_PLAYER_RUNE_GET:
                     ProtoWriter.WriteInt32(5031, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_PLAYER_NAME_STATUS:
+                case UGHeader.STC_PLAYER_RUNE_EXP:
                     ProtoWriter.WriteInt32(5032, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_PLAYER_VIP_LVL_CHANGED:
+                case UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
                     ProtoWriter.WriteInt32(5033, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_FRIEND_INTIMACY_CONDITION_UPDATE:
+                case UGHeader.STC_PLAYER_RUNE:
                     ProtoWriter.WriteInt32(5034, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_PLAYER_APPEAR_BE_AFFINITY:
+                case UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
                     ProtoWriter.WriteInt32(5035, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_HANDLE_BROW_QUICK_APPLY:
+                case UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
                     ProtoWriter.WriteInt32(5036, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_HANDLE_BROW_APPLY_FRIEND_LIST:
+                case UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
                     ProtoWriter.WriteInt32(5037, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_HANDLE_PRE_ADD_BLACKLIST:
+                case UGHeader.STC_PLAYER_DUNGEON_REWARD:
                     ProtoWriter.WriteInt32(5038, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_FRIEND_APPLY_FRIEND_RESULT:
+                case UGHeader.STC_PLAYER_TASK_LIMITED:
                     ProtoWriter.WriteInt32(5039, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_FRIEND_DELETE_FRIEND_RESULT:
+                case UGHeader.STC_PLAYER_ENTER_UNION:
                     ProtoWriter.WriteInt32(5040, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_FRIEND_DELETE_FRIEND_RESULT_BATCH:
+                case UGHeader.STC_PLAYER_GET_SUMMON:
                     ProtoWriter.WriteInt32(5041, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_FRIEND_APPLY_FRIEND_RESULT_BATCH:
+                case UGHeader.STC_PLAYER_GET_HERO:
                     ProtoWriter.WriteInt32(5042, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_FRIEND_HELP_SHARE:
+                case UGHeader.STC_PLAYER_TASK_HERO:
                     ProtoWriter.WriteInt32(5043, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_FRIEND_D_BE_RELATIONSHIP_CHANGE:
+                case UGHeader.STC_PLAYER_TASK_HERO_FINISH:
                     ProtoWriter.WriteInt32(5044, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_FRIEND_LIST_CHARACTER_INFOS_BATCH:
+                case UGHeader.STC_PLAYER_SUMMON_LIST:
                     ProtoWriter.WriteInt32(5045, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_FRIEND_SEARCH_BACK_PLAYER:
+                case UGHeader.STC_PLAYER_ACTIVITY:
                     ProtoWriter.WriteInt32(5046, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_FRIEND_30D_ACTIVITY_NAME:
+                case UGHeader.STC_UNION_NEW_LOG:
                     ProtoWriter.WriteInt32(5047, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_PLAYER_NAME_CAMP:
+                case UGHeader.STC_PVP_MATCH:
                     ProtoWriter.WriteInt32(5048, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_FRIEND_D_VIPINFO:
+                case UGHeader.STC_PVP_REMOVE:
                     ProtoWriter.WriteInt32(5049, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_FRIEND_D_SIDE:
+                case UGHeader.STC_PVP_SETTEAM:
                     ProtoWriter.WriteInt32(5050, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_FRIEND_D_INFO:
+                case UGHeader.STC_PVP_SET_START:
                     ProtoWriter.WriteInt32(5051, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_FRIEND_D_FASHION:
+                case UGHeader.STC_PVP_OVER:
                     ProtoWriter.WriteInt32(5052, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_FRIEND_D_SOULINFO:
+                case UGHeader.STC_PVP_TIMEOUT:
                     ProtoWriter.WriteInt32(5053, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_FRIEND_D_GREATSOULINFO:
+                case UGHeader.STC_PLAYER_HONOR:
                     ProtoWriter.WriteInt32(5054, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_FRIEND_D_PKINFO:
+                case UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
                     ProtoWriter.WriteInt32(5055, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_FRIEND_D_INTIMACYINFO:
+                case UGHeader.STC_GAME_OPACT_INFO:
                     ProtoWriter.WriteInt32(5056, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_FRIEND_D_EQUIPINFO:
+                case UGHeader.STC_PLAYER_KICK_UNION:
                     ProtoWriter.WriteInt32(5057, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_FRIEND_D_RUNEINFO:
+                case UGHeader.STC_PLAYER_TASK_DAY7:
                     ProtoWriter.WriteInt32(5058, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_FRIEND_D_BATTLEINFO:
+                case UGHeader.STC_PLAYER_MINE_MISS:
                     ProtoWriter.WriteInt32(5059, dest);
                     break;
-                case UGHeader.UGHEAD_S2C_FRIEND_D_SHOWPICINFO:
+                case UGHeader.STC_PLAYER_ACHIEVE:
                     ProtoWriter.WriteInt32(5060, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_FRIEND_D_FRIEND_INFO:
+                case UGHeader.STC_BATTLE_ACTION:
                     ProtoWriter.WriteInt32(5100, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_FRIEND_D_FRIEND_SIZE:
+                case UGHeader.STC_BATTLE_START:
                     ProtoWriter.WriteInt32(5101, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_FRIEND_D_FRIEND_PROPOSE:
+                case UGHeader.STC_BATTLE_END:
                     ProtoWriter.WriteInt32(5102, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_FRIEND_D_LIFT_INTIMACY:
+                case UGHeader.STC_JJC_BATTLE_RESULT:
                     ProtoWriter.WriteInt32(5103, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_FRIEND_D_BARRAGE:
+                case UGHeader.STC_GAME_BROADCAST:
                     ProtoWriter.WriteInt32(5104, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_FRIEND_D_GET_PORTRAIT:
+                case UGHeader.STC_SYSTEM_BROADCAST:
                     ProtoWriter.WriteInt32(5105, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_FRIEND_D_PLAYER_INFO:
+                case UGHeader.STC_PLAYER_IMPREST_NO:
                     ProtoWriter.WriteInt32(5106, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_FRIEND_D_PLAYER_EQUIP:
+                case UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
                     ProtoWriter.WriteInt32(5107, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_FRIEND_D_RANDOM_SHOW_PIC:
+                case UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
                     ProtoWriter.WriteInt32(5108, dest);
                     break;
-                case UGHeader.UGHEAD_C2GS_FRIEND_D_RESET_FRIEND_SHOW_PIC:
+                case UGHeader.STC_OPACT_INFO:
                     ProtoWriter.WriteInt32(5109, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_FRIEND_4V4F_BAN_REASON:
+                case UGHeader.GM_TASK_ACCEPT:
                     ProtoWriter.WriteInt32(7001, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_FRIEND_D_BAN_REASON:
+                case UGHeader.GM_TASK_FINISH:
                     ProtoWriter.WriteInt32(7002, dest);
                     break;
-                case UGHeader.UGHEAD_GS2C_FRIEND_BATTLE_GET_STATE:
+                case UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
                     ProtoWriter.WriteInt32(7003, dest);
                     break;
-                case UGHeader.UGHEAD_S2C_END_BIGPICKUP:
+                case UGHeader.STC_SERVER_STOP:
                     ProtoWriter.WriteInt32(9001, dest);
                     break;
                 // Any enum value without a listed wire number throws here. This includes values

@@ -72,7 +72,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel {
         uGHeader = (global::com.tortemex.game.protocol.game.UGHeader)obj.header;
         // START_GUIDE is treated as the default header value, so nothing is written for it. The
         // reader must assume START_GUIDE when field 5 is absent.
-        if(uGHeader != global::com.tortemex.game.protocol.game.UGHeader.START_GUIDE) {
+        if(uGHeader != global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH) {
         // Field 5 uses a plain Variant, not zigzag, so each wire number below is written as-is.
         // For example, 101 fits in one byte, while 9001 takes two, because 9001 is below 16384.
         ProtoBuf.ProtoWriter.WriteFieldHeader((int)(5), global::ProtoBuf.WireType.Variant, dest);
@@ -80,802 +80,802 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel {
         // therefore leaves the bytes unchanged, but a newly added member needs its own case here
         // or it falls into the throwing default.
         switch((int)(uGHeader)) {
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.RESERVED):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(101), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_VERSION):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(102), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_APPSTORE_INFOS):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(103), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_NOTICE):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(104), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_HOT_NOTICE):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(105), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_ALARM_NOTICE):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(106), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_RESOURCE):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(107), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_IMAGE):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(108), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_HOTRESOURCE):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(109), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_HOTRESOURCE_INFO):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(110), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_ROLE_CONFIG):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(111), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_CHARGELIST_SERVERLIST):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.BATTLE_END):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(201), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_CHARGELIST):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(202), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_GAMEACTIVITY_SERVERLIST):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(301), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_GAMEACTIVITY_LIST):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(302), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_GAMEACTIVITY_CLIENTLIST):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(303), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_USYNCH_UNIXTIMESTAMP_REQUEST):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1001), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.START_GUIDE):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1002), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.FINISH_GUIDE_STEP):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1003), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.FINISH_GUIDE):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1004), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.ADVANCE_GUIDE):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1005), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_CHAT_RECORD):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1101), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.GM_COMMAND):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.ITEM_SELL):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1102), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.SEND_CHAT):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.ITEM_USE):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1103), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.ADD_FRIEND):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1104), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.DEL_FRIEND):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1105), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_LOTTERY_INFO):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1201), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.FREE_LOTTERY):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1202), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.NEXT_LOTTERY):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1203), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.NEXT_LOTTERY_BY_DIAMOND):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1204), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_SEIKO_LOTTERT_INFO):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1206), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.FREE_LOTTERY_SEIKO):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.HERO_CREATE):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1207), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.NEXT_LOTTERY_SEIKO):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1208), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.NEXT_LOTTERY_BY_DIAMOND_SEIKO):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1209), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_PVP_LOTTERT_INFO):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1210), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.FREE_LOTTERY_PVP):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1211), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.NEXT_LOTTERY_PVP):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1212), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_SNSFRIEND):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1301), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_ACCOUNT_INFO):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.SHOP_BUY):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1302), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.SEND_BIND_YAN_CODE):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1303), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_DAILY_DUNGEON_CHARGE_INFO):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1401), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.CHARGE_DAILT_DUNGEON):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.LETT_READ):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1402), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.CHARGE_DAILY_DUNGEON_SWEEP):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1403), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.GET_NOTICE):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.JJC_OPEN):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1501), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.PUSH_NOTICE):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1502), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_GUILD_INFO):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1503), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUICK_JOIN_GUILD):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1504), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.CREATE_GUILD):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1505), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.APPLY_JOIN_GUILD):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1506), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.HANDLE_GUILD_MEMBER):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1507), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.LEAVE_GUILD):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1601), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.FIND_GUILD):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1602), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.CHANGE_GUILD_SIGN):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.TASK_FINISH):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1603), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.CHANGE_GUILD_NAME):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1604), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.CHANGE_GUILD_ALIAS):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1605), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.CHANGE_GUILD_JOIN_TYPE):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1606), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_GUILD_MEMBERS):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1607), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_GUILD_MEMBER_APPLY):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1608), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_GUILD_APPROVAL):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1609), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.CANCEL_GUILD_APPROVAL):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1610), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.DONATE_GUILD):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1611), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.UPGRADE_GUILD_SKILL):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1612), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.REVOKE_GUILD_SKILL):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1613), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_GUILD_BANNER_GIFT):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1614), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_GUILD_DUNGEON_INFOS):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1701), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.START_GUILD_DUNGEON):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1702), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.FINISH_GUILD_DUNGEON):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1703), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.GET_DUNGEON_LUCKY):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1704), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.GET_DUNGEON_LUCKY_BY_DIAMOND):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1705), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_GUILD_MARKET_INFO):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.DRAW_BASE):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1801), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.GET_GUILD_MARKET_ITEM):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.DRAW_BUY):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1802), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_PVP_CENTER_INFO):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.RES_BUY):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1901), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_HERO):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1951), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.HERO_LEVEL_UP):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1952), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.HERO_EVOLVE):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1953), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.WEAR_HERO_EQUIP):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.TOP_PVP):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1954), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_HERO_BAG):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1955), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.HERO_TRAIN):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(1956), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_PLAYER_HERO_ADDITION):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2001), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.PROMOTE_PLAYER_HERO_ADDITION):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2002), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.TRAIN_PLAYER_HERO_ADDITION):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2003), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.EVOLVE_PLAYER_HERO_ADDITION):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2004), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_PLAYER_HERO_GROW):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2005), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.GET_PLAYER_HERO_GROW):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2006), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_NOTICE_ADDITION):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2007), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_NOTICE_ADDITION_HEROS):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2008), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_COMMON_HERO_ADDITION):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2009), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.COMMON_HERO_ADDITION_EVOLVE):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2010), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.SELL_HERO):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2051), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_SELL_INFO):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2052), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_DUNGEON_AREA):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2061), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_CHAPTER_DUNGEON):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2062), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.BUY_CHAPTER_DUNGEON_COUNT):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2063), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_ACHIEVEMENT):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.SALARY_INFO):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2101), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.GET_ACHIEVEMENT_AWARD):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2102), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_ACTIVITY):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.POWER_ADD):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2151), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.GET_ACTIVITY_AWARD):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.AC_LEVEL):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2152), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.ACTIVITY_ONLINE_REWARD):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2154), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.CHECK_ACTIVITY_ONLINE_INFO):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2155), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_PVP_INFO):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2201), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.FLUSH_PVP_ENERMY):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2202), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.PVP_CHALLENGE_START):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2203), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.PVP_CHALLENGE_END):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2204), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.REVENGE_PVP):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2205), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.PVP_BUY_COUNT):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.CHAT_UNION):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2206), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_ARENA_RANK_REWARD):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2301), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.GET_ARENA_RANK_REWARD):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2302), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_ARENA_RANK):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2303), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_ARENA_SEASON_REWARD):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2304), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.FLUSH_ARENA_ENERMY):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2305), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.ARENA_CHALLENGE_START):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2306), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.ARENA_CHALLENGE_END):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2307), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.ARENA_BUY_COUNT):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2308), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.GET_ARENA_SEASON_REWARD):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2351), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.HP_TIME):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2401), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.MEMBER_CARD_INFO):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2402), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.MEMBER_CARD_BUY):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2403), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.MEMBER_CARD_INIT_PROCESS):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2404), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_MONTH_INFO):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2405), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.BUY_MONTH_MEMBER):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2406), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.GET_MONTH_AWARD):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2407), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_GUIDE_LIST):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.UNION_CREATE):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2501), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.GET_GUILD_AWARD):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2502), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_WINTER_INFO):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2503), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.UPGRADE_WINTER_ROOM):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2504), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.USE_WINTER_HERO):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.UNION_QUIT):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2505), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.GET_WINTER_AWARD):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2506), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.UNLOCK_GUIDE):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.UNION_KICK):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2507), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.SHARE_INFO):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2508), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.BEGINNER_GUIDE_TASK_LIST):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2509), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.GET_BEGINNER_GUIDE_TASK_REWARD):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2510), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.WINTER_SCORE_RANK):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2511), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_ALL_GUIDE_COPY_SCORE_RANK):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.UNION_DONATE):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2512), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_ALL_GUIDE_COPY_COST_TIME_RANK):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2513), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_GUIDE_COPY_SCORE_RANK):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2514), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_GUIDE_COPY_COST_TIME_RANK):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2515), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUICK_GUIDE_REWARD_INFO):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.UNION_LIST):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2516), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUICK_GUIDE_REWARD):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2517), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.GET_GUIDE_ACHIEVEMENT_AWARD):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.UNION_LOG):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2518), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.FINISH_WINTER):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.UNION_INFO):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2519), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.GET_DONE_GUIDE_HEROS):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2520), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUICK_GUIDE_COPY_TOP_REWARD):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.UNION_RESET):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2521), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.GET_DONE_WINTER_GUIDE_COUNT):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2522), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.RESET_WINTER_TEAM):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2523), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.CHECK_WINTER_RANK):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2524), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.RANDOM_USE_WINTER_HEROS):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.UNION_DRAW):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2525), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_CONTRACT_TREE):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2526), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.LEARN_CONTRACT):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.UNION_READY):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2527), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.PURIFY_CONTRACT_TREND):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2528), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_DROP_INFO):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2701), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.DROP_DRAW):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2702), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.NEXT_DROP_DRAW_PRICE):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2703), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_WORLD_BOSS_INFO):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2751), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.START_WORLD_BOSS):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2752), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.END_WORLD_BOSS):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2753), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.AUTO_WORLD_BOSS):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2754), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_WORLD_BOSS_RANK):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2755), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.RESISTER_PUSH_CHANNEL_ID):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.PVP_MATCH):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2801), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.UNRESISTER_PUSH_CHANNEL_ID):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2802), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.CLEAR_CACHE_PUSH_CHANNEL_ID):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2803), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.SETUP_WEIXIN_PUSH):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.PVP_INFO):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2804), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_WEIXIN_HELPLIST):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2805), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_PUSH_CHANNELID):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.PVP_QUIT):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2806), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.COMBO_OPEN_PUSH):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.PVP_REWARD):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2807), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_WEIXIN_PUSH):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2808), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.GET_QQHOMELOGOAWARD):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2809), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QQHOMETEMPLATEMATCH):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2851), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.GETQQHOMETEMPLAYTEREWARD):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2852), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.CHECQQHOMEHGUILDAWARD):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2853), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.CHECK_QQHOME_GIFTBAG):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2854), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.GET_QQHOME_GIFTBAG):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2855), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_CARD_COMMENTS):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2951), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.VOTE_CARD_COMMENT):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2952), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.ADD_CARD_COMMENT):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(2953), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_CHALLENGE_INFO):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(3001), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_CHALLENGE_RANK):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(3002), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_CHALLENGE_REWARD):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(3003), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.CHALLENGE_INFO):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(3004), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.CHALLENGE_BATTLE_START):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(3005), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.CHALLENGE_BATTLE_END):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(3006), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_CHALLENGE_HIGHEST_REWARD):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(3007), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_SERVER_LIST):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(3301), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.SELECT_SERVER):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(3302), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_ROLE_LIST):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(3303), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_CURRENT_SERVER):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(3304), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_ROLE_FIRST_INFO):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(3305), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.LOGIN):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(3351), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.LOGOUT):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.MINE_INFO):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(3352), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.REGISTER):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(3353), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.CHANGE_ROLE_NAME):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(3354), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_QQ_HOME_INFO):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(3355), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.VERIFICATION_CODE_LOGIN):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(3356), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_UC_NAME_VERSIONS):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(3357), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_FRIENDS):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5001), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.CHANGE_FRIEND_STATE):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5002), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_FRIEND_ASSIST_HERO):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5003), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE_START):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5004), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE_END):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5005), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.POST_RENEW_FRIEND_STATE):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5006), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.GET_FOLLOW_AWARD):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5007), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_FRIEND_INFO):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5008), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.FRIEND_VERIFY):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5009), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_STRANGER):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5010), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.FLUSH_SIGNS):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5011), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_UPDATE_INFO):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5012), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_LIMIT_OPEN):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5013), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_NOVICE_STATUS):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5014), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.FINISH_NOVICE_STORY):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5015), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_SHOP):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5016), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.BUY_GIFT_BAG):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5017), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.BUY_ITEM):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5018), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_SHOP_ITEM_INFO):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5019), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_WELFARE_FUNDS):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5020), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.GET_WELFARE_FUNDS):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5021), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_RANKING):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5022), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.BROADCAST_ANNOUNCEMENT):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5024), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUREY_GRASS_INFO):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5025), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.GET_GRASS_MATERIAL_AWARD):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5026), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.YIELD_GRASS_MATERIAL):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5027), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.UPGRADE_GRASS_YIELD):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5028), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.UPGRADE_GRASS_STORE):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5029), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_GRASS_YIELD_INFO):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5030), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_GRASS_STORE_INFO):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5031), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_GRASS_MATERIAL_AWARD):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5032), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.GRASS_PRODUCE):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5033), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_GRASS_PRODUCE_INFO):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5034), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_GRASS_BOX):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5035), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.BUY_GRASS_BOX):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5036), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.SHARE_GRASS_BOX_START):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5037), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.SHARE_GRASS_BOX_END):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5038), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.OPEN_GRASS_BOX):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5039), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.CV_BUY_COIN_REQ):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5040), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.CV_SIGN_REQUEST):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5041), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.CV_FLIP_TABLE_REQUEST):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5042), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.CV_TRY_FLUSH_TABLE_REQUEST):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5043), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.CV_ALL_SIGN_LIST_REQUEST):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5044), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.CV_GET_SIGN_AWARD_REQUEST):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5045), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_SAME_SERVICE_PLAYER_REQ):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5046), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.SEARCH_FRIEND_REQ):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5047), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.SEND_INVINTE_REQ):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5048), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_INVINTE_HISTORY_REQ):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5049), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_INVINTEE_AWARD_REQ):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5050), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.GET_INVINTE_AWARD_REQ):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5051), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.GET_INVINTOR_INFO_REQ):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5052), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.GET_SEE_VIDIO_PRELOADED_RESOURCE_REQ):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5053), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.GET_CURRENT_VIDEO_ADVERTISE_REQ):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5054), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.GET_SHARE_VIDEO_TASKLIST_REQ):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5055), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.FINISH_SHARE_VIDEO_REQ):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5056), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.REGISTER_USERID_VIDEO_REQ):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5057), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.CLIENT_REPORT_REQUEST):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5058), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_INFINIT_DUNGEON_INFO):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5059), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.INFINIT_DUNGEON_SWEEP):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5060), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.WXSUBSCRIBE_REQ):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5100), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.UPDATE_WXSUBSCRIBE_REQ):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5101), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.PULL_WXSUBSCRIBE_REQ):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5102), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.PULL_WXSUBSCRIBEHISTORY_REQ):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5103), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.FINISH_WXSUBSCRIBE_REQ):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5104), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.ADD_WXSUBSCRIBE_COUNT_REQ):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5105), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.CHECKQQGIFTFEEDVALID_REQ):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5106), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.CHANGESTATUSQQGIFTFEED_REQ):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5107), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.REMAKEQQGIFTFEED_REQ):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5108), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QQGIFTFEED_USER_REWARD_SHARE_REQ):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(5109), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.QUERY_SERVER_CONFIG_REQUEST):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(7001), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.USYNCH_UNIXTIMESTAMP_REQUEST):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(7002), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.HEARTBEAT):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(7003), dest);
                 break;
-            case (int)(global::com.tortemex.game.protocol.game.UGHeader.RESPONSE):
+            case (int)(global::com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP):
                 ProtoBuf.ProtoWriter.WriteInt32((int)(9001), dest);
                 break;
             default:

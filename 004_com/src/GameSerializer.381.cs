@@ -27,804 +27,804 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
       {
         // The cases are listed in ascending wire-value order. Each member must map to a distinct
         // number so a reader can tell them apart.
-        case com.tortemex.game.protocol.game.UGHeader._101015:
+        case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN:
           ProtoBuf.ProtoWriter.WriteInt32(101, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._102002:
+        case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT:
           ProtoBuf.ProtoWriter.WriteInt32(102, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._103001:
+        case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE:
           ProtoBuf.ProtoWriter.WriteInt32(103, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._104004:
+        case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME:
           ProtoBuf.ProtoWriter.WriteInt32(104, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._105002:
+        case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN:
           ProtoBuf.ProtoWriter.WriteInt32(105, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._106004:
+        case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
           ProtoBuf.ProtoWriter.WriteInt32(106, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._107002:
+        case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME:
           ProtoBuf.ProtoWriter.WriteInt32(107, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._108006:
+        case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD:
           ProtoBuf.ProtoWriter.WriteInt32(108, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._109001:
+        case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
           ProtoBuf.ProtoWriter.WriteInt32(109, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._110007:
+        case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
           ProtoBuf.ProtoWriter.WriteInt32(110, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._111012:
+        case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST:
           ProtoBuf.ProtoWriter.WriteInt32(111, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._201008:
+        case com.tortemex.game.protocol.game.UGHeader.BATTLE_END:
           ProtoBuf.ProtoWriter.WriteInt32(201, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._202005:
+        case com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN:
           ProtoBuf.ProtoWriter.WriteInt32(202, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._301010:
+        case com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(301, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._302003:
+        case com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS:
           ProtoBuf.ProtoWriter.WriteInt32(302, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._303006:
+        case com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING:
           ProtoBuf.ProtoWriter.WriteInt32(303, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1001008:
+        case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART:
           ProtoBuf.ProtoWriter.WriteInt32(1001, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1002005:
+        case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH:
           ProtoBuf.ProtoWriter.WriteInt32(1002, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1003002:
+        case com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP:
           ProtoBuf.ProtoWriter.WriteInt32(1003, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1004005:
+        case com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET:
           ProtoBuf.ProtoWriter.WriteInt32(1004, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1005008:
+        case com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD:
           ProtoBuf.ProtoWriter.WriteInt32(1005, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1101009:
+        case com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND:
           ProtoBuf.ProtoWriter.WriteInt32(1101, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1102006:
+        case com.tortemex.game.protocol.game.UGHeader.ITEM_SELL:
           ProtoBuf.ProtoWriter.WriteInt32(1102, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1103003:
+        case com.tortemex.game.protocol.game.UGHeader.ITEM_USE:
           ProtoBuf.ProtoWriter.WriteInt32(1103, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1104006:
+        case com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
           ProtoBuf.ProtoWriter.WriteInt32(1104, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1105004:
+        case com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(1105, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1201001:
+        case com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP:
           ProtoBuf.ProtoWriter.WriteInt32(1201, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1202004:
+        case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL:
           ProtoBuf.ProtoWriter.WriteInt32(1202, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1203007:
+        case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA:
           ProtoBuf.ProtoWriter.WriteInt32(1203, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1204002:
+        case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR:
           ProtoBuf.ProtoWriter.WriteInt32(1204, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1206008:
+        case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL:
           ProtoBuf.ProtoWriter.WriteInt32(1206, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1207006:
+        case com.tortemex.game.protocol.game.UGHeader.HERO_CREATE:
           ProtoBuf.ProtoWriter.WriteInt32(1207, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1208000:
+        case com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE:
           ProtoBuf.ProtoWriter.WriteInt32(1208, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1209003:
+        case com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE:
           ProtoBuf.ProtoWriter.WriteInt32(1209, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1210011:
+        case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE:
           ProtoBuf.ProtoWriter.WriteInt32(1210, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1211014:
+        case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT:
           ProtoBuf.ProtoWriter.WriteInt32(1211, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1212000:
+        case com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW:
           ProtoBuf.ProtoWriter.WriteInt32(1212, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1301005:
+        case com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL:
           ProtoBuf.ProtoWriter.WriteInt32(1301, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1302002:
+        case com.tortemex.game.protocol.game.UGHeader.SHOP_BUY:
           ProtoBuf.ProtoWriter.WriteInt32(1302, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1303008:
+        case com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH:
           ProtoBuf.ProtoWriter.WriteInt32(1303, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1401006:
+        case com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST:
           ProtoBuf.ProtoWriter.WriteInt32(1401, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1402009:
+        case com.tortemex.game.protocol.game.UGHeader.LETT_READ:
           ProtoBuf.ProtoWriter.WriteInt32(1402, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1403009:
+        case com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED:
           ProtoBuf.ProtoWriter.WriteInt32(1403, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1501006:
+        case com.tortemex.game.protocol.game.UGHeader.JJC_OPEN:
           ProtoBuf.ProtoWriter.WriteInt32(1501, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1502009:
+        case com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH:
           ProtoBuf.ProtoWriter.WriteInt32(1502, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1503008:
+        case com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE:
           ProtoBuf.ProtoWriter.WriteInt32(1503, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1504000:
+        case com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT:
           ProtoBuf.ProtoWriter.WriteInt32(1504, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1505004:
+        case com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD:
           ProtoBuf.ProtoWriter.WriteInt32(1505, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1506005:
+        case com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND:
           ProtoBuf.ProtoWriter.WriteInt32(1506, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1507008:
+        case com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST:
           ProtoBuf.ProtoWriter.WriteInt32(1507, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1601011:
+        case com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT:
           ProtoBuf.ProtoWriter.WriteInt32(1601, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1602001:
+        case com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP:
           ProtoBuf.ProtoWriter.WriteInt32(1602, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1603002:
+        case com.tortemex.game.protocol.game.UGHeader.TASK_FINISH:
           ProtoBuf.ProtoWriter.WriteInt32(1603, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1604007:
+        case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN:
           ProtoBuf.ProtoWriter.WriteInt32(1604, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1605009:
+        case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD:
           ProtoBuf.ProtoWriter.WriteInt32(1605, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1606002:
+        case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE:
           ProtoBuf.ProtoWriter.WriteInt32(1606, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1607008:
+        case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(1607, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1608005:
+        case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD:
           ProtoBuf.ProtoWriter.WriteInt32(1608, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1609006:
+        case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK:
           ProtoBuf.ProtoWriter.WriteInt32(1609, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1610000:
+        case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT:
           ProtoBuf.ProtoWriter.WriteInt32(1610, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1611003:
+        case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP:
           ProtoBuf.ProtoWriter.WriteInt32(1611, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1612010:
+        case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH:
           ProtoBuf.ProtoWriter.WriteInt32(1612, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1613007:
+        case com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7:
           ProtoBuf.ProtoWriter.WriteInt32(1613, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1614005:
+        case com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH:
           ProtoBuf.ProtoWriter.WriteInt32(1614, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1701007:
+        case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN:
           ProtoBuf.ProtoWriter.WriteInt32(1701, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1702003:
+        case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET:
           ProtoBuf.ProtoWriter.WriteInt32(1702, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1703008:
+        case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD:
           ProtoBuf.ProtoWriter.WriteInt32(1703, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1704004:
+        case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART:
           ProtoBuf.ProtoWriter.WriteInt32(1704, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1705007:
+        case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH:
           ProtoBuf.ProtoWriter.WriteInt32(1705, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1801005:
+        case com.tortemex.game.protocol.game.UGHeader.DRAW_BASE:
           ProtoBuf.ProtoWriter.WriteInt32(1801, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1802008:
+        case com.tortemex.game.protocol.game.UGHeader.DRAW_BUY:
           ProtoBuf.ProtoWriter.WriteInt32(1802, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1901004:
+        case com.tortemex.game.protocol.game.UGHeader.RES_BUY:
           ProtoBuf.ProtoWriter.WriteInt32(1901, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1951010:
+        case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL:
           ProtoBuf.ProtoWriter.WriteInt32(1951, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1952007:
+        case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY:
           ProtoBuf.ProtoWriter.WriteInt32(1952, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1953010:
+        case com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT:
           ProtoBuf.ProtoWriter.WriteInt32(1953, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1954006:
+        case com.tortemex.game.protocol.game.UGHeader.TOP_PVP:
           ProtoBuf.ProtoWriter.WriteInt32(1954, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1955009:
+        case com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(1955, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._1956005:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(1956, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2001008:
+        case com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(2001, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2002004:
+        case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE:
           ProtoBuf.ProtoWriter.WriteInt32(2002, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2003005:
+        case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD:
           ProtoBuf.ProtoWriter.WriteInt32(2003, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2004009:
+        case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10:
           ProtoBuf.ProtoWriter.WriteInt32(2004, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2005011:
+        case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE:
           ProtoBuf.ProtoWriter.WriteInt32(2005, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2006005:
+        case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND:
           ProtoBuf.ProtoWriter.WriteInt32(2006, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2007011:
+        case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10:
           ProtoBuf.ProtoWriter.WriteInt32(2007, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2008006:
+        case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST:
           ProtoBuf.ProtoWriter.WriteInt32(2008, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2009012:
+        case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE:
           ProtoBuf.ProtoWriter.WriteInt32(2009, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2010001:
+        case com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE:
           ProtoBuf.ProtoWriter.WriteInt32(2010, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2051004:
+        case com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH:
           ProtoBuf.ProtoWriter.WriteInt32(2051, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2052007:
+        case com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH:
           ProtoBuf.ProtoWriter.WriteInt32(2052, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2061007:
+        case com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT:
           ProtoBuf.ProtoWriter.WriteInt32(2061, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2062010:
+        case com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST:
           ProtoBuf.ProtoWriter.WriteInt32(2062, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2063001:
+        case com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO:
           ProtoBuf.ProtoWriter.WriteInt32(2063, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2101003:
+        case com.tortemex.game.protocol.game.UGHeader.SALARY_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(2101, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2102006:
+        case com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN:
           ProtoBuf.ProtoWriter.WriteInt32(2102, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2151005:
+        case com.tortemex.game.protocol.game.UGHeader.POWER_ADD:
           ProtoBuf.ProtoWriter.WriteInt32(2151, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2152009:
+        case com.tortemex.game.protocol.game.UGHeader.AC_LEVEL:
           ProtoBuf.ProtoWriter.WriteInt32(2152, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2154006:
+        case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN:
           ProtoBuf.ProtoWriter.WriteInt32(2154, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2155011:
+        case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY:
           ProtoBuf.ProtoWriter.WriteInt32(2155, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2201004:
+        case com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN:
           ProtoBuf.ProtoWriter.WriteInt32(2201, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2202008:
+        case com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE:
           ProtoBuf.ProtoWriter.WriteInt32(2202, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2203002:
+        case com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC:
           ProtoBuf.ProtoWriter.WriteInt32(2203, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2204005:
+        case com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE:
           ProtoBuf.ProtoWriter.WriteInt32(2204, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2205000:
+        case com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(2205, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2206003:
+        case com.tortemex.game.protocol.game.UGHeader.CHAT_UNION:
           ProtoBuf.ProtoWriter.WriteInt32(2206, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2301006:
+        case com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(2301, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2302001:
+        case com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION:
           ProtoBuf.ProtoWriter.WriteInt32(2302, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2303001:
+        case com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH:
           ProtoBuf.ProtoWriter.WriteInt32(2303, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2304006:
+        case com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND:
           ProtoBuf.ProtoWriter.WriteInt32(2304, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2305008:
+        case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND:
           ProtoBuf.ProtoWriter.WriteInt32(2305, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2306000:
+        case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW:
           ProtoBuf.ProtoWriter.WriteInt32(2306, dest);
           break;
         // This member is written as 2307, the same number as the skip test above. It is reached
         // only when its underlying int is not 2307.
-        case com.tortemex.game.protocol.game.UGHeader._2307003:
+        case com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(2307, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2308005:
+        case com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE:
           ProtoBuf.ProtoWriter.WriteInt32(2308, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2351007:
+        case com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE:
           ProtoBuf.ProtoWriter.WriteInt32(2351, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2401008:
+        case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN:
           ProtoBuf.ProtoWriter.WriteInt32(2401, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2402007:
+        case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(2402, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2403006:
+        case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE:
           ProtoBuf.ProtoWriter.WriteInt32(2403, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2404004:
+        case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH:
           ProtoBuf.ProtoWriter.WriteInt32(2404, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2405006:
+        case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD:
           ProtoBuf.ProtoWriter.WriteInt32(2405, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2406009:
+        case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD:
           ProtoBuf.ProtoWriter.WriteInt32(2406, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2407000:
+        case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN:
           ProtoBuf.ProtoWriter.WriteInt32(2407, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2501003:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_CREATE:
           ProtoBuf.ProtoWriter.WriteInt32(2501, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2502002:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY:
           ProtoBuf.ProtoWriter.WriteInt32(2502, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2503006:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST:
           ProtoBuf.ProtoWriter.WriteInt32(2503, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2504008:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE:
           ProtoBuf.ProtoWriter.WriteInt32(2504, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2505005:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_QUIT:
           ProtoBuf.ProtoWriter.WriteInt32(2505, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2506004:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL:
           ProtoBuf.ProtoWriter.WriteInt32(2506, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2507001:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_KICK:
           ProtoBuf.ProtoWriter.WriteInt32(2507, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2508008:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT:
           ProtoBuf.ProtoWriter.WriteInt32(2508, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2509010:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE:
           ProtoBuf.ProtoWriter.WriteInt32(2509, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2510007:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY:
           ProtoBuf.ProtoWriter.WriteInt32(2510, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2511007:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT:
           ProtoBuf.ProtoWriter.WriteInt32(2511, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2512001:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_DONATE:
           ProtoBuf.ProtoWriter.WriteInt32(2512, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2513000:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(2513, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2514003:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START:
           ProtoBuf.ProtoWriter.WriteInt32(2514, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2515006:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH:
           ProtoBuf.ProtoWriter.WriteInt32(2515, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2516005:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_LIST:
           ProtoBuf.ProtoWriter.WriteInt32(2516, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2517011:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH:
           ProtoBuf.ProtoWriter.WriteInt32(2517, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2518012:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_LOG:
           ProtoBuf.ProtoWriter.WriteInt32(2518, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2519003:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(2519, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2520004:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST:
           ProtoBuf.ProtoWriter.WriteInt32(2520, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2521004:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_RESET:
           ProtoBuf.ProtoWriter.WriteInt32(2521, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2522006:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP:
           ProtoBuf.ProtoWriter.WriteInt32(2522, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2523004:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK:
           ProtoBuf.ProtoWriter.WriteInt32(2523, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2524005:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(2524, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2525011:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_DRAW:
           ProtoBuf.ProtoWriter.WriteInt32(2525, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2526004:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE:
           ProtoBuf.ProtoWriter.WriteInt32(2526, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2527005:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_READY:
           ProtoBuf.ProtoWriter.WriteInt32(2527, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2528000:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(2528, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2701007:
+        case com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER:
           ProtoBuf.ProtoWriter.WriteInt32(2701, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2702005:
+        case com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE:
           ProtoBuf.ProtoWriter.WriteInt32(2702, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2703000:
+        case com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL:
           ProtoBuf.ProtoWriter.WriteInt32(2703, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2751001:
+        case com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE:
           ProtoBuf.ProtoWriter.WriteInt32(2751, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2752001:
+        case com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE:
           ProtoBuf.ProtoWriter.WriteInt32(2752, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2753008:
+        case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR:
           ProtoBuf.ProtoWriter.WriteInt32(2753, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2754004:
+        case com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE:
           ProtoBuf.ProtoWriter.WriteInt32(2754, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2755009:
+        case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL:
           ProtoBuf.ProtoWriter.WriteInt32(2755, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2801011:
+        case com.tortemex.game.protocol.game.UGHeader.PVP_MATCH:
           ProtoBuf.ProtoWriter.WriteInt32(2801, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2802004:
+        case com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO:
           ProtoBuf.ProtoWriter.WriteInt32(2802, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2803007:
+        case com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM:
           ProtoBuf.ProtoWriter.WriteInt32(2803, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2804007:
+        case com.tortemex.game.protocol.game.UGHeader.PVP_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(2804, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2805003:
+        case com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL:
           ProtoBuf.ProtoWriter.WriteInt32(2805, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2806004:
+        case com.tortemex.game.protocol.game.UGHeader.PVP_QUIT:
           ProtoBuf.ProtoWriter.WriteInt32(2806, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2807006:
+        case com.tortemex.game.protocol.game.UGHeader.PVP_REWARD:
           ProtoBuf.ProtoWriter.WriteInt32(2807, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2808007:
+        case com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON:
           ProtoBuf.ProtoWriter.WriteInt32(2808, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2809007:
+        case com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST:
           ProtoBuf.ProtoWriter.WriteInt32(2809, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2851009:
+        case com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL:
           ProtoBuf.ProtoWriter.WriteInt32(2851, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2852011:
+        case com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH:
           ProtoBuf.ProtoWriter.WriteInt32(2852, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2853012:
+        case com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT:
           ProtoBuf.ProtoWriter.WriteInt32(2853, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2854007:
+        case com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST:
           ProtoBuf.ProtoWriter.WriteInt32(2854, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2855008:
+        case com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL:
           ProtoBuf.ProtoWriter.WriteInt32(2855, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2951006:
+        case com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET:
           ProtoBuf.ProtoWriter.WriteInt32(2951, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2952006:
+        case com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(2952, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._2953004:
+        case com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME:
           ProtoBuf.ProtoWriter.WriteInt32(2953, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._3001011:
+        case com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP:
           ProtoBuf.ProtoWriter.WriteInt32(3001, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._3002003:
+        case com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME:
           ProtoBuf.ProtoWriter.WriteInt32(3002, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._3003011:
+        case com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP:
           ProtoBuf.ProtoWriter.WriteInt32(3003, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._3004005:
+        case com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE:
           ProtoBuf.ProtoWriter.WriteInt32(3004, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._3005012:
+        case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK:
           ProtoBuf.ProtoWriter.WriteInt32(3005, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._3006002:
+        case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD:
           ProtoBuf.ProtoWriter.WriteInt32(3006, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._3007008:
+        case com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN:
           ProtoBuf.ProtoWriter.WriteInt32(3007, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._3301002:
+        case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START:
           ProtoBuf.ProtoWriter.WriteInt32(3301, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._3302005:
+        case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH:
           ProtoBuf.ProtoWriter.WriteInt32(3302, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._3303014:
+        case com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(3303, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._3304004:
+        case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START:
           ProtoBuf.ProtoWriter.WriteInt32(3304, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._3305015:
+        case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH:
           ProtoBuf.ProtoWriter.WriteInt32(3305, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._3351006:
+        case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(3351, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._3352002:
+        case com.tortemex.game.protocol.game.UGHeader.MINE_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(3352, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._3353005:
+        case com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(3353, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._3354007:
+        case com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE:
           ProtoBuf.ProtoWriter.WriteInt32(3354, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._3355000:
+        case com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND:
           ProtoBuf.ProtoWriter.WriteInt32(3355, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._3356004:
+        case com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP:
           ProtoBuf.ProtoWriter.WriteInt32(3356, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._3357006:
+        case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG:
           ProtoBuf.ProtoWriter.WriteInt32(3357, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5001003:
+        case com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN:
           ProtoBuf.ProtoWriter.WriteInt32(5001, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5002003:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE:
           ProtoBuf.ProtoWriter.WriteInt32(5002, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5003002:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY:
           ProtoBuf.ProtoWriter.WriteInt32(5003, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5004005:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET:
           ProtoBuf.ProtoWriter.WriteInt32(5004, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5005002:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM:
           ProtoBuf.ProtoWriter.WriteInt32(5005, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5006003:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS:
           ProtoBuf.ProtoWriter.WriteInt32(5006, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5007009:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO:
           ProtoBuf.ProtoWriter.WriteInt32(5007, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5008001:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON:
           ProtoBuf.ProtoWriter.WriteInt32(5008, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5009002:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN:
           ProtoBuf.ProtoWriter.WriteInt32(5009, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5010009:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST:
           ProtoBuf.ProtoWriter.WriteInt32(5010, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5011001:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT:
           ProtoBuf.ProtoWriter.WriteInt32(5011, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5012007:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH:
           ProtoBuf.ProtoWriter.WriteInt32(5012, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5013001:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC:
           ProtoBuf.ProtoWriter.WriteInt32(5013, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5014001:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET:
           ProtoBuf.ProtoWriter.WriteInt32(5014, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5015004:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET:
           ProtoBuf.ProtoWriter.WriteInt32(5015, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5016007:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP:
           ProtoBuf.ProtoWriter.WriteInt32(5016, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5017006:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION:
           ProtoBuf.ProtoWriter.WriteInt32(5017, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5018006:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT:
           ProtoBuf.ProtoWriter.WriteInt32(5018, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5019003:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND:
           ProtoBuf.ProtoWriter.WriteInt32(5019, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5020008:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH:
           ProtoBuf.ProtoWriter.WriteInt32(5020, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5021007:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG:
           ProtoBuf.ProtoWriter.WriteInt32(5021, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5022000:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING:
           ProtoBuf.ProtoWriter.WriteInt32(5022, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5024000:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST:
           ProtoBuf.ProtoWriter.WriteInt32(5024, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5025002:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO:
           ProtoBuf.ProtoWriter.WriteInt32(5025, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5026005:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO:
           ProtoBuf.ProtoWriter.WriteInt32(5026, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5027007:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC:
           ProtoBuf.ProtoWriter.WriteInt32(5027, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5028000:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY:
           ProtoBuf.ProtoWriter.WriteInt32(5028, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5029006:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT:
           ProtoBuf.ProtoWriter.WriteInt32(5029, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5030000:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE:
           ProtoBuf.ProtoWriter.WriteInt32(5030, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5031002:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET:
           ProtoBuf.ProtoWriter.WriteInt32(5031, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5032000:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP:
           ProtoBuf.ProtoWriter.WriteInt32(5032, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5033002:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
           ProtoBuf.ProtoWriter.WriteInt32(5033, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5034000:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE:
           ProtoBuf.ProtoWriter.WriteInt32(5034, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5035002:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
           ProtoBuf.ProtoWriter.WriteInt32(5035, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5036000:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
           ProtoBuf.ProtoWriter.WriteInt32(5036, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5037003:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
           ProtoBuf.ProtoWriter.WriteInt32(5037, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5038000:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD:
           ProtoBuf.ProtoWriter.WriteInt32(5038, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5039002:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED:
           ProtoBuf.ProtoWriter.WriteInt32(5039, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5040002:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION:
           ProtoBuf.ProtoWriter.WriteInt32(5040, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5041000:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON:
           ProtoBuf.ProtoWriter.WriteInt32(5041, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5042004:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO:
           ProtoBuf.ProtoWriter.WriteInt32(5042, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5043003:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO:
           ProtoBuf.ProtoWriter.WriteInt32(5043, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5044010:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH:
           ProtoBuf.ProtoWriter.WriteInt32(5044, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5045012:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST:
           ProtoBuf.ProtoWriter.WriteInt32(5045, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5046003:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY:
           ProtoBuf.ProtoWriter.WriteInt32(5046, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5047010:
+        case com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG:
           ProtoBuf.ProtoWriter.WriteInt32(5047, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5048000:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH:
           ProtoBuf.ProtoWriter.WriteInt32(5048, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5049000:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE:
           ProtoBuf.ProtoWriter.WriteInt32(5049, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5050006:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM:
           ProtoBuf.ProtoWriter.WriteInt32(5050, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5051001:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START:
           ProtoBuf.ProtoWriter.WriteInt32(5051, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5052001:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER:
           ProtoBuf.ProtoWriter.WriteInt32(5052, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5053004:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT:
           ProtoBuf.ProtoWriter.WriteInt32(5053, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5054005:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR:
           ProtoBuf.ProtoWriter.WriteInt32(5054, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5055009:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
           ProtoBuf.ProtoWriter.WriteInt32(5055, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5056014:
+        case com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(5056, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5057011:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION:
           ProtoBuf.ProtoWriter.WriteInt32(5057, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5058015:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7:
           ProtoBuf.ProtoWriter.WriteInt32(5058, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5059014:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS:
           ProtoBuf.ProtoWriter.WriteInt32(5059, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5060015:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE:
           ProtoBuf.ProtoWriter.WriteInt32(5060, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5100011:
+        case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION:
           ProtoBuf.ProtoWriter.WriteInt32(5100, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5101012:
+        case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START:
           ProtoBuf.ProtoWriter.WriteInt32(5101, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5102011:
+        case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END:
           ProtoBuf.ProtoWriter.WriteInt32(5102, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5103012:
+        case com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT:
           ProtoBuf.ProtoWriter.WriteInt32(5103, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5104012:
+        case com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST:
           ProtoBuf.ProtoWriter.WriteInt32(5104, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5105014:
+        case com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST:
           ProtoBuf.ProtoWriter.WriteInt32(5105, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5106000:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO:
           ProtoBuf.ProtoWriter.WriteInt32(5106, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5107014:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
           ProtoBuf.ProtoWriter.WriteInt32(5107, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5108006:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
           ProtoBuf.ProtoWriter.WriteInt32(5108, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._5109010:
+        case com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(5109, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._7001007:
+        case com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT:
           ProtoBuf.ProtoWriter.WriteInt32(7001, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._7002006:
+        case com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH:
           ProtoBuf.ProtoWriter.WriteInt32(7002, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._7003004:
+        case com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
           ProtoBuf.ProtoWriter.WriteInt32(7003, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader._9001003:
+        case com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP:
           ProtoBuf.ProtoWriter.WriteInt32(9001, dest);
           break;
         // An underlying value with no case throws through protobuf-net, so unnamed or cast-in

@@ -46,802 +46,802 @@ public sealed partial class GameSerializer : TypeModel
                     switch (@enum)
                     {
                         case 101:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_USER__LOGIN_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN;
                             break;
                         case 102:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_USER__SYNC_USER_INFO_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT;
                             break;
                         case 103:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_USER__SYNC_USER_INFO_MODIFY_NOTIFY;
+                            field = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE;
                             break;
                         case 104:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_USER__CREATE_ROLE_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME;
                             break;
                         case 105:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_USER__DO_LOGIN_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN;
                             break;
                         case 106:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_USER__AUTO_LOGIN_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
                             break;
                         case 107:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_USER__CREATE_ROLE_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME;
                             break;
                         case 108:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_USER__CHANGE_NICK_NAME_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD;
                             break;
                         case 109:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_USER__CHANGE_NICK_NAME_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
                             break;
                         case 110:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_USER__SYNC_NICK_NAME_NOTIFY;
+                            field = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
                             break;
                         case 111:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_USER__ENTER_SERVER_NOTIFY;
+                            field = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST;
                             break;
                         case 201:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SKILL__LEVELUP_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.BATTLE_END;
                             break;
                         case 202:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SKILL__LEVELUP_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN;
                             break;
                         case 301:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_GACHA_DRAW__NORMAL_GACHA_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO;
                             break;
                         case 302:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_GACHA_DRAW__NORMAL_GACHA_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS;
                             break;
                         case 303:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_GACHA_DRAW__SYNC_GACHA_RESET_COST_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING;
                             break;
                         case 1001:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_PARTNER__SCOUT_PARTNER_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART;
                             break;
                         case 1002:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_PARTNER__SCOUT_PARTNER_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH;
                             break;
                         case 1003:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_PARTNER__SEAL_PARTNER_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP;
                             break;
                         case 1004:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_PARTNER__SEAL_PARTNER_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET;
                             break;
                         case 1005:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_PARTNER__SYNC_PARTNER_LIST_NOTIFY;
+                            field = com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD;
                             break;
                         case 1101:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_BATTLE__START_NORMAL_BATTLE_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND;
                             break;
                         case 1102:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_BATTLE__BATTLE_RESULT_NOTIFY;
+                            field = com.tortemex.game.protocol.game.UGHeader.ITEM_SELL;
                             break;
                         case 1103:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_BATTLE__END_NORMAL_BATTLE_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.ITEM_USE;
                             break;
                         case 1104:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_BATTLE__END_NORMAL_BATTLE_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
                             break;
                         case 1105:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_BATTLE__END_COPY_BATTLE_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO;
                             break;
                         case 1201:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_PARTNER_TEAM__PARTNER_INCREASE_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP;
                             break;
                         case 1202:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_PARTNER_TEAM__PARTNER_INCREASE_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL;
                             break;
                         case 1203:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_PARTNER_TEAM__PARTNER_DECREASE_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA;
                             break;
                         case 1204:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_PARTNER_TEAM__PARTNER_DECREASE_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR;
                             break;
                         case 1206:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_PARTNER_TEAM__PARTNER_TEAM_ADJUST_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL;
                             break;
                         case 1207:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_PARTNER_TEAM__PARTNER_TEAM_ADJUST_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.HERO_CREATE;
                             break;
                         case 1208:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_PARTNER_TEAM__PARTNER_TEAM_CHANGE_SKILL_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE;
                             break;
                         case 1209:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_PARTNER_TEAM__PARTNER_TEAM_CHANGE_SKILL_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE;
                             break;
                         case 1210:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_PARTNER_TEAM__PARTNER_TEAM_UNARM_SKILL_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE;
                             break;
                         case 1211:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_PARTNER_TEAM__PARTNER_TEAM_UNARM_SKILL_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT;
                             break;
                         case 1212:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_PARTNER_TEAM__MODIFY_PARTNER_TEAM_POSITION_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW;
                             break;
                         case 1301:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_FRIEND__SEARCH_USER_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL;
                             break;
                         case 1302:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_FRIEND__SEARCH_USER_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.SHOP_BUY;
                             break;
                         case 1303:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_FRIEND__NEW_USER_NOTIFY;
+                            field = com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH;
                             break;
                         case 1401:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_EVENT__USER_EVENT_ACCEPT_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST;
                             break;
                         case 1402:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_EVENT__USER_EVENT_ACCEPT_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.LETT_READ;
                             break;
                         case 1403:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_EVENT__SYNC_USER_EVENT_NOTIFY;
+                            field = com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED;
                             break;
                         case 1501:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SHOP__EXCHANGE_ITEM_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.JJC_OPEN;
                             break;
                         case 1502:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SHOP__EXCHANGE_ITEM_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH;
                             break;
                         case 1503:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SHOP__BUY_STRENGTH_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE;
                             break;
                         case 1504:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SHOP__BUY_STRENGTH_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT;
                             break;
                         case 1505:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SHOP__PARTNER_NAME_CHANGE_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD;
                             break;
                         case 1506:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SHOP__PARTNER_NAME_CHANGE_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND;
                             break;
                         case 1507:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SHOP__BUY_MISSION_DIAMOND_TIME_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST;
                             break;
                         case 1601:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_EQUIP__OFF_EQUIP_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT;
                             break;
                         case 1602:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_EQUIP__WEAR_EQUIP_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP;
                             break;
                         case 1603:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_EQUIP__EXCHANGE_EQUIP_POSITION_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.TASK_FINISH;
                             break;
                         case 1604:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_EQUIP__EXCHANGE_EQUIP_POSITION_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN;
                             break;
                         case 1605:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_EQUIP__EQUIP_STRENGTH_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD;
                             break;
                         case 1606:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_EQUIP__EQUIP_STRENGTH_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE;
                             break;
                         case 1607:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_EQUIP__OFFEQUIP_AND_DELETE_OTHERS_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO;
                             break;
                         case 1608:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_EQUIP__WEAR_AND_OFFOTHERS_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD;
                             break;
                         case 1609:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_EQUIP__WEAR_AND_DEUIP_OTHERS_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK;
                             break;
                         case 1610:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_EQUIP__SYNC_PARTNER_EQUIP_INFO_NOTIFY;
+                            field = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT;
                             break;
                         case 1611:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_EQUIP__EQUIPG_WEAR_NOTIFY;
+                            field = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP;
                             break;
                         case 1612:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_EQUIP__SYNC_EQUIP_LIST_NOTIFY;
+                            field = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH;
                             break;
                         case 1613:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_EQUIP__LEVEL_UP_EQUIP_STARS_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7;
                             break;
                         case 1614:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_EQUIP__LEVEL_UP_EQUIP_STARS_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH;
                             break;
                         case 1701:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SERVER_ENEMY__SERVER_ENEMY_BATTLE_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN;
                             break;
                         case 1702:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SERVER_ENEMY__SERVER_ENEMY_BATTLE_RESULT_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET;
                             break;
                         case 1703:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SERVER_ENEMY__SERVER_ENEMY_REST_COUNT_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD;
                             break;
                         case 1704:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SERVER_ENEMY__SERVER_ENEMY_KILLED_NOTIFY;
+                            field = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART;
                             break;
                         case 1705:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SERVER_ENEMY__SERVER_ENEMY_REFRESH_NOTIFY;
+                            field = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH;
                             break;
                         case 1801:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_COPY__COPY_BATTLE_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.DRAW_BASE;
                             break;
                         case 1802:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_COPY__COPY_BATTLE_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.DRAW_BUY;
                             break;
                         case 1901:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_IMPACT__TREASURE_BEGIN_OPEN_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.RES_BUY;
                             break;
                         case 1951:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_PK__SYNC_COMPETITOR_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL;
                             break;
                         case 1952:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_PK__SYNC_COMPETITOR_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY;
                             break;
                         case 1953:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_PK__PK_BATTLE_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT;
                             break;
                         case 1954:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_PK__PK_BATTLE_RESULT_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.TOP_PVP;
                             break;
                         case 1955:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_PK__SYNC_PK_WEEK_RANK_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO;
                             break;
                         case 1956:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_PK__SYNC_PK_WEEK_RANK_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO;
                             break;
                         case 2001:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_PK__JJC_MATCH_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO;
                             break;
                         case 2002:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_PK__JJC_MATCH_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE;
                             break;
                         case 2003:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_PK__JJC_BATTLE_START_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD;
                             break;
                         case 2004:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_PK__JJC_BATTLE_START_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10;
                             break;
                         case 2005:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_PK__JJC_BATTLE_END_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE;
                             break;
                         case 2006:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_PK__JJC_BATTLE_END_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND;
                             break;
                         case 2007:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_PK__JJC_GET_RANK_LIST_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10;
                             break;
                         case 2008:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_PK__JJC_GET_RANK_LIST_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST;
                             break;
                         case 2009:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_PK__JJC_REFRESH_RIVAL_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE;
                             break;
                         case 2010:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_PK__JJC_REFRESH_RIVAL_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE;
                             break;
                         case 2051:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_JJC__GET_JJC_INFO_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH;
                             break;
                         case 2052:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_JJC__GET_JJC_INFO_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH;
                             break;
                         case 2061:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_JJC__ENTER_JJC_COPY_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT;
                             break;
                         case 2062:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_JJC__ENTER_JJC_COPY_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST;
                             break;
                         case 2063:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_JJC__JJC_END_FIGHT_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO;
                             break;
                         case 2101:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SHOP__GET_SHOP_INFO_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.SALARY_INFO;
                             break;
                         case 2102:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SHOP__GET_SHOP_INFO_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN;
                             break;
                         case 2151:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_GUILD__REQUEST_CREATE_GUILD;
+                            field = com.tortemex.game.protocol.game.UGHeader.POWER_ADD;
                             break;
                         case 2152:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_GUILD__RESPONSE_CREATE_GUILD;
+                            field = com.tortemex.game.protocol.game.UGHeader.AC_LEVEL;
                             break;
                         case 2154:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_GUILD__REQUEST_GUILD_INFO;
+                            field = com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN;
                             break;
                         case 2155:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_GUILD__RESPONSE_GUILD_INFO;
+                            field = com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY;
                             break;
                         case 2201:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_GUILD_COPY__REQUEST_GUILD_BOSSCOPY;
+                            field = com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN;
                             break;
                         case 2202:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_GUILD_COPY__RESPONSE_GUILD_BOSSCOPY;
+                            field = com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE;
                             break;
                         case 2203:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_GUILD_COPY__REQUEST_GUILD_BURN;
+                            field = com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC;
                             break;
                         case 2204:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_GUILD_COPY__RESPONSE_GUILD_BURN;
+                            field = com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE;
                             break;
                         case 2205:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_GUILD_COPY__REQUEST_GUILD_BOSSCOPY_RANK;
+                            field = com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO;
                             break;
                         case 2206:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_GUILD_COPY__RESPONSE_GUILD_BOSSCOPY_RANK;
+                            field = com.tortemex.game.protocol.game.UGHeader.CHAT_UNION;
                             break;
                         case 2301:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_CHAT__SEND_WORLD_CHAT_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO;
                             break;
                         case 2302:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_CHAT__RECEIVE_WORLD_CHAT_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION;
                             break;
                         case 2303:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_CHAT__SEND_PRIVATE_CHAT_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH;
                             break;
                         case 2304:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_CHAT__RECEIVE_PRIVATE_CHAT_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND;
                             break;
                         case 2305:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_CHAT__SEND_GUILD_CHAT_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND;
                             break;
                         case 2306:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_CHAT__RECEIVE_GUILD_CHAT_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW;
                             break;
                         case 2307:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_CHAT__PULL_OFF_LINE_CHAT_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO;
                             break;
                         case 2308:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_CHAT__GET_CHAT_CHANNEL_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE;
                             break;
                         case 2351:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_MAIL__READ_MAIL_NOTIFY;
+                            field = com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE;
                             break;
                         case 2401:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_GUIDE__SET_GUIDE_STEP_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN;
                             break;
                         case 2402:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_GUIDE__SET_GUIDE_STEP_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO;
                             break;
                         case 2403:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_GUIDE__EXE_GUIDE_FIGHT_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE;
                             break;
                         case 2404:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_GUIDE__EXE_GUIDE_FIGHT_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH;
                             break;
                         case 2405:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_GUIDE__GET_FIRST_CHARGE_REWARD_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD;
                             break;
                         case 2406:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_GUIDE__GET_FIRST_CHARGE_REWARD_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD;
                             break;
                         case 2407:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_GUIDE__SYNC_NEW_PLAYER_GIFT_NOTIFY;
+                            field = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN;
                             break;
                         case 2501:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_LORDLEVELUP__PROMOTION_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.UNION_CREATE;
                             break;
                         case 2502:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_LORDLEVELUP__PROMOTION_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY;
                             break;
                         case 2503:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_LORDLEVELUP__STAGE_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST;
                             break;
                         case 2504:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_LORDLEVELUP__STAGE_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE;
                             break;
                         case 2505:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_LORDLEVELUP__HAS_FRAGMENT_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.UNION_QUIT;
                             break;
                         case 2506:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_LORDLEVELUP__ENTER_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL;
                             break;
                         case 2507:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_LORDLEVELUP__ENTER_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.UNION_KICK;
                             break;
                         case 2508:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_LORDLEVELUP__ADD_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT;
                             break;
                         case 2509:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_LORDLEVELUP__ADD_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE;
                             break;
                         case 2510:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_LORDLEVELUP__REDUCE_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY;
                             break;
                         case 2511:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_LORDLEVELUP__REDUCE_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT;
                             break;
                         case 2512:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_LORDLEVELUP__ADD_ALL_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.UNION_DONATE;
                             break;
                         case 2513:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_LORDLEVELUP__REDUCE_ALL_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO;
                             break;
                         case 2514:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_LORDLEVELUP__RESET_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START;
                             break;
                         case 2515:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_LORDLEVELUP__RESET_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH;
                             break;
                         case 2516:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_LORDLEVELUP__ADD_ONE_KEY_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.UNION_LIST;
                             break;
                         case 2517:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_LORDLEVELUP__ADD_ONE_KEY_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH;
                             break;
                         case 2518:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_LORDLEVELUP__GET_SKILL_TREE_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.UNION_LOG;
                             break;
                         case 2519:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_LORDLEVELUP__GET_SKILL_TREE_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.UNION_INFO;
                             break;
                         case 2520:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_LORDLEVELUP__SAVE_SKILL_PARAM_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST;
                             break;
                         case 2521:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_LORDLEVELUP__ADD_SKILL_POINT_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.UNION_RESET;
                             break;
                         case 2522:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_LORDLEVELUP__ADD_SKILL_POINT_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP;
                             break;
                         case 2523:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_LORDLEVELUP__USE_SKILL_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK;
                             break;
                         case 2524:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_LORDLEVELUP__USE_SKILL_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO;
                             break;
                         case 2525:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_LORDLEVELUP__SKILL_RESET_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.UNION_DRAW;
                             break;
                         case 2526:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_LORDLEVELUP__SKILL_RESET_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE;
                             break;
                         case 2527:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_LORDLEVELUP__ADD_SKILL_POINT_ONE_KEY_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.UNION_READY;
                             break;
                         case 2528:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_LORDLEVELUP__ADD_SKILL_POINT_ONE_KEY_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO;
                             break;
                         case 2701:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_STOP_AUTO__SAVE_NEW_STOP_AUTO_SETTING_PARM_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER;
                             break;
                         case 2702:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_STOP_AUTO__SAVE_NEW_STOP_AUTO_SETTING_PARM_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE;
                             break;
                         case 2703:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_STOP_AUTO__LOGIN_STOP_AUTO_RESULT_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL;
                             break;
                         case 2751:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_REDPACK__SEND_REDPACK_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE;
                             break;
                         case 2752:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_REDPACK__SEND_REDPACK_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE;
                             break;
                         case 2753:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_REDPACK__RECEIVE_REDPACK_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR;
                             break;
                         case 2754:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_REDPACK__RECEIVE_REDPACK_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE;
                             break;
                         case 2755:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_REDPACK__SYNC_REDPACK_INFO_NOTIFY;
+                            field = com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL;
                             break;
                         case 2801:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_WINEXAM__ENTER_WINEXAN_MATCH_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.PVP_MATCH;
                             break;
                         case 2802:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_WINEXAM__ENTER_WINEXAN_MATCH_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO;
                             break;
                         case 2803:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_WINEXAM__ACCEPT_WINEXAN_MATCH_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM;
                             break;
                         case 2804:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_WINEXAM__ACCEPT_WINEXAN_MATCH_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.PVP_INFO;
                             break;
                         case 2805:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_WINEXAM__START_WINEXAM_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL;
                             break;
                         case 2806:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_WINEXAM__START_WINEXAM_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.PVP_QUIT;
                             break;
                         case 2807:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_WINEXAM__SYNC_WINEREXAM_STATUS_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.PVP_REWARD;
                             break;
                         case 2808:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_WINEXAM__GET_WINEXAM_RANK_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON;
                             break;
                         case 2809:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_WINEXAM__GET_WINEXAM_RANK_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST;
                             break;
                         case 2851:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_PRINCESS__SYNC_PRINCESS_TASK_STAGE_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL;
                             break;
                         case 2852:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_PRINCESS__RESET_PRINCESS_TASK_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH;
                             break;
                         case 2853:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_PRINCESS__RESET_PRINCESS_TASK_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT;
                             break;
                         case 2854:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_PRINCESS__DO_PRINCESS_TASK_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST;
                             break;
                         case 2855:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_PRINCESS__DO_PRINCESS_TASK_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL;
                             break;
                         case 2951:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_WEIXIN_BIND__REWARD_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET;
                             break;
                         case 2952:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_WEIXIN_BIND__NAVIGATE_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO;
                             break;
                         case 2953:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_WEIXIN_BIND__NAVIGATE_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME;
                             break;
                         case 3001:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_DRAGON_GATE__SCORE_CONFIRM;
+                            field = com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP;
                             break;
                         case 3002:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_DRAGON_GATE__START_CONFIRM;
+                            field = com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME;
                             break;
                         case 3003:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_DRAGON_GATE__AUTO_UNLOCK_DRAGON_GATE_NOTIFY;
+                            field = com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP;
                             break;
                         case 3004:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_DRAGON_GATE__GET_DRAGON_GATE_BOX_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE;
                             break;
                         case 3005:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_DRAGON_GATE__GET_DRAGON_GATE_BOX_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK;
                             break;
                         case 3006:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_DRAGON_GATE__UNLOCK_DRAGON_GATE_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD;
                             break;
                         case 3007:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_DRAGON_GATE__UNLOCK_DRAGON_GATE_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN;
                             break;
                         case 3301:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_LTQ_MATCH__PK_KING_MATCH_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START;
                             break;
                         case 3302:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_LTQ_MATCH__PK_KING_MATCH_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH;
                             break;
                         case 3303:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_LTQ_MATCH__MANUAL_START_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO;
                             break;
                         case 3304:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_LTQ_MATCH__AUTO_BEGIN_NOTIFY;
+                            field = com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START;
                             break;
                         case 3305:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_LTQ_MATCH__FIGHT_RESULT_NOTIFY;
+                            field = com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH;
                             break;
                         case 3351:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_LTQ_RANKING__LADDER_RANKING_LIST_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO;
                             break;
                         case 3352:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_LTQ_RANKING__LADDER_RANKING_LIST_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.MINE_INFO;
                             break;
                         case 3353:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_LTQ_RANKING__LADDER_GET_BONUS_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO;
                             break;
                         case 3354:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_LTQ_RANKING__GET_LTQ_RANKING_PARTNER_INFO_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE;
                             break;
                         case 3355:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_LTQ_RANKING__GET_LTQ_RANKING_PARTNER_INFO_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND;
                             break;
                         case 3356:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_LTQ_RANKING__SYNC_WEAR_PARTNER_EQUIP_NOTIFY;
+                            field = com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP;
                             break;
                         case 3357:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_LTQ_RANKING__SYNC_UNWEAR_PARTNER_EQUIP_NOTIFY;
+                            field = com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG;
                             break;
                         case 5001:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SEPTEMBER__START_ALL_TIME_BATTLE_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN;
                             break;
                         case 5002:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SEPTEMBER__START_ALL_TIME_BATTLE_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE;
                             break;
                         case 5003:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SEPTEMBER__END_ALL_TIME_BATTLE_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY;
                             break;
                         case 5004:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SEPTEMBER__END_ALL_TIME_BATTLE_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET;
                             break;
                         case 5005:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SEPTEMBER__GET_SPRING_FESTIVAL_PARTNER_SHARD_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM;
                             break;
                         case 5006:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SEPTEMBER__GET_SPRING_FESTIVAL_PARTNER_SHARD_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS;
                             break;
                         case 5007:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SEPTEMBER__GET_LIGHT_CAKE_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO;
                             break;
                         case 5008:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SEPTEMBER__GET_LIGHT_CAKE_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON;
                             break;
                         case 5009:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SEPTEMBER__GET_BOX_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN;
                             break;
                         case 5010:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SEPTEMBER__GET_BOX_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST;
                             break;
                         case 5011:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SEPTEMBER__GET_WORLD_BOSS_AWARD_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT;
                             break;
                         case 5012:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SEPTEMBER__GET_WORLD_BOSS_AWARD_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH;
                             break;
                         case 5013:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SEPTEMBER__GET_FESTIVAL_REWARDS_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC;
                             break;
                         case 5014:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SEPTEMBER__SYNC_FESTIVAL_LIGHT_CAKERESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET;
                             break;
                         case 5015:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SEPTEMBER__BUY_FESTIVAL_WINE_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET;
                             break;
                         case 5016:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SEPTEMBER__BUY_FESTIVAL_WINE_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP;
                             break;
                         case 5017:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SEPTEMBER__SYNC_TEAM_LEVEL_AND_FIGHT;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION;
                             break;
                         case 5018:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SEPTEMBER__MID_AUTUMN_BEGIN;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT;
                             break;
                         case 5019:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SEPTEMBER__MID_AUTUMN_BEGIN_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND;
                             break;
                         case 5020:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SEPTEMBER__MID_AUTUMN_ANSWER_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH;
                             break;
                         case 5021:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SEPTEMBER__MID_AUTUMN_ANSWER_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG;
                             break;
                         case 5022:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SEPTEMBER__TIME_BEGIN_NOTIFY;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING;
                             break;
                         case 5024:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SEPTEMBER__MID_AUTUMN_BEGIN_RESULT_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST;
                             break;
                         case 5025:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SEPTEMBER__QUESTION_FESTIVAL_SYNC_USER_NOTIFY;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO;
                             break;
                         case 5026:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SEPTEMBER__LOGIN_INVITE;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO;
                             break;
                         case 5027:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SEPTEMBER__GET_INVITE_LIST;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC;
                             break;
                         case 5028:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SEPTEMBER__GET_WORLD_BOSS_BOX;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY;
                             break;
                         case 5029:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SEPTEMBER__RESPONSE_WORLD_BOSS_BOX;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT;
                             break;
                         case 5030:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SEPTEMBER__RESPONSE_INVITE;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE;
                             break;
                         case 5031:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SEPTEMBER__GET_EXCHANGE_INFO;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET;
                             break;
                         case 5032:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SEPTEMBER__RESPONSE_EXCHANGE_INFO;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP;
                             break;
                         case 5033:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SEPTEMBER__PERFORM_EXCHANGE;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
                             break;
                         case 5034:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SEPTEMBER__PERFORM_EXCHANGE_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE;
                             break;
                         case 5035:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SEPTEMBER__FIRE_WORKS;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
                             break;
                         case 5036:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SEPTEMBER__FIRE_WORKS_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
                             break;
                         case 5037:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SEPTEMBER__GET_USER_COUNT;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
                             break;
                         case 5038:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SEPTEMBER__GET_USER_COUNT_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD;
                             break;
                         case 5039:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SEPTEMBER__GET_WINE_CUP_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED;
                             break;
                         case 5040:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SEPTEMBER__GET_WINE_CUP_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION;
                             break;
                         case 5041:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SEPTEMBER__GET_MID_AUTUMN_BOX;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON;
                             break;
                         case 5042:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SEPTEMBER__MID_AUTUMB_BOX_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO;
                             break;
                         case 5043:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SEPTEMBER__MID_AUTUMN_MARQUEE;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO;
                             break;
                         case 5044:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SEPTEMBER__GET_GAME_VERSION;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH;
                             break;
                         case 5045:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SEPTEMBER__RESPONSE_GAME_VERSION;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST;
                             break;
                         case 5046:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SEPTEMBER__GET_SENIOR_GIFT;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY;
                             break;
                         case 5047:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SEPTEMBER__RESPONSE_SENIOR_GIFT;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG;
                             break;
                         case 5048:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SEPTEMBER__GET_NEW_COUNT_PAY;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH;
                             break;
                         case 5049:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SEPTEMBER__RESPONSE_NEW_PAY;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE;
                             break;
                         case 5050:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SEPTEMBER__GET_NATIONAL_INVITE;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM;
                             break;
                         case 5051:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SEPTEMBER__RESPONSE_NATIONAL_INVITE;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START;
                             break;
                         case 5052:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SEPTEMBER__GET_NATIONAL_COPYID;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER;
                             break;
                         case 5053:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SEPTEMBER__RESPONSE_NATIONAL_COPYID;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT;
                             break;
                         case 5054:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SEPTEMBER__GET_NATIONAL_DAY_GIFT;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR;
                             break;
                         case 5055:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SEPTEMBER__RESPONSE_NATIONAL_DAY_GIFT;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
                             break;
                         case 5056:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SEPTEMBER__NOTIFICATION_INVITE_PRINCESS_AWARD;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO;
                             break;
                         case 5057:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SEPTEMBER__GET_CUMULATIVE_AWARD;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION;
                             break;
                         case 5058:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SEPTEMBER__RESPONSE_CUMULATIVE_AWARD;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7;
                             break;
                         case 5059:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SEPTEMBER__GET_CHRISTMAS_LOTTERY_DRAW;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS;
                             break;
                         case 5060:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_SEPTEMBER__RESPONSE_CHRISTMAS_LOTTERY_DRAW;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE;
                             break;
                         case 5100:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_GOD_BEAST__MAIN_PAGE_INFO;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION;
                             break;
                         case 5101:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_GOD_BEAST__MAIN_PAGE_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START;
                             break;
                         case 5102:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_GOD_BEAST__DRAW;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END;
                             break;
                         case 5103:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_GOD_BEAST__DRAW_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT;
                             break;
                         case 5104:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_GOD_BEAST__CHARGE;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST;
                             break;
                         case 5105:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_GOD_BEAST__CHARGE_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST;
                             break;
                         case 5106:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_GOD_BEAST__RANK_PAGE;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO;
                             break;
                         case 5107:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_GOD_BEAST__RANK_PAGE_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
                             break;
                         case 5108:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_GOD_BEAST__GET_BOX;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
                             break;
                         case 5109:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_GOD_BEAST__GET_BOX_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO;
                             break;
                         case 7001:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_CHANGE__GET_PARTNER_REQUEST;
+                            field = com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT;
                             break;
                         case 7002:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_CHANGE__GET_PARTNER_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH;
                             break;
                         case 7003:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_CHANGE__EXCHANGE_RESPONSE;
+                            field = com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
                             break;
                         case 9001:
-                            field = com.tortemex.game.protocol.game.UGHeader.GAME_FESTIVAL_MARQUEE_NOTIFY;
+                            field = com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP;
                             break;
                         default:
                             // Any code not listed above, including 0 or negative values, throws

@@ -1,7 +1,7 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-public sealed class GameSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
 {
 
 // Deserializer for type 'TaskGiveUpResponse'. Creates the instance if none
@@ -70,806 +70,806 @@ private static com.tortemex.game.protocol.game.TaskGiveUpResponse Read(com.torte
             // messages carrying it will fail to read.
             switch (value) {
                 case 101:
-                    header = com.tortemex.game.protocol.game.UGHeader.MARKET_SALE_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN;
                     break;
                 case 102:
-                    header = com.tortemex.game.protocol.game.UGHeader.MARKET_ALL_SALE_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT;
                     break;
                 case 103:
-                    header = com.tortemex.game.protocol.game.UGHeader.MARKET_CANCEL_SALE_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE;
                     break;
                 case 104:
-                    header = com.tortemex.game.protocol.game.UGHeader.MARKET_PUBLIC_SALE_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME;
                     break;
                 case 105:
-                    header = com.tortemex.game.protocol.game.UGHeader.MARKET_PUBLIC_SALE_ALL_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN;
                     break;
                 case 106:
-                    header = com.tortemex.game.protocol.game.UGHeader.MARKET_PUBLIC_ADJUST_RATE_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
                     break;
                 case 107:
-                    header = com.tortemex.game.protocol.game.UGHeader.MARKET_PUBLIC_SALE_CANCEL_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME;
                     break;
                 case 108:
-                    header = com.tortemex.game.protocol.game.UGHeader.MARKET_PUBLIC_BUY_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD;
                     break;
                 case 109:
-                    header = com.tortemex.game.protocol.game.UGHeader.MARKET_PUBLIC_RECORD_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
                     break;
                 case 110:
-                    header = com.tortemex.game.protocol.game.UGHeader.MARKET_PUBLIC_ONCE_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
                     break;
                 case 111:
-                    header = com.tortemex.game.protocol.game.UGHeader.MARKET_JEWELRY_LIST_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST;
                     break;
                 case 201:
-                    header = com.tortemex.game.protocol.game.UGHeader.STORE_INIT_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.BATTLE_END;
                     break;
                 case 202:
-                    header = com.tortemex.game.protocol.game.UGHeader.STORE_BUY_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN;
                     break;
                 case 301:
-                    header = com.tortemex.game.protocol.game.UGHeader.TURN_TABLE_INIT_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO;
                     break;
                 case 302:
-                    header = com.tortemex.game.protocol.game.UGHeader.TURN_TABLE_BET_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS;
                     break;
                 case 303:
-                    header = com.tortemex.game.protocol.game.UGHeader.TURN_TABLE_STOP_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING;
                     break;
                 case 1001:
-                    header = com.tortemex.game.protocol.game.UGHeader.COMM_TEST_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART;
                     break;
                 case 1002:
-                    header = com.tortemex.game.protocol.game.UGHeader.COMM_INIT_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH;
                     break;
                 case 1003:
-                    header = com.tortemex.game.protocol.game.UGHeader.COMM_ENTER_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP;
                     break;
                 case 1004:
-                    header = com.tortemex.game.protocol.game.UGHeader.COMM_RECONNECT_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET;
                     break;
                 case 1005:
-                    header = com.tortemex.game.protocol.game.UGHeader.COMM_PKG_REWARD_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD;
                     break;
                 case 1101:
-                    header = com.tortemex.game.protocol.game.UGHeader.ROLE_NICK_RESET_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND;
                     break;
                 case 1102:
-                    header = com.tortemex.game.protocol.game.UGHeader.ROLE_SEX_RESET_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.ITEM_SELL;
                     break;
                 case 1103:
-                    header = com.tortemex.game.protocol.game.UGHeader.ROLE_NICK_SET_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.ITEM_USE;
                     break;
                 case 1104:
-                    header = com.tortemex.game.protocol.game.UGHeader.ROLE_SEX_SET_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
                     break;
                 case 1105:
-                    header = com.tortemex.game.protocol.game.UGHeader.ROLE_MEDAL_SEND_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO;
                     break;
                 case 1201:
-                    header = com.tortemex.game.protocol.game.UGHeader.PLAYER_CHUNK_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP;
                     break;
                 case 1202:
-                    header = com.tortemex.game.protocol.game.UGHeader.PLAYER_RIGHT_COUNT_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL;
                     break;
                 case 1203:
-                    header = com.tortemex.game.protocol.game.UGHeader.PLAYER_COUNT_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA;
                     break;
                 case 1204:
-                    header = com.tortemex.game.protocol.game.UGHeader.PLAYER_GUIDE_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR;
                     break;
                 case 1206:
-                    header = com.tortemex.game.protocol.game.UGHeader.PLAYER_PKG_REWARD_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL;
                     break;
                 case 1207:
-                    header = com.tortemex.game.protocol.game.UGHeader.PLAYER_TRAIN_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.HERO_CREATE;
                     break;
                 case 1208:
-                    header = com.tortemex.game.protocol.game.UGHeader.PLAYER_LETTER_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE;
                     break;
                 case 1209:
-                    header = com.tortemex.game.protocol.game.UGHeader.PLAYER_UNLOCK_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE;
                     break;
                 case 1210:
-                    header = com.tortemex.game.protocol.game.UGHeader.PLAYER_NEW_GUIDE_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE;
                     break;
                 case 1211:
-                    header = com.tortemex.game.protocol.game.UGHeader.PLAYER_LEVEL_UP_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT;
                     break;
                 case 1212:
-                    header = com.tortemex.game.protocol.game.UGHeader.PLAYER_REWARD_PM_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW;
                     break;
                 case 1301:
-                    header = com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL;
                     break;
                 case 1302:
-                    header = com.tortemex.game.protocol.game.UGHeader.TASK_COMPLETED_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.SHOP_BUY;
                     break;
                 case 1303:
                     // This is the request code that matches this response type, although the
                     // reader accepts any header listed here.
-                    header = com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH;
                     break;
                 case 1401:
-                    header = com.tortemex.game.protocol.game.UGHeader.BAG_GRID_ADD_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST;
                     break;
                 case 1402:
-                    header = com.tortemex.game.protocol.game.UGHeader.BAG_ITEM_ADD_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.LETT_READ;
                     break;
                 case 1403:
-                    header = com.tortemex.game.protocol.game.UGHeader.BAG_ITEM_REMOVE_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED;
                     break;
                 case 1501:
-                    header = com.tortemex.game.protocol.game.UGHeader.EQUIP_SYNTHESIS_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.JJC_OPEN;
                     break;
                 case 1502:
-                    header = com.tortemex.game.protocol.game.UGHeader.EQUIP_ENHANCE_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH;
                     break;
                 case 1503:
-                    header = com.tortemex.game.protocol.game.UGHeader.EQUIP_RESOLVE_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE;
                     break;
                 case 1504:
-                    header = com.tortemex.game.protocol.game.UGHeader.EQUIP_PUTON_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT;
                     break;
                 case 1505:
-                    header = com.tortemex.game.protocol.game.UGHeader.EQUIP_TAKEOFF_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD;
                     break;
                 case 1506:
-                    header = com.tortemex.game.protocol.game.UGHeader.EQUIP_EXCHANGE_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND;
                     break;
                 case 1507:
-                    header = com.tortemex.game.protocol.game.UGHeader.EQUIP_GRIND_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST;
                     break;
                 case 1601:
-                    header = com.tortemex.game.protocol.game.UGHeader.ACHIEVE_LIST_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT;
                     break;
                 case 1602:
-                    header = com.tortemex.game.protocol.game.UGHeader.ACHIEVE_OPEN_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP;
                     break;
                 case 1603:
-                    header = com.tortemex.game.protocol.game.UGHeader.ACHIEVE_GAME_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.TASK_FINISH;
                     break;
                 case 1604:
-                    header = com.tortemex.game.protocol.game.UGHeader.ACHIEVE_SOLO_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN;
                     break;
                 case 1605:
-                    header = com.tortemex.game.protocol.game.UGHeader.ACHIEVE_EQUIP_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD;
                     break;
                 case 1606:
-                    header = com.tortemex.game.protocol.game.UGHeader.ACHIEVE_JOB_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE;
                     break;
                 case 1607:
-                    header = com.tortemex.game.protocol.game.UGHeader.ACHIEVE_SAVING_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO;
                     break;
                 case 1608:
-                    header = com.tortemex.game.protocol.game.UGHeader.ACHIEVE_CHARACTER_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD;
                     break;
                 case 1609:
-                    header = com.tortemex.game.protocol.game.UGHeader.ACHIEVE_PLAY_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK;
                     break;
                 case 1610:
-                    header = com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FRIEND_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT;
                     break;
                 case 1611:
-                    header = com.tortemex.game.protocol.game.UGHeader.ACHIEVE_JEWELRY_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP;
                     break;
                 case 1612:
-                    header = com.tortemex.game.protocol.game.UGHeader.ACHIEVE_PET_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH;
                     break;
                 case 1613:
-                    header = com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FORTUNE_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7;
                     break;
                 case 1614:
-                    header = com.tortemex.game.protocol.game.UGHeader.ACHIEVE_GROW_REWARD_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH;
                     break;
                 case 1701:
-                    header = com.tortemex.game.protocol.game.UGHeader.SKILL_INIT_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN;
                     break;
                 case 1702:
-                    header = com.tortemex.game.protocol.game.UGHeader.SKILL_SAVE_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET;
                     break;
                 case 1703:
-                    header = com.tortemex.game.protocol.game.UGHeader.SKILL_MOVE_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD;
                     break;
                 case 1704:
-                    header = com.tortemex.game.protocol.game.UGHeader.SKILL_UP_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART;
                     break;
                 case 1705:
-                    header = com.tortemex.game.protocol.game.UGHeader.SKILL_UP_ONCE_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH;
                     break;
                 case 1801:
-                    header = com.tortemex.game.protocol.game.UGHeader.ARENA_INIT_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.DRAW_BASE;
                     break;
                 case 1802:
-                    header = com.tortemex.game.protocol.game.UGHeader.ARENA_ENEMY_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.DRAW_BUY;
                     break;
                 case 1901:
-                    header = com.tortemex.game.protocol.game.UGHeader.ACTIVITY_INIT_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.RES_BUY;
                     break;
                 case 1951:
-                    header = com.tortemex.game.protocol.game.UGHeader.LOGIN_LOGIN_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL;
                     break;
                 case 1952:
-                    header = com.tortemex.game.protocol.game.UGHeader.LOGIN_CREATE_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY;
                     break;
                 case 1953:
-                    header = com.tortemex.game.protocol.game.UGHeader.LOGIN_RESUME_ITEM_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT;
                     break;
                 case 1954:
-                    header = com.tortemex.game.protocol.game.UGHeader.LOGIN_NOTIFY_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.TOP_PVP;
                     break;
                 case 1955:
-                    header = com.tortemex.game.protocol.game.UGHeader.LOGIN_READ_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO;
                     break;
                 case 1956:
-                    header = com.tortemex.game.protocol.game.UGHeader.LOGIN_AWARD_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO;
                     break;
                 case 2001:
-                    header = com.tortemex.game.protocol.game.UGHeader.CHAT_INIT_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO;
                     break;
                 case 2002:
-                    header = com.tortemex.game.protocol.game.UGHeader.CHAT_SOLO_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE;
                     break;
                 case 2003:
-                    header = com.tortemex.game.protocol.game.UGHeader.CHAT_ALL_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD;
                     break;
                 case 2004:
-                    header = com.tortemex.game.protocol.game.UGHeader.CHAT_SOLO_RECORD_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10;
                     break;
                 case 2005:
-                    header = com.tortemex.game.protocol.game.UGHeader.CHAT_ALL_RECORD_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE;
                     break;
                 case 2006:
-                    header = com.tortemex.game.protocol.game.UGHeader.CHAT_TEAM_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND;
                     break;
                 case 2007:
-                    header = com.tortemex.game.protocol.game.UGHeader.CHAT_TEAM_RECORD_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10;
                     break;
                 case 2008:
-                    header = com.tortemex.game.protocol.game.UGHeader.CHAT_TEAM_REQUEST_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST;
                     break;
                 case 2009:
-                    header = com.tortemex.game.protocol.game.UGHeader.CHAT_ACTIVITY_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE;
                     break;
                 case 2010:
-                    header = com.tortemex.game.protocol.game.UGHeader.CHAT_ACTIVITY_RECORD_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE;
                     break;
                 case 2051:
-                    header = com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH;
                     break;
                 case 2052:
-                    header = com.tortemex.game.protocol.game.UGHeader.FRIEND_SOLO_NOTIFY_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH;
                     break;
                 case 2061:
-                    header = com.tortemex.game.protocol.game.UGHeader.SEND_LIST_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT;
                     break;
                 case 2062:
-                    header = com.tortemex.game.protocol.game.UGHeader.SEND_CREATE_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST;
                     break;
                 case 2063:
-                    header = com.tortemex.game.protocol.game.UGHeader.SEND_CONTENT_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO;
                     break;
                 case 2101:
-                    header = com.tortemex.game.protocol.game.UGHeader.TEAM_INIT_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.SALARY_INFO;
                     break;
                 case 2102:
-                    header = com.tortemex.game.protocol.game.UGHeader.TEAM_LIST_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN;
                     break;
                 case 2151:
-                    header = com.tortemex.game.protocol.game.UGHeader.LEAGUE_INIT_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.POWER_ADD;
                     break;
                 case 2152:
-                    header = com.tortemex.game.protocol.game.UGHeader.LEAGUE_ENTER_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.AC_LEVEL;
                     break;
                 case 2154:
-                    header = com.tortemex.game.protocol.game.UGHeader.LEAGUE_MAP_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN;
                     break;
                 case 2155:
-                    header = com.tortemex.game.protocol.game.UGHeader.LEAGUE_REWARD_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY;
                     break;
                 case 2201:
-                    header = com.tortemex.game.protocol.game.UGHeader.GUILD_INIT_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN;
                     break;
                 case 2202:
-                    header = com.tortemex.game.protocol.game.UGHeader.GUILD_LIST_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE;
                     break;
                 case 2203:
-                    header = com.tortemex.game.protocol.game.UGHeader.GUILD_CREATE_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC;
                     break;
                 case 2204:
-                    header = com.tortemex.game.protocol.game.UGHeader.GUILD_APPLY_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE;
                     break;
                 case 2205:
-                    header = com.tortemex.game.protocol.game.UGHeader.GUILD_QUIT_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO;
                     break;
                 case 2206:
-                    header = com.tortemex.game.protocol.game.UGHeader.GUILD_MEMBER_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.CHAT_UNION;
                     break;
                 case 2301:
-                    header = com.tortemex.game.protocol.game.UGHeader.GUILD_SCIENCE_INIT_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO;
                     break;
                 case 2302:
-                    header = com.tortemex.game.protocol.game.UGHeader.GUILD_SCIENCE_PROJECT_LIST_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION;
                     break;
                 case 2303:
-                    header = com.tortemex.game.protocol.game.UGHeader.GUILD_SCIENCE_PROJECT_BUY_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH;
                     break;
                 case 2304:
-                    header = com.tortemex.game.protocol.game.UGHeader.GUILD_SCIENCE_PROJECT_UPGRADE_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND;
                     break;
                 case 2305:
-                    header = com.tortemex.game.protocol.game.UGHeader.GUILD_SCIENCE_PROJECT_SPEED_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND;
                     break;
                 case 2306:
-                    header = com.tortemex.game.protocol.game.UGHeader.GUILD_SCIENCE_PROJECT_REWARD_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW;
                     break;
                 case 2307:
-                    header = com.tortemex.game.protocol.game.UGHeader.GUILD_SCIENCE_UPGRADE_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO;
                     break;
                 case 2308:
-                    header = com.tortemex.game.protocol.game.UGHeader.GUILD_SCIENCE_COMPLETED_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE;
                     break;
                 case 2351:
-                    header = com.tortemex.game.protocol.game.UGHeader.GUILD_HOUSE_SYNC_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE;
                     break;
                 case 2401:
-                    header = com.tortemex.game.protocol.game.UGHeader.GUILD_DRAGON_INIT_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN;
                     break;
                 case 2402:
-                    header = com.tortemex.game.protocol.game.UGHeader.GUILD_DRAGON_OPEN_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO;
                     break;
                 case 2403:
-                    header = com.tortemex.game.protocol.game.UGHeader.GUILD_DRAGON_LOOT_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE;
                     break;
                 case 2404:
-                    header = com.tortemex.game.protocol.game.UGHeader.GUILD_DRAGON_RESET_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH;
                     break;
                 case 2405:
-                    header = com.tortemex.game.protocol.game.UGHeader.GUILD_DRAGON_FIGHT_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD;
                     break;
                 case 2406:
-                    header = com.tortemex.game.protocol.game.UGHeader.GUILD_DRAGON_REWARD_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD;
                     break;
                 case 2407:
-                    header = com.tortemex.game.protocol.game.UGHeader.GUILD_WATCH_DRAGON_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN;
                     break;
                 case 2501:
-                    header = com.tortemex.game.protocol.game.UGHeader.GUILD_BATTLE_INFO_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.UNION_CREATE;
                     break;
                 case 2502:
-                    header = com.tortemex.game.protocol.game.UGHeader.GUILD_BATTLE_SCORE_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY;
                     break;
                 case 2503:
-                    header = com.tortemex.game.protocol.game.UGHeader.GUILD_BATTLE_TEAM_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST;
                     break;
                 case 2504:
-                    header = com.tortemex.game.protocol.game.UGHeader.GUILD_BATTLE_FIGHT_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE;
                     break;
                 case 2505:
-                    header = com.tortemex.game.protocol.game.UGHeader.GUILD_BATTLE_RESET_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.UNION_QUIT;
                     break;
                 case 2506:
-                    header = com.tortemex.game.protocol.game.UGHeader.GUILD_BATTLE_LIST_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL;
                     break;
                 case 2507:
-                    header = com.tortemex.game.protocol.game.UGHeader.GUILD_BATTLE_SWIM_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.UNION_KICK;
                     break;
                 case 2508:
-                    header = com.tortemex.game.protocol.game.UGHeader.GUILD_BATTLE_RANKING_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT;
                     break;
                 case 2509:
-                    header = com.tortemex.game.protocol.game.UGHeader.GUILD_BATTLE_RANK_LIST_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE;
                     break;
                 case 2510:
-                    header = com.tortemex.game.protocol.game.UGHeader.GUILD_BATTLE_MEMBER_INFO_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY;
                     break;
                 case 2511:
-                    header = com.tortemex.game.protocol.game.UGHeader.GUILD_BATTLE_MEMBER_KICK_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT;
                     break;
                 case 2512:
-                    header = com.tortemex.game.protocol.game.UGHeader.GUILD_BATTLE_MEMBER_SET_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.UNION_DONATE;
                     break;
                 case 2513:
-                    header = com.tortemex.game.protocol.game.UGHeader.GUILD_BATTLE_ENTER_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO;
                     break;
                 case 2514:
-                    header = com.tortemex.game.protocol.game.UGHeader.GUILD_BATTLE_HOUSE_LIST_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START;
                     break;
                 case 2515:
-                    header = com.tortemex.game.protocol.game.UGHeader.GUILD_BATTLE_HOUSE_HELP_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH;
                     break;
                 case 2516:
-                    header = com.tortemex.game.protocol.game.UGHeader.GUILD_BATTLE_HOUSE_UPGRADE_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.UNION_LIST;
                     break;
                 case 2517:
-                    header = com.tortemex.game.protocol.game.UGHeader.GUILD_BATTLE_BUFF_LIST_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH;
                     break;
                 case 2518:
-                    header = com.tortemex.game.protocol.game.UGHeader.GUILD_BATTLE_BUFF_LEARN_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.UNION_LOG;
                     break;
                 case 2519:
-                    header = com.tortemex.game.protocol.game.UGHeader.GUILD_BATTLE_BUFF_RESET_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.UNION_INFO;
                     break;
                 case 2520:
-                    header = com.tortemex.game.protocol.game.UGHeader.GUILD_BATTLE_SHOP_LIST_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST;
                     break;
                 case 2521:
-                    header = com.tortemex.game.protocol.game.UGHeader.GUILD_BATTLE_SHOP_BUY_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.UNION_RESET;
                     break;
                 case 2522:
-                    header = com.tortemex.game.protocol.game.UGHeader.GUILD_BATTLE_CHEST_LIST_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP;
                     break;
                 case 2523:
-                    header = com.tortemex.game.protocol.game.UGHeader.GUILD_BATTLE_CHEST_REWARD_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK;
                     break;
                 case 2524:
-                    header = com.tortemex.game.protocol.game.UGHeader.GUILD_BATTLE_CHEST_OPEN_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO;
                     break;
                 case 2525:
-                    header = com.tortemex.game.protocol.game.UGHeader.GUILD_BATTLE_TARGET_INFO_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.UNION_DRAW;
                     break;
                 case 2526:
-                    header = com.tortemex.game.protocol.game.UGHeader.GUILD_BATTLE_ORE_BOX_INFO_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE;
                     break;
                 case 2527:
-                    header = com.tortemex.game.protocol.game.UGHeader.GUILD_BATTLE_PHYSICAL_INFO_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.UNION_READY;
                     break;
                 case 2528:
-                    header = com.tortemex.game.protocol.game.UGHeader.GUILD_BATTLE_RECORD_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO;
                     break;
                 case 2701:
-                    header = com.tortemex.game.protocol.game.UGHeader.SKILL_JOB_TRAIN_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER;
                     break;
                 case 2702:
-                    header = com.tortemex.game.protocol.game.UGHeader.SKILL_JOB_UNLOCK_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE;
                     break;
                 case 2703:
-                    header = com.tortemex.game.protocol.game.UGHeader.SKILL_JOB_CHANGE_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL;
                     break;
                 case 2751:
-                    header = com.tortemex.game.protocol.game.UGHeader.COIN_BUY_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE;
                     break;
                 case 2752:
-                    header = com.tortemex.game.protocol.game.UGHeader.COIN_INCOME_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE;
                     break;
                 case 2753:
-                    header = com.tortemex.game.protocol.game.UGHeader.COIN_SELL_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR;
                     break;
                 case 2754:
-                    header = com.tortemex.game.protocol.game.UGHeader.COIN_HOUSE_REPAIR_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE;
                     break;
                 case 2755:
-                    header = com.tortemex.game.protocol.game.UGHeader.COIN_HOUSE_BUY_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL;
                     break;
                 case 2801:
-                    header = com.tortemex.game.protocol.game.UGHeader.HOUSE_INFO_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.PVP_MATCH;
                     break;
                 case 2802:
-                    header = com.tortemex.game.protocol.game.UGHeader.HOUSE_LIST_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO;
                     break;
                 case 2803:
-                    header = com.tortemex.game.protocol.game.UGHeader.HOUSE_HELP_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM;
                     break;
                 case 2804:
-                    header = com.tortemex.game.protocol.game.UGHeader.HOUSE_UPGRADE_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.PVP_INFO;
                     break;
                 case 2805:
-                    header = com.tortemex.game.protocol.game.UGHeader.HOUSE_BUFF_LIST_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL;
                     break;
                 case 2806:
-                    header = com.tortemex.game.protocol.game.UGHeader.HOUSE_BUFF_LEARN_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.PVP_QUIT;
                     break;
                 case 2807:
-                    header = com.tortemex.game.protocol.game.UGHeader.HOUSE_BUFF_RESET_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.PVP_REWARD;
                     break;
                 case 2808:
-                    header = com.tortemex.game.protocol.game.UGHeader.HOUSE_ACTIVE_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON;
                     break;
                 case 2809:
-                    header = com.tortemex.game.protocol.game.UGHeader.HOUSE_OPEN_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST;
                     break;
                 case 2851:
-                    header = com.tortemex.game.protocol.game.UGHeader.LORE_LIST_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL;
                     break;
                 case 2852:
-                    header = com.tortemex.game.protocol.game.UGHeader.LORE_REFRESH_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH;
                     break;
                 case 2853:
-                    header = com.tortemex.game.protocol.game.UGHeader.LORE_UPGRADE_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT;
                     break;
                 case 2854:
-                    header = com.tortemex.game.protocol.game.UGHeader.LORE_OPEN_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST;
                     break;
                 case 2855:
-                    header = com.tortemex.game.protocol.game.UGHeader.LORE_INJURY_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL;
                     break;
                 case 2951:
-                    header = com.tortemex.game.protocol.game.UGHeader.JEWELRY_WORER_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET;
                     break;
                 case 2952:
-                    header = com.tortemex.game.protocol.game.UGHeader.JEWELRY_LOST_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO;
                     break;
                 case 2953:
-                    header = com.tortemex.game.protocol.game.UGHeader.JEWELRY_LINEUP_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME;
                     break;
                 case 3001:
-                    header = com.tortemex.game.protocol.game.UGHeader.FAIRY_LAND_INIT_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP;
                     break;
                 case 3002:
-                    header = com.tortemex.game.protocol.game.UGHeader.FAIRY_LAND_FOUND_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME;
                     break;
                 case 3003:
-                    header = com.tortemex.game.protocol.game.UGHeader.FAIRY_LAND_WEED_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP;
                     break;
                 case 3004:
-                    header = com.tortemex.game.protocol.game.UGHeader.FAIRY_LAND_UPGRADE_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE;
                     break;
                 case 3005:
-                    header = com.tortemex.game.protocol.game.UGHeader.FAIRY_LAND_FIGHT_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK;
                     break;
                 case 3006:
-                    header = com.tortemex.game.protocol.game.UGHeader.FAIRY_LAND_CLEAR_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD;
                     break;
                 case 3007:
-                    header = com.tortemex.game.protocol.game.UGHeader.FAIRY_LAND_REAR_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN;
                     break;
                 case 3301:
-                    header = com.tortemex.game.protocol.game.UGHeader.WEDDING_INFO_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START;
                     break;
                 case 3302:
-                    header = com.tortemex.game.protocol.game.UGHeader.WEDDING_LETTER_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH;
                     break;
                 case 3303:
-                    header = com.tortemex.game.protocol.game.UGHeader.WEDDING_ADD_INTIMACY_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO;
                     break;
                 case 3304:
-                    header = com.tortemex.game.protocol.game.UGHeader.WEDDING_BUY_BOX_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START;
                     break;
                 case 3305:
-                    header = com.tortemex.game.protocol.game.UGHeader.WEDDING_OPEN_BOX_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH;
                     break;
                 case 3351:
-                    header = com.tortemex.game.protocol.game.UGHeader.HOME_INIT_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO;
                     break;
                 case 3352:
-                    header = com.tortemex.game.protocol.game.UGHeader.HOME_INFO_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.MINE_INFO;
                     break;
                 case 3353:
-                    header = com.tortemex.game.protocol.game.UGHeader.HOME_GUIDE_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO;
                     break;
                 case 3354:
-                    header = com.tortemex.game.protocol.game.UGHeader.HOME_GARDEN_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE;
                     break;
                 case 3355:
-                    header = com.tortemex.game.protocol.game.UGHeader.HOME_KID_RESUME_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND;
                     break;
                 case 3356:
-                    header = com.tortemex.game.protocol.game.UGHeader.HOME_TREASURE_GET_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP;
                     break;
                 case 3357:
-                    header = com.tortemex.game.protocol.game.UGHeader.HOME_JEWELRY_SALE_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG;
                     break;
                 case 5001:
-                    header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_INIT_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN;
                     break;
                 case 5002:
-                    header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_INFO_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE;
                     break;
                 case 5003:
-                    header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_SWEEP_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY;
                     break;
                 case 5004:
-                    header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_PIAO_INIT_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET;
                     break;
                 case 5005:
-                    header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_ENTER_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM;
                     break;
                 case 5006:
-                    header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_ROUND_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS;
                     break;
                 case 5007:
-                    header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_CANCEL_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO;
                     break;
                 case 5008:
-                    header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_QUIT_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON;
                     break;
                 case 5009:
-                    header = com.tortemex.game.protocol.game.UGHeader.TOWER_INIT_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN;
                     break;
                 case 5010:
-                    header = com.tortemex.game.protocol.game.UGHeader.TOWER_ENEMY_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST;
                     break;
                 case 5011:
-                    header = com.tortemex.game.protocol.game.UGHeader.TOWER_ENTER_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT;
                     break;
                 case 5012:
-                    header = com.tortemex.game.protocol.game.UGHeader.TOWER_AUTO_INIT_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH;
                     break;
                 case 5013:
-                    header = com.tortemex.game.protocol.game.UGHeader.TOWER_AUTO_START_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC;
                     break;
                 case 5014:
-                    header = com.tortemex.game.protocol.game.UGHeader.TOWER_AUTO_CANCEL_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET;
                     break;
                 case 5015:
-                    header = com.tortemex.game.protocol.game.UGHeader.TOWER_TEAM_INFO_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET;
                     break;
                 case 5016:
-                    header = com.tortemex.game.protocol.game.UGHeader.TOWER_TEAM_REFRESH_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP;
                     break;
                 case 5017:
-                    header = com.tortemex.game.protocol.game.UGHeader.TOWER_TEAM_ENTER_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION;
                     break;
                 case 5018:
-                    header = com.tortemex.game.protocol.game.UGHeader.TOWER_WATCH_INIT_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT;
                     break;
                 case 5019:
-                    header = com.tortemex.game.protocol.game.UGHeader.TOWER_WATCH_ROUND_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND;
                     break;
                 case 5020:
-                    header = com.tortemex.game.protocol.game.UGHeader.TOWER_WATCH_QUIT_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH;
                     break;
                 case 5021:
-                    header = com.tortemex.game.protocol.game.UGHeader.TOWER_WATCH_CANCEL_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG;
                     break;
                 case 5022:
-                    header = com.tortemex.game.protocol.game.UGHeader.TOWER_WATCH_RECORD_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING;
                     break;
                 case 5024:
-                    header = com.tortemex.game.protocol.game.UGHeader.CHECKPOINT_ENTER_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST;
                     break;
                 case 5025:
-                    header = com.tortemex.game.protocol.game.UGHeader.CHECKPOINT_ROUND_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO;
                     break;
                 case 5026:
-                    header = com.tortemex.game.protocol.game.UGHeader.CHECKPOINT_AUTO_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO;
                     break;
                 case 5027:
-                    header = com.tortemex.game.protocol.game.UGHeader.CHECKPOINT_CHEST_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC;
                     break;
                 case 5028:
-                    header = com.tortemex.game.protocol.game.UGHeader.CHECKPOINT_BUFF_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY;
                     break;
                 case 5029:
-                    header = com.tortemex.game.protocol.game.UGHeader.CHECKPOINT_FULL_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT;
                     break;
                 case 5030:
-                    header = com.tortemex.game.protocol.game.UGHeader.CHECKPOINT_ADVENTURE_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE;
                     break;
                 case 5031:
-                    header = com.tortemex.game.protocol.game.UGHeader.ADVENTURE_ENTER_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET;
                     break;
                 case 5032:
-                    header = com.tortemex.game.protocol.game.UGHeader.ADVENTURE_MOVE_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP;
                     break;
                 case 5033:
-                    header = com.tortemex.game.protocol.game.UGHeader.ADVENTURE_TRIGGER_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
                     break;
                 case 5034:
-                    header = com.tortemex.game.protocol.game.UGHeader.ADVENTURE_REFRESH_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE;
                     break;
                 case 5035:
-                    header = com.tortemex.game.protocol.game.UGHeader.ADVENTURE_QUIT_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
                     break;
                 case 5036:
-                    header = com.tortemex.game.protocol.game.UGHeader.ADVENTURE_FIGHT_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
                     break;
                 case 5037:
-                    header = com.tortemex.game.protocol.game.UGHeader.ADVENTURE_CHEST_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
                     break;
                 case 5038:
-                    header = com.tortemex.game.protocol.game.UGHeader.ADVENTURE_EVENT_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD;
                     break;
                 case 5039:
-                    header = com.tortemex.game.protocol.game.UGHeader.ADVENTURE_REBUILD_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED;
                     break;
                 case 5040:
-                    header = com.tortemex.game.protocol.game.UGHeader.ADVENTURE_BUFF_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION;
                     break;
                 case 5041:
-                    header = com.tortemex.game.protocol.game.UGHeader.ADVENTURE_BUFF_RESET_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON;
                     break;
                 case 5042:
-                    header = com.tortemex.game.protocol.game.UGHeader.ADVENTURE_SHRINE_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO;
                     break;
                 case 5043:
-                    header = com.tortemex.game.protocol.game.UGHeader.ADVENTURE_MAP_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO;
                     break;
                 case 5044:
-                    header = com.tortemex.game.protocol.game.UGHeader.ADVENTURE_SETTLE_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH;
                     break;
                 case 5045:
-                    header = com.tortemex.game.protocol.game.UGHeader.ADVENTURE_LORE_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST;
                     break;
                 case 5046:
-                    header = com.tortemex.game.protocol.game.UGHeader.ADVENTURE_AUTO_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY;
                     break;
                 case 5047:
-                    header = com.tortemex.game.protocol.game.UGHeader.TRAVEL_ENTER_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG;
                     break;
                 case 5048:
-                    header = com.tortemex.game.protocol.game.UGHeader.TRAVEL_QUIT_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH;
                     break;
                 case 5049:
-                    header = com.tortemex.game.protocol.game.UGHeader.TRAVEL_MERGE_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE;
                     break;
                 case 5050:
-                    header = com.tortemex.game.protocol.game.UGHeader.TRAVEL_OPEN_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM;
                     break;
                 case 5051:
-                    header = com.tortemex.game.protocol.game.UGHeader.TRAVEL_SHOP_REFRESH_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START;
                     break;
                 case 5052:
-                    header = com.tortemex.game.protocol.game.UGHeader.TRAVEL_SHOP_LIST_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER;
                     break;
                 case 5053:
-                    header = com.tortemex.game.protocol.game.UGHeader.TRAVEL_SHOP_BUY_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT;
                     break;
                 case 5054:
-                    header = com.tortemex.game.protocol.game.UGHeader.TRAVEL_ROUND_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR;
                     break;
                 case 5055:
-                    header = com.tortemex.game.protocol.game.UGHeader.TRAVEL_EVENT_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
                     break;
                 case 5056:
-                    header = com.tortemex.game.protocol.game.UGHeader.TRAVEL_SKIP_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO;
                     break;
                 case 5057:
-                    header = com.tortemex.game.protocol.game.UGHeader.TRAVEL_CHEST_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION;
                     break;
                 case 5058:
-                    header = com.tortemex.game.protocol.game.UGHeader.TRAVEL_BUFF_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7;
                     break;
                 case 5059:
-                    header = com.tortemex.game.protocol.game.UGHeader.TRAVEL_QST_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS;
                     break;
                 case 5060:
-                    header = com.tortemex.game.protocol.game.UGHeader.TRAVEL_INTEGRAL_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE;
                     break;
                 case 5100:
-                    header = com.tortemex.game.protocol.game.UGHeader.FBOSS_INIT_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION;
                     break;
                 case 5101:
-                    header = com.tortemex.game.protocol.game.UGHeader.FBOSS_INSPIRE_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START;
                     break;
                 case 5102:
-                    header = com.tortemex.game.protocol.game.UGHeader.FBOSS_TEAM_LIST_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END;
                     break;
                 case 5103:
-                    header = com.tortemex.game.protocol.game.UGHeader.FBOSS_TEAM_CREATE_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT;
                     break;
                 case 5104:
-                    header = com.tortemex.game.protocol.game.UGHeader.FBOSS_TEAM_MODIFY_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST;
                     break;
                 case 5105:
-                    header = com.tortemex.game.protocol.game.UGHeader.FBOSS_TEAM_LEAVE_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST;
                     break;
                 case 5106:
-                    header = com.tortemex.game.protocol.game.UGHeader.FBOSS_TEAM_INVITE_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO;
                     break;
                 case 5107:
-                    header = com.tortemex.game.protocol.game.UGHeader.FBOSS_TEAM_START_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
                     break;
                 case 5108:
-                    header = com.tortemex.game.protocol.game.UGHeader.FBOSS_TEAM_CONFIRM_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
                     break;
                 case 5109:
-                    header = com.tortemex.game.protocol.game.UGHeader.FBOSS_FIGHT_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO;
                     break;
                 case 7001:
-                    header = com.tortemex.game.protocol.game.UGHeader.ORIGIN_INIT_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT;
                     break;
                 case 7002:
-                    header = com.tortemex.game.protocol.game.UGHeader.ORIGIN_BATTLE_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH;
                     break;
                 case 7003:
-                    header = com.tortemex.game.protocol.game.UGHeader.ORIGIN_WIPE_REQUEST;
+                    header = com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
                     break;
                 case 9001:
                     // 9001 is the only code here whose name ends in RESPONSE. It lets a generic
                     // error reply be decoded into this type.
-                    header = com.tortemex.game.protocol.game.UGHeader.COMM_ERROR_RESPONSE;
+                    header = com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP;
                     break;
                 default:
                     // An unknown header code aborts the whole read with an exception instead of

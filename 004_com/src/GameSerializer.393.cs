@@ -2,7 +2,7 @@ using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-public sealed class GameSerializer : TypeModel {
+public sealed partial class GameSerializer : TypeModel {
   static com.tortemex.game.protocol.game.TaskDailyOpenRequest Read(com.tortemex.game.protocol.game.TaskDailyOpenRequest value, global::ProtoBuf.ProtoReader source) {
     int num;
     com.tortemex.game.protocol.game.UGHeader enumVal = default;

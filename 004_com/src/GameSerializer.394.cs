@@ -14,7 +14,7 @@ public sealed partial class GameSerializer : TypeModel {
         UGHeader header = value.header;
         // TASKDAILYOPEN is treated as the default header and never written; undefined enum values
         // throw instead of being sent.
-        if (header != UGHeader.TASKDAILYOPEN) {
+        if (header != UGHeader.TASK_DAILY_OPEN) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             if (Enum.IsDefined(typeof(UGHeader), header)) ProtoWriter.WriteInt32((int)header, writer);
             else ProtoWriter.ThrowEnumException(writer, header);

@@ -1,7 +1,7 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-public sealed class GameSerializer : TypeModel {
+public sealed partial class GameSerializer : TypeModel {
 
     /// <summary>
     /// Fills a TaskDailyRewardResponse from a protobuf stream. Field 1 is the result code (header),

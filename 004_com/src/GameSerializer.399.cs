@@ -19,7 +19,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             var writeVal = instanceValue.header;
             // TASK_DAILY_SCORE_REQUEST is the expected header, so it is omitted and a reader
             // restores it as the default.
-            if (writeVal != com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE_REQUEST)
+            if (writeVal != com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 // The field header is already written before this check, so an unknown header

@@ -13,807 +13,807 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.tortemex.game.protocol.game.ChatOpenResponse), instance.GetType());
 		}
 		com.tortemex.game.protocol.game.UGHeader value = instance.header;
-		if (value != com.tortemex.game.protocol.game.UGHeader.HEADER_CHAT_OPEN_REQUEST)
+		if (value != com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			switch (value)
 			{
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_LOGIN_USER_PING:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN:
 				ProtoBuf.ProtoWriter.WriteInt32(101, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_LOGIN_REQ_AUTH:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT:
 				ProtoBuf.ProtoWriter.WriteInt32(102, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_LOGIN_DIRECT_AUTH:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE:
 				ProtoBuf.ProtoWriter.WriteInt32(103, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_LOGIN_EXT_AUTH:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME:
 				ProtoBuf.ProtoWriter.WriteInt32(104, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_LOGIN_MOBILE_AUTH:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN:
 				ProtoBuf.ProtoWriter.WriteInt32(105, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_LOGIN_RESULT:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
 				ProtoBuf.ProtoWriter.WriteInt32(106, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_LOGIN_MEM_LOGIN:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME:
 				ProtoBuf.ProtoWriter.WriteInt32(107, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_LOGIN_GAME_OAUTH:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD:
 				ProtoBuf.ProtoWriter.WriteInt32(108, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_LOGIN_APP_TOKEN_REQ:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
 				ProtoBuf.ProtoWriter.WriteInt32(109, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_LOGIN_PROMO_CODE:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
 				ProtoBuf.ProtoWriter.WriteInt32(110, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_LOGIN_ACC_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST:
 				ProtoBuf.ProtoWriter.WriteInt32(111, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GAME_AUTH_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.BATTLE_END:
 				ProtoBuf.ProtoWriter.WriteInt32(201, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GAME_AUTH_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN:
 				ProtoBuf.ProtoWriter.WriteInt32(202, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GAME_DITALOOT_UPDATE:
+			case com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(301, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GAME_DITALOOT_UPDATE_ADD:
+			case com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS:
 				ProtoBuf.ProtoWriter.WriteInt32(302, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GAME_DITALOOT_UPDATE_FIRST:
+			case com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING:
 				ProtoBuf.ProtoWriter.WriteInt32(303, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_EVENT_SERVER_EVENT_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART:
 				ProtoBuf.ProtoWriter.WriteInt32(1001, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_EVENT_SERVER_EVENT_RESULT:
+			case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH:
 				ProtoBuf.ProtoWriter.WriteInt32(1002, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_EVENT_CHAT_EVENT_REQUEST_GEN:
+			case com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP:
 				ProtoBuf.ProtoWriter.WriteInt32(1003, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_EVENT_CHAT_EVENT_RESULT_GEN:
+			case com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET:
 				ProtoBuf.ProtoWriter.WriteInt32(1004, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_EVENT_SERVER_RUNNING_LIST_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD:
 				ProtoBuf.ProtoWriter.WriteInt32(1005, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_NOTICE_SERVER_FORCE_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND:
 				ProtoBuf.ProtoWriter.WriteInt32(1101, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_NOTICE_SERVER_CLIENT_FORCE_UPDATE:
+			case com.tortemex.game.protocol.game.UGHeader.ITEM_SELL:
 				ProtoBuf.ProtoWriter.WriteInt32(1102, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_NOTICE_SERVER_STATUS_CHANGE:
+			case com.tortemex.game.protocol.game.UGHeader.ITEM_USE:
 				ProtoBuf.ProtoWriter.WriteInt32(1103, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_NOTICE_SERVER_RELEASE_NOTICE:
+			case com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
 				ProtoBuf.ProtoWriter.WriteInt32(1104, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_NOTICE_SERVER_RELEASE_NOTICE_RELOAD:
+			case com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(1105, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GAMEPACK_GAME_DATA_REQ:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP:
 				ProtoBuf.ProtoWriter.WriteInt32(1201, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GAMEPACK_GAME_DATA_RESULT:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL:
 				ProtoBuf.ProtoWriter.WriteInt32(1202, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GAMEPACK_GAME_INFO_UPDATE:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA:
 				ProtoBuf.ProtoWriter.WriteInt32(1203, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GAMEPACK_WAITING_LIST_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR:
 				ProtoBuf.ProtoWriter.WriteInt32(1204, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GAMEPACK_WAITING_MEM_CNT_UPDATE:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL:
 				ProtoBuf.ProtoWriter.WriteInt32(1206, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GAMEPACK_WAITING_ORDER_UPDATE:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_CREATE:
 				ProtoBuf.ProtoWriter.WriteInt32(1207, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GAMEPACK_WAITING_STATUS_UPDATE:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE:
 				ProtoBuf.ProtoWriter.WriteInt32(1208, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GAMEPACK_PENALTY_SET_REQ:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE:
 				ProtoBuf.ProtoWriter.WriteInt32(1209, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GAMEPACK_GAME_PAUSE:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE:
 				ProtoBuf.ProtoWriter.WriteInt32(1210, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GAMEPACK_CALLED_MEM_STAR_UPDATE:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT:
 				ProtoBuf.ProtoWriter.WriteInt32(1211, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GAMEPACK_GAME_SPECTATE_REQ:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW:
 				ProtoBuf.ProtoWriter.WriteInt32(1212, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_RECEIPT_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL:
 				ProtoBuf.ProtoWriter.WriteInt32(1301, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_RECEIPT_RESULT:
+			case com.tortemex.game.protocol.game.UGHeader.SHOP_BUY:
 				ProtoBuf.ProtoWriter.WriteInt32(1302, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_RECEIPT_MOBILE_PIN_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH:
 				ProtoBuf.ProtoWriter.WriteInt32(1303, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_EVENT_ATTENDANT_STAR_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST:
 				ProtoBuf.ProtoWriter.WriteInt32(1401, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_EVENT_ATTENDANT_STAR_CHARGE:
+			case com.tortemex.game.protocol.game.UGHeader.LETT_READ:
 				ProtoBuf.ProtoWriter.WriteInt32(1402, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_EVENT_ATTENDANT_STAR_CHARGE_GEN:
+			case com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED:
 				ProtoBuf.ProtoWriter.WriteInt32(1403, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_WORD_WRITE_WORD_WRITE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.JJC_OPEN:
 				ProtoBuf.ProtoWriter.WriteInt32(1501, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_WORD_RESERVED_WORD_LIST_NO_LIMIT:
+			case com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH:
 				ProtoBuf.ProtoWriter.WriteInt32(1502, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_WORD_RESERVED_WORD_NO_LIMIT:
+			case com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE:
 				ProtoBuf.ProtoWriter.WriteInt32(1503, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_WORD_RESERVED_WORD_LIST:
+			case com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT:
 				ProtoBuf.ProtoWriter.WriteInt32(1504, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_WORD_RESERVE_WORD_RESULT:
+			case com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD:
 				ProtoBuf.ProtoWriter.WriteInt32(1505, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_WORD_RESERVED_WORD_REQ_PAGING:
+			case com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND:
 				ProtoBuf.ProtoWriter.WriteInt32(1506, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_WORD_RESERVED_WORD_LIST_PAGING:
+			case com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST:
 				ProtoBuf.ProtoWriter.WriteInt32(1507, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SHOP_AVATAR_LIST_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT:
 				ProtoBuf.ProtoWriter.WriteInt32(1601, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SHOP_AVATAR_LIST:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP:
 				ProtoBuf.ProtoWriter.WriteInt32(1602, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SHOP_AVATAR_RECEIVE_REQ:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_FINISH:
 				ProtoBuf.ProtoWriter.WriteInt32(1603, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SHOP_AVATAR_RECEIVE_RESULT:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN:
 				ProtoBuf.ProtoWriter.WriteInt32(1604, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SHOP_AVATAR_CURRENT_INFO_REQ:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD:
 				ProtoBuf.ProtoWriter.WriteInt32(1605, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SHOP_AVATAR_CURRENT_INFO_RESULT:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE:
 				ProtoBuf.ProtoWriter.WriteInt32(1606, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SHOP_AVATAR_INFO_LIST_REQ:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(1607, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SHOP_AVATAR_INFO_LIST:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD:
 				ProtoBuf.ProtoWriter.WriteInt32(1608, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SHOP_AVATAR_INFO_LIST_REQ_PAGING:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK:
 				ProtoBuf.ProtoWriter.WriteInt32(1609, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SHOP_AVATAR_INFO_LIST_PAGING:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT:
 				ProtoBuf.ProtoWriter.WriteInt32(1610, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SHOP_DITALOOT_UPDATE_REQ:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP:
 				ProtoBuf.ProtoWriter.WriteInt32(1611, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SHOP_DITALOOT_UPDATE_RESULT:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH:
 				ProtoBuf.ProtoWriter.WriteInt32(1612, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SHOP_PANG_UPDATE_REQ:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7:
 				ProtoBuf.ProtoWriter.WriteInt32(1613, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SHOP_PANG_UPDATE_RESULT:
+			case com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH:
 				ProtoBuf.ProtoWriter.WriteInt32(1614, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ENTRY_MOBILE_ARS_AUTH:
+			case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN:
 				ProtoBuf.ProtoWriter.WriteInt32(1701, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ENTRY_ARS_AUTH_NO:
+			case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET:
 				ProtoBuf.ProtoWriter.WriteInt32(1702, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ENTRY_ARS_RESULT:
+			case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD:
 				ProtoBuf.ProtoWriter.WriteInt32(1703, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ENTRY_MOBILE_AUTH_NO:
+			case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART:
 				ProtoBuf.ProtoWriter.WriteInt32(1704, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ENTRY_MOBILE_PIN_AUTH:
+			case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH:
 				ProtoBuf.ProtoWriter.WriteInt32(1705, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_FIND_USERNAME_FIND_USER_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.DRAW_BASE:
 				ProtoBuf.ProtoWriter.WriteInt32(1801, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_FIND_USERNAME_FIND_USER_RESULT:
+			case com.tortemex.game.protocol.game.UGHeader.DRAW_BUY:
 				ProtoBuf.ProtoWriter.WriteInt32(1802, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SNAP_SHOT_OFF_BOARD_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.RES_BUY:
 				ProtoBuf.ProtoWriter.WriteInt32(1901, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_CARTOON_DESID_REQ:
+			case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL:
 				ProtoBuf.ProtoWriter.WriteInt32(1951, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_CARTOON_DESID_RESULT:
+			case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY:
 				ProtoBuf.ProtoWriter.WriteInt32(1952, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_CARTOON_BATCH_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT:
 				ProtoBuf.ProtoWriter.WriteInt32(1953, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_CARTOON_PAUSE_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.TOP_PVP:
 				ProtoBuf.ProtoWriter.WriteInt32(1954, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_EVENT_USER_SERVER_LOCK:
+			case com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(1955, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_EVENT_RELEASE_USER_SERVER_LOCK:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(1956, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_OBSERVER_JOIN_USER_ROOM:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(2001, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_OBSERVER_USER_ROOM_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE:
 				ProtoBuf.ProtoWriter.WriteInt32(2002, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_OBSERVER_JOIN_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD:
 				ProtoBuf.ProtoWriter.WriteInt32(2003, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_OBSERVER_JOIN_RESULT:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10:
 				ProtoBuf.ProtoWriter.WriteInt32(2004, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_OBSERVER_JOIN_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE:
 				ProtoBuf.ProtoWriter.WriteInt32(2005, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_OBSERVER_JOIN_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND:
 				ProtoBuf.ProtoWriter.WriteInt32(2006, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_OBSERVER_REQUEST_CNT:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10:
 				ProtoBuf.ProtoWriter.WriteInt32(2007, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_OBSERVER_REQUEST_CHAT_BAN:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST:
 				ProtoBuf.ProtoWriter.WriteInt32(2008, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_OBSERVER_SNAP_INFO_REQ:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE:
 				ProtoBuf.ProtoWriter.WriteInt32(2009, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_USER_ROOM_OBSERVER_INFO_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE:
 				ProtoBuf.ProtoWriter.WriteInt32(2010, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_VIDEOTEST_SERVER_STATUS_REQ:
+			case com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH:
 				ProtoBuf.ProtoWriter.WriteInt32(2051, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_VIDEOTEST_SERVER_STATUS_RSP:
+			case com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH:
 				ProtoBuf.ProtoWriter.WriteInt32(2052, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_CALL_TICKET_CALL_TICKET_REQ:
+			case com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT:
 				ProtoBuf.ProtoWriter.WriteInt32(2061, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_CALL_TICKET_CALL_TICKET_RESULT:
+			case com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST:
 				ProtoBuf.ProtoWriter.WriteInt32(2062, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_CALL_TICKET_CALL_TICKET_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO:
 				ProtoBuf.ProtoWriter.WriteInt32(2063, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GAME_TITLE_ACQUIRE_TITLE_REQ:
+			case com.tortemex.game.protocol.game.UGHeader.SALARY_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(2101, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GAME_TITLE_ACQUIRE_TITLE_RESULT:
+			case com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN:
 				ProtoBuf.ProtoWriter.WriteInt32(2102, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_EXP_USER_EXP_INFO_REQ:
+			case com.tortemex.game.protocol.game.UGHeader.POWER_ADD:
 				ProtoBuf.ProtoWriter.WriteInt32(2151, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_EXP_USER_EXP_INFO_RESULT:
+			case com.tortemex.game.protocol.game.UGHeader.AC_LEVEL:
 				ProtoBuf.ProtoWriter.WriteInt32(2152, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_EXP_USER_EXP_INFO_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN:
 				ProtoBuf.ProtoWriter.WriteInt32(2154, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_EXP_USER_EXP_INFO_LOG_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY:
 				ProtoBuf.ProtoWriter.WriteInt32(2155, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_CHAT_OPEN_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN:
 				ProtoBuf.ProtoWriter.WriteInt32(2201, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_LOGIN_CHAT_OPEN_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE:
 				ProtoBuf.ProtoWriter.WriteInt32(2202, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_LOGIN_CHAT_MSG_SEND:
+			case com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC:
 				ProtoBuf.ProtoWriter.WriteInt32(2203, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_LOGIN_CHAT_MSG_RECEIVE:
+			case com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE:
 				ProtoBuf.ProtoWriter.WriteInt32(2204, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_LOGIN_CHAT_REQUEST_BAN:
+			case com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(2205, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_CHAT_CHAT_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.CHAT_UNION:
 				ProtoBuf.ProtoWriter.WriteInt32(2206, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_COMMAND_COMMAND_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(2301, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_COMMAND_COMMAND_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION:
 				ProtoBuf.ProtoWriter.WriteInt32(2302, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_COMMAND_COMMAND_RESULT:
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH:
 				ProtoBuf.ProtoWriter.WriteInt32(2303, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_COMMAND_COMMAND_QUIT_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND:
 				ProtoBuf.ProtoWriter.WriteInt32(2304, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_COMMAND_COMMAND_CODE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND:
 				ProtoBuf.ProtoWriter.WriteInt32(2305, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_COMMAND_COMMAND_CODE_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW:
 				ProtoBuf.ProtoWriter.WriteInt32(2306, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_COMMAND_COMMAND_RESULT_QUIT_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(2307, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_COMMAND_COMMAND_CHAT_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE:
 				ProtoBuf.ProtoWriter.WriteInt32(2308, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_COMMAND_COMMAND_REQUEST_BAN:
+			case com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE:
 				ProtoBuf.ProtoWriter.WriteInt32(2351, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_COMMUNITY_BASE_INFO_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN:
 				ProtoBuf.ProtoWriter.WriteInt32(2401, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_COMMUNITY_COMMUNITY_INFO_RESULT:
+			case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(2402, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_COMMUNITY_ROOM_CREATE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE:
 				ProtoBuf.ProtoWriter.WriteInt32(2403, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_COMMUNITY_ROOM_CREATE_RESULT:
+			case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH:
 				ProtoBuf.ProtoWriter.WriteInt32(2404, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_COMMUNITY_PUBLIC_ROOM_CREATE_RESULT:
+			case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD:
 				ProtoBuf.ProtoWriter.WriteInt32(2405, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_COMMUNITY_COMMUNITY_INFO_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD:
 				ProtoBuf.ProtoWriter.WriteInt32(2406, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_COMMUNITY_USER_ROOM_LIST_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN:
 				ProtoBuf.ProtoWriter.WriteInt32(2407, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ROOM_SECRET_MODE_KEY_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_CREATE:
 				ProtoBuf.ProtoWriter.WriteInt32(2501, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ROOM_SECRET_MODE_KEY_RESULT:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY:
 				ProtoBuf.ProtoWriter.WriteInt32(2502, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ROOM_ROOM_INFO_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST:
 				ProtoBuf.ProtoWriter.WriteInt32(2503, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ROOM_ROOM_INFO_RESULT:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE:
 				ProtoBuf.ProtoWriter.WriteInt32(2504, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ROOM_GAME_SET_INFO_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_QUIT:
 				ProtoBuf.ProtoWriter.WriteInt32(2505, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ROOM_GAME_STOP_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL:
 				ProtoBuf.ProtoWriter.WriteInt32(2506, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ROOM_JOIN_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_KICK:
 				ProtoBuf.ProtoWriter.WriteInt32(2507, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ROOM_ROOM_DEL_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT:
 				ProtoBuf.ProtoWriter.WriteInt32(2508, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ROOM_ROOM_JOIN_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE:
 				ProtoBuf.ProtoWriter.WriteInt32(2509, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ROOM_GAME_START_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY:
 				ProtoBuf.ProtoWriter.WriteInt32(2510, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ROOM_GAME_STOP_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT:
 				ProtoBuf.ProtoWriter.WriteInt32(2511, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ROOM_INFO_CHANGE_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DONATE:
 				ProtoBuf.ProtoWriter.WriteInt32(2512, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ROOM_WATCH_KICK_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(2513, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ROOM_MEMBER_CHANGE_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START:
 				ProtoBuf.ProtoWriter.WriteInt32(2514, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ROOM_QUICK_JOIN_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH:
 				ProtoBuf.ProtoWriter.WriteInt32(2515, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ROOM_JOIN_GAME_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_LIST:
 				ProtoBuf.ProtoWriter.WriteInt32(2516, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ROOM_JOIN_GAME_RESULT:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH:
 				ProtoBuf.ProtoWriter.WriteInt32(2517, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ROOM_ROOM_DATA_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_LOG:
 				ProtoBuf.ProtoWriter.WriteInt32(2518, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ROOM_ROOM_DATA_RESULT:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(2519, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ROOM_ROOM_DATA_REFRESH_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST:
 				ProtoBuf.ProtoWriter.WriteInt32(2520, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ROOM_ROOM_INFO_CHANGE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_RESET:
 				ProtoBuf.ProtoWriter.WriteInt32(2521, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ROOM_USER_JOIN_COMMUNITY_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP:
 				ProtoBuf.ProtoWriter.WriteInt32(2522, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ROOM_USER_OUT_COMMUNITY_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK:
 				ProtoBuf.ProtoWriter.WriteInt32(2523, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ROOM_USER_AVATAR_CHANGE_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(2524, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ROOM_COMMUNITY_FORCE_DELETE_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DRAW:
 				ProtoBuf.ProtoWriter.WriteInt32(2525, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ROOM_RECORD_AUTO_SAVE_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE:
 				ProtoBuf.ProtoWriter.WriteInt32(2526, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ROOM_RECORD_SAVE_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_READY:
 				ProtoBuf.ProtoWriter.WriteInt32(2527, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ROOM_PRIVATE_CONN_FAIL_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(2528, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_RECORD_GIVE_UP_RECORD_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER:
 				ProtoBuf.ProtoWriter.WriteInt32(2701, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_RECORD_GIVE_UP_RECORD_DATA_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE:
 				ProtoBuf.ProtoWriter.WriteInt32(2702, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_RECORD_GIVE_UP_RECORD_LIST_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL:
 				ProtoBuf.ProtoWriter.WriteInt32(2703, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_RECORD_GIVE_UP_RECORD_RESULT:
+			case com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE:
 				ProtoBuf.ProtoWriter.WriteInt32(2751, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_RECORD_GIVE_UP_RECORD_DATA_RESULT:
+			case com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE:
 				ProtoBuf.ProtoWriter.WriteInt32(2752, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_RECORD_GIVE_UP_RECORD_LIST_RESULT:
+			case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR:
 				ProtoBuf.ProtoWriter.WriteInt32(2753, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_RECORD_GIVE_UP_RECORD_REPLY:
+			case com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE:
 				ProtoBuf.ProtoWriter.WriteInt32(2754, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_RECORD_GAME_SAVE_CODE_AUTOSAVE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL:
 				ProtoBuf.ProtoWriter.WriteInt32(2755, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GAME_SAVE_RECORD_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_MATCH:
 				ProtoBuf.ProtoWriter.WriteInt32(2801, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GAME_SAVE_RECORD_RESULT:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO:
 				ProtoBuf.ProtoWriter.WriteInt32(2802, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GAME_SAVE_RECORD_LIST_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM:
 				ProtoBuf.ProtoWriter.WriteInt32(2803, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GAME_SAVE_RECORD_LIST_RESULT:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(2804, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GAME_SAVE_RECORD_DATA_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL:
 				ProtoBuf.ProtoWriter.WriteInt32(2805, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GAME_SAVE_RECORD_REQUEST_GEN:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_QUIT:
 				ProtoBuf.ProtoWriter.WriteInt32(2806, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GAME_SAVE_RECORD_LIST_REQUEST_GEN:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_REWARD:
 				ProtoBuf.ProtoWriter.WriteInt32(2807, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GAME_SAVE_RECORD_DATA_REQUEST_GEN:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON:
 				ProtoBuf.ProtoWriter.WriteInt32(2808, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GAME_SAVE_RECORD_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST:
 				ProtoBuf.ProtoWriter.WriteInt32(2809, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GAME_SAVE_RECORD_RESULT_GEN:
+			case com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL:
 				ProtoBuf.ProtoWriter.WriteInt32(2851, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GAME_SAVE_RECORD_LIST_RESULT_GEN:
+			case com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH:
 				ProtoBuf.ProtoWriter.WriteInt32(2852, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GAME_SAVE_RECORD_DATA_RESULT_GEN:
+			case com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT:
 				ProtoBuf.ProtoWriter.WriteInt32(2853, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GAME_SAVE_RECORD_NOTIFY_GEN:
+			case com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST:
 				ProtoBuf.ProtoWriter.WriteInt32(2854, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GAME_SAVE_RECORD_AUTOSAVE_REPLY:
+			case com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL:
 				ProtoBuf.ProtoWriter.WriteInt32(2855, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_RECORD_GET_RECORD_PAGE_GEN_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET:
 				ProtoBuf.ProtoWriter.WriteInt32(2951, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_RECORD_GET_RECORD_PAGE_GEN_RESULT:
+			case com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(2952, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_RECORD_RECORD_DATA_SAVE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME:
 				ProtoBuf.ProtoWriter.WriteInt32(2953, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_CHAT_ROOM_CHAT_OPEN_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP:
 				ProtoBuf.ProtoWriter.WriteInt32(3001, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_CHAT_ROOM_CHAT_OPEN_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME:
 				ProtoBuf.ProtoWriter.WriteInt32(3002, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_CHAT_ROOM_CHAT_MSG_SEND:
+			case com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP:
 				ProtoBuf.ProtoWriter.WriteInt32(3003, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_CHAT_ROOM_CHAT_MSG_RECEIVE:
+			case com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE:
 				ProtoBuf.ProtoWriter.WriteInt32(3004, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_CHAT_ROOM_CHAT_REQUEST_BAN:
+			case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK:
 				ProtoBuf.ProtoWriter.WriteInt32(3005, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_CHAT_ROOM_CHAT_INFO_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD:
 				ProtoBuf.ProtoWriter.WriteInt32(3006, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_CHAT_ROOM_CHAT_INFO_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN:
 				ProtoBuf.ProtoWriter.WriteInt32(3007, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_MATCH_REGISTED_SINGLE_CANCEL_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START:
 				ProtoBuf.ProtoWriter.WriteInt32(3301, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_MATCH_REGISTED_GROUP_CANCEL_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH:
 				ProtoBuf.ProtoWriter.WriteInt32(3302, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_MATCH_REGISTED_USERS_SINGLE_CANCEL_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(3303, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_MATCH_REGISTED_USERS_GROUP_CANCEL_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START:
 				ProtoBuf.ProtoWriter.WriteInt32(3304, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_MATCH_MATCH_STATUS_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH:
 				ProtoBuf.ProtoWriter.WriteInt32(3305, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_MATCH_REGISTED_SINGLE_CANCEL_RESULT:
+			case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(3351, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_MATCH_REGISTED_GROUP_CANCEL_RESULT:
+			case com.tortemex.game.protocol.game.UGHeader.MINE_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(3352, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_MATCH_REGISTED_USERS_SINGLE_CANCEL_RESULT:
+			case com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(3353, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_MATCH_REGISTED_USERS_GROUP_CANCEL_RESULT:
+			case com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE:
 				ProtoBuf.ProtoWriter.WriteInt32(3354, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_MATCH_MATCH_STATUS_ALL_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND:
 				ProtoBuf.ProtoWriter.WriteInt32(3355, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_MATCH_MATCH_STATUS_USERS_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP:
 				ProtoBuf.ProtoWriter.WriteInt32(3356, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_MATCH_REGISTED_USERS_GROUP_CANCEL_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG:
 				ProtoBuf.ProtoWriter.WriteInt32(3357, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HALL_KEY_CHANGED_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN:
 				ProtoBuf.ProtoWriter.WriteInt32(5001, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HALL_CHAT_OPEN_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE:
 				ProtoBuf.ProtoWriter.WriteInt32(5002, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HALL_CHAT_OPEN_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY:
 				ProtoBuf.ProtoWriter.WriteInt32(5003, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HALL_CONCURRENT_RECORD_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET:
 				ProtoBuf.ProtoWriter.WriteInt32(5004, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HALL_CONCURRENT_RECORD_GET_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM:
 				ProtoBuf.ProtoWriter.WriteInt32(5005, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HALL_CONCURRENT_RECORD_GET_RESULT:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS:
 				ProtoBuf.ProtoWriter.WriteInt32(5006, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HALL_CONCURRENT_RECORD_QUIT_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO:
 				ProtoBuf.ProtoWriter.WriteInt32(5007, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HALL_SEND_REACTION_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON:
 				ProtoBuf.ProtoWriter.WriteInt32(5008, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HALL_CONCURRENT_RECORD_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN:
 				ProtoBuf.ProtoWriter.WriteInt32(5009, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HALL_HALL_ACT_POPUP_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST:
 				ProtoBuf.ProtoWriter.WriteInt32(5010, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HALL_BURST_EVENT_POPUP_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT:
 				ProtoBuf.ProtoWriter.WriteInt32(5011, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HALL_USER_MONTHLY_STUDY_START_REQ_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH:
 				ProtoBuf.ProtoWriter.WriteInt32(5012, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HALL_USER_MONTHLY_STUDY_START_RESULT_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC:
 				ProtoBuf.ProtoWriter.WriteInt32(5013, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HALL_USER_SERVER_EVENT_POPUP_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET:
 				ProtoBuf.ProtoWriter.WriteInt32(5014, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HALL_HALL_ACT_NOT_POPUP_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET:
 				ProtoBuf.ProtoWriter.WriteInt32(5015, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HALL_NEW_TOKEN_GRANTED_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP:
 				ProtoBuf.ProtoWriter.WriteInt32(5016, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HALL_HQ_PLAY_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION:
 				ProtoBuf.ProtoWriter.WriteInt32(5017, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HALL_HQ_PLAY_RESULT:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT:
 				ProtoBuf.ProtoWriter.WriteInt32(5018, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HALL_HQ_PLAY_END_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND:
 				ProtoBuf.ProtoWriter.WriteInt32(5019, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HALL_HQ_PLAY_END_RESULT:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH:
 				ProtoBuf.ProtoWriter.WriteInt32(5020, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HALL_HQ_RANK_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG:
 				ProtoBuf.ProtoWriter.WriteInt32(5021, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HALL_HQ_RANK_RESULT:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING:
 				ProtoBuf.ProtoWriter.WriteInt32(5022, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HALL_HQ_EGG_STATUS_UPDATE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST:
 				ProtoBuf.ProtoWriter.WriteInt32(5024, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HALL_HQ_TIP_INFO_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO:
 				ProtoBuf.ProtoWriter.WriteInt32(5025, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HALL_HQ_TIP_INFO_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO:
 				ProtoBuf.ProtoWriter.WriteInt32(5026, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HALL_HQ_TIP_INFO_RESULT:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC:
 				ProtoBuf.ProtoWriter.WriteInt32(5027, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HALL_HQ_TREASURE_CHEST_STATUS:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY:
 				ProtoBuf.ProtoWriter.WriteInt32(5028, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HALL_HQ_EGG_STATUS_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT:
 				ProtoBuf.ProtoWriter.WriteInt32(5029, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HALL_HQ_EGG_STATUS_RESULT:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE:
 				ProtoBuf.ProtoWriter.WriteInt32(5030, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HALL_HQ_EGG_SELECTED_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET:
 				ProtoBuf.ProtoWriter.WriteInt32(5031, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HALL_HQ_EGG_SELECTED_RESULT:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP:
 				ProtoBuf.ProtoWriter.WriteInt32(5032, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HALL_HQ_TREASURE_CHEST_STATUS_SETTING:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
 				ProtoBuf.ProtoWriter.WriteInt32(5033, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HALL_JOIN_USERS_ROOM:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE:
 				ProtoBuf.ProtoWriter.WriteInt32(5034, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HALL_USER_ROOM_FAIL_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
 				ProtoBuf.ProtoWriter.WriteInt32(5035, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HALL_SEASON_PASS_INFO_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
 				ProtoBuf.ProtoWriter.WriteInt32(5036, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HALL_SEASON_PASS_INFO_RESULT:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
 				ProtoBuf.ProtoWriter.WriteInt32(5037, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HALL_SEASON_PASS_MISSION_LIST_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD:
 				ProtoBuf.ProtoWriter.WriteInt32(5038, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HALL_SEASON_PASS_MISSION_LIST_RESULT:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED:
 				ProtoBuf.ProtoWriter.WriteInt32(5039, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HALL_SEASON_PASS_MISSION_UPDATE_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION:
 				ProtoBuf.ProtoWriter.WriteInt32(5040, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HALL_SEASON_PASS_STARTED_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON:
 				ProtoBuf.ProtoWriter.WriteInt32(5041, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HALL_SEASON_PASS_ENDED_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO:
 				ProtoBuf.ProtoWriter.WriteInt32(5042, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HALL_SEASON_PASS_REWARD_LIST_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO:
 				ProtoBuf.ProtoWriter.WriteInt32(5043, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HALL_SEASON_PASS_REWARD_LIST_RESULT:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH:
 				ProtoBuf.ProtoWriter.WriteInt32(5044, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HALL_SEASON_PASS_REWARD_RECEIVE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST:
 				ProtoBuf.ProtoWriter.WriteInt32(5045, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HALL_SEASON_PASS_REWARD_RECEIVE_RESULT:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY:
 				ProtoBuf.ProtoWriter.WriteInt32(5046, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HALL_SEASON_PASS_RANK_LIST_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG:
 				ProtoBuf.ProtoWriter.WriteInt32(5047, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HALL_SEASON_PASS_RANK_LIST_RESULT:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH:
 				ProtoBuf.ProtoWriter.WriteInt32(5048, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HALL_HQ_IGNORE_STATUS_SETTING:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE:
 				ProtoBuf.ProtoWriter.WriteInt32(5049, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HALL_USER_SERVER_EVENT_POPUP_RESET_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM:
 				ProtoBuf.ProtoWriter.WriteInt32(5050, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HALL_USER_SERVER_EVENT_DATA_UPDATE_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START:
 				ProtoBuf.ProtoWriter.WriteInt32(5051, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HALL_HQ_EVENT_AUTO_SAVE_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER:
 				ProtoBuf.ProtoWriter.WriteInt32(5052, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HALL_HQ_EVENT_AUTO_SAVE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT:
 				ProtoBuf.ProtoWriter.WriteInt32(5053, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HALL_HQ_EVENT_AUTO_SAVE_RESULT:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR:
 				ProtoBuf.ProtoWriter.WriteInt32(5054, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HALL_SEASON_PASS_BATTLE_MISSION_DETAIL_INFO_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
 				ProtoBuf.ProtoWriter.WriteInt32(5055, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HALL_SEASON_PASS_BATTLE_MISSION_DETAIL_INFO_RESULT:
+			case com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(5056, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HALL_HQ_TIP_INFO_CLOSE_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION:
 				ProtoBuf.ProtoWriter.WriteInt32(5057, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HALL_CHEAP_SHIP_LIST_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7:
 				ProtoBuf.ProtoWriter.WriteInt32(5058, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HALL_CHEAP_SHIP_LIST_RESULT:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS:
 				ProtoBuf.ProtoWriter.WriteInt32(5059, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HALL_CHEAP_SHIP_RESULT_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE:
 				ProtoBuf.ProtoWriter.WriteInt32(5060, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SOLO_SOLO_RECORD_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION:
 				ProtoBuf.ProtoWriter.WriteInt32(5100, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SOLO_SOLO_RECORD_RESULT:
+			case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START:
 				ProtoBuf.ProtoWriter.WriteInt32(5101, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SOLO_SOLO_RANK_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END:
 				ProtoBuf.ProtoWriter.WriteInt32(5102, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SOLO_SOLO_RANK_RESULT:
+			case com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT:
 				ProtoBuf.ProtoWriter.WriteInt32(5103, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SOLO_SOLO_EGG_USED_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST:
 				ProtoBuf.ProtoWriter.WriteInt32(5104, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SOLO_SOLO_EGG_USED_RESULT:
+			case com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST:
 				ProtoBuf.ProtoWriter.WriteInt32(5105, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SOLO_SOLO_PLAY_START_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO:
 				ProtoBuf.ProtoWriter.WriteInt32(5106, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SOLO_SOLO_PLAY_START_RESULT:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
 				ProtoBuf.ProtoWriter.WriteInt32(5107, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SOLO_SOLO_PLAY_END_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
 				ProtoBuf.ProtoWriter.WriteInt32(5108, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SOLO_SOLO_PLAY_END_RESULT:
+			case com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(5109, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ACHIEVE_USER_ACHIEVE_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT:
 				ProtoBuf.ProtoWriter.WriteInt32(7001, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ACHIEVE_ALL_ACHIEVE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH:
 				ProtoBuf.ProtoWriter.WriteInt32(7002, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ACHIEVE_ALL_ACHIEVE_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
 				ProtoBuf.ProtoWriter.WriteInt32(7003, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_SCREEN_SHOT_ENTRY_SCREEN_SHOT_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP:
 				ProtoBuf.ProtoWriter.WriteInt32(9001, dest);
 				break;
 			default:

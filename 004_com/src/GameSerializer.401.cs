@@ -25,7 +25,7 @@ public sealed partial class GameSerializer : TypeModel
 		// that lacks field 1 must fall back to that same value. Changing the default on one side
 		// only would make an absent field decode as a different message kind. Because of this
 		// test, the MSG_MAIL_RECEIVE case inside the switch is never taken.
-		if (header != UGHeader.MSG_MAIL_RECEIVE)
+		if (header != UGHeader.TASK_DAILY_SCORE)
 		{
 			// The field header is written before the value is known to be valid. If the value is
 			// unknown, the throw below leaves this header in the output without a value, so that
@@ -40,802 +40,802 @@ public sealed partial class GameSerializer : TypeModel
 			// the default case and throws.
 			switch (header)
 			{
-			case UGHeader.ERR_LOGON_REPEAT:
+			case UGHeader.LOGINOUT_LOGIN:
 				ProtoWriter.WriteInt32(101, dest);
 				break;
-			case UGHeader.ERR_LOGIN:
+			case UGHeader.LOGINOUT_LOGOUT:
 				ProtoWriter.WriteInt32(102, dest);
 				break;
-			case UGHeader.ERR_LOGON_PRESENT:
+			case UGHeader.LOGINOUT_CREATE_ROLE:
 				ProtoWriter.WriteInt32(103, dest);
 				break;
-			case UGHeader.ERR_GET_LOGINTOKEN:
+			case UGHeader.LOGINOUT_ENTER_GAME:
 				ProtoWriter.WriteInt32(104, dest);
 				break;
-			case UGHeader.ERR_LOGON_VERIFY:
+			case UGHeader.LOGINOUT_ACTIVE_SIGN:
 				ProtoWriter.WriteInt32(105, dest);
 				break;
-			case UGHeader.LOGON_FACEBOOK:
+			case UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
 				ProtoWriter.WriteInt32(106, dest);
 				break;
-			case UGHeader.ERR_LOGIN_IPFORBID:
+			case UGHeader.LOGINOUT_GET_SERVERTIME:
 				ProtoWriter.WriteInt32(107, dest);
 				break;
-			case UGHeader.LOGON_LINE:
+			case UGHeader.LOGINOUT_LOGIN_REWARD:
 				ProtoWriter.WriteInt32(108, dest);
 				break;
-			case UGHeader.LOGON_LINK:
+			case UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
 				ProtoWriter.WriteInt32(109, dest);
 				break;
-			case UGHeader.LOGON_UID:
+			case UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
 				ProtoWriter.WriteInt32(110, dest);
 				break;
-			case UGHeader.RECONNECT:
+			case UGHeader.LOGINOUT_LOGIN_INFO_TEST:
 				ProtoWriter.WriteInt32(111, dest);
 				break;
-			case UGHeader.FORWAED_MSG:
+			case UGHeader.BATTLE_END:
 				ProtoWriter.WriteInt32(201, dest);
 				break;
-			case UGHeader.FORWAED_MSG_UNTRUST:
+			case UGHeader.BATTLE_BEGIN:
 				ProtoWriter.WriteInt32(202, dest);
 				break;
-			case UGHeader.TASK_FOLLOW:
+			case UGHeader.CLIENT_ERROR_INFO:
 				ProtoWriter.WriteInt32(301, dest);
 				break;
-			case UGHeader.TASK_FOLLOW_REWARD:
+			case UGHeader.CLIENT_FPS:
 				ProtoWriter.WriteInt32(302, dest);
 				break;
-			case UGHeader.TASK_FOLLOWING_REWARD:
+			case UGHeader.CLIENT_LOADING:
 				ProtoWriter.WriteInt32(303, dest);
 				break;
-			case UGHeader.RANK_UPDATE:
+			case UGHeader.DUNGEON_BATTLESTART:
 				ProtoWriter.WriteInt32(1001, dest);
 				break;
-			case UGHeader.RANK_LOAD:
+			case UGHeader.DUNGEON_BATTLEFINISH:
 				ProtoWriter.WriteInt32(1002, dest);
 				break;
-			case UGHeader.RANK_DETAIL:
+			case UGHeader.DUNGEON_MOBUP:
 				ProtoWriter.WriteInt32(1003, dest);
 				break;
-			case UGHeader.RANK_DIAMOND_NOE_UPDATE:
+			case UGHeader.DUNGEON_RESET:
 				ProtoWriter.WriteInt32(1004, dest);
 				break;
-			case UGHeader.RANK_RECORD_LOAD:
+			case UGHeader.DUNGEON_REWARD:
 				ProtoWriter.WriteInt32(1005, dest);
 				break;
-			case UGHeader.EMOJI_LOAD:
+			case UGHeader.ITEM_COMPOUND:
 				ProtoWriter.WriteInt32(1101, dest);
 				break;
-			case UGHeader.EMOJI_ADD:
+			case UGHeader.ITEM_SELL:
 				ProtoWriter.WriteInt32(1102, dest);
 				break;
-			case UGHeader.EMOJI_EMIT_PACKAGE:
+			case UGHeader.ITEM_USE:
 				ProtoWriter.WriteInt32(1103, dest);
 				break;
-			case UGHeader.EMOJI_USE_MSG:
+			case UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
 				ProtoWriter.WriteInt32(1104, dest);
 				break;
-			case UGHeader.EMOJI_USE_EFFECT:
+			case UGHeader.ITEM_EXCHANGE_INFO:
 				ProtoWriter.WriteInt32(1105, dest);
 				break;
-			case UGHeader.CASH_BUY_DIAMOND:
+			case UGHeader.HERO_SET_EQUIP:
 				ProtoWriter.WriteInt32(1201, dest);
 				break;
-			case UGHeader.CASH_BUY_PACKAGE:
+			case UGHeader.HERO_UPGRADE_SKILL:
 				ProtoWriter.WriteInt32(1202, dest);
 				break;
-			case UGHeader.CASH_BUY_COMMODITY:
+			case UGHeader.HERO_UPGRADE_QUA:
 				ProtoWriter.WriteInt32(1203, dest);
 				break;
-			case UGHeader.CASH_BUY_COMMODITY_GET_DIAMOND:
+			case UGHeader.HERO_UPGRADE_STAR:
 				ProtoWriter.WriteInt32(1204, dest);
 				break;
-			case UGHeader.CASH_OPENPACKAGE_TIPS:
+			case UGHeader.HERO_UPGRADE_LEVEL:
 				ProtoWriter.WriteInt32(1206, dest);
 				break;
-			case UGHeader.CASH_FIRST_CHARGE_DIAMOND:
+			case UGHeader.HERO_CREATE:
 				ProtoWriter.WriteInt32(1207, dest);
 				break;
-			case UGHeader.CASH_HOT_SHOP:
+			case UGHeader.HERO_SET_RUNE:
 				ProtoWriter.WriteInt32(1208, dest);
 				break;
-			case UGHeader.CASH_BUY_AD_COMMODITY:
+			case UGHeader.HERO_OFF_RUNE:
 				ProtoWriter.WriteInt32(1209, dest);
 				break;
-			case UGHeader.CASH_GET_BUNDLE:
+			case UGHeader.HERO_UPGRADE_RUNE:
 				ProtoWriter.WriteInt32(1210, dest);
 				break;
-			case UGHeader.MALL_COMMODITY_INFO:
+			case UGHeader.HERO_UPGRADE_TALENT:
 				ProtoWriter.WriteInt32(1211, dest);
 				break;
-			case UGHeader.MALL_COMMODITY_ORDER:
+			case UGHeader.HERO_CHANGE_SHOW:
 				ProtoWriter.WriteInt32(1212, dest);
 				break;
-			case UGHeader.ORDER_SERVER_LOAD:
+			case UGHeader.SHOP_DETAIL:
 				ProtoWriter.WriteInt32(1301, dest);
 				break;
-			case UGHeader.ORDER_CLIENT_UPDATE:
+			case UGHeader.SHOP_BUY:
 				ProtoWriter.WriteInt32(1302, dest);
 				break;
-			case UGHeader.GET_ORDER_REWARD:
+			case UGHeader.SHOP_REFRESH:
 				ProtoWriter.WriteInt32(1303, dest);
 				break;
-			case UGHeader.NOTICE_PAGE:
+			case UGHeader.LETT_QUERY_LIST:
 				ProtoWriter.WriteInt32(1401, dest);
 				break;
-			case UGHeader.NOTICE_READ_ONCE:
+			case UGHeader.LETT_READ:
 				ProtoWriter.WriteInt32(1402, dest);
 				break;
-			case UGHeader.NOTICE_READ_ALL:
+			case UGHeader.LETT_ATTACHED:
 				ProtoWriter.WriteInt32(1403, dest);
 				break;
-			case UGHeader.GIFT_LOAD:
+			case UGHeader.JJC_OPEN:
 				ProtoWriter.WriteInt32(1501, dest);
 				break;
-			case UGHeader.GIFT_SEND:
+			case UGHeader.JJC_REFRESH:
 				ProtoWriter.WriteInt32(1502, dest);
 				break;
-			case UGHeader.GIFT_RECEIVE_CONTINUE:
+			case UGHeader.JJC_BATTLE:
 				ProtoWriter.WriteInt32(1503, dest);
 				break;
-			case UGHeader.GIFT_RECEIVE_ONCE:
+			case UGHeader.JJC_BUY_COUNT:
 				ProtoWriter.WriteInt32(1504, dest);
 				break;
-			case UGHeader.GIFT_CONTINUE_COMBO_ANIM:
+			case UGHeader.JJC_CLEAR_CD:
 				ProtoWriter.WriteInt32(1505, dest);
 				break;
-			case UGHeader.GIFT_CHANGE_SP:
+			case UGHeader.JJC_SET_DEFEND:
 				ProtoWriter.WriteInt32(1506, dest);
 				break;
-			case UGHeader.GIFT_RETURN_RSP:
+			case UGHeader.JJC_LOG_LIST:
 				ProtoWriter.WriteInt32(1507, dest);
 				break;
-			case UGHeader.RESOURCE_CHECK:
+			case UGHeader.TASK_ACCEPT:
 				ProtoWriter.WriteInt32(1601, dest);
 				break;
-			case UGHeader.MSG_MSGS_LOAD:
+			case UGHeader.TASK_GIVE_UP:
 				ProtoWriter.WriteInt32(1602, dest);
 				break;
-			case UGHeader.MSG_MSG_READ:
+			case UGHeader.TASK_FINISH:
 				ProtoWriter.WriteInt32(1603, dest);
 				break;
-			case UGHeader.MSG_MAIL_LOAD:
+			case UGHeader.TASK_DAILY_OPEN:
 				ProtoWriter.WriteInt32(1604, dest);
 				break;
-			case UGHeader.MSG_MAIL_READ:
+			case UGHeader.TASK_DAILY_REWARD:
 				ProtoWriter.WriteInt32(1605, dest);
 				break;
-			case UGHeader.MSG_MAIL_RECEIVE:
+			case UGHeader.TASK_DAILY_SCORE:
 				ProtoWriter.WriteInt32(1606, dest);
 				break;
-			case UGHeader.MSG_MSGS_UPDATE:
+			case UGHeader.TASK_LIMIT_INFO:
 				ProtoWriter.WriteInt32(1607, dest);
 				break;
-			case UGHeader.MSG_MAIL_RECEIVE_BATCH:
+			case UGHeader.TASK_LIMIT_REWARD:
 				ProtoWriter.WriteInt32(1608, dest);
 				break;
-			case UGHeader.MSG_NOTIFY_LINK_REWARD:
+			case UGHeader.TASK_LIMIT_CHECK:
 				ProtoWriter.WriteInt32(1609, dest);
 				break;
-			case UGHeader.MSG_NOTIFY_RESOURCE:
+			case UGHeader.TASK_HERO_ACCEPT:
 				ProtoWriter.WriteInt32(1610, dest);
 				break;
-			case UGHeader.MSG_NOTIFY_TIPS:
+			case UGHeader.TASK_HERO_GIVE_UP:
 				ProtoWriter.WriteInt32(1611, dest);
 				break;
-			case UGHeader.MSG_NOTIFY_REWARD:
+			case UGHeader.TASK_HERO_FINISH:
 				ProtoWriter.WriteInt32(1612, dest);
 				break;
-			case UGHeader.MSG_NOTIFY_MAIL:
+			case UGHeader.TASK_DRAW_DAY7:
 				ProtoWriter.WriteInt32(1613, dest);
 				break;
-			case UGHeader.CS_NOTIFY_CS:
+			case UGHeader.ACHIEVE_FINISH:
 				ProtoWriter.WriteInt32(1614, dest);
 				break;
-			case UGHeader.CS_LOAD:
+			case UGHeader.YUANZHENG_OPEN:
 				ProtoWriter.WriteInt32(1701, dest);
 				break;
-			case UGHeader.CS_VERIFY_VIP:
+			case UGHeader.YUANZHENG_RESET:
 				ProtoWriter.WriteInt32(1702, dest);
 				break;
-			case UGHeader.CS_APPLY_VIP:
+			case UGHeader.YUANZHENG_REWARD:
 				ProtoWriter.WriteInt32(1703, dest);
 				break;
-			case UGHeader.CS_TMP_LOAD:
+			case UGHeader.YUANZHENG_BATTLESTART:
 				ProtoWriter.WriteInt32(1704, dest);
 				break;
-			case UGHeader.CS_TMP_UPDATE:
+			case UGHeader.YUANZHENG_BATTLEFINISH:
 				ProtoWriter.WriteInt32(1705, dest);
 				break;
-			case UGHeader.HOME_PAGE_LOAD:
+			case UGHeader.DRAW_BASE:
 				ProtoWriter.WriteInt32(1801, dest);
 				break;
-			case UGHeader.HOME_PAGE_UPDATE:
+			case UGHeader.DRAW_BUY:
 				ProtoWriter.WriteInt32(1802, dest);
 				break;
-			case UGHeader.PAGE_REG_ASSIGN_LOAD:
+			case UGHeader.RES_BUY:
 				ProtoWriter.WriteInt32(1901, dest);
 				break;
-			case UGHeader.ACTIVITY_PAGE:
+			case UGHeader.TOP_JJC_REAL:
 				ProtoWriter.WriteInt32(1951, dest);
 				break;
-			case UGHeader.ACTIVITY_LUCK_DRAW_RECORD:
+			case UGHeader.TOP_JJC_DELAY:
 				ProtoWriter.WriteInt32(1952, dest);
 				break;
-			case UGHeader.ACTIVITY_LUCK_DRAW_INFO:
+			case UGHeader.TOP_COMBAT:
 				ProtoWriter.WriteInt32(1953, dest);
 				break;
-			case UGHeader.ACTIVITY_LUCK_DRAW:
+			case UGHeader.TOP_PVP:
 				ProtoWriter.WriteInt32(1954, dest);
 				break;
-			case UGHeader.ACTIVITY_GET_SHAKE_TIMES:
+			case UGHeader.TOP_UP_RANK_INFO:
 				ProtoWriter.WriteInt32(1955, dest);
 				break;
-			case UGHeader.ACTIVITY_SHAKE:
+			case UGHeader.UNION_COMBAT_RANK_INFO:
 				ProtoWriter.WriteInt32(1956, dest);
 				break;
-			case UGHeader.INFOMATION_LOAD:
+			case UGHeader.LOTTERY_INFO:
 				ProtoWriter.WriteInt32(2001, dest);
 				break;
-			case UGHeader.INFOMATION_UPDATE:
+			case UGHeader.LOTTERY_GOLD_FREE:
 				ProtoWriter.WriteInt32(2002, dest);
 				break;
-			case UGHeader.CHANGE_LOGIN_PASSWORD:
+			case UGHeader.LOTTERY_GOLD:
 				ProtoWriter.WriteInt32(2003, dest);
 				break;
-			case UGHeader.CHANGE_GAME_PASSWORD:
+			case UGHeader.LOTTERY_GOLD10:
 				ProtoWriter.WriteInt32(2004, dest);
 				break;
-			case UGHeader.BIND_MOBILE:
+			case UGHeader.LOTTERY_DIAMOND_FREE:
 				ProtoWriter.WriteInt32(2005, dest);
 				break;
-			case UGHeader.CHANGE_SICUDAY1:
+			case UGHeader.LOTTERY_DIAMOND:
 				ProtoWriter.WriteInt32(2006, dest);
 				break;
-			case UGHeader.CHANGE_SICUDAY2:
+			case UGHeader.LOTTERY_DIAMOND10:
 				ProtoWriter.WriteInt32(2007, dest);
 				break;
-			case UGHeader.CHANGE_SICUDAY3:
+			case UGHeader.LOTTERY_TREASURE_CHEST:
 				ProtoWriter.WriteInt32(2008, dest);
 				break;
-			case UGHeader.CHANGE_SICUDAY4:
+			case UGHeader.LOTTERY_TREASURE_RUNE:
 				ProtoWriter.WriteInt32(2009, dest);
 				break;
-			case UGHeader.CHANGE_SICUDAY5:
+			case UGHeader.LOTTERY_SUM_TREASURE:
 				ProtoWriter.WriteInt32(2010, dest);
 				break;
-			case UGHeader.CHANGE_GAME_PASSWARD:
+			case UGHeader.GUIDE_FINISH:
 				ProtoWriter.WriteInt32(2051, dest);
 				break;
-			case UGHeader.CHANGE_BANK_PASSWARD:
+			case UGHeader.SCENARIO_FINISH:
 				ProtoWriter.WriteInt32(2052, dest);
 				break;
-			case UGHeader.CHANGE_CHANGE_SICU:
+			case UGHeader.VIP_GET_GIFT:
 				ProtoWriter.WriteInt32(2061, dest);
 				break;
-			case UGHeader.CHANGE_CHANGE_LOGIN_PASSWARD:
+			case UGHeader.VIP_GET_FIRST:
 				ProtoWriter.WriteInt32(2062, dest);
 				break;
-			case UGHeader.CHANGE_CHANGE_GAME_PASSWARD:
+			case UGHeader.GET_IMPREST_NO:
 				ProtoWriter.WriteInt32(2063, dest);
 				break;
-			case UGHeader.ACCOUNT_DAY_SCORE_CONVERT_ALL:
+			case UGHeader.SALARY_INFO:
 				ProtoWriter.WriteInt32(2101, dest);
 				break;
-			case UGHeader.ACCOUNT_DAY_SCORE_CONVERT:
+			case UGHeader.SALARY_OBTAIN:
 				ProtoWriter.WriteInt32(2102, dest);
 				break;
-			case UGHeader.USER_DRAW_INFO:
+			case UGHeader.POWER_ADD:
 				ProtoWriter.WriteInt32(2151, dest);
 				break;
-			case UGHeader.CHANGE_MUSIC_SWHITCH:
+			case UGHeader.AC_LEVEL:
 				ProtoWriter.WriteInt32(2152, dest);
 				break;
-			case UGHeader.CHANGE_LANGUAGE:
+			case UGHeader.INACT_GROWTH_FUND_GAIN:
 				ProtoWriter.WriteInt32(2154, dest);
 				break;
-			case UGHeader.CHANGE_MOBILE:
+			case UGHeader.INACT_GROWTH_FUND_BUY:
 				ProtoWriter.WriteInt32(2155, dest);
 				break;
-			case UGHeader.GET_DAY_TASK_REWARD:
+			case UGHeader.CHAT_OPEN:
 				ProtoWriter.WriteInt32(2201, dest);
 				break;
-			case UGHeader.GET_ONLINE_GIFT_REWRAD:
+			case UGHeader.CHAT_CLOSE:
 				ProtoWriter.WriteInt32(2202, dest);
 				break;
-			case UGHeader.GET_MOBILE_BIND_REWARD:
+			case UGHeader.CHAT_PUBLIC:
 				ProtoWriter.WriteInt32(2203, dest);
 				break;
-			case UGHeader.LOAD_PROMOTER_DATA:
+			case UGHeader.CHAT_PRIVATE:
 				ProtoWriter.WriteInt32(2204, dest);
 				break;
-			case UGHeader.COPY_AGENCE:
+			case UGHeader.CHAT_OTHER_INFO:
 				ProtoWriter.WriteInt32(2205, dest);
 				break;
-			case UGHeader.PROMOTER_ACTIVITY_SHARE_SUCCESSFUL:
+			case UGHeader.CHAT_UNION:
 				ProtoWriter.WriteInt32(2206, dest);
 				break;
-			case UGHeader.KEFU_COMMON_INFO_LOAD:
+			case UGHeader.FRIEND_LIST_INFO:
 				ProtoWriter.WriteInt32(2301, dest);
 				break;
-			case UGHeader.GET_CONTENTUS:
+			case UGHeader.FRIEND_OPERATION:
 				ProtoWriter.WriteInt32(2302, dest);
 				break;
-			case UGHeader.POST_CONTENTUS:
+			case UGHeader.FRIEND_SEARCH:
 				ProtoWriter.WriteInt32(2303, dest);
 				break;
-			case UGHeader.GET_CONTENTUS_LIST:
+			case UGHeader.FRIEND_RECOMMEND:
 				ProtoWriter.WriteInt32(2304, dest);
 				break;
-			case UGHeader.GET_CONTENTUS_INFO:
+			case UGHeader.FRIEND_MANA_SEND:
 				ProtoWriter.WriteInt32(2305, dest);
 				break;
-			case UGHeader.GET_BASIC_ONLINE_LIST:
+			case UGHeader.FRIEND_MANA_DRAW:
 				ProtoWriter.WriteInt32(2306, dest);
 				break;
-			case UGHeader.ADD_RATING_CONTENT:
+			case UGHeader.FRIEND_JJC_INFO:
 				ProtoWriter.WriteInt32(2307, dest);
 				break;
-			case UGHeader.GET_RATING_CONTENT:
+			case UGHeader.FRIEND_BATTLE:
 				ProtoWriter.WriteInt32(2308, dest);
 				break;
-			case UGHeader.CONTENTUS_UPDATE:
+			case UGHeader.REDEEM_CODE_USE:
 				ProtoWriter.WriteInt32(2351, dest);
 				break;
-			case UGHeader.GET_MY_PROMOTER:
+			case UGHeader.RUNE_BOSS_OPEN:
 				ProtoWriter.WriteInt32(2401, dest);
 				break;
-			case UGHeader.ADD_MY_PROMOTER:
+			case UGHeader.RUNE_BOSS_INFO:
 				ProtoWriter.WriteInt32(2402, dest);
 				break;
-			case UGHeader.PROMOTE_PAGE:
+			case UGHeader.RUNE_BOSS_BATTLE:
 				ProtoWriter.WriteInt32(2403, dest);
 				break;
-			case UGHeader.PROMOTE_ITEM_LIST:
+			case UGHeader.RUNE_BOSS_REFRESH:
 				ProtoWriter.WriteInt32(2404, dest);
 				break;
-			case UGHeader.PROMOTE_PLAQUE_LIST:
+			case UGHeader.RUNE_BOSS_GET_REWARD:
 				ProtoWriter.WriteInt32(2405, dest);
 				break;
-			case UGHeader.PROMOTE_REQUEST_LOTTERY_INFO:
+			case UGHeader.RUNE_BOSS_CLEAR_CD:
 				ProtoWriter.WriteInt32(2406, dest);
 				break;
-			case UGHeader.PROMOTE_REQUEST_END_INSTALL:
+			case UGHeader.RUNE_BOSS_BUY_TOKEN:
 				ProtoWriter.WriteInt32(2407, dest);
 				break;
-			case UGHeader.STRONG_GIFT_LOAD:
+			case UGHeader.UNION_CREATE:
 				ProtoWriter.WriteInt32(2501, dest);
 				break;
-			case UGHeader.STRONG_GIFT_ADD:
+			case UGHeader.UNION_APPLY:
 				ProtoWriter.WriteInt32(2502, dest);
 				break;
-			case UGHeader.STRONG_GIFT_FAVORITE:
+			case UGHeader.UNION_APPLY_LIST:
 				ProtoWriter.WriteInt32(2503, dest);
 				break;
-			case UGHeader.STRONG_GIFT_LOAD_FAVORITE:
+			case UGHeader.UNION_APPLY_HANDLE:
 				ProtoWriter.WriteInt32(2504, dest);
 				break;
-			case UGHeader.STRONG_GIFT_REMOVE_FAVORITE:
+			case UGHeader.UNION_QUIT:
 				ProtoWriter.WriteInt32(2505, dest);
 				break;
-			case UGHeader.ACTIVITY_LOAD:
+			case UGHeader.UNION_APPLY_CANCEL:
 				ProtoWriter.WriteInt32(2506, dest);
 				break;
-			case UGHeader.ACTIVITY_REGSTER:
+			case UGHeader.UNION_KICK:
 				ProtoWriter.WriteInt32(2507, dest);
 				break;
-			case UGHeader.ACATIVITY_GET_SCORE:
+			case UGHeader.UNION_APPOINT:
 				ProtoWriter.WriteInt32(2508, dest);
 				break;
-			case UGHeader.ACTIVITY_BUY_TICKET:
+			case UGHeader.UNION_SET_NOTICE:
 				ProtoWriter.WriteInt32(2509, dest);
 				break;
-			case UGHeader.ACTIVITY_BUY_PASSPORT:
+			case UGHeader.UNION_SET_SUMMARY:
 				ProtoWriter.WriteInt32(2510, dest);
 				break;
-			case UGHeader.NEW_ACTIVITY_LOAD:
+			case UGHeader.UNION_SET_APPLY_LIMIT:
 				ProtoWriter.WriteInt32(2511, dest);
 				break;
-			case UGHeader.NEW_ACTIVITY_RECEIVE:
+			case UGHeader.UNION_DONATE:
 				ProtoWriter.WriteInt32(2512, dest);
 				break;
-			case UGHeader.NEW_ACTIVITY_ADD_SCORE:
+			case UGHeader.UNION_DUNGEON_INFO:
 				ProtoWriter.WriteInt32(2513, dest);
 				break;
-			case UGHeader.ACTIVITY_MONTH_DRAW_SCORE:
+			case UGHeader.UNION_DUNGEON_BATTLE_START:
 				ProtoWriter.WriteInt32(2514, dest);
 				break;
-			case UGHeader.ACTIVITY_MONTH_DRAW_SCORE_RECORD:
+			case UGHeader.UNION_DUNGEON_BATTLE_FINISH:
 				ProtoWriter.WriteInt32(2515, dest);
 				break;
-			case UGHeader.ACTIVITY_MONTH_DRAW:
+			case UGHeader.UNION_LIST:
 				ProtoWriter.WriteInt32(2516, dest);
 				break;
-			case UGHeader.ACTIVITY_DAY_CHESS_ACCEPT:
+			case UGHeader.UNION_SEARCH:
 				ProtoWriter.WriteInt32(2517, dest);
 				break;
-			case UGHeader.ACTIVITY_CARD_LDRAW:
+			case UGHeader.UNION_LOG:
 				ProtoWriter.WriteInt32(2518, dest);
 				break;
-			case UGHeader.ACTIVITY_CARD_ACCEPT_TASK:
+			case UGHeader.UNION_INFO:
 				ProtoWriter.WriteInt32(2519, dest);
 				break;
-			case UGHeader.ACTIVITY_CARD_CONFRIM:
+			case UGHeader.UNION_MEMBER_LIST:
 				ProtoWriter.WriteInt32(2520, dest);
 				break;
-			case UGHeader.ACTIVITY_CARD_CLEAR:
+			case UGHeader.UNION_RESET:
 				ProtoWriter.WriteInt32(2521, dest);
 				break;
-			case UGHeader.ACTIVITY_CARD_RECEIVE:
+			case UGHeader.UNION_SHOP_UP:
 				ProtoWriter.WriteInt32(2522, dest);
 				break;
-			case UGHeader.ACTIVITY_CARD_START:
+			case UGHeader.UNION_DUNGEON_BATTLE_TICK:
 				ProtoWriter.WriteInt32(2523, dest);
 				break;
-			case UGHeader.ACTIVITY_CARD_ADVANCE_TASK:
+			case UGHeader.UNION_DUNGEON_CHAPTER_INFO:
 				ProtoWriter.WriteInt32(2524, dest);
 				break;
-			case UGHeader.ACTIVITY_CARD_REFRESH:
+			case UGHeader.UNION_DRAW:
 				ProtoWriter.WriteInt32(2525, dest);
 				break;
-			case UGHeader.REQUEST_ALL_BETSCORE_RESULT:
+			case UGHeader.UNION_DAMAGE:
 				ProtoWriter.WriteInt32(2526, dest);
 				break;
-			case UGHeader.ACTIVITY_BUY_INGOT:
+			case UGHeader.UNION_READY:
 				ProtoWriter.WriteInt32(2527, dest);
 				break;
-			case UGHeader.ACTIVITY_BUY_EXCHANGECOINS:
+			case UGHeader.UNION_DUNGEON_DETAIL_INFO:
 				ProtoWriter.WriteInt32(2528, dest);
 				break;
-			case UGHeader.ACTIVITY_TASK_LOAD:
+			case UGHeader.CITY_RDM_ONLINE_PLAYER:
 				ProtoWriter.WriteInt32(2701, dest);
 				break;
-			case UGHeader.ACTIVITY_TASK_LOAD_COMPLETE:
+			case UGHeader.CITY_CHANGE:
 				ProtoWriter.WriteInt32(2702, dest);
 				break;
-			case UGHeader.ACTIVITY_TASK_RADD_RECEIVE:
+			case UGHeader.CITY_PLAYER_DETAIL:
 				ProtoWriter.WriteInt32(2703, dest);
 				break;
-			case UGHeader.ACTIVITY_TASK_BUY_VIP:
+			case UGHeader.SUMMON_ENHANCE:
 				ProtoWriter.WriteInt32(2751, dest);
 				break;
-			case UGHeader.ACTIVITY_TASK_BUY_VIP_TICKET:
+			case UGHeader.SUMMON_IMPROVE:
 				ProtoWriter.WriteInt32(2752, dest);
 				break;
-			case UGHeader.ACTIVITY_TASK_BUY_TICKET:
+			case UGHeader.SUMMON_UPGRADE_STAR:
 				ProtoWriter.WriteInt32(2753, dest);
 				break;
-			case UGHeader.ACTIVITY_TASK_BUY_PASSPORT:
+			case UGHeader.SUMMON_CONVET_SOUL_STONE:
 				ProtoWriter.WriteInt32(2754, dest);
 				break;
-			case UGHeader.ACTIVITY_RETURN_VALUE:
+			case UGHeader.SUMMON_UPGRADE_SKILL:
 				ProtoWriter.WriteInt32(2755, dest);
 				break;
-			case UGHeader.ACTIVITY_LIMIT_CALL_LOAD:
+			case UGHeader.PVP_MATCH:
 				ProtoWriter.WriteInt32(2801, dest);
 				break;
-			case UGHeader.ACTIVITY_LIMIT_CALL_ENTER:
+			case UGHeader.PVP_REMOVE_HERO:
 				ProtoWriter.WriteInt32(2802, dest);
 				break;
-			case UGHeader.ACTIVITY_LIMIT_CALL_QUIT:
+			case UGHeader.PVP_SET_TEAM:
 				ProtoWriter.WriteInt32(2803, dest);
 				break;
-			case UGHeader.ACTIVITY_LIMIT_CALL_LOAD_ALL_NOTIFY:
+			case UGHeader.PVP_INFO:
 				ProtoWriter.WriteInt32(2804, dest);
 				break;
-			case UGHeader.ACTIVITY_LIMIT_CALL_UPDATE:
+			case UGHeader.PVP_CANCEL:
 				ProtoWriter.WriteInt32(2805, dest);
 				break;
-			case UGHeader.ACTIVITY_LIMIT_CALL_ROUND_END:
+			case UGHeader.PVP_QUIT:
 				ProtoWriter.WriteInt32(2806, dest);
 				break;
-			case UGHeader.ACTIVITY_LIMIT_CALL_ROUND_HEAD_END:
+			case UGHeader.PVP_REWARD:
 				ProtoWriter.WriteInt32(2807, dest);
 				break;
-			case UGHeader.ACTIVITY_LIMIT_CALL_NO_PLAYER:
+			case UGHeader.PVP_SET_SUMMON:
 				ProtoWriter.WriteInt32(2808, dest);
 				break;
-			case UGHeader.ACTIVITY_LIMIT_CALL_FINAL_CLEAR:
+			case UGHeader.PVP_LOG_LIST:
 				ProtoWriter.WriteInt32(2809, dest);
 				break;
-			case UGHeader.ACTIVITY_ZA_ZHA_HUA_ENTER_GAME:
+			case UGHeader.BATTLE_CASE_SKILL:
 				ProtoWriter.WriteInt32(2851, dest);
 				break;
-			case UGHeader.ACTIVITY_ZA_ZHA_HUA_ROUND_END:
+			case UGHeader.BATTLE_CLIENT_PLAY_FINISH:
 				ProtoWriter.WriteInt32(2852, dest);
 				break;
-			case UGHeader.ACTIVITY_ZA_ZHA_HUA_UPDATE:
+			case UGHeader.BATTLE_EXIT:
 				ProtoWriter.WriteInt32(2853, dest);
 				break;
-			case UGHeader.ACTIVITY_ZA_ZHA_HUA_FINAL_CLEAR:
+			case UGHeader.BATTLE_START_TEST:
 				ProtoWriter.WriteInt32(2854, dest);
 				break;
-			case UGHeader.ACTIVITY_ZA_ZHA_HUA_EMIT:
+			case UGHeader.BATTLE_SUMMON_CALL:
 				ProtoWriter.WriteInt32(2855, dest);
 				break;
-			case UGHeader.USERINFO_LOAD_INGOT:
+			case UGHeader.PLAYER_WORD_SET:
 				ProtoWriter.WriteInt32(2951, dest);
 				break;
-			case UGHeader.EXCHANGECOINS_INGOT:
+			case UGHeader.PLAYER_INFO:
 				ProtoWriter.WriteInt32(2952, dest);
 				break;
-			case UGHeader.EXCHANGECOINS_INGOT_UPDATE:
+			case UGHeader.PLAYER_CHANGE_NAME:
 				ProtoWriter.WriteInt32(2953, dest);
 				break;
-			case UGHeader.JACKPOT_LOAD:
+			case UGHeader.OPACT_CUMULATIVE_TOP_UP:
 				ProtoWriter.WriteInt32(3001, dest);
 				break;
-			case UGHeader.JACKPOT_DRAW:
+			case UGHeader.OPACT_CUMULATIVE_COMSUME:
 				ProtoWriter.WriteInt32(3002, dest);
 				break;
-			case UGHeader.JACKPOT_NOTIFY_INIT:
+			case UGHeader.OPACT_CONTINUE_TOP_UP:
 				ProtoWriter.WriteInt32(3003, dest);
 				break;
-			case UGHeader.JACKPOT_NOTIFY_INFO:
+			case UGHeader.OPACT_SLOT_MACHINE:
 				ProtoWriter.WriteInt32(3004, dest);
 				break;
-			case UGHeader.JACKPOT_NOTIFY_RESULT:
+			case UGHeader.OPACT_DRAW_TOP_UP_RANK:
 				ProtoWriter.WriteInt32(3005, dest);
 				break;
-			case UGHeader.JACKPOT_NOTIFY_USER:
+			case UGHeader.OPACT_DRAW_REWARD:
 				ProtoWriter.WriteInt32(3006, dest);
 				break;
-			case UGHeader.JACKPOT_NOTIFY_LINK:
+			case UGHeader.OPACT_OPEN:
 				ProtoWriter.WriteInt32(3007, dest);
 				break;
-			case UGHeader.PLATFROM_GAME_LOAD:
+			case UGHeader.CASUAL_CIRCLE_START:
 				ProtoWriter.WriteInt32(3301, dest);
 				break;
-			case UGHeader.PLATFORM_GAME_VERIFY:
+			case UGHeader.CASUAL_CIRCLE_FINISH:
 				ProtoWriter.WriteInt32(3302, dest);
 				break;
-			case UGHeader.PLATFORM_GAME_UPDATE:
+			case UGHeader.CASUAL_INFO:
 				ProtoWriter.WriteInt32(3303, dest);
 				break;
-			case UGHeader.PLATFORM_GAME_JUMP_FAIL:
+			case UGHeader.CASUAL_JUMP_START:
 				ProtoWriter.WriteInt32(3304, dest);
 				break;
-			case UGHeader.PLATFORM_GAME_LOAD_ALL_UPDATE:
+			case UGHeader.CASUAL_JUMP_FINISH:
 				ProtoWriter.WriteInt32(3305, dest);
 				break;
-			case UGHeader.PLATFORM_GAME_NOTIFY_LOGIN_ERROR:
+			case UGHeader.PLAYER_MINE_INFO:
 				ProtoWriter.WriteInt32(3351, dest);
 				break;
-			case UGHeader.PLATFORM_GAME_NOTIFY_JUMP_SCOREITEM:
+			case UGHeader.MINE_INFO:
 				ProtoWriter.WriteInt32(3352, dest);
 				break;
-			case UGHeader.PLATFORM_GAME_NOTIFY_MATCH_BANNER:
+			case UGHeader.MINE_DETAIL_INFO:
 				ProtoWriter.WriteInt32(3353, dest);
 				break;
-			case UGHeader.PLATFORM_GAME_TRY_GAME:
+			case UGHeader.MINE_BATTLE:
 				ProtoWriter.WriteInt32(3354, dest);
 				break;
-			case UGHeader.PLATFORM_GAME_TRY_GAME_VERIFY:
+			case UGHeader.MINE_SET_DEFEND:
 				ProtoWriter.WriteInt32(3355, dest);
 				break;
-			case UGHeader.PLATFORM_GAME_NOTIFY_LOGIN_KICK:
+			case UGHeader.MINE_GIVE_UP:
 				ProtoWriter.WriteInt32(3356, dest);
 				break;
-			case UGHeader.PLATFORM_GAME_NOTIFY_LOADING_DOWN:
+			case UGHeader.PLAYER_MINE_LOG:
 				ProtoWriter.WriteInt32(3357, dest);
 				break;
-			case UGHeader.MCS_RESSION:
+			case UGHeader.STC_REPEAT_LOGIN:
 				ProtoWriter.WriteInt32(5001, dest);
 				break;
-			case UGHeader.MCS_REQUIRE_SERVERLIST:
+			case UGHeader.STC_PLAYER_RESOURCE:
 				ProtoWriter.WriteInt32(5002, dest);
 				break;
-			case UGHeader.MCS_REQUIRE_MATCHLIST:
+			case UGHeader.STC_PLAYER_PROPERTY:
 				ProtoWriter.WriteInt32(5003, dest);
 				break;
-			case UGHeader.MCS_REQUIRE_ONLINES:
+			case UGHeader.STC_PLAYER_TARGET:
 				ProtoWriter.WriteInt32(5004, dest);
 				break;
-			case UGHeader.MCS_REQUIRE_GAME_LINE:
+			case UGHeader.STC_PLAYER_ITEM:
 				ProtoWriter.WriteInt32(5005, dest);
 				break;
-			case UGHeader.MCS_REQUIRE_SERVER_MAINTAIN:
+			case UGHeader.STC_PLAYER_DEBRIS:
 				ProtoWriter.WriteInt32(5006, dest);
 				break;
-			case UGHeader.MCS_REQUIRE_SERVERSTATUS:
+			case UGHeader.STC_PLAYER_HERO:
 				ProtoWriter.WriteInt32(5007, dest);
 				break;
-			case UGHeader.MCS_NOTIFY_USERINFO:
+			case UGHeader.STC_PLAYER_DUNGEON:
 				ProtoWriter.WriteInt32(5008, dest);
 				break;
-			case UGHeader.MCS_NOTIFY_USERSCORE:
+			case UGHeader.STC_PLAYER_SIGN:
 				ProtoWriter.WriteInt32(5009, dest);
 				break;
-			case UGHeader.MCS_NOTIFY_BEING_INVITED:
+			case UGHeader.STC_PLAYER_TASK_LIST:
 				ProtoWriter.WriteInt32(5010, dest);
 				break;
-			case UGHeader.MCS_NOTIFY_LOAD_USERAVATAR_URL:
+			case UGHeader.STC_PLAYER_TASK_ACCEPT:
 				ProtoWriter.WriteInt32(5011, dest);
 				break;
-			case UGHeader.MCS_NOTIFY_VIP_NAME_COLOR:
+			case UGHeader.STC_PLAYER_TASK_FINISH:
 				ProtoWriter.WriteInt32(5012, dest);
 				break;
-			case UGHeader.MCS_EFFECT_BROADCAST:
+			case UGHeader.STC_PLAYER_TASK_PROC:
 				ProtoWriter.WriteInt32(5013, dest);
 				break;
-			case UGHeader.CS_RESSION:
+			case UGHeader.STC_PLAYER_HERO_GET:
 				ProtoWriter.WriteInt32(5014, dest);
 				break;
-			case UGHeader.CS_REQ_LOGON:
+			case UGHeader.STC_PLAYER_ITEM_GET:
 				ProtoWriter.WriteInt32(5015, dest);
 				break;
-			case UGHeader.CS_REQ_KINDINFO:
+			case UGHeader.STC_PLAYER_HERO_EXP:
 				ProtoWriter.WriteInt32(5016, dest);
 				break;
-			case UGHeader.CS_REQ_ROOMINFO:
+			case UGHeader.STC_PLAYER_ACTION:
 				ProtoWriter.WriteInt32(5017, dest);
 				break;
-			case UGHeader.CS_REQ_LEAVEGAME:
+			case UGHeader.STC_PLAYER_NEW_LETT:
 				ProtoWriter.WriteInt32(5018, dest);
 				break;
-			case UGHeader.GOODS_CHANGE_GAMEBEAN:
+			case UGHeader.STC_PLAYER_JJC_DEFEND:
 				ProtoWriter.WriteInt32(5019, dest);
 				break;
-			case UGHeader.BANK_IN_GAMEBEAN:
+			case UGHeader.STC_PLAYER_GUIDE_FINISH:
 				ProtoWriter.WriteInt32(5020, dest);
 				break;
-			case UGHeader.BANK_OUT_GAMEBEAN:
+			case UGHeader.STC_PLAYER_SHOP_CONFIG:
 				ProtoWriter.WriteInt32(5021, dest);
 				break;
-			case UGHeader.CS_BACK_BIND_MACHINE_MOBILE_CODE:
+			case UGHeader.STC_PLAYER_SHOP_SHOWING:
 				ProtoWriter.WriteInt32(5022, dest);
 				break;
-			case UGHeader.CS_REG_RANSOM_ADD_GAMEBEAN:
+			case UGHeader.STC_PLAYER_IMPREST:
 				ProtoWriter.WriteInt32(5024, dest);
 				break;
-			case UGHeader.CS_REG_FROZEN_ADD_GAMEBEAN:
+			case UGHeader.STC_PLAYER_LOGINVO:
 				ProtoWriter.WriteInt32(5025, dest);
 				break;
-			case UGHeader.CS_VERIFY_INVITE_GAMEROOMID:
+			case UGHeader.STC_PLAYER_SCENARIOVO:
 				ProtoWriter.WriteInt32(5026, dest);
 				break;
-			case UGHeader.CS_GET_DAILY_PACKET_RECEIVED_TIMES:
+			case UGHeader.STC_PLAYER_TASK_DAILY_PROC:
 				ProtoWriter.WriteInt32(5027, dest);
 				break;
-			case UGHeader.CS_RESET_USER_TRY_GAME:
+			case UGHeader.STC_PLAYER_SALARY:
 				ProtoWriter.WriteInt32(5028, dest);
 				break;
-			case UGHeader.CS_SEND_HORN_MSG_FOR_USER:
+			case UGHeader.STC_PLAYER_CHAT:
 				ProtoWriter.WriteInt32(5029, dest);
 				break;
-			case UGHeader.CS_TSJ_READY:
+			case UGHeader.STC_PLAYER_FRIEND_REMOVE:
 				ProtoWriter.WriteInt32(5030, dest);
 				break;
-			case UGHeader.CS_TSJ_QUIT:
+			case UGHeader.STC_PLAYER_RUNE_GET:
 				ProtoWriter.WriteInt32(5031, dest);
 				break;
-			case UGHeader.CS_TSJ_ENTER:
+			case UGHeader.STC_PLAYER_RUNE_EXP:
 				ProtoWriter.WriteInt32(5032, dest);
 				break;
-			case UGHeader.CS_ESS_ENTER_OFFLINE:
+			case UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
 				ProtoWriter.WriteInt32(5033, dest);
 				break;
-			case UGHeader.CS_ESS_ENTER_ONLINE:
+			case UGHeader.STC_PLAYER_RUNE:
 				ProtoWriter.WriteInt32(5034, dest);
 				break;
-			case UGHeader.CS_ESS_BET:
+			case UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
 				ProtoWriter.WriteInt32(5035, dest);
 				break;
-			case UGHeader.CS_NOTIFY_ESS_FINISH:
+			case UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
 				ProtoWriter.WriteInt32(5036, dest);
 				break;
-			case UGHeader.CS_ESS_GET_RANK:
+			case UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
 				ProtoWriter.WriteInt32(5037, dest);
 				break;
-			case UGHeader.CS_NOTIFY_ESS_SG:
+			case UGHeader.STC_PLAYER_DUNGEON_REWARD:
 				ProtoWriter.WriteInt32(5038, dest);
 				break;
-			case UGHeader.CS_NOTIFY_ESS_TUNZAO:
+			case UGHeader.STC_PLAYER_TASK_LIMITED:
 				ProtoWriter.WriteInt32(5039, dest);
 				break;
-			case UGHeader.CS_NOTIFY_ESS_FAN_SHUI:
+			case UGHeader.STC_PLAYER_ENTER_UNION:
 				ProtoWriter.WriteInt32(5040, dest);
 				break;
-			case UGHeader.CS_LIMIT_CALL_BET:
+			case UGHeader.STC_PLAYER_GET_SUMMON:
 				ProtoWriter.WriteInt32(5041, dest);
 				break;
-			case UGHeader.CS_LIMIT_CALL_ENTER:
+			case UGHeader.STC_PLAYER_GET_HERO:
 				ProtoWriter.WriteInt32(5042, dest);
 				break;
-			case UGHeader.CS_LIMIT_CALL_QUIT:
+			case UGHeader.STC_PLAYER_TASK_HERO:
 				ProtoWriter.WriteInt32(5043, dest);
 				break;
-			case UGHeader.CS_LIMIT_CALL_QUIT_FROM_BET:
+			case UGHeader.STC_PLAYER_TASK_HERO_FINISH:
 				ProtoWriter.WriteInt32(5044, dest);
 				break;
-			case UGHeader.CS_LIMIT_CALL_BET_RESULT:
+			case UGHeader.STC_PLAYER_SUMMON_LIST:
 				ProtoWriter.WriteInt32(5045, dest);
 				break;
-			case UGHeader.CS_LIMIT_CALL_BET_SCORE:
+			case UGHeader.STC_PLAYER_ACTIVITY:
 				ProtoWriter.WriteInt32(5046, dest);
 				break;
-			case UGHeader.CS_LIMIT_CALL_NOTIFY_PLAYER_INFO:
+			case UGHeader.STC_UNION_NEW_LOG:
 				ProtoWriter.WriteInt32(5047, dest);
 				break;
-			case UGHeader.CS_LIMIT_CALL_NOTIFY_ALL_BET_RESULT:
+			case UGHeader.STC_PVP_MATCH:
 				ProtoWriter.WriteInt32(5048, dest);
 				break;
-			case UGHeader.CS_LIMIT_CALL_NOTIFY_ADD_PLAYER:
+			case UGHeader.STC_PVP_REMOVE:
 				ProtoWriter.WriteInt32(5049, dest);
 				break;
-			case UGHeader.CS_LIMIT_CALL_NOTIFY_ROUND_END:
+			case UGHeader.STC_PVP_SETTEAM:
 				ProtoWriter.WriteInt32(5050, dest);
 				break;
-			case UGHeader.CS_LIMIT_CALL_NOTIFY_ROUND_HEAD_END:
+			case UGHeader.STC_PVP_SET_START:
 				ProtoWriter.WriteInt32(5051, dest);
 				break;
-			case UGHeader.CS_LIMIT_CALL_NOTIFY_FINAL:
+			case UGHeader.STC_PVP_OVER:
 				ProtoWriter.WriteInt32(5052, dest);
 				break;
-			case UGHeader.CS_LIMIT_CALL_NOTIFY_STATIC:
+			case UGHeader.STC_PVP_TIMEOUT:
 				ProtoWriter.WriteInt32(5053, dest);
 				break;
-			case UGHeader.CS_LIMIT_CALL_NOTIFY_LIVE_STATIC:
+			case UGHeader.STC_PLAYER_HONOR:
 				ProtoWriter.WriteInt32(5054, dest);
 				break;
-			case UGHeader.CS_LIMIT_CALL_NOTIFY_LIMIT_PLAYER_QUIT:
+			case UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
 				ProtoWriter.WriteInt32(5055, dest);
 				break;
-			case UGHeader.CS_LIMIT_CALL_NOTIFY_LIMIT_PLAYER_OUT_BET:
+			case UGHeader.STC_GAME_OPACT_INFO:
 				ProtoWriter.WriteInt32(5056, dest);
 				break;
-			case UGHeader.CS_GET_LOTTERY:
+			case UGHeader.STC_PLAYER_KICK_UNION:
 				ProtoWriter.WriteInt32(5057, dest);
 				break;
-			case UGHeader.CS_UPDATE_CASH:
+			case UGHeader.STC_PLAYER_TASK_DAY7:
 				ProtoWriter.WriteInt32(5058, dest);
 				break;
-			case UGHeader.CS_UPDATE_USER:
+			case UGHeader.STC_PLAYER_MINE_MISS:
 				ProtoWriter.WriteInt32(5059, dest);
 				break;
-			case UGHeader.CS_ESS_Y_ORIGIN_FINISH:
+			case UGHeader.STC_PLAYER_ACHIEVE:
 				ProtoWriter.WriteInt32(5060, dest);
 				break;
-			case UGHeader.CS_ZA_ZHA_HUA_SHOW_CARDS:
+			case UGHeader.STC_BATTLE_ACTION:
 				ProtoWriter.WriteInt32(5100, dest);
 				break;
-			case UGHeader.CS_ZA_ZHA_HUA_ROUND_END:
+			case UGHeader.STC_BATTLE_START:
 				ProtoWriter.WriteInt32(5101, dest);
 				break;
-			case UGHeader.CS_ZA_ZHA_HUA_FINAL_END:
+			case UGHeader.STC_BATTLE_END:
 				ProtoWriter.WriteInt32(5102, dest);
 				break;
-			case UGHeader.CS_ZA_ZHA_HUA_MAIN_ROUND_END:
+			case UGHeader.STC_JJC_BATTLE_RESULT:
 				ProtoWriter.WriteInt32(5103, dest);
 				break;
-			case UGHeader.CS_ZA_ZHA_HUA_MAIN_FINAL_END:
+			case UGHeader.STC_GAME_BROADCAST:
 				ProtoWriter.WriteInt32(5104, dest);
 				break;
-			case UGHeader.CS_TSJ_EXPLODE_DIAMOND:
+			case UGHeader.STC_SYSTEM_BROADCAST:
 				ProtoWriter.WriteInt32(5105, dest);
 				break;
-			case UGHeader.CS_TSJ_NOTIFYRESULT:
+			case UGHeader.STC_PLAYER_IMPREST_NO:
 				ProtoWriter.WriteInt32(5106, dest);
 				break;
-			case UGHeader.CS_TSJ_NOTIFY_STATE_TIME:
+			case UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
 				ProtoWriter.WriteInt32(5107, dest);
 				break;
-			case UGHeader.CS_BCBM_SITDOWN_SIT:
+			case UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
 				ProtoWriter.WriteInt32(5108, dest);
 				break;
-			case UGHeader.CS_NOTIFY_ALL_INFO:
+			case UGHeader.STC_OPACT_INFO:
 				ProtoWriter.WriteInt32(5109, dest);
 				break;
-			case UGHeader.LH_REQUEST_BORDER:
+			case UGHeader.GM_TASK_ACCEPT:
 				ProtoWriter.WriteInt32(7001, dest);
 				break;
-			case UGHeader.LH_REQUEST_RULE:
+			case UGHeader.GM_TASK_FINISH:
 				ProtoWriter.WriteInt32(7002, dest);
 				break;
-			case UGHeader.LH_NOTIFY_THE_WIN_BORDER:
+			case UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
 				ProtoWriter.WriteInt32(7003, dest);
 				break;
-			case UGHeader.SYSTEM_SERVER_MAINTAIN:
+			case UGHeader.STC_SERVER_STOP:
 				ProtoWriter.WriteInt32(9001, dest);
 				break;
 			default:

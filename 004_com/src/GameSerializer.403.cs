@@ -77,805 +77,805 @@ public sealed partial class GameSerializer : TypeModel
                         // 1614, and each code maps to the member whose name carries the same
                         // number.
                         case 101:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb0101QueryActivityListResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN;
                             break;
                         case 102:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb0102ActivityListChanged;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT;
                             break;
                         case 103:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb0103QueryActivityInfoResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE;
                             break;
                         case 104:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb0104JoinTaskResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME;
                             break;
                         case 105:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb0105ReviveTaskResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN;
                             break;
                         case 106:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb0106QuitTaskResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
                             break;
                         case 107:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb0107LinkSignRecharge;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME;
                             break;
                         case 108:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb0108RemainingNumberChanged;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD;
                             break;
                         case 109:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb0109TaskStateChanged;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
                             break;
                         case 110:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb0110SendAttendBonusResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
                             break;
                         case 111:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb0111SendAttendBonusRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST;
                             break;
                         case 201:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb0201QueryMainActivityListRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_END;
                             break;
                         case 202:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb0202QueryMainActivityListResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN;
                             break;
                         case 301:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb0301TaskRoadListRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO;
                             break;
                         case 302:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb0302TaskRoadListResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS;
                             break;
                         case 303:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb0303TasklineListResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING;
                             break;
                         case 1001:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1001PlayerAddEnergyRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART;
                             break;
                         case 1002:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1002PlayerAddEnergyResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH;
                             break;
                         case 1003:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1003EnegyEnterRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP;
                             break;
                         case 1004:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1004EnegyGainRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET;
                             break;
                         case 1005:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1005EnegyGainResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD;
                             break;
                         case 1101:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1101OpenIntegralCup;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND;
                             break;
                         case 1102:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1102GetIntegral;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.ITEM_SELL;
                             break;
                         case 1103:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1103AddCupPartResult;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.ITEM_USE;
                             break;
                         case 1104:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1104PopCupPartResult;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
                             break;
                         case 1105:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1105ResetCupResult;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO;
                             break;
                         case 1201:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1201TurnTableRefreshRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP;
                             break;
                         case 1202:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1202TurnTableRefreshResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL;
                             break;
                         case 1203:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1203TurnTableFillPoolRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA;
                             break;
                         case 1204:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1204TurnTableFillPoolResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR;
                             break;
                         case 1206:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1206TurnTableCostResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL;
                             break;
                         case 1207:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1207TurnTableTaskChanged;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.HERO_CREATE;
                             break;
                         case 1208:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1208TurnTableOpenRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE;
                             break;
                         case 1209:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1209TurnTableOpenResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE;
                             break;
                         case 1210:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1210TurnTableProgressUpdate;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE;
                             break;
                         case 1211:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1211TurnTableAccelerateAllRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT;
                             break;
                         case 1212:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1212TurnTableAccelerateAllResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW;
                             break;
                         case 1301:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1301BtRoulettePlayCountChange;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL;
                             break;
                         case 1302:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1302BtRoulettePlayRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.SHOP_BUY;
                             break;
                         case 1303:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1303BtRoulettePlayResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH;
                             break;
                         case 1401:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1401QueryMailInfoResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST;
                             break;
                         case 1402:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1402DeleteMail;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LETT_READ;
                             break;
                         case 1403:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1403ReturnAttachmentToGameResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED;
                             break;
                         case 1501:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1501QueryPaymentInfoRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.JJC_OPEN;
                             break;
                         case 1502:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1502LinkSignPayment;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH;
                             break;
                         case 1503:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1503NotifyPaymentSuccessRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE;
                             break;
                         case 1504:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1504SubmitPayInfoResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT;
                             break;
                         case 1505:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1505GetTenpaySign;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD;
                             break;
                         case 1506:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1506GetVipLuckResult;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND;
                             break;
                         case 1507:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1507QueryPaySummaryRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST;
                             break;
                         case 1601:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1601QueryFirstPayRewardResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT;
                             break;
                         case 1602:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1602QueryFirstPayRewardRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP;
                             break;
                         case 1603:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1603FirstPayReward;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.TASK_FINISH;
                             break;
                         case 1604:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1604QueryLimitTimeGiftRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN;
                             break;
                         case 1605:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1605QueryLimitTimeGiftResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD;
                             break;
                         case 1606:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1606FetchLimitTimeRewardRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE;
                             break;
                         case 1607:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1607FetchLimitTimeRewardResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO;
                             break;
                         case 1608:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1608QueryMonthCardRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD;
                             break;
                         case 1609:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1609QueryMonthCardResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK;
                             break;
                         case 1610:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1610FetchMonthCardRewardRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT;
                             break;
                         case 1611:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1611FetchMonthCardRewardResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP;
                             break;
                         case 1612:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1612OpenMonthCardPushRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH;
                             break;
                         case 1613:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1613OpenMonthCardPushResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7;
                             break;
                         case 1614:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1614HandingOrderPushResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH;
                             break;
                         case 1701:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1701ExchangeCodeRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN;
                             break;
                         case 1702:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1702ExchangeAwardTypeRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET;
                             break;
                         case 1703:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1703ExchangeCodeResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD;
                             break;
                         case 1704:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1704ExchangeAwardTypeResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART;
                             break;
                         case 1705:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1705ActionReqInfoResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH;
                             break;
                         case 1801:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1801QueryMonthCardBonusResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.DRAW_BASE;
                             break;
                         case 1802:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1802FetchMonthCardBonusRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.DRAW_BUY;
                             break;
                         case 1901:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1901GameModelPushNewRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.RES_BUY;
                             break;
                         case 1951:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1951ReportVoiceResultRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL;
                             break;
                         case 1952:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1952ReportVoiceByLocalRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY;
                             break;
                         case 1953:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1953QueryVoiceRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT;
                             break;
                         case 1954:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1954QueryVoiceResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.TOP_PVP;
                             break;
                         case 1955:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1955ReportVoiceErrorRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO;
                             break;
                         case 1956:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb1956GetSecretMapTaskVoiceResultRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO;
                             break;
                         case 2001:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2001FeedPetRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO;
                             break;
                         case 2002:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2002EquipPetRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE;
                             break;
                         case 2003:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2003PetTempleProductRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD;
                             break;
                         case 2004:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2004QueryPetTempleRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10;
                             break;
                         case 2005:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2005FetchProductRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE;
                             break;
                         case 2006:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2006RefreshPetTempleRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND;
                             break;
                         case 2007:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2007PetTempleOpenRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10;
                             break;
                         case 2008:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2008PetTempleStatusResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST;
                             break;
                         case 2009:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2009FetchProductResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE;
                             break;
                         case 2010:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2010PetTempleTimerResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE;
                             break;
                         case 2051:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2051FetchRandomFairyBreadRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH;
                             break;
                         case 2052:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2052FetchRandomFairyBreadResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH;
                             break;
                         case 2061:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2061ReportEliteInfoRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT;
                             break;
                         case 2062:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2062RequestBattleInfoRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST;
                             break;
                         case 2063:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2063HepPeekPetRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO;
                             break;
                         case 2101:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2101ResetWorldMapRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.SALARY_INFO;
                             break;
                         case 2102:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2102FetchMapResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN;
                             break;
                         case 2151:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2151FilledEggHatchRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.POWER_ADD;
                             break;
                         case 2152:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2152EggFillRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.AC_LEVEL;
                             break;
                         case 2154:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2154EggHatchRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN;
                             break;
                         case 2155:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2155EggHatchedPushResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY;
                             break;
                         case 2201:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2201KVBreedRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN;
                             break;
                         case 2202:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2202KVBreedResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE;
                             break;
                         case 2203:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2203KVBreedPush;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC;
                             break;
                         case 2204:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2204KVBreedTestRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE;
                             break;
                         case 2205:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2205KVBreedTestResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO;
                             break;
                         case 2206:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2206KVBreedTestPush;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.CHAT_UNION;
                             break;
                         case 2301:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2301QueryGeneVersionRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO;
                             break;
                         case 2302:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2302QueryPetBreedingInfoRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION;
                             break;
                         case 2303:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2303BreedingStartRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH;
                             break;
                         case 2304:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2304BreedingChangeRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND;
                             break;
                         case 2305:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2305BreedingSpeedupRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND;
                             break;
                         case 2306:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2306BreedingStopRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW;
                             break;
                         case 2307:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2307BreedingDropRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO;
                             break;
                         case 2308:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2308BreedingOpenLocationRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE;
                             break;
                         case 2351:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2351GeneVersionChanged;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE;
                             break;
                         case 2401:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2401ResetTopDiscardRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN;
                             break;
                         case 2402:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2402ModifyTopDiscardRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO;
                             break;
                         case 2403:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2403UthlenbeckUpgradeRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE;
                             break;
                         case 2404:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2404UpgradeTechBuildRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH;
                             break;
                         case 2405:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2405UpgradeTechBuildResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD;
                             break;
                         case 2406:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2406EqPileBuildRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD;
                             break;
                         case 2407:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2407EqPileBuildResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN;
                             break;
                         case 2501:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2501BaseBattleItemSummoning;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_CREATE;
                             break;
                         case 2502:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2502BaseBattleItemValueRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY;
                             break;
                         case 2503:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2503BaseBattleItemValueResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST;
                             break;
                         case 2504:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2504UpgradeTechRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE;
                             break;
                         case 2505:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2505UpgradeTechResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_QUIT;
                             break;
                         case 2506:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2506QueryCryptaRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL;
                             break;
                         case 2507:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2507QueryCryptaResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_KICK;
                             break;
                         case 2508:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2508GainCryptaRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT;
                             break;
                         case 2509:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2509GainCryptaResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE;
                             break;
                         case 2510:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2510PropNotifyResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY;
                             break;
                         case 2511:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2511BlueWatchBuildRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT;
                             break;
                         case 2512:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2512BlueWatchBuildResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DONATE;
                             break;
                         case 2513:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2513BlackWatchBuildRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO;
                             break;
                         case 2514:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2514BlackWatchBuildResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START;
                             break;
                         case 2515:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2515GoldRoomBuildRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH;
                             break;
                         case 2516:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2516GoldRoomBuildResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_LIST;
                             break;
                         case 2517:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2517SetoutInHeight;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH;
                             break;
                         case 2518:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2518InputPetBreedElement;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_LOG;
                             break;
                         case 2519:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2519OutputPetBreedElementToBag;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_INFO;
                             break;
                         case 2520:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2520BaseBattleToughsRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST;
                             break;
                         case 2521:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2521BaseBattleToughsResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_RESET;
                             break;
                         case 2522:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2522BigMarketBuildRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP;
                             break;
                         case 2523:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2523BigMarketBuildResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK;
                             break;
                         case 2524:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2524BackyardBuildRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO;
                             break;
                         case 2525:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2525BackyardBuildResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DRAW;
                             break;
                         case 2526:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2526WeaponSuitUpgradeRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE;
                             break;
                         case 2527:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2527WeaponSuitUpgradeResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_READY;
                             break;
                         case 2528:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2528WeaponSuitUpgradePush;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO;
                             break;
                         case 2701:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2701FetchAchieveItemList;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER;
                             break;
                         case 2702:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2702FetchAchieveAwardList;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE;
                             break;
                         case 2703:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2703FetchAchieveAward;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL;
                             break;
                         case 2751:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2751FinishBeginnerAchieveListRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE;
                             break;
                         case 2752:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2752FinishBeginnerAchieveStageTaskRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE;
                             break;
                         case 2753:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2753FinishBeginnerAchieveStageTaskResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR;
                             break;
                         case 2754:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2754FinishBeginnerAchieveStageRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE;
                             break;
                         case 2755:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2755FinishBeginnerAchieveStageResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL;
                             break;
                         case 2801:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2801ActivityRewardTaskList;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.PVP_MATCH;
                             break;
                         case 2802:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2802ActivityRewardTaskUpdate;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO;
                             break;
                         case 2803:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2803ActivityRewardTaskFetchAward;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM;
                             break;
                         case 2804:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2804GuildSignInInfo;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.PVP_INFO;
                             break;
                         case 2805:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2805GuildSignIn;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL;
                             break;
                         case 2806:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2806GuildFetchReward;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.PVP_QUIT;
                             break;
                         case 2807:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2807GuildInviteFriendResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.PVP_REWARD;
                             break;
                         case 2808:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2808ActivityRewardServerSyncRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON;
                             break;
                         case 2809:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2809ActivityRewardServerSyncResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST;
                             break;
                         case 2851:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2851FinishDormAchieveStageTaskRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL;
                             break;
                         case 2852:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2852FinishDormAchieveStageTaskResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH;
                             break;
                         case 2853:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2853FinishDormAchieveStageRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT;
                             break;
                         case 2854:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2854FinishDormAchieveStageResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST;
                             break;
                         case 2855:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2855AchieveGetTeamStepIndexRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL;
                             break;
                         case 2951:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2951FetchPlayerTaskRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET;
                             break;
                         case 2952:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2952FetchPlayerTaskRequestResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO;
                             break;
                         case 2953:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb2953OnekeyFetchPlayerTaskRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME;
                             break;
                         case 3001:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb3001ActivityInfoListRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP;
                             break;
                         case 3002:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb3002ActivityInfoListResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME;
                             break;
                         case 3003:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb3003FetchActivityAwardRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP;
                             break;
                         case 3004:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb3004FetchActivityAwardResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE;
                             break;
                         case 3005:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb3005FetchActivityAwardRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK;
                             break;
                         case 3006:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb3006FetchActivityAwardResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD;
                             break;
                         case 3007:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb3007FetchWhiteStatusRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN;
                             break;
                         case 3301:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb3301FetchElementaryPassReward;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START;
                             break;
                         case 3302:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb3302FetchSeniorPassReward;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH;
                             break;
                         case 3303:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb3303FetchPassRoadList;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO;
                             break;
                         case 3304:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb3304FetchSeasonInfo;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START;
                             break;
                         case 3305:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb3305BuyLevelRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH;
                             break;
                         case 3351:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb3351ElementaryPassFastRewardRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO;
                             break;
                         case 3352:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb3352ElementaryPassFastRewardResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.MINE_INFO;
                             break;
                         case 3353:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb3353SeniorPassFastRewardRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO;
                             break;
                         case 3354:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb3354SeniorPassFastRewardResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE;
                             break;
                         case 3355:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb3355SeasonTaskRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND;
                             break;
                         case 3356:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb3356SeasonTaskResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP;
                             break;
                         case 3357:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb3357FetchSeasonAchieveRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG;
                             break;
                         case 5001:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5001FetchSevenActivityList;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN;
                             break;
                         case 5002:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5002FetchSevenActivityGoodsList;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE;
                             break;
                         case 5003:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5003SevenActivityPaymentInfo;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY;
                             break;
                         case 5004:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5004SevenActivityCDKey;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET;
                             break;
                         case 5005:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5005SevenActivityRefreshProgress;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM;
                             break;
                         case 5006:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5006SevenBuyReward;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS;
                             break;
                         case 5007:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5007SevenGiveUp;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO;
                             break;
                         case 5008:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5008ActivityShow;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON;
                             break;
                         case 5009:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5009Seven2ActivityList;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN;
                             break;
                         case 5010:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5010Seven2ActivityGoodsList;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST;
                             break;
                         case 5011:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5011Seven2ActivityRefreshProgress;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT;
                             break;
                         case 5012:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5012Seven2ActivityPaymentInfo;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH;
                             break;
                         case 5013:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5013Seven2ActivityCDKey;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC;
                             break;
                         case 5014:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5014Seven2BuyReward;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET;
                             break;
                         case 5015:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5015Seven2GiveUp;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET;
                             break;
                         case 5016:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5016VipPrivilegeFetchAward;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP;
                             break;
                         case 5017:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5017VipGiftCodeExchange;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION;
                             break;
                         case 5018:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5018VipPrivilegeRankRewardRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT;
                             break;
                         case 5019:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5019VipPrivilegeRankRewardResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND;
                             break;
                         case 5020:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5020DiningSisterStatusRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH;
                             break;
                         case 5021:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5021DiningSisterStatusResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG;
                             break;
                         case 5022:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5022DiningSisterFetchTaskRewardRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING;
                             break;
                         case 5024:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5024FetchActivityListRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST;
                             break;
                         case 5025:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5025ActivityStatePush;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO;
                             break;
                         case 5026:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5026ActivityProgressPush;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO;
                             break;
                         case 5027:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5027FecthActivityListResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC;
                             break;
                         case 5028:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5028ActivityPanelInfoResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY;
                             break;
                         case 5029:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5029IndependencePayLogChangeResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT;
                             break;
                         case 5030:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5030QueryProbabilityRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE;
                             break;
                         case 5031:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5031QueryProbabilityResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET;
                             break;
                         case 5032:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5032QueryMinigamesRule;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP;
                             break;
                         case 5033:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5033SendMinigamesRule;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
                             break;
                         case 5034:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5034FetchChallengeReward;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE;
                             break;
                         case 5035:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5035ClickFighter;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
                             break;
                         case 5036:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5036MatchInfo;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
                             break;
                         case 5037:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5037Dive;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
                             break;
                         case 5038:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5038ExchangePack;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD;
                             break;
                         case 5039:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5039ReceiveExchangeAward;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED;
                             break;
                         case 5040:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5040SignInInfoRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION;
                             break;
                         case 5041:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5041SignInfo;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON;
                             break;
                         case 5042:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5042SignIn;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO;
                             break;
                         case 5043:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5043FetchSerialSignInAward;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO;
                             break;
                         case 5044:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5044BuyWishRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH;
                             break;
                         case 5045:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5045WishDetailInfo;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST;
                             break;
                         case 5046:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5046FeedPrayTreeRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY;
                             break;
                         case 5047:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5047FeedPrayTreeResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG;
                             break;
                         case 5048:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5048FetchPrayTreeAwardRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH;
                             break;
                         case 5049:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5049ConvertPrayTreeTokenRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE;
                             break;
                         case 5050:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5050PrayTreeStatusResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM;
                             break;
                         case 5051:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5051PrayTreeTimeResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START;
                             break;
                         case 5052:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5052PrayTreeReceiveTodayTokenRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER;
                             break;
                         case 5053:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5053WishAwardResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT;
                             break;
                         case 5054:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5054WishFetchAwardRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR;
                             break;
                         case 5055:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5055FetchQiyuActivityRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
                             break;
                         case 5056:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5056FetchQiyuActivityResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO;
                             break;
                         case 5057:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5057FetchDayEasterEggCountRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION;
                             break;
                         case 5058:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5058FetchDayEasterEggCountResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7;
                             break;
                         case 5059:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5059FetchWarmLoveConnectRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS;
                             break;
                         case 5060:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5060FetchWarmLoveConnectResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE;
                             break;
                         case 5100:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5100DailySignRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION;
                             break;
                         case 5101:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5101FetchFloatIconInfoRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START;
                             break;
                         case 5102:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5102FetchFloatIconInfoResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END;
                             break;
                         case 5103:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5103FetchCertainDayEasterEggCountRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT;
                             break;
                         case 5104:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5104FetchCertainDayEasterEggCountResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST;
                             break;
                         case 5105:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5105PumpkinScoreRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST;
                             break;
                         case 5106:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5106PumpkinScoreResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO;
                             break;
                         case 5107:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5107NightmareScoreRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
                             break;
                         case 5108:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5108NightmareScoreResponse;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
                             break;
                         case 5109:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb5109ImmersiveShopRequest;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO;
                             break;
                         case 7001:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb7001KUpgradeTrialReport;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT;
                             break;
                         case 7002:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb7002KUpgradeKillBossReport;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH;
                             break;
                         case 7003:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.Pb7003KUpgradeEndReport;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
                             break;
                         case 9001:
                             // 9001 is the highest code accepted. This member's name begins with an
                             // upper-case "PB" rather than "Pb", and the case refers to it exactly
                             // as it is spelled.
-                            header = global::com.tortemex.game.protocol.game.UGHeader.PB9001QueryClientInfoDynamic;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP;
                             break;
                     }
                     // The header is assigned each time field 1 is read, so if field 1 repeats, the

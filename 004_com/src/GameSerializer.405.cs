@@ -21,820 +21,820 @@ public sealed partial class GameSerializer : pb::Meta.TypeModel {
       // it. If the default of header changes, this case label must change with it, or the old
       // default would go out silently as "absent" and come back as the new one.
       switch(obj.header) {
-  case global::com.tortemex.game.protocol.game.UGHeader.ApocalypseRefresh:
+  case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD:
     break;
   default:
     // The key for field 1 with the Varint wire type is a single byte: (1 << 3) | 0 = 8. It must
     // come before the value and only after the default check, so that an omitted default costs
     // zero bytes.
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     // This maps each enum member to its protocol wire number, and the two are written
     // independently of the member's C# underlying value. Keep every number here in step with the
     // schema, because readers decode by wire number. The numbers are grouped in blocks per feature
     // and do not run contiguously, so never derive one from its neighbour or from member order.
     // Each number must stay unique, or two headers would decode as the same one.
     switch(obj.header) {
-      case global::com.tortemex.game.protocol.game.UGHeader.Login:
+      case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN:
         // Varint size grows with the number. 101 is under 128 and takes one byte, so with the key
         // it takes 2 bytes in all.
         global::ProtoBuf.ProtoWriter.WriteInt32((int)101, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.Logout:
+      case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)102, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.PingPong:
+      case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)103, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.GetUserInfo:
+      case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)104, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.RefreshHeader:
+      case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)105, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.Heartbeat:
+      case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)106, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.GetUserInfoByRoleIdMulti:
+      case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)107, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.SendChatMsg:
+      case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)108, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.LeaveGame:
+      case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)109, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.PushEvent:
+      case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)110, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.UserKick:
+      case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)111, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.MatchStart:
+      case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_END:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)201, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.MatchCancel:
+      case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)202, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.LeaveRoom:
+      case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)301, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.RoomStartHiddenCheckRole:
+      case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)302, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.BattleControl:
+      case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)303, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.LowbeeSetOrder:
+      case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1001, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.LowbeeChangeOrder:
+      case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1002, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.LowbeeChoose:
+      case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1003, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.SkipLowbeeChoose:
+      case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1004, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.UploadLowbeeResult:
+      case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1005, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.SettlementStart:
+      case global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1101, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.SettlementContribution:
+      case global::com.tortemex.game.protocol.game.UGHeader.ITEM_SELL:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1102, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.SettlementPraise:
+      case global::com.tortemex.game.protocol.game.UGHeader.ITEM_USE:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1103, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.SettlemenRate:
+      case global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1104, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.SettlementInfo:
+      case global::com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1105, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CampChooseStart:
+      case global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1201, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CampRandomChoice:
+      case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1202, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CampSkipChoice:
+      case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1203, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CampChoice:
+      case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1204, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CampChoiceV2:
+      case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1206, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CampChoiceV3:
+      case global::com.tortemex.game.protocol.game.UGHeader.HERO_CREATE:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1207, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.GetCampRandomChoice:
+      case global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1208, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.LoverChoiceSingle:
+      case global::com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1209, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.LoverChoice:
+      case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1210, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.LoverRefresh:
+      case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1211, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.LoverBanish:
+      case global::com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1212, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.PartnerBringPage:
+      case global::com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1301, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.PartnerBringRefresh:
+      case global::com.tortemex.game.protocol.game.UGHeader.SHOP_BUY:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1302, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.PrtnerBringSet:
+      case global::com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1303, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.HideIdentity:
+      case global::com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1401, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.HideIdentityInsightGeneral:
+      case global::com.tortemex.game.protocol.game.UGHeader.LETT_READ:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1402, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.HideIdentityInsightAdvanced:
+      case global::com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1403, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.QuenchingPage:
+      case global::com.tortemex.game.protocol.game.UGHeader.JJC_OPEN:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1501, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.QuenchingSet:
+      case global::com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1502, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.QuenchingUnlock:
+      case global::com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1503, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.RoleTaskChange:
+      case global::com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1504, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.RoleTaskGetReward:
+      case global::com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1505, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.RoleTaskPush:
+      case global::com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1506, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.RolePowerUp:
+      case global::com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1507, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.OffsiderCoverPage:
+      case global::com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1601, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.OffsiderCoverSet:
+      case global::com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1602, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.OffsiderUnlock:
+      case global::com.tortemex.game.protocol.game.UGHeader.TASK_FINISH:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1603, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.OffsiderRefresh:
+      case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1604, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.ApocalypsePage:
+      case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1605, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.ApocalypseSet:
+      case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1606, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.ApocalypseUnlock:
+      case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1607, writer);
         break;
       // The outer switch already skips ApocalypseRefresh, so this branch never runs from here. It
       // still holds 1608 so that the value-to-number table stays complete.
-      case global::com.tortemex.game.protocol.game.UGHeader.ApocalypseRefresh:
+      case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD:
         // 1608 is at least 128 and below 16384, so it would take two varint bytes.
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1608, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.ApocalypseReadyCheck:
+      case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1609, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.EloChoicePageList:
+      case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1610, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.EloChoiceSet:
+      case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1611, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.EloChoiceUnlock:
+      case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1612, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.EloChoiceRefresh:
+      case global::com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1613, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.EloChoiceContinue:
+      case global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1614, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.BalladDraw:
+      case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1701, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.BalladUse:
+      case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1702, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.BalladCancel:
+      case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1703, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.BalladGiveupDraw:
+      case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1704, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.BalladRefresh:
+      case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1705, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.AppointmentStart:
+      case global::com.tortemex.game.protocol.game.UGHeader.DRAW_BASE:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1801, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.AppointmentSkip:
+      case global::com.tortemex.game.protocol.game.UGHeader.DRAW_BUY:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1802, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.HuntingStart:
+      case global::com.tortemex.game.protocol.game.UGHeader.RES_BUY:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1901, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.MarketState:
+      case global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1951, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.MarketRefresh:
+      case global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1952, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.MarketBuy:
+      case global::com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1953, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.BuffConfigInit:
+      case global::com.tortemex.game.protocol.game.UGHeader.TOP_PVP:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1954, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.BuffSelectBuff:
+      case global::com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1955, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.BuffBuyAndSelectGroup:
+      case global::com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)1956, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.ToDayInPastState:
+      case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2001, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.ToDayInPastChange:
+      case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2002, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.ToDayInPastDay4:
+      case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2003, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.ToDayInPastDay8:
+      case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2004, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.ToDayInPastNextTurn:
+      case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2005, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.ToDayInPastPre9:
+      case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2006, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.ToDayInPastPrefer:
+      case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2007, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.ToDayInPastGetCard:
+      case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2008, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.ToDayInPastSearch:
+      case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2009, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.ToDayInPastSubmitGameData:
+      case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2010, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.LailaiCenterPage:
+      case global::com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2051, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.LailaiCenterGather:
+      case global::com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2052, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.SettlementNode:
+      case global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2061, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.SettlementNodeSet:
+      case global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2062, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.SettlementNodeStart:
+      case global::com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2063, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.HandsomePointRange:
+      case global::com.tortemex.game.protocol.game.UGHeader.SALARY_INFO:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2101, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.HandsomePointGuess:
+      case global::com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2102, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.PolicyStart:
+      case global::com.tortemex.game.protocol.game.UGHeader.POWER_ADD:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2151, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.PolicySet:
+      case global::com.tortemex.game.protocol.game.UGHeader.AC_LEVEL:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2152, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.PolicyGameEnd:
+      case global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2154, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.PolicyWorkerNumChange:
+      case global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2155, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.WughtStart:
+      case global::com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2201, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.WughtChooseTurn:
+      case global::com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2202, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.WughtAddChoice:
+      case global::com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2203, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.WughtRemoveChoice:
+      case global::com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2204, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.WughtSkillActivate:
+      case global::com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2205, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.WughtMahjongCardUpdate:
+      case global::com.tortemex.game.protocol.game.UGHeader.CHAT_UNION:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2206, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.EscapeStarRandom:
+      case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2301, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.SpyChangeCode:
+      case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2302, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.EscapeUseSkill:
+      case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2303, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.SpyHavePass:
+      case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2304, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.SpyCallPass:
+      case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2305, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.EscapeStarFound:
+      case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2306, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.EscapeCardSelect:
+      case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2307, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.EscapeCardUse:
+      case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2308, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.EscapeFinalCard:
+      case global::com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2351, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.TriadSetting:
+      case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2401, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.TriadOneShot:
+      case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2402, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.TriadOther:
+      case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2403, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.TriadNextTurn:
+      case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2404, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.TriadGreatJump:
+      case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2405, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.TriadUltimate:
+      case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2406, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.TriadPageSkillActivate:
+      case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2407, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.MusketeerStart:
+      case global::com.tortemex.game.protocol.game.UGHeader.UNION_CREATE:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2501, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.MusketeerSwitchTriage:
+      case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2502, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.MusketeerPrepareDraw:
+      case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2503, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.MusketeerUseCard:
+      case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2504, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.MusketeerForceDiscard:
+      case global::com.tortemex.game.protocol.game.UGHeader.UNION_QUIT:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2505, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.MusketeerDeckInfo:
+      case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2506, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.MusketeerGetNewTask:
+      case global::com.tortemex.game.protocol.game.UGHeader.UNION_KICK:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2507, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.MusketeerContractTurnEnd:
+      case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2508, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.MusketeerTaskEnd:
+      case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2509, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.MusketeerRefreshContract:
+      case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2510, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.MusketeerResetMap:
+      case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2511, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.MusketeerClearMap:
+      case global::com.tortemex.game.protocol.game.UGHeader.UNION_DONATE:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2512, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.MusketeerResetSuspicion:
+      case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2513, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.PvePVEMusketeerMarketRefresh:
+      case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2514, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.MusketeerCraftCard:
+      case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2515, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.MusketeerCraftDone:
+      case global::com.tortemex.game.protocol.game.UGHeader.UNION_LIST:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2516, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.MusketeerExchange:
+      case global::com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2517, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.MusketeerSearchFood:
+      case global::com.tortemex.game.protocol.game.UGHeader.UNION_LOG:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2518, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.MusketeerDiscardAll:
+      case global::com.tortemex.game.protocol.game.UGHeader.UNION_INFO:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2519, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.MusketeerDrawFood:
+      case global::com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2520, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.MusketeerFoodCardStart:
+      case global::com.tortemex.game.protocol.game.UGHeader.UNION_RESET:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2521, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.MusketeerFoodCardEnd:
+      case global::com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2522, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.MusketeerWaterStart:
+      case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2523, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.MusketeerDrawWater:
+      case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2524, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.MusketeerRemoveTaskCard:
+      case global::com.tortemex.game.protocol.game.UGHeader.UNION_DRAW:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2525, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.MusketeerExtractMarketItem:
+      case global::com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2526, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.MusketeerExchangeMarket:
+      case global::com.tortemex.game.protocol.game.UGHeader.UNION_READY:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2527, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.ESuperShellReplace:
+      case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2528, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.NinetyNineSetSkill:
+      case global::com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2701, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.NinetyNineObtainHp:
+      case global::com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2702, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.NinetyNineTriggerPlayerSkill:
+      case global::com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2703, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.GetHuaTiStart:
+      case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2751, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.GetHuaTiCard:
+      case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2752, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.GetHuaTiSendAssessment:
+      case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2753, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.GetHuTiChangeTopic:
+      case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2754, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.StrongHoldRandom:
+      case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2755, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.StrongHoldStart:
+      case global::com.tortemex.game.protocol.game.UGHeader.PVP_MATCH:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2801, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.StrongHoldFixZone:
+      case global::com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2802, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.StrongHoldSelfOffenseMove:
+      case global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2803, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.StrongHoldSelfDefenseEquip:
+      case global::com.tortemex.game.protocol.game.UGHeader.PVP_INFO:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2804, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.StrongHoldSelfOffenseKill:
+      case global::com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2805, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.StrongHoldSelfDefenseKill:
+      case global::com.tortemex.game.protocol.game.UGHeader.PVP_QUIT:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2806, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.StrongHoldPhysical:
+      case global::com.tortemex.game.protocol.game.UGHeader.PVP_REWARD:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2807, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.StrongHoldWeapon:
+      case global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2808, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.StrongHoldDice:
+      case global::com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2809, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.IvoryTowerGiveCompensation:
+      case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2851, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.IvoryTowerGiveDefense:
+      case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2852, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.IvoryTowerChooseGrid:
+      case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2853, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.IvoryTowerGetItem:
+      case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2854, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.IvoryTowerMiniGame:
+      case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2855, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.SilverEyeStart:
+      case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2951, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.SilverEyeTryGuessNumber:
+      case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2952, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.SilverEyeMarkEliminateNumber:
+      case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)2953, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.AncientTombStart:
+      case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)3001, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.AncientTombChangePreference:
+      case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)3002, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.AncientTombReceiveTask:
+      case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)3003, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.AncientTombClearTask:
+      case global::com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)3004, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.AncientTombFinishMiniGame:
+      case global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)3005, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.AncientTombAbandonTask:
+      case global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)3006, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.AncientTombChooseFinalCard:
+      case global::com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)3007, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookGachaList:
+      case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)3301, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookGachaDraw:
+      case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)3302, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookPreMarket:
+      case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)3303, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookSettingTaste:
+      case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)3304, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookRefreshMatrial:
+      case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)3305, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookLockIngredient:
+      case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)3351, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookDiscoveryRecipe:
+      case global::com.tortemex.game.protocol.game.UGHeader.MINE_INFO:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)3352, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookSwitchTactic:
+      case global::com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)3353, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookFinishMainCourse:
+      case global::com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)3354, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookUseTacticRecipe:
+      case global::com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)3355, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookTesting:
+      case global::com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)3356, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookFinishMission:
+      case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)3357, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookMenuStart:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5001, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookMenuChoice:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5002, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookEggIncubatorPutIn:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5003, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookEggIncubatorWarm:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5004, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookEggIncubatorFlip:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5005, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookEggIncubatorSlowdown:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5006, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookEggIncubatorCool:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5007, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookEggIncubatorInjection:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5008, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookEggIncubatorSupply:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5009, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookEggIncubatorUseTreasure:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5010, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookKitchenStart:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5011, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookKitchenSkipQuestion:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5012, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookSimpleCookStart:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5013, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookSimpleCookSkipParty:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5014, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookSimpleCookShake:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5015, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookSimpleCookIngredient:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5016, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookSimpleCookView:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5017, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookSimpleCook:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5018, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookCheckQA:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5019, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookCheckResult:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5020, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookCheckReward:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5021, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookCheck:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5022, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookRmbMarket:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5024, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookRmbMarketRefresh:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5025, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookStore:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5026, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookTacticCard:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5027, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookTacticCardRefresh:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5028, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookTacticCardGetMatrial:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5029, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookHeadChefPowerGet:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5030, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookHeadChefPowerPlayer:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5031, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookHeadChefPowerTeamleNum:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5032, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookHeadChefPowerStoreNum:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5033, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookHeadChefPowerTrickle:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5034, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookHeadChefPowerSupply:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5035, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookPVEFindMatrial:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5036, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookPVETriggerQA:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5037, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookPVEDoMiniGame:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5038, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookPVEWaste:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5039, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookPVERefreshLockIngredients:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5040, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookStatementMarketState:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5041, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookStatementMarketBuy:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5042, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookStatementFinish:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5043, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookCookerStart:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5044, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookChooseMatrial:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5045, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookSettingCookerTaste:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5046, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookSettingComment:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5047, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookEndTurn:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5048, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookCheckRate:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5049, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookCheckStatement:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5050, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookStatementCheckFinish:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5051, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookCookerCheckFinish:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5052, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookCheckFinish:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5053, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookFinish:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5054, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookCooking:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5055, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookChapterEnd:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5056, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookBoardTaskRate:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5057, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookBoardTaskStore:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5058, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookBoardTaskTactic:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5059, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.CookBookBoardFinish:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5060, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.TangShuiPageList:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5100, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.TangShuiChangePill:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5101, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.TangShuiPillUse:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5102, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.MusketeerPVEChestState:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5103, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.MusketeerPVEChestRefresh:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5104, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.MusketeerPVEChestBuy:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5105, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.MusketeerPVERecoveryBonus:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5106, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.MusketeerPVETechState:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5107, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.MusketeerPVETechUpgradeMarket:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5108, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.MusketeerPVETECHRefresh:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)5109, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.PlayerTrace:
+      case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)7001, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.MusketeerCategorySelect:
+      case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)7002, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.MusketeerCategorySelectChange:
+      case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
         global::ProtoBuf.ProtoWriter.WriteInt32((int)7003, writer);
         break;
-      case global::com.tortemex.game.protocol.game.UGHeader.MusketeerGameResult:
+      case global::com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP:
         // 9001 is the largest wire number here, and it still fits in two varint bytes because it
         // is below 16384. A number of 16384 or more would take three bytes.
         global::ProtoBuf.ProtoWriter.WriteInt32((int)9001, writer);

@@ -2,7 +2,7 @@ using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-public sealed class GameSerializer : TypeModel
+public sealed partial class GameSerializer : TypeModel
 {
   private static global::com.tortemex.game.protocol.game.TaskLimitRewardResponse Read(global::com.tortemex.game.protocol.game.TaskLimitRewardResponse instance, global::ProtoBuf.ProtoReader source)
   {

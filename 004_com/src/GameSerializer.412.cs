@@ -1,7 +1,7 @@
 using com.tortemex.game.protocol.game;
 using ProtoBuf;
 using ProtoBuf.Meta;
-public sealed class GameSerializer : TypeModel {
+public sealed partial class GameSerializer : TypeModel {
 	/// <summary>
 	/// Reads one TaskHeroAcceptRequest from the reader's current message. It fills the passed
 	/// instance, or creates one when the passed instance is null. Field 1 is the header code,

@@ -1,24 +1,7 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 using com.tortemex.game.protocol.game;
-using com.tortemex.game.protocol.friends;
-using com.tortemex.game.protocol.friendpk;
-using com.tortemex.game.protocol.phk;
-using com.tortemex.game.protocol.rank;
-using com.tortemex.game.protocol.marquee;
-using com.tortemex.game.protocol.arena;
-using com.tortemex.game.protocol.plunder;
-using com.tortemex.game.protocol.activity;
-using com.tortemex.game.protocol.sigquest;
-using com.tortemex.game.protocol.cb;
-using com.tortemex.game.protocol.dqk;
-using com.tortemex.game.protocol.gambling;
-using com.tortemex.game.protocol.statistic;
-using com.tortemex.game.protocol.chat;
-using com.tortemex.game.protocol.uguild;
-using com.tortemex.game.protocol.request;
 using com.tortemex.game.protocol;
-using com.tortemex.game.protocol.login;
 
 public sealed partial class GameSerializer : TypeModel 
 {

@@ -1,7 +1,6 @@
 using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using ProtoBuf.Serializers;
 using com.tortemex.game.protocol.game;
 
 public sealed partial class GameSerializer : TypeModel
@@ -26,7 +25,7 @@ public sealed partial class GameSerializer : TypeModel
 			ProtoWriter.WriteInt32(order, dest);
 		}
 		UGHeader header = instance.header;
-		if(header != global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_RWD_REQ)
+		if(header != global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			// The field header is already written, so an undefined value must throw; skipping it

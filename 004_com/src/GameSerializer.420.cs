@@ -52,806 +52,806 @@ public sealed partial class GameSerializer : TypeModel
 					source.ThrowEnumException(typeof(UGHeader), value);
 					break;
 				case 101:
-					header = UGHeader.Uhdmg;
+					header = UGHeader.LOGINOUT_LOGIN;
 					break;
 				case 102:
-					header = UGHeader.Uhrogue;
+					header = UGHeader.LOGINOUT_LOGOUT;
 					break;
 				case 103:
-					header = UGHeader.Uhresurrection;
+					header = UGHeader.LOGINOUT_CREATE_ROLE;
 					break;
 				case 104:
-					header = UGHeader.Uhskilllvlup;
+					header = UGHeader.LOGINOUT_ENTER_GAME;
 					break;
 				case 105:
-					header = UGHeader.Uhtalent;
+					header = UGHeader.LOGINOUT_ACTIVE_SIGN;
 					break;
 				case 106:
-					header = UGHeader.Uhfriendventure;
+					header = UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
 					break;
 				case 107:
-					header = UGHeader.Uhinfoupdate;
+					header = UGHeader.LOGINOUT_GET_SERVERTIME;
 					break;
 				case 108:
-					header = UGHeader.Uhcheckammo;
+					header = UGHeader.LOGINOUT_LOGIN_REWARD;
 					break;
 				case 109:
-					header = UGHeader.Uhreport;
+					header = UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
 					break;
 				case 110:
-					header = UGHeader.Uhbombreasemax;
+					header = UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
 					break;
 				case 111:
-					header = UGHeader.Uhbomblayremove;
+					header = UGHeader.LOGINOUT_LOGIN_INFO_TEST;
 					break;
 				case 201:
-					header = UGHeader.Waveinfo;
+					header = UGHeader.BATTLE_END;
 					break;
 				case 202:
-					header = UGHeader.Heromove;
+					header = UGHeader.BATTLE_BEGIN;
 					break;
 				case 301:
-					header = UGHeader.Startventure;
+					header = UGHeader.CLIENT_ERROR_INFO;
 					break;
 				case 302:
-					header = UGHeader.Finishventure;
+					header = UGHeader.CLIENT_FPS;
 					break;
 				case 303:
-					header = UGHeader.Shortfinish;
+					header = UGHeader.CLIENT_LOADING;
 					break;
 				case 1001:
-					header = UGHeader.Upgradehero;
+					header = UGHeader.DUNGEON_BATTLESTART;
 					break;
 				case 1002:
-					header = UGHeader.Unlockhero;
+					header = UGHeader.DUNGEON_BATTLEFINISH;
 					break;
 				case 1003:
-					header = UGHeader.Resurrclevelup;
+					header = UGHeader.DUNGEON_MOBUP;
 					break;
 				case 1004:
-					header = UGHeader.Restartresurrec;
+					header = UGHeader.DUNGEON_RESET;
 					break;
 				case 1005:
-					header = UGHeader.Clearheroventure;
+					header = UGHeader.DUNGEON_REWARD;
 					break;
 				case 1101:
-					header = UGHeader.Herolvlup;
+					header = UGHeader.ITEM_COMPOUND;
 					break;
 				case 1102:
-					header = UGHeader.Featureskillupgrade;
+					header = UGHeader.ITEM_SELL;
 					break;
 				case 1103:
-					header = UGHeader.Heroplayskill;
+					header = UGHeader.ITEM_USE;
 					break;
 				case 1104:
-					header = UGHeader.Herotalentup;
+					header = UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
 					break;
 				case 1105:
-					header = UGHeader.Herotalentreset;
+					header = UGHeader.ITEM_EXCHANGE_INFO;
 					break;
 				case 1201:
-					header = UGHeader.Weaponup;
+					header = UGHeader.HERO_SET_EQUIP;
 					break;
 				case 1202:
-					header = UGHeader.Weaponlvlup;
+					header = UGHeader.HERO_UPGRADE_SKILL;
 					break;
 				case 1203:
-					header = UGHeader.Weaponskinenable;
+					header = UGHeader.HERO_UPGRADE_QUA;
 					break;
 				case 1204:
-					header = UGHeader.Weaponskinup;
+					header = UGHeader.HERO_UPGRADE_STAR;
 					break;
 				case 1206:
-					header = UGHeader.Weaponenhance;
+					header = UGHeader.HERO_UPGRADE_LEVEL;
 					break;
 				case 1207:
-					header = UGHeader.Weaponblessrefresh;
+					header = UGHeader.HERO_CREATE;
 					break;
 				case 1208:
-					header = UGHeader.Weaponblessreset;
+					header = UGHeader.HERO_SET_RUNE;
 					break;
 				case 1209:
-					header = UGHeader.Weaponblessequip;
+					header = UGHeader.HERO_OFF_RUNE;
 					break;
 				case 1210:
-					header = UGHeader.Weaponblessfill;
+					header = UGHeader.HERO_UPGRADE_RUNE;
 					break;
 				case 1211:
-					header = UGHeader.Weaponquenchperform;
+					header = UGHeader.HERO_UPGRADE_TALENT;
 					break;
 				case 1212:
-					header = UGHeader.Weaponquenchupgrade;
+					header = UGHeader.HERO_CHANGE_SHOW;
 					break;
 				case 1301:
-					header = UGHeader.Bombequip;
+					header = UGHeader.SHOP_DETAIL;
 					break;
 				case 1302:
-					header = UGHeader.Bombget;
+					header = UGHeader.SHOP_BUY;
 					break;
 				case 1303:
-					header = UGHeader.Bombresolve;
+					header = UGHeader.SHOP_REFRESH;
 					break;
 				case 1401:
-					header = UGHeader.Petequip;
+					header = UGHeader.LETT_QUERY_LIST;
 					break;
 				case 1402:
-					header = UGHeader.Petget;
+					header = UGHeader.LETT_READ;
 					break;
 				case 1403:
-					header = UGHeader.Petresolve;
+					header = UGHeader.LETT_ATTACHED;
 					break;
 				case 1501:
-					header = UGHeader.Equipwear;
+					header = UGHeader.JJC_OPEN;
 					break;
 				case 1502:
-					header = UGHeader.Equiplvlup;
+					header = UGHeader.JJC_REFRESH;
 					break;
 				case 1503:
-					header = UGHeader.Equipskin;
+					header = UGHeader.JJC_BATTLE;
 					break;
 				case 1504:
-					header = UGHeader.Equipresolve;
+					header = UGHeader.JJC_BUY_COUNT;
 					break;
 				case 1505:
-					header = UGHeader.Equipup;
+					header = UGHeader.JJC_CLEAR_CD;
 					break;
 				case 1506:
-					header = UGHeader.Equiptraitonup;
+					header = UGHeader.JJC_SET_DEFEND;
 					break;
 				case 1507:
-					header = UGHeader.Equiptraitonreset;
+					header = UGHeader.JJC_LOG_LIST;
 					break;
 				case 1601:
-					header = UGHeader.Gemministateup;
+					header = UGHeader.TASK_ACCEPT;
 					break;
 				case 1602:
-					header = UGHeader.Gemsminestatemat;
+					header = UGHeader.TASK_GIVE_UP;
 					break;
 				case 1603:
-					header = UGHeader.Gemminequipgemmat;
+					header = UGHeader.TASK_FINISH;
 					break;
 				case 1604:
-					header = UGHeader.Gemminedegem;
+					header = UGHeader.TASK_DAILY_OPEN;
 					break;
 				case 1605:
-					header = UGHeader.Gemmineonkeyapply;
+					header = UGHeader.TASK_DAILY_REWARD;
 					break;
 				case 1606:
-					header = UGHeader.Gemminegemnumup;
+					header = UGHeader.TASK_DAILY_SCORE;
 					break;
 				case 1607:
-					header = UGHeader.Gemminereforge;
+					header = UGHeader.TASK_LIMIT_INFO;
 					break;
 				case 1608:
-					header = UGHeader.Gemminestartprocess;
+					header = UGHeader.TASK_LIMIT_REWARD;
 					break;
 				case 1609:
-					header = UGHeader.Gemminesmelt;
+					header = UGHeader.TASK_LIMIT_CHECK;
 					break;
 				case 1610:
-					header = UGHeader.Gemminetake;
+					header = UGHeader.TASK_HERO_ACCEPT;
 					break;
 				case 1611:
-					header = UGHeader.Gemminetempadd;
+					header = UGHeader.TASK_HERO_GIVE_UP;
 					break;
 				case 1612:
-					header = UGHeader.Gemminetakeasign;
+					header = UGHeader.TASK_HERO_FINISH;
 					break;
 				case 1613:
-					header = UGHeader.Gemminetemptake;
+					header = UGHeader.TASK_DRAW_DAY7;
 					break;
 				case 1614:
-					header = UGHeader.Gemminetempabandon;
+					header = UGHeader.ACHIEVE_FINISH;
 					break;
 				case 1701:
-					header = UGHeader.Ghoststateup;
+					header = UGHeader.YUANZHENG_OPEN;
 					break;
 				case 1702:
-					header = UGHeader.Ghoststatemat;
+					header = UGHeader.YUANZHENG_RESET;
 					break;
 				case 1703:
-					header = UGHeader.Ghostequip;
+					header = UGHeader.YUANZHENG_REWARD;
 					break;
 				case 1704:
-					header = UGHeader.Ghostdevour;
+					header = UGHeader.YUANZHENG_BATTLESTART;
 					break;
 				case 1705:
-					header = UGHeader.Ghostonkeyapply;
+					header = UGHeader.YUANZHENG_BATTLEFINISH;
 					break;
 				case 1801:
-					header = UGHeader.Collectionactive;
+					header = UGHeader.DRAW_BASE;
 					break;
 				case 1802:
-					header = UGHeader.Collectionrealmup;
+					header = UGHeader.DRAW_BUY;
 					break;
 				case 1901:
-					header = UGHeader.Petup;
+					header = UGHeader.RES_BUY;
 					break;
 				case 1951:
-					header = UGHeader.Glyphdevour;
+					header = UGHeader.TOP_JJC_REAL;
 					break;
 				case 1952:
-					header = UGHeader.Glyphequip;
+					header = UGHeader.TOP_JJC_DELAY;
 					break;
 				case 1953:
-					header = UGHeader.Glyphrelease;
+					header = UGHeader.TOP_COMBAT;
 					break;
 				case 1954:
-					header = UGHeader.Glyphlock;
+					header = UGHeader.TOP_PVP;
 					break;
 				case 1955:
-					header = UGHeader.Glyphunlock;
+					header = UGHeader.TOP_UP_RANK_INFO;
 					break;
 				case 1956:
-					header = UGHeader.Glyphenhance;
+					header = UGHeader.UNION_COMBAT_RANK_INFO;
 					break;
 				case 2001:
-					header = UGHeader.Soulgem;
+					header = UGHeader.LOTTERY_INFO;
 					break;
 				case 2002:
-					header = UGHeader.Merchant;
+					header = UGHeader.LOTTERY_GOLD_FREE;
 					break;
 				case 2003:
-					header = UGHeader.Equipmake;
+					header = UGHeader.LOTTERY_GOLD;
 					break;
 				case 2004:
-					header = UGHeader.Gemmake;
+					header = UGHeader.LOTTERY_GOLD10;
 					break;
 				case 2005:
-					header = UGHeader.Ghostmake;
+					header = UGHeader.LOTTERY_DIAMOND_FREE;
 					break;
 				case 2006:
-					header = UGHeader.Equipsoulup;
+					header = UGHeader.LOTTERY_DIAMOND;
 					break;
 				case 2007:
-					header = UGHeader.Equipsoulget;
+					header = UGHeader.LOTTERY_DIAMOND10;
 					break;
 				case 2008:
-					header = UGHeader.Equipsoulgetcancel;
+					header = UGHeader.LOTTERY_TREASURE_CHEST;
 					break;
 				case 2009:
-					header = UGHeader.Checkdebris;
+					header = UGHeader.LOTTERY_TREASURE_RUNE;
 					break;
 				case 2010:
-					header = UGHeader.Paybill;
+					header = UGHeader.LOTTERY_SUM_TREASURE;
 					break;
 				case 2051:
-					header = UGHeader.Rechargemake;
+					header = UGHeader.GUIDE_FINISH;
 					break;
 				case 2052:
-					header = UGHeader.Rechargequery;
+					header = UGHeader.SCENARIO_FINISH;
 					break;
 				case 2061:
-					header = UGHeader.Acceleratecat;
+					header = UGHeader.VIP_GET_GIFT;
 					break;
 				case 2062:
-					header = UGHeader.Accelerateinquery;
+					header = UGHeader.VIP_GET_FIRST;
 					break;
 				case 2063:
-					header = UGHeader.Acceleratequery;
+					header = UGHeader.GET_IMPREST_NO;
 					break;
 				case 2101:
-					header = UGHeader.Evolutionprogress;
+					header = UGHeader.SALARY_INFO;
 					break;
 				case 2102:
-					header = UGHeader.Evolutionup;
+					header = UGHeader.SALARY_OBTAIN;
 					break;
 				case 2151:
-					header = UGHeader.Displayadd;
+					header = UGHeader.POWER_ADD;
 					break;
 				case 2152:
-					header = UGHeader.Displaychange;
+					header = UGHeader.AC_LEVEL;
 					break;
 				case 2154:
-					header = UGHeader.Displayside;
+					header = UGHeader.INACT_GROWTH_FUND_GAIN;
 					break;
 				case 2155:
-					header = UGHeader.Displayclear;
+					header = UGHeader.INACT_GROWTH_FUND_BUY;
 					break;
 				case 2201:
-					header = UGHeader.Pandoraslist;
+					header = UGHeader.CHAT_OPEN;
 					break;
 				case 2202:
-					header = UGHeader.Pandorasinquiry;
+					header = UGHeader.CHAT_CLOSE;
 					break;
 				case 2203:
-					header = UGHeader.Pandorastatemove;
+					header = UGHeader.CHAT_PUBLIC;
 					break;
 				case 2204:
-					header = UGHeader.Pandoraselect;
+					header = UGHeader.CHAT_PRIVATE;
 					break;
 				case 2205:
-					header = UGHeader.Pandorastart;
+					header = UGHeader.CHAT_OTHER_INFO;
 					break;
 				case 2206:
-					header = UGHeader.Pandorastate;
+					header = UGHeader.CHAT_UNION;
 					break;
 				case 2301:
-					header = UGHeader.Friendsfind;
+					header = UGHeader.FRIEND_LIST_INFO;
 					break;
 				case 2302:
-					header = UGHeader.Friendsapply;
+					header = UGHeader.FRIEND_OPERATION;
 					break;
 				case 2303:
-					header = UGHeader.Friendsduplicate;
+					header = UGHeader.FRIEND_SEARCH;
 					break;
 				case 2304:
-					header = UGHeader.Friendsdelete;
+					header = UGHeader.FRIEND_RECOMMEND;
 					break;
 				case 2305:
-					header = UGHeader.Friendsagreeall;
+					header = UGHeader.FRIEND_MANA_SEND;
 					break;
 				case 2306:
-					header = UGHeader.Friendsrejectall;
+					header = UGHeader.FRIEND_MANA_DRAW;
 					break;
 				case 2307:
-					header = UGHeader.Frienddeleteadd;
+					header = UGHeader.FRIEND_JJC_INFO;
 					break;
 				case 2308:
-					header = UGHeader.Friendforward;
+					header = UGHeader.FRIEND_BATTLE;
 					break;
 				case 2351:
-					header = UGHeader.Friendsui;
+					header = UGHeader.REDEEM_CODE_USE;
 					break;
 				case 2401:
-					header = UGHeader.Eliteread;
+					header = UGHeader.RUNE_BOSS_OPEN;
 					break;
 				case 2402:
-					header = UGHeader.Elitejoin;
+					header = UGHeader.RUNE_BOSS_INFO;
 					break;
 				case 2403:
-					header = UGHeader.Elitechieflist;
+					header = UGHeader.RUNE_BOSS_BATTLE;
 					break;
 				case 2404:
-					header = UGHeader.Elitechiefcancel;
+					header = UGHeader.RUNE_BOSS_REFRESH;
 					break;
 				case 2405:
-					header = UGHeader.Eliteinquire;
+					header = UGHeader.RUNE_BOSS_GET_REWARD;
 					break;
 				case 2406:
-					header = UGHeader.Elitetemplenum;
+					header = UGHeader.RUNE_BOSS_CLEAR_CD;
 					break;
 				case 2407:
-					header = UGHeader.Eliteoverview;
+					header = UGHeader.RUNE_BOSS_BUY_TOKEN;
 					break;
 				case 2501:
-					header = UGHeader.Securityholder;
+					header = UGHeader.UNION_CREATE;
 					break;
 				case 2502:
-					header = UGHeader.Rebirthpanel;
+					header = UGHeader.UNION_APPLY;
 					break;
 				case 2503:
-					header = UGHeader.Rebirthstart;
+					header = UGHeader.UNION_APPLY_LIST;
 					break;
 				case 2504:
-					header = UGHeader.Rebirthchange;
+					header = UGHeader.UNION_APPLY_HANDLE;
 					break;
 				case 2505:
-					header = UGHeader.Rebirthcapacity;
+					header = UGHeader.UNION_QUIT;
 					break;
 				case 2506:
-					header = UGHeader.Rebirthlevelup;
+					header = UGHeader.UNION_APPLY_CANCEL;
 					break;
 				case 2507:
-					header = UGHeader.Rebirthselectslot;
+					header = UGHeader.UNION_KICK;
 					break;
 				case 2508:
-					header = UGHeader.Rebirthdivine;
+					header = UGHeader.UNION_APPOINT;
 					break;
 				case 2509:
-					header = UGHeader.Rebirthsetgift;
+					header = UGHeader.UNION_SET_NOTICE;
 					break;
 				case 2510:
-					header = UGHeader.Rebirthselectfivestar;
+					header = UGHeader.UNION_SET_SUMMARY;
 					break;
 				case 2511:
-					header = UGHeader.Rebirthselectgift;
+					header = UGHeader.UNION_SET_APPLY_LIMIT;
 					break;
 				case 2512:
-					header = UGHeader.Rebirthfinish;
+					header = UGHeader.UNION_DONATE;
 					break;
 				case 2513:
-					header = UGHeader.Rebirtheventbuff;
+					header = UGHeader.UNION_DUNGEON_INFO;
 					break;
 				case 2514:
-					header = UGHeader.Rebirtheventrefresh;
+					header = UGHeader.UNION_DUNGEON_BATTLE_START;
 					break;
 				case 2515:
-					header = UGHeader.Rebirtheventupgrade;
+					header = UGHeader.UNION_DUNGEON_BATTLE_FINISH;
 					break;
 				case 2516:
-					header = UGHeader.Rebirtheventreset;
+					header = UGHeader.UNION_LIST;
 					break;
 				case 2517:
-					header = UGHeader.Rebirthdivinelevelup;
+					header = UGHeader.UNION_SEARCH;
 					break;
 				case 2518:
-					header = UGHeader.Rebirtheventrefreshbuff;
+					header = UGHeader.UNION_LOG;
 					break;
 				case 2519:
-					header = UGHeader.Rebirtheventfindequip;
+					header = UGHeader.UNION_INFO;
 					break;
 				case 2520:
-					header = UGHeader.Reebirthclearhalooutput;
+					header = UGHeader.UNION_MEMBER_LIST;
 					break;
 				case 2521:
-					header = UGHeader.Rebirthrandomgift;
+					header = UGHeader.UNION_RESET;
 					break;
 				case 2522:
-					header = UGHeader.Rebirtheventcustombuy;
+					header = UGHeader.UNION_SHOP_UP;
 					break;
 				case 2523:
-					header = UGHeader.Rebirthequipsmelt;
+					header = UGHeader.UNION_DUNGEON_BATTLE_TICK;
 					break;
 				case 2524:
-					header = UGHeader.Rebirthequipstacklvup;
+					header = UGHeader.UNION_DUNGEON_CHAPTER_INFO;
 					break;
 				case 2525:
-					header = UGHeader.Rebirthhaloresolve;
+					header = UGHeader.UNION_DRAW;
 					break;
 				case 2526:
-					header = UGHeader.Rebirtheventup;
+					header = UGHeader.UNION_DAMAGE;
 					break;
 				case 2527:
-					header = UGHeader.Rebirthskillclick;
+					header = UGHeader.UNION_READY;
 					break;
 				case 2528:
-					header = UGHeader.Rebirthemail;
+					header = UGHeader.UNION_DUNGEON_DETAIL_INFO;
 					break;
 				case 2701:
-					header = UGHeader.Cometlockactive;
+					header = UGHeader.CITY_RDM_ONLINE_PLAYER;
 					break;
 				case 2702:
-					header = UGHeader.Cometlockfree;
+					header = UGHeader.CITY_CHANGE;
 					break;
 				case 2703:
-					header = UGHeader.Cometlockchange;
+					header = UGHeader.CITY_PLAYER_DETAIL;
 					break;
 				case 2751:
-					header = UGHeader.Cometenhanceup;
+					header = UGHeader.SUMMON_ENHANCE;
 					break;
 				case 2752:
-					header = UGHeader.Cometdecompose;
+					header = UGHeader.SUMMON_IMPROVE;
 					break;
 				case 2753:
-					header = UGHeader.Cometlock;
+					header = UGHeader.SUMMON_UPGRADE_STAR;
 					break;
 				case 2754:
-					header = UGHeader.Cometpropertyup;
+					header = UGHeader.SUMMON_CONVET_SOUL_STONE;
 					break;
 				case 2755:
-					header = UGHeader.Cometrelease;
+					header = UGHeader.SUMMON_UPGRADE_SKILL;
 					break;
 				case 2801:
-					header = UGHeader.Rebirthequipmake;
+					header = UGHeader.PVP_MATCH;
 					break;
 				case 2802:
-					header = UGHeader.Rebirthequipresolve;
+					header = UGHeader.PVP_REMOVE_HERO;
 					break;
 				case 2803:
-					header = UGHeader.Rebirthequipeditor;
+					header = UGHeader.PVP_SET_TEAM;
 					break;
 				case 2804:
-					header = UGHeader.Rebirthsoulgem;
+					header = UGHeader.PVP_INFO;
 					break;
 				case 2805:
-					header = UGHeader.Rebirthrelicgemmake;
+					header = UGHeader.PVP_CANCEL;
 					break;
 				case 2806:
-					header = UGHeader.Rebirthrelicrelease;
+					header = UGHeader.PVP_QUIT;
 					break;
 				case 2807:
-					header = UGHeader.Rebirthrelicenhance;
+					header = UGHeader.PVP_REWARD;
 					break;
 				case 2808:
-					header = UGHeader.Rebirthrelicenhanceopen;
+					header = UGHeader.PVP_SET_SUMMON;
 					break;
 				case 2809:
-					header = UGHeader.Rebirthrelicenhancecancel;
+					header = UGHeader.PVP_LOG_LIST;
 					break;
 				case 2851:
-					header = UGHeader.Dailytask;
+					header = UGHeader.BATTLE_CASE_SKILL;
 					break;
 				case 2852:
-					header = UGHeader.Dailytaskref;
+					header = UGHeader.BATTLE_CLIENT_PLAY_FINISH;
 					break;
 				case 2853:
-					header = UGHeader.Dailytaskprereward;
+					header = UGHeader.BATTLE_EXIT;
 					break;
 				case 2854:
-					header = UGHeader.Dailytaskget;
+					header = UGHeader.BATTLE_START_TEST;
 					break;
 				case 2855:
-					header = UGHeader.Dailytaskclear;
+					header = UGHeader.BATTLE_SUMMON_CALL;
 					break;
 				case 2951:
-					header = UGHeader.Labyrinthinquiry;
+					header = UGHeader.PLAYER_WORD_SET;
 					break;
 				case 2952:
-					header = UGHeader.Labyrinthreset;
+					header = UGHeader.PLAYER_INFO;
 					break;
 				case 2953:
-					header = UGHeader.Labyrinthshopbuy;
+					header = UGHeader.PLAYER_CHANGE_NAME;
 					break;
 				case 3001:
-					header = UGHeader.Limitreward;
+					header = UGHeader.OPACT_CUMULATIVE_TOP_UP;
 					break;
 				case 3002:
-					header = UGHeader.Dailylimitrewardget;
+					header = UGHeader.OPACT_CUMULATIVE_COMSUME;
 					break;
 				case 3003:
-					header = UGHeader.Weeklylimitrewardget;
+					header = UGHeader.OPACT_CONTINUE_TOP_UP;
 					break;
 				case 3004:
-					header = UGHeader.Limitchargereward;
+					header = UGHeader.OPACT_SLOT_MACHINE;
 					break;
 				case 3005:
-					header = UGHeader.Limitdailybuy;
+					header = UGHeader.OPACT_DRAW_TOP_UP_RANK;
 					break;
 				case 3006:
-					header = UGHeader.Limitdailygift;
+					header = UGHeader.OPACT_DRAW_REWARD;
 					break;
 				case 3007:
-					header = UGHeader.Limitpacksgift;
+					header = UGHeader.OPACT_OPEN;
 					break;
 				case 3301:
-					header = UGHeader.Taskheroslist;
+					header = UGHeader.CASUAL_CIRCLE_START;
 					break;
 				case 3302:
-					header = UGHeader.Taskheroslevelup;
+					header = UGHeader.CASUAL_CIRCLE_FINISH;
 					break;
 				case 3303:
-					header = UGHeader.Taskheroslock;
+					header = UGHeader.CASUAL_INFO;
 					break;
 				case 3304:
-					header = UGHeader.Taskheroscancel;
+					header = UGHeader.CASUAL_JUMP_START;
 					break;
 				case 3305:
-					header = UGHeader.Taskheroscheck;
+					header = UGHeader.CASUAL_JUMP_FINISH;
 					break;
 				case 3351:
-					header = UGHeader.Taskheroslvrewards;
+					header = UGHeader.PLAYER_MINE_INFO;
 					break;
 				case 3352:
-					header = UGHeader.Taskheroslevelupquit;
+					header = UGHeader.MINE_INFO;
 					break;
 				case 3353:
-					header = UGHeader.Taskheroslockuppresent;
+					header = UGHeader.MINE_DETAIL_INFO;
 					break;
 				case 3354:
-					header = UGHeader.Taskheroslockupdo;
+					header = UGHeader.MINE_BATTLE;
 					break;
 				case 3355:
-					header = UGHeader.Taskheroslockupskip;
+					header = UGHeader.MINE_SET_DEFEND;
 					break;
 				case 3356:
-					header = UGHeader.Taskheroslockupquit;
+					header = UGHeader.MINE_GIVE_UP;
 					break;
 				case 3357:
-					header = UGHeader.Taskheroscheckquit;
+					header = UGHeader.PLAYER_MINE_LOG;
 					break;
 				case 5001:
-					header = UGHeader.Useritem;
+					header = UGHeader.STC_REPEAT_LOGIN;
 					break;
 				case 5002:
-					header = UGHeader.Allitems;
+					header = UGHeader.STC_PLAYER_RESOURCE;
 					break;
 				case 5003:
-					header = UGHeader.Itemaccelerate;
+					header = UGHeader.STC_PLAYER_PROPERTY;
 					break;
 				case 5004:
-					header = UGHeader.Itemclearbossfight;
+					header = UGHeader.STC_PLAYER_TARGET;
 					break;
 				case 5005:
-					header = UGHeader.Itemwarklearn;
+					header = UGHeader.STC_PLAYER_ITEM;
 					break;
 				case 5006:
-					header = UGHeader.Itemaccelerateup;
+					header = UGHeader.STC_PLAYER_DEBRIS;
 					break;
 				case 5007:
-					header = UGHeader.Itemfriendreset;
+					header = UGHeader.STC_PLAYER_HERO;
 					break;
 				case 5008:
-					header = UGHeader.Itemofferlandown;
+					header = UGHeader.STC_PLAYER_DUNGEON;
 					break;
 				case 5009:
-					header = UGHeader.Itemofferlandget;
+					header = UGHeader.STC_PLAYER_SIGN;
 					break;
 				case 5010:
-					header = UGHeader.Itemapprenticefree;
+					header = UGHeader.STC_PLAYER_TASK_LIST;
 					break;
 				case 5011:
-					header = UGHeader.Itemapprentice;
+					header = UGHeader.STC_PLAYER_TASK_ACCEPT;
 					break;
 				case 5012:
-					header = UGHeader.Itemsanctuaryexchange;
+					header = UGHeader.STC_PLAYER_TASK_FINISH;
 					break;
 				case 5013:
-					header = UGHeader.Itemsanctuaryshopup;
+					header = UGHeader.STC_PLAYER_TASK_PROC;
 					break;
 				case 5014:
-					header = UGHeader.Itembuild;
+					header = UGHeader.STC_PLAYER_HERO_GET;
 					break;
 				case 5015:
-					header = UGHeader.Itembuildadd;
+					header = UGHeader.STC_PLAYER_ITEM_GET;
 					break;
 				case 5016:
-					header = UGHeader.Itembuildget;
+					header = UGHeader.STC_PLAYER_HERO_EXP;
 					break;
 				case 5017:
-					header = UGHeader.Itembuildstatequery;
+					header = UGHeader.STC_PLAYER_ACTION;
 					break;
 				case 5018:
-					header = UGHeader.Itemarenachallenge;
+					header = UGHeader.STC_PLAYER_NEW_LETT;
 					break;
 				case 5019:
-					header = UGHeader.Itemareconaissanceup;
+					header = UGHeader.STC_PLAYER_JJC_DEFEND;
 					break;
 				case 5020:
-					header = UGHeader.Itemcardup;
+					header = UGHeader.STC_PLAYER_GUIDE_FINISH;
 					break;
 				case 5021:
-					header = UGHeader.Itemgrienlevelup;
+					header = UGHeader.STC_PLAYER_SHOP_CONFIG;
 					break;
 				case 5022:
-					header = UGHeader.Itemplusmile;
+					header = UGHeader.STC_PLAYER_SHOP_SHOWING;
 					break;
 				case 5024:
-					header = UGHeader.Itemtaskheromove;
+					header = UGHeader.STC_PLAYER_IMPREST;
 					break;
 				case 5025:
-					header = UGHeader.Itemrebirthhalofresh;
+					header = UGHeader.STC_PLAYER_LOGINVO;
 					break;
 				case 5026:
-					header = UGHeader.Itemgachaexchange;
+					header = UGHeader.STC_PLAYER_SCENARIOVO;
 					break;
 				case 5027:
-					header = UGHeader.Itemeditselect;
+					header = UGHeader.STC_PLAYER_TASK_DAILY_PROC;
 					break;
 				case 5028:
-					header = UGHeader.Itemeditselectsave;
+					header = UGHeader.STC_PLAYER_SALARY;
 					break;
 				case 5029:
-					header = UGHeader.Itemgift;
+					header = UGHeader.STC_PLAYER_CHAT;
 					break;
 				case 5030:
-					header = UGHeader.Rebirthchievereset;
+					header = UGHeader.STC_PLAYER_FRIEND_REMOVE;
 					break;
 				case 5031:
-					header = UGHeader.Itemtaskherobattle;
+					header = UGHeader.STC_PLAYER_RUNE_GET;
 					break;
 				case 5032:
-					header = UGHeader.Itemtaskheropet;
+					header = UGHeader.STC_PLAYER_RUNE_EXP;
 					break;
 				case 5033:
-					header = UGHeader.Itemtaskheroskip;
+					header = UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
 					break;
 				case 5034:
-					header = UGHeader.Itemtaskheroremove;
+					header = UGHeader.STC_PLAYER_RUNE;
 					break;
 				case 5035:
-					header = UGHeader.Itemblessuse;
+					header = UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
 					break;
 				case 5036:
-					header = UGHeader.Itemblessreset;
+					header = UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
 					break;
 				case 5037:
-					header = UGHeader.Itembestow;
+					header = UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
 					break;
 				case 5038:
-					header = UGHeader.Itemunisexitem;
+					header = UGHeader.STC_PLAYER_DUNGEON_REWARD;
 					break;
 				case 5039:
-					header = UGHeader.Itemtalentenhanceup;
+					header = UGHeader.STC_PLAYER_TASK_LIMITED;
 					break;
 				case 5040:
-					header = UGHeader.Itemgemminecost;
+					header = UGHeader.STC_PLAYER_ENTER_UNION;
 					break;
 				case 5041:
-					header = UGHeader.Itemgemminerandom;
+					header = UGHeader.STC_PLAYER_GET_SUMMON;
 					break;
 				case 5042:
-					header = UGHeader.Itemkingdomruins;
+					header = UGHeader.STC_PLAYER_GET_HERO;
 					break;
 				case 5043:
-					header = UGHeader.Itemkingdomruinsable;
+					header = UGHeader.STC_PLAYER_TASK_HERO;
 					break;
 				case 5044:
-					header = UGHeader.Itemskillblue;
+					header = UGHeader.STC_PLAYER_TASK_HERO_FINISH;
 					break;
 				case 5045:
-					header = UGHeader.Itemfeedpet;
+					header = UGHeader.STC_PLAYER_SUMMON_LIST;
 					break;
 				case 5046:
-					header = UGHeader.Itemachievementclear;
+					header = UGHeader.STC_PLAYER_ACTIVITY;
 					break;
 				case 5047:
-					header = UGHeader.Itempandoraboxsweep;
+					header = UGHeader.STC_UNION_NEW_LOG;
 					break;
 				case 5048:
-					header = UGHeader.Itemtreasuremapsweep;
+					header = UGHeader.STC_PVP_MATCH;
 					break;
 				case 5049:
-					header = UGHeader.Itemadventureunlock;
+					header = UGHeader.STC_PVP_REMOVE;
 					break;
 				case 5050:
-					header = UGHeader.Itemworldlevelup;
+					header = UGHeader.STC_PVP_SETTEAM;
 					break;
 				case 5051:
-					header = UGHeader.Itemorb;
+					header = UGHeader.STC_PVP_SET_START;
 					break;
 				case 5052:
-					header = UGHeader.Itemupgrade;
+					header = UGHeader.STC_PVP_OVER;
 					break;
 				case 5053:
-					header = UGHeader.Itemharvest;
+					header = UGHeader.STC_PVP_TIMEOUT;
 					break;
 				case 5054:
-					header = UGHeader.Itemheroexpup;
+					header = UGHeader.STC_PLAYER_HONOR;
 					break;
 				case 5055:
-					header = UGHeader.Itemwinglevelup;
+					header = UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
 					break;
 				case 5056:
-					header = UGHeader.Itemskillevolutionup;
+					header = UGHeader.STC_GAME_OPACT_INFO;
 					break;
 				case 5057:
-					header = UGHeader.Itemequipmake;
+					header = UGHeader.STC_PLAYER_KICK_UNION;
 					break;
 				case 5058:
-					header = UGHeader.Itemgemmake;
+					header = UGHeader.STC_PLAYER_TASK_DAY7;
 					break;
 				case 5059:
-					header = UGHeader.Itemsoulgem;
+					header = UGHeader.STC_PLAYER_MINE_MISS;
 					break;
 				case 5060:
-					header = UGHeader.Itemtasksweep;
+					header = UGHeader.STC_PLAYER_ACHIEVE;
 					break;
 				case 5100:
-					header = UGHeader.Netversion;
+					header = UGHeader.STC_BATTLE_ACTION;
 					break;
 				case 5101:
-					header = UGHeader.Netinit;
+					header = UGHeader.STC_BATTLE_START;
 					break;
 				case 5102:
-					header = UGHeader.Netinitfinish;
+					header = UGHeader.STC_BATTLE_END;
 					break;
 				case 5103:
-					header = UGHeader.Netsignin;
+					header = UGHeader.STC_JJC_BATTLE_RESULT;
 					break;
 				case 5104:
-					header = UGHeader.Netbindinfo;
+					header = UGHeader.STC_GAME_BROADCAST;
 					break;
 				case 5105:
-					header = UGHeader.Netfind;
+					header = UGHeader.STC_SYSTEM_BROADCAST;
 					break;
 				case 5106:
-					header = UGHeader.Netbind;
+					header = UGHeader.STC_PLAYER_IMPREST_NO;
 					break;
 				case 5107:
-					header = UGHeader.Netregname;
+					header = UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
 					break;
 				case 5108:
-					header = UGHeader.Netgm;
+					header = UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
 					break;
 				case 5109:
-					header = UGHeader.Netclientprofiler;
+					header = UGHeader.STC_OPACT_INFO;
 					break;
 				case 7001:
-					header = UGHeader.Push;
+					header = UGHeader.GM_TASK_ACCEPT;
 					break;
 				case 7002:
-					header = UGHeader.Pushin;
+					header = UGHeader.GM_TASK_FINISH;
 					break;
 				case 7003:
-					header = UGHeader.Pushupdate;
+					header = UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
 					break;
 				case 9001:
-					header = UGHeader.Chat;
+					header = UGHeader.STC_SERVER_STOP;
 					break;
 				}
 				// Written only after a successful mapping. For example, wire value 3305 stores
-				// UGHeader.Taskheroscheck.
+				// UGHeader.CASUAL_JUMP_FINISH.
 				taskHeroFinishResponse.header = header;
 				continue;
 			}

@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 /// The Write method here handles exactly one message type and emits the wire format directly, field
 /// by field. A change to the message's fields or field numbers has to be made here by hand.
 /// </summary>
-public sealed class GameSerializer : TypeModel
+public sealed partial class GameSerializer : TypeModel
 {
 	/// <summary>
 	/// Writes one TaskDrawDay7Response in field order: the message code as field 1, tid as field 3,
@@ -42,524 +42,524 @@ public sealed class GameSerializer : TypeModel
 			// Each case writes the member's own numeric value, which produces the same bytes the
 			// default branch would. Removing or reordering cases changes nothing on the wire, as
 			// long as the member stays defined in UGHeader.
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_LOGIN_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_LOGIN_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_LOGIN_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_LOGIN_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HEART_BEAT_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_HEART_BEAT_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HEART_BEAT_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_HEART_BEAT_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GET_GM_PRIVILEGES:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_GET_GM_PRIVILEGES, dest);
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ENTER_CITY_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_ENTER_CITY_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ENTER_CITY_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_ENTER_CITY_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GET_CITY_INFO_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_GET_CITY_INFO_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_GET_CITY_INFO_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_GET_CITY_INFO_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HERO_MANOR_DETAIL_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_HERO_MANOR_DETAIL_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HERO_MANOR_DETAIL_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_HERO_MANOR_DETAIL_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HERO_MANOR_FIRE_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_HERO_MANOR_FIRE_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.BATTLE_END:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.BATTLE_END, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HERO_MANOR_FIRE_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_HERO_MANOR_FIRE_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HERO_MANOR_MOD_WORK_TIME_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_HERO_MANOR_MOD_WORK_TIME_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HERO_MANOR_MOD_WORK_TIME_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_HERO_MANOR_MOD_WORK_TIME_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HERO_MANOR_SELL_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_HERO_MANOR_SELL_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HERO_MANOR_SELL_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_HERO_MANOR_SELL_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HERO_MANOR_BUY_BOARD_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_HERO_MANOR_BUY_BOARD_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HERO_MANOR_BUY_BOARD_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_HERO_MANOR_BUY_BOARD_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HERO_MANOR_QA_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_HERO_MANOR_QA_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HERO_MANOR_QA_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_HERO_MANOR_QA_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HERO_MANOR_GET_AWARD_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_HERO_MANOR_GET_AWARD_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_HERO_MANOR_GET_AWARD_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_HERO_MANOR_GET_AWARD_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.ITEM_SELL:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.ITEM_SELL, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_QA_DETAIL_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_QA_DETAIL_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.ITEM_USE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.ITEM_USE, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_QA_DETAIL_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_QA_DETAIL_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_QA_SINGLE_WORK_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_QA_SINGLE_WORK_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_QA_SINGLE_WORK_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_QA_SINGLE_WORK_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_QA_SINGLE_NOT_WORK_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_QA_SINGLE_NOT_WORK_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_QA_SINGLE_NOT_WORK_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_QA_SINGLE_NOT_WORK_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_QA_STOP_WORK_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_QA_STOP_WORK_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_QA_STOP_WORK_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_QA_STOP_WORK_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_QA_LIST_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_QA_LIST_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.HERO_CREATE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HERO_CREATE, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_QA_LIST_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_QA_LIST_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_CITY_MANOR_INFO_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_CITY_MANOR_INFO_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_CITY_MANOR_INFO_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_CITY_MANOR_INFO_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_CITY_MANOR_CAPTURE_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_CITY_MANOR_CAPTURE_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_CITY_MANOR_QUALIFICATION_CHANGE_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_CITY_MANOR_QUALIFICATION_CHANGE_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_CITY_MANOR_BATTLE_RESULT_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_CITY_MANOR_BATTLE_RESULT_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_CITY_MANOR_SYNC_LOG_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_CITY_MANOR_SYNC_LOG_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.SHOP_BUY:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SHOP_BUY, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_CITY_MANOR_SYNC_LOG_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_CITY_MANOR_SYNC_LOG_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_CITY_MANOR_CULTIVATE_COLONEL_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_CITY_MANOR_CULTIVATE_COLONEL_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_CITY_MANOR_CULTIVATE_COLONEL_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_CITY_MANOR_CULTIVATE_COLONEL_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.LETT_READ:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LETT_READ, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_CITY_MANOR_CULTIVATE_COLONEL_PUSH:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_CITY_MANOR_CULTIVATE_COLONEL_PUSH, dest);
+			case com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_CITY_NEW_COLONEL_LIST_DETAIL_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_CITY_NEW_COLONEL_LIST_DETAIL_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.JJC_OPEN:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.JJC_OPEN, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_CITY_NEW_COLONEL_LIST_DETAIL_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_CITY_NEW_COLONEL_LIST_DETAIL_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_CITY_MANOR_COLONEL_ACT:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_CITY_MANOR_COLONEL_ACT, dest);
+			case com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_CITY_MANOR_PASSED_ROUND:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_CITY_MANOR_PASSED_ROUND, dest);
+			case com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_CITY_MANOR_REVIVE_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_CITY_MANOR_REVIVE_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_CITY_MANOR_REVIVE_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_CITY_MANOR_REVIVE_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_CITY_MANOR_WORSHIP_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_CITY_MANOR_WORSHIP_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_CITY_MANOR_WORSHIP_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_CITY_MANOR_WORSHIP_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_CITY_MANOR_BUY_SPEED_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_CITY_MANOR_BUY_SPEED_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_CITY_MANOR_BUY_SPEED_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_CITY_MANOR_BUY_SPEED_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.TASK_FINISH:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TASK_FINISH, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_CITY_MANOR_REVIVE_REQ_ONE_KEY_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_CITY_MANOR_REVIVE_REQ_ONE_KEY_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_CITY_MANOR_REVIVE_REQ_ONE_KEY_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_CITY_MANOR_REVIVE_REQ_ONE_KEY_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEIDAN_PREPARE_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEIDAN_PREPARE_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEIDAN_PREPARE_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEIDAN_PREPARE_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEIDAN_AWARD_LIST_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEIDAN_AWARD_LIST_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEIDAN_AWARD_LIST_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEIDAN_AWARD_LIST_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEIDAN_CURR_AWARD_LIST_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEIDAN_CURR_AWARD_LIST_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEIDAN_CURR_AWARD_LIST_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEIDAN_CURR_AWARD_LIST_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEIDAN_OPEN_LEFT_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEIDAN_OPEN_LEFT_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEIDAN_OPEN_LEFT_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEIDAN_OPEN_LEFT_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEIDAN_GET_ACHIEVEMENT_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEIDAN_GET_ACHIEVEMENT_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEIDAN_GET_ACHIEVEMENT_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEIDAN_GET_ACHIEVEMENT_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEIDAN_GET_ACHIEVEMENT_LIST_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEIDAN_GET_ACHIEVEMENT_LIST_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEIDAN_GET_MATCH_CHANCE_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEIDAN_GET_MATCH_CHANCE_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEIDAN_GET_MATCH_CHANCE_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEIDAN_GET_MATCH_CHANCE_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.ROYAL_PREPARE_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.ROYAL_PREPARE_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.ROYAL_PREPARE_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.ROYAL_PREPARE_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.DRAW_BASE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.DRAW_BASE, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.ROYAL_AWARD_LIST_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.ROYAL_AWARD_LIST_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.DRAW_BUY:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.DRAW_BUY, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.ROYAL_AWARD_LIST_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.ROYAL_AWARD_LIST_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.RES_BUY:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.RES_BUY, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.ROYAL_CURR_AWARD_LIST_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.ROYAL_CURR_AWARD_LIST_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.ROYAL_CURR_AWARD_LIST_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.ROYAL_CURR_AWARD_LIST_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.ROYAL_OPEN_LEFT_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.ROYAL_OPEN_LEFT_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.ROYAL_OPEN_LEFT_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.ROYAL_OPEN_LEFT_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.TOP_PVP:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TOP_PVP, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.ROYAL_GET_ACHIEVEMENT_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.ROYAL_GET_ACHIEVEMENT_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.ROYAL_GET_ACHIEVEMENT_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.ROYAL_GET_ACHIEVEMENT_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.ROYAL_GET_ACHIEVEMENT_LIST_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.ROYAL_GET_ACHIEVEMENT_LIST_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.TRUE_HERO_PREPARE_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TRUE_HERO_PREPARE_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.TRUE_HERO_PREPARE_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TRUE_HERO_PREPARE_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.TRUE_HERO_AWARD_LIST_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TRUE_HERO_AWARD_LIST_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.TRUE_HERO_AWARD_LIST_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TRUE_HERO_AWARD_LIST_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.TRUE_HERO_CURR_AWARD_LIST_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TRUE_HERO_CURR_AWARD_LIST_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.TRUE_HERO_CURR_AWARD_LIST_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TRUE_HERO_CURR_AWARD_LIST_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.TRUE_HERO_OPEN_LEFT_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TRUE_HERO_OPEN_LEFT_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.TRUE_HERO_OPEN_LEFT_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TRUE_HERO_OPEN_LEFT_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.TRUE_HERO_GET_ACHIEVEMENT_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TRUE_HERO_GET_ACHIEVEMENT_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.TRUE_HERO_GET_ACHIEVEMENT_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TRUE_HERO_GET_ACHIEVEMENT_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.TRUE_HERO_GET_ACHIEVEMENT_LIST_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TRUE_HERO_GET_ACHIEVEMENT_LIST_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.SPORTS_PREPARE_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SPORTS_PREPARE_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.SPORTS_PREPARE_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SPORTS_PREPARE_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.SPORTS_AWARD_LIST_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SPORTS_AWARD_LIST_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.SPORTS_AWARD_LIST_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SPORTS_AWARD_LIST_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.SALARY_INFO:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SALARY_INFO, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.SPORTS_CURR_AWARD_LIST_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SPORTS_CURR_AWARD_LIST_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.SPORTS_CURR_AWARD_LIST_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SPORTS_CURR_AWARD_LIST_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.POWER_ADD:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.POWER_ADD, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.SPORTS_OPEN_LEFT_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SPORTS_OPEN_LEFT_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.AC_LEVEL:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.AC_LEVEL, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.SPORTS_OPEN_LEFT_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SPORTS_OPEN_LEFT_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.SPORTS_GET_ACHIEVEMENT_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SPORTS_GET_ACHIEVEMENT_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.SPORTS_GET_ACHIEVEMENT_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SPORTS_GET_ACHIEVEMENT_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_DRAW_BACK_AWARD_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_DRAW_BACK_AWARD_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_DRAW_BACK_AWARD_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_DRAW_BACK_AWARD_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_DRAW_PRIVILEGE_REWARDS_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_DRAW_PRIVILEGE_REWARDS_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_DRAW_PRIVILEGE_REWARDS_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_DRAW_PRIVILEGE_REWARDS_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ONLINE_REWARDS_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_ONLINE_REWARDS_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.CHAT_UNION:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CHAT_UNION, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ONLINE_REWARDS_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_ONLINE_REWARDS_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ZERO_BUY_INFO_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_ZERO_BUY_INFO_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ZERO_BUY_INFO_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_ZERO_BUY_INFO_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ACTIVITY_RANKINGLIST_GIVE_VIP_REQUEST:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_ACTIVITY_RANKINGLIST_GIVE_VIP_REQUEST, dest);
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ACTIVITY_RANKINGLIST_GIVE_VIP_RESPONSE:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_ACTIVITY_RANKINGLIST_GIVE_VIP_RESPONSE, dest);
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ACTIVITY_RANKINGLIST_GIVE_VIP_AWARD_REQUEST:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_ACTIVITY_RANKINGLIST_GIVE_VIP_AWARD_REQUEST, dest);
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_ACTIVITY_RANKINGLIST_GIVE_VIP_AWARD_RESPONSE:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_ACTIVITY_RANKINGLIST_GIVE_VIP_AWARD_RESPONSE, dest);
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_MAIL_LIST_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_MAIL_LIST_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_MAIL_LIST_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_MAIL_LIST_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_MAIL_DETAIL_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_MAIL_DETAIL_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_MAIL_DETAIL_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_MAIL_DETAIL_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_MAIL_GET_GOODS_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_MAIL_GET_GOODS_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_MAIL_GET_GOODS_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_MAIL_GET_GOODS_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_MAIL_DELETE_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_MAIL_DELETE_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_MAIL_DELETE_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_MAIL_DELETE_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_MAIL_ONE_KEY_GET_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_MAIL_ONE_KEY_GET_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_MAIL_ONE_KEY_GET_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_MAIL_ONE_KEY_GET_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.UNION_CREATE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_CREATE, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_YMZ_GET_GIVE_INFO_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_YMZ_GET_GIVE_INFO_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_APPLY, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_YMZ_GET_GIVE_INFO_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_YMZ_GET_GIVE_INFO_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_YMZ_DO_GIVE_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_YMZ_DO_GIVE_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_YMZ_DO_GIVE_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_YMZ_DO_GIVE_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.UNION_QUIT:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_QUIT, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_YMZ_GET_GIVE_LOG_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_YMZ_GET_GIVE_LOG_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_YMZ_GET_GIVE_LOG_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_YMZ_GET_GIVE_LOG_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.UNION_KICK:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_KICK, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_UPDATE_TIPS_LIST_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_UPDATE_TIPS_LIST_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_UPDATE_TIPS_LIST_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_UPDATE_TIPS_LIST_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_TASK_LIST_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_TASK_LIST_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_TASK_LIST_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_TASK_LIST_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_TASK_GET_REWARD_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_TASK_GET_REWARD_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DONATE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_DONATE, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_TASK_GET_REWARD_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_TASK_GET_REWARD_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_TASK_DO_QUALIFICATION_DELETE_ADVANCE_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_TASK_DO_QUALIFICATION_DELETE_ADVANCE_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_TASK_DO_QUALIFICATION_DELETE_ADVANCE_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_TASK_DO_QUALIFICATION_DELETE_ADVANCE_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_TASK_QUALIFICATION_DELETE_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_TASK_QUALIFICATION_DELETE_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.UNION_LIST:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_LIST, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_TASK_QUALIFICATION_DELETE_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_TASK_QUALIFICATION_DELETE_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_TASK_DAY7_LIST_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_TASK_DAY7_LIST_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.UNION_LOG:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_LOG, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_TASK_DAY7_LIST_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_TASK_DAY7_LIST_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.UNION_INFO:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_INFO, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_TASK_DRAW_DAY7_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_TASK_DRAW_DAY7_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_TASK_DRAW_DAY7_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_TASK_DRAW_DAY7_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.UNION_RESET:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_RESET, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_STONELEISHEN_MAIN_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_STONELEISHEN_MAIN_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_STONELEISHEN_MAIN_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_STONELEISHEN_MAIN_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_STONELEISHEN_REWARD_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_STONELEISHEN_REWARD_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_STONELEISHEN_REWARD_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_STONELEISHEN_REWARD_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DRAW:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_DRAW, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_STONELEISHEN_MAINTASK_OPEN_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_STONELEISHEN_MAINTASK_OPEN_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_STONELEISHEN_CLIMB_TOWER_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_STONELEISHEN_CLIMB_TOWER_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.UNION_READY:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_READY, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_STONELEISHEN_CLIMB_TOWER_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_STONELEISHEN_CLIMB_TOWER_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_STONELEISHEN_PAGEMSG_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_STONELEISHEN_PAGEMSG_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_STONELEISHEN_PAGEMSG_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_STONELEISHEN_PAGEMSG_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_STONELEISHEN_GETOFF_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_STONELEISHEN_GETOFF_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_STONELEISHEN_EXCHANGEMOVE_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_STONELEISHEN_EXCHANGEMOVE_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_STONELEISHEN_SPEND_GOLD_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_STONELEISHEN_SPEND_GOLD_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_STONELEISHEN_SPEND_GOLD_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_STONELEISHEN_SPEND_GOLD_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_STONELEISHEN_CLIMB_RANKLIST_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_STONELEISHEN_CLIMB_RANKLIST_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_STONELEISHEN_CLIMB_BATTLE_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_STONELEISHEN_CLIMB_BATTLE_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_STONELEISHEN_CLIMB_BATTLE_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_STONELEISHEN_CLIMB_BATTLE_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.PVP_MATCH:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PVP_MATCH, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_STONELEISHEN_UPDATE_WAY_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_STONELEISHEN_UPDATE_WAY_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_STONELEISHEN_CREATE_ONELIVE_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_STONELEISHEN_CREATE_ONELIVE_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_STONELEISHEN_END_TIME_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_STONELEISHEN_END_TIME_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.PVP_INFO:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PVP_INFO, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_STONELEISHEN_AUTOBATTLE_SET_NOTIOFY:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_STONELEISHEN_AUTOBATTLE_SET_NOTIOFY, dest);
+			case com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_COMMON_POPUP_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_COMMON_POPUP_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.PVP_QUIT:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PVP_QUIT, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_COMMON_KICK_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_COMMON_KICK_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.PVP_REWARD:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PVP_REWARD, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_COMMON_SERVICE_ERROR_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_COMMON_SERVICE_ERROR_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_COMMON_TIPS_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_COMMON_TIPS_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_COMMON_BROADCAST_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_COMMON_BROADCAST_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_COMMON_WORLD_PROGRESS_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_COMMON_WORLD_PROGRESS_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_COMMON_COLONEL_SYNCH_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_COMMON_COLONEL_SYNCH_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_COMMON_TOP_PUSH:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_COMMON_TOP_PUSH, dest);
+			case com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_COMMON_SYNC_MAIN_REQ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_COMMON_SYNC_MAIN_REQ, dest);
+			case com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_COMMON_SYNC_MAIN_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_COMMON_SYNC_MAIN_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HEADER_COMMON_SYNC_ATTR_DYNAMIC_RESP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HEADER_COMMON_SYNC_ATTR_DYNAMIC_RESP, dest);
+			case com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO, dest);
 				break;
 			default:
 				// Members without a case of their own still get through here, as long as the enum

@@ -1,4 +1,4 @@
-public sealed class GameSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Deserialises one ShopDetailRequest. If obj is passed in, fields are merged into that
@@ -41,802 +41,802 @@ public sealed class GameSerializer : ProtoBuf.Meta.TypeModel
             switch (num)
             {
               case 101:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_VCS_LoginReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN;
                 break;
               case 102:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_VCS_ConnectMsg;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT;
                 break;
               case 103:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_VCS_HandShakeReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE;
                 break;
               case 104:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_VCS_RoleLoginReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME;
                 break;
               case 105:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_VCS_RoleLoginSuccess;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN;
                 break;
               case 106:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_VCS_RoleReconnectReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
                 break;
               case 107:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_VCS_ReqRobot;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME;
                 break;
               case 108:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_VCS_ReqRecommendGame;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD;
                 break;
               case 109:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_VCS_RoleLogoutReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
                 break;
               case 110:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_VCS_CloseNtf;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
                 break;
               case 111:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_VCS_TG_ReqPlayerRole;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST;
                 break;
               case 201:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_SC_LoginReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_END;
                 break;
               case 202:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_SC_RegisterGateReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN;
                 break;
               case 301:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_CS_TokenReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO;
                 break;
               case 302:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_CS_PlayerRoleInfo;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS;
                 break;
               case 303:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_CS_TokenCheckReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING;
                 break;
               case 1001:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_GT_LoginReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART;
                 break;
               case 1002:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_GT_LoginSuccessRes;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH;
                 break;
               case 1003:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_GT_ReconnectReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP;
                 break;
               case 1004:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_GT_LogoutReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET;
                 break;
               case 1005:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_GT_CloseNtf;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD;
                 break;
               case 1101:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_GD_List;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND;
                 break;
               case 1102:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_GD_Add;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.ITEM_SELL;
                 break;
               case 1103:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_GD_Update;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.ITEM_USE;
                 break;
               case 1104:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_GD_Lost;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
                 break;
               case 1105:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_GD_Recommend;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO;
                 break;
               case 1201:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_GA_List;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP;
                 break;
               case 1202:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_GA_Add;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL;
                 break;
               case 1203:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_GA_Update;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA;
                 break;
               case 1204:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_GA_Lost;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR;
                 break;
               case 1206:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_GA_Welfare_Get;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL;
                 break;
               case 1207:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_GA_Welfare_List;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.HERO_CREATE;
                 break;
               case 1208:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_GA_Welfare_Notice;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE;
                 break;
               case 1209:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_GA_Welfare_Add;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE;
                 break;
               case 1210:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_GA_Welfare_Delete;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE;
                 break;
               case 1211:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_GA_Welfare_Deduct;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT;
                 break;
               case 1212:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_GA_Welfare_NewNotice;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW;
                 break;
               case 1301:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_GG_List;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL;
                 break;
               case 1302:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_GG_Add;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.SHOP_BUY;
                 break;
               case 1303:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_GG_Update;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH;
                 break;
               case 1401:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_BA_LoadGameComplete;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST;
                 break;
               case 1402:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_BA_CreatePlayerReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.LETT_READ;
                 break;
               case 1403:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_BA_SwitchReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED;
                 break;
               case 1501:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_BS_GroupList;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.JJC_OPEN;
                 break;
               case 1502:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_BS_GroupChange;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH;
                 break;
               case 1503:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_SB_Begin;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE;
                 break;
               case 1504:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_SB_GroupList;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT;
                 break;
               case 1505:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_SB_GroupReplace;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD;
                 break;
               case 1506:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_BS_RestoreResult;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND;
                 break;
               case 1507:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_SB_RestoreEnd;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST;
                 break;
               case 1601:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_BC_KindKeyList;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT;
                 break;
               case 1602:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_BC_KindIDAdd;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP;
                 break;
               case 1603:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_BC_KindIDRemove;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.TASK_FINISH;
                 break;
               case 1604:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_BC_KindIDGet;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN;
                 break;
               case 1605:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_BC_KindKeyAdd;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD;
                 break;
               case 1606:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_BC_KindKeyChange;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE;
                 break;
               case 1607:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_BC_KindKeyRemoveAll;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO;
                 break;
               case 1608:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_BC_KindIDList;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD;
                 break;
               case 1609:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_BC_SuperReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK;
                 break;
               case 1610:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_BC_SceneListReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT;
                 break;
               case 1611:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_BC_EnterSceneReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP;
                 break;
               case 1612:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_BC_TransportReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH;
                 break;
               case 1613:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_BC_ScenesMap;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7;
                 break;
               case 1614:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_BC_DeltFeeReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH;
                 break;
               case 1701:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_AG_ReqReportAccount;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN;
                 break;
               case 1702:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_AG_CompensatePut;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET;
                 break;
               case 1703:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_AG_CompensateGet;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD;
                 break;
               case 1704:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_AG_CompensateList;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART;
                 break;
               case 1705:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_AG_ReqReportAccountWithChangeValueTime;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH;
                 break;
               case 1801:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_FF_GetReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.DRAW_BASE;
                 break;
               case 1802:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_FF_GetIDReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.DRAW_BUY;
                 break;
               case 1901:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_FF_ShareGetInfoReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.RES_BUY;
                 break;
               case 1951:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_FF_FriendListReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL;
                 break;
               case 1952:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_FF_AddFriendReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY;
                 break;
               case 1953:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_FF_DelFriendReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT;
                 break;
               case 1954:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_FF_ExchangeReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.TOP_PVP;
                 break;
               case 1955:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_FF_RelationListReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO;
                 break;
               case 1956:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_FF_RelationOperateReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO;
                 break;
               case 2001:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_RS_VBoxInfoReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO;
                 break;
               case 2002:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_RS_GetVBoxRewardReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE;
                 break;
               case 2003:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_RS_BuyVBoxRewardReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD;
                 break;
               case 2004:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_RS_RechargeReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10;
                 break;
               case 2005:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_RS_VBoxInfoUpdate;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE;
                 break;
               case 2006:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_RS_BuyVBoxRewardWithoutQuery;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND;
                 break;
               case 2007:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_RS_GetVBoxRewardWithoutQuery;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10;
                 break;
               case 2008:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_RS_VBoxInfoReqV1;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST;
                 break;
               case 2009:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_RS_OrderScanReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE;
                 break;
               case 2010:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_RS_CheckPlatOrderReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE;
                 break;
               case 2051:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_RA_RankTypeList;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH;
                 break;
               case 2052:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_RA_RankUpdated;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH;
                 break;
               case 2061:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_AR_BroadCast;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT;
                 break;
               case 2062:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_AR_AddPolicy;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST;
                 break;
               case 2063:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_AR_DeletePolicy;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO;
                 break;
               case 2101:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_MR_BarSync;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.SALARY_INFO;
                 break;
               case 2102:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_MR_BarRequest;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN;
                 break;
               case 2151:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PR_EatPetFromHatchReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.POWER_ADD;
                 break;
               case 2152:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PR_EatPetFromHatchRes;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.AC_LEVEL;
                 break;
               case 2154:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PR_SendHatchGiftReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN;
                 break;
               case 2155:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PR_SendHatchGiftRes;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY;
                 break;
               case 2201:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_DB_InfoReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN;
                 break;
               case 2202:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_DB_BindPlayerReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE;
                 break;
               case 2203:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_DB_BaseValueReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC;
                 break;
               case 2204:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_DB_BaseValueRedeem;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE;
                 break;
               case 2205:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_DB_BindAccountReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO;
                 break;
               case 2206:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_DB_BaseValueBatchReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.CHAT_UNION;
                 break;
               case 2301:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_DE_InfoReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO;
                 break;
               case 2302:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_DE_BuyPointReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION;
                 break;
               case 2303:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_DE_CloggerUpdateReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH;
                 break;
               case 2304:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_DE_WorldLevelRankReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND;
                 break;
               case 2305:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_DE_WorldLevelPointsUploadReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND;
                 break;
               case 2306:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_DE_ShieldInfoReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW;
                 break;
               case 2307:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_DE_StatNumReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO;
                 break;
               case 2308:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_DE_AllStatNumReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE;
                 break;
               case 2351:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_DH_GetInfo;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE;
                 break;
               case 2401:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_FD_MakingReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN;
                 break;
               case 2402:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_FD_AddLeftTime;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO;
                 break;
               case 2403:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_FD_GetReward;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE;
                 break;
               case 2404:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_FD_GetRewardAction;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH;
                 break;
               case 2405:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_FD_AddLeftTimeAfterGetReward;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD;
                 break;
               case 2406:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_FD_GetRank;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD;
                 break;
               case 2407:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_FD_SimpleInfo;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN;
                 break;
               case 2501:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_LG_WorldBoss_OpenInfo;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UNION_CREATE;
                 break;
               case 2502:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_LG_WorldBoss_AddTicket;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY;
                 break;
               case 2503:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_LG_WorldBoss_Enter;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST;
                 break;
               case 2504:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_LG_WorldBoss_GetReward;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE;
                 break;
               case 2505:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_LG_WorldBoss_Rank;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UNION_QUIT;
                 break;
               case 2506:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_LG_WorldBoss_Bet;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL;
                 break;
               case 2507:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_LG_WorldBoss_ReqResult;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UNION_KICK;
                 break;
               case 2508:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_LG_WorldBoss_FinalKill;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT;
                 break;
               case 2509:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_LG_FastReward;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE;
                 break;
               case 2510:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_LG_RankFull;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY;
                 break;
               case 2511:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_ST_EN_SelectInfoReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT;
                 break;
               case 2512:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_ST_EN_SelectBetReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UNION_DONATE;
                 break;
               case 2513:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_ST_EN_GetRewardReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO;
                 break;
               case 2514:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_ST_EN_GetAllReward;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START;
                 break;
               case 2515:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_ST_EN_GetServerResult;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH;
                 break;
               case 2516:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_ST_EN_GuessRankReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UNION_LIST;
                 break;
               case 2517:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_ST_EN_RankAutoChangeBet;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH;
                 break;
               case 2518:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_ST_EN_ExitGuess;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UNION_LOG;
                 break;
               case 2519:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_ST_EN_ReqServerRank;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UNION_INFO;
                 break;
               case 2520:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_ST_FD_PlayerPoint;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST;
                 break;
               case 2521:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_ST_FD_PlayerRankReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UNION_RESET;
                 break;
               case 2522:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_ST_FD_UpgradeReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP;
                 break;
               case 2523:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_ST_FD_LotteryReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK;
                 break;
               case 2524:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_ST_FD_UpdateNode;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO;
                 break;
               case 2525:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_ST_FD_WorldRankReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UNION_DRAW;
                 break;
               case 2526:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_ST_FD_OfflineRewardReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE;
                 break;
               case 2527:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_ST_FD_GetOfflineRewardReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UNION_READY;
                 break;
               case 2528:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_ST_FD_GetAllOfflineReward;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO;
                 break;
               case 2701:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_TL_Info;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER;
                 break;
               case 2702:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_TL_Draw;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE;
                 break;
               case 2703:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_TL_Star;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL;
                 break;
               case 2751:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PayCard_GetPayCardRewardReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE;
                 break;
               case 2752:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PayCard_GetLifeTimeRewardReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE;
                 break;
               case 2753:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PayCard_GetMonthCardCirclyAwardReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR;
                 break;
               case 2754:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PayCard_OneKeyGetMonthCardCirclyAwardReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE;
                 break;
               case 2755:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PayCard_BuyTimeLimitContentReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL;
                 break;
               case 2801:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_YW_AportFriend;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.PVP_MATCH;
                 break;
               case 2802:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_YW_AportQuery;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO;
                 break;
               case 2803:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_YW_AportReward;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM;
                 break;
               case 2804:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_YW_AportReportUID;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.PVP_INFO;
                 break;
               case 2805:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_YW_AportGetSig;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL;
                 break;
               case 2806:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_YW_AportUpdateCoolDown;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.PVP_QUIT;
                 break;
               case 2807:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_YW_AportAddCount;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.PVP_REWARD;
                 break;
               case 2808:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_YW_AportFetchCount;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON;
                 break;
               case 2809:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_YW_AportGetReferrer;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST;
                 break;
               case 2851:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_FG_BuyGrowthFund;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL;
                 break;
               case 2852:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_FG_GrowthFundReward;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH;
                 break;
               case 2853:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_FG_SendMailWhenFinish;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT;
                 break;
               case 2854:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_FG_StageAward;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST;
                 break;
               case 2855:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_FG_UpgradeSuccess;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL;
                 break;
               case 2951:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_SS_NickNameList;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET;
                 break;
               case 2952:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_SS_NickNameAdd;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO;
                 break;
               case 2953:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_SS_NickNameDel;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME;
                 break;
               case 3001:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_LS_AcceptFriend;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP;
                 break;
               case 3002:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_LS_AcceptInvitation;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME;
                 break;
               case 3003:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_LS_ChangeDebatingInfo;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP;
                 break;
               case 3004:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_LS_ChangeDebatingState;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE;
                 break;
               case 3005:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_LS_ChangeSideInfo;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK;
                 break;
               case 3006:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_LS_CreateRoom;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD;
                 break;
               case 3007:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_LS_EnterRoom;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN;
                 break;
               case 3301:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_AS_ActivityList;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START;
                 break;
               case 3302:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_AS_ActivityAdd;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH;
                 break;
               case 3303:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_AS_ActivityUpdate;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO;
                 break;
               case 3304:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_AS_ActivityLost;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START;
                 break;
               case 3305:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_AS_CheckOpenActivity;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH;
                 break;
               case 3351:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PS_ExchangeInfoReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO;
                 break;
               case 3352:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PS_ExchangeReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.MINE_INFO;
                 break;
               case 3353:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PS_SubscriberReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO;
                 break;
               case 3354:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PS_PushToken;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE;
                 break;
               case 3355:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PS_PushEvent;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND;
                 break;
               case 3356:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PS_AppScan;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP;
                 break;
               case 3357:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PS_PushWhiteList;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG;
                 break;
               case 5001:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PR_ShopDetail;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN;
                 break;
               case 5002:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PR_ShopBuy;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE;
                 break;
               case 5003:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PR_StoryList;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY;
                 break;
               case 5004:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PR_StoryDetail;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET;
                 break;
               case 5005:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PR_CreateFeedback;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM;
                 break;
               case 5006:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PR_BindFamilyReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS;
                 break;
               case 5007:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_SR_BagList;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO;
                 break;
               case 5008:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_SR_BagItemList;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON;
                 break;
               case 5009:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_SR_BagItemUse;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN;
                 break;
               case 5010:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_SR_BagItemAdd;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST;
                 break;
               case 5011:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_SR_BagItemRemove;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT;
                 break;
               case 5012:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_SR_BagItemChange;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH;
                 break;
               case 5013:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_SR_OpenBagIgnoreCoin;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC;
                 break;
               case 5014:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_Rank_Exp_Op;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET;
                 break;
               case 5015:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_Rank_Hunt_Op;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET;
                 break;
               case 5016:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_Rank_Pet_Op;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP;
                 break;
               case 5017:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_Rank_JoyType;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION;
                 break;
               case 5018:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_Rank_Achieve_Stage;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT;
                 break;
               case 5019:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_Rank_Equip;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND;
                 break;
               case 5020:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_Rank_Train;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH;
                 break;
               case 5021:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_RS_ReqOrderConsumeRemind;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG;
                 break;
               case 5022:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PR_ShopBuy_OneLoad;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING;
                 break;
               case 5024:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PR_EnergyInfoReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST;
                 break;
               case 5025:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PR_EnergyRecoverReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO;
                 break;
               case 5026:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PR_SkillInfoReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO;
                 break;
               case 5027:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PR_SkillEquipReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC;
                 break;
               case 5028:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PR_SkillBuyReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY;
                 break;
               case 5029:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PR_EquipInfo;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT;
                 break;
               case 5030:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PR_EquipDecoReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE;
                 break;
               case 5031:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PR_EquipUpGradReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET;
                 break;
               case 5032:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PR_EquipBanReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP;
                 break;
               case 5033:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PR_EquipConversionReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
                 break;
               case 5034:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PR_CrystalUnlockReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE;
                 break;
               case 5035:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PR_CrystalEquipReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
                 break;
               case 5036:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PR_TalentInfo;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
                 break;
               case 5037:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PR_TalentEquipReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
                 break;
               case 5038:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PR_TalentUnlockReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD;
                 break;
               case 5039:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PR_TalentUpdateReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED;
                 break;
               case 5040:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PR_PlayerLabelNew;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION;
                 break;
               case 5041:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PR_PlayerLabelUpdate;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON;
                 break;
               case 5042:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PR_PlayerLabelExpire;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO;
                 break;
               case 5043:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PR_PlayerLabelMyListReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO;
                 break;
               case 5044:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PR_PlayerLabelAllListReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH;
                 break;
               case 5045:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PR_PlayerLabelStateUpdateReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST;
                 break;
               case 5046:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PR_PlayerLabelNowLabelUpdate;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY;
                 break;
               case 5047:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PR_PlayerLabelReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG;
                 break;
               case 5048:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PR_PlayerLabelDressed;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH;
                 break;
               case 5049:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PR_PlayerLabelQuantityReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE;
                 break;
               case 5050:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PR_DiseaseRecordReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM;
                 break;
               case 5051:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PR_BadHabitRecordReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START;
                 break;
               case 5052:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PR_HistoryHabitRecordReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER;
                 break;
               case 5053:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PR_HistoryHabitAchieveReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT;
                 break;
               case 5054:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PR_HistoryHabitInteractNumReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR;
                 break;
               case 5055:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PR_InviteFriendReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
                 break;
               case 5056:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PR_WXMiniGameBind;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO;
                 break;
               case 5057:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PR_InviteFriendBeginGameReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION;
                 break;
               case 5058:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PR_TreasureHunt_GetMap;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7;
                 break;
               case 5059:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PR_TreasureHunt_BreakMap;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS;
                 break;
               case 5060:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_PR_TreasureHunt_BreakStep;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE;
                 break;
               case 5100:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_SR_UpdateHabitRecord;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION;
                 break;
               case 5101:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_SR_ShonenBtn;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START;
                 break;
               case 5102:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_SR_GetBtnReward;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END;
                 break;
               case 5103:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_SR_HabitRecordLogList;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT;
                 break;
               case 5104:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_SR_SetShowBadHabitReq;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST;
                 break;
               case 5105:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_SR_AckShpwBadHabitUpdate;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST;
                 break;
               case 5106:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_SR_AckShpwBadHabitDel;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO;
                 break;
               case 5107:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_SR_DiseaseUpdate;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
                 break;
               case 5108:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_SR_DiseaseDel;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
                 break;
               case 5109:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_SR_SetBadHabitSendLeftTimes;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO;
                 break;
               case 7001:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_GB_QueryData;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT;
                 break;
               case 7002:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_GB_AddData;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH;
                 break;
               case 7003:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_GB_SetData;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
                 break;
               case 9001:
-                valueSet = global::com.tortemex.game.protocol.game.UGHeader.UG_NET_Debug_Test;
+                valueSet = global::com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP;
                 break;
               // ThrowEnumException throws a ProtoException for the unmapped value, so the read
               // stops there and the header assignment below never runs with a stale valueSet.

@@ -25,7 +25,7 @@ public sealed partial class GameSerializer : TypeModel
 		// UG_2014_CHAT_SEND_RET is treated as the default header and is skipped completely. A
 		// reply carrying that header therefore arrives with no field 1, and the reader has to
 		// assume this value. The 1301 case further down can never run from this path.
-		if (value != com.tortemex.game.protocol.game.UGHeader.UG_2014_CHAT_SEND_RET) {
+		if (value != com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL) {
 			// The field header goes out before the switch. If the value is unknown and
 			// ThrowEnumException fires, a header with no value has already been written. The
 			// writer's output is only usable if the exception aborts the whole message.
@@ -36,806 +36,806 @@ public sealed partial class GameSerializer : TypeModel
 			// blocks of hundreds, and some gaps are left inside the blocks. For example, there is
 			// no 1205, 2153 or 5023.
 			switch (value) {
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_EQUIP_ACTION_RET:
+				case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN:
 					ProtoWriter.WriteInt32 (101, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_EQUIP_ENHANCE_RET:
+				case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT:
 					ProtoWriter.WriteInt32 (102, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_EQUIP_DECOMPOSE_RET:
+				case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE:
 					ProtoWriter.WriteInt32 (103, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_EQUIP_DECOMPOSE_LIST_RET:
+				case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME:
 					ProtoWriter.WriteInt32 (104, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_EQUIP_DROPLIST_RET:
+				case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN:
 					ProtoWriter.WriteInt32 (105, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_EQUIP_DROPPICK_RET:
+				case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
 					ProtoWriter.WriteInt32 (106, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_EQUIP_SMELT_RET:
+				case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME:
 					ProtoWriter.WriteInt32 (107, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_EQUIP_LIST_RET:
+				case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD:
 					ProtoWriter.WriteInt32 (108, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_EQUIP_MELD_RET:
+				case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
 					ProtoWriter.WriteInt32 (109, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_EQUIP_GEM_RET:
+				case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
 					ProtoWriter.WriteInt32 (110, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_EQUIP_GEM_SET_RET:
+				case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST:
 					ProtoWriter.WriteInt32 (111, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_PLAYER_INFO_RET:
+				case com.tortemex.game.protocol.game.UGHeader.BATTLE_END:
 					ProtoWriter.WriteInt32 (201, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_PLAYER_ATTR_RET:
+				case com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN:
 					ProtoWriter.WriteInt32 (202, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_MAP_ENTER_RET:
+				case com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO:
 					ProtoWriter.WriteInt32 (301, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_MAP_PREENTER_RET:
+				case com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS:
 					ProtoWriter.WriteInt32 (302, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_PLAYER_ENTER_RET:
+				case com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING:
 					ProtoWriter.WriteInt32 (303, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_MSG_NEWBIE_RET:
+				case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART:
 					ProtoWriter.WriteInt32 (1001, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_MSG_MONEY_CHANGE_RET:
+				case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH:
 					ProtoWriter.WriteInt32 (1002, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_MSG_EXP_CHANGE_RET:
+				case com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP:
 					ProtoWriter.WriteInt32 (1003, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_MSG_HP_MAX_CHANGE_RET:
+				case com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET:
 					ProtoWriter.WriteInt32 (1004, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_MSG_MP_MAX_CHANGE_RET:
+				case com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD:
 					ProtoWriter.WriteInt32 (1005, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_MONSTER_ENTER_RET:
+				case com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND:
 					ProtoWriter.WriteInt32 (1101, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_NPC_ENTER_RET:
+				case com.tortemex.game.protocol.game.UGHeader.ITEM_SELL:
 					ProtoWriter.WriteInt32 (1102, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_SKILL_CAST_RET:
+				case com.tortemex.game.protocol.game.UGHeader.ITEM_USE:
 					ProtoWriter.WriteInt32 (1103, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_BUFF_ADD_RET:
+				case com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
 					ProtoWriter.WriteInt32 (1104, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_ITEM_ENTER_RET:
+				case com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO:
 					ProtoWriter.WriteInt32 (1105, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_ATTR_CHANGE_RET:
+				case com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP:
 					ProtoWriter.WriteInt32 (1201, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_SPECIAL_CHANGE_RET:
+				case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL:
 					ProtoWriter.WriteInt32 (1202, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_MY_TELEPORT_START_RET:
+				case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA:
 					ProtoWriter.WriteInt32 (1203, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_MY_TELEPORT_FINISH_RET:
+				case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR:
 					ProtoWriter.WriteInt32 (1204, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_EQUIPMENT_DURABILITY_CHANGE_RET:
+				case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL:
 					ProtoWriter.WriteInt32 (1206, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_CASH_CHANGE_RET:
+				case com.tortemex.game.protocol.game.UGHeader.HERO_CREATE:
 					ProtoWriter.WriteInt32 (1207, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_POINT_CHANGE_RET:
+				case com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE:
 					ProtoWriter.WriteInt32 (1208, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_SKILL_POINT_CHANGE_RET:
+				case com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE:
 					ProtoWriter.WriteInt32 (1209, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_EXP_CHANGE_RET:
+				case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE:
 					ProtoWriter.WriteInt32 (1210, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_CHARM_CHANGE_RET:
+				case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT:
 					ProtoWriter.WriteInt32 (1211, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_LEVEL_CHANGE_RET:
+				case com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW:
 					ProtoWriter.WriteInt32 (1212, writer);
 					break;
 				// This case can't be reached from here, because the outer check has already
 				// excluded this member. It is kept so the table stays complete.
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_CHAT_SEND_RET:
+				case com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL:
 					ProtoWriter.WriteInt32 (1301, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_CHAT_NOTIFY_RET:
+				case com.tortemex.game.protocol.game.UGHeader.SHOP_BUY:
 					ProtoWriter.WriteInt32 (1302, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_CHAT_GOTO_RET:
+				case com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH:
 					ProtoWriter.WriteInt32 (1303, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_NPC_INTERACTIVE_RANGE_CHANGE:
+				case com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST:
 					ProtoWriter.WriteInt32 (1401, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_NPC_TOUCH_RET:
+				case com.tortemex.game.protocol.game.UGHeader.LETT_READ:
 					ProtoWriter.WriteInt32 (1402, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_ENTITY_VISIBILITY_CHANGE:
+				case com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED:
 					ProtoWriter.WriteInt32 (1403, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_TOUCH_SELECT_RET:
+				case com.tortemex.game.protocol.game.UGHeader.JJC_OPEN:
 					ProtoWriter.WriteInt32 (1501, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_SPEAK_RET:
+				case com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH:
 					ProtoWriter.WriteInt32 (1502, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_SHOP_PURCHASE_RET:
+				case com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE:
 					ProtoWriter.WriteInt32 (1503, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_COMPOUND_STONE_RET:
+				case com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT:
 					ProtoWriter.WriteInt32 (1504, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_EQUIP_GEM_RANDOM_RET:
+				case com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD:
 					ProtoWriter.WriteInt32 (1505, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_AUTO_GATHER_RET:
+				case com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND:
 					ProtoWriter.WriteInt32 (1506, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_AUTO_DECOMPOSE_STORAGE_RET:
+				case com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST:
 					ProtoWriter.WriteInt32 (1507, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_HOROSCOPE_DETAIL_RET:
+				case com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT:
 					ProtoWriter.WriteInt32 (1601, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_HOROSCOPE_EDIT_RET:
+				case com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP:
 					ProtoWriter.WriteInt32 (1602, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_SEARCH_HOROSCOPE_RET:
+				case com.tortemex.game.protocol.game.UGHeader.TASK_FINISH:
 					ProtoWriter.WriteInt32 (1603, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_SEARCH_HOROSCOPE_BY_NICKNAME_RET:
+				case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN:
 					ProtoWriter.WriteInt32 (1604, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_PORTRAIT_ADD_RET:
+				case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD:
 					ProtoWriter.WriteInt32 (1605, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_PORTRAIT_REMOVE_RET:
+				case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE:
 					ProtoWriter.WriteInt32 (1606, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_PORTRAIT_PRIORITY_RET:
+				case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO:
 					ProtoWriter.WriteInt32 (1607, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_SLEEP_SIGH_DATA_RET:
+				case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD:
 					ProtoWriter.WriteInt32 (1608, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_SLEEP_SIGH_GIFT_RET:
+				case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK:
 					ProtoWriter.WriteInt32 (1609, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_SLEEP_SIGH_EDIT_RET:
+				case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT:
 					ProtoWriter.WriteInt32 (1610, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_SPORT_APPLY_RET:
+				case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP:
 					ProtoWriter.WriteInt32 (1611, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_SPORT_REWARD_RET:
+				case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH:
 					ProtoWriter.WriteInt32 (1612, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_SPORT_START_RET:
+				case com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7:
 					ProtoWriter.WriteInt32 (1613, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_SPORT_STOP_RET:
+				case com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH:
 					ProtoWriter.WriteInt32 (1614, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_TOAST_MESSAGE_RET:
+				case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN:
 					ProtoWriter.WriteInt32 (1701, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_DROP_OUT_RET:
+				case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET:
 					ProtoWriter.WriteInt32 (1702, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_TRAIN_RET:
+				case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD:
 					ProtoWriter.WriteInt32 (1703, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_MONSTER_GENITOR_RET:
+				case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART:
 					ProtoWriter.WriteInt32 (1704, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_FPS_VALUE_RET:
+				case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH:
 					ProtoWriter.WriteInt32 (1705, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_PING_VALUE_RET:
+				case com.tortemex.game.protocol.game.UGHeader.DRAW_BASE:
 					ProtoWriter.WriteInt32 (1801, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_PING_SEND_RET:
+				case com.tortemex.game.protocol.game.UGHeader.DRAW_BUY:
 					ProtoWriter.WriteInt32 (1802, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_SELL_RET:
+				case com.tortemex.game.protocol.game.UGHeader.RES_BUY:
 					ProtoWriter.WriteInt32 (1901, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_PASSIVE_SKILL_ACTION_RET:
+				case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL:
 					ProtoWriter.WriteInt32 (1951, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_ACTIVE_SKILL_SLOT_ACTION_RET:
+				case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY:
 					ProtoWriter.WriteInt32 (1952, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_TOUCH_NEXT_RET:
+				case com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT:
 					ProtoWriter.WriteInt32 (1953, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_CHARM_RANK_RET:
+				case com.tortemex.game.protocol.game.UGHeader.TOP_PVP:
 					ProtoWriter.WriteInt32 (1954, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_OTHER_PLAYER_INFO_RET:
+				case com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO:
 					ProtoWriter.WriteInt32 (1955, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_CACHED_MAP_ENTER_MISS_RET:
+				case com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO:
 					ProtoWriter.WriteInt32 (1956, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_FOLLOW_RET:
+				case com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO:
 					ProtoWriter.WriteInt32 (2001, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_FOLLOW_DEST_CHANGE_RET:
+				case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE:
 					ProtoWriter.WriteInt32 (2002, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_FOLLOW_MOVE_START_RET:
+				case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD:
 					ProtoWriter.WriteInt32 (2003, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_FOLLOW_MOVE_STOP_RET:
+				case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10:
 					ProtoWriter.WriteInt32 (2004, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_MOVE_START_RET:
+				case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE:
 					ProtoWriter.WriteInt32 (2005, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_MOVE_STOP_RET:
+				case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND:
 					ProtoWriter.WriteInt32 (2006, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_DIAL_MOVE_RET:
+				case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10:
 					ProtoWriter.WriteInt32 (2007, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_CTRL2_MOVE_RET:
+				case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST:
 					ProtoWriter.WriteInt32 (2008, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_DIAL_STOP_RET:
+				case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE:
 					ProtoWriter.WriteInt32 (2009, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_MOVE_SYNCHRONIZE_RET:
+				case com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE:
 					ProtoWriter.WriteInt32 (2010, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_PURSUIT_RET:
+				case com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH:
 					ProtoWriter.WriteInt32 (2051, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_PURSUIT_DEST_CHANGE_RET:
+				case com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH:
 					ProtoWriter.WriteInt32 (2052, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_PURSUIT_RUN_START_RET:
+				case com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT:
 					ProtoWriter.WriteInt32 (2061, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_PURSUIT_RUN_STOP_RET:
+				case com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST:
 					ProtoWriter.WriteInt32 (2062, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_PURSUIT_MOVE_START_RET:
+				case com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO:
 					ProtoWriter.WriteInt32 (2063, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_PET_SKILL_CAST_RET:
+				case com.tortemex.game.protocol.game.UGHeader.SALARY_INFO:
 					ProtoWriter.WriteInt32 (2101, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_PET_ACTION_RET:
+				case com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN:
 					ProtoWriter.WriteInt32 (2102, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_PET_GENIC_RET:
+				case com.tortemex.game.protocol.game.UGHeader.POWER_ADD:
 					ProtoWriter.WriteInt32 (2151, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_PET_DELETE_RET:
+				case com.tortemex.game.protocol.game.UGHeader.AC_LEVEL:
 					ProtoWriter.WriteInt32 (2152, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_HATCH_PET_RET:
+				case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN:
 					ProtoWriter.WriteInt32 (2154, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_BREED_PAL_RET:
+				case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY:
 					ProtoWriter.WriteInt32 (2155, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_GUILD_CHECK_ACTION_RET:
+				case com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN:
 					ProtoWriter.WriteInt32 (2201, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_GUILD_DETAIL_RET:
+				case com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE:
 					ProtoWriter.WriteInt32 (2202, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_GUILD_MEMBER_RET:
+				case com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC:
 					ProtoWriter.WriteInt32 (2203, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_GUILD_MODIFY_RET:
+				case com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE:
 					ProtoWriter.WriteInt32 (2204, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_GUILD_DONATE_RET:
+				case com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO:
 					ProtoWriter.WriteInt32 (2205, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_GUILD_MANAGE_RET:
+				case com.tortemex.game.protocol.game.UGHeader.CHAT_UNION:
 					ProtoWriter.WriteInt32 (2206, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_STORAGE_MOVE_RET:
+				case com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO:
 					ProtoWriter.WriteInt32 (2301, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_STORAGE_MOVE_AUTO_RET:
+				case com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION:
 					ProtoWriter.WriteInt32 (2302, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_STORAGE_PET_MOVE_RET:
+				case com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH:
 					ProtoWriter.WriteInt32 (2303, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_STORAGE_NPC_CHANGE_RET:
+				case com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND:
 					ProtoWriter.WriteInt32 (2304, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_STORAGE_RENAME_RET:
+				case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND:
 					ProtoWriter.WriteInt32 (2305, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_STORAGE_SORT_RET:
+				case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW:
 					ProtoWriter.WriteInt32 (2306, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_PET_ITEM_CHANGE_RET:
+				case com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO:
 					ProtoWriter.WriteInt32 (2307, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_PET_TUNE_RET:
+				case com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE:
 					ProtoWriter.WriteInt32 (2308, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_RENT_PAY_RET:
+				case com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE:
 					ProtoWriter.WriteInt32 (2351, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_MALL_PURCHASE_ACTION_RET:
+				case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN:
 					ProtoWriter.WriteInt32 (2401, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_MALL_PROMOTION_PRESENT_ACTION_RET:
+				case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO:
 					ProtoWriter.WriteInt32 (2402, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_MALL_PROMOTION_PRESENT__CHARACTERS_ACTION_RET:
+				case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE:
 					ProtoWriter.WriteInt32 (2403, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_MALL_SALE_MULTIPLE_ACTION_RET:
+				case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH:
 					ProtoWriter.WriteInt32 (2404, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_MALL_NORMAL_PRODUCTS_ACTION_RET:
+				case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD:
 					ProtoWriter.WriteInt32 (2405, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_MALL_SPECIAL_PRODUCTS_ACTION_RET:
+				case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD:
 					ProtoWriter.WriteInt32 (2406, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_MALL_MOONCAKE_SALE_ACTION_RET:
+				case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN:
 					ProtoWriter.WriteInt32 (2407, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_BULLETIN_ACTION_RET:
+				case com.tortemex.game.protocol.game.UGHeader.UNION_CREATE:
 					ProtoWriter.WriteInt32 (2501, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_COUPLE_ACTION_RET:
+				case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY:
 					ProtoWriter.WriteInt32 (2502, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_EMOTION_ACTION_RET:
+				case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST:
 					ProtoWriter.WriteInt32 (2503, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_COUPLE_DETAIL_RET:
+				case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE:
 					ProtoWriter.WriteInt32 (2504, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_FRIEND_ACTION_RET:
+				case com.tortemex.game.protocol.game.UGHeader.UNION_QUIT:
 					ProtoWriter.WriteInt32 (2505, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_FRIEND_FIND_RET:
+				case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL:
 					ProtoWriter.WriteInt32 (2506, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_FRIEND_PORTRAIT_SEARCH_RET:
+				case com.tortemex.game.protocol.game.UGHeader.UNION_KICK:
 					ProtoWriter.WriteInt32 (2507, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_FRIEND_DETAIL_RET:
+				case com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT:
 					ProtoWriter.WriteInt32 (2508, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_FRIEND_INVITE_RET:
+				case com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE:
 					ProtoWriter.WriteInt32 (2509, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_MARRY_ACTION_RET:
+				case com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY:
 					ProtoWriter.WriteInt32 (2510, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_PARTY_ACTION_RET:
+				case com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT:
 					ProtoWriter.WriteInt32 (2511, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_PARTY_DETAIL_RET:
+				case com.tortemex.game.protocol.game.UGHeader.UNION_DONATE:
 					ProtoWriter.WriteInt32 (2512, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_PARTY_INFUSE_RET:
+				case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO:
 					ProtoWriter.WriteInt32 (2513, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_PARTY_INVITE_RET:
+				case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START:
 					ProtoWriter.WriteInt32 (2514, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_PARTY_MEMBER_CHANGE_RET:
+				case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH:
 					ProtoWriter.WriteInt32 (2515, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_PORTRAIT_ACTION_RET:
+				case com.tortemex.game.protocol.game.UGHeader.UNION_LIST:
 					ProtoWriter.WriteInt32 (2516, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_RANK_DETAIL_RET:
+				case com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH:
 					ProtoWriter.WriteInt32 (2517, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_RANK_REWARD_RET:
+				case com.tortemex.game.protocol.game.UGHeader.UNION_LOG:
 					ProtoWriter.WriteInt32 (2518, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_MARRY_APPOINT_RET:
+				case com.tortemex.game.protocol.game.UGHeader.UNION_INFO:
 					ProtoWriter.WriteInt32 (2519, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_PET_SKIN_CHOOSE_RET:
+				case com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST:
 					ProtoWriter.WriteInt32 (2520, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_ZODIAC_TODAY_RET:
+				case com.tortemex.game.protocol.game.UGHeader.UNION_RESET:
 					ProtoWriter.WriteInt32 (2521, writer);
 					break;
 				// This is a _REQ member, but it is written like any other entry. The switch does
 				// not check request versus reply.
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_NEARBY_PLAYER_REQ:
+				case com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP:
 					ProtoWriter.WriteInt32 (2522, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_HOT_GAME_LIST_REQ:
+				case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK:
 					ProtoWriter.WriteInt32 (2523, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_MAGIC_STONE_MATERIAL_CHANGE_RET:
+				case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO:
 					ProtoWriter.WriteInt32 (2524, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_MAGIC_COMPOUND_BEGIN_RET:
+				case com.tortemex.game.protocol.game.UGHeader.UNION_DRAW:
 					ProtoWriter.WriteInt32 (2525, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_MAGIC_COMPOUND_END_RET:
+				case com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE:
 					ProtoWriter.WriteInt32 (2526, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_PET_CHANGE_ATTR_RET:
+				case com.tortemex.game.protocol.game.UGHeader.UNION_READY:
 					ProtoWriter.WriteInt32 (2527, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_PET_ATTR_CONFIRM_RET:
+				case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO:
 					ProtoWriter.WriteInt32 (2528, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_COMMON_ACT_RET:
+				case com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER:
 					ProtoWriter.WriteInt32 (2701, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_COMMON_ACT_NOTIFY_RET:
+				case com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE:
 					ProtoWriter.WriteInt32 (2702, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_ENTITY_ACT_RET:
+				case com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL:
 					ProtoWriter.WriteInt32 (2703, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_PET_PERFORM_ACT_RET:
+				case com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE:
 					ProtoWriter.WriteInt32 (2751, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_PET_CLEAR_PERFORMANCE_RET:
+				case com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE:
 					ProtoWriter.WriteInt32 (2752, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_PET_PERFORM_AUTO_SET_RET:
+				case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR:
 					ProtoWriter.WriteInt32 (2753, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_PET_PERFORM_AUTO_RET:
+				case com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE:
 					ProtoWriter.WriteInt32 (2754, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_WEDDING_INFO_RET:
+				case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL:
 					ProtoWriter.WriteInt32 (2755, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_PET_HATCH_INIT_RET:
+				case com.tortemex.game.protocol.game.UGHeader.PVP_MATCH:
 					ProtoWriter.WriteInt32 (2801, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_PET_HATCH_ADD_RET:
+				case com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO:
 					ProtoWriter.WriteInt32 (2802, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_PET_HATCH_SIGN_RET:
+				case com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM:
 					ProtoWriter.WriteInt32 (2803, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_PET_HATCH_STATUS_RET:
+				case com.tortemex.game.protocol.game.UGHeader.PVP_INFO:
 					ProtoWriter.WriteInt32 (2804, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_PET_HATCH_COMPLETE_REQ:
+				case com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL:
 					ProtoWriter.WriteInt32 (2805, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_PET_HATCH_COMMIT_RET:
+				case com.tortemex.game.protocol.game.UGHeader.PVP_QUIT:
 					ProtoWriter.WriteInt32 (2806, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_PET_HATCH_GET_RET:
+				case com.tortemex.game.protocol.game.UGHeader.PVP_REWARD:
 					ProtoWriter.WriteInt32 (2807, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_PET_HATCH_EQUIP_RET:
+				case com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON:
 					ProtoWriter.WriteInt32 (2808, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_PET_LIST_ACTION_ALL_RET:
+				case com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST:
 					ProtoWriter.WriteInt32 (2809, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_COMMON_SERVER_INFO_RET:
+				case com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL:
 					ProtoWriter.WriteInt32 (2851, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_STONE_COMPOUND_RET:
+				case com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH:
 					ProtoWriter.WriteInt32 (2852, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_EXP_MEDATION_STATE_RET:
+				case com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT:
 					ProtoWriter.WriteInt32 (2853, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_EXP_MEDITATION_RET:
+				case com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST:
 					ProtoWriter.WriteInt32 (2854, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_ZODIAC_FORTUNE_RET:
+				case com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL:
 					ProtoWriter.WriteInt32 (2855, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_STALL_CHANGE_LAYOUT_REQ:
+				case com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET:
 					ProtoWriter.WriteInt32 (2951, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_STALL_CHANGE_TEMPLATE_REQ:
+				case com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO:
 					ProtoWriter.WriteInt32 (2952, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_STALL_VISITOR_ACTION:
+				case com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME:
 					ProtoWriter.WriteInt32 (2953, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_TODO_LIST_SCHEDULE_RET:
+				case com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP:
 					ProtoWriter.WriteInt32 (3001, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_TODO_LIST_ADD_RET:
+				case com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME:
 					ProtoWriter.WriteInt32 (3002, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_TODO_LIST_DEL_RET:
+				case com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP:
 					ProtoWriter.WriteInt32 (3003, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_TODO_LIST_NOTIFY_RET:
+				case com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE:
 					ProtoWriter.WriteInt32 (3004, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_TODO_LIST_DETAIL_RET:
+				case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK:
 					ProtoWriter.WriteInt32 (3005, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_TODO_LIST_GOTO_RET:
+				case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD:
 					ProtoWriter.WriteInt32 (3006, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_TODO_LIST_ACCOUNT_DETAIL_RET:
+				case com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN:
 					ProtoWriter.WriteInt32 (3007, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_PEROXIDE_FETCH_REPLY:
+				case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START:
 					ProtoWriter.WriteInt32 (3301, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_PEROXIDE_APPRECIATE_REPLY:
+				case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH:
 					ProtoWriter.WriteInt32 (3302, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_PEROXIDE_POLL_REPLY:
+				case com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO:
 					ProtoWriter.WriteInt32 (3303, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_PEROXIDE_POST_REPLY:
+				case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START:
 					ProtoWriter.WriteInt32 (3304, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_PEROXIDE_SEARCH_REPLY:
+				case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH:
 					ProtoWriter.WriteInt32 (3305, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_MALL_PURCHASE_CHECK_REPLY:
+				case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO:
 					ProtoWriter.WriteInt32 (3351, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_MALL_PINTUAN_GROUP_ACTION_REPLY:
+				case com.tortemex.game.protocol.game.UGHeader.MINE_INFO:
 					ProtoWriter.WriteInt32 (3352, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_MALL_PINTUAN_INFO_ACTION_REPLY:
+				case com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO:
 					ProtoWriter.WriteInt32 (3353, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_MALL_PINTUAN_INIT_ACTION_REPLY:
+				case com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE:
 					ProtoWriter.WriteInt32 (3354, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_MALL_PINTUAN_PURCHASE_ACTION_REPLY:
+				case com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND:
 					ProtoWriter.WriteInt32 (3355, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_MALL_BIGCF_LIST_ACTION_REPLY:
+				case com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP:
 					ProtoWriter.WriteInt32 (3356, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_MALL_SPECIAL_RETURN_REPLY:
+				case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG:
 					ProtoWriter.WriteInt32 (3357, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_BATTLE_HEADER:
+				case com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN:
 					ProtoWriter.WriteInt32 (5001, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_BATTLE_ACTION_COMMAND_REQ:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE:
 					ProtoWriter.WriteInt32 (5002, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_BATTLE_ACTION_READY_RET:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY:
 					ProtoWriter.WriteInt32 (5003, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_BATTLE_ACTION_PERFORM_NONE_RET:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET:
 					ProtoWriter.WriteInt32 (5004, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_BATTLE_ACTION_PERFORM_CASTSKILL_RET:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM:
 					ProtoWriter.WriteInt32 (5005, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_BATTLE_ACTION_PERFORM_TALK_RET:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS:
 					ProtoWriter.WriteInt32 (5006, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_BATTLE_ACTION_PERFORM_ESCAPE_RET:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO:
 					ProtoWriter.WriteInt32 (5007, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_BATTLE_ACTION_PERFORM_DEFEND_RET:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON:
 					ProtoWriter.WriteInt32 (5008, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_BATTLE_ACTION_PERFORM_USE_ITEM_RET:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN:
 					ProtoWriter.WriteInt32 (5009, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_BATTLE_ACTION_PERFORM_SUMMON_ENTER_RET:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST:
 					ProtoWriter.WriteInt32 (5010, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_BATTLE_ACTION_PERFORM_SUMMON_LEAVE_RET:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT:
 					ProtoWriter.WriteInt32 (5011, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_BATTLE_ACTION_PERFORM_CALL_PET_RET:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH:
 					ProtoWriter.WriteInt32 (5012, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_BATTLE_ACTION_PERFORM_PATROL_START_RET:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC:
 					ProtoWriter.WriteInt32 (5013, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_BATTLE_ACTION_PERFORM_PATROL_STOP_RET:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET:
 					ProtoWriter.WriteInt32 (5014, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_BATTLE_ACTION_PERFORM_KID_BACK:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET:
 					ProtoWriter.WriteInt32 (5015, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_BATTLE_ACTION_PERFORM_ELF_BACK:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP:
 					ProtoWriter.WriteInt32 (5016, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_BATTLE_ACTION_PERFORM_ANIMAL_BACK:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION:
 					ProtoWriter.WriteInt32 (5017, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_BATTLE_ACTION_PERFORM_FRIEND_SUMMON:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT:
 					ProtoWriter.WriteInt32 (5018, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_BATTLE_ACTION_PERFORM_TEAMUP:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND:
 					ProtoWriter.WriteInt32 (5019, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_BATTLE_ACTION_PERFORM_CROWDING:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH:
 					ProtoWriter.WriteInt32 (5020, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_BATTLE_ACTION_PERFORM_RAGE_CAST_RET:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG:
 					ProtoWriter.WriteInt32 (5021, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_BATTLE_ACTION_AUTOBATTLE_RET:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING:
 					ProtoWriter.WriteInt32 (5022, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_BATTLE_ACTION_PERFORM_ITEM_ELF_SKILL_RET:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST:
 					ProtoWriter.WriteInt32 (5024, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_BATTLE_ACTION_PERFORM_PARTNER_SUMMON_RET:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO:
 					ProtoWriter.WriteInt32 (5025, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_BATTLE_ACTION_PERFORM_GIVE_ITEM_RET:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO:
 					ProtoWriter.WriteInt32 (5026, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_BATTLE_ACTION_PERFORM_SALE_STALL:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC:
 					ProtoWriter.WriteInt32 (5027, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_BATTLE_ACTION_PERFORM_PINTUAN:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY:
 					ProtoWriter.WriteInt32 (5028, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_BATTLE_ACTION_PERFORM_JOIN_PINTUAN:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT:
 					ProtoWriter.WriteInt32 (5029, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_BATTLE_ACTION_SURRENDER_RET:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE:
 					ProtoWriter.WriteInt32 (5030, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_BATTLE_PVP_SURRENDER_RET:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET:
 					ProtoWriter.WriteInt32 (5031, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_BATTLE_PVP_SURRENDER_REQ_RET:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP:
 					ProtoWriter.WriteInt32 (5032, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_BATTLE_ACTION_PERFORM_FAKE_APPEAR:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
 					ProtoWriter.WriteInt32 (5033, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_BATTLE_PLAY_DRAMA:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE:
 					ProtoWriter.WriteInt32 (5034, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_ADD_BATTLE_ENERGY_RET:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
 					ProtoWriter.WriteInt32 (5035, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_SKIP_DIALOG_RET:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
 					ProtoWriter.WriteInt32 (5036, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_BATTLE_PVP_SURRENDER_CANCEL_RET:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
 					ProtoWriter.WriteInt32 (5037, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_TEAM_ACTION_REQ_RET:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD:
 					ProtoWriter.WriteInt32 (5038, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_TEAM_ASSIGN_REQ_RET:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED:
 					ProtoWriter.WriteInt32 (5039, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_TEAM_BATTLE_INVITE_REQ_RET:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION:
 					ProtoWriter.WriteInt32 (5040, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_TEAM_BATTLE_INVITE_CANCEL_REQ_RET:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON:
 					ProtoWriter.WriteInt32 (5041, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_TEAM_BATTLE_INVITED_NOTIFY:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO:
 					ProtoWriter.WriteInt32 (5042, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_TEAM_BATTLE_INVITE_REPLY_REQ_RET:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO:
 					ProtoWriter.WriteInt32 (5043, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_AUTO_BATTLE_ACTION_PERFORM_RET:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH:
 					ProtoWriter.WriteInt32 (5044, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_KICK_ACTION_RET:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST:
 					ProtoWriter.WriteInt32 (5045, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_SURRENDER_ACTION_RET:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY:
 					ProtoWriter.WriteInt32 (5046, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_TEAM_PVP_INVITE_REQ_RET:
+				case com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG:
 					ProtoWriter.WriteInt32 (5047, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_TEAM_PVP_INVITE_CANCEL_REQ_RET:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH:
 					ProtoWriter.WriteInt32 (5048, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_TEAM_PVP_INVITED_NOTIFY:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE:
 					ProtoWriter.WriteInt32 (5049, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_TEAM_PVP_INVITE_REPLY_REQ_RET:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM:
 					ProtoWriter.WriteInt32 (5050, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_BATTLE_QUICK_ACTION_RET:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START:
 					ProtoWriter.WriteInt32 (5051, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_ENHANCE_RET:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER:
 					ProtoWriter.WriteInt32 (5052, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_SWAP_RET:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT:
 					ProtoWriter.WriteInt32 (5053, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_BATTLE_ACTION_PERFORM_EXTRACT_CHARACTER_RET:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR:
 					ProtoWriter.WriteInt32 (5054, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_REQUEST_RANDOM_PARTNER_RET:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
 					ProtoWriter.WriteInt32 (5055, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_LIST_RANDOM_PARTNER_RET:
+				case com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO:
 					ProtoWriter.WriteInt32 (5056, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_REQUEST_PERFORMANCE_STONE_RET:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION:
 					ProtoWriter.WriteInt32 (5057, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_RECORD_SKILL_USED_RET:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7:
 					ProtoWriter.WriteInt32 (5058, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_NEW_SKILL_NOTIFY:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS:
 					ProtoWriter.WriteInt32 (5059, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_REPLACE_PET_SKILL_RET:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE:
 					ProtoWriter.WriteInt32 (5060, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_BATTLE_INIT_SUCCESS:
+				case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION:
 					ProtoWriter.WriteInt32 (5100, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_BATTLE_INIT_FAIL:
+				case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START:
 					ProtoWriter.WriteInt32 (5101, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_BATTLE_END:
+				case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END:
 					ProtoWriter.WriteInt32 (5102, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_BATTLE_ACTION_REQ:
+				case com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT:
 					ProtoWriter.WriteInt32 (5103, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_BATTLE_ACTION_NONE_RESULT:
+				case com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST:
 					ProtoWriter.WriteInt32 (5104, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_BATTLE_ACTION_RESULT:
+				case com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST:
 					ProtoWriter.WriteInt32 (5105, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_BATTLE_TALK_RESULT:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO:
 					ProtoWriter.WriteInt32 (5106, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_BATTLE_ESCAPE_MSG:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
 					ProtoWriter.WriteInt32 (5107, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_BATTLE_AUTOBATTLE_RET:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
 					ProtoWriter.WriteInt32 (5108, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_AUTO_BATTLE_END:
+				case com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO:
 					ProtoWriter.WriteInt32 (5109, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_CLIENT_CAMERA_MOVE_NOTIFY_REQ:
+				case com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT:
 					ProtoWriter.WriteInt32 (7001, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_CLIENT_CAMERA_PLAY_DRAMA_NOTIFY_REQ:
+				case com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH:
 					ProtoWriter.WriteInt32 (7002, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_5010_HANDLE_RIGHTS_NOTIFY_REQ:
+				case com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
 					ProtoWriter.WriteInt32 (7003, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_2014_SERVER:
+				case com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP:
 					ProtoWriter.WriteInt32 (9001, writer);
 					break;
 				// A value with no case, such as an out-of-range cast or a newly added enum member

@@ -2,7 +2,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using System.Xml.Serialization;
 
-public sealed class GameSerializer : global::ProtoBuf.Meta.TypeModel {
+public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel {
 
 private static void Write(global::com.tortemex.game.protocol.game.ShopBuyResponse obj, ProtoWriter writer)
 {

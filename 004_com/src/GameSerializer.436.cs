@@ -6,7 +6,7 @@ using com.tortemex.game.protocol.game;
 /// Encodes ShopRefreshRequest into protobuf wire format: field 1 is the header enum, field 2 the
 /// shop number, then any extension data.
 /// </summary>
-public sealed class GameSerializer : TypeModel {
+public sealed partial class GameSerializer : TypeModel {
   private static void Write(ShopRefreshRequest request, ProtoWriter writer) {
     // Subclasses are rejected because this writer knows only the base type's fields and would drop
     // theirs.

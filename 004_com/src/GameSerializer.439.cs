@@ -22,13 +22,13 @@ public sealed partial class GameSerializer : TypeModel
 		int num;
 		if ((num = obj.mid) != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer);
 			ProtoWriter.WriteInt32(num, writer);
 		}
 		long num2;
 		if ((num2 = obj.roleid) != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, writer);
 			ProtoWriter.WriteInt64(num2, writer);
 		}
 		string str;
@@ -48,7 +48,7 @@ public sealed partial class GameSerializer : TypeModel
 		long num3;
 		if ((num3 = obj.start) != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.SignedVariant, writer);
 			ProtoWriter.WriteInt64(num3, writer);
 		}
 		BattleTeam battleteam;
@@ -64,25 +64,25 @@ public sealed partial class GameSerializer : TypeModel
 		int num4;
 		if ((num4 = obj.hasBuff) != 0)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(7, WireType.SignedVariant, writer);
 			ProtoWriter.WriteInt32(num4, writer);
 		}
 		int num5;
 		if ((num5 = obj.combat) != 0)
 		{
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(8, WireType.SignedVariant, writer);
 			ProtoWriter.WriteInt32(num5, writer);
 		}
 		int num6;
 		if ((num6 = obj.head_pic) != 0)
 		{
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(9, WireType.SignedVariant, writer);
 			ProtoWriter.WriteInt32(num6, writer);
 		}
 		int num7;
 		if ((num7 = obj.lv) != 0)
 		{
-			ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(10, WireType.SignedVariant, writer);
 			ProtoWriter.WriteInt32(num7, writer);
 		}
 		// Appended last so fields this version does not recognise are passed on unchanged after
@@ -110,7 +110,7 @@ public sealed partial class GameSerializer : TypeModel
 					mine = new Mine();
 					ProtoReader.NoteObject((object)mine, reader);
 				}
-				reader.Hint(WireType.Varint);
+				reader.Hint(WireType.SignedVariant);
 				mine.mid = reader.ReadInt32();
 				break;
 			case 2: // roleid (long)
@@ -119,7 +119,7 @@ public sealed partial class GameSerializer : TypeModel
 					mine = new Mine();
 					ProtoReader.NoteObject((object)mine, reader);
 				}
-				reader.Hint(WireType.Varint);
+				reader.Hint(WireType.SignedVariant);
 				mine.roleid = reader.ReadInt64();
 				break;
 			case 3: // name (string)
@@ -152,7 +152,7 @@ public sealed partial class GameSerializer : TypeModel
 					mine = new Mine();
 					ProtoReader.NoteObject((object)mine, reader);
 				}
-				reader.Hint(WireType.Varint);
+				reader.Hint(WireType.SignedVariant);
 				mine.start = reader.ReadInt64();
 				break;
 			case 6: // defend (BattleTeam)
@@ -178,7 +178,7 @@ public sealed partial class GameSerializer : TypeModel
 					mine = new Mine();
 					ProtoReader.NoteObject((object)mine, reader);
 				}
-				reader.Hint(WireType.Varint);
+				reader.Hint(WireType.SignedVariant);
 				mine.hasBuff = reader.ReadInt32();
 				break;
 			case 8: // combat (int)
@@ -187,7 +187,7 @@ public sealed partial class GameSerializer : TypeModel
 					mine = new Mine();
 					ProtoReader.NoteObject((object)mine, reader);
 				}
-				reader.Hint(WireType.Varint);
+				reader.Hint(WireType.SignedVariant);
 				mine.combat = reader.ReadInt32();
 				break;
 			case 9: // head_pic (int)
@@ -196,7 +196,7 @@ public sealed partial class GameSerializer : TypeModel
 					mine = new Mine();
 					ProtoReader.NoteObject((object)mine, reader);
 				}
-				reader.Hint(WireType.Varint);
+				reader.Hint(WireType.SignedVariant);
 				mine.head_pic = reader.ReadInt32();
 				break;
 			case 10: // lv (int)
@@ -205,7 +205,7 @@ public sealed partial class GameSerializer : TypeModel
 					mine = new Mine();
 					ProtoReader.NoteObject((object)mine, reader);
 				}
-				reader.Hint(WireType.Varint);
+				reader.Hint(WireType.SignedVariant);
 				mine.lv = reader.ReadInt32();
 				break;
 			default:
@@ -242,13 +242,13 @@ public sealed partial class GameSerializer : TypeModel
 		int num;
 		if ((num = obj.mid) != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer);
 			ProtoWriter.WriteInt32(num, writer);
 		}
 		long num2;
 		if ((num2 = obj.atker_id) != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, writer);
 			ProtoWriter.WriteInt64(num2, writer);
 		}
 		string str;
@@ -260,7 +260,7 @@ public sealed partial class GameSerializer : TypeModel
 		int num3;
 		if ((num3 = obj.win) != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.SignedVariant, writer);
 			ProtoWriter.WriteInt32(num3, writer);
 		}
 		string str2;
@@ -272,7 +272,7 @@ public sealed partial class GameSerializer : TypeModel
 		long num4;
 		if ((num4 = obj.battle_time) != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.SignedVariant, writer);
 			ProtoWriter.WriteInt64(num4, writer);
 		}
 		string str3;
@@ -302,7 +302,7 @@ public sealed partial class GameSerializer : TypeModel
 					mineBattleLog = new MineBattleLog();
 					ProtoReader.NoteObject((object)mineBattleLog, reader);
 				}
-				reader.Hint(WireType.Varint);
+				reader.Hint(WireType.SignedVariant);
 				mineBattleLog.mid = reader.ReadInt32();
 				break;
 			case 2: // atker_id (long)
@@ -311,7 +311,7 @@ public sealed partial class GameSerializer : TypeModel
 					mineBattleLog = new MineBattleLog();
 					ProtoReader.NoteObject((object)mineBattleLog, reader);
 				}
-				reader.Hint(WireType.Varint);
+				reader.Hint(WireType.SignedVariant);
 				mineBattleLog.atker_id = reader.ReadInt64();
 				break;
 			case 3: // atker_name (string)
@@ -331,7 +331,7 @@ public sealed partial class GameSerializer : TypeModel
 					mineBattleLog = new MineBattleLog();
 					ProtoReader.NoteObject((object)mineBattleLog, reader);
 				}
-				reader.Hint(WireType.Varint);
+				reader.Hint(WireType.SignedVariant);
 				mineBattleLog.win = reader.ReadInt32();
 				break;
 			case 5: // item (string)
@@ -351,7 +351,7 @@ public sealed partial class GameSerializer : TypeModel
 					mineBattleLog = new MineBattleLog();
 					ProtoReader.NoteObject((object)mineBattleLog, reader);
 				}
-				reader.Hint(WireType.Varint);
+				reader.Hint(WireType.SignedVariant);
 				mineBattleLog.battle_time = reader.ReadInt64();
 				break;
 			case 7: // got (string)

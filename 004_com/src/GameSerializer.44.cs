@@ -26,7 +26,7 @@ public sealed partial class GameSerializer : TypeModel {
 		// Header 1005 is the default and is never written, so an absent field 3 stands for 1005.
 		if ((int)header != DefaultHeader) {
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-			if (IsKnownHeader((int)header)) {
+			if (IsKnownHeader_44((int)header)) {
 				ProtoWriter.WriteInt32((int)header, writer);
 			} else {
 				ProtoWriter.ThrowEnumException(writer, header);
@@ -40,7 +40,7 @@ public sealed partial class GameSerializer : TypeModel {
 	/// <summary>
 	/// Accepted header values. Gaps between ranges, such as 1205 and 5023, are rejected.
 	/// </summary>
-	private static bool IsKnownHeader(int header) {
+	private static bool IsKnownHeader_44(int header) {
 		return (header >= 101 && header <= 111)
 			|| header == 201 || header == 202
 			|| (header >= 301 && header <= 303)

@@ -32,828 +32,828 @@ public sealed partial class GameSerializer : TypeModel {
             switch (val)
             {
                 // The user/session group uses 101 to 111, with no gaps.
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_USER_LOGIN:
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN:
                     // A varint stores 7 bits per byte, so 101 fits in one byte, 0x65. Numbers from
                     // 128 to 16383 take two bytes. For example, 1001 is written as 0xE9 0x07.
                     global::ProtoBuf.ProtoWriter.WriteInt32(101, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_USER_LOGOUT:
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(102, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_USER_HEARTBEAT:
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(103, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_USER_OUT_OF_OFFLINE:
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME:
                     global::ProtoBuf.ProtoWriter.WriteInt32(104, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_USER_ACCOUNT_BIND:
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN:
                     global::ProtoBuf.ProtoWriter.WriteInt32(105, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_USER_ACCOUNT_CHANGE:
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
                     global::ProtoBuf.ProtoWriter.WriteInt32(106, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_USER_VISITOR_UPGRADE:
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME:
                     global::ProtoBuf.ProtoWriter.WriteInt32(107, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_USER_SET_USER_INFO:
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(108, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_USER_MODIFY_NICK_NAME:
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(109, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_USER_SELECTOR_HEAD_URL:
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
                     global::ProtoBuf.ProtoWriter.WriteInt32(110, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_USER_HEAD_URL_LIST:
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST:
                     global::ProtoBuf.ProtoWriter.WriteInt32(111, dest);
                     break;
                 // The 200 range holds only 201 and 202.
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_SET_USER_INFO:
+                case com.tortemex.game.protocol.game.UGHeader.BATTLE_END:
                     global::ProtoBuf.ProtoWriter.WriteInt32(201, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_GET_USER_INFO:
+                case com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN:
                     global::ProtoBuf.ProtoWriter.WriteInt32(202, dest);
                     break;
                 // The wallet group uses 301 to 303, and the members that follow continue at 1001
                 // to 1005, not at 304.
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_WALLET_GET_INFO:
+                case com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(301, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_WALLET_MEGRE_INFO:
+                case com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS:
                     global::ProtoBuf.ProtoWriter.WriteInt32(302, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_WALLET_EXCHANGE:
+                case com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING:
                     global::ProtoBuf.ProtoWriter.WriteInt32(303, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_WALLET_COMMON_EX:
+                case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1001, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_WALLET_COST:
+                case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1002, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_WALLET_GAIN:
+                case com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1003, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_WALLET_RECHARGE:
+                case com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1004, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_WALLET_EASY_COST:
+                case com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1005, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_DIY_DIAL_START_SINGLE_DIAL:
+                case com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1101, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_DIY_DIAL_START_BATCH_DIAL:
+                case com.tortemex.game.protocol.game.UGHeader.ITEM_SELL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1102, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_DIY_DIAL_GET_HALL_LEVEL_EX:
+                case com.tortemex.game.protocol.game.UGHeader.ITEM_USE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1103, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_DIY_DIAL_GET_LEVEL_INFO_EX:
+                case com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1104, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_DIY_DIAL_END_DIAL:
+                case com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1105, dest);
                     break;
                 // The devil-year group skips 1205, so that number is never written by this method.
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_DEVIL_YEAR_COST:
+                case com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1201, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_DEVIL_YEAR_SET_SCORE:
+                case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1202, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_DEVIL_YEAR_EXCHANGE_AWARD:
+                case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1203, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_DEVIL_YEAR_GET_STATUS:
+                case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1204, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_DEVIL_YEAR_GET_COST:
+                case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1206, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_DEVIL_YEAR_GET_DEFAULT_POINT:
+                case com.tortemex.game.protocol.game.UGHeader.HERO_CREATE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1207, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_DEVIL_YEAR_UPDATE_ROOM:
+                case com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1208, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_DEVIL_YEAR_CLOSE_ROOM:
+                case com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1209, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_DEVIL_YEAR_UPDATE_POOL:
+                case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1210, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_DEVIL_YEAR_CURRENCY_EXCHANGE:
+                case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1211, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_DEVIL_YEAR_GET_JACKPOT_LIST:
+                case com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1212, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BUY_CALABASH_AWARD:
+                case com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1301, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_GET_CALABASH_EXCHANGE_LOG:
+                case com.tortemex.game.protocol.game.UGHeader.SHOP_BUY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1302, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_GET_DUMMY_LOG:
+                case com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1303, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BIRTHDAY_REWARD:
+                case com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1401, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BIRTHDAY_IS_AWARD:
+                case com.tortemex.game.protocol.game.UGHeader.LETT_READ:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1402, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_GET_BIRTHDAY_INFO:
+                case com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1403, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_VOCHER_COST:
+                case com.tortemex.game.protocol.game.UGHeader.JJC_OPEN:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1501, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_VOCHER_END_COST:
+                case com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1502, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_VOCHER_CAN_USE:
+                case com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1503, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_VOCHER_PROGRESS:
+                case com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1504, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_VOCHER_PROGRESS_LIST:
+                case com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1505, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_VOCHER_IS_CAN_USE_VOUCHER_AWARD:
+                case com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1506, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_VOCHER_USE_VOUCHER_AWARD:
+                case com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1507, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_DIAL_LOTTERY_START:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1601, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_DIAL_LOTTERY_GET_ROOM_INFO:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1602, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_DIAL_LOTTERY_CONSUMPTION:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_FINISH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1603, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_DIAL_LOTTERY_GET_RECORD:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1604, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_DIAL_LOTTERY_GET_HALL_INFO:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1605, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_DIAL_LOTTERY_BATCH_START:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1606, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_DIAL_LOTTERY_UPDATE_HALL:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1607, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_DIAL_LOTTERY_UPDATE_ROOM:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1608, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_DIAL_LOTTERY_STOP_LOTTERY:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1609, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_DIAL_LOTTERY_CLOSE_HALL:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1610, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_DIAL_LOTTERY_CLOSE_ROOM:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1611, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_DIAL_LOTTERY_REMOVE_ROOM:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1612, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_DIAL_LOTTERY_EXCHANGE:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1613, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_DIAL_LOTTERY_PUT_ROOM_TO_BANDID:
+                case com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1614, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_LUCKY_NEW_YEAR_GET_INFO:
+                case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1701, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_LUCKY_NEW_YEAR_DRAW:
+                case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1702, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_LUCKY_NEW_YEAR_DRAW_RECORD:
+                case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1703, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_LUCKY_NEW_YEAR_INJECTION:
+                case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1704, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_LUCKY_NEW_YEAR_RATE_UPGRADE:
+                case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1705, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_GET_GIFT_BAG_PROGRESS:
+                case com.tortemex.game.protocol.game.UGHeader.DRAW_BASE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1801, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_RECEIVE_GIFT_BAG_PROGRESS_REWARD:
+                case com.tortemex.game.protocol.game.UGHeader.DRAW_BUY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1802, dest);
                     break;
                 // 1901 is the only number in the 1900 to 1950 range. The double-eleven group that
                 // follows starts at 1951.
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_GET_WXSUBSCRIBE_INFO:
+                case com.tortemex.game.protocol.game.UGHeader.RES_BUY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1901, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_DOUBLE_ELEVEN_IS_DAY_AWARD:
+                case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1951, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_DOUBLE_ELEVEN_IS_WEEK_AWARD:
+                case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1952, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_DOUBLE_ELEVEN_RECEIVE_DAY_AWARD:
+                case com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1953, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_DOUBLE_ELEVEN_RECEIVE_WEEK_AWARD:
+                case com.tortemex.game.protocol.game.UGHeader.TOP_PVP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1954, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_DOUBLE_ELEVEN_GET_USER_COST:
+                case com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1955, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_DOUBLE_ELEVEN_GET_COST_RANK:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1956, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_WHEEL_OF_FORTUNE_DIAL:
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2001, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_WHEEL_OF_FORTUNE_DIAL_RECORD:
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2002, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_WHEEL_OF_FORTUNE_UPDATE_HALL:
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2003, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_WHEEL_OF_FORTUNE_UPDATE_ROOM:
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2004, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_WHEEL_OF_FORTUNE_PLAYER_LIST:
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2005, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_WHEEL_OF_FORTUNE_ROOM_LIST:
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2006, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_WHEEL_OF_FORTUNE_EXCHANGE:
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2007, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_WHEEL_OF_FORTUNE_EXCHANGE_RECORD:
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2008, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_WHEEL_OF_FORTUNE_CLOSE_HALL:
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2009, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_WHEEL_OF_FORTUNE_CLOSE_ROOM:
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2010, dest);
                     break;
                 // The card-ex group is split into two runs: 2051 to 2052 and 2061 to 2063.
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_CARD_EX_GET_PROGRESS:
+                case com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2051, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_CARD_EX_RECEIVE_AWARD:
+                case com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2052, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_CARD_EX_GET_GIVE_INFO:
+                case com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2061, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_CARD_EX_GIVE:
+                case com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2062, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_CARD_EX_RECEIVE_GIVE:
+                case com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2063, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_FRIEND_GET_INFO:
+                case com.tortemex.game.protocol.game.UGHeader.SALARY_INFO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2101, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_FRIEND_OPERATE_APPLY:
+                case com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2102, dest);
                     break;
                 // The friend cash group skips 2153, so it is never written by this method.
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_FRIEND_GET_CASH_INFO:
+                case com.tortemex.game.protocol.game.UGHeader.POWER_ADD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2151, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_FRIEND_RECEIVE_CASH:
+                case com.tortemex.game.protocol.game.UGHeader.AC_LEVEL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2152, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_FRIEND_SEND_CASH:
+                case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2154, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_FRIEND_CASH_LOG:
+                case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2155, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_ACHIEVEMENT_GET_INFO:
+                case com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2201, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_ACHIEVEMENT_RECEIVE_REWARD:
+                case com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2202, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_ACHIEVEMENT_JUMP:
+                case com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2203, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_ACHIEVEMENT_GET_LOG_LIST:
+                case com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2204, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_ACHIEVEMENT_IS_SHOW_REWARD:
+                case com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2205, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_ACHEIVEMENT_GET_CURRENT_JUMP:
+                case com.tortemex.game.protocol.game.UGHeader.CHAT_UNION:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2206, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_ERGODIC_TREAD_LUCY_ROTATE_DIAL:
+                case com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2301, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_ERGODIC_TREAD_LUCY_GET_RECORD:
+                case com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2302, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_ERGODIC_TREAD_LUCY_IS_AWARD:
+                case com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2303, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_ERGODIC_TREAD_LUCY_AWARD_INFO:
+                case com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2304, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_ERGODIC_TREAD_LUCY_SPECIAL_AWARD:
+                case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2305, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_ERGODIC_TREAD_LUCY_JACKPOT_NUMBER:
+                case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2306, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_ERGODIC_TREAD_LUCY_JACKPOT_RECORD:
+                case com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2307, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_ERGODIC_TREAD_LUCY_HIT:
+                case com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2308, dest);
                     break;
                 // This member jumps to 2351 instead of continuing the 2301 to 2308 run.
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_ERGODIC_TREAD_LUCY_TOP_JOIN_INFO:
+                case com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2351, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_KING_OF_TREASURE_JACKPOT_NUMBER:
+                case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2401, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_KING_OF_TREASURE_JACKPOT_RECORD:
+                case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2402, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_KING_OF_TREASURE_START_A_TURN:
+                case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2403, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_KING_OF_TREASURE_GET_ALL_TURNS:
+                case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2404, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_KING_OF_TREASURE_GET_STATUS:
+                case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2405, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_KING_OF_TREASURE_PAYMENT:
+                case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2406, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_KING_OF_TREASURE_PLAYER_LIST:
+                case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2407, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_PAY_TURNTABLE_START_BATCH_DIAL:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_CREATE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2501, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_PAY_TURNTABLE_START_SINGLE_DIAL:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2502, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_PAY_TURNTABLE_GET_ROOM_INFO:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2503, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_PAY_TURNTABLE_GET_HALL_INFO:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2504, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_PAY_TURNTABLE_GET_STATISTICS:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_QUIT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2505, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_PAY_TURNTABLE_EXCHANGE_EX:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2506, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_PAY_TURNTABLE_CLOSE_DIAL:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_KICK:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2507, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_PAY_TURNTABLE_REMOVE_POOL:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2508, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_PAY_TURNTABLE_UPDATE_ROOM:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2509, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_PAY_TURNTABLE_UPDATE_POOL:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2510, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_PAY_TURNTABLE_STOP_DIAL:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2511, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_PAY_TURNTABLE_GET_POOL_RANK:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_DONATE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2512, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_PAY_TURNTABLE_CERM_INFO_LOG:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2513, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_PAY_TURNTABLE_GET_LIST:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2514, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_PAY_TURNTABLE_GET_APPOINT_JACKPOT_LIST:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2515, dest);
                     break;
                 // The random-mark, activity-record and charm-love members continue the numbering
                 // 2516 to 2528 right after the pay-turntable run, with no new hundred block.
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_RANDOM_MARK_STARTAND_GET_STATUS:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_LIST:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2516, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_RANDOM_MARK_SINGLE_SHOT:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2517, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_RANDOM_MARK_GET_REWARD:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_LOG:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2518, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_UPDATE_ACTIVITY_RECORD:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_INFO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2519, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_CHARM_LOVE_GET_HALL_INFO:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2520, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_CHARM_LOVE_GET_ROOM_INFO:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_RESET:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2521, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_CHARM_LOVE_DIAL:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2522, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_CHARM_LOVE_COMPOSE:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2523, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_CHARM_LOVE_GET_INFO:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2524, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_CHARM_LOVE_GET_LOVE_RANKING:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_DRAW:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2525, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_CHARM_LOVE_GET_MY_LOVE:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2526, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_CHARM_LOVE_RECEIVE_LOVE_AWARD:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_READY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2527, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_CHARM_LOVE_GET_LIST:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2528, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_GOLDEN_TOAD_GET_ROOM_INFO:
+                case com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2701, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_GOLDEN_TOAD_JACKPOP:
+                case com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2702, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_GOLDEN_TOAD_EXCHANGE:
+                case com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2703, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_SLOT_MACHINE_GET_INFO:
+                case com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2751, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_SLOT_MACHINE_START:
+                case com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2752, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_SLOT_MACHINE_HIT:
+                case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2753, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_SLOT_MACHINE_GET_CAMP_CONTRIBUTION_RANK:
+                case com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2754, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_SLOT_MACHINE_GET_ALL_PERSONAL_CONTRIBUTION_RANK:
+                case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2755, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_MYSTERY_WEAPON_GET_STAUES:
+                case com.tortemex.game.protocol.game.UGHeader.PVP_MATCH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2801, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_MYSTERY_WEAPON_GET_MY_CARDS:
+                case com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2802, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_MYSTERY_WEAPON_PAY_ADD_WEAPON:
+                case com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2803, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_MYSTERY_WEAPON_GIVE_WEAPON:
+                case com.tortemex.game.protocol.game.UGHeader.PVP_INFO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2804, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_MYSTERY_WEAPON_RECEIVE_WEAPON:
+                case com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2805, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_MYSTERY_WEAPON_GIVE_WEAPON_RECORD:
+                case com.tortemex.game.protocol.game.UGHeader.PVP_QUIT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2806, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_MYSTERY_WEAPON_RECEIVE_WEAPON_RECORD:
+                case com.tortemex.game.protocol.game.UGHeader.PVP_REWARD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2807, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_MYSTERY_WEAPON_OPEN_WEAPON:
+                case com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2808, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_MYSTERY_WEAPON_RECEIVE_GIVE_LOG:
+                case com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2809, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_ADVENTURE_PLAZA_GET_STATUS:
+                case com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2851, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_ADVENTURE_PLAZA_CHALLENGE:
+                case com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2852, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_ADVENTURE_PLAZA_GET_EVENT_LOG_LIST:
+                case com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2853, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_ADVENTURE_PLAZA_GET_LAST_EVENT_LOG:
+                case com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2854, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_ADVENTURE_PLAZA_GET_ADVENTURE_LOG_LIST:
+                case com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2855, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_GRAND_FROM_TREASURE_ROTATE_DIAL:
+                case com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2951, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_GRAND_FROM_TREASURE_GET_RECORD:
+                case com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2952, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_GRAND_FROM_TREASURE_IS_AWARD:
+                case com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2953, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_LUCKY_NUMBER_BUY:
+                case com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3001, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_LUCKY_NUMBER_GET_NOW:
+                case com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3002, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_LUCKY_NUMBER_HISTORY:
+                case com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3003, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_LUCKY_NUMBER_INIT_POOL:
+                case com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3004, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_LUCKY_NUMBER_GET_LOG:
+                case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3005, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_LUCKY_NUMBER_UPDATE_PARENT_CONTRIBUTION_RATES:
+                case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3006, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_LUCKY_NUMBER_UPDATE_PARENT_COMPARA:
+                case com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3007, dest);
                     break;
                 // The union-block group is 3301 to 3305. Two of its member names are spelled
                 // differently from the rest, and they must be used exactly as written here.
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_UNIN_BLOCK_REWARD:
+                case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3301, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_UNIN_BLCOK_IS_AWARD:
+                case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3302, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_UNION_BLOCK_SIGN:
+                case com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3303, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_UNION_BLOCK_CHECK_SIGN:
+                case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3304, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_UNION_BLOCK_BIND_USER:
+                case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3305, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_TASK_REWARD:
+                case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3351, dest);
                     break;
                 // This member maps to 3352, the same number the check above treats as the default.
                 // Whether field 1 is written for it depends on the member's underlying integer,
                 // not on this case.
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_TASK_IS_AWARD:
+                case com.tortemex.game.protocol.game.UGHeader.MINE_INFO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3352, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_TASK_SET_ITEM:
+                case com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3353, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_COIN_RANKING_REWARD:
+                case com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3354, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_COIN_RANKING_IS_AWARD:
+                case com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3355, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_COIN_RANKING_GETRECORD:
+                case com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3356, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_COIN_RANKING_GETRECORDLIST:
+                case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3357, dest);
                     break;
                 // The battle group runs from 5001 and skips 5023, so that number is never written
                 // by this method.
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_CREATE_ROOM:
+                case com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5001, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_JOIN_ROOM:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5002, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_EXIT_ROOM:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5003, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_READY:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5004, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_ROBOT_ADD:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5005, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_ROBOT_KICK:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5006, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_PROP_USE:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5007, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_PROP_CACHE:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5008, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_NOTIFY_GRAB_PICK:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5009, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_NOTIFY_GRAB_CAST:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5010, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_NOTIFY_GRAB_ROLL:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5011, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_NOTIFY_GRAB_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5012, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_NOTIFY_DRAW_CARD:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5013, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_NOTIFY_PLAY_CARD:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5014, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_NOTIFY_CLAIM:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5015, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_NOTIFY_DISCARD_CARD:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5016, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_NOTIFY_KONG_CARD:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5017, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_NOTIFY_HORSE_CARD:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5018, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_NOTIFY_ACTION:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5019, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_NOTIFY_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5020, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_NOTIFY_SUMMARY:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5021, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_NOTIFY_END:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5022, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_OFFLINE:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5024, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_MAXIMUM:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5025, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_NOTIFY_RESET:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5026, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_NOTIFY_DROP:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5027, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_NOTIFY_READY:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5028, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_NOTIFY_WAIT:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5029, dest);
                     break;
                 // This member's name is spelled differently from the rest of the battle group. The
                 // case must name it exactly as the enum declares it.
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BUTTLE_NOTIFY_PAUSE:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5030, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_NOTIFY_RESTORE:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5031, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_NOTIFY_MISS_CARD:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5032, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_NOTIFY_EXCHANGE_CARD:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5033, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_NOTIFY_SHOW_CARD:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5034, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_NOTIFY_BOTH_HAND:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5035, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_NOTIFY_ALL_IN_CARD:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5036, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_NOTIFY_THREE_CARD:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5037, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_NOTIFY_CHOUMA:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5038, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_NOTIFY_POKER_HIGH:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5039, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_NOTIFY_BIKER:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5040, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_NOTIFY_LAUNCH:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5041, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_NOTIFY_ROTATE:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5042, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_NOTIFY_WAIT_BRANCH:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5043, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_NOTIFY_COUNTDOWN:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5044, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_NOTIFY_PLAY:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5045, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_NOTIFY_EFFECT:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5046, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_NOTIFY_BET:
+                case com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5047, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_NOTIFY_OPEN_BOX:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5048, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_NOTIFY_ENERGY:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5049, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_NOTIFY_MAKE_UP_HAND:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5050, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_NOTIFY_RETURN_HAND:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5051, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_NOTIFY_CLAIM_PROMOTION:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5052, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_NOTIFY_LITTLE_REWARD:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5053, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_NOTIFY_LITTLE_PICTURE:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5054, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_NOTIFY_EXTRA_PLAY:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5055, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_NOTIFY_CACHE_POOL:
+                case com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5056, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_NOTIFY_GAIN_CARD:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5057, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_NOTIFY_LOTTERY:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5058, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_NOTIFY_MAHJONG_ACTION:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5059, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_NOTIFY_ANIMAL_ACTION:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5060, dest);
                     break;
                 // The battle pop members form their own run, 5100 to 5109, separate from the 5001
                 // to 5060 notify run.
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_POP_REVIVE:
+                case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5100, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_POP_HP_CONTINUE:
+                case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5101, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_POP_SNATCH:
+                case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5102, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_POP_DOUBLE:
+                case com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5103, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_POP_BLACK_DEBT:
+                case com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5104, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_POP_CRUSH:
+                case com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5105, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_POP_LIFE:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5106, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_POP_ROTATE:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5107, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_POP_PLAY:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5108, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_BATTLE_POP_BET:
+                case com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5109, dest);
                     break;
                 // The game server members are 7001 to 7003. The announcement member is 9001, the
                 // highest number in this map.
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_GAME_SERVER_OFFLINE:
+                case com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(7001, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_GAME_OFFLINE_CLOSE:
+                case com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(7002, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_GAME_EXIT_GAME:
+                case com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
                     global::ProtoBuf.ProtoWriter.WriteInt32(7003, dest);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.UGHEADER_ANNOUNCEMENT_NOTICE:
+                case com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32(9001, dest);
                     break;
                 default:

@@ -1,4 +1,4 @@
-public sealed class GameSerializer : global::ProtoBuf.Meta.TypeModel
+public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
 {
 
     /// <summary>

@@ -25,7 +25,7 @@ public sealed partial class GameSerializer : TypeModel
 		// no field 1 to read and falls back to whatever its default is. The switch below still
 		// lists a case for this member, so keep this comparison and that case in step if the
 		// default ever changes.
-		if (header != UGHeader.IG_MINE_NO_LIMITED_GOLD_LOAD)
+		if (header != UGHeader.MINE_BATTLE)
 		{
 			// The field header goes out before the value is chosen. If the switch reaches its
 			// default and throws, field 1's header is already in the writer's output. The
@@ -37,812 +37,812 @@ public sealed partial class GameSerializer : TypeModel
 			// change the wire. Changing a number here does change it, and both sides must agree.
 			switch (header)
 			{
-				case UGHeader.IG_MINE_GET_INFO_START:
+				case UGHeader.LOGINOUT_LOGIN:
 					// The first block of codes, 101 to 111, covers the basic mine info, rank,
 					// challenge and formation requests.
 					ProtoWriter.WriteInt32(101, writer);
 					break;
-				case UGHeader.IG_MINE_GET_INFO_END:
+				case UGHeader.LOGINOUT_LOGOUT:
 					ProtoWriter.WriteInt32(102, writer);
 					break;
-				case UGHeader.IG_MINE_RANK_LIST_START:
+				case UGHeader.LOGINOUT_CREATE_ROLE:
 					ProtoWriter.WriteInt32(103, writer);
 					break;
-				case UGHeader.IG_MINE_RANK_LIST_END:
+				case UGHeader.LOGINOUT_ENTER_GAME:
 					ProtoWriter.WriteInt32(104, writer);
 					break;
-				case UGHeader.IG_MINE_GET_CHALLENGE_LIST:
+				case UGHeader.LOGINOUT_ACTIVE_SIGN:
 					ProtoWriter.WriteInt32(105, writer);
 					break;
-				case UGHeader.IG_MINE_CHALLENGE:
+				case UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
 					ProtoWriter.WriteInt32(106, writer);
 					break;
-				case UGHeader.IG_MINE_CHALLENGE_SETTLE:
+				case UGHeader.LOGINOUT_GET_SERVERTIME:
 					ProtoWriter.WriteInt32(107, writer);
 					break;
-				case UGHeader.IG_MINE_CHALLENGE_RESULT:
+				case UGHeader.LOGINOUT_LOGIN_REWARD:
 					ProtoWriter.WriteInt32(108, writer);
 					break;
-				case UGHeader.IG_MINE_REBEL:
+				case UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
 					ProtoWriter.WriteInt32(109, writer);
 					break;
-				case UGHeader.IG_MINE_UPDATE_FORMATION:
+				case UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
 					ProtoWriter.WriteInt32(110, writer);
 					break;
-				case UGHeader.IG_MINE_MODIFY_FORMATION_TYPE:
+				case UGHeader.LOGINOUT_LOGIN_INFO_TEST:
 					ProtoWriter.WriteInt32(111, writer);
 					break;
-				case UGHeader.IG_MINE_OCCUPY_REQUEST:
+				case UGHeader.BATTLE_END:
 					// Codes 201–202 and 301–303 form a second small block. Members ending in S2S
 					// or S2C sit here beside the client requests and are written the same way.
 					ProtoWriter.WriteInt32(201, writer);
 					break;
-				case UGHeader.IG_MINE_OCCUPY_RESULT_S2S:
+				case UGHeader.BATTLE_BEGIN:
 					ProtoWriter.WriteInt32(202, writer);
 					break;
-				case UGHeader.IG_MINE_CHALLENGE_RESULT_S2S:
+				case UGHeader.CLIENT_ERROR_INFO:
 					ProtoWriter.WriteInt32(301, writer);
 					break;
-				case UGHeader.IG_MINE_WAR_REPORT_REQUEST:
+				case UGHeader.CLIENT_FPS:
 					ProtoWriter.WriteInt32(302, writer);
 					break;
-				case UGHeader.IG_MINE_SETTLE_S2C:
+				case UGHeader.CLIENT_LOADING:
 					ProtoWriter.WriteInt32(303, writer);
 					break;
-				case UGHeader.IG_MINE_TSINGTIAN_LOAD:
+				case UGHeader.DUNGEON_BATTLESTART:
 					ProtoWriter.WriteInt32(1001, writer);
 					break;
-				case UGHeader.IG_MINE_TSINGTIAN_INTERACT:
+				case UGHeader.DUNGEON_BATTLEFINISH:
 					ProtoWriter.WriteInt32(1002, writer);
 					break;
-				case UGHeader.IG_MINE_TSINGTIAN_START:
+				case UGHeader.DUNGEON_MOBUP:
 					ProtoWriter.WriteInt32(1003, writer);
 					break;
-				case UGHeader.IG_MINE_TSINGTIAN_END:
+				case UGHeader.DUNGEON_RESET:
 					ProtoWriter.WriteInt32(1004, writer);
 					break;
-				case UGHeader.IG_MINE_TSINGTIAN_RANK_START:
+				case UGHeader.DUNGEON_REWARD:
 					ProtoWriter.WriteInt32(1005, writer);
 					break;
-				case UGHeader.IG_MINE_YU_LU_WAR_REPOST:
+				case UGHeader.ITEM_COMPOUND:
 					ProtoWriter.WriteInt32(1101, writer);
 					break;
-				case UGHeader.IG_MINE_YU_LU_TEAM_LIST:
+				case UGHeader.ITEM_SELL:
 					ProtoWriter.WriteInt32(1102, writer);
 					break;
-				case UGHeader.IG_MINE_YU_LU_RANK:
+				case UGHeader.ITEM_USE:
 					ProtoWriter.WriteInt32(1103, writer);
 					break;
-				case UGHeader.IG_MINE_YU_LU_TEAM_LIST_OTHER:
+				case UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
 					ProtoWriter.WriteInt32(1104, writer);
 					break;
-				case UGHeader.IG_MINE_YU_LU_EXIT:
+				case UGHeader.ITEM_EXCHANGE_INFO:
 					ProtoWriter.WriteInt32(1105, writer);
 					break;
-				case UGHeader.IG_MINE_RUN_RANK_ENTER:
+				case UGHeader.HERO_SET_EQUIP:
 					ProtoWriter.WriteInt32(1201, writer);
 					break;
-				case UGHeader.IG_MINE_RUN_RANK_START:
+				case UGHeader.HERO_UPGRADE_SKILL:
 					ProtoWriter.WriteInt32(1202, writer);
 					break;
-				case UGHeader.IG_MINE_RUN_RANK_END:
+				case UGHeader.HERO_UPGRADE_QUA:
 					ProtoWriter.WriteInt32(1203, writer);
 					break;
-				case UGHeader.IG_MINE_RUN_RANK_EXIT:
+				case UGHeader.HERO_UPGRADE_STAR:
 					ProtoWriter.WriteInt32(1204, writer);
 					break;
-				case UGHeader.IG_MINE_RUN_RANK_START_LIST_DATA:
+				case UGHeader.HERO_UPGRADE_LEVEL:
 					ProtoWriter.WriteInt32(1206, writer);
 					break;
-				case UGHeader.IG_MINE_RUN_RANK_END_LIST_DATA:
+				case UGHeader.HERO_CREATE:
 					ProtoWriter.WriteInt32(1207, writer);
 					break;
-				case UGHeader.IG_MINE_RUN_RANK_START_SELF_DATA:
+				case UGHeader.HERO_SET_RUNE:
 					ProtoWriter.WriteInt32(1208, writer);
 					break;
-				case UGHeader.IG_MINE_RUN_RANK_END_SELF_DATA:
+				case UGHeader.HERO_OFF_RUNE:
 					ProtoWriter.WriteInt32(1209, writer);
 					break;
-				case UGHeader.IG_MINE_RUN_RANK_START_REAL_TIME:
+				case UGHeader.HERO_UPGRADE_RUNE:
 					ProtoWriter.WriteInt32(1210, writer);
 					break;
-				case UGHeader.IG_MINE_RUN_RANK_END_REAL_TIME:
+				case UGHeader.HERO_UPGRADE_TALENT:
 					ProtoWriter.WriteInt32(1211, writer);
 					break;
-				case UGHeader.IG_MINE_RUN_RANK_ENTER_TIME_OVER_HANDLE:
+				case UGHeader.HERO_CHANGE_SHOW:
 					ProtoWriter.WriteInt32(1212, writer);
 					break;
-				case UGHeader.IG_MINE_BENEFIT_GROUND_ENTER:
+				case UGHeader.SHOP_DETAIL:
 					ProtoWriter.WriteInt32(1301, writer);
 					break;
-				case UGHeader.IG_MINE_BENEFIT_GROUND_EXIT:
+				case UGHeader.SHOP_BUY:
 					ProtoWriter.WriteInt32(1302, writer);
 					break;
-				case UGHeader.IG_MINE_BENEFIT_GROUND_CHANGE_STAGE:
+				case UGHeader.SHOP_REFRESH:
 					ProtoWriter.WriteInt32(1303, writer);
 					break;
-				case UGHeader.IG_MINE_DEFENSE_BATTLE_GET_BOSS_INFO:
+				case UGHeader.LETT_QUERY_LIST:
 					ProtoWriter.WriteInt32(1401, writer);
 					break;
-				case UGHeader.IG_MINE_DEFENSE_BATTLE_ENTER_BATTLE:
+				case UGHeader.LETT_READ:
 					ProtoWriter.WriteInt32(1402, writer);
 					break;
-				case UGHeader.IG_MINE_DEFENSE_BATTLE_UPDATE_FORMATION:
+				case UGHeader.LETT_ATTACHED:
 					ProtoWriter.WriteInt32(1403, writer);
 					break;
-				case UGHeader.IG_MINE_GOLD_LOAD:
+				case UGHeader.JJC_OPEN:
 					ProtoWriter.WriteInt32(1501, writer);
 					break;
-				case UGHeader.IG_MINE_GOLD_ENTER:
+				case UGHeader.JJC_REFRESH:
 					ProtoWriter.WriteInt32(1502, writer);
 					break;
-				case UGHeader.IG_MINE_GOLD_INTERACT:
+				case UGHeader.JJC_BATTLE:
 					ProtoWriter.WriteInt32(1503, writer);
 					break;
-				case UGHeader.IG_MINE_GOLD_EXIT:
+				case UGHeader.JJC_BUY_COUNT:
 					ProtoWriter.WriteInt32(1504, writer);
 					break;
-				case UGHeader.IG_MINE_GOLD_START:
+				case UGHeader.JJC_CLEAR_CD:
 					ProtoWriter.WriteInt32(1505, writer);
 					break;
-				case UGHeader.IG_MINE_GOLD_END:
+				case UGHeader.JJC_SET_DEFEND:
 					ProtoWriter.WriteInt32(1506, writer);
 					break;
-				case UGHeader.IG_MINE_GOLD_END_SETTLE:
+				case UGHeader.JJC_LOG_LIST:
 					ProtoWriter.WriteInt32(1507, writer);
 					break;
-				case UGHeader.IG_MINE_LIAN_YAO_LOAD:
+				case UGHeader.TASK_ACCEPT:
 					ProtoWriter.WriteInt32(1601, writer);
 					break;
-				case UGHeader.IG_MINE_LIAN_YAO_ENTER:
+				case UGHeader.TASK_GIVE_UP:
 					ProtoWriter.WriteInt32(1602, writer);
 					break;
-				case UGHeader.IG_MINE_LIAN_YAO_EXIT:
+				case UGHeader.TASK_FINISH:
 					ProtoWriter.WriteInt32(1603, writer);
 					break;
-				case UGHeader.IG_MINE_LIAN_YAO_UPDATE_START:
+				case UGHeader.TASK_DAILY_OPEN:
 					ProtoWriter.WriteInt32(1604, writer);
 					break;
-				case UGHeader.IG_MINE_LIAN_YAO_UPDATE_END:
+				case UGHeader.TASK_DAILY_REWARD:
 					ProtoWriter.WriteInt32(1605, writer);
 					break;
-				case UGHeader.IG_MINE_LIAN_YAO_OTHER_KILL:
+				case UGHeader.TASK_DAILY_SCORE:
 					ProtoWriter.WriteInt32(1606, writer);
 					break;
-				case UGHeader.IG_MINE_LIAN_YAO_RELIVE:
+				case UGHeader.TASK_LIMIT_INFO:
 					ProtoWriter.WriteInt32(1607, writer);
 					break;
-				case UGHeader.IG_MINE_LIAN_YAO_INTERACT_LINGQI_GET:
+				case UGHeader.TASK_LIMIT_REWARD:
 					ProtoWriter.WriteInt32(1608, writer);
 					break;
-				case UGHeader.IG_MINE_LIAN_YAO_INTERACT_LINGQI_USE:
+				case UGHeader.TASK_LIMIT_CHECK:
 					ProtoWriter.WriteInt32(1609, writer);
 					break;
-				case UGHeader.IG_MINE_LIAN_YAO_INTERACT_FASHION_GET:
+				case UGHeader.TASK_HERO_ACCEPT:
 					ProtoWriter.WriteInt32(1610, writer);
 					break;
-				case UGHeader.IG_MINE_LIAN_YAO_INTERACT_FASHION_USE:
+				case UGHeader.TASK_HERO_GIVE_UP:
 					ProtoWriter.WriteInt32(1611, writer);
 					break;
-				case UGHeader.IG_MINE_LIAN_YAO_INTERACT_BATTLE_TRANSFER:
+				case UGHeader.TASK_HERO_FINISH:
 					ProtoWriter.WriteInt32(1612, writer);
 					break;
-				case UGHeader.IG_MINE_LIAN_YAO_INTERACT_PLAYER_COLLECT:
+				case UGHeader.TASK_DRAW_DAY7:
 					ProtoWriter.WriteInt32(1613, writer);
 					break;
-				case UGHeader.IG_MINE_LIAN_YAO_INTERACT_LINGQI_DEAL:
+				case UGHeader.ACHIEVE_FINISH:
 					ProtoWriter.WriteInt32(1614, writer);
 					break;
-				case UGHeader.IG_MINE_MONSTER_LOAD:
+				case UGHeader.YUANZHENG_OPEN:
 					ProtoWriter.WriteInt32(1701, writer);
 					break;
-				case UGHeader.IG_MINE_MONSTER_ENTER:
+				case UGHeader.YUANZHENG_RESET:
 					ProtoWriter.WriteInt32(1702, writer);
 					break;
-				case UGHeader.IG_MINE_MONSTER_EXIT:
+				case UGHeader.YUANZHENG_REWARD:
 					ProtoWriter.WriteInt32(1703, writer);
 					break;
-				case UGHeader.IG_MINE_MONSTER_KILL:
+				case UGHeader.YUANZHENG_BATTLESTART:
 					ProtoWriter.WriteInt32(1704, writer);
 					break;
-				case UGHeader.IG_MINE_MONSTER_SETTLE:
+				case UGHeader.YUANZHENG_BATTLEFINISH:
 					ProtoWriter.WriteInt32(1705, writer);
 					break;
-				case UGHeader.IG_MINE_XIANTAN_LOAD:
+				case UGHeader.DRAW_BASE:
 					ProtoWriter.WriteInt32(1801, writer);
 					break;
-				case UGHeader.IG_MINE_XIANTAN_INTERACT:
+				case UGHeader.DRAW_BUY:
 					ProtoWriter.WriteInt32(1802, writer);
 					break;
-				case UGHeader.IG_MINE_KING_FOE_BATTLE:
+				case UGHeader.RES_BUY:
 					ProtoWriter.WriteInt32(1901, writer);
 					break;
-				case UGHeader.IG_MINE_KILL_DATA_INIT:
+				case UGHeader.TOP_JJC_REAL:
 					ProtoWriter.WriteInt32(1951, writer);
 					break;
-				case UGHeader.IG_MINE_KILL_DATA_START:
+				case UGHeader.TOP_JJC_DELAY:
 					ProtoWriter.WriteInt32(1952, writer);
 					break;
-				case UGHeader.IG_MINE_KILL_DATA_END:
+				case UGHeader.TOP_COMBAT:
 					ProtoWriter.WriteInt32(1953, writer);
 					break;
-				case UGHeader.IG_MINE_KILL_DATA_READY:
+				case UGHeader.TOP_PVP:
 					ProtoWriter.WriteInt32(1954, writer);
 					break;
-				case UGHeader.IG_MINE_KILL_DATA_EXIT:
+				case UGHeader.TOP_UP_RANK_INFO:
 					ProtoWriter.WriteInt32(1955, writer);
 					break;
-				case UGHeader.IG_MINE_KILL_DATA_START_DATA:
+				case UGHeader.UNION_COMBAT_RANK_INFO:
 					ProtoWriter.WriteInt32(1956, writer);
 					break;
-				case UGHeader.IG_MINE_HANDOVER_LOAD:
+				case UGHeader.LOTTERY_INFO:
 					ProtoWriter.WriteInt32(2001, writer);
 					break;
-				case UGHeader.IG_MINE_HANDOVER_INTERACT_CHOOSE:
+				case UGHeader.LOTTERY_GOLD_FREE:
 					ProtoWriter.WriteInt32(2002, writer);
 					break;
-				case UGHeader.IG_MINE_HANDOVER_AUTO_HANG_UP_START:
+				case UGHeader.LOTTERY_GOLD:
 					ProtoWriter.WriteInt32(2003, writer);
 					break;
-				case UGHeader.IG_MINE_HANDOVER_AUTO_HANG_UP_END:
+				case UGHeader.LOTTERY_GOLD10:
 					ProtoWriter.WriteInt32(2004, writer);
 					break;
-				case UGHeader.IG_MINE_HANDOVER_AUTO_HANG_UP_ATTACK_TARGET:
+				case UGHeader.LOTTERY_DIAMOND_FREE:
 					ProtoWriter.WriteInt32(2005, writer);
 					break;
-				case UGHeader.IG_MINE_HANDOVER_RANK_START:
+				case UGHeader.LOTTERY_DIAMOND:
 					ProtoWriter.WriteInt32(2006, writer);
 					break;
-				case UGHeader.IG_MINE_HANDOVER_RANK_END:
+				case UGHeader.LOTTERY_DIAMOND10:
 					ProtoWriter.WriteInt32(2007, writer);
 					break;
-				case UGHeader.IG_MINE_HANDOVER_RANK_EXIT:
+				case UGHeader.LOTTERY_TREASURE_CHEST:
 					ProtoWriter.WriteInt32(2008, writer);
 					break;
-				case UGHeader.IG_MINE_HANDOVER_BATTLE_RESULT_PVE:
+				case UGHeader.LOTTERY_TREASURE_RUNE:
 					ProtoWriter.WriteInt32(2009, writer);
 					break;
-				case UGHeader.IG_MINE_HANDOVER_BATTLE_RESULT_PVP:
+				case UGHeader.LOTTERY_SUM_TREASURE:
 					ProtoWriter.WriteInt32(2010, writer);
 					break;
-				case UGHeader.IG_MINE_STAR_ESCORT_BENEFIT_LOAD:
+				case UGHeader.GUIDE_FINISH:
 					ProtoWriter.WriteInt32(2051, writer);
 					break;
-				case UGHeader.IG_MINE_STAR_ESCORT_BENEFIT_INTERACT:
+				case UGHeader.SCENARIO_FINISH:
 					ProtoWriter.WriteInt32(2052, writer);
 					break;
-				case UGHeader.IG_MINE_STAR_ESCORT_FULL_LOAD:
+				case UGHeader.VIP_GET_GIFT:
 					ProtoWriter.WriteInt32(2061, writer);
 					break;
-				case UGHeader.IG_MINE_STAR_ESCORT_FULL_INTERACT:
+				case UGHeader.VIP_GET_FIRST:
 					ProtoWriter.WriteInt32(2062, writer);
 					break;
-				case UGHeader.IG_MINE_STAR_ESCORT_FULL_RUSH_CAMERA_ATTACK_END:
+				case UGHeader.GET_IMPREST_NO:
 					ProtoWriter.WriteInt32(2063, writer);
 					break;
-				case UGHeader.IG_MINE_WORLD_LV4_LOAD:
+				case UGHeader.SALARY_INFO:
 					ProtoWriter.WriteInt32(2101, writer);
 					break;
-				case UGHeader.IG_MINE_WORLD_LV4_INTERACT:
+				case UGHeader.SALARY_OBTAIN:
 					ProtoWriter.WriteInt32(2102, writer);
 					break;
-				case UGHeader.IG_MINE_ADULT_LOAD:
+				case UGHeader.POWER_ADD:
 					ProtoWriter.WriteInt32(2151, writer);
 					break;
-				case UGHeader.IG_MINE_ADULT_INTERACT_FIRENCENSE:
+				case UGHeader.AC_LEVEL:
 					ProtoWriter.WriteInt32(2152, writer);
 					break;
-				case UGHeader.IG_MINE_ADULT_INTERACT_GUANGYING:
+				case UGHeader.INACT_GROWTH_FUND_GAIN:
 					ProtoWriter.WriteInt32(2154, writer);
 					break;
-				case UGHeader.IG_MINE_ADULT_INTERACT_AOYI:
+				case UGHeader.INACT_GROWTH_FUND_BUY:
 					ProtoWriter.WriteInt32(2155, writer);
 					break;
-				case UGHeader.IG_MINE_LIE_RENZHE_LOAD:
+				case UGHeader.CHAT_OPEN:
 					ProtoWriter.WriteInt32(2201, writer);
 					break;
-				case UGHeader.IG_MINE_LIE_RENZHE_START:
+				case UGHeader.CHAT_CLOSE:
 					ProtoWriter.WriteInt32(2202, writer);
 					break;
-				case UGHeader.IG_MINE_LIE_RENZHE_END:
+				case UGHeader.CHAT_PUBLIC:
 					ProtoWriter.WriteInt32(2203, writer);
 					break;
-				case UGHeader.IG_MINE_LIE_RENZHE_CHANGE_STAGE:
+				case UGHeader.CHAT_PRIVATE:
 					ProtoWriter.WriteInt32(2204, writer);
 					break;
-				case UGHeader.IG_MINE_LIE_RENZHE_RANK:
+				case UGHeader.CHAT_OTHER_INFO:
 					ProtoWriter.WriteInt32(2205, writer);
 					break;
-				case UGHeader.IG_MINE_LIE_RENZHE_EXIT:
+				case UGHeader.CHAT_UNION:
 					ProtoWriter.WriteInt32(2206, writer);
 					break;
-				case UGHeader.IG_MINE_TREASURE_LOAD:
+				case UGHeader.FRIEND_LIST_INFO:
 					ProtoWriter.WriteInt32(2301, writer);
 					break;
-				case UGHeader.IG_MINE_TREASURE_INTERACT_COLLECT:
+				case UGHeader.FRIEND_OPERATION:
 					ProtoWriter.WriteInt32(2302, writer);
 					break;
-				case UGHeader.IG_MINE_TREASURE_INTERACT_BATTLE_TRIGGER:
+				case UGHeader.FRIEND_SEARCH:
 					ProtoWriter.WriteInt32(2303, writer);
 					break;
-				case UGHeader.IG_MINE_TREASURE_INTERACT_BATTLE_RESULT:
+				case UGHeader.FRIEND_RECOMMEND:
 					ProtoWriter.WriteInt32(2304, writer);
 					break;
-				case UGHeader.IG_MINE_TREASURE_INTERACT_FULL:
+				case UGHeader.FRIEND_MANA_SEND:
 					ProtoWriter.WriteInt32(2305, writer);
 					break;
-				case UGHeader.IG_MINE_TREASURE_RANK_START:
+				case UGHeader.FRIEND_MANA_DRAW:
 					ProtoWriter.WriteInt32(2306, writer);
 					break;
-				case UGHeader.IG_MINE_TREASURE_RANK_END:
+				case UGHeader.FRIEND_JJC_INFO:
 					ProtoWriter.WriteInt32(2307, writer);
 					break;
-				case UGHeader.IG_MINE_TREASURE_RANK_REDUCE:
+				case UGHeader.FRIEND_BATTLE:
 					ProtoWriter.WriteInt32(2308, writer);
 					break;
-				case UGHeader.IG_MINE_TREASURE_READY_CD:
+				case UGHeader.REDEEM_CODE_USE:
 					ProtoWriter.WriteInt32(2351, writer);
 					break;
-				case UGHeader.IG_MINE_AUTO_TRAIN_START:
+				case UGHeader.RUNE_BOSS_OPEN:
 					ProtoWriter.WriteInt32(2401, writer);
 					break;
-				case UGHeader.IG_MINE_AUTO_TRAIN_END:
+				case UGHeader.RUNE_BOSS_INFO:
 					ProtoWriter.WriteInt32(2402, writer);
 					break;
-				case UGHeader.IG_MINE_AUTO_TRAIN_HAND_IN:
+				case UGHeader.RUNE_BOSS_BATTLE:
 					ProtoWriter.WriteInt32(2403, writer);
 					break;
-				case UGHeader.IG_MINE_AUTO_TRAIN_NOT_ENOUGH:
+				case UGHeader.RUNE_BOSS_REFRESH:
 					ProtoWriter.WriteInt32(2404, writer);
 					break;
-				case UGHeader.IG_MINE_AUTO_TRAIN_EXIT:
+				case UGHeader.RUNE_BOSS_GET_REWARD:
 					ProtoWriter.WriteInt32(2405, writer);
 					break;
-				case UGHeader.IG_MINE_AUTO_TRAIN_RANK:
+				case UGHeader.RUNE_BOSS_CLEAR_CD:
 					ProtoWriter.WriteInt32(2406, writer);
 					break;
-				case UGHeader.IG_MINE_AUTO_TRAIN_ATTACK_END:
+				case UGHeader.RUNE_BOSS_BUY_TOKEN:
 					ProtoWriter.WriteInt32(2407, writer);
 					break;
-				case UGHeader.IG_MINE_TIAN_DI_ZHEN_YI_LOAD:
+				case UGHeader.UNION_CREATE:
 					ProtoWriter.WriteInt32(2501, writer);
 					break;
-				case UGHeader.IG_MINE_TIAN_DI_ZHEN_YI_CLIENT_CHANGE_STAGE:
+				case UGHeader.UNION_APPLY:
 					ProtoWriter.WriteInt32(2502, writer);
 					break;
-				case UGHeader.IG_MINE_TIAN_DI_ZHEN_YI_START:
+				case UGHeader.UNION_APPLY_LIST:
 					ProtoWriter.WriteInt32(2503, writer);
 					break;
-				case UGHeader.IG_MINE_TIAN_DI_ZHEN_YI_END:
+				case UGHeader.UNION_APPLY_HANDLE:
 					ProtoWriter.WriteInt32(2504, writer);
 					break;
-				case UGHeader.IG_MINE_TIAN_DI_ZHEN_YI_EXIT:
+				case UGHeader.UNION_QUIT:
 					ProtoWriter.WriteInt32(2505, writer);
 					break;
-				case UGHeader.IG_MINE_TIAN_DI_ZHEN_YI_RANK:
+				case UGHeader.UNION_APPLY_CANCEL:
 					ProtoWriter.WriteInt32(2506, writer);
 					break;
-				case UGHeader.IG_MINE_TIAN_DI_ZHEN_YI_SETTLE:
+				case UGHeader.UNION_KICK:
 					ProtoWriter.WriteInt32(2507, writer);
 					break;
-				case UGHeader.IG_MINE_TIAN_DI_ZHEN_YI_UPDATE_DATA:
+				case UGHeader.UNION_APPOINT:
 					ProtoWriter.WriteInt32(2508, writer);
 					break;
-				case UGHeader.IG_MINE_TIAN_DI_ZHEN_YI_FORCE_END:
+				case UGHeader.UNION_SET_NOTICE:
 					ProtoWriter.WriteInt32(2509, writer);
 					break;
-				case UGHeader.IG_MINE_BOSS_BATTLE_LOAD:
+				case UGHeader.UNION_SET_SUMMARY:
 					ProtoWriter.WriteInt32(2510, writer);
 					break;
-				case UGHeader.IG_MINE_BOSS_BATTLE_START:
+				case UGHeader.UNION_SET_APPLY_LIMIT:
 					ProtoWriter.WriteInt32(2511, writer);
 					break;
-				case UGHeader.IG_MINE_BOSS_BATTLE_END:
+				case UGHeader.UNION_DONATE:
 					ProtoWriter.WriteInt32(2512, writer);
 					break;
-				case UGHeader.IG_MINE_BOSS_BATTLE_EXIT:
+				case UGHeader.UNION_DUNGEON_INFO:
 					ProtoWriter.WriteInt32(2513, writer);
 					break;
-				case UGHeader.IG_MINE_BOSS_BATTLE_RANK:
+				case UGHeader.UNION_DUNGEON_BATTLE_START:
 					ProtoWriter.WriteInt32(2514, writer);
 					break;
-				case UGHeader.IG_MINE_BOSS_BATTLE_SETTLE:
+				case UGHeader.UNION_DUNGEON_BATTLE_FINISH:
 					ProtoWriter.WriteInt32(2515, writer);
 					break;
-				case UGHeader.IG_MINE_BOSS_BATTLE_UPDATE_DATA:
+				case UGHeader.UNION_LIST:
 					ProtoWriter.WriteInt32(2516, writer);
 					break;
-				case UGHeader.IG_MINE_BOSS_BATTLE_FORCE_END:
+				case UGHeader.UNION_SEARCH:
 					ProtoWriter.WriteInt32(2517, writer);
 					break;
-				case UGHeader.IG_MINE_ELITE_BATTLE_LOAD:
+				case UGHeader.UNION_LOG:
 					ProtoWriter.WriteInt32(2518, writer);
 					break;
-				case UGHeader.IG_MINE_ELITE_BATTLE_START:
+				case UGHeader.UNION_INFO:
 					ProtoWriter.WriteInt32(2519, writer);
 					break;
-				case UGHeader.IG_MINE_ELITE_BATTLE_END:
+				case UGHeader.UNION_MEMBER_LIST:
 					ProtoWriter.WriteInt32(2520, writer);
 					break;
-				case UGHeader.IG_MINE_ELITE_BATTLE_EXIT:
+				case UGHeader.UNION_RESET:
 					ProtoWriter.WriteInt32(2521, writer);
 					break;
-				case UGHeader.IG_MINE_ELITE_BATTLE_RANK:
+				case UGHeader.UNION_SHOP_UP:
 					ProtoWriter.WriteInt32(2522, writer);
 					break;
-				case UGHeader.IG_MINE_ELITE_BATTLE_SETTLE:
+				case UGHeader.UNION_DUNGEON_BATTLE_TICK:
 					ProtoWriter.WriteInt32(2523, writer);
 					break;
-				case UGHeader.IG_MINE_ELITE_BATTLE_UPDATE_DATA:
+				case UGHeader.UNION_DUNGEON_CHAPTER_INFO:
 					ProtoWriter.WriteInt32(2524, writer);
 					break;
-				case UGHeader.IG_MINE_ELITE_BATTLE_FORCE_END:
+				case UGHeader.UNION_DRAW:
 					ProtoWriter.WriteInt32(2525, writer);
 					break;
-				case UGHeader.IG_MINE_CODE_ENIGMA_LOAD:
+				case UGHeader.UNION_DAMAGE:
 					ProtoWriter.WriteInt32(2526, writer);
 					break;
-				case UGHeader.IG_MINE_CODE_ENIGMA_INTERACT_START:
+				case UGHeader.UNION_READY:
 					ProtoWriter.WriteInt32(2527, writer);
 					break;
-				case UGHeader.IG_MINE_CODE_ENIGMA_INTERACT_END:
+				case UGHeader.UNION_DUNGEON_DETAIL_INFO:
 					ProtoWriter.WriteInt32(2528, writer);
 					break;
-				case UGHeader.IG_MINE_WORLD_BOSS_LOAD:
+				case UGHeader.CITY_RDM_ONLINE_PLAYER:
 					ProtoWriter.WriteInt32(2701, writer);
 					break;
-				case UGHeader.IG_MINE_WORLD_BOSS_START:
+				case UGHeader.CITY_CHANGE:
 					ProtoWriter.WriteInt32(2702, writer);
 					break;
-				case UGHeader.IG_MINE_WORLD_BOSS_END:
+				case UGHeader.CITY_PLAYER_DETAIL:
 					ProtoWriter.WriteInt32(2703, writer);
 					break;
-				case UGHeader.IG_MINE_CITY_WAR_READY_TIME:
+				case UGHeader.SUMMON_ENHANCE:
 					ProtoWriter.WriteInt32(2751, writer);
 					break;
-				case UGHeader.IG_MINE_CITY_WAR_START:
+				case UGHeader.SUMMON_IMPROVE:
 					ProtoWriter.WriteInt32(2752, writer);
 					break;
-				case UGHeader.IG_MINE_CITY_WAR_END:
+				case UGHeader.SUMMON_UPGRADE_STAR:
 					ProtoWriter.WriteInt32(2753, writer);
 					break;
-				case UGHeader.IG_MINE_CITY_WAR_EXIT:
+				case UGHeader.SUMMON_CONVET_SOUL_STONE:
 					ProtoWriter.WriteInt32(2754, writer);
 					break;
-				case UGHeader.IG_MINE_CITY_WAR_RANK:
+				case UGHeader.SUMMON_UPGRADE_SKILL:
 					ProtoWriter.WriteInt32(2755, writer);
 					break;
-				case UGHeader.IG_MINE_SIEGE_BUILD_LOAD:
+				case UGHeader.PVP_MATCH:
 					ProtoWriter.WriteInt32(2801, writer);
 					break;
-				case UGHeader.IG_MINE_SIEGE_BUILD_INTERACT:
+				case UGHeader.PVP_REMOVE_HERO:
 					ProtoWriter.WriteInt32(2802, writer);
 					break;
-				case UGHeader.IG_MINE_SIEGE_ACTIVITY_START:
+				case UGHeader.PVP_SET_TEAM:
 					ProtoWriter.WriteInt32(2803, writer);
 					break;
-				case UGHeader.IG_MINE_SIEGE_ACTIVITY_END:
+				case UGHeader.PVP_INFO:
 					ProtoWriter.WriteInt32(2804, writer);
 					break;
-				case UGHeader.IG_MINE_SIEGE_ACTIVITY_EXIT:
+				case UGHeader.PVP_CANCEL:
 					ProtoWriter.WriteInt32(2805, writer);
 					break;
-				case UGHeader.IG_MINE_SIEGE_ACTIVITY_RANK:
+				case UGHeader.PVP_QUIT:
 					ProtoWriter.WriteInt32(2806, writer);
 					break;
-				case UGHeader.IG_MINE_SIEGE_ACTIVITY_BATTLE_SETTLE:
+				case UGHeader.PVP_REWARD:
 					ProtoWriter.WriteInt32(2807, writer);
 					break;
-				case UGHeader.IG_MINE_SIEGE_ACTIVITY_BATTLE_UPDATE_TEAM:
+				case UGHeader.PVP_SET_SUMMON:
 					ProtoWriter.WriteInt32(2808, writer);
 					break;
-				case UGHeader.IG_MINE_SIEGE_ACTIVITY_BATTLE_FORCE_SETTLE:
+				case UGHeader.PVP_LOG_LIST:
 					ProtoWriter.WriteInt32(2809, writer);
 					break;
-				case UGHeader.IG_MINE_ROBBING_LOAD:
+				case UGHeader.BATTLE_CASE_SKILL:
 					ProtoWriter.WriteInt32(2851, writer);
 					break;
-				case UGHeader.IG_MINE_ROBBING_START:
+				case UGHeader.BATTLE_CLIENT_PLAY_FINISH:
 					ProtoWriter.WriteInt32(2852, writer);
 					break;
-				case UGHeader.IG_MINE_ROBBING_SETTLE:
+				case UGHeader.BATTLE_EXIT:
 					ProtoWriter.WriteInt32(2853, writer);
 					break;
-				case UGHeader.IG_MINE_ROBBING_EXIT:
+				case UGHeader.BATTLE_START_TEST:
 					ProtoWriter.WriteInt32(2854, writer);
 					break;
-				case UGHeader.IG_MINE_ROBBING_RANK:
+				case UGHeader.BATTLE_SUMMON_CALL:
 					ProtoWriter.WriteInt32(2855, writer);
 					break;
-				case UGHeader.IG_MINE_CITY_WAR_TABLE_LOAD:
+				case UGHeader.PLAYER_WORD_SET:
 					ProtoWriter.WriteInt32(2951, writer);
 					break;
-				case UGHeader.IG_MINE_CITY_WAR_CASH_RESULT:
+				case UGHeader.PLAYER_INFO:
 					ProtoWriter.WriteInt32(2952, writer);
 					break;
-				case UGHeader.IG_MINE_CITY_WAR_CASH_SETTLE:
+				case UGHeader.PLAYER_CHANGE_NAME:
 					ProtoWriter.WriteInt32(2953, writer);
 					break;
-				case UGHeader.IG_MINE_DIG_CAVE_LOAD:
+				case UGHeader.OPACT_CUMULATIVE_TOP_UP:
 					ProtoWriter.WriteInt32(3001, writer);
 					break;
-				case UGHeader.IG_MINE_DIG_CAVE_START:
+				case UGHeader.OPACT_CUMULATIVE_COMSUME:
 					ProtoWriter.WriteInt32(3002, writer);
 					break;
-				case UGHeader.IG_MINE_DIG_CAVE_END:
+				case UGHeader.OPACT_CONTINUE_TOP_UP:
 					ProtoWriter.WriteInt32(3003, writer);
 					break;
-				case UGHeader.IG_MINE_DIG_CAVE_EXIT:
+				case UGHeader.OPACT_SLOT_MACHINE:
 					ProtoWriter.WriteInt32(3004, writer);
 					break;
-				case UGHeader.IG_MINE_DIG_CAVE_RANK:
+				case UGHeader.OPACT_DRAW_TOP_UP_RANK:
 					ProtoWriter.WriteInt32(3005, writer);
 					break;
-				case UGHeader.IG_MINE_DIG_CAVE_BEAT_BOSS:
+				case UGHeader.OPACT_DRAW_REWARD:
 					ProtoWriter.WriteInt32(3006, writer);
 					break;
-				case UGHeader.IG_MINE_DIG_CAVE_OPEN_BOX:
+				case UGHeader.OPACT_OPEN:
 					ProtoWriter.WriteInt32(3007, writer);
 					break;
-				case UGHeader.IG_MINE_DARING_TRIAL_LOAD:
+				case UGHeader.CASUAL_CIRCLE_START:
 					ProtoWriter.WriteInt32(3301, writer);
 					break;
-				case UGHeader.IG_MINE_DARING_TRIAL_START:
+				case UGHeader.CASUAL_CIRCLE_FINISH:
 					ProtoWriter.WriteInt32(3302, writer);
 					break;
-				case UGHeader.IG_MINE_DARING_TRIAL_END:
+				case UGHeader.CASUAL_INFO:
 					ProtoWriter.WriteInt32(3303, writer);
 					break;
-				case UGHeader.IG_MINE_DARING_TRIAL_EXIT:
+				case UGHeader.CASUAL_JUMP_START:
 					ProtoWriter.WriteInt32(3304, writer);
 					break;
-				case UGHeader.IG_MINE_DARING_TRIAL_RANK:
+				case UGHeader.CASUAL_JUMP_FINISH:
 					ProtoWriter.WriteInt32(3305, writer);
 					break;
-				case UGHeader.IG_MINE_XIANTAN_EVENT_BATTLE_CALLBACK:
+				case UGHeader.PLAYER_MINE_INFO:
 					ProtoWriter.WriteInt32(3351, writer);
 					break;
-				case UGHeader.IG_MINE_CHARIOT_LOAD:
+				case UGHeader.MINE_INFO:
 					ProtoWriter.WriteInt32(3352, writer);
 					break;
-				case UGHeader.IG_MINE_CHARIOT_BATTLE_SETTLE:
+				case UGHeader.MINE_DETAIL_INFO:
 					ProtoWriter.WriteInt32(3353, writer);
 					break;
 				// This case is reached only if the check above is changed; with the current check,
 				// this header never enters the switch.
-				case UGHeader.IG_MINE_NO_LIMITED_GOLD_LOAD:
+				case UGHeader.MINE_BATTLE:
 					ProtoWriter.WriteInt32(3354, writer);
 					break;
-				case UGHeader.IG_MINE_NO_LIMITED_GOLD_START:
+				case UGHeader.MINE_SET_DEFEND:
 					ProtoWriter.WriteInt32(3355, writer);
 					break;
-				case UGHeader.IG_MINE_NO_LIMITED_GOLD_TIME_OVER_END:
+				case UGHeader.MINE_GIVE_UP:
 					ProtoWriter.WriteInt32(3356, writer);
 					break;
-				case UGHeader.IG_MINE_NO_LIMITED_GOLD_CLIENT_BATTLE_END:
+				case UGHeader.PLAYER_MINE_LOG:
 					ProtoWriter.WriteInt32(3357, writer);
 					break;
 				// From 5001 on, the member names drop the IG_MINE_ prefix, but they share the same
 				// field and the same wire type as everything above.
-				case UGHeader.DEFENSE_BATTLE_LOAD:
+				case UGHeader.STC_REPEAT_LOGIN:
 					ProtoWriter.WriteInt32(5001, writer);
 					break;
-				case UGHeader.DEFENSE_BATTLE_START:
+				case UGHeader.STC_PLAYER_RESOURCE:
 					ProtoWriter.WriteInt32(5002, writer);
 					break;
-				case UGHeader.DEFENSE_BATTLE_MAIN_UPDATE_OPEN:
+				case UGHeader.STC_PLAYER_PROPERTY:
 					ProtoWriter.WriteInt32(5003, writer);
 					break;
-				case UGHeader.DEFENSE_BATTLE_MAIN_UPDATE_SETTLE:
+				case UGHeader.STC_PLAYER_TARGET:
 					ProtoWriter.WriteInt32(5004, writer);
 					break;
-				case UGHeader.DEFENSE_BATTLE_MAIN_UPDATE_HP:
+				case UGHeader.STC_PLAYER_ITEM:
 					ProtoWriter.WriteInt32(5005, writer);
 					break;
-				case UGHeader.DEFENSE_BATTLE_DAILY_START:
+				case UGHeader.STC_PLAYER_DEBRIS:
 					ProtoWriter.WriteInt32(5006, writer);
 					break;
-				case UGHeader.DEFENSE_BATTLE_DAILY_SETTLE_BY_TIMEOUT:
+				case UGHeader.STC_PLAYER_HERO:
 					ProtoWriter.WriteInt32(5007, writer);
 					break;
-				case UGHeader.DEFENSE_BATTLE_DAILY_SETTLE_BY_DIVE_LEAVE:
+				case UGHeader.STC_PLAYER_DUNGEON:
 					ProtoWriter.WriteInt32(5008, writer);
 					break;
-				case UGHeader.DEFENSE_BATTLE_DAILY_UPDATE_DATA:
+				case UGHeader.STC_PLAYER_SIGN:
 					ProtoWriter.WriteInt32(5009, writer);
 					break;
-				case UGHeader.FLOOR_BATTLE_START:
+				case UGHeader.STC_PLAYER_TASK_LIST:
 					ProtoWriter.WriteInt32(5010, writer);
 					break;
-				case UGHeader.FLOOR_BATTLE_UPDATE_FLOOR_TIMES:
+				case UGHeader.STC_PLAYER_TASK_ACCEPT:
 					ProtoWriter.WriteInt32(5011, writer);
 					break;
-				case UGHeader.FLOOR_BATTLE_EXIT:
+				case UGHeader.STC_PLAYER_TASK_FINISH:
 					ProtoWriter.WriteInt32(5012, writer);
 					break;
-				case UGHeader.FLOOR_BATTLE_FIGHT_END:
+				case UGHeader.STC_PLAYER_TASK_PROC:
 					ProtoWriter.WriteInt32(5013, writer);
 					break;
-				case UGHeader.FLOOR_BATTLE_TIMEOUT:
+				case UGHeader.STC_PLAYER_HERO_GET:
 					ProtoWriter.WriteInt32(5014, writer);
 					break;
-				case UGHeader.FLOOR_BATTLE_RANK_START:
+				case UGHeader.STC_PLAYER_ITEM_GET:
 					ProtoWriter.WriteInt32(5015, writer);
 					break;
-				case UGHeader.FLOOR_BATTLE_RANK_END:
+				case UGHeader.STC_PLAYER_HERO_EXP:
 					ProtoWriter.WriteInt32(5016, writer);
 					break;
-				case UGHeader.FLOOR_BATTLE_RESULT_S2S:
+				case UGHeader.STC_PLAYER_ACTION:
 					ProtoWriter.WriteInt32(5017, writer);
 					break;
-				case UGHeader.FLOOR_BATTLE_KETOU:
+				case UGHeader.STC_PLAYER_NEW_LETT:
 					ProtoWriter.WriteInt32(5018, writer);
 					break;
-				case UGHeader.DRINK_BANQUET_PVP_LOAD:
+				case UGHeader.STC_PLAYER_JJC_DEFEND:
 					ProtoWriter.WriteInt32(5019, writer);
 					break;
-				case UGHeader.DRINK_BANQUET_PVP_INTERACT:
+				case UGHeader.STC_PLAYER_GUIDE_FINISH:
 					ProtoWriter.WriteInt32(5020, writer);
 					break;
-				case UGHeader.DRINK_BANQUET_PVP_HAND_IN:
+				case UGHeader.STC_PLAYER_SHOP_CONFIG:
 					ProtoWriter.WriteInt32(5021, writer);
 					break;
-				case UGHeader.DRINK_BANQUET_PVP_PVP_BATTLE_END:
+				case UGHeader.STC_PLAYER_SHOP_SHOWING:
 					ProtoWriter.WriteInt32(5022, writer);
 					break;
-				case UGHeader.SAO_DANG_TEST_GET:
+				case UGHeader.STC_PLAYER_IMPREST:
 					ProtoWriter.WriteInt32(5024, writer);
 					break;
-				case UGHeader.SAO_DANG_TEST_SET:
+				case UGHeader.STC_PLAYER_LOGINVO:
 					ProtoWriter.WriteInt32(5025, writer);
 					break;
-				case UGHeader.SAO_DANG_TEST_OPEN:
+				case UGHeader.STC_PLAYER_SCENARIOVO:
 					ProtoWriter.WriteInt32(5026, writer);
 					break;
-				case UGHeader.DEFENSE_BATTLE_REPORT_SINGLE:
+				case UGHeader.STC_PLAYER_TASK_DAILY_PROC:
 					ProtoWriter.WriteInt32(5027, writer);
 					break;
-				case UGHeader.DEFENSE_BATTLE_MAIN_FORCE_SETTLE:
+				case UGHeader.STC_PLAYER_SALARY:
 					ProtoWriter.WriteInt32(5028, writer);
 					break;
-				case UGHeader.MINE_DRINK_ED_RANK_START:
+				case UGHeader.STC_PLAYER_CHAT:
 					ProtoWriter.WriteInt32(5029, writer);
 					break;
-				case UGHeader.MINE_DRINK_ED_RANK_END:
+				case UGHeader.STC_PLAYER_FRIEND_REMOVE:
 					ProtoWriter.WriteInt32(5030, writer);
 					break;
-				case UGHeader.MINE_DRINK_ED_ASK_INFO:
+				case UGHeader.STC_PLAYER_RUNE_GET:
 					ProtoWriter.WriteInt32(5031, writer);
 					break;
-				case UGHeader.MINE_DRINK_ED_BATTLE_REQ:
+				case UGHeader.STC_PLAYER_RUNE_EXP:
 					ProtoWriter.WriteInt32(5032, writer);
 					break;
-				case UGHeader.MINE_DRINK_ED_BATTLE_END_REQ:
+				case UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
 					ProtoWriter.WriteInt32(5033, writer);
 					break;
-				case UGHeader.MINE_DRINK_ED_FINISH_BATTLE:
+				case UGHeader.STC_PLAYER_RUNE:
 					ProtoWriter.WriteInt32(5034, writer);
 					break;
-				case UGHeader.OUTSIDER_CHANGE_BRANCH:
+				case UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
 					ProtoWriter.WriteInt32(5035, writer);
 					break;
-				case UGHeader.OUTSIDER_START:
+				case UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
 					ProtoWriter.WriteInt32(5036, writer);
 					break;
-				case UGHeader.OUTSIDER_END:
+				case UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
 					ProtoWriter.WriteInt32(5037, writer);
 					break;
-				case UGHeader.OUTSIDER_EXIT:
+				case UGHeader.STC_PLAYER_DUNGEON_REWARD:
 					ProtoWriter.WriteInt32(5038, writer);
 					break;
-				case UGHeader.TENGXING_LOAD:
+				case UGHeader.STC_PLAYER_TASK_LIMITED:
 					ProtoWriter.WriteInt32(5039, writer);
 					break;
-				case UGHeader.TENGXING_INTERACT_FRUIT:
+				case UGHeader.STC_PLAYER_ENTER_UNION:
 					ProtoWriter.WriteInt32(5040, writer);
 					break;
-				case UGHeader.TENGXING_INTERACT_COUNT_GAIN:
+				case UGHeader.STC_PLAYER_GET_SUMMON:
 					ProtoWriter.WriteInt32(5041, writer);
 					break;
-				case UGHeader.TENGXING_NPC_EXIT_RETURN:
+				case UGHeader.STC_PLAYER_GET_HERO:
 					ProtoWriter.WriteInt32(5042, writer);
 					break;
-				case UGHeader.TENGXING_START:
+				case UGHeader.STC_PLAYER_TASK_HERO:
 					ProtoWriter.WriteInt32(5043, writer);
 					break;
-				case UGHeader.TENGXING_END:
+				case UGHeader.STC_PLAYER_TASK_HERO_FINISH:
 					ProtoWriter.WriteInt32(5044, writer);
 					break;
-				case UGHeader.SHI_JIE_PVP_CHANGE_STAGE:
+				case UGHeader.STC_PLAYER_SUMMON_LIST:
 					ProtoWriter.WriteInt32(5045, writer);
 					break;
-				case UGHeader.SHI_JIE_PVP_EXIT:
+				case UGHeader.STC_PLAYER_ACTIVITY:
 					ProtoWriter.WriteInt32(5046, writer);
 					break;
-				case UGHeader.SHI_JIE_PVP_RANK:
+				case UGHeader.STC_UNION_NEW_LOG:
 					ProtoWriter.WriteInt32(5047, writer);
 					break;
-				case UGHeader.NEW_BATTLE_START_TEST:
+				case UGHeader.STC_PVP_MATCH:
 					ProtoWriter.WriteInt32(5048, writer);
 					break;
-				case UGHeader.SET_HISTORY_ROLE_TEST:
+				case UGHeader.STC_PVP_REMOVE:
 					ProtoWriter.WriteInt32(5049, writer);
 					break;
-				case UGHeader.FIVE_HOME_RANK_START:
+				case UGHeader.STC_PVP_SETTEAM:
 					ProtoWriter.WriteInt32(5050, writer);
 					break;
-				case UGHeader.FIVE_HOME_RANK_END:
+				case UGHeader.STC_PVP_SET_START:
 					ProtoWriter.WriteInt32(5051, writer);
 					break;
-				case UGHeader.FIVE_HOME_CHANGE_STAGE:
+				case UGHeader.STC_PVP_OVER:
 					ProtoWriter.WriteInt32(5052, writer);
 					break;
-				case UGHeader.FIVE_HOME_START:
+				case UGHeader.STC_PVP_TIMEOUT:
 					ProtoWriter.WriteInt32(5053, writer);
 					break;
-				case UGHeader.FIVE_HOME_END:
+				case UGHeader.STC_PLAYER_HONOR:
 					ProtoWriter.WriteInt32(5054, writer);
 					break;
-				case UGHeader.FIVE_HOME_EXIT:
+				case UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
 					ProtoWriter.WriteInt32(5055, writer);
 					break;
-				case UGHeader.FIVE_RESIDENCE_REQ_INFO:
+				case UGHeader.STC_GAME_OPACT_INFO:
 					ProtoWriter.WriteInt32(5056, writer);
 					break;
-				case UGHeader.FIVE_RESIDENCE_NEW_BATTLE:
+				case UGHeader.STC_PLAYER_KICK_UNION:
 					ProtoWriter.WriteInt32(5057, writer);
 					break;
-				case UGHeader.FIVE_RESIDENCE_BATTLE_END:
+				case UGHeader.STC_PLAYER_TASK_DAY7:
 					ProtoWriter.WriteInt32(5058, writer);
 					break;
-				case UGHeader.DECLARE_WAR_READY:
+				case UGHeader.STC_PLAYER_MINE_MISS:
 					ProtoWriter.WriteInt32(5059, writer);
 					break;
-				case UGHeader.DECLARE_WAR_START:
+				case UGHeader.STC_PLAYER_ACHIEVE:
 					ProtoWriter.WriteInt32(5060, writer);
 					break;
-				case UGHeader.GU_FAN_LOAD:
+				case UGHeader.STC_BATTLE_ACTION:
 					ProtoWriter.WriteInt32(5100, writer);
 					break;
-				case UGHeader.GU_FAN_INTERACT:
+				case UGHeader.STC_BATTLE_START:
 					ProtoWriter.WriteInt32(5101, writer);
 					break;
-				case UGHeader.GU_FAN_BATTLE_START:
+				case UGHeader.STC_BATTLE_END:
 					ProtoWriter.WriteInt32(5102, writer);
 					break;
-				case UGHeader.GU_FAN_BATTLE_END:
+				case UGHeader.STC_JJC_BATTLE_RESULT:
 					ProtoWriter.WriteInt32(5103, writer);
 					break;
-				case UGHeader.GU_FAN_RANK_START:
+				case UGHeader.STC_GAME_BROADCAST:
 					ProtoWriter.WriteInt32(5104, writer);
 					break;
-				case UGHeader.GU_FAN_RANK_END:
+				case UGHeader.STC_SYSTEM_BROADCAST:
 					ProtoWriter.WriteInt32(5105, writer);
 					break;
-				case UGHeader.GU_FAN_WAR_REPORT:
+				case UGHeader.STC_PLAYER_IMPREST_NO:
 					ProtoWriter.WriteInt32(5106, writer);
 					break;
-				case UGHeader.GU_FAN_SURVIVAL_DES_LOAD:
+				case UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
 					ProtoWriter.WriteInt32(5107, writer);
 					break;
-				case UGHeader.GU_FAN_SURVIVAL_DES_INTERACT:
+				case UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
 					ProtoWriter.WriteInt32(5108, writer);
 					break;
-				case UGHeader.GU_FAN_DAMAGE_GATHER_LOAD:
+				case UGHeader.STC_OPACT_INFO:
 					ProtoWriter.WriteInt32(5109, writer);
 					break;
-				case UGHeader.MINE_TSINGTIAN_RANK_NEW_SETTLE:
+				case UGHeader.GM_TASK_ACCEPT:
 					ProtoWriter.WriteInt32(7001, writer);
 					break;
-				case UGHeader.PVP_VIDEO_AUTO_UPLOAD:
+				case UGHeader.GM_TASK_FINISH:
 					ProtoWriter.WriteInt32(7002, writer);
 					break;
-				case UGHeader.PVP_VIDEO_UPLOAD:
+				case UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
 					ProtoWriter.WriteInt32(7003, writer);
 					break;
 				// This is the highest code in the table. A new member must be given its own case
 				// here, or it falls through to the default and throws.
-				case UGHeader.IG_MINE_ECHO_LIST:
+				case UGHeader.STC_SERVER_STOP:
 					ProtoWriter.WriteInt32(9001, writer);
 					break;
 				// Any header value without a case is rejected with an enum exception instead of

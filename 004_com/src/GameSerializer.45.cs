@@ -7,7 +7,7 @@ using ProtoBuf.Meta;
 /// field numbers used here (1 code, 2 flag, 3 header) and the zigzag encoding on fields 1 and 2
 /// must match whatever writes these messages.
 /// </summary>
-public sealed class GameSerializer : TypeModel
+public sealed partial class GameSerializer : TypeModel
 {
     /// <summary>
     /// Fills a DungeonRewardResponse from the reader and returns it. The result is never null. When
@@ -88,808 +88,808 @@ public sealed class GameSerializer : TypeModel
                     switch (headerValue)
                     {
                         case 101:
-                            header = UGHeader.MSG_USER_LOGIN_REQ;
+                            header = UGHeader.LOGINOUT_LOGIN;
                             break;
                         case 102:
-                            header = UGHeader.MSG_USER_LOGIN_RESP;
+                            header = UGHeader.LOGINOUT_LOGOUT;
                             break;
                         case 103:
-                            header = UGHeader.MSG_USER_LOGOUT_REQ;
+                            header = UGHeader.LOGINOUT_CREATE_ROLE;
                             break;
                         case 104:
-                            header = UGHeader.MSG_USER_LOGOUT_RESP;
+                            header = UGHeader.LOGINOUT_ENTER_GAME;
                             break;
                         case 105:
-                            header = UGHeader.MSG_USER_GET_INFO_REQ;
+                            header = UGHeader.LOGINOUT_ACTIVE_SIGN;
                             break;
                         case 106:
-                            header = UGHeader.MSG_USER_GET_INFO_RESP;
+                            header = UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
                             break;
                         case 107:
-                            header = UGHeader.MSG_SET_USER_NAME_REQ;
+                            header = UGHeader.LOGINOUT_GET_SERVERTIME;
                             break;
                         case 108:
-                            header = UGHeader.MSG_SET_USER_NAME_RESP;
+                            header = UGHeader.LOGINOUT_LOGIN_REWARD;
                             break;
                         case 109:
-                            header = UGHeader.MSG_USER_CREATE_REQ;
+                            header = UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
                             break;
                         case 110:
-                            header = UGHeader.MSG_USER_CREATE_RESP;
+                            header = UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
                             break;
                         case 111:
-                            header = UGHeader.MSG_UPDATE_USER_INFO;
+                            header = UGHeader.LOGINOUT_LOGIN_INFO_TEST;
                             break;
                         case 201:
-                            header = UGHeader.MSG_MAIL_GET_LIST_REQ;
+                            header = UGHeader.BATTLE_END;
                             break;
                         case 202:
-                            header = UGHeader.MSG_MAIL_GET_LIST_RESP;
+                            header = UGHeader.BATTLE_BEGIN;
                             break;
                         case 301:
-                            header = UGHeader.MSG_CHAT_REQ;
+                            header = UGHeader.CLIENT_ERROR_INFO;
                             break;
                         case 302:
-                            header = UGHeader.MSG_CHAT_RESP;
+                            header = UGHeader.CLIENT_FPS;
                             break;
                         case 303:
-                            header = UGHeader.MSG_BROADCAST;
+                            header = UGHeader.CLIENT_LOADING;
                             break;
                         case 1001:
-                            header = UGHeader.MSG_BATTLE_APPLY_REQ;
+                            header = UGHeader.DUNGEON_BATTLESTART;
                             break;
                         case 1002:
-                            header = UGHeader.MSG_BATTLE_APPLY_RESP;
+                            header = UGHeader.DUNGEON_BATTLEFINISH;
                             break;
                         case 1003:
-                            header = UGHeader.MSG_BATTLE_RESULT_REQ;
+                            header = UGHeader.DUNGEON_MOBUP;
                             break;
                         case 1004:
-                            header = UGHeader.MSG_BATTLE_RESULT_RESP;
+                            header = UGHeader.DUNGEON_RESET;
                             break;
                         case 1005:
-                            header = UGHeader.MSG_BATTLE_UPDATE;
+                            header = UGHeader.DUNGEON_REWARD;
                             break;
                         case 1101:
-                            header = UGHeader.MSG_FRIEND_GET_LIST_REQ;
+                            header = UGHeader.ITEM_COMPOUND;
                             break;
                         case 1102:
-                            header = UGHeader.MSG_FRIEND_GET_LIST_RESP;
+                            header = UGHeader.ITEM_SELL;
                             break;
                         case 1103:
-                            header = UGHeader.MSG_FRIEND_GET_RANGE_LIST_REQ;
+                            header = UGHeader.ITEM_USE;
                             break;
                         case 1104:
-                            header = UGHeader.MSG_FRIEND_GET_RANGE_LIST_RESP;
+                            header = UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
                             break;
                         case 1105:
-                            header = UGHeader.MSG_FRIEND_SEARCH_REQ;
+                            header = UGHeader.ITEM_EXCHANGE_INFO;
                             break;
                         case 1201:
-                            header = UGHeader.MSG_TEAM_GET_LIST_REQ;
+                            header = UGHeader.HERO_SET_EQUIP;
                             break;
                         case 1202:
-                            header = UGHeader.MSG_TEAM_GET_LIST_RESP;
+                            header = UGHeader.HERO_UPGRADE_SKILL;
                             break;
                         case 1203:
-                            header = UGHeader.MSG_TEAM_UPDATE_REQ;
+                            header = UGHeader.HERO_UPGRADE_QUA;
                             break;
                         case 1204:
-                            header = UGHeader.MSG_TEAM_UPDATE_RESP;
+                            header = UGHeader.HERO_UPGRADE_STAR;
                             break;
                         case 1206:
-                            header = UGHeader.MSG_TEAM_UPDATE_NICK_REQ;
+                            header = UGHeader.HERO_UPGRADE_LEVEL;
                             break;
                         case 1207:
-                            header = UGHeader.MSG_TEAM_UPDATE_NICK_RESP;
+                            header = UGHeader.HERO_CREATE;
                             break;
                         case 1208:
-                            header = UGHeader.MSG_TEAM_CHANGE_EQUIPMENT_REQ;
+                            header = UGHeader.HERO_SET_RUNE;
                             break;
                         case 1209:
-                            header = UGHeader.MSG_TEAM_CHANGE_EQUIPMENT_RESP;
+                            header = UGHeader.HERO_OFF_RUNE;
                             break;
                         case 1210:
-                            header = UGHeader.MSG_TEAM_EQUIP_EQUIPMENT_REQ;
+                            header = UGHeader.HERO_UPGRADE_RUNE;
                             break;
                         case 1211:
-                            header = UGHeader.MSG_TEAM_EQUIP_EQUIPMENT_RESP;
+                            header = UGHeader.HERO_UPGRADE_TALENT;
                             break;
                         case 1212:
-                            header = UGHeader.MSG_TEAM_FORCED_UPDATE_RESP;
+                            header = UGHeader.HERO_CHANGE_SHOW;
                             break;
                         case 1301:
-                            header = UGHeader.MSG_ASSISTANT_GET_LIST_REQ;
+                            header = UGHeader.SHOP_DETAIL;
                             break;
                         case 1302:
-                            header = UGHeader.MSG_ASSISTANT_GET_LIST_RESP;
+                            header = UGHeader.SHOP_BUY;
                             break;
                         case 1303:
-                            header = UGHeader.MSG_ASSISTANT_REPLACE_REQ;
+                            header = UGHeader.SHOP_REFRESH;
                             break;
                         case 1401:
-                            header = UGHeader.MSG_RANK_GET_LIST_REQ;
+                            header = UGHeader.LETT_QUERY_LIST;
                             break;
                         case 1402:
-                            header = UGHeader.MSG_RANK_GET_LIST_RESP;
+                            header = UGHeader.LETT_READ;
                             break;
                         case 1403:
-                            header = UGHeader.MSG_RANK_GET_USER_BATTLE_INFO_REQ;
+                            header = UGHeader.LETT_ATTACHED;
                             break;
                         case 1501:
-                            header = UGHeader.MSG_GDUNGEON_ENTER_REQ;
+                            header = UGHeader.JJC_OPEN;
                             break;
                         case 1502:
-                            header = UGHeader.MSG_GDUNGEON_ENTER_RESP;
+                            header = UGHeader.JJC_REFRESH;
                             break;
                         case 1503:
-                            header = UGHeader.MSG_GDUNGEON_RESULT_REQ;
+                            header = UGHeader.JJC_BATTLE;
                             break;
                         case 1504:
-                            header = UGHeader.MSG_GDUNGEON_RESULT_RESP;
+                            header = UGHeader.JJC_BUY_COUNT;
                             break;
                         case 1505:
-                            header = UGHeader.MSG_GDUNGEON_GET_REWARD_REQ;
+                            header = UGHeader.JJC_CLEAR_CD;
                             break;
                         case 1506:
                             // The dungeon reward reply is expected to carry 1506, which maps to
                             // MSG_GDUNGEON_GET_REWARD_RESP, but any listed type is accepted here
                             // without further checking.
-                            header = UGHeader.MSG_GDUNGEON_GET_REWARD_RESP;
+                            header = UGHeader.JJC_SET_DEFEND;
                             break;
                         case 1507:
-                            header = UGHeader.MSG_UPDATE_GDUNGEON;
+                            header = UGHeader.JJC_LOG_LIST;
                             break;
                         case 1601:
-                            header = UGHeader.MSG_PARTY_GET_LIST_REQ;
+                            header = UGHeader.TASK_ACCEPT;
                             break;
                         case 1602:
-                            header = UGHeader.MSG_PARTY_GET_LIST_RESP;
+                            header = UGHeader.TASK_GIVE_UP;
                             break;
                         case 1603:
-                            header = UGHeader.MSG_PARTY_GET_INFO_REQ;
+                            header = UGHeader.TASK_FINISH;
                             break;
                         case 1604:
-                            header = UGHeader.MSG_PARTY_GET_INFO_RESP;
+                            header = UGHeader.TASK_DAILY_OPEN;
                             break;
                         case 1605:
-                            header = UGHeader.MSG_PARTY_CREATE_REQ;
+                            header = UGHeader.TASK_DAILY_REWARD;
                             break;
                         case 1606:
-                            header = UGHeader.MSG_PARTY_CREATE_RESP;
+                            header = UGHeader.TASK_DAILY_SCORE;
                             break;
                         case 1607:
-                            header = UGHeader.MSG_PARTY_UPDATE_REQ;
+                            header = UGHeader.TASK_LIMIT_INFO;
                             break;
                         case 1608:
-                            header = UGHeader.MSG_PARTY_UPDATE_RESP;
+                            header = UGHeader.TASK_LIMIT_REWARD;
                             break;
                         case 1609:
-                            header = UGHeader.MSG_PARTY_DELETE_REQ;
+                            header = UGHeader.TASK_LIMIT_CHECK;
                             break;
                         case 1610:
-                            header = UGHeader.MSG_PARTY_DELETE_RESP;
+                            header = UGHeader.TASK_HERO_ACCEPT;
                             break;
                         case 1611:
-                            header = UGHeader.MSG_PARTY_JOIN_REQ;
+                            header = UGHeader.TASK_HERO_GIVE_UP;
                             break;
                         case 1612:
-                            header = UGHeader.MSG_PARTY_JOIN_RESP;
+                            header = UGHeader.TASK_HERO_FINISH;
                             break;
                         case 1613:
-                            header = UGHeader.MSG_PARTY_QUIT_REQ;
+                            header = UGHeader.TASK_DRAW_DAY7;
                             break;
                         case 1614:
-                            header = UGHeader.MSG_PARTY_QUIT_RESP;
+                            header = UGHeader.ACHIEVE_FINISH;
                             break;
                         case 1701:
-                            header = UGHeader.MSG_PVP_ENTER_REQ;
+                            header = UGHeader.YUANZHENG_OPEN;
                             break;
                         case 1702:
-                            header = UGHeader.MSG_PVP_ENTER_RESP;
+                            header = UGHeader.YUANZHENG_RESET;
                             break;
                         case 1703:
-                            header = UGHeader.MSG_PVP_RESULT_REQ;
+                            header = UGHeader.YUANZHENG_REWARD;
                             break;
                         case 1704:
-                            header = UGHeader.MSG_PVP_RESULT_RESP;
+                            header = UGHeader.YUANZHENG_BATTLESTART;
                             break;
                         case 1705:
-                            header = UGHeader.MSG_UPDATE_PVP;
+                            header = UGHeader.YUANZHENG_BATTLEFINISH;
                             break;
                         case 1801:
-                            header = UGHeader.MSG_HELP_RANK_TOP_REQ;
+                            header = UGHeader.DRAW_BASE;
                             break;
                         case 1802:
-                            header = UGHeader.MSG_HELP_RANK_TOP_RESP;
+                            header = UGHeader.DRAW_BUY;
                             break;
                         case 1901:
-                            header = UGHeader.MSG_INCR_UID_REQ;
+                            header = UGHeader.RES_BUY;
                             break;
                         case 1951:
-                            header = UGHeader.MSG_ITEM_GET_LIST_REQ;
+                            header = UGHeader.TOP_JJC_REAL;
                             break;
                         case 1952:
-                            header = UGHeader.MSG_ITEM_GET_LIST_RESP;
+                            header = UGHeader.TOP_JJC_DELAY;
                             break;
                         case 1953:
-                            header = UGHeader.MSG_ITEM_USE_REQ;
+                            header = UGHeader.TOP_COMBAT;
                             break;
                         case 1954:
-                            header = UGHeader.MSG_ITEM_USE_RESP;
+                            header = UGHeader.TOP_PVP;
                             break;
                         case 1955:
-                            header = UGHeader.MSG_ITEM_BUY_REQ;
+                            header = UGHeader.TOP_UP_RANK_INFO;
                             break;
                         case 1956:
-                            header = UGHeader.MSG_ITEM_BUY_RESP;
+                            header = UGHeader.UNION_COMBAT_RANK_INFO;
                             break;
                         case 2001:
-                            header = UGHeader.MSG_SHOP_GET_COST_LIST_REQ;
+                            header = UGHeader.LOTTERY_INFO;
                             break;
                         case 2002:
-                            header = UGHeader.MSG_SHOP_GET_COST_LIST_RESP;
+                            header = UGHeader.LOTTERY_GOLD_FREE;
                             break;
                         case 2003:
-                            header = UGHeader.MSG_SHOP_BUILD_REQ;
+                            header = UGHeader.LOTTERY_GOLD;
                             break;
                         case 2004:
-                            header = UGHeader.MSG_SHOP_BUILD_RESP;
+                            header = UGHeader.LOTTERY_GOLD10;
                             break;
                         case 2005:
-                            header = UGHeader.MSG_SHOP_UPLEVEL_REQ;
+                            header = UGHeader.LOTTERY_DIAMOND_FREE;
                             break;
                         case 2006:
-                            header = UGHeader.MSG_SHOP_UPLEVEL_RESP;
+                            header = UGHeader.LOTTERY_DIAMOND;
                             break;
                         case 2007:
-                            header = UGHeader.MSG_SHOP_UPRANK_REQ;
+                            header = UGHeader.LOTTERY_DIAMOND10;
                             break;
                         case 2008:
-                            header = UGHeader.MSG_SHOP_UPRANK_RESP;
+                            header = UGHeader.LOTTERY_TREASURE_CHEST;
                             break;
                         case 2009:
-                            header = UGHeader.MSG_SHOP_DESTROY_REQ;
+                            header = UGHeader.LOTTERY_TREASURE_RUNE;
                             break;
                         case 2010:
-                            header = UGHeader.MSG_SHOP_DESTROY_RESP;
+                            header = UGHeader.LOTTERY_SUM_TREASURE;
                             break;
                         case 2051:
-                            header = UGHeader.MSG_EQUIPMENT_BATCH_SELL_REQ;
+                            header = UGHeader.GUIDE_FINISH;
                             break;
                         case 2052:
-                            header = UGHeader.MSG_EQUIPMENT_BATCH_SELL_RESP;
+                            header = UGHeader.SCENARIO_FINISH;
                             break;
                         case 2061:
-                            header = UGHeader.MSG_EQUIPMENT_BUILD_REQ;
+                            header = UGHeader.VIP_GET_GIFT;
                             break;
                         case 2062:
-                            header = UGHeader.MSG_EQUIPMENT_BUILD_RESP;
+                            header = UGHeader.VIP_GET_FIRST;
                             break;
                         case 2063:
-                            header = UGHeader.MSG_EQUIPMENT_SALE_REQ;
+                            header = UGHeader.GET_IMPREST_NO;
                             break;
                         case 2101:
-                            header = UGHeader.MSG_SHOP_BUY_EQUIPMENT_REQ;
+                            header = UGHeader.SALARY_INFO;
                             break;
                         case 2102:
-                            header = UGHeader.MSG_SHOP_BUY_EQUIPMENT_RESP;
+                            header = UGHeader.SALARY_OBTAIN;
                             break;
                         case 2151:
-                            header = UGHeader.MSG_BATTLE_GROUND_ENTER_REQ;
+                            header = UGHeader.POWER_ADD;
                             break;
                         case 2152:
-                            header = UGHeader.MSG_BATTLE_GROUND_ENTER_RESP;
+                            header = UGHeader.AC_LEVEL;
                             break;
                         case 2154:
-                            header = UGHeader.MSG_BATTLE_GROUND_ENTER_YYB_REQ;
+                            header = UGHeader.INACT_GROWTH_FUND_GAIN;
                             break;
                         case 2155:
-                            header = UGHeader.MSG_BATTLE_GROUND_ENTER_YYB_RESP;
+                            header = UGHeader.INACT_GROWTH_FUND_BUY;
                             break;
                         case 2201:
-                            header = UGHeader.MSG_FORMATION_GET_LIST_REQ;
+                            header = UGHeader.CHAT_OPEN;
                             break;
                         case 2202:
-                            header = UGHeader.MSG_FORMATION_GET_LIST_RESP;
+                            header = UGHeader.CHAT_CLOSE;
                             break;
                         case 2203:
-                            header = UGHeader.MSG_FORMATION_UPGRADE_REQ;
+                            header = UGHeader.CHAT_PUBLIC;
                             break;
                         case 2204:
-                            header = UGHeader.MSG_FORMATION_UPGRADE_RESP;
+                            header = UGHeader.CHAT_PRIVATE;
                             break;
                         case 2205:
-                            header = UGHeader.MSG_FORMATION_REPLACE_REQ;
+                            header = UGHeader.CHAT_OTHER_INFO;
                             break;
                         case 2206:
-                            header = UGHeader.MSG_FORMATION_REPLACE_RESP;
+                            header = UGHeader.CHAT_UNION;
                             break;
                         case 2301:
-                            header = UGHeader.MSG_DUNGEON_ENTER_REQ;
+                            header = UGHeader.FRIEND_LIST_INFO;
                             break;
                         case 2302:
-                            header = UGHeader.MSG_DUNGEON_ENTER_RESP;
+                            header = UGHeader.FRIEND_OPERATION;
                             break;
                         case 2303:
-                            header = UGHeader.MSG_DUNGEON_RESULT_PRE_REQ;
+                            header = UGHeader.FRIEND_SEARCH;
                             break;
                         case 2304:
-                            header = UGHeader.MSG_DUNGEON_RESULT_PRE_RESP;
+                            header = UGHeader.FRIEND_RECOMMEND;
                             break;
                         case 2305:
-                            header = UGHeader.MSG_DUNGEON_START_REQ;
+                            header = UGHeader.FRIEND_MANA_SEND;
                             break;
                         case 2306:
-                            header = UGHeader.MSG_DUNGEON_START_RESP;
+                            header = UGHeader.FRIEND_MANA_DRAW;
                             break;
                         case 2307:
-                            header = UGHeader.MSG_DUNGEON_RESULT_REQ;
+                            header = UGHeader.FRIEND_JJC_INFO;
                             break;
                         case 2308:
-                            header = UGHeader.MSG_DUNGEON_RESULT_RESP;
+                            header = UGHeader.FRIEND_BATTLE;
                             break;
                         case 2351:
-                            header = UGHeader.MSG_UPDATE_DUNGEON;
+                            header = UGHeader.REDEEM_CODE_USE;
                             break;
                         case 2401:
-                            header = UGHeader.MSG_HANGUP_REWARD_GET_INFO_REQ;
+                            header = UGHeader.RUNE_BOSS_OPEN;
                             break;
                         case 2402:
-                            header = UGHeader.MSG_HANGUP_REWARD_GET_INFO_RESP;
+                            header = UGHeader.RUNE_BOSS_INFO;
                             break;
                         case 2403:
-                            header = UGHeader.MSG_HANGUP_START_REQ;
+                            header = UGHeader.RUNE_BOSS_BATTLE;
                             break;
                         case 2404:
-                            header = UGHeader.MSG_HANGUP_START_RESP;
+                            header = UGHeader.RUNE_BOSS_REFRESH;
                             break;
                         case 2405:
-                            header = UGHeader.MSG_HANGUP_GET_HISTORY_REQ;
+                            header = UGHeader.RUNE_BOSS_GET_REWARD;
                             break;
                         case 2406:
-                            header = UGHeader.MSG_HANGUP_GET_HISTORY_RESP;
+                            header = UGHeader.RUNE_BOSS_CLEAR_CD;
                             break;
                         case 2407:
-                            header = UGHeader.MSG_HANGUP_DELEGATE_CONFIG_REQ;
+                            header = UGHeader.RUNE_BOSS_BUY_TOKEN;
                             break;
                         case 2501:
-                            header = UGHeader.MSG_TAVERN_BUY_PREWAR_REQ;
+                            header = UGHeader.UNION_CREATE;
                             break;
                         case 2502:
-                            header = UGHeader.MSG_TAVERN_BUY_PREWAR_RESP;
+                            header = UGHeader.UNION_APPLY;
                             break;
                         case 2503:
-                            header = UGHeader.MSG_TAVERN_UPLEVEL_PREWAR_REQ;
+                            header = UGHeader.UNION_APPLY_LIST;
                             break;
                         case 2504:
-                            header = UGHeader.MSG_TAVERN_UPLEVEL_PREWAR_RESP;
+                            header = UGHeader.UNION_APPLY_HANDLE;
                             break;
                         case 2505:
-                            header = UGHeader.MSG_TAVERN_PREWAR_DO_MAIN_TASK_REQ;
+                            header = UGHeader.UNION_QUIT;
                             break;
                         case 2506:
-                            header = UGHeader.MSG_TAVERN_PREWAR_DO_MAIN_TASK_RESP;
+                            header = UGHeader.UNION_APPLY_CANCEL;
                             break;
                         case 2507:
-                            header = UGHeader.MSG_TAVERN_PREWAR_DO_WEEKLY_TASK_REQ;
+                            header = UGHeader.UNION_KICK;
                             break;
                         case 2508:
-                            header = UGHeader.MSG_TAVERN_PREWAR_DO_WEEKLY_TASK_RESP;
+                            header = UGHeader.UNION_APPOINT;
                             break;
                         case 2509:
-                            header = UGHeader.MSG_TAVERN_ARENA_CHALLENGE_REQ;
+                            header = UGHeader.UNION_SET_NOTICE;
                             break;
                         case 2510:
-                            header = UGHeader.MSG_TAVERN_ARENA_CHALLENGE_RESP;
+                            header = UGHeader.UNION_SET_SUMMARY;
                             break;
                         case 2511:
-                            header = UGHeader.MSG_TAVERN_ARENA_SET_PREWAR_REQ;
+                            header = UGHeader.UNION_SET_APPLY_LIMIT;
                             break;
                         case 2512:
-                            header = UGHeader.MSG_TAVERN_ARENA_SET_PREWAR_RESP;
+                            header = UGHeader.UNION_DONATE;
                             break;
                         case 2513:
-                            header = UGHeader.MSG_TAVERN_ARENA_CLEAR_ROB_GOLD_REQ;
+                            header = UGHeader.UNION_DUNGEON_INFO;
                             break;
                         case 2514:
-                            header = UGHeader.MSG_TAVERN_ARENA_CLEAR_ROB_GOLD_RESP;
+                            header = UGHeader.UNION_DUNGEON_BATTLE_START;
                             break;
                         case 2515:
-                            header = UGHeader.MSG_TAVERN_ARENA_OPEN_ROB_GOLD_REQ;
+                            header = UGHeader.UNION_DUNGEON_BATTLE_FINISH;
                             break;
                         case 2516:
-                            header = UGHeader.MSG_TAVERN_ARENA_OPEN_ROB_GOLD_RESP;
+                            header = UGHeader.UNION_LIST;
                             break;
                         case 2517:
-                            header = UGHeader.MSG_TAVERN_ARENA_GET_ROB_HISTORY_REQ;
+                            header = UGHeader.UNION_SEARCH;
                             break;
                         case 2518:
-                            header = UGHeader.MSG_TAVERN_ARENA_GET_ROB_HISTORY_RESP;
+                            header = UGHeader.UNION_LOG;
                             break;
                         case 2519:
-                            header = UGHeader.MSG_TAVERN_ARENA_GET_ROB_TARGET_REQ;
+                            header = UGHeader.UNION_INFO;
                             break;
                         case 2520:
-                            header = UGHeader.MSG_TAVERN_ARENA_GET_ROB_TARGET_RESP;
+                            header = UGHeader.UNION_MEMBER_LIST;
                             break;
                         case 2521:
-                            header = UGHeader.MSG_TAVERN_ARENA_ROB_REQ;
+                            header = UGHeader.UNION_RESET;
                             break;
                         case 2522:
-                            header = UGHeader.MSG_TAVERN_ARENA_ROB_RESP;
+                            header = UGHeader.UNION_SHOP_UP;
                             break;
                         case 2523:
-                            header = UGHeader.MSG_TAVERN_ARENA_REVENGE_REQ;
+                            header = UGHeader.UNION_DUNGEON_BATTLE_TICK;
                             break;
                         case 2524:
-                            header = UGHeader.MSG_TAVERN_ARENA_REVENGE_RESP;
+                            header = UGHeader.UNION_DUNGEON_CHAPTER_INFO;
                             break;
                         case 2525:
-                            header = UGHeader.MSG_TAVERN_ARENA_AUTODEF_SETTING_REQ;
+                            header = UGHeader.UNION_DRAW;
                             break;
                         case 2526:
-                            header = UGHeader.MSG_TAVERN_ARENA_AUTODEF_SETTING_RESP;
+                            header = UGHeader.UNION_DAMAGE;
                             break;
                         case 2527:
-                            header = UGHeader.MSG_TAVERN_ARENA_DEL_ROB_TARGET_REQ;
+                            header = UGHeader.UNION_READY;
                             break;
                         case 2528:
-                            header = UGHeader.MSG_TAVERN_PREWAR_DO_INSTANCE_TASK_RESP;
+                            header = UGHeader.UNION_DUNGEON_DETAIL_INFO;
                             break;
                         case 2701:
-                            header = UGHeader.MSG_ENERGY_GET_INFO_REQ;
+                            header = UGHeader.CITY_RDM_ONLINE_PLAYER;
                             break;
                         case 2702:
-                            header = UGHeader.MSG_ENERGY_GET_INFO_RESP;
+                            header = UGHeader.CITY_CHANGE;
                             break;
                         case 2703:
-                            header = UGHeader.MSG_ENERGY_ADD_REQ;
+                            header = UGHeader.CITY_PLAYER_DETAIL;
                             break;
                         case 2751:
-                            header = UGHeader.MSG_TASK_DAILY_GET_LIST_REQ;
+                            header = UGHeader.SUMMON_ENHANCE;
                             break;
                         case 2752:
-                            header = UGHeader.MSG_TASK_DAILY_GET_LIST_RESP;
+                            header = UGHeader.SUMMON_IMPROVE;
                             break;
                         case 2753:
-                            header = UGHeader.MSG_TASK_DAILY_GET_REWARD_REQ;
+                            header = UGHeader.SUMMON_UPGRADE_STAR;
                             break;
                         case 2754:
-                            header = UGHeader.MSG_TASK_DAILY_GET_REWARD_RESP;
+                            header = UGHeader.SUMMON_CONVET_SOUL_STONE;
                             break;
                         case 2755:
-                            header = UGHeader.MSG_TASK_DAILY_UPDATE;
+                            header = UGHeader.SUMMON_UPGRADE_SKILL;
                             break;
                         case 2801:
-                            header = UGHeader.MSG_TASK_ACHV_GET_LIST_REQ;
+                            header = UGHeader.PVP_MATCH;
                             break;
                         case 2802:
-                            header = UGHeader.MSG_TASK_ACHV_GET_LIST_RESP;
+                            header = UGHeader.PVP_REMOVE_HERO;
                             break;
                         case 2803:
-                            header = UGHeader.MSG_TASK_ACHV_GET_REWARD_REQ;
+                            header = UGHeader.PVP_SET_TEAM;
                             break;
                         case 2804:
-                            header = UGHeader.MSG_TASK_ACHV_GET_REWARD_RESP;
+                            header = UGHeader.PVP_INFO;
                             break;
                         case 2805:
-                            header = UGHeader.MSG_TASK_ACHV_UPDATE;
+                            header = UGHeader.PVP_CANCEL;
                             break;
                         case 2806:
-                            header = UGHeader.MSG_HEROTOWER_ENTER_REQ;
+                            header = UGHeader.PVP_QUIT;
                             break;
                         case 2807:
-                            header = UGHeader.MSG_HEROTOWER_ENTER_RESP;
+                            header = UGHeader.PVP_REWARD;
                             break;
                         case 2808:
-                            header = UGHeader.MSG_HEROTOWER_RESULT_REQ;
+                            header = UGHeader.PVP_SET_SUMMON;
                             break;
                         case 2809:
-                            header = UGHeader.MSG_HEROTOWER_RESULT_RESP;
+                            header = UGHeader.PVP_LOG_LIST;
                             break;
                         case 2851:
-                            header = UGHeader.MSG_WILD_GET_LIST_BY_POS_REQ;
+                            header = UGHeader.BATTLE_CASE_SKILL;
                             break;
                         case 2852:
-                            header = UGHeader.MSG_WILD_ATTACK_REQ;
+                            header = UGHeader.BATTLE_CLIENT_PLAY_FINISH;
                             break;
                         case 2853:
-                            header = UGHeader.MSG_WILD_GET_LIST_REQ;
+                            header = UGHeader.BATTLE_EXIT;
                             break;
                         case 2854:
-                            header = UGHeader.MSG_WILD_GET_LIST_RESP;
+                            header = UGHeader.BATTLE_START_TEST;
                             break;
                         case 2855:
-                            header = UGHeader.MSG_WILD_UPDATE;
+                            header = UGHeader.BATTLE_SUMMON_CALL;
                             break;
                         case 2951:
-                            header = UGHeader.MSG_MINE_GET_LIST_REQ;
+                            header = UGHeader.PLAYER_WORD_SET;
                             break;
                         case 2952:
-                            header = UGHeader.MSG_MINE_SEIZE_REQ;
+                            header = UGHeader.PLAYER_INFO;
                             break;
                         case 2953:
-                            header = UGHeader.MSG_MINE_SEIZE_YYB_REQ;
+                            header = UGHeader.PLAYER_CHANGE_NAME;
                             break;
                         case 3001:
-                            header = UGHeader.MSG_ROULETTE_TAKE_REQ;
+                            header = UGHeader.OPACT_CUMULATIVE_TOP_UP;
                             break;
                         case 3002:
-                            header = UGHeader.MSG_ROULETTE_BUY_REQ;
+                            header = UGHeader.OPACT_CUMULATIVE_COMSUME;
                             break;
                         case 3003:
-                            header = UGHeader.MSG_ROULETTE_TAKE_500_REQ;
+                            header = UGHeader.OPACT_CONTINUE_TOP_UP;
                             break;
                         case 3004:
-                            header = UGHeader.MSG_ROULETTE_UPDATE;
+                            header = UGHeader.OPACT_SLOT_MACHINE;
                             break;
                         case 3005:
-                            header = UGHeader.MSG_ROULETTE_SALE_REQ;
+                            header = UGHeader.OPACT_DRAW_TOP_UP_RANK;
                             break;
                         case 3006:
                             // These two members do not follow the MSG_ prefix used elsewhere, but
                             // they are still valid targets for 3006 and 3007 and must keep these
                             // numbers.
-                            header = UGHeader.RULETTE_TAKE_RESP;
+                            header = UGHeader.OPACT_DRAW_REWARD;
                             break;
                         case 3007:
-                            header = UGHeader.ROULETTE_UPDATE;
+                            header = UGHeader.OPACT_OPEN;
                             break;
                         case 3301:
-                            header = UGHeader.MSG_QQ_VIP_COME;
+                            header = UGHeader.CASUAL_CIRCLE_START;
                             break;
                         case 3302:
-                            header = UGHeader.MSG_QQ_VIP_START_REQ;
+                            header = UGHeader.CASUAL_CIRCLE_FINISH;
                             break;
                         case 3303:
-                            header = UGHeader.MSG_QQ_VIP_START_RESP;
+                            header = UGHeader.CASUAL_INFO;
                             break;
                         case 3304:
-                            header = UGHeader.MSG_QQ_VIP_GM_RESET_REQ;
+                            header = UGHeader.CASUAL_JUMP_START;
                             break;
                         case 3305:
-                            header = UGHeader.MSG_QQ_VIP_GET_GOODS_REQ;
+                            header = UGHeader.CASUAL_JUMP_FINISH;
                             break;
                         case 3351:
-                            header = UGHeader.MSG_ACCOUNT_LIMIT_CHECK;
+                            header = UGHeader.PLAYER_MINE_INFO;
                             break;
                         case 3352:
-                            header = UGHeader.MSG_EVENT_INFO_REQ;
+                            header = UGHeader.MINE_INFO;
                             break;
                         case 3353:
-                            header = UGHeader.MSG_EVENT_CHANGE_NOTFICATION;
+                            header = UGHeader.MINE_DETAIL_INFO;
                             break;
                         case 3354:
-                            header = UGHeader.MSG_EVENT_LOGIN_REQ;
+                            header = UGHeader.MINE_BATTLE;
                             break;
                         case 3355:
-                            header = UGHeader.MSG_EVENT_ONLINE_REWARD_REQ;
+                            header = UGHeader.MINE_SET_DEFEND;
                             break;
                         case 3356:
-                            header = UGHeader.MSG_EVENT_GET_REWARD_REQ;
+                            header = UGHeader.MINE_GIVE_UP;
                             break;
                         case 3357:
-                            header = UGHeader.MSG_EVENT_GET_QUIZ_REQ;
+                            header = UGHeader.PLAYER_MINE_LOG;
                             break;
                         case 5001:
-                            header = UGHeader.MSG_PLAYGROUND_ENTER_REQ;
+                            header = UGHeader.STC_REPEAT_LOGIN;
                             break;
                         case 5002:
-                            header = UGHeader.MSG_PLAYGROUND_ENTER_RESP;
+                            header = UGHeader.STC_PLAYER_RESOURCE;
                             break;
                         case 5003:
-                            header = UGHeader.MSG_PLAYGROUND_RESULT_REQ;
+                            header = UGHeader.STC_PLAYER_PROPERTY;
                             break;
                         case 5004:
-                            header = UGHeader.MSG_PLAYGROUND_RESULT_RESP;
+                            header = UGHeader.STC_PLAYER_TARGET;
                             break;
                         case 5005:
-                            header = UGHeader.MSG_PLAYGROUND_GET_REWARD_REQ;
+                            header = UGHeader.STC_PLAYER_ITEM;
                             break;
                         case 5006:
-                            header = UGHeader.MSG_PLAYGROUND_GET_REWARD_RESP;
+                            header = UGHeader.STC_PLAYER_DEBRIS;
                             break;
                         case 5007:
-                            header = UGHeader.MSG_PLAYGROUND_RAID_REQ;
+                            header = UGHeader.STC_PLAYER_HERO;
                             break;
                         case 5008:
-                            header = UGHeader.MSG_PLAYGROUND_RAID_RESP;
+                            header = UGHeader.STC_PLAYER_DUNGEON;
                             break;
                         case 5009:
-                            header = UGHeader.MSG_PLAYGROUND_RANK_LIST_GET_REQ;
+                            header = UGHeader.STC_PLAYER_SIGN;
                             break;
                         case 5010:
-                            header = UGHeader.MSG_PLAYGROUND_GET_WEEK_ID_REQ;
+                            header = UGHeader.STC_PLAYER_TASK_LIST;
                             break;
                         case 5011:
-                            header = UGHeader.MSG_PLAYGROUND_CREATE_TEST_DATA_REQ;
+                            header = UGHeader.STC_PLAYER_TASK_ACCEPT;
                             break;
                         case 5012:
-                            header = UGHeader.MSG_4399_SEC_REQ;
+                            header = UGHeader.STC_PLAYER_TASK_FINISH;
                             break;
                         case 5013:
-                            header = UGHeader.MSG_OTHERS_USER_REQ;
+                            header = UGHeader.STC_PLAYER_TASK_PROC;
                             break;
                         case 5014:
-                            header = UGHeader.MSG_OTHERS_USER_RESP;
+                            header = UGHeader.STC_PLAYER_HERO_GET;
                             break;
                         case 5015:
-                            header = UGHeader.MSG_ANSWER_QUESTION_SAVE_REQ;
+                            header = UGHeader.STC_PLAYER_ITEM_GET;
                             break;
                         case 5016:
-                            header = UGHeader.MSG_ANSWER_QUESTION_GET_REWARD_RESP;
+                            header = UGHeader.STC_PLAYER_HERO_EXP;
                             break;
                         case 5017:
-                            header = UGHeader.MSG_ANSWER_QUESTION_SAVE_RESP;
+                            header = UGHeader.STC_PLAYER_ACTION;
                             break;
                         case 5018:
-                            header = UGHeader.MSG_ANSWER_QUESTION_GM_REQ;
+                            header = UGHeader.STC_PLAYER_NEW_LETT;
                             break;
                         case 5019:
-                            header = UGHeader.MSG_NICENAME_RESET_REQ;
+                            header = UGHeader.STC_PLAYER_JJC_DEFEND;
                             break;
                         case 5020:
-                            header = UGHeader.MSG_NICENAME_RESET_RESP;
+                            header = UGHeader.STC_PLAYER_GUIDE_FINISH;
                             break;
                         case 5021:
-                            header = UGHeader.MSG_INSTANCE_ENTER_EXCHANGE_REQ;
+                            header = UGHeader.STC_PLAYER_SHOP_CONFIG;
                             break;
                         case 5022:
-                            header = UGHeader.MSG_INSTANCE_ENTER_EXCHANGE_RESP;
+                            header = UGHeader.STC_PLAYER_SHOP_SHOWING;
                             break;
                         case 5024:
-                            header = UGHeader.MSG_LEGION_CREATE_REQ;
+                            header = UGHeader.STC_PLAYER_IMPREST;
                             break;
                         case 5025:
-                            header = UGHeader.MSG_LEGION_CREATE_RESP;
+                            header = UGHeader.STC_PLAYER_LOGINVO;
                             break;
                         case 5026:
-                            header = UGHeader.MSG_LEGION_LIST_REQ;
+                            header = UGHeader.STC_PLAYER_SCENARIOVO;
                             break;
                         case 5027:
-                            header = UGHeader.MSG_LEGION_LIST_RESP;
+                            header = UGHeader.STC_PLAYER_TASK_DAILY_PROC;
                             break;
                         case 5028:
-                            header = UGHeader.MSG_LEGION_APPLY_REQ;
+                            header = UGHeader.STC_PLAYER_SALARY;
                             break;
                         case 5029:
-                            header = UGHeader.MSG_LEGION_APPLY_RESP;
+                            header = UGHeader.STC_PLAYER_CHAT;
                             break;
                         case 5030:
-                            header = UGHeader.MSG_LEGION_APPLIES_REQ;
+                            header = UGHeader.STC_PLAYER_FRIEND_REMOVE;
                             break;
                         case 5031:
-                            header = UGHeader.MSG_LEGION_APPLIES_RESP;
+                            header = UGHeader.STC_PLAYER_RUNE_GET;
                             break;
                         case 5032:
-                            header = UGHeader.MSG_LEGION_AUDIT_REQ;
+                            header = UGHeader.STC_PLAYER_RUNE_EXP;
                             break;
                         case 5033:
-                            header = UGHeader.MSG_LEGION_AUDIT_RESP;
+                            header = UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
                             break;
                         case 5034:
-                            header = UGHeader.MSG_LEGION_INFO_REQ;
+                            header = UGHeader.STC_PLAYER_RUNE;
                             break;
                         case 5035:
-                            header = UGHeader.MSG_LEGION_INFO_RESP;
+                            header = UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
                             break;
                         case 5036:
-                            header = UGHeader.MSG_LEGION_DOMAIN_USER_REQ;
+                            header = UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
                             break;
                         case 5037:
-                            header = UGHeader.MSG_LEGION_DOMAIN_USER_RESP;
+                            header = UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
                             break;
                         case 5038:
-                            header = UGHeader.MSG_LEGION_MODIFY_REQ;
+                            header = UGHeader.STC_PLAYER_DUNGEON_REWARD;
                             break;
                         case 5039:
-                            header = UGHeader.MSG_LEGION_MODIFY_RESP;
+                            header = UGHeader.STC_PLAYER_TASK_LIMITED;
                             break;
                         case 5040:
-                            header = UGHeader.MSG_LEGION_DECREASE_GUILD_POINT_REQ;
+                            header = UGHeader.STC_PLAYER_ENTER_UNION;
                             break;
                         case 5041:
-                            header = UGHeader.MSG_LEGION_DECREASE_GUILD_POINT_RESP;
+                            header = UGHeader.STC_PLAYER_GET_SUMMON;
                             break;
                         case 5042:
-                            header = UGHeader.MSG_LEGION_DEGREE_LISTS_REQ;
+                            header = UGHeader.STC_PLAYER_GET_HERO;
                             break;
                         case 5043:
-                            header = UGHeader.MSG_LEGION_DEGREE_LISTS_RESP;
+                            header = UGHeader.STC_PLAYER_TASK_HERO;
                             break;
                         case 5044:
-                            header = UGHeader.MSG_LEGION_DISSOLVE_REQ;
+                            header = UGHeader.STC_PLAYER_TASK_HERO_FINISH;
                             break;
                         case 5045:
-                            header = UGHeader.MSG_LEGION_DISSOLVE_RESP;
+                            header = UGHeader.STC_PLAYER_SUMMON_LIST;
                             break;
                         case 5046:
-                            header = UGHeader.MSG_LEGION_DEGREE_MODIFY_REQ;
+                            header = UGHeader.STC_PLAYER_ACTIVITY;
                             break;
                         case 5047:
-                            header = UGHeader.MSG_LEGION_DEGREE_MODIFY_RESP;
+                            header = UGHeader.STC_UNION_NEW_LOG;
                             break;
                         case 5048:
-                            header = UGHeader.MSG_LEGION_PRIVILEGES_REQ;
+                            header = UGHeader.STC_PVP_MATCH;
                             break;
                         case 5049:
-                            header = UGHeader.MSG_LEGION_PRIVILEGES_RESP;
+                            header = UGHeader.STC_PVP_REMOVE;
                             break;
                         case 5050:
-                            header = UGHeader.MSG_LEGION_TECH_REQ;
+                            header = UGHeader.STC_PVP_SETTEAM;
                             break;
                         case 5051:
-                            header = UGHeader.MSG_LEGION_TECH_RESP;
+                            header = UGHeader.STC_PVP_SET_START;
                             break;
                         case 5052:
-                            header = UGHeader.MSG_LEGION_TECH_LEVELUP_REQ;
+                            header = UGHeader.STC_PVP_OVER;
                             break;
                         case 5053:
-                            header = UGHeader.MSG_LEGION_TECH_LEVELUP_RESP;
+                            header = UGHeader.STC_PVP_TIMEOUT;
                             break;
                         case 5054:
-                            header = UGHeader.MSG_LEGION_QUIT_REQ;
+                            header = UGHeader.STC_PLAYER_HONOR;
                             break;
                         case 5055:
-                            header = UGHeader.MSG_LEGION_QUIT_RESP;
+                            header = UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
                             break;
                         case 5056:
-                            header = UGHeader.MSG_LEGION_KICKOUT_REQ;
+                            header = UGHeader.STC_GAME_OPACT_INFO;
                             break;
                         case 5057:
-                            header = UGHeader.MSG_LEGION_KICKOUT_RESP;
+                            header = UGHeader.STC_PLAYER_KICK_UNION;
                             break;
                         case 5058:
-                            header = UGHeader.MSG_LEGION_UPDATE;
+                            header = UGHeader.STC_PLAYER_TASK_DAY7;
                             break;
                         case 5059:
-                            header = UGHeader.MSG_LEGION_DONATE_REQ;
+                            header = UGHeader.STC_PLAYER_MINE_MISS;
                             break;
                         case 5060:
-                            header = UGHeader.MSG_LEGION_DONATE_RESP;
+                            header = UGHeader.STC_PLAYER_ACHIEVE;
                             break;
                         case 5100:
-                            header = UGHeader.MSG_ACTIVITY_COME;
+                            header = UGHeader.STC_BATTLE_ACTION;
                             break;
                         case 5101:
-                            header = UGHeader.MSG_ACTIVITY_UPDATE;
+                            header = UGHeader.STC_BATTLE_START;
                             break;
                         case 5102:
-                            header = UGHeader.MSG_ACTIVITY_REFRESH;
+                            header = UGHeader.STC_BATTLE_END;
                             break;
                         case 5103:
-                            header = UGHeader.MSG_SIGN_NEXT;
+                            header = UGHeader.STC_JJC_BATTLE_RESULT;
                             break;
                         case 5104:
-                            header = UGHeader.MSG_SIGN_RETRO;
+                            header = UGHeader.STC_GAME_BROADCAST;
                             break;
                         case 5105:
-                            header = UGHeader.MSG_SIGN_COMPLETE;
+                            header = UGHeader.STC_SYSTEM_BROADCAST;
                             break;
                         case 5106:
-                            header = UGHeader.MSG_OPEN_GIFTS;
+                            header = UGHeader.STC_PLAYER_IMPREST_NO;
                             break;
                         case 5107:
-                            header = UGHeader.MSG_SUBSISTE_TAKE;
+                            header = UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
                             break;
                         case 5108:
-                            header = UGHeader.MSG_GET_RESOURCE_RESP;
+                            header = UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
                             break;
                         case 5109:
-                            header = UGHeader.MSG_UPDATE_RESOURCE_LIST;
+                            header = UGHeader.STC_OPACT_INFO;
                             break;
                         case 7001:
-                            header = UGHeader.MSG_GAME_MESSAGE_NOTIFY;
+                            header = UGHeader.GM_TASK_ACCEPT;
                             break;
                         case 7002:
-                            header = UGHeader.MSG_NICENAME_MODIFY_REQ;
+                            header = UGHeader.GM_TASK_FINISH;
                             break;
                         case 7003:
-                            header = UGHeader.MSG_NICENAME_MODIFY_RESP;
+                            header = UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
                             break;
                         case 9001:
-                            header = UGHeader.MSG_OPERATING_ACTIVITY_GET_INFO_RESP;
+                            header = UGHeader.STC_SERVER_STOP;
                             break;
                         default:
                             // Any number without a case ends the read here with an exception

@@ -1,6 +1,5 @@
 using ProtoBuf;
 using com.tortemex.game.protocol.game;
-using com.tortemex.game.protocol.game.record;
 
 
 public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
@@ -51,812 +50,812 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
 						// break leaves only the inner switch, so control always continues to the
 						// store into obj.header.
 						case 101:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_GAME_LAYOUT;
+							header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN;
 							break;
 						case 102:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_GAME_MAINI;
+							header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT;
 							break;
 						case 103:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_GAME_NEXT;
+							header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE;
 							break;
 						case 104:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_GAME_REUSE;
+							header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME;
 							break;
 						case 105:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_GAME_MAP;
+							header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN;
 							break;
 						case 106:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_GAME_INFO;
+							header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
 							break;
 						case 107:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_GAME_ROLE;
+							header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME;
 							break;
 						case 108:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_GAME_PACK;
+							header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD;
 							break;
 						case 109:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_GAME_SKILLPACK;
+							header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
 							break;
 						case 110:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_GAME_TASK;
+							header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
 							break;
 						case 111:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_GAME_GROW;
+							header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST;
 							break;
 						case 201:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_GUIDE_REQ;
+							header = com.tortemex.game.protocol.game.UGHeader.BATTLE_END;
 							break;
 						case 202:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_GUIDE_STOP;
+							header = com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN;
 							break;
 						case 301:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_GUILD_LIST;
+							header = com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO;
 							break;
 						case 302:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_GUILD_INFO;
+							header = com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS;
 							break;
 						case 303:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_GUILD_CREATE;
+							header = com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING;
 							break;
 						// The block starting at 1001 follows on with no codes between 303 and
 						// 1001. Any value in that range is rejected as unknown.
 						case 1001:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_REGION_LIST;
+							header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART;
 							break;
 						case 1002:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_REGION_UNLOCK;
+							header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH;
 							break;
 						case 1003:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_REGION_FAVOR;
+							header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP;
 							break;
 						case 1004:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_REGION_FAVORGIFT;
+							header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET;
 							break;
 						case 1005:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_REGION_FAVORGIFTRECORD;
+							header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD;
 							break;
 						case 1101:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_NPC_BASE;
+							header = com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND;
 							break;
 						case 1102:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_NPC_CONTACT;
+							header = com.tortemex.game.protocol.game.UGHeader.ITEM_SELL;
 							break;
 						case 1103:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_NPC_SPEEDACTION;
+							header = com.tortemex.game.protocol.game.UGHeader.ITEM_USE;
 							break;
 						case 1104:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_NPC_LIST;
+							header = com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
 							break;
 						case 1105:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_NPC_CONTACT_RES;
+							header = com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO;
 							break;
 						case 1201:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_TOWN_INFO;
+							header = com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP;
 							break;
 						case 1202:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_TOWN_LIST;
+							header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL;
 							break;
 						case 1203:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_TOWN_OPEN;
+							header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA;
 							break;
 						case 1204:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_TOWN_CLOSE;
+							header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR;
 							break;
 						// There is no case for 1204's successor 1205, so a reply carrying 1205
 						// throws an enum exception even though its neighbours are accepted.
 						case 1206:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_TOWN_TRADE;
+							header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL;
 							break;
 						case 1207:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_TOWN_TALK;
+							header = com.tortemex.game.protocol.game.UGHeader.HERO_CREATE;
 							break;
 						case 1208:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_TOWN_ACTION;
+							header = com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE;
 							break;
 						case 1209:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_TOWN_STOLE;
+							header = com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE;
 							break;
 						case 1210:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_TOWN_EVENT;
+							header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE;
 							break;
 						case 1211:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_TOWN_SHOPPING;
+							header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT;
 							break;
 						case 1212:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_TOWN_JOB;
+							header = com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW;
 							break;
 						case 1301:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_TEAM_LIST;
+							header = com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL;
 							break;
 						case 1302:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_TEAM_RECUIT;
+							header = com.tortemex.game.protocol.game.UGHeader.SHOP_BUY;
 							break;
 						case 1303:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_TEAM_REQUIT;
+							header = com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH;
 							break;
 						case 1401:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_WALD_INFO;
+							header = com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST;
 							break;
 						case 1402:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_WALD_LIST;
+							header = com.tortemex.game.protocol.game.UGHeader.LETT_READ;
 							break;
 						case 1403:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_WALD_OPEN;
+							header = com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED;
 							break;
 						case 1501:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_FIELD_SHIPPING;
+							header = com.tortemex.game.protocol.game.UGHeader.JJC_OPEN;
 							break;
 						case 1502:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_FIELD_ENTERMAP;
+							header = com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH;
 							break;
 						case 1503:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_FIELD_GPS;
+							header = com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE;
 							break;
 						case 1504:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_FIELD_MOVE;
+							header = com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT;
 							break;
 						case 1505:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_FIELD_GATHER;
+							header = com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD;
 							break;
 						case 1506:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_FIELD_BELLAIR;
+							header = com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND;
 							break;
 						case 1507:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_FIELD_BELLBACK;
+							header = com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST;
 							break;
 						case 1601:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_INSTANCE_ENTER;
+							header = com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT;
 							break;
 						case 1602:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_INSTANCE_SHIFT;
+							header = com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP;
 							break;
 						case 1603:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_INSTANCE_LEAVE;
+							header = com.tortemex.game.protocol.game.UGHeader.TASK_FINISH;
 							break;
 						case 1604:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_INSTANCE_INTERACTTIVE;
+							header = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN;
 							break;
 						case 1605:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_INSTANCE_FIGHT;
+							header = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD;
 							break;
 						case 1606:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_INSTANCE_JOKER;
+							header = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE;
 							break;
 						case 1607:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_INSTANCE_FINISH;
+							header = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO;
 							break;
 						case 1608:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_INSTANCE_SETTLEMENT;
+							header = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD;
 							break;
 						case 1609:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_INSTANCE_STOLE;
+							header = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK;
 							break;
 						case 1610:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_INSTANCE_ASSIST;
+							header = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT;
 							break;
 						case 1611:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_INSTANCE_REVEAL;
+							header = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP;
 							break;
 						case 1612:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_INSTANCE_PICKDROP;
+							header = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH;
 							break;
 						case 1613:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_INSTANCE_TALK;
+							header = com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7;
 							break;
 						case 1614:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_INSTANCE_OPTION;
+							header = com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH;
 							break;
 						case 1701:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PVP_PRE;
+							header = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN;
 							break;
 						case 1702:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PVP_JOIN;
+							header = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET;
 							break;
 						case 1703:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PVP_ABSENT;
+							header = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD;
 							break;
 						case 1704:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PVP_INTO;
+							header = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART;
 							break;
 						case 1705:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PVP_STOP;
+							header = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH;
 							break;
 						case 1801:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_POINT_APPLY;
+							header = com.tortemex.game.protocol.game.UGHeader.DRAW_BASE;
 							break;
 						case 1802:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_POINT_VALID;
+							header = com.tortemex.game.protocol.game.UGHeader.DRAW_BUY;
 							break;
 						case 1901:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_CHALLENGE_START;
+							header = com.tortemex.game.protocol.game.UGHeader.RES_BUY;
 							break;
 						case 1951:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_TOPFEAT_PRE;
+							header = com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL;
 							break;
 						case 1952:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_TOPFEAT_CREATE;
+							header = com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY;
 							break;
 						case 1953:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_TOPFEAT_JOIN;
+							header = com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT;
 							break;
 						case 1954:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_TOPFEAT_REGENERATE;
+							header = com.tortemex.game.protocol.game.UGHeader.TOP_PVP;
 							break;
 						case 1955:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_TOPFEAT_RESULT;
+							header = com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO;
 							break;
 						case 1956:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_TOPFEAT_STOP;
+							header = com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO;
 							break;
 						case 2001:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_BAG_BASE;
+							header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO;
 							break;
 						case 2002:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_BAG_AFFIX;
+							header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE;
 							break;
 						case 2003:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_BAG_CODEX;
+							header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD;
 							break;
 						case 2004:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_BAG_TRADE;
+							header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10;
 							break;
 						case 2005:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_BAG_BUY;
+							header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE;
 							break;
 						case 2006:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_BAG_SELL;
+							header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND;
 							break;
 						case 2007:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_BAG_USE;
+							header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10;
 							break;
 						case 2008:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_BAG_ORGANIZE;
+							header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST;
 							break;
 						case 2009:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_BAG_COMPARE;
+							header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE;
 							break;
 						case 2010:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_BAG_ORG;
+							header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE;
 							break;
 						case 2051:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_SKILL_COMPOSE;
+							header = com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH;
 							break;
 						case 2052:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_SKILL_RESUME;
+							header = com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH;
 							break;
 						case 2061:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_SKILLPACK_SWITCH;
+							header = com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT;
 							break;
 						case 2062:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_SKILLPACK_MAKESET;
+							header = com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST;
 							break;
 						case 2063:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_SKILLPACK_USE;
+							header = com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO;
 							break;
 						case 2101:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_CAMP_OPEN;
+							header = com.tortemex.game.protocol.game.UGHeader.SALARY_INFO;
 							break;
 						case 2102:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_CAMP_CLOSE;
+							header = com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN;
 							break;
 						case 2151:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_TACTIC_TEAMHD;
+							header = com.tortemex.game.protocol.game.UGHeader.POWER_ADD;
 							break;
 						case 2152:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_TACTIC_AMBUSH;
+							header = com.tortemex.game.protocol.game.UGHeader.AC_LEVEL;
 							break;
 						// 2153 has no case between 2152 and 2154 and is rejected as unknown.
 						case 2154:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_TACTIC_ENCIRCLE;
+							header = com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN;
 							break;
 						case 2155:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_TACTIC_DEPLOY;
+							header = com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY;
 							break;
 						case 2201:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_FATIGUE_CHECK;
+							header = com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN;
 							break;
 						case 2202:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_FATIGUE_RECOVER;
+							header = com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE;
 							break;
 						case 2203:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_FATIGUE_EXCHANGE;
+							header = com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC;
 							break;
 						case 2204:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_FATIGUE_GIVEUP;
+							header = com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE;
 							break;
 						case 2205:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_FATIGUE_BUY;
+							header = com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO;
 							break;
 						case 2206:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_FATIGUE_RECEIVE;
+							header = com.tortemex.game.protocol.game.UGHeader.CHAT_UNION;
 							break;
 						case 2301:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_TASK_LIST;
+							header = com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO;
 							break;
 						case 2302:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_TASK_SINGLE;
+							header = com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION;
 							break;
 						case 2303:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_TASK_SET;
+							header = com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH;
 							break;
 						case 2304:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_TASK_HANDIN;
+							header = com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND;
 							break;
 						case 2305:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_TASK_GIVEUP;
+							header = com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND;
 							break;
 						case 2306:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_TASK_REUSE;
+							header = com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW;
 							break;
 						case 2307:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_TASK_REUSEREWARD;
+							header = com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO;
 							break;
 						case 2308:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_TASK_PATH;
+							header = com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE;
 							break;
 						case 2351:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_TASK_GOODJOB;
+							header = com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE;
 							break;
 						case 2401:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_GROW_PANEL;
+							header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN;
 							break;
 						case 2402:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_GROW_ALLOC;
+							header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO;
 							break;
 						case 2403:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_GROW_RESET;
+							header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE;
 							break;
 						case 2404:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_GROW_UNLOCK;
+							header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH;
 							break;
 						case 2405:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_GROW_SKILLPOINT;
+							header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD;
 							break;
 						case 2406:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_GROW_SKILLPANEL;
+							header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD;
 							break;
 						case 2407:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_GROW_ABILITY;
+							header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN;
 							break;
 						case 2501:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_BATTLE_INIT;
+							header = com.tortemex.game.protocol.game.UGHeader.UNION_CREATE;
 							break;
 						case 2502:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_BATTLE_STATUS;
+							header = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY;
 							break;
 						case 2503:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_BATTLE_APPLY;
+							header = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST;
 							break;
 						case 2504:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_BATTLE_SPLIT;
+							header = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE;
 							break;
 						case 2505:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_BATTLE_ESCAPE;
+							header = com.tortemex.game.protocol.game.UGHeader.UNION_QUIT;
 							break;
 						case 2506:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_ATTACK;
+							header = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL;
 							break;
 						case 2507:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_BATTLE_SKILL;
+							header = com.tortemex.game.protocol.game.UGHeader.UNION_KICK;
 							break;
 						case 2508:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_BATTLE_ITEM;
+							header = com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT;
 							break;
 						case 2509:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_BATTLE_ATTR;
+							header = com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE;
 							break;
 						case 2510:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_BATTLE_DEFENSE;
+							header = com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY;
 							break;
 						case 2511:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_BATTLE_FLEET;
+							header = com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT;
 							break;
 						case 2512:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_BATTLE_IFLEET;
+							header = com.tortemex.game.protocol.game.UGHeader.UNION_DONATE;
 							break;
 						case 2513:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_BATTLE_WFLEET;
+							header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO;
 							break;
 						case 2514:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_BATTLE_SKILLRING;
+							header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START;
 							break;
 						case 2515:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_BATTLE_COMMANDSKILL;
+							header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH;
 							break;
 						case 2516:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_BATTLE_STYLER;
+							header = com.tortemex.game.protocol.game.UGHeader.UNION_LIST;
 							break;
 						case 2517:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_BATTLE_STYLEA;
+							header = com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH;
 							break;
 						case 2518:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_BATTLE_STYLEREWARD;
+							header = com.tortemex.game.protocol.game.UGHeader.UNION_LOG;
 							break;
 						case 2519:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_BATTLE_SKILLUPGRADE;
+							header = com.tortemex.game.protocol.game.UGHeader.UNION_INFO;
 							break;
 						case 2520:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_BATTLE_CUTIN;
+							header = com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST;
 							break;
 						case 2521:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_BATTLE_AUTOLIFESTEAL;
+							header = com.tortemex.game.protocol.game.UGHeader.UNION_RESET;
 							break;
 						case 2522:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_BATTLE_FLEETZERO;
+							header = com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP;
 							break;
 						case 2523:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_BATTLE_STATUSCHECK;
+							header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK;
 							break;
 						case 2524:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_BATTLE_ADDSTATION;
+							header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO;
 							break;
 						case 2525:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_BATTLE_REMOVESTATION;
+							header = com.tortemex.game.protocol.game.UGHeader.UNION_DRAW;
 							break;
 						case 2526:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_BATTLE_PARTNERRING;
+							header = com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE;
 							break;
 						case 2527:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_BATTLE_PARTNERSKILL;
+							header = com.tortemex.game.protocol.game.UGHeader.UNION_READY;
 							break;
 						case 2528:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_BATTLE_CALLPARTNER;
+							header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO;
 							break;
 						case 2701:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_FASHION_LIST;
+							header = com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER;
 							break;
 						case 2702:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_FASHION_USE;
+							header = com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE;
 							break;
 						case 2703:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_FASHION_BUY;
+							header = com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL;
 							break;
 						case 2751:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_AVATAR_INFO;
+							header = com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE;
 							break;
 						case 2752:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_AVATAR_OPERATE;
+							header = com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE;
 							break;
 						case 2753:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_AVATAR_EXTRACT;
+							header = com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR;
 							break;
 						case 2754:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_AVATAR_UPGRADE;
+							header = com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE;
 							break;
 						case 2755:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_AVATAR_AWAKEN;
+							header = com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL;
 							break;
 						case 2801:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_ORG_CREATE;
+							header = com.tortemex.game.protocol.game.UGHeader.PVP_MATCH;
 							break;
 						case 2802:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_ORG_QUERY;
+							header = com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO;
 							break;
 						case 2803:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_ORG_LIST;
+							header = com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM;
 							break;
 						case 2804:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_ORG_APPLY;
+							header = com.tortemex.game.protocol.game.UGHeader.PVP_INFO;
 							break;
 						case 2805:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_ORG_APPLYLIST;
+							header = com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL;
 							break;
 						case 2806:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_ORG_VERIFY;
+							header = com.tortemex.game.protocol.game.UGHeader.PVP_QUIT;
 							break;
 						case 2807:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_ORG_QUIT;
+							header = com.tortemex.game.protocol.game.UGHeader.PVP_REWARD;
 							break;
 						case 2808:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_ORG_MEMBERLIST;
+							header = com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON;
 							break;
 						case 2809:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_ORG_PERMIT;
+							header = com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST;
 							break;
 						case 2851:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_ORG_JOBPOWER;
+							header = com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL;
 							break;
 						case 2852:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_ORG_JOBAPPOINT;
+							header = com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH;
 							break;
 						case 2853:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_ORG_KICK;
+							header = com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT;
 							break;
 						case 2854:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_ORG_APPROVE;
+							header = com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST;
 							break;
 						case 2855:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_ORG_JOBVOTE;
+							header = com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL;
 							break;
 						case 2951:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_REWARD_DRAW;
+							header = com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET;
 							break;
 						case 2952:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_REWARD_BATCH;
+							header = com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO;
 							break;
 						case 2953:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_REWARD_MANUAL;
+							header = com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME;
 							break;
 						case 3001:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_SOCIAL_DATA;
+							header = com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP;
 							break;
 						case 3002:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_SOCIAL_SEARCH;
+							header = com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME;
 							break;
 						case 3003:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_SOCIAL_INVITE;
+							header = com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP;
 							break;
 						case 3004:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_SOCIAL_CONTACT;
+							header = com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE;
 							break;
 						case 3005:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_SOCIAL_SAY;
+							header = com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK;
 							break;
 						case 3006:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_SOCIAL_RESPONSE;
+							header = com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD;
 							break;
 						case 3007:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_SOCIAL_INTERACTTASK;
+							header = com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN;
 							break;
 						case 3301:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_BUILD_LEVELUP;
+							header = com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START;
 							break;
 						case 3302:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_BUILD_APPOINT;
+							header = com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH;
 							break;
 						case 3303:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_BUILD_DELPOINT;
+							header = com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO;
 							break;
 						case 3304:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_BUILD_CHECK;
+							header = com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START;
 							break;
 						case 3305:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_BUILD_UPCONTRIBUTE;
+							header = com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH;
 							break;
 						case 3351:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_BOUNTY_HUNTING;
+							header = com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO;
 							break;
 						case 3352:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_BOUNTY_RESOLVE;
+							header = com.tortemex.game.protocol.game.UGHeader.MINE_INFO;
 							break;
 						case 3353:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_BOUNTY_LIST;
+							header = com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO;
 							break;
 						case 3354:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_BOUNTY_DETAIL;
+							header = com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE;
 							break;
 						case 3355:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_BOUNTY_ASSIST;
+							header = com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND;
 							break;
 						case 3356:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_BOUNTY_SWEEP;
+							header = com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP;
 							break;
 						case 3357:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_BOUNTY_TABLE;
+							header = com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG;
 							break;
 						case 5001:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PARTNER_INFO;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN;
 							break;
 						case 5002:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PARTNER_LIST;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE;
 							break;
 						case 5003:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PARTNER_UNLOCK;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY;
 							break;
 						case 5004:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PARTNER_SWITCH;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET;
 							break;
 						case 5005:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PARTNER_BUILD;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM;
 							break;
 						case 5006:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PARTNER_RENAME;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS;
 							break;
 						case 5007:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PARTNER_OPTION;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO;
 							break;
 						case 5008:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PARTNER_HUNT;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON;
 							break;
 						case 5009:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PARTNER_TRAIN;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN;
 							break;
 						case 5010:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PARTNER_FATETREE;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST;
 							break;
 						case 5011:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PARTNER_FATELEVELUP;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT;
 							break;
 						case 5012:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PARTNER_RECT;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH;
 							break;
 						case 5013:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PARTNER_HUNTINGLIST;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC;
 							break;
 						case 5014:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PARTNER_RENAMELIST;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET;
 							break;
 						case 5015:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PARTNER_RETIRE;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET;
 							break;
 						case 5016:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PARTNER_EQUIP;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP;
 							break;
 						case 5017:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PARTNER_UNEQUIP;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION;
 							break;
 						case 5018:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PARTNER_GROWTH;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT;
 							break;
 						case 5019:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PARTNER_BREAKTHROUGH;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND;
 							break;
 						case 5020:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PARTNER_EXPLORESTART;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH;
 							break;
 						case 5021:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PARTNER_EXPLORERESULT;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG;
 							break;
 						case 5022:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PARTNER_EXPLORESPEEDUP;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING;
 							break;
 						// 5023 has no case between 5022 and 5024 and is rejected as unknown.
 						case 5024:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PARTNER_SKILLUPGRADE;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST;
 							break;
 						case 5025:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PARTNER_SKILLRESET;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO;
 							break;
 						case 5026:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PARTNER_BLOOD;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO;
 							break;
 						case 5027:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PARTNER_AFFEXCHANGE;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC;
 							break;
 						case 5028:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PARTNER_TRAINLEVELUP;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY;
 							break;
 						case 5029:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PARTNER_TRAINEFFECT;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT;
 							break;
 						case 5030:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PARTNER_RENAMEOP;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE;
 							break;
 						case 5031:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PARTNER_PLANLIST;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET;
 							break;
 						case 5032:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PARTNER_PLANNEW;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP;
 							break;
 						case 5033:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PARTNER_PLANGO;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
 							break;
 						case 5034:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PARTNER_PLANSAVE;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE;
 							break;
 						case 5035:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PARTNER_EQUIPALL;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
 							break;
 						case 5036:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PARTNER_UNEQUIPALL;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
 							break;
 						case 5037:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PARTNER_COMPETE;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
 							break;
 						case 5038:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PARTNER_COMPETERESULT;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD;
 							break;
 						case 5039:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PARTNER_COMPETESPEEDUP;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED;
 							break;
 						case 5040:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PARTNER_IDEALPANEL;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION;
 							break;
 						case 5041:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PARTNER_IDEALLEVELUP;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON;
 							break;
 						case 5042:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PARTNER_IDEALUNLOCK;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO;
 							break;
 						case 5043:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PARTNER_IDEALEQUIP;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO;
 							break;
 						case 5044:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PARTNER_IDEALUNEQUIP;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH;
 							break;
 						case 5045:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PARTNER_IDEALUNEQUIPALL;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST;
 							break;
 						case 5046:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PARTNER_IDEALDECOMPOSE;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY;
 							break;
 						case 5047:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PARTNER_IDEALECOLOG;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG;
 							break;
 						case 5048:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PARTNER_UNLOCK_VALID;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH;
 							break;
 						case 5049:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PARTNER_TALENTDAILY;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE;
 							break;
 						case 5050:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PARTNER_TALENTINIT;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM;
 							break;
 						case 5051:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PARTNER_TALENTPOOL;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START;
 							break;
 						case 5052:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PARTNER_TALENTCURE;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER;
 							break;
 						case 5053:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PARTNER_TALENTACTIVE;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT;
 							break;
 						case 5054:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PARTNER_TALENTUPGRADE;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR;
 							break;
 						case 5055:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PARTNER_TALENTRESOLVE;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
 							break;
 						case 5056:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PARTNER_TALENTUNLOCK;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO;
 							break;
 						case 5057:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PARTNER_TALENTCHECK;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION;
 							break;
 						case 5058:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PARTNER_TALENT_COLLECT;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7;
 							break;
 						case 5059:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PARTNER_TALENT_OVERVIEW;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS;
 							break;
 						case 5060:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_PARTNER_TALENT_ACTIVATE;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE;
 							break;
 						// The block starting at 5100 continues directly after 5060. Codes 5061 to
 						// 5099 are rejected.
 						case 5100:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_ATLAS;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION;
 							break;
 						case 5101:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_ATLAS_COLLECT;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START;
 							break;
 						case 5102:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_ATLAS_REMOVE;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END;
 							break;
 						case 5103:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_ATLAS_FLAVOR;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT;
 							break;
 						case 5104:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_ATLAS_SPECIAL;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST;
 							break;
 						case 5105:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_ATLAS_GEM;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST;
 							break;
 						case 5106:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_ATLAS_UNGEM;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO;
 							break;
 						case 5107:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_ATLAS_BROCHURE;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
 							break;
 						case 5108:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_ATLAS_SPECIALLIST;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
 							break;
 						case 5109:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_ATLAS_SUMMARY;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO;
 							break;
 						case 7001:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_TAVERN_FLOWINIT;
+							header = com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT;
 							break;
 						case 7002:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_TAVERN_FLOWANSWER;
+							header = com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH;
 							break;
 						case 7003:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_TAVERN_FLOWRETRACT;
+							header = com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
 							break;
 						// 9001 is the highest code accepted. Any larger value, along with zero and
 						// every negative value, reaches the default branch.
 						case 9001:
-							header = com.tortemex.game.protocol.game.UGHeader.REQ_KARMA_OVERVIEW;
+							header = com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP;
 							break;
 						// Rejects any code without a mapping. ThrowEnumException raises an
 						// exception from the reader, so obj.header is not assigned for an unknown

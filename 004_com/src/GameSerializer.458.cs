@@ -78,7 +78,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
 		{
 			// The field header is written before the range check, so an unknown code throws after
 			// the tag is already in the stream.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
 			if (IsKnownMineLogRequestHeader((int)header))
 			{
 				ProtoWriter.WriteInt32((int)header, protoWriter);

@@ -33,805 +33,805 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
             // 0x65. Numbers up to 16383 take two bytes: 1001 is 0xE9 0x07, and the same two-byte
             // size holds for 9001.
             switch(field1) {
-            case com.tortemex.game.protocol.game.UGHeader.GlobalAuthLogin:
+            case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN:
                 ProtoBuf.ProtoWriter.WriteInt32(101, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.GlobalAuthRestore:
+            case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT:
                 ProtoBuf.ProtoWriter.WriteInt32(102, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.GlobalAuthRegister:
+            case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE:
                 ProtoBuf.ProtoWriter.WriteInt32(103, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.GlobalAuthLoginExternal:
+            case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME:
                 ProtoBuf.ProtoWriter.WriteInt32(104, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.GlobalAuthTermsRead:
+            case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN:
                 ProtoBuf.ProtoWriter.WriteInt32(105, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.GlobalAuthTermsOptinRead:
+            case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
                 ProtoBuf.ProtoWriter.WriteInt32(106, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.GlobalStatusIDCheck:
+            case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME:
                 ProtoBuf.ProtoWriter.WriteInt32(107, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.GlobalStatusCheck:
+            case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD:
                 ProtoBuf.ProtoWriter.WriteInt32(108, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.GlobalStatusRefresh:
+            case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
                 ProtoBuf.ProtoWriter.WriteInt32(109, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.GlobalStatusSTUpdate:
+            case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
                 ProtoBuf.ProtoWriter.WriteInt32(110, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.GlobalStatusChat:
+            case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST:
                 ProtoBuf.ProtoWriter.WriteInt32(111, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.UnusedSubjectMap:
+            case com.tortemex.game.protocol.game.UGHeader.BATTLE_END:
                 ProtoBuf.ProtoWriter.WriteInt32(201, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.UnusedSubjectMapLook:
+            case com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN:
                 ProtoBuf.ProtoWriter.WriteInt32(202, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.UnusedExploreSelect:
+            case com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO:
                 ProtoBuf.ProtoWriter.WriteInt32(301, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.UnusedExploreRecall:
+            case com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS:
                 ProtoBuf.ProtoWriter.WriteInt32(302, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.UnusedExploreRestore:
+            case com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING:
                 ProtoBuf.ProtoWriter.WriteInt32(303, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.QuestStart:
+            case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART:
                 ProtoBuf.ProtoWriter.WriteInt32(1001, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.QuestCheck:
+            case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH:
                 ProtoBuf.ProtoWriter.WriteInt32(1002, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.QuestHelp:
+            case com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP:
                 ProtoBuf.ProtoWriter.WriteInt32(1003, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.QuestChallengeComplete:
+            case com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET:
                 ProtoBuf.ProtoWriter.WriteInt32(1004, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.QuestReceive:
+            case com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD:
                 ProtoBuf.ProtoWriter.WriteInt32(1005, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.StageStart:
+            case com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND:
                 ProtoBuf.ProtoWriter.WriteInt32(1101, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.StageComplete:
+            case com.tortemex.game.protocol.game.UGHeader.ITEM_SELL:
                 ProtoBuf.ProtoWriter.WriteInt32(1102, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.StageWave:
+            case com.tortemex.game.protocol.game.UGHeader.ITEM_USE:
                 ProtoBuf.ProtoWriter.WriteInt32(1103, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.StageSelect:
+            case com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
                 ProtoBuf.ProtoWriter.WriteInt32(1104, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.StageResult:
+            case com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO:
                 ProtoBuf.ProtoWriter.WriteInt32(1105, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.DungeonReady:
+            case com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP:
                 ProtoBuf.ProtoWriter.WriteInt32(1201, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.DungeonStart:
+            case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL:
                 ProtoBuf.ProtoWriter.WriteInt32(1202, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.DungeonComplete:
+            case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA:
                 ProtoBuf.ProtoWriter.WriteInt32(1203, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.DungeonWarpError:
+            case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR:
                 ProtoBuf.ProtoWriter.WriteInt32(1204, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.DungeonStartDemo:
+            case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL:
                 ProtoBuf.ProtoWriter.WriteInt32(1206, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.DungeonMove:
+            case com.tortemex.game.protocol.game.UGHeader.HERO_CREATE:
                 ProtoBuf.ProtoWriter.WriteInt32(1207, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.DungeonComplete2:
+            case com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE:
                 ProtoBuf.ProtoWriter.WriteInt32(1208, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.DungeonStartCoop:
+            case com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE:
                 ProtoBuf.ProtoWriter.WriteInt32(1209, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.DungeonStartCoopFriend:
+            case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE:
                 ProtoBuf.ProtoWriter.WriteInt32(1210, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.DungeonStartWorldBoss:
+            case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT:
                 ProtoBuf.ProtoWriter.WriteInt32(1211, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.DungeonSelectWorldBoss:
+            case com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW:
                 ProtoBuf.ProtoWriter.WriteInt32(1212, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ExEventStart:
+            case com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL:
                 ProtoBuf.ProtoWriter.WriteInt32(1301, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ExEventComplete:
+            case com.tortemex.game.protocol.game.UGHeader.SHOP_BUY:
                 ProtoBuf.ProtoWriter.WriteInt32(1302, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ExEventContinue:
+            case com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH:
                 ProtoBuf.ProtoWriter.WriteInt32(1303, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.RaidRegist:
+            case com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST:
                 ProtoBuf.ProtoWriter.WriteInt32(1401, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.RaidStart:
+            case com.tortemex.game.protocol.game.UGHeader.LETT_READ:
                 ProtoBuf.ProtoWriter.WriteInt32(1402, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.RaidStop:
+            case com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED:
                 ProtoBuf.ProtoWriter.WriteInt32(1403, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.CoopRaidRegist:
+            case com.tortemex.game.protocol.game.UGHeader.JJC_OPEN:
                 ProtoBuf.ProtoWriter.WriteInt32(1501, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.CoopRaidRegistStart:
+            case com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH:
                 ProtoBuf.ProtoWriter.WriteInt32(1502, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.CoopRaidApply:
+            case com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE:
                 ProtoBuf.ProtoWriter.WriteInt32(1503, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.CoopRaidCancel:
+            case com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT:
                 ProtoBuf.ProtoWriter.WriteInt32(1504, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.CoopRaidApplyCancel:
+            case com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD:
                 ProtoBuf.ProtoWriter.WriteInt32(1505, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.CoopRaidStart:
+            case com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND:
                 ProtoBuf.ProtoWriter.WriteInt32(1506, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.CoopRaidStop:
+            case com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST:
                 ProtoBuf.ProtoWriter.WriteInt32(1507, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.EnemyRushStart:
+            case com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT:
                 ProtoBuf.ProtoWriter.WriteInt32(1601, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.EnemyRushComplete:
+            case com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP:
                 ProtoBuf.ProtoWriter.WriteInt32(1602, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.TreasureOpen:
+            case com.tortemex.game.protocol.game.UGHeader.TASK_FINISH:
                 ProtoBuf.ProtoWriter.WriteInt32(1603, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.TreasureOpenCheck:
+            case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN:
                 ProtoBuf.ProtoWriter.WriteInt32(1604, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.BoossEntry:
+            case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD:
                 ProtoBuf.ProtoWriter.WriteInt32(1605, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.BoossStart:
+            case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE:
                 ProtoBuf.ProtoWriter.WriteInt32(1606, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.BoossComplete:
+            case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO:
                 ProtoBuf.ProtoWriter.WriteInt32(1607, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.BoossGiveupRequest:
+            case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD:
                 ProtoBuf.ProtoWriter.WriteInt32(1608, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.TowerBattle:
+            case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK:
                 ProtoBuf.ProtoWriter.WriteInt32(1609, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.TowerFloorSkip:
+            case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT:
                 ProtoBuf.ProtoWriter.WriteInt32(1610, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.TowerAreaSkip:
+            case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP:
                 ProtoBuf.ProtoWriter.WriteInt32(1611, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.BoostReward:
+            case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH:
                 ProtoBuf.ProtoWriter.WriteInt32(1612, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ExPortalStart:
+            case com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7:
                 ProtoBuf.ProtoWriter.WriteInt32(1613, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ExPortalComplete:
+            case com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH:
                 ProtoBuf.ProtoWriter.WriteInt32(1614, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.BattleStart:
+            case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN:
                 ProtoBuf.ProtoWriter.WriteInt32(1701, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.BattleComplete:
+            case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET:
                 ProtoBuf.ProtoWriter.WriteInt32(1702, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.BattleCancel:
+            case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD:
                 ProtoBuf.ProtoWriter.WriteInt32(1703, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.BattleTeam:
+            case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART:
                 ProtoBuf.ProtoWriter.WriteInt32(1704, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.BattleStatus:
+            case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH:
                 ProtoBuf.ProtoWriter.WriteInt32(1705, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.PvpBattleStart:
+            case com.tortemex.game.protocol.game.UGHeader.DRAW_BASE:
                 ProtoBuf.ProtoWriter.WriteInt32(1801, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.PvpBattleComplete:
+            case com.tortemex.game.protocol.game.UGHeader.DRAW_BUY:
                 ProtoBuf.ProtoWriter.WriteInt32(1802, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.MasterMissionReadFinish:
+            case com.tortemex.game.protocol.game.UGHeader.RES_BUY:
                 ProtoBuf.ProtoWriter.WriteInt32(1901, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.RaidBossScoutPopupOpen:
+            case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL:
                 ProtoBuf.ProtoWriter.WriteInt32(1951, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.RaidBossScoutPopupClose:
+            case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY:
                 ProtoBuf.ProtoWriter.WriteInt32(1952, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.RaidBossEffectivePopupOpen:
+            case com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT:
                 ProtoBuf.ProtoWriter.WriteInt32(1953, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.RaidBossEffectivePopupClose:
+            case com.tortemex.game.protocol.game.UGHeader.TOP_PVP:
                 ProtoBuf.ProtoWriter.WriteInt32(1954, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.RaidBossLog:
+            case com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO:
                 ProtoBuf.ProtoWriter.WriteInt32(1955, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.BountyHunterStart:
+            case com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO:
                 ProtoBuf.ProtoWriter.WriteInt32(1956, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.BattleSkillActive:
+            case com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO:
                 ProtoBuf.ProtoWriter.WriteInt32(2001, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.BattleCharacterRespawn:
+            case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE:
                 ProtoBuf.ProtoWriter.WriteInt32(2002, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.BattleCharacterGauge:
+            case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD:
                 ProtoBuf.ProtoWriter.WriteInt32(2003, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.BattleQuestCharacterGauge:
+            case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10:
                 ProtoBuf.ProtoWriter.WriteInt32(2004, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.SpotSkillActive:
+            case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE:
                 ProtoBuf.ProtoWriter.WriteInt32(2005, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.EventBattleCharacterGauge:
+            case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND:
                 ProtoBuf.ProtoWriter.WriteInt32(2006, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.BattleFrenzyEffectEnd:
+            case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10:
                 ProtoBuf.ProtoWriter.WriteInt32(2007, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.BountyHunterSkillActive:
+            case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST:
                 ProtoBuf.ProtoWriter.WriteInt32(2008, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.BountyHunterCharacterRespawn:
+            case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE:
                 ProtoBuf.ProtoWriter.WriteInt32(2009, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.RaidBossCharacterRespawn:
+            case com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE:
                 ProtoBuf.ProtoWriter.WriteInt32(2010, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ColosseumComplete:
+            case com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH:
                 ProtoBuf.ProtoWriter.WriteInt32(2051, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ColosseumComplete2:
+            case com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH:
                 ProtoBuf.ProtoWriter.WriteInt32(2052, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.BountyBattleComplete:
+            case com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT:
                 ProtoBuf.ProtoWriter.WriteInt32(2061, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.BountyBattleComplete2:
+            case com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST:
                 ProtoBuf.ProtoWriter.WriteInt32(2062, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.BountyBattleReward:
+            case com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO:
                 ProtoBuf.ProtoWriter.WriteInt32(2063, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.HonorMissionComplete:
+            case com.tortemex.game.protocol.game.UGHeader.SALARY_INFO:
                 ProtoBuf.ProtoWriter.WriteInt32(2101, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.HonorMissionStar:
+            case com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN:
                 ProtoBuf.ProtoWriter.WriteInt32(2102, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.HonorGachaBuy:
+            case com.tortemex.game.protocol.game.UGHeader.POWER_ADD:
                 ProtoBuf.ProtoWriter.WriteInt32(2151, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.HonorBuy:
+            case com.tortemex.game.protocol.game.UGHeader.AC_LEVEL:
                 ProtoBuf.ProtoWriter.WriteInt32(2152, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.HonorPriorityLike:
+            case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN:
                 ProtoBuf.ProtoWriter.WriteInt32(2154, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.HonorDailyReward:
+            case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY:
                 ProtoBuf.ProtoWriter.WriteInt32(2155, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.AchieveReward:
+            case com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN:
                 ProtoBuf.ProtoWriter.WriteInt32(2201, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.MissionReadFinish:
+            case com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE:
                 ProtoBuf.ProtoWriter.WriteInt32(2202, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.UserMapCheck:
+            case com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC:
                 ProtoBuf.ProtoWriter.WriteInt32(2203, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.WalkLevelUpClick:
+            case com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE:
                 ProtoBuf.ProtoWriter.WriteInt32(2204, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.OrberItemGetAll:
+            case com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO:
                 ProtoBuf.ProtoWriter.WriteInt32(2205, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ShowMapUnlock:
+            case com.tortemex.game.protocol.game.UGHeader.CHAT_UNION:
                 ProtoBuf.ProtoWriter.WriteInt32(2206, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ExpertQuestRegist:
+            case com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO:
                 ProtoBuf.ProtoWriter.WriteInt32(2301, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ExpertQuestClear:
+            case com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION:
                 ProtoBuf.ProtoWriter.WriteInt32(2302, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ExpertQuestTimeUp:
+            case com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH:
                 ProtoBuf.ProtoWriter.WriteInt32(2303, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.EventSuperDungeonRegist:
+            case com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND:
                 ProtoBuf.ProtoWriter.WriteInt32(2304, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.EventRaidRegist:
+            case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND:
                 ProtoBuf.ProtoWriter.WriteInt32(2305, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.EventWorldBossReset:
+            case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW:
                 ProtoBuf.ProtoWriter.WriteInt32(2306, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.EventTimeAttackRegist:
+            case com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO:
                 ProtoBuf.ProtoWriter.WriteInt32(2307, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.EventRoadRoutePresent:
+            case com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE:
                 ProtoBuf.ProtoWriter.WriteInt32(2308, dest);
                 break;
             // This case writes 2351, the same number the guard above skips. The guard keeps the
             // field out of the output, so it always reaches the wire as an absent field that the
             // reader fills in with the default.
-            case com.tortemex.game.protocol.game.UGHeader.SugorokuComplete:
+            case com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE:
                 ProtoBuf.ProtoWriter.WriteInt32(2351, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ExEventSpotPopupLook:
+            case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN:
                 ProtoBuf.ProtoWriter.WriteInt32(2401, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ExEventSpotArrival:
+            case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO:
                 ProtoBuf.ProtoWriter.WriteInt32(2402, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ExEventSpotFunction:
+            case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE:
                 ProtoBuf.ProtoWriter.WriteInt32(2403, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ExEventSpotDungeonEnd:
+            case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH:
                 ProtoBuf.ProtoWriter.WriteInt32(2404, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ExEventSpotMemoLock:
+            case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD:
                 ProtoBuf.ProtoWriter.WriteInt32(2405, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ExEventSpotMemoUnlock:
+            case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD:
                 ProtoBuf.ProtoWriter.WriteInt32(2406, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ExEventSpotMemopickup:
+            case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN:
                 ProtoBuf.ProtoWriter.WriteInt32(2407, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ExEventSpotRaidRegist:
+            case com.tortemex.game.protocol.game.UGHeader.UNION_CREATE:
                 ProtoBuf.ProtoWriter.WriteInt32(2501, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ExEventSpotRaidStart:
+            case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY:
                 ProtoBuf.ProtoWriter.WriteInt32(2502, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ExEventSpotRaidStop:
+            case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST:
                 ProtoBuf.ProtoWriter.WriteInt32(2503, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ExEventSpotCoopRaidRegist:
+            case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE:
                 ProtoBuf.ProtoWriter.WriteInt32(2504, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ExEventSpotCoopRaidRegistStart:
+            case com.tortemex.game.protocol.game.UGHeader.UNION_QUIT:
                 ProtoBuf.ProtoWriter.WriteInt32(2505, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ExEventSpotCoopRaidApply:
+            case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL:
                 ProtoBuf.ProtoWriter.WriteInt32(2506, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ExEventSpotCoopRaidCancel:
+            case com.tortemex.game.protocol.game.UGHeader.UNION_KICK:
                 ProtoBuf.ProtoWriter.WriteInt32(2507, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ExEventSpotCoopRaidApplyCancel:
+            case com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT:
                 ProtoBuf.ProtoWriter.WriteInt32(2508, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ExEventSpotCoopRaidStart:
+            case com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE:
                 ProtoBuf.ProtoWriter.WriteInt32(2509, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ExEventSpotCoopRaidStop:
+            case com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY:
                 ProtoBuf.ProtoWriter.WriteInt32(2510, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ExEventSpotDungeonStart:
+            case com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT:
                 ProtoBuf.ProtoWriter.WriteInt32(2511, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ExEventSpotDungeonComplete:
+            case com.tortemex.game.protocol.game.UGHeader.UNION_DONATE:
                 ProtoBuf.ProtoWriter.WriteInt32(2512, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ExEventSpotBoostReward:
+            case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO:
                 ProtoBuf.ProtoWriter.WriteInt32(2513, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ExEventSpotBoostResult:
+            case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START:
                 ProtoBuf.ProtoWriter.WriteInt32(2514, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ExEventSpotEnemyRushStart:
+            case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH:
                 ProtoBuf.ProtoWriter.WriteInt32(2515, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ExEventSpotEnemyRushResult:
+            case com.tortemex.game.protocol.game.UGHeader.UNION_LIST:
                 ProtoBuf.ProtoWriter.WriteInt32(2516, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ExEventSpotTreasureRegisterForTrigger:
+            case com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH:
                 ProtoBuf.ProtoWriter.WriteInt32(2517, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ExEventSpotTreasureOpen:
+            case com.tortemex.game.protocol.game.UGHeader.UNION_LOG:
                 ProtoBuf.ProtoWriter.WriteInt32(2518, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ExEventSpotTreasureOpenCheck:
+            case com.tortemex.game.protocol.game.UGHeader.UNION_INFO:
                 ProtoBuf.ProtoWriter.WriteInt32(2519, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ExEventSpotBossEntry:
+            case com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST:
                 ProtoBuf.ProtoWriter.WriteInt32(2520, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ExEventSpotBossStart:
+            case com.tortemex.game.protocol.game.UGHeader.UNION_RESET:
                 ProtoBuf.ProtoWriter.WriteInt32(2521, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ExEventSpotBossGiveupRequest:
+            case com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP:
                 ProtoBuf.ProtoWriter.WriteInt32(2522, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ExEventSpotRaidbossScoutPopupOpen:
+            case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK:
                 ProtoBuf.ProtoWriter.WriteInt32(2523, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ExEventSpotRaidbossScoutPopupClose:
+            case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO:
                 ProtoBuf.ProtoWriter.WriteInt32(2524, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ExEventSpotRaidbossEffectivePopupOpen:
+            case com.tortemex.game.protocol.game.UGHeader.UNION_DRAW:
                 ProtoBuf.ProtoWriter.WriteInt32(2525, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ExEventSpotRaidbossEffectivePopupClose:
+            case com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE:
                 ProtoBuf.ProtoWriter.WriteInt32(2526, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ExEventSpotRaidbossLog:
+            case com.tortemex.game.protocol.game.UGHeader.UNION_READY:
                 ProtoBuf.ProtoWriter.WriteInt32(2527, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ExEventSpotTowerBattle:
+            case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO:
                 ProtoBuf.ProtoWriter.WriteInt32(2528, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ContentsClearBonusRequest:
+            case com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER:
                 ProtoBuf.ProtoWriter.WriteInt32(2701, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ContentsReopen:
+            case com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE:
                 ProtoBuf.ProtoWriter.WriteInt32(2702, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ContentsRewind:
+            case com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL:
                 ProtoBuf.ProtoWriter.WriteInt32(2703, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ContentsMissionRead:
+            case com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE:
                 ProtoBuf.ProtoWriter.WriteInt32(2751, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ContentsMissionReward:
+            case com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE:
                 ProtoBuf.ProtoWriter.WriteInt32(2752, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ContentsSupportListQuest:
+            case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR:
                 ProtoBuf.ProtoWriter.WriteInt32(2753, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ContentsMissionUnlock:
+            case com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE:
                 ProtoBuf.ProtoWriter.WriteInt32(2754, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ContentsMissionClear:
+            case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL:
                 ProtoBuf.ProtoWriter.WriteInt32(2755, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.GachaStart:
+            case com.tortemex.game.protocol.game.UGHeader.PVP_MATCH:
                 ProtoBuf.ProtoWriter.WriteInt32(2801, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.GachaStandBuy:
+            case com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO:
                 ProtoBuf.ProtoWriter.WriteInt32(2802, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.GachaRewardGet:
+            case com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM:
                 ProtoBuf.ProtoWriter.WriteInt32(2803, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.GachaStandExchange:
+            case com.tortemex.game.protocol.game.UGHeader.PVP_INFO:
                 ProtoBuf.ProtoWriter.WriteInt32(2804, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.GachaFree10Buy:
+            case com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL:
                 ProtoBuf.ProtoWriter.WriteInt32(2805, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.GachaFreeBuy:
+            case com.tortemex.game.protocol.game.UGHeader.PVP_QUIT:
                 ProtoBuf.ProtoWriter.WriteInt32(2806, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.GachaPcBuy:
+            case com.tortemex.game.protocol.game.UGHeader.PVP_REWARD:
                 ProtoBuf.ProtoWriter.WriteInt32(2807, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.GachaPcBuy10:
+            case com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON:
                 ProtoBuf.ProtoWriter.WriteInt32(2808, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.GachaSelBuy:
+            case com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST:
                 ProtoBuf.ProtoWriter.WriteInt32(2809, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ShopBazaarBuy:
+            case com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL:
                 ProtoBuf.ProtoWriter.WriteInt32(2851, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ShopGoldBuy:
+            case com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH:
                 ProtoBuf.ProtoWriter.WriteInt32(2852, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ShopHonorBuy:
+            case com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT:
                 ProtoBuf.ProtoWriter.WriteInt32(2853, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.PCShopPCBuy:
+            case com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST:
                 ProtoBuf.ProtoWriter.WriteInt32(2854, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.PCShopPCVerify:
+            case com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL:
                 ProtoBuf.ProtoWriter.WriteInt32(2855, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.PamMissionRead:
+            case com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET:
                 ProtoBuf.ProtoWriter.WriteInt32(2951, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.PamMissionReward:
+            case com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO:
                 ProtoBuf.ProtoWriter.WriteInt32(2952, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.PamMissionResetComplete:
+            case com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME:
                 ProtoBuf.ProtoWriter.WriteInt32(2953, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.GiftGet:
+            case com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP:
                 ProtoBuf.ProtoWriter.WriteInt32(3001, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.GiftMulti:
+            case com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME:
                 ProtoBuf.ProtoWriter.WriteInt32(3002, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.PresentGet:
+            case com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP:
                 ProtoBuf.ProtoWriter.WriteInt32(3003, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.PresentMulti:
+            case com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE:
                 ProtoBuf.ProtoWriter.WriteInt32(3004, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.PresentBoxGetAll:
+            case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK:
                 ProtoBuf.ProtoWriter.WriteInt32(3005, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.PastMainMissionGetAll:
+            case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD:
                 ProtoBuf.ProtoWriter.WriteInt32(3006, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.AchievementExchangeRequest:
+            case com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN:
                 ProtoBuf.ProtoWriter.WriteInt32(3007, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.FriendUse:
+            case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START:
                 ProtoBuf.ProtoWriter.WriteInt32(3301, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.FriendAgreeRequest:
+            case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH:
                 ProtoBuf.ProtoWriter.WriteInt32(3302, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.FriendRemoveRequest:
+            case com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO:
                 ProtoBuf.ProtoWriter.WriteInt32(3303, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.FriendAppliRequest:
+            case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START:
                 ProtoBuf.ProtoWriter.WriteInt32(3304, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.FriendApplyCancel:
+            case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH:
                 ProtoBuf.ProtoWriter.WriteInt32(3305, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.IncentiveInviteCodeInput:
+            case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO:
                 ProtoBuf.ProtoWriter.WriteInt32(3351, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.IncentiveInviteAccept:
+            case com.tortemex.game.protocol.game.UGHeader.MINE_INFO:
                 ProtoBuf.ProtoWriter.WriteInt32(3352, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.IncentiveInviteReport:
+            case com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO:
                 ProtoBuf.ProtoWriter.WriteInt32(3353, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.IncentiveInviteConfirm:
+            case com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE:
                 ProtoBuf.ProtoWriter.WriteInt32(3354, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.IncentiveInviteGiveup:
+            case com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND:
                 ProtoBuf.ProtoWriter.WriteInt32(3355, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.IncentiveInviteShare:
+            case com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP:
                 ProtoBuf.ProtoWriter.WriteInt32(3356, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.IncentiveInviteShareReward:
+            case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG:
                 ProtoBuf.ProtoWriter.WriteInt32(3357, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.NightmareStart:
+            case com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN:
                 ProtoBuf.ProtoWriter.WriteInt32(5001, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.NightmareComplete:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE:
                 ProtoBuf.ProtoWriter.WriteInt32(5002, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.NightmarePrepare:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY:
                 ProtoBuf.ProtoWriter.WriteInt32(5003, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.NightmareBoostReward:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET:
                 ProtoBuf.ProtoWriter.WriteInt32(5004, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.NightmareBoostLosted:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM:
                 ProtoBuf.ProtoWriter.WriteInt32(5005, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.BlitzComplete:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS:
                 ProtoBuf.ProtoWriter.WriteInt32(5006, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.NightmareFixTreasureOpen:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO:
                 ProtoBuf.ProtoWriter.WriteInt32(5007, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.TripleTowerRoundCreate:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON:
                 ProtoBuf.ProtoWriter.WriteInt32(5008, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.TripleTowerRoundRetire:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN:
                 ProtoBuf.ProtoWriter.WriteInt32(5009, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.TripleTowerRoundApplicationComplete:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST:
                 ProtoBuf.ProtoWriter.WriteInt32(5010, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.TripleTowerRoundResult:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT:
                 ProtoBuf.ProtoWriter.WriteInt32(5011, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.TripleTowerRoundResultContinue:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH:
                 ProtoBuf.ProtoWriter.WriteInt32(5012, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.TripleTowerFixMemberGroupResist:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC:
                 ProtoBuf.ProtoWriter.WriteInt32(5013, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.TripleTowerStart:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET:
                 ProtoBuf.ProtoWriter.WriteInt32(5014, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.TripleTowerComplete:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET:
                 ProtoBuf.ProtoWriter.WriteInt32(5015, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.BattleSkillSpActive:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP:
                 ProtoBuf.ProtoWriter.WriteInt32(5016, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.TripleTowerGiveup:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION:
                 ProtoBuf.ProtoWriter.WriteInt32(5017, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.TripleTowerGetRoundBonus:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT:
                 ProtoBuf.ProtoWriter.WriteInt32(5018, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.TripleTowerGetSectionBonus:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND:
                 ProtoBuf.ProtoWriter.WriteInt32(5019, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.RankMatchPlayStart:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH:
                 ProtoBuf.ProtoWriter.WriteInt32(5020, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.RankMatchChangeCharacter:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG:
                 ProtoBuf.ProtoWriter.WriteInt32(5021, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.RankMatchComplete:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING:
                 ProtoBuf.ProtoWriter.WriteInt32(5022, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.SkipTicketShow:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST:
                 ProtoBuf.ProtoWriter.WriteInt32(5024, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.SkipTicketSelect:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO:
                 ProtoBuf.ProtoWriter.WriteInt32(5025, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.SkipTicketContinue:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO:
                 ProtoBuf.ProtoWriter.WriteInt32(5026, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.TowerSelectStart:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC:
                 ProtoBuf.ProtoWriter.WriteInt32(5027, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.TowerSelectMemberGroup:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY:
                 ProtoBuf.ProtoWriter.WriteInt32(5028, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.TowerSelectFixMemberGroup:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT:
                 ProtoBuf.ProtoWriter.WriteInt32(5029, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.TowerSelectDuplicateFixMemberGroup:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE:
                 ProtoBuf.ProtoWriter.WriteInt32(5030, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.TowerSelectBattleCharacterSetting:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET:
                 ProtoBuf.ProtoWriter.WriteInt32(5031, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.TowerSelectNextFloor:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP:
                 ProtoBuf.ProtoWriter.WriteInt32(5032, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.TowerSelectUnequipTransformWeapon:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
                 ProtoBuf.ProtoWriter.WriteInt32(5033, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.TowerSelectShop:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE:
                 ProtoBuf.ProtoWriter.WriteInt32(5034, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.TowerSelectGiveup:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
                 ProtoBuf.ProtoWriter.WriteInt32(5035, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.TowerSelectComplete:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
                 ProtoBuf.ProtoWriter.WriteInt32(5036, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.TowerSelectFavoriteCharacterSetting:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
                 ProtoBuf.ProtoWriter.WriteInt32(5037, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.TowerSelectContinueCheck:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD:
                 ProtoBuf.ProtoWriter.WriteInt32(5038, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.TowerSelectGetFavoriteMassage:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED:
                 ProtoBuf.ProtoWriter.WriteInt32(5039, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.TowerSelect10battleReward:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION:
                 ProtoBuf.ProtoWriter.WriteInt32(5040, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.TowerSelectReStart:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON:
                 ProtoBuf.ProtoWriter.WriteInt32(5041, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.TowerCalcSelect:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO:
                 ProtoBuf.ProtoWriter.WriteInt32(5042, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.PresetTeamDelete:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO:
                 ProtoBuf.ProtoWriter.WriteInt32(5043, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.BattleMazeFloorSkip:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH:
                 ProtoBuf.ProtoWriter.WriteInt32(5044, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.BattleRaidTodaySkip:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST:
                 ProtoBuf.ProtoWriter.WriteInt32(5045, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.UnUsedBattleSkillFrenzyReset:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY:
                 ProtoBuf.ProtoWriter.WriteInt32(5046, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.GhostStart:
+            case com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG:
                 ProtoBuf.ProtoWriter.WriteInt32(5047, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.GhostAreaSkip:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH:
                 ProtoBuf.ProtoWriter.WriteInt32(5048, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.GhostLocationPickup:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE:
                 ProtoBuf.ProtoWriter.WriteInt32(5049, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.GhostComplete:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM:
                 ProtoBuf.ProtoWriter.WriteInt32(5050, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.TowerBaseAbilityLimitRelease:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START:
                 ProtoBuf.ProtoWriter.WriteInt32(5051, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.BecomingAnAdventurerEpisodeReward:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER:
                 ProtoBuf.ProtoWriter.WriteInt32(5052, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.BecomingAnAdventurerGiftReward:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT:
                 ProtoBuf.ProtoWriter.WriteInt32(5053, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.BecomingAnAdventurerProfileReward:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR:
                 ProtoBuf.ProtoWriter.WriteInt32(5054, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ExpansionMissionReading:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
                 ProtoBuf.ProtoWriter.WriteInt32(5055, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ExpansionMissionGetReward:
+            case com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO:
                 ProtoBuf.ProtoWriter.WriteInt32(5056, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ExpansionMissionUnLock:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION:
                 ProtoBuf.ProtoWriter.WriteInt32(5057, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.TowerTakeOut:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7:
                 ProtoBuf.ProtoWriter.WriteInt32(5058, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ExpansionMissionFloor:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS:
                 ProtoBuf.ProtoWriter.WriteInt32(5059, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.ContentsExtraGateReward:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE:
                 ProtoBuf.ProtoWriter.WriteInt32(5060, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.MBotLobbyMessagePop:
+            case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION:
                 ProtoBuf.ProtoWriter.WriteInt32(5100, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.MBotUserMessageSend:
+            case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START:
                 ProtoBuf.ProtoWriter.WriteInt32(5101, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.MBotBattleLobbyMessagePop:
+            case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END:
                 ProtoBuf.ProtoWriter.WriteInt32(5102, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.MBotBattleResultMessagePop:
+            case com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT:
                 ProtoBuf.ProtoWriter.WriteInt32(5103, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.MBotReserve:
+            case com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST:
                 ProtoBuf.ProtoWriter.WriteInt32(5104, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.MBotMessagePop:
+            case com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST:
                 ProtoBuf.ProtoWriter.WriteInt32(5105, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.MBotLisenseBuy:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO:
                 ProtoBuf.ProtoWriter.WriteInt32(5106, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.MBotExpansionSuccess:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
                 ProtoBuf.ProtoWriter.WriteInt32(5107, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.MBotEnd:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
                 ProtoBuf.ProtoWriter.WriteInt32(5108, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.MBotQuestReward:
+            case com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO:
                 ProtoBuf.ProtoWriter.WriteInt32(5109, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.BlitzStart:
+            case com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT:
                 ProtoBuf.ProtoWriter.WriteInt32(7001, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.BlitzAreaSkip:
+            case com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH:
                 ProtoBuf.ProtoWriter.WriteInt32(7002, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.BlitzBattlePhaseSkip:
+            case com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
                 ProtoBuf.ProtoWriter.WriteInt32(7003, dest);
                 break;
-            case com.tortemex.game.protocol.game.UGHeader.PartnerChallengeStart:
+            case com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP:
                 ProtoBuf.ProtoWriter.WriteInt32(9001, dest);
                 break;
             default:

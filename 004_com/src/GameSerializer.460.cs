@@ -20,7 +20,7 @@ partial class GameSerializer {
             // A header equal to C_GET_PLAYER_MINE_LOG_RESPONSE writes no bytes, so a reader must
             // fill that value in when field 1 is absent. Changing this default on one side only
             // would change how the other side reads the header.
-            if (val != global::com.tortemex.game.protocol.game.UGHeader.C_GET_PLAYER_MINE_LOG_RESPONSE)  // optimised away if default
+            if (val != global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG)  // optimised away if default
             {
                 //com.tortemex.game.protocol.game.UGHeader/enums
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -29,807 +29,807 @@ partial class GameSerializer {
                 // numbers are the contract with the client.
                 switch (val)
                 {
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_COMMON_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN:
                         // The wire numbers are grouped in blocks and are not contiguous (for
                         // example 1204 is followed by 1206, and 5022 by 5024). A new member needs
                         // its own explicit case and a number that no other case uses.
                         ProtoWriter.WriteInt32(101, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_UPDATE_PUSH:
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT:
                         ProtoWriter.WriteInt32(102, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_HEARTBEAT:
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE:
                         ProtoWriter.WriteInt32(103, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_IP_CHANGED:
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME:
                         ProtoWriter.WriteInt32(104, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_SYNC_HOT_FIX_PUSH:
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN:
                         ProtoWriter.WriteInt32(105, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_GOTO_CARNIVAL_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
                         ProtoWriter.WriteInt32(106, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_GET_SM_PARAM_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME:
                         ProtoWriter.WriteInt32(107, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_QUERY_CONFIG_CENTER_PARMS_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD:
                         ProtoWriter.WriteInt32(108, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_PUSH_TIP_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
                         ProtoWriter.WriteInt32(109, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_V3_UPDATE_CRASH_MESSAGE_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
                         ProtoWriter.WriteInt32(110, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_V2_COMMON_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST:
                         ProtoWriter.WriteInt32(111, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_LIST_GROWTH_FUND_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_END:
                         ProtoWriter.WriteInt32(201, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_GET_GROWTH_FUND_REWARD_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN:
                         ProtoWriter.WriteInt32(202, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_GET_NEXT_STAGE_NEW_CARD_INFO_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO:
                         ProtoWriter.WriteInt32(301, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_STAGE_NEW_CARD_REWARD_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS:
                         ProtoWriter.WriteInt32(302, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_LIST_STAGE_NEW_CARD_INFO_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING:
                         ProtoWriter.WriteInt32(303, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_SHOW_HIDDEN_RED_POINT_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART:
                         ProtoWriter.WriteInt32(1001, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_PLAYER_READ_LIST_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH:
                         ProtoWriter.WriteInt32(1002, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_READ_LIST_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP:
                         ProtoWriter.WriteInt32(1003, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_READ_START_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET:
                         ProtoWriter.WriteInt32(1004, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_READ_END_RESPOSNSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD:
                         ProtoWriter.WriteInt32(1005, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_CARNIVAL_HOME_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND:
                         ProtoWriter.WriteInt32(1101, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_CARNIVAL_TASK_REWARD_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.ITEM_SELL:
                         ProtoWriter.WriteInt32(1102, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_CARNIVAL_POINT_PUSH:
+                    case global::com.tortemex.game.protocol.game.UGHeader.ITEM_USE:
                         ProtoWriter.WriteInt32(1103, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_CARNIVAL_REWARD_PUSH:
+                    case global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
                         ProtoWriter.WriteInt32(1104, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_CARNIVAL_SHOP_SERVER_STATUS_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO:
                         ProtoWriter.WriteInt32(1105, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_SIGN_BATCH_LIFT_LIST_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP:
                         ProtoWriter.WriteInt32(1201, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_SIGN_BATCH_LIFT_REWARD_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL:
                         ProtoWriter.WriteInt32(1202, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_FETCH_CARD_CHIP_REWARD_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA:
                         ProtoWriter.WriteInt32(1203, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_CARNIVAL_BUY_CONFIRM_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR:
                         ProtoWriter.WriteInt32(1204, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_ADD_TO_CARNIVAL_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL:
                         ProtoWriter.WriteInt32(1206, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_GET_NEW_SERVER_REWARD_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.HERO_CREATE:
                         ProtoWriter.WriteInt32(1207, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_BUY_CARNIVAL_GIFT_CONFIRM_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE:
                         ProtoWriter.WriteInt32(1208, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_CARNIVAL_SHOP_VIEW_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE:
                         ProtoWriter.WriteInt32(1209, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_GET_CARNIVAL_SHOP_CONSUME_GIFT_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE:
                         ProtoWriter.WriteInt32(1210, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_SEND_SCORE_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT:
                         ProtoWriter.WriteInt32(1211, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_EXCHANGE_SIGN_BATCH_REWARD_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW:
                         ProtoWriter.WriteInt32(1212, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_LIST_TELEVISION_TASK_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL:
                         ProtoWriter.WriteInt32(1301, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_HAPPEN_ROLL_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.SHOP_BUY:
                         ProtoWriter.WriteInt32(1302, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_TELEVISION_ACTIVE_PUSH:
+                    case global::com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH:
                         ProtoWriter.WriteInt32(1303, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_TELEVISION_REFRESH_PUSH:
+                    case global::com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST:
                         ProtoWriter.WriteInt32(1401, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_SYNC_PLAYER_DRAWING_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.LETT_READ:
                         ProtoWriter.WriteInt32(1402, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_DRAWING_TASK_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED:
                         ProtoWriter.WriteInt32(1403, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_BP_INFO_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.JJC_OPEN:
                         ProtoWriter.WriteInt32(1501, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_BP_FETCH_MISSION_LIST_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH:
                         ProtoWriter.WriteInt32(1502, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_BP_FETCH_REWARD_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE:
                         ProtoWriter.WriteInt32(1503, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_BP_DEVELOP_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT:
                         ProtoWriter.WriteInt32(1504, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_BP_FETCH_EXP_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD:
                         ProtoWriter.WriteInt32(1505, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_BP_FETCH_PROGRESS_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND:
                         ProtoWriter.WriteInt32(1506, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_BP_FETCH_BUY_REWARD_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST:
                         ProtoWriter.WriteInt32(1507, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_EXCHANGE_EXTRA_BP_PASS_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT:
                         ProtoWriter.WriteInt32(1601, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_CHALLENGE_HERO_QUERY_INFO_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP:
                         ProtoWriter.WriteInt32(1602, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_CHALLENGE_HERO_ENTER_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.TASK_FINISH:
                         ProtoWriter.WriteInt32(1603, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_CHALLENGE_HERO_FORWARD_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN:
                         ProtoWriter.WriteInt32(1604, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_CHALLENGE_HERO_FORWARD_BATCH_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD:
                         ProtoWriter.WriteInt32(1605, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_CHALLENGE_HERO_BATTLE_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE:
                         ProtoWriter.WriteInt32(1606, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_CHALLENGE_HERO_BATTLE_ASYNC_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO:
                         ProtoWriter.WriteInt32(1607, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_EXCHANGE_LEVEL_BP_PASS_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD:
                         ProtoWriter.WriteInt32(1608, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_CHALLENGE_HERO_EXTEND_END_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK:
                         ProtoWriter.WriteInt32(1609, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_FIRE_INFO_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT:
                         ProtoWriter.WriteInt32(1610, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_FIRE_REFUEL_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP:
                         ProtoWriter.WriteInt32(1611, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_LOOT_BOX_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH:
                         ProtoWriter.WriteInt32(1612, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_FIRE_OPEN_BOX_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7:
                         ProtoWriter.WriteInt32(1613, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_BP_FETCH_BOX_REWARD_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH:
                         ProtoWriter.WriteInt32(1614, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_WORK_LINE_PREPARE_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN:
                         ProtoWriter.WriteInt32(1701, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_WORK_LINE_CANCEL_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET:
                         ProtoWriter.WriteInt32(1702, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_WORK_LINE_CONFIRM_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD:
                         ProtoWriter.WriteInt32(1703, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_WORK_LINE_MANUAL_CONFIRM_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART:
                         ProtoWriter.WriteInt32(1704, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_WORK_LINE_LIST_BATTLE_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH:
                         ProtoWriter.WriteInt32(1705, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_MINE_RANKING_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.DRAW_BASE:
                         ProtoWriter.WriteInt32(1801, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_POSTER_FETCH_REWARD_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.DRAW_BUY:
                         ProtoWriter.WriteInt32(1802, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_SINGLE_SIGN_EXCHANGE_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.RES_BUY:
                         ProtoWriter.WriteInt32(1901, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_FETCH_RTP_EXTRA_REWARD_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL:
                         ProtoWriter.WriteInt32(1951, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_KNIGHT_EXTREME_INFO_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY:
                         ProtoWriter.WriteInt32(1952, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_KNIGHT_EXTREME_PASS_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT:
                         ProtoWriter.WriteInt32(1953, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_CHAIN_SIGN_INFO_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.TOP_PVP:
                         ProtoWriter.WriteInt32(1954, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_CHAIN_SIGN_MULTI_PICK_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO:
                         ProtoWriter.WriteInt32(1955, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_CHAIN_SIGN_POOL_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO:
                         ProtoWriter.WriteInt32(1956, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_GET_SIGNIN_INFO_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO:
                         ProtoWriter.WriteInt32(2001, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_GET_SIGNIN_REWARD_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE:
                         ProtoWriter.WriteInt32(2002, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_GET_SIGNIN_INFO_BY_ID_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD:
                         ProtoWriter.WriteInt32(2003, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_FETCH_SIGNIN_REWARD_TICKET_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10:
                         ProtoWriter.WriteInt32(2004, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_GET_DOUBLE_KILL_SIGNIN_INFO_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE:
                         ProtoWriter.WriteInt32(2005, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_GET_DOUBLE_KILL_SIGNIN_REWARD_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND:
                         ProtoWriter.WriteInt32(2006, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_GET_ACTIVITY_SIGNIN_INFO_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10:
                         ProtoWriter.WriteInt32(2007, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_FETCH_ACTIVITY_SIGNIN_REWARD_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST:
                         ProtoWriter.WriteInt32(2008, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_BATCH_REWARD_ACTIVITY_SIGNIN_REWARD_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE:
                         ProtoWriter.WriteInt32(2009, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_FETCH_ACTIVITY_SIGNIN_PROCESS_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE:
                         ProtoWriter.WriteInt32(2010, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_PUBLIC_HUNT_COLLECT_INFO_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH:
                         ProtoWriter.WriteInt32(2051, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_PUBLIC_HUNT_COLLECT_CHANGE_TASK_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH:
                         ProtoWriter.WriteInt32(2052, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_PUBLIC_HUNT_START_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT:
                         ProtoWriter.WriteInt32(2061, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_PUBLIC_HUNT_FINISH_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST:
                         ProtoWriter.WriteInt32(2062, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_PUBLIC_HUNT_GET_CARD_SKIN_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO:
                         ProtoWriter.WriteInt32(2063, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_SUMMON_INFO_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.SALARY_INFO:
                         ProtoWriter.WriteInt32(2101, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_SUMMON_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN:
                         ProtoWriter.WriteInt32(2102, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_BUY_STORE_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.POWER_ADD:
                         ProtoWriter.WriteInt32(2151, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_BALANCE_SKEW_BOARD_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.AC_LEVEL:
                         ProtoWriter.WriteInt32(2152, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_BALANCE_FINISH_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN:
                         ProtoWriter.WriteInt32(2154, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_BALANCE_CURRENT_INFO_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY:
                         ProtoWriter.WriteInt32(2155, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_MINE_INFO_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN:
                         ProtoWriter.WriteInt32(2201, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_MINE_DIG_MINE_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE:
                         ProtoWriter.WriteInt32(2202, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_MINE_MARK_MALL_GOODS_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC:
                         ProtoWriter.WriteInt32(2203, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_MINE_BATTLE_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE:
                         ProtoWriter.WriteInt32(2204, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_MINE_MALL_VIP_FIRST_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO:
                         ProtoWriter.WriteInt32(2205, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_MINE_SUPER_BATTLE_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.CHAT_UNION:
                         ProtoWriter.WriteInt32(2206, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_HAMMER_BUTTON_PRESSED_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO:
                         ProtoWriter.WriteInt32(2301, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_HAMMER_PANEL_START_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION:
                         ProtoWriter.WriteInt32(2302, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_HAMMER_PANEL_END_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH:
                         ProtoWriter.WriteInt32(2303, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_HAMMER_FETCH_REWARD_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND:
                         ProtoWriter.WriteInt32(2304, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_HAMMER_NEED_REFUEL_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND:
                         ProtoWriter.WriteInt32(2305, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_HAMMER_REFUEL_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW:
                         ProtoWriter.WriteInt32(2306, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_HAMMER_ADD_TASK_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO:
                         ProtoWriter.WriteInt32(2307, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_HAMMER_REFRESH_TASK_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE:
                         ProtoWriter.WriteInt32(2308, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_SCORE_SHOP_VIEW_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE:
                         ProtoWriter.WriteInt32(2351, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_CROSS_SERVER_SHOP_VIEW_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN:
                         ProtoWriter.WriteInt32(2401, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_CROSS_SERVER_SHOP_SHORTAGE_GOODS_NOTICE_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO:
                         ProtoWriter.WriteInt32(2402, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_CROSS_SERVER_SHOP_CART_SHOW_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE:
                         ProtoWriter.WriteInt32(2403, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_CROSS_SERVER_SHOP_CART_ADD_GOODS_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH:
                         ProtoWriter.WriteInt32(2404, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_CROSS_SERVER_SHOP_COMFIRM_BUY_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD:
                         ProtoWriter.WriteInt32(2405, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_CROSS_SERVER_SHOP_SHORTAGE_GOODS_INFO_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD:
                         ProtoWriter.WriteInt32(2406, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_CROSS_SERVER_SHOP_EXCHANGE_INFO_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN:
                         ProtoWriter.WriteInt32(2407, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_SIGN_IN_SHOP_SHOW_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_CREATE:
                         ProtoWriter.WriteInt32(2501, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_SIGN_IN_SHOP_BUY_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY:
                         ProtoWriter.WriteInt32(2502, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_DECLARE_SUCCESS_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST:
                         ProtoWriter.WriteInt32(2503, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_PLAYER_OBSERVE_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE:
                         ProtoWriter.WriteInt32(2504, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_GET_EXTRA_LEVEL_GIFT_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_QUIT:
                         ProtoWriter.WriteInt32(2505, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_GET_CONFIRMED_GIFT_LIST_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL:
                         ProtoWriter.WriteInt32(2506, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_PURCHASE_MIX_BAND_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_KICK:
                         ProtoWriter.WriteInt32(2507, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_SET_COMMEND_CARD_DKLLOG_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT:
                         ProtoWriter.WriteInt32(2508, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_GET_EXTENDED_DATE_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE:
                         ProtoWriter.WriteInt32(2509, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_BEAT_PLAYER_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY:
                         ProtoWriter.WriteInt32(2510, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_GET_REJECTED_PLAYER_STATE_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT:
                         ProtoWriter.WriteInt32(2511, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_EARLY_ADVANCE_LEVEL_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_DONATE:
                         ProtoWriter.WriteInt32(2512, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_HIGHLIGHT_REMARKS_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO:
                         ProtoWriter.WriteInt32(2513, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_MORE_RECOMMEND_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START:
                         ProtoWriter.WriteInt32(2514, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_GET_SIGN_IN_CALENDER_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH:
                         ProtoWriter.WriteInt32(2515, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_SIGN_IN_CALENDAR_REWARD_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_LIST:
                         ProtoWriter.WriteInt32(2516, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_RECOMMEND_BOX_REWARD_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH:
                         ProtoWriter.WriteInt32(2517, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_ADVANCE_TO_TARGET_LEVEL_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_LOG:
                         ProtoWriter.WriteInt32(2518, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_BEAST_SEAL_DRAW_INFO_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_INFO:
                         ProtoWriter.WriteInt32(2519, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_BEAST_SEAL_START_DRAW_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST:
                         ProtoWriter.WriteInt32(2520, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_UPGRADE_BOX_REWARD_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_RESET:
                         ProtoWriter.WriteInt32(2521, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_ROB_SHOP_VIEW_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP:
                         ProtoWriter.WriteInt32(2522, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_ROB_SHOP_BUY_REPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK:
                         ProtoWriter.WriteInt32(2523, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_BIND_BEAST_SEAL_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO:
                         ProtoWriter.WriteInt32(2524, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_SIGN_IN_2V1_BATTLE_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_DRAW:
                         ProtoWriter.WriteInt32(2525, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_JOIN_QQ_GROUP_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE:
                         ProtoWriter.WriteInt32(2526, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_BONUS_DRAG_START_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_READY:
                         ProtoWriter.WriteInt32(2527, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_BONUS_DRAG_END_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO:
                         ProtoWriter.WriteInt32(2528, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_BIND_PHONE_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER:
                         ProtoWriter.WriteInt32(2701, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_GET_BIND_PHONE_REWARD_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE:
                         ProtoWriter.WriteInt32(2702, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_DIRECT_RECOMMEND_BP_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL:
                         ProtoWriter.WriteInt32(2703, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_HARLEQUIN_INFO_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE:
                         ProtoWriter.WriteInt32(2751, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_HARLEQUIN_BLIND_BOX_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE:
                         ProtoWriter.WriteInt32(2752, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_HARLEQUIN_EXCHANGE_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR:
                         ProtoWriter.WriteInt32(2753, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_HARLEQUIN_FETCH_EXP_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE:
                         ProtoWriter.WriteInt32(2754, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_HARLEQUIN_FETCH_MISSION_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL:
                         ProtoWriter.WriteInt32(2755, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_VIP_SET_ICON_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.PVP_MATCH:
                         ProtoWriter.WriteInt32(2801, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_VIP_GET_LIST_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO:
                         ProtoWriter.WriteInt32(2802, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_VIP_SINGLE_GET_BASIC_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM:
                         ProtoWriter.WriteInt32(2803, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_VIP_SINGLE_GET_CARD_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.PVP_INFO:
                         ProtoWriter.WriteInt32(2804, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_VIP_SINGLE_GET_HALL_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL:
                         ProtoWriter.WriteInt32(2805, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_VIP_SINGLE_GET_LAIDLAW_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.PVP_QUIT:
                         ProtoWriter.WriteInt32(2806, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_VIP_SINGLE_GET_ICON_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.PVP_REWARD:
                         ProtoWriter.WriteInt32(2807, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_VIP_CREATE_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON:
                         ProtoWriter.WriteInt32(2808, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_SET_VIP_GROW_EFFECT_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST:
                         ProtoWriter.WriteInt32(2809, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_PAID_DRAW_FEAST_INFO_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL:
                         ProtoWriter.WriteInt32(2851, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_PAID_DRAW_FEAST_START_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH:
                         ProtoWriter.WriteInt32(2852, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_PAID_DRAW_FEAST_ONESTEP_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT:
                         ProtoWriter.WriteInt32(2853, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_PAID_DRAW_FEAST_STEP_BY_STEP_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST:
                         ProtoWriter.WriteInt32(2854, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_PAID_DRAW_FEAST_BUY_CHIP_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL:
                         ProtoWriter.WriteInt32(2855, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_GET_INTERESTING_DRAW_INFO_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET:
                         ProtoWriter.WriteInt32(2951, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_GET_INTERESTING_DRAW_STAGE_INFO_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO:
                         ProtoWriter.WriteInt32(2952, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_INTERESTING_DRAW_PRIZE_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME:
                         ProtoWriter.WriteInt32(2953, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_SHARE_GET_ACTIVITY_DATE_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP:
                         ProtoWriter.WriteInt32(3001, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_SHARE_GET_REMNANT_TIMES_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME:
                         ProtoWriter.WriteInt32(3002, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_SHARE_STATISTICS_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP:
                         ProtoWriter.WriteInt32(3003, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_GET_SHARE_BENEFITS_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE:
                         ProtoWriter.WriteInt32(3004, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_GET_EXCESS_BENEFITS_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK:
                         ProtoWriter.WriteInt32(3005, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_RANDOM_SHARE_PRIVILEGE_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD:
                         ProtoWriter.WriteInt32(3006, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_VIP_READ_DK_LOG_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN:
                         ProtoWriter.WriteInt32(3007, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_PUB_HUNT_STRENGTH_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START:
                         ProtoWriter.WriteInt32(3301, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_PUB_HUNT_ENERGY_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH:
                         ProtoWriter.WriteInt32(3302, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_PUB_HUNT_BLUE_GEM_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO:
                         ProtoWriter.WriteInt32(3303, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_PUB_HUNT_HASTE_COUNT_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START:
                         ProtoWriter.WriteInt32(3304, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_PUB_HUNT_40_ENERGY_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH:
                         ProtoWriter.WriteInt32(3305, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_OPEN_MATCH_SENIOR_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO:
                         ProtoWriter.WriteInt32(3351, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_CLOSE_MATCH_SENIOR_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.MINE_INFO:
                         ProtoWriter.WriteInt32(3352, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_MATCH_SENIOR_INFO_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO:
                         ProtoWriter.WriteInt32(3353, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_START_ADVENTURE_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE:
                         ProtoWriter.WriteInt32(3354, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_END_ADVENTURE_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND:
                         ProtoWriter.WriteInt32(3355, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_ADVENTURE_INFO_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP:
                         ProtoWriter.WriteInt32(3356, dest);
                         break;
                     // This case is reached only from other call sites, because the check above
                     // already skips this value when writing this message.
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_GET_PLAYER_MINE_LOG_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG:
                         ProtoWriter.WriteInt32(3357, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_DIRECT_FIRE_OPEN_BOX_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN:
                         ProtoWriter.WriteInt32(5001, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_GET_SHENYU_POSTER_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE:
                         ProtoWriter.WriteInt32(5002, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_QUERY_BATTLE_SETTING_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY:
                         ProtoWriter.WriteInt32(5003, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_SET_BATTLE_SETTING_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET:
                         ProtoWriter.WriteInt32(5004, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_BATTLE_SETTING_UPDATE_PUSH:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM:
                         ProtoWriter.WriteInt32(5005, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_GET_ONLINE_PLAYERS_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS:
                         ProtoWriter.WriteInt32(5006, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_GET_ISLAND_STATE_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO:
                         ProtoWriter.WriteInt32(5007, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_GET_PLAYER_TIP_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON:
                         ProtoWriter.WriteInt32(5008, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_CHAT_PRIVATE_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN:
                         ProtoWriter.WriteInt32(5009, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_LOOK_AT_CHAT_WINDOW_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST:
                         ProtoWriter.WriteInt32(5010, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_READ_MESSAGE_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT:
                         ProtoWriter.WriteInt32(5011, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_REMAINING_MESSAGE_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH:
                         ProtoWriter.WriteInt32(5012, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_REMOVE_MESSAGE_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC:
                         ProtoWriter.WriteInt32(5013, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_REMOVE_MESSAGE_SELF_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET:
                         ProtoWriter.WriteInt32(5014, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_UNION_DEPUTY_OPT_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET:
                         ProtoWriter.WriteInt32(5015, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_UNION_INIT_INFO_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP:
                         ProtoWriter.WriteInt32(5016, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_UNION_QUERY_INFO_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION:
                         ProtoWriter.WriteInt32(5017, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_UNION_DISPLAY_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT:
                         ProtoWriter.WriteInt32(5018, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_CREATE_UNION_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND:
                         ProtoWriter.WriteInt32(5019, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_APPLICATION_JOIN_UNION_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH:
                         ProtoWriter.WriteInt32(5020, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_RESOLVE_APPLICATION_JOIN_UNION_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG:
                         ProtoWriter.WriteInt32(5021, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_INLINE_LIST_INFO_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING:
                         ProtoWriter.WriteInt32(5022, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_INLINE_LIST_DRAGON_REWARD_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST:
                         ProtoWriter.WriteInt32(5024, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_INLINE_LIST_QUICK_NEXT_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO:
                         ProtoWriter.WriteInt32(5025, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_INLINE_LIST_DRAGON_INFO_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO:
                         ProtoWriter.WriteInt32(5026, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_INLINE_LIST_OFF_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC:
                         ProtoWriter.WriteInt32(5027, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_UNION_OPERATION_HISTORY_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY:
                         ProtoWriter.WriteInt32(5028, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_UPDATE_UNION_ICON_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT:
                         ProtoWriter.WriteInt32(5029, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_UPDATE_UNION_NAME_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE:
                         ProtoWriter.WriteInt32(5030, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_UPDATE_UNION_DESC_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET:
                         ProtoWriter.WriteInt32(5031, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_OPEN_CLOSE_UNION_ACTIVITY_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP:
                         ProtoWriter.WriteInt32(5032, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_RESOLVE_UNION_APPOINT_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
                         ProtoWriter.WriteInt32(5033, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_USE_UNION_FCARD_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE:
                         ProtoWriter.WriteInt32(5034, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_USE_UNION_ICON_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
                         ProtoWriter.WriteInt32(5035, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_CANCEL_UNION_ICON_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
                         ProtoWriter.WriteInt32(5036, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_APPOINT_UNION_LEADER_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
                         ProtoWriter.WriteInt32(5037, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_SET_DEPUTY_LEADER_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD:
                         ProtoWriter.WriteInt32(5038, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_UNION_CARD_SHOP_VIEW_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED:
                         ProtoWriter.WriteInt32(5039, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_UNION_CARD_SHOP_BUY_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION:
                         ProtoWriter.WriteInt32(5040, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_UNION_PLAYER_CARD_RECORD_RESULT_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON:
                         ProtoWriter.WriteInt32(5041, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_MOD_UNION_ICON_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO:
                         ProtoWriter.WriteInt32(5042, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_DISCARD_UNION_ICON_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO:
                         ProtoWriter.WriteInt32(5043, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_UNION_ACTIVITY_INFO_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH:
                         ProtoWriter.WriteInt32(5044, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_UNION_REMOVE_ACTIVITY_MESSAGE_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST:
                         ProtoWriter.WriteInt32(5045, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_REMOVE_UNION_ACTIVITY_MESSAGE_SELF_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY:
                         ProtoWriter.WriteInt32(5046, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_UNION_ACTIVITY_SET_REF_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG:
                         ProtoWriter.WriteInt32(5047, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_GET_GROWTH_PLAN_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH:
                         ProtoWriter.WriteInt32(5048, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_PERFECTION_PLAN_PURCHASE_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE:
                         ProtoWriter.WriteInt32(5049, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_FETCH_GROWTH_FUND_REWARD_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM:
                         ProtoWriter.WriteInt32(5050, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_GROWTH_FUND_READ_START_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START:
                         ProtoWriter.WriteInt32(5051, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_GROWTH_FUND_READ_END_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER:
                         ProtoWriter.WriteInt32(5052, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_EXTRA_GROWTH_FUND_READ_END_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT:
                         ProtoWriter.WriteInt32(5053, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_CHANGE_GROWTH_FUND_STRATEGY_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR:
                         ProtoWriter.WriteInt32(5054, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_GET_UR_CARD_UPGRADE_FRAGMENT_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
                         ProtoWriter.WriteInt32(5055, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_LV80_INFO_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO:
                         ProtoWriter.WriteInt32(5056, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_LV80_GIFT_PURCHASE_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION:
                         ProtoWriter.WriteInt32(5057, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_LV80_RED_POCKET_INFO_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7:
                         ProtoWriter.WriteInt32(5058, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_NEW_FINGER_PURCHASE_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS:
                         ProtoWriter.WriteInt32(5059, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_GET_NEW_FINGER_STATE_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE:
                         ProtoWriter.WriteInt32(5060, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_CHANGE_USER_HOMETOWN_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION:
                         ProtoWriter.WriteInt32(5100, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_CHANGE_USER_AGE_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START:
                         ProtoWriter.WriteInt32(5101, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_REFRESH_RELATION_SCORE_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END:
                         ProtoWriter.WriteInt32(5102, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_SET_ONESELF_ASK_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT:
                         ProtoWriter.WriteInt32(5103, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_SET_ONESELF_ANSWER_STATE_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST:
                         ProtoWriter.WriteInt32(5104, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_GET_ONESELF_HELL_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST:
                         ProtoWriter.WriteInt32(5105, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_UPDATE_ONESELF_AVATAR_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO:
                         ProtoWriter.WriteInt32(5106, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_GET_ONESELF_CHANGE_NAME_REWORD_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
                         ProtoWriter.WriteInt32(5107, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_CHANGE_USER_NAME_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
                         ProtoWriter.WriteInt32(5108, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_LOOK_MINE_INFO_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO:
                         ProtoWriter.WriteInt32(5109, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_SKY_CITY_BATTLE_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT:
                         ProtoWriter.WriteInt32(7001, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_SKY_READ_LIST_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH:
                         ProtoWriter.WriteInt32(7002, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_BATTLE_REPORT_SKY_DETAIL_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
                         ProtoWriter.WriteInt32(7003, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.C_GA_DIRECTGIFT_RESPONSE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP:
                         ProtoWriter.WriteInt32(9001, dest);
                         break;
                     default:

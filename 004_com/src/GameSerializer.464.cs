@@ -1,11 +1,7 @@
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using ProtoBuf.Serializers;
 using com.tortemex.game.protocol.game;
-using fat;
-using fat.logic;
-using sys.logic;
 public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
 { 
         /// <summary>

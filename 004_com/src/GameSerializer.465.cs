@@ -1,4 +1,4 @@
-public sealed class GameSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
 {
     private static com.tortemex.game.protocol.game.SetEquipResponse Read(com.tortemex.game.protocol.game.SetEquipResponse? value, ProtoBuf.ProtoReader source)
     {
@@ -30,8 +30,8 @@ public sealed class GameSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 case 2:
                     if (value is null) ProtoBuf.ProtoReader.NoteObject(value = new com.tortemex.game.protocol.game.SetEquipResponse(), source);
-                    // Tells the reader that a plain int32 is encoded as a varint.
-                    source.Hint(ProtoBuf.WireType.Varint);
+                    // Tells the reader that the int32 is encoded as a zigzag varint.
+                    source.Hint(ProtoBuf.WireType.SignedVariant);
                     value.hero_id = source.ReadInt32();
                     break;
                 case 3:
@@ -43,9 +43,9 @@ public sealed class GameSerializer : ProtoBuf.Meta.TypeModel
                     if (source.WireType == ProtoBuf.WireType.String)
                     {
                         var token0 = ProtoBuf.ProtoReader.StartSubItem(source);
-                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.SignedVariant, source))
                         {
-                            source.Hint(ProtoBuf.WireType.Varint);
+                            source.Hint(ProtoBuf.WireType.SignedVariant);
                             __pbn__eq_id.Add(source.ReadInt32());
                         }
                         ProtoBuf.ProtoReader.EndSubItem(token0, source);
@@ -54,7 +54,7 @@ public sealed class GameSerializer : ProtoBuf.Meta.TypeModel
                     {
                         do
                         {
-                            source.Hint(ProtoBuf.WireType.Varint);
+                            source.Hint(ProtoBuf.WireType.SignedVariant);
                             __pbn__eq_id.Add(source.ReadInt32());
                         }
                         while (source.TryReadFieldHeader(3));
@@ -67,9 +67,9 @@ public sealed class GameSerializer : ProtoBuf.Meta.TypeModel
                     if (source.WireType == ProtoBuf.WireType.String)
                     {
                         var token0 = ProtoBuf.ProtoReader.StartSubItem(source);
-                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.SignedVariant, source))
                         {
-                            source.Hint(ProtoBuf.WireType.Varint);
+                            source.Hint(ProtoBuf.WireType.SignedVariant);
                             __pbn__eq_idx.Add(source.ReadInt32());
                         }
                         ProtoBuf.ProtoReader.EndSubItem(token0, source);
@@ -78,7 +78,7 @@ public sealed class GameSerializer : ProtoBuf.Meta.TypeModel
                     {
                         do
                         {
-                            source.Hint(ProtoBuf.WireType.Varint);
+                            source.Hint(ProtoBuf.WireType.SignedVariant);
                             __pbn__eq_idx.Add(source.ReadInt32());
                         }
                         while (source.TryReadFieldHeader(4));

@@ -6,7 +6,7 @@ using ProtoBuf;
 /// ProtoWriter. The field numbers and wire types here must match whatever reads these bytes, or
 /// fields will be dropped or misread.
 /// </summary>
-public sealed class GameSerializer : global::ProtoBuf.Meta.TypeModel
+public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
 	/// Writes one UpStarRequest to dest in field order: header as field 1, hero_id as field 2, then
@@ -30,7 +30,7 @@ public sealed class GameSerializer : global::ProtoBuf.Meta.TypeModel
 		// RANKING_LIST_BATTLE_RESPONSE is the value this writer treats as the header default, and
 		// a default field is not put on the wire. A reader that finds no field 1 must fall back to
 		// the same value, or the message kind changes in transit.
-		if (uGHeader != global::com.tortemex.game.protocol.game.UGHeader.RANKING_LIST_BATTLE_RESPONSE)
+		if (uGHeader != global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR)
 		{
 			// Field 1 as a plain varint. The tag byte is (1 << 3) | 0 = 0x08. The tag is written
 			// before the switch, so the default branch throws after the tag is already in dest,
@@ -50,814 +50,814 @@ public sealed class GameSerializer : global::ProtoBuf.Meta.TypeModel
 			// Wire numbers are grouped in blocks by feature: 1xx system, 2xx status changes, 3xx
 			// data, 1xxx ranking, 13xx tower, and so on. Numbers inside a block are not always
 			// contiguous.
-			case global::com.tortemex.game.protocol.game.UGHeader.SYS_HEARTBEAT:
+			case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN:
 				ProtoWriter.WriteInt32(101, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.SYS_VERSION:
+			case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT:
 				ProtoWriter.WriteInt32(102, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.SYS_LOGIN:
+			case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE:
 				ProtoWriter.WriteInt32(103, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.SYS_LOGIN_OK:
+			case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME:
 				ProtoWriter.WriteInt32(104, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.SYS_DISCONNECT:
+			case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN:
 				ProtoWriter.WriteInt32(105, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.SYS_NEW_EPISODE:
+			case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
 				ProtoWriter.WriteInt32(106, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.SYS_DATA:
+			case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME:
 				ProtoWriter.WriteInt32(107, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.SYS_DIALOG:
+			case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD:
 				ProtoWriter.WriteInt32(108, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.SYS_CONNECTED:
+			case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
 				ProtoWriter.WriteInt32(109, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.SYS_SHARE_HURT:
+			case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
 				ProtoWriter.WriteInt32(110, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.SYS_ANNOUNCE:
+			case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST:
 				ProtoWriter.WriteInt32(111, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.SYS_KINGDOM_STATUS_CHANGED:
+			case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_END:
 				ProtoWriter.WriteInt32(201, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.SYS_TERRITORY_CHANGED:
+			case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN:
 				ProtoWriter.WriteInt32(202, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.DATA_ACCOUNT_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO:
 				ProtoWriter.WriteInt32(301, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.DATA_ACCOUNT_UPDATE:
+			case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS:
 				ProtoWriter.WriteInt32(302, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.DATA_CHARACTER_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING:
 				ProtoWriter.WriteInt32(303, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.RANKING_CHARACTER_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART:
 				ProtoWriter.WriteInt32(1001, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.RANKING_CHARACTER_RESPONSE:
+			case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH:
 				ProtoWriter.WriteInt32(1002, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.RANKING_RECORD_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP:
 				ProtoWriter.WriteInt32(1003, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.RANKING_RECORD_RESPONSE:
+			case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET:
 				ProtoWriter.WriteInt32(1004, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.RANKING_CHARACTER_INFO_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD:
 				ProtoWriter.WriteInt32(1005, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.RANKING_SERVER_LIST_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND:
 				ProtoWriter.WriteInt32(1101, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.RANKING_SERVER_LIST_RESPONSE:
+			case global::com.tortemex.game.protocol.game.UGHeader.ITEM_SELL:
 				ProtoWriter.WriteInt32(1102, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.RANKING_KINGDOM_LIST_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.ITEM_USE:
 				ProtoWriter.WriteInt32(1103, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.RANKING_KINGDOM_LIST_RESPONSE:
+			case global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
 				ProtoWriter.WriteInt32(1104, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.RANKING_TOWER_LIST_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO:
 				ProtoWriter.WriteInt32(1105, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.RANKING_LIST_EVENT_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP:
 				ProtoWriter.WriteInt32(1201, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.RANKING_LIST_EVENT_RESPONSE:
+			case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL:
 				ProtoWriter.WriteInt32(1202, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.RANKING_LIST_BATTLE_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA:
 				ProtoWriter.WriteInt32(1203, dest);
 				break;
 			// This value is also excluded by the check above, so the switch is only entered for
 			// other headers.
-			case global::com.tortemex.game.protocol.game.UGHeader.RANKING_LIST_BATTLE_RESPONSE:
+			case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR:
 				ProtoWriter.WriteInt32(1204, dest);
 				break;
 			// The ranking list numbers step from 1204 to 1206. Keep each existing pairing
 			// unchanged when adding members.
-			case global::com.tortemex.game.protocol.game.UGHeader.RANKING_LIST_TU_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL:
 				ProtoWriter.WriteInt32(1206, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.RANKING_LIST_TU_RESPONSE:
+			case global::com.tortemex.game.protocol.game.UGHeader.HERO_CREATE:
 				ProtoWriter.WriteInt32(1207, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.RANKING_LIST_RNR_CHARACTER_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE:
 				ProtoWriter.WriteInt32(1208, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.RANKING_LIST_RNR_CHARACTER_RESPONSE:
+			case global::com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE:
 				ProtoWriter.WriteInt32(1209, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.RANKING_LIST_RNR_KINGDOM_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE:
 				ProtoWriter.WriteInt32(1210, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.RANKING_LIST_RNR_KINGDOM_RESPONSE:
+			case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT:
 				ProtoWriter.WriteInt32(1211, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.RANKING_LIST_UPDATE_CHARACTER_NAME_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW:
 				ProtoWriter.WriteInt32(1212, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.TOWER_INFO_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL:
 				ProtoWriter.WriteInt32(1301, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.TOWER_SELECT_STAGE_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.SHOP_BUY:
 				ProtoWriter.WriteInt32(1302, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.TOWER_RESET_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH:
 				ProtoWriter.WriteInt32(1303, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.ADVENTURE_ZONE_CHANGE_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST:
 				ProtoWriter.WriteInt32(1401, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.ADVENTURE_REST_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.LETT_READ:
 				ProtoWriter.WriteInt32(1402, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.ADVENTURE_SET_INFO:
+			case global::com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED:
 				ProtoWriter.WriteInt32(1403, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.KINGDOM_WAIT_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.JJC_OPEN:
 				ProtoWriter.WriteInt32(1501, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.KINGDOM_NEW_MATCH_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH:
 				ProtoWriter.WriteInt32(1502, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.KINGDOM_DAILY_REWARD_MATCH_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE:
 				ProtoWriter.WriteInt32(1503, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.KINGDOM_SURRENDER_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT:
 				ProtoWriter.WriteInt32(1504, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.KINGDOM_ABUSE_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD:
 				ProtoWriter.WriteInt32(1505, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.KINGDOM_SUPPORT_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND:
 				ProtoWriter.WriteInt32(1506, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.KINGDOM_SET_MEMBER_EQUIP_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST:
 				ProtoWriter.WriteInt32(1507, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.EPISODE_INFO_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT:
 				ProtoWriter.WriteInt32(1601, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.EPISODE_SKIP_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP:
 				ProtoWriter.WriteInt32(1602, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.EPISODE_RESET_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.TASK_FINISH:
 				ProtoWriter.WriteInt32(1603, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.EPISODE_REST_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN:
 				ProtoWriter.WriteInt32(1604, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.EPISODE_STOP_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD:
 				ProtoWriter.WriteInt32(1605, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.EPISODE_CORPS_STEP1_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE:
 				ProtoWriter.WriteInt32(1606, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.EPISODE_CORPS_STEP2_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO:
 				ProtoWriter.WriteInt32(1607, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.EPISODE_CORPS_STEP3_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD:
 				ProtoWriter.WriteInt32(1608, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.EPISODE_CORPS_UPGRADE_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK:
 				ProtoWriter.WriteInt32(1609, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.EPISODE_REPUTATIONS_DIALOG:
+			case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT:
 				ProtoWriter.WriteInt32(1610, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.EPISODE_REPUTATIONS_TALK_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP:
 				ProtoWriter.WriteInt32(1611, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.EPISODE_REPUTATIONS_LEVEL_UP_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH:
 				ProtoWriter.WriteInt32(1612, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.EPISODE_REPUTATIONS_INFO_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7:
 				ProtoWriter.WriteInt32(1613, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.EPISODE_REPUTATIONS_STATUS:
+			case global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH:
 				ProtoWriter.WriteInt32(1614, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.EVENT_INFO_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN:
 				ProtoWriter.WriteInt32(1701, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.EVENT_DEAL_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET:
 				ProtoWriter.WriteInt32(1702, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.EVENT_REWARD_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD:
 				ProtoWriter.WriteInt32(1703, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.EVENT_PAYMENT_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART:
 				ProtoWriter.WriteInt32(1704, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.EVENT_COLLECTION_REWARD_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH:
 				ProtoWriter.WriteInt32(1705, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.INVITE_INFO_REQUET:
+			case global::com.tortemex.game.protocol.game.UGHeader.DRAW_BASE:
 				ProtoWriter.WriteInt32(1801, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.INVITE_PRIVATE_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.DRAW_BUY:
 				ProtoWriter.WriteInt32(1802, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.ATTR_CONVERSION_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.RES_BUY:
 				ProtoWriter.WriteInt32(1901, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.QUEST_GET_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL:
 				ProtoWriter.WriteInt32(1951, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.QUEST_SET_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY:
 				ProtoWriter.WriteInt32(1952, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.QUEST_REMOVE_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT:
 				ProtoWriter.WriteInt32(1953, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.QUEST_COMPLETE_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.TOP_PVP:
 				ProtoWriter.WriteInt32(1954, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.QUEST_FORCE_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO:
 				ProtoWriter.WriteInt32(1955, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.QUEST_LIST_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO:
 				ProtoWriter.WriteInt32(1956, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.VISIT_VILLAGE_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO:
 				ProtoWriter.WriteInt32(2001, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.VISIT_KINGDOM_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE:
 				ProtoWriter.WriteInt32(2002, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.VISIT_TERRITORY_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD:
 				ProtoWriter.WriteInt32(2003, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.VISIT_RESET_CONTINUE:
+			case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10:
 				ProtoWriter.WriteInt32(2004, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.VISIT_RESET_RECEIPT:
+			case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE:
 				ProtoWriter.WriteInt32(2005, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.VISIT_KINGDOM_VISIT_PREPARE_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND:
 				ProtoWriter.WriteInt32(2006, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.VISIT_KINGDOM_VISIT_ENTER_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10:
 				ProtoWriter.WriteInt32(2007, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.VISIT_KINGDOM_VISIT_LEAVE_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST:
 				ProtoWriter.WriteInt32(2008, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.VISIT_KINGDOM_VISIT_EVENT_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE:
 				ProtoWriter.WriteInt32(2009, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.VISIT_KINGDOM_VISIT_EVENT_RESULT:
+			case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE:
 				ProtoWriter.WriteInt32(2010, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.REPAIR_ALL_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH:
 				ProtoWriter.WriteInt32(2051, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.REPAIR_ASK:
+			case global::com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH:
 				ProtoWriter.WriteInt32(2052, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.WORLD_MSG_LIST_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT:
 				ProtoWriter.WriteInt32(2061, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.WORLD_MSG_SEND_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST:
 				ProtoWriter.WriteInt32(2062, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.WORLD_MSG_MASTER_ALL_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO:
 				ProtoWriter.WriteInt32(2063, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.PRIVATE_LIST_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.SALARY_INFO:
 				ProtoWriter.WriteInt32(2101, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.PRIVATE_SEND_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN:
 				ProtoWriter.WriteInt32(2102, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.ITEM_USE_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.POWER_ADD:
 				ProtoWriter.WriteInt32(2151, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.ITEM_EVENT_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.AC_LEVEL:
 				ProtoWriter.WriteInt32(2152, dest);
 				break;
 			// The item numbers step from 2152 to 2154. A new member needs its own number, agreed
 			// with the reader.
-			case global::com.tortemex.game.protocol.game.UGHeader.ITEM_GACHA_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN:
 				ProtoWriter.WriteInt32(2154, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.ITEM_SALE_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY:
 				ProtoWriter.WriteInt32(2155, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.EQUIP_UPGRADE_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN:
 				ProtoWriter.WriteInt32(2201, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.EQUIP_BONUS_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE:
 				ProtoWriter.WriteInt32(2202, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.EQUIP_SELECTED_BONUS_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC:
 				ProtoWriter.WriteInt32(2203, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.EQUIP_BONUS_REQUEST_FROM_TERRITORY:
+			case global::com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE:
 				ProtoWriter.WriteInt32(2204, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.EQUIP_BIG_UP_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO:
 				ProtoWriter.WriteInt32(2205, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.EQUIP_BIG_UP_ROLLBACK_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.CHAT_UNION:
 				ProtoWriter.WriteInt32(2206, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UPGRADE_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO:
 				ProtoWriter.WriteInt32(2301, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UPGRADE_VISIT_UPGRADE_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION:
 				ProtoWriter.WriteInt32(2302, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UPGRADE_EFFECT_ATTR_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH:
 				ProtoWriter.WriteInt32(2303, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UPGRADE_SKILL_BONUS_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND:
 				ProtoWriter.WriteInt32(2304, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UPGRADE_EP_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND:
 				ProtoWriter.WriteInt32(2305, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UPGRADE_TRAINING_ARMORY_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW:
 				ProtoWriter.WriteInt32(2306, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UPGRADE_FARMING_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO:
 				ProtoWriter.WriteInt32(2307, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UPGRADE_GRAZING_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE:
 				ProtoWriter.WriteInt32(2308, dest);
 				break;
 			// The member name is used exactly as the enum spells it. Renaming it changes code, not
 			// the wire number.
-			case global::com.tortemex.game.protocol.game.UGHeader.UPGARDE_UPGRADE_LAND_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE:
 				ProtoWriter.WriteInt32(2351, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.DISTRIBUTION_INFO_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN:
 				ProtoWriter.WriteInt32(2401, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.DISTRIBUTION_MOVE_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO:
 				ProtoWriter.WriteInt32(2402, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.DISTRIBUTION_CANCEL_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE:
 				ProtoWriter.WriteInt32(2403, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.DISTRIBUTION_GET_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH:
 				ProtoWriter.WriteInt32(2404, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.ORG_INFO_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD:
 				ProtoWriter.WriteInt32(2405, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.ORG_CREATE_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD:
 				ProtoWriter.WriteInt32(2406, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.ORG_MEMBER_LIST_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN:
 				ProtoWriter.WriteInt32(2407, dest);
 				break;
 			// ORG numbers run 2405 to 2407 and then restart at 2501. Both ranges belong to ORG
 			// members.
-			case global::com.tortemex.game.protocol.game.UGHeader.ORG_REQUEST_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.UNION_CREATE:
 				ProtoWriter.WriteInt32(2501, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.ORG_LIST_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY:
 				ProtoWriter.WriteInt32(2502, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.ORG_APPLY_RESPONSE:
+			case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST:
 				ProtoWriter.WriteInt32(2503, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.ORG_APPLY_ACCEPT_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE:
 				ProtoWriter.WriteInt32(2504, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.ORG_APPLY_REJECT_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.UNION_QUIT:
 				ProtoWriter.WriteInt32(2505, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.ORG_KICK_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL:
 				ProtoWriter.WriteInt32(2506, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.ORG_MENTORING_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.UNION_KICK:
 				ProtoWriter.WriteInt32(2507, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.ORG_EXPEL_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT:
 				ProtoWriter.WriteInt32(2508, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.ORG_DESTROY_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE:
 				ProtoWriter.WriteInt32(2509, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.ORG_EDIT_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY:
 				ProtoWriter.WriteInt32(2510, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.ORG_SIGN_UP_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT:
 				ProtoWriter.WriteInt32(2511, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.ORG_APPOINTMENT_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.UNION_DONATE:
 				ProtoWriter.WriteInt32(2512, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.ORG_SHIFT_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO:
 				ProtoWriter.WriteInt32(2513, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.ORG_DONATION_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START:
 				ProtoWriter.WriteInt32(2514, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.ORG_DONATION_LIST_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH:
 				ProtoWriter.WriteInt32(2515, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.ORG_BUFF_EFFECT_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.UNION_LIST:
 				ProtoWriter.WriteInt32(2516, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.ORG_BUFF_CANCEL_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH:
 				ProtoWriter.WriteInt32(2517, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.ORG_INFO_CHANGED_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.UNION_LOG:
 				ProtoWriter.WriteInt32(2518, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.ORG_AUTO_ACCPET_PRIVILEGE_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.UNION_INFO:
 				ProtoWriter.WriteInt32(2519, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.ORG_AUTO_ACCPET_SETTING_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST:
 				ProtoWriter.WriteInt32(2520, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.ORG_AUTO_ACCEPT_LIST_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.UNION_RESET:
 				ProtoWriter.WriteInt32(2521, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.ORG_CHANGE_NAME_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP:
 				ProtoWriter.WriteInt32(2522, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.ORG_PLACE_LIST_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK:
 				ProtoWriter.WriteInt32(2523, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.ORG_PLACE_CREATE_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO:
 				ProtoWriter.WriteInt32(2524, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.ORG_PLACE_MODIFY_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.UNION_DRAW:
 				ProtoWriter.WriteInt32(2525, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.ORG_PLACE_DELETE_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE:
 				ProtoWriter.WriteInt32(2526, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.ORG_PLACE_BUILD_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.UNION_READY:
 				ProtoWriter.WriteInt32(2527, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.ORG_PLACE_BUILD_ASSIST_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO:
 				ProtoWriter.WriteInt32(2528, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.MISSION_TALK_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER:
 				ProtoWriter.WriteInt32(2701, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.MISSION_SELECT_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE:
 				ProtoWriter.WriteInt32(2702, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.MISSION_RESTART_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL:
 				ProtoWriter.WriteInt32(2703, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.MISSION_REWORD_SELECT_ACCEPT_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE:
 				ProtoWriter.WriteInt32(2751, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.MISSION_REWORD_SELECT_CANCEL_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE:
 				ProtoWriter.WriteInt32(2752, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.MISSION_REWORD_SELECT_CHANGE_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR:
 				ProtoWriter.WriteInt32(2753, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.MISSION_PVP_INIT_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE:
 				ProtoWriter.WriteInt32(2754, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.MISSION_PVP_LIVE_MOB_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL:
 				ProtoWriter.WriteInt32(2755, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.COLOSSEUM_SELECT_MASTER_TO_PET_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.PVP_MATCH:
 				ProtoWriter.WriteInt32(2801, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.COLOSSEUM_SELECT_PET_TO_PET_HERO_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO:
 				ProtoWriter.WriteInt32(2802, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.COLOSSEUM_REGIST_PET_TO_PET_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM:
 				ProtoWriter.WriteInt32(2803, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.COLOSSEUM_PET_HERO_REMOVE_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.PVP_INFO:
 				ProtoWriter.WriteInt32(2804, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.COLOSSEUM_TOURNAMENT_DEAL_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL:
 				ProtoWriter.WriteInt32(2805, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.COLOSSEUM_TOURNAMENT_FINISHED:
+			case global::com.tortemex.game.protocol.game.UGHeader.PVP_QUIT:
 				ProtoWriter.WriteInt32(2806, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.COLOSSEUM_TOURNAMENT_CANCEL_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.PVP_REWARD:
 				ProtoWriter.WriteInt32(2807, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.COLOSSEUM_TOURNAMENT_END_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON:
 				ProtoWriter.WriteInt32(2808, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.COLOSSEUM_TOURNAMENT_ASK_HP_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST:
 				ProtoWriter.WriteInt32(2809, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.COLOSSEUM_PET_HP_UP_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL:
 				ProtoWriter.WriteInt32(2851, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.COLOSSEUM_SEAL_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH:
 				ProtoWriter.WriteInt32(2852, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.COLOSSEUM_PVP_INIT_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT:
 				ProtoWriter.WriteInt32(2853, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.COLOSSEUM_ITEM_SORETE_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST:
 				ProtoWriter.WriteInt32(2854, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.COLOSSEUM_PET_HEAL_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL:
 				ProtoWriter.WriteInt32(2855, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.COLOSSEUM_SUPPORT_USE_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET:
 				ProtoWriter.WriteInt32(2951, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.COLOSSEUM_SUPPORT_CLOSE_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO:
 				ProtoWriter.WriteInt32(2952, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.COLOSSEUM_PVPINFO_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME:
 				ProtoWriter.WriteInt32(2953, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.CASTLE_ARCADE_REQUETS:
+			case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP:
 				ProtoWriter.WriteInt32(3001, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.CASTLE_ARCADE_STATUS_CHECK_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME:
 				ProtoWriter.WriteInt32(3002, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.CASTLE_ARCADE_DROP_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP:
 				ProtoWriter.WriteInt32(3003, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.CASTLE_ARCADE_CLEAR_FLOOR_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE:
 				ProtoWriter.WriteInt32(3004, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.CASTLE_ARCADE_END_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK:
 				ProtoWriter.WriteInt32(3005, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.CASTLE_ARCADE_RESULT:
+			case global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD:
 				ProtoWriter.WriteInt32(3006, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.CASTLE_ARCADE_SHOP_ITEM_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN:
 				ProtoWriter.WriteInt32(3007, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.CASTLE_RAID_INFO_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START:
 				ProtoWriter.WriteInt32(3301, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.CASTLE_INFO_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH:
 				ProtoWriter.WriteInt32(3302, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.CASTLE_RAID_READY_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO:
 				ProtoWriter.WriteInt32(3303, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.CASTLE_RAID_START_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START:
 				ProtoWriter.WriteInt32(3304, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.CASTLE_RAID_NEXT_WAVE_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH:
 				ProtoWriter.WriteInt32(3305, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.CASTLE_RUINS_INFO_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO:
 				ProtoWriter.WriteInt32(3351, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.CASTLE_RUINS_BUY_REWORD_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.MINE_INFO:
 				ProtoWriter.WriteInt32(3352, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.CASTLE_RUINS_EXIT_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO:
 				ProtoWriter.WriteInt32(3353, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.CASTLE_RUINS_ROOM_BOARD_INFO:
+			case global::com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE:
 				ProtoWriter.WriteInt32(3354, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.CASTLE_RUINS_ROOM_READY_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND:
 				ProtoWriter.WriteInt32(3355, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.CASTLE_RUINS_ROOM_MEMBER_INFO:
+			case global::com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP:
 				ProtoWriter.WriteInt32(3356, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.CASTLE_RUINS_READY_TO_START:
+			case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG:
 				ProtoWriter.WriteInt32(3357, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.SHOP_PACKAGE_INFO_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN:
 				ProtoWriter.WriteInt32(5001, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.SHOP_BUY_PACKAGE_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE:
 				ProtoWriter.WriteInt32(5002, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.SHOP_ITEM_INFO_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY:
 				ProtoWriter.WriteInt32(5003, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.SHOP_BUY_ITEM_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET:
 				ProtoWriter.WriteInt32(5004, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.SHOP_SELECT_PACKAGE_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM:
 				ProtoWriter.WriteInt32(5005, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.SHOP_REBUY_PACKAGE_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS:
 				ProtoWriter.WriteInt32(5006, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.SHOP_GIFT_PUSH:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO:
 				ProtoWriter.WriteInt32(5007, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.SHOP_GIFT_LIST_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON:
 				ProtoWriter.WriteInt32(5008, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.SHOP_GIFT_GET_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN:
 				ProtoWriter.WriteInt32(5009, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.SHOP_GIFT_REMOVE_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST:
 				ProtoWriter.WriteInt32(5010, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.SHOP_GIFT_SEND_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT:
 				ProtoWriter.WriteInt32(5011, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.SHOP_BUYEVENT_PACKAGE_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH:
 				ProtoWriter.WriteInt32(5012, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.SHOP_SALE_ITEM_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC:
 				ProtoWriter.WriteInt32(5013, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.SHOP_POINT_ITEM_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET:
 				ProtoWriter.WriteInt32(5014, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.SHOP_BUY_POINT_ITEM_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET:
 				ProtoWriter.WriteInt32(5015, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.SHOP_BUY_ADVENTURE_POINT_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP:
 				ProtoWriter.WriteInt32(5016, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.SHOP_REQUEST_OF_BUYEVENT_PACKAGE:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION:
 				ProtoWriter.WriteInt32(5017, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.BERSERK_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT:
 				ProtoWriter.WriteInt32(5018, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.BERSERK_RESULT:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND:
 				ProtoWriter.WriteInt32(5019, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.MERCENARY_START_QUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH:
 				ProtoWriter.WriteInt32(5020, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.MERCENARY_END_QUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG:
 				ProtoWriter.WriteInt32(5021, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.MERCENARY_CANCEL_QUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING:
 				ProtoWriter.WriteInt32(5022, dest);
 				break;
 			// The numbers in this block step from 5022 to 5024.
-			case global::com.tortemex.game.protocol.game.UGHeader.ECHOSPOT_CONTINUE_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST:
 				ProtoWriter.WriteInt32(5024, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.ECHOSPOT_EXIT_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO:
 				ProtoWriter.WriteInt32(5025, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.DAILYSPOT_FARMING_SPLIT_SELECT_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO:
 				ProtoWriter.WriteInt32(5026, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.DAILYSPOT_DAILY_SPLIT_SELECT_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC:
 				ProtoWriter.WriteInt32(5027, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.SHOP_SEARCH_NUMBER_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY:
 				ProtoWriter.WriteInt32(5028, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.ECHOSPOT_DRIFTING_TARGET_ADD_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT:
 				ProtoWriter.WriteInt32(5029, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.ECHOSPOT_DRIFTING_REMOVE_HERO_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE:
 				ProtoWriter.WriteInt32(5030, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.ECHOSPOT_DRIFTING_FINISHED_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET:
 				ProtoWriter.WriteInt32(5031, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.ECHOSPOT_SIDE_QUEST_ADD_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP:
 				ProtoWriter.WriteInt32(5032, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.ECHOSPOT_SIDE_QUEST_READY_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
 				ProtoWriter.WriteInt32(5033, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.ECHOSPOT_SIDE_QUEST_START_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE:
 				ProtoWriter.WriteInt32(5034, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.ECHOSPOT_BLACKMARKET_BUY_REWARD:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
 				ProtoWriter.WriteInt32(5035, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.ECHOSPOT_READY_QUEST_ADD_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
 				ProtoWriter.WriteInt32(5036, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.ECHOSPOT_READY_QUEST_START_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
 				ProtoWriter.WriteInt32(5037, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.ECHOSPOT_READY_QUEST_END_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD:
 				ProtoWriter.WriteInt32(5038, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.ECHOSPOT_READY_QUEST_CANCEL_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED:
 				ProtoWriter.WriteInt32(5039, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.ECHOSPOT_KINGDOM_ADD_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION:
 				ProtoWriter.WriteInt32(5040, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.ECHOSPOT_KINGDOM_READY_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON:
 				ProtoWriter.WriteInt32(5041, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.ECHOSPOT_KINGDOM_START_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO:
 				ProtoWriter.WriteInt32(5042, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.ECHOSPOT_KINGDOM_FINISH_RESULT:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO:
 				ProtoWriter.WriteInt32(5043, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.ECHOSPOT_KINGDOM_CANCEL_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH:
 				ProtoWriter.WriteInt32(5044, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.FARMING_BOSS_PURCHASABLE_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST:
 				ProtoWriter.WriteInt32(5045, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.FARMING_BOSS_PURCHASE_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY:
 				ProtoWriter.WriteInt32(5046, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.FARMING_BOSS_GET_CHEST_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG:
 				ProtoWriter.WriteInt32(5047, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.DAILYSPOT_INFO_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH:
 				ProtoWriter.WriteInt32(5048, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.DAILYSPOT_GRAZING_SPLIT_SELECT_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE:
 				ProtoWriter.WriteInt32(5049, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.DAILYSPOT_GRAZING_DOUBLE_CONFIRM_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM:
 				ProtoWriter.WriteInt32(5050, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.COUNTRY_END_TALK_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START:
 				ProtoWriter.WriteInt32(5051, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.BATTLEGROUND_ENTER_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER:
 				ProtoWriter.WriteInt32(5052, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.BATTLEGROUND_INDICATION_INFO_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT:
 				ProtoWriter.WriteInt32(5053, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.BATTLEGROUND_INDICATION_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR:
 				ProtoWriter.WriteInt32(5054, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.BATTLEGROUND_INDICATION_CANCEL_CONFIRM_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
 				ProtoWriter.WriteInt32(5055, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.BATTLEGROUND_INDICATION_TALK_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO:
 				ProtoWriter.WriteInt32(5056, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.ARENA_CHARACTER_SELECT_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION:
 				ProtoWriter.WriteInt32(5057, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.ARENA_CHARACTER_REWARD_SELECT_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7:
 				ProtoWriter.WriteInt32(5058, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.ARENA_CHARACTER_INITIAL_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS:
 				ProtoWriter.WriteInt32(5059, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.MISSION_PVP_CHARACTER_INITIAL_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE:
 				ProtoWriter.WriteInt32(5060, dest);
 				break;
 			// RNR numbers start at 5100, after the 5060 used by the previous block.
-			case global::com.tortemex.game.protocol.game.UGHeader.RNR_END_ENROLL_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION:
 				ProtoWriter.WriteInt32(5100, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.RNR_ENROLL_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START:
 				ProtoWriter.WriteInt32(5101, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.RNR_RESERVATION_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END:
 				ProtoWriter.WriteInt32(5102, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.RNR_PROCESS_RESERVATION_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT:
 				ProtoWriter.WriteInt32(5103, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.RNR_PROCESS_RESUME_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST:
 				ProtoWriter.WriteInt32(5104, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.RNR_PROSPECT_LIST_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST:
 				ProtoWriter.WriteInt32(5105, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.RNR_STATUS_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO:
 				ProtoWriter.WriteInt32(5106, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.RNR_PVP_TURN_WAIT_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
 				ProtoWriter.WriteInt32(5107, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.RNR_KINGDOM_APPOINTED_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
 				ProtoWriter.WriteInt32(5108, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.RNR_CHARACTER_APPOINTED_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO:
 				ProtoWriter.WriteInt32(5109, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.NOTICE_LIST_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT:
 				ProtoWriter.WriteInt32(7001, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.NOTICE_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH:
 				ProtoWriter.WriteInt32(7002, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.NOTICE_LISTCOUNT_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
 				ProtoWriter.WriteInt32(7003, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.BINGO_INFO_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP:
 				ProtoWriter.WriteInt32(9001, dest);
 				break;
 			}

@@ -8,7 +8,7 @@ using ProtoBuf.Meta;
 /// overload handles one message type and writes fields in ascending field-number order. Readers
 /// accept any field order, but matching byte output across versions relies on keeping this order.
 /// </summary>
-public sealed class GameSerializer : TypeModel
+public sealed partial class GameSerializer : TypeModel
 {
 	/// <summary>
 	/// Writes one RedeemCodeUseResponse: field 1 holds the header as a varint, field 2 holds the
@@ -35,7 +35,7 @@ public sealed class GameSerializer : TypeModel
 		// that finds no field 1 falls back to the same default and ends up with the same value.
 		// Changing the default here without changing it on the reading side makes an omitted
 		// header decode as a different member.
-		if (val != com.tortemex.game.protocol.game.UGHeader.GET_SDK_CANT_BUY_MONEY_LIST)
+		if (val != com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE)
 		{
 			// The field key is written before the value is known to be valid. If the switch
 			// reaches the default branch and throws, a key with no value has already gone to the
@@ -52,67 +52,67 @@ public sealed class GameSerializer : TypeModel
 
 			// Numbers below 128 fit in one varint byte. For example, 101 is written as the single
 			// byte 0x65, so header 101 takes two bytes in total with its key: 0x08 0x65.
-			case com.tortemex.game.protocol.game.UGHeader.UG_USER_REGISTER_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN:
 			{
 				ProtoWriter.WriteInt32(101, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_USER_LOGIN_TOKEN_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT:
 			{
 				ProtoWriter.WriteInt32(102, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_USER_LOGIN_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE:
 			{
 				ProtoWriter.WriteInt32(103, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_USER_LOGIN_DEVICE_ID_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME:
 			{
 				ProtoWriter.WriteInt32(104, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_USER_LOGIN_AUTO_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN:
 			{
 				ProtoWriter.WriteInt32(105, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_USER_LOGOUT_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
 			{
 				ProtoWriter.WriteInt32(106, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_USER_RECONNECT_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME:
 			{
 				ProtoWriter.WriteInt32(107, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_USER_KEEP_ALIVE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD:
 			{
 				ProtoWriter.WriteInt32(108, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_USER_LOGIN_PLATFORM_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
 			{
 				ProtoWriter.WriteInt32(109, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_USER_UPDATE_BASIC_INFO_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
 			{
 				ProtoWriter.WriteInt32(110, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_USER_BIND_PLATFORM_ACCOUNT_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST:
 			{
 				ProtoWriter.WriteInt32(111, writer);
 				break;
@@ -121,31 +121,31 @@ public sealed class GameSerializer : TypeModel
 			// From here on every number is 128 or more and needs two varint bytes. For example,
 			// 201 is 201 mod 128 = 73, sent as 0xC9 with the continuation bit set, followed by 201
 			// >> 7 = 1, sent as 0x01.
-			case com.tortemex.game.protocol.game.UGHeader.UG_MASTER_INNER_GET_PIPE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.BATTLE_END:
 			{
 				ProtoWriter.WriteInt32(201, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_MASTER_HEART_BEAT_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN:
 			{
 				ProtoWriter.WriteInt32(202, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_CAMPAIGN_STAGE_START_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO:
 			{
 				ProtoWriter.WriteInt32(301, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_CAMPAIGN_STAGE_END_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS:
 			{
 				ProtoWriter.WriteInt32(302, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_CAMPAIGN_EVENT_STAGE_DATA_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING:
 			{
 				ProtoWriter.WriteInt32(303, writer);
 				break;
@@ -155,121 +155,121 @@ public sealed class GameSerializer : TypeModel
 			// contiguous, and some values inside a block are not written by any case. For example,
 			// nothing writes 1205 or 2153. A value missing from this switch reaches the default
 			// branch, not a neighbouring number.
-			case com.tortemex.game.protocol.game.UGHeader.UG_SHOP_GACHA_DATA_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART:
 			{
 				ProtoWriter.WriteInt32(1001, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_SHOP_BUY_GACHA_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH:
 			{
 				ProtoWriter.WriteInt32(1002, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_SHOP_BUY_ITEM_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP:
 			{
 				ProtoWriter.WriteInt32(1003, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_SHOP_BUY_AD_REFRESH_ITEM_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET:
 			{
 				ProtoWriter.WriteInt32(1004, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_SHOP_BUY_DAILY_REFRESH_ITEM_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD:
 			{
 				ProtoWriter.WriteInt32(1005, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_HUMAN_UPGRADE_LEVEL_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND:
 			{
 				ProtoWriter.WriteInt32(1101, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_HUMAN_CHANGE_EQUIP_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.ITEM_SELL:
 			{
 				ProtoWriter.WriteInt32(1102, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_HUMAN_HEART_STUDY_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.ITEM_USE:
 			{
 				ProtoWriter.WriteInt32(1103, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_HUMAN_REFRESH_HEART_POINT_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
 			{
 				ProtoWriter.WriteInt32(1104, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_HUMAN_UPGRADE_HEART_POINT_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO:
 			{
 				ProtoWriter.WriteInt32(1105, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_MAIL_LIST_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP:
 			{
 				ProtoWriter.WriteInt32(1201, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_MAIL_GET_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL:
 			{
 				ProtoWriter.WriteInt32(1202, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_MAIL_BATCH_GET_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA:
 			{
 				ProtoWriter.WriteInt32(1203, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_MAIL_DELETE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR:
 			{
 				ProtoWriter.WriteInt32(1204, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_VIP_QUICK_GET_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL:
 			{
 				ProtoWriter.WriteInt32(1206, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_VIP_LEVEL_UP_GIFT_GET_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_CREATE:
 			{
 				ProtoWriter.WriteInt32(1207, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_SHOP_BUY_RECHARGE_DIAMOND_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE:
 			{
 				ProtoWriter.WriteInt32(1208, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_RECHARGE_CREATE_ORDER_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE:
 			{
 				ProtoWriter.WriteInt32(1209, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_NOTICE_CLIENT_ERROR_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE:
 			{
 				ProtoWriter.WriteInt32(1210, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REDEEM_CODE_USE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT:
 			{
 				// Worked example: 1211 is 1211 mod 128 = 59, written as 0x3B | 0x80 = 0xBB,
 				// followed by 1211 >> 7 = 9, written as 0x09. Together with the key, the field is
@@ -278,463 +278,463 @@ public sealed class GameSerializer : TypeModel
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_ENDLESS_MODE_DATA_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW:
 			{
 				ProtoWriter.WriteInt32(1212, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_TALENT_UPGRADE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL:
 			{
 				ProtoWriter.WriteInt32(1301, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_TALENT_RESET_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.SHOP_BUY:
 			{
 				ProtoWriter.WriteInt32(1302, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_TALENT_USE_SCHEME_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH:
 			{
 				ProtoWriter.WriteInt32(1303, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_CHOICENESS_PICK_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST:
 			{
 				ProtoWriter.WriteInt32(1401, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_CHOICENESS_GET_AD_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.LETT_READ:
 			{
 				ProtoWriter.WriteInt32(1402, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_CHOICENESS_REFRESH_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED:
 			{
 				ProtoWriter.WriteInt32(1403, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_ACHIEVEMENT_DATA_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.JJC_OPEN:
 			{
 				ProtoWriter.WriteInt32(1501, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_ACHIEVEMENT_ADVANCE_STAR_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH:
 			{
 				ProtoWriter.WriteInt32(1502, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_ACHIEVEMENT_ADVANCE_TIER_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE:
 			{
 				ProtoWriter.WriteInt32(1503, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_ACHIEVEMENT_ADVANCE_STAGE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT:
 			{
 				ProtoWriter.WriteInt32(1504, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_PASS_TIME_DATA_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD:
 			{
 				ProtoWriter.WriteInt32(1505, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_PASS_TIME_GET_POWER_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND:
 			{
 				ProtoWriter.WriteInt32(1506, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_ACHIEVEMENT_SET_LIST_TYPE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST:
 			{
 				ProtoWriter.WriteInt32(1507, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_RANK_DATA_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT:
 			{
 				ProtoWriter.WriteInt32(1601, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_RANK_SKY_LADDER_SEASON_INFO_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP:
 			{
 				ProtoWriter.WriteInt32(1602, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_RANK_SKY_LADDER_DATA_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_FINISH:
 			{
 				ProtoWriter.WriteInt32(1603, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_RANK_SKY_LADDER_HISTORY_DATA_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN:
 			{
 				ProtoWriter.WriteInt32(1604, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_RANK_SKY_LADDER_GET_TARGET_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD:
 			{
 				ProtoWriter.WriteInt32(1605, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_RANK_SKY_LADDER_START_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE:
 			{
 				ProtoWriter.WriteInt32(1606, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_RANK_SKY_LADDER_END_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO:
 			{
 				ProtoWriter.WriteInt32(1607, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_RANK_SKY_LADDER_END_FOR_HACK_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD:
 			{
 				ProtoWriter.WriteInt32(1608, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_RANK_SKY_LADDER_GET_REPORT_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK:
 			{
 				ProtoWriter.WriteInt32(1609, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_HONOR_WEAPON_DATA_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT:
 			{
 				ProtoWriter.WriteInt32(1610, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_HONOR_WEAPON_ADVANCE_TIER_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP:
 			{
 				ProtoWriter.WriteInt32(1611, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_HONOR_WEAPON_ADVANCE_STAGE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH:
 			{
 				ProtoWriter.WriteInt32(1612, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_HONOR_WEAPON_CHANGE_POWER_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7:
 			{
 				ProtoWriter.WriteInt32(1613, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_HONOR_REWARD_DATA_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH:
 			{
 				ProtoWriter.WriteInt32(1614, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_YGGDRASIL_LOBBY_INFO_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN:
 			{
 				ProtoWriter.WriteInt32(1701, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_YGGDRASIL_UPGRADE_TREE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET:
 			{
 				ProtoWriter.WriteInt32(1702, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_YGGDRASIL_RESEARCH_INFO_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD:
 			{
 				ProtoWriter.WriteInt32(1703, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_YGGDRASIL_UPGRADE_RESEARCH_NODE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART:
 			{
 				ProtoWriter.WriteInt32(1704, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_YGGDRASIL_RANK_INFO_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH:
 			{
 				ProtoWriter.WriteInt32(1705, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_ACTIVITY_INFO_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.DRAW_BASE:
 			{
 				ProtoWriter.WriteInt32(1801, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_ACTIVITY_REWARD_GET_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.DRAW_BUY:
 			{
 				ProtoWriter.WriteInt32(1802, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_SIGN_DATA_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.RES_BUY:
 			{
 				ProtoWriter.WriteInt32(1901, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_QUEST_DATA_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL:
 			{
 				ProtoWriter.WriteInt32(1951, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_QUEST_GET_REWARD_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY:
 			{
 				ProtoWriter.WriteInt32(1952, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_QUEST_SET_FAVORITE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT:
 			{
 				ProtoWriter.WriteInt32(1953, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_QUEST_BATCH_GET_REWARD_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.TOP_PVP:
 			{
 				ProtoWriter.WriteInt32(1954, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_QUEST_REFRESH_FAVORITE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO:
 			{
 				ProtoWriter.WriteInt32(1955, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_QUEST_COMPLETE_NUM_GIFT_GET_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO:
 			{
 				ProtoWriter.WriteInt32(1956, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_HUNT_MAP_DATA_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO:
 			{
 				ProtoWriter.WriteInt32(2001, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_HUNT_MAP_ADVANCE_TIER_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE:
 			{
 				ProtoWriter.WriteInt32(2002, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_HUNT_MAP_ADVANCE_STAGE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD:
 			{
 				ProtoWriter.WriteInt32(2003, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_HUNT_MAP_STAGE_START_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10:
 			{
 				ProtoWriter.WriteInt32(2004, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_HUNT_MAP_STAGE_END_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE:
 			{
 				ProtoWriter.WriteInt32(2005, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_HUNT_MAP_STAGE_ROOM_END_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND:
 			{
 				ProtoWriter.WriteInt32(2006, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_HUNT_MAP_RESURRECTION_DATA_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10:
 			{
 				ProtoWriter.WriteInt32(2007, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_HUNT_MAP_BUY_RESURRECTION_DATA_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST:
 			{
 				ProtoWriter.WriteInt32(2008, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_HUNT_MAP_BUY_RESURRECTION_ITEM_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE:
 			{
 				ProtoWriter.WriteInt32(2009, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_HUNT_MAP_UPDATE_BATTLE_DATA_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE:
 			{
 				ProtoWriter.WriteInt32(2010, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_TOWER_LOCK_FORMATION_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH:
 			{
 				ProtoWriter.WriteInt32(2051, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_TOWER_FIGHT_ENDLESS_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH:
 			{
 				ProtoWriter.WriteInt32(2052, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_CHIP_MODE_DATA_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT:
 			{
 				ProtoWriter.WriteInt32(2061, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_CHIP_MODE_BUY_EXCHANGE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST:
 			{
 				ProtoWriter.WriteInt32(2062, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_CHIP_MODE_START_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO:
 			{
 				ProtoWriter.WriteInt32(2063, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_PVP_CHIP_POOL_INFO_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.SALARY_INFO:
 			{
 				ProtoWriter.WriteInt32(2101, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_PVP_CHIP_START_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN:
 			{
 				ProtoWriter.WriteInt32(2102, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_ARENA_DATA_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.POWER_ADD:
 			{
 				ProtoWriter.WriteInt32(2151, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_ARENA_GET_MATCH_LIST_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.AC_LEVEL:
 			{
 				ProtoWriter.WriteInt32(2152, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_ARENA_ENTER_ARENA_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN:
 			{
 				ProtoWriter.WriteInt32(2154, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_ARENA_END_ARENA_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY:
 			{
 				ProtoWriter.WriteInt32(2155, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_MULTI_PLAYER_RECORD_LIST_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN:
 			{
 				ProtoWriter.WriteInt32(2201, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_MULTI_PLAYER_RECORD_GET_REPLAY_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE:
 			{
 				ProtoWriter.WriteInt32(2202, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_MULTI_PLAYER_GET_PLAYER_DETAIL_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC:
 			{
 				ProtoWriter.WriteInt32(2203, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_MULTI_PLAYER_REPORT_PLAYER_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE:
 			{
 				ProtoWriter.WriteInt32(2204, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_MULTI_PLAYER_CANCEL_FRIEND_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO:
 			{
 				ProtoWriter.WriteInt32(2205, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_MULTI_PLAYER_HEAD_STYLE_USE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.CHAT_UNION:
 			{
 				ProtoWriter.WriteInt32(2206, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_MultiPlayer_SetNoteName_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO:
 			{
 				ProtoWriter.WriteInt32(2301, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_MultiPlayer_FriendDelete_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION:
 			{
 				ProtoWriter.WriteInt32(2302, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_MultiPlayer_FriendRequestList_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH:
 			{
 				ProtoWriter.WriteInt32(2303, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_MultiPlayer_FriendListRecommend_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND:
 			{
 				ProtoWriter.WriteInt32(2304, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_MultiPlayer_FriendRequestAdd_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND:
 			{
 				ProtoWriter.WriteInt32(2305, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_MultiPlayer_FriendRequestPass_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW:
 			{
 				ProtoWriter.WriteInt32(2306, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_MultiPlayer_FriendRequestDelete_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO:
 			{
 				ProtoWriter.WriteInt32(2307, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_MultiPlayer_FriendListSearch_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE:
 			{
 				ProtoWriter.WriteInt32(2308, writer);
 				break;
@@ -742,367 +742,367 @@ public sealed class GameSerializer : TypeModel
 
 			// This is the same member tested against the default above. Control only reaches the
 			// switch when val differs from it.
-			case com.tortemex.game.protocol.game.UGHeader.GET_SDK_CANT_BUY_MONEY_LIST:
+			case com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE:
 			{
 				ProtoWriter.WriteInt32(2351, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_MULTI_PLAYER_CHAT_SEND_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN:
 			{
 				ProtoWriter.WriteInt32(2401, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_MULTI_PLAYER_CHAT_PULL_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO:
 			{
 				ProtoWriter.WriteInt32(2402, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_MULTI_PLAYER_CHAT_DELETE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE:
 			{
 				ProtoWriter.WriteInt32(2403, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_MULTI_PLAYER_WATCHED_LIST_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH:
 			{
 				ProtoWriter.WriteInt32(2404, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_MULTI_PLAYER_WATCHED_DETAIL_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD:
 			{
 				ProtoWriter.WriteInt32(2405, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_MULTI_PLAYER_NOTIFY_LIST_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD:
 			{
 				ProtoWriter.WriteInt32(2406, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_MULTI_PLAYER_NOTIFY_PASS_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN:
 			{
 				ProtoWriter.WriteInt32(2407, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_USER_MANUAL_PROFILE_LIST_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_CREATE:
 			{
 				ProtoWriter.WriteInt32(2501, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_USER_MANUAL_PROFILE_GET_SEASON_REWARD_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY:
 			{
 				ProtoWriter.WriteInt32(2502, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_USER_MANUAL_PROFILE_GET_TASK_REWARD_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST:
 			{
 				ProtoWriter.WriteInt32(2503, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_USER_MANUAL_PROFILE_PURCHASE_UPDATE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE:
 			{
 				ProtoWriter.WriteInt32(2504, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_ARCHIVE_DATA_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_QUIT:
 			{
 				ProtoWriter.WriteInt32(2505, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_ARCHIVE_FAVORITE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL:
 			{
 				ProtoWriter.WriteInt32(2506, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_ARCHIVE_CANCEL_FAVORITE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_KICK:
 			{
 				ProtoWriter.WriteInt32(2507, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_ARCHIVE_SEARCH_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT:
 			{
 				ProtoWriter.WriteInt32(2508, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_HUGE_DINOSAUR_PREVIEW_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE:
 			{
 				ProtoWriter.WriteInt32(2509, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_HUGE_DINOSAUR_READY_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY:
 			{
 				ProtoWriter.WriteInt32(2510, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_HUGE_DINOSAUR_START_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT:
 			{
 				ProtoWriter.WriteInt32(2511, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_HUGE_DINOSAUR_END_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DONATE:
 			{
 				ProtoWriter.WriteInt32(2512, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_CHOOSE_HIDDEN_BATTLE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO:
 			{
 				ProtoWriter.WriteInt32(2513, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_INITIAL_7_DAYS_UPDATE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START:
 			{
 				ProtoWriter.WriteInt32(2514, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_INITIAL_7_DAYS_GET_REWARD_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH:
 			{
 				ProtoWriter.WriteInt32(2515, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_PRESTIGE_DATA_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_LIST:
 			{
 				ProtoWriter.WriteInt32(2516, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_PRESTIGE_UPGRADE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH:
 			{
 				ProtoWriter.WriteInt32(2517, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_PRESTIGE_TASK_REWARD_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_LOG:
 			{
 				ProtoWriter.WriteInt32(2518, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_PRESTIGE_REWARD_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_INFO:
 			{
 				ProtoWriter.WriteInt32(2519, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_CONVERT_QUEST_BATCH_GET_REWARD_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST:
 			{
 				ProtoWriter.WriteInt32(2520, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_CONVERT_QUEST_GET_REWARD_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_RESET:
 			{
 				ProtoWriter.WriteInt32(2521, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_CONVERT_QUEST_DATA_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP:
 			{
 				ProtoWriter.WriteInt32(2522, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_HERO_UNLOCK_QUEST_DATA_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK:
 			{
 				ProtoWriter.WriteInt32(2523, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_HERO_UNLOCK_QUEST_HERO_UNLOCK_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO:
 			{
 				ProtoWriter.WriteInt32(2524, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_PREPARE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DRAW:
 			{
 				ProtoWriter.WriteInt32(2525, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_OPERATION_PLAN_GET_REWARD_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE:
 			{
 				ProtoWriter.WriteInt32(2526, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_OPERATION_PLAN_EXCHANGE_GET_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_READY:
 			{
 				ProtoWriter.WriteInt32(2527, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_OPERATION_PLANS_GET_GIFT_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO:
 			{
 				ProtoWriter.WriteInt32(2528, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.GET_LICENSE_TASK_INFO_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER:
 			{
 				ProtoWriter.WriteInt32(2701, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.DO_LICENSE_TASK_RECON_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE:
 			{
 				ProtoWriter.WriteInt32(2702, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.DO_LICENSE_TASK_GET_REWARD_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL:
 			{
 				ProtoWriter.WriteInt32(2703, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.GET_PET_AD_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE:
 			{
 				ProtoWriter.WriteInt32(2751, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.GET_PET_AD_GRADE_REWARD_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE:
 			{
 				ProtoWriter.WriteInt32(2752, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.PET_LEVEL_UP_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR:
 			{
 				ProtoWriter.WriteInt32(2753, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.PET_GRADE_UP_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE:
 			{
 				ProtoWriter.WriteInt32(2754, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UPDATE_PET_SUCCESS_RATE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL:
 			{
 				ProtoWriter.WriteInt32(2755, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_FLOAT_ISLE_GET_DATA_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_MATCH:
 			{
 				ProtoWriter.WriteInt32(2801, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_FLOAT_ISLE_UPGRADE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO:
 			{
 				ProtoWriter.WriteInt32(2802, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_FLOAT_ISLE_SET_DOUBLE_SPEED_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM:
 			{
 				ProtoWriter.WriteInt32(2803, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REWARD_ONLINE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_INFO:
 			{
 				ProtoWriter.WriteInt32(2804, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_HIDDEN_REALM_RANDOM_ARTIFACT_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL:
 			{
 				ProtoWriter.WriteInt32(2805, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_HIDDEN_REALM_REPLACE_ARTIFACT_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_QUIT:
 			{
 				ProtoWriter.WriteInt32(2806, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_HIDDEN_REALM_REPLACE_INIT_ARTIFACT_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_REWARD:
 			{
 				ProtoWriter.WriteInt32(2807, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_HIDDEN_REALM_UPGRADE_ARTIFACT_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON:
 			{
 				ProtoWriter.WriteInt32(2808, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_HIDDEN_REALM_UPGRADE_PRIVILEGE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST:
 			{
 				ProtoWriter.WriteInt32(2809, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_HEAD_STYLES_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL:
 			{
 				ProtoWriter.WriteInt32(2851, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_UNLOCK_HEAD_STYLE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH:
 			{
 				ProtoWriter.WriteInt32(2852, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_USE_HEAD_STYLE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT:
 			{
 				ProtoWriter.WriteInt32(2853, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_USE_TITLE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST:
 			{
 				ProtoWriter.WriteInt32(2854, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_UNLOCK_TITLE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL:
 			{
 				ProtoWriter.WriteInt32(2855, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_AUTO_SYSTEM_OPEN_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET:
 			{
 				ProtoWriter.WriteInt32(2951, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_OPENING_PACK_PURCHASE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO:
 			{
 				ProtoWriter.WriteInt32(2952, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_OPENING_PACK_GIFT_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME:
 			{
 				ProtoWriter.WriteInt32(2953, writer);
 				break;
@@ -1110,547 +1110,547 @@ public sealed class GameSerializer : TypeModel
 
 			// From here on, member names carry their wire number. The number written still comes
 			// from the case body, so renaming a member does not change the bytes.
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_3001:
+			case com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP:
 			{
 				ProtoWriter.WriteInt32(3001, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_3002:
+			case com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME:
 			{
 				ProtoWriter.WriteInt32(3002, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_3003:
+			case com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP:
 			{
 				ProtoWriter.WriteInt32(3003, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_3004:
+			case com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE:
 			{
 				ProtoWriter.WriteInt32(3004, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_3005:
+			case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK:
 			{
 				ProtoWriter.WriteInt32(3005, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_3006:
+			case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD:
 			{
 				ProtoWriter.WriteInt32(3006, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_3007:
+			case com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN:
 			{
 				ProtoWriter.WriteInt32(3007, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_3301:
+			case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START:
 			{
 				ProtoWriter.WriteInt32(3301, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_3302:
+			case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH:
 			{
 				ProtoWriter.WriteInt32(3302, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_3303:
+			case com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO:
 			{
 				ProtoWriter.WriteInt32(3303, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_3304:
+			case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START:
 			{
 				ProtoWriter.WriteInt32(3304, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_3305:
+			case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH:
 			{
 				ProtoWriter.WriteInt32(3305, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_3351:
+			case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO:
 			{
 				ProtoWriter.WriteInt32(3351, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_3352:
+			case com.tortemex.game.protocol.game.UGHeader.MINE_INFO:
 			{
 				ProtoWriter.WriteInt32(3352, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_3353:
+			case com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO:
 			{
 				ProtoWriter.WriteInt32(3353, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_3354:
+			case com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE:
 			{
 				ProtoWriter.WriteInt32(3354, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_3355:
+			case com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND:
 			{
 				ProtoWriter.WriteInt32(3355, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_3356:
+			case com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP:
 			{
 				ProtoWriter.WriteInt32(3356, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_3357:
+			case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG:
 			{
 				ProtoWriter.WriteInt32(3357, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5001:
+			case com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN:
 			{
 				ProtoWriter.WriteInt32(5001, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5002:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE:
 			{
 				ProtoWriter.WriteInt32(5002, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5003:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY:
 			{
 				ProtoWriter.WriteInt32(5003, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5004:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET:
 			{
 				ProtoWriter.WriteInt32(5004, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5005:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM:
 			{
 				ProtoWriter.WriteInt32(5005, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5006:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS:
 			{
 				ProtoWriter.WriteInt32(5006, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5007:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO:
 			{
 				ProtoWriter.WriteInt32(5007, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5008:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON:
 			{
 				ProtoWriter.WriteInt32(5008, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5009:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN:
 			{
 				ProtoWriter.WriteInt32(5009, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5010:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST:
 			{
 				ProtoWriter.WriteInt32(5010, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5011:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT:
 			{
 				ProtoWriter.WriteInt32(5011, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5012:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH:
 			{
 				ProtoWriter.WriteInt32(5012, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5013:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC:
 			{
 				ProtoWriter.WriteInt32(5013, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5014:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET:
 			{
 				ProtoWriter.WriteInt32(5014, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5015:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET:
 			{
 				ProtoWriter.WriteInt32(5015, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5016:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP:
 			{
 				ProtoWriter.WriteInt32(5016, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5017:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION:
 			{
 				ProtoWriter.WriteInt32(5017, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5018:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT:
 			{
 				ProtoWriter.WriteInt32(5018, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5019:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND:
 			{
 				ProtoWriter.WriteInt32(5019, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5020:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH:
 			{
 				ProtoWriter.WriteInt32(5020, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5021:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG:
 			{
 				ProtoWriter.WriteInt32(5021, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5022:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING:
 			{
 				ProtoWriter.WriteInt32(5022, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5024:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST:
 			{
 				ProtoWriter.WriteInt32(5024, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5025:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO:
 			{
 				ProtoWriter.WriteInt32(5025, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5026:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO:
 			{
 				ProtoWriter.WriteInt32(5026, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5027:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC:
 			{
 				ProtoWriter.WriteInt32(5027, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5028:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY:
 			{
 				ProtoWriter.WriteInt32(5028, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5029:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT:
 			{
 				ProtoWriter.WriteInt32(5029, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5030:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE:
 			{
 				ProtoWriter.WriteInt32(5030, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5031:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET:
 			{
 				ProtoWriter.WriteInt32(5031, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5032:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP:
 			{
 				ProtoWriter.WriteInt32(5032, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5033:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
 			{
 				ProtoWriter.WriteInt32(5033, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5034:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE:
 			{
 				ProtoWriter.WriteInt32(5034, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5035:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
 			{
 				ProtoWriter.WriteInt32(5035, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5036:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
 			{
 				ProtoWriter.WriteInt32(5036, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5037:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
 			{
 				ProtoWriter.WriteInt32(5037, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5038:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD:
 			{
 				ProtoWriter.WriteInt32(5038, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5039:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED:
 			{
 				ProtoWriter.WriteInt32(5039, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5040:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION:
 			{
 				ProtoWriter.WriteInt32(5040, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5041:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON:
 			{
 				ProtoWriter.WriteInt32(5041, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5042:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO:
 			{
 				ProtoWriter.WriteInt32(5042, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5043:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO:
 			{
 				ProtoWriter.WriteInt32(5043, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5044:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH:
 			{
 				ProtoWriter.WriteInt32(5044, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5045:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST:
 			{
 				ProtoWriter.WriteInt32(5045, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5046:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY:
 			{
 				ProtoWriter.WriteInt32(5046, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5047:
+			case com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG:
 			{
 				ProtoWriter.WriteInt32(5047, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5048:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH:
 			{
 				ProtoWriter.WriteInt32(5048, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5049:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE:
 			{
 				ProtoWriter.WriteInt32(5049, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5050:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM:
 			{
 				ProtoWriter.WriteInt32(5050, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5051:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START:
 			{
 				ProtoWriter.WriteInt32(5051, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5052:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER:
 			{
 				ProtoWriter.WriteInt32(5052, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5053:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT:
 			{
 				ProtoWriter.WriteInt32(5053, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5054:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR:
 			{
 				ProtoWriter.WriteInt32(5054, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5055:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
 			{
 				ProtoWriter.WriteInt32(5055, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5056:
+			case com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO:
 			{
 				ProtoWriter.WriteInt32(5056, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5057:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION:
 			{
 				ProtoWriter.WriteInt32(5057, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5058:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7:
 			{
 				ProtoWriter.WriteInt32(5058, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5059:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS:
 			{
 				ProtoWriter.WriteInt32(5059, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5060:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE:
 			{
 				ProtoWriter.WriteInt32(5060, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5100:
+			case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION:
 			{
 				ProtoWriter.WriteInt32(5100, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5101:
+			case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START:
 			{
 				ProtoWriter.WriteInt32(5101, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5102:
+			case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END:
 			{
 				ProtoWriter.WriteInt32(5102, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5103:
+			case com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT:
 			{
 				ProtoWriter.WriteInt32(5103, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5104:
+			case com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST:
 			{
 				ProtoWriter.WriteInt32(5104, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5105:
+			case com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST:
 			{
 				ProtoWriter.WriteInt32(5105, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5106:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO:
 			{
 				ProtoWriter.WriteInt32(5106, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5107:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
 			{
 				ProtoWriter.WriteInt32(5107, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5108:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
 			{
 				ProtoWriter.WriteInt32(5108, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_5109:
+			case com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO:
 			{
 				ProtoWriter.WriteInt32(5109, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_7001:
+			case com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT:
 			{
 				ProtoWriter.WriteInt32(7001, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_7002:
+			case com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH:
 			{
 				ProtoWriter.WriteInt32(7002, writer);
 				break;
 			}
 
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_7003:
+			case com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
 			{
 				ProtoWriter.WriteInt32(7003, writer);
 				break;
@@ -1659,7 +1659,7 @@ public sealed class GameSerializer : TypeModel
 			// The largest number here is 9001, which is still below 16384 and therefore still fits
 			// in two varint bytes. Every header written by this method takes at most three bytes
 			// including its key.
-			case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_9001:
+			case com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP:
 			{
 				ProtoWriter.WriteInt32(9001, writer);
 				break;

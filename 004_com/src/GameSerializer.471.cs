@@ -1,7 +1,7 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-public sealed class GameSerializer: TypeModel {
+public sealed partial class GameSerializer: TypeModel {
 /// <summary>
 /// Builds an UpStarResponse from protobuf wire data, either filling the instance passed in or
 /// creating one on first need. Field 1 is the header code, field 2 is hero_id and field 3 is star;

@@ -10,7 +10,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
         }
 
         com.tortemex.game.protocol.game.UGHeader header = request.header;
-        if (header != com.tortemex.game.protocol.game.UGHeader.CS_C_CREATEHERO_REQUEST)
+        if (header != com.tortemex.game.protocol.game.UGHeader.HERO_CREATE)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // An undefined numeric header throws after the field header is written, so the writer

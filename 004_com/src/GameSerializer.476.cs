@@ -3,14 +3,13 @@ using System.Collections.Generic;
 using ProtoBuf.Meta;
 
 using ProtoBuf;
-using ProtoBuf.Serializers;
 public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Message codes that field 1 may carry. The set has gaps (for example 1205, 2153, 5023), so a
     /// new code must be added here before it can be read.
     /// </summary>
-    private static readonly HashSet<int> KnownHeaders = new HashSet<int>
+    private static readonly HashSet<int> KnownHeaders_476 = new HashSet<int>
     {
         101, 102, 103, 104, 105, 106, 107, 108, 109, 110, 111,
         201, 202,
@@ -70,9 +69,9 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
                         // the reader, so an instance passed in by the caller is filled in place.
                         if (instance is null) ProtoReader.NoteObject(instance = new global::com.tortemex.game.protocol.game.CreateHeroRequest(), source);
                         var oldHeader = source.ReadInt32();
-                        // Only codes in KnownHeaders are accepted; any other value throws instead
+                        // Only codes in KnownHeaders_476 are accepted; any other value throws instead
                         // of being cast, so an out-of-range header never reaches the instance.
-                        if (KnownHeaders.Contains(oldHeader)) header = (global::com.tortemex.game.protocol.game.UGHeader)oldHeader;
+                        if (KnownHeaders_476.Contains(oldHeader)) header = (global::com.tortemex.game.protocol.game.UGHeader)oldHeader;
                         else source.ThrowEnumException(typeof(global::com.tortemex.game.protocol.game.UGHeader), oldHeader);
                         instance.header = header;
                         continue;

@@ -4,7 +4,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
     /// Whitelist of the integer values accepted for the header field; a value read from the wire
     /// that is not listed makes Read throw instead of casting an undefined UGHeader.
     /// </summary>
-    private static readonly System.Collections.Generic.HashSet<int> KnownUGHeaderValues = new System.Collections.Generic.HashSet<int>
+    private static readonly System.Collections.Generic.HashSet<int> KnownUGHeaderValues_48 = new System.Collections.Generic.HashSet<int>
     {
         101, 102, 103, 104, 105, 106, 107, 108, 109, 110, 111,
         201, 202,
@@ -70,7 +70,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
                     int headerValue = reader.ReadInt32();
                     // Rejects unknown codes before the cast, since casting an int to an enum never
                     // fails on its own.
-                    if (!KnownUGHeaderValues.Contains(headerValue))
+                    if (!KnownUGHeaderValues_48.Contains(headerValue))
                     {
                         reader.ThrowEnumException(typeof(com.tortemex.game.protocol.game.UGHeader), headerValue);
                     }

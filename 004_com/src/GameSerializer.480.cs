@@ -11,7 +11,7 @@ using com.tortemex.game.protocol.game;
 /// Serializer for the rune-fitting reply, built on protobuf-net's TypeModel so it can use the
 /// library's writer and error helpers. The fields go out in order 1 to 4, then any extension data.
 /// </summary>
-public sealed class GameSerializer : TypeModel
+public sealed partial class GameSerializer : TypeModel
 {
     
         /// <summary>
@@ -41,412 +41,121 @@ public sealed class GameSerializer : TypeModel
             // as a plain varint.
             switch(__enumValue)
             {
-            	        case global::com.tortemex.game.protocol.game.UGHeader.ACK:
+            	        case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN:
         			// With the plain Variant wire type, a negative code would take ten bytes.
         			// Non-negative codes take one to five bytes.
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ACK, writer);
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.ERROR:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ERROR, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.EVENT:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.EVENT, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.PERMIT:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PERMIT, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.DISPATCH:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.DISPATCH, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.PING:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PING, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.BROADCAST_EVENT:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.BROADCAST_EVENT, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.BROADCAST_REQUEST:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.BROADCAST_REQUEST, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.BROADCAST_STATUS:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.BROADCAST_STATUS, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.BROADCAST_CANCEL:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.BROADCAST_CANCEL, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.BROADCAST_EVENT_CANCEL:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.BROADCAST_EVENT_CANCEL, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_LOGIN:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PLAYER_LOGIN, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_END:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.BATTLE_END, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_CHECKIN:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PLAYER_CHECKIN, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_SETNAME:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PLAYER_SETNAME, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_GETINFO:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PLAYER_GETINFO, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_GETASSET:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PLAYER_GETASSET, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_SETPREF:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PLAYER_SETPREF, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_GETPREF:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PLAYER_GETPREF, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_ENERGY:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PLAYER_ENERGY, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_BUY:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PLAYER_BUY, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_CHARGE:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PLAYER_CHARGE, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_SETTING:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PLAYER_SETTING, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.HERO_GETBUFF:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.HERO_GETBUFF, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.HERO_LEVELUP:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.HERO_LEVELUP, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.HERO_PRACTICE:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.HERO_PRACTICE, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.HERO_FEED:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.HERO_FEED, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.HERO_STARUP:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.HERO_STARUP, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.HERO_BREAKUP:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.HERO_BREAKUP, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.HERO_TRANSFORM:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.HERO_TRANSFORM, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.HERO_RUNEUP:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.HERO_RUNEUP, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.HERO_RUNEUPALL:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.HERO_RUNEUPALL, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.HERO_ASC:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.HERO_ASC, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.HERO_RESET_ASC:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.HERO_RESET_ASC, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.HERO_BRPACKAGE_ADD:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.HERO_BRPACKAGE_ADD, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.ITEM_USE:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ITEM_USE, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND, writer);
         			break;
             	        case global::com.tortemex.game.protocol.game.UGHeader.ITEM_SELL:
         			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ITEM_SELL, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.ITEM_GET:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ITEM_GET, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.ITEM_USE:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ITEM_USE, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.ITEM_GETBYTYPE:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ITEM_GETBYTYPE, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOSE:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOSE, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOSELIST:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOSELIST, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOSE_SELL:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOSE_SELL, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.TEAM_FORMATION:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TEAM_FORMATION, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.TEAM_INFO:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TEAM_INFO, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.TEAM_CHANGE_NAME:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TEAM_CHANGE_NAME, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.TEAM_HERO_EQUIP_CHANGE:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TEAM_HERO_EQUIP_CHANGE, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.HERO_CREATE:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.HERO_CREATE, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.EQUIP_UP:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.EQUIP_UP, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.EQUIP_UPG:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.EQUIP_UPG, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.EQUIP_UPALL:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.EQUIP_UPALL, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.EQUIP_BREAK:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.EQUIP_BREAK, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.EQUIP_BREAKG:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.EQUIP_BREAKG, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.EQUIP_BREAKALL:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.EQUIP_BREAKALL, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.RUNE_UP:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.RUNE_UP, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.RUNE_UPALL:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.RUNE_UPALL, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.RUNE_UPP:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.RUNE_UPP, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.RUNE_UPPALL:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.RUNE_UPPALL, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BREAK:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.RUNE_BREAK, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BREAKG:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.RUNE_BREAKG, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BREAKALL:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.RUNE_BREAKALL, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.RUNE_UP_RESP:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.RUNE_UP_RESP, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.ARENA_ADD_ENEMY:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ARENA_ADD_ENEMY, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.ARENA_FLUSH_ENEMY:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ARENA_FLUSH_ENEMY, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.ARENA_GET_BASEINFO:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ARENA_GET_BASEINFO, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.ARENA_GET_ENEMY:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ARENA_GET_ENEMY, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.ARENA_GET_RECORD:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ARENA_GET_RECORD, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.ARENA_GET_RANK_REWARD:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ARENA_GET_RANK_REWARD, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.ARENA_GET_REWARDS:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ARENA_GET_REWARDS, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.ARENA_GET_POINT_REWARDS:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ARENA_GET_POINT_REWARDS, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.ARENA_BATTLE:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ARENA_BATTLE, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.ARENA_GET_TOP_POINTS:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ARENA_GET_TOP_POINTS, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.ARENA_RANK_LIST:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ARENA_RANK_LIST, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.ARENA_CHALLENGE:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ARENA_CHALLENGE, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.ARENA_RANK_UP:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ARENA_RANK_UP, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.ARENA_SWEEP:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ARENA_SWEEP, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.ARENA_SWEEP_INFO:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ARENA_SWEEP_INFO, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.ARENA_STARTUP:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ARENA_STARTUP, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.ARENA_FLUSH_ENEMY_POINTS:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ARENA_FLUSH_ENEMY_POINTS, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.ARENA_FLUSH_REWARD:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ARENA_FLUSH_REWARD, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.ARENA_FLUSH_DAMAGE:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ARENA_FLUSH_DAMAGE, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.WAR_GET_INFO:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.WAR_GET_INFO, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.WAR_GET_ENEMY:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.WAR_GET_ENEMY, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.WAR_ADD_ENEMY:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.WAR_ADD_ENEMY, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.WAR_RESTART:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.WAR_RESTART, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.WAR_GET_RESURRECT:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.WAR_GET_RESURRECT, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.WAR_REFRESH_ENEMY_HP:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.WAR_REFRESH_ENEMY_HP, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.WAR_REFRESH_ALL_ENEMY_HP:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.WAR_REFRESH_ALL_ENEMY_HP, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.WAR_BATTLE:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.WAR_BATTLE, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.WAR_REWARD:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.WAR_REWARD, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.WAR_GET_LEVEL_REWARD:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.WAR_GET_LEVEL_REWARD, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.WAR_GET_LEVEL_REWARD_INFO:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.WAR_GET_LEVEL_REWARD_INFO, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.WAR_FAST:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.WAR_FAST, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.WAR_FAST_INFO:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.WAR_FAST_INFO, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.WEEK_BOSS_WAR_GET_INFO:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.WEEK_BOSS_WAR_GET_INFO, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.WEEK_BOSS_WAR_GET_ENEMY:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.WEEK_BOSS_WAR_GET_ENEMY, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.WEEK_BOSS_WAR_ADD_ENEMY:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.WEEK_BOSS_WAR_ADD_ENEMY, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.WEEK_BOSS_WAR_GET_RESURRECT:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.WEEK_BOSS_WAR_GET_RESURRECT, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.WEEK_BOSS_WAR_REFRESH_ENEMY_HP:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.WEEK_BOSS_WAR_REFRESH_ENEMY_HP, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.WEEK_BOSS_WAR_REFRESH_ALL_ENEMY_HP:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.WEEK_BOSS_WAR_REFRESH_ALL_ENEMY_HP, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.WEEK_BOSS_WAR_BATTLE:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.WEEK_BOSS_WAR_BATTLE, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.WEEK_BOSS_WAR_REWARD:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.WEEK_BOSS_WAR_REWARD, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.WEEK_BOSS_WAR_GET_LEVEL_REWARD:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.WEEK_BOSS_WAR_GET_LEVEL_REWARD, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.WEEK_BOSS_WAR_GET_LEVEL_REWARD_INFO:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.WEEK_BOSS_WAR_GET_LEVEL_REWARD_INFO, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.WEEK_BOSS_WAR_FAST_INFO:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.WEEK_BOSS_WAR_FAST_INFO, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.WEEK_BOSS_WAR_FAST:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.WEEK_BOSS_WAR_FAST, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.WEEK_BOSS_WAR_RANK_LIST:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.WEEK_BOSS_WAR_RANK_LIST, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.BREAKTHROUGH_BEGIN:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.BREAKTHROUGH_BEGIN, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.BREAKTHROUGH_CHALLENGE:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.BREAKTHROUGH_CHALLENGE, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.BREAKTHROUGH_INFO:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.BREAKTHROUGH_INFO, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.BREAKTHROUGH_FAST_INFO:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.BREAKTHROUGH_FAST_INFO, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.BREAKTHROUGH_FAST:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.BREAKTHROUGH_FAST, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.BREAKTHROUGH_GET_REWARD:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.BREAKTHROUGH_GET_REWARD, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.PRAY_INFO:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PRAY_INFO, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.PRAY_BEGIN:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PRAY_BEGIN, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.PRAY_FINISH:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PRAY_FINISH, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.PRAY_ROLL:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PRAY_ROLL, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.PRAY_CHECK_OUT:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PRAY_CHECK_OUT, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.PRAY_TIMERS:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PRAY_TIMERS, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.PRAY_OPTION:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PRAY_OPTION, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.PRAY_TIME_DESC:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PRAY_TIME_DESC, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.TASK_UPDATE:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TASK_UPDATE, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.TASK_REWARD:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TASK_REWARD, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAYREWARD:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TASK_DAYREWARD, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAYOPT:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TASK_DAYOPT, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.GUIDE_INFO:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GUIDE_INFO, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.GUIDE_OPTION:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GUIDE_OPTION, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.BARRIERS_INFO:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.BARRIERS_INFO, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.BARRIERS_BATTLE:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.BARRIERS_BATTLE, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.BARRIERS_REWARD:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.BARRIERS_REWARD, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.BARRIERS_INCREMENT:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.BARRIERS_INCREMENT, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.BAR_INFO:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.BAR_INFO, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.BAR_BATTLE:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.BAR_BATTLE, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.BAR_REWARD:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.BAR_REWARD, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.BAR_BUY:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.BAR_BUY, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.BAR_BASE_INFO:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.BAR_BASE_INFO, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.BAR_ADV:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.BAR_ADV, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.SHOP_INFO:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.SHOP_INFO, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL, writer);
         			break;
             	        case global::com.tortemex.game.protocol.game.UGHeader.SHOP_BUY:
         			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.SHOP_BUY, writer);
@@ -454,392 +163,683 @@ public sealed class GameSerializer : TypeModel
             	        case global::com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH:
         			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.SHOP_MYSTICAL_INFO:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.SHOP_MYSTICAL_INFO, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.SHOP_MYSTICAL_REFRESH:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.SHOP_MYSTICAL_REFRESH, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.LETT_READ:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LETT_READ, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.SHOP_MYSTICAL_BUY:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.SHOP_MYSTICAL_BUY, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.POWER_RAND:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.POWER_RAND, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.JJC_OPEN:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.JJC_OPEN, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.POWER_PRINT:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.POWER_PRINT, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.ENTRANCE_SWEEP:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ENTRANCE_SWEEP, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.WAGONS_INFO:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.WAGONS_INFO, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.WAGONS_START:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.WAGONS_START, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.WAGONS_BATTLE:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.WAGONS_BATTLE, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.WAGONS_ROLL_REWARD:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.WAGONS_ROLL_REWARD, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.WAGONS_DAILY_INFO:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.WAGONS_DAILY_INFO, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.WAGONS_ASSIST_INFO:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.WAGONS_ASSIST_INFO, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.TREASURE_INFO:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TREASURE_INFO, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.TASK_FINISH:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TASK_FINISH, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.TREASURE_JOIN:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TREASURE_JOIN, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.TREASURE_OPEN:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TREASURE_OPEN, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.TREASURE_REWRAD:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TREASURE_REWRAD, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.MONTHCARD_INFO:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.MONTHCARD_INFO, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.MONTHCARD_RECEIVE:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.MONTHCARD_RECEIVE, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.MONTHCARD_BUY_ADD:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.MONTHCARD_BUY_ADD, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.MONTHCARD_JIHUO:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.MONTHCARD_JIHUO, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.PHYSTRENGTH_BATTLE_REWARD:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PHYSTRENGTH_BATTLE_REWARD, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.PHYSTRENGTH_BATTLE_STATE:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PHYSTRENGTH_BATTLE_STATE, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.PHYSTRENGTH_BATTLE_REPEAT:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PHYSTRENGTH_BATTLE_REPEAT, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.PHYSTRENGTH_QUIT:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PHYSTRENGTH_QUIT, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.PHYSTRENGTH_BUY:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PHYSTRENGTH_BUY, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_INFO:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_INFO, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_RECEIVE:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_RECEIVE, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.FIRST_PAY_REWARD:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.FIRST_PAY_REWARD, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.VIP_INFO:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.VIP_INFO, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.VIP_REWARD:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.VIP_REWARD, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.DRAW_BASE:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.DRAW_BASE, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.ACTIVITY_REWARD:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ACTIVITY_REWARD, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.DRAW_BUY:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.DRAW_BUY, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.CHARGE_INFO:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CHARGE_INFO, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.RES_BUY:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.RES_BUY, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.CHARGE_REWARD:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CHARGE_REWARD, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.GUILD_REWARD:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GUILD_REWARD, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.CDKEY:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CDKEY, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.ITEM_USE_RESP:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ITEM_USE_RESP, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.TOP_PVP:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TOP_PVP, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.SEC_KILL_STATE:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.SEC_KILL_STATE, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.SEC_BUY:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.SEC_BUY, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.RECOVER_CHANGE_MAIL:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.RECOVER_CHANGE_MAIL, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.ACTIVITY_BATTLE_REWARD:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ACTIVITY_BATTLE_REWARD, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.ACTIVITY_BATTLE_STATE:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ACTIVITY_BATTLE_STATE, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.ACTIVITY_BATTLE_REPEAT:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ACTIVITY_BATTLE_REPEAT, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.ACTIVITY_BATTLE_QUIT:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ACTIVITY_BATTLE_QUIT, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.ACTIVITY_TIMETABLE:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ACTIVITY_TIMETABLE, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.ACTIVITY_BATTLE_LEAVE:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ACTIVITY_BATTLE_LEAVE, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.GAG_GIFT_RESP:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAG_GIFT_RESP, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.GENECHU_BEGIN:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GENECHU_BEGIN, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.GENECHU_INFO:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GENECHU_INFO, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.GENECHU_UPGRADE:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GENECHU_UPGRADE, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.GENECHU_BREAK:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GENECHU_BREAK, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.GENECHU_ENDOWMENT:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GENECHU_ENDOWMENT, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.GENECHU_ENDOWMENT_RECORD:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GENECHU_ENDOWMENT_RECORD, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.GENECHU_CHANGE:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GENECHU_CHANGE, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.SIGN_INFO:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.SIGN_INFO, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.SIGN_SING:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.SIGN_SING, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.SIGN_REWARD:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.SIGN_REWARD, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.TOWER_INFO:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TOWER_INFO, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.TOWER_BATTLE:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TOWER_BATTLE, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.TOWER_REWARD:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TOWER_REWARD, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.TOWER_POINT_REWARD:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TOWER_POINT_REWARD, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.TOWER_SWEEP:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TOWER_SWEEP, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.TOWER_SWEEP_REWARD:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TOWER_SWEEP_REWARD, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.TOWER_SWEEP_CANCEL:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TOWER_SWEEP_CANCEL, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.MAIL_LIST:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.MAIL_LIST, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.MAIL_READ:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.MAIL_READ, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.MAIL_ROLL:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.MAIL_ROLL, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.MAIL_ROLL_REWARD:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.MAIL_ROLL_REWARD, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.INFO_SCENE:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.INFO_SCENE, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.INFO_BATTLE:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.INFO_BATTLE, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.INFO_ANNOUNCE:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.INFO_ANNOUNCE, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.INFO_EVENT:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.INFO_EVENT, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.INFO_TIPS:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.INFO_TIPS, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.INFO_CHAT:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.INFO_CHAT, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.INFO_ENCOURAGE:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.INFO_ENCOURAGE, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.ANDROID_PAYINFO:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ANDROID_PAYINFO, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.APPLE_PAYINFO:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.APPLE_PAYINFO, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO, writer);
         			break;
             	        case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO:
         			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_ROLL:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_ROLL, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_REWARD:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_REWARD, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.ACCOUNT_REGISTER:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ACCOUNT_REGISTER, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.ACCOUNT_LOGIN:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ACCOUNT_LOGIN, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.ACCOUNT_LOGOUT:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ACCOUNT_LOGOUT, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.GUILD_CREATE:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GUILD_CREATE, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.GUILD_INFO:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GUILD_INFO, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.GUILD_LIST:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GUILD_LIST, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.GUILD_APPLY:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GUILD_APPLY, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.GUILD_APPLY_LIST:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GUILD_APPLY_LIST, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.GUILD_ACCEPT:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GUILD_ACCEPT, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.GUILD_REJECT:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GUILD_REJECT, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.GUILD_QUIT:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GUILD_QUIT, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.GUILD_KICK:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GUILD_KICK, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.GUILD_APPOINT:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GUILD_APPOINT, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.SALARY_INFO:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.SALARY_INFO, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.GUILD_DISMISS:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GUILD_DISMISS, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.GUILD_NOTICE:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GUILD_NOTICE, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.POWER_ADD:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.POWER_ADD, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.GUILD_DONATE:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GUILD_DONATE, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.AC_LEVEL:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.AC_LEVEL, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.GUILD_MEMBERS:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GUILD_MEMBERS, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.GUILD_SEARCH:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GUILD_SEARCH, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.GUILD_LOG:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GUILD_LOG, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.GUILD_SHOP_INFO:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GUILD_SHOP_INFO, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.GUILD_SHOP_BUY:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GUILD_SHOP_BUY, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.GUILD_BOSS_INFO:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GUILD_BOSS_INFO, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.GUILD_BOSS_BATTLE:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GUILD_BOSS_BATTLE, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.GUILD_BOSS_REWARD:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GUILD_BOSS_REWARD, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.CHAT_UNION:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CHAT_UNION, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.GUILD_RANK_LIST:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GUILD_RANK_LIST, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.GUILD_CHANGE_NAME:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GUILD_CHANGE_NAME, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.GUILD_CHANGE_ICON:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GUILD_CHANGE_ICON, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.GUILD_SIGN:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GUILD_SIGN, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_ADD:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.FRIEND_ADD, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_DELETE:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.FRIEND_DELETE, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_APPLY_LIST:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.FRIEND_APPLY_LIST, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_ACCEPT:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.FRIEND_ACCEPT, writer);
-        			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_REJECT:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.FRIEND_REJECT, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION, writer);
         			break;
             	        case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH:
         			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_GIVE_ENERGY:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.FRIEND_GIVE_ENERGY, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_GET_ENERGY:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.FRIEND_GET_ENERGY, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.RANK_LIST:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.RANK_LIST, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.RANK_REWARD:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.RANK_REWARD, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.CHAT_SEND:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CHAT_SEND, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.CHAT_HISTORY:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CHAT_HISTORY, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.NOTICE_LIST:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.NOTICE_LIST, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.SEVEN_DAY_INFO:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.SEVEN_DAY_INFO, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.SEVEN_DAY_REWARD:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.SEVEN_DAY_REWARD, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.LEVEL_GIFT_INFO:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LEVEL_GIFT_INFO, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.LEVEL_GIFT_REWARD:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LEVEL_GIFT_REWARD, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.ONLINE_REWARD_INFO:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ONLINE_REWARD_INFO, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.ONLINE_REWARD:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ONLINE_REWARD, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.GM_COMMAND:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GM_COMMAND, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.UNION_CREATE:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_CREATE, writer);
         			break;
-            	        case global::com.tortemex.game.protocol.game.UGHeader.SERVER_TIME:
-        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.SERVER_TIME, writer);
+            	        case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.UNION_QUIT:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_QUIT, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.UNION_KICK:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_KICK, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.UNION_DONATE:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_DONATE, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.UNION_LIST:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_LIST, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.UNION_LOG:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_LOG, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.UNION_INFO:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_INFO, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.UNION_RESET:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_RESET, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.UNION_DRAW:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_DRAW, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.UNION_READY:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_READY, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.PVP_MATCH:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PVP_MATCH, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.PVP_INFO:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PVP_INFO, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.PVP_QUIT:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PVP_QUIT, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.PVP_REWARD:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PVP_REWARD, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.MINE_INFO:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.MINE_INFO, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM, writer);
+        			break;
+            	        case global::com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP:
+        			ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP, writer);
         			break;
             	        default:
             	        	// Any value not matched above, such as an undefined integer cast to

@@ -41,802 +41,802 @@ public sealed partial class GameSerializer : TypeModel
                     switch (num3 = source.ReadInt32())
                     {
                         case 101:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGUserChangeLoginWayResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN;
                             break;
                         case 102:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGUpdateUserInfo;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT;
                             break;
                         case 103:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGUserInfoResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE;
                             break;
                         case 104:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGUserMoneyUpdate;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME;
                             break;
                         case 105:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGUserHeartBeat;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN;
                             break;
                         case 106:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGUserMsgUpdate;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
                             break;
                         case 107:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGUserExtRandInfoUpdate;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME;
                             break;
                         case 108:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGBatchUpdate;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD;
                             break;
                         case 109:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGModuleAvailableUpdate;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
                             break;
                         case 110:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGUserFuFuUpdate;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
                             break;
                         case 111:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGUserFuFuInfoResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST;
                             break;
                         case 201:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGStageResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_END;
                             break;
                         case 202:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGStageRefreshResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN;
                             break;
                         case 301:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGAchievementResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO;
                             break;
                         case 302:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGReceiveAchievementResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS;
                             break;
                         case 303:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGReceivePointRewardResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING;
                             break;
                         case 1001:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGBagResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART;
                             break;
                         case 1002:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGAddItemResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH;
                             break;
                         case 1003:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGUseItemResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP;
                             break;
                         case 1004:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGUseActionPointItemResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET;
                             break;
                         case 1005:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGResolveItemResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD;
                             break;
                         case 1101:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGRefocusListInit;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND;
                             break;
                         case 1102:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGAddAttentionResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.ITEM_SELL;
                             break;
                         case 1103:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGInitAttentionGet;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.ITEM_USE;
                             break;
                         case 1104:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGInitAttentionRefresh;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
                             break;
                         case 1105:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGUserAttention;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO;
                             break;
                         case 1201:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGFriendList;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP;
                             break;
                         case 1202:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGFriendApplyList;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL;
                             break;
                         case 1203:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGFriendLimit;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA;
                             break;
                         case 1204:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGFriendSearchResult;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR;
                             break;
                         case 1206:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGFriendChatMessage;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL;
                             break;
                         case 1207:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGSpecificFriend;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.HERO_CREATE;
                             break;
                         case 1208:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGFastDetail;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE;
                             break;
                         case 1209:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGRecentlyList;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE;
                             break;
                         case 1210:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGFavoriteList;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE;
                             break;
                         case 1211:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGOneFriendInfo;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT;
                             break;
                         case 1212:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGFriendLikeNotify;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW;
                             break;
                         case 1301:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGResetResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL;
                             break;
                         case 1302:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGBuyActionPointResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.SHOP_BUY;
                             break;
                         case 1303:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGFriendPointsUpdate;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH;
                             break;
                         case 1401:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGCardKidsListResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST;
                             break;
                         case 1402:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGCardKidsStyleResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.LETT_READ;
                             break;
                         case 1403:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGCardKidsMessageResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED;
                             break;
                         case 1501:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGSoulInfoResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.JJC_OPEN;
                             break;
                         case 1502:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGUserSoulAddResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH;
                             break;
                         case 1503:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGUserSoulResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE;
                             break;
                         case 1504:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGSoulAllocateResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT;
                             break;
                         case 1505:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGFameHallSoulResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD;
                             break;
                         case 1506:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGSoulAddResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND;
                             break;
                         case 1507:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGOwnSoulResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST;
                             break;
                         case 1601:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGFamilyListResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT;
                             break;
                         case 1602:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGFamilyInviteListResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP;
                             break;
                         case 1603:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGFamilyCreateResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.TASK_FINISH;
                             break;
                         case 1604:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGFamilyMemberResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN;
                             break;
                         case 1605:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGFamilyDetailResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD;
                             break;
                         case 1606:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGFamilyInviteResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE;
                             break;
                         case 1607:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGFamilyUpdateResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO;
                             break;
                         case 1608:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGFamilyUpdateNoticeResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD;
                             break;
                         case 1609:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGFamilySignInResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK;
                             break;
                         case 1610:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGFamilyJoinResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT;
                             break;
                         case 1611:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGFamilyAgreeResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP;
                             break;
                         case 1612:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGFamilyQuitResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH;
                             break;
                         case 1613:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGFamilyKickResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7;
                             break;
                         case 1614:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGFamilyContributeResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH;
                             break;
                         case 1701:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGArenaListResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN;
                             break;
                         case 1702:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGArenaFightResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET;
                             break;
                         case 1703:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGArenaFightResult;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD;
                             break;
                         case 1704:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGArenaSkillListResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART;
                             break;
                         case 1705:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGArenaEventUpdate;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH;
                             break;
                         case 1801:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGSignListResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.DRAW_BASE;
                             break;
                         case 1802:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGSignResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.DRAW_BUY;
                             break;
                         case 1901:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGEquipmentListResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.RES_BUY;
                             break;
                         case 1951:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGMailListResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL;
                             break;
                         case 1952:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGReceiveMailResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY;
                             break;
                         case 1953:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGSendMailResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT;
                             break;
                         case 1954:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGReceiveAllMailResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.TOP_PVP;
                             break;
                         case 1955:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGDeleteMailResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO;
                             break;
                         case 1956:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGUpdateMailResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO;
                             break;
                         case 2001:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGRankResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO;
                             break;
                         case 2002:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGRankEntryResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE;
                             break;
                         case 2003:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGRankEntryListResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD;
                             break;
                         case 2004:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGRankEntryResultResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10;
                             break;
                         case 2005:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGUserRankUpdate;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE;
                             break;
                         case 2006:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGRankFuFuList;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND;
                             break;
                         case 2007:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGRankFuFuListOne;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10;
                             break;
                         case 2008:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGArtifactBeConcernList;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST;
                             break;
                         case 2009:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGRankHeroCompare;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE;
                             break;
                         case 2010:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGRankHeroCompareOne;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE;
                             break;
                         case 2051:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGFameHallUpdate;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH;
                             break;
                         case 2052:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGHeroParty;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH;
                             break;
                         case 2061:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGWorldBossState;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT;
                             break;
                         case 2062:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGWorldBossRestart;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST;
                             break;
                         case 2063:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGWorldBossEnd;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO;
                             break;
                         case 2101:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGCaveListResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.SALARY_INFO;
                             break;
                         case 2102:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGCaveFightResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN;
                             break;
                         case 2151:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGHeroSynthesizeResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.POWER_ADD;
                             break;
                         case 2152:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGStarCounterResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.AC_LEVEL;
                             break;
                         case 2154:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGHeroSynthesizeFaker;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN;
                             break;
                         case 2155:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGCounterStarUpdate;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY;
                             break;
                         case 2201:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGQiushengListResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN;
                             break;
                         case 2202:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGQiushengFightResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE;
                             break;
                         case 2203:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGQiushengNotify;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC;
                             break;
                         case 2204:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGQiushengReceived;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE;
                             break;
                         case 2205:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGQiushengListUpdate;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO;
                             break;
                         case 2206:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGQiushengHistoryList;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.CHAT_UNION;
                             break;
                         case 2301:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGWorldBossInfoResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO;
                             break;
                         case 2302:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGWorldBossHurtResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION;
                             break;
                         case 2303:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGWorldBossBulletinResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH;
                             break;
                         case 2304:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGWorldBossReceiveResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND;
                             break;
                         case 2305:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGWorldBossMyHurt;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND;
                             break;
                         case 2306:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGWorldBossHurtUpdate;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW;
                             break;
                         case 2307:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGWorldBossBuffUpdate;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO;
                             break;
                         case 2308:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGWorldBossClipboardUpdate;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE;
                             break;
                         case 2351:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGWorldBossTalk;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE;
                             break;
                         case 2401:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGHuoyueListResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN;
                             break;
                         case 2402:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGHuoyueFightResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO;
                             break;
                         case 2403:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGHuoyueUpdate;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE;
                             break;
                         case 2404:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGHuoyueFightETH;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH;
                             break;
                         case 2405:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGHuoyueFightETHLoot;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD;
                             break;
                         case 2406:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGHuoyueFightStop;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD;
                             break;
                         case 2407:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGHuoyuePosItemUpdate;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN;
                             break;
                         case 2501:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGShopBuyResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UNION_CREATE;
                             break;
                         case 2502:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGShopResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY;
                             break;
                         case 2503:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGShopRefresh;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST;
                             break;
                         case 2504:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGShopUpdate;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE;
                             break;
                         case 2505:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGStallSearchItem;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UNION_QUIT;
                             break;
                         case 2506:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGStallSearchItemRes;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL;
                             break;
                         case 2507:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGOpenStall;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UNION_KICK;
                             break;
                         case 2508:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGGetStall;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT;
                             break;
                         case 2509:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGAddStall;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE;
                             break;
                         case 2510:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGDelStall;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY;
                             break;
                         case 2511:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGUpdateStall;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT;
                             break;
                         case 2512:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGBuyStall;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DONATE;
                             break;
                         case 2513:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGStallBuyDialog;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO;
                             break;
                         case 2514:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGStallOnSale;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START;
                             break;
                         case 2515:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGSetStallPrice;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH;
                             break;
                         case 2516:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGStallApplyBuyDialog;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UNION_LIST;
                             break;
                         case 2517:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGStallMatchingBuyDialog;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH;
                             break;
                         case 2518:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGStallMatchBuyExpireTime;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UNION_LOG;
                             break;
                         case 2519:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGBuyStallItem;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UNION_INFO;
                             break;
                         case 2520:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGSetMatchEntrance;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST;
                             break;
                         case 2521:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGDONextCardTime;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UNION_RESET;
                             break;
                         case 2522:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGCardTrain;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP;
                             break;
                         case 2523:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGCardTrainResult;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK;
                             break;
                         case 2524:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGCardTrainSpeedUp;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO;
                             break;
                         case 2525:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGCardTrainStop;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DRAW;
                             break;
                         case 2526:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGCardTrainAdd;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE;
                             break;
                         case 2527:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGCardTrainReset;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UNION_READY;
                             break;
                         case 2528:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGCardTrainFinish;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO;
                             break;
                         case 2701:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGMalaTrainResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER;
                             break;
                         case 2702:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGMalaTrainArrayResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE;
                             break;
                         case 2703:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGMalaTrainRewardResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL;
                             break;
                         case 2751:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGHeroTrainListResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE;
                             break;
                         case 2752:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGHeroTrainInitResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE;
                             break;
                         case 2753:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGHeroTrainListResult;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR;
                             break;
                         case 2754:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGHeroTrainSelectResult;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE;
                             break;
                         case 2755:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGHeroTrainStop;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL;
                             break;
                         case 2801:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGUserRuneResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.PVP_MATCH;
                             break;
                         case 2802:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGUserPageRuneResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO;
                             break;
                         case 2803:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGCostRuneResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM;
                             break;
                         case 2804:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGHeroRuneInstallResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.PVP_INFO;
                             break;
                         case 2805:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGHeroAllRuneInstalledResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL;
                             break;
                         case 2806:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGRuneStrengthResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.PVP_QUIT;
                             break;
                         case 2807:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGRuneAdvancedResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.PVP_REWARD;
                             break;
                         case 2808:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGRuneAdvancedThreewayResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON;
                             break;
                         case 2809:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGRuneSmeltResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST;
                             break;
                         case 2851:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGSpecialBoxResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL;
                             break;
                         case 2852:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGSmeltResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH;
                             break;
                         case 2853:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGSmreftdEquipExtendDoneResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT;
                             break;
                         case 2854:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGSmreftdEquipExtendUpdateResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST;
                             break;
                         case 2855:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGNewSmreftdEquipExtendDoneResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL;
                             break;
                         case 2951:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGEquipStarUpResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET;
                             break;
                         case 2952:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGEquipStarUpGoldResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO;
                             break;
                         case 2953:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGSmreftdEquipStarupGoldResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME;
                             break;
                         case 3001:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGArtifactDataResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP;
                             break;
                         case 3002:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGArtifactActivateResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME;
                             break;
                         case 3003:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGArtifactStrengthenResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP;
                             break;
                         case 3004:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGArtFateUpdate;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE;
                             break;
                         case 3005:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGArtAttentionListResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK;
                             break;
                         case 3006:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGUpdateArtifactCharacter;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD;
                             break;
                         case 3007:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGHeroArtifactCharacerResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN;
                             break;
                         case 3301:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGExpeditionNewResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START;
                             break;
                         case 3302:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGExpeditionLootResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH;
                             break;
                         case 3303:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGExpeditionRefreshResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO;
                             break;
                         case 3304:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGExpeditionStartResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START;
                             break;
                         case 3305:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGExpeditionInitResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH;
                             break;
                         case 3351:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGSiegeResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO;
                             break;
                         case 3352:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGSiegeMonsterResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.MINE_INFO;
                             break;
                         case 3353:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGSiegeStartResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO;
                             break;
                         case 3354:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGSiegePassResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE;
                             break;
                         case 3355:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGSiegeScorePassResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND;
                             break;
                         case 3356:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGSiegeShopResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP;
                             break;
                         case 3357:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGSiegeBoxResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG;
                             break;
                         case 5001:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGOriginResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN;
                             break;
                         case 5002:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGWingResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE;
                             break;
                         case 5003:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGStrengthenResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY;
                             break;
                         case 5004:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGLightUpResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET;
                             break;
                         case 5005:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGInslayResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM;
                             break;
                         case 5006:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGBadgeResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS;
                             break;
                         case 5007:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGGetCardResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO;
                             break;
                         case 5008:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGActiveCardResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON;
                             break;
                         case 5009:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGCardUpResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN;
                             break;
                         case 5010:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGCardEatResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST;
                             break;
                         case 5011:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGLotteryResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT;
                             break;
                         case 5012:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGMarkupResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH;
                             break;
                         case 5013:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGDivinationResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC;
                             break;
                         case 5014:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGDivinationDoneResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET;
                             break;
                         case 5015:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGMonstersVsResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET;
                             break;
                         case 5016:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGMonstersHardResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP;
                             break;
                         case 5017:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGMonstersTreasureResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION;
                             break;
                         case 5018:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGMonstersWipeResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT;
                             break;
                         case 5019:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGMonstersDaimonage;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND;
                             break;
                         case 5020:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGMonstersChallengeResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH;
                             break;
                         case 5021:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGEffectShow;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG;
                             break;
                         case 5022:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGMounted;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING;
                             break;
                         case 5024:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGShuraBook;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST;
                             break;
                         case 5025:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGShuraInit;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO;
                             break;
                         case 5026:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGShuraMap;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO;
                             break;
                         case 5027:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGShuraDispatch;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC;
                             break;
                         case 5028:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGShuraList;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY;
                             break;
                         case 5029:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGShuraFight;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT;
                             break;
                         case 5030:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGShuraBuy;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE;
                             break;
                         case 5031:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGShuraBackup;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET;
                             break;
                         case 5032:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGPresentListResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP;
                             break;
                         case 5033:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGPresentRefreshResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
                             break;
                         case 5034:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGPresentUploadResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE;
                             break;
                         case 5035:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGPresentAdvertisementResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
                             break;
                         case 5036:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGPresentReceiveResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
                             break;
                         case 5037:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGOfflineStrikeInfoResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
                             break;
                         case 5038:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGOfflineStrikeBuyTimeResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD;
                             break;
                         case 5039:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGOfflineStrikeActiveResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED;
                             break;
                         case 5040:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGOfflineStrikeComboResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION;
                             break;
                         case 5041:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGOfflineStrikeManageResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON;
                             break;
                         case 5042:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGOfflineStrikeLineupResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO;
                             break;
                         case 5043:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGOfflineStrikeFinishResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO;
                             break;
                         case 5044:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGOfflineStrikePackResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH;
                             break;
                         case 5045:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGLuxuryBoxListResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST;
                             break;
                         case 5046:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGLuxuryBoxPickResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY;
                             break;
                         case 5047:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGLuxuryBoxFindFightResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG;
                             break;
                         case 5048:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGLuxuryBoxFind;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH;
                             break;
                         case 5049:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGLuxuryBoxMyOpen;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE;
                             break;
                         case 5050:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGGrabTicketResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM;
                             break;
                         case 5051:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGLaterEventsResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START;
                             break;
                         case 5052:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGActiveFinish;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER;
                             break;
                         case 5053:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGActiveStep2Finish;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT;
                             break;
                         case 5054:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGClientExceptionResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR;
                             break;
                         case 5055:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGWishStatesResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
                             break;
                         case 5056:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGInitialStatesResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO;
                             break;
                         case 5057:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGInitialProcessResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION;
                             break;
                         case 5058:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGTeamResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7;
                             break;
                         case 5059:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGTeamLeaveResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS;
                             break;
                         case 5060:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGTeamInfo;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE;
                             break;
                         case 5100:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGCrossArenaOpenResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION;
                             break;
                         case 5101:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGCrossArenaInitResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START;
                             break;
                         case 5102:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGCrossArenaRankResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END;
                             break;
                         case 5103:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGCrossArenaEventResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT;
                             break;
                         case 5104:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGCrossArenaLineupResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST;
                             break;
                         case 5105:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGCrossArenaShopResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST;
                             break;
                         case 5106:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGCrossArenaFighterResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO;
                             break;
                         case 5107:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGCrossArenaFightInfoResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
                             break;
                         case 5108:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGCrossArenaFightResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
                             break;
                         case 5109:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGCrossArenaFightChange;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO;
                             break;
                         case 7001:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGAssistantOpenResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT;
                             break;
                         case 7002:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGAssistantUpdateResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH;
                             break;
                         case 7003:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGAssistantPushSetResponse;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
                             break;
                         case 9001:
-                            source_header = global::com.tortemex.game.protocol.game.UGHeader.UGPushInfo;
+                            source_header = global::com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP;
                             break;
                         // Any code not listed above ends the read with an enum exception. Adding a
                         // new header value means adding a case here as well, or messages carrying

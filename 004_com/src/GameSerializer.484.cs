@@ -1,4 +1,4 @@
-public sealed class GameSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
 {
 	private static void Write(com.tortemex.game.protocol.game.OffRuneResponse obj, ProtoBuf.ProtoWriter writer)
 	{

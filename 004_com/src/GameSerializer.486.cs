@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-public sealed class GameSerializer : TypeModel
+public sealed partial class GameSerializer : TypeModel
 {
 	private static com.tortemex.game.protocol.game.UpRuneRequest Read(com.tortemex.game.protocol.game.UpRuneRequest instance, ProtoReader source)
 	{

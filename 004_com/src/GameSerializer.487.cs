@@ -18,7 +18,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
 		// HHeroXuLianReq is treated as the default header and is not written at all. A reader that
 		// finds no field 1 must therefore assume HHeroXuLianReq. Changing which member counts as
 		// the default changes the meaning of every message that has no field 1.
-		if (__enum_header != global::com.tortemex.game.protocol.game.UGHeader.HHeroXuLianReq) {
+		if (__enum_header != global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE) {
 			// The field header goes out before the value is checked against the known members. If
 			// the default branch then throws, the destination already holds this tag with no value
 			// after it, and the output must be thrown away.
@@ -27,809 +27,806 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
 			// encoding. A member added to UGHeader without a matching case here falls to the
 			// default branch and cannot be sent.
 			switch (__enum_header) {
-				case global::com.tortemex.game.protocol.game.UGHeader.HLoginReq:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN:
 					// The value is the enum cast to int, so the numbers on the wire follow the
 					// values declared in UGHeader. Renumbering a member changes what a reader
 					// decodes, even though this line stays the same.
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HLoginReq), dest);
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HLoginTaskReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HLoginTaskReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HReconnectLoginReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HReconnectLoginReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HLoginZoneReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HLoginZoneReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HLoginGameReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HLoginGameReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HLoginHeroReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HLoginHeroReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HLoginChatReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HLoginChatReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HLoginEnterReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HLoginEnterReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HLoginMapReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HLoginMapReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HLoginFinishReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HLoginFinishReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HLoginFinishTaskReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HLoginFinishTaskReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HLoginZoneSimReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HLoginZoneSimReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_END:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.BATTLE_END), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HLoginZoneSimRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HLoginZoneSimRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HReconnectLoginRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HReconnectLoginRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HDisconnectNtf:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HDisconnectNtf), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HLoginGameSimRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HLoginGameSimRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HLoginEnterFinishRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HLoginEnterFinishRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HZoneStateNtf:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HZoneStateNtf), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HGameStateNtf:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HGameStateNtf), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HHeroStateNtf:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HHeroStateNtf), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HChatStateNtf:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HChatStateNtf), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HMapStateNtf:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HMapStateNtf), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HZoneSyncReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HZoneSyncReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.ITEM_SELL:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.ITEM_SELL), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HZoneSyncRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HZoneSyncRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.ITEM_USE:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.ITEM_USE), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HZoneResourceReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HZoneResourceReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HZoneResourceRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HZoneResourceRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HWorldCustomReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HWorldCustomReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HWorldCustomRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HWorldCustomRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HHeroInfoReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HHeroInfoReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HHeroInfoRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HHeroInfoRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HHeroLevelUpReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HHeroLevelUpReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HHeroLevelUpRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HHeroLevelUpRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.HERO_CREATE:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HERO_CREATE), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HHeroAttribReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HHeroAttribReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HHeroAttribRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HHeroAttribRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HHeroXuLianReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HHeroXuLianReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HHeroXuLianRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HHeroXuLianRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HHeroSkillKeyInfoReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HHeroSkillKeyInfoReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HHeroSkillKeyInfoRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HHeroSkillKeyInfoRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HHeroUpdateSkillKeyReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HHeroUpdateSkillKeyReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.SHOP_BUY:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.SHOP_BUY), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HHeroUpdateSkillKeyRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HHeroUpdateSkillKeyRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HHeroRuneSlotReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HHeroRuneSlotReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HHeroRuneSlotRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HHeroRuneSlotRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.LETT_READ:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.LETT_READ), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HHeroChangeRuneReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HHeroChangeRuneReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HHeroChangeRuneRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HHeroChangeRuneRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.JJC_OPEN:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.JJC_OPEN), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HHeroBuyRuneReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HHeroBuyRuneReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HHeroBuyRuneRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HHeroBuyRuneRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HHeroLevelRuneReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HHeroLevelRuneReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HHeroLevelRuneRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HHeroLevelRuneRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HHeroDecomposeRuneReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HHeroDecomposeRuneReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HHeroDecomposeRuneRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HHeroDecomposeRuneRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HHeroLockRuneReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HHeroLockRuneReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HHeroLockRuneRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HHeroLockRuneRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HHeroRuneSummonReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HHeroRuneSummonReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.TASK_FINISH:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.TASK_FINISH), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HHeroRuneSummonRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HHeroRuneSummonRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HHeroSetRuneReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HHeroSetRuneReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HHeroSetRuneRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HHeroSetRuneRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HChatPubReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HChatPubReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HChatPubRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HChatPubRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HChatNtf:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HChatNtf), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HMapListReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HMapListReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HMapListRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HMapListRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HMapJoinReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HMapJoinReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HMapJoinRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HMapJoinRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HMapAutoJoinReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HMapAutoJoinReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HMapAutoJoinRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HMapAutoJoinRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HLeastMapListReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HLeastMapListReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HLeastMapListRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HLeastMapListRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HMapLevelUpReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HMapLevelUpReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HMapLevelUpRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HMapLevelUpRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HMapUpdateReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HMapUpdateReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.DRAW_BASE:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.DRAW_BASE), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HMapUpdateRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HMapUpdateRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.DRAW_BUY:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.DRAW_BUY), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HMapInfoReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HMapInfoReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.RES_BUY:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.RES_BUY), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HMapInfoRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HMapInfoRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HMapGraphRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HMapGraphRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HEnhanceShowReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HEnhanceShowReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HEnhanceShowRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HEnhanceShowRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.TOP_PVP:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.TOP_PVP), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HEnhancePutReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HEnhancePutReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HEnhancePutRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HEnhancePutRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HEnhanceTakeReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HEnhanceTakeReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HEnhanceTakeRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HEnhanceTakeRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HEnhanceComposeReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HEnhanceComposeReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HEnhanceComposeRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HEnhanceComposeRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HEnhanceRefreshReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HEnhanceRefreshReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HEnhanceRefreshRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HEnhanceRefreshRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HItemCrystalDecomposeReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HItemCrystalDecomposeReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HItemCrystalDecomposeRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HItemCrystalDecomposeRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HRuneCrystalDecomposeReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HRuneCrystalDecomposeReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HRuneCrystalDecomposeRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HRuneCrystalDecomposeRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HSkillListRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HSkillListRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HAIConfigReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HAIConfigReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HAIConfigRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HAIConfigRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HAIApplyReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HAIApplyReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HAIApplyRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HAIApplyRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HAISetReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HAISetReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.SALARY_INFO:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.SALARY_INFO), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HAISetRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HAISetRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HAINotify:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HAINotify), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.POWER_ADD:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.POWER_ADD), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HChestOpenReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HChestOpenReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.AC_LEVEL:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.AC_LEVEL), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HChestOpenRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HChestOpenRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HChestListRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HChestListRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HChestAddRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HChestAddRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HChestRemoveRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HChestRemoveRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HGiftPackListRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HGiftPackListRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HGiftPackGainReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HGiftPackGainReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HGiftPackGainRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HGiftPackGainRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HGiftPackUnlockReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HGiftPackUnlockReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.CHAT_UNION:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.CHAT_UNION), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HGiftPackUnlockRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HGiftPackUnlockRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HItemListRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HItemListRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HItemUpdateRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HItemUpdateRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HItemRemoveRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HItemRemoveRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HItemSellTaoBaoReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HItemSellTaoBaoReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HItemSellTaoBaoRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HItemSellTaoBaoRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HItemStrengthenReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HItemStrengthenReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HItemGemMountReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HItemGemMountReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HItemGemMountRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HItemGemMountRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HItemGemUnmountReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HItemGemUnmountReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HItemGemUnmountRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HItemGemUnmountRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HItemGemComposeReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HItemGemComposeReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HItemGemComposeRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HItemGemComposeRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HItemGemTransferReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HItemGemTransferReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HItemGemTransferRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HItemGemTransferRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HItemEquipListReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HItemEquipListReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HItemEquipListRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HItemEquipListRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_CREATE:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.UNION_CREATE), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HItemEquipPutOnReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HItemEquipPutOnReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HItemEquipPutOnRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HItemEquipPutOnRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HItemEquipTakeOffReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HItemEquipTakeOffReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HItemEquipTakeOffRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HItemEquipTakeOffRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_QUIT:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.UNION_QUIT), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HItemEquipStrengthenRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HItemEquipStrengthenRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HItemEquipEnhociloReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HItemEquipEnhociloReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_KICK:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.UNION_KICK), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HItemEquipEnhociloRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HItemEquipEnhociloRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HItemEquipDecomposeReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HItemEquipDecomposeReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HItemEquipDecomposeRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HItemEquipDecomposeRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HMapBossInfoReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HMapBossInfoReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HMapBossInfoRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HMapBossInfoRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_DONATE:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.UNION_DONATE), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HMapBossListReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HMapBossListReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HMapBossListRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HMapBossListRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HMapBossKillListReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HMapBossKillListReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HMapBossKillListRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HMapBossKillListRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_LIST:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.UNION_LIST), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HMapBossLogReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HMapBossLogReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HMapBossLogRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HMapBossLogRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_LOG:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.UNION_LOG), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HMapBossInspireInfoRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HMapBossInspireInfoRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_INFO:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.UNION_INFO), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HMapBossInspireDoReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HMapBossInspireDoReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HMapBossScoreInfoReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HMapBossScoreInfoReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_RESET:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.UNION_RESET), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HMapBossScoreInfoRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HMapBossScoreInfoRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HMapBossScoreBuyReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HMapBossScoreBuyReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HMapBossScoreBuyRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HMapBossScoreBuyRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HBattleModelRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HBattleModelRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_DRAW:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.UNION_DRAW), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HBattlePropertyReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HBattlePropertyReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HBattlePropertyRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HBattlePropertyRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_READY:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.UNION_READY), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HRankListReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HRankListReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HRankListRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HRankListRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HBattleBeginReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HBattleBeginReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HBattleBeginRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HBattleBeginRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HBattleEndReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HBattleEndReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HBattleEndRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HBattleEndRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HBattleImmortalReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HBattleImmortalReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HBattleImmortalRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HBattleImmortalRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HBattleTaskInfoReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HBattleTaskInfoReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HBattleTaskInfoRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HBattleTaskInfoRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.PVP_MATCH:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.PVP_MATCH), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HBattleExitReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HBattleExitReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HBattleExitRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HBattleExitRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HBattleReviveReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HBattleReviveReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.PVP_INFO:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.PVP_INFO), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HBattleReviveRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HBattleReviveRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HBattleSpeedUpReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HBattleSpeedUpReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.PVP_QUIT:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.PVP_QUIT), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HBattleSpeedUpRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HBattleSpeedUpRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.PVP_REWARD:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.PVP_REWARD), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTownPortalReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTownPortalReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTownPortalRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTownPortalRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTaskStartRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTaskStartRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTaskCompleteRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTaskCompleteRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HFriendListRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HFriendListRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HFriendListRefreshRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HFriendListRefreshRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HFriendApplyRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HFriendApplyRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HFriendAgreeRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HFriendAgreeRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HFriendRemoveRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HFriendRemoveRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HFriendSearchRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HFriendSearchRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HFriendNotifyNtf:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HFriendNotifyNtf), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HFriendInviteRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HFriendInviteRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HFriendPopListRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HFriendPopListRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTeamCreateReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTeamCreateReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTeamCreateRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTeamCreateRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTeamJoinReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTeamJoinReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTeamJoinRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTeamJoinRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTeamAgreeReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTeamAgreeReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTeamAgreeRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTeamAgreeRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTeamInviteReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTeamInviteReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTeamInviteRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTeamInviteRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTeamInviteAgreeReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTeamInviteAgreeReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTeamInviteAgreeRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTeamInviteAgreeRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTeamInviteIgnoreReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTeamInviteIgnoreReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.MINE_INFO:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.MINE_INFO), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTeamListReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTeamListReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTeamFindReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTeamFindReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTeamFindRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTeamFindRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTeamExitReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTeamExitReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTeamExitRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTeamExitRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTrialConfigRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTrialConfigRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTrialSuspendReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTrialSuspendReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTrialSuspendRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTrialSuspendRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTrialApplyReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTrialApplyReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTrialApplyRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTrialApplyRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTrialStopApplyReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTrialStopApplyReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTrialStopApplyRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTrialStopApplyRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTrialApplyNtf:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTrialApplyNtf), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTrialOneKeyReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTrialOneKeyReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTrialOneKeyRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTrialOneKeyRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTrialStopOneKeyReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTrialStopOneKeyReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTrialStopOneKeyRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTrialStopOneKeyRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTrialOneKeyMatchNtf:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTrialOneKeyMatchNtf), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTrialAutoForbiddenRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTrialAutoForbiddenRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTrialOneKeyContestClean:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTrialOneKeyContestClean), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTrialPmListReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTrialPmListReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTrialPmListRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTrialPmListRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTrialSelfCountLeftReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTrialSelfCountLeftReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTrialSelfCountLeftRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTrialSelfCountLeftRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTrialReliveReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTrialReliveReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTrialReliveRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTrialReliveRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HGuildCreateReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HGuildCreateReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HGuildCreateRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HGuildCreateRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HGuildInfoReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HGuildInfoReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HGuildInfoRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HGuildInfoRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HGuildListReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HGuildListReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HGuildListRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HGuildListRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HGuildApplyReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HGuildApplyReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HGuildApplyRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HGuildApplyRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HGuildApplyListReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HGuildApplyListReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HGuildApplyListRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HGuildApplyListRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HGuildAgreeReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HGuildAgreeReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HGuildAgreeRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HGuildAgreeRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HGuildRejectReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HGuildRejectReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HGuildInviteReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HGuildInviteReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HGuildInviteRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HGuildInviteRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HGuildInvitesReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HGuildInvitesReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HGuildInvitesRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HGuildInvitesRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HGuildInviteingReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HGuildInviteingReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HGuildInviteingRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HGuildInviteingRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HGuildKickReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HGuildKickReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HGuildQuitReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HGuildQuitReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HGuildModityNoticeReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HGuildModityNoticeReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTrialJoinReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTrialJoinReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTrialJoinRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTrialJoinRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTrialAgreeReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTrialAgreeReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTrialAgreeRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTrialAgreeRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTrialRejectReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTrialRejectReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTrialRejectRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTrialRejectRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTrialInviteReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTrialInviteReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTrialInviteRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTrialInviteRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTrialInviteAgreeReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTrialInviteAgreeReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTrialInviteAgreeRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTrialInviteAgreeRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTrialInviteRejectReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTrialInviteRejectReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTrialListReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTrialListReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTrialListRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTrialListRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTrialFindReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTrialFindReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTrialFindRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTrialFindRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTrialExitReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTrialExitReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTrialExitRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTrialExitRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTrialReadyReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTrialReadyReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTrialReadyRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTrialReadyRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTrialStartReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTrialStartReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTrialStartRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTrialStartRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTrialResultNtf:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTrialResultNtf), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTrialRankReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTrialRankReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTrialRankRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTrialRankRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTrialRewardReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTrialRewardReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTrialRewardRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTrialRewardRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HTrialStateNtf:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HTrialStateNtf), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HGmCommandReq:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HGmCommandReq), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HGmCommandRes:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HGmCommandRes), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM), dest);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HGmNoticeNtf:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HGmNoticeNtf), dest);
-					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.HHeartBeat:
-					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.HHeartBeat), dest);
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP:
+					ProtoBuf.ProtoWriter.WriteInt32((int)(global::com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP), dest);
 					break;
 				default:
 					// Any value that is not a named member, such as an integer cast into UGHeader,

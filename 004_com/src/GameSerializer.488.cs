@@ -18,811 +18,811 @@ public sealed partial class GameSerializer : TypeModel {
         // UP_TALENT_REQ counts as the default header and is never written. A reader that finds no
         // field 1 must fill in UP_TALENT_REQ, or every talent request would read back with the
         // wrong header.
-        if(finalVal != global::com.tortemex.game.protocol.game.UGHeader.UP_TALENT_REQ)
+        if(finalVal != global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT)
         {
             // The field header is written before the value is checked. An unknown header therefore
             // throws after the tag is already in the output, and that output must be discarded.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // Each case writes the same number. The switch only acts as an allow-list of known
             // UGHeader members, so a new member added to the enum needs its own case here or
             // writing it will throw.
             switch(finalVal) {
-            case global::com.tortemex.game.protocol.game.UGHeader.ACCOUNT_LOGIN:
+            case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.ACCOUNT_LOGOUT:
+            case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.CREATE_ROLE:
+            case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.QUERY_ROLE:
+            case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.CHANGE_NAME:
+            case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.CHANGE_AVATAR:
+            case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.GUIDE_STEP:
+            case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_CONFIG:
+            case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_LOG:
+            case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.GM_COMMAND:
+            case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.KICK_OUT:
+            case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.SYSTEM_ALERT:
+            case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_END:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.NOTICE_NTF:
+            case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.QUERY_ENTER_GAME:
+            case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.QUERY_BASE_PACKAGE:
+            case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.SYNC_INIT_RED_POINT:
+            case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.OPEN_CHEST:
+            case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.OPEN_SUCCESSION_CHEST:
+            case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.ACCUMULATE_OPEN_CHEST:
+            case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.OPEN_CHEST_STAT:
+            case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.OPEN_CHEST_MAIN_PAGE_RED_POINT:
+            case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.EXCHANGE_CURRENCY:
+            case global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.UPDATE_CURRENCY_CONF:
+            case global::com.tortemex.game.protocol.game.UGHeader.ITEM_SELL:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.GET_COMMODITY_CONF:
+            case global::com.tortemex.game.protocol.game.UGHeader.ITEM_USE:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.BATCH_BUY_COMDT:
+            case global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.BATCH_BUY_COMDT_REQ:
+            case global::com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.LOGIN:
+            case global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.HEARTBEAT:
+            case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.SYNC_TIME:
+            case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.SYNC_SERVER_STATUS:
+            case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.CHECK_FINISHED_MAIN_LINE_STORY:
+            case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.UP_CORPS_INFO:
+            case global::com.tortemex.game.protocol.game.UGHeader.HERO_CREATE:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.RESET_SEAL_STATUS:
+            case global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.OTHER_DEV_REQ:
+            case global::com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.OTHER_DEV_RES:
+            case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.UP_TALENT_REQ:
+            case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.SYNC_REG_NUM:
+            case global::com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.PUSH_COMPLETE:
+            case global::com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.PUSH_BROKEN_LINEAL:
+            case global::com.tortemex.game.protocol.game.UGHeader.SHOP_BUY:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.PUSH_VISIT:
+            case global::com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.CHANGE_CASE:
+            case global::com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.CASE_UNLOCK:
+            case global::com.tortemex.game.protocol.game.UGHeader.LETT_READ:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.CASE_LIST:
+            case global::com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.SIMULATE:
+            case global::com.tortemex.game.protocol.game.UGHeader.JJC_OPEN:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.RANK_SIMULATE:
+            case global::com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.SWEEP_SIMULATE:
+            case global::com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.GET_RANK_LV_LIST:
+            case global::com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_REPORT_RESET_POINT:
+            case global::com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.RESEAT_REPORT_QUEUE:
+            case global::com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.UP_FINISHED_SIMULATE:
+            case global::com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.GET_MISSION_INFO:
+            case global::com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_DEV:
+            case global::com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.CAMP_RANK:
+            case global::com.tortemex.game.protocol.game.UGHeader.TASK_FINISH:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.UP_TASK_STATUS:
+            case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.REFRESH_QUOTA:
+            case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.MISSION_GROUP_NTF:
+            case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.GET_TASK_CONF:
+            case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.CLEAR_TASK_RANK:
+            case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.UPDATE_RANK_TASK:
+            case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.UPDATE_TASK_STATUS_NTF:
+            case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.NOVICE_TASK:
+            case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.UPDATE_TASK_BOUNS:
+            case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.AP_REPORT:
+            case global::com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.BRANCH_END_REPORT:
+            case global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.HERO_INFO:
+            case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.LV_UP:
+            case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.UP_STAR:
+            case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.TALENT_OPERATE:
+            case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.REQUEST_TALENT_INFO:
+            case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.OFFLINE_BATTLE_REPORT:
+            case global::com.tortemex.game.protocol.game.UGHeader.DRAW_BASE:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.FUNC_UNLOCK:
+            case global::com.tortemex.game.protocol.game.UGHeader.DRAW_BUY:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_TEMPORARY:
+            case global::com.tortemex.game.protocol.game.UGHeader.RES_BUY:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.MARK_POINT:
+            case global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.RECEIVE_MARKING_REWARD:
+            case global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.RAID_NO_REWARD_CHOICE:
+            case global::com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.MAKE_NOVICE_ORDER:
+            case global::com.tortemex.game.protocol.game.UGHeader.TOP_PVP:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.RAID_UNLOCK_ENEMY:
+            case global::com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.RAID_RESULT:
+            case global::com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.EQUIP:
+            case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.UNLOAD:
+            case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.SPREAD_OUT:
+            case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.EQUIP_UPGRADE:
+            case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.STRENGTHEN:
+            case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.STEP_UP:
+            case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.MOSAIC:
+            case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.MOSAIC_SPLIT:
+            case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.RESET_RESOLVE:
+            case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.USE_SKILL_REINFORCEMENT:
+            case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.NANO_CUBE_LV_UP:
+            case global::com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.ONE_CLICK_WEARING:
+            case global::com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.TRIAL_FINISH:
+            case global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.STOP_REFORM:
+            case global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.ARCHIVE_DEVELOP:
+            case global::com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.ARCHIVE_DEV_PAGE:
+            case global::com.tortemex.game.protocol.game.UGHeader.SALARY_INFO:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.ARCHIVE_RESIGN:
+            case global::com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.ARCHIVE_DEVELOP_NTF:
+            case global::com.tortemex.game.protocol.game.UGHeader.POWER_ADD:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.CORPS_FORGE:
+            case global::com.tortemex.game.protocol.game.UGHeader.AC_LEVEL:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.CORPS_ENHANCE:
+            case global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.CORPS_STAR_UP:
+            case global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.CORPS_CONVERT:
+            case global::com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.CORPS_APPRAISE:
+            case global::com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.CON_SEPRATE:
+            case global::com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.AWAKEN_TALENT:
+            case global::com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.SIMULATION_OPERATE:
+            case global::com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.QUERY_TALENT_PAGE:
+            case global::com.tortemex.game.protocol.game.UGHeader.CHAT_UNION:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.UP_CONS:
+            case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.UP_BASE:
+            case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.UP_TAG:
+            case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY:
+            case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.REFORM:
+            case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.CAL_DAMAGE:
+            case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.QUERY_BOSS_INFO:
+            case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.BOSS_BIG_BOX:
+            case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.BOSS_SAVE:
+            case global::com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.BOSS_RECOVER:
+            case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.BOSS_ENHANCE:
+            case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.BOSS_TALENT:
+            case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.BOSS_DAMAGE:
+            case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.RESET_PROP_SUIT_REQ:
+            case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.GET_PLAN_SUIT_REQ:
+            case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.APPLY_PLAN_SUIT_REQ:
+            case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.QUERY_ACTIVITY_INFO:
+            case global::com.tortemex.game.protocol.game.UGHeader.UNION_CREATE:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.BRICK_BREAKCE:
+            case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.GET_AC_AWARD:
+            case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.EXCHANGE:
+            case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.EXPERIENCE:
+            case global::com.tortemex.game.protocol.game.UGHeader.UNION_QUIT:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.EXPERIENCE_NTF:
+            case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.SUPER_FREE_SIGN:
+            case global::com.tortemex.game.protocol.game.UGHeader.UNION_KICK:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.SUPER_BUY_SIGN:
+            case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.SUPER_GET_SIGN_GIFT:
+            case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.SUPER_SIGN:
+            case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.CESIUM:
+            case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.CESIUM_FREE_SIGN:
+            case global::com.tortemex.game.protocol.game.UGHeader.UNION_DONATE:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.CESIUM_BUY_SIGN:
+            case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.CESIUM_GET_SIGN_GIFT:
+            case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.CESIUM_SIGN:
+            case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.CESIUM_CONFIRM_NUMBER:
+            case global::com.tortemex.game.protocol.game.UGHeader.UNION_LIST:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.CESIUM_ID_EXCHANGE_CAREER_TASK:
+            case global::com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.CESIUM_TEST:
+            case global::com.tortemex.game.protocol.game.UGHeader.UNION_LOG:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.CESIUM_TEST_NTF:
+            case global::com.tortemex.game.protocol.game.UGHeader.UNION_INFO:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.CESIUM_ID_BATTLE:
+            case global::com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.GRAB_BATTLE_REPLY:
+            case global::com.tortemex.game.protocol.game.UGHeader.UNION_RESET:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.REVIEW_MEMORIES:
+            case global::com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.CESIUM_AWAKENING:
+            case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.EXCHANGE_ID:
+            case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_ID_REWARD:
+            case global::com.tortemex.game.protocol.game.UGHeader.UNION_DRAW:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.QUERY_CESIUM:
+            case global::com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.QUERY_SIMULATE:
+            case global::com.tortemex.game.protocol.game.UGHeader.UNION_READY:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.LAUNCH_SIMULATE:
+            case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.REINFORCE:
+            case global::com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.STAMINA_DONATE:
+            case global::com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.MANU_INFO:
+            case global::com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.MAKE:
+            case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.HARVEST:
+            case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.REFRESH:
+            case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.RESET_FAC_TIME:
+            case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.MANU_GIVE_MONEY:
+            case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.EXCHANGE_GET_ITEM:
+            case global::com.tortemex.game.protocol.game.UGHeader.PVP_MATCH:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.REFRESH_SHOP:
+            case global::com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.BUY_GOOD:
+            case global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.SHOP_INFO:
+            case global::com.tortemex.game.protocol.game.UGHeader.PVP_INFO:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.BP_BUY_MATERIAL:
+            case global::com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.OPEN_CHEST_SELF:
+            case global::com.tortemex.game.protocol.game.UGHeader.PVP_QUIT:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.OPEN_WEEKLY_GIFT:
+            case global::com.tortemex.game.protocol.game.UGHeader.PVP_REWARD:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.HONOR_FRAGMENT_EXCHANGE:
+            case global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.HONOR_FRAGMENT_EXCHANGE_INFOS:
+            case global::com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.COMMISSION_ORDER:
+            case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.COMMISSION_CANCEL:
+            case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.COMMISSION_FINISH:
+            case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.COMMISSION_FREE:
+            case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.COMMISSION_BARGAIN:
+            case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.RED_ENVELOPE_RECONNECTION:
+            case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.QUERY_RED_ENVELOPE:
+            case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.COMMEMORATION_STAMP:
+            case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.DORM_INFO:
+            case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.FURNISH_COIN:
+            case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.FURNITURE_BUY:
+            case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.ROOM_FURNITURE:
+            case global::com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.ROOM_UNLOCK:
+            case global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.CASH_FURNITURE:
+            case global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.FURNISH_COIN_SYNC:
+            case global::com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.COLLECTION_READ:
+            case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.RECEIVE_JOB:
+            case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.DOCUMENTARY:
+            case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.OPEN_IDOL_CHEST:
+            case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.PRECIOUS_JOURNEY:
+            case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.LIB_ARCHIVE:
+            case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.LIB_HERO_LIST:
+            case global::com.tortemex.game.protocol.game.UGHeader.MINE_INFO:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.LIB_EQUIP_LIST:
+            case global::com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.LIKE_HERO:
+            case global::com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.SET_MAIN_PAGE_ID:
+            case global::com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.SET_REVIEW_HERO:
+            case global::com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.LYE_REFRESH_TIME:
+            case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.SEND_MAIL_INFO:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.NEW_MAIL:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.DELETE_MAIL:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.COLLECT_MAIL:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.GET_ITEM:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.QUERY_BANK:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.DEPOSIT:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.WITHDRAW:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.QUEUING:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.QUERY_FUND:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.BUY_FUND:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.REVENUE_FUND:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.RETRO_QUERY_FUND:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.SET_3CITY_HERO:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.GET_3CITY_REWARD:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.GET_SIGNATURE:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.SET_SIGNATURE:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.NAME_STYLE:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.NAME_STYLE_UNLOCK:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.EXCHANGE_NAME_STYLE:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.HUFA_INFO:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.HUFA_APPRAISAL_CENTER:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.BUY_PASS_NTF:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.CDM:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.KUJI_NTF:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.GET_WINNER_BONUS:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.GET_PL_INFO:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.GET_CODP_INFO:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.GET_WIN_ENERGY:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.GET_CODP_BONUS:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.GET_ALL_CODP_BONUS:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.INIT_CODP_AWARD:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.INIT_VOTE:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.VOTE:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.FORBID_UID:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.PASS_SOLVE:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.GET_TROOP_3D_HERO:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.COL_DRAW_ID:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.GET_COL_AWARD:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.GET_CHANGE_PROPS_HISTORY:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.GET_COL_DRAW_FIX:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.CODP_CAMP_MATCH:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.CODP_CAMP_MATCH_PLAY:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.CODP_STOP_PLAY:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.GET_ONLINE_SEER_INFO:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.GET_CODP_SEER:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.GET_CODP_SEER_RULE:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.GET_CODP_SEER_CHAT:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.SEND_CODP_SEER_CHAT:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.PRECIOUS_JOURNEY_GET_CONVERSATION:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.PRECIOUS_JOURNEY_NEXT_CONVERSATION:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.QUERY_SIMULATE_SCORE_RANK:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.AWARD_MUSIC_COMPLETION:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.QUERY_SIMULATE_BOX_LIST:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.LAUNCH_SIMULATE_BATTLE:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.RECEIVE_SIMULATE_BATTLE_AWARD:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.QUERY_SIMULATE_BATTLE_INDEX_INFO:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.QUERY_LAST_SIMULATE_BATTLE_TEAM_PROPS:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.QUERY_SIMULATE_BATTLE_TEAM_RANK_INFO:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.KAI_FA_TIME:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.KAI_FA_DRAW_REWARD:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.KAIFA_UPDATE_RANK:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.KAI_FA_RANK_INFO:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.QUERY_REUNION_PACKAGE:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.USE_BLACK_CARD:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.SET_ENJOY_MUSIC_HERO:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.SET_ENJOY_MUSIC_LIST:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.TRANSFER_COM_CAPTAIN_OR_OCP:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.TRANSFER_COM_PLAYER_MSG:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.SEVENDAYSSIGNBOARD:
+            case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.SEVENDAYSSIGNBOARD_REWARD:
+            case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.SEVENDAYSSIGNBOARD_NTF:
+            case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
-            case global::com.tortemex.game.protocol.game.UGHeader.RECONNECTION:
+            case global::com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP:
                 ProtoWriter.WriteInt32((int) finalVal, writer);
                 break;
             default:
@@ -837,26 +837,26 @@ public sealed partial class GameSerializer : TypeModel {
         // negative id is written as a 10-byte varint.
         if (obj.hero_id != default(int))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, writer);
             ProtoWriter.WriteInt32(obj.hero_id, writer);
         }
         // Same zero-omission rule as hero_id. The tag byte for field 3 is 0x18.
         if (obj.tal_id != default(int))
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.SignedVariant, writer);
             ProtoWriter.WriteInt32(obj.tal_id, writer);
         }
         // A slot index of 0 is not written, so the reader must default to 0 for slot 0 to survive
         // the round trip. The tag byte is 0x20.
         if (obj.tal_idx != default(int))
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.SignedVariant, writer);
             ProtoWriter.WriteInt32(obj.tal_idx, writer);
         }
         // A type of 0 is omitted in the same way. The tag byte is 0x28.
         if (obj.type != default(int))
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.SignedVariant, writer);
             ProtoWriter.WriteInt32(obj.type, writer);
         }
         // A null list and an empty list both produce no bytes, so after reading the two cannot be

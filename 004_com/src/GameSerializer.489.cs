@@ -30,802 +30,802 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
 				switch(value)
 				{
 					case 101:
-			header = UGHeader.UGH_LOGIN_PLAYER_DATA_RQ;
+			header = UGHeader.LOGINOUT_LOGIN;
 					break;
 					case 102:
-			header = UGHeader.UGH_LOGIN_PLAYER_DATA_BATTLE_INFO_RQ;
+			header = UGHeader.LOGINOUT_LOGOUT;
 					break;
 					case 103:
-			header = UGHeader.UGH_LOGIN_PLAYER_DATA_UPDATE_RQ;
+			header = UGHeader.LOGINOUT_CREATE_ROLE;
 					break;
 					case 104:
-			header = UGHeader.UGH_LOGIN_PLAYER_DATA_EQUIP_RQ;
+			header = UGHeader.LOGINOUT_ENTER_GAME;
 					break;
 					case 105:
-			header = UGHeader.UGH_LOGIN_PLAYER_DATA_ITEM_RQ;
+			header = UGHeader.LOGINOUT_ACTIVE_SIGN;
 					break;
 					case 106:
-			header = UGHeader.UGH_LOGIN_PLAYER_LORE_RQ;
+			header = UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
 					break;
 					case 107:
-			header = UGHeader.UGH_LOGIN_PLAYER_DATA_RESBURY_RQ;
+			header = UGHeader.LOGINOUT_GET_SERVERTIME;
 					break;
 					case 108:
-			header = UGHeader.UGH_LOGIN_PLAYER_EXTRA_DATA_RQ;
+			header = UGHeader.LOGINOUT_LOGIN_REWARD;
 					break;
 					case 109:
-			header = UGHeader.UGH_LOGIN_PLAYER_ITEM_VERSION_RQ;
+			header = UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
 					break;
 					case 110:
-			header = UGHeader.UGH_LOGIN_PLAYER_EQUIP_VERSION_RQ;
+			header = UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
 					break;
 					case 111:
-			header = UGHeader.UGH_LOGIN_PLAYER_DELETION_RQ;
+			header = UGHeader.LOGINOUT_LOGIN_INFO_TEST;
 					break;
 					case 201:
-			header = UGHeader.UGH_LOGIN_ACTIVE_LIST_RQ;
+			header = UGHeader.BATTLE_END;
 					break;
 					case 202:
-			header = UGHeader.UGH_LOGIN_ACTIVE_STATUS_RQ;
+			header = UGHeader.BATTLE_BEGIN;
 					break;
 					case 301:
-			header = UGHeader.UGH_QUEST_LIST_RQ;
+			header = UGHeader.CLIENT_ERROR_INFO;
 					break;
 					case 302:
-			header = UGHeader.UGH_QUEST_ACCEPT_RQ;
+			header = UGHeader.CLIENT_FPS;
 					break;
 					case 303:
-			header = UGHeader.UGH_QUEST_REWARD_RQ;
+			header = UGHeader.CLIENT_LOADING;
 					break;
 					case 1001:
-			header = UGHeader.UGH_GACHA_LIST_RQ;
+			header = UGHeader.DUNGEON_BATTLESTART;
 					break;
 					case 1002:
-			header = UGHeader.UGH_GACHA_START_RQ;
+			header = UGHeader.DUNGEON_BATTLEFINISH;
 					break;
 					case 1003:
-			header = UGHeader.UGH_GACHA_RESULT_RQ;
+			header = UGHeader.DUNGEON_MOBUP;
 					break;
 					case 1004:
-			header = UGHeader.UGH_GACHA_FINISH_RQ;
+			header = UGHeader.DUNGEON_RESET;
 					break;
 					case 1005:
-			header = UGHeader.UGH_GACHA_HISTORY_RQ;
+			header = UGHeader.DUNGEON_REWARD;
 					break;
 					case 1101:
-			header = UGHeader.UGH_HERO_ENHANCE_RQ;
+			header = UGHeader.ITEM_COMPOUND;
 					break;
 					case 1102:
-			header = UGHeader.UGH_HERO_LIMITUP_RQ;
+			header = UGHeader.ITEM_SELL;
 					break;
 					case 1103:
-			header = UGHeader.UGH_HERO_LOCKSET_RQ;
+			header = UGHeader.ITEM_USE;
 					break;
 					case 1104:
-			header = UGHeader.UGH_HERO_FAVORITESET_RQ;
+			header = UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
 					break;
 					case 1105:
-			header = UGHeader.UGH_HERO_ILLUSTBOOK_RQ;
+			header = UGHeader.ITEM_EXCHANGE_INFO;
 					break;
 					case 1201:
-			header = UGHeader.UGH_EQUIP_STRENGTEN_RQ;
+			header = UGHeader.HERO_SET_EQUIP;
 					break;
 					case 1202:
-			header = UGHeader.UGH_EQUIP_LIMITUP_RQ;
+			header = UGHeader.HERO_UPGRADE_SKILL;
 					break;
 					case 1203:
-			header = UGHeader.UGH_EQUIP_REFINE_RQ;
+			header = UGHeader.HERO_UPGRADE_QUA;
 					break;
 					case 1204:
-			header = UGHeader.UGH_EQUIP_EVOLVE_RQ;
+			header = UGHeader.HERO_UPGRADE_STAR;
 					break;
 					case 1206:
-			header = UGHeader.UGH_EQUIP_ADVENT_RQ;
+			header = UGHeader.HERO_UPGRADE_LEVEL;
 					break;
 					case 1207:
-			header = UGHeader.UGH_EQUIP_LOCKSET_RQ;
+			header = UGHeader.HERO_CREATE;
 					break;
 					case 1208:
-			header = UGHeader.UGH_EQUIP_RUNE_UPGRADE_RQ;
+			header = UGHeader.HERO_SET_RUNE;
 					break;
 					case 1209:
-			header = UGHeader.UGH_EQUIP_STRENGTEN_RESET_RQ;
+			header = UGHeader.HERO_OFF_RUNE;
 					break;
 					case 1210:
-			header = UGHeader.UGH_EQUIP_STRENGTEN_RESET_CONFIRM_RQ;
+			header = UGHeader.HERO_UPGRADE_RUNE;
 					break;
 					case 1211:
-			header = UGHeader.UGH_EQUIP_RUNEDUP_RQ;
+			header = UGHeader.HERO_UPGRADE_TALENT;
 					break;
 					case 1212:
-			header = UGHeader.UGH_EQUIP_RUNEBACKOUT_RQ;
+			header = UGHeader.HERO_CHANGE_SHOW;
 					break;
 					case 1301:
-			header = UGHeader.UGH_ITEM_USE_RQ;
+			header = UGHeader.SHOP_DETAIL;
 					break;
 					case 1302:
-			header = UGHeader.UGH_MATERIAL_CONVERT_RQ;
+			header = UGHeader.SHOP_BUY;
 					break;
 					case 1303:
-			header = UGHeader.UGH_CHIRORE_BOX_OPEN_RQ;
+			header = UGHeader.SHOP_REFRESH;
 					break;
 					case 1401:
-			header = UGHeader.UGH_LORE_REWARD_RQ;
+			header = UGHeader.LETT_QUERY_LIST;
 					break;
 					case 1402:
-			header = UGHeader.UGH_LORE_BATTLE_INFO_RQ;
+			header = UGHeader.LETT_READ;
 					break;
 					case 1403:
-			header = UGHeader.UGH_LORE_BATTLE_EDIT_RQ;
+			header = UGHeader.LETT_ATTACHED;
 					break;
 					case 1501:
-			header = UGHeader.UGH_DUGEON_MST_DETAIL_RQ;
+			header = UGHeader.JJC_OPEN;
 					break;
 					case 1502:
-			header = UGHeader.UGH_DUGEON_MST_MAP_RQ;
+			header = UGHeader.JJC_REFRESH;
 					break;
 					case 1503:
-			header = UGHeader.UGH_DUGEON_DATA_RQ;
+			header = UGHeader.JJC_BATTLE;
 					break;
 					case 1504:
-			header = UGHeader.UGH_DUGEON_AUTOSAVE_RQ;
+			header = UGHeader.JJC_BUY_COUNT;
 					break;
 					case 1505:
-			header = UGHeader.UGH_DUGEON_AUTOSAVE_REWARD_RQ;
+			header = UGHeader.JJC_CLEAR_CD;
 					break;
 					case 1506:
-			header = UGHeader.UGH_DUGEON_AUTOSAVE_REWARD_AUTO_RQ;
+			header = UGHeader.JJC_SET_DEFEND;
 					break;
 					case 1507:
-			header = UGHeader.UGH_DUGEON_RESBURY_REWARD_CONFIRM_RQ;
+			header = UGHeader.JJC_LOG_LIST;
 					break;
 					case 1601:
-			header = UGHeader.UGH_TOWER_MST_LIST_RQ;
+			header = UGHeader.TASK_ACCEPT;
 					break;
 					case 1602:
-			header = UGHeader.UGH_TOWER_DATA_RQ;
+			header = UGHeader.TASK_GIVE_UP;
 					break;
 					case 1603:
-			header = UGHeader.UGH_TOWER_AUTOSAVE_RQ;
+			header = UGHeader.TASK_FINISH;
 					break;
 					case 1604:
-			header = UGHeader.UGH_TOWER_BATTLE_INFO_RQ;
+			header = UGHeader.TASK_DAILY_OPEN;
 					break;
 					case 1605:
-			header = UGHeader.UGH_TOWER_BATTLE_EDIT_RQ;
+			header = UGHeader.TASK_DAILY_REWARD;
 					break;
 					case 1606:
-			header = UGHeader.UGH_TOWER_CLEAR_PLUSDATA_RQ;
+			header = UGHeader.TASK_DAILY_SCORE;
 					break;
 					case 1607:
-			header = UGHeader.UGH_TOWER_AUTOSAVE_REWARD_RQ;
+			header = UGHeader.TASK_LIMIT_INFO;
 					break;
 					case 1608:
-			header = UGHeader.UGH_TOWER_AUTOSAVE_REWARD_AUTO_RQ;
+			header = UGHeader.TASK_LIMIT_REWARD;
 					break;
 					case 1609:
-			header = UGHeader.UGH_TOWER_GUILD_RQ_UP;
+			header = UGHeader.TASK_LIMIT_CHECK;
 					break;
 					case 1610:
-			header = UGHeader.UGH_TOWER_GUILD_RQ_WAITLIST;
+			header = UGHeader.TASK_HERO_ACCEPT;
 					break;
 					case 1611:
-			header = UGHeader.UGH_TOWER_GUILD_RQ_CANCEL;
+			header = UGHeader.TASK_HERO_GIVE_UP;
 					break;
 					case 1612:
-			header = UGHeader.UGH_TOWER_GUILD_RQ_BOSS_START;
+			header = UGHeader.TASK_HERO_FINISH;
 					break;
 					case 1613:
-			header = UGHeader.UGH_TOWER_GUILD_RQ_BOSS_END;
+			header = UGHeader.TASK_DRAW_DAY7;
 					break;
 					case 1614:
-			header = UGHeader.UGH_TOWER_GUILD_RQ_TOP_LIST;
+			header = UGHeader.ACHIEVE_FINISH;
 					break;
 					case 1701:
-			header = UGHeader.UGH_EXPEDITION_MST_LIST_RQ;
+			header = UGHeader.YUANZHENG_OPEN;
 					break;
 					case 1702:
-			header = UGHeader.UGH_EXPEDITION_INFO_RQ;
+			header = UGHeader.YUANZHENG_RESET;
 					break;
 					case 1703:
-			header = UGHeader.UGH_EXPEDITION_DATA_RQ;
+			header = UGHeader.YUANZHENG_REWARD;
 					break;
 					case 1704:
-			header = UGHeader.UGH_EXPEDITION_BATTLE_INFO_RQ;
+			header = UGHeader.YUANZHENG_BATTLESTART;
 					break;
 					case 1705:
-			header = UGHeader.UGH_EXPEDITION_BATTLE_EDIT_RQ;
+			header = UGHeader.YUANZHENG_BATTLEFINISH;
 					break;
 					case 1801:
-			header = UGHeader.UGH_EVENT_BATTLE_MST_LIST_RQ;
+			header = UGHeader.DRAW_BASE;
 					break;
 					case 1802:
-			header = UGHeader.UGH_EVENT_BATTLE_MST_DATA_RQ;
+			header = UGHeader.DRAW_BUY;
 					break;
 					case 1901:
-			header = UGHeader.UGH_GUILD_LIST_RQ;
+			header = UGHeader.RES_BUY;
 					break;
 					case 1951:
-			header = UGHeader.UGH_GUILD_CREATE_RQ;
+			header = UGHeader.TOP_JJC_REAL;
 					break;
 					case 1952:
-			header = UGHeader.UGH_GUILD_BATTLE_INFO_RQ;
+			header = UGHeader.TOP_JJC_DELAY;
 					break;
 					case 1953:
-			header = UGHeader.UGH_GUILD_BATTLE_EDIT_RQ;
+			header = UGHeader.TOP_COMBAT;
 					break;
 					case 1954:
-			header = UGHeader.UGH_GUILD_LEVEL_UP_RQ;
+			header = UGHeader.TOP_PVP;
 					break;
 					case 1955:
-			header = UGHeader.UGH_GUILD_UPDATE_RQ;
+			header = UGHeader.TOP_UP_RANK_INFO;
 					break;
 					case 1956:
-			header = UGHeader.UGH_GUILD_INVITE_FRIEND_RQ;
+			header = UGHeader.UNION_COMBAT_RANK_INFO;
 					break;
 					case 2001:
-			header = UGHeader.UGH_RANKING_FIEND_RQ;
+			header = UGHeader.LOTTERY_INFO;
 					break;
 					case 2002:
-			header = UGHeader.UGH_RANKING_ARENA_RQ;
+			header = UGHeader.LOTTERY_GOLD_FREE;
 					break;
 					case 2003:
-			header = UGHeader.UGH_RANKING_ARENA_SENDRANK_RQ;
+			header = UGHeader.LOTTERY_GOLD;
 					break;
 					case 2004:
-			header = UGHeader.UGH_RANKING_TOWER_RQ;
+			header = UGHeader.LOTTERY_GOLD10;
 					break;
 					case 2005:
-			header = UGHeader.UGH_RANKING_TOWER_GUILD_RQ;
+			header = UGHeader.LOTTERY_DIAMOND_FREE;
 					break;
 					case 2006:
-			header = UGHeader.UGH_RANKING_TOWER_GUILD_MALE_RQ;
+			header = UGHeader.LOTTERY_DIAMOND;
 					break;
 					case 2007:
-			header = UGHeader.UGH_RANKING_TOWER_GUILD_FEMALE_RQ;
+			header = UGHeader.LOTTERY_DIAMOND10;
 					break;
 					case 2008:
-			header = UGHeader.UGH_RANKING_LEAGUE_RQ;
+			header = UGHeader.LOTTERY_TREASURE_CHEST;
 					break;
 					case 2009:
-			header = UGHeader.UGH_RANKING_LEAGUE_GUILD_RQ;
+			header = UGHeader.LOTTERY_TREASURE_RUNE;
 					break;
 					case 2010:
-			header = UGHeader.UGH_RANKING_LEAGUE_GUILD_MEMBER_RQ;
+			header = UGHeader.LOTTERY_SUM_TREASURE;
 					break;
 					case 2051:
-			header = UGHeader.UGH_FRIEND_LIST_RQ;
+			header = UGHeader.GUIDE_FINISH;
 					break;
 					case 2052:
-			header = UGHeader.UGH_FRIEND_SEARCH_RQ;
+			header = UGHeader.SCENARIO_FINISH;
 					break;
 					case 2061:
-			header = UGHeader.UGH_FRIEND_DO_ADD_RQ;
+			header = UGHeader.VIP_GET_GIFT;
 					break;
 					case 2062:
-			header = UGHeader.UGH_FRIEND_DO_POINT_RQ;
+			header = UGHeader.VIP_GET_FIRST;
 					break;
 					case 2063:
-			header = UGHeader.UGH_FRIEND_DO_RECOMMEND_RQ;
+			header = UGHeader.GET_IMPREST_NO;
 					break;
 					case 2101:
-			header = UGHeader.UGH_TIMELINE_LIST_RQ;
+			header = UGHeader.SALARY_INFO;
 					break;
 					case 2102:
-			header = UGHeader.UGH_TIMELINE_RESULT_RQ;
+			header = UGHeader.SALARY_OBTAIN;
 					break;
 					case 2151:
-			header = UGHeader.UGH_PRESENT_INFO_RQ;
+			header = UGHeader.POWER_ADD;
 					break;
 					case 2152:
-			header = UGHeader.UGH_PRESENT_GET_RQ;
+			header = UGHeader.AC_LEVEL;
 					break;
 					case 2154:
-			header = UGHeader.UGH_PRESENT_CHECK_HANET_RQ;
+			header = UGHeader.INACT_GROWTH_FUND_GAIN;
 					break;
 					case 2155:
-			header = UGHeader.UGH_PRESENT_RECEIPT_NX_RQ;
+			header = UGHeader.INACT_GROWTH_FUND_BUY;
 					break;
 					case 2201:
-			header = UGHeader.UGH_SHOP_GET_RQ;
+			header = UGHeader.CHAT_OPEN;
 					break;
 					case 2202:
-			header = UGHeader.UGH_SHOP_BUY_RQ;
+			header = UGHeader.CHAT_CLOSE;
 					break;
 					case 2203:
-			header = UGHeader.UGH_SHOP_SECRET_LIST_RQ;
+			header = UGHeader.CHAT_PUBLIC;
 					break;
 					case 2204:
-			header = UGHeader.UGH_SHOP_SECRET_BUY_RQ;
+			header = UGHeader.CHAT_PRIVATE;
 					break;
 					case 2205:
-			header = UGHeader.UGH_SHOP_GUILD_EVENT_RQ;
+			header = UGHeader.CHAT_OTHER_INFO;
 					break;
 					case 2206:
-			header = UGHeader.UGH_SHOP_CABARET_RQ;
+			header = UGHeader.CHAT_UNION;
 					break;
 					case 2301:
-			header = UGHeader.UGH_GUILD_SHOP_LIST_RQ;
+			header = UGHeader.FRIEND_LIST_INFO;
 					break;
 					case 2302:
-			header = UGHeader.UGH_GUILD_SHOP_BUY_LIST_RQ;
+			header = UGHeader.FRIEND_OPERATION;
 					break;
 					case 2303:
-			header = UGHeader.UGH_GUILD_POINT_SHOP_LIST_RQ;
+			header = UGHeader.FRIEND_SEARCH;
 					break;
 					case 2304:
-			header = UGHeader.UGH_GUILD_POINT_SHOP_BUY_RQ;
+			header = UGHeader.FRIEND_RECOMMEND;
 					break;
 					case 2305:
-			header = UGHeader.UGH_GUILD_LEVEL_SHOP_LIST_RQ;
+			header = UGHeader.FRIEND_MANA_SEND;
 					break;
 					case 2306:
-			header = UGHeader.UGH_GUILD_LEVEL_SHOP_BUY_RQ;
+			header = UGHeader.FRIEND_MANA_DRAW;
 					break;
 					case 2307:
-			header = UGHeader.UGH_SLOT_SHOP_LIST_RQ;
+			header = UGHeader.FRIEND_JJC_INFO;
 					break;
 					case 2308:
-			header = UGHeader.UGH_SLOT_SHOP_BUY_RQ;
+			header = UGHeader.FRIEND_BATTLE;
 					break;
 					case 2351:
-			header = UGHeader.UGH_GWSHOP_UPDATE_RQ;
+			header = UGHeader.REDEEM_CODE_USE;
 					break;
 					case 2401:
-			header = UGHeader.UGH_CABARET_STATUS_RQ;
+			header = UGHeader.RUNE_BOSS_OPEN;
 					break;
 					case 2402:
-			header = UGHeader.UGH_CABARET_DATAGET_RQ;
+			header = UGHeader.RUNE_BOSS_INFO;
 					break;
 					case 2403:
-			header = UGHeader.UGH_CABARET_SET_RQ;
+			header = UGHeader.RUNE_BOSS_BATTLE;
 					break;
 					case 2404:
-			header = UGHeader.UGH_CABARET_COMBI_RQ;
+			header = UGHeader.RUNE_BOSS_REFRESH;
 					break;
 					case 2405:
-			header = UGHeader.UGH_CABARET_GIVE_RQ;
+			header = UGHeader.RUNE_BOSS_GET_REWARD;
 					break;
 					case 2406:
-			header = UGHeader.UGH_CABARET_PRESENT_RQ;
+			header = UGHeader.RUNE_BOSS_CLEAR_CD;
 					break;
 					case 2407:
-			header = UGHeader.UGH_CABARET_BATTLE_SET_RQ;
+			header = UGHeader.RUNE_BOSS_BUY_TOKEN;
 					break;
 					case 2501:
-			header = UGHeader.UGH_GUILD_MEMBER_LIST_RQ;
+			header = UGHeader.UNION_CREATE;
 					break;
 					case 2502:
-			header = UGHeader.UGH_GUILD_LOG_LIST_RQ;
+			header = UGHeader.UNION_APPLY;
 					break;
 					case 2503:
-			header = UGHeader.UGH_GUILD_CHECKIN_RQ;
+			header = UGHeader.UNION_APPLY_LIST;
 					break;
 					case 2504:
-			header = UGHeader.UGH_GUILD_CHECKIN_REWARD_RQ;
+			header = UGHeader.UNION_APPLY_HANDLE;
 					break;
 					case 2505:
-			header = UGHeader.UGH_GUILD_DONATION_LIST_RQ;
+			header = UGHeader.UNION_QUIT;
 					break;
 					case 2506:
-			header = UGHeader.UGH_GUILD_DONATION_DO_RQ;
+			header = UGHeader.UNION_APPLY_CANCEL;
 					break;
 					case 2507:
-			header = UGHeader.UGH_GUILD_DONATION_REWARD_RQ;
+			header = UGHeader.UNION_KICK;
 					break;
 					case 2508:
-			header = UGHeader.UGH_GUILD_DONATION_CANTREWARD_RQ;
+			header = UGHeader.UNION_APPOINT;
 					break;
 					case 2509:
-			header = UGHeader.UGH_GUILD_APPLICANT_LIST_RQ;
+			header = UGHeader.UNION_SET_NOTICE;
 					break;
 					case 2510:
-			header = UGHeader.UGH_GUILD_APPLICANT_INFO_RQ;
+			header = UGHeader.UNION_SET_SUMMARY;
 					break;
 					case 2511:
-			header = UGHeader.UGH_GUILD_APPLICANT_JOIN_RQ;
+			header = UGHeader.UNION_SET_APPLY_LIMIT;
 					break;
 					case 2512:
-			header = UGHeader.UGH_GUILD_APPLICANT_REJECT_RQ;
+			header = UGHeader.UNION_DONATE;
 					break;
 					case 2513:
-			header = UGHeader.UGH_GUILD_APPLICANT_APPLY_RQ;
+			header = UGHeader.UNION_DUNGEON_INFO;
 					break;
 					case 2514:
-			header = UGHeader.UGH_GUILD_ALLOW_MISSION_REWARD_RQ;
+			header = UGHeader.UNION_DUNGEON_BATTLE_START;
 					break;
 					case 2515:
-			header = UGHeader.UGH_GUILD_MISSION_RQ;
+			header = UGHeader.UNION_DUNGEON_BATTLE_FINISH;
 					break;
 					case 2516:
-			header = UGHeader.UGH_GUILD_MISSION_REWARD_FREE_RQ;
+			header = UGHeader.UNION_LIST;
 					break;
 					case 2517:
-			header = UGHeader.UGH_GUILD_MISSION_REWARD_PAID_RQ;
+			header = UGHeader.UNION_SEARCH;
 					break;
 					case 2518:
-			header = UGHeader.UGH_GUILD_INVITE_JOIN_GUILD_RQ;
+			header = UGHeader.UNION_LOG;
 					break;
 					case 2519:
-			header = UGHeader.UGH_GUILD_MORE_INVITE_JOIN_GUILD_RQ;
+			header = UGHeader.UNION_INFO;
 					break;
 					case 2520:
-			header = UGHeader.UGH_GUILD_INVITE_PERMISSION_RQ;
+			header = UGHeader.UNION_MEMBER_LIST;
 					break;
 					case 2521:
-			header = UGHeader.UGH_GUILD_APPLICANT_RAID_RQ;
+			header = UGHeader.UNION_RESET;
 					break;
 					case 2522:
-			header = UGHeader.UGH_GUILD_GET_LAST_ASSIGNED_BOSS_RQ;
+			header = UGHeader.UNION_SHOP_UP;
 					break;
 					case 2523:
-			header = UGHeader.UGH_GUILD_SETTING_RQ;
+			header = UGHeader.UNION_DUNGEON_BATTLE_TICK;
 					break;
 					case 2524:
-			header = UGHeader.UGH_GUILD_SEARCH_RQ;
+			header = UGHeader.UNION_DUNGEON_CHAPTER_INFO;
 					break;
 					case 2525:
-			header = UGHeader.UGH_GUILD_SETTING_CHANGE_RQ;
+			header = UGHeader.UNION_DRAW;
 					break;
 					case 2526:
-			header = UGHeader.UGH_GUILD_START_AD_VIEW_RQ;
+			header = UGHeader.UNION_DAMAGE;
 					break;
 					case 2527:
-			header = UGHeader.UGH_GUILD_END_AD_VIEW_RQ;
+			header = UGHeader.UNION_READY;
 					break;
 					case 2528:
-			header = UGHeader.UGH_GUILD_RECEIPT_AD_VIEW_RQ;
+			header = UGHeader.UNION_DUNGEON_DETAIL_INFO;
 					break;
 					case 2701:
-			header = UGHeader.UGH_ARENA_RANKING_MST_LIST_RQ;
+			header = UGHeader.CITY_RDM_ONLINE_PLAYER;
 					break;
 					case 2702:
-			header = UGHeader.UGH_ARENA_RANKING_DATA_RQ;
+			header = UGHeader.CITY_CHANGE;
 					break;
 					case 2703:
-			header = UGHeader.UGH_ARENA_RANKING_LIST_RQ;
+			header = UGHeader.CITY_PLAYER_DETAIL;
 					break;
 					case 2751:
-			header = UGHeader.UGH_ARENA_BATTLE_START_RQ;
+			header = UGHeader.SUMMON_ENHANCE;
 					break;
 					case 2752:
-			header = UGHeader.UGH_ARENA_BATTLE_END_RQ;
+			header = UGHeader.SUMMON_IMPROVE;
 					break;
 					case 2753:
-			header = UGHeader.UGH_ARENA_REWARD_LIST_RQ;
+			header = UGHeader.SUMMON_UPGRADE_STAR;
 					break;
 					case 2754:
-			header = UGHeader.UGH_ARENA_REWARD_RQ;
+			header = UGHeader.SUMMON_CONVET_SOUL_STONE;
 					break;
 					case 2755:
-			header = UGHeader.UGH_ARENA_RANKING_SEND_RQ;
+			header = UGHeader.SUMMON_UPGRADE_SKILL;
 					break;
 					case 2801:
-			header = UGHeader.UGH_GUILD_RAID_DISPLAY_RQ;
+			header = UGHeader.PVP_MATCH;
 					break;
 					case 2802:
-			header = UGHeader.UGH_GUILD_RAID_RANKING_RQ;
+			header = UGHeader.PVP_REMOVE_HERO;
 					break;
 					case 2803:
-			header = UGHeader.UGH_GUILD_RAID_CLEAR_MEMBER_RQ;
+			header = UGHeader.PVP_SET_TEAM;
 					break;
 					case 2804:
-			header = UGHeader.UGH_GUILD_RAID_BATTLE_INFO_RQ;
+			header = UGHeader.PVP_INFO;
 					break;
 					case 2805:
-			header = UGHeader.UGH_GUILD_RAID_BATTLE_EDIT_RQ;
+			header = UGHeader.PVP_CANCEL;
 					break;
 					case 2806:
-			header = UGHeader.UGH_GUILD_RAID_BATTLE_START_RQ;
+			header = UGHeader.PVP_QUIT;
 					break;
 					case 2807:
-			header = UGHeader.UGH_GUILD_RAID_BATTLE_END_RQ;
+			header = UGHeader.PVP_REWARD;
 					break;
 					case 2808:
-			header = UGHeader.UGH_GUILD_RAID_RANK_LIST_RQ;
+			header = UGHeader.PVP_SET_SUMMON;
 					break;
 					case 2809:
-			header = UGHeader.UGH_GUILD_RAID_RESET_RQ;
+			header = UGHeader.PVP_LOG_LIST;
 					break;
 					case 2851:
-			header = UGHeader.UGH_GUILD_WORK_DISPLAY_RQ;
+			header = UGHeader.BATTLE_CASE_SKILL;
 					break;
 					case 2852:
-			header = UGHeader.UGH_GUILD_WORK_MEMBER_LIST_RQ;
+			header = UGHeader.BATTLE_CLIENT_PLAY_FINISH;
 					break;
 					case 2853:
-			header = UGHeader.UGH_GUILD_WORK_MEMBER_RQ;
+			header = UGHeader.BATTLE_EXIT;
 					break;
 					case 2854:
-			header = UGHeader.UGH_GUILD_WORK_MEMBER_RESET_RQ;
+			header = UGHeader.BATTLE_START_TEST;
 					break;
 					case 2855:
-			header = UGHeader.UGH_GUILD_WORK_ROOM_LEVEL_UP_RQ;
+			header = UGHeader.BATTLE_SUMMON_CALL;
 					break;
 					case 2951:
-			header = UGHeader.UGH_HANYUU_RACE_MEMBER_LIST_RQ;
+			header = UGHeader.PLAYER_WORD_SET;
 					break;
 					case 2952:
-			header = UGHeader.UGH_HANYUU_RACE_MEMBER_EDIT_RQ;
+			header = UGHeader.PLAYER_INFO;
 					break;
 					case 2953:
-			header = UGHeader.UGH_HANYUU_RACE_ASSIGN_LIST_RQ;
+			header = UGHeader.PLAYER_CHANGE_NAME;
 					break;
 					case 3001:
-			header = UGHeader.UGH_LEAGUE_GUILD_INIT_RQ;
+			header = UGHeader.OPACT_CUMULATIVE_TOP_UP;
 					break;
 					case 3002:
-			header = UGHeader.UGH_LEAGUE_GUILD_MATCH_RQ;
+			header = UGHeader.OPACT_CUMULATIVE_COMSUME;
 					break;
 					case 3003:
-			header = UGHeader.UGH_LEAGUE_GUILD_MEMBER_LIST_RQ;
+			header = UGHeader.OPACT_CONTINUE_TOP_UP;
 					break;
 					case 3004:
-			header = UGHeader.UGH_LEAGUE_GUILD_MEMBER_EDIT_RQ;
+			header = UGHeader.OPACT_SLOT_MACHINE;
 					break;
 					case 3005:
-			header = UGHeader.UGH_LEAGUE_GUILD_MEMBER_DETAIL_RQ;
+			header = UGHeader.OPACT_DRAW_TOP_UP_RANK;
 					break;
 					case 3006:
-			header = UGHeader.UGH_LEAGUE_GUILD_BATTLE_INFO_RQ;
+			header = UGHeader.OPACT_DRAW_REWARD;
 					break;
 					case 3007:
-			header = UGHeader.UGH_LEAGUE_GUILD_RQ_MATCH;
+			header = UGHeader.OPACT_OPEN;
 					break;
 					case 3301:
-			header = UGHeader.UGH_GUILD_SIEGE_INIT_RQ;
+			header = UGHeader.CASUAL_CIRCLE_START;
 					break;
 					case 3302:
-			header = UGHeader.UGH_GUILD_SIEGE_MATCH_RQ;
+			header = UGHeader.CASUAL_CIRCLE_FINISH;
 					break;
 					case 3303:
-			header = UGHeader.UGH_GUILD_SIEGE_MEMBER_LIST_RQ;
+			header = UGHeader.CASUAL_INFO;
 					break;
 					case 3304:
-			header = UGHeader.UGH_GUILD_SIEGE_MEMBER_EDIT_RQ;
+			header = UGHeader.CASUAL_JUMP_START;
 					break;
 					case 3305:
-			header = UGHeader.UGH_GUILD_SIEGE_MEMBER_DETAIL_RQ;
+			header = UGHeader.CASUAL_JUMP_FINISH;
 					break;
 					case 3351:
-			header = UGHeader.UGH_GUILD_SIEGE_RANKING_INIT_RQ;
+			header = UGHeader.PLAYER_MINE_INFO;
 					break;
 					case 3352:
-			header = UGHeader.UGH_GUILD_SIEGE_RANKING_RECEIPT_SERVER_LEADER_RQ;
+			header = UGHeader.MINE_INFO;
 					break;
 					case 3353:
-			header = UGHeader.UGH_GUILD_SIEGE_RANKING_NO_SIEGE_SERVER_LEADER_RQ;
+			header = UGHeader.MINE_DETAIL_INFO;
 					break;
 					case 3354:
-			header = UGHeader.UGH_GUILD_SIEGE_RANKING_CHEAK_FINISH_REWARD_RQ;
+			header = UGHeader.MINE_BATTLE;
 					break;
 					case 3355:
-			header = UGHeader.UGH_GUILD_SIEGE_RANKING_RALLY_POINT_REWARD_RQ;
+			header = UGHeader.MINE_SET_DEFEND;
 					break;
 					case 3356:
-			header = UGHeader.UGH_GUILD_SIEGE_RANKING_OCCUPY_MISSION_REWARD_RQ;
+			header = UGHeader.MINE_GIVE_UP;
 					break;
 					case 3357:
-			header = UGHeader.UGH_GUILD_SIEGE_RANKING_LEAGUE_POINT_REWARD_RQ;
+			header = UGHeader.PLAYER_MINE_LOG;
 					break;
 					case 5001:
-			header = UGHeader.UGH_MASTER_CHIRORE_RQ;
+			header = UGHeader.STC_REPEAT_LOGIN;
 					break;
 					case 5002:
-			header = UGHeader.UGH_MASTER_CHIRORE_DANCER_RQ;
+			header = UGHeader.STC_PLAYER_RESOURCE;
 					break;
 					case 5003:
-			header = UGHeader.UGH_MASTER_CHIRORE_GET_RQ;
+			header = UGHeader.STC_PLAYER_PROPERTY;
 					break;
 					case 5004:
-			header = UGHeader.UGH_MASTER_GACHA_RQ;
+			header = UGHeader.STC_PLAYER_TARGET;
 					break;
 					case 5005:
-			header = UGHeader.UGH_MASTER_GACHA_VIEW_RQ;
+			header = UGHeader.STC_PLAYER_ITEM;
 					break;
 					case 5006:
-			header = UGHeader.UGH_MASTER_GACHA_HISTORY_RQ;
+			header = UGHeader.STC_PLAYER_DEBRIS;
 					break;
 					case 5007:
-			header = UGHeader.UGH_MASTER_GACHA_FAILS_RQ;
+			header = UGHeader.STC_PLAYER_HERO;
 					break;
 					case 5008:
-			header = UGHeader.UGH_MASTER_EXPLORE_RQ;
+			header = UGHeader.STC_PLAYER_DUNGEON;
 					break;
 					case 5009:
-			header = UGHeader.UGH_MASTER_EXPLORE_COMPLETE_RQ;
+			header = UGHeader.STC_PLAYER_SIGN;
 					break;
 					case 5010:
-			header = UGHeader.UGH_MASTER_EXPLORE_BUY_RQ;
+			header = UGHeader.STC_PLAYER_TASK_LIST;
 					break;
 					case 5011:
-			header = UGHeader.UGH_MASTER_COUPLING_CHECK_RQ;
+			header = UGHeader.STC_PLAYER_TASK_ACCEPT;
 					break;
 					case 5012:
-			header = UGHeader.UGH_MASTER_COUPLING_HISTORY_RQ;
+			header = UGHeader.STC_PLAYER_TASK_FINISH;
 					break;
 					case 5013:
-			header = UGHeader.UGH_MASTER_COUPLING_RQ;
+			header = UGHeader.STC_PLAYER_TASK_PROC;
 					break;
 					case 5014:
-			header = UGHeader.UGH_MASTER_COUPLING_COMPLETE_RQ;
+			header = UGHeader.STC_PLAYER_HERO_GET;
 					break;
 					case 5015:
-			header = UGHeader.UGH_MASTER_COUPLING_SELECT_RQ;
+			header = UGHeader.STC_PLAYER_ITEM_GET;
 					break;
 					case 5016:
-			header = UGHeader.UGH_MASTER_TROPHY_RQ;
+			header = UGHeader.STC_PLAYER_HERO_EXP;
 					break;
 					case 5017:
-			header = UGHeader.UGH_MASTER_TROPHY_SEND_RQ;
+			header = UGHeader.STC_PLAYER_ACTION;
 					break;
 					case 5018:
-			header = UGHeader.UGH_MASTER_ENHANCE_RQ;
+			header = UGHeader.STC_PLAYER_NEW_LETT;
 					break;
 					case 5019:
-			header = UGHeader.UGH_MASTER_LIMIT_UP_RQ;
+			header = UGHeader.STC_PLAYER_JJC_DEFEND;
 					break;
 					case 5020:
-			header = UGHeader.UGH_MASTER_ENHANCE_EXP_RQ;
+			header = UGHeader.STC_PLAYER_GUIDE_FINISH;
 					break;
 					case 5021:
-			header = UGHeader.UGH_MASTER_MST_GET_MAS;
+			header = UGHeader.STC_PLAYER_SHOP_CONFIG;
 					break;
 					case 5022:
-			header = UGHeader.UGH_MASTER_HERO_ENHANCE;
+			header = UGHeader.STC_PLAYER_SHOP_SHOWING;
 					break;
 					case 5024:
-			header = UGHeader.UGH_MASTER_TALENT_RQ;
+			header = UGHeader.STC_PLAYER_IMPREST;
 					break;
 					case 5025:
-			header = UGHeader.UGH_MASTER_TALENT_RESET_RQ;
+			header = UGHeader.STC_PLAYER_LOGINVO;
 					break;
 					case 5026:
-			header = UGHeader.UGH_MASTER_RELEASE_RQ;
+			header = UGHeader.STC_PLAYER_SCENARIOVO;
 					break;
 					case 5027:
-			header = UGHeader.UGH_MST_ENHANCE_RQ;
+			header = UGHeader.STC_PLAYER_TASK_DAILY_PROC;
 					break;
 					case 5028:
-			header = UGHeader.UGH_MST_ENHANCELV_RQ;
+			header = UGHeader.STC_PLAYER_SALARY;
 					break;
 					case 5029:
-			header = UGHeader.UGH_MST_ENHANCEEXP_RQ;
+			header = UGHeader.STC_PLAYER_CHAT;
 					break;
 					case 5030:
-			header = UGHeader.UGH_MST_ENHANCEABI_RQ;
+			header = UGHeader.STC_PLAYER_FRIEND_REMOVE;
 					break;
 					case 5031:
-			header = UGHeader.UGH_EDIT_BATTLE_INFO;
+			header = UGHeader.STC_PLAYER_RUNE_GET;
 					break;
 					case 5032:
-			header = UGHeader.UGH_EDIT_SAVE_BATTLE;
+			header = UGHeader.STC_PLAYER_RUNE_EXP;
 					break;
 					case 5033:
-			header = UGHeader.UGH_RQ_USER_EQUIPUPGRADE;
+			header = UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
 					break;
 					case 5034:
-			header = UGHeader.UGH_RQ_USER_EQUIPREFINE;
+			header = UGHeader.STC_PLAYER_RUNE;
 					break;
 					case 5035:
-			header = UGHeader.UGH_RQ_USER_EQUIPEVOLVE;
+			header = UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
 					break;
 					case 5036:
-			header = UGHeader.UGH_RQ_USER_EQUIPADVENT;
+			header = UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
 					break;
 					case 5037:
-			header = UGHeader.UGH_RQ_USER_EQUIPRUNEUPGRADE;
+			header = UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
 					break;
 					case 5038:
-			header = UGHeader.UGH_RQ_USER_EQUIPSTRENGTENRESET;
+			header = UGHeader.STC_PLAYER_DUNGEON_REWARD;
 					break;
 					case 5039:
-			header = UGHeader.UGH_RQ_USER_EQUIPRUNEPONGRADE;
+			header = UGHeader.STC_PLAYER_TASK_LIMITED;
 					break;
 					case 5040:
-			header = UGHeader.UGH_RQ_USER_EQUIPRUNEBACKOUT;
+			header = UGHeader.STC_PLAYER_ENTER_UNION;
 					break;
 					case 5041:
-			header = UGHeader.UGH_RQ_USER_MERREQUEST;
+			header = UGHeader.STC_PLAYER_GET_SUMMON;
 					break;
 					case 5042:
-			header = UGHeader.UGH_RQ_USER_MERGET;
+			header = UGHeader.STC_PLAYER_GET_HERO;
 					break;
 					case 5043:
-			header = UGHeader.UGH_RQ_USER_MERSEND;
+			header = UGHeader.STC_PLAYER_TASK_HERO;
 					break;
 					case 5044:
-			header = UGHeader.UGH_RQ_USER_MERRECEIVE;
+			header = UGHeader.STC_PLAYER_TASK_HERO_FINISH;
 					break;
 					case 5045:
-			header = UGHeader.UGH_RQ_USER_MERDELETE;
+			header = UGHeader.STC_PLAYER_SUMMON_LIST;
 					break;
 					case 5046:
-			header = UGHeader.UGH_RQ_USER_ITEMUSE;
+			header = UGHeader.STC_PLAYER_ACTIVITY;
 					break;
 					case 5047:
-			header = UGHeader.UGH_RQ_USER_MATERIALCONVERT;
+			header = UGHeader.STC_UNION_NEW_LOG;
 					break;
 					case 5048:
-			header = UGHeader.UGH_RQ_USER_BONUSCHIRORE;
+			header = UGHeader.STC_PVP_MATCH;
 					break;
 					case 5049:
-			header = UGHeader.UGH_RQ_USER_BONUSDUNGEON;
+			header = UGHeader.STC_PVP_REMOVE;
 					break;
 					case 5050:
-			header = UGHeader.UGH_RQ_USER_SUBBONUSDUNGEON;
+			header = UGHeader.STC_PVP_SETTEAM;
 					break;
 					case 5051:
-			header = UGHeader.UGH_RQ_USER_AUTORESBURY;
+			header = UGHeader.STC_PVP_SET_START;
 					break;
 					case 5052:
-			header = UGHeader.UGH_RQ_PHOTO_CONFIRM;
+			header = UGHeader.STC_PVP_OVER;
 					break;
 					case 5053:
-			header = UGHeader.UGH_RQ_PHOTO_DATA;
+			header = UGHeader.STC_PVP_TIMEOUT;
 					break;
 					case 5054:
-			header = UGHeader.UGH_RQ_PHOTO_UPDATE;
+			header = UGHeader.STC_PLAYER_HONOR;
 					break;
 					case 5055:
-			header = UGHeader.UGH_RQ_PHOTOBOOK_RECEIVE;
+			header = UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
 					break;
 					case 5056:
-			header = UGHeader.UGH_RQ_USER_LIMITBREAKLIST;
+			header = UGHeader.STC_GAME_OPACT_INFO;
 					break;
 					case 5057:
-			header = UGHeader.UGH_RQ_USER_LIMITBREAKUSE;
+			header = UGHeader.STC_PLAYER_KICK_UNION;
 					break;
 					case 5058:
-			header = UGHeader.UGH_RQ_USER_LIMITBREAKMATERIALCONVERT;
+			header = UGHeader.STC_PLAYER_TASK_DAY7;
 					break;
 					case 5059:
-			header = UGHeader.UGH_RQ_ADV_ADVENTURE_FORCE_COMPLETE;
+			header = UGHeader.STC_PLAYER_MINE_MISS;
 					break;
 					case 5060:
-			header = UGHeader.UGH_RQ_ADV_ADVENTURE_SET;
+			header = UGHeader.STC_PLAYER_ACHIEVE;
 					break;
 					case 5100:
-			header = UGHeader.UGH_RQ_CHAR_ACTIVATE_TALENT;
+			header = UGHeader.STC_BATTLE_ACTION;
 					break;
 					case 5101:
-			header = UGHeader.UGH_RQ_CHAR_ACTIVATE_TALENT_RANDOM;
+			header = UGHeader.STC_BATTLE_START;
 					break;
 					case 5102:
-			header = UGHeader.UGH_RQ_CHAR_RESET_TALENT;
+			header = UGHeader.STC_BATTLE_END;
 					break;
 					case 5103:
-			header = UGHeader.UGH_RQ_BURST_UNITE_FUSION_MAIN_CHOICE;
+			header = UGHeader.STC_JJC_BATTLE_RESULT;
 					break;
 					case 5104:
-			header = UGHeader.UGH_RQ_BURST_UNITE_FUSION_EXEC;
+			header = UGHeader.STC_GAME_BROADCAST;
 					break;
 					case 5105:
-			header = UGHeader.UGH_RQ_BURST_UNITE_FUSION_RELEASE;
+			header = UGHeader.STC_SYSTEM_BROADCAST;
 					break;
 					case 5106:
-			header = UGHeader.UGH_RQ_BURST_UNITE_FUSION_SAVE;
+			header = UGHeader.STC_PLAYER_IMPREST_NO;
 					break;
 					case 5107:
-			header = UGHeader.UGH_RQ_BURST_UNITE_FUSION_CHANGE_HERO_LEVEL;
+			header = UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
 					break;
 					case 5108:
-			header = UGHeader.UGH_RQ_BURST_UNITE_BREAK_COMPLETE;
+			header = UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
 					break;
 					case 5109:
-			header = UGHeader.UGH_RQ_BURST_UNITE_EVOLVE_COMPLETE;
+			header = UGHeader.STC_OPACT_INFO;
 					break;
 					case 7001:
-			header = UGHeader.UGH_DEBUG_SERVER_SETTING;
+			header = UGHeader.GM_TASK_ACCEPT;
 					break;
 					case 7002:
-			header = UGHeader.UGH_RQ_DEBUG_USER_DELETE;
+			header = UGHeader.GM_TASK_FINISH;
 					break;
 					case 7003:
-			header = UGHeader.UGH_RQ_DEBUG_INFO;
+			header = UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
 					break;
 					case 9001:
-			header = UGHeader.UGH_DMM_UGH_CHARGE_CHECK_RQ;
+			header = UGHeader.STC_SERVER_STOP;
 					break;
 					default:
 				// Any code not listed above throws, so the whole message is rejected rather than

@@ -1,7 +1,6 @@
 using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using ProtoBuf.Serializers;
 using System.Collections.Generic;
 using System.Linq;
 using com.tortemex.game.protocol.game;
@@ -68,572 +67,572 @@ using com.tortemex.game.protocol.game;
                         // of the cases does not affect the result.
                         switch (code)
                         {
-                            case (int)UGHeader.request_login://101 请求登陆
-                                value.header = UGHeader.request_login;
+                            case (int)UGHeader.LOGINOUT_LOGIN://101 请求登陆
+                                value.header = UGHeader.LOGINOUT_LOGIN;
                                 break;
-                            case (int)UGHeader.request_set_playername://102 设置用户昵称
-                                value.header = UGHeader.request_set_playername;
+                            case (int)UGHeader.LOGINOUT_LOGOUT://102 设置用户昵称
+                                value.header = UGHeader.LOGINOUT_LOGOUT;
                                 break;
-                            case (int)UGHeader.request_user_show://103 查看玩家资料
-                                value.header = UGHeader.request_user_show;
+                            case (int)UGHeader.LOGINOUT_CREATE_ROLE://103 查看玩家资料
+                                value.header = UGHeader.LOGINOUT_CREATE_ROLE;
                                 break;
-                            case (int)UGHeader.request_login_reward://104 请求领取每日奖励
-                                value.header = UGHeader.request_login_reward;
+                            case (int)UGHeader.LOGINOUT_ENTER_GAME://104 请求领取每日奖励
+                                value.header = UGHeader.LOGINOUT_ENTER_GAME;
                                 break;
-                            case (int)UGHeader.request_hero_lineup_show://105 请求查看阵容布置
-                                value.header = UGHeader.request_hero_lineup_show;
+                            case (int)UGHeader.LOGINOUT_ACTIVE_SIGN://105 请求查看阵容布置
+                                value.header = UGHeader.LOGINOUT_ACTIVE_SIGN;
                                 break;
-                            case (int)UGHeader.request_hero_lineup_set://106 请求设置阵容
-                                value.header = UGHeader.request_hero_lineup_set;
+                            case (int)UGHeader.LOGINOUT_CON_ACTIVE_SIGN://106 请求设置阵容
+                                value.header = UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
                                 break;
-                            case (int)UGHeader.request_another_buy_all_soul://107 请求回收他人武将将魂
-                                value.header = UGHeader.request_another_buy_all_soul;
+                            case (int)UGHeader.LOGINOUT_GET_SERVERTIME://107 请求回收他人武将将魂
+                                value.header = UGHeader.LOGINOUT_GET_SERVERTIME;
                                 break;
-                            case (int)UGHeader.request_another_account://108 请求切换帐号
-                                value.header = UGHeader.request_another_account;
+                            case (int)UGHeader.LOGINOUT_LOGIN_REWARD://108 请求切换帐号
+                                value.header = UGHeader.LOGINOUT_LOGIN_REWARD;
                                 break;
-                            case (int)UGHeader.request_equip_show_by_pos://109 
-                                value.header = UGHeader.request_equip_show_by_pos;
+                            case (int)UGHeader.LOGINOUT_ONLINE_SIGN_REWARD://109 
+                                value.header = UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
                                 break;
-                            case (int)UGHeader.request_equip_show://110 
-                                value.header = UGHeader.request_equip_show;
+                            case (int)UGHeader.LOGINOUT_LOGIN_REWARD_TEST://110 
+                                value.header = UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
                                 break;
-                            case (int)UGHeader.request_user_look://111 
-                                value.header = UGHeader.request_user_look;
+                            case (int)UGHeader.LOGINOUT_LOGIN_INFO_TEST://111 
+                                value.header = UGHeader.LOGINOUT_LOGIN_INFO_TEST;
                                 break;
-                            case (int)UGHeader.request_my_t_heroes://201 请求查看我的武将列表
-                                value.header = UGHeader.request_my_t_heroes;
+                            case (int)UGHeader.BATTLE_END://201 请求查看我的武将列表
+                                value.header = UGHeader.BATTLE_END;
                                 break;
-                            case (int)UGHeader.request_hero_train://202 请求武将训练
-                                value.header = UGHeader.request_hero_train;
+                            case (int)UGHeader.BATTLE_BEGIN://202 请求武将训练
+                                value.header = UGHeader.BATTLE_BEGIN;
                                 break;
-                            case (int)UGHeader.request_hero_lvlup://301 请求武将升级
-                                value.header = UGHeader.request_hero_lvlup;
+                            case (int)UGHeader.CLIENT_ERROR_INFO://301 请求武将升级
+                                value.header = UGHeader.CLIENT_ERROR_INFO;
                                 break;
-                            case (int)UGHeader.request_hero_starup://302 请求武将升级
-                                value.header = UGHeader.request_hero_starup;
+                            case (int)UGHeader.CLIENT_FPS://302 请求武将升级
+                                value.header = UGHeader.CLIENT_FPS;
                                 break;
-                            case (int)UGHeader.request_hero_show://303 查看武将详情
-                                value.header = UGHeader.request_hero_show;
+                            case (int)UGHeader.CLIENT_LOADING://303 查看武将详情
+                                value.header = UGHeader.CLIENT_LOADING;
                                 break;
-                            case (int)UGHeader.request_equip_put_on://1001 请求穿装备
-                                value.header = UGHeader.request_equip_put_on;
+                            case (int)UGHeader.DUNGEON_BATTLESTART://1001 请求穿装备
+                                value.header = UGHeader.DUNGEON_BATTLESTART;
                                 break;
-                            case (int)UGHeader.request_equip_take_off://1002 请求卸装备
-                                value.header = UGHeader.request_equip_take_off;
+                            case (int)UGHeader.DUNGEON_BATTLEFINISH://1002 请求卸装备
+                                value.header = UGHeader.DUNGEON_BATTLEFINISH;
                                 break;
-                            case (int)UGHeader.request_equip_refine://1003 请求洗练
-                                value.header = UGHeader.request_equip_refine;
+                            case (int)UGHeader.DUNGEON_MOBUP://1003 请求洗练
+                                value.header = UGHeader.DUNGEON_MOBUP;
                                 break;
-                            case (int)UGHeader.request_equip_refine_replace://1004 请求替换
-                                value.header = UGHeader.request_equip_refine_replace;
+                            case (int)UGHeader.DUNGEON_RESET://1004 请求替换
+                                value.header = UGHeader.DUNGEON_RESET;
                                 break;
-                            case (int)UGHeader.request_equip_refine_giveup://1005 请求放弃替换
-                                value.header = UGHeader.request_equip_refine_giveup;
+                            case (int)UGHeader.DUNGEON_REWARD://1005 请求放弃替换
+                                value.header = UGHeader.DUNGEON_REWARD;
                                 break;
-                            case (int)UGHeader.request_tower_enter://1101 请求九重天开始
-                                value.header = UGHeader.request_tower_enter;
+                            case (int)UGHeader.ITEM_COMPOUND://1101 请求九重天开始
+                                value.header = UGHeader.ITEM_COMPOUND;
                                 break;
-                            case (int)UGHeader.request_tower_pass://1102 请求当前关九重天成功判断
-                                value.header = UGHeader.request_tower_pass;
+                            case (int)UGHeader.ITEM_SELL://1102 请求当前关九重天成功判断
+                                value.header = UGHeader.ITEM_SELL;
                                 break;
-                            case (int)UGHeader.request_tower_exit://1103 请求退出九重天
-                                value.header = UGHeader.request_tower_exit;
+                            case (int)UGHeader.ITEM_USE://1103 请求退出九重天
+                                value.header = UGHeader.ITEM_USE;
                                 break;
-                            case (int)UGHeader.request_tower_sweep://1104 请求九重天扫荡
-                                value.header = UGHeader.request_tower_sweep;
+                            case (int)UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE://1104 请求九重天扫荡
+                                value.header = UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
                                 break;
-                            case (int)UGHeader.request_tower_level_up://1105 请求购买扫荡券
-                                value.header = UGHeader.request_tower_level_up;
+                            case (int)UGHeader.ITEM_EXCHANGE_INFO://1105 请求购买扫荡券
+                                value.header = UGHeader.ITEM_EXCHANGE_INFO;
                                 break;
-                            case (int)UGHeader.request_summon_show://1201 查看当前抽取卡牌
-                                value.header = UGHeader.request_summon_show;
+                            case (int)UGHeader.HERO_SET_EQUIP://1201 查看当前抽取卡牌
+                                value.header = UGHeader.HERO_SET_EQUIP;
                                 break;
-                            case (int)UGHeader.request_summon://1202 请求抽取
-                                value.header = UGHeader.request_summon;
+                            case (int)UGHeader.HERO_UPGRADE_SKILL://1202 请求抽取
+                                value.header = UGHeader.HERO_UPGRADE_SKILL;
                                 break;
-                            case (int)UGHeader.request_summon_take://1203 请求抽取结果
-                                value.header = UGHeader.request_summon_take;
+                            case (int)UGHeader.HERO_UPGRADE_QUA://1203 请求抽取结果
+                                value.header = UGHeader.HERO_UPGRADE_QUA;
                                 break;
-                            case (int)UGHeader.request_summon_for_give://1204 请求赠送邮件
-                                value.header = UGHeader.request_summon_for_give;
+                            case (int)UGHeader.HERO_UPGRADE_STAR://1204 请求赠送邮件
+                                value.header = UGHeader.HERO_UPGRADE_STAR;
                                 break;
-                            case (int)UGHeader.request_treasure_box_open://1206 请求开宝箱
-                                value.header = UGHeader.request_treasure_box_open;
+                            case (int)UGHeader.HERO_UPGRADE_LEVEL://1206 请求开宝箱
+                                value.header = UGHeader.HERO_UPGRADE_LEVEL;
                                 break;
-                            case (int)UGHeader.request_treasure_box_buy_open://1207 请求一键开启所有发现
-                                value.header = UGHeader.request_treasure_box_buy_open;
+                            case (int)UGHeader.HERO_CREATE://1207 请求一键开启所有发现
+                                value.header = UGHeader.HERO_CREATE;
                                 break;
-                            case (int)UGHeader.request_treasure_box_accept://1208 请求领取宝箱物品
-                                value.header = UGHeader.request_treasure_box_accept;
+                            case (int)UGHeader.HERO_SET_RUNE://1208 请求领取宝箱物品
+                                value.header = UGHeader.HERO_SET_RUNE;
                                 break;
-                            case (int)UGHeader.request_treasure_box_look://1209 查看宝箱详情
-                                value.header = UGHeader.request_treasure_box_look;
+                            case (int)UGHeader.HERO_OFF_RUNE://1209 查看宝箱详情
+                                value.header = UGHeader.HERO_OFF_RUNE;
                                 break;
-                            case (int)UGHeader.request_treasure_box_explore://1210 寻宝
-                                value.header = UGHeader.request_treasure_box_explore;
+                            case (int)UGHeader.HERO_UPGRADE_RUNE://1210 寻宝
+                                value.header = UGHeader.HERO_UPGRADE_RUNE;
                                 break;
-                            case (int)UGHeader.request_explore_show://1211 寻宝信息
-                                value.header = UGHeader.request_explore_show;
+                            case (int)UGHeader.HERO_UPGRADE_TALENT://1211 寻宝信息
+                                value.header = UGHeader.HERO_UPGRADE_TALENT;
                                 break;
-                            case (int)UGHeader.request_treasure_box_refresh://1212 刷新宝箱
-                                value.header = UGHeader.request_treasure_box_refresh;
+                            case (int)UGHeader.HERO_CHANGE_SHOW://1212 刷新宝箱
+                                value.header = UGHeader.HERO_CHANGE_SHOW;
                                 break;
-                            case (int)UGHeader.request_shop_type_show://1301 查看商店
-                                value.header = UGHeader.request_shop_type_show;
+                            case (int)UGHeader.SHOP_DETAIL://1301 查看商店
+                                value.header = UGHeader.SHOP_DETAIL;
                                 break;
-                            case (int)UGHeader.request_shop_buy://1302 购买商品
-                                value.header = UGHeader.request_shop_buy;
+                            case (int)UGHeader.SHOP_BUY://1302 购买商品
+                                value.header = UGHeader.SHOP_BUY;
                                 break;
-                            case (int)UGHeader.request_shop_refresh://1303 刷新商店
-                                value.header = UGHeader.request_shop_refresh;
+                            case (int)UGHeader.SHOP_REFRESH://1303 刷新商店
+                                value.header = UGHeader.SHOP_REFRESH;
                                 break;
-                            case (int)UGHeader.request_lottery://1401 请求转盘抽奖
-                                value.header = UGHeader.request_lottery;
+                            case (int)UGHeader.LETT_QUERY_LIST://1401 请求转盘抽奖
+                                value.header = UGHeader.LETT_QUERY_LIST;
                                 break;
-                            case (int)UGHeader.request_lottery_get://1402 领取转盘抽奖物品
-                                value.header = UGHeader.request_lottery_get;
+                            case (int)UGHeader.LETT_READ://1402 领取转盘抽奖物品
+                                value.header = UGHeader.LETT_READ;
                                 break;
-                            case (int)UGHeader.request_lottery_hechen://1403 领取合成物品
-                                value.header = UGHeader.request_lottery_hechen;
+                            case (int)UGHeader.LETT_ATTACHED://1403 领取合成物品
+                                value.header = UGHeader.LETT_ATTACHED;
                                 break;
-                            case (int)UGHeader.request_activity_invest_get://1501 
-                                value.header = UGHeader.request_activity_invest_get;
+                            case (int)UGHeader.JJC_OPEN://1501 
+                                value.header = UGHeader.JJC_OPEN;
                                 break;
-                            case (int)UGHeader.request_activity_invest_buy://1502 
-                                value.header = UGHeader.request_activity_invest_buy;
+                            case (int)UGHeader.JJC_REFRESH://1502 
+                                value.header = UGHeader.JJC_REFRESH;
                                 break;
-                            case (int)UGHeader.request_activity_welfare_get://1503 
-                                value.header = UGHeader.request_activity_welfare_get;
+                            case (int)UGHeader.JJC_BATTLE://1503 
+                                value.header = UGHeader.JJC_BATTLE;
                                 break;
-                            case (int)UGHeader.request_activity_welfare_sign://1504 
-                                value.header = UGHeader.request_activity_welfare_sign;
+                            case (int)UGHeader.JJC_BUY_COUNT://1504 
+                                value.header = UGHeader.JJC_BUY_COUNT;
                                 break;
-                            case (int)UGHeader.request_activity_smash_egg_info://1505 
-                                value.header = UGHeader.request_activity_smash_egg_info;
+                            case (int)UGHeader.JJC_CLEAR_CD://1505 
+                                value.header = UGHeader.JJC_CLEAR_CD;
                                 break;
-                            case (int)UGHeader.request_activity_smash_egg://1506 
-                                value.header = UGHeader.request_activity_smash_egg;
+                            case (int)UGHeader.JJC_SET_DEFEND://1506 
+                                value.header = UGHeader.JJC_SET_DEFEND;
                                 break;
-                            case (int)UGHeader.request_activity_everyday_recharge://1507 
-                                value.header = UGHeader.request_activity_everyday_recharge;
+                            case (int)UGHeader.JJC_LOG_LIST://1507 
+                                value.header = UGHeader.JJC_LOG_LIST;
                                 break;
-                            case (int)UGHeader.request_start_sweep://1601 scan start
-                                value.header = UGHeader.request_start_sweep;
+                            case (int)UGHeader.TASK_ACCEPT://1601 scan start
+                                value.header = UGHeader.TASK_ACCEPT;
                                 break;
-                            case (int)UGHeader.request_sweep_show://1602 now sweep records
-                                value.header = UGHeader.request_sweep_show;
+                            case (int)UGHeader.TASK_GIVE_UP://1602 now sweep records
+                                value.header = UGHeader.TASK_GIVE_UP;
                                 break;
-                            case (int)UGHeader.request_accept_sweep://1603 accept prize
-                                value.header = UGHeader.request_accept_sweep;
+                            case (int)UGHeader.TASK_FINISH://1603 accept prize
+                                value.header = UGHeader.TASK_FINISH;
                                 break;
-                            case (int)UGHeader.request_look_sweep://1604 sweep prize show message
-                                value.header = UGHeader.request_look_sweep;
+                            case (int)UGHeader.TASK_DAILY_OPEN://1604 sweep prize show message
+                                value.header = UGHeader.TASK_DAILY_OPEN;
                                 break;
-                            case (int)UGHeader.request_start_tower_sweep://1605 sweep start
-                                value.header = UGHeader.request_start_tower_sweep;
+                            case (int)UGHeader.TASK_DAILY_REWARD://1605 sweep start
+                                value.header = UGHeader.TASK_DAILY_REWARD;
                                 break;
-                            case (int)UGHeader.request_stop_tower_sweep://1606 sweep middle stop
-                                value.header = UGHeader.request_stop_tower_sweep;
+                            case (int)UGHeader.TASK_DAILY_SCORE://1606 sweep middle stop
+                                value.header = UGHeader.TASK_DAILY_SCORE;
                                 break;
-                            case (int)UGHeader.request_show_tower_sweep://1607 sweep records
-                                value.header = UGHeader.request_show_tower_sweep;
+                            case (int)UGHeader.TASK_LIMIT_INFO://1607 sweep records
+                                value.header = UGHeader.TASK_LIMIT_INFO;
                                 break;
-                            case (int)UGHeader.request_accept_tower_sweep://1608 sweep prize
-                                value.header = UGHeader.request_accept_tower_sweep;
+                            case (int)UGHeader.TASK_LIMIT_REWARD://1608 sweep prize
+                                value.header = UGHeader.TASK_LIMIT_REWARD;
                                 break;
-                            case (int)UGHeader.request_look_tower_sweep://1609 sweep prize show
-                                value.header = UGHeader.request_look_tower_sweep;
+                            case (int)UGHeader.TASK_LIMIT_CHECK://1609 sweep prize show
+                                value.header = UGHeader.TASK_LIMIT_CHECK;
                                 break;
-                            case (int)UGHeader.request_tower_sweep_exit://1610 sweep prize stop exit
-                                value.header = UGHeader.request_tower_sweep_exit;
+                            case (int)UGHeader.TASK_HERO_ACCEPT://1610 sweep prize stop exit
+                                value.header = UGHeader.TASK_HERO_ACCEPT;
                                 break;
-                            case (int)UGHeader.request_start_challenge://1611 title challenge start
-                                value.header = UGHeader.request_start_challenge;
+                            case (int)UGHeader.TASK_HERO_GIVE_UP://1611 title challenge start
+                                value.header = UGHeader.TASK_HERO_GIVE_UP;
                                 break;
-                            case (int)UGHeader.request_win_challenge://1612 title challenge win
-                                value.header = UGHeader.request_win_challenge;
+                            case (int)UGHeader.TASK_HERO_FINISH://1612 title challenge win
+                                value.header = UGHeader.TASK_HERO_FINISH;
                                 break;
-                            case (int)UGHeader.request_accept_challenge://1613 title challenge prize
-                                value.header = UGHeader.request_accept_challenge;
+                            case (int)UGHeader.TASK_DRAW_DAY7://1613 title challenge prize
+                                value.header = UGHeader.TASK_DRAW_DAY7;
                                 break;
-                            case (int)UGHeader.request_start_fight_job://1614 job challenge prize
-                                value.header = UGHeader.request_start_fight_job;
+                            case (int)UGHeader.ACHIEVE_FINISH://1614 job challenge prize
+                                value.header = UGHeader.ACHIEVE_FINISH;
                                 break;
-                            case (int)UGHeader.request_show_duel_battles://1701 查看试炼
-                                value.header = UGHeader.request_show_duel_battles;
+                            case (int)UGHeader.YUANZHENG_OPEN://1701 查看试炼
+                                value.header = UGHeader.YUANZHENG_OPEN;
                                 break;
-                            case (int)UGHeader.request_show_duel_battles_level://1702 查看试炼详情
-                                value.header = UGHeader.request_show_duel_battles_level;
+                            case (int)UGHeader.YUANZHENG_RESET://1702 查看试炼详情
+                                value.header = UGHeader.YUANZHENG_RESET;
                                 break;
-                            case (int)UGHeader.request_start_duel_battle://1703 开始试炼战斗
-                                value.header = UGHeader.request_start_duel_battle;
+                            case (int)UGHeader.YUANZHENG_REWARD://1703 开始试炼战斗
+                                value.header = UGHeader.YUANZHENG_REWARD;
                                 break;
-                            case (int)UGHeader.request_stop_duel_battle://1704 该着战斗
-                                value.header = UGHeader.request_stop_duel_battle;
+                            case (int)UGHeader.YUANZHENG_BATTLESTART://1704 该着战斗
+                                value.header = UGHeader.YUANZHENG_BATTLESTART;
                                 break;
-                            case (int)UGHeader.request_accept_duel_battle://1705 领取奖励
-                                value.header = UGHeader.request_accept_duel_battle;
+                            case (int)UGHeader.YUANZHENG_BATTLEFINISH://1705 领取奖励
+                                value.header = UGHeader.YUANZHENG_BATTLEFINISH;
                                 break;
-                            case (int)UGHeader.request_gym_status://1801 场馆状态
-                                value.header = UGHeader.request_gym_status;
+                            case (int)UGHeader.DRAW_BASE://1801 场馆状态
+                                value.header = UGHeader.DRAW_BASE;
                                 break;
-                            case (int)UGHeader.request_gym_battle_start://1802 踢馆开始
-                                value.header = UGHeader.request_gym_battle_start;
+                            case (int)UGHeader.DRAW_BUY://1802 踢馆开始
+                                value.header = UGHeader.DRAW_BUY;
                                 break;
-                            case (int)UGHeader.request_gym_refresh_em://1901 刷新对手
-                                value.header = UGHeader.request_gym_refresh_em;
+                            case (int)UGHeader.RES_BUY://1901 刷新对手
+                                value.header = UGHeader.RES_BUY;
                                 break;
-                            case (int)UGHeader.request_rank_info://1951 对战列表
-                                value.header = UGHeader.request_rank_info;
+                            case (int)UGHeader.TOP_JJC_REAL://1951 对战列表
+                                value.header = UGHeader.TOP_JJC_REAL;
                                 break;
-                            case (int)UGHeader.request_rank_record://1952 战报
-                                value.header = UGHeader.request_rank_record;
+                            case (int)UGHeader.TOP_JJC_DELAY://1952 战报
+                                value.header = UGHeader.TOP_JJC_DELAY;
                                 break;
-                            case (int)UGHeader.request_rank_log://1953 对战记录
-                                value.header = UGHeader.request_rank_log;
+                            case (int)UGHeader.TOP_COMBAT://1953 对战记录
+                                value.header = UGHeader.TOP_COMBAT;
                                 break;
-                            case (int)UGHeader.request_rank_battle_open://1954 打开战报
-                                value.header = UGHeader.request_rank_battle_open;
+                            case (int)UGHeader.TOP_PVP://1954 打开战报
+                                value.header = UGHeader.TOP_PVP;
                                 break;
-                            case (int)UGHeader.request_rank_buy_fight_cnt://1955 购买战斗次数
-                                value.header = UGHeader.request_rank_buy_fight_cnt;
+                            case (int)UGHeader.TOP_UP_RANK_INFO://1955 购买战斗次数
+                                value.header = UGHeader.TOP_UP_RANK_INFO;
                                 break;
-                            case (int)UGHeader.request_rank_reget://1956 重置竞技场
-                                value.header = UGHeader.request_rank_reget;
+                            case (int)UGHeader.UNION_COMBAT_RANK_INFO://1956 重置竞技场
+                                value.header = UGHeader.UNION_COMBAT_RANK_INFO;
                                 break;
-                            case (int)UGHeader.request_world_record_open://2001 打开世界BOSS战报
-                                value.header = UGHeader.request_world_record_open;
+                            case (int)UGHeader.LOTTERY_INFO://2001 打开世界BOSS战报
+                                value.header = UGHeader.LOTTERY_INFO;
                                 break;
-                            case (int)UGHeader.request_world_get_normal_hp://2002 世界BOSS普通攻击补记录
-                                value.header = UGHeader.request_world_get_normal_hp;
+                            case (int)UGHeader.LOTTERY_GOLD_FREE://2002 世界BOSS普通攻击补记录
+                                value.header = UGHeader.LOTTERY_GOLD_FREE;
                                 break;
-                            case (int)UGHeader.request_world_get_normal_limit://2003 世界BOSS排名与限制
-                                value.header = UGHeader.request_world_get_normal_limit;
+                            case (int)UGHeader.LOTTERY_GOLD://2003 世界BOSS排名与限制
+                                value.header = UGHeader.LOTTERY_GOLD;
                                 break;
-                            case (int)UGHeader.request_world_normal_open_fight://2004 世界BOSS开启攻击
-                                value.header = UGHeader.request_world_normal_open_fight;
+                            case (int)UGHeader.LOTTERY_GOLD10://2004 世界BOSS开启攻击
+                                value.header = UGHeader.LOTTERY_GOLD10;
                                 break;
-                            case (int)UGHeader.request_world_get_big_hp://2005 世界BOSS大Boss血量
-                                value.header = UGHeader.request_world_get_big_hp;
+                            case (int)UGHeader.LOTTERY_DIAMOND_FREE://2005 世界BOSS大Boss血量
+                                value.header = UGHeader.LOTTERY_DIAMOND_FREE;
                                 break;
-                            case (int)UGHeader.request_world_big_open_fight://2006 世界BOSS大BOSS开启攻击
-                                value.header = UGHeader.request_world_big_open_fight;
+                            case (int)UGHeader.LOTTERY_DIAMOND://2006 世界BOSS大BOSS开启攻击
+                                value.header = UGHeader.LOTTERY_DIAMOND;
                                 break;
-                            case (int)UGHeader.request_world_hurt_info://2007 世界BOSS打开伤害
-                                value.header = UGHeader.request_world_hurt_info;
+                            case (int)UGHeader.LOTTERY_DIAMOND10://2007 世界BOSS打开伤害
+                                value.header = UGHeader.LOTTERY_DIAMOND10;
                                 break;
-                            case (int)UGHeader.request_world_final_info://2008 世界BOSS最终信息
-                                value.header = UGHeader.request_world_final_info;
+                            case (int)UGHeader.LOTTERY_TREASURE_CHEST://2008 世界BOSS最终信息
+                                value.header = UGHeader.LOTTERY_TREASURE_CHEST;
                                 break;
-                            case (int)UGHeader.request_world_end_info://2009 世界BOSS进入前结束
-                                value.header = UGHeader.request_world_end_info;
+                            case (int)UGHeader.LOTTERY_TREASURE_RUNE://2009 世界BOSS进入前结束
+                                value.header = UGHeader.LOTTERY_TREASURE_RUNE;
                                 break;
-                            case (int)UGHeader.request_world_stop://2010 世界BOSS退出
-                                value.header = UGHeader.request_world_stop;
+                            case (int)UGHeader.LOTTERY_SUM_TREASURE://2010 世界BOSS退出
+                                value.header = UGHeader.LOTTERY_SUM_TREASURE;
                                 break;
-                            case (int)UGHeader.request_guard_all://2051 请求寻路
-                                value.header = UGHeader.request_guard_all;
+                            case (int)UGHeader.GUIDE_FINISH://2051 请求寻路
+                                value.header = UGHeader.GUIDE_FINISH;
                                 break;
-                            case (int)UGHeader.request_guard_fight://2052 请求打败挂机
-                                value.header = UGHeader.request_guard_fight;
+                            case (int)UGHeader.SCENARIO_FINISH://2052 请求打败挂机
+                                value.header = UGHeader.SCENARIO_FINISH;
                                 break;
-                            case (int)UGHeader.request_the_pill://2061 请求仙丹
-                                value.header = UGHeader.request_the_pill;
+                            case (int)UGHeader.VIP_GET_GIFT://2061 请求仙丹
+                                value.header = UGHeader.VIP_GET_GIFT;
                                 break;
-                            case (int)UGHeader.request_the_stole://2062 
-                                value.header = UGHeader.request_the_stole;
+                            case (int)UGHeader.VIP_GET_FIRST://2062 
+                                value.header = UGHeader.VIP_GET_FIRST;
                                 break;
-                            case (int)UGHeader.request_result_pill://2063 
-                                value.header = UGHeader.request_result_pill;
+                            case (int)UGHeader.GET_IMPREST_NO://2063 
+                                value.header = UGHeader.GET_IMPREST_NO;
                                 break;
-                            case (int)UGHeader.request_pill_pool://2101 请求查看矿洞列表
-                                value.header = UGHeader.request_pill_pool;
+                            case (int)UGHeader.SALARY_INFO://2101 请求查看矿洞列表
+                                value.header = UGHeader.SALARY_INFO;
                                 break;
-                            case (int)UGHeader.request_pill_pool_start://2102 请求开始挖矿
-                                value.header = UGHeader.request_pill_pool_start;
+                            case (int)UGHeader.SALARY_OBTAIN://2102 请求开始挖矿
+                                value.header = UGHeader.SALARY_OBTAIN;
                                 break;
-                            case (int)UGHeader.request_golden_show://2201 财神开始显示
-                                value.header = UGHeader.request_golden_show;
+                            case (int)UGHeader.POWER_ADD://2201 财神开始显示
+                                value.header = UGHeader.POWER_ADD;
                                 break;
-                            case (int)UGHeader.request_golden_start://2202 请求开始摇奖
-                                value.header = UGHeader.request_golden_start;
+                            case (int)UGHeader.AC_LEVEL://2202 请求开始摇奖
+                                value.header = UGHeader.AC_LEVEL;
                                 break;
-                            case (int)UGHeader.request_golden_tsart://2203 请求开始摇金
-                                value.header = UGHeader.request_golden_tsart;
+                            case (int)UGHeader.INACT_GROWTH_FUND_GAIN://2203 请求开始摇金
+                                value.header = UGHeader.INACT_GROWTH_FUND_GAIN;
                                 break;
-                            case (int)UGHeader.request_golden_stop://2204 请求停止摇金
-                                value.header = UGHeader.request_golden_stop;
+                            case (int)UGHeader.INACT_GROWTH_FUND_BUY://2204 请求停止摇金
+                                value.header = UGHeader.INACT_GROWTH_FUND_BUY;
                                 break;
-                            case (int)UGHeader.request_golden_set_auto://2205 设置自动生息
-                                value.header = UGHeader.request_golden_set_auto;
+                            case (int)UGHeader.CHAT_OPEN://2205 设置自动生息
+                                value.header = UGHeader.CHAT_OPEN;
                                 break;
-                            case (int)UGHeader.request_golden_top_ten://2206 财富十大
-                                value.header = UGHeader.request_golden_top_ten;
+                            case (int)UGHeader.CHAT_CLOSE://2206 财富十大
+                                value.header = UGHeader.CHAT_CLOSE;
                                 break;
-                            case (int)UGHeader.request_acc_yes_relief://2301 已领取的济民金
-                                value.header = UGHeader.request_acc_yes_relief;
+                            case (int)UGHeader.CHAT_PUBLIC://2301 已领取的济民金
+                                value.header = UGHeader.CHAT_PUBLIC;
                                 break;
-                            case (int)UGHeader.request_acc_no_up_relief://2302 
-                                value.header = UGHeader.request_acc_no_up_relief;
+                            case (int)UGHeader.CHAT_PRIVATE://2302 
+                                value.header = UGHeader.CHAT_PRIVATE;
                                 break;
-                            case (int)UGHeader.request_acc_no_relief_list://2303 
-                                value.header = UGHeader.request_acc_no_relief_list;
+                            case (int)UGHeader.CHAT_OTHER_INFO://2303 
+                                value.header = UGHeader.CHAT_OTHER_INFO;
                                 break;
-                            case (int)UGHeader.request_acc_no_relief_lv://2304 
-                                value.header = UGHeader.request_acc_no_relief_lv;
+                            case (int)UGHeader.CHAT_UNION://2304 
+                                value.header = UGHeader.CHAT_UNION;
                                 break;
-                            case (int)UGHeader.request_acc_relief_rank://2305 
-                                value.header = UGHeader.request_acc_relief_rank;
+                            case (int)UGHeader.FRIEND_LIST_INFO://2305 
+                                value.header = UGHeader.FRIEND_LIST_INFO;
                                 break;
-                            case (int)UGHeader.request_acc_no_user_relief://2306 
-                                value.header = UGHeader.request_acc_no_user_relief;
+                            case (int)UGHeader.FRIEND_OPERATION://2306 
+                                value.header = UGHeader.FRIEND_OPERATION;
                                 break;
-                            case (int)UGHeader.request_acc_relief_pass://2307 
-                                value.header = UGHeader.request_acc_relief_pass;
+                            case (int)UGHeader.FRIEND_SEARCH://2307 
+                                value.header = UGHeader.FRIEND_SEARCH;
                                 break;
-                            case (int)UGHeader.request_acc_no_upgrade_reduce_exp://2308 
-                                value.header = UGHeader.request_acc_no_upgrade_reduce_exp;
+                            case (int)UGHeader.FRIEND_RECOMMEND://2308 
+                                value.header = UGHeader.FRIEND_RECOMMEND;
                                 break;
-                            case (int)UGHeader.request_acc_no_points_rank://2351 
-                                value.header = UGHeader.request_acc_no_points_rank;
+                            case (int)UGHeader.FRIEND_MANA_SEND://2351 
+                                value.header = UGHeader.FRIEND_MANA_SEND;
                                 break;
-                            case (int)UGHeader.request_quicksilver_update://2401 初始化或更新
-                                value.header = UGHeader.request_quicksilver_update;
+                            case (int)UGHeader.FRIEND_MANA_DRAW://2401 初始化或更新
+                                value.header = UGHeader.FRIEND_MANA_DRAW;
                                 break;
-                            case (int)UGHeader.request_quicksilver_start://2402 请求开始抢金
-                                value.header = UGHeader.request_quicksilver_start;
+                            case (int)UGHeader.FRIEND_JJC_INFO://2402 请求开始抢金
+                                value.header = UGHeader.FRIEND_JJC_INFO;
                                 break;
-                            case (int)UGHeader.request_quicksilver_status://2403 查看抢金状态
-                                value.header = UGHeader.request_quicksilver_status;
+                            case (int)UGHeader.FRIEND_BATTLE://2403 查看抢金状态
+                                value.header = UGHeader.FRIEND_BATTLE;
                                 break;
-                            case (int)UGHeader.request_quicksilver_foray://2404 请求踢馆
-                                value.header = UGHeader.request_quicksilver_foray;
+                            case (int)UGHeader.REDEEM_CODE_USE://2404 请求踢馆
+                                value.header = UGHeader.REDEEM_CODE_USE;
                                 break;
-                            case (int)UGHeader.request_quicksilver_foray_list://2405 踢馆对手列表
-                                value.header = UGHeader.request_quicksilver_foray_list;
+                            case (int)UGHeader.RUNE_BOSS_OPEN://2405 踢馆对手列表
+                                value.header = UGHeader.RUNE_BOSS_OPEN;
                                 break;
-                            case (int)UGHeader.request_quicksilver_guard_list://2406 请求守卫对手列表
-                                value.header = UGHeader.request_quicksilver_guard_list;
+                            case (int)UGHeader.RUNE_BOSS_INFO://2406 请求守卫对手列表
+                                value.header = UGHeader.RUNE_BOSS_INFO;
                                 break;
-                            case (int)UGHeader.request_quicksilver_guard://2407 请求守护
-                                value.header = UGHeader.request_quicksilver_guard;
+                            case (int)UGHeader.RUNE_BOSS_BATTLE://2407 请求守护
+                                value.header = UGHeader.RUNE_BOSS_BATTLE;
                                 break;
-                            case (int)UGHeader.request_acc_no_sign://2501 
-                                value.header = UGHeader.request_acc_no_sign;
+                            case (int)UGHeader.RUNE_BOSS_REFRESH://2501 
+                                value.header = UGHeader.RUNE_BOSS_REFRESH;
                                 break;
-                            case (int)UGHeader.request_acc_no_up_lv://2502 
-                                value.header = UGHeader.request_acc_no_up_lv;
+                            case (int)UGHeader.RUNE_BOSS_GET_REWARD://2502 
+                                value.header = UGHeader.RUNE_BOSS_GET_REWARD;
                                 break;
-                            case (int)UGHeader.request_acc_no_idle_take://2503 
-                                value.header = UGHeader.request_acc_no_idle_take;
+                            case (int)UGHeader.RUNE_BOSS_CLEAR_CD://2503 
+                                value.header = UGHeader.RUNE_BOSS_CLEAR_CD;
                                 break;
-                            case (int)UGHeader.request_acc_no_take_every_oclock://2504 
-                                value.header = UGHeader.request_acc_no_take_every_oclock;
+                            case (int)UGHeader.RUNE_BOSS_BUY_TOKEN://2504 
+                                value.header = UGHeader.RUNE_BOSS_BUY_TOKEN;
                                 break;
-                            case (int)UGHeader.request_acc_no_take_up_lv://2505 
-                                value.header = UGHeader.request_acc_no_take_up_lv;
+                            case (int)UGHeader.UNION_CREATE://2505 
+                                value.header = UGHeader.UNION_CREATE;
                                 break;
-                            case (int)UGHeader.request_acc_no_online_time://2506 
-                                value.header = UGHeader.request_acc_no_online_time;
+                            case (int)UGHeader.UNION_APPLY://2506 
+                                value.header = UGHeader.UNION_APPLY;
                                 break;
-                            case (int)UGHeader.request_acc_no_take_online_time://2507 
-                                value.header = UGHeader.request_acc_no_take_online_time;
+                            case (int)UGHeader.UNION_APPLY_LIST://2507 
+                                value.header = UGHeader.UNION_APPLY_LIST;
                                 break;
-                            case (int)UGHeader.request_acc_no_levelup_up://2508 
-                                value.header = UGHeader.request_acc_no_levelup_up;
+                            case (int)UGHeader.UNION_APPLY_HANDLE://2508 
+                                value.header = UGHeader.UNION_APPLY_HANDLE;
                                 break;
-                            case (int)UGHeader.request_acc_no_count_down://2509 
-                                value.header = UGHeader.request_acc_no_count_down;
+                            case (int)UGHeader.UNION_QUIT://2509 
+                                value.header = UGHeader.UNION_QUIT;
                                 break;
-                            case (int)UGHeader.request_acc_no_take_welfare://2510 
-                                value.header = UGHeader.request_acc_no_take_welfare;
+                            case (int)UGHeader.UNION_APPLY_CANCEL://2510 
+                                value.header = UGHeader.UNION_APPLY_CANCEL;
                                 break;
-                            case (int)UGHeader.request_acc_no_all_welfare_info://2511 
-                                value.header = UGHeader.request_acc_no_all_welfare_info;
+                            case (int)UGHeader.UNION_KICK://2511 
+                                value.header = UGHeader.UNION_KICK;
                                 break;
-                            case (int)UGHeader.request_acc_no_fast_take_welfare://2512 
-                                value.header = UGHeader.request_acc_no_fast_take_welfare;
+                            case (int)UGHeader.UNION_APPOINT://2512 
+                                value.header = UGHeader.UNION_APPOINT;
                                 break;
-                            case (int)UGHeader.request_acc_no_fast_take_item_use://2513 
-                                value.header = UGHeader.request_acc_no_fast_take_item_use;
+                            case (int)UGHeader.UNION_SET_NOTICE://2513 
+                                value.header = UGHeader.UNION_SET_NOTICE;
                                 break;
-                            case (int)UGHeader.request_acc_no_notify_fast_take_cnt://2514 
-                                value.header = UGHeader.request_acc_no_notify_fast_take_cnt;
+                            case (int)UGHeader.UNION_SET_SUMMARY://2514 
+                                value.header = UGHeader.UNION_SET_SUMMARY;
                                 break;
-                            case (int)UGHeader.request_acc_no_fast_online_take://2515 
-                                value.header = UGHeader.request_acc_no_fast_online_take;
+                            case (int)UGHeader.UNION_SET_APPLY_LIMIT://2515 
+                                value.header = UGHeader.UNION_SET_APPLY_LIMIT;
                                 break;
-                            case (int)UGHeader.request_acc_no_onekey_online_take://2516 
-                                value.header = UGHeader.request_acc_no_onekey_online_take;
+                            case (int)UGHeader.UNION_DONATE://2516 
+                                value.header = UGHeader.UNION_DONATE;
                                 break;
-                            case (int)UGHeader.request_acc_no_free_fast_count://2517 
-                                value.header = UGHeader.request_acc_no_free_fast_count;
+                            case (int)UGHeader.UNION_DUNGEON_INFO://2517 
+                                value.header = UGHeader.UNION_DUNGEON_INFO;
                                 break;
-                            case (int)UGHeader.request_acc_no_barrier://2518 
-                                value.header = UGHeader.request_acc_no_barrier;
+                            case (int)UGHeader.UNION_DUNGEON_BATTLE_START://2518 
+                                value.header = UGHeader.UNION_DUNGEON_BATTLE_START;
                                 break;
-                            case (int)UGHeader.request_acc_no_count_fast_take://2519 
-                                value.header = UGHeader.request_acc_no_count_fast_take;
+                            case (int)UGHeader.UNION_DUNGEON_BATTLE_FINISH://2519 
+                                value.header = UGHeader.UNION_DUNGEON_BATTLE_FINISH;
                                 break;
-                            case (int)UGHeader.request_acc_no_card_welfare://2520 
-                                value.header = UGHeader.request_acc_no_card_welfare;
+                            case (int)UGHeader.UNION_LIST://2520 
+                                value.header = UGHeader.UNION_LIST;
                                 break;
-                            case (int)UGHeader.request_acc_no_idle_up://2521 
-                                value.header = UGHeader.request_acc_no_idle_up;
+                            case (int)UGHeader.UNION_SEARCH://2521 
+                                value.header = UGHeader.UNION_SEARCH;
                                 break;
-                            case (int)UGHeader.request_acc_no_throne://2522 
-                                value.header = UGHeader.request_acc_no_throne;
+                            case (int)UGHeader.UNION_LOG://2522 
+                                value.header = UGHeader.UNION_LOG;
                                 break;
-                            case (int)UGHeader.request_acc_no_last_throne://2523 
-                                value.header = UGHeader.request_acc_no_last_throne;
+                            case (int)UGHeader.UNION_INFO://2523 
+                                value.header = UGHeader.UNION_INFO;
                                 break;
-                            case (int)UGHeader.request_acc_no_throne_change://2524 
-                                value.header = UGHeader.request_acc_no_throne_change;
+                            case (int)UGHeader.UNION_MEMBER_LIST://2524 
+                                value.header = UGHeader.UNION_MEMBER_LIST;
                                 break;
-                            case (int)UGHeader.request_acc_no_throne_full://2525 
-                                value.header = UGHeader.request_acc_no_throne_full;
+                            case (int)UGHeader.UNION_RESET://2525 
+                                value.header = UGHeader.UNION_RESET;
                                 break;
-                            case (int)UGHeader.request_acc_no_select_challenge://2526 
-                                value.header = UGHeader.request_acc_no_select_challenge;
+                            case (int)UGHeader.UNION_SHOP_UP://2526 
+                                value.header = UGHeader.UNION_SHOP_UP;
                                 break;
-                            case (int)UGHeader.request_acc_no_challenge_fight://2527 
-                                value.header = UGHeader.request_acc_no_challenge_fight;
+                            case (int)UGHeader.UNION_DUNGEON_BATTLE_TICK://2527 
+                                value.header = UGHeader.UNION_DUNGEON_BATTLE_TICK;
                                 break;
-                            case (int)UGHeader.request_acc_no_finish_challenge://2528 
-                                value.header = UGHeader.request_acc_no_finish_challenge;
+                            case (int)UGHeader.UNION_DUNGEON_CHAPTER_INFO://2528 
+                                value.header = UGHeader.UNION_DUNGEON_CHAPTER_INFO;
                                 break;
-                            case (int)UGHeader.request_friend_show://2701 好友界面显示
-                                value.header = UGHeader.request_friend_show;
+                            case (int)UGHeader.UNION_DRAW://2701 好友界面显示
+                                value.header = UGHeader.UNION_DRAW;
                                 break;
-                            case (int)UGHeader.request_friend_search://2702 搜索好友
-                                value.header = UGHeader.request_friend_search;
+                            case (int)UGHeader.UNION_DAMAGE://2702 搜索好友
+                                value.header = UGHeader.UNION_DAMAGE;
                                 break;
-                            case (int)UGHeader.request_friend_want_add://2703 申请添加好友
-                                value.header = UGHeader.request_friend_want_add;
+                            case (int)UGHeader.UNION_READY://2703 申请添加好友
+                                value.header = UGHeader.UNION_READY;
                                 break;
-                            case (int)UGHeader.request_friend_recommend://2751 好友推荐列表
-                                value.header = UGHeader.request_friend_recommend;
+                            case (int)UGHeader.UNION_DUNGEON_DETAIL_INFO://2751 好友推荐列表
+                                value.header = UGHeader.UNION_DUNGEON_DETAIL_INFO;
                                 break;
-                            case (int)UGHeader.request_friend_confirm://2752 同意申请好友
-                                value.header = UGHeader.request_friend_confirm;
+                            case (int)UGHeader.CITY_RDM_ONLINE_PLAYER://2752 同意申请好友
+                                value.header = UGHeader.CITY_RDM_ONLINE_PLAYER;
                                 break;
-                            case (int)UGHeader.request_friend_dispose://2753 拒绝申请好友
-                                value.header = UGHeader.request_friend_dispose;
+                            case (int)UGHeader.CITY_CHANGE://2753 拒绝申请好友
+                                value.header = UGHeader.CITY_CHANGE;
                                 break;
-                            case (int)UGHeader.request_friend_limit://2754 设置黑名单
-                                value.header = UGHeader.request_friend_limit;
+                            case (int)UGHeader.CITY_PLAYER_DETAIL://2754 设置黑名单
+                                value.header = UGHeader.CITY_PLAYER_DETAIL;
                                 break;
-                            case (int)UGHeader.request_friend_force://2755 管理好友
-                                value.header = UGHeader.request_friend_force;
+                            case (int)UGHeader.SUMMON_ENHANCE://2755 管理好友
+                                value.header = UGHeader.SUMMON_ENHANCE;
                                 break;
-                            case (int)UGHeader.request_friend_worship://2801 仰望好友
-                                value.header = UGHeader.request_friend_worship;
+                            case (int)UGHeader.SUMMON_IMPROVE://2801 仰望好友
+                                value.header = UGHeader.SUMMON_IMPROVE;
                                 break;
-                            case (int)UGHeader.request_friend_worship_add://2802 仰望加人
-                                value.header = UGHeader.request_friend_worship_add;
+                            case (int)UGHeader.SUMMON_UPGRADE_STAR://2802 仰望加人
+                                value.header = UGHeader.SUMMON_UPGRADE_STAR;
                                 break;
-                            case (int)UGHeader.request_friend_boss_confirm://2803 囚龙魔头确认
-                                value.header = UGHeader.request_friend_boss_confirm;
+                            case (int)UGHeader.SUMMON_CONVET_SOUL_STONE://2803 囚龙魔头确认
+                                value.header = UGHeader.SUMMON_CONVET_SOUL_STONE;
                                 break;
-                            case (int)UGHeader.request_friend_request_back://2804 索回物品
-                                value.header = UGHeader.request_friend_request_back;
+                            case (int)UGHeader.SUMMON_UPGRADE_SKILL://2804 索回物品
+                                value.header = UGHeader.SUMMON_UPGRADE_SKILL;
                                 break;
-                            case (int)UGHeader.request_friend_boss_battle_start://2805 狩猎战斗场景
-                                value.header = UGHeader.request_friend_boss_battle_start;
+                            case (int)UGHeader.PVP_MATCH://2805 狩猎战斗场景
+                                value.header = UGHeader.PVP_MATCH;
                                 break;
-                            case (int)UGHeader.request_friend_move://2806 迁移武将
-                                value.header = UGHeader.request_friend_move;
+                            case (int)UGHeader.PVP_REMOVE_HERO://2806 迁移武将
+                                value.header = UGHeader.PVP_REMOVE_HERO;
                                 break;
-                            case (int)UGHeader.request_friend_move_finish://2807 确认武将迁移完成
-                                value.header = UGHeader.request_friend_move_finish;
+                            case (int)UGHeader.PVP_SET_TEAM://2807 确认武将迁移完成
+                                value.header = UGHeader.PVP_SET_TEAM;
                                 break;
-                            case (int)UGHeader.request_friend_boss_worship://2808 世界BOSS崇拜
-                                value.header = UGHeader.request_friend_boss_worship;
+                            case (int)UGHeader.PVP_INFO://2808 世界BOSS崇拜
+                                value.header = UGHeader.PVP_INFO;
                                 break;
-                            case (int)UGHeader.request_friend_boss_worship_add://2809 世界BOSS崇拜加
-                                value.header = UGHeader.request_friend_boss_worship_add;
+                            case (int)UGHeader.PVP_CANCEL://2809 世界BOSS崇拜加
+                                value.header = UGHeader.PVP_CANCEL;
                                 break;
-                            case (int)UGHeader.request_friend_on_tian://2851 天界之战查看
-                                value.header = UGHeader.request_friend_on_tian;
+                            case (int)UGHeader.PVP_QUIT://2851 天界之战查看
+                                value.header = UGHeader.PVP_QUIT;
                                 break;
-                            case (int)UGHeader.request_friend_on_tian_fight://2852 天界之战挑战
-                                value.header = UGHeader.request_friend_on_tian_fight;
+                            case (int)UGHeader.PVP_REWARD://2852 天界之战挑战
+                                value.header = UGHeader.PVP_REWARD;
                                 break;
-                            case (int)UGHeader.request_friend_on_tian_add://2853 天界战斗加速
-                                value.header = UGHeader.request_friend_on_tian_add;
+                            case (int)UGHeader.PVP_SET_SUMMON://2853 天界战斗加速
+                                value.header = UGHeader.PVP_SET_SUMMON;
                                 break;
-                            case (int)UGHeader.request_friend_on_tian_take://2854 天界之战领取
-                                value.header = UGHeader.request_friend_on_tian_take;
+                            case (int)UGHeader.PVP_LOG_LIST://2854 天界之战领取
+                                value.header = UGHeader.PVP_LOG_LIST;
                                 break;
-                            case (int)UGHeader.request_friend_on_tian_open://2855 天界之战重新生成
-                                value.header = UGHeader.request_friend_on_tian_open;
+                            case (int)UGHeader.BATTLE_CASE_SKILL://2855 天界之战重新生成
+                                value.header = UGHeader.BATTLE_CASE_SKILL;
                                 break;
-                            case (int)UGHeader.request_friend_chat_unsend://2951 未发送列表
-                                value.header = UGHeader.request_friend_chat_unsend;
+                            case (int)UGHeader.BATTLE_CLIENT_PLAY_FINISH://2951 未发送列表
+                                value.header = UGHeader.BATTLE_CLIENT_PLAY_FINISH;
                                 break;
-                            case (int)UGHeader.request_friend_chat_send://2952 发送文字
-                                value.header = UGHeader.request_friend_chat_send;
+                            case (int)UGHeader.BATTLE_EXIT://2952 发送文字
+                                value.header = UGHeader.BATTLE_EXIT;
                                 break;
-                            case (int)UGHeader.request_friend_chat_item_send://2953 赠送物品
-                                value.header = UGHeader.request_friend_chat_item_send;
+                            case (int)UGHeader.BATTLE_START_TEST://2953 赠送物品
+                                value.header = UGHeader.BATTLE_START_TEST;
                                 break;
-                            case (int)UGHeader.request_sunwell_enter://3001 查看泉涌云深
-                                value.header = UGHeader.request_sunwell_enter;
+                            case (int)UGHeader.BATTLE_SUMMON_CALL://3001 查看泉涌云深
+                                value.header = UGHeader.BATTLE_SUMMON_CALL;
                                 break;
-                            case (int)UGHeader.request_sunwell_look_rank://3002 查看排名
-                                value.header = UGHeader.request_sunwell_look_rank;
+                            case (int)UGHeader.PLAYER_WORD_SET://3002 查看排名
+                                value.header = UGHeader.PLAYER_WORD_SET;
                                 break;
-                            case (int)UGHeader.request_sunwell_fight://3003 泉涌云深发起战斗
-                                value.header = UGHeader.request_sunwell_fight;
+                            case (int)UGHeader.PLAYER_INFO://3003 泉涌云深发起战斗
+                                value.header = UGHeader.PLAYER_INFO;
                                 break;
-                            case (int)UGHeader.request_sunwell_end://3004 泉涌云深停止战斗
-                                value.header = UGHeader.request_sunwell_end;
+                            case (int)UGHeader.PLAYER_CHANGE_NAME://3004 泉涌云深停止战斗
+                                value.header = UGHeader.PLAYER_CHANGE_NAME;
                                 break;
-                            case (int)UGHeader.request_sunwell_move_to://3005 泉涌云深移动
-                                value.header = UGHeader.request_sunwell_move_to;
+                            case (int)UGHeader.OPACT_CUMULATIVE_TOP_UP://3005 泉涌云深移动
+                                value.header = UGHeader.OPACT_CUMULATIVE_TOP_UP;
                                 break;
-                            case (int)UGHeader.request_sunwell_go_exit://3006 泉涌云深退出
-                                value.header = UGHeader.request_sunwell_go_exit;
+                            case (int)UGHeader.OPACT_CUMULATIVE_COMSUME://3006 泉涌云深退出
+                                value.header = UGHeader.OPACT_CUMULATIVE_COMSUME;
                                 break;
-                            case (int)UGHeader.request_sunwell_exit_ok://3007 泉涌云深退出
-                                value.header = UGHeader.request_sunwell_exit_ok;
+                            case (int)UGHeader.OPACT_CONTINUE_TOP_UP://3007 泉涌云深退出
+                                value.header = UGHeader.OPACT_CONTINUE_TOP_UP;
                                 break;
-                            case (int)UGHeader.request_elite_battle_enter://3301 精英战场进入
-                                value.header = UGHeader.request_elite_battle_enter;
+                            case (int)UGHeader.OPACT_SLOT_MACHINE://3301 精英战场进入
+                                value.header = UGHeader.OPACT_SLOT_MACHINE;
                                 break;
-                            case (int)UGHeader.request_elite_battle_fight://3302 精英战场战斗
-                                value.header = UGHeader.request_elite_battle_fight;
+                            case (int)UGHeader.OPACT_DRAW_TOP_UP_RANK://3302 精英战场战斗
+                                value.header = UGHeader.OPACT_DRAW_TOP_UP_RANK;
                                 break;
-                            case (int)UGHeader.request_elite_battle_end://3303 请求退出精英战场
-                                value.header = UGHeader.request_elite_battle_end;
+                            case (int)UGHeader.OPACT_DRAW_REWARD://3303 请求退出精英战场
+                                value.header = UGHeader.OPACT_DRAW_REWARD;
                                 break;
-                            case (int)UGHeader.request_elite_battle_open://3304 行军打开
-                                value.header = UGHeader.request_elite_battle_open;
+                            case (int)UGHeader.OPACT_OPEN://3304 行军打开
+                                value.header = UGHeader.OPACT_OPEN;
                                 break;
-                            case (int)UGHeader.request_elite_battle_buy://3305 领取宝箱
-                                value.header = UGHeader.request_elite_battle_buy;
+                            case (int)UGHeader.CASUAL_CIRCLE_START://3305 领取宝箱
+                                value.header = UGHeader.CASUAL_CIRCLE_START;
                                 break;
-                            case (int)UGHeader.request_cross_battle_enter://3351 进入跨服竞技场
-                                value.header = UGHeader.request_cross_battle_enter;
+                            case (int)UGHeader.CASUAL_CIRCLE_FINISH://3351 进入跨服竞技场
+                                value.header = UGHeader.CASUAL_CIRCLE_FINISH;
                                 break;
-                            case (int)UGHeader.request_cross_battle_info://3352 跨服竞技场人物信息
-                                value.header = UGHeader.request_cross_battle_info;
+                            case (int)UGHeader.CASUAL_INFO://3352 跨服竞技场人物信息
+                                value.header = UGHeader.CASUAL_INFO;
                                 break;
-                            case (int)UGHeader.request_cross_battle_fight://3353 跨服竞技场战斗
-                                value.header = UGHeader.request_cross_battle_fight;
+                            case (int)UGHeader.CASUAL_JUMP_START://3353 跨服竞技场战斗
+                                value.header = UGHeader.CASUAL_JUMP_START;
                                 break;
-                            case (int)UGHeader.request_cross_battle_record://3354 跨服竞技场战报
-                                value.header = UGHeader.request_cross_battle_record;
+                            case (int)UGHeader.CASUAL_JUMP_FINISH://3354 跨服竞技场战报
+                                value.header = UGHeader.CASUAL_JUMP_FINISH;
                                 break;
-                            case (int)UGHeader.request_cross_battle_action_day://3355 跨服竞技场每日奖励
-                                value.header = UGHeader.request_cross_battle_action_day;
+                            case (int)UGHeader.PLAYER_MINE_INFO://3355 跨服竞技场每日奖励
+                                value.header = UGHeader.PLAYER_MINE_INFO;
                                 break;
-                            case (int)UGHeader.request_cross_battle_action_mouth://3356 跨服竞技场每日奖励
-                                value.header = UGHeader.request_cross_battle_action_mouth;
+                            case (int)UGHeader.MINE_INFO://3356 跨服竞技场每日奖励
+                                value.header = UGHeader.MINE_INFO;
                                 break;
-                            case (int)UGHeader.request_cross_battle_fight_end://3357 退出
-                                value.header = UGHeader.request_cross_battle_fight_end;
+                            case (int)UGHeader.MINE_DETAIL_INFO://3357 退出
+                                value.header = UGHeader.MINE_DETAIL_INFO;
                                 break;
                             // Reached for any code with no case above. The code is either accepted
                             // from the unnamed set or rejected.

@@ -75,809 +75,809 @@ public sealed partial class GameSerializer : TypeModel{
 				// code not listed. Adding a new enum member needs a matching branch here, or
 				// replies carrying its code will be rejected.
 				if (num2 == 101){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader._NONE_;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN;
 				}else{
 				if (num2 == 102){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader._SESSIONS_;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT;
 				}else{
 				if (num2 == 103){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LOGIN_S001_INIT_USER;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE;
 				}else{
 				if (num2 == 104){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LOGIN_S001_INIT_USER_PARAMS;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME;
 				}else{
 				if (num2 == 105){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LOGIN_S001_ADD_FRIEND;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN;
 				}else{
 				if (num2 == 106){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LOGIN_S001_ADD_FRIEND_PARAMS;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
 				}else{
 				if (num2 == 107){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LOGIN_S001_ITEM_INFO;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME;
 				}else{
 				if (num2 == 108){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LOGIN_S001_ADD_ITEM;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD;
 				}else{
 				if (num2 == 109){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.SYSTEM_INFO;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
 				}else{
 				if (num2 == 110){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.SYSTEM_PARAMS;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
 				}else{
 				if (num2 == 111){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.APP_USER_REQUEST_CARD_TOP;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST;
 				}else{
 				// Codes jump from 111 to 201 here. Values from 112 to 200 are not accepted.
 				if (num2 == 201){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.USER_LEVELUP;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.BATTLE_END;
 				}else{
 				if (num2 == 202){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.USER_UPDATE_ATTR;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN;
 				}else{
 				if (num2 == 301){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.ARENA_COST_POWER;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO;
 				}else{
 				if (num2 == 302){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.ARENA_USER_ADD_POWER;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS;
 				}else{
 				if (num2 == 303){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.ARENA_INIT_POWER;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING;
 				}else{
 				// Codes jump from 303 to 1001. Anything in between is rejected.
 				if (num2 == 1001){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.WARS_BEGIN;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART;
 				}else{
 				if (num2 == 1002){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.WARS_FINISH;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH;
 				}else{
 				if (num2 == 1003){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.WARS_END;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP;
 				}else{
 				if (num2 == 1004){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.WARS_UNIT_UPDATE;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET;
 				}else{
 				if (num2 == 1005){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.WARS_STORE_HERO;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD;
 				}else{
 				if (num2 == 1101){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.MISSION_USER_COST_POWER;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND;
 				}else{
 				if (num2 == 1102){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.MISSION_USER_END;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.ITEM_SELL;
 				}else{
 				if (num2 == 1103){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.MISSION_USER_NEXT;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.ITEM_USE;
 				}else{
 				if (num2 == 1104){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.MISSION_USER_AGAIN;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
 				}else{
 				if (num2 == 1105){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.MISSION_GET_INFO;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO;
 				}else{
 				if (num2 == 1201){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.HERO_USER_OPERATE;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP;
 				}else{
 				if (num2 == 1202){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.HERO_USER_TRAIN;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL;
 				}else{
 				if (num2 == 1203){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.HERO_UPDATE_FAVORABILITY;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA;
 				}else{
 				if (num2 == 1204){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.HERO_UPDATE_USE_SOLDIER;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR;
 				}else{
 				// Code 1205 is skipped. A reply carrying it throws below.
 				if (num2 == 1206){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.HERO_ADD_SOLDIER;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL;
 				}else{
 				if (num2 == 1207){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.HERO_USER_FIRE;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.HERO_CREATE;
 				}else{
 				if (num2 == 1208){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.HERO_UPDATE_NAME;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE;
 				}else{
 				if (num2 == 1209){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.HERO_UPDATE_BOOKS;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE;
 				}else{
 				if (num2 == 1210){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.HERO_UPDATE_EQUIPS;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE;
 				}else{
 				if (num2 == 1211){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.HERO_USER_DRESS_DOWN;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT;
 				}else{
 				if (num2 == 1212){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.HERO_RECRUIT_HERO;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW;
 				}else{
 				if (num2 == 1301){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.SOLDIER_USER_DRESS;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL;
 				}else{
 				if (num2 == 1302){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.SOLDIER_USER_DRESS_DOWN;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.SHOP_BUY;
 				}else{
 				if (num2 == 1303){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.SOLDIER_USER_SUIT_DRESS;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH;
 				}else{
 				if (num2 == 1401){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.SKY_GET_BASE_INFO;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST;
 				}else{
 				if (num2 == 1402){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.SKY_USER_COST_POWER;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LETT_READ;
 				}else{
 				if (num2 == 1403){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.SKY_USER_QUIT;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED;
 				}else{
 				if (num2 == 1501){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.ITEM_USER_RECEIVED;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.JJC_OPEN;
 				}else{
 				if (num2 == 1502){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.ITEM_USER_USE_ITEM;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH;
 				}else{
 				if (num2 == 1503){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.ITEM_USER_BUY;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE;
 				}else{
 				if (num2 == 1504){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.ITEM_USER_SELL;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT;
 				}else{
 				if (num2 == 1505){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.ITEM_USER_USE_COMM;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD;
 				}else{
 				if (num2 == 1506){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.ITEM_CONVERT;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND;
 				}else{
 				if (num2 == 1507){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.ITEM_SALE_HERO;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST;
 				}else{
 				if (num2 == 1601){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.TOWER_FIGHT;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT;
 				}else{
 				if (num2 == 1602){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.TOWER_SWEEP;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP;
 				}else{
 				if (num2 == 1603){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.TOWER_NEXT;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.TASK_FINISH;
 				}else{
 				if (num2 == 1604){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.TOWER_FINISH;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN;
 				}else{
 				if (num2 == 1605){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.TOWER_AGAIN;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD;
 				}else{
 				if (num2 == 1606){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.TOWER_RESET;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE;
 				}else{
 				if (num2 == 1607){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.TOWER_INIT;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO;
 				}else{
 				if (num2 == 1608){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.TOWER_UPDATE;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD;
 				}else{
 				if (num2 == 1609){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.TOWER_STORE_HERO;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK;
 				}else{
 				if (num2 == 1610){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.TOWER_UPDATE_RANK;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT;
 				}else{
 				if (num2 == 1611){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.TOWER_UPDATE_BEST;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP;
 				}else{
 				if (num2 == 1612){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.TOWER_UPDATE_OPEN;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH;
 				}else{
 				if (num2 == 1613){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.TOWER_UPDATE_RESET;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7;
 				}else{
 				if (num2 == 1614){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.TOWER_BUFF;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH;
 				}else{
 				if (num2 == 1701){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.EQUIP_DRESS;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN;
 				}else{
 				if (num2 == 1702){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.EQUIP_DRESS_DOWN;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET;
 				}else{
 				if (num2 == 1703){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.EQUIP_MAKE;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD;
 				}else{
 				if (num2 == 1704){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.EQUIP_STAR;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART;
 				}else{
 				if (num2 == 1705){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.EQUIP_ALTER;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH;
 				}else{
 				if (num2 == 1801){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.COMPOUND_USER_CHIP;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.DRAW_BASE;
 				}else{
 				if (num2 == 1802){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.COMPOUND_USER_EQUIP;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.DRAW_BUY;
 				}else{
 				if (num2 == 1901){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.SHOP_ALL_SHOP;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.RES_BUY;
 				}else{
 				if (num2 == 1951){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.ACTIVITIES_BASE_INFO;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL;
 				}else{
 				if (num2 == 1952){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.ACTIVITIES_ACCUMULATED_RECHARGE;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY;
 				}else{
 				if (num2 == 1953){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.ACTIVITIES_UPDATE_RECHARGE;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT;
 				}else{
 				if (num2 == 1954){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.ACTIVITIES_SIGN_IN_ACCUMULATIVE_INFO;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.TOP_PVP;
 				}else{
 				if (num2 == 1955){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.ACTIVITIES_SIGN_IN;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO;
 				}else{
 				if (num2 == 1956){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.ACTIVITIES_SIGN_IN_ACCUMULATIVE;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO;
 				}else{
 				if (num2 == 2001){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.GROUP_USER_INIT_GROUP;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO;
 				}else{
 				if (num2 == 2002){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.GROUP_USER_GROUP_INFO;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE;
 				}else{
 				if (num2 == 2003){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.GROUP_UPDATE_MIL;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD;
 				}else{
 				if (num2 == 2004){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.GROUP_UPDATE_EVOLUTION;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10;
 				}else{
 				if (num2 == 2005){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.GROUP_USER_POLTICS;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE;
 				}else{
 				if (num2 == 2006){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.GROUP_UPDATE_POLTICS;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND;
 				}else{
 				if (num2 == 2007){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.GROUP_CONNECT;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10;
 				}else{
 				if (num2 == 2008){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.GROUP_RESET_CONNECT;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST;
 				}else{
 				if (num2 == 2009){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.GROUP_USER_TRAIN;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE;
 				}else{
 				if (num2 == 2010){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.GROUP_USER_TRAIN_P;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE;
 				}else{
 				if (num2 == 2051){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.DUNGEON_BEGIN;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH;
 				}else{
 				if (num2 == 2052){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.DUNGEON_END;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH;
 				}else{
 				if (num2 == 2061){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.GROUP_GET_DUNGEON_INFO;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT;
 				}else{
 				if (num2 == 2062){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.GROUP_ADD_POWER;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST;
 				}else{
 				if (num2 == 2063){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.GROUP_CHANGE_HERO;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO;
 				}else{
 				if (num2 == 2101){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.TOWN_USER_INIT_TOWN;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.SALARY_INFO;
 				}else{
 				if (num2 == 2102){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.TOWN_UPDATE_STONET;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN;
 				}else{
 				if (num2 == 2151){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LORDS_USER_INIT_LORDS;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.POWER_ADD;
 				}else{
 				if (num2 == 2152){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LORDS_UPDATE_STONET_LV;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.AC_LEVEL;
 				}else{
 				// Code 2153 is skipped between 2152 and 2154.
 				if (num2 == 2154){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LORDS_UPDATE_STONET_LORD_MONEY;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN;
 				}else{
 				if (num2 == 2155){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LORDS_UPDATE_STONET_LORD_EXP;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY;
 				}else{
 				if (num2 == 2201){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.GENERAL_BEGIN;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN;
 				}else{
 				if (num2 == 2202){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.GENERAL_RESULT;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE;
 				}else{
 				if (num2 == 2203){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.GENERAL_OPEN_EVENT;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC;
 				}else{
 				if (num2 == 2204){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.GENERAL_START;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE;
 				}else{
 				if (num2 == 2205){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.GENERAL_END;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO;
 				}else{
 				if (num2 == 2206){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.GENERAL_SKY_BEGIN;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.CHAT_UNION;
 				}else{
 				if (num2 == 2301){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.WORLD_WAR_BEGIN;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO;
 				}else{
 				if (num2 == 2302){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.WORLD_WAR_RESULT;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION;
 				}else{
 				if (num2 == 2303){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.WORLD_WAR_OPEN_EVENT;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH;
 				}else{
 				if (num2 == 2304){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.WORLD_WAR_START;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND;
 				}else{
 				if (num2 == 2305){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.WORLD_WAR_END;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND;
 				}else{
 				if (num2 == 2306){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.WORLD_WAR_SKY_BEGIN;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW;
 				}else{
 				if (num2 == 2307){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.WORLD_WAR_BEGIN_AT_ONCE;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO;
 				}else{
 				if (num2 == 2308){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.WORLD_WAR_SWEEP;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE;
 				}else{
 				if (num2 == 2351){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.WORLD_WAR_INIT;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE;
 				}else{
 				if (num2 == 2401){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.COMPET_BEGIN;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN;
 				}else{
 				if (num2 == 2402){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.COMPET_RESULT;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO;
 				}else{
 				if (num2 == 2403){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.COMPET_OPEN_EVENT;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE;
 				}else{
 				if (num2 == 2404){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.COMPET_START;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH;
 				}else{
 				if (num2 == 2405){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.COMPET_END;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD;
 				}else{
 				if (num2 == 2406){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.COMPET_SKY_BEGIN;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD;
 				}else{
 				if (num2 == 2407){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.COMPET_BEGIN_AT_ONCE;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN;
 				}else{
 				if (num2 == 2501){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.RESIST_BEGIN;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.UNION_CREATE;
 				}else{
 				if (num2 == 2502){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.RESIST_END;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY;
 				}else{
 				if (num2 == 2503){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.RESIST_OPEN_EVENT;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST;
 				}else{
 				if (num2 == 2504){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.RESIST_DISSHOW_WAR;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE;
 				}else{
 				if (num2 == 2505){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.RESIST_WAR_RESULT;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.UNION_QUIT;
 				}else{
 				if (num2 == 2506){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.RESIST_UPDATE_SHOW;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL;
 				}else{
 				if (num2 == 2507){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.RESIST_UPDATE_ATTR;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.UNION_KICK;
 				}else{
 				if (num2 == 2508){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.RESIST_GET_ATTR_INFO;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT;
 				}else{
 				if (num2 == 2509){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.RESIST_JOIN_CAMP;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE;
 				}else{
 				if (num2 == 2510){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.RESIST_SKY_BEGIN;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY;
 				}else{
 				if (num2 == 2511){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.RESIST_BEGIN_AT_ONCE;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT;
 				}else{
 				if (num2 == 2512){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.RESIST_SWEEP;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.UNION_DONATE;
 				}else{
 				if (num2 == 2513){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.RESIST_BATTLE_GET_REPORT;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO;
 				}else{
 				if (num2 == 2514){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.RESIST_CREATE_FACTION;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START;
 				}else{
 				if (num2 == 2515){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.RESIST_GET_CURRENCY;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH;
 				}else{
 				if (num2 == 2516){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.RESIST_UPLEVEL_PROSPERITY;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.UNION_LIST;
 				}else{
 				if (num2 == 2517){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.RESIST_UPLEVEL_GOLDPIT;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH;
 				}else{
 				if (num2 == 2518){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.RESIST_UPLEVEL_SACRED;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.UNION_LOG;
 				}else{
 				if (num2 == 2519){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.RESIST_UPLEVEL_SUPERHALL;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.UNION_INFO;
 				}else{
 				if (num2 == 2520){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.RESIST_FACTION_RANK;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST;
 				}else{
 				if (num2 == 2521){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.RESIST_FACTION_RECORD;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.UNION_RESET;
 				}else{
 				if (num2 == 2522){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.RESIST_PEERAGE_INFO;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP;
 				}else{
 				if (num2 == 2523){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.RESIST_APPLY_FACTION_LIST;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK;
 				}else{
 				if (num2 == 2524){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.RESIST_APPLY_FACTION;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO;
 				}else{
 				if (num2 == 2525){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.RESIST_FACTION_DATA;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.UNION_DRAW;
 				}else{
 				if (num2 == 2526){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.RESIST_FACTION_JOBS;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE;
 				}else{
 				if (num2 == 2527){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.RESIST_FACTION_SACRED_INFO;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.UNION_READY;
 				}else{
 				if (num2 == 2528){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.RESIST_FACTION_SACRED_LOG;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO;
 				}else{
 				if (num2 == 2701){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.TAVERN_SHOP_INFO;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER;
 				}else{
 				if (num2 == 2702){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.TAVERN_SHOP;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE;
 				}else{
 				if (num2 == 2703){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.TAVERN_SHOP_LOCK;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL;
 				}else{
 				if (num2 == 2751){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.GACHA_LIST;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE;
 				}else{
 				if (num2 == 2752){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.GACHA_DRAW;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE;
 				}else{
 				if (num2 == 2753){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.GACHA_DRAW_1S;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR;
 				}else{
 				if (num2 == 2754){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.GACHA_LOG;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE;
 				}else{
 				if (num2 == 2755){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.GACHA_DRAW_10S;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL;
 				}else{
 				if (num2 == 2801){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.REWARD_BASE_INFO;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.PVP_MATCH;
 				}else{
 				if (num2 == 2802){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.REWARD_USER_TREASURE;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO;
 				}else{
 				if (num2 == 2803){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.REWARD_LEVEL_TREASURE;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM;
 				}else{
 				if (num2 == 2804){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.REWARD_ONLINE_BASE_INFO;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.PVP_INFO;
 				}else{
 				if (num2 == 2805){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.REWARD_USER_ONLINE;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL;
 				}else{
 				if (num2 == 2806){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.REWARD_PK_BASE_INFO;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.PVP_QUIT;
 				}else{
 				if (num2 == 2807){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.REWARD_USER_PK;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.PVP_REWARD;
 				}else{
 				if (num2 == 2808){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.REWARD_UPDATE_PK;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON;
 				}else{
 				if (num2 == 2809){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.REWARD_UPDATE_LOG;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST;
 				}else{
 				if (num2 == 2851){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.MAIL_INIT_MAIL;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL;
 				}else{
 				if (num2 == 2852){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.MAIL_UPDATE_MAIL;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH;
 				}else{
 				if (num2 == 2853){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.USER_MAIL_READ;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT;
 				}else{
 				if (num2 == 2854){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.USER_MAIL_GETTTACH;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST;
 				}else{
 				if (num2 == 2855){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.USER_MAIL_DELETE;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL;
 				}else{
 				if (num2 == 2951){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.NOVICE_SYSTEM_BASE_INFO;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET;
 				}else{
 				if (num2 == 2952){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.NOVICE_SYSTEM_REWARD;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO;
 				}else{
 				if (num2 == 2953){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.NOVICE_SYSTEM_UP;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME;
 				}else{
 				if (num2 == 3001){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.GROUNT_INIT;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP;
 				}else{
 				if (num2 == 3002){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.GROUNT_BEGIN;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME;
 				}else{
 				if (num2 == 3003){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.GROUNT_RESULT;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP;
 				}else{
 				if (num2 == 3004){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.GROUNT_END;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE;
 				}else{
 				if (num2 == 3005){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.GROUNT_TROOPS_UPDATE;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK;
 				}else{
 				if (num2 == 3006){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.GROUNT_TROOPS_LOOK;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD;
 				}else{
 				if (num2 == 3007){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.GROUNT_NOW_WIN;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN;
 				}else{
 				if (num2 == 3301){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.NPC_COURT_INFO;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START;
 				}else{
 				if (num2 == 3302){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.NPC_COURT_UPDATE_EVENT;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH;
 				}else{
 				if (num2 == 3303){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.NPC_COURT_BEGIN;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO;
 				}else{
 				if (num2 == 3304){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.NPC_COURT_REWARD;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START;
 				}else{
 				if (num2 == 3305){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.NPC_COURT_OPEN_EVENT;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH;
 				}else{
 				if (num2 == 3351){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.OFFICE_LOG;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO;
 				}else{
 				if (num2 == 3352){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.OFFICE_STORE_HERO;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.MINE_INFO;
 				}else{
 				if (num2 == 3353){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.OFFICE_STORE_READY;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO;
 				}else{
 				if (num2 == 3354){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.OFFICE_MODIFY_COURT;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE;
 				}else{
 				if (num2 == 3355){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.OFFICE_ELECT;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND;
 				}else{
 				if (num2 == 3356){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.OFFICE_CONFESS;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP;
 				}else{
 				if (num2 == 3357){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.OFFICE_FIRE;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG;
 				}else{
 				if (num2 == 5001){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LEAGUE_GET_WORD_MESSAGE;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN;
 				}else{
 				if (num2 == 5002){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LEAGUE_GET_AD_MESSAGE;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE;
 				}else{
 				if (num2 == 5003){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LEAGUE_SYSTEM_WORLD_MESSAGE;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY;
 				}else{
 				if (num2 == 5004){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LEAGUE_SYSTEM_END_WORLD_MESSAGE;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET;
 				}else{
 				if (num2 == 5005){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LEAGUE_SYSTEM_NORMAL_MESSAGE;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM;
 				}else{
 				if (num2 == 5006){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LEAGUE_SYSTEM_AD_MESSAGE;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS;
 				}else{
 				if (num2 == 5007){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LEAGUE_SYSTEM_COURT_MESSAGE;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO;
 				}else{
 				if (num2 == 5008){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LEAGUE_SYSTEM_OFFICE_MESSAGE;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON;
 				}else{
 				if (num2 == 5009){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LEAGUE_SHOUTER;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN;
 				}else{
 				if (num2 == 5010){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LEAGUE_CISE_INFO;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST;
 				}else{
 				if (num2 == 5011){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LEAGUE_CISE;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT;
 				}else{
 				if (num2 == 5012){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LEAGUE_SAY;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH;
 				}else{
 				if (num2 == 5013){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LEAGUE_SAY_ERROR_USER_MSG;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC;
 				}else{
 				if (num2 == 5014){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LEAGUE_INIT_CHATROOM;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET;
 				}else{
 				if (num2 == 5015){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LEAGUE_CHATROOM_SET_ROOM_NAME;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET;
 				}else{
 				if (num2 == 5016){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LEAGUE_CHATROOM_SET_ROOM_PLACE;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP;
 				}else{
 				if (num2 == 5017){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LEAGUE_CHATROOM_CHANG_PUSH;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION;
 				}else{
 				if (num2 == 5018){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LEAGUE_CHATROOM_GET_PUSH;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT;
 				}else{
 				if (num2 == 5019){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LEAGUE_CHATROOM_EXIT;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND;
 				}else{
 				if (num2 == 5020){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LEAGUE_CHATROOM_USER_LIST;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH;
 				}else{
 				if (num2 == 5021){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LEAGUE_CHATROOM_JOIN_PASSWORD;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG;
 				}else{
 				if (num2 == 5022){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LEAGUE_CHATROOM_ROOM_BASE_INFO;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING;
 				}else{
 				// Code 5023 is skipped between 5022 and 5024.
 				if (num2 == 5024){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LEAGUE_SHOUTER_READY;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST;
 				}else{
 				if (num2 == 5025){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LEAGUE_SHOUTER_BETTING;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO;
 				}else{
 				if (num2 == 5026){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LEAGUE_SHOUTER_PLAY;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO;
 				}else{
 				if (num2 == 5027){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LEAGUE_SHOUTER_JOIN_USER;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC;
 				}else{
 				if (num2 == 5028){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LEAGUE_SHOUTER_GUESS;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY;
 				}else{
 				if (num2 == 5029){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LEAGUE_ORCHESTRATION;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT;
 				}else{
 				if (num2 == 5030){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LEAGUE_NO_GAME_SHOUTER;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE;
 				}else{
 				if (num2 == 5031){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LEAGUE_AGENT;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET;
 				}else{
 				if (num2 == 5032){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LEAGUE_AGENT_INFO;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP;
 				}else{
 				if (num2 == 5033){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LEAGUE_AGENT_ADD_BANKER;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
 				}else{
 				if (num2 == 5034){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LEAGUE_AGENT_DOWN_BANKER;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE;
 				}else{
 				if (num2 == 5035){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LEAGUE_AGENT_ADD_GOLD;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
 				}else{
 				if (num2 == 5036){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LEAGUE_AGENT_GET_BACK;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
 				}else{
 				if (num2 == 5037){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LEAGUE_AGENT_PERCENT_INFO_LIST;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
 				}else{
 				if (num2 == 5038){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LEAGUE_AGENT_DEL_PERCENT_INFO;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD;
 				}else{
 				if (num2 == 5039){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LEAGUE_AGENT_PERCENT_INFO_ADD;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED;
 				}else{
 				if (num2 == 5040){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LEAGUE_AGENT_STATISTICS_INFO;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION;
 				}else{
 				if (num2 == 5041){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LEAGUE_AGENT_UPDATE_PERCENT;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON;
 				}else{
 				if (num2 == 5042){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LEAGUE_AGENT_GRADE_INFO;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO;
 				}else{
 				if (num2 == 5043){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LEAGUE_AGENT_GRANT_GRADE;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO;
 				}else{
 				if (num2 == 5044){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LEAGUE_CHATROOM_GET_PUSH_EXTEND;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH;
 				}else{
 				if (num2 == 5045){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LEAGUE_AGENT_PERCENT_TREE;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST;
 				}else{
 				if (num2 == 5046){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LEAGUE_AGENT_UPDATE_PERCENT_SHARE;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY;
 				}else{
 				if (num2 == 5047){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LEAGUE_AGENT_UPDATE_PERCENT_PERSONAL;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG;
 				}else{
 				if (num2 == 5048){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LEAGUE_AGENT_UPDATE_PERCENT_WATER;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH;
 				}else{
 				if (num2 == 5049){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LEAGUE_ADD_BANKER_SETTINGS;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE;
 				}else{
 				if (num2 == 5050){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LEAGUE_DOWN_BANKER_SETTINGS;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM;
 				}else{
 				if (num2 == 5051){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LEAGUE_GETBACK_SETTINGS;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START;
 				}else{
 				if (num2 == 5052){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LEAGUE_AGENT_UPDATE_PERCENT_WATER_BASE;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER;
 				}else{
 				if (num2 == 5053){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LEAGUE_ADMIN_AWARD;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT;
 				}else{
 				if (num2 == 5054){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LEAGUE_PASSWORD_MODIFICATION;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR;
 				}else{
 				if (num2 == 5055){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LEAGUE_UNBIND_PHONE;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
 				}else{
 				if (num2 == 5056){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LEAGUE_UNBIND_INFO;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO;
 				}else{
 				if (num2 == 5057){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LEAGUE_AGENT_UPDATE_PERCENT_REGISTER;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION;
 				}else{
 				if (num2 == 5058){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LEAGUE_BAN_POST;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7;
 				}else{
 				if (num2 == 5059){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LEAGUE_CANCEL_BAN_POST;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS;
 				}else{
 				if (num2 == 5060){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LEAGUE_AGENT_UPDATE_SET;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE;
 				}else{
 				if (num2 == 5100){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.SKYPVP_PLAYERS_MESSAGE;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION;
 				}else{
 				if (num2 == 5101){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.SKYPVP_YONGBING;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START;
 				}else{
 				if (num2 == 5102){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.SKYPVP_PLAYERS_BASELIST;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END;
 				}else{
 				if (num2 == 5103){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.SKYPVP_CHANGE_SOLDIER;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT;
 				}else{
 				if (num2 == 5104){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.SKYPVP_STATE;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST;
 				}else{
 				if (num2 == 5105){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.SKYPVP_EXCHANGE;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST;
 				}else{
 				if (num2 == 5106){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.SKYPVP_BLACK_INFO;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO;
 				}else{
 				if (num2 == 5107){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.SKYPVP_PLAYERS_RECORD;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
 				}else{
 				if (num2 == 5108){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.SKYPVP_STOP_INFO;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
 				}else{
 				if (num2 == 5109){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.SKYPVP_END;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO;
 				}else{
 				if (num2 == 7001){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.COLLECTION_INIT;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT;
 				}else{
 				if (num2 == 7002){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.COLLECTION_USER_TASK;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH;
 				}else{
 				if (num2 == 7003){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.COLLECTION_PLUS;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
 				}else{
 				// 9001 is the highest accepted code. Anything above it, and anything zero or
 				// negative, reaches the throw below.
 				if (num2 == 9001){
-					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.LAST_COMMON_ID;
+					model_HeroShowResponse_header_175 = com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP;
 				}else{
 					// An unknown code raises an exception instead of storing a default or keeping
 					// the raw number. The whole read then stops, and obj's header is left

@@ -7,7 +7,7 @@ using global::com.tortemex.game.protocol.game;
 /// This is a sealed TypeModel whose writers are static per-type methods. Each one writes straight
 /// to a ProtoWriter and does no reflection at call time.
 /// </summary>
-public sealed class GameSerializer : TypeModel
+public sealed partial class GameSerializer : TypeModel
 {
 	/// <summary>
 	/// Serializes one VipGetRewardRequest in field order: header as field 1, then vip as field 2,
@@ -43,804 +43,804 @@ public sealed class GameSerializer : TypeModel
 			// as well, or sending it reaches the default and throws.
 			switch (uGHeader)
 			{
-			case UGHeader.UG_LOGIN:
+			case UGHeader.LOGINOUT_LOGIN:
 				ProtoWriter.WriteInt32(101, dest);
 				break;
-			case UGHeader.UG_LOGIN_GG:
+			case UGHeader.LOGINOUT_LOGOUT:
 				ProtoWriter.WriteInt32(102, dest);
 				break;
-			case UGHeader.UG_LOGIN_FB:
+			case UGHeader.LOGINOUT_CREATE_ROLE:
 				ProtoWriter.WriteInt32(103, dest);
 				break;
-			case UGHeader.UG_LOGIN_YB:
+			case UGHeader.LOGINOUT_ENTER_GAME:
 				ProtoWriter.WriteInt32(104, dest);
 				break;
-			case UGHeader.UG_LOGIN_FACEBOOK:
+			case UGHeader.LOGINOUT_ACTIVE_SIGN:
 				ProtoWriter.WriteInt32(105, dest);
 				break;
-			case UGHeader.UG_LOGIN_LINE:
+			case UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
 				ProtoWriter.WriteInt32(106, dest);
 				break;
-			case UGHeader.UG_LOGIN_WECHAT:
+			case UGHeader.LOGINOUT_GET_SERVERTIME:
 				ProtoWriter.WriteInt32(107, dest);
 				break;
-			case UGHeader.UG_LOGIN_KAKAO:
+			case UGHeader.LOGINOUT_LOGIN_REWARD:
 				ProtoWriter.WriteInt32(108, dest);
 				break;
-			case UGHeader.UG_LOGIN_ADMIN:
+			case UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
 				ProtoWriter.WriteInt32(109, dest);
 				break;
-			case UGHeader.UG_LOGIN_GUEST:
+			case UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
 				ProtoWriter.WriteInt32(110, dest);
 				break;
-			case UGHeader.UG_LOGOUT:
+			case UGHeader.LOGINOUT_LOGIN_INFO_TEST:
 				ProtoWriter.WriteInt32(111, dest);
 				break;
-			case UGHeader.UG_SETTING_SAVE:
+			case UGHeader.BATTLE_END:
 				ProtoWriter.WriteInt32(201, dest);
 				break;
-			case UGHeader.UG_SETTING_GET:
+			case UGHeader.BATTLE_BEGIN:
 				ProtoWriter.WriteInt32(202, dest);
 				break;
-			case UGHeader.UG_PROFILE:
+			case UGHeader.CLIENT_ERROR_INFO:
 				ProtoWriter.WriteInt32(301, dest);
 				break;
-			case UGHeader.UG_PROFILE_POSITION:
+			case UGHeader.CLIENT_FPS:
 				ProtoWriter.WriteInt32(302, dest);
 				break;
-			case UGHeader.UG_PING:
+			case UGHeader.CLIENT_LOADING:
 				ProtoWriter.WriteInt32(303, dest);
 				break;
-			case UGHeader.UG_INVENTORY_PURCHASE:
+			case UGHeader.DUNGEON_BATTLESTART:
 				ProtoWriter.WriteInt32(1001, dest);
 				break;
-			case UGHeader.UG_INVENTORY_VIP_PURCHASE:
+			case UGHeader.DUNGEON_BATTLEFINISH:
 				ProtoWriter.WriteInt32(1002, dest);
 				break;
-			case UGHeader.UG_INVENTORY_GRAB:
+			case UGHeader.DUNGEON_MOBUP:
 				ProtoWriter.WriteInt32(1003, dest);
 				break;
-			case UGHeader.UG_INVENTORY_STOCK_UPDATE:
+			case UGHeader.DUNGEON_RESET:
 				ProtoWriter.WriteInt32(1004, dest);
 				break;
-			case UGHeader.UG_INVENTORY_NEW:
+			case UGHeader.DUNGEON_REWARD:
 				ProtoWriter.WriteInt32(1005, dest);
 				break;
-			case UGHeader.UG_ARMORY_PURCHASE:
+			case UGHeader.ITEM_COMPOUND:
 				ProtoWriter.WriteInt32(1101, dest);
 				break;
-			case UGHeader.UG_ARMORY_REWARD:
+			case UGHeader.ITEM_SELL:
 				ProtoWriter.WriteInt32(1102, dest);
 				break;
-			case UGHeader.UG_ARMORY_TREASURE:
+			case UGHeader.ITEM_USE:
 				ProtoWriter.WriteInt32(1103, dest);
 				break;
-			case UGHeader.UG_ARMORY_STUDY_LIST:
+			case UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
 				ProtoWriter.WriteInt32(1104, dest);
 				break;
-			case UGHeader.UG_ARMORY_STUDY_CHECK:
+			case UGHeader.ITEM_EXCHANGE_INFO:
 				ProtoWriter.WriteInt32(1105, dest);
 				break;
-			case UGHeader.UG_UTILITY_DISCOUNT_PURCHASE:
+			case UGHeader.HERO_SET_EQUIP:
 				ProtoWriter.WriteInt32(1201, dest);
 				break;
-			case UGHeader.UG_UTILITY_DISCOUNT_CHECK:
+			case UGHeader.HERO_UPGRADE_SKILL:
 				ProtoWriter.WriteInt32(1202, dest);
 				break;
-			case UGHeader.UG_UTILITY_BOOSTER_PURCHASE:
+			case UGHeader.HERO_UPGRADE_QUA:
 				ProtoWriter.WriteInt32(1203, dest);
 				break;
-			case UGHeader.UG_UTILITY_BOOSTER_CHECK:
+			case UGHeader.HERO_UPGRADE_STAR:
 				ProtoWriter.WriteInt32(1204, dest);
 				break;
-			case UGHeader.UG_UTILITY_CLEAR_VERY_HARD_REQUEST:
+			case UGHeader.HERO_UPGRADE_LEVEL:
 				ProtoWriter.WriteInt32(1206, dest);
 				break;
-			case UGHeader.UG_UTILITY_CLEAR_VERY_HARD_AVAILABLE_THEMA_REQUEST:
+			case UGHeader.HERO_CREATE:
 				ProtoWriter.WriteInt32(1207, dest);
 				break;
-			case UGHeader.UG_UTILITY_CLEAR_VERY_HARD_AVAILABLE_STAGE_REQUEST:
+			case UGHeader.HERO_SET_RUNE:
 				ProtoWriter.WriteInt32(1208, dest);
 				break;
-			case UGHeader.UG_UTILITY_SKYLINE_REQUEST:
+			case UGHeader.HERO_OFF_RUNE:
 				ProtoWriter.WriteInt32(1209, dest);
 				break;
-			case UGHeader.UG_UTILITY_SKYLINE_START:
+			case UGHeader.HERO_UPGRADE_RUNE:
 				ProtoWriter.WriteInt32(1210, dest);
 				break;
-			case UGHeader.UG_UTILITY_SKYLINE_RESULT:
+			case UGHeader.HERO_UPGRADE_TALENT:
 				ProtoWriter.WriteInt32(1211, dest);
 				break;
-			case UGHeader.UG_UTILITY_SKYLINE_ROULETTE_COUNT:
+			case UGHeader.HERO_CHANGE_SHOW:
 				ProtoWriter.WriteInt32(1212, dest);
 				break;
-			case UGHeader.UG_DAILY_SQCHECK:
+			case UGHeader.SHOP_DETAIL:
 				ProtoWriter.WriteInt32(1301, dest);
 				break;
-			case UGHeader.UG_DAILY_PURCHASE:
+			case UGHeader.SHOP_BUY:
 				ProtoWriter.WriteInt32(1302, dest);
 				break;
-			case UGHeader.UG_DAILY_DEAL_END:
+			case UGHeader.SHOP_REFRESH:
 				ProtoWriter.WriteInt32(1303, dest);
 				break;
-			case UGHeader.UG_CLICKER_LIST:
+			case UGHeader.LETT_QUERY_LIST:
 				ProtoWriter.WriteInt32(1401, dest);
 				break;
-			case UGHeader.UG_CLICKER_CLAIM:
+			case UGHeader.LETT_READ:
 				ProtoWriter.WriteInt32(1402, dest);
 				break;
-			case UGHeader.UG_CLICKER_UPGRADE:
+			case UGHeader.LETT_ATTACHED:
 				ProtoWriter.WriteInt32(1403, dest);
 				break;
-			case UGHeader.UG_SHOCK_BUY:
+			case UGHeader.JJC_OPEN:
 				ProtoWriter.WriteInt32(1501, dest);
 				break;
-			case UGHeader.UG_SHOCK_CHARGE:
+			case UGHeader.JJC_REFRESH:
 				ProtoWriter.WriteInt32(1502, dest);
 				break;
-			case UGHeader.UG_SHOCK_CHECK:
+			case UGHeader.JJC_BATTLE:
 				ProtoWriter.WriteInt32(1503, dest);
 				break;
-			case UGHeader.UG_SHOCK_MENU:
+			case UGHeader.JJC_BUY_COUNT:
 				ProtoWriter.WriteInt32(1504, dest);
 				break;
-			case UGHeader.UG_SHOCK_START:
+			case UGHeader.JJC_CLEAR_CD:
 				ProtoWriter.WriteInt32(1505, dest);
 				break;
-			case UGHeader.UG_MAIL:
+			case UGHeader.JJC_SET_DEFEND:
 				ProtoWriter.WriteInt32(1506, dest);
 				break;
-			case UGHeader.UG_MAIL_REWARD:
+			case UGHeader.JJC_LOG_LIST:
 				ProtoWriter.WriteInt32(1507, dest);
 				break;
-			case UGHeader.UG_FRIENDS_MAIN:
+			case UGHeader.TASK_ACCEPT:
 				ProtoWriter.WriteInt32(1601, dest);
 				break;
-			case UGHeader.UG_FRIENDS_REQUEST:
+			case UGHeader.TASK_GIVE_UP:
 				ProtoWriter.WriteInt32(1602, dest);
 				break;
-			case UGHeader.UG_FRIENDS_ACCEPT:
+			case UGHeader.TASK_FINISH:
 				ProtoWriter.WriteInt32(1603, dest);
 				break;
-			case UGHeader.UG_FRIENDS_DECLINE:
+			case UGHeader.TASK_DAILY_OPEN:
 				ProtoWriter.WriteInt32(1604, dest);
 				break;
-			case UGHeader.UG_FRIENDS_CANCEL:
+			case UGHeader.TASK_DAILY_REWARD:
 				ProtoWriter.WriteInt32(1605, dest);
 				break;
-			case UGHeader.UG_FRIENDS_FIND_SEARCH:
+			case UGHeader.TASK_DAILY_SCORE:
 				ProtoWriter.WriteInt32(1606, dest);
 				break;
-			case UGHeader.UG_FRIENDS_REMOVE:
+			case UGHeader.TASK_LIMIT_INFO:
 				ProtoWriter.WriteInt32(1607, dest);
 				break;
-			case UGHeader.UG_FRIENDS_BLACKLIST_BLOCK:
+			case UGHeader.TASK_LIMIT_REWARD:
 				ProtoWriter.WriteInt32(1608, dest);
 				break;
-			case UGHeader.UG_FRIENDS_BLACKLIST_UNBLOCK:
+			case UGHeader.TASK_LIMIT_CHECK:
 				ProtoWriter.WriteInt32(1609, dest);
 				break;
-			case UGHeader.UG_FRIENDS_BLACKLIST_DATA:
+			case UGHeader.TASK_HERO_ACCEPT:
 				ProtoWriter.WriteInt32(1610, dest);
 				break;
-			case UGHeader.UG_FRIENDS_RANKING_INFO:
+			case UGHeader.TASK_HERO_GIVE_UP:
 				ProtoWriter.WriteInt32(1611, dest);
 				break;
-			case UGHeader.UG_FRIENDS_RANKING_UPDATE_LIST:
+			case UGHeader.TASK_HERO_FINISH:
 				ProtoWriter.WriteInt32(1612, dest);
 				break;
-			case UGHeader.UG_FRIENDS_RANKING_GIVE_HEART:
+			case UGHeader.TASK_DRAW_DAY7:
 				ProtoWriter.WriteInt32(1613, dest);
 				break;
-			case UGHeader.UG_FRIENDS_RANKING_TAKE_HEART:
+			case UGHeader.ACHIEVE_FINISH:
 				ProtoWriter.WriteInt32(1614, dest);
 				break;
-			case UGHeader.UG_OPEN_RANKING_INFO:
+			case UGHeader.YUANZHENG_OPEN:
 				ProtoWriter.WriteInt32(1701, dest);
 				break;
-			case UGHeader.UG_OPEN_RANKING_UPDATE_LIST:
+			case UGHeader.YUANZHENG_RESET:
 				ProtoWriter.WriteInt32(1702, dest);
 				break;
-			case UGHeader.UG_OPEN_RANKING_SETTING_INFO:
+			case UGHeader.YUANZHENG_REWARD:
 				ProtoWriter.WriteInt32(1703, dest);
 				break;
-			case UGHeader.UG_OPEN_RANKING_SET_RECEIVE:
+			case UGHeader.YUANZHENG_BATTLESTART:
 				ProtoWriter.WriteInt32(1704, dest);
 				break;
-			case UGHeader.UG_OPEN_RANKING_GIVE_HEART:
+			case UGHeader.YUANZHENG_BATTLEFINISH:
 				ProtoWriter.WriteInt32(1705, dest);
 				break;
-			case UGHeader.UG_STATUS_MODE_CHANGE:
+			case UGHeader.DRAW_BASE:
 				ProtoWriter.WriteInt32(1801, dest);
 				break;
-			case UGHeader.UG_STATUS_PAGE_CHANGE:
+			case UGHeader.DRAW_BUY:
 				ProtoWriter.WriteInt32(1802, dest);
 				break;
-			case UGHeader.UG_TIME_ATTACK_LIST:
+			case UGHeader.RES_BUY:
 				ProtoWriter.WriteInt32(1901, dest);
 				break;
-			case UGHeader.UG_FEED_LIST:
+			case UGHeader.TOP_JJC_REAL:
 				ProtoWriter.WriteInt32(1951, dest);
 				break;
-			case UGHeader.UG_FEED_CLICK_LIKE:
+			case UGHeader.TOP_JJC_DELAY:
 				ProtoWriter.WriteInt32(1952, dest);
 				break;
-			case UGHeader.UG_FEED_GET_COMMENT:
+			case UGHeader.TOP_COMBAT:
 				ProtoWriter.WriteInt32(1953, dest);
 				break;
-			case UGHeader.UG_FEED_WRITE_COMMENT:
+			case UGHeader.TOP_PVP:
 				ProtoWriter.WriteInt32(1954, dest);
 				break;
-			case UGHeader.UG_FEED_DELETE_COMMENT:
+			case UGHeader.TOP_UP_RANK_INFO:
 				ProtoWriter.WriteInt32(1955, dest);
 				break;
-			case UGHeader.UG_FEED_READ_COMMENT:
+			case UGHeader.UNION_COMBAT_RANK_INFO:
 				ProtoWriter.WriteInt32(1956, dest);
 				break;
-			case UGHeader.UG_COMMUNITY_BASE_INFO:
+			case UGHeader.LOTTERY_INFO:
 				ProtoWriter.WriteInt32(2001, dest);
 				break;
-			case UGHeader.UG_COMMUNITY_RECENT_ACTIVITIES:
+			case UGHeader.LOTTERY_GOLD_FREE:
 				ProtoWriter.WriteInt32(2002, dest);
 				break;
-			case UGHeader.UG_COMMUNITY_ACTIVITY:
+			case UGHeader.LOTTERY_GOLD:
 				ProtoWriter.WriteInt32(2003, dest);
 				break;
-			case UGHeader.UG_COMMUNITY_REQUEST_JOIN:
+			case UGHeader.LOTTERY_GOLD10:
 				ProtoWriter.WriteInt32(2004, dest);
 				break;
-			case UGHeader.UG_COMMUNITY_CANCEL_JOIN:
+			case UGHeader.LOTTERY_DIAMOND_FREE:
 				ProtoWriter.WriteInt32(2005, dest);
 				break;
-			case UGHeader.UG_COMMUNITY_MANAGE_MEMBERS:
+			case UGHeader.LOTTERY_DIAMOND:
 				ProtoWriter.WriteInt32(2006, dest);
 				break;
-			case UGHeader.UG_COMMUNITY_ROLL_RECORD:
+			case UGHeader.LOTTERY_DIAMOND10:
 				ProtoWriter.WriteInt32(2007, dest);
 				break;
-			case UGHeader.UG_COMMUNITY_ROLL_CHAMPIONS:
+			case UGHeader.LOTTERY_TREASURE_CHEST:
 				ProtoWriter.WriteInt32(2008, dest);
 				break;
-			case UGHeader.UG_COMMUNITY_ROLL_DICE:
+			case UGHeader.LOTTERY_TREASURE_RUNE:
 				ProtoWriter.WriteInt32(2009, dest);
 				break;
-			case UGHeader.UG_COMMUNITY_ROLL_LEADERBOARD:
+			case UGHeader.LOTTERY_SUM_TREASURE:
 				ProtoWriter.WriteInt32(2010, dest);
 				break;
-			case UGHeader.UG_COMMUNITY_VISIT_ARMORY:
+			case UGHeader.GUIDE_FINISH:
 				ProtoWriter.WriteInt32(2051, dest);
 				break;
-			case UGHeader.UG_COMMUNITY_PURCHASE_ARMORY_ITEM:
+			case UGHeader.SCENARIO_FINISH:
 				ProtoWriter.WriteInt32(2052, dest);
 				break;
 			// This case sits inside the branch that already skips 2061, so it only runs if
 			// UG_VIP_GET_REWARD's int value differs from the number it writes.
-			case UGHeader.UG_VIP_GET_REWARD:
+			case UGHeader.VIP_GET_GIFT:
 				ProtoWriter.WriteInt32(2061, dest);
 				break;
-			case UGHeader.UG_VIP_MAX_UP:
+			case UGHeader.VIP_GET_FIRST:
 				ProtoWriter.WriteInt32(2062, dest);
 				break;
-			case UGHeader.UG_VIP_KEEP_UP:
+			case UGHeader.GET_IMPREST_NO:
 				ProtoWriter.WriteInt32(2063, dest);
 				break;
-			case UGHeader.UG_NOTICE_LIST:
+			case UGHeader.SALARY_INFO:
 				ProtoWriter.WriteInt32(2101, dest);
 				break;
-			case UGHeader.UG_NOTICE_CLICK:
+			case UGHeader.SALARY_OBTAIN:
 				ProtoWriter.WriteInt32(2102, dest);
 				break;
-			case UGHeader.UG_LIVEOPS_ME_LOBBY:
+			case UGHeader.POWER_ADD:
 				ProtoWriter.WriteInt32(2151, dest);
 				break;
-			case UGHeader.UG_LIVEOPS_ME_INDIE_WIN_REWARD:
+			case UGHeader.AC_LEVEL:
 				ProtoWriter.WriteInt32(2152, dest);
 				break;
-			case UGHeader.UG_LIVEOPS_INTERNAL_CHECK:
+			case UGHeader.INACT_GROWTH_FUND_GAIN:
 				ProtoWriter.WriteInt32(2154, dest);
 				break;
-			case UGHeader.UG_LIVEOPS_INTERNAL_RESET:
+			case UGHeader.INACT_GROWTH_FUND_BUY:
 				ProtoWriter.WriteInt32(2155, dest);
 				break;
-			case UGHeader.UG_MISSION_REWARD:
+			case UGHeader.CHAT_OPEN:
 				ProtoWriter.WriteInt32(2201, dest);
 				break;
-			case UGHeader.UG_MISSION_ALL_REWARD:
+			case UGHeader.CHAT_CLOSE:
 				ProtoWriter.WriteInt32(2202, dest);
 				break;
-			case UGHeader.UG_MISSION_COUNT_REWARD:
+			case UGHeader.CHAT_PUBLIC:
 				ProtoWriter.WriteInt32(2203, dest);
 				break;
-			case UGHeader.UG_MISSION_LIST:
+			case UGHeader.CHAT_PRIVATE:
 				ProtoWriter.WriteInt32(2204, dest);
 				break;
-			case UGHeader.UG_MISSION_LIST_INDIE:
+			case UGHeader.CHAT_OTHER_INFO:
 				ProtoWriter.WriteInt32(2205, dest);
 				break;
-			case UGHeader.UG_MISSION_SKIP_INDIE:
+			case UGHeader.CHAT_UNION:
 				ProtoWriter.WriteInt32(2206, dest);
 				break;
-			case UGHeader.UG_BATTLE_PASS_IGNITE_ALWAYS:
+			case UGHeader.FRIEND_LIST_INFO:
 				ProtoWriter.WriteInt32(2301, dest);
 				break;
-			case UGHeader.UG_BATTLE_PASS_IGNITE_ONCE:
+			case UGHeader.FRIEND_OPERATION:
 				ProtoWriter.WriteInt32(2302, dest);
 				break;
-			case UGHeader.UG_BATTLE_PASS_IGNITE_CANCEL:
+			case UGHeader.FRIEND_SEARCH:
 				ProtoWriter.WriteInt32(2303, dest);
 				break;
-			case UGHeader.UG_BATTLE_PASS_IGNITE_STAGE:
+			case UGHeader.FRIEND_RECOMMEND:
 				ProtoWriter.WriteInt32(2304, dest);
 				break;
-			case UGHeader.UG_BATTLE_PASS_TIME_BONUS_START:
+			case UGHeader.FRIEND_MANA_SEND:
 				ProtoWriter.WriteInt32(2305, dest);
 				break;
-			case UGHeader.UG_BATTLE_PASS_TIME_BONUS_REWARD:
+			case UGHeader.FRIEND_MANA_DRAW:
 				ProtoWriter.WriteInt32(2306, dest);
 				break;
-			case UGHeader.UG_BATTLE_PASS_TIME_BONUS_CANCEL:
+			case UGHeader.FRIEND_JJC_INFO:
 				ProtoWriter.WriteInt32(2307, dest);
 				break;
-			case UGHeader.UG_BATTLE_PASS_TIME_BONUS_RENEW:
+			case UGHeader.FRIEND_BATTLE:
 				ProtoWriter.WriteInt32(2308, dest);
 				break;
-			case UGHeader.UG_BATTLE_PASS_MISSION_REWARD:
+			case UGHeader.REDEEM_CODE_USE:
 				ProtoWriter.WriteInt32(2351, dest);
 				break;
-			case UGHeader.UG_CHECK_IN_INFO:
+			case UGHeader.RUNE_BOSS_OPEN:
 				ProtoWriter.WriteInt32(2401, dest);
 				break;
-			case UGHeader.UG_CHECK_IN_PURCHASE:
+			case UGHeader.RUNE_BOSS_INFO:
 				ProtoWriter.WriteInt32(2402, dest);
 				break;
-			case UGHeader.UG_CHECK_IN_CLAIM:
+			case UGHeader.RUNE_BOSS_BATTLE:
 				ProtoWriter.WriteInt32(2403, dest);
 				break;
-			case UGHeader.UG_CHECK_IN_UNCLAIM:
+			case UGHeader.RUNE_BOSS_REFRESH:
 				ProtoWriter.WriteInt32(2404, dest);
 				break;
-			case UGHeader.UG_CHECK_IN_SEND:
+			case UGHeader.RUNE_BOSS_GET_REWARD:
 				ProtoWriter.WriteInt32(2405, dest);
 				break;
-			case UGHeader.UG_CHECK_IN_LOTTO_PURCHASE:
+			case UGHeader.RUNE_BOSS_CLEAR_CD:
 				ProtoWriter.WriteInt32(2406, dest);
 				break;
-			case UGHeader.UG_CHECK_IN_LOTTO_CLAIM:
+			case UGHeader.RUNE_BOSS_BUY_TOKEN:
 				ProtoWriter.WriteInt32(2407, dest);
 				break;
-			case UGHeader.UG_CHECK_IN_NEXT_PURCHASE:
+			case UGHeader.UNION_CREATE:
 				ProtoWriter.WriteInt32(2501, dest);
 				break;
-			case UGHeader.UG_CHECK_IN_NEXT_CLAIM:
+			case UGHeader.UNION_APPLY:
 				ProtoWriter.WriteInt32(2502, dest);
 				break;
-			case UGHeader.UG_CHECK_IN_NEXT_UNCLAIM:
+			case UGHeader.UNION_APPLY_LIST:
 				ProtoWriter.WriteInt32(2503, dest);
 				break;
-			case UGHeader.UG_CHECK_IN_NEXT_SEND:
+			case UGHeader.UNION_APPLY_HANDLE:
 				ProtoWriter.WriteInt32(2504, dest);
 				break;
-			case UGHeader.UG_CHECK_IN_PLUS_PURCHASE:
+			case UGHeader.UNION_QUIT:
 				ProtoWriter.WriteInt32(2505, dest);
 				break;
-			case UGHeader.UG_CHECK_IN_PLUS_CLAIM:
+			case UGHeader.UNION_APPLY_CANCEL:
 				ProtoWriter.WriteInt32(2506, dest);
 				break;
-			case UGHeader.UG_CHECK_IN_PLUS_UNCLAIM:
+			case UGHeader.UNION_KICK:
 				ProtoWriter.WriteInt32(2507, dest);
 				break;
-			case UGHeader.UG_CHECK_IN_PLUS_SEND:
+			case UGHeader.UNION_APPOINT:
 				ProtoWriter.WriteInt32(2508, dest);
 				break;
-			case UGHeader.UG_CHECK_IN_ADVENTURE_PURCHASE:
+			case UGHeader.UNION_SET_NOTICE:
 				ProtoWriter.WriteInt32(2509, dest);
 				break;
-			case UGHeader.UG_CHECK_IN_ADVENTURE_CLAIM:
+			case UGHeader.UNION_SET_SUMMARY:
 				ProtoWriter.WriteInt32(2510, dest);
 				break;
-			case UGHeader.UG_CHECK_IN_ADVENTURE_UNCLAIM:
+			case UGHeader.UNION_SET_APPLY_LIMIT:
 				ProtoWriter.WriteInt32(2511, dest);
 				break;
-			case UGHeader.UG_CHECK_IN_ADVENTURE_SEND:
+			case UGHeader.UNION_DONATE:
 				ProtoWriter.WriteInt32(2512, dest);
 				break;
-			case UGHeader.UG_CHECK_IN_SPECIAL_PURCHASE:
+			case UGHeader.UNION_DUNGEON_INFO:
 				ProtoWriter.WriteInt32(2513, dest);
 				break;
-			case UGHeader.UG_CHECK_IN_SPECIAL_CLAIM:
+			case UGHeader.UNION_DUNGEON_BATTLE_START:
 				ProtoWriter.WriteInt32(2514, dest);
 				break;
-			case UGHeader.UG_CHECK_IN_SPECIAL_UNCLAIM:
+			case UGHeader.UNION_DUNGEON_BATTLE_FINISH:
 				ProtoWriter.WriteInt32(2515, dest);
 				break;
-			case UGHeader.UG_CHECK_IN_SPECIAL_SEND:
+			case UGHeader.UNION_LIST:
 				ProtoWriter.WriteInt32(2516, dest);
 				break;
-			case UGHeader.UG_CHECK_IN_PINBALL_PURCHASE:
+			case UGHeader.UNION_SEARCH:
 				ProtoWriter.WriteInt32(2517, dest);
 				break;
-			case UGHeader.UG_CHECK_IN_PINBALL_CLAIM:
+			case UGHeader.UNION_LOG:
 				ProtoWriter.WriteInt32(2518, dest);
 				break;
-			case UGHeader.UG_CHECK_IN_PINBALL_UNCLAIM:
+			case UGHeader.UNION_INFO:
 				ProtoWriter.WriteInt32(2519, dest);
 				break;
-			case UGHeader.UG_CHECK_IN_PINBALL_SEND:
+			case UGHeader.UNION_MEMBER_LIST:
 				ProtoWriter.WriteInt32(2520, dest);
 				break;
-			case UGHeader.UG_CHECK_IN_PINBALL_LOTTO_PURCHASE:
+			case UGHeader.UNION_RESET:
 				ProtoWriter.WriteInt32(2521, dest);
 				break;
-			case UGHeader.UG_CHECK_IN_PINBALL_LOTTO_CLAIM:
+			case UGHeader.UNION_SHOP_UP:
 				ProtoWriter.WriteInt32(2522, dest);
 				break;
-			case UGHeader.UG_CHECK_IN_SLOT_PURCHASE:
+			case UGHeader.UNION_DUNGEON_BATTLE_TICK:
 				ProtoWriter.WriteInt32(2523, dest);
 				break;
-			case UGHeader.UG_CHECK_IN_SLOT_CLAIM:
+			case UGHeader.UNION_DUNGEON_CHAPTER_INFO:
 				ProtoWriter.WriteInt32(2524, dest);
 				break;
-			case UGHeader.UG_CHECK_IN_SLOT_UNCLAIM:
+			case UGHeader.UNION_DRAW:
 				ProtoWriter.WriteInt32(2525, dest);
 				break;
-			case UGHeader.UG_CHECK_IN_SLOT_SEND:
+			case UGHeader.UNION_DAMAGE:
 				ProtoWriter.WriteInt32(2526, dest);
 				break;
-			case UGHeader.UG_CHECK_IN_SLOT_LOTTO_PURCHASE:
+			case UGHeader.UNION_READY:
 				ProtoWriter.WriteInt32(2527, dest);
 				break;
-			case UGHeader.UG_CHECK_IN_SLOT_LOTTO_CLAIM:
+			case UGHeader.UNION_DUNGEON_DETAIL_INFO:
 				ProtoWriter.WriteInt32(2528, dest);
 				break;
-			case UGHeader.UG_SCRATCH_IN_FO:
+			case UGHeader.CITY_RDM_ONLINE_PLAYER:
 				ProtoWriter.WriteInt32(2701, dest);
 				break;
-			case UGHeader.UG_SCRATCH_IN_PURCHASE:
+			case UGHeader.CITY_CHANGE:
 				ProtoWriter.WriteInt32(2702, dest);
 				break;
-			case UGHeader.UG_SCRATCH_IN_CLAIM:
+			case UGHeader.CITY_PLAYER_DETAIL:
 				ProtoWriter.WriteInt32(2703, dest);
 				break;
-			case UGHeader.UG_ASCENSION_IN_FO:
+			case UGHeader.SUMMON_ENHANCE:
 				ProtoWriter.WriteInt32(2751, dest);
 				break;
-			case UGHeader.UG_ASCENSION_IN_CLAIM:
+			case UGHeader.SUMMON_IMPROVE:
 				ProtoWriter.WriteInt32(2752, dest);
 				break;
-			case UGHeader.UG_ASCENSION_IN_LEGACY_CLAIM:
+			case UGHeader.SUMMON_UPGRADE_STAR:
 				ProtoWriter.WriteInt32(2753, dest);
 				break;
-			case UGHeader.UG_ASCENSION_IN_OPEN_CHEST:
+			case UGHeader.SUMMON_CONVET_SOUL_STONE:
 				ProtoWriter.WriteInt32(2754, dest);
 				break;
-			case UGHeader.UG_ASCENSION_IN_PASS_CHANGE:
+			case UGHeader.SUMMON_UPGRADE_SKILL:
 				ProtoWriter.WriteInt32(2755, dest);
 				break;
-			case UGHeader.UG_THEME_PASS_INFO:
+			case UGHeader.PVP_MATCH:
 				ProtoWriter.WriteInt32(2801, dest);
 				break;
-			case UGHeader.UG_THEME_PASS_BOOST:
+			case UGHeader.PVP_REMOVE_HERO:
 				ProtoWriter.WriteInt32(2802, dest);
 				break;
-			case UGHeader.UG_THEME_PASS_PASS_BOOST:
+			case UGHeader.PVP_SET_TEAM:
 				ProtoWriter.WriteInt32(2803, dest);
 				break;
-			case UGHeader.UG_THEME_PASS_PURCHASE_DIAMOND:
+			case UGHeader.PVP_INFO:
 				ProtoWriter.WriteInt32(2804, dest);
 				break;
-			case UGHeader.UG_THEME_PASS_CLAIM_REWARD:
+			case UGHeader.PVP_CANCEL:
 				ProtoWriter.WriteInt32(2805, dest);
 				break;
-			case UGHeader.UG_THEME_PASS_SUBSCRIPTION_REWARD:
+			case UGHeader.PVP_QUIT:
 				ProtoWriter.WriteInt32(2806, dest);
 				break;
-			case UGHeader.UG_THEME_PASS_QUEST:
+			case UGHeader.PVP_REWARD:
 				ProtoWriter.WriteInt32(2807, dest);
 				break;
-			case UGHeader.UG_THEME_PASS_QUEST_ALL_REWARD:
+			case UGHeader.PVP_SET_SUMMON:
 				ProtoWriter.WriteInt32(2808, dest);
 				break;
-			case UGHeader.UG_THEME_PASS_QUEST_REWARD:
+			case UGHeader.PVP_LOG_LIST:
 				ProtoWriter.WriteInt32(2809, dest);
 				break;
-			case UGHeader.UG_THEME_PASS_CARNIVAL_FO:
+			case UGHeader.BATTLE_CASE_SKILL:
 				ProtoWriter.WriteInt32(2851, dest);
 				break;
-			case UGHeader.UG_THEME_PASS_CARNIVAL_ADD_SCORE:
+			case UGHeader.BATTLE_CLIENT_PLAY_FINISH:
 				ProtoWriter.WriteInt32(2852, dest);
 				break;
-			case UGHeader.UG_THEME_PASS_CARNIVAL_BUY_TIER:
+			case UGHeader.BATTLE_EXIT:
 				ProtoWriter.WriteInt32(2853, dest);
 				break;
-			case UGHeader.UG_THEME_PASS_CARNIVAL_CLAIM:
+			case UGHeader.BATTLE_START_TEST:
 				ProtoWriter.WriteInt32(2854, dest);
 				break;
-			case UGHeader.UG_THEME_PASS_CARNIVAL_ALL_CLAIM:
+			case UGHeader.BATTLE_SUMMON_CALL:
 				ProtoWriter.WriteInt32(2855, dest);
 				break;
-			case UGHeader.UG_CHICKEN_CLUCKER_CAMPAIGN_INFO:
+			case UGHeader.PLAYER_WORD_SET:
 				ProtoWriter.WriteInt32(2951, dest);
 				break;
-			case UGHeader.UG_CHICKEN_CLUCKER_CAMPAIGN_TIME_BONUS:
+			case UGHeader.PLAYER_INFO:
 				ProtoWriter.WriteInt32(2952, dest);
 				break;
-			case UGHeader.UG_CHICKEN_CLUCKER_CAMPAIGN_TIME_REWARD:
+			case UGHeader.PLAYER_CHANGE_NAME:
 				ProtoWriter.WriteInt32(2953, dest);
 				break;
-			case UGHeader.UG_HAPPY_POUCHES_CAMPAIGN_OPEN:
+			case UGHeader.OPACT_CUMULATIVE_TOP_UP:
 				ProtoWriter.WriteInt32(3001, dest);
 				break;
-			case UGHeader.UG_HAPPY_POUCHES_CAMPAIGN_HP_BOOST:
+			case UGHeader.OPACT_CUMULATIVE_COMSUME:
 				ProtoWriter.WriteInt32(3002, dest);
 				break;
-			case UGHeader.UG_HAPPY_POUCHES_CAMPAIGN_MISSION_CLAIM:
+			case UGHeader.OPACT_CONTINUE_TOP_UP:
 				ProtoWriter.WriteInt32(3003, dest);
 				break;
-			case UGHeader.UG_HAPPY_POUCHES_CAMPAIGN_REWARD_CLAIM:
+			case UGHeader.OPACT_SLOT_MACHINE:
 				ProtoWriter.WriteInt32(3004, dest);
 				break;
-			case UGHeader.UG_HAPPY_POUCHES_CAMPAIGN_DRAINING_CANCEL:
+			case UGHeader.OPACT_DRAW_TOP_UP_RANK:
 				ProtoWriter.WriteInt32(3005, dest);
 				break;
-			case UGHeader.UG_HAPPY_POUCHES_CAMPAIGN_DAILY_REWARD_CLAIM:
+			case UGHeader.OPACT_DRAW_REWARD:
 				ProtoWriter.WriteInt32(3006, dest);
 				break;
-			case UGHeader.UG_HAPPY_POUCHES_CAMPAIGN_REFILL_TIME:
+			case UGHeader.OPACT_OPEN:
 				ProtoWriter.WriteInt32(3007, dest);
 				break;
-			case UGHeader.UG_CANNON_CRUSH_CAMPAIGN_FO:
+			case UGHeader.CASUAL_CIRCLE_START:
 				ProtoWriter.WriteInt32(3301, dest);
 				break;
-			case UGHeader.UG_CANNON_CRUSH_CAMPAIGN_DAILY_BONUS_CLAIM:
+			case UGHeader.CASUAL_CIRCLE_FINISH:
 				ProtoWriter.WriteInt32(3302, dest);
 				break;
-			case UGHeader.UG_CANNON_CRUSH_CAMPAIGN_TICKET_USE:
+			case UGHeader.CASUAL_INFO:
 				ProtoWriter.WriteInt32(3303, dest);
 				break;
-			case UGHeader.UG_CANNON_CRUSH_CAMPAIGN_TIME_BONUS:
+			case UGHeader.CASUAL_JUMP_START:
 				ProtoWriter.WriteInt32(3304, dest);
 				break;
-			case UGHeader.UG_CANNON_CRUSH_CAMPAIGN_TIME_REWARD:
+			case UGHeader.CASUAL_JUMP_FINISH:
 				ProtoWriter.WriteInt32(3305, dest);
 				break;
-			case UGHeader.UG_POKER_MASTER_CAMPAIGN_FO:
+			case UGHeader.PLAYER_MINE_INFO:
 				ProtoWriter.WriteInt32(3351, dest);
 				break;
-			case UGHeader.UG_POKER_MASTER_CAMPAIGN_USE:
+			case UGHeader.MINE_INFO:
 				ProtoWriter.WriteInt32(3352, dest);
 				break;
-			case UGHeader.UG_POKER_MASTER_CAMPAIGN_CARD_CONVERT_SHOP:
+			case UGHeader.MINE_DETAIL_INFO:
 				ProtoWriter.WriteInt32(3353, dest);
 				break;
-			case UGHeader.UG_POKER_MASTER_CAMPAIGN_DAILY_QUEST_REWARD:
+			case UGHeader.MINE_BATTLE:
 				ProtoWriter.WriteInt32(3354, dest);
 				break;
-			case UGHeader.UG_POKER_MASTER_CAMPAIGN_EXCHANGE:
+			case UGHeader.MINE_SET_DEFEND:
 				ProtoWriter.WriteInt32(3355, dest);
 				break;
-			case UGHeader.UG_POKER_MASTER_CAMPAIGN_QUEST_REWARD:
+			case UGHeader.MINE_GIVE_UP:
 				ProtoWriter.WriteInt32(3356, dest);
 				break;
-			case UGHeader.UG_POKER_MASTER_CAMPAIGN_TIME_BONUS:
+			case UGHeader.PLAYER_MINE_LOG:
 				ProtoWriter.WriteInt32(3357, dest);
 				break;
-			case UGHeader.UG_VALENTINE_CAMPAIGN_START:
+			case UGHeader.STC_REPEAT_LOGIN:
 				ProtoWriter.WriteInt32(5001, dest);
 				break;
-			case UGHeader.UG_VALENTINE_CAMPAIGN_START_STAGE:
+			case UGHeader.STC_PLAYER_RESOURCE:
 				ProtoWriter.WriteInt32(5002, dest);
 				break;
-			case UGHeader.UG_VALENTINE_CAMPAIGN_RESULT:
+			case UGHeader.STC_PLAYER_PROPERTY:
 				ProtoWriter.WriteInt32(5003, dest);
 				break;
-			case UGHeader.UG_VALENTINE_CAMPAIGN_DAILY_REWARD_CHECK:
+			case UGHeader.STC_PLAYER_TARGET:
 				ProtoWriter.WriteInt32(5004, dest);
 				break;
-			case UGHeader.UG_VALENTINE_CAMPAIGN_MISSION_CHECK:
+			case UGHeader.STC_PLAYER_ITEM:
 				ProtoWriter.WriteInt32(5005, dest);
 				break;
-			case UGHeader.UG_VALENTINE_CAMPAIGN_DAILY_REWARD_RECEIVE:
+			case UGHeader.STC_PLAYER_DEBRIS:
 				ProtoWriter.WriteInt32(5006, dest);
 				break;
-			case UGHeader.UG_VALENTINE_CAMPAIGN_MISSION_RECEIVE:
+			case UGHeader.STC_PLAYER_HERO:
 				ProtoWriter.WriteInt32(5007, dest);
 				break;
-			case UGHeader.UG_VALENTINE_CAMPAIGN_TIME_RECEIVE:
+			case UGHeader.STC_PLAYER_DUNGEON:
 				ProtoWriter.WriteInt32(5008, dest);
 				break;
-			case UGHeader.UG_VALENTINE_CAMPAIGN_SCORE_BOOST_RECEIVE:
+			case UGHeader.STC_PLAYER_SIGN:
 				ProtoWriter.WriteInt32(5009, dest);
 				break;
-			case UGHeader.UG_VALENTINE_CAMPAIGN_FINAL_REWARD:
+			case UGHeader.STC_PLAYER_TASK_LIST:
 				ProtoWriter.WriteInt32(5010, dest);
 				break;
-			case UGHeader.UG_SLOT_CARNIVAL_CAMPAIGN_FO:
+			case UGHeader.STC_PLAYER_TASK_ACCEPT:
 				ProtoWriter.WriteInt32(5011, dest);
 				break;
-			case UGHeader.UG_SLOT_CARNIVAL_CAMPAIGN_DAILY_BONUS_CLAIM:
+			case UGHeader.STC_PLAYER_TASK_FINISH:
 				ProtoWriter.WriteInt32(5012, dest);
 				break;
-			case UGHeader.UG_SLOT_CARNIVAL_CAMPAIGN_COINS_CONVERT_TICKET:
+			case UGHeader.STC_PLAYER_TASK_PROC:
 				ProtoWriter.WriteInt32(5013, dest);
 				break;
-			case UGHeader.UG_SLOT_CARNIVAL_CAMPAIGN_TICKET_USE:
+			case UGHeader.STC_PLAYER_HERO_GET:
 				ProtoWriter.WriteInt32(5014, dest);
 				break;
-			case UGHeader.UG_SLOT_CARNIVAL_CAMPAIGN_TIME_BONUS_CLAIM:
+			case UGHeader.STC_PLAYER_ITEM_GET:
 				ProtoWriter.WriteInt32(5015, dest);
 				break;
-			case UGHeader.UG_SLOT_CARNIVAL_CAMPAIGN_TIME_REWARD_CLAIM:
+			case UGHeader.STC_PLAYER_HERO_EXP:
 				ProtoWriter.WriteInt32(5016, dest);
 				break;
-			case UGHeader.UG_LUCKY_BOARD_CAMPAIGN_INFO:
+			case UGHeader.STC_PLAYER_ACTION:
 				ProtoWriter.WriteInt32(5017, dest);
 				break;
-			case UGHeader.UG_LUCKY_BOARD_CAMPAIGN_DAILY_REWARD_CLAIM:
+			case UGHeader.STC_PLAYER_NEW_LETT:
 				ProtoWriter.WriteInt32(5018, dest);
 				break;
-			case UGHeader.UG_LUCKY_BOARD_CAMPAIGN_MONEY_EXCHANGE_CLAIM:
+			case UGHeader.STC_PLAYER_JJC_DEFEND:
 				ProtoWriter.WriteInt32(5019, dest);
 				break;
-			case UGHeader.UG_LUCKY_BOARD_CAMPAIGN_STAGE_USE:
+			case UGHeader.STC_PLAYER_GUIDE_FINISH:
 				ProtoWriter.WriteInt32(5020, dest);
 				break;
-			case UGHeader.UG_LUCKY_BOARD_CAMPAIGN_MISSION_CLAIM:
+			case UGHeader.STC_PLAYER_SHOP_CONFIG:
 				ProtoWriter.WriteInt32(5021, dest);
 				break;
-			case UGHeader.UG_LUCKY_BOARD_CAMPAIGN_TIME_REWARD_CLAIM:
+			case UGHeader.STC_PLAYER_SHOP_SHOWING:
 				ProtoWriter.WriteInt32(5022, dest);
 				break;
-			case UGHeader.UG_EMERALD_DASH_CAMPAIGN_INFO:
+			case UGHeader.STC_PLAYER_IMPREST:
 				ProtoWriter.WriteInt32(5024, dest);
 				break;
-			case UGHeader.UG_EMERALD_DASH_CAMPAIGN_NEXT_ARMADA:
+			case UGHeader.STC_PLAYER_LOGINVO:
 				ProtoWriter.WriteInt32(5025, dest);
 				break;
-			case UGHeader.UG_EMERALD_DASH_CAMPAIGN_PREV_ARMADA:
+			case UGHeader.STC_PLAYER_SCENARIOVO:
 				ProtoWriter.WriteInt32(5026, dest);
 				break;
-			case UGHeader.UG_EMERALD_DASH_CAMPAIGN_DAILY_REWARD_CLAIM:
+			case UGHeader.STC_PLAYER_TASK_DAILY_PROC:
 				ProtoWriter.WriteInt32(5027, dest);
 				break;
-			case UGHeader.UG_EMERALD_DASH_CAMPAIGN_MISSON_FO:
+			case UGHeader.STC_PLAYER_SALARY:
 				ProtoWriter.WriteInt32(5028, dest);
 				break;
-			case UGHeader.UG_EMERALD_DASH_CAMPAIGN_MISSON_CLAIM:
+			case UGHeader.STC_PLAYER_CHAT:
 				ProtoWriter.WriteInt32(5029, dest);
 				break;
-			case UGHeader.UG_EMERALD_DASH_CAMPAIGN_MISSON_TAB:
+			case UGHeader.STC_PLAYER_FRIEND_REMOVE:
 				ProtoWriter.WriteInt32(5030, dest);
 				break;
-			case UGHeader.UG_EMERALD_DASH_CAMPAIGN_MISSON_READ:
+			case UGHeader.STC_PLAYER_RUNE_GET:
 				ProtoWriter.WriteInt32(5031, dest);
 				break;
-			case UGHeader.UG_EMERALD_DASH_CAMPAIGN_SCORE_PASS_LEVEL_FO:
+			case UGHeader.STC_PLAYER_RUNE_EXP:
 				ProtoWriter.WriteInt32(5032, dest);
 				break;
-			case UGHeader.UG_EMERALD_DASH_CAMPAIGN_SCORE_PASS_LEVEL_CLAIM:
+			case UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
 				ProtoWriter.WriteInt32(5033, dest);
 				break;
-			case UGHeader.UG_EMERALD_DASH_CAMPAIGN_SCORE_PASS_LEVEL_TAB:
+			case UGHeader.STC_PLAYER_RUNE:
 				ProtoWriter.WriteInt32(5034, dest);
 				break;
-			case UGHeader.UG_EMERALD_DASH_CAMPAIGN_SCORE_PASS_LEVEL_READ:
+			case UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
 				ProtoWriter.WriteInt32(5035, dest);
 				break;
-			case UGHeader.UG_EMERALD_DASH_CAMPAIGN_BOARD:
+			case UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
 				ProtoWriter.WriteInt32(5036, dest);
 				break;
-			case UGHeader.UG_EMERALD_DASH_CAMPAIGN_BOARD_CLAIM:
+			case UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
 				ProtoWriter.WriteInt32(5037, dest);
 				break;
-			case UGHeader.UG_EMERALD_DASH_CAMPAIGN_BOARD_READ:
+			case UGHeader.STC_PLAYER_DUNGEON_REWARD:
 				ProtoWriter.WriteInt32(5038, dest);
 				break;
-			case UGHeader.UG_EMERALD_DASH_CAMPAIGN_BOARD_ALL_CLAIM:
+			case UGHeader.STC_PLAYER_TASK_LIMITED:
 				ProtoWriter.WriteInt32(5039, dest);
 				break;
-			case UGHeader.UG_EMERALD_DASH_CAMPAIGN_BONUS_GAME_FO:
+			case UGHeader.STC_PLAYER_ENTER_UNION:
 				ProtoWriter.WriteInt32(5040, dest);
 				break;
-			case UGHeader.UG_EMERALD_DASH_CAMPAIGN_BONUS_GAME_READ:
+			case UGHeader.STC_PLAYER_GET_SUMMON:
 				ProtoWriter.WriteInt32(5041, dest);
 				break;
-			case UGHeader.UG_EMERALD_DASH_CAMPAIGN_BONUS_GAME_CLAIM:
+			case UGHeader.STC_PLAYER_GET_HERO:
 				ProtoWriter.WriteInt32(5042, dest);
 				break;
-			case UGHeader.UG_EMERALD_DASH_CAMPAIGN_LUCKY_GAME_CLAIM:
+			case UGHeader.STC_PLAYER_TASK_HERO:
 				ProtoWriter.WriteInt32(5043, dest);
 				break;
-			case UGHeader.UG_EMERALD_DASH_CAMPAIGN_BOOST_PURCHASE:
+			case UGHeader.STC_PLAYER_TASK_HERO_FINISH:
 				ProtoWriter.WriteInt32(5044, dest);
 				break;
-			case UGHeader.UG_EMERALD_DASH_CAMPAIGN_BOOST_ARMADA_PURCHASE:
+			case UGHeader.STC_PLAYER_SUMMON_LIST:
 				ProtoWriter.WriteInt32(5045, dest);
 				break;
-			case UGHeader.UG_EMERALD_DASH_CAMPAIGN_BOOST_CANCEL:
+			case UGHeader.STC_PLAYER_ACTIVITY:
 				ProtoWriter.WriteInt32(5046, dest);
 				break;
-			case UGHeader.UG_EMERALD_DASH_CAMPAIGN_DAILY_MISSION_FO:
+			case UGHeader.STC_UNION_NEW_LOG:
 				ProtoWriter.WriteInt32(5047, dest);
 				break;
-			case UGHeader.UG_EMERALD_DASH_CAMPAIGN_DAILY_MISSION_READ:
+			case UGHeader.STC_PVP_MATCH:
 				ProtoWriter.WriteInt32(5048, dest);
 				break;
-			case UGHeader.UG_EMERALD_DASH_CAMPAIGN_DAILY_MISSION_TAB:
+			case UGHeader.STC_PVP_REMOVE:
 				ProtoWriter.WriteInt32(5049, dest);
 				break;
-			case UGHeader.UG_EMERALD_DASH_CAMPAIGN_DAILY_MISSION_CLAIM:
+			case UGHeader.STC_PVP_SETTEAM:
 				ProtoWriter.WriteInt32(5050, dest);
 				break;
-			case UGHeader.UG_EMERALD_DASH_CAMPAIGN_DAILY_MISSION_ALL_CLAIM:
+			case UGHeader.STC_PVP_SET_START:
 				ProtoWriter.WriteInt32(5051, dest);
 				break;
-			case UGHeader.UG_EMERALD_DASH_CAMPAIGN_WEAPON_FO:
+			case UGHeader.STC_PVP_OVER:
 				ProtoWriter.WriteInt32(5052, dest);
 				break;
-			case UGHeader.UG_EMERALD_DASH_CAMPAIGN_WEAPON_UNLOCK:
+			case UGHeader.STC_PVP_TIMEOUT:
 				ProtoWriter.WriteInt32(5053, dest);
 				break;
-			case UGHeader.UG_EMERALD_DASH_CAMPAIGN_WEAPON_EQUIP:
+			case UGHeader.STC_PLAYER_HONOR:
 				ProtoWriter.WriteInt32(5054, dest);
 				break;
-			case UGHeader.UG_EMERALD_DASH_CAMPAIGN_WEAPON_REWARD:
+			case UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
 				ProtoWriter.WriteInt32(5055, dest);
 				break;
-			case UGHeader.UG_EMERALD_DASH_CAMPAIGN_WEAPON_SHIPS:
+			case UGHeader.STC_GAME_OPACT_INFO:
 				ProtoWriter.WriteInt32(5056, dest);
 				break;
-			case UGHeader.UG_EMERALD_DASH_CAMPAIGN_WEAPON_SHIP_LEVEL_UP:
+			case UGHeader.STC_PLAYER_KICK_UNION:
 				ProtoWriter.WriteInt32(5057, dest);
 				break;
-			case UGHeader.UG_EMERALD_DASH_CAMPAIGN_WEAPON_SHIP_TRADE_IN:
+			case UGHeader.STC_PLAYER_TASK_DAY7:
 				ProtoWriter.WriteInt32(5058, dest);
 				break;
-			case UGHeader.UG_EMERALD_DASH_CAMPAIGN_TIME_BONUS_CLAIM:
+			case UGHeader.STC_PLAYER_MINE_MISS:
 				ProtoWriter.WriteInt32(5059, dest);
 				break;
-			case UGHeader.UG_EMERALD_DASH_CAMPAIGN_TIME_REWARD_CLAIM:
+			case UGHeader.STC_PLAYER_ACHIEVE:
 				ProtoWriter.WriteInt32(5060, dest);
 				break;
-			case UGHeader.UG_EVENT_RANKING_INFO:
+			case UGHeader.STC_BATTLE_ACTION:
 				ProtoWriter.WriteInt32(5100, dest);
 				break;
-			case UGHeader.UG_EVENT_RANKING_UPDATE_LIST:
+			case UGHeader.STC_BATTLE_START:
 				ProtoWriter.WriteInt32(5101, dest);
 				break;
-			case UGHeader.UG_EVENT_RANKING_SETTING_INFO:
+			case UGHeader.STC_BATTLE_END:
 				ProtoWriter.WriteInt32(5102, dest);
 				break;
-			case UGHeader.UG_EVENT_RANKING_SET_RECEIVE:
+			case UGHeader.STC_JJC_BATTLE_RESULT:
 				ProtoWriter.WriteInt32(5103, dest);
 				break;
-			case UGHeader.UG_EVENT_RANKING_GIVE_HEART:
+			case UGHeader.STC_GAME_BROADCAST:
 				ProtoWriter.WriteInt32(5104, dest);
 				break;
-			case UGHeader.UG_EVENT_RANKING_EVENT_JOIN:
+			case UGHeader.STC_SYSTEM_BROADCAST:
 				ProtoWriter.WriteInt32(5105, dest);
 				break;
-			case UGHeader.UG_EVENT_RANKING_RECEIVE_HEART:
+			case UGHeader.STC_PLAYER_IMPREST_NO:
 				ProtoWriter.WriteInt32(5106, dest);
 				break;
-			case UGHeader.UG_EVENT_RANKING_HEART_INFO:
+			case UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
 				ProtoWriter.WriteInt32(5107, dest);
 				break;
-			case UGHeader.UG_EVENT_RANKING_SEND_HEART_ACHIEVEMENT:
+			case UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
 				ProtoWriter.WriteInt32(5108, dest);
 				break;
-			case UGHeader.UG_EVENT_RANKING_RECEIVE_HEART_ACHIEVEMENT:
+			case UGHeader.STC_OPACT_INFO:
 				ProtoWriter.WriteInt32(5109, dest);
 				break;
-			case UGHeader.UG_CAM_REQUIRE:
+			case UGHeader.GM_TASK_ACCEPT:
 				ProtoWriter.WriteInt32(7001, dest);
 				break;
-			case UGHeader.UG_CAM_EVENT_UPDATE:
+			case UGHeader.GM_TASK_FINISH:
 				ProtoWriter.WriteInt32(7002, dest);
 				break;
-			case UGHeader.UG_CAM_CONFIG:
+			case UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
 				ProtoWriter.WriteInt32(7003, dest);
 				break;
-			case UGHeader.UG_ERROR:
+			case UGHeader.STC_SERVER_STOP:
 				ProtoWriter.WriteInt32(9001, dest);
 				break;
 			default:

@@ -1,7 +1,7 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-public sealed class GameSerializer : TypeModel
+public sealed partial class GameSerializer : TypeModel
 {
 	/// <summary>
 	/// Writes field 1 (header), field 2 (n_bid) and field 3 (sdkType) in that order.

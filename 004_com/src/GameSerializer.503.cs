@@ -7,7 +7,7 @@ using ProtoBuf.Meta;
 /// Serializer model for the game protocol messages; each Write method emits one message's fields in
 /// ascending field-number order, so output matches what a standard protobuf reader expects.
 /// </summary>
-public sealed class GameSerializer : TypeModel {
+public sealed partial class GameSerializer : TypeModel {
     /// <summary>
     /// Writes one GetImprestNumberResponse body into writer. message must not be null: the type
     /// check below calls GetType() on it and throws a NullReferenceException before anything is

@@ -1,5 +1,4 @@
 using com.tortemex.game.protocol;
-using com.tortemex.game.protocol.center;
 using com.tortemex.game.protocol.game;
 using ProtoBuf;
 using ProtoBuf.Meta;

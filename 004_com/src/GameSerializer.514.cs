@@ -23,7 +23,7 @@ public sealed partial class GameSerializer : TypeModel
         // if it does not, a request sent with TRADE_READY arrives as whatever that reader's
         // default is. If the header is TRADE_READY, roleid is 0 and there is no extension data,
         // the message is zero bytes long.
-        if(obj.header != com.tortemex.game.protocol.game.UGHeader.UGHeader_TRADE_READY) {
+        if(obj.header != com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL) {
             // The field key goes out before the switch picks a value. So when the default branch
             // throws, the key for field 1 is already in dest with no value after it, and the bytes
             // written so far do not form a complete message. The key is (1 << 3) | 0 = 0x08.
@@ -37,816 +37,816 @@ public sealed partial class GameSerializer : TypeModel
             // Codes below 128 fit in one varint byte; 101 is written as the single byte 0x65, so
             // this field is 08 65. Every other code in the table is between 128 and 16383 and
             // takes exactly two bytes.
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_ACCOUNT_LOGIN:
+            case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN:
             ProtoBuf.ProtoWriter.WriteInt32((int)101, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_ACCOUNT_LOGIN_CHECK:
+            case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT:
             ProtoBuf.ProtoWriter.WriteInt32((int)102, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_QUICK_LOGIN:
+            case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE:
             ProtoBuf.ProtoWriter.WriteInt32((int)103, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_CHANNEL_GUEST_LOGIN:
+            case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME:
             ProtoBuf.ProtoWriter.WriteInt32((int)104, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SELECT_GAME_SERVER:
+            case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN:
             ProtoBuf.ProtoWriter.WriteInt32((int)105, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_PARTNER_ACCOUNT_LOGIN:
+            case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
             ProtoBuf.ProtoWriter.WriteInt32((int)106, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_PARTNER_ACCOUNT_BIND:
+            case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME:
             ProtoBuf.ProtoWriter.WriteInt32((int)107, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_TORSAVEX_ACCOUNT_LOGIN:
+            case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD:
             ProtoBuf.ProtoWriter.WriteInt32((int)108, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_MOBILE_ACCOUNT_LOGIN:
+            case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
             ProtoBuf.ProtoWriter.WriteInt32((int)109, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_MOBILE_ACCOUNT_LOGIN_CHECK:
+            case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
             ProtoBuf.ProtoWriter.WriteInt32((int)110, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SELECT_GAME_SERVER1:
+            case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST:
             ProtoBuf.ProtoWriter.WriteInt32((int)111, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_CREATE_PLAYER:
+            case com.tortemex.game.protocol.game.UGHeader.BATTLE_END:
             ProtoBuf.ProtoWriter.WriteInt32((int)201, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_RESEND_SELECT_GAME_SERVER:
+            case com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN:
             ProtoBuf.ProtoWriter.WriteInt32((int)202, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_WORLD_ENTER:
+            case com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO:
             ProtoBuf.ProtoWriter.WriteInt32((int)301, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_ENTER_GAME:
+            case com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS:
             ProtoBuf.ProtoWriter.WriteInt32((int)302, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_LEAVE_GAME:
+            case com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING:
             ProtoBuf.ProtoWriter.WriteInt32((int)303, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_MAP_MOVE_TO:
+            case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART:
             // Codes jump from 303 to 1001 here. The gap carries no meaning on the wire, because
             // varints cost no more for sparse values; only a value's size decides its byte count.
             ProtoBuf.ProtoWriter.WriteInt32((int)1001, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_MAP_PLAYER_STATUS:
+            case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH:
             ProtoBuf.ProtoWriter.WriteInt32((int)1002, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_MAP_MOUSE_CLICK:
+            case com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP:
             ProtoBuf.ProtoWriter.WriteInt32((int)1003, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_MAP_KEYBOARD_CLICK:
+            case com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET:
             ProtoBuf.ProtoWriter.WriteInt32((int)1004, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_MAP_MOVE_TO_WITH_DIRECTION:
+            case com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD:
             ProtoBuf.ProtoWriter.WriteInt32((int)1005, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SOCIAL_FRIENDS_INFO:
+            case com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND:
             ProtoBuf.ProtoWriter.WriteInt32((int)1101, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SOCIAL_FRIENDS_ADD:
+            case com.tortemex.game.protocol.game.UGHeader.ITEM_SELL:
             ProtoBuf.ProtoWriter.WriteInt32((int)1102, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SOCIAL_FRIENDS_ANSWER:
+            case com.tortemex.game.protocol.game.UGHeader.ITEM_USE:
             ProtoBuf.ProtoWriter.WriteInt32((int)1103, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SOCIAL_FRIENDS_DEL:
+            case com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
             ProtoBuf.ProtoWriter.WriteInt32((int)1104, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SOCIAL_FRIENDS_LIST:
+            case com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO:
             ProtoBuf.ProtoWriter.WriteInt32((int)1105, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SOCIAL_FRIENDS_ONE_ONLINE:
+            case com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP:
             ProtoBuf.ProtoWriter.WriteInt32((int)1201, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SOCIAL_FRIENDS_ONE_OFFLINE:
+            case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL:
             ProtoBuf.ProtoWriter.WriteInt32((int)1202, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SOCIAL_FRIENDS_BLACK_LIST_ADD:
+            case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA:
             ProtoBuf.ProtoWriter.WriteInt32((int)1203, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SOCIAL_FRIENDS_BLACK_LIST:
+            case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR:
             ProtoBuf.ProtoWriter.WriteInt32((int)1204, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SOCIAL_FRIENDS_DATING_SHOW:
+            case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL:
             ProtoBuf.ProtoWriter.WriteInt32((int)1206, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SOCIAL_FRIENDS_DATING_ADD:
+            case com.tortemex.game.protocol.game.UGHeader.HERO_CREATE:
             ProtoBuf.ProtoWriter.WriteInt32((int)1207, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SOCIAL_FRIENDS_DATING_ANSWER:
+            case com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE:
             ProtoBuf.ProtoWriter.WriteInt32((int)1208, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SOCIAL_FRIENDS_DATING_DEL:
+            case com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE:
             ProtoBuf.ProtoWriter.WriteInt32((int)1209, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SOCIAL_FRIENDS_DATING_MODIFY_ROLE_NAME:
+            case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE:
             ProtoBuf.ProtoWriter.WriteInt32((int)1210, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SOCIAL_ADD_TEMP_FRIENDS_THROUGH_CHAT:
+            case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT:
             ProtoBuf.ProtoWriter.WriteInt32((int)1211, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SOCIAL_CHANGE_TEMP_FRIENDS_LIMIT:
+            case com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW:
             ProtoBuf.ProtoWriter.WriteInt32((int)1212, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SOCIAL_FRIENDS_FOLLOW_REQUEST:
+            case com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL:
             ProtoBuf.ProtoWriter.WriteInt32((int)1301, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SOCIAL_FRIENDS_FOLLOW_CANCEL:
+            case com.tortemex.game.protocol.game.UGHeader.SHOP_BUY:
             ProtoBuf.ProtoWriter.WriteInt32((int)1302, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SOCIAL_FRIENDS_FOLLOW_CHECK:
+            case com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH:
             ProtoBuf.ProtoWriter.WriteInt32((int)1303, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SOCIAL_STUDENT_LIST:
+            case com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST:
             ProtoBuf.ProtoWriter.WriteInt32((int)1401, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SOCIAL_BECOME_TEACHER:
+            case com.tortemex.game.protocol.game.UGHeader.LETT_READ:
             ProtoBuf.ProtoWriter.WriteInt32((int)1402, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SOCIAL_CUT_TEACHER:
+            case com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED:
             ProtoBuf.ProtoWriter.WriteInt32((int)1403, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SOCIAL_CHAT_PRIVATE:
+            case com.tortemex.game.protocol.game.UGHeader.JJC_OPEN:
             ProtoBuf.ProtoWriter.WriteInt32((int)1501, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SOCIAL_CHAT_WORLD:
+            case com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH:
             ProtoBuf.ProtoWriter.WriteInt32((int)1502, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SOCIAL_CHAT_GUILD:
+            case com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE:
             ProtoBuf.ProtoWriter.WriteInt32((int)1503, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SOCIAL_CHAT_GROUP:
+            case com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT:
             ProtoBuf.ProtoWriter.WriteInt32((int)1504, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SOCIAL_CHAT_NEARBY:
+            case com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD:
             ProtoBuf.ProtoWriter.WriteInt32((int)1505, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SOCIAL_CHAT_TEAM:
+            case com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND:
             ProtoBuf.ProtoWriter.WriteInt32((int)1506, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SOCIAL_ANTI_ADDICTION_NOTIFY_TOGGLE:
+            case com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST:
             ProtoBuf.ProtoWriter.WriteInt32((int)1507, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SOCIAL_ARENA_APPLY:
+            case com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT:
             ProtoBuf.ProtoWriter.WriteInt32((int)1601, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SOCIAL_ARENA_EXIT:
+            case com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP:
             ProtoBuf.ProtoWriter.WriteInt32((int)1602, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SOCIAL_ARENA_CONFIRM:
+            case com.tortemex.game.protocol.game.UGHeader.TASK_FINISH:
             ProtoBuf.ProtoWriter.WriteInt32((int)1603, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SOCIAL_ARENA_RANK:
+            case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN:
             ProtoBuf.ProtoWriter.WriteInt32((int)1604, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SOCIAL_ARENA_MASTER_RANK:
+            case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD:
             ProtoBuf.ProtoWriter.WriteInt32((int)1605, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SOCIAL_ARENA_MASTER_UPGRADE:
+            case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE:
             ProtoBuf.ProtoWriter.WriteInt32((int)1606, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SOCIAL_TEAM_APPLY:
+            case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO:
             ProtoBuf.ProtoWriter.WriteInt32((int)1607, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SOCIAL_TEAM_CHANGE_RULE:
+            case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD:
             ProtoBuf.ProtoWriter.WriteInt32((int)1608, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SOCIAL_TEAM_KICK:
+            case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK:
             ProtoBuf.ProtoWriter.WriteInt32((int)1609, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SOCIAL_TEAM_EXIT:
+            case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT:
             ProtoBuf.ProtoWriter.WriteInt32((int)1610, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SOCIAL_TEAM_NEARBY_PLAYERS:
+            case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP:
             ProtoBuf.ProtoWriter.WriteInt32((int)1611, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SOCIAL_TEAM_APPOINT_CAPTAIN:
+            case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH:
             ProtoBuf.ProtoWriter.WriteInt32((int)1612, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SOCIAL_TEAM_FOLLOW:
+            case com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7:
             ProtoBuf.ProtoWriter.WriteInt32((int)1613, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SOCIAL_TEAM_MEMBER_SUMMON:
+            case com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH:
             ProtoBuf.ProtoWriter.WriteInt32((int)1614, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SOCIAL_PLAYER_NEARBY:
+            case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN:
             ProtoBuf.ProtoWriter.WriteInt32((int)1701, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SOCIAL_PLAYER_MARK:
+            case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET:
             ProtoBuf.ProtoWriter.WriteInt32((int)1702, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SOCIAL_PLAYER_NOTICE:
+            case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD:
             ProtoBuf.ProtoWriter.WriteInt32((int)1703, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SOCIAL_PLAYER_RELATION_INFO:
+            case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART:
             ProtoBuf.ProtoWriter.WriteInt32((int)1704, dest);
             break;
             // Worked example: 1705 = 13 * 128 + 41. The low seven bits, 41, are written with the
             // continuation bit set as 0xA9, followed by 0x0D. The whole field 1 is therefore 08 A9
             // 0D.
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SOCIAL_PLAYER_DETAIL:
+            case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH:
             ProtoBuf.ProtoWriter.WriteInt32((int)1705, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SOCIAL_MAIL_QUERY:
+            case com.tortemex.game.protocol.game.UGHeader.DRAW_BASE:
             ProtoBuf.ProtoWriter.WriteInt32((int)1801, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SOCIAL_MAIL_READ:
+            case com.tortemex.game.protocol.game.UGHeader.DRAW_BUY:
             ProtoBuf.ProtoWriter.WriteInt32((int)1802, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SOCIAL_MARKET_RECOMMEND:
+            case com.tortemex.game.protocol.game.UGHeader.RES_BUY:
             ProtoBuf.ProtoWriter.WriteInt32((int)1901, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_QUEST_FETCH_OLPT_ADDED:
+            case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL:
             ProtoBuf.ProtoWriter.WriteInt32((int)1951, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_QUEST_FETCH_PLAYER:
+            case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY:
             ProtoBuf.ProtoWriter.WriteInt32((int)1952, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_QUEST_VISIT_DONE:
+            case com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT:
             ProtoBuf.ProtoWriter.WriteInt32((int)1953, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_QUEST_START:
+            case com.tortemex.game.protocol.game.UGHeader.TOP_PVP:
             ProtoBuf.ProtoWriter.WriteInt32((int)1954, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_QUEST_COMMIT:
+            case com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO:
             ProtoBuf.ProtoWriter.WriteInt32((int)1955, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_QUEST_VISIT_REFRESH:
+            case com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO:
             ProtoBuf.ProtoWriter.WriteInt32((int)1956, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_COMBAT_MATCH:
+            case com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO:
             ProtoBuf.ProtoWriter.WriteInt32((int)2001, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_COMBAT_MATCH_EXIT:
+            case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE:
             ProtoBuf.ProtoWriter.WriteInt32((int)2002, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_COMBAT_MATCH_START:
+            case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD:
             ProtoBuf.ProtoWriter.WriteInt32((int)2003, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_COMBAT_MATCH_CONFIRM:
+            case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10:
             ProtoBuf.ProtoWriter.WriteInt32((int)2004, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_COMBAT_SELECT_ROLE:
+            case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE:
             ProtoBuf.ProtoWriter.WriteInt32((int)2005, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_COMBAT_COMMAND:
+            case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND:
             ProtoBuf.ProtoWriter.WriteInt32((int)2006, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_COMBAT_AUTO_COMMAND_START:
+            case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10:
             ProtoBuf.ProtoWriter.WriteInt32((int)2007, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_COMBAT_AUTO_COMMAND_STOP:
+            case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST:
             ProtoBuf.ProtoWriter.WriteInt32((int)2008, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_COMBAT_TEAM_MATCH_READY:
+            case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE:
             ProtoBuf.ProtoWriter.WriteInt32((int)2009, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_COMBAT_CANCEL_TEAM_MATCH_READY:
+            case com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE:
             ProtoBuf.ProtoWriter.WriteInt32((int)2010, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_CRAFT_FORGE:
+            case com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH:
             ProtoBuf.ProtoWriter.WriteInt32((int)2051, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_CRAFT_FORGING:
+            case com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH:
             ProtoBuf.ProtoWriter.WriteInt32((int)2052, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_CRAFT_QUALITY_QUERY:
+            case com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT:
             ProtoBuf.ProtoWriter.WriteInt32((int)2061, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_CRAFT_QUALITY_IMPROVEMENT:
+            case com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST:
             ProtoBuf.ProtoWriter.WriteInt32((int)2062, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_CRAFT_QUALITY_IMPROVEMENT_PREVIEW:
+            case com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO:
             ProtoBuf.ProtoWriter.WriteInt32((int)2063, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_CONTAINER_INFO:
+            case com.tortemex.game.protocol.game.UGHeader.SALARY_INFO:
             ProtoBuf.ProtoWriter.WriteInt32((int)2101, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_CONTAINER_COMMAND:
+            case com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN:
             ProtoBuf.ProtoWriter.WriteInt32((int)2102, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_PARTNER_INFO:
+            case com.tortemex.game.protocol.game.UGHeader.POWER_ADD:
             ProtoBuf.ProtoWriter.WriteInt32((int)2151, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_PARTNER_PART_INFO:
+            case com.tortemex.game.protocol.game.UGHeader.AC_LEVEL:
             ProtoBuf.ProtoWriter.WriteInt32((int)2152, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_PARTNER_PART_DELETE:
+            case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN:
             ProtoBuf.ProtoWriter.WriteInt32((int)2154, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_PARTNER_COMMAND:
+            case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY:
             ProtoBuf.ProtoWriter.WriteInt32((int)2155, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SKILL_LVUP:
+            case com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN:
             ProtoBuf.ProtoWriter.WriteInt32((int)2201, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SKILL_SET_HOTKEY:
+            case com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE:
             ProtoBuf.ProtoWriter.WriteInt32((int)2202, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SKILL_LVDOWN:
+            case com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC:
             ProtoBuf.ProtoWriter.WriteInt32((int)2203, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SKILL_GRID_PUT:
+            case com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE:
             ProtoBuf.ProtoWriter.WriteInt32((int)2204, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SKILL_GRID_PUTAWAY:
+            case com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO:
             ProtoBuf.ProtoWriter.WriteInt32((int)2205, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SKILL_PASSIVE_ON_OFF:
+            case com.tortemex.game.protocol.game.UGHeader.CHAT_UNION:
             ProtoBuf.ProtoWriter.WriteInt32((int)2206, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_QUIZ_INFORMATION:
+            case com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO:
             ProtoBuf.ProtoWriter.WriteInt32((int)2301, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_QUIZ_ANSWER:
+            case com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION:
             ProtoBuf.ProtoWriter.WriteInt32((int)2302, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_BASIC_DRAW_ATTR_POINT:
+            case com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH:
             ProtoBuf.ProtoWriter.WriteInt32((int)2303, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_BASIC_RESET_ATTR_POINT:
+            case com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND:
             ProtoBuf.ProtoWriter.WriteInt32((int)2304, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_BASIC_ROLE_CLEAR_GRID:
+            case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND:
             ProtoBuf.ProtoWriter.WriteInt32((int)2305, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_BASIC_ACTIVATECODE:
+            case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW:
             ProtoBuf.ProtoWriter.WriteInt32((int)2306, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_BASIC_ITEMCARD_COLLECT:
+            case com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO:
             ProtoBuf.ProtoWriter.WriteInt32((int)2307, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_BASIC_ITEMCARD_CONVERT_SALARY:
+            case com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE:
             ProtoBuf.ProtoWriter.WriteInt32((int)2308, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_BASIC_CHANGE_TITLE:
+            case com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE:
             ProtoBuf.ProtoWriter.WriteInt32((int)2351, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_WARRIOR_CHANGE_STREN:
+            case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN:
             ProtoBuf.ProtoWriter.WriteInt32((int)2401, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_WARRIOR_CHANGE_STATION:
+            case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO:
             ProtoBuf.ProtoWriter.WriteInt32((int)2402, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_WARRIOR_GIVING_POINT:
+            case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE:
             ProtoBuf.ProtoWriter.WriteInt32((int)2403, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_WARRIOR_INCREASE_WARRIOR_ATTR:
+            case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH:
             ProtoBuf.ProtoWriter.WriteInt32((int)2404, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_ROLE_SET_SHOW_SUIT:
+            case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD:
             ProtoBuf.ProtoWriter.WriteInt32((int)2405, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_ROLE_THOUGHT_PLAY:
+            case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD:
             ProtoBuf.ProtoWriter.WriteInt32((int)2406, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_ROLE_THOUGHT_CONVERT:
+            case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN:
             ProtoBuf.ProtoWriter.WriteInt32((int)2407, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_ITEM_PUT_DOWN:
+            case com.tortemex.game.protocol.game.UGHeader.UNION_CREATE:
             ProtoBuf.ProtoWriter.WriteInt32((int)2501, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_ITEM_PICK_UP:
+            case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY:
             ProtoBuf.ProtoWriter.WriteInt32((int)2502, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_ITEM_EQUIPMENT_SUIT:
+            case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST:
             ProtoBuf.ProtoWriter.WriteInt32((int)2503, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_ITEM_UNLOAD_EQUIPMENT:
+            case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE:
             ProtoBuf.ProtoWriter.WriteInt32((int)2504, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_REMOVE_ITEM_TO_PACK:
+            case com.tortemex.game.protocol.game.UGHeader.UNION_QUIT:
             ProtoBuf.ProtoWriter.WriteInt32((int)2505, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_ITEM_THROW:
+            case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL:
             ProtoBuf.ProtoWriter.WriteInt32((int)2506, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_ITEM_SORTING_PACK:
+            case com.tortemex.game.protocol.game.UGHeader.UNION_KICK:
             ProtoBuf.ProtoWriter.WriteInt32((int)2507, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_ITEM_USER:
+            case com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT:
             ProtoBuf.ProtoWriter.WriteInt32((int)2508, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_ITEM_EXPEND:
+            case com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE:
             ProtoBuf.ProtoWriter.WriteInt32((int)2509, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_ITEM_STORAGE_GOLD:
+            case com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY:
             ProtoBuf.ProtoWriter.WriteInt32((int)2510, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_ITEM_DRAW_GOLD:
+            case com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT:
             ProtoBuf.ProtoWriter.WriteInt32((int)2511, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_ITEM_SORTING_ALL:
+            case com.tortemex.game.protocol.game.UGHeader.UNION_DONATE:
             ProtoBuf.ProtoWriter.WriteInt32((int)2512, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SHOP_BUY:
+            case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO:
             ProtoBuf.ProtoWriter.WriteInt32((int)2513, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SHOP_LIMIT:
+            case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START:
             ProtoBuf.ProtoWriter.WriteInt32((int)2514, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SHOP_CATEGORY:
+            case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH:
             ProtoBuf.ProtoWriter.WriteInt32((int)2515, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SHOP_REFRESH:
+            case com.tortemex.game.protocol.game.UGHeader.UNION_LIST:
             ProtoBuf.ProtoWriter.WriteInt32((int)2516, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SHOP_ADD_SUBSCRIBE:
+            case com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH:
             ProtoBuf.ProtoWriter.WriteInt32((int)2517, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_SHOP_DELETE_SUBSCRIBE:
+            case com.tortemex.game.protocol.game.UGHeader.UNION_LOG:
             ProtoBuf.ProtoWriter.WriteInt32((int)2518, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_ITEM_NEW_MIX:
+            case com.tortemex.game.protocol.game.UGHeader.UNION_INFO:
             ProtoBuf.ProtoWriter.WriteInt32((int)2519, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_ITEM_MIX_CAN_COMPOSE_RECORD:
+            case com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST:
             ProtoBuf.ProtoWriter.WriteInt32((int)2520, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_ITEM_MIX_CAN_COMPOSE:
+            case com.tortemex.game.protocol.game.UGHeader.UNION_RESET:
             ProtoBuf.ProtoWriter.WriteInt32((int)2521, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_ITEM_COMBINE:
+            case com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP:
             ProtoBuf.ProtoWriter.WriteInt32((int)2522, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_REDUCE_EVIL_VALUE:
+            case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK:
             ProtoBuf.ProtoWriter.WriteInt32((int)2523, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_ITEM_EXTENSION:
+            case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO:
             ProtoBuf.ProtoWriter.WriteInt32((int)2524, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_ROLE_RESURGENCE:
+            case com.tortemex.game.protocol.game.UGHeader.UNION_DRAW:
             ProtoBuf.ProtoWriter.WriteInt32((int)2525, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_ROLE_CHANGE_COLOR:
+            case com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE:
             ProtoBuf.ProtoWriter.WriteInt32((int)2526, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_ITEM_SYNTHESIS:
+            case com.tortemex.game.protocol.game.UGHeader.UNION_READY:
             ProtoBuf.ProtoWriter.WriteInt32((int)2527, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_ITEM_BROKEN_INFO:
+            case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO:
             ProtoBuf.ProtoWriter.WriteInt32((int)2528, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_TRADE_REQUEST:
+            case com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER:
             ProtoBuf.ProtoWriter.WriteInt32((int)2701, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_TRADE_ANSWER:
+            case com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE:
             ProtoBuf.ProtoWriter.WriteInt32((int)2702, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_TRADE_READY:
+            case com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL:
             ProtoBuf.ProtoWriter.WriteInt32((int)2703, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_TRADE_COMMIT:
+            case com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE:
             ProtoBuf.ProtoWriter.WriteInt32((int)2751, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_TRADE_UNCOMMIT:
+            case com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE:
             ProtoBuf.ProtoWriter.WriteInt32((int)2752, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_TRADE_ADD_ITEM:
+            case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR:
             ProtoBuf.ProtoWriter.WriteInt32((int)2753, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_TRADE_ADD_GOLD:
+            case com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE:
             ProtoBuf.ProtoWriter.WriteInt32((int)2754, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_TRADE_CANCEL:
+            case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL:
             ProtoBuf.ProtoWriter.WriteInt32((int)2755, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_BOOTH_CREATE:
+            case com.tortemex.game.protocol.game.UGHeader.PVP_MATCH:
             ProtoBuf.ProtoWriter.WriteInt32((int)2801, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_BOOTH_CLOSE:
+            case com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO:
             ProtoBuf.ProtoWriter.WriteInt32((int)2802, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_BOOTH_CREATE_NPC:
+            case com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM:
             ProtoBuf.ProtoWriter.WriteInt32((int)2803, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_BOOTH_CLOSE_NPC:
+            case com.tortemex.game.protocol.game.UGHeader.PVP_INFO:
             ProtoBuf.ProtoWriter.WriteInt32((int)2804, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_BOOTH_SALE:
+            case com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL:
             ProtoBuf.ProtoWriter.WriteInt32((int)2805, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_BOOTH_SALE_DEMAND:
+            case com.tortemex.game.protocol.game.UGHeader.PVP_QUIT:
             ProtoBuf.ProtoWriter.WriteInt32((int)2806, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_BOOTH_BUY:
+            case com.tortemex.game.protocol.game.UGHeader.PVP_REWARD:
             ProtoBuf.ProtoWriter.WriteInt32((int)2807, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_BOOTH_BUY_DEMAND:
+            case com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON:
             ProtoBuf.ProtoWriter.WriteInt32((int)2808, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_BOOTH_RECORD_QUERY:
+            case com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST:
             ProtoBuf.ProtoWriter.WriteInt32((int)2809, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_DEVELOP_NORMAL:
+            case com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL:
             ProtoBuf.ProtoWriter.WriteInt32((int)2851, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_DEVELOP_SELECT:
+            case com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH:
             ProtoBuf.ProtoWriter.WriteInt32((int)2852, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_DEVELOP_LEARN:
+            case com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT:
             ProtoBuf.ProtoWriter.WriteInt32((int)2853, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_DEVELOP_COLLECT:
+            case com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST:
             ProtoBuf.ProtoWriter.WriteInt32((int)2854, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_DEVELOP_USE:
+            case com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL:
             ProtoBuf.ProtoWriter.WriteInt32((int)2855, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_CHARGE_NORMAL:
+            case com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET:
             ProtoBuf.ProtoWriter.WriteInt32((int)2951, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_CHARGE_BIND:
+            case com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO:
             ProtoBuf.ProtoWriter.WriteInt32((int)2952, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_CHARGE_TICKET:
+            case com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME:
             ProtoBuf.ProtoWriter.WriteInt32((int)2953, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_PARTNER_BASIC:
+            case com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP:
             ProtoBuf.ProtoWriter.WriteInt32((int)3001, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_PARTNER_CONVERSION:
+            case com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME:
             ProtoBuf.ProtoWriter.WriteInt32((int)3002, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_PARTNER_SKILL_LVUP:
+            case com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP:
             ProtoBuf.ProtoWriter.WriteInt32((int)3003, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_PARTNER_SKILL_SET_HOTKEY:
+            case com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE:
             ProtoBuf.ProtoWriter.WriteInt32((int)3004, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_PARTNER_SKILL_LVDOWN:
+            case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK:
             ProtoBuf.ProtoWriter.WriteInt32((int)3005, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_PARTNER_INVITE:
+            case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD:
             ProtoBuf.ProtoWriter.WriteInt32((int)3006, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_PARTNER_LEVEL_UP:
+            case com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN:
             ProtoBuf.ProtoWriter.WriteInt32((int)3007, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_TOPLIST_SELECT:
+            case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START:
             ProtoBuf.ProtoWriter.WriteInt32((int)3301, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_TOPLIST_DETAIL:
+            case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH:
             ProtoBuf.ProtoWriter.WriteInt32((int)3302, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_TOPLIST_MIN_QUERY:
+            case com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO:
             ProtoBuf.ProtoWriter.WriteInt32((int)3303, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_TOPLIST_RECHARGE:
+            case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START:
             ProtoBuf.ProtoWriter.WriteInt32((int)3304, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_TOPLIST_LIKE:
+            case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH:
             ProtoBuf.ProtoWriter.WriteInt32((int)3305, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_INSTANCE_JOIN:
+            case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO:
             ProtoBuf.ProtoWriter.WriteInt32((int)3351, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_INSTANCE_LEAVE:
+            case com.tortemex.game.protocol.game.UGHeader.MINE_INFO:
             ProtoBuf.ProtoWriter.WriteInt32((int)3352, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_INSTANCE_START:
+            case com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO:
             ProtoBuf.ProtoWriter.WriteInt32((int)3353, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_INSTANCE_ENTER:
+            case com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE:
             ProtoBuf.ProtoWriter.WriteInt32((int)3354, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_INSTANCE_GO_NEXT_LEVEL:
+            case com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND:
             ProtoBuf.ProtoWriter.WriteInt32((int)3355, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_INSTANCE_CANCEL_NEXT_LEVEL:
+            case com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP:
             ProtoBuf.ProtoWriter.WriteInt32((int)3356, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_INSTANCE_LEADER_PLAN:
+            case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG:
             ProtoBuf.ProtoWriter.WriteInt32((int)3357, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_JOURNEY_IN:
+            case com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN:
             ProtoBuf.ProtoWriter.WriteInt32((int)5001, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_JOURNEY_OUT:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE:
             ProtoBuf.ProtoWriter.WriteInt32((int)5002, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_JOURNEY_CHALLENGING:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY:
             ProtoBuf.ProtoWriter.WriteInt32((int)5003, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_JOURNEY_PULLULATE_TIME:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET:
             ProtoBuf.ProtoWriter.WriteInt32((int)5004, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_RESWEAVE_REQUEST:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM:
             ProtoBuf.ProtoWriter.WriteInt32((int)5005, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_RESWEAVE_EXIT:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS:
             ProtoBuf.ProtoWriter.WriteInt32((int)5006, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_ACHIEVEMENT_LVUP:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO:
             ProtoBuf.ProtoWriter.WriteInt32((int)5007, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_ACHIEVEMENT_SWITCH_LVUP:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON:
             ProtoBuf.ProtoWriter.WriteInt32((int)5008, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_VIPJIHUO_JIHUO:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN:
             ProtoBuf.ProtoWriter.WriteInt32((int)5009, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_VIPJIHUO_LINGQU:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST:
             ProtoBuf.ProtoWriter.WriteInt32((int)5010, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_DEANIMUS_IN:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT:
             ProtoBuf.ProtoWriter.WriteInt32((int)5011, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_DEANIMUS_OUT:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH:
             ProtoBuf.ProtoWriter.WriteInt32((int)5012, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_PHENAKITE_IN:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC:
             ProtoBuf.ProtoWriter.WriteInt32((int)5013, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_PHENAKITE_OUT:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET:
             ProtoBuf.ProtoWriter.WriteInt32((int)5014, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_LIMIT_TIME_IN:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET:
             ProtoBuf.ProtoWriter.WriteInt32((int)5015, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_LIMIT_TIME_OUT:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP:
             ProtoBuf.ProtoWriter.WriteInt32((int)5016, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_LIMIT_TIME_BLINK_ACTIVITY:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION:
             ProtoBuf.ProtoWriter.WriteInt32((int)5017, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_LIMIT_TIME_BLINK_ACCUMULATE:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT:
             ProtoBuf.ProtoWriter.WriteInt32((int)5018, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_LIMIT_TIME_BLINK_BID:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND:
             ProtoBuf.ProtoWriter.WriteInt32((int)5019, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_LIMIT_TIME_BLINK_GIFT_STORE:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH:
             ProtoBuf.ProtoWriter.WriteInt32((int)5020, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_LIMIT_TIME_BLINK_CATEGORY_ACTIVITY:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG:
             ProtoBuf.ProtoWriter.WriteInt32((int)5021, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_LIMIT_TIME_BLINK_DOUBLE_EXP:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING:
             ProtoBuf.ProtoWriter.WriteInt32((int)5022, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_XXXXXX:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST:
             ProtoBuf.ProtoWriter.WriteInt32((int)5024, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_NULLSPACE_USECDKEY:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO:
             ProtoBuf.ProtoWriter.WriteInt32((int)5025, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_NULLSPACE_CREATE:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO:
             ProtoBuf.ProtoWriter.WriteInt32((int)5026, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_NULLSPACE_COMPOSE:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC:
             ProtoBuf.ProtoWriter.WriteInt32((int)5027, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_NULLSPACE_DONGRONG:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY:
             ProtoBuf.ProtoWriter.WriteInt32((int)5028, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_NULLSPACE_CDKEY:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT:
             ProtoBuf.ProtoWriter.WriteInt32((int)5029, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_NORMAL_USE_CDKEY:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE:
             ProtoBuf.ProtoWriter.WriteInt32((int)5030, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_ACTIVITY_QUERY:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET:
             ProtoBuf.ProtoWriter.WriteInt32((int)5031, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_ACTIVITY_FETCH:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP:
             ProtoBuf.ProtoWriter.WriteInt32((int)5032, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_ELITE_PREATTACH_LIST:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
             ProtoBuf.ProtoWriter.WriteInt32((int)5033, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_ELITE_PREATTACH_FETCH:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE:
             ProtoBuf.ProtoWriter.WriteInt32((int)5034, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_ELITE_CALLOUT_LIST:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
             ProtoBuf.ProtoWriter.WriteInt32((int)5035, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_ELITE_CALLOUT_FETCH:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
             ProtoBuf.ProtoWriter.WriteInt32((int)5036, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_ONSALE_IN:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
             ProtoBuf.ProtoWriter.WriteInt32((int)5037, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_ONSALE_OUT:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD:
             ProtoBuf.ProtoWriter.WriteInt32((int)5038, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_MOTION_IN:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED:
             ProtoBuf.ProtoWriter.WriteInt32((int)5039, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_MOTION_RETURN:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION:
             ProtoBuf.ProtoWriter.WriteInt32((int)5040, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_MOTION_GET:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON:
             ProtoBuf.ProtoWriter.WriteInt32((int)5041, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_MOTION_INVITE_CODE:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO:
             ProtoBuf.ProtoWriter.WriteInt32((int)5042, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_ARTIFICE_IN:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO:
             ProtoBuf.ProtoWriter.WriteInt32((int)5043, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_ARTIFICE_OUT:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH:
             ProtoBuf.ProtoWriter.WriteInt32((int)5044, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_ARTIFICE_AUTO_TRAIN:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST:
             ProtoBuf.ProtoWriter.WriteInt32((int)5045, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_ARTIFICE_LEVELUP:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY:
             ProtoBuf.ProtoWriter.WriteInt32((int)5046, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_ARTIFICE_SUBMIT_SKILL:
+            case com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG:
             ProtoBuf.ProtoWriter.WriteInt32((int)5047, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_ARTIFICE_COURSE_LAYOUT:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH:
             ProtoBuf.ProtoWriter.WriteInt32((int)5048, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_ARTIFICE_TRAINING:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE:
             ProtoBuf.ProtoWriter.WriteInt32((int)5049, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_ARTIFICE_INVITE:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM:
             ProtoBuf.ProtoWriter.WriteInt32((int)5050, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_ARTIFICE_ANSWER:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START:
             ProtoBuf.ProtoWriter.WriteInt32((int)5051, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_ARTIFICE_REQUEST:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER:
             ProtoBuf.ProtoWriter.WriteInt32((int)5052, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_ARTIFICE_STOP:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT:
             ProtoBuf.ProtoWriter.WriteInt32((int)5053, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_ARTIFICE_EXPERIENCE_SSIGN:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR:
             ProtoBuf.ProtoWriter.WriteInt32((int)5054, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_ARTIFICE_EXPERIENCE_RECIEVE:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
             ProtoBuf.ProtoWriter.WriteInt32((int)5055, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_ARTIFICE_COMPETE_AUTO_MATCH:
+            case com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO:
             ProtoBuf.ProtoWriter.WriteInt32((int)5056, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_ARTIFICE_COMPETE_WITHDRAW:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION:
             ProtoBuf.ProtoWriter.WriteInt32((int)5057, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_ARTIFICE_EXIT:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7:
             ProtoBuf.ProtoWriter.WriteInt32((int)5058, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_ARTIFICE_PRE_ARTIFICE_COMMAND:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS:
             ProtoBuf.ProtoWriter.WriteInt32((int)5059, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_ARTIFICE_PRE_QUEST_INFORMATION:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE:
             ProtoBuf.ProtoWriter.WriteInt32((int)5060, dest);
             break;
             // The codes here start at 5100 rather than continuing from 5060. The receiving side
             // has to map these exact numbers back to members, so changing any number in this table
             // changes the protocol.
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_FOREIGN_PLAYER_MATCH:
+            case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION:
             ProtoBuf.ProtoWriter.WriteInt32((int)5100, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_FOREIGN_PLAYER_MATCH_CANCEL:
+            case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START:
             ProtoBuf.ProtoWriter.WriteInt32((int)5101, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_FOREIGN_PLAYER_AUTO_MATCH_REWARD:
+            case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END:
             ProtoBuf.ProtoWriter.WriteInt32((int)5102, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_FOREIGN_PLAYER_INVITE:
+            case com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT:
             ProtoBuf.ProtoWriter.WriteInt32((int)5103, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_FOREIGN_PLAYER_INVITE_ANSWER:
+            case com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST:
             ProtoBuf.ProtoWriter.WriteInt32((int)5104, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_FOREIGN_PLAYER_INVITE_EXIT:
+            case com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST:
             ProtoBuf.ProtoWriter.WriteInt32((int)5105, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_FOREIGN_PLAYER_INVITE_CONFIRM:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO:
             ProtoBuf.ProtoWriter.WriteInt32((int)5106, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_FOREIGN_PLAYER_ECHO:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
             ProtoBuf.ProtoWriter.WriteInt32((int)5107, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_FOREIGN_PLAYER_GET_AWARD:
+            case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
             ProtoBuf.ProtoWriter.WriteInt32((int)5108, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_FOREIGN_PLAYER_INVITE_COMMAND:
+            case com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO:
             ProtoBuf.ProtoWriter.WriteInt32((int)5109, dest);
             break;
             // The 7001–7003 values are ordinary two-byte varints like the rest. Nothing in this
             // writer checks that they fall in any range; the switch alone decides which values may
             // be sent.
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_EUROPECUP_CLUB_VISITOR_LOGIN:
+            case com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT:
             ProtoBuf.ProtoWriter.WriteInt32((int)7001, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_EUROPECUP_CLUB_VISITOR_NEXT:
+            case com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH:
             ProtoBuf.ProtoWriter.WriteInt32((int)7002, dest);
             break;
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_EUROPECUP_CLUB_VISITOR_EXIT:
+            case com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
             ProtoBuf.ProtoWriter.WriteInt32((int)7003, dest);
             break;
             // 9001 is the largest code in the table and still fits in two varint bytes, since it
             // is below 16384. 9001 = 70 * 128 + 41 gives 0xA9 0x46, so the field is 08 A9 46. A
             // new code of 16384 or more would make this field three bytes long.
-            case com.tortemex.game.protocol.game.UGHeader.UGHeader_GM_COMMAND:
+            case com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP:
             ProtoBuf.ProtoWriter.WriteInt32((int)9001, dest);
             break;
             // This branch is taken by any header value that has no case above, including an

@@ -1,5 +1,5 @@
 #pragma warning disable CS1591, CS0612
-public sealed class GameSerializer : ProtoBuf.Meta.TypeModel {
+public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Writes one CastSkillResponse as protobuf fields: field 1 is the header enum, field 2 is bid,
     /// and then any retained extension data is appended.

@@ -22,7 +22,7 @@
       // UGH_NULL is the default and is left out of the stream entirely, so a reader that sees no
       // field 1 must treat it as UGH_NULL. The comparison is done on the int values, so any other
       // member that shares UGH_NULL's number is skipped too.
-      if ((int) x != (int) global::com.tortemex.game.protocol.game.UGHeader.UGH_NULL) {
+      if ((int) x != (int) global::com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH) {
         // The field header goes out before the value is checked. If the switch below reaches its
         // default and throws, the header has already been written with no value after it, so the
         // writer's output must not be used after such an exception.
@@ -31,796 +31,796 @@
         // switch exists only to limit what is written to known members. Case order does not
         // matter, but adding or removing a case changes which values are allowed through.
         switch (x) {
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_NEW_WEAPON:
+          case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_NEW_SKILL:
+          case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_NEW_TRANSFORM:
+          case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_NEW_HAIR:
+          case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_NEW_MAGIC:
+          case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_NEW_COMBINATION:
+          case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_NEW_ITEM:
+          case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_NEW_JOB:
+          case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_LEVEL_UP:
+          case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_LEARN_SKILLS:
+          case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_EXCEED_SKILL:
+          case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_EXCEED_SKILL_ACHIEVE:
+          case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_END:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_FORGET_SKILL:
+          case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_CARDBATTLE_START:
+          case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_CARDBATTLE_SELECT_CARD:
+          case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_CARDBATTLE_VICTORY:
+          case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_CARDBATTLE_LOSS:
+          case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_CARDBATTLE_REWARD:
+          case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_READ_COLLECT:
+          case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_READ_JOIN_COLLECT:
+          case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_READ_WORLD:
+          case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_READ_TOPPAGE:
+          case global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_READ_MAGIC:
+          case global::com.tortemex.game.protocol.game.UGHeader.ITEM_SELL:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_SWINGWEAPON:
+          case global::com.tortemex.game.protocol.game.UGHeader.ITEM_USE:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_SWINGWEAPON_CONFIRM:
+          case global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_BACKHAND:
+          case global::com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_BACKHAND_CONFIRM:
+          case global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_BACKHAND_FINISH:
+          case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_MYSTERYSWORD:
+          case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_MYSTERYSWORD_CONFIRM:
+          case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_MYSTERYSWORD_FINISH:
+          case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_WORMHOLE:
+          case global::com.tortemex.game.protocol.game.UGHeader.HERO_CREATE:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_WORMHOLE_CONFIRM:
+          case global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_YULMANG_MIRROR:
+          case global::com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_YULMANG_MIRROR_CONFIRM:
+          case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_YULMANG_MIRROR_FINISH:
+          case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_COUNTERBLOW:
+          case global::com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_COUNTERBLOW_CONFIRM:
+          case global::com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_COUNTERBLOW_FINISH:
+          case global::com.tortemex.game.protocol.game.UGHeader.SHOP_BUY:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_ALCHEMY:
+          case global::com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_ALCHEMY_CONFIRM:
+          case global::com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_ALCHEMY_FINISH:
+          case global::com.tortemex.game.protocol.game.UGHeader.LETT_READ:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_WILL_BLADE:
+          case global::com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_WILL_BLADE_CONFIRM:
+          case global::com.tortemex.game.protocol.game.UGHeader.JJC_OPEN:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_WILL_BLADE_FINISH:
+          case global::com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_SHOCKWAVE:
+          case global::com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_SHOCKWAVE_CONFIRM:
+          case global::com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_SHOCKWAVE_FINISH:
+          case global::com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_EAT:
+          case global::com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_EAT_FINISH:
+          case global::com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_BEAST_SOUL:
+          case global::com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_VERSION_COMPARE:
+          case global::com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_VERSION_UPDATE:
+          case global::com.tortemex.game.protocol.game.UGHeader.TASK_FINISH:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_VERSION_UPDATE_DONE:
+          case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.END:
+          case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.BEGIN:
+          case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_STATUS_CHANGE:
+          case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_UPDATE_VELOCITY:
+          case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_INSERT_VELOCITY:
+          case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_ATTACK_DATA:
+          case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_DEFENSE_DATA:
+          case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_PROCESS_END:
+          case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_CANCEL_ACTION:
+          case global::com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_NPC_SEND_CONCTL_PORT:
+          case global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_NPC_RESPONSE_REGIST_SESSION:
+          case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_NPC_SEND_CONNECT_ID:
+          case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_ACTION_SEQUENCE_START:
+          case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_ACTION_SEQUENCE_END:
+          case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSS_CHAT_SAY:
+          case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGIC_ENTRANCE_NAME:
+          case global::com.tortemex.game.protocol.game.UGHeader.DRAW_BASE:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_NOTIFY_FRONT_ADD_OBJ:
+          case global::com.tortemex.game.protocol.game.UGHeader.DRAW_BUY:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_NOTIFY_REAR_ADD_OBJ:
+          case global::com.tortemex.game.protocol.game.UGHeader.RES_BUY:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_NOTIFY_ADD_OBJ_COMPLETE:
+          case global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_NOTIFY_FRONT_DEL_OBJ:
+          case global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_CHARACTER_CHANGE_HAIR:
+          case global::com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_NOTIFY_REAR_DEL_OBJ:
+          case global::com.tortemex.game.protocol.game.UGHeader.TOP_PVP:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_NOTIFY_FRONT_LEAVE_OBJ:
+          case global::com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_NOTIFY_REAR_LEAVE_OBJ:
+          case global::com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_NOTIFY_LEAVE_OBJ_COMPLETE:
+          case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_NOTIFY_FRONT_CARRY_OBJ:
+          case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_NOTIFY_REAR_CARRY_OBJ:
+          case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_NOTIFY_CARRY_OBJ_COMPLETE:
+          case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_NOTIFY_FRONT_PUSH_OBJ:
+          case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_NOTIFY_REAR_PUSH_OBJ:
+          case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_NOTIFY_PUSH_OBJ_COMPLETE:
+          case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_NOTIFY_FRONT_ATTACK_OBJ:
+          case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_NOTIFY_REAR_ATTACK_OBJ:
+          case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_NOTIFY_ATTACK_OBJ_COMPLETE:
+          case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_NOTIFY_FRONT_GET_ITEM:
+          case global::com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_NOTIFY_REAR_GET_ITEM:
+          case global::com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_NOTIFY_FRONT_ACTION_ORDER:
+          case global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_NOTIFY_REAR_ACTION_ORDER:
+          case global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_NOTIFY_FRONT_RUN:
+          case global::com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_NOTIFY_REAR_RUN:
+          case global::com.tortemex.game.protocol.game.UGHeader.SALARY_INFO:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_NOTIFY_FRONT_TURN:
+          case global::com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_NOTIFY_REAR_TURN:
+          case global::com.tortemex.game.protocol.game.UGHeader.POWER_ADD:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_ENTER_SUCCEED:
+          case global::com.tortemex.game.protocol.game.UGHeader.AC_LEVEL:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_NOTIFY_MONSTER:
+          case global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_NOTIFY_QUEST:
+          case global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_NPC_QUEST_INFO:
+          case global::com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_NPC_QUEST_COMPLETE:
+          case global::com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_NPC_QUEST_REPORT_COMPLETE:
+          case global::com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_QUEST_ADD_OBJ:
+          case global::com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_NPC_ALL_DIALOG:
+          case global::com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_ADVERTISEMENT_DIALOG:
+          case global::com.tortemex.game.protocol.game.UGHeader.CHAT_UNION:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_CARDBATTLE_INFORM:
+          case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_CARDBATTLE_INFORM_SHOW:
+          case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_CARDBATTLE_DISABLES:
+          case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_CARDBATTLE_SHUFFLE:
+          case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_CARDBATTLE_ACTION_REPORT:
+          case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_CARDBATTLE_TIMEOUT:
+          case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_CARDBATTLE_MEG_LIST:
+          case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_CARDBATTLE_DIALOG_LIST:
+          case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_CARDBATTLE_DIALOG:
+          case global::com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_READ_REPORT_BOARD:
+          case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_RESTORE_TOPPAGE_TRIGGER:
+          case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_WEEKLY_POINT_INFO:
+          case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_SWINGWEAPON_ACTION:
+          case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_BACKHAND_ACTION:
+          case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_MYSTERYSWORD_ACTION:
+          case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_WORMHOLE_ACTION:
+          case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_YULMANG_MIRROR_ACTION:
+          case global::com.tortemex.game.protocol.game.UGHeader.UNION_CREATE:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_COUNTERBLOW_ACTION:
+          case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_ALCHEMY_ACTION:
+          case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_WILL_BLADE_ACTION:
+          case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_SHOCKWAVE_ACTION:
+          case global::com.tortemex.game.protocol.game.UGHeader.UNION_QUIT:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_EAT_ACTION:
+          case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_BEAST_SOUL_ACTION:
+          case global::com.tortemex.game.protocol.game.UGHeader.UNION_KICK:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_ITEM_LIVE_CREATED:
+          case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_ITEM_LIVE_REMOVED:
+          case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_ITEM_LIVE_DISPERSED:
+          case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_ITEM_RENEWAL_CREATED:
+          case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_ITEM_RENEWAL_REMOVED:
+          case global::com.tortemex.game.protocol.game.UGHeader.UNION_DONATE:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_ITEM_HERB_CREATED:
+          case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_ITEM_HERB_REMOVED:
+          case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_ITEM_DROPITEM_CREATED:
+          case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_ITEM_DROPITEM_REMOVED:
+          case global::com.tortemex.game.protocol.game.UGHeader.UNION_LIST:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_COMMU_CHANGE_SCRIPT:
+          case global::com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_CHANGE_WEATHER:
+          case global::com.tortemex.game.protocol.game.UGHeader.UNION_LOG:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_MOVETO_START:
+          case global::com.tortemex.game.protocol.game.UGHeader.UNION_INFO:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_MOVETO:
+          case global::com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_MOVETO_END:
+          case global::com.tortemex.game.protocol.game.UGHeader.UNION_RESET:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_CONTROL_START:
+          case global::com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_NOTIFY_LIVE_INFO:
+          case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_NOTIFY_REMOVE_INFO:
+          case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_NOTIFY_FRONT_CONTROL_OBJ:
+          case global::com.tortemex.game.protocol.game.UGHeader.UNION_DRAW:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_NOTIFY_REAR_CONTROL_OBJ:
+          case global::com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_NOTIFY_CONTROL_OBJ_COMPLETE:
+          case global::com.tortemex.game.protocol.game.UGHeader.UNION_READY:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_NOTIFY_OBJ_LIFE_GAUGE:
+          case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_NOTIFY_OBJ_NAME:
+          case global::com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_NOTIFY_OBJ_STIGMA:
+          case global::com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_LEARN_SKILLS:
+          case global::com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_MAGIC_ADD:
+          case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_SKILL_USE_COUNT:
+          case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_NOTIFY_SKILL_DATA:
+          case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_NOTIFY_SKILL_COTEMPLATE_DATA:
+          case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_CHARACTER_MONEY:
+          case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_CHARACTER_GIL:
+          case global::com.tortemex.game.protocol.game.UGHeader.PVP_MATCH:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_CHARACTER_STATUS:
+          case global::com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_CHARACTER_TEMP_STATUS:
+          case global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_CHARACTER_USABLE_STATUS:
+          case global::com.tortemex.game.protocol.game.UGHeader.PVP_INFO:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_CHARACTER_LEVEL:
+          case global::com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_CHARACTER_VELOCITY:
+          case global::com.tortemex.game.protocol.game.UGHeader.PVP_QUIT:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_CHARACTER_ACTION_ORDER:
+          case global::com.tortemex.game.protocol.game.UGHeader.PVP_REWARD:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_CHARACTER_EQUIP_ARMOR:
+          case global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_CHARACTER_EQUIP_WEAPON:
+          case global::com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_CHARACTER_EQUIP_EXIST:
+          case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_CHARACTER_CHANGE_JOB:
+          case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_ITEM_ADD:
+          case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_ITEM_REMOVE:
+          case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_ITEM_EQUIP:
+          case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_ITEM_UNEQUIP:
+          case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_CLONE_ITEM_LIST:
+          case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_SERVER_MESSAGE_SYSTEM:
+          case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_SERVER_MESSAGE_CHAT:
+          case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_COMMU_OPEN:
+          case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_TS_NFY_COEXIST_COMPLETIONS:
+          case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_TS_NFY_COMPLETION_ADD:
+          case global::com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_TS_NFY_UPDATE_COMPLETION_DATA:
+          case global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_TS_NFY_COMPLETION_TARGET_CHANGED:
+          case global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_NPC_SERVER_CONCTL_PORT:
+          case global::com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_NPC_RESULT_REGIST_SESSION:
+          case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_NPC_RECEIVE_CONNECT_ID:
+          case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_SUMMON_BALL_ADD:
+          case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_SUMMON_BALL_REMOVE:
+          case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_ACHIEVE_ADD:
+          case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_CHARACTER_SETTING:
+          case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_TOPPAGE_CNT_UPDATE:
+          case global::com.tortemex.game.protocol.game.UGHeader.MINE_INFO:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_SEND_NEICON_SKILL_HISTORY:
+          case global::com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGCA_NPC_REGIST_CLIENT_END:
+          case global::com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_STATUS_CHANGE:
+          case global::com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_STATUS_CHANGE_DONE:
+          case global::com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_OBJECT_ARMOR_BROKEN:
+          case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_OBJECT_ARMOR_BROKEN_DONE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_ACTION_REQUEST:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_ACTION_REPORT:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_ACTION_ALWAYS_REPORT:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_ACTION_REACTION_REPORT:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_PROCESS_START:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_PROCESS_END_DONE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_CHAT_SAY:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_CHAT_YELL:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_CHAT_WHISPER:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_CHAT_NOTHING:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_CHAT_GROUP:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_CHAT_GUILD:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_CHAT_FACTION:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_CHAT_REQUEST_OTHERINFO:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_CHAT_ANSWER_OTHERINFO:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_CHAT_CAPTURING_OTHERINFO:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_CHAT_CAPTURED_OTHERINFO:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_WEAKINFO_DATA_REQUEST:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_WEAKINFO_DATA_REPORT:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_WEAKINFO_DATA_EMIT_REPORT:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_QUEST_TALK_SALL:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_QUEST_REGIST_SUCCESS:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_QUEST_ADD_COMPLETE_OBJ:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_QUEST_START_DIALOG:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_QUEST_SELECT_DIALOG:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_QUEST_DIALOG_CHECK:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_ADVERTISEMENT_START_DIALOG:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_CARDBATTLE_INFORM_ACK:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_CARDBATTLE_LIMIT_SELECT_CARD:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_CARDBATTLE_SELECT_CARD_REPORT:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_CARDBATTLE_DIALOG_LIST_SELECT:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_CARDBATTLE_DIALOG_SELECT:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_READ_COLLECT_LIST:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_READ_JOIN_COLLECT_LIST:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_READ_WORLD_LIST:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_READ_TOPPAGE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_READ_MAGIC:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_WEEKLY_POINT_INFO:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_SWINGWEAPON_CHANNELING:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_SWINGWEAPON_USE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_BACKHAND_USE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_BACKHAND_ACTION:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_BACKHAND_FINISH:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_MYSTERYSWORD_CHANNELING:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_MYSTERYSWORD_USE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_MYSTERYSWORD_ACTION:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_MYSTERYSWORD_FINISH:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_WORMHOLE_CHANNELING:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_WORMHOLE_USE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_YULMANG_MIRROR_CHANNELING:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_YULMANG_MIRROR_USE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_YULMANG_MIRROR_ACTION:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_YULMANG_MIRROR_FINISH:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_COUNTERBLOW_CHANNELING:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_COUNTERBLOW_USE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_COUNTERBLOW_FINISH:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_ALCHEMY_USE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_ALCHEMY_ACTION:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_ALCHEMY_FINISH:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_WILL_BLADE_CHANNELING:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_WILL_BLADE_USE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_WILL_BLADE_ACTION:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_WILL_BLADE_FINISH:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_SHOCKWAVE_USE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_SHOCKWAVE_FINISH:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_EAT_USE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_BEAST_SOUL_USE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_VERSION_COMPARE:
+          case global::com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_VERSION_FILE_COMPARE:
+          case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
-          case global::com.tortemex.game.protocol.game.UGHeader.UGSA_VERSION_REQ_UPDATE:
+          case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH:
             ProtoWriter.WriteInt32((int) x, writer);
             break;
           // Any header value not named above, such as an integer cast into the enum, is rejected

@@ -71,802 +71,802 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
         switch (value)
         {
           case 101:
-            header = com.tortemex.game.protocol.game.UGHeader.PlayerAutoAttackResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN;
             break;
           case 102:
-            header = com.tortemex.game.protocol.game.UGHeader.BuffChangeResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT;
             break;
           case 103:
-            header = com.tortemex.game.protocol.game.UGHeader.BuffCarryInfoChangeResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE;
             break;
           case 104:
-            header = com.tortemex.game.protocol.game.UGHeader.GuardHpResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME;
             break;
           case 105:
-            header = com.tortemex.game.protocol.game.UGHeader.WarehouseVirtualCoinResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN;
             break;
           case 106:
-            header = com.tortemex.game.protocol.game.UGHeader.ClientInteractWithNPCResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
             break;
           case 107:
-            header = com.tortemex.game.protocol.game.UGHeader.PutBreakGridResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME;
             break;
           case 108:
-            header = com.tortemex.game.protocol.game.UGHeader.CallTransferResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD;
             break;
           case 109:
-            header = com.tortemex.game.protocol.game.UGHeader.UseTransferResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
             break;
           case 110:
-            header = com.tortemex.game.protocol.game.UGHeader.CurrencyChangeToClientResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
             break;
           case 111:
-            header = com.tortemex.game.protocol.game.UGHeader.ClientNoneLogoutResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST;
             break;
           case 201:
-            header = com.tortemex.game.protocol.game.UGHeader.ResetRoleDataStatusResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.BATTLE_END;
             break;
           case 202:
-            header = com.tortemex.game.protocol.game.UGHeader.ResetCurrentRoleDataResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN;
             break;
           case 301:
-            header = com.tortemex.game.protocol.game.UGHeader.StartChatResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO;
             break;
           case 302:
-            header = com.tortemex.game.protocol.game.UGHeader.StartChatResultResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS;
             break;
           case 303:
-            header = com.tortemex.game.protocol.game.UGHeader.EndChatResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING;
             break;
           case 1001:
-            header = com.tortemex.game.protocol.game.UGHeader.ClientChatResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART;
             break;
           case 1002:
-            header = com.tortemex.game.protocol.game.UGHeader.AdDrawActivityResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH;
             break;
           case 1003:
-            header = com.tortemex.game.protocol.game.UGHeader.InviteNewPlayerResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP;
             break;
           case 1004:
-            header = com.tortemex.game.protocol.game.UGHeader.RechargeAccountBCCResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET;
             break;
           case 1005:
-            header = com.tortemex.game.protocol.game.UGHeader.LossCompensationBroadcastResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD;
             break;
           case 1101:
-            header = com.tortemex.game.protocol.game.UGHeader.ObsoleteUseSkillResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND;
             break;
           case 1102:
-            header = com.tortemex.game.protocol.game.UGHeader.ObsoleteStopReadSkillResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.ITEM_SELL;
             break;
           case 1103:
-            header = com.tortemex.game.protocol.game.UGHeader.ObsoleteRoleReviveSkillResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.ITEM_USE;
             break;
           case 1104:
-            header = com.tortemex.game.protocol.game.UGHeader.ClientLearnResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
             break;
           case 1105:
-            header = com.tortemex.game.protocol.game.UGHeader.ClientSkillGradeUPResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO;
             break;
           case 1201:
-            header = com.tortemex.game.protocol.game.UGHeader.ObsoletePickItemResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP;
             break;
           case 1202:
-            header = com.tortemex.game.protocol.game.UGHeader.DropPickItemResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL;
             break;
           case 1203:
-            header = com.tortemex.game.protocol.game.UGHeader.ExchangeItemResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA;
             break;
           case 1204:
-            header = com.tortemex.game.protocol.game.UGHeader.StrengthenToClientResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR;
             break;
           case 1206:
-            header = com.tortemex.game.protocol.game.UGHeader.LockItemToClientResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL;
             break;
           case 1207:
-            header = com.tortemex.game.protocol.game.UGHeader.UnLockItemToClientResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.HERO_CREATE;
             break;
           case 1208:
-            header = com.tortemex.game.protocol.game.UGHeader.ExItemChangeResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE;
             break;
           case 1209:
-            header = com.tortemex.game.protocol.game.UGHeader.ExItemPutInResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE;
             break;
           case 1210:
-            header = com.tortemex.game.protocol.game.UGHeader.ExItemPutOutResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE;
             break;
           case 1211:
-            header = com.tortemex.game.protocol.game.UGHeader.ObsoletePutOutPackResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT;
             break;
           case 1212:
-            header = com.tortemex.game.protocol.game.UGHeader.UsePackageItemToClientResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW;
             break;
           case 1301:
-            header = com.tortemex.game.protocol.game.UGHeader.StartReadyForTeleportResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL;
             break;
           case 1302:
-            header = com.tortemex.game.protocol.game.UGHeader.TeleportToMapResultResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.SHOP_BUY;
             break;
           case 1303:
-            header = com.tortemex.game.protocol.game.UGHeader.PassSecurityGateResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH;
             break;
           case 1401:
-            header = com.tortemex.game.protocol.game.UGHeader.SetBagExEquipGradeResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST;
             break;
           case 1402:
-            header = com.tortemex.game.protocol.game.UGHeader.GetBagExEquipGradeResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.LETT_READ;
             break;
           case 1403:
-            header = com.tortemex.game.protocol.game.UGHeader.GetEquipmentGradeLimitResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED;
             break;
           case 1501:
-            header = com.tortemex.game.protocol.game.UGHeader.GetActivityListResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.JJC_OPEN;
             break;
           case 1502:
-            header = com.tortemex.game.protocol.game.UGHeader.GetTopTenActivityRankDataResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH;
             break;
           case 1503:
-            header = com.tortemex.game.protocol.game.UGHeader.OpenServiceActivityUpdateResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE;
             break;
           case 1504:
-            header = com.tortemex.game.protocol.game.UGHeader.GetPeakActivityCurValResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT;
             break;
           case 1505:
-            header = com.tortemex.game.protocol.game.UGHeader.GetPersistentActivityLeftRewardResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD;
             break;
           case 1506:
-            header = com.tortemex.game.protocol.game.UGHeader.GetRecentActivityCurValResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND;
             break;
           case 1507:
-            header = com.tortemex.game.protocol.game.UGHeader.GetAllRechargeScoreResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST;
             break;
           case 1601:
-            header = com.tortemex.game.protocol.game.UGHeader.CurPlayerCurrencyNumChangeResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT;
             break;
           case 1602:
-            header = com.tortemex.game.protocol.game.UGHeader.GiveToOtherPlayerBCCResultResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP;
             break;
           case 1603:
-            header = com.tortemex.game.protocol.game.UGHeader.BroadcastPlayerBCCResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.TASK_FINISH;
             break;
           case 1604:
-            header = com.tortemex.game.protocol.game.UGHeader.GetAccounttBalanceResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN;
             break;
           case 1605:
-            header = com.tortemex.game.protocol.game.UGHeader.PlayerCurrencyChangeResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD;
             break;
           case 1606:
-            header = com.tortemex.game.protocol.game.UGHeader.ChangeBCCExchangeRateResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE;
             break;
           case 1607:
-            header = com.tortemex.game.protocol.game.UGHeader.ClientExchangeBCCResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO;
             break;
           case 1608:
-            header = com.tortemex.game.protocol.game.UGHeader.ClientExchangeVirtualCoinResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD;
             break;
           case 1609:
-            header = com.tortemex.game.protocol.game.UGHeader.ExchangeItemToScoreToClientResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK;
             break;
           case 1610:
-            header = com.tortemex.game.protocol.game.UGHeader.ClientExchangeItemToScoreResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT;
             break;
           case 1611:
-            header = com.tortemex.game.protocol.game.UGHeader.CurrencyMourningMoneyCollectionResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP;
             break;
           case 1612:
-            header = com.tortemex.game.protocol.game.UGHeader.ConsumeGoldCardResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH;
             break;
           case 1613:
-            header = com.tortemex.game.protocol.game.UGHeader.ExchangeScoreByBCCResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7;
             break;
           case 1614:
-            header = com.tortemex.game.protocol.game.UGHeader.NotifyClientConsumeAppCurrencyResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH;
             break;
           case 1701:
-            header = com.tortemex.game.protocol.game.UGHeader.VoiceServerFireResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN;
             break;
           case 1702:
-            header = com.tortemex.game.protocol.game.UGHeader.VoiceServerLeftResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET;
             break;
           case 1703:
-            header = com.tortemex.game.protocol.game.UGHeader.OpenVoiceResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD;
             break;
           case 1704:
-            header = com.tortemex.game.protocol.game.UGHeader.CloseVoiceResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART;
             break;
           case 1705:
-            header = com.tortemex.game.protocol.game.UGHeader.ClientGuideVoiceMapIDResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH;
             break;
           case 1801:
-            header = com.tortemex.game.protocol.game.UGHeader.ClientGetCanAllocatePointResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.DRAW_BASE;
             break;
           case 1802:
-            header = com.tortemex.game.protocol.game.UGHeader.ClientSetPropertyPointResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.DRAW_BUY;
             break;
           case 1901:
-            header = com.tortemex.game.protocol.game.UGHeader.NoticeClientWatingQueueResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.RES_BUY;
             break;
           case 1951:
-            header = com.tortemex.game.protocol.game.UGHeader.TargetTypeResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL;
             break;
           case 1952:
-            header = com.tortemex.game.protocol.game.UGHeader.ClientChangeNameToClientResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY;
             break;
           case 1953:
-            header = com.tortemex.game.protocol.game.UGHeader.ObsoleteChangeServerResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT;
             break;
           case 1954:
-            header = com.tortemex.game.protocol.game.UGHeader.SwitchGuildResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.TOP_PVP;
             break;
           case 1955:
-            header = com.tortemex.game.protocol.game.UGHeader.SwitchTeamResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO;
             break;
           case 1956:
-            header = com.tortemex.game.protocol.game.UGHeader.SwitchFriendResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO;
             break;
           case 2001:
-            header = com.tortemex.game.protocol.game.UGHeader.OpenMessageBoxAllResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO;
             break;
           case 2002:
-            header = com.tortemex.game.protocol.game.UGHeader.CardPackageListResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE;
             break;
           case 2003:
-            header = com.tortemex.game.protocol.game.UGHeader.CardPackageChangeResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD;
             break;
           case 2004:
-            header = com.tortemex.game.protocol.game.UGHeader.CardChangeResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10;
             break;
           case 2005:
-            header = com.tortemex.game.protocol.game.UGHeader.CardUnlockNumChangeResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE;
             break;
           case 2006:
-            header = com.tortemex.game.protocol.game.UGHeader.InactiveCardSubListResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND;
             break;
           case 2007:
-            header = com.tortemex.game.protocol.game.UGHeader.CurAttCardInfoResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10;
             break;
           case 2008:
-            header = com.tortemex.game.protocol.game.UGHeader.CardAttChangeToClientResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST;
             break;
           case 2009:
-            header = com.tortemex.game.protocol.game.UGHeader.CardBasicAttToClientResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE;
             break;
           case 2010:
-            header = com.tortemex.game.protocol.game.UGHeader.CardSuitAttToClientResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE;
             break;
           case 2051:
-            header = com.tortemex.game.protocol.game.UGHeader.MessageBoxAllResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH;
             break;
           case 2052:
-            header = com.tortemex.game.protocol.game.UGHeader.MessageBoxOpResultResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH;
             break;
           case 2061:
-            header = com.tortemex.game.protocol.game.UGHeader.AttributionListInfoResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT;
             break;
           case 2062:
-            header = com.tortemex.game.protocol.game.UGHeader.AttributionChangeResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST;
             break;
           case 2063:
-            header = com.tortemex.game.protocol.game.UGHeader.AttributionSoureResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO;
             break;
           case 2101:
-            header = com.tortemex.game.protocol.game.UGHeader.QuestListResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.SALARY_INFO;
             break;
           case 2102:
-            header = com.tortemex.game.protocol.game.UGHeader.CompleteQuestStageStatusResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN;
             break;
           case 2151:
-            header = com.tortemex.game.protocol.game.UGHeader.CurTaskQuestResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.POWER_ADD;
             break;
           case 2152:
-            header = com.tortemex.game.protocol.game.UGHeader.CurTaskStageInfoResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.AC_LEVEL;
             break;
           case 2154:
-            header = com.tortemex.game.protocol.game.UGHeader.CurTaskOneRewardResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN;
             break;
           case 2155:
-            header = com.tortemex.game.protocol.game.UGHeader.ClientSeekAssistResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY;
             break;
           case 2201:
-            header = com.tortemex.game.protocol.game.UGHeader.ObsoleteClientDirectBattleCallResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN;
             break;
           case 2202:
-            header = com.tortemex.game.protocol.game.UGHeader.ObsoleteClientDirectBattleChangeResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE;
             break;
           case 2203:
-            header = com.tortemex.game.protocol.game.UGHeader.ClientInviteJoinUnionPNBattleResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC;
             break;
           case 2204:
-            header = com.tortemex.game.protocol.game.UGHeader.ClientResponseUnionPNBattleResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE;
             break;
           case 2205:
-            header = com.tortemex.game.protocol.game.UGHeader.SendRequestToPlayersResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO;
             break;
           case 2206:
-            header = com.tortemex.game.protocol.game.UGHeader.NotifyClientJoinPNBattleRoomResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.CHAT_UNION;
             break;
           case 2301:
-            header = com.tortemex.game.protocol.game.UGHeader.FriendInfoChangeResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO;
             break;
           case 2302:
-            header = com.tortemex.game.protocol.game.UGHeader.FriendApplyToClientResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION;
             break;
           case 2303:
-            header = com.tortemex.game.protocol.game.UGHeader.FriendPlayerDetailInfoResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH;
             break;
           case 2304:
-            header = com.tortemex.game.protocol.game.UGHeader.FriendPlayerInfoDelResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND;
             break;
           case 2305:
-            header = com.tortemex.game.protocol.game.UGHeader.FriendTypeChangeResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND;
             break;
           case 2306:
-            header = com.tortemex.game.protocol.game.UGHeader.FriendReChangeResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW;
             break;
           case 2307:
-            header = com.tortemex.game.protocol.game.UGHeader.FriendIsSameCampResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO;
             break;
           case 2308:
-            header = com.tortemex.game.protocol.game.UGHeader.FriendOpenAndCloseCampByIsSameCampResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE;
             break;
           case 2351:
-            header = com.tortemex.game.protocol.game.UGHeader.RequestFriendListResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE;
             break;
           case 2401:
-            header = com.tortemex.game.protocol.game.UGHeader.GuildInfoResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN;
             break;
           case 2402:
-            header = com.tortemex.game.protocol.game.UGHeader.GuildMemberResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO;
             break;
           case 2403:
-            header = com.tortemex.game.protocol.game.UGHeader.ApplyGuildResultResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE;
             break;
           case 2404:
-            header = com.tortemex.game.protocol.game.UGHeader.GuildApplyToClientResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH;
             break;
           case 2405:
-            header = com.tortemex.game.protocol.game.UGHeader.GuildApplyerDelResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD;
             break;
           case 2406:
-            header = com.tortemex.game.protocol.game.UGHeader.GuildEventResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD;
             break;
           case 2407:
-            header = com.tortemex.game.protocol.game.UGHeader.GuildActivityBroadcastDataResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN;
             break;
           case 2501:
-            header = com.tortemex.game.protocol.game.UGHeader.TeamInfoResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.UNION_CREATE;
             break;
           case 2502:
-            header = com.tortemex.game.protocol.game.UGHeader.TeamMemberResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY;
             break;
           case 2503:
-            header = com.tortemex.game.protocol.game.UGHeader.TeamMemberBuffChangeResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST;
             break;
           case 2504:
-            header = com.tortemex.game.protocol.game.UGHeader.ApplyTeamResultResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE;
             break;
           case 2505:
-            header = com.tortemex.game.protocol.game.UGHeader.TeamApplyToClientResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.UNION_QUIT;
             break;
           case 2506:
-            header = com.tortemex.game.protocol.game.UGHeader.TeamApplyerDelResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL;
             break;
           case 2507:
-            header = com.tortemex.game.protocol.game.UGHeader.RecvInviteToClientResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.UNION_KICK;
             break;
           case 2508:
-            header = com.tortemex.game.protocol.game.UGHeader.RecvInviteResultToClientResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT;
             break;
           case 2509:
-            header = com.tortemex.game.protocol.game.UGHeader.TeamInviteeDelResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE;
             break;
           case 2510:
-            header = com.tortemex.game.protocol.game.UGHeader.TeamMemberMapInfoChangeResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY;
             break;
           case 2511:
-            header = com.tortemex.game.protocol.game.UGHeader.TeamMemberVocationLvChangeResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT;
             break;
           case 2512:
-            header = com.tortemex.game.protocol.game.UGHeader.TeamCurPlayerInfoChangeResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.UNION_DONATE;
             break;
           case 2513:
-            header = com.tortemex.game.protocol.game.UGHeader.TeamCaptainChangeResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO;
             break;
           case 2514:
-            header = com.tortemex.game.protocol.game.UGHeader.TeamMemberDelResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START;
             break;
           case 2515:
-            header = com.tortemex.game.protocol.game.UGHeader.TeamMemberLvChangeResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH;
             break;
           case 2516:
-            header = com.tortemex.game.protocol.game.UGHeader.TeamInviteResultResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.UNION_LIST;
             break;
           case 2517:
-            header = com.tortemex.game.protocol.game.UGHeader.SearchTeamResultResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH;
             break;
           case 2518:
-            header = com.tortemex.game.protocol.game.UGHeader.TeamCreateResultResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.UNION_LOG;
             break;
           case 2519:
-            header = com.tortemex.game.protocol.game.UGHeader.TeamTargetIDChangeResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.UNION_INFO;
             break;
           case 2520:
-            header = com.tortemex.game.protocol.game.UGHeader.TeamMemberProDetailResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST;
             break;
           case 2521:
-            header = com.tortemex.game.protocol.game.UGHeader.TeamMemberCardpassLvChangeResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.UNION_RESET;
             break;
           case 2522:
-            header = com.tortemex.game.protocol.game.UGHeader.TeamOpenCloseVoiceByOtherResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP;
             break;
           case 2523:
-            header = com.tortemex.game.protocol.game.UGHeader.TeamOpenCloseVoiceByCaptainResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK;
             break;
           case 2524:
-            header = com.tortemex.game.protocol.game.UGHeader.SelfCheckSpeakingResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO;
             break;
           case 2525:
-            header = com.tortemex.game.protocol.game.UGHeader.TeamQuitGroupVoiceResultResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.UNION_DRAW;
             break;
           case 2526:
-            header = com.tortemex.game.protocol.game.UGHeader.TeamSetWindowTypeUpdatedResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE;
             break;
           case 2527:
-            header = com.tortemex.game.protocol.game.UGHeader.ReturnInitTeamListResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.UNION_READY;
             break;
           case 2528:
-            header = com.tortemex.game.protocol.game.UGHeader.TeamLeaderCancelMatchResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO;
             break;
           case 2701:
-            header = com.tortemex.game.protocol.game.UGHeader.ReceiveErrMessageResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER;
             break;
           case 2702:
-            header = com.tortemex.game.protocol.game.UGHeader.LossReceiveErrMessageResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE;
             break;
           case 2703:
-            header = com.tortemex.game.protocol.game.UGHeader.GameErrorResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL;
             break;
           case 2751:
-            header = com.tortemex.game.protocol.game.UGHeader.GetAllPackagesResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE;
             break;
           case 2752:
-            header = com.tortemex.game.protocol.game.UGHeader.ReceivePackageResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE;
             break;
           case 2753:
-            header = com.tortemex.game.protocol.game.UGHeader.PackageAddResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR;
             break;
           case 2754:
-            header = com.tortemex.game.protocol.game.UGHeader.PackageChangedResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE;
             break;
           case 2755:
-            header = com.tortemex.game.protocol.game.UGHeader.PackageOverResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL;
             break;
           case 2801:
-            header = com.tortemex.game.protocol.game.UGHeader.ReceiveMarqueesInfoResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.PVP_MATCH;
             break;
           case 2802:
-            header = com.tortemex.game.protocol.game.UGHeader.GuildTipsInfoResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO;
             break;
           case 2803:
-            header = com.tortemex.game.protocol.game.UGHeader.GuildTipsInfoListRefreshResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM;
             break;
           case 2804:
-            header = com.tortemex.game.protocol.game.UGHeader.ApplyGuildSuccessResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.PVP_INFO;
             break;
           case 2805:
-            header = com.tortemex.game.protocol.game.UGHeader.GuildTipsSpecialResultResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL;
             break;
           case 2806:
-            header = com.tortemex.game.protocol.game.UGHeader.AdExtraInfoResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.PVP_QUIT;
             break;
           case 2807:
-            header = com.tortemex.game.protocol.game.UGHeader.GuildActivityCurEventMsgResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.PVP_REWARD;
             break;
           case 2808:
-            header = com.tortemex.game.protocol.game.UGHeader.ClientTimer1SecondResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON;
             break;
           case 2809:
-            header = com.tortemex.game.protocol.game.UGHeader.GiveBCCResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST;
             break;
           case 2851:
-            header = com.tortemex.game.protocol.game.UGHeader.AddBuildingResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL;
             break;
           case 2852:
-            header = com.tortemex.game.protocol.game.UGHeader.AddNpcResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH;
             break;
           case 2853:
-            header = com.tortemex.game.protocol.game.UGHeader.DelItemResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT;
             break;
           case 2854:
-            header = com.tortemex.game.protocol.game.UGHeader.ReceiveTransportItemResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST;
             break;
           case 2855:
-            header = com.tortemex.game.protocol.game.UGHeader.RdcRelivePointEndResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL;
             break;
           case 2951:
-            header = com.tortemex.game.protocol.game.UGHeader.TransportInfoResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET;
             break;
           case 2952:
-            header = com.tortemex.game.protocol.game.UGHeader.ApplyFriendResultResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO;
             break;
           case 2953:
-            header = com.tortemex.game.protocol.game.UGHeader.GuildPrStatusResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME;
             break;
           case 3001:
-            header = com.tortemex.game.protocol.game.UGHeader.MallItemResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP;
             break;
           case 3002:
-            header = com.tortemex.game.protocol.game.UGHeader.MallMoneyResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME;
             break;
           case 3003:
-            header = com.tortemex.game.protocol.game.UGHeader.PayActionResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP;
             break;
           case 3004:
-            header = com.tortemex.game.protocol.game.UGHeader.FirstRechargeInfoResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE;
             break;
           case 3005:
-            header = com.tortemex.game.protocol.game.UGHeader.GetBackupLimitTimeResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK;
             break;
           case 3006:
-            header = com.tortemex.game.protocol.game.UGHeader.MallItemIDResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD;
             break;
           case 3007:
-            header = com.tortemex.game.protocol.game.UGHeader.MallItemUnlockResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN;
             break;
           case 3301:
-            header = com.tortemex.game.protocol.game.UGHeader.WarehouseUpdateResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START;
             break;
           case 3302:
-            header = com.tortemex.game.protocol.game.UGHeader.PageUnlockResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH;
             break;
           case 3303:
-            header = com.tortemex.game.protocol.game.UGHeader.OpenPageExtendCountResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO;
             break;
           case 3304:
-            header = com.tortemex.game.protocol.game.UGHeader.IndividualWarehouseUpdateResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START;
             break;
           case 3305:
-            header = com.tortemex.game.protocol.game.UGHeader.SSCurrentPageResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH;
             break;
           case 3351:
-            header = com.tortemex.game.protocol.game.UGHeader.BringUpdateResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO;
             break;
           case 3352:
-            header = com.tortemex.game.protocol.game.UGHeader.BringUnlockResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.MINE_INFO;
             break;
           case 3353:
-            header = com.tortemex.game.protocol.game.UGHeader.OpenBringExtendCountResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO;
             break;
           case 3354:
-            header = com.tortemex.game.protocol.game.UGHeader.ClientBringToClientResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE;
             break;
           case 3355:
-            header = com.tortemex.game.protocol.game.UGHeader.DeleteBringResultResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND;
             break;
           case 3356:
-            header = com.tortemex.game.protocol.game.UGHeader.ReadAllBringMailResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP;
             break;
           case 3357:
-            header = com.tortemex.game.protocol.game.UGHeader.BringSendResultResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG;
             break;
           case 5001:
-            header = com.tortemex.game.protocol.game.UGHeader.TaskProcessBroadcastResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN;
             break;
           case 5002:
-            header = com.tortemex.game.protocol.game.UGHeader.StageEnterBroadcastResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE;
             break;
           case 5003:
-            header = com.tortemex.game.protocol.game.UGHeader.StageLeaveBroadcastResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY;
             break;
           case 5004:
-            header = com.tortemex.game.protocol.game.UGHeader.PlayerMoveBroadcastResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET;
             break;
           case 5005:
-            header = com.tortemex.game.protocol.game.UGHeader.MonsterMoveBroadcastResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM;
             break;
           case 5006:
-            header = com.tortemex.game.protocol.game.UGHeader.NpcMoveBroadcastResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS;
             break;
           case 5007:
-            header = com.tortemex.game.protocol.game.UGHeader.CollectMoveBroadcastResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO;
             break;
           case 5008:
-            header = com.tortemex.game.protocol.game.UGHeader.SkillTrapMoveBroadcastResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON;
             break;
           case 5009:
-            header = com.tortemex.game.protocol.game.UGHeader.SkillReadingBroadcastResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN;
             break;
           case 5010:
-            header = com.tortemex.game.protocol.game.UGHeader.UnitMultipleComponentChangedBroadcastResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST;
             break;
           case 5011:
-            header = com.tortemex.game.protocol.game.UGHeader.SkillCastBroadcastResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT;
             break;
           case 5012:
-            header = com.tortemex.game.protocol.game.UGHeader.SkillFactionEffectSelfResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH;
             break;
           case 5013:
-            header = com.tortemex.game.protocol.game.UGHeader.SkillFactionEffectOtherResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC;
             break;
           case 5014:
-            header = com.tortemex.game.protocol.game.UGHeader.SkillCDTimeClearBroadcastResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET;
             break;
           case 5015:
-            header = com.tortemex.game.protocol.game.UGHeader.BrkCollectDamageChangeResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET;
             break;
           case 5016:
-            header = com.tortemex.game.protocol.game.UGHeader.MonsterStatusBroadcastResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP;
             break;
           case 5017:
-            header = com.tortemex.game.protocol.game.UGHeader.BuffCarrierChangeBroadcastResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION;
             break;
           case 5018:
-            header = com.tortemex.game.protocol.game.UGHeader.PopUpTough1v1ResultBroadcastResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT;
             break;
           case 5019:
-            header = com.tortemex.game.protocol.game.UGHeader.PopUpEscortResultBroadcastResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND;
             break;
           case 5020:
-            header = com.tortemex.game.protocol.game.UGHeader.PopUpBattleNumBroadcastResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH;
             break;
           case 5021:
-            header = com.tortemex.game.protocol.game.UGHeader.PopupUnionPKResultBroadcastResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG;
             break;
           case 5022:
-            header = com.tortemex.game.protocol.game.UGHeader.BroadcastMapIDResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING;
             break;
           case 5024:
-            header = com.tortemex.game.protocol.game.UGHeader.MonsterMultipleComponentChangedBroadCastResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST;
             break;
           case 5025:
-            header = com.tortemex.game.protocol.game.UGHeader.CarryChangedBroadcastResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO;
             break;
           case 5026:
-            header = com.tortemex.game.protocol.game.UGHeader.CarriedChangedBroadcastResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO;
             break;
           case 5027:
-            header = com.tortemex.game.protocol.game.UGHeader.OpenAndMoveResultResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC;
             break;
           case 5028:
-            header = com.tortemex.game.protocol.game.UGHeader.DelayStatusChangedBroadcastResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY;
             break;
           case 5029:
-            header = com.tortemex.game.protocol.game.UGHeader.NotifyClientSwitchToLineResultResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT;
             break;
           case 5030:
-            header = com.tortemex.game.protocol.game.UGHeader.EquipmentWeaponSkillOrSuitSkillHasNewResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE;
             break;
           case 5031:
-            header = com.tortemex.game.protocol.game.UGHeader.ClientChangeSkillResetStuatusToClientResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET;
             break;
           case 5032:
-            header = com.tortemex.game.protocol.game.UGHeader.ItemCDStartedResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP;
             break;
           case 5033:
-            header = com.tortemex.game.protocol.game.UGHeader.ItemCDStoppedResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
             break;
           case 5034:
-            header = com.tortemex.game.protocol.game.UGHeader.SkillCarryToClientResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE;
             break;
           case 5035:
-            header = com.tortemex.game.protocol.game.UGHeader.ClientCarryStatusChangeToClientResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
             break;
           case 5036:
-            header = com.tortemex.game.protocol.game.UGHeader.OneClientItemUseResultToClientResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
             break;
           case 5037:
-            header = com.tortemex.game.protocol.game.UGHeader.SendStarLevelToClientResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
             break;
           case 5038:
-            header = com.tortemex.game.protocol.game.UGHeader.PlayerRayLineMoveBrocastResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD;
             break;
           case 5039:
-            header = com.tortemex.game.protocol.game.UGHeader.StarListToClientResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED;
             break;
           case 5040:
-            header = com.tortemex.game.protocol.game.UGHeader.ClientPlayerHpRecoverToClientResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION;
             break;
           case 5041:
-            header = com.tortemex.game.protocol.game.UGHeader.UnitMovePropMultipleComponentChangedBroadcastResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON;
             break;
           case 5042:
-            header = com.tortemex.game.protocol.game.UGHeader.FrozenChangeBroadcastResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO;
             break;
           case 5043:
-            header = com.tortemex.game.protocol.game.UGHeader.ClientPauseSkillToClientResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO;
             break;
           case 5044:
-            header = com.tortemex.game.protocol.game.UGHeader.ClientResetSkillToClientResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH;
             break;
           case 5045:
-            header = com.tortemex.game.protocol.game.UGHeader.ClientSkillShortcutEquipResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST;
             break;
           case 5046:
-            header = com.tortemex.game.protocol.game.UGHeader.ClientPauseContinueResultResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY;
             break;
           case 5047:
-            header = com.tortemex.game.protocol.game.UGHeader.TowerDefenceMonsterAddResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG;
             break;
           case 5048:
-            header = com.tortemex.game.protocol.game.UGHeader.TDOtherPlayerPathMovedResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH;
             break;
           case 5049:
-            header = com.tortemex.game.protocol.game.UGHeader.TDOtherPlayerFaceMovedResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE;
             break;
           case 5050:
-            header = com.tortemex.game.protocol.game.UGHeader.RaySignMoveBrocastResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM;
             break;
           case 5051:
-            header = com.tortemex.game.protocol.game.UGHeader.TDMonsterMoveBrocastResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START;
             break;
           case 5052:
-            header = com.tortemex.game.protocol.game.UGHeader.RaySignStartMoveBrocastResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER;
             break;
           case 5053:
-            header = com.tortemex.game.protocol.game.UGHeader.ClientMiningItemToClientResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT;
             break;
           case 5054:
-            header = com.tortemex.game.protocol.game.UGHeader.ClientMiningToChangeToClientResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR;
             break;
           case 5055:
-            header = com.tortemex.game.protocol.game.UGHeader.RaySignStopMoveBrocastResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
             break;
           case 5056:
-            header = com.tortemex.game.protocol.game.UGHeader.BallisticMoveBrocastResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO;
             break;
           case 5057:
-            header = com.tortemex.game.protocol.game.UGHeader.BallisticStopMoveBrocastResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION;
             break;
           case 5058:
-            header = com.tortemex.game.protocol.game.UGHeader.TowerDefenceMonsterDeadResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7;
             break;
           case 5059:
-            header = com.tortemex.game.protocol.game.UGHeader.ElevatorMoveBrocastResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS;
             break;
           case 5060:
-            header = com.tortemex.game.protocol.game.UGHeader.ElevatorStopMoveBrocastResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE;
             break;
           case 5100:
-            header = com.tortemex.game.protocol.game.UGHeader.DropItemExBroadcastResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION;
             break;
           case 5101:
-            header = com.tortemex.game.protocol.game.UGHeader.AftermathItemExBroadcastResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START;
             break;
           case 5102:
-            header = com.tortemex.game.protocol.game.UGHeader.DisplayItemsResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END;
             break;
           case 5103:
-            header = com.tortemex.game.protocol.game.UGHeader.ClientSynthesizeResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT;
             break;
           case 5104:
-            header = com.tortemex.game.protocol.game.UGHeader.ClientOneItemStrengthenResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST;
             break;
           case 5105:
-            header = com.tortemex.game.protocol.game.UGHeader.ClientSoulSignAddResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST;
             break;
           case 5106:
-            header = com.tortemex.game.protocol.game.UGHeader.ClientSoulSignSubResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO;
             break;
           case 5107:
-            header = com.tortemex.game.protocol.game.UGHeader.GetExItemIDListWithPackageIDResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
             break;
           case 5108:
-            header = com.tortemex.game.protocol.game.UGHeader.ClientExItemStrengthenResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
             break;
           case 5109:
-            header = com.tortemex.game.protocol.game.UGHeader.ObsoletePropXExperienceOpResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO;
             break;
           case 7001:
-            header = com.tortemex.game.protocol.game.UGHeader.GMAddItemResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT;
             break;
           case 7002:
-            header = com.tortemex.game.protocol.game.UGHeader.GMOperationResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH;
             break;
           case 7003:
-            header = com.tortemex.game.protocol.game.UGHeader.GMShowMessageResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
             break;
           case 9001:
-            header = com.tortemex.game.protocol.game.UGHeader.ScreenShotResponse;
+            header = com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP;
             break;
           default:
             // Any number not listed, including gaps such as 1205, 2153 and 5023, makes the reader

@@ -1,7 +1,7 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 using com.tortemex.game.protocol.game;
-public sealed class GameSerializer : TypeModel {
+public sealed partial class GameSerializer : TypeModel {
     /// <summary>
     /// Fields are written in ascending field order: 1 header, 2 bid, 3 team, then any extension
     /// data. Each field is skipped when it holds its default value.

@@ -36,802 +36,802 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
                 switch(t)
                 {
                     case 101:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_HEARTBEAT; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN; }
                         break;
                     case 102:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_HEARTBEAT_R; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT; }
                         break;
                     case 103:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_HEARTBEAT_KICKED_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE; }
                         break;
                     case 104:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_HEARTBEAT_KICKED_NOTICE; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME; }
                         break;
                     case 105:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_CHECK_NET_SPEED; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN; }
                         break;
                     case 106:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_HEARTBEAT_NODE_HEARTBEAT; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN; }
                         break;
                     case 107:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_HEARTBEAT_GAMECLIENT_LOGIN; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME; }
                         break;
                     case 108:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_HEARTBEAT_NODE_HEARTBEAT_STATUSCODE; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD; }
                         break;
                     case 109:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_HEARTBEAT_SKIP_MSG; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD; }
                         break;
                     case 110:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_HEARTBEAT_KICKED_NOTICE_LOGINQUEUE; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST; }
                         break;
                     case 111:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_HEARTBEAT_USERDATASYNC_SERVER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST; }
                         break;
                     case 201:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_LOCATION_CONFIRM_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.BATTLE_END; }
                         break;
                     case 202:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_LOCATION_CONFIRM_LICENSE; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN; }
                         break;
                     case 301:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_LOGIN_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO; }
                         break;
                     case 302:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_LOGIN_APPLY; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS; }
                         break;
                     case 303:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_BI_STATISTIC; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING; }
                         break;
                     case 1001:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_QUICK_ENTRY_BATTLE_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART; }
                         break;
                     case 1002:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_QUICK_ENTRY_BATTLE_BROADCAST; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH; }
                         break;
                     case 1003:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_QUICK_ENTRY_BATTLE_BROADCAST_ACK; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP; }
                         break;
                     case 1004:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_QUICK_ENTRY_BATTLE_ACK; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET; }
                         break;
                     case 1005:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_QUICK_ENTRY_BATTLE_ACK_NOTICE; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD; }
                         break;
                     case 1101:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_CREATE_GUILD_FRAME_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND; }
                         break;
                     case 1102:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_CREATE_GUILD_FRAME_APPLY; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.ITEM_SELL; }
                         break;
                     case 1103:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_CREATE_GUILD_FRAME_APPLY_SENSITIVE; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.ITEM_USE; }
                         break;
                     case 1104:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_CREATE_GUILD_FRAME_BOARDCAST; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE; }
                         break;
                     case 1105:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_CREATE_GUILD_FRAME_BOARDCAST_ACK; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO; }
                         break;
                     case 1201:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_WEAPON_SKIN_EXCHANGE_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP; }
                         break;
                     case 1202:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_WEAPON_SKIN_EXCHANGE_APPLY; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL; }
                         break;
                     case 1203:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_WEAPON_SKIN_EXCHANGE_BROADCAST; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA; }
                         break;
                     case 1204:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_WEAPON_SKIN_EXCHANGE_BROADCAST_ACK; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR; }
                         break;
                     case 1206:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_WEAPON_SKIN_CLOUD_SYNC; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL; }
                         break;
                     case 1207:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_WEAPON_SKIN_CLOUD_SYNC_APPLY; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.HERO_CREATE; }
                         break;
                     case 1208:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_WEAPON_SKIN_RESET_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE; }
                         break;
                     case 1209:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_WEAPON_SKIN_RESET_APPLY; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE; }
                         break;
                     case 1210:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_READ_LATEST_WEAPON_SKIN_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE; }
                         break;
                     case 1211:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_READ_LATEST_WEAPON_SKIN_APPLY; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT; }
                         break;
                     case 1212:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_WEAPON_SKIN_SIMPLE_EXCHANGE_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW; }
                         break;
                     case 1301:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_QUICK_ENTRY_ROOM_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL; }
                         break;
                     case 1302:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_QUICK_ENTRY_ROOM_APPLY; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.SHOP_BUY; }
                         break;
                     case 1303:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_QUICK_ENTRY_ROOM_BROADCAST; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH; }
                         break;
                     case 1401:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_REPORT_GAME_RESULT_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST; }
                         break;
                     case 1402:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_REPORT_GAME_RESULT_APPLY; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.LETT_READ; }
                         break;
                     case 1403:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_CAMP_QUESTION_UPD_DATA_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED; }
                         break;
                     case 1501:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_GET_AVATAR_OPTIONS_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.JJC_OPEN; }
                         break;
                     case 1502:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_GET_AVATAR_OPTIONS_APPLY; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH; }
                         break;
                     case 1503:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_GET_AVATAR_LIST_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE; }
                         break;
                     case 1504:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_GET_AVATAR_LIST_APPLY; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT; }
                         break;
                     case 1505:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_USE_AVATAR_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD; }
                         break;
                     case 1506:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_USE_AVATAR_APPLY; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND; }
                         break;
                     case 1507:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_SINGLE_USER_AVATAR_SYNC_BROADCAST; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST; }
                         break;
                     case 1601:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_QUERY_QUALIFY_AND_RANK_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT; }
                         break;
                     case 1602:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_HALL_QUERY_QUALIFY_AND_RANK; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP; }
                         break;
                     case 1603:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_GAME_QUERY_QUALIFY_AND_RANK; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.TASK_FINISH; }
                         break;
                     case 1604:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_INGAME_QUERY_QUALIFY_AND_RANK_APPLY; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN; }
                         break;
                     case 1605:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_QUERY_QUALIFY_AND_RANK_REPORT; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD; }
                         break;
                     case 1606:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_NOTIFY_QUALIFY_RESULT; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE; }
                         break;
                     case 1607:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_REPORT_QUALIFY_RANK_CACHE; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO; }
                         break;
                     case 1608:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_BROADCAST_QUALIFY_BATTLE_RESULT; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD; }
                         break;
                     case 1609:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_QUALIFY_BATTLE_HEART; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK; }
                         break;
                     case 1610:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_HALL_QUALIFY_BATTLE_HEART_RESET; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT; }
                         break;
                     case 1611:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_BROADCAST_QUALIFY_BATTLE_STRING_RESULT_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP; }
                         break;
                     case 1612:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_BROADCAST_QUALIFY_BATTLE_STRING_RESULT_BROADCAST; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH; }
                         break;
                     case 1613:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_BROADCAST_QUALIFY_CALL_BATTLE_OVER_TODAY_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7; }
                         break;
                     case 1614:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_BROADCAST_QUALIFY_CALL_BATTLE_OVER_TODAY_BROADCAST; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH; }
                         break;
                     case 1701:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_GET_FRIEND_LIST_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN; }
                         break;
                     case 1702:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_GET_FRIEND_LIST_APPLY; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET; }
                         break;
                     case 1703:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_GET_FRIEND_INFO_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD; }
                         break;
                     case 1704:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_GET_FRIEND_INFO_APPLY; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART; }
                         break;
                     case 1705:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_UPDATE_FRIEND_USER_INFO_CACHE; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH; }
                         break;
                     case 1801:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_READ_WEAPON_SKIN_QUALITY_CONFIG_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.DRAW_BASE; }
                         break;
                     case 1802:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_READ_WEAPON_SKIN_QUALITY_CONFIG_APPLY; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.DRAW_BUY; }
                         break;
                     case 1901:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_VOICE_TEST_TIME_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.RES_BUY; }
                         break;
                     case 1951:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_ASK_SURVEY_INFO_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL; }
                         break;
                     case 1952:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_ASK_SURVEY_INFO_APPLY; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY; }
                         break;
                     case 1953:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_FINISH_SURVEY_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT; }
                         break;
                     case 1954:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_FINISH_SURVEY_APPLY; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.TOP_PVP; }
                         break;
                     case 1955:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_FORCE_SURVEY_BROADCAST; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO; }
                         break;
                     case 1956:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_COLLECT_SURVEY_RESULT_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO; }
                         break;
                     case 2001:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_BATTLE_START_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO; }
                         break;
                     case 2002:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_BATTLE_START_BROADCAST; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE; }
                         break;
                     case 2003:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_GAME_LOADING_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD; }
                         break;
                     case 2004:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_GAME_LOADED_BROADCAST; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10; }
                         break;
                     case 2005:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_GAME_START_BROADCAST; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE; }
                         break;
                     case 2006:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_GAME_START_ACK; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND; }
                         break;
                     case 2007:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_GAME_START_SYNC; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10; }
                         break;
                     case 2008:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_GAME_START_SYNC_ACK; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST; }
                         break;
                     case 2009:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_OFFLINE_NOTIFY_BROADCAST; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE; }
                         break;
                     case 2010:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_SWAP_SPAWN_PIONT_BROADCAST; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE; }
                         break;
                     case 2051:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_GET_DEVICE_BATTERY_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH; }
                         break;
                     case 2052:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_GET_DEVICE_BATTERY_BROADCAST; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH; }
                         break;
                     case 2061:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_BATTERY_CONSUME; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT; }
                         break;
                     case 2062:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_BATERRY_CONSUME_BROADCAST; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST; }
                         break;
                     case 2063:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_LOW_POWER_WARNING; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO; }
                         break;
                     case 2101:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_USER_INPUT_BOARDCAST; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.SALARY_INFO; }
                         break;
                     case 2102:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_USER_INPUT_BOARDCAST_FAKE; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN; }
                         break;
                     case 2151:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_RESYNC_USED_MOVING_ACTION_BROADCAST; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.POWER_ADD; }
                         break;
                     case 2152:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_RESYNC_USED_MOVING_ACTION_ACK; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.AC_LEVEL; }
                         break;
                     case 2154:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_HALFWAY_PLAYER_CONSIST_CHECK; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN; }
                         break;
                     case 2155:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_HALFWAY_PLAYER_SPAWN_BROADCAST; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY; }
                         break;
                     case 2201:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_REPORT_BATTLE_END_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN; }
                         break;
                     case 2202:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_REPORT_BATTLE_END_APPLY; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE; }
                         break;
                     case 2203:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_REPORT_BATTLE_BROADCAST; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC; }
                         break;
                     case 2204:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_BATTLE_OVER_ACK; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE; }
                         break;
                     case 2205:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_BATTLE_SETTLE_BROADCAST; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO; }
                         break;
                     case 2206:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_FEEDBACK_BATTLE_INFO_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.CHAT_UNION; }
                         break;
                     case 2301:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_UPLOAD_USER_INPUT_OFFER_L; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO; }
                         break;
                     case 2302:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_UPLOAD_USER_INPUT_BROADCAST_L; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION; }
                         break;
                     case 2303:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_REQUEST_USER_REBORN_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH; }
                         break;
                     case 2304:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_REQUEST_USER_REBORN_BROADCAST; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND; }
                         break;
                     case 2305:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_REQUEST_USER_REBORN_ACK; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND; }
                         break;
                     case 2306:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_USER_BREAK_NOTIFY_NODE_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW; }
                         break;
                     case 2307:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_USER_BREAK_NOTIFY_HALL_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO; }
                         break;
                     case 2308:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_USER_BREAK_NOTIFY_BROADCAST; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE; }
                         break;
                     case 2351:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_SEND_PLAYER_ACTION_CACHE_DATA_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE; }
                         break;
                     case 2401:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_AUDIO_SYNC_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN; }
                         break;
                     case 2402:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_AUDIO_SYNC_BROADCAST; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO; }
                         break;
                     case 2403:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_CHANGE_VOLUME_RATIO_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE; }
                         break;
                     case 2404:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_CHANGE_VOLUME_RATIO_BROADCAST; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH; }
                         break;
                     case 2405:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_ADD_OBS_DEVICE_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD; }
                         break;
                     case 2406:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_DEL_OBS_DEVICE_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD; }
                         break;
                     case 2407:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_VOICE_REQUEST_FULL_DATA_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN; }
                         break;
                     case 2501:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_SYNC_TIMER_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.UNION_CREATE; }
                         break;
                     case 2502:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_MUSIC_CHANGE_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY; }
                         break;
                     case 2503:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_MUSIC_CHANGE_BROADCAST; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST; }
                         break;
                     case 2504:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_MUSIC_CHANGE_COMPLETE; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE; }
                         break;
                     case 2505:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_GAME_EVENT_REPORT; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.UNION_QUIT; }
                         break;
                     case 2506:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_GAME_EVENT_BROADCAST; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL; }
                         break;
                     case 2507:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_USER_STATUS_CHANGE_REPORT; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.UNION_KICK; }
                         break;
                     case 2508:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_USER_STATUS_CHANGE_BROADCAST; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT; }
                         break;
                     case 2509:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_LOCK_THIN_PIXEL_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE; }
                         break;
                     case 2510:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_LOCK_THIN_PIXEL_BROADCAST; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY; }
                         break;
                     case 2511:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_INGAME_COMMON_MSG_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT; }
                         break;
                     case 2512:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_INGAME_COMMON_MSG_BROADCAST; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.UNION_DONATE; }
                         break;
                     case 2513:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_SYNC_TARGET_LOCKPT_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO; }
                         break;
                     case 2514:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_SYNC_TARGET_LOCKPT_BROADCAST; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START; }
                         break;
                     case 2515:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_CAST_SKILL_BROADCAST; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH; }
                         break;
                     case 2516:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_SCREEN_SHARE_RECORD_REPORT; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.UNION_LIST; }
                         break;
                     case 2517:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_SCREEN_SHARE_RECORD_BROADCAST; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH; }
                         break;
                     case 2518:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_REQUEST_DEVICE_PERFORMANCE_INFO_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.UNION_LOG; }
                         break;
                     case 2519:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_NOTIFY_CLOSE_GAME_SLOW_NODE_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.UNION_INFO; }
                         break;
                     case 2520:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_NOTIFY_AUTO_SET_GAME_QUALITY_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST; }
                         break;
                     case 2521:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_NOTIFY_AUTO_OPEN_BATTE_ANIMATION_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.UNION_RESET; }
                         break;
                     case 2522:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_NOTIFY_AUTO_SET_GAME_QUALITY_BROADCAST; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP; }
                         break;
                     case 2523:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_REQ_START_PVP_IP_CHECK_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK; }
                         break;
                     case 2524:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_REQ_START_PVP_IP_CHECK_BROADCAST; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO; }
                         break;
                     case 2525:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_UPLOAD_PVP_IP_CHECK_RESULT_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.UNION_DRAW; }
                         break;
                     case 2526:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_REPORT_SELECTED_STRICK_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE; }
                         break;
                     case 2527:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_SELECT_STRICK_INFO_BROADCAST; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.UNION_READY; }
                         break;
                     case 2528:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_ALLOW_JUMP_AFTER_FALLING_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO; }
                         break;
                     case 2701:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_EXIT_BATTLE_REQUEST; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER; }
                         break;
                     case 2702:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_EXIT_BATTLE_ANSWER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE; }
                         break;
                     case 2703:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_EXIT_BATTLE_BROADCAST; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL; }
                         break;
                     case 2751:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_REPORT_USER_MISSING_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE; }
                         break;
                     case 2752:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_SP_CHECK_ADJUST_POS_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE; }
                         break;
                     case 2753:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_USER_FORCE_RESET_BROADCAST; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR; }
                         break;
                     case 2754:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_RESTORE_LAST_BATTLE_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE; }
                         break;
                     case 2755:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_RESTORE_LAST_BATTLE_ANSWER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL; }
                         break;
                     case 2801:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_CLIENT_DEBUG_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.PVP_MATCH; }
                         break;
                     case 2802:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_CALLVOTE_BEGIN; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO; }
                         break;
                     case 2803:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_CALLVOTE_BEGIN_ANSWER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM; }
                         break;
                     case 2804:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_VOICE_VOTE_BEGIN; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.PVP_INFO; }
                         break;
                     case 2805:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_VOICE_VOTE_BEGIN_ANSWER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL; }
                         break;
                     case 2806:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_APPLY_SETTLE_BATTLE_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.PVP_QUIT; }
                         break;
                     case 2807:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_KICK_OVER_TIME_OVER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.PVP_REWARD; }
                         break;
                     case 2808:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_KICK_OVER_EXIT_BATTLE_BROADCAST; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON; }
                         break;
                     case 2809:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_ASK_KICK_COMMON_REPORT; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST; }
                         break;
                     case 2851:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_REPORT_SYNC_NATIVE_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL; }
                         break;
                     case 2852:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_REPORT_SYNC_NATIVE_APPLY; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH; }
                         break;
                     case 2853:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_REQUEST_GAME_STATUS_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT; }
                         break;
                     case 2854:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_REQUEST_GAME_STATUS_APPLY; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST; }
                         break;
                     case 2855:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_SYNC_GAME_STATUS_BROADCAST; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL; }
                         break;
                     case 2951:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_BATTLE_PRINT_CACHE_LOG_NOTICE; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET; }
                         break;
                     case 2952:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_SEND_GAME_CONFIG_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO; }
                         break;
                     case 2953:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_SEND_GAME_CONFIG_BROADCAST; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME; }
                         break;
                     case 3001:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_QUERY_KING_LIST_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP; }
                         break;
                     case 3002:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_QUERY_KING_LIST_APPLY; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME; }
                         break;
                     case 3003:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_REQ_KING_PANEL_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP; }
                         break;
                     case 3004:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_START_KING_GAME_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE; }
                         break;
                     case 3005:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_QUESTION_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK; }
                         break;
                     case 3006:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_QUESTION_BROADCAST; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD; }
                         break;
                     case 3007:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_QUESTION_ANSWER_BROADCAST; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN; }
                         break;
                     case 3301:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_GET_LIST_RECENTLY_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START; }
                         break;
                     case 3302:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_FRIEND_OFFLINE_BROADCAST; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH; }
                         break;
                     case 3303:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_INVITE_RECENTLY_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO; }
                         break;
                     case 3304:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_INVITE_RECENTLY_APPLY; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START; }
                         break;
                     case 3305:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_INVITE_RECENTLY_ANSWER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH; }
                         break;
                     case 3351:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_FORCE_LIVE_TV_INFO; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO; }
                         break;
                     case 3352:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_INTERACTION_RESULT_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.MINE_INFO; }
                         break;
                     case 3353:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_INTERACTION_RESULT_BOARDCAST; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO; }
                         break;
                     case 3354:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_INTERACTION_QUESTION_BROADCAST; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE; }
                         break;
                     case 3355:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_INTERACTION_ANSWER_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND; }
                         break;
                     case 3356:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_INTERACTION_ANSWER_BOARDCAST; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP; }
                         break;
                     case 3357:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_FORCE_LIVE_UPDATE_VOTING_INFO; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG; }
                         break;
                     case 5001:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_DEL_LOCAL_CACHE_DATA; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN; }
                         break;
                     case 5002:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_DEL_BATTLE_HISTORY; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE; }
                         break;
                     case 5003:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_GET_BATTLE_HISTORY_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY; }
                         break;
                     case 5004:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_FEEDBACK_BATTLE_LIST; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET; }
                         break;
                     case 5005:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_FEEDBACK_BATTLE_INFO; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM; }
                         break;
                     case 5006:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_FEEDBACK_BATTLE_UPLOAD_LOG_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS; }
                         break;
                     case 5007:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_FEEDBACK_BATTLE_INFO_UPLOAD_LOG_PROGRESS; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO; }
                         break;
                     case 5008:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_FEEDBACK_BATTLE_INFO_REQUEST_BATTLE_LOGS_ARGS_VALIDATION_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON; }
                         break;
                     case 5009:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_FEEDBACK_BATTLE_INFO_SELECT_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN; }
                         break;
                     case 5010:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_FEEDBACK_BATTLE_INFO_CANCEL_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST; }
                         break;
                     case 5011:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_FEEDBACK_BATTLE_INFO_DRAG_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT; }
                         break;
                     case 5012:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_FEEDBACK_BATTLE_INFO_COPY_TEXTURE_LOGS_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH; }
                         break;
                     case 5013:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_FEEDBACK_BATTLE_UPLOAD_LOG_BROADCAST; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC; }
                         break;
                     case 5014:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_FEEDBACK_BATTLE_INFO_CHOOSE_FIND_INDEX_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET; }
                         break;
                     case 5015:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_FEEDBACK_BATTLE_INFO_FIND_BOARDCAST; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET; }
                         break;
                     case 5016:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_FEEDBACK_BATTLE_INFO_RESET_FIND_STATE_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP; }
                         break;
                     case 5017:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_FEEDBACK_BATTLE_INFO_JUMP_TO_ANCHOR_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION; }
                         break;
                     case 5018:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_FEEDBACK_BATTLE_INFO_JUMP_TO_ANCHOR_BROADCAST; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT; }
                         break;
                     case 5019:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_FEEDBACK_BATTLE_INFO_INTERRUPT_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND; }
                         break;
                     case 5020:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_FEEDBACK_BATTLE_INFO_RESET_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH; }
                         break;
                     case 5021:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_FEEDBACK_BATTLE_INFO_TARGET_INFO; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG; }
                         break;
                     case 5022:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_FEEDBACK_BATTLE_DISPATCH; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING; }
                         break;
                     case 5024:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_FEEDBACK_BATTLE_INTERVAL_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST; }
                         break;
                     case 5025:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_FEEDBACK_BATTLE_UPLOAD_REPORT_BROADCAST; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO; }
                         break;
                     case 5026:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_FEEDBACK_BATTLE_FINISHED_BROADCAST; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO; }
                         break;
                     case 5027:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_FEEDBACK_BATTLE_REQUEST_BATTLELOG_UPLOADNOTIFY_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC; }
                         break;
                     case 5028:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_FEEDBACK_BATTLE_INFO_STORAGE_ENABLE; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY; }
                         break;
                     case 5029:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_FEEDBACK_BATTLE_REPLAY_GAME_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT; }
                         break;
                     case 5030:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_REPLAY_CODE_BROADCAST; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE; }
                         break;
                     case 5031:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_REPLAY_CODE_PROGRESS; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET; }
                         break;
                     case 5032:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_FEEDBACK_BATTLE_FINISHED_BROADCAST_SHARE_URL; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP; }
                         break;
                     case 5033:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_FEEDBACK_BATTLE_INFO_PAUSESILENCE_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST; }
                         break;
                     case 5034:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_FEEDBACK_BATTLE_INFO_RESUME_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE; }
                         break;
                     case 5035:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_FEEDBACK_BATTLE_UPLOAD_LOG_BROADCAST_STRING; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND; }
                         break;
                     case 5036:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_FEEDBACK_BATTLE_FINISHED_BROADCAST_SHARE_FEEDBACKCODE_STRING; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER; }
                         break;
                     case 5037:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_FEEDBACK_BATTLE_INFO_STORAGE_ENABLE_STRING; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP; }
                         break;
                     case 5038:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_FEEDBACK_BATTLE_INFO_ENABLE_EXIT_FORCE_UPDATE_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD; }
                         break;
                     case 5039:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_REPLAY_CODE_BROADCAST_STRING; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED; }
                         break;
                     case 5040:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_REPLAY_CODE_PROGRESS_STRING; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION; }
                         break;
                     case 5041:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_REPLAY_DEVICE_BATTLELOGS_REQUEST_OFFER_STRING; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON; }
                         break;
                     case 5042:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_REPLAY_DEVICE_BATTLELOGS_REQUEST_APPLY_STRING; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO; }
                         break;
                     case 5043:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_REPLAY_START_BROADCAST_STRING; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO; }
                         break;
                     case 5044:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_FEEDBACK_BATTLE_INFO_GAMEOBJECT_LOGS_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH; }
                         break;
                     case 5045:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_FEEDBACK_BATTLE_INFO_REQUEST_GAMEOBJECT_LOGS_ARGS_VALIDATION_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST; }
                         break;
                     case 5046:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_FEEDBACK_BATTLE_INFO_SELECT_FRIENDGROUP_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY; }
                         break;
                     case 5047:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_FEEDBACK_BATTLE_INFO_ADDFRIENDGROUP_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG; }
                         break;
                     case 5048:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_FEEDBACK_BATTLE_INFO_EDITFRIENDGROUP_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH; }
                         break;
                     case 5049:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_FEEDBACK_BATTLE_INFO_DELETEFRIENDGROUP_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE; }
                         break;
                     case 5050:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_FEEDBACK_BATTLE_INFO_ADDFRIEND_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM; }
                         break;
                     case 5051:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_FEEDBACK_BATTLE_INFO_DELETEFRIEND_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START; }
                         break;
                     case 5052:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_FEEDBACK_BATTLE_INFO_BROADCAST; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER; }
                         break;
                     case 5053:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_FEEDBACK_BATTLE_INFO_CAMPPERFORMANCE_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT; }
                         break;
                     case 5054:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_FEEDBACK_BATTLE_INFO_ENABLE_SHARE_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR; }
                         break;
                     case 5055:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_FEEDBACK_BATTLE_INFO_HALL_FRIEND_LIST_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP; }
                         break;
                     case 5056:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_FEEDBACK_BATTLE_INFO_GAME_STATUS_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO; }
                         break;
                     case 5057:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_FEEDBACK_BATTLE_INFO_GAME_CAMP_LEADER_MODIFY_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION; }
                         break;
                     case 5058:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_FEEDBACK_BATTLE_INFO_GAME_CAMP_LEADER_MODIFY_BROADCAST; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7; }
                         break;
                     case 5059:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_FEEDBACK_BATTLE_INFO_REPLAY_DEVICE_BATTLELOG_STATUS_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS; }
                         break;
                     case 5060:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_FEEDBACK_BATTLE_INFO_REPLAY_DEVICE_DELETE_BATTLELOG_STATUS_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE; }
                         break;
                     case 5100:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_SMOBA_GAME_START_REQ; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION; }
                         break;
                     case 5101:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_SMOBA_GAME_START_GENERATE; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START; }
                         break;
                     case 5102:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_SMOBA_GAME_START_FINISH; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END; }
                         break;
                     case 5103:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_SMOBA_RECONNECT_START_CLIENT_READY; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT; }
                         break;
                     case 5104:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_SMOBA_RECONNECT_START_REQ; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST; }
                         break;
                     case 5105:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_SMOBA_RECONNECT_START_FINISH; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST; }
                         break;
                     case 5106:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_SMOBA_RECONNECT_READY; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO; }
                         break;
                     case 5107:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_SMOBA_RECONNECT_REQ; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC; }
                         break;
                     case 5108:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_SMOBA_RECONNECT_COMPLETED; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT; }
                         break;
                     case 5109:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_SMOBA_RECONNECT_ERROR; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO; }
                         break;
                     case 7001:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_NCR_OFFER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT; }
                         break;
                     case 7002:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_NCR_ANSWER; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH; }
                         break;
                     case 7003:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_NCR_BROADCAST; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM; }
                         break;
                     case 9001:
-                        { header = com.tortemex.game.protocol.game.UGHeader.UG_HEAD_INVALID; }
+                        { header = com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP; }
                         break;
                     default:
                         // An unrecognised header number is not kept as extension data. It throws,

@@ -21,7 +21,7 @@ public sealed partial class GameSerializer:TypeModel
 		// A header equal to this default is never written. A reader that fills a missing field 1
 		// with the same default gets the value back. If the two sides disagree on the default,
 		// this value turns into a different one on decode.
-		if(protoWriteField != com.tortemex.game.protocol.game.UGHeader.UGHeader_L2854_USER_AVAILABLE_REGISTRATION_COUNT_GET)
+		if(protoWriteField != com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST)
 		{
 			// Field 1 uses the varint wire type, so the enum goes out as its underlying integer.
 			// This header is written before the switch checks the value. If the default branch
@@ -32,806 +32,806 @@ public sealed partial class GameSerializer:TypeModel
 			// its own case here, or every request using it will fail.
 			switch(protoWriteField)
 			{
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L0101_LOGIN:
+				case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN:
 				// Each case writes the same constant it matched, so the wire value is the member's
 				// underlying int. In protobuf varint encoding a negative int32 always takes ten
 				// bytes, and a small non-negative value takes one.
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L0101_LOGIN, writer);
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L0102_LOGOUT:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L0102_LOGOUT, writer);
+				case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L0103_USER_CREATE:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L0103_USER_CREATE, writer);
+				case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L0104_USER_CONFIG_GET:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L0104_USER_CONFIG_GET, writer);
+				case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L0105_USER_CONFIG_SET:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L0105_USER_CONFIG_SET, writer);
+				case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L0106_USER_NAME_SET:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L0106_USER_NAME_SET, writer);
+				case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L0107_USER_NICK_SET:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L0107_USER_NICK_SET, writer);
+				case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L0108_USER_PORTRAIT_SET:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L0108_USER_PORTRAIT_SET, writer);
+				case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L0109_USER_PORTRAIT_GET:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L0109_USER_PORTRAIT_GET, writer);
+				case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L0110_USER_COUNTRY_SET:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L0110_USER_COUNTRY_SET, writer);
+				case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L0111_USER_ACCESS_REPORT:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L0111_USER_ACCESS_REPORT, writer);
+				case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L0201_USER_CHANNEL_SET:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L0201_USER_CHANNEL_SET, writer);
+				case com.tortemex.game.protocol.game.UGHeader.BATTLE_END:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.BATTLE_END, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L0202_USER_CHANNEL_CHECK:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L0202_USER_CHANNEL_CHECK, writer);
+				case com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L0301_DEVICE_APNS_REGISTER:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L0301_DEVICE_APNS_REGISTER, writer);
+				case com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L0302_DEVICE_APNS_UNREGISTER:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L0302_DEVICE_APNS_UNREGISTER, writer);
+				case com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L0303_DEVICE_ORIENTATION_SET:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L0303_DEVICE_ORIENTATION_SET, writer);
+				case com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1001_BATTLE_ITEMLIST:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1001_BATTLE_ITEMLIST, writer);
+				case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1002_BATTLE_SHINSOLIST:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1002_BATTLE_SHINSOLIST, writer);
+				case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1003_BATTLE_LEVEL_UP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1003_BATTLE_LEVEL_UP, writer);
+				case com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1004_BATTLE_SHINSO_SELL:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1004_BATTLE_SHINSO_SELL, writer);
+				case com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1005_TOTO_STRONG:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1005_TOTO_STRONG, writer);
+				case com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1101_BATTLE_GATCHA_DRAW:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1101_BATTLE_GATCHA_DRAW, writer);
+				case com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1102_BATTLE_GATCHA_HISTORY:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1102_BATTLE_GATCHA_HISTORY, writer);
+				case com.tortemex.game.protocol.game.UGHeader.ITEM_SELL:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.ITEM_SELL, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1103_BATTLE_GATCHA_LIST:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1103_BATTLE_GATCHA_LIST, writer);
+				case com.tortemex.game.protocol.game.UGHeader.ITEM_USE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.ITEM_USE, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1104_BATTLE_GATCHA_PRIZE:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1104_BATTLE_GATCHA_PRIZE, writer);
+				case com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1105_BATTLE_GATCHA_DRAW_COUNT:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1105_BATTLE_GATCHA_DRAW_COUNT, writer);
+				case com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1201_BATTLE_DECK_SAVE:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1201_BATTLE_DECK_SAVE, writer);
+				case com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1202_BATTLE_DECK_CHANGE:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1202_BATTLE_DECK_CHANGE, writer);
+				case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1203_BATTLE_DECK_RENAME:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1203_BATTLE_DECK_RENAME, writer);
+				case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1204_BATTLE_DECK_LIST_GET:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1204_BATTLE_DECK_LIST_GET, writer);
+				case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1206_BATTLE_DECK_DELETE:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1206_BATTLE_DECK_DELETE, writer);
+				case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1207_BATTLE_WALLPAPER_DELETE:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1207_BATTLE_WALLPAPER_DELETE, writer);
+				case com.tortemex.game.protocol.game.UGHeader.HERO_CREATE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HERO_CREATE, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1208_BATTLE_WALLPAPER_LIST_GET:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1208_BATTLE_WALLPAPER_LIST_GET, writer);
+				case com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1209_BATTLE_NORMAL_LEVELUP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1209_BATTLE_NORMAL_LEVELUP, writer);
+				case com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1210_BATTLE_SPAGOD_LEVELUP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1210_BATTLE_SPAGOD_LEVELUP, writer);
+				case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1211_BATTLE_WALLPAPER_BUY_COST_INFO:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1211_BATTLE_WALLPAPER_BUY_COST_INFO, writer);
+				case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1212_BATTLE_WALLPAPER_BUY:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1212_BATTLE_WALLPAPER_BUY, writer);
+				case com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1301_BATTLE_OPTION_ADDITION_GET:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1301_BATTLE_OPTION_ADDITION_GET, writer);
+				case com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1302_BATTLE_OBJECT_OPTION:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1302_BATTLE_OBJECT_OPTION, writer);
+				case com.tortemex.game.protocol.game.UGHeader.SHOP_BUY:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SHOP_BUY, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1303_BATTLE_INSTALL_ADDITION_SET:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1303_BATTLE_INSTALL_ADDITION_SET, writer);
+				case com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1401_USER_BATTLE_INFO_GET:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1401_USER_BATTLE_INFO_GET, writer);
+				case com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1402_USER_ICON_AND_WALLPAPER_EQUIP_GET:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1402_USER_ICON_AND_WALLPAPER_EQUIP_GET, writer);
+				case com.tortemex.game.protocol.game.UGHeader.LETT_READ:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LETT_READ, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1403_USER_ICON_AND_WALLPAPER_EQUIP_CHANGE:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1403_USER_ICON_AND_WALLPAPER_EQUIP_CHANGE, writer);
+				case com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1501_BATTLE_FACEBOOK_INVITE_BONUS:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1501_BATTLE_FACEBOOK_INVITE_BONUS, writer);
+				case com.tortemex.game.protocol.game.UGHeader.JJC_OPEN:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.JJC_OPEN, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1502_BATTLE_FACEBOOK_INVITE_COUNT:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1502_BATTLE_FACEBOOK_INVITE_COUNT, writer);
+				case com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1503_BATTLE_FACEBOOK_INVITE_ENTRY:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1503_BATTLE_FACEBOOK_INVITE_ENTRY, writer);
+				case com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1504_BATTLE_FACEBOOK_INVITE_HISTORY:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1504_BATTLE_FACEBOOK_INVITE_HISTORY, writer);
+				case com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1505_BATTLE_FACEBOOK_INVITE_REWARD:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1505_BATTLE_FACEBOOK_INVITE_REWARD, writer);
+				case com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1506_BATTLE_FACEBOOK_INVITE_RETURN_CHECK:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1506_BATTLE_FACEBOOK_INVITE_RETURN_CHECK, writer);
+				case com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1507_BATTLE_FACEBOOK_INVITE_RETURN_REWARD:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1507_BATTLE_FACEBOOK_INVITE_RETURN_REWARD, writer);
+				case com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1601_BATTLE_YAHOO_BONUS:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1601_BATTLE_YAHOO_BONUS, writer);
+				case com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1602_BATTLE_YAHOO_INVITE_ENTRY:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1602_BATTLE_YAHOO_INVITE_ENTRY, writer);
+				case com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1603_BATTLE_YAHOO_INVITE_REWARD:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1603_BATTLE_YAHOO_INVITE_REWARD, writer);
+				case com.tortemex.game.protocol.game.UGHeader.TASK_FINISH:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TASK_FINISH, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1604_BATTLE_YAHOO_INVITE_RENEW:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1604_BATTLE_YAHOO_INVITE_RENEW, writer);
+				case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1605_BATTLE_YAHOO_INVITE_HISTORY:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1605_BATTLE_YAHOO_INVITE_HISTORY, writer);
+				case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1606_BATTLE_YAHOO_INVITE_RETURN_CHECK:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1606_BATTLE_YAHOO_INVITE_RETURN_CHECK, writer);
+				case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1607_BATTLE_YAHOO_INVITE_RETURN_REWARD:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1607_BATTLE_YAHOO_INVITE_RETURN_REWARD, writer);
+				case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1608_BATTLE_GREE_BONUS:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1608_BATTLE_GREE_BONUS, writer);
+				case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1609_BATTLE_GREE_INVITE_ENTRY:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1609_BATTLE_GREE_INVITE_ENTRY, writer);
+				case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1610_BATTLE_GREE_INVITE_REWARD:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1610_BATTLE_GREE_INVITE_REWARD, writer);
+				case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1611_BATTLE_GREE_INVITE_RENEW:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1611_BATTLE_GREE_INVITE_RENEW, writer);
+				case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1612_BATTLE_GREE_INVITE_HISTORY:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1612_BATTLE_GREE_INVITE_HISTORY, writer);
+				case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1613_BATTLE_GREE_INVITE_RETURN_CHECK:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1613_BATTLE_GREE_INVITE_RETURN_CHECK, writer);
+				case com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1614_BATTLE_GREE_INVITE_RETURN_REWARD:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1614_BATTLE_GREE_INVITE_RETURN_REWARD, writer);
+				case com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1701_COMPLETION_EVENT_LIST_GET:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1701_COMPLETION_EVENT_LIST_GET, writer);
+				case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1702_COMPLETION_EVENT_ACCEPT:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1702_COMPLETION_EVENT_ACCEPT, writer);
+				case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1703_COMPLETION_EVENT_EXEC:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1703_COMPLETION_EVENT_EXEC, writer);
+				case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1704_COMPLETION_EVENT_COMP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1704_COMPLETION_EVENT_COMP, writer);
+				case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1705_COMPLETION_EVENT_HISTORY:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1705_COMPLETION_EVENT_HISTORY, writer);
+				case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1801_SHOP_ITEM_LIST:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1801_SHOP_ITEM_LIST, writer);
+				case com.tortemex.game.protocol.game.UGHeader.DRAW_BASE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.DRAW_BASE, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1802_SHOP_ITEM_BUY:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1802_SHOP_ITEM_BUY, writer);
+				case com.tortemex.game.protocol.game.UGHeader.DRAW_BUY:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.DRAW_BUY, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1901_BATTLE_USER_MEMO:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1901_BATTLE_USER_MEMO, writer);
+				case com.tortemex.game.protocol.game.UGHeader.RES_BUY:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.RES_BUY, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1951_MISSION_CLEARED_GET:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1951_MISSION_CLEARED_GET, writer);
+				case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1952_QUEST_STORY_CLEARED_GET:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1952_QUEST_STORY_CLEARED_GET, writer);
+				case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1953_CAPTURE_QUESTION_CLEARED_GET:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1953_CAPTURE_QUESTION_CLEARED_GET, writer);
+				case com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1954_PACKS_CLEARED_GET:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1954_PACKS_CLEARED_GET, writer);
+				case com.tortemex.game.protocol.game.UGHeader.TOP_PVP:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TOP_PVP, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1955_LABYRINTH_COMPLETE_GET:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1955_LABYRINTH_COMPLETE_GET, writer);
+				case com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L1956_ALLIANCE_CLEARED_GET:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L1956_ALLIANCE_CLEARED_GET, writer);
+				case com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2001_BATTLE_SCE_INVITE_ENTRY:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2001_BATTLE_SCE_INVITE_ENTRY, writer);
+				case com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2002_BATTLE_SCE_INVITE_REWARD:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2002_BATTLE_SCE_INVITE_REWARD, writer);
+				case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2003_BATTLE_SCE_INVITE_RENEW:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2003_BATTLE_SCE_INVITE_RENEW, writer);
+				case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2004_BATTLE_SCE_INVITE_HISTORY:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2004_BATTLE_SCE_INVITE_HISTORY, writer);
+				case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2005_BATTLE_SCE_BONUS:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2005_BATTLE_SCE_BONUS, writer);
+				case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2006_ANDROIDMARKET_INVITE_ENTRY:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2006_ANDROIDMARKET_INVITE_ENTRY, writer);
+				case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2007_ANDROIDMARKET_INVITE_REWARD:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2007_ANDROIDMARKET_INVITE_REWARD, writer);
+				case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2008_ANDROIDMARKET_INVITE_RENEW:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2008_ANDROIDMARKET_INVITE_RENEW, writer);
+				case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2009_ANDROIDMARKET_INVITE_HISTORY:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2009_ANDROIDMARKET_INVITE_HISTORY, writer);
+				case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2010_ANDROIDMARKET_BONUS:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2010_ANDROIDMARKET_BONUS, writer);
+				case com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2051_BATTLE_MYSTICSSHOP_GET:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2051_BATTLE_MYSTICSSHOP_GET, writer);
+				case com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2052_BATTLE_MYSTICSSHOP_BATCH:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2052_BATTLE_MYSTICSSHOP_BATCH, writer);
+				case com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2061_QUESTSTOREHANDBAG_GET:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2061_QUESTSTOREHANDBAG_GET, writer);
+				case com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2062_QUESTSTOREHANDBAG_BATCH:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2062_QUESTSTOREHANDBAG_BATCH, writer);
+				case com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2063_QUESTSTOREHANDBAG_BUY:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2063_QUESTSTOREHANDBAG_BUY, writer);
+				case com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2101_SEASON_COUNT_PRECEDENT_USER_GET:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2101_SEASON_COUNT_PRECEDENT_USER_GET, writer);
+				case com.tortemex.game.protocol.game.UGHeader.SALARY_INFO:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SALARY_INFO, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2102_SEASON_COUNT_PRECEDENT_USER_RECEIVE:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2102_SEASON_COUNT_PRECEDENT_USER_RECEIVE, writer);
+				case com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2151_SPECIAL_LOTTERY_NOTICE:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2151_SPECIAL_LOTTERY_NOTICE, writer);
+				case com.tortemex.game.protocol.game.UGHeader.POWER_ADD:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.POWER_ADD, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2152_SPECIAL_LOTTERY_READ:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2152_SPECIAL_LOTTERY_READ, writer);
+				case com.tortemex.game.protocol.game.UGHeader.AC_LEVEL:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.AC_LEVEL, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2154_SPECIAL_LOTTERY_BUY:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2154_SPECIAL_LOTTERY_BUY, writer);
+				case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2155_SPECIAL_LOTTERY_WINNING_NUMBER:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2155_SPECIAL_LOTTERY_WINNING_NUMBER, writer);
+				case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2201_BATTLE_SPECIAL_DEVELOP_LEVELUP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2201_BATTLE_SPECIAL_DEVELOP_LEVELUP, writer);
+				case com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2202_BATTLE_SPECIAL_DEVELOP_ZUKAN_SHINSO_LIST:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2202_BATTLE_SPECIAL_DEVELOP_ZUKAN_SHINSO_LIST, writer);
+				case com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2203_BATTLE_SPECIAL_DEVELOP_ZUKAN_CUTIN_LIST:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2203_BATTLE_SPECIAL_DEVELOP_ZUKAN_CUTIN_LIST, writer);
+				case com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2204_BATTLE_SPECIAL_DEVELOP_ZUKAN_ITEM_LIST:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2204_BATTLE_SPECIAL_DEVELOP_ZUKAN_ITEM_LIST, writer);
+				case com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2205_BATTLE_SPECIAL_DEVELOP_QUEST_EXP_GET:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2205_BATTLE_SPECIAL_DEVELOP_QUEST_EXP_GET, writer);
+				case com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2206_BATTLE_SPECIAL_DEVELOP_TOTO_EXCHANGE_ACCIDENT:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2206_BATTLE_SPECIAL_DEVELOP_TOTO_EXCHANGE_ACCIDENT, writer);
+				case com.tortemex.game.protocol.game.UGHeader.CHAT_UNION:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CHAT_UNION, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2301_LABYRINTH_START:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2301_LABYRINTH_START, writer);
+				case com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2302_LABYRINTH_FAIL:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2302_LABYRINTH_FAIL, writer);
+				case com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2303_LABYRINTH_CLEAR:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2303_LABYRINTH_CLEAR, writer);
+				case com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2304_LABYRINTH_COMP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2304_LABYRINTH_COMP, writer);
+				case com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2305_LABYRINTH_INFO_GET:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2305_LABYRINTH_INFO_GET, writer);
+				case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2306_LABYRINTH_RESTART:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2306_LABYRINTH_RESTART, writer);
+				case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2307_LABYRINTH_END:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2307_LABYRINTH_END, writer);
+				case com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2308_LABYRINTH_RANKING_GET:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2308_LABYRINTH_RANKING_GET, writer);
+				case com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2351_MAIL_SERVICE:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2351_MAIL_SERVICE, writer);
+				case com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2401_BATTLE_SELECTION_COUNTER_COUNT_GET:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2401_BATTLE_SELECTION_COUNTER_COUNT_GET, writer);
+				case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2402_BATTLE_LEADER_ITEM_EQUIP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2402_BATTLE_LEADER_ITEM_EQUIP, writer);
+				case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2403_BATTLE_LEADER_ITEM_UNEQUIP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2403_BATTLE_LEADER_ITEM_UNEQUIP, writer);
+				case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2404_BATTLE_MULTI_COST_DOWN_ITEM_CONFIRM:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2404_BATTLE_MULTI_COST_DOWN_ITEM_CONFIRM, writer);
+				case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2405_BATTLE_MULTI_COST_DOWN_ITEM_DELETE:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2405_BATTLE_MULTI_COST_DOWN_ITEM_DELETE, writer);
+				case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2406_BATTLE_LEADER_ITEM_LIST_GET:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2406_BATTLE_LEADER_ITEM_LIST_GET, writer);
+				case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2407_BATTLE_LEADER_ITEM_ASSIGN:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2407_BATTLE_LEADER_ITEM_ASSIGN, writer);
+				case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2501_BATTLE_ELEMENTAL_RANKING:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2501_BATTLE_ELEMENTAL_RANKING, writer);
+				case com.tortemex.game.protocol.game.UGHeader.UNION_CREATE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_CREATE, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2502_BATTLE_ELEMENTAL_ENTRY:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2502_BATTLE_ELEMENTAL_ENTRY, writer);
+				case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_APPLY, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2503_BATTLE_ELEMENTAL_DEVELOP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2503_BATTLE_ELEMENTAL_DEVELOP, writer);
+				case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2504_BATTLE_ELEMENTAL_MATERIAL:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2504_BATTLE_ELEMENTAL_MATERIAL, writer);
+				case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2505_BATTLE_ELEMENTAL_STRENGTHEN:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2505_BATTLE_ELEMENTAL_STRENGTHEN, writer);
+				case com.tortemex.game.protocol.game.UGHeader.UNION_QUIT:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_QUIT, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2506_BATTLE_ELEMENTAL_SALE:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2506_BATTLE_ELEMENTAL_SALE, writer);
+				case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2507_BATTLE_ELEMENTAL_SALE_LOT:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2507_BATTLE_ELEMENTAL_SALE_LOT, writer);
+				case com.tortemex.game.protocol.game.UGHeader.UNION_KICK:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_KICK, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2508_BATTLE_ELEMENTAL_SHOP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2508_BATTLE_ELEMENTAL_SHOP, writer);
+				case com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2509_BATTLE_ELEMENTAL_MERGE:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2509_BATTLE_ELEMENTAL_MERGE, writer);
+				case com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2510_BATTLE_ELEMENTAL_CLEARED_GET:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2510_BATTLE_ELEMENTAL_CLEARED_GET, writer);
+				case com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2511_BATTLE_ELEMENTAL_COMP_COMFIRM:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2511_BATTLE_ELEMENTAL_COMP_COMFIRM, writer);
+				case com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2512_BATTLE_ELEMENTAL_COUNT_ALERT:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2512_BATTLE_ELEMENTAL_COUNT_ALERT, writer);
+				case com.tortemex.game.protocol.game.UGHeader.UNION_DONATE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_DONATE, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2513_BATTLE_ELEMENTAL_ITEM_COMFORT:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2513_BATTLE_ELEMENTAL_ITEM_COMFORT, writer);
+				case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2514_BATTLE_ELEMENTAL_ELEMENT_COMFORT:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2514_BATTLE_ELEMENTAL_ELEMENT_COMFORT, writer);
+				case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2515_BATTLE_ELEMENTAL_RECOVERY:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2515_BATTLE_ELEMENTAL_RECOVERY, writer);
+				case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2516_BATTLE_ELEMENTAL_REHABILITATION:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2516_BATTLE_ELEMENTAL_REHABILITATION, writer);
+				case com.tortemex.game.protocol.game.UGHeader.UNION_LIST:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_LIST, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2517_BATTLE_ELEMENTAL_RESET:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2517_BATTLE_ELEMENTAL_RESET, writer);
+				case com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2518_BATTLE_ELEMENTAL_SAVE:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2518_BATTLE_ELEMENTAL_SAVE, writer);
+				case com.tortemex.game.protocol.game.UGHeader.UNION_LOG:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_LOG, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2519_BATTLE_ELEMENTAL_SAVE_TO_MY:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2519_BATTLE_ELEMENTAL_SAVE_TO_MY, writer);
+				case com.tortemex.game.protocol.game.UGHeader.UNION_INFO:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_INFO, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2520_BATTLE_ELEMENTAL_SAVE_GET:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2520_BATTLE_ELEMENTAL_SAVE_GET, writer);
+				case com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2521_BATTLE_ELEMENTAL_SAVE_COMP_COMFIRM:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2521_BATTLE_ELEMENTAL_SAVE_COMP_COMFIRM, writer);
+				case com.tortemex.game.protocol.game.UGHeader.UNION_RESET:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_RESET, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2522_BATTLE_ELEMENTAL_OPT_SWITCH:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2522_BATTLE_ELEMENTAL_OPT_SWITCH, writer);
+				case com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2523_BATTLE_ELEMENTAL_TUTORIAL:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2523_BATTLE_ELEMENTAL_TUTORIAL, writer);
+				case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2524_BATTLE_ELEMENTAL_LATEST_CONDITION_LIST_GET:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2524_BATTLE_ELEMENTAL_LATEST_CONDITION_LIST_GET, writer);
+				case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2525_BATTLE_ELEMENTAL_LATEST_CONDITION_GET:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2525_BATTLE_ELEMENTAL_LATEST_CONDITION_GET, writer);
+				case com.tortemex.game.protocol.game.UGHeader.UNION_DRAW:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_DRAW, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2526_BATTLE_ELEMENTAL_LATEST_CONDITION_INFO:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2526_BATTLE_ELEMENTAL_LATEST_CONDITION_INFO, writer);
+				case com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2527_BATTLE_ELEMENTAL_LATEST_CONDITION_UPDATE:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2527_BATTLE_ELEMENTAL_LATEST_CONDITION_UPDATE, writer);
+				case com.tortemex.game.protocol.game.UGHeader.UNION_READY:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_READY, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2528_BATTLE_ELEMENTAL_LATEST_CONDITION_SAVE:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2528_BATTLE_ELEMENTAL_LATEST_CONDITION_SAVE, writer);
+				case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2701_BATTLE_FEEL_DEVELOP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2701_BATTLE_FEEL_DEVELOP, writer);
+				case com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2702_BATTLE_FEEL_LEVELUP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2702_BATTLE_FEEL_LEVELUP, writer);
+				case com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2703_BATTLE_FEEL_MOVIE_CHANGE:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2703_BATTLE_FEEL_MOVIE_CHANGE, writer);
+				case com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2751_BATTLE_SHINSOGACHA_GET:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2751_BATTLE_SHINSOGACHA_GET, writer);
+				case com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2752_BATTLE_SHINSOGACHA_BONUS:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2752_BATTLE_SHINSOGACHA_BONUS, writer);
+				case com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2753_BATTLE_SHINSOGACHA_UPDATE_CONFIRM:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2753_BATTLE_SHINSOGACHA_UPDATE_CONFIRM, writer);
+				case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2754_BATTLE_SHINSOGACHA_DRAW:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2754_BATTLE_SHINSOGACHA_DRAW, writer);
+				case com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2755_BATTLE_SHINSOGACHA_OBSERVE:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2755_BATTLE_SHINSOGACHA_OBSERVE, writer);
+				case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2801_BATTLE_BP_DEVELOP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2801_BATTLE_BP_DEVELOP, writer);
+				case com.tortemex.game.protocol.game.UGHeader.PVP_MATCH:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PVP_MATCH, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2802_BATTLE_BP_UPDATE:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2802_BATTLE_BP_UPDATE, writer);
+				case com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2803_BATTLE_BP_BUY:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2803_BATTLE_BP_BUY, writer);
+				case com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2804_BATTLE_BP_BUY_AS_LEADER:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2804_BATTLE_BP_BUY_AS_LEADER, writer);
+				case com.tortemex.game.protocol.game.UGHeader.PVP_INFO:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PVP_INFO, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2805_BATTLE_BP_TRAINING_START:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2805_BATTLE_BP_TRAINING_START, writer);
+				case com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2806_BATTLE_BP_TRAINING_FINISH:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2806_BATTLE_BP_TRAINING_FINISH, writer);
+				case com.tortemex.game.protocol.game.UGHeader.PVP_QUIT:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PVP_QUIT, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2807_BATTLE_BP_TANDEM_SAVE:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2807_BATTLE_BP_TANDEM_SAVE, writer);
+				case com.tortemex.game.protocol.game.UGHeader.PVP_REWARD:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PVP_REWARD, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2808_BATTLE_BP_TANDEM_LIST:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2808_BATTLE_BP_TANDEM_LIST, writer);
+				case com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2809_BATTLE_BP_TANDEM_DELETE:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2809_BATTLE_BP_TANDEM_DELETE, writer);
+				case com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2851_USER_REGISTRATION_COUNT_GET:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2851_USER_REGISTRATION_COUNT_GET, writer);
+				case com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2852_BATTLE_TOTAL_FAITH_GET:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2852_BATTLE_TOTAL_FAITH_GET, writer);
+				case com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2853_BATTLE_SIDEMENU_STATUS_GET:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2853_BATTLE_SIDEMENU_STATUS_GET, writer);
+				case com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2854_USER_AVAILABLE_REGISTRATION_COUNT_GET:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2854_USER_AVAILABLE_REGISTRATION_COUNT_GET, writer);
+				case com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2855_USER_WALLPAPER_SAVE_COUNT_GET:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2855_USER_WALLPAPER_SAVE_COUNT_GET, writer);
+				case com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2951_BATTLE_TUTORIAL_COMP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2951_BATTLE_TUTORIAL_COMP, writer);
+				case com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2952_BATTLE_TUTORIAL_SKIP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2952_BATTLE_TUTORIAL_SKIP, writer);
+				case com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L2953_BATTLE_TUTORIAL_ESTABLISH_START:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L2953_BATTLE_TUTORIAL_ESTABLISH_START, writer);
+				case com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L3001_ESCALATION_WAN_GET:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L3001_ESCALATION_WAN_GET, writer);
+				case com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L3002_ESCALATION_WAN_START:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L3002_ESCALATION_WAN_START, writer);
+				case com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L3003_ESCALATION_WAN_FAIL:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L3003_ESCALATION_WAN_FAIL, writer);
+				case com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L3004_ESCALATION_WAN_CLEAR:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L3004_ESCALATION_WAN_CLEAR, writer);
+				case com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L3005_ESCALATION_WAN_CLEAF_ALL_FINISH:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L3005_ESCALATION_WAN_CLEAF_ALL_FINISH, writer);
+				case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L3006_ESCALATION_WAN_END:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L3006_ESCALATION_WAN_END, writer);
+				case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L3007_ESCALATION_WAN_RANKING_GET:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L3007_ESCALATION_WAN_RANKING_GET, writer);
+				case com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L3301_BATTLE_SPECIAL_MATERIAL_VISION_LEVEL_UP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L3301_BATTLE_SPECIAL_MATERIAL_VISION_LEVEL_UP, writer);
+				case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L3302_BATTLE_SPECIAL_MATERIAL_VISION_MOVE_CHANGE:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L3302_BATTLE_SPECIAL_MATERIAL_VISION_MOVE_CHANGE, writer);
+				case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L3303_BATTLE_SPECIAL_MATERIAL_VISION_LEVEL_UP_STATS:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L3303_BATTLE_SPECIAL_MATERIAL_VISION_LEVEL_UP_STATS, writer);
+				case com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L3304_BATTLE_SPECIAL_MATERIAL_VISION_EQUIP_CHANGE:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L3304_BATTLE_SPECIAL_MATERIAL_VISION_EQUIP_CHANGE, writer);
+				case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L3305_BATTLE_SPECIAL_MATERIAL_VISION_UPDATE_CONFIRM:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L3305_BATTLE_SPECIAL_MATERIAL_VISION_UPDATE_CONFIRM, writer);
+				case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L3351_BATTLE_SPECIAL_FUSION_VISION_LEVEL_UP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L3351_BATTLE_SPECIAL_FUSION_VISION_LEVEL_UP, writer);
+				case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L3352_BATTLE_SPECIAL_FUSION_VISION_MOVE_CHANGE:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L3352_BATTLE_SPECIAL_FUSION_VISION_MOVE_CHANGE, writer);
+				case com.tortemex.game.protocol.game.UGHeader.MINE_INFO:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.MINE_INFO, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L3353_BATTLE_SPECIAL_FUSION_VISION_LEVEL_UP_STATS:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L3353_BATTLE_SPECIAL_FUSION_VISION_LEVEL_UP_STATS, writer);
+				case com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L3354_BATTLE_SPECIAL_FUSION_VISION_EQUIP_CHANGE:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L3354_BATTLE_SPECIAL_FUSION_VISION_EQUIP_CHANGE, writer);
+				case com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L3355_BATTLE_SPECIAL_FUSION_VISION_UPDATE_CONFIRM:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L3355_BATTLE_SPECIAL_FUSION_VISION_UPDATE_CONFIRM, writer);
+				case com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L3356_BATTLE_SPECIAL_FUSION_VISION_SEMITOTAL_BONUS:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L3356_BATTLE_SPECIAL_FUSION_VISION_SEMITOTAL_BONUS, writer);
+				case com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L3357_BATTLE_SPECIAL_FUSION_VISION_TOTAL_BONUS:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L3357_BATTLE_SPECIAL_FUSION_VISION_TOTAL_BONUS, writer);
+				case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5001_FRIEND_USER_SEARCH:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5001_FRIEND_USER_SEARCH, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5002_FRIEND_APPROVAL_REQUEST:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5002_FRIEND_APPROVAL_REQUEST, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5003_FRIEND_APPROVAL_STATUS_UPDATE:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5003_FRIEND_APPROVAL_STATUS_UPDATE, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5004_FRIEND_SINGLE_INVITE:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5004_FRIEND_SINGLE_INVITE, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5005_FRIEND_SINGLE_REWARD:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5005_FRIEND_SINGLE_REWARD, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5006_FRIEND_GROUP_INVITE:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5006_FRIEND_GROUP_INVITE, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5007_FRIEND_GROUP_REWARD:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5007_FRIEND_GROUP_REWARD, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5008_FRIEND_REMOVE:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5008_FRIEND_REMOVE, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5009_FRIEND_GIFT_ENTRY:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5009_FRIEND_GIFT_ENTRY, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5010_FRIEND_GIFT_REWARD:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5010_FRIEND_GIFT_REWARD, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5011_FRIEND_INVITATION_COMP:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5011_FRIEND_INVITATION_COMP, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5012_FRIEND_INVITATION_REWARD:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5012_FRIEND_INVITATION_REWARD, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5013_FRIEND_REVIVE_REQUEST:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5013_FRIEND_REVIVE_REQUEST, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5014_FRIEND_REVIVE_TASUKE_RECEIPT:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5014_FRIEND_REVIVE_TASUKE_RECEIPT, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5015_FRIEND_PACK_REQUEST:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5015_FRIEND_PACK_REQUEST, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5016_FRIEND_PACK_TASUKE_RECEIPT:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5016_FRIEND_PACK_TASUKE_RECEIPT, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5017_FRIEND_SUPPLY_BATCH:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5017_FRIEND_SUPPLY_BATCH, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5018_FRIEND_SUPPLY_LIST_GET:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5018_FRIEND_SUPPLY_LIST_GET, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5019_FRIEND_LINK:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5019_FRIEND_LINK, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5020_FRIEND_SUPPLY_BACK_INCL:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5020_FRIEND_SUPPLY_BACK_INCL, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5021_FRIEND_FOLLOW_REQUEST:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5021_FRIEND_FOLLOW_REQUEST, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5022_FRIEND_FOLLOW_PERMISSION:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5022_FRIEND_FOLLOW_PERMISSION, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5024_ONE_UP_REWARD_GET:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5024_ONE_UP_REWARD_GET, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5025_ONE_UP_REWARD_RECEIVE:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5025_ONE_UP_REWARD_RECEIVE, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5026_FRIEND_SUPPLY_RECEIVE:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5026_FRIEND_SUPPLY_RECEIVE, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5027_APPLY_ID_CODE:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5027_APPLY_ID_CODE, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5028_USER_ALL_FRIENDS_LIST:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5028_USER_ALL_FRIENDS_LIST, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5029_FRIEND_PACK_REQUEST_MULTI:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5029_FRIEND_PACK_REQUEST_MULTI, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5030_FRIEND_REVIVE_REQUEST_MULTI:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5030_FRIEND_REVIVE_REQUEST_MULTI, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5031_FRIEND_WALLPAPER_INCL:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5031_FRIEND_WALLPAPER_INCL, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5032_FRIEND_WALLPAPER_INFO:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5032_FRIEND_WALLPAPER_INFO, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5033_FRIEND_WALLPAPER_COPY:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5033_FRIEND_WALLPAPER_COPY, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5034_FRIEND_LINK_MULTI:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5034_FRIEND_LINK_MULTI, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5035_FRIEND_SUPPLY_BACK_INCL_MULTI:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5035_FRIEND_SUPPLY_BACK_INCL_MULTI, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5036_FRIEND_HISTORY_LIST_GET:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5036_FRIEND_HISTORY_LIST_GET, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5037_FTUE_FOLLOW_LINKED_FRIENDS:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5037_FTUE_FOLLOW_LINKED_FRIENDS, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5038_FRIEND_SEARCH:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5038_FRIEND_SEARCH, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5039_FRIEND_REQUEST_LIST:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5039_FRIEND_REQUEST_LIST, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5040_FRIEND_INVITATION_GROUP_MULTI:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5040_FRIEND_INVITATION_GROUP_MULTI, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5041_FRIEND_INVITATION_GROUP_MULTI_REWARD:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5041_FRIEND_INVITATION_GROUP_MULTI_REWARD, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5042_APPEND_INVITATION_GROUP_SINGLE:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5042_APPEND_INVITATION_GROUP_SINGLE, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5043_FRIEND_INVITATION_GROUP_SINGLE_REWARD:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5043_FRIEND_INVITATION_GROUP_SINGLE_REWARD, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5044_FRIEND_INVITATION_GROUP_LIST:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5044_FRIEND_INVITATION_GROUP_LIST, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5045_FRIEND_GIFT_INFO_GET:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5045_FRIEND_GIFT_INFO_GET, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5046_CLAN_CREATE:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5046_CLAN_CREATE, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5047_CLAN_DISBAND:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5047_CLAN_DISBAND, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5048_CLAN_INFO:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5048_CLAN_INFO, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5049_CLAN_DETAIL:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5049_CLAN_DETAIL, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5050_CLAN_SEARCH:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5050_CLAN_SEARCH, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5051_CLAN_MEMBER_LIST:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5051_CLAN_MEMBER_LIST, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5052_CLAN_APPLY:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5052_CLAN_APPLY, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5053_CLAN_PERMISSION:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5053_CLAN_PERMISSION, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5054_CLAN_ACCEPTABLE_LIST_GET:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5054_CLAN_ACCEPTABLE_LIST_GET, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5055_CLAN_DELEGATE:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5055_CLAN_DELEGATE, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5056_CLAN_ACCEPT_APPLICATION_LIST_GET:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5056_CLAN_ACCEPT_APPLICATION_LIST_GET, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5057_CLAN_ACCEPT_APPLICATION:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5057_CLAN_ACCEPT_APPLICATION, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5058_CLAN_ALL_APPLY_DENY:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5058_CLAN_ALL_APPLY_DENY, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5059_CLAN_REMOVE:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5059_CLAN_REMOVE, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5060_CLAN_MEMBER_SEARCH:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5060_CLAN_MEMBER_SEARCH, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5100_USER_UPDATE_RANKING_BATTLE:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5100_USER_UPDATE_RANKING_BATTLE, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5101_USER_UPDATE_RANKING_DATA_GET:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5101_USER_UPDATE_RANKING_DATA_GET, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5102_USER_RANKING_EVENT:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5102_USER_RANKING_EVENT, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5103_USER_RANKING_GRAND_PRIX:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5103_USER_RANKING_GRAND_PRIX, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5104_USER_RANKING_MY_RANK_GET:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5104_USER_RANKING_MY_RANK_GET, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5105_USER_RANKING_CONFIG_GET:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5105_USER_RANKING_CONFIG_GET, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5106_FRIEND_USER_UPDATE_RANKING_BATTLE:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5106_FRIEND_USER_UPDATE_RANKING_BATTLE, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5107_FRIEND_USER_RANKING_GRAND_PRIX:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5107_FRIEND_USER_RANKING_GRAND_PRIX, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5108_CLAN_USER_UPDATE_RANKING_BATTLE:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5108_CLAN_USER_UPDATE_RANKING_BATTLE, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L5109_CLAN_USER_RANKING_GRAND_PRIX:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L5109_CLAN_USER_RANKING_GRAND_PRIX, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L7001_VERSION_CHECK:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L7001_VERSION_CHECK, writer);
+				case com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L7002_APP_TOP_GET:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L7002_APP_TOP_GET, writer);
+				case com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L7003_APP_TERMINATE:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L7003_APP_TERMINATE, writer);
+				case com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM, writer);
 				break;
-				case com.tortemex.game.protocol.game.UGHeader.UGHeader_L9001_BATTLE_TEST:
-				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UGHeader_L9001_BATTLE_TEST, writer);
+				case com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP:
+				ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP, writer);
 				break;
 				default:
 				// Values outside the listed members raise an enum exception instead of being

@@ -16,7 +16,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
         if ((int)header != 2854) {
             // The field header is written before the value is checked, so an unknown code throws
             // after bytes for field 1 are already in the writer.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // The case list is the full set of codes this writer accepts; a new header value must
             // be added here or writing it throws.
             switch ((int)header) {

@@ -29,7 +29,7 @@ public sealed partial class GameSerializer : TypeModel
 		// UTID_ERROR_INFO_CLINET_GUIDEPOPUP is treated as the default header, so it is never
 		// written. A reader must use the same default, or a response carrying that header would
 		// decode as something else.
-		if (val != global::com.tortemex.game.protocol.game.UGHeader.UTID_ERROR_INFO_CLINET_GUIDEPOPUP)
+		if (val != global::com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH)
 		{
 			// The field header is written before the value is chosen. If the switch below throws,
 			// the stream is left with a field header and no value.
@@ -40,806 +40,806 @@ public sealed partial class GameSerializer : TypeModel
 			// is listed before the case that writes 1201.
 			switch (val)
 			{
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_TEST_SSC_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(101, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_TEST_SSC_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(102, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_TEST_CCS_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(103, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_TEST_CCS_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME:
 				global::ProtoBuf.ProtoWriter.WriteInt32(104, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_TEST_CSC_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(105, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_TEST_CSC_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(106, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_TEST_SCS_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME:
 				global::ProtoBuf.ProtoWriter.WriteInt32(107, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_TEST_SCS_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(108, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_TEST_CSSC_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(109, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_TEST_CSSC_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(110, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_TEST_SSSS_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(111, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_SYSTEM_HEARTBEAT_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_END:
 				global::ProtoBuf.ProtoWriter.WriteInt32(201, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_SYSTEM_HEARTBEAT_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(202, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_SYSTEM_NOTICE_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(301, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_SYSTEM_NOTICE_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS:
 				global::ProtoBuf.ProtoWriter.WriteInt32(302, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_SYSTEM_NOTICE_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING:
 				global::ProtoBuf.ProtoWriter.WriteInt32(303, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_LOBBY_USER_SIGNIN_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1001, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_LOBBY_USER_SIGNIN_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1002, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_LOBBY_USER_SIGNOUT_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1003, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_LOBBY_USER_SIGNOUT_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1004, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_LOBBY_USER_MODIFYNICK_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1005, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_LOBBY_USER_SETALARMTALK_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1101, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_LOBBY_USER_SETALARMTALK_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.ITEM_SELL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1102, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_LOBBY_USER_SETGREETING_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.ITEM_USE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1103, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_LOBBY_USER_SETGREETING_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1104, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_LOBBY_USER_SETGESTURE_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1105, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_LOBBY_USER_DESTROYUJIG_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1211, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_LOBBY_USER_DESTROYUJIG_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1212, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_LOBBY_USER_ADDHEART_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1201, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_LOBBY_USER_ADDHEART_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1202, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_LOBBY_USER_SETUSERPICTURE_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1203, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_LOBBY_USER_SETUSERPICTURE_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1204, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_LOBBY_USER_QUERYBATTLEBUDDYCOUNT_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1206, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_LOBBY_FD_ADDFRIEND_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.HERO_CREATE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1207, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_LOBBY_FD_ADDFRIEND_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1208, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_LOBBY_FD_ACCEPTFRIEND_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1209, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_LOBBY_FD_ACCEPTFRIEND_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1210, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_LOBBY_BA_NEXT_BATTLE_ARENA_SEAT_INFO_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1301, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_LOBBY_BA_NEXT_BATTLE_ARENA_SEAT_INFO_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.SHOP_BUY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1302, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_LOBBY_BA_BATTLE_ARENA_NICK_LIST_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1303, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_LOBBY_ZZ_TEAM_RECRUIT_SIGN_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1401, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_LOBBY_ZZ_TEAM_RECRUIT_SIGN_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.LETT_READ:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1402, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_LOBBY_ZZ_TEAM_RECRUIT_MODIFY_POST_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1403, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_LOBBY_DIRECTION_CONTENTS_READY_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.JJC_OPEN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1501, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_LOBBY_DIRECTION_CONTENTS_READY_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1502, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_LOBBY_BATTLEBUDDY_INVITE_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1503, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_LOBBY_BATTLEBUDDY_INVITE_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1504, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_LOBBY_BATTLEBUDDY_ALLOW_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1505, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_LOBBY_BATTLEBUDDY_ALLOW_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1506, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_LOBBY_BATTLEBUDDY_REJECT_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1507, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_EVENT_ESP_SERVER_CLIENT_COMMUNICATION_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1601, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_EVENT_ESP_SERVER_CLIENT_COMMUNICATION_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1602, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_EVENT_SERVERTOOL_COMMUNICATION_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.TASK_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1603, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_EVENT_SERVERTOOL_COMMUNICATION_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1604, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_EVENT_SABAYA_CHARACTERLVUP_NOTINOTICATION:
+			case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1605, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_EVENT_SABAYA_CHARACTERLVUP_COMMUNICATION_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1606, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_EVENT_REAL_BATTLE_OPER_MAINTENANCE_NOTIFICATION:
+			case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1607, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_EVENT_REAL_BATTLE_SELF_CHECK_MAINTENANCE_NOTIFICATION:
+			case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1608, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_EVENT_CURRENTSERVERTIMECHECK_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1609, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_EVENT_CURRENTSERVERTIMECHECK_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1610, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_EVENT_LIVE_ESP_OPER_MAINTENANCE_NOTIFICATION:
+			case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1611, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_EVENT_LIVE_ESP_SELF_CHECK_MAINTENANCE_NOTIFICATION:
+			case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1612, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_EVENT_REGULARMAINTENANCETIMECHECK_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1613, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_EVENT_REGULARMAINTENANCETIMECHECK_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1614, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_BATTLE_MONSTERBREED_USER_DECKINFO_VALIDATE_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1701, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_BATTLE_MONSTERBREED_USER_DECKINFO_VALIDATE_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1702, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_BATTLE_TUTORIAL_HELLMODE_RESULT_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1703, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_BATTLE_TUTORIAL_HELLMODE_RESULT_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1704, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_BATTLE_SHOWDOWN_START_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1705, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_WORLD_SMAP_USER_INFO_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.DRAW_BASE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1801, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_WORLD_SMAP_USER_INFO_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.DRAW_BUY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1802, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_WORLD_SMAP_ENTER_EVENT:
+			case global::com.tortemex.game.protocol.game.UGHeader.RES_BUY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1901, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_TUTORIAL_LOBBY_START_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1951, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_TUTORIAL_LOBBY_START_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1952, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_TUTORIAL_LOBBY_ADDFRIEND_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1953, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_TUTORIAL_LOBBY_ADDFRIEND_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.TOP_PVP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1954, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_TUTORIAL_LOBBY_REQUEST_DICE_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1955, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_TUTORIAL_LOBBY_REQUEST_DICE_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1956, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_AUTH_AUTHENTICATION_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2001, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_AUTH_AUTHENTICATION_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2002, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_AUTH_COUNTRYCODE_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2003, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_AUTH_COUNTRYCODE_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2004, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_AUTH_PING_RESPONSE_TIME_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2005, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_AUTH_PING_RESPONSE_TIME_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2006, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_AUTH_USER_LANGUAGE_SETTING_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2007, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_AUTH_USER_LANGUAGE_SETTING_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2008, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_AUTH_USER_RESISTERACCOUNT_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2009, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_AUTH_USER_RESISTERACCOUNT_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2010, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_ERROR_INFO_PIN_INFORMATION:
+			case global::com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2051, dest);
 				break;
 			// Because of the default check above, this case is reached only if that check changes.
 			// Keep the value 2052 so the table stays complete for the reader.
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_ERROR_INFO_CLINET_GUIDEPOPUP:
+			case global::com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2052, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_CONFIG_CLIENT_VERSION_CHECK_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2061, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_CONFIG_CLIENT_VERSION_CHECK_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2062, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_CONFIG_QUERY_SERVER_CONFIG_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2063, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_CRYPTOGRAPHY_RMIPERMIT_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.SALARY_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2101, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_CRYPTOGRAPHY_RMIPERMIT_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2102, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_DB_QUERY_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.POWER_ADD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2151, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_DB_QUERY_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.AC_LEVEL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2152, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_DB_CONFIG_TABLE_QUERY_JSON_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2154, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_DB_GET_TABLE_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2155, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_ZONESYSTEM_ZSD_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2201, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_ZONESYSTEM_ZSD_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2202, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_ZONESYSTEM_ZSM_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2203, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_ZONESYSTEM_ZSM_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2204, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_ZONESYSTEM_ZUS_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2205, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_ZONESYSTEM_ZUS_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.CHAT_UNION:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2206, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_LOG_CHECKER_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2301, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_LOG_CHECKER_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2302, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_LOG_CHECK_TIMEOUT_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2303, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_LOG_CHECK_TIMEOUT_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2304, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_LOG_ADD_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2305, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_LOG_ADD_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2306, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_LOG_MALFUNCTION_GAMELOG:
+			case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2307, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_LOG_MALFUNCTION_REALBATTLELOG:
+			case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2308, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_LOG_INCORRECT_ACCOUNT_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2351, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_WEB_CONTENTS_AYDER_PROPOSAL_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2401, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_WEB_CONTENTS_GIVEUS_PROPOSAL_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2402, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_WEB_CONTENTS_DESTROY_FOR_STOP_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2403, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_WEB_CONTENTS_DESTROY_FOR_STOP_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2404, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_WEB_CONTENTS_DESTROY_FOR_LEAVE_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2405, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_WEB_CONTENTS_DESTROY_FOR_LEAVE_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2406, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_WEB_CONTENTS_COLLECTION_TALK_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2407, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_GACHA_DEL_DECK_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.UNION_CREATE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2501, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_GACHA_DEL_DECK_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2502, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_GACHA_INFO_UPDATE_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2503, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_GACHA_INFO_UPDATE_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2504, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_GACHA_ANIMATION_INFO_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.UNION_QUIT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2505, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_GACHA_ANIMATION_INFO_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2506, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_GACHA_INFO_QUERY_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.UNION_KICK:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2507, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_GACHA_INFO_QUERY_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2508, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_GACHA_DRAW_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2509, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_GACHA_DRAW_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2510, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_GACHA_DRAWGRADE_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2511, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_GACHA_DRAWGRADE_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.UNION_DONATE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2512, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_GACHA_DRAW30_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2513, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_GACHA_DRAW30_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2514, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_GACHA_TREASURE_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2515, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_GACHA_TREASURE_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.UNION_LIST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2516, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_GACHA_SEED_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2517, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_GACHA_SEED_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.UNION_LOG:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2518, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_GACHA_SUSPEND_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.UNION_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2519, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_GACHA_SUSPEND_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2520, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_GACHA_SUSPENDRELEASE_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.UNION_RESET:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2521, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_GACHA_SUSPENDRELEASE_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2522, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_GACHA_SUSPENDRELEASERESET_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2523, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_GACHA_SUSPENDRELEASERESET_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2524, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_GACHA_PROMOTIONRECALL_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.UNION_DRAW:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2525, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_GACHA_PROMOTIONRECALL_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2526, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_GACHA_GACHAPFRQ_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.UNION_READY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2527, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_GACHA_GACHAPFRQ_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2528, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_BOX_GROW_INFO_QUERY_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2701, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_BOX_GROW_INFO_QUERY_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2702, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_BOX_GROW_INFO_REFRESH_NOTI:
+			case global::com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2703, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_BOX_GROW_USE_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2751, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_BOX_GROW_USE_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2752, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_BOX_GROW_USE_CONFIRM_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2753, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_BOX_GROW_USE_CONFIRM_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2754, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_BOX_GROW_USE_DELETE_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2755, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_BOX_GROW_CONFIG_SCORE_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.PVP_MATCH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2801, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_BOX_GROW_CONFIG_SCORE_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2802, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_BOX_GROW_CONFIG_SORT_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2803, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_BOX_GROW_CONFIG_SORT_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.PVP_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2804, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_BOX_GROW_CONFIG_SHOW_HIDE_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2805, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_BOX_GROW_CONFIG_SHOW_HIDE_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.PVP_QUIT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2806, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_BOX_GROW_CHANGE_ALTER_NAME_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.PVP_REWARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2807, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_BOX_GROW_CHANGE_ALTER_NAME_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2808, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_BOX_GROW_POSSIBLE_TO_SEE_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2809, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_BOX_GROW_MANY_ADD_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2851, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_BOX_GROW_MANY_ADD_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2852, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_BOX_GROW_MANY_REFRESH_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2853, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_BOX_GROW_MANY_REFRESH_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2854, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_BOX_GROW_MANY_STOP_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2855, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_MILEAGE_INFO_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2951, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_MILEAGE_INFO_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2952, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_MILEAGE_USE_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2953, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_CHAT_APPLICATION_LOGIN_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3001, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_CHAT_APPLICATION_LOGIN_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3002, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_CHAT_APPLICATION_LOGOUT_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3003, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_CHAT_APPLICATION_LOGOUT_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3004, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_CHAT_APPLICATION_REQUESTJOIN_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3005, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_CHAT_APPLICATION_REQUESTJOIN_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3006, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_CHAT_APPLICATION_SENDMESSAGE_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3007, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_CHAT_SYSTEM_PING_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3301, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_CHAT_SYSTEM_PING_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3302, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_CHAT_SYSTEM_LOGIN_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3303, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_CHAT_SYSTEM_LOGIN_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3304, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_CHAT_SYSTEM_LOGOUT_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3305, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_CHAT_SYSTEM_REQUESTJOIN_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3351, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_CHAT_SYSTEM_REQUESTJOIN_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.MINE_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3352, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_CHAT_SYSTEM_JOIN_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3353, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_CHAT_SYSTEM_JOIN_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3354, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_CHAT_SYSTEM_LEAVE_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3355, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_CHAT_SYSTEM_LEAVE_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3356, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_CHAT_SYSTEM_SENDMESSAGE_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3357, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_CHAT_SYSTEM_LOGINSUCC_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5001, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_CHAT_SYSTEM_LOGOUTSUCC_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5002, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_CHAT_SYSTEM_REQUESTJOINSUCC_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5003, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_CHAT_SYSTEM_JOINSUCC_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5004, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_CHAT_SYSTEM_JOINFAIL_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5005, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_CHAT_SYSTEM_LEAVESUCC_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5006, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_CHAT_SYSTEM_JOINUSER_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5007, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_CHAT_SYSTEM_LEAVEUSER_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5008, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_CHAT_SYSTEM_BROADCAST_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5009, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_CHAT_SYSTEM_SENDBATTLENOW_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5010, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_CHAT_SYSTEM_GIVEUPBATTLE_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5011, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_CHAT_SYSTEM_INVITEBATTLE_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5012, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_CHAT_SYSTEM_REQUESTBATTLE_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5013, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_CHAT_SYSTEM_EXITBATTLE_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5014, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_CHAT_SYSTEM_UJIG_BUFF_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5015, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_CHAT_SYSTEM_UJIG_SPECTER_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5016, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_CHAT_SYSTEM_UJIG_LANDMARK_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5017, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_CHAT_SYSTEM_UJIG_LIFE_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5018, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_CHAT_SYSTEM_UJIG_BOX_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5019, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_CHAT_SYSTEM_UJIG_SPECIAL_USING_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5020, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_CHAT_SYSTEM_LEAVEOWNER_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5021, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_CHAT_SYSTEM_KICKED_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5022, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_CHAT_SYSTEM_COMPLETETWILIGHT_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5024, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_CHAT_SYSTEM_BOSS_STEP_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5025, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_CHAT_SYSTEM_BOSS_SCORE_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5026, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_CHAT_SYSTEM_BOSS_WEAK_SPOT_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5027, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_CHAT_SYSTEM_OBNEDOR_TRANSFER_ACCOUNT_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5028, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_CHAT_SYSTEM_OBNEDOR_TRANSFER_SUCCESS_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5029, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_CHAT_SYSTEM_ESP_NEW_MISSION_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5030, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_CHAT_SYSTEM_ESP_CLEAR_MISSION_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5031, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_CHAT_SYSTEM_ESP_COMPLETE_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5032, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_CHAT_SYSTEM_UPDATE_CHAT_COUNT_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5033, dest);
 				break;
 			// Go by the written value, not the number in the member name:
 			// UTID_NTF_CHAT_SYSTEM_5033_NTF writes 5034.
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_CHAT_SYSTEM_5033_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5034, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_CHAT_SYSTEM_5034_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5035, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_CHAT_SYSTEM_5035_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5036, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_CHAT_SYSTEM_BATTLEPROCESSTIME_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5037, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_CHAT_SYSTEM_5037_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5038, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_CHAT_SYSTEM_5038_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5039, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_CHAT_SYSTEM_UJIG_TOKEN_CHARGE_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5040, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_CHAT_SYSTEM_UJIG_SPECTER_TOKEN_CHARGE_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5041, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_CHAT_SYSTEM_UJIG_SPECTER_SAFEGUDIE_CHARGE_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5042, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_CHAT_SYSTEM_UJIG_IMPOSSIBLE_VOTE_USER_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5043, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_CHAT_SYSTEM_DENIED_MULTIPLE_VOTE_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5044, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_CHAT_SYSTEM_AWAKENING_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5045, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_CHAT_SYSTEM_UJIG_MAX_VOTE_RATIO_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5046, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_CHAT_SYSTEM_MONSTER_WAIT_TIME_ALARM_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5047, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_CHAT_SYSTEM_TWILIGHT_CHARGE_COMPLETE_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5048, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_CHAT_SYSTEM_TWILIGHT_DEATH_OCCUR_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5049, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_CHAT_SYSTEM_MULTIVOTE_WARNING1_END_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5050, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_CHAT_SYSTEM_MULTIVOTE_WARNING2_END_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5051, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_CHAT_SYSTEM_UJIG_KING_QUEST_TIME_EXTANSION_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5052, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_CHAT_SYSTEM_MONSTER_WAIT_TIME_ENDALARM_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5053, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_CHAT_SYSTEM_MULTIVOTE_REQUEST_REJECT_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5054, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_CHAT_SYSTEM_BATTLESELF_PARTICIPATION_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5055, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_CHAT_SYSTEM_5053_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5056, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_CHAT_SYSTEM_UJIG_SPECTER_TARGER_SEARCH_FAIL_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5057, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_CHAT_SYSTEM_FIRST_VOTING_HELP_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5058, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_CHAT_SYSTEM_SECOND_VOTING_HELP_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5059, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_CHAT_SYSTEM_TWILIGHT_ACCEPT_TEST_NTF:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5060, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_BOLOT_LOGIN_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5100, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_BOLOT_LOGIN_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5101, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_BOLOT_PING_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5102, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_BOLOT_PING_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5103, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_BOLOT_LOGOUT_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5104, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_BOLOT_LOGOUT_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5105, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_BOLOT_BATTLEJOIN_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5106, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_BOLOT_BATTLEJOIN_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5107, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_BOLOT_BATTLELEAVE_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5108, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_NTF_BOLOT_BATTLELEAVE_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5109, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_SAGA_QUEST_SCENARIO_START_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(7001, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_SAGA_QUEST_SCENARIO_START_RES:
+			case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(7002, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_SAGA_QUEST_SCENARIO_END_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
 				global::ProtoBuf.ProtoWriter.WriteInt32(7003, dest);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.UTID_DIALOG_SCRIPT_THUMBNAIL_REQ:
+			case global::com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(9001, dest);
 				break;
 			// Any enum value without a case throws, including an int cast to UGHeader that matches

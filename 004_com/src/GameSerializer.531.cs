@@ -26,7 +26,7 @@ public sealed partial class GameSerializer : TypeModel
 		// reader that gets no field 1 must fall back to that same member, or the header
 		// round-trips as something else. If the default changes, this check and the reader have to
 		// change together.
-		if (header != com.tortemex.game.protocol.game.UGHeader.BS_WAVE_HANDLE_EXTRA_END)
+		if (header != com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL)
 		{
 			// The field header goes out before the switch picks the number. If the switch throws,
 			// the stream is left with a field tag and no value after it.
@@ -40,811 +40,811 @@ public sealed partial class GameSerializer : TypeModel
 			{
 			// Numbers 101 to 111 come first, then 201 and 202, then 301 to 303. Each case writes a
 			// plain int32 varint.
-			case com.tortemex.game.protocol.game.UGHeader.BS_LIFE_STAT:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN:
 				ProtoWriter.WriteInt32(101, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_REBIRTH:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT:
 				ProtoWriter.WriteInt32(102, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_RESURRECT:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE:
 				ProtoWriter.WriteInt32(103, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_CONDITION:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME:
 				ProtoWriter.WriteInt32(104, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_RELEASE_SKILL:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN:
 				ProtoWriter.WriteInt32(105, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_OPERATE_RELATE_BUFF_OPPORTUNITY:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
 				ProtoWriter.WriteInt32(106, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_TRY_MOVE_STAGE:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME:
 				ProtoWriter.WriteInt32(107, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_MOVE_RANK:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD:
 				ProtoWriter.WriteInt32(108, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_SCHEME:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
 				ProtoWriter.WriteInt32(109, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_EXTENDSCHEME:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
 				ProtoWriter.WriteInt32(110, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_HERO_LEAVE:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST:
 				ProtoWriter.WriteInt32(111, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_BOSS_END:
+			case com.tortemex.game.protocol.game.UGHeader.BATTLE_END:
 				ProtoWriter.WriteInt32(201, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_BOSS_SUMMON:
+			case com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN:
 				ProtoWriter.WriteInt32(202, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_ROUND_START:
+			case com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO:
 				ProtoWriter.WriteInt32(301, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_ROUND_END:
+			case com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS:
 				ProtoWriter.WriteInt32(302, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_ACTION_START:
+			case com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING:
 				ProtoWriter.WriteInt32(303, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_SET_PROTECT:
+			case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART:
 				// The codes from here on start at 1001 and are grouped by hundreds. Every value
 				// from 128 up takes two varint bytes; for example, 1001 is written as 0xE9 0x07.
 				ProtoWriter.WriteInt32(1001, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_SET_ANTI_BAN:
+			case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH:
 				ProtoWriter.WriteInt32(1002, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_CHANGE_SUMMON_PRIORITY:
+			case com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP:
 				ProtoWriter.WriteInt32(1003, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_BLOCK_SUMMON:
+			case com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET:
 				ProtoWriter.WriteInt32(1004, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_BLOCK_USE_ITEM:
+			case com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD:
 				ProtoWriter.WriteInt32(1005, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_CLEAR:
+			case com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND:
 				ProtoWriter.WriteInt32(1101, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_HIDE:
+			case com.tortemex.game.protocol.game.UGHeader.ITEM_SELL:
 				ProtoWriter.WriteInt32(1102, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_DECREMENT_SUMMON:
+			case com.tortemex.game.protocol.game.UGHeader.ITEM_USE:
 				ProtoWriter.WriteInt32(1103, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_FUEL_CHANGE:
+			case com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
 				ProtoWriter.WriteInt32(1104, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_COUNT_LIMIT:
+			case com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO:
 				ProtoWriter.WriteInt32(1105, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_TRANSFORM_HERO:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP:
 				ProtoWriter.WriteInt32(1201, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_TRY_MOVE_STAGE_END:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL:
 				ProtoWriter.WriteInt32(1202, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_WAVE_SUMMON:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA:
 				ProtoWriter.WriteInt32(1203, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_GEM_UP_AND_REMOVE_GEM_END:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR:
 				ProtoWriter.WriteInt32(1204, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_DEBUFF_LOCK:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL:
 				ProtoWriter.WriteInt32(1206, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_FORBID_USE_ITEM:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_CREATE:
 				ProtoWriter.WriteInt32(1207, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_CHANGE_BID_ATTR:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE:
 				ProtoWriter.WriteInt32(1208, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_ADD_CANCEL_ANGER:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE:
 				ProtoWriter.WriteInt32(1209, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_TRANSFORM_OTHER_SKILL:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE:
 				ProtoWriter.WriteInt32(1210, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_WAVE_BUFF_ADD_CNT:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT:
 				ProtoWriter.WriteInt32(1211, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_SUICIDE:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW:
 				ProtoWriter.WriteInt32(1212, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_CHANGE_BAN:
+			case com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL:
 				ProtoWriter.WriteInt32(1301, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_BAN_LIVE:
+			case com.tortemex.game.protocol.game.UGHeader.SHOP_BUY:
 				ProtoWriter.WriteInt32(1302, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_BAN_CHANGE_POSITION:
+			case com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH:
 				ProtoWriter.WriteInt32(1303, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_HP_DEPOT:
+			case com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST:
 				ProtoWriter.WriteInt32(1401, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_SELF_HP_KEEP:
+			case com.tortemex.game.protocol.game.UGHeader.LETT_READ:
 				ProtoWriter.WriteInt32(1402, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_ENEMY_HP_KEEP:
+			case com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED:
 				ProtoWriter.WriteInt32(1403, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_COST_POINT_CHANGE:
+			case com.tortemex.game.protocol.game.UGHeader.JJC_OPEN:
 				ProtoWriter.WriteInt32(1501, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_ADD_POINT:
+			case com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH:
 				ProtoWriter.WriteInt32(1502, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_ADD_RELATE_BECASTER_BUFF:
+			case com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE:
 				ProtoWriter.WriteInt32(1503, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_SUMMON_CHANGE_POSITION:
+			case com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT:
 				ProtoWriter.WriteInt32(1504, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_ADD_HP_BY_GEM_COUNT:
+			case com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD:
 				ProtoWriter.WriteInt32(1505, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_AREA_ADD_ANGER_BY_DEC_POINT:
+			case com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND:
 				ProtoWriter.WriteInt32(1506, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_ADD_ANGER_BY_HP_CHANGE:
+			case com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST:
 				ProtoWriter.WriteInt32(1507, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_HERO_HIDE_START:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT:
 				ProtoWriter.WriteInt32(1601, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_HERO_HIDE_END:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP:
 				ProtoWriter.WriteInt32(1602, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_OPERATE_HERO_HIDE:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_FINISH:
 				ProtoWriter.WriteInt32(1603, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_ADD_BUFF_BY_GEM_COUNT:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN:
 				ProtoWriter.WriteInt32(1604, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_SHOW:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD:
 				ProtoWriter.WriteInt32(1605, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_ZERO_CROSS_BUFF_PROTECT:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE:
 				ProtoWriter.WriteInt32(1606, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_SYNC_SUMMON_RELATE_BUFF:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO:
 				ProtoWriter.WriteInt32(1607, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_SUMMON_MOVE_POSITION:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD:
 				ProtoWriter.WriteInt32(1608, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_DELAY_REMOVE_SUMMON:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK:
 				ProtoWriter.WriteInt32(1609, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_CHECK_DEATH:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT:
 				ProtoWriter.WriteInt32(1610, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_RECEIVE_CONTINUE_DAMAGE:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP:
 				ProtoWriter.WriteInt32(1611, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_ALL_PLAYER_HP_KEEP:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH:
 				ProtoWriter.WriteInt32(1612, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_CHARACTER_DIRECTION_CHANGE:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7:
 				ProtoWriter.WriteInt32(1613, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_HARVEST_BONUS:
+			case com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH:
 				ProtoWriter.WriteInt32(1614, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_NOTIFY_FIX_SKILL_DAMAGE:
+			case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN:
 				ProtoWriter.WriteInt32(1701, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_ADJUST_RECORD:
+			case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET:
 				ProtoWriter.WriteInt32(1702, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_EXTEND_BUFF:
+			case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD:
 				ProtoWriter.WriteInt32(1703, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_ADD_EXTEND_BUFF:
+			case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART:
 				ProtoWriter.WriteInt32(1704, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_REMOVE_EXTEND_BUFF:
+			case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH:
 				ProtoWriter.WriteInt32(1705, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_HP_LEAVE_PROTECT:
+			case com.tortemex.game.protocol.game.UGHeader.DRAW_BASE:
 				ProtoWriter.WriteInt32(1801, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_ENEMY_HP_LEAVE_PROTECT:
+			case com.tortemex.game.protocol.game.UGHeader.DRAW_BUY:
 				ProtoWriter.WriteInt32(1802, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_DAMAGE_CALCULATE_AUTO_BUFF:
+			case com.tortemex.game.protocol.game.UGHeader.RES_BUY:
 				ProtoWriter.WriteInt32(1901, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_HARMFUL_BUFF_COPY:
+			case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL:
 				ProtoWriter.WriteInt32(1951, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_BE_DAMAGE_CHANGE:
+			case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY:
 				ProtoWriter.WriteInt32(1952, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_FACADE_MODEL_CHANGE:
+			case com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT:
 				ProtoWriter.WriteInt32(1953, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_SETUP_DROP_LIST:
+			case com.tortemex.game.protocol.game.UGHeader.TOP_PVP:
 				ProtoWriter.WriteInt32(1954, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_ATTR_TRANSFORM:
+			case com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO:
 				ProtoWriter.WriteInt32(1955, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_DECLARE_WAVE_START:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO:
 				ProtoWriter.WriteInt32(1956, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_SHAPE_CHANGE:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO:
 				ProtoWriter.WriteInt32(2001, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_SHAPE_CHANGE_DM:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE:
 				ProtoWriter.WriteInt32(2002, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_SKILL_SHOW:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD:
 				ProtoWriter.WriteInt32(2003, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_CAST_SUMMON_RELATE_BUFF:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10:
 				ProtoWriter.WriteInt32(2004, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_ADD_FIXED_SCHEME:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE:
 				ProtoWriter.WriteInt32(2005, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_FIXED_RANK:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND:
 				ProtoWriter.WriteInt32(2006, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_INHERIT_ANGER:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10:
 				ProtoWriter.WriteInt32(2007, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_INHERIT_BUFF:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST:
 				ProtoWriter.WriteInt32(2008, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_EXCHANGE_RANK:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE:
 				ProtoWriter.WriteInt32(2009, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_PREPARE_CLASS_CHANGE:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE:
 				ProtoWriter.WriteInt32(2010, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_PREPARE_TYPE_CHANGE:
+			case com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH:
 				ProtoWriter.WriteInt32(2051, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_RELEASE_COUNT_LIMIT:
+			case com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH:
 				ProtoWriter.WriteInt32(2052, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_OPPORTUNITY_TRIGGER:
+			case com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT:
 				ProtoWriter.WriteInt32(2061, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_SKILL_EXTEND_SKILL:
+			case com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST:
 				ProtoWriter.WriteInt32(2062, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_TRIGGER_OPPORTUNITY_PERIODICITY:
+			case com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO:
 				ProtoWriter.WriteInt32(2063, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_ATTACK_RECORD:
+			case com.tortemex.game.protocol.game.UGHeader.SALARY_INFO:
 				ProtoWriter.WriteInt32(2101, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_HANDLE_STATISTIC_RECORD:
+			case com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN:
 				ProtoWriter.WriteInt32(2102, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_START_DAMAGE_STATISTIC:
+			case com.tortemex.game.protocol.game.UGHeader.POWER_ADD:
 				ProtoWriter.WriteInt32(2151, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_STOP_DAMAGE_STATISTIC:
+			case com.tortemex.game.protocol.game.UGHeader.AC_LEVEL:
 				ProtoWriter.WriteInt32(2152, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_RELEASE_SKILL_AND_SUMMON_ON_DEATH:
+			case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN:
 				ProtoWriter.WriteInt32(2154, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_SCHEME_COST_CHANGE:
+			case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY:
 				ProtoWriter.WriteInt32(2155, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_SET_CD:
+			case com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN:
 				ProtoWriter.WriteInt32(2201, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_CALCULATE_GEM_COUNT:
+			case com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE:
 				ProtoWriter.WriteInt32(2202, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_FIX_SKILL_RELEASE_CD:
+			case com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC:
 				ProtoWriter.WriteInt32(2203, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_NOTIFY_GEM_TRANSFORM:
+			case com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE:
 				ProtoWriter.WriteInt32(2204, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_ACTIVE_TRIGGER_STOP:
+			case com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO:
 				ProtoWriter.WriteInt32(2205, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_SKILL_CAST_COUNT:
+			case com.tortemex.game.protocol.game.UGHeader.CHAT_UNION:
 				ProtoWriter.WriteInt32(2206, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_DELAY_PROTECT:
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO:
 				ProtoWriter.WriteInt32(2301, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_SYNC_GEM_LOCATION_MAP:
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION:
 				ProtoWriter.WriteInt32(2302, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_DOUBLE_CHECK:
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH:
 				ProtoWriter.WriteInt32(2303, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_SOLE_GEM_SKILL:
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND:
 				ProtoWriter.WriteInt32(2304, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_TRANSFORM_BID:
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND:
 				ProtoWriter.WriteInt32(2305, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_PICK_UP_ITEM:
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW:
 				ProtoWriter.WriteInt32(2306, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_ACTIVE_STATE_ONLY:
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO:
 				ProtoWriter.WriteInt32(2307, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_SUMMON_RESET_USE_SKILL_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE:
 				ProtoWriter.WriteInt32(2308, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_DEAD_CONFUSION:
+			case com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE:
 				ProtoWriter.WriteInt32(2351, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_SKILL_PRECAST_WAVE:
+			case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN:
 				ProtoWriter.WriteInt32(2401, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_SKILL_CD_BUFF_CHANGE:
+			case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO:
 				ProtoWriter.WriteInt32(2402, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_AUTO_NEXT_ROUND:
+			case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE:
 				ProtoWriter.WriteInt32(2403, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_SKILL_COST_BUFF_CHANGE:
+			case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH:
 				ProtoWriter.WriteInt32(2404, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_AFTER_BID_CHANGE:
+			case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD:
 				ProtoWriter.WriteInt32(2405, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_ADD_BUFF_FROM_LAST_ATTACK:
+			case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD:
 				ProtoWriter.WriteInt32(2406, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_OPERATE_TRANSFORM_OTHER_SKILL:
+			case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN:
 				ProtoWriter.WriteInt32(2407, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_SKILL_CD_BUFF_REMOVE_CNT_CHANGE:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_CREATE:
 				ProtoWriter.WriteInt32(2501, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_SKILL_CD_BUFF_ADD_CNT_CHANGE:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY:
 				ProtoWriter.WriteInt32(2502, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_ADD_GEM_COST_AND_SCHEME:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST:
 				ProtoWriter.WriteInt32(2503, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_HERO_BLUR_CHANGE:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE:
 				ProtoWriter.WriteInt32(2504, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_CROSS_COUNT_CHANGE:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_QUIT:
 				ProtoWriter.WriteInt32(2505, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_ADD_BUFF_BY_SKILL_SCHEME:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL:
 				ProtoWriter.WriteInt32(2506, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_FIX_RELEASE_ANGER_COUNT:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_KICK:
 				ProtoWriter.WriteInt32(2507, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_DELETE_AFFECTED_BUFF:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT:
 				ProtoWriter.WriteInt32(2508, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_BUFF_VALUE_CHANGE:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE:
 				ProtoWriter.WriteInt32(2509, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_SKILL_CAST_BLOCKED:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY:
 				ProtoWriter.WriteInt32(2510, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_RUN_EVENT_TEMPLATE:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT:
 				ProtoWriter.WriteInt32(2511, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_GEM_LIST_CHANGE:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DONATE:
 				ProtoWriter.WriteInt32(2512, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_INCREMENT_HERO_SKILL_USE_COUNT:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO:
 				ProtoWriter.WriteInt32(2513, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_SKILL_CAST_COUNT_ONLY:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START:
 				ProtoWriter.WriteInt32(2514, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_OPERATE_NOT_CONDITION_SKILL:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH:
 				ProtoWriter.WriteInt32(2515, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_OPERATE_SKILL_SELECTOR_STAT_CHANGE:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_LIST:
 				ProtoWriter.WriteInt32(2516, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_DELAY_BUFF_ADD:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH:
 				ProtoWriter.WriteInt32(2517, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_DELAY_KILL:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_LOG:
 				ProtoWriter.WriteInt32(2518, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_CLEAR_EXECUTE_FORBID_REMOVE_POINT_SKILL:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_INFO:
 				ProtoWriter.WriteInt32(2519, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_SYNC_SKILL_VALUE:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST:
 				ProtoWriter.WriteInt32(2520, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_RECORD_DAMAGE:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_RESET:
 				ProtoWriter.WriteInt32(2521, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_CHANGE_HERO_REALM:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP:
 				ProtoWriter.WriteInt32(2522, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_HUMILIATE:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK:
 				ProtoWriter.WriteInt32(2523, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_UPDATE_SKILL_COST:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO:
 				ProtoWriter.WriteInt32(2524, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_UPDATE_BATTLE_VARIABLE:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DRAW:
 				ProtoWriter.WriteInt32(2525, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_ADD_COLLECT_POINT_BUFF:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE:
 				ProtoWriter.WriteInt32(2526, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_REMOVE_COLLECT_POINT_BUFF:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_READY:
 				ProtoWriter.WriteInt32(2527, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_REPLACE_COLLECT_POINT_BUFF:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO:
 				ProtoWriter.WriteInt32(2528, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_ROUND_BALL_OWNER:
+			case com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER:
 				ProtoWriter.WriteInt32(2701, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_INVADE_ELIMINATE:
+			case com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE:
 				ProtoWriter.WriteInt32(2702, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_BODY_SWAP:
+			case com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL:
 				ProtoWriter.WriteInt32(2703, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_START_VOTE:
+			case com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE:
 				ProtoWriter.WriteInt32(2751, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_RECORD_CONTINUE_ELIMINATION:
+			case com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE:
 				ProtoWriter.WriteInt32(2752, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_ADD_WEAR:
+			case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR:
 				ProtoWriter.WriteInt32(2753, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_OPEN_MIRROR_WORLD:
+			case com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE:
 				ProtoWriter.WriteInt32(2754, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_START_REGION:
+			case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL:
 				ProtoWriter.WriteInt32(2755, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_ADD_SAN_VALUE:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_MATCH:
 				ProtoWriter.WriteInt32(2801, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_INJURE_REPORT:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO:
 				ProtoWriter.WriteInt32(2802, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_SHIELD_DAMAGE:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM:
 				ProtoWriter.WriteInt32(2803, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_GOAL_SCORE:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_INFO:
 				ProtoWriter.WriteInt32(2804, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_OWNER_BUFF_COPY:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL:
 				ProtoWriter.WriteInt32(2805, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_REFRESH_ANGER:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_QUIT:
 				ProtoWriter.WriteInt32(2806, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_REGION_HOLD:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_REWARD:
 				ProtoWriter.WriteInt32(2807, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_ABSORB_ANGER:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON:
 				ProtoWriter.WriteInt32(2808, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_RESET_COUNTER:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST:
 				ProtoWriter.WriteInt32(2809, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_COUNT_DOWN_END:
+			case com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL:
 				ProtoWriter.WriteInt32(2851, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_DOUBLE_CHECK_MARKED:
+			case com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH:
 				ProtoWriter.WriteInt32(2852, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_JUMP_SLAY_COUNT_CHANGE:
+			case com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT:
 				ProtoWriter.WriteInt32(2853, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_CHECK_SKILL_CONDITION_ON_BLOCK:
+			case com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST:
 				ProtoWriter.WriteInt32(2854, writer);
 				break;
 			// This case still writes 2855, but it can only be reached if the enum value changes,
 			// because the check above skips this member before the switch.
-			case com.tortemex.game.protocol.game.UGHeader.BS_WAVE_HANDLE_EXTRA_END:
+			case com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL:
 				ProtoWriter.WriteInt32(2855, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_MOVE_SAN_POINT:
+			case com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET:
 				ProtoWriter.WriteInt32(2951, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_GRAB_POINT:
+			case com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO:
 				ProtoWriter.WriteInt32(2952, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_DELAY_ADD_POINT:
+			case com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME:
 				ProtoWriter.WriteInt32(2953, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_CHANGE_MOVE_METHOD:
+			case com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP:
 				ProtoWriter.WriteInt32(3001, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_MARKED_APPEAR:
+			case com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME:
 				ProtoWriter.WriteInt32(3002, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_JUMP_ADD_MOVE_METHOD:
+			case com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP:
 				ProtoWriter.WriteInt32(3003, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_REMOVE_MARK_SKILL:
+			case com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE:
 				ProtoWriter.WriteInt32(3004, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_REMOVE_MARK_BUFF:
+			case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK:
 				ProtoWriter.WriteInt32(3005, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_MOVE_CHANGE_TARGET:
+			case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD:
 				ProtoWriter.WriteInt32(3006, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BS_MOVE_SWITCH_SKILL:
+			case com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN:
 				ProtoWriter.WriteInt32(3007, writer);
 				break;
 			// The C_ codes take the 3301–3357 range, between the BS_ codes and the S_UNITY_ codes.
-			case com.tortemex.game.protocol.game.UGHeader.C_DETACH:
+			case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START:
 				ProtoWriter.WriteInt32(3301, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_GIVE:
+			case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH:
 				ProtoWriter.WriteInt32(3302, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_KILL:
+			case com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO:
 				ProtoWriter.WriteInt32(3303, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_PLAY_BUFF_EFFECT:
+			case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START:
 				ProtoWriter.WriteInt32(3304, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_ADD_UNITY_BUFF:
+			case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH:
 				ProtoWriter.WriteInt32(3305, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REMOVE_MARK:
+			case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO:
 				ProtoWriter.WriteInt32(3351, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_TRANSFER_MARK:
+			case com.tortemex.game.protocol.game.UGHeader.MINE_INFO:
 				ProtoWriter.WriteInt32(3352, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_MARK_CHANGE:
+			case com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO:
 				ProtoWriter.WriteInt32(3353, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_MECHANISM_GARBAGE:
+			case com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE:
 				ProtoWriter.WriteInt32(3354, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_INVADE:
+			case com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND:
 				ProtoWriter.WriteInt32(3355, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_UPDATE_BUFF_VALUE_ON_CLIENT:
+			case com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP:
 				ProtoWriter.WriteInt32(3356, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_UPDATE_PVP_SCORE:
+			case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG:
 				ProtoWriter.WriteInt32(3357, writer);
 				break;
 			// The S_UNITY_ codes use 5001 to 5109. 5023 and 5061 to 5099 have no member.
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_BATTLE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN:
 				ProtoWriter.WriteInt32(5001, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_BATTLE_ESCAPE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE:
 				ProtoWriter.WriteInt32(5002, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_START_FIGHT:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY:
 				ProtoWriter.WriteInt32(5003, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_BATTLE_SURRENDER:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET:
 				ProtoWriter.WriteInt32(5004, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_USE_SKILL_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM:
 				ProtoWriter.WriteInt32(5005, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_SWITCH_GEM_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS:
 				ProtoWriter.WriteInt32(5006, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_BATTLE_COMPLETE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO:
 				ProtoWriter.WriteInt32(5007, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_START_COUNTDOWN:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON:
 				ProtoWriter.WriteInt32(5008, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_ANGER_CHANGE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN:
 				ProtoWriter.WriteInt32(5009, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_GRAB_POINT:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST:
 				ProtoWriter.WriteInt32(5010, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_GEM_SWAP:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT:
 				ProtoWriter.WriteInt32(5011, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_GEM_EXCHANGE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH:
 				ProtoWriter.WriteInt32(5012, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_GEM_MOVE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC:
 				ProtoWriter.WriteInt32(5013, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_ROUND_BALL_DROP:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET:
 				ProtoWriter.WriteInt32(5014, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_ANNOUNCE_TEAM_POINT:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET:
 				ProtoWriter.WriteInt32(5015, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_VOTE_CONTINUE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP:
 				ProtoWriter.WriteInt32(5016, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_VOTE_CONTINUE_RESPOND:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION:
 				ProtoWriter.WriteInt32(5017, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_DOUBLE_CHECK_END:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT:
 				ProtoWriter.WriteInt32(5018, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_SYNC_REALM_ID:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND:
 				ProtoWriter.WriteInt32(5019, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_SYNC_SPIRIT_DATA:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH:
 				ProtoWriter.WriteInt32(5020, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_UPDATE_SPIRIT_STATE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG:
 				ProtoWriter.WriteInt32(5021, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_TURN_BLOOD_TO_ANGER:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING:
 				ProtoWriter.WriteInt32(5022, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_OPEN_MIRROR_WORLD:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST:
 				ProtoWriter.WriteInt32(5024, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_CANCEL_MIRROR_WORLD:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO:
 				ProtoWriter.WriteInt32(5025, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_MARK_CHANGE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO:
 				ProtoWriter.WriteInt32(5026, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_INVITE_TO_MIRROR_WORLD:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC:
 				ProtoWriter.WriteInt32(5027, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_RESPONSE_INVITE_TO_MIRROR_WORLD:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY:
 				ProtoWriter.WriteInt32(5028, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_TO_MIRROR_WORLD:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT:
 				ProtoWriter.WriteInt32(5029, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_SYNC_MARK_IN_MIRROR_WORLD:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE:
 				ProtoWriter.WriteInt32(5030, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_LEAVE_MIRROR_WORLD:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET:
 				ProtoWriter.WriteInt32(5031, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_TIMEOUT_MIRROR_WORLD:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP:
 				ProtoWriter.WriteInt32(5032, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_UPDATE_RESOURCE_COUNT:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
 				ProtoWriter.WriteInt32(5033, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_UPDATE_MAX_RESOURCE_COUNT:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE:
 				ProtoWriter.WriteInt32(5034, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_SHAPESHIFT_START:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
 				ProtoWriter.WriteInt32(5035, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_UPDATE_MARK_VALUE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
 				ProtoWriter.WriteInt32(5036, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_UPDATE_RELATE_OBJECT_LIST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
 				ProtoWriter.WriteInt32(5037, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_UPDATE_DREAM_GATE_VALUE_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD:
 				ProtoWriter.WriteInt32(5038, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_DREAM_GATE_END_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED:
 				ProtoWriter.WriteInt32(5039, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_SYNC_VOID_SPACE_DATA:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION:
 				ProtoWriter.WriteInt32(5040, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_START_CAPTURE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON:
 				ProtoWriter.WriteInt32(5041, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_UPDATE_CAPTURE_PROCESS:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO:
 				ProtoWriter.WriteInt32(5042, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_UPDATE_CAPTURE_VALUE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO:
 				ProtoWriter.WriteInt32(5043, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_UPDATE_CAPTURE_LIMIT:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH:
 				ProtoWriter.WriteInt32(5044, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_END_CAPTURE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST:
 				ProtoWriter.WriteInt32(5045, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_SYNC_CAPTURE_VALUE_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY:
 				ProtoWriter.WriteInt32(5046, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_SYNC_CAPTURE_LIMIT_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG:
 				ProtoWriter.WriteInt32(5047, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_UPDATE_POINT_VALUE_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH:
 				ProtoWriter.WriteInt32(5048, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_UPDATE_FROZEN_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE:
 				ProtoWriter.WriteInt32(5049, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_UPDATE_FROZEN_STAGE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM:
 				ProtoWriter.WriteInt32(5050, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_UPDATE_CAPTURE_VALUE_EXTRA:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START:
 				ProtoWriter.WriteInt32(5051, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_SYNC_PRAYER_DATA:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER:
 				ProtoWriter.WriteInt32(5052, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_UPDATE_STATE_PRAYER_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT:
 				ProtoWriter.WriteInt32(5053, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_UPDATE_PRAYER:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR:
 				ProtoWriter.WriteInt32(5054, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_UPDATE_STEP_VALUE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
 				ProtoWriter.WriteInt32(5055, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_SYNC_ELEMENT_SUM:
+			case com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO:
 				ProtoWriter.WriteInt32(5056, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_UPDATE_THREAT_VALUE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION:
 				ProtoWriter.WriteInt32(5057, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_CONTROL_OCCUPY:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7:
 				ProtoWriter.WriteInt32(5058, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_UPDATE_COUNT_VALUE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS:
 				ProtoWriter.WriteInt32(5059, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_CONTROL_BLOCKED:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE:
 				ProtoWriter.WriteInt32(5060, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_CONTINUOUS_START:
+			case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION:
 				// The numbering jumps from 5060 to 5100 here. The wire numbers are listed out one
 				// by one, not counted from the previous case.
 				ProtoWriter.WriteInt32(5100, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_CONTINUOUS_END:
+			case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START:
 				ProtoWriter.WriteInt32(5101, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_CURRENT_BATTLE_INFO_CHANGE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END:
 				ProtoWriter.WriteInt32(5102, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_UPDATE_SKILL:
+			case com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT:
 				ProtoWriter.WriteInt32(5103, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_END_ROUND_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST:
 				ProtoWriter.WriteInt32(5104, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_GEM_STATE_CHANGE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST:
 				ProtoWriter.WriteInt32(5105, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_MINE_EXPLODE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO:
 				ProtoWriter.WriteInt32(5106, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_FREEZE_OVER:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
 				ProtoWriter.WriteInt32(5107, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_WRITE_EXTERNAL_DATA:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
 				ProtoWriter.WriteInt32(5108, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_UNITY_UPDATE_EXTERNAL_DATA:
+			case com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO:
 				ProtoWriter.WriteInt32(5109, writer);
 				break;
 			// The codes in the 7001 range and 9001 come after every S_UNITY_ code.
-			case com.tortemex.game.protocol.game.UGHeader.SEND_STATISTICS_DATA:
+			case com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT:
 				ProtoWriter.WriteInt32(7001, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.SEND_VIDEO_STATISTICS_DATA:
+			case com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH:
 				ProtoWriter.WriteInt32(7002, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.SEND_BATTLE_LOG:
+			case com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
 				ProtoWriter.WriteInt32(7003, writer);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.BATTLE_SERVER_FAULT:
+			case com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP:
 				ProtoWriter.WriteInt32(9001, writer);
 				break;
 			// Any value not listed above, such as a number cast into the enum, throws through the

@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 /// the accepted header names are all fixed in this code, so any change here changes the bytes that
 /// the other side of the connection must read.
 /// </summary>
-public sealed class GameSerializer : TypeModel
+public sealed partial class GameSerializer : TypeModel
 {
     /// <summary>
     /// Writes the fields of one BattleSummonCallResponse into dest. Field 1 (header) is written as
@@ -30,7 +30,7 @@ public sealed class GameSerializer : TypeModel
         // a message holds only its extension data. Reading those bytes back gives UG2855 only if
         // the reading side uses it as the value for an absent field 1. Changing which value is
         // skipped here changes the bytes produced for existing messages.
-        if (header != UGHeader.UG2855)
+        if (header != UGHeader.BATTLE_SUMMON_CALL)
         {
             // In protobuf the tag must come before its value. Field number 1 with wire type
             // Variant (0) gives the tag (1 << 3) | 0 = 8, which is written as the single byte
@@ -44,1339 +44,1339 @@ public sealed class GameSerializer : TypeModel
             // carries it will throw. Removing a case makes that header impossible to write.
             switch (header)
             {
-                case UGHeader.UG101:
+                case UGHeader.LOGINOUT_LOGIN:
                 {
                     // WriteInt32 after a Variant tag writes the enum's int value as a varint.
                     // Values 0 to 127 take one byte and values 128 to 16383 take two; for example,
                     // 150 becomes 0x96 0x01. A negative value takes ten bytes, because it is
                     // sign-extended to 64 bits before encoding. Every case below follows the same
                     // pattern, so only the size of the value changes the length of the output.
-                    ProtoWriter.WriteInt32((int)UGHeader.UG101, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.LOGINOUT_LOGIN, dest);
                     break;
                 }
-                case UGHeader.UG102:
+                case UGHeader.LOGINOUT_LOGOUT:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG102, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.LOGINOUT_LOGOUT, dest);
                     break;
                 }
-                case UGHeader.UG103:
+                case UGHeader.LOGINOUT_CREATE_ROLE:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG103, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.LOGINOUT_CREATE_ROLE, dest);
                     break;
                 }
-                case UGHeader.UG104:
+                case UGHeader.LOGINOUT_ENTER_GAME:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG104, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.LOGINOUT_ENTER_GAME, dest);
                     break;
                 }
-                case UGHeader.UG105:
+                case UGHeader.LOGINOUT_ACTIVE_SIGN:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG105, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.LOGINOUT_ACTIVE_SIGN, dest);
                     break;
                 }
-                case UGHeader.UG106:
+                case UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG106, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.LOGINOUT_CON_ACTIVE_SIGN, dest);
                     break;
                 }
-                case UGHeader.UG107:
+                case UGHeader.LOGINOUT_GET_SERVERTIME:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG107, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.LOGINOUT_GET_SERVERTIME, dest);
                     break;
                 }
-                case UGHeader.UG108:
+                case UGHeader.LOGINOUT_LOGIN_REWARD:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG108, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.LOGINOUT_LOGIN_REWARD, dest);
                     break;
                 }
-                case UGHeader.UG109:
+                case UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG109, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.LOGINOUT_ONLINE_SIGN_REWARD, dest);
                     break;
                 }
-                case UGHeader.UG110:
+                case UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG110, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.LOGINOUT_LOGIN_REWARD_TEST, dest);
                     break;
                 }
-                case UGHeader.UG111:
+                case UGHeader.LOGINOUT_LOGIN_INFO_TEST:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG111, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.LOGINOUT_LOGIN_INFO_TEST, dest);
                     break;
                 }
-                case UGHeader.UG201:
+                case UGHeader.BATTLE_END:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG201, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.BATTLE_END, dest);
                     break;
                 }
-                case UGHeader.UG202:
+                case UGHeader.BATTLE_BEGIN:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG202, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.BATTLE_BEGIN, dest);
                     break;
                 }
-                case UGHeader.UG301:
+                case UGHeader.CLIENT_ERROR_INFO:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG301, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.CLIENT_ERROR_INFO, dest);
                     break;
                 }
-                case UGHeader.UG302:
+                case UGHeader.CLIENT_FPS:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG302, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.CLIENT_FPS, dest);
                     break;
                 }
-                case UGHeader.UG303:
+                case UGHeader.CLIENT_LOADING:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG303, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.CLIENT_LOADING, dest);
                     break;
                 }
-                case UGHeader.UG1001:
+                case UGHeader.DUNGEON_BATTLESTART:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1001, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.DUNGEON_BATTLESTART, dest);
                     break;
                 }
-                case UGHeader.UG1002:
+                case UGHeader.DUNGEON_BATTLEFINISH:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1002, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.DUNGEON_BATTLEFINISH, dest);
                     break;
                 }
-                case UGHeader.UG1003:
+                case UGHeader.DUNGEON_MOBUP:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1003, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.DUNGEON_MOBUP, dest);
                     break;
                 }
-                case UGHeader.UG1004:
+                case UGHeader.DUNGEON_RESET:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1004, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.DUNGEON_RESET, dest);
                     break;
                 }
-                case UGHeader.UG1005:
+                case UGHeader.DUNGEON_REWARD:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1005, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.DUNGEON_REWARD, dest);
                     break;
                 }
-                case UGHeader.UG1101:
+                case UGHeader.ITEM_COMPOUND:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1101, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.ITEM_COMPOUND, dest);
                     break;
                 }
-                case UGHeader.UG1102:
+                case UGHeader.ITEM_SELL:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1102, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.ITEM_SELL, dest);
                     break;
                 }
-                case UGHeader.UG1103:
+                case UGHeader.ITEM_USE:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1103, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.ITEM_USE, dest);
                     break;
                 }
-                case UGHeader.UG1104:
+                case UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1104, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE, dest);
                     break;
                 }
-                case UGHeader.UG1105:
+                case UGHeader.ITEM_EXCHANGE_INFO:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1105, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.ITEM_EXCHANGE_INFO, dest);
                     break;
                 }
-                case UGHeader.UG1201:
+                case UGHeader.HERO_SET_EQUIP:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1201, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.HERO_SET_EQUIP, dest);
                     break;
                 }
-                case UGHeader.UG1202:
+                case UGHeader.HERO_UPGRADE_SKILL:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1202, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.HERO_UPGRADE_SKILL, dest);
                     break;
                 }
-                case UGHeader.UG1203:
+                case UGHeader.HERO_UPGRADE_QUA:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1203, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.HERO_UPGRADE_QUA, dest);
                     break;
                 }
-                case UGHeader.UG1204:
+                case UGHeader.HERO_UPGRADE_STAR:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1204, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.HERO_UPGRADE_STAR, dest);
                     break;
                 }
-                case UGHeader.UG1206:
+                case UGHeader.HERO_UPGRADE_LEVEL:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1206, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.HERO_UPGRADE_LEVEL, dest);
                     break;
                 }
-                case UGHeader.UG1207:
+                case UGHeader.HERO_CREATE:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1207, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.HERO_CREATE, dest);
                     break;
                 }
-                case UGHeader.UG1208:
+                case UGHeader.HERO_SET_RUNE:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1208, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.HERO_SET_RUNE, dest);
                     break;
                 }
-                case UGHeader.UG1209:
+                case UGHeader.HERO_OFF_RUNE:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1209, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.HERO_OFF_RUNE, dest);
                     break;
                 }
-                case UGHeader.UG1210:
+                case UGHeader.HERO_UPGRADE_RUNE:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1210, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.HERO_UPGRADE_RUNE, dest);
                     break;
                 }
-                case UGHeader.UG1211:
+                case UGHeader.HERO_UPGRADE_TALENT:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1211, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.HERO_UPGRADE_TALENT, dest);
                     break;
                 }
-                case UGHeader.UG1212:
+                case UGHeader.HERO_CHANGE_SHOW:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1212, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.HERO_CHANGE_SHOW, dest);
                     break;
                 }
-                case UGHeader.UG1301:
+                case UGHeader.SHOP_DETAIL:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1301, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.SHOP_DETAIL, dest);
                     break;
                 }
-                case UGHeader.UG1302:
+                case UGHeader.SHOP_BUY:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1302, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.SHOP_BUY, dest);
                     break;
                 }
-                case UGHeader.UG1303:
+                case UGHeader.SHOP_REFRESH:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1303, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.SHOP_REFRESH, dest);
                     break;
                 }
-                case UGHeader.UG1401:
+                case UGHeader.LETT_QUERY_LIST:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1401, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.LETT_QUERY_LIST, dest);
                     break;
                 }
-                case UGHeader.UG1402:
+                case UGHeader.LETT_READ:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1402, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.LETT_READ, dest);
                     break;
                 }
-                case UGHeader.UG1403:
+                case UGHeader.LETT_ATTACHED:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1403, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.LETT_ATTACHED, dest);
                     break;
                 }
-                case UGHeader.UG1501:
+                case UGHeader.JJC_OPEN:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1501, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.JJC_OPEN, dest);
                     break;
                 }
-                case UGHeader.UG1502:
+                case UGHeader.JJC_REFRESH:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1502, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.JJC_REFRESH, dest);
                     break;
                 }
-                case UGHeader.UG1503:
+                case UGHeader.JJC_BATTLE:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1503, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.JJC_BATTLE, dest);
                     break;
                 }
-                case UGHeader.UG1504:
+                case UGHeader.JJC_BUY_COUNT:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1504, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.JJC_BUY_COUNT, dest);
                     break;
                 }
-                case UGHeader.UG1505:
+                case UGHeader.JJC_CLEAR_CD:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1505, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.JJC_CLEAR_CD, dest);
                     break;
                 }
-                case UGHeader.UG1506:
+                case UGHeader.JJC_SET_DEFEND:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1506, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.JJC_SET_DEFEND, dest);
                     break;
                 }
-                case UGHeader.UG1507:
+                case UGHeader.JJC_LOG_LIST:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1507, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.JJC_LOG_LIST, dest);
                     break;
                 }
-                case UGHeader.UG1601:
+                case UGHeader.TASK_ACCEPT:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1601, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.TASK_ACCEPT, dest);
                     break;
                 }
-                case UGHeader.UG1602:
+                case UGHeader.TASK_GIVE_UP:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1602, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.TASK_GIVE_UP, dest);
                     break;
                 }
-                case UGHeader.UG1603:
+                case UGHeader.TASK_FINISH:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1603, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.TASK_FINISH, dest);
                     break;
                 }
-                case UGHeader.UG1604:
+                case UGHeader.TASK_DAILY_OPEN:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1604, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.TASK_DAILY_OPEN, dest);
                     break;
                 }
-                case UGHeader.UG1605:
+                case UGHeader.TASK_DAILY_REWARD:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1605, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.TASK_DAILY_REWARD, dest);
                     break;
                 }
-                case UGHeader.UG1606:
+                case UGHeader.TASK_DAILY_SCORE:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1606, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.TASK_DAILY_SCORE, dest);
                     break;
                 }
-                case UGHeader.UG1607:
+                case UGHeader.TASK_LIMIT_INFO:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1607, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.TASK_LIMIT_INFO, dest);
                     break;
                 }
-                case UGHeader.UG1608:
+                case UGHeader.TASK_LIMIT_REWARD:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1608, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.TASK_LIMIT_REWARD, dest);
                     break;
                 }
-                case UGHeader.UG1609:
+                case UGHeader.TASK_LIMIT_CHECK:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1609, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.TASK_LIMIT_CHECK, dest);
                     break;
                 }
-                case UGHeader.UG1610:
+                case UGHeader.TASK_HERO_ACCEPT:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1610, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.TASK_HERO_ACCEPT, dest);
                     break;
                 }
-                case UGHeader.UG1611:
+                case UGHeader.TASK_HERO_GIVE_UP:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1611, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.TASK_HERO_GIVE_UP, dest);
                     break;
                 }
-                case UGHeader.UG1612:
+                case UGHeader.TASK_HERO_FINISH:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1612, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.TASK_HERO_FINISH, dest);
                     break;
                 }
-                case UGHeader.UG1613:
+                case UGHeader.TASK_DRAW_DAY7:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1613, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.TASK_DRAW_DAY7, dest);
                     break;
                 }
-                case UGHeader.UG1614:
+                case UGHeader.ACHIEVE_FINISH:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1614, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.ACHIEVE_FINISH, dest);
                     break;
                 }
-                case UGHeader.UG1701:
+                case UGHeader.YUANZHENG_OPEN:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1701, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.YUANZHENG_OPEN, dest);
                     break;
                 }
-                case UGHeader.UG1702:
+                case UGHeader.YUANZHENG_RESET:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1702, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.YUANZHENG_RESET, dest);
                     break;
                 }
-                case UGHeader.UG1703:
+                case UGHeader.YUANZHENG_REWARD:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1703, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.YUANZHENG_REWARD, dest);
                     break;
                 }
-                case UGHeader.UG1704:
+                case UGHeader.YUANZHENG_BATTLESTART:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1704, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.YUANZHENG_BATTLESTART, dest);
                     break;
                 }
-                case UGHeader.UG1705:
+                case UGHeader.YUANZHENG_BATTLEFINISH:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1705, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.YUANZHENG_BATTLEFINISH, dest);
                     break;
                 }
-                case UGHeader.UG1801:
+                case UGHeader.DRAW_BASE:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1801, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.DRAW_BASE, dest);
                     break;
                 }
-                case UGHeader.UG1802:
+                case UGHeader.DRAW_BUY:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1802, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.DRAW_BUY, dest);
                     break;
                 }
-                case UGHeader.UG1901:
+                case UGHeader.RES_BUY:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1901, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.RES_BUY, dest);
                     break;
                 }
-                case UGHeader.UG1951:
+                case UGHeader.TOP_JJC_REAL:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1951, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.TOP_JJC_REAL, dest);
                     break;
                 }
-                case UGHeader.UG1952:
+                case UGHeader.TOP_JJC_DELAY:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1952, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.TOP_JJC_DELAY, dest);
                     break;
                 }
-                case UGHeader.UG1953:
+                case UGHeader.TOP_COMBAT:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1953, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.TOP_COMBAT, dest);
                     break;
                 }
-                case UGHeader.UG1954:
+                case UGHeader.TOP_PVP:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1954, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.TOP_PVP, dest);
                     break;
                 }
-                case UGHeader.UG1955:
+                case UGHeader.TOP_UP_RANK_INFO:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1955, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.TOP_UP_RANK_INFO, dest);
                     break;
                 }
-                case UGHeader.UG1956:
+                case UGHeader.UNION_COMBAT_RANK_INFO:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG1956, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.UNION_COMBAT_RANK_INFO, dest);
                     break;
                 }
-                case UGHeader.UG2001:
+                case UGHeader.LOTTERY_INFO:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2001, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.LOTTERY_INFO, dest);
                     break;
                 }
-                case UGHeader.UG2002:
+                case UGHeader.LOTTERY_GOLD_FREE:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2002, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.LOTTERY_GOLD_FREE, dest);
                     break;
                 }
-                case UGHeader.UG2003:
+                case UGHeader.LOTTERY_GOLD:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2003, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.LOTTERY_GOLD, dest);
                     break;
                 }
-                case UGHeader.UG2004:
+                case UGHeader.LOTTERY_GOLD10:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2004, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.LOTTERY_GOLD10, dest);
                     break;
                 }
-                case UGHeader.UG2005:
+                case UGHeader.LOTTERY_DIAMOND_FREE:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2005, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.LOTTERY_DIAMOND_FREE, dest);
                     break;
                 }
-                case UGHeader.UG2006:
+                case UGHeader.LOTTERY_DIAMOND:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2006, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.LOTTERY_DIAMOND, dest);
                     break;
                 }
-                case UGHeader.UG2007:
+                case UGHeader.LOTTERY_DIAMOND10:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2007, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.LOTTERY_DIAMOND10, dest);
                     break;
                 }
-                case UGHeader.UG2008:
+                case UGHeader.LOTTERY_TREASURE_CHEST:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2008, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.LOTTERY_TREASURE_CHEST, dest);
                     break;
                 }
-                case UGHeader.UG2009:
+                case UGHeader.LOTTERY_TREASURE_RUNE:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2009, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.LOTTERY_TREASURE_RUNE, dest);
                     break;
                 }
-                case UGHeader.UG2010:
+                case UGHeader.LOTTERY_SUM_TREASURE:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2010, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.LOTTERY_SUM_TREASURE, dest);
                     break;
                 }
-                case UGHeader.UG2051:
+                case UGHeader.GUIDE_FINISH:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2051, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.GUIDE_FINISH, dest);
                     break;
                 }
-                case UGHeader.UG2052:
+                case UGHeader.SCENARIO_FINISH:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2052, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.SCENARIO_FINISH, dest);
                     break;
                 }
-                case UGHeader.UG2061:
+                case UGHeader.VIP_GET_GIFT:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2061, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.VIP_GET_GIFT, dest);
                     break;
                 }
-                case UGHeader.UG2062:
+                case UGHeader.VIP_GET_FIRST:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2062, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.VIP_GET_FIRST, dest);
                     break;
                 }
-                case UGHeader.UG2063:
+                case UGHeader.GET_IMPREST_NO:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2063, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.GET_IMPREST_NO, dest);
                     break;
                 }
-                case UGHeader.UG2101:
+                case UGHeader.SALARY_INFO:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2101, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.SALARY_INFO, dest);
                     break;
                 }
-                case UGHeader.UG2102:
+                case UGHeader.SALARY_OBTAIN:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2102, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.SALARY_OBTAIN, dest);
                     break;
                 }
-                case UGHeader.UG2151:
+                case UGHeader.POWER_ADD:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2151, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.POWER_ADD, dest);
                     break;
                 }
-                case UGHeader.UG2152:
+                case UGHeader.AC_LEVEL:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2152, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.AC_LEVEL, dest);
                     break;
                 }
-                case UGHeader.UG2154:
+                case UGHeader.INACT_GROWTH_FUND_GAIN:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2154, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.INACT_GROWTH_FUND_GAIN, dest);
                     break;
                 }
-                case UGHeader.UG2155:
+                case UGHeader.INACT_GROWTH_FUND_BUY:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2155, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.INACT_GROWTH_FUND_BUY, dest);
                     break;
                 }
-                case UGHeader.UG2201:
+                case UGHeader.CHAT_OPEN:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2201, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.CHAT_OPEN, dest);
                     break;
                 }
-                case UGHeader.UG2202:
+                case UGHeader.CHAT_CLOSE:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2202, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.CHAT_CLOSE, dest);
                     break;
                 }
-                case UGHeader.UG2203:
+                case UGHeader.CHAT_PUBLIC:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2203, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.CHAT_PUBLIC, dest);
                     break;
                 }
-                case UGHeader.UG2204:
+                case UGHeader.CHAT_PRIVATE:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2204, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.CHAT_PRIVATE, dest);
                     break;
                 }
-                case UGHeader.UG2205:
+                case UGHeader.CHAT_OTHER_INFO:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2205, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.CHAT_OTHER_INFO, dest);
                     break;
                 }
-                case UGHeader.UG2206:
+                case UGHeader.CHAT_UNION:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2206, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.CHAT_UNION, dest);
                     break;
                 }
-                case UGHeader.UG2301:
+                case UGHeader.FRIEND_LIST_INFO:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2301, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.FRIEND_LIST_INFO, dest);
                     break;
                 }
-                case UGHeader.UG2302:
+                case UGHeader.FRIEND_OPERATION:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2302, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.FRIEND_OPERATION, dest);
                     break;
                 }
-                case UGHeader.UG2303:
+                case UGHeader.FRIEND_SEARCH:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2303, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.FRIEND_SEARCH, dest);
                     break;
                 }
-                case UGHeader.UG2304:
+                case UGHeader.FRIEND_RECOMMEND:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2304, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.FRIEND_RECOMMEND, dest);
                     break;
                 }
-                case UGHeader.UG2305:
+                case UGHeader.FRIEND_MANA_SEND:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2305, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.FRIEND_MANA_SEND, dest);
                     break;
                 }
-                case UGHeader.UG2306:
+                case UGHeader.FRIEND_MANA_DRAW:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2306, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.FRIEND_MANA_DRAW, dest);
                     break;
                 }
-                case UGHeader.UG2307:
+                case UGHeader.FRIEND_JJC_INFO:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2307, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.FRIEND_JJC_INFO, dest);
                     break;
                 }
-                case UGHeader.UG2308:
+                case UGHeader.FRIEND_BATTLE:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2308, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.FRIEND_BATTLE, dest);
                     break;
                 }
-                case UGHeader.UG2351:
+                case UGHeader.REDEEM_CODE_USE:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2351, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.REDEEM_CODE_USE, dest);
                     break;
                 }
-                case UGHeader.UG2401:
+                case UGHeader.RUNE_BOSS_OPEN:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2401, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.RUNE_BOSS_OPEN, dest);
                     break;
                 }
-                case UGHeader.UG2402:
+                case UGHeader.RUNE_BOSS_INFO:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2402, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.RUNE_BOSS_INFO, dest);
                     break;
                 }
-                case UGHeader.UG2403:
+                case UGHeader.RUNE_BOSS_BATTLE:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2403, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.RUNE_BOSS_BATTLE, dest);
                     break;
                 }
-                case UGHeader.UG2404:
+                case UGHeader.RUNE_BOSS_REFRESH:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2404, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.RUNE_BOSS_REFRESH, dest);
                     break;
                 }
-                case UGHeader.UG2405:
+                case UGHeader.RUNE_BOSS_GET_REWARD:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2405, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.RUNE_BOSS_GET_REWARD, dest);
                     break;
                 }
-                case UGHeader.UG2406:
+                case UGHeader.RUNE_BOSS_CLEAR_CD:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2406, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.RUNE_BOSS_CLEAR_CD, dest);
                     break;
                 }
-                case UGHeader.UG2407:
+                case UGHeader.RUNE_BOSS_BUY_TOKEN:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2407, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.RUNE_BOSS_BUY_TOKEN, dest);
                     break;
                 }
-                case UGHeader.UG2501:
+                case UGHeader.UNION_CREATE:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2501, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.UNION_CREATE, dest);
                     break;
                 }
-                case UGHeader.UG2502:
+                case UGHeader.UNION_APPLY:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2502, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.UNION_APPLY, dest);
                     break;
                 }
-                case UGHeader.UG2503:
+                case UGHeader.UNION_APPLY_LIST:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2503, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.UNION_APPLY_LIST, dest);
                     break;
                 }
-                case UGHeader.UG2504:
+                case UGHeader.UNION_APPLY_HANDLE:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2504, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.UNION_APPLY_HANDLE, dest);
                     break;
                 }
-                case UGHeader.UG2505:
+                case UGHeader.UNION_QUIT:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2505, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.UNION_QUIT, dest);
                     break;
                 }
-                case UGHeader.UG2506:
+                case UGHeader.UNION_APPLY_CANCEL:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2506, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.UNION_APPLY_CANCEL, dest);
                     break;
                 }
-                case UGHeader.UG2507:
+                case UGHeader.UNION_KICK:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2507, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.UNION_KICK, dest);
                     break;
                 }
-                case UGHeader.UG2508:
+                case UGHeader.UNION_APPOINT:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2508, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.UNION_APPOINT, dest);
                     break;
                 }
-                case UGHeader.UG2509:
+                case UGHeader.UNION_SET_NOTICE:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2509, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.UNION_SET_NOTICE, dest);
                     break;
                 }
-                case UGHeader.UG2510:
+                case UGHeader.UNION_SET_SUMMARY:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2510, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.UNION_SET_SUMMARY, dest);
                     break;
                 }
-                case UGHeader.UG2511:
+                case UGHeader.UNION_SET_APPLY_LIMIT:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2511, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.UNION_SET_APPLY_LIMIT, dest);
                     break;
                 }
-                case UGHeader.UG2512:
+                case UGHeader.UNION_DONATE:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2512, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.UNION_DONATE, dest);
                     break;
                 }
-                case UGHeader.UG2513:
+                case UGHeader.UNION_DUNGEON_INFO:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2513, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.UNION_DUNGEON_INFO, dest);
                     break;
                 }
-                case UGHeader.UG2514:
+                case UGHeader.UNION_DUNGEON_BATTLE_START:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2514, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.UNION_DUNGEON_BATTLE_START, dest);
                     break;
                 }
-                case UGHeader.UG2515:
+                case UGHeader.UNION_DUNGEON_BATTLE_FINISH:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2515, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.UNION_DUNGEON_BATTLE_FINISH, dest);
                     break;
                 }
-                case UGHeader.UG2516:
+                case UGHeader.UNION_LIST:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2516, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.UNION_LIST, dest);
                     break;
                 }
-                case UGHeader.UG2517:
+                case UGHeader.UNION_SEARCH:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2517, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.UNION_SEARCH, dest);
                     break;
                 }
-                case UGHeader.UG2518:
+                case UGHeader.UNION_LOG:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2518, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.UNION_LOG, dest);
                     break;
                 }
-                case UGHeader.UG2519:
+                case UGHeader.UNION_INFO:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2519, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.UNION_INFO, dest);
                     break;
                 }
-                case UGHeader.UG2520:
+                case UGHeader.UNION_MEMBER_LIST:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2520, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.UNION_MEMBER_LIST, dest);
                     break;
                 }
-                case UGHeader.UG2521:
+                case UGHeader.UNION_RESET:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2521, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.UNION_RESET, dest);
                     break;
                 }
-                case UGHeader.UG2522:
+                case UGHeader.UNION_SHOP_UP:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2522, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.UNION_SHOP_UP, dest);
                     break;
                 }
-                case UGHeader.UG2523:
+                case UGHeader.UNION_DUNGEON_BATTLE_TICK:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2523, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.UNION_DUNGEON_BATTLE_TICK, dest);
                     break;
                 }
-                case UGHeader.UG2524:
+                case UGHeader.UNION_DUNGEON_CHAPTER_INFO:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2524, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.UNION_DUNGEON_CHAPTER_INFO, dest);
                     break;
                 }
-                case UGHeader.UG2525:
+                case UGHeader.UNION_DRAW:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2525, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.UNION_DRAW, dest);
                     break;
                 }
-                case UGHeader.UG2526:
+                case UGHeader.UNION_DAMAGE:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2526, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.UNION_DAMAGE, dest);
                     break;
                 }
-                case UGHeader.UG2527:
+                case UGHeader.UNION_READY:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2527, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.UNION_READY, dest);
                     break;
                 }
-                case UGHeader.UG2528:
+                case UGHeader.UNION_DUNGEON_DETAIL_INFO:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2528, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.UNION_DUNGEON_DETAIL_INFO, dest);
                     break;
                 }
-                case UGHeader.UG2701:
+                case UGHeader.CITY_RDM_ONLINE_PLAYER:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2701, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.CITY_RDM_ONLINE_PLAYER, dest);
                     break;
                 }
-                case UGHeader.UG2702:
+                case UGHeader.CITY_CHANGE:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2702, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.CITY_CHANGE, dest);
                     break;
                 }
-                case UGHeader.UG2703:
+                case UGHeader.CITY_PLAYER_DETAIL:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2703, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.CITY_PLAYER_DETAIL, dest);
                     break;
                 }
-                case UGHeader.UG2751:
+                case UGHeader.SUMMON_ENHANCE:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2751, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.SUMMON_ENHANCE, dest);
                     break;
                 }
-                case UGHeader.UG2752:
+                case UGHeader.SUMMON_IMPROVE:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2752, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.SUMMON_IMPROVE, dest);
                     break;
                 }
-                case UGHeader.UG2753:
+                case UGHeader.SUMMON_UPGRADE_STAR:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2753, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.SUMMON_UPGRADE_STAR, dest);
                     break;
                 }
-                case UGHeader.UG2754:
+                case UGHeader.SUMMON_CONVET_SOUL_STONE:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2754, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.SUMMON_CONVET_SOUL_STONE, dest);
                     break;
                 }
-                case UGHeader.UG2755:
+                case UGHeader.SUMMON_UPGRADE_SKILL:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2755, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.SUMMON_UPGRADE_SKILL, dest);
                     break;
                 }
-                case UGHeader.UG2801:
+                case UGHeader.PVP_MATCH:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2801, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.PVP_MATCH, dest);
                     break;
                 }
-                case UGHeader.UG2802:
+                case UGHeader.PVP_REMOVE_HERO:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2802, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.PVP_REMOVE_HERO, dest);
                     break;
                 }
-                case UGHeader.UG2803:
+                case UGHeader.PVP_SET_TEAM:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2803, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.PVP_SET_TEAM, dest);
                     break;
                 }
-                case UGHeader.UG2804:
+                case UGHeader.PVP_INFO:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2804, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.PVP_INFO, dest);
                     break;
                 }
-                case UGHeader.UG2805:
+                case UGHeader.PVP_CANCEL:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2805, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.PVP_CANCEL, dest);
                     break;
                 }
-                case UGHeader.UG2806:
+                case UGHeader.PVP_QUIT:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2806, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.PVP_QUIT, dest);
                     break;
                 }
-                case UGHeader.UG2807:
+                case UGHeader.PVP_REWARD:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2807, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.PVP_REWARD, dest);
                     break;
                 }
-                case UGHeader.UG2808:
+                case UGHeader.PVP_SET_SUMMON:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2808, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.PVP_SET_SUMMON, dest);
                     break;
                 }
-                case UGHeader.UG2809:
+                case UGHeader.PVP_LOG_LIST:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2809, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.PVP_LOG_LIST, dest);
                     break;
                 }
-                case UGHeader.UG2851:
+                case UGHeader.BATTLE_CASE_SKILL:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2851, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.BATTLE_CASE_SKILL, dest);
                     break;
                 }
-                case UGHeader.UG2852:
+                case UGHeader.BATTLE_CLIENT_PLAY_FINISH:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2852, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.BATTLE_CLIENT_PLAY_FINISH, dest);
                     break;
                 }
-                case UGHeader.UG2853:
+                case UGHeader.BATTLE_EXIT:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2853, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.BATTLE_EXIT, dest);
                     break;
                 }
-                case UGHeader.UG2854:
+                case UGHeader.BATTLE_START_TEST:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2854, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.BATTLE_START_TEST, dest);
                     break;
                 }
-                case UGHeader.UG2855:
+                case UGHeader.BATTLE_SUMMON_CALL:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2855, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.BATTLE_SUMMON_CALL, dest);
                     break;
                 }
-                case UGHeader.UG2951:
+                case UGHeader.PLAYER_WORD_SET:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2951, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.PLAYER_WORD_SET, dest);
                     break;
                 }
-                case UGHeader.UG2952:
+                case UGHeader.PLAYER_INFO:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2952, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.PLAYER_INFO, dest);
                     break;
                 }
-                case UGHeader.UG2953:
+                case UGHeader.PLAYER_CHANGE_NAME:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG2953, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.PLAYER_CHANGE_NAME, dest);
                     break;
                 }
-                case UGHeader.UG3001:
+                case UGHeader.OPACT_CUMULATIVE_TOP_UP:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG3001, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.OPACT_CUMULATIVE_TOP_UP, dest);
                     break;
                 }
-                case UGHeader.UG3002:
+                case UGHeader.OPACT_CUMULATIVE_COMSUME:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG3002, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.OPACT_CUMULATIVE_COMSUME, dest);
                     break;
                 }
-                case UGHeader.UG3003:
+                case UGHeader.OPACT_CONTINUE_TOP_UP:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG3003, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.OPACT_CONTINUE_TOP_UP, dest);
                     break;
                 }
-                case UGHeader.UG3004:
+                case UGHeader.OPACT_SLOT_MACHINE:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG3004, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.OPACT_SLOT_MACHINE, dest);
                     break;
                 }
-                case UGHeader.UG3005:
+                case UGHeader.OPACT_DRAW_TOP_UP_RANK:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG3005, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.OPACT_DRAW_TOP_UP_RANK, dest);
                     break;
                 }
-                case UGHeader.UG3006:
+                case UGHeader.OPACT_DRAW_REWARD:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG3006, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.OPACT_DRAW_REWARD, dest);
                     break;
                 }
-                case UGHeader.UG3007:
+                case UGHeader.OPACT_OPEN:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG3007, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.OPACT_OPEN, dest);
                     break;
                 }
-                case UGHeader.UG3301:
+                case UGHeader.CASUAL_CIRCLE_START:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG3301, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.CASUAL_CIRCLE_START, dest);
                     break;
                 }
-                case UGHeader.UG3302:
+                case UGHeader.CASUAL_CIRCLE_FINISH:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG3302, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.CASUAL_CIRCLE_FINISH, dest);
                     break;
                 }
-                case UGHeader.UG3303:
+                case UGHeader.CASUAL_INFO:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG3303, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.CASUAL_INFO, dest);
                     break;
                 }
-                case UGHeader.UG3304:
+                case UGHeader.CASUAL_JUMP_START:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG3304, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.CASUAL_JUMP_START, dest);
                     break;
                 }
-                case UGHeader.UG3305:
+                case UGHeader.CASUAL_JUMP_FINISH:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG3305, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.CASUAL_JUMP_FINISH, dest);
                     break;
                 }
-                case UGHeader.UG3351:
+                case UGHeader.PLAYER_MINE_INFO:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG3351, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.PLAYER_MINE_INFO, dest);
                     break;
                 }
-                case UGHeader.UG3352:
+                case UGHeader.MINE_INFO:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG3352, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.MINE_INFO, dest);
                     break;
                 }
-                case UGHeader.UG3353:
+                case UGHeader.MINE_DETAIL_INFO:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG3353, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.MINE_DETAIL_INFO, dest);
                     break;
                 }
-                case UGHeader.UG3354:
+                case UGHeader.MINE_BATTLE:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG3354, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.MINE_BATTLE, dest);
                     break;
                 }
-                case UGHeader.UG3355:
+                case UGHeader.MINE_SET_DEFEND:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG3355, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.MINE_SET_DEFEND, dest);
                     break;
                 }
-                case UGHeader.UG3356:
+                case UGHeader.MINE_GIVE_UP:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG3356, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.MINE_GIVE_UP, dest);
                     break;
                 }
-                case UGHeader.UG3357:
+                case UGHeader.PLAYER_MINE_LOG:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG3357, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.PLAYER_MINE_LOG, dest);
                     break;
                 }
-                case UGHeader.UG5001:
+                case UGHeader.STC_REPEAT_LOGIN:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5001, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_REPEAT_LOGIN, dest);
                     break;
                 }
-                case UGHeader.UG5002:
+                case UGHeader.STC_PLAYER_RESOURCE:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5002, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_RESOURCE, dest);
                     break;
                 }
-                case UGHeader.UG5003:
+                case UGHeader.STC_PLAYER_PROPERTY:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5003, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_PROPERTY, dest);
                     break;
                 }
-                case UGHeader.UG5004:
+                case UGHeader.STC_PLAYER_TARGET:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5004, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_TARGET, dest);
                     break;
                 }
-                case UGHeader.UG5005:
+                case UGHeader.STC_PLAYER_ITEM:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5005, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_ITEM, dest);
                     break;
                 }
-                case UGHeader.UG5006:
+                case UGHeader.STC_PLAYER_DEBRIS:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5006, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_DEBRIS, dest);
                     break;
                 }
-                case UGHeader.UG5007:
+                case UGHeader.STC_PLAYER_HERO:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5007, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_HERO, dest);
                     break;
                 }
-                case UGHeader.UG5008:
+                case UGHeader.STC_PLAYER_DUNGEON:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5008, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_DUNGEON, dest);
                     break;
                 }
-                case UGHeader.UG5009:
+                case UGHeader.STC_PLAYER_SIGN:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5009, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_SIGN, dest);
                     break;
                 }
-                case UGHeader.UG5010:
+                case UGHeader.STC_PLAYER_TASK_LIST:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5010, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_TASK_LIST, dest);
                     break;
                 }
-                case UGHeader.UG5011:
+                case UGHeader.STC_PLAYER_TASK_ACCEPT:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5011, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_TASK_ACCEPT, dest);
                     break;
                 }
-                case UGHeader.UG5012:
+                case UGHeader.STC_PLAYER_TASK_FINISH:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5012, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_TASK_FINISH, dest);
                     break;
                 }
-                case UGHeader.UG5013:
+                case UGHeader.STC_PLAYER_TASK_PROC:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5013, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_TASK_PROC, dest);
                     break;
                 }
-                case UGHeader.UG5014:
+                case UGHeader.STC_PLAYER_HERO_GET:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5014, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_HERO_GET, dest);
                     break;
                 }
-                case UGHeader.UG5015:
+                case UGHeader.STC_PLAYER_ITEM_GET:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5015, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_ITEM_GET, dest);
                     break;
                 }
-                case UGHeader.UG5016:
+                case UGHeader.STC_PLAYER_HERO_EXP:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5016, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_HERO_EXP, dest);
                     break;
                 }
-                case UGHeader.UG5017:
+                case UGHeader.STC_PLAYER_ACTION:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5017, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_ACTION, dest);
                     break;
                 }
-                case UGHeader.UG5018:
+                case UGHeader.STC_PLAYER_NEW_LETT:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5018, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_NEW_LETT, dest);
                     break;
                 }
-                case UGHeader.UG5019:
+                case UGHeader.STC_PLAYER_JJC_DEFEND:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5019, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_JJC_DEFEND, dest);
                     break;
                 }
-                case UGHeader.UG5020:
+                case UGHeader.STC_PLAYER_GUIDE_FINISH:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5020, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_GUIDE_FINISH, dest);
                     break;
                 }
-                case UGHeader.UG5021:
+                case UGHeader.STC_PLAYER_SHOP_CONFIG:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5021, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_SHOP_CONFIG, dest);
                     break;
                 }
-                case UGHeader.UG5022:
+                case UGHeader.STC_PLAYER_SHOP_SHOWING:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5022, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_SHOP_SHOWING, dest);
                     break;
                 }
-                case UGHeader.UG5024:
+                case UGHeader.STC_PLAYER_IMPREST:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5024, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_IMPREST, dest);
                     break;
                 }
-                case UGHeader.UG5025:
+                case UGHeader.STC_PLAYER_LOGINVO:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5025, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_LOGINVO, dest);
                     break;
                 }
-                case UGHeader.UG5026:
+                case UGHeader.STC_PLAYER_SCENARIOVO:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5026, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_SCENARIOVO, dest);
                     break;
                 }
-                case UGHeader.UG5027:
+                case UGHeader.STC_PLAYER_TASK_DAILY_PROC:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5027, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_TASK_DAILY_PROC, dest);
                     break;
                 }
-                case UGHeader.UG5028:
+                case UGHeader.STC_PLAYER_SALARY:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5028, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_SALARY, dest);
                     break;
                 }
-                case UGHeader.UG5029:
+                case UGHeader.STC_PLAYER_CHAT:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5029, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_CHAT, dest);
                     break;
                 }
-                case UGHeader.UG5030:
+                case UGHeader.STC_PLAYER_FRIEND_REMOVE:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5030, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_FRIEND_REMOVE, dest);
                     break;
                 }
-                case UGHeader.UG5031:
+                case UGHeader.STC_PLAYER_RUNE_GET:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5031, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_RUNE_GET, dest);
                     break;
                 }
-                case UGHeader.UG5032:
+                case UGHeader.STC_PLAYER_RUNE_EXP:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5032, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_RUNE_EXP, dest);
                     break;
                 }
-                case UGHeader.UG5033:
+                case UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5033, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST, dest);
                     break;
                 }
-                case UGHeader.UG5034:
+                case UGHeader.STC_PLAYER_RUNE:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5034, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_RUNE, dest);
                     break;
                 }
-                case UGHeader.UG5035:
+                case UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5035, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_FRIEND_MANA_SEND, dest);
                     break;
                 }
-                case UGHeader.UG5036:
+                case UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5036, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER, dest);
                     break;
                 }
-                case UGHeader.UG5037:
+                case UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5037, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_RUNE_BOSS_HELP, dest);
                     break;
                 }
-                case UGHeader.UG5038:
+                case UGHeader.STC_PLAYER_DUNGEON_REWARD:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5038, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_DUNGEON_REWARD, dest);
                     break;
                 }
-                case UGHeader.UG5039:
+                case UGHeader.STC_PLAYER_TASK_LIMITED:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5039, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_TASK_LIMITED, dest);
                     break;
                 }
-                case UGHeader.UG5040:
+                case UGHeader.STC_PLAYER_ENTER_UNION:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5040, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_ENTER_UNION, dest);
                     break;
                 }
-                case UGHeader.UG5041:
+                case UGHeader.STC_PLAYER_GET_SUMMON:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5041, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_GET_SUMMON, dest);
                     break;
                 }
-                case UGHeader.UG5042:
+                case UGHeader.STC_PLAYER_GET_HERO:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5042, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_GET_HERO, dest);
                     break;
                 }
-                case UGHeader.UG5043:
+                case UGHeader.STC_PLAYER_TASK_HERO:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5043, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_TASK_HERO, dest);
                     break;
                 }
-                case UGHeader.UG5044:
+                case UGHeader.STC_PLAYER_TASK_HERO_FINISH:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5044, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_TASK_HERO_FINISH, dest);
                     break;
                 }
-                case UGHeader.UG5045:
+                case UGHeader.STC_PLAYER_SUMMON_LIST:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5045, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_SUMMON_LIST, dest);
                     break;
                 }
-                case UGHeader.UG5046:
+                case UGHeader.STC_PLAYER_ACTIVITY:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5046, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_ACTIVITY, dest);
                     break;
                 }
-                case UGHeader.UG5047:
+                case UGHeader.STC_UNION_NEW_LOG:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5047, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_UNION_NEW_LOG, dest);
                     break;
                 }
-                case UGHeader.UG5048:
+                case UGHeader.STC_PVP_MATCH:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5048, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_PVP_MATCH, dest);
                     break;
                 }
-                case UGHeader.UG5049:
+                case UGHeader.STC_PVP_REMOVE:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5049, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_PVP_REMOVE, dest);
                     break;
                 }
-                case UGHeader.UG5050:
+                case UGHeader.STC_PVP_SETTEAM:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5050, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_PVP_SETTEAM, dest);
                     break;
                 }
-                case UGHeader.UG5051:
+                case UGHeader.STC_PVP_SET_START:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5051, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_PVP_SET_START, dest);
                     break;
                 }
-                case UGHeader.UG5052:
+                case UGHeader.STC_PVP_OVER:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5052, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_PVP_OVER, dest);
                     break;
                 }
-                case UGHeader.UG5053:
+                case UGHeader.STC_PVP_TIMEOUT:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5053, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_PVP_TIMEOUT, dest);
                     break;
                 }
-                case UGHeader.UG5054:
+                case UGHeader.STC_PLAYER_HONOR:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5054, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_HONOR, dest);
                     break;
                 }
-                case UGHeader.UG5055:
+                case UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5055, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP, dest);
                     break;
                 }
-                case UGHeader.UG5056:
+                case UGHeader.STC_GAME_OPACT_INFO:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5056, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_GAME_OPACT_INFO, dest);
                     break;
                 }
-                case UGHeader.UG5057:
+                case UGHeader.STC_PLAYER_KICK_UNION:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5057, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_KICK_UNION, dest);
                     break;
                 }
-                case UGHeader.UG5058:
+                case UGHeader.STC_PLAYER_TASK_DAY7:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5058, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_TASK_DAY7, dest);
                     break;
                 }
-                case UGHeader.UG5059:
+                case UGHeader.STC_PLAYER_MINE_MISS:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5059, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_MINE_MISS, dest);
                     break;
                 }
-                case UGHeader.UG5060:
+                case UGHeader.STC_PLAYER_ACHIEVE:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5060, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_ACHIEVE, dest);
                     break;
                 }
-                case UGHeader.UG5100:
+                case UGHeader.STC_BATTLE_ACTION:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5100, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_BATTLE_ACTION, dest);
                     break;
                 }
-                case UGHeader.UG5101:
+                case UGHeader.STC_BATTLE_START:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5101, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_BATTLE_START, dest);
                     break;
                 }
-                case UGHeader.UG5102:
+                case UGHeader.STC_BATTLE_END:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5102, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_BATTLE_END, dest);
                     break;
                 }
-                case UGHeader.UG5103:
+                case UGHeader.STC_JJC_BATTLE_RESULT:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5103, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_JJC_BATTLE_RESULT, dest);
                     break;
                 }
-                case UGHeader.UG5104:
+                case UGHeader.STC_GAME_BROADCAST:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5104, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_GAME_BROADCAST, dest);
                     break;
                 }
-                case UGHeader.UG5105:
+                case UGHeader.STC_SYSTEM_BROADCAST:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5105, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_SYSTEM_BROADCAST, dest);
                     break;
                 }
-                case UGHeader.UG5106:
+                case UGHeader.STC_PLAYER_IMPREST_NO:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5106, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_IMPREST_NO, dest);
                     break;
                 }
-                case UGHeader.UG5107:
+                case UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5107, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_OPACT_FUNC_PROC, dest);
                     break;
                 }
-                case UGHeader.UG5108:
+                case UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5108, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_OPACT_DRAW_COUNT, dest);
                     break;
                 }
-                case UGHeader.UG5109:
+                case UGHeader.STC_OPACT_INFO:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG5109, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_OPACT_INFO, dest);
                     break;
                 }
-                case UGHeader.UG7001:
+                case UGHeader.GM_TASK_ACCEPT:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG7001, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.GM_TASK_ACCEPT, dest);
                     break;
                 }
-                case UGHeader.UG7002:
+                case UGHeader.GM_TASK_FINISH:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG7002, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.GM_TASK_FINISH, dest);
                     break;
                 }
-                case UGHeader.UG7003:
+                case UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG7003, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.GM_TASK_FINISH_ALL_SYSTEM, dest);
                     break;
                 }
-                case UGHeader.UG9001:
+                case UGHeader.STC_SERVER_STOP:
                 {
-                    ProtoWriter.WriteInt32((int)UGHeader.UG9001, dest);
+                    ProtoWriter.WriteInt32((int)UGHeader.STC_SERVER_STOP, dest);
                     break;
                 }
                 // Reached by any header value that matches none of the names listed above.

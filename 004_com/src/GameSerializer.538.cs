@@ -23,7 +23,7 @@ public sealed partial class GameSerializer : TypeModel {
     com.tortemex.game.protocol.game.UGHeader val = instance.header;
     // Changing this default value, here or in the reader, changes what an absent field 1 means on
     // the other side. Both sides must always agree on it.
-    if (val != com.tortemex.game.protocol.game.UGHeader.HEADER_12X5_GAME_INFO) {
+    if (val != com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO) {
       // Field 1 is a plain varint. It is not zigzag, because every wire number below is positive
       // and small. For example, 101 takes one byte (0x65), while 1001 takes two (E9 07).
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant,
@@ -32,864 +32,864 @@ public sealed partial class GameSerializer : TypeModel {
       // not depend on the C# numeric value or on the order of members in UGHeader. These numbers
       // are shared with the client and server and must never be renumbered or reused.
       switch (val) {
-      case com.tortemex.game.protocol.game.UGHeader.LOTTERY_HEADER_INFO:
+      case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN:
         ProtoBuf.ProtoWriter.WriteInt32(101, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.LOTTERY_REQUEST_JOIN:
+      case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT:
         ProtoBuf.ProtoWriter.WriteInt32(102, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.LOTTERY_REQUEST_JOIN_ROOM:
+      case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE:
         ProtoBuf.ProtoWriter.WriteInt32(103, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.LOTTERY_SEND_START_GAME:
+      case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME:
         ProtoBuf.ProtoWriter.WriteInt32(104, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.LOTTERY_SEND_BET_COIN:
+      case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN:
         ProtoBuf.ProtoWriter.WriteInt32(105, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.LOTTERY_SEND_RECORD_TREND:
+      case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
         ProtoBuf.ProtoWriter.WriteInt32(106, writer);
         break;
       case com.tortemex.game.protocol.game.UGHeader
-          .LOTTERY_SEND_ROOM_STATUS_SELF_GAME:
+          .LOGINOUT_GET_SERVERTIME:
         ProtoBuf.ProtoWriter.WriteInt32(107, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.LOTTERY_SEND_ROOM_USER_LIST:
+      case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD:
         ProtoBuf.ProtoWriter.WriteInt32(108, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.LOTTERY_RESULT_COUNTDOWN:
+      case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
         ProtoBuf.ProtoWriter.WriteInt32(109, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.LOTTERY_SEND_DIAMOND_EXCHANGE:
+      case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
         ProtoBuf.ProtoWriter.WriteInt32(110, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.LOTTERY_ORDERS_DAILI_NOWLIST:
+      case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST:
         ProtoBuf.ProtoWriter.WriteInt32(111, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.SYS_HEADER_INFO:
+      case com.tortemex.game.protocol.game.UGHeader.BATTLE_END:
         ProtoBuf.ProtoWriter.WriteInt32(201, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.SYS_REQUEST_JOIN:
+      case com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN:
         ProtoBuf.ProtoWriter.WriteInt32(202, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.PUBLIC_HEADER_INFO:
+      case com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO:
         ProtoBuf.ProtoWriter.WriteInt32(301, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.PUBLIC_REQUEST_JOIN:
+      case com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS:
         ProtoBuf.ProtoWriter.WriteInt32(302, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.PUBLIC_RESULT_COUNTDOWN:
+      case com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING:
         ProtoBuf.ProtoWriter.WriteInt32(303, writer);
         break;
 
       // The chat codes start a separate block of wire numbers in the thousands. They sit in the
       // same field 1 as the lottery codes, so the numbers must stay unique across every block.
       case com.tortemex.game.protocol.game.UGHeader
-          .LOTTERY_HEADER_CHAT_ROOM_USER_SEND:
+          .DUNGEON_BATTLESTART:
         ProtoBuf.ProtoWriter.WriteInt32(1001, writer);
         break;
       case com.tortemex.game.protocol.game.UGHeader
-          .LOTTERY_HEADER_CHAT_ROOM_BROADCAST:
+          .DUNGEON_BATTLEFINISH:
         ProtoBuf.ProtoWriter.WriteInt32(1002, writer);
         break;
       case com.tortemex.game.protocol.game.UGHeader
-          .LOTTERY_HEADER_CHAT_ROOM_RESERVED_TIPS:
+          .DUNGEON_MOBUP:
         ProtoBuf.ProtoWriter.WriteInt32(1003, writer);
         break;
       case com.tortemex.game.protocol.game.UGHeader
-          .LOTTERY_HEADER_CHAT_ROOM_GUESS_BALL_NUM:
+          .DUNGEON_RESET:
         ProtoBuf.ProtoWriter.WriteInt32(1004, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.LOTTERY_HEADER_CHAT_TULING:
+      case com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD:
         ProtoBuf.ProtoWriter.WriteInt32(1005, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_CHAT_ROOM_USER_SEND:
+      case com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND:
         ProtoBuf.ProtoWriter.WriteInt32(1101, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_CHAT_ROOM_BROADCAST:
+      case com.tortemex.game.protocol.game.UGHeader.ITEM_SELL:
         ProtoBuf.ProtoWriter.WriteInt32(1102, writer);
         break;
       case com.tortemex.game.protocol.game.UGHeader
-          .HEADER_CHAT_ROOM_RESERVED_TIPS:
+          .ITEM_USE:
         ProtoBuf.ProtoWriter.WriteInt32(1103, writer);
         break;
       case com.tortemex.game.protocol.game.UGHeader
-          .HEADER_CHAT_ROOM_GUESS_NUM_DX:
+          .ITEM_COMMON_MATERIAL_EXCHANGE:
         ProtoBuf.ProtoWriter.WriteInt32(1104, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_CHAT_TULING:
+      case com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO:
         ProtoBuf.ProtoWriter.WriteInt32(1105, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_POKER_POSITION_INFO:
+      case com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP:
         ProtoBuf.ProtoWriter.WriteInt32(1201, writer);
         break;
       case com.tortemex.game.protocol.game.UGHeader
-          .HEADER_POKER_POSITION_START_GAME:
+          .HERO_UPGRADE_SKILL:
         ProtoBuf.ProtoWriter.WriteInt32(1202, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_POKER_POSITION_PUSH:
+      case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA:
         ProtoBuf.ProtoWriter.WriteInt32(1203, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_POKER_POSITION_SELF:
+      case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR:
         ProtoBuf.ProtoWriter.WriteInt32(1204, writer);
         break;
       case com.tortemex.game.protocol.game.UGHeader
-          .HEADER_POKER_POSITION_GAMBLE:
+          .HERO_UPGRADE_LEVEL:
         ProtoBuf.ProtoWriter.WriteInt32(1206, writer);
         break;
       case com.tortemex.game.protocol.game.UGHeader
-          .HEADER_POKER_POSITION_GAMBLE_RESULT:
+          .HERO_CREATE:
         ProtoBuf.ProtoWriter.WriteInt32(1207, writer);
         break;
       case com.tortemex.game.protocol.game.UGHeader
-          .HEADER_POKER_POSITION_GAMBLE_COLOR:
+          .HERO_SET_RUNE:
         ProtoBuf.ProtoWriter.WriteInt32(1208, writer);
         break;
       case com.tortemex.game.protocol.game.UGHeader
-          .HEADER_POKER_POSITION_GAMBLE_COLOR_RESULT:
+          .HERO_OFF_RUNE:
         ProtoBuf.ProtoWriter.WriteInt32(1209, writer);
         break;
       case com.tortemex.game.protocol.game.UGHeader
-          .HEADER_POKER_POSIITON_TIPS_USERS:
+          .HERO_UPGRADE_RUNE:
         ProtoBuf.ProtoWriter.WriteInt32(1210, writer);
         break;
       case com.tortemex.game.protocol.game.UGHeader
-          .HEADER_POKER_POSITION_SETTLING:
+          .HERO_UPGRADE_TALENT:
         ProtoBuf.ProtoWriter.WriteInt32(1211, writer);
         break;
       case com.tortemex.game.protocol.game.UGHeader
-          .HEADER_POKER_POSITION_TIPS_AUTO_EXIT:
+          .HERO_CHANGE_SHOW:
         ProtoBuf.ProtoWriter.WriteInt32(1212, writer);
         break;
       case com.tortemex.game.protocol.game.UGHeader
-          .HEADER_POKER_3CARD_POSITION_INFO:
+          .SHOP_DETAIL:
         ProtoBuf.ProtoWriter.WriteInt32(1301, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_POKER3_POSITION_PUSH:
+      case com.tortemex.game.protocol.game.UGHeader.SHOP_BUY:
         ProtoBuf.ProtoWriter.WriteInt32(1302, writer);
         break;
       case com.tortemex.game.protocol.game.UGHeader
-          .HEADER_POKER_3POSIITON_TIPS_USERS:
+          .SHOP_REFRESH:
         ProtoBuf.ProtoWriter.WriteInt32(1303, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_POKER_SG_INFO:
+      case com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST:
         ProtoBuf.ProtoWriter.WriteInt32(1401, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_POKER_SG_PUSH:
+      case com.tortemex.game.protocol.game.UGHeader.LETT_READ:
         ProtoBuf.ProtoWriter.WriteInt32(1402, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_POKER_SG_TIPS_USERS:
+      case com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED:
         ProtoBuf.ProtoWriter.WriteInt32(1403, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_DDZ_POSITION_INFO:
+      case com.tortemex.game.protocol.game.UGHeader.JJC_OPEN:
         ProtoBuf.ProtoWriter.WriteInt32(1501, writer);
         break;
       case com.tortemex.game.protocol.game.UGHeader
-          .HEADER_DDZ_POSITION_START_GAME:
+          .JJC_REFRESH:
         ProtoBuf.ProtoWriter.WriteInt32(1502, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_DDZ_POSITION_PUSH:
+      case com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE:
         ProtoBuf.ProtoWriter.WriteInt32(1503, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_DDZ_POSITION_SELF:
+      case com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT:
         ProtoBuf.ProtoWriter.WriteInt32(1504, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_DDZ_POSITION_GAMBLE:
+      case com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD:
         ProtoBuf.ProtoWriter.WriteInt32(1505, writer);
         break;
       case com.tortemex.game.protocol.game.UGHeader
-          .HEADER_DDZ_POSITION_GAMBLE_RESULT:
+          .JJC_SET_DEFEND:
         ProtoBuf.ProtoWriter.WriteInt32(1506, writer);
         break;
       case com.tortemex.game.protocol.game.UGHeader
-          .HEADER_DDZ_POSITION_TIPS_USERS:
+          .JJC_LOG_LIST:
         ProtoBuf.ProtoWriter.WriteInt32(1507, writer);
         break;
       case com.tortemex.game.protocol.game.UGHeader
-          .HEADER_BRCOWS_POSITION_INFO:
+          .TASK_ACCEPT:
         ProtoBuf.ProtoWriter.WriteInt32(1601, writer);
         break;
       case com.tortemex.game.protocol.game.UGHeader
-          .HEADER_BRCOWS_POSITION_START_GAME:
+          .TASK_GIVE_UP:
         ProtoBuf.ProtoWriter.WriteInt32(1602, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_BRCOWS_POSITION_PUSH:
+      case com.tortemex.game.protocol.game.UGHeader.TASK_FINISH:
         ProtoBuf.ProtoWriter.WriteInt32(1603, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_BRCOWS_POSITION_SELF:
+      case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN:
         ProtoBuf.ProtoWriter.WriteInt32(1604, writer);
         break;
       case com.tortemex.game.protocol.game.UGHeader
-          .HEADER_BRCOWS_POSITION_GAMBLE:
+          .TASK_DAILY_REWARD:
         ProtoBuf.ProtoWriter.WriteInt32(1605, writer);
         break;
       case com.tortemex.game.protocol.game.UGHeader
-          .HEADER_BRCOWS_POSIITON_GAMBLE_RESULT:
+          .TASK_DAILY_SCORE:
         ProtoBuf.ProtoWriter.WriteInt32(1606, writer);
         break;
       case com.tortemex.game.protocol.game.UGHeader
-          .HEADER_BRCOWS_POSITION_GAMBLE_COLOR:
+          .TASK_LIMIT_INFO:
         ProtoBuf.ProtoWriter.WriteInt32(1607, writer);
         break;
       case com.tortemex.game.protocol.game.UGHeader
-          .HEADER_BRCOWS_POSITION_GAMBLE_COLOR_RESULT:
+          .TASK_LIMIT_REWARD:
         ProtoBuf.ProtoWriter.WriteInt32(1608, writer);
         break;
       case com.tortemex.game.protocol.game.UGHeader
-          .HEADER_BRCOWS_POSITION_BCBM_REWARD:
+          .TASK_LIMIT_CHECK:
         ProtoBuf.ProtoWriter.WriteInt32(1609, writer);
         break;
       case com.tortemex.game.protocol.game.UGHeader
-          .HEADER_BRCOWS_POSIITON_TIPS_USERS:
+          .TASK_HERO_ACCEPT:
         ProtoBuf.ProtoWriter.WriteInt32(1610, writer);
         break;
       case com.tortemex.game.protocol.game.UGHeader
-          .HEADER_BRCOWS_POSITION_SETTLING:
+          .TASK_HERO_GIVE_UP:
         ProtoBuf.ProtoWriter.WriteInt32(1611, writer);
         break;
       case com.tortemex.game.protocol.game.UGHeader
-          .HEADER_BRCOWSS_POSITION_TIPS_PAY:
+          .TASK_HERO_FINISH:
         ProtoBuf.ProtoWriter.WriteInt32(1612, writer);
         break;
       case com.tortemex.game.protocol.game.UGHeader
-          .HEADER_BRCOWS_POSITION_TIPS_SELF:
+          .TASK_DRAW_DAY7:
         ProtoBuf.ProtoWriter.WriteInt32(1613, writer);
         break;
       case com.tortemex.game.protocol.game.UGHeader
-          .HEADER_BRCOWS_POSITION_TIPS_AUTO_EXIT:
+          .ACHIEVE_FINISH:
         ProtoBuf.ProtoWriter.WriteInt32(1614, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_SSC_GAME_INFO:
+      case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN:
         ProtoBuf.ProtoWriter.WriteInt32(1701, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_SSC_GYJ:
+      case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET:
         ProtoBuf.ProtoWriter.WriteInt32(1702, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_SSC_CZYX:
+      case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD:
         ProtoBuf.ProtoWriter.WriteInt32(1703, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_SSC_LHD:
+      case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART:
         ProtoBuf.ProtoWriter.WriteInt32(1704, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_SSC_ACTIVITY_R2D:
+      case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH:
         ProtoBuf.ProtoWriter.WriteInt32(1705, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.LOTTERY_HEADER_MALA_GAMINFO:
+      case com.tortemex.game.protocol.game.UGHeader.DRAW_BASE:
         ProtoBuf.ProtoWriter.WriteInt32(1801, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_MALA_MALAQUIZZICAL:
+      case com.tortemex.game.protocol.game.UGHeader.DRAW_BUY:
         ProtoBuf.ProtoWriter.WriteInt32(1802, writer);
         break;
 
       // Wire numbers in this range are not contiguous. Only the listed members have a number, and
       // an absent number is never produced by this method.
-      case com.tortemex.game.protocol.game.UGHeader.LOTTERY_HEADER_PLAYER_BET:
+      case com.tortemex.game.protocol.game.UGHeader.RES_BUY:
         ProtoBuf.ProtoWriter.WriteInt32(1901, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_3DLS_GAME_INFO:
+      case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL:
         ProtoBuf.ProtoWriter.WriteInt32(1951, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_3DLS_100MZ:
+      case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY:
         ProtoBuf.ProtoWriter.WriteInt32(1952, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_3DLS_10FC:
+      case com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT:
         ProtoBuf.ProtoWriter.WriteInt32(1953, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_3DLS_5CT:
+      case com.tortemex.game.protocol.game.UGHeader.TOP_PVP:
         ProtoBuf.ProtoWriter.WriteInt32(1954, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_3DLS_3FC:
+      case com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO:
         ProtoBuf.ProtoWriter.WriteInt32(1955, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_3DLS_1FC:
+      case com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO:
         ProtoBuf.ProtoWriter.WriteInt32(1956, writer);
         break;
       // This case matches the default that was excluded above, so this method never reaches it. It
       // is kept so that the mapping stays complete.
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_12X5_GAME_INFO:
+      case com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO:
         ProtoBuf.ProtoWriter.WriteInt32(2001, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_12X5_GYJ:
+      case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE:
         ProtoBuf.ProtoWriter.WriteInt32(2002, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_12X5_CZYX:
+      case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD:
         ProtoBuf.ProtoWriter.WriteInt32(2003, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_12X5_LHD:
+      case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10:
         ProtoBuf.ProtoWriter.WriteInt32(2004, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_12X5_JSHZ:
+      case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE:
         ProtoBuf.ProtoWriter.WriteInt32(2005, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_12X5_DXDS:
+      case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND:
         ProtoBuf.ProtoWriter.WriteInt32(2006, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_12X5_4W1Z:
+      case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10:
         ProtoBuf.ProtoWriter.WriteInt32(2007, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_12X5_4W2Z:
+      case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST:
         ProtoBuf.ProtoWriter.WriteInt32(2008, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_12X5_3W1Z:
+      case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE:
         ProtoBuf.ProtoWriter.WriteInt32(2009, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_12X5_ACTIVITY_D11:
+      case com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE:
         ProtoBuf.ProtoWriter.WriteInt32(2010, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_BINGO_GAME_INFO:
+      case com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH:
         ProtoBuf.ProtoWriter.WriteInt32(2051, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_BINGO_LHD:
+      case com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH:
         ProtoBuf.ProtoWriter.WriteInt32(2052, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_7LC_GAME_INFO:
+      case com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT:
         ProtoBuf.ProtoWriter.WriteInt32(2061, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_7LC_LHD:
+      case com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST:
         ProtoBuf.ProtoWriter.WriteInt32(2062, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_7LC_YXYC:
+      case com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO:
         ProtoBuf.ProtoWriter.WriteInt32(2063, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_PIG_GAME_INFO:
+      case com.tortemex.game.protocol.game.UGHeader.SALARY_INFO:
         ProtoBuf.ProtoWriter.WriteInt32(2101, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_PIG_GYJ:
+      case com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN:
         ProtoBuf.ProtoWriter.WriteInt32(2102, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_PIG3_GAME_INFO:
+      case com.tortemex.game.protocol.game.UGHeader.POWER_ADD:
         ProtoBuf.ProtoWriter.WriteInt32(2151, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_PIG3_GYJ:
+      case com.tortemex.game.protocol.game.UGHeader.AC_LEVEL:
         ProtoBuf.ProtoWriter.WriteInt32(2152, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_PIG3_ACTIVITY_R3D:
+      case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN:
         ProtoBuf.ProtoWriter.WriteInt32(2154, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_PIG3_LHD:
+      case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY:
         ProtoBuf.ProtoWriter.WriteInt32(2155, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_PIG5_GAME_INFO:
+      case com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN:
         ProtoBuf.ProtoWriter.WriteInt32(2201, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_PIG5_GYJ:
+      case com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE:
         ProtoBuf.ProtoWriter.WriteInt32(2202, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_PIG5_CZYX:
+      case com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC:
         ProtoBuf.ProtoWriter.WriteInt32(2203, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_PIG5_LHD:
+      case com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE:
         ProtoBuf.ProtoWriter.WriteInt32(2204, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_PIG5_JSHZ:
+      case com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO:
         ProtoBuf.ProtoWriter.WriteInt32(2205, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_PIG5_DDS:
+      case com.tortemex.game.protocol.game.UGHeader.CHAT_UNION:
         ProtoBuf.ProtoWriter.WriteInt32(2206, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_PIG10_GAME_INFO:
+      case com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO:
         ProtoBuf.ProtoWriter.WriteInt32(2301, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_PIG10_GYJ:
+      case com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION:
         ProtoBuf.ProtoWriter.WriteInt32(2302, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_PIG10_CZYX:
+      case com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH:
         ProtoBuf.ProtoWriter.WriteInt32(2303, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_PIG10_LHD:
+      case com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND:
         ProtoBuf.ProtoWriter.WriteInt32(2304, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_PIG10_JSHZ:
+      case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND:
         ProtoBuf.ProtoWriter.WriteInt32(2305, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_PIG10_DXDS:
+      case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW:
         ProtoBuf.ProtoWriter.WriteInt32(2306, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_PIG10_4W1Z:
+      case com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO:
         ProtoBuf.ProtoWriter.WriteInt32(2307, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_PIG10_4W2Z:
+      case com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE:
         ProtoBuf.ProtoWriter.WriteInt32(2308, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_PIG10_ACTIVITY11:
+      case com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE:
         ProtoBuf.ProtoWriter.WriteInt32(2351, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_LUCK28_GAME_INFO:
+      case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN:
         ProtoBuf.ProtoWriter.WriteInt32(2401, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_LUCK28_28:
+      case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO:
         ProtoBuf.ProtoWriter.WriteInt32(2402, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_LUCK28_HZDX:
+      case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE:
         ProtoBuf.ProtoWriter.WriteInt32(2403, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_LUCK28_HZDS:
+      case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH:
         ProtoBuf.ProtoWriter.WriteInt32(2404, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_LUCK28_DZXD:
+      case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD:
         ProtoBuf.ProtoWriter.WriteInt32(2405, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_LUCK28_DM:
+      case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD:
         ProtoBuf.ProtoWriter.WriteInt32(2406, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_LUCK28_XFCX:
+      case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN:
         ProtoBuf.ProtoWriter.WriteInt32(2407, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_SG_24W1Z_INFO:
+      case com.tortemex.game.protocol.game.UGHeader.UNION_CREATE:
         ProtoBuf.ProtoWriter.WriteInt32(2501, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_SG_24W1Z_24:
+      case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY:
         ProtoBuf.ProtoWriter.WriteInt32(2502, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_SG_24W1Z_1Z:
+      case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST:
         ProtoBuf.ProtoWriter.WriteInt32(2503, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_SG_24W1Z_DX:
+      case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE:
         ProtoBuf.ProtoWriter.WriteInt32(2504, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_SG_24W1Z_DZXD:
+      case com.tortemex.game.protocol.game.UGHeader.UNION_QUIT:
         ProtoBuf.ProtoWriter.WriteInt32(2505, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_SG_24W1Z_GS:
+      case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL:
         ProtoBuf.ProtoWriter.WriteInt32(2506, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_SG_24W1Z_RS:
+      case com.tortemex.game.protocol.game.UGHeader.UNION_KICK:
         ProtoBuf.ProtoWriter.WriteInt32(2507, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_SG_24W1Z_HEDUI:
+      case com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT:
         ProtoBuf.ProtoWriter.WriteInt32(2508, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_SG_24W1Z_ZSTI:
+      case com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE:
         ProtoBuf.ProtoWriter.WriteInt32(2509, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_SG_24W1Z_GSS:
+      case com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY:
         ProtoBuf.ProtoWriter.WriteInt32(2510, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_SG_24W1Z_RSS:
+      case com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT:
         ProtoBuf.ProtoWriter.WriteInt32(2511, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_SG_24W2Z_INFO:
+      case com.tortemex.game.protocol.game.UGHeader.UNION_DONATE:
         ProtoBuf.ProtoWriter.WriteInt32(2512, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_SG_24W2Z_24:
+      case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO:
         ProtoBuf.ProtoWriter.WriteInt32(2513, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_SG_24W2Z_1Z:
+      case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START:
         ProtoBuf.ProtoWriter.WriteInt32(2514, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_SG_24W2Z_HZ:
+      case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH:
         ProtoBuf.ProtoWriter.WriteInt32(2515, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_SG_24W2Z_DX:
+      case com.tortemex.game.protocol.game.UGHeader.UNION_LIST:
         ProtoBuf.ProtoWriter.WriteInt32(2516, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_SG_24W2Z_DZXD:
+      case com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH:
         ProtoBuf.ProtoWriter.WriteInt32(2517, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_SG_24W2Z_ZSTI:
+      case com.tortemex.game.protocol.game.UGHeader.UNION_LOG:
         ProtoBuf.ProtoWriter.WriteInt32(2518, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_SG_24W2Z_GS:
+      case com.tortemex.game.protocol.game.UGHeader.UNION_INFO:
         ProtoBuf.ProtoWriter.WriteInt32(2519, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_SG_24W2Z_RS:
+      case com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST:
         ProtoBuf.ProtoWriter.WriteInt32(2520, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_SG_24W2Z_HEDUI:
+      case com.tortemex.game.protocol.game.UGHeader.UNION_RESET:
         ProtoBuf.ProtoWriter.WriteInt32(2521, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_SG_24W2Z_DIFF:
+      case com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP:
         ProtoBuf.ProtoWriter.WriteInt32(2522, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_SG_24W2Z_WW:
+      case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK:
         ProtoBuf.ProtoWriter.WriteInt32(2523, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_SG_24W2Z_YTT:
+      case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO:
         ProtoBuf.ProtoWriter.WriteInt32(2524, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_SG_24W2Z_GSS:
+      case com.tortemex.game.protocol.game.UGHeader.UNION_DRAW:
         ProtoBuf.ProtoWriter.WriteInt32(2525, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_SG_24W2Z_RSS:
+      case com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE:
         ProtoBuf.ProtoWriter.WriteInt32(2526, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_SG_24W2Z_GSSC:
+      case com.tortemex.game.protocol.game.UGHeader.UNION_READY:
         ProtoBuf.ProtoWriter.WriteInt32(2527, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_SG_24W2Z_RSSC:
+      case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO:
         ProtoBuf.ProtoWriter.WriteInt32(2528, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_CK3_GAME_INFO:
+      case com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER:
         ProtoBuf.ProtoWriter.WriteInt32(2701, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_CK3_BDGZ:
+      case com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE:
         ProtoBuf.ProtoWriter.WriteInt32(2702, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_CK3_GYJ:
+      case com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL:
         ProtoBuf.ProtoWriter.WriteInt32(2703, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_CK5_GAME_INFO:
+      case com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE:
         ProtoBuf.ProtoWriter.WriteInt32(2751, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_CK5_BDGZ:
+      case com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE:
         ProtoBuf.ProtoWriter.WriteInt32(2752, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_CK5_GYJ:
+      case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR:
         ProtoBuf.ProtoWriter.WriteInt32(2753, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_CK5_SSASSZP:
+      case com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE:
         ProtoBuf.ProtoWriter.WriteInt32(2754, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_CK5_SSCSSP:
+      case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL:
         ProtoBuf.ProtoWriter.WriteInt32(2755, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_CK10_GAME_INFO:
+      case com.tortemex.game.protocol.game.UGHeader.PVP_MATCH:
         ProtoBuf.ProtoWriter.WriteInt32(2801, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_CK10_BDGZ:
+      case com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO:
         ProtoBuf.ProtoWriter.WriteInt32(2802, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_CK10_GYJ:
+      case com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM:
         ProtoBuf.ProtoWriter.WriteInt32(2803, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_CK10_LM:
+      case com.tortemex.game.protocol.game.UGHeader.PVP_INFO:
         ProtoBuf.ProtoWriter.WriteInt32(2804, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_CK10_4W1Z:
+      case com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL:
         ProtoBuf.ProtoWriter.WriteInt32(2805, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_CK10_4W2Z:
+      case com.tortemex.game.protocol.game.UGHeader.PVP_QUIT:
         ProtoBuf.ProtoWriter.WriteInt32(2806, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_CK10_5W1Z:
+      case com.tortemex.game.protocol.game.UGHeader.PVP_REWARD:
         ProtoBuf.ProtoWriter.WriteInt32(2807, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_CK10_5W2Z:
+      case com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON:
         ProtoBuf.ProtoWriter.WriteInt32(2808, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_CK10_ACTIVITY9:
+      case com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST:
         ProtoBuf.ProtoWriter.WriteInt32(2809, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.LOTTERY_HEADER_FCTYMC_INFO:
+      case com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL:
         ProtoBuf.ProtoWriter.WriteInt32(2851, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FCTYMC_GYJ:
+      case com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH:
         ProtoBuf.ProtoWriter.WriteInt32(2852, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FCTYMC_CZYX:
+      case com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT:
         ProtoBuf.ProtoWriter.WriteInt32(2853, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FCTYMC_DDSCOLOR:
+      case com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST:
         ProtoBuf.ProtoWriter.WriteInt32(2854, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FCTYMC_ACTIVITY8:
+      case com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL:
         ProtoBuf.ProtoWriter.WriteInt32(2855, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_P3D_GAME_INFO:
+      case com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET:
         ProtoBuf.ProtoWriter.WriteInt32(2951, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_P3D_GYJ:
+      case com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO:
         ProtoBuf.ProtoWriter.WriteInt32(2952, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_P3D_DMHUNTER:
+      case com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME:
         ProtoBuf.ProtoWriter.WriteInt32(2953, writer);
         break;
       case com.tortemex.game.protocol.game.UGHeader
-          .LOTTERY_HEADER_MALAUNITE_INFO:
+          .OPACT_CUMULATIVE_TOP_UP:
         ProtoBuf.ProtoWriter.WriteInt32(3001, writer);
         break;
       case com.tortemex.game.protocol.game.UGHeader
-          .LOTTERY_HEADER_MALAUNITE_MALAPLAY:
+          .OPACT_CUMULATIVE_COMSUME:
         ProtoBuf.ProtoWriter.WriteInt32(3002, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.LOTTERY_MALA_CJ3_POSITION:
+      case com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP:
         ProtoBuf.ProtoWriter.WriteInt32(3003, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.LOTTERY_MALA_CJ10_POSITION:
+      case com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE:
         ProtoBuf.ProtoWriter.WriteInt32(3004, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_MALA_BEGIN_MESSAGE:
+      case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK:
         ProtoBuf.ProtoWriter.WriteInt32(3005, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_MALA_END_MESSAGE:
+      case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD:
         ProtoBuf.ProtoWriter.WriteInt32(3006, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_MALA_OTHER_MESSAGE:
+      case com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN:
         ProtoBuf.ProtoWriter.WriteInt32(3007, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.LOTTERY_SC_BZC_GAME:
+      case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START:
         ProtoBuf.ProtoWriter.WriteInt32(3301, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.LOTTERY_SC_FC3_GAME:
+      case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH:
         ProtoBuf.ProtoWriter.WriteInt32(3302, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.LOTTERY_SC_5C_GAME:
+      case com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO:
         ProtoBuf.ProtoWriter.WriteInt32(3303, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.LOTTERY_SC_10C_GAME:
+      case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START:
         ProtoBuf.ProtoWriter.WriteInt32(3304, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.LOTTERY_SCNN_GAME:
+      case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH:
         ProtoBuf.ProtoWriter.WriteInt32(3305, writer);
         break;
 
-      case com.tortemex.game.protocol.game.UGHeader.LOTTERY_SC1_ROOMLIST:
+      case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO:
         ProtoBuf.ProtoWriter.WriteInt32(3351, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.LOTTERY_SC1_ROOMEXIT:
+      case com.tortemex.game.protocol.game.UGHeader.MINE_INFO:
         ProtoBuf.ProtoWriter.WriteInt32(3352, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.LOTTERY_SC1_LOGIN:
+      case com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO:
         ProtoBuf.ProtoWriter.WriteInt32(3353, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.LOTTERY_SC1_FIRE:
+      case com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE:
         ProtoBuf.ProtoWriter.WriteInt32(3354, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.LOTTERY_SC1_SENDFISHLIST:
+      case com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND:
         ProtoBuf.ProtoWriter.WriteInt32(3355, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.LOTTERY_SC1_SENDFISHINFO:
+      case com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP:
         ProtoBuf.ProtoWriter.WriteInt32(3356, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.LOTTERY_SC1_SENDFISHOVER:
+      case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG:
         ProtoBuf.ProtoWriter.WriteInt32(3357, writer);
         break;
       // The finance codes share field 1 with the game codes. A reader must therefore map the whole
       // set, not only the lottery codes, to decode field 1.
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FINANCE_QUOTE_INFO:
+      case com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN:
         ProtoBuf.ProtoWriter.WriteInt32(5001, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FINANCE_QUOTE_KLINE:
+      case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE:
         ProtoBuf.ProtoWriter.WriteInt32(5002, writer);
         break;
       case com.tortemex.game.protocol.game.UGHeader
-          .HEADER_FINANCE_QUOTE_KLINE_NOW:
+          .STC_PLAYER_PROPERTY:
         ProtoBuf.ProtoWriter.WriteInt32(5003, writer);
         break;
       case com.tortemex.game.protocol.game.UGHeader
-          .HEADER_FINANCE_QUOTE_KLINE_HISTORY:
+          .STC_PLAYER_TARGET:
         ProtoBuf.ProtoWriter.WriteInt32(5004, writer);
         break;
       case com.tortemex.game.protocol.game.UGHeader
-          .HEADER_FINANCE_QUOTE_KLINE_HISTORY_FIVEDAY:
+          .STC_PLAYER_ITEM:
         ProtoBuf.ProtoWriter.WriteInt32(5005, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FINANCE_GM_ALL:
+      case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS:
         ProtoBuf.ProtoWriter.WriteInt32(5006, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FINANCE_GM_CHANGE:
+      case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO:
         ProtoBuf.ProtoWriter.WriteInt32(5007, writer);
         break;
       case com.tortemex.game.protocol.game.UGHeader
-          .HEADER_FINANCE_TRANSACTION_ALL_LIMIT:
+          .STC_PLAYER_DUNGEON:
         ProtoBuf.ProtoWriter.WriteInt32(5008, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FINANCE_TRANSACTION:
+      case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN:
         ProtoBuf.ProtoWriter.WriteInt32(5009, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FINANCE_TRANSACTION_EXIT:
+      case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST:
         ProtoBuf.ProtoWriter.WriteInt32(5010, writer);
         break;
       case com.tortemex.game.protocol.game.UGHeader
-          .HEADER_FINANCE_REQUEST_COMMODITY:
+          .STC_PLAYER_TASK_ACCEPT:
         ProtoBuf.ProtoWriter.WriteInt32(5011, writer);
         break;
       case com.tortemex.game.protocol.game.UGHeader
-          .HEADER_FINANCE_COMMODITY_UPDATE:
+          .STC_PLAYER_TASK_FINISH:
         ProtoBuf.ProtoWriter.WriteInt32(5012, writer);
         break;
       case com.tortemex.game.protocol.game.UGHeader
-          .HEADER_FINANCE_COMMODITY_EXIT:
+          .STC_PLAYER_TASK_PROC:
         ProtoBuf.ProtoWriter.WriteInt32(5013, writer);
         break;
       case com.tortemex.game.protocol.game.UGHeader
-          .HEADER_FINANCE_COMMODITY_ALL_CLOSE:
+          .STC_PLAYER_HERO_GET:
         ProtoBuf.ProtoWriter.WriteInt32(5014, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FINANCE_MULTIPLE:
+      case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET:
         ProtoBuf.ProtoWriter.WriteInt32(5015, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FINANCE_OPEN_LIMIT:
+      case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP:
         ProtoBuf.ProtoWriter.WriteInt32(5016, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FINANCE_OPEN:
+      case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION:
         ProtoBuf.ProtoWriter.WriteInt32(5017, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FINANCE_OPEN_CANCEL:
+      case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT:
         ProtoBuf.ProtoWriter.WriteInt32(5018, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FINANCE_PING:
+      case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND:
         ProtoBuf.ProtoWriter.WriteInt32(5019, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FINANCE_GET_PORTFOLIO:
+      case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH:
         ProtoBuf.ProtoWriter.WriteInt32(5020, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FINANCE_CAPITAL:
+      case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG:
         ProtoBuf.ProtoWriter.WriteInt32(5021, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FINANCE_ADDSELFSTOCK:
+      case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING:
         ProtoBuf.ProtoWriter.WriteInt32(5022, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FINANCE_SELFSTOCK:
+      case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST:
         ProtoBuf.ProtoWriter.WriteInt32(5024, writer);
         break;
       case com.tortemex.game.protocol.game.UGHeader
-          .HEADER_FINANCE_DELSELFSTOCK:
+          .STC_PLAYER_LOGINVO:
         ProtoBuf.ProtoWriter.WriteInt32(5025, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FINANCE_TYPEDATA:
+      case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO:
         ProtoBuf.ProtoWriter.WriteInt32(5026, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FINANCE_ENTRUST:
+      case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC:
         ProtoBuf.ProtoWriter.WriteInt32(5027, writer);
         break;
       case com.tortemex.game.protocol.game.UGHeader
-          .HEADER_FINANCE_DELETEENTRUST:
+          .STC_PLAYER_SALARY:
         ProtoBuf.ProtoWriter.WriteInt32(5028, writer);
         break;
       case com.tortemex.game.protocol.game.UGHeader
-          .HEADER_FINANCE_ENTRUST_EXIT:
+          .STC_PLAYER_CHAT:
         ProtoBuf.ProtoWriter.WriteInt32(5029, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FINANCE_DEPOSIT:
+      case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE:
         ProtoBuf.ProtoWriter.WriteInt32(5030, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FINANCE_WINLOSE:
+      case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET:
         ProtoBuf.ProtoWriter.WriteInt32(5031, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FINANCE_NEWS_JU_CAI:
+      case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP:
         ProtoBuf.ProtoWriter.WriteInt32(5032, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FINANCE_NEWS_UPDATE_LIST:
+      case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
         ProtoBuf.ProtoWriter.WriteInt32(5033, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FINANCE_NEW_FLASH_SECOND:
+      case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE:
         ProtoBuf.ProtoWriter.WriteInt32(5034, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FINANCE_NEWS_RECENDTLYVIEWED:
+      case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
         ProtoBuf.ProtoWriter.WriteInt32(5035, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FINANCE_NEWS_LIVENEWS_ADD:
+      case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
         ProtoBuf.ProtoWriter.WriteInt32(5036, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FINANCE_NEWS_LIVENEWS:
+      case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
         ProtoBuf.ProtoWriter.WriteInt32(5037, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FINANCE_NEWS_LIVENEWS_REMOVE:
+      case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD:
         ProtoBuf.ProtoWriter.WriteInt32(5038, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FINANCE_NEWS_PER_DATE:
+      case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED:
         ProtoBuf.ProtoWriter.WriteInt32(5039, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FINANCE_NEWS_ARTCL_CONTENT:
+      case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION:
         ProtoBuf.ProtoWriter.WriteInt32(5040, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FINANCE_NEWS_ARTCL_COMMENT:
+      case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON:
         ProtoBuf.ProtoWriter.WriteInt32(5041, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FINANCE_NEWS_ARTCL_COMMENTLOG:
+      case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO:
         ProtoBuf.ProtoWriter.WriteInt32(5042, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FINANCE_NEWS_ARTCL_PRAISEOPPOSE:
+      case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO:
         ProtoBuf.ProtoWriter.WriteInt32(5043, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FINANCE_NEWS_ARTCL_GETCOMMENTCOUNT:
+      case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH:
         ProtoBuf.ProtoWriter.WriteInt32(5044, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FINANCE_NEWS_HOT_MSG_ADD:
+      case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST:
         ProtoBuf.ProtoWriter.WriteInt32(5045, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FINANCE_NEWS_GET_HOT_MSG:
+      case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY:
         ProtoBuf.ProtoWriter.WriteInt32(5046, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FINANCE_NEWS_HOT_MSG_REMOVE:
+      case com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG:
         ProtoBuf.ProtoWriter.WriteInt32(5047, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FINANCE_NEWS_ARTCL_COMMENTSTOCK:
+      case com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH:
         ProtoBuf.ProtoWriter.WriteInt32(5048, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FINANCE_NEWS_ARTCL_COMMENTSTOCKLOG:
+      case com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE:
         ProtoBuf.ProtoWriter.WriteInt32(5049, writer);
         break;
       case com.tortemex.game.protocol.game.UGHeader
-          .HEADER_FINANCE_NEWSARTCL_REPLY:
+          .STC_PVP_SETTEAM:
         ProtoBuf.ProtoWriter.WriteInt32(5050, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FINANCE_NEWS_NP_SEARCH:
+      case com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START:
         ProtoBuf.ProtoWriter.WriteInt32(5051, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FINANCE_NEWS_NP_LIST:
+      case com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER:
         ProtoBuf.ProtoWriter.WriteInt32(5052, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FINANCE_NEWS_NP_IMGLIST:
+      case com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT:
         ProtoBuf.ProtoWriter.WriteInt32(5053, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FINANCE_NEWS_NP_LIFE_LIST:
+      case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR:
         ProtoBuf.ProtoWriter.WriteInt32(5054, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FINANCE_NEWS_NP_LIFE_ADD:
+      case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
         ProtoBuf.ProtoWriter.WriteInt32(5055, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FINANCE_NEWS_NP_LIFE_REMOVE:
+      case com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO:
         ProtoBuf.ProtoWriter.WriteInt32(5056, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FINANCE_NEWS_NP_LIFE_DIG:
+      case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION:
         ProtoBuf.ProtoWriter.WriteInt32(5057, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FINANCE_NEWS_NP_LIFE_VOTE:
+      case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7:
         ProtoBuf.ProtoWriter.WriteInt32(5058, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FINANCE_NEWS_NP_LIFE_REPLY:
+      case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS:
         ProtoBuf.ProtoWriter.WriteInt32(5059, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FINANCE_NEWS_NP_LIFE_LOG:
+      case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE:
         ProtoBuf.ProtoWriter.WriteInt32(5060, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FINANCE_NEWS_NP_LIFE_REPLYLOG:
+      case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION:
         ProtoBuf.ProtoWriter.WriteInt32(5100, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FINANCE_NEWS_RECENTLYVIEWED_ADD:
+      case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START:
         ProtoBuf.ProtoWriter.WriteInt32(5101, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FINANCE_NEWS_RECENTLYVIEWED_REMOVE:
+      case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END:
         ProtoBuf.ProtoWriter.WriteInt32(5102, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FINANCE_NEWS_ARTCL_PRAISEOPPOSEC:
+      case com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT:
         ProtoBuf.ProtoWriter.WriteInt32(5103, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FINANCE_NEWS_ARTCL_BROWSE:
+      case com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST:
         ProtoBuf.ProtoWriter.WriteInt32(5104, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FINANCE_NEWS_ARTCL_BROWSELOG:
+      case com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST:
         ProtoBuf.ProtoWriter.WriteInt32(5105, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FINANCE_NEWS_ARTCL_LISTCODE:
+      case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO:
         ProtoBuf.ProtoWriter.WriteInt32(5106, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FINANCE_NEWS_ARTCL_QUERYCODE:
+      case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
         ProtoBuf.ProtoWriter.WriteInt32(5107, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FINANCE_NEWS_ARTCL_COMMENT_DEL:
+      case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
         ProtoBuf.ProtoWriter.WriteInt32(5108, writer);
         break;
       case com.tortemex.game.protocol.game.UGHeader
-          .HEADER_FINANCE_NEWS_ARTCL_COMMENTSTOCK_DEL:
+          .STC_OPACT_INFO:
         ProtoBuf.ProtoWriter.WriteInt32(5109, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FINANCE_NEWS_ARTCL_RECOMPOPLR:
+      case com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT:
         ProtoBuf.ProtoWriter.WriteInt32(7001, writer);
         break;
       case com.tortemex.game.protocol.game.UGHeader
-          .HEADER_FINANCE_NEWS_ARTCL_RECOMMEND_LOG:
+          .GM_TASK_FINISH:
         ProtoBuf.ProtoWriter.WriteInt32(7002, writer);
         break;
-      case com.tortemex.game.protocol.game.UGHeader.HEADER_FINANCE_NEWS_ARTCL_READ_ATTENTION:
+      case com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
         ProtoBuf.ProtoWriter.WriteInt32(7003, writer);
         break;
 
       // This is the highest wire number written for field 1. At 9001 it still fits in a two-byte
       // varint, since values below 16384 take at most two bytes.
-      case com.tortemex.game.protocol.game.UGHeader.LOTTERY_HEADER_ADMIN_ROOMSET:
+      case com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP:
         ProtoBuf.ProtoWriter.WriteInt32(9001, writer);
         break;
       // Any value without a case throws. This covers an enum member added later without a wire

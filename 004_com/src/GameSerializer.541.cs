@@ -1,7 +1,7 @@
 using ProtoBuf.Meta;
 using com.tortemex.game.protocol.game;
 
-public sealed class GameSerializer : TypeModel
+public sealed partial class GameSerializer : TypeModel
 {
 	private static void Write(GoldFreeLotteryResponse obj, ProtoBuf.ProtoWriter writer)
 	{
@@ -9,7 +9,7 @@ public sealed class GameSerializer : TypeModel
 		UGHeader __header = obj.header;
 		// GOLD_FREE_LOTTERY_RESQ counts as the default, so a header with that value is never
 		// written.
-		if(__header != UGHeader.GOLD_FREE_LOTTERY_RESQ)
+		if(__header != UGHeader.LOTTERY_GOLD_FREE)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			UGHeader __x = __header;

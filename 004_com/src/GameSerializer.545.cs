@@ -1,7 +1,7 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-public sealed class GameSerializer : TypeModel {
+public sealed partial class GameSerializer : TypeModel {
     /// <summary>
     /// Deserializes one GoldLotteryResponse from the reader's current message. When value is null,
     /// a new instance is created only once the first field arrives, or at the end if none does, so
@@ -46,542 +46,542 @@ public sealed class GameSerializer : TypeModel {
                         default:
                             reader.ThrowEnumException(typeof(global::com.tortemex.game.protocol.game.UGHeader), raw); break;
                         case 101:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_AUTHORIZED; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN; break;
                         case 102:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_HEARTBEAT; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT; break;
                         case 103:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_RECONNECT_DATA; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE; break;
                         case 104:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_RECONNECT_FOR_GAME; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME; break;
                         case 105:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_BROADCAST; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN; break;
                         case 106:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_PERSONAL_MESSAGE; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN; break;
                         case 107:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_SYSTEM_NOTIFY; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME; break;
                         case 108:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_GET_MESSAGE_LIST; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD; break;
                         case 109:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_SET_MESSAGE_READ; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD; break;
                         case 110:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_UNITE_REPORT; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST; break;
                         case 111:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_ACCESSDATA_REPORT; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST; break;
                         case 201:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_AUTH; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_END; break;
                         case 202:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_HEARTBEAT2; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN; break;
                         case 301:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_GET_VERIFY_CODE; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO; break;
                         case 302:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_VERIFY_VERIFY_CODE; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS; break;
                         case 303:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_VERIFY_VERIFY_CODE2; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING; break;
                         case 1001:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_REG_BY_INTERNET; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART; break;
                         case 1002:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_REG_BY_PHONE; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH; break;
                         case 1003:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_REG_BY_EMAIL; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP; break;
                         case 1004:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_REG_BY_GAME; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET; break;
                         case 1005:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_REG_BY_LONG_USERNAME; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD; break;
                         case 1101:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_LOGIN_LOAD_REG; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND; break;
                         case 1102:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_LOGIN; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.ITEM_SELL; break;
                         case 1103:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_LOGIN_BY_COOKIE; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.ITEM_USE; break;
                         case 1104:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_LOGIN_AGENT_20150820; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE; break;
                         case 1105:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_LOGIN_BY_VOUCHER; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO; break;
                         case 1201:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_SET_PERSONAL_INFO; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP; break;
                         case 1202:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_GET_ACCOUNT_INFO; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL; break;
                         case 1203:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_GET_PAY_INFO; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA; break;
                         case 1204:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_DOWNLOAD_AVATAR; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR; break;
                         case 1206:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_MODIFY_AVATAR; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL; break;
                         case 1207:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_GET_RECORD_LIST; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.HERO_CREATE; break;
                         case 1208:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_GET_CHIP; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE; break;
                         case 1209:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_UPDATE_VOUCHER; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE; break;
                         case 1210:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_GET_HISTORY_NICKNAME_LIST; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE; break;
                         case 1211:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_GET_AVATAR; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT; break;
                         case 1212:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_GET_TRANSFER_LIST; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW; break;
                         case 1301:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_MODIFY_PASSWORD; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL; break;
                         case 1302:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_FIND_PASSWORD_BY_PHONE; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.SHOP_BUY; break;
                         case 1303:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_FIND_PASSWORD_BY_EMAIL; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH; break;
                         case 1401:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_MODIFY_BANK_PASSWORD; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST; break;
                         case 1402:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_BIND_BANK; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LETT_READ; break;
                         case 1403:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_MODIFY_BANK; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED; break;
                         case 1501:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_BIND_PHONE; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.JJC_OPEN; break;
                         case 1502:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_MODIFY_BIND_PHONE; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH; break;
                         case 1503:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_BIND_EMAIL; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE; break;
                         case 1504:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_MODIFY_BIND_EMAIL; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT; break;
                         case 1505:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_CHECK_BIND_PHONE; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD; break;
                         case 1506:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_CHECK_BIND_EMAIL; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND; break;
                         case 1507:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_BIND_INFO; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST; break;
                         case 1601:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_GET_MARKETTING; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT; break;
                         case 1602:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_ATTEND_MARKETTING; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP; break;
                         case 1603:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_GET_MARKETTING_POINT; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.TASK_FINISH; break;
                         case 1604:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_SET_MARKETTING_VIEWED; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN; break;
                         case 1605:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_EXCHANGE_GIFT; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD; break;
                         case 1606:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_EXCHANGE_HTML; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE; break;
                         case 1607:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_GET_BUY_HISTORY; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO; break;
                         case 1608:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_GET_PROCESSING_GIFT; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD; break;
                         case 1609:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_GET_ADDRESS; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK; break;
                         case 1610:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_MODIFY_ADDRESS; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT; break;
                         case 1611:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_GET_PROVINCE; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP; break;
                         case 1612:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_GET_CITY; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH; break;
                         case 1613:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_TICKET_GIFT; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7; break;
                         case 1614:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_TICKET_GIFT_HISTORY; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH; break;
                         case 1701:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_BILL_IN; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN; break;
                         case 1702:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_GET_BILL_LIST; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET; break;
                         case 1703:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_CHECK_PAY; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD; break;
                         case 1704:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_ACCESS_DATA; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART; break;
                         case 1705:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_SHARE_FINISHED; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH; break;
                         case 1801:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_AGENT_REQUEST; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.DRAW_BASE; break;
                         case 1802:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_AGENT_OPERATION; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.DRAW_BUY; break;
                         case 1901:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_GET_UPDATE_INFO; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.RES_BUY; break;
                         case 1951:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_EX_SET_BANK_INFO; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL; break;
                         case 1952:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_EX_BIND_REALNAME; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY; break;
                         case 1953:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_EX_SET_REALNAME; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT; break;
                         case 1954:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_EX_SET_BANK_PASSWORD; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.TOP_PVP; break;
                         case 1955:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_EX_MODIFY_BANK_INFO; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO; break;
                         case 1956:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_EX_HANDLE_BANK_PASSWORD; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO; break;
                         case 2001:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_MAIL_READ; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO; break;
                         case 2002:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_MAIL_READ_LATEST; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE; break;
                         case 2003:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_MAIL_READ_ONE_PART; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD; break;
                         case 2004:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_MAIL_CHECK; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10; break;
                         case 2005:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_MAIL_DEL; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE; break;
                         case 2006:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_MAIL_DEL_ATTACHED; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND; break;
                         case 2007:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_MAIL_GIFT_FRIEND; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10; break;
                         case 2008:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_MAIL_GIFT_AGENT_CLUB; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST; break;
                         case 2009:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_MAIL_AGREE_GIFT_FRIEND; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE; break;
                         case 2010:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_MAIL_REJECT_GIFT_FRIEND; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE; break;
                         case 2051:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_WELFARE_DAILY_LOGIN; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH; break;
                         case 2052:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_WELFARE_DAILY_LOGIN_INFO; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH; break;
                         case 2061:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_IMPROVE_INFO_REWARD; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT; break;
                         case 2062:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_GET_IMPROVE_INFO_REWARD_TYPE; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST; break;
                         case 2063:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_SET_GET_IMPROVE_INFO_REWARD; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO; break;
                         case 2101:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_ACTIVITY_GET_RED_ENVELOPE_LIST; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.SALARY_INFO; break;
                         case 2102:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_ACTIVITY_GET_RED_ENVELOPE_DAY_TOP; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN; break;
                         case 2151:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_ACTIVITY_GET_NEW_YEAR_TASK_INFO; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.POWER_ADD; break;
                         case 2152:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_ACTIVITY_GET_NEW_YEAR_TASK_REWARD; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.AC_LEVEL; break;
                         case 2154:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_ACTIVITY_COMPLETE_NEW_YEAR_TASK; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN; break;
                         case 2155:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_ACTIVITY_SEND_NEW_YEAR_VOUCHER; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY; break;
                         case 2201:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_GET_REDBOWL_CONFIG; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN; break;
                         case 2202:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_START_REDBOWL; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE; break;
                         case 2203:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_STOP_REDBOWL; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC; break;
                         case 2204:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_REDBOWL_GET_RANK; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE; break;
                         case 2205:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_REDBOWL_GET_RANKLIST; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO; break;
                         case 2206:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_GET_REDBOWL_PRIZE_LIST; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.CHAT_UNION; break;
                         case 2301:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_SLOTMACHINE_SHARE_FINISHED; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO; break;
                         case 2302:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_SLOTMACHINE_START; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION; break;
                         case 2303:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_SLOTMACHINE_RANKLIST; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH; break;
                         case 2304:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_SLOTMACHINE_MYRANK; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND; break;
                         case 2305:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_SLOTMACHINE_PRIZELIST; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND; break;
                         case 2306:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_SLOTMACHINE_CONFIG; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW; break;
                         case 2307:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_SLOTMACHINE_CHOUJIANG; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO; break;
                         case 2308:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_SLOTMACHINE_KONGZE; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE; break;
                         case 2351:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_SYNC_CONFIG_TIME; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE; break;
                         case 2401:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_BEHAVIOR_REPORT; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN; break;
                         case 2402:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_BEHAVIOR_EXCHANGE_OPEN_INFO; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO; break;
                         case 2403:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_BEHAVIOR_EXCHANGE_REQUEST; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE; break;
                         case 2404:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_BEHAVIOR_GET_INFO; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH; break;
                         case 2405:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_BEHAVIOR_GET_SETTLEMENT_RESULT; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD; break;
                         case 2406:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_BEHAVIOR_REQUEST_CONFIRMED; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD; break;
                         case 2407:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_BEHAVIOR_48_DATA; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN; break;
                         case 2501:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_IMROOM_UI; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_CREATE; break;
                         case 2502:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_IMROOM_CREATE; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY; break;
                         case 2503:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_IMROOM_DISTOLVE; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST; break;
                         case 2504:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_IMROOM_SEARCH_NAME; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE; break;
                         case 2505:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_IMROOM_JOIN; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_QUIT; break;
                         case 2506:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_IMROOM_LEAVE; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL; break;
                         case 2507:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_IMROOM_KICK; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_KICK; break;
                         case 2508:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_IMROOM_MSG_RETRIEVE; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT; break;
                         case 2509:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_IMROOM_MEMBER_LIST; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE; break;
                         case 2510:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_IMROOM_SEND_MSG; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY; break;
                         case 2511:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_IMROOM_MSG; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT; break;
                         case 2512:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_IMROOM_MASTER_TURNOVER; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DONATE; break;
                         case 2513:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_IMROOM_FORBID_SPEAK; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO; break;
                         case 2514:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_IMROOM_ACCEPT_SPEAK; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START; break;
                         case 2515:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_IMROOM_ADD_BLACKLIST; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH; break;
                         case 2516:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_IMROOM_REMOVE_BLACKLIST; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_LIST; break;
                         case 2517:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_IMROOM_QUERY_BLACKLIST; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH; break;
                         case 2518:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_IMROOM_GET_PAYMENT_STATS; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_LOG; break;
                         case 2519:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_IMROOM_DIVIDE_CONFIG; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_INFO; break;
                         case 2520:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_IMROOM_DIVIDE_SET; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST; break;
                         case 2521:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_IMROOM_DIVIDE_DETAIL; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_RESET; break;
                         case 2522:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_IMROOM_ASSISTANT_SET; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP; break;
                         case 2523:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_IMROOM_DIVIDE_QUERY; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK; break;
                         case 2524:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_DOREADERENVELOPE_CONFIG; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO; break;
                         case 2525:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_BIGDOREDENVELOPE_SEND; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DRAW; break;
                         case 2526:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_DOREADERENVELOPE_ROB; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE; break;
                         case 2527:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_DOREDERENVELOPE_DETAIL; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_READY; break;
                         case 2528:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_IMROOM_UNREAD_MSG_COUNT; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO; break;
                         case 2701:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_NEW_SOCIAL_RELATION; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER; break;
                         case 2702:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_NEW_SOCIAL_CONNECT; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE; break;
                         case 2703:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_NEW_SOCIAL_DISCONNECT; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL; break;
                         case 2751:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_1098_GET_SENSTIVE_RULE; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE; break;
                         case 2752:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_1098_UPLOAD_PROPAGANDA_STATUS; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE; break;
                         case 2753:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_1098_CHECK_REPORT_RULE; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR; break;
                         case 2754:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_1098_GET_BIND_WEIXIN_INFO; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE; break;
                         case 2755:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_1098_FETCH_BIND_WEIXIN_REWARD; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL; break;
                         case 2801:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_GOLDEGG_START_FIGURE; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.PVP_MATCH; break;
                         case 2802:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_GOLDEGG_STOP_FIGURE; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO; break;
                         case 2803:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_GOLDEGG_CONFIG; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM; break;
                         case 2804:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_GOLDEGG_PRIZELIST; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.PVP_INFO; break;
                         case 2805:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_GOLDEGG_RANKLIST; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL; break;
                         case 2806:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_GOLDEGG_MYRANK; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.PVP_QUIT; break;
                         case 2807:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_GOLDEGG_SHARE_FINISHED; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.PVP_REWARD; break;
                         case 2808:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_GOLDEGG_KONGZE; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON; break;
                         case 2809:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_GOLDEGG_BUY; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST; break;
                         case 2851:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_EPAY_VIP_GET_ORDER; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL; break;
                         case 2852:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_EPAY_VIP_ORDER_STATUS; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH; break;
                         case 2853:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_EPAY_VIP_CANCEL_ORDER; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT; break;
                         case 2854:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_EPAY_VIP_ACCOUNT_DETAIL; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST; break;
                         case 2855:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_EPAY_VIP_PAY_CHANNEL_LIST; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL; break;
                         case 2951:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_LANGLI_BET; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET; break;
                         case 2952:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_LANGLI_CONFIG; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO; break;
                         case 2953:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_LANGLI_HISTORY; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME; break;
                         // Codes 3001-3007 are the gold-lottery group this response type belongs
                         // to. Every other known code is still accepted here, so the header alone
                         // does not guarantee a lottery reply.
                         case 3001:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_GOLDLOTTERY_1314_CONFIG; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP; break;
                         case 3002:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_GOLDLOTTERY_1314_PLAY; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME; break;
                         case 3003:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_GOLDLOTTERY_1314_HISTORY; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP; break;
                         case 3004:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_GOLDLOTTERY_1314_MY_HISTORY; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE; break;
                         case 3005:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_GOLDLOTTERY_1314_NAME_RANKING; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK; break;
                         case 3006:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_GOLDLOTTERY_1314_MY_RANK; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD; break;
                         case 3007:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_GOLDLOTTERY_1314_PLAY_SHARE; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN; break;
                         case 3301:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_PAYMENT_RANKING; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START; break;
                         case 3302:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_PAYMENT_RANKING_PRIZE; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH; break;
                         case 3303:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_PAYMENT_RANKING_LIST; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO; break;
                         case 3304:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_PAYMENT_RANKING_CUSTOM; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START; break;
                         case 3305:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_PAYMENT_RANKING_TIME; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH; break;
                         case 3351:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_WITHDRAW_GET_FEE_LIST; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO; break;
                         case 3352:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_WITHDRAW_PRE_WITHDRAW; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.MINE_INFO; break;
                         case 3353:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_WITHDRAW_IN; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO; break;
                         case 3354:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_WITHDRAW_GET_HISTORY; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE; break;
                         case 3355:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_WITHDRAW_GET_USER_LOCK_STATUS; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND; break;
                         case 3356:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_WITHDRAW_GET_STEP_AMOUNT_LIST; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP; break;
                         case 3357:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_WITHDRAW_SET_RELATION; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG; break;
                         case 5001:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_GAME_CONFIG; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN; break;
                         case 5002:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_TABLE_LIST; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE; break;
                         case 5003:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_ROOM_LIST; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY; break;
                         case 5004:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_ENTER_ROOM; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET; break;
                         case 5005:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_BACK_HALL; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM; break;
                         case 5006:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_SIT; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS; break;
                         case 5007:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_STAND_UP; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO; break;
                         case 5008:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_READY; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON; break;
                         case 5009:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_FULLFIELD; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN; break;
                         case 5010:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_DEAL_WATCH_CARD; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST; break;
                         case 5011:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_FOLLOW; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT; break;
                         case 5012:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_COMPLT_CARD; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH; break;
                         case 5013:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_ADD_CHIP; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC; break;
                         case 5014:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_SEE_A_CARD; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET; break;
                         case 5015:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_TALK; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET; break;
                         case 5016:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_GIVE_UP; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP; break;
                         case 5017:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_ADD_CHIP_ACK; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION; break;
                         case 5018:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_OPERATION_ACK; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT; break;
                         case 5019:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_RECONNECT_READY; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND; break;
                         case 5020:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_OPERATION_DATA; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH; break;
                         case 5021:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_SWITCH_TABLE; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG; break;
                         case 5022:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_CHANGE_TABLE; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING; break;
                         case 5024:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_SUPER_MODE; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST; break;
                         case 5025:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_ROOM_PRESENT; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO; break;
                         case 5026:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_ROOM_PRESENT_INFO; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO; break;
                         case 5027:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_OPERATION_ACK_NEW; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC; break;
                         case 5028:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_ADD_CHIP_ACK_NEW; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY; break;
                         case 5029:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_OPERATION_DATA_NEW; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT; break;
                         case 5030:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_RECONNECT_READY_NEW; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE; break;
                         case 5031:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_SOCIALIZING_EXPERIENCE_CLASS; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET; break;
                         case 5032:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_SOCIALIZING_ROOM_STATISTIC; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP; break;
                         case 5033:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_SOCIALIZING_TABLE_DETAIL; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST; break;
                         case 5034:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_SOCIALIZING_ROOM_STATISTIC_V2; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE; break;
                         case 5035:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_NEW_GAME_CONFIG; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND; break;
                         case 5036:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_GET_BENEFIT_ACTIVITY; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER; break;
                         case 5037:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_GET_BENEFIT_REWARD; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP; break;
                         case 5038:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_GAME_CHANGE_TABLE; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD; break;
                         case 5039:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_DIRECT_CHANGE_TABLE; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED; break;
                         case 5040:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_GAME_SWITCH_TABLE; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION; break;
                         case 5041:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_DIRECT_SWITCH_TABLE; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON; break;
                         case 5042:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_NEW_SOCIALIZING_STATISTIC; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO; break;
                         case 5043:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_NEW_SOCIALIZING_ROOM_DETAIL; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO; break;
                         case 5044:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_GET_BENEFIT_ACTIVITY2; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH; break;
                         case 5045:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_GET_BENEFIT_REWARD2; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST; break;
                         case 5046:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_REMOVE_BENEFIT_HINT; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY; break;
                         case 5047:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_LINEUP_CLEAN; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG; break;
                         case 5048:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_TIPS; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH; break;
                         case 5049:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_UPDATE_DEAL_CARD; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE; break;
                         case 5050:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_DEAL_CARD_IMG; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM; break;
                         case 5051:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_DEAL_WATCH_CARD_NEW; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START; break;
                         case 5052:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_FOLLOW_NEW; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER; break;
                         case 5053:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_COMPLT_CARD_NEW; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT; break;
                         case 5054:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_ADD_CHIP_NEW; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR; break;
                         case 5055:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_SEE_A_CARD_NEW; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP; break;
                         case 5056:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_TALK_NEW; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO; break;
                         case 5057:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_GIVE_UP_NEW; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION; break;
                         case 5058:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_ADD_CHIP_ACK_NEW2; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7; break;
                         case 5059:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_RECONNECT_READY_NEW2; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS; break;
                         case 5060:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_UPDATE_DEAL_CARD_NEW; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE; break;
                         case 5100:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_REDENVELOPE_LAUNCH; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION; break;
                         case 5101:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_REDENVELOPE_CHEERS; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START; break;
                         case 5102:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_REDENVELOPE_DISPLAY; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END; break;
                         case 5103:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_REDENVELOPE_SQUEEZE; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT; break;
                         case 5104:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_REDENVELOPE_SEND; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST; break;
                         case 5105:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_REDENVELOPE_RANKLIST; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST; break;
                         case 5106:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_REDENVELOPE_REWARD; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO; break;
                         case 5107:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_REDENVELOPE_RETURN; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC; break;
                         case 5108:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_GET_REDENVELOPE_INNING_QUERY; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT; break;
                         case 5109:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_UPGRADE_REWARD_QUERY; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO; break;
                         case 7001:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_SHARE_SUCCESS_REPORT; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT; break;
                         case 7002:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_VISIT_SHOP_SUCCESS_REPORT; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH; break;
                         case 7003:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.CS_VISIT_WEIXIN_SUCCESS_REPORT; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM; break;
                         // 9001 stands apart from the numbered ranges and is the only mapped member
                         // without the CS_ prefix.
                         case 9001:
-                            header = global::com.tortemex.game.protocol.game.UGHeader.SAY_HELLO; break;
+                            header = global::com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP; break;
                     }
                     // This assignment runs only for mapped codes, because an unmapped code throws
                     // before reaching it. The continue skips straight to the next field header. It

@@ -2,7 +2,7 @@
 /// Protobuf TypeModel holding the read logic for protocol messages. Read methods here must return a
 /// usable object, so callers never check for null.
 /// </summary>
-public sealed class GameSerializer : ProtoBuf.Meta.TypeModel 
+public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel 
 {
 	/// <summary>
 	/// Reads one Gold10LotteryRequest from the reader and returns it. The request argument may be

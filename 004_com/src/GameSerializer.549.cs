@@ -28,7 +28,7 @@ public sealed partial class GameSerializer : TypeModel {
 			// must stay in step with the default declared for the field. A message whose header
 			// equals this value writes no field 1 at all, and with no extension data its encoded
 			// body is empty.
-			if (uGHeader != global::com.tortemex.game.protocol.game.UGHeader.UGHeader_SIXTYQUARTER_ACTION)
+			if (uGHeader != global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE)
 			{
 				// The field header, made of field number 1 and wire type Variant, is written
 				// before the value is known to be valid. If the switch then reaches the default
@@ -44,816 +44,816 @@ public sealed partial class GameSerializer : TypeModel {
 				// member needs a case here, or the default branch rejects it.
 				switch (uGHeader)
 				{
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_USER_LOGIN_LOGIN:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN:
 					// Example: UGHeader_USER_LOGIN_LOGIN is encoded as tag byte 0x08 (field 1,
 					// Variant) followed by the varint for 101, which is the single byte 0x65, for
 					// two bytes in all.
 					ProtoWriter.WriteInt32(101, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_USER_LOGIN_REFRSH_SESSION:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT:
 					ProtoWriter.WriteInt32(102, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_USER_LOGIN_LOGOUT:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE:
 					ProtoWriter.WriteInt32(103, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_USER_LOGIN_SYNC_NSHH:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME:
 					ProtoWriter.WriteInt32(104, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_USER_LOGIN_SYNC_USERINFO:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN:
 					ProtoWriter.WriteInt32(105, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_USER_LOGIN_CHANGE_PASSWORD:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
 					ProtoWriter.WriteInt32(106, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_USER_LOGIN_BIND_DEVICE_ID:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME:
 					ProtoWriter.WriteInt32(107, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_USER_LOGIN_KICK_OUT_NOTICE:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD:
 					ProtoWriter.WriteInt32(108, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_USER_LOGIN_UPATE_USERINFO:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
 					ProtoWriter.WriteInt32(109, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_USER_LOGIN_UPATE_HEAD:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
 					ProtoWriter.WriteInt32(110, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_USER_LOGIN_HEART_BEAT:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST:
 					ProtoWriter.WriteInt32(111, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_HALL_INIT:
+				case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_END:
 					ProtoWriter.WriteInt32(201, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_HALL_REFRESH:
+				case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN:
 					ProtoWriter.WriteInt32(202, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_NIUNIU_ENTER_ROOM:
+				case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO:
 					ProtoWriter.WriteInt32(301, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_NIUNIU_SEAT:
+				case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS:
 					ProtoWriter.WriteInt32(302, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_NIUNIU_READY:
+				case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING:
 					ProtoWriter.WriteInt32(303, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_NIUNIU_CANCEL_READY:
+				case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART:
 					// The NIUNIU cases jump from 303 to 1001, so the numbers are not contiguous
 					// even inside one game. Each value has to be taken from its own case and
 					// cannot be worked out from its neighbours.
 					ProtoWriter.WriteInt32(1001, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_NIUNIU_START_GAME:
+				case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH:
 					ProtoWriter.WriteInt32(1002, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_NIUNIU_DEAL_CARD:
+				case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP:
 					ProtoWriter.WriteInt32(1003, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_NIUNIU_CALL_BANKER:
+				case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET:
 					ProtoWriter.WriteInt32(1004, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_NIUNIU_CALL_BANKER_NOTICE:
+				case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD:
 					ProtoWriter.WriteInt32(1005, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_NIUNIU_BET:
+				case global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND:
 					ProtoWriter.WriteInt32(1101, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_NIUNIU_BET_NOTICE:
+				case global::com.tortemex.game.protocol.game.UGHeader.ITEM_SELL:
 					ProtoWriter.WriteInt32(1102, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_NIUNIU_SMALL_RESULT:
+				case global::com.tortemex.game.protocol.game.UGHeader.ITEM_USE:
 					ProtoWriter.WriteInt32(1103, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_NIUNIU_BIG_RESULT:
+				case global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
 					ProtoWriter.WriteInt32(1104, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_NIUNIU_SETTLE:
+				case global::com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO:
 					ProtoWriter.WriteInt32(1105, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_NIUNIU_CHANGE_DEALER:
+				case global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP:
 					ProtoWriter.WriteInt32(1201, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_NIUNIU_CHANGE_DEALER_NOTICE:
+				case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL:
 					ProtoWriter.WriteInt32(1202, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_NIUNIU_NEW_USER_ENTEROOM:
+				case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA:
 					ProtoWriter.WriteInt32(1203, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_NIUNIU_DISSOLVE:
+				case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR:
 					ProtoWriter.WriteInt32(1204, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_NIUNIU_DISSOLVE_NOTICE:
+				case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL:
 					ProtoWriter.WriteInt32(1206, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_NIUNIU_BUCHANG:
+				case global::com.tortemex.game.protocol.game.UGHeader.HERO_CREATE:
 					ProtoWriter.WriteInt32(1207, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_NIUNIU_BUCHANG_NOTICE:
+				case global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE:
 					ProtoWriter.WriteInt32(1208, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_NIUNIU_RECONNECT:
+				case global::com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE:
 					ProtoWriter.WriteInt32(1209, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_NIUNIU_REFRESH_ROOM:
+				case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE:
 					ProtoWriter.WriteInt32(1210, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_NIUNIU_REFRESH_ROOM_NOTICE:
+				case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT:
 					ProtoWriter.WriteInt32(1211, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_NIUNIU_TRUSTEE_PLAY:
+				case global::com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW:
 					ProtoWriter.WriteInt32(1212, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_RABBIT_ENTER_ROOM:
+				case global::com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL:
 					ProtoWriter.WriteInt32(1301, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_RABBIT_CHAT:
+				case global::com.tortemex.game.protocol.game.UGHeader.SHOP_BUY:
 					ProtoWriter.WriteInt32(1302, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_RABBIT_CHAT_NOTICE:
+				case global::com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH:
 					ProtoWriter.WriteInt32(1303, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_RABBIT_BUCHANG:
+				case global::com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST:
 					ProtoWriter.WriteInt32(1401, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_RABBIT_BUCHANG_NOTICE:
+				case global::com.tortemex.game.protocol.game.UGHeader.LETT_READ:
 					ProtoWriter.WriteInt32(1402, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_RABBIT_DISSOLVE:
+				case global::com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED:
 					ProtoWriter.WriteInt32(1403, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_RABBIT_BET:
+				case global::com.tortemex.game.protocol.game.UGHeader.JJC_OPEN:
 					ProtoWriter.WriteInt32(1501, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_RABBIT_CHANGE_DEALER:
+				case global::com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH:
 					ProtoWriter.WriteInt32(1502, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_RABBIT_CHANGE_DEALER_NOTICE:
+				case global::com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE:
 					ProtoWriter.WriteInt32(1503, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_RABBIT_BET_NOTICE:
+				case global::com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT:
 					ProtoWriter.WriteInt32(1504, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_RABBIT_RECONNECT:
+				case global::com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD:
 					ProtoWriter.WriteInt32(1505, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_RABBIT_SELF_BET_INFO:
+				case global::com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND:
 					ProtoWriter.WriteInt32(1506, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_RABBIT_USER_BET_RANK:
+				case global::com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST:
 					ProtoWriter.WriteInt32(1507, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ZHAJINHUA_ENTER_ROOM:
+				case global::com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT:
 					ProtoWriter.WriteInt32(1601, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ZHAJINHUA_SEAT:
+				case global::com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP:
 					ProtoWriter.WriteInt32(1602, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ZHAJINHUA_READY:
+				case global::com.tortemex.game.protocol.game.UGHeader.TASK_FINISH:
 					ProtoWriter.WriteInt32(1603, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ZHAJINHUA_CANCEL_READY:
+				case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN:
 					ProtoWriter.WriteInt32(1604, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ZHAJINHUA_START_GAME:
+				case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD:
 					ProtoWriter.WriteInt32(1605, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ZHAJINHUA_DEAL_CARD:
+				case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE:
 					ProtoWriter.WriteInt32(1606, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ZHAJINHUA_CURRENT_ACTION:
+				case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO:
 					ProtoWriter.WriteInt32(1607, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ZHAJINHUA_ACTION_NOTICE:
+				case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD:
 					ProtoWriter.WriteInt32(1608, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ZHAJINHUA_SETTLE:
+				case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK:
 					ProtoWriter.WriteInt32(1609, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ZHAJINHUA_BUCHANG:
+				case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT:
 					ProtoWriter.WriteInt32(1610, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ZHAJINHUA_BUCHANG_NOTICE:
+				case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP:
 					ProtoWriter.WriteInt32(1611, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ZHAJINHUA_USER_ENTERROOM:
+				case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH:
 					ProtoWriter.WriteInt32(1612, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ZHAJINHUA_DISSOLVE:
+				case global::com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7:
 					ProtoWriter.WriteInt32(1613, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ZHAJINHUA_DISSOLVE_NOTICE:
+				case global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH:
 					ProtoWriter.WriteInt32(1614, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_PAOHUZI_ENTER_ROOM:
+				case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN:
 					ProtoWriter.WriteInt32(1701, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_PAOHUZI_DEAL_CARD:
+				case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET:
 					ProtoWriter.WriteInt32(1702, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_PAOHUZI_DEAL_FIRST_CARD:
+				case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD:
 					ProtoWriter.WriteInt32(1703, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_PAOHUZI_ACTION_NOTICE:
+				case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART:
 					ProtoWriter.WriteInt32(1704, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_PAOHUZI_ACTION:
+				case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH:
 					ProtoWriter.WriteInt32(1705, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_PAOHUZI_SMALL_SETTLE:
+				case global::com.tortemex.game.protocol.game.UGHeader.DRAW_BASE:
 					ProtoWriter.WriteInt32(1801, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_PAOHUZI_BIG_SETTLE:
+				case global::com.tortemex.game.protocol.game.UGHeader.DRAW_BUY:
 					ProtoWriter.WriteInt32(1802, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_PAOHUZI_RECONNECT:
+				case global::com.tortemex.game.protocol.game.UGHeader.RES_BUY:
 					// Varint example: 1901 does not fit in seven bits, so it takes two bytes, 0xED
 					// 0x0E. Every code in this table from 128 upward is encoded in two bytes.
 					ProtoWriter.WriteInt32(1901, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_PAOHUZI_LOOK_NEXT_ACTION:
+				case global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL:
 					ProtoWriter.WriteInt32(1951, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_PAOHUZI_GIVE_UP_HU:
+				case global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY:
 					ProtoWriter.WriteInt32(1952, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_PAOHUZI_GET_MID_SETTLE:
+				case global::com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT:
 					ProtoWriter.WriteInt32(1953, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_PAOHUZI_BUCHANG:
+				case global::com.tortemex.game.protocol.game.UGHeader.TOP_PVP:
 					ProtoWriter.WriteInt32(1954, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_PAOHUZI_BUCHANG_NOTICE:
+				case global::com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO:
 					ProtoWriter.WriteInt32(1955, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_PAOHUZI_SET_FIRST_OUT:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO:
 					ProtoWriter.WriteInt32(1956, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_SIXTYQUARTER_ENTER_ROOM:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO:
 					ProtoWriter.WriteInt32(2001, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_SIXTYQUARTER_DEAL_CARD:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE:
 					ProtoWriter.WriteInt32(2002, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_SIXTYQUARTER_DEAL_FIRST_CARD:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD:
 					ProtoWriter.WriteInt32(2003, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_SIXTYQUARTER_ACTION_NOTICE:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10:
 					ProtoWriter.WriteInt32(2004, writer);
 					break;
 				// This case can never be reached. The same value was filtered out by the default
 				// check above, so 2005 is never sent for this header on this message.
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_SIXTYQUARTER_ACTION:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE:
 					ProtoWriter.WriteInt32(2005, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_SIXTYQUARTER_SMALL_SETTLE:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND:
 					ProtoWriter.WriteInt32(2006, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_SIXTYQUARTER_BIG_SETTLE:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10:
 					ProtoWriter.WriteInt32(2007, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_SIXTYQUARTER_RECONNECT:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST:
 					ProtoWriter.WriteInt32(2008, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_SIXTYQUARTER_LOOK_NEXT_ACTION:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE:
 					ProtoWriter.WriteInt32(2009, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_SIXTYQUARTER_GIVE_UP_HU:
+				case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE:
 					ProtoWriter.WriteInt32(2010, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_SIXTYQUARTER_BUCHANG:
+				case global::com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH:
 					ProtoWriter.WriteInt32(2051, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_SIXTYQUARTER_BUCHANG_NOTICE:
+				case global::com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH:
 					ProtoWriter.WriteInt32(2052, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_SIXTYQUARTER_GIVE_UP:
+				case global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT:
 					ProtoWriter.WriteInt32(2061, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_SIXTYQUARTER_TRUSTEE_PLAY:
+				case global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST:
 					ProtoWriter.WriteInt32(2062, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_SIXTYQUARTER_TRUSTEE_PLAY_NOTICE:
+				case global::com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO:
 					ProtoWriter.WriteInt32(2063, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_HONGZHONG_ENTER_ROOM:
+				case global::com.tortemex.game.protocol.game.UGHeader.SALARY_INFO:
 					ProtoWriter.WriteInt32(2101, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_HONGZHONG_DEAL_CARD:
+				case global::com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN:
 					ProtoWriter.WriteInt32(2102, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_HONGZHONG_ACTION_NOTICE:
+				case global::com.tortemex.game.protocol.game.UGHeader.POWER_ADD:
 					ProtoWriter.WriteInt32(2151, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_HONGZHONG_ACTION:
+				case global::com.tortemex.game.protocol.game.UGHeader.AC_LEVEL:
 					ProtoWriter.WriteInt32(2152, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_HONGZHONG_DEAL_FIRST_CARD:
+				case global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN:
 					ProtoWriter.WriteInt32(2154, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_HONGZHONG_RECONNECT:
+				case global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY:
 					ProtoWriter.WriteInt32(2155, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_TWENTYFOUR_ENTER_ROOM:
+				case global::com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN:
 					ProtoWriter.WriteInt32(2201, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_TWENTYFOUR_DEAL_CARD:
+				case global::com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE:
 					ProtoWriter.WriteInt32(2202, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_TWENTYFOUR_DEAL_FIRST_CARD:
+				case global::com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC:
 					ProtoWriter.WriteInt32(2203, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_TWENTYFOUR_ACTION_NOTICE:
+				case global::com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE:
 					ProtoWriter.WriteInt32(2204, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_TWENTYFOUR_ACTION:
+				case global::com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO:
 					ProtoWriter.WriteInt32(2205, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_TWENTYFOUR_RECONNECT:
+				case global::com.tortemex.game.protocol.game.UGHeader.CHAT_UNION:
 					ProtoWriter.WriteInt32(2206, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_BULLEYE_ENTER_ROOM:
+				case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO:
 					ProtoWriter.WriteInt32(2301, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_BULLEYE_BET:
+				case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION:
 					ProtoWriter.WriteInt32(2302, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_BULLEYE_BET_NOTICE:
+				case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH:
 					ProtoWriter.WriteInt32(2303, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_BULLEYE_CHANGE:
+				case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND:
 					ProtoWriter.WriteInt32(2304, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_BULLEYE_CHANGE_NOTICE:
+				case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND:
 					ProtoWriter.WriteInt32(2305, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_BULLEYE_SETTLE:
+				case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW:
 					ProtoWriter.WriteInt32(2306, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_BULLEYE_RECONNECT:
+				case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO:
 					ProtoWriter.WriteInt32(2307, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_BULLEYE_FREE:
+				case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE:
 					ProtoWriter.WriteInt32(2308, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_BULLEYE_FREE_LIST:
+				case global::com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE:
 					ProtoWriter.WriteInt32(2351, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_DIAWINMAHJONG_ENTER_ROOM:
+				case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN:
 					ProtoWriter.WriteInt32(2401, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_DIAWINMAHJONG_DEAL_CARD:
+				case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO:
 					ProtoWriter.WriteInt32(2402, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_DIAWINMAHJONG_DEAL_FIRST_CARD:
+				case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE:
 					ProtoWriter.WriteInt32(2403, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_DIAWINMAHJONG_ACTION_NOTICE:
+				case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH:
 					ProtoWriter.WriteInt32(2404, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_DIAWINMAHJONG_ACTION:
+				case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD:
 					ProtoWriter.WriteInt32(2405, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_DIAWINMAHJONG_SMALL_SETTLE:
+				case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD:
 					ProtoWriter.WriteInt32(2406, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_DIAWINMAHJONG_BIG_SETTLE:
+				case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN:
 					ProtoWriter.WriteInt32(2407, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_BAIJIA_ENTER_ROOM:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_CREATE:
 					ProtoWriter.WriteInt32(2501, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_BAIJIA_DEAL_CARD:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY:
 					ProtoWriter.WriteInt32(2502, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_BAIJIA_CHIP_IN_NOTICE:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST:
 					ProtoWriter.WriteInt32(2503, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_BAIJIA_CHIP_IN:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE:
 					ProtoWriter.WriteInt32(2504, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_BAIJIA_SETTLE:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_QUIT:
 					ProtoWriter.WriteInt32(2505, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_BAIJIA_RECONNECT:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL:
 					ProtoWriter.WriteInt32(2506, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_BAIJIA_CHANGE_DEALER_NOTICE:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_KICK:
 					ProtoWriter.WriteInt32(2507, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_BAIJIA_CHANGE_DEALER:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT:
 					ProtoWriter.WriteInt32(2508, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_BAIJIA_ADD_DEALER:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE:
 					ProtoWriter.WriteInt32(2509, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_BAIJIA_ADD_DEALER_NOTICE:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY:
 					ProtoWriter.WriteInt32(2510, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_BAIJIA_CHIP_IN_RANK:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT:
 					ProtoWriter.WriteInt32(2511, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_BAIJIA_AUTO_UP:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_DONATE:
 					ProtoWriter.WriteInt32(2512, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_BAIJIA_AUTO_UP_NOTICE:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO:
 					ProtoWriter.WriteInt32(2513, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_BAIJIA_WIN_FLAG:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START:
 					ProtoWriter.WriteInt32(2514, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_BAIJIA_NPC_NOTICE:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH:
 					ProtoWriter.WriteInt32(2515, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_BAIJIA_BANKER_LIST:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_LIST:
 					ProtoWriter.WriteInt32(2516, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_BAIJIA_CURRENT_BANKER:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH:
 					ProtoWriter.WriteInt32(2517, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_BAIJIA_APPLY_BANKER_LIST:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_LOG:
 					ProtoWriter.WriteInt32(2518, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_BAIJIA_CANCEL_BANKER:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_INFO:
 					ProtoWriter.WriteInt32(2519, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_BAIJIA_CANCEL_BANKER_NOTICE:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST:
 					ProtoWriter.WriteInt32(2520, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_BAIJIA_APPLY_FOR_BANKER:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_RESET:
 					ProtoWriter.WriteInt32(2521, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_BAIJIA_APPLY_FOR_BANKER_NOTICE:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP:
 					ProtoWriter.WriteInt32(2522, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_BAIJIA_APPLY_BANKER_SORT_LIST:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK:
 					ProtoWriter.WriteInt32(2523, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_BAIJIA_APPLY_BANKER_SHOW_TOP_NOTICE:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO:
 					ProtoWriter.WriteInt32(2524, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_BAIJIA_SITDOWN:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_DRAW:
 					ProtoWriter.WriteInt32(2525, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_BAIJIA_SITDOWN_NOTICE:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE:
 					ProtoWriter.WriteInt32(2526, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_BAIJIA_USER_LIST:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_READY:
 					ProtoWriter.WriteInt32(2527, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_BAIJIA_SIT_DOWN_USER_LIST:
+				case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO:
 					ProtoWriter.WriteInt32(2528, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_SHISANZHANG_ENTER_ROOM:
+				case global::com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER:
 					ProtoWriter.WriteInt32(2701, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_SHISANZHANG_DEAL_CARD:
+				case global::com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE:
 					ProtoWriter.WriteInt32(2702, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_SHISANZHANG_CONFIRM:
+				case global::com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL:
 					ProtoWriter.WriteInt32(2703, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_SHISANZHANG_CONFIRM_NOTICE:
+				case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE:
 					ProtoWriter.WriteInt32(2751, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_SHISANZHANG_SMALL_SETTLE:
+				case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE:
 					ProtoWriter.WriteInt32(2752, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_SHISANZHANG_BIG_SETTLE:
+				case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR:
 					ProtoWriter.WriteInt32(2753, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_SHISANZHANG_RECONNECT:
+				case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE:
 					ProtoWriter.WriteInt32(2754, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_SHISANZHANG_CONFIRM_SHOW:
+				case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL:
 					ProtoWriter.WriteInt32(2755, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_SHISANZHANG_ENTERROOM_NOTICE:
+				case global::com.tortemex.game.protocol.game.UGHeader.PVP_MATCH:
 					ProtoWriter.WriteInt32(2801, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_SHISANZHANG_EXITROOM:
+				case global::com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO:
 					ProtoWriter.WriteInt32(2802, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_SHISANZHANG_EXITROOM_NOTICE:
+				case global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM:
 					ProtoWriter.WriteInt32(2803, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_SHISANZHANG_READY:
+				case global::com.tortemex.game.protocol.game.UGHeader.PVP_INFO:
 					ProtoWriter.WriteInt32(2804, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_SHISANZHANG_READY_NOTICE:
+				case global::com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL:
 					ProtoWriter.WriteInt32(2805, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_SHISANZHANG_CANCEL_READY:
+				case global::com.tortemex.game.protocol.game.UGHeader.PVP_QUIT:
 					ProtoWriter.WriteInt32(2806, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_SHISANZHANG_CANCEL_READY_NOTICE:
+				case global::com.tortemex.game.protocol.game.UGHeader.PVP_REWARD:
 					ProtoWriter.WriteInt32(2807, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_SHISANZHANG_START_NOTICE:
+				case global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON:
 					ProtoWriter.WriteInt32(2808, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_SHISANZHANG_OPEN_CARD:
+				case global::com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST:
 					ProtoWriter.WriteInt32(2809, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_SHISANZHANG_OPEN_CARD_NOTICE:
+				case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL:
 					ProtoWriter.WriteInt32(2851, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_SHISANZHANG_BREAK:
+				case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH:
 					ProtoWriter.WriteInt32(2852, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_SHISANZHANG_BREAK_NOTICE:
+				case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT:
 					ProtoWriter.WriteInt32(2853, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_SHISANZHANG_END:
+				case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST:
 					ProtoWriter.WriteInt32(2854, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_SHISANZHANG_END_NOTICE:
+				case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL:
 					ProtoWriter.WriteInt32(2855, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_SHISANZHANG_USERENTERROOMTRUST:
+				case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET:
 					ProtoWriter.WriteInt32(2951, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_SHISANZHANG_ROOM_CHAT:
+				case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO:
 					ProtoWriter.WriteInt32(2952, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_SHISANZHANG_ROOM_CHAT_NOTICE:
+				case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME:
 					ProtoWriter.WriteInt32(2953, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_RoomService_EnterRoom:
+				case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP:
 					ProtoWriter.WriteInt32(3001, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_RoomService_TakePlayerSeat:
+				case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME:
 					ProtoWriter.WriteInt32(3002, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_RoomService_LevelPlayerSeat:
+				case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP:
 					ProtoWriter.WriteInt32(3003, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_RoomService_PlayerHalt:
+				case global::com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE:
 					ProtoWriter.WriteInt32(3004, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_RoomService_GameReady:
+				case global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK:
 					ProtoWriter.WriteInt32(3005, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_RoomService_SwitchTables:
+				case global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD:
 					ProtoWriter.WriteInt32(3006, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_RoomService_RefreshTable:
+				case global::com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN:
 					ProtoWriter.WriteInt32(3007, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_RoomService_TaskGuideInit__:
+				case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START:
 					ProtoWriter.WriteInt32(3301, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_RoomService_TaskGetPrize__:
+				case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH:
 					ProtoWriter.WriteInt32(3302, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_RoomService_HandleGuide__:
+				case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO:
 					ProtoWriter.WriteInt32(3303, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_RoomService_BinPhoneGetMessage__:
+				case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START:
 					ProtoWriter.WriteInt32(3304, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_RoomService_BinPhone__:
+				case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH:
 					ProtoWriter.WriteInt32(3305, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_RoomService_MatchForSimpleGame__:
+				case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO:
 					ProtoWriter.WriteInt32(3351, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_RoomService_MatchCancel__:
+				case global::com.tortemex.game.protocol.game.UGHeader.MINE_INFO:
 					ProtoWriter.WriteInt32(3352, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_RoomService_MatchTip__:
+				case global::com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO:
 					ProtoWriter.WriteInt32(3353, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_RoomService_DoMatchNoticeRequest__:
+				case global::com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE:
 					ProtoWriter.WriteInt32(3354, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_RoomService_DoMatchNoticeResponse__:
+				case global::com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND:
 					ProtoWriter.WriteInt32(3355, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_RoomService_MatchAnswer__:
+				case global::com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP:
 					ProtoWriter.WriteInt32(3356, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_RoomService_MatchingPeople__:
+				case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG:
 					ProtoWriter.WriteInt32(3357, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_StatService_Action__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN:
 					ProtoWriter.WriteInt32(5001, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_StatService_DataReport__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE:
 					ProtoWriter.WriteInt32(5002, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_StatService_Complaint__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY:
 					ProtoWriter.WriteInt32(5003, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_StatService_SpreadData__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET:
 					ProtoWriter.WriteInt32(5004, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_StatService_ERROR__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM:
 					ProtoWriter.WriteInt32(5005, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_StatService_Activity_Click__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS:
 					ProtoWriter.WriteInt32(5006, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_StatService_Activity_Product_Exchange__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO:
 					ProtoWriter.WriteInt32(5007, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_StatService_Statistics_Page_View__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON:
 					ProtoWriter.WriteInt32(5008, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_StatService_Statistics_Proc_Time__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN:
 					ProtoWriter.WriteInt32(5009, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_StatService_Statistics_Wealth_Change__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST:
 					ProtoWriter.WriteInt32(5010, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_StatService_Activity_Succ_Invite__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT:
 					ProtoWriter.WriteInt32(5011, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_StatService_Activity_Reach_Ratio__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH:
 					ProtoWriter.WriteInt32(5012, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_StatService_Activity_Sub_Flow__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC:
 					ProtoWriter.WriteInt32(5013, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_StatService_Activity_Pay_Process__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET:
 					ProtoWriter.WriteInt32(5014, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_StatService_Activity_Teach_Finish__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET:
 					ProtoWriter.WriteInt32(5015, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_StatService_Activity_Action__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP:
 					ProtoWriter.WriteInt32(5016, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_StatService_Activity_Order__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION:
 					ProtoWriter.WriteInt32(5017, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_StatService_Activity_RegLoginChannel__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT:
 					ProtoWriter.WriteInt32(5018, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_StatService_Statistics_Mail_Page_View__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND:
 					ProtoWriter.WriteInt32(5019, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_StatService_MailAction__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH:
 					ProtoWriter.WriteInt32(5020, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_StatService_MailBoxRentention__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG:
 					ProtoWriter.WriteInt32(5021, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_StatService_PayComplete___:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING:
 					ProtoWriter.WriteInt32(5022, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_StatService_UserLabelOpt__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST:
 					// 5023 has no case, so no enum member maps to it, and the numbers go straight
 					// from 5022 to 5024.
 					ProtoWriter.WriteInt32(5024, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_StatService_Statistics_AndroidMark_PageView__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO:
 					ProtoWriter.WriteInt32(5025, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_StatService_Statistics_Sms__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO:
 					ProtoWriter.WriteInt32(5026, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_StatService_Teach_Finish__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC:
 					ProtoWriter.WriteInt32(5027, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_StatService_Report__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY:
 					ProtoWriter.WriteInt32(5028, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_StatService_Statistics_Active_Teach__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT:
 					ProtoWriter.WriteInt32(5029, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_StatService_Statistics_Active_Reg__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE:
 					ProtoWriter.WriteInt32(5030, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_StatService_Statistics_MutiChannel__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET:
 					ProtoWriter.WriteInt32(5031, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_StatService_Statistics_v1_0_PageView__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP:
 					ProtoWriter.WriteInt32(5032, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_StatService_Statistics_v1_0_Action__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
 					ProtoWriter.WriteInt32(5033, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_StatService_Statistics_v1_0_Remittance__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE:
 					ProtoWriter.WriteInt32(5034, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_StatService_Statistics_v1_0_ShareVerifyCode__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
 					ProtoWriter.WriteInt32(5035, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_StatService_Statistics_v1_0_SmsDetail__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
 					ProtoWriter.WriteInt32(5036, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_StatService_Statistics_v1_0_Teach__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
 					ProtoWriter.WriteInt32(5037, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_StatService_Statistics_v1_0_Share__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD:
 					ProtoWriter.WriteInt32(5038, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_StatService_Statistics_v1_0_Game__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED:
 					ProtoWriter.WriteInt32(5039, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_StatService_Statistics_v1_0_HeartBeat__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION:
 					ProtoWriter.WriteInt32(5040, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_StatService_Statistics_v1_0_Payment__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON:
 					ProtoWriter.WriteInt32(5041, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_StatService_Statistics_v1_0_WxpayMicroPayment__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO:
 					ProtoWriter.WriteInt32(5042, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_StatService_Statistics_v1_1_PageView__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO:
 					ProtoWriter.WriteInt32(5043, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_StatService_Statistics_v1_1_Action__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH:
 					ProtoWriter.WriteInt32(5044, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_StatService_Statistics_v1_1_Login__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST:
 					ProtoWriter.WriteInt32(5045, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_StatService_Statistics_v1_1_Share__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY:
 					ProtoWriter.WriteInt32(5046, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_StatService_Statistics_v1_1_Print__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG:
 					ProtoWriter.WriteInt32(5047, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_StatService_Statistics_v1_1_Teach__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH:
 					ProtoWriter.WriteInt32(5048, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_StatService_Statistics_v1_1_Game__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE:
 					ProtoWriter.WriteInt32(5049, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_StatService_Statistics_v1_1_HeartBeat__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM:
 					ProtoWriter.WriteInt32(5050, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_StatService_Statistics_v1_1_ShareVerifyCode__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START:
 					ProtoWriter.WriteInt32(5051, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_StatService_Statistics_v1_1_MiMi__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER:
 					ProtoWriter.WriteInt32(5052, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_StatService_Statistics_v1_1_Payment__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT:
 					ProtoWriter.WriteInt32(5053, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_StatService_Statistics_v1_1_Pickup__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR:
 					ProtoWriter.WriteInt32(5054, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_StatService_Statistics_v1_1_Bonus__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
 					ProtoWriter.WriteInt32(5055, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_StatService_Statistics_v1_1_SmsDetail__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO:
 					ProtoWriter.WriteInt32(5056, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_StatService_Statistics_v1_1_Remittance__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION:
 					ProtoWriter.WriteInt32(5057, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_StatService_Statistics_v1_1_TaskSend__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7:
 					ProtoWriter.WriteInt32(5058, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_StatService_Statistics_v1_1_TaskComplete__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS:
 					ProtoWriter.WriteInt32(5059, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_StatService_Statistics_v1_1_Building__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE:
 					ProtoWriter.WriteInt32(5060, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_ClubService_CurrentClubList__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION:
 					// The ClubService block begins at 5100 instead of continuing the StatService
 					// run that ended at 5060.
 					ProtoWriter.WriteInt32(5100, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_ClubService_CreateClub__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START:
 					ProtoWriter.WriteInt32(5101, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_ClubService_ApplyClubList__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END:
 					ProtoWriter.WriteInt32(5102, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_ClubService_QuitClub__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT:
 					ProtoWriter.WriteInt32(5103, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_ClubService_JoinClub__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST:
 					ProtoWriter.WriteInt32(5104, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_ClubService_CheckClubInfo__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST:
 					ProtoWriter.WriteInt32(5105, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_ClubService_InviteJoinClub__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO:
 					ProtoWriter.WriteInt32(5106, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_ClubService_ReplyJoinClub__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
 					ProtoWriter.WriteInt32(5107, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_ClubService_KickClub__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
 					ProtoWriter.WriteInt32(5108, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_C_S_C_S_ClubService_ModifyClubInfo__:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO:
 					ProtoWriter.WriteInt32(5109, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_CA_CMD_LOGIN:
+				case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT:
 					ProtoWriter.WriteInt32(7001, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_CA_CMD_AUTH:
+				case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH:
 					ProtoWriter.WriteInt32(7002, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_CA_CMD_READ:
+				case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
 					ProtoWriter.WriteInt32(7003, writer);
 					break;
-				case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_US_PROTOCOL_CONTACT_DATA:
+				case global::com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP:
 					// 9001 is the largest code in the table. It still encodes as a two-byte
 					// varint, because every value below 16384 fits in two bytes.
 					ProtoWriter.WriteInt32(9001, writer);

@@ -20,7 +20,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel {
 		// UNHEADER counts as the default and is left out of the output entirely. A reader that
 		// finds no field 1 will therefore see UNHEADER. Changing which member is the default
 		// changes what an omitted field means to every reader, so both sides must change together.
-		if(writeState != global::com.tortemex.game.protocol.game.UGHeader.UNHEADER) {
+		if(writeState != global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND) {
 			// The tag for field 1 with the varint wire type goes out before the value, and only
 			// once. Every path inside the switch must then write exactly one value or throw. If a
 			// path wrote nothing, the next field or the extension data would be read as the
@@ -31,332 +31,332 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel {
 			// with in UGHeader. Renumbering a member in the enum changes the bytes sent for it,
 			// even though this code does not change.
 			switch(writeState) {
-			case global::com.tortemex.game.protocol.game.UGHeader.UHEADER_STREAM_PUSH: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UHEADER_STREAM_PUSH, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.USERLOGIN: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.USERLOGIN, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.USERINFOINIT: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.USERINFOINIT, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.USERMANAGERINIT: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.USERMANAGERINIT, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.RESUMEINFOINIT: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.RESUMEINFOINIT, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.ROOMLOBBYINIT: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ROOMLOBBYINIT, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.ROOMINFOINIT: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ROOMINFOINIT, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAMELOGICINIT: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAMELOGICINIT, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAMESHOPINIT: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAMESHOPINIT, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.UHEADER_USER_INIT_COMPLETED: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UHEADER_USER_INIT_COMPLETED, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.UHEADER_USER_MUTUAL: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UHEADER_USER_MUTUAL, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.UHEADER_USER_OVERFLOW: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UHEADER_USER_OVERFLOW, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_END: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.BATTLE_END, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.UHEADER_USER_INIT_COMPLETED_B: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UHEADER_USER_INIT_COMPLETED_B, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.UHEADER_COMMON_NOTICE: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UHEADER_COMMON_NOTICE, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.UHEADER_COMMON_COURSE_SYSROOMSTART: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UHEADER_COMMON_COURSE_SYSROOMSTART, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.UHEADER_COMMON_COURSE_FULLPOINTS: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UHEADER_COMMON_COURSE_FULLPOINTS, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.UHEADER_COMMON_COURSE_FULLPOINTS_CREATEROOM: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UHEADER_COMMON_COURSE_FULLPOINTS_CREATEROOM, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.UHEADER_SHOP_MAKEORDER: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UHEADER_SHOP_MAKEORDER, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.UHEADER_SHOP_GOLD2DIAMOND: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UHEADER_SHOP_GOLD2DIAMOND, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.UHEADER_SHOP_DIAMOND2GOLD: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UHEADER_SHOP_DIAMOND2GOLD, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.UHEADER_SHOP_NEWPLAYERACT: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UHEADER_SHOP_NEWPLAYERACT, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.UHEADER_SHOP_RECVNPACT: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UHEADER_SHOP_RECVNPACT, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.UHEADER_SHOP_BOXORDER: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UHEADER_SHOP_BOXORDER, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.ITEM_SELL: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ITEM_SELL, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.UHEADER_USERM_CREAETROOM: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UHEADER_USERM_CREAETROOM, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.ITEM_USE: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ITEM_USE, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.UHEADER_USERM_AUTOMATCH: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UHEADER_USERM_AUTOMATCH, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.UHEADER_USERM_USERQUIT: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UHEADER_USERM_USERQUIT, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.UHEADER_USERM_READY: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UHEADER_USERM_READY, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.UHEADER_USERM_AUTO: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UHEADER_USERM_AUTO, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.UHEADER_USERM_CHANGESEAT: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UHEADER_USERM_CHANGESEAT, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.UHEADER_USERM_RANDOMTABLE: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UHEADER_USERM_RANDOMTABLE, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.UHEADER_USERM_INTOROOM: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UHEADER_USERM_INTOROOM, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.UHEADER_USERM_ASKDISUSERQUIT: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UHEADER_USERM_ASKDISUSERQUIT, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.HERO_CREATE: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.HERO_CREATE, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.UHEADER_USERM_REPLYDISUSERQUIT: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UHEADER_USERM_REPLYDISUSERQUIT, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.UHEADER_USERM_VOTESTART: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UHEADER_USERM_VOTESTART, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.UHEADER_USERM_1007NOTIFY: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UHEADER_USERM_1007NOTIFY, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.UHEADER_USERM_SYSDIRECTMATCH: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UHEADER_USERM_SYSDIRECTMATCH, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5001_CS_READY: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5001_CS_READY, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5002_CS_OUTCARD: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5002_CS_OUTCARD, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5003_CS_HITGOLD: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5003_CS_HITGOLD, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.SHOP_BUY: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.SHOP_BUY, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5004_CS_CHANGECARD: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5004_CS_CHANGECARD, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5005_CS_COMPETEGOLD: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5005_CS_COMPETEGOLD, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5006_CS_QUITGAME: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5006_CS_QUITGAME, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.LETT_READ: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LETT_READ, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5007_CS_DROPCARD: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5007_CS_DROPCARD, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5008_CS_CHANGEROOM: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5008_CS_CHANGEROOM, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.JJC_OPEN: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.JJC_OPEN, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5009_CS_DEMANDDRAW: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5009_CS_DEMANDDRAW, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5010_CS_APPLYDRAW: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5010_CS_APPLYDRAW, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5011_CS_TUOGUAN: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5011_CS_TUOGUAN, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5012_CS_GETOTHERCALL: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5012_CS_GETOTHERCALL, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5013_CS_CHECKIN: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5013_CS_CHECKIN, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5014_CS_DRAGONNOTICE: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5014_CS_DRAGONNOTICE, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5015_CS_GETTURNTABLE: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5015_CS_GETTURNTABLE, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5016_CS_GETCHECKING: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5016_CS_GETCHECKING, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5017_CS_TIMEREWARD: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5017_CS_TIMEREWARD, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.TASK_FINISH: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TASK_FINISH, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5018_CS_BROKETRUMP: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5018_CS_BROKETRUMP, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5019_CS_CALLTEAMMATE: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5019_CS_CALLTEAMMATE, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5020_CS_SHOWUTILS: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5020_CS_SHOWUTILS, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5021_CS_TAKEOUTDO: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5021_CS_TAKEOUTDO, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5022_CS_EXCHANGECARD: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5022_CS_EXCHANGECARD, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5024_CS_CHANGETRUMP: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5024_CS_CHANGETRUMP, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5025_CS_QUERYONLINETIME: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5025_CS_QUERYONLINETIME, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5026_CS_USERBKRUPTED: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5026_CS_USERBKRUPTED, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5027_CS_OPENTREASUREBOX: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5027_CS_OPENTREASUREBOX, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5028_CS_FOLLOWSELECT: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5028_CS_FOLLOWSELECT, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5029_CS_FOLLOWDRAW: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5029_CS_FOLLOWDRAW, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5030_CS_FOLLOWDROP: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5030_CS_FOLLOWDROP, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5031_CS_SHOWFINISHNO: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5031_CS_SHOWFINISHNO, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5032_CS_EXCHANGECARD: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5032_CS_EXCHANGECARD, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5033_CS_BACKCARD: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5033_CS_BACKCARD, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5034_CS_HITONE: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5034_CS_HITONE, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5035_CS_CHANGETUOCARD: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5035_CS_CHANGETUOCARD, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.DRAW_BASE: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.DRAW_BASE, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5036_CS_GETTRUSTEESHIP: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5036_CS_GETTRUSTEESHIP, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.DRAW_BUY: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.DRAW_BUY, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5037_CS_CHANGESORTTYPE: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5037_CS_CHANGESORTTYPE, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.RES_BUY: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.RES_BUY, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5038_CS_RESIST: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5038_CS_RESIST, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5039_CS_AGREE: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5039_CS_AGREE, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5040_CS_LOOKAPP: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5040_CS_LOOKAPP, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5041_CS_IWANTTRUST: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5041_CS_IWANTTRUST, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.TOP_PVP: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TOP_PVP, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5042_CS_UPGROUP: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5042_CS_UPGROUP, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5043_CS_STAUSFASTUPGROUP: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5043_CS_STAUSFASTUPGROUP, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5044_CS_STAUSNOTFASTUPGROUP: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5044_CS_STAUSNOTFASTUPGROUP, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5045_CS_CONFIRMSTAUSUPGROUP: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5045_CS_CONFIRMSTAUSUPGROUP, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5046_CS_COMPLETEGROUPUP: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5046_CS_COMPLETEGROUPUP, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5047_CS_SENDGIFT: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5047_CS_SENDGIFT, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5048_CS_CHANGEDIR: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5048_CS_CHANGEDIR, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5049_CS_QUITSCORE: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5049_CS_QUITSCORE, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5050_CS_QUITCARD: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5050_CS_QUITCARD, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5051_CS_SHOPCARD: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5051_CS_SHOPCARD, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5052_CS_FETCHFREEGIFT: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5052_CS_FETCHFREEGIFT, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5053_CS_FETCHPLAYERINFO: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5053_CS_FETCHPLAYERINFO, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5054_CS_EXCHANGECARD: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5054_CS_EXCHANGECARD, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5055_CS_TAKEBACK: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5055_CS_TAKEBACK, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5056_CS_BACKFISHING: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5056_CS_BACKFISHING, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5057_CS_CHANGEFISHING: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5057_CS_CHANGEFISHING, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5058_CS_OPENCARD: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5058_CS_OPENCARD, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5059_CS_FORCETABLE: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5059_CS_FORCETABLE, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.SALARY_INFO: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.SALARY_INFO, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5060_CS_GETTOTALTABLE: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5060_CS_GETTOTALTABLE, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5100_GETICERINKINFO: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5100_GETICERINKINFO, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.POWER_ADD: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.POWER_ADD, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5101_POYAOCAI: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5101_POYAOCAI, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.AC_LEVEL: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.AC_LEVEL, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5102_DIHUOZHUANQIU: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5102_DIHUOZHUANQIU, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5103_FIREARROW: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5103_FIREARROW, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5104_LIGHTNINGARROW: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5104_LIGHTNINGARROW, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5105_FROSTARROW: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5105_FROSTARROW, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5106_FROZEROCK: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5106_FROZEROCK, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5107_FIREROCK: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5107_FIREROCK, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5108_LIGHTNINGROCK: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5108_LIGHTNINGROCK, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME5109_CS_EXCHANGEROCKCARD: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME5109_CS_EXCHANGEROCKCARD, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.CHAT_UNION: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CHAT_UNION, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME7001_DUIZAGETUIJIANDATA: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME7001_DUIZAGETUIJIANDATA, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME7002_DUIZATUIJIANJIESU: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME7002_DUIZATUIJIANJIESU, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.GAME7003_DUIZALINGQUTUIJIANJIANGLI: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GAME7003_DUIZALINGQUTUIJIANJIANGLI, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH, dest);
 				break; }
-			case global::com.tortemex.game.protocol.game.UGHeader.UHEADER_HAND_SHAKE: {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UHEADER_HAND_SHAKE, dest);
+			case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND: {
+				global::ProtoBuf.ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND, dest);
 				break; }
 			// This branch catches any value that has no case above. That includes members added to
 			// UGHeader later, which still serialize correctly without a case of their own.

@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 /// This is the type model that holds the hand-written per-message writers. Each Write overload
 /// emits one message's fields in field-number order onto a shared ProtoWriter.
 /// </summary>
-public sealed class GameSerializer : global::ProtoBuf.Meta.TypeModel
+public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Writes one lottery response with field 1 (the header kind, omitted when it is the default)

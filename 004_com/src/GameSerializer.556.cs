@@ -8,8 +8,8 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
         UGHeader tmp1 = instance.header;
         // The default header is omitted, so a reader that gets no field 1 falls back to the
         // lottery-result code.
-        if((int)tmp1 != (int)UGHeader.UG_DIA_10_LOTTERY_RESULT) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        if((int)tmp1 != (int)UGHeader.LOTTERY_DIAMOND10) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             UGHeader tmp3 = tmp1;
             if(System.Enum.IsDefined(typeof(UGHeader), tmp3)) {
                 ProtoBuf.ProtoWriter.WriteInt32((int)tmp3, dest);

@@ -23,7 +23,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
         // skipping it keeps the round trip intact while saving bytes. If the default of UGHeader
         // changes, this comparison must change with it, or a reader will fill in a different value
         // than the one that was meant.
-        if (header != UGHeader.g_3079_extractFitEggAttrInGrowthPlanResponse)
+        if (header != UGHeader.LOTTERY_TREASURE_CHEST)
         {
             // The field header, field 1 as a plain varint, is written before the switch picks the
             // value. So every path out of the switch must either write exactly one Int32 or throw.
@@ -41,802 +41,802 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
                 // g_3042_requestMonthCardResponse (303) and g_3042_getSignScoreResponse (1101).
                 // They are still different members with different wire numbers, so a case must be
                 // matched by its whole name, not by the prefix.
-                case UGHeader.g_3006_playerLoginResponse:
+                case UGHeader.LOGINOUT_LOGIN:
                     ProtoBuf.ProtoWriter.WriteInt32(101, dest);
                     break;
-                case UGHeader.g_3013_requestNationalDay2019LevelInfoResponse:
+                case UGHeader.LOGINOUT_LOGOUT:
                     ProtoBuf.ProtoWriter.WriteInt32(102, dest);
                     break;
-                case UGHeader.g_3014_requestNationalDay2019BossStatusResponse:
+                case UGHeader.LOGINOUT_CREATE_ROLE:
                     ProtoBuf.ProtoWriter.WriteInt32(103, dest);
                     break;
-                case UGHeader.g_3015_requestNationalDayCheckboxInfoResponse:
+                case UGHeader.LOGINOUT_ENTER_GAME:
                     ProtoBuf.ProtoWriter.WriteInt32(104, dest);
                     break;
-                case UGHeader.g_3016_requestNationalDayClearCheckboxResponse:
+                case UGHeader.LOGINOUT_ACTIVE_SIGN:
                     ProtoBuf.ProtoWriter.WriteInt32(105, dest);
                     break;
-                case UGHeader.g_3017_requestFinishClientMovieResponse:
+                case UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
                     ProtoBuf.ProtoWriter.WriteInt32(106, dest);
                     break;
-                case UGHeader.g_3019_requestEnergyInstantiationResponse:
+                case UGHeader.LOGINOUT_GET_SERVERTIME:
                     ProtoBuf.ProtoWriter.WriteInt32(107, dest);
                     break;
-                case UGHeader.g_3021_requestEnergyOverResponse:
+                case UGHeader.LOGINOUT_LOGIN_REWARD:
                     ProtoBuf.ProtoWriter.WriteInt32(108, dest);
                     break;
-                case UGHeader.g_3030_registerCommodityResponse:
+                case UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
                     ProtoBuf.ProtoWriter.WriteInt32(109, dest);
                     break;
-                case UGHeader.g_3032_getMonthCardPrivilegeResponse:
+                case UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
                     ProtoBuf.ProtoWriter.WriteInt32(110, dest);
                     break;
-                case UGHeader.g_3034_getUserMonthCardsResponse:
+                case UGHeader.LOGINOUT_LOGIN_INFO_TEST:
                     ProtoBuf.ProtoWriter.WriteInt32(111, dest);
                     break;
-                case UGHeader.g_3035_getUserNewbieMonthCardsResponse:
+                case UGHeader.BATTLE_END:
                     ProtoBuf.ProtoWriter.WriteInt32(201, dest);
                     break;
-                case UGHeader.g_3036_buyMonthlyCardResponse:
+                case UGHeader.BATTLE_BEGIN:
                     ProtoBuf.ProtoWriter.WriteInt32(202, dest);
                     break;
-                case UGHeader.g_3028_queryBalanceResponse:
+                case UGHeader.CLIENT_ERROR_INFO:
                     ProtoBuf.ProtoWriter.WriteInt32(301, dest);
                     break;
-                case UGHeader.g_3029_postBalanceResponse:
+                case UGHeader.CLIENT_FPS:
                     ProtoBuf.ProtoWriter.WriteInt32(302, dest);
                     break;
-                case UGHeader.g_3042_requestMonthCardResponse:
+                case UGHeader.CLIENT_LOADING:
                     ProtoBuf.ProtoWriter.WriteInt32(303, dest);
                     break;
-                case UGHeader.g_3039_exchangeCodeResponse:
+                case UGHeader.DUNGEON_BATTLESTART:
                     ProtoBuf.ProtoWriter.WriteInt32(1001, dest);
                     break;
-                case UGHeader.g_3040_exchangeItemByCashResponse:
+                case UGHeader.DUNGEON_BATTLEFINISH:
                     ProtoBuf.ProtoWriter.WriteInt32(1002, dest);
                     break;
-                case UGHeader.g_3045_sendMonthCardRewardResponse:
+                case UGHeader.DUNGEON_MOBUP:
                     ProtoBuf.ProtoWriter.WriteInt32(1003, dest);
                     break;
-                case UGHeader.g_4020_statisticalLoginsResponse:
+                case UGHeader.DUNGEON_RESET:
                     ProtoBuf.ProtoWriter.WriteInt32(1004, dest);
                     break;
-                case UGHeader.g_3050_takeCDKEYRewardResponse:
+                case UGHeader.DUNGEON_REWARD:
                     ProtoBuf.ProtoWriter.WriteInt32(1005, dest);
                     break;
-                case UGHeader.g_3042_getSignScoreResponse:
+                case UGHeader.ITEM_COMPOUND:
                     ProtoBuf.ProtoWriter.WriteInt32(1101, dest);
                     break;
-                case UGHeader.g_3043_sendSignScoreRewardResponse:
+                case UGHeader.ITEM_SELL:
                     ProtoBuf.ProtoWriter.WriteInt32(1102, dest);
                     break;
-                case UGHeader.g_3044_autoSignInResponse:
+                case UGHeader.ITEM_USE:
                     ProtoBuf.ProtoWriter.WriteInt32(1103, dest);
                     break;
-                case UGHeader.g_3045_getSignResponse:
+                case UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
                     ProtoBuf.ProtoWriter.WriteInt32(1104, dest);
                     break;
-                case UGHeader.g_3046_sendSignRewardResponse:
+                case UGHeader.ITEM_EXCHANGE_INFO:
                     ProtoBuf.ProtoWriter.WriteInt32(1105, dest);
                     break;
-                case UGHeader.g_3047_changeHallMapResponse:
+                case UGHeader.HERO_SET_EQUIP:
                     ProtoBuf.ProtoWriter.WriteInt32(1201, dest);
                     break;
-                case UGHeader.g_3048_updateMapResponse:
+                case UGHeader.HERO_UPGRADE_SKILL:
                     ProtoBuf.ProtoWriter.WriteInt32(1202, dest);
                     break;
-                case UGHeader.g_3049_updateHallMapResponse:
+                case UGHeader.HERO_UPGRADE_QUA:
                     ProtoBuf.ProtoWriter.WriteInt32(1203, dest);
                     break;
-                case UGHeader.g_13000_syncPetEnergyResponse:
+                case UGHeader.HERO_UPGRADE_STAR:
                     ProtoBuf.ProtoWriter.WriteInt32(1204, dest);
                     break;
-                case UGHeader.g_4002_hasNewMailResponse:
+                case UGHeader.HERO_UPGRADE_LEVEL:
                     ProtoBuf.ProtoWriter.WriteInt32(1206, dest);
                     break;
-                case UGHeader.g_3051_oneClickExerciseMapResponse:
+                case UGHeader.HERO_CREATE:
                     ProtoBuf.ProtoWriter.WriteInt32(1207, dest);
                     break;
-                case UGHeader.g_3053_registerXunleiMandateResponse:
+                case UGHeader.HERO_SET_RUNE:
                     ProtoBuf.ProtoWriter.WriteInt32(1208, dest);
                     break;
-                case UGHeader.g_4045_sendMailResponse:
+                case UGHeader.HERO_OFF_RUNE:
                     ProtoBuf.ProtoWriter.WriteInt32(1209, dest);
                     break;
-                case UGHeader.g_3055_getUserGiftChargeResponse:
+                case UGHeader.HERO_UPGRADE_RUNE:
                     ProtoBuf.ProtoWriter.WriteInt32(1210, dest);
                     break;
-                case UGHeader.g_3028_dillScanMedalResponse:
+                case UGHeader.HERO_UPGRADE_TALENT:
                     ProtoBuf.ProtoWriter.WriteInt32(1211, dest);
                     break;
-                case UGHeader.g_3059_requestVersion8YueInfoResponse:
+                case UGHeader.HERO_CHANGE_SHOW:
                     ProtoBuf.ProtoWriter.WriteInt32(1212, dest);
                     break;
-                case UGHeader.g_5017_exchangeItemResponse:
+                case UGHeader.SHOP_DETAIL:
                     ProtoBuf.ProtoWriter.WriteInt32(1301, dest);
                     break;
-                case UGHeader.g_5018_changeStyleResponse:
+                case UGHeader.SHOP_BUY:
                     ProtoBuf.ProtoWriter.WriteInt32(1302, dest);
                     break;
-                case UGHeader.g_5021_requestDailyMonsterChallengeInfoResponse:
+                case UGHeader.SHOP_REFRESH:
                     ProtoBuf.ProtoWriter.WriteInt32(1303, dest);
                     break;
-                case UGHeader.g_7002_storePettySeedInfoRsp:
+                case UGHeader.LETT_QUERY_LIST:
                     ProtoBuf.ProtoWriter.WriteInt32(1401, dest);
                     break;
-                case UGHeader.g_3051_dillPuppyActivityResponse:
+                case UGHeader.LETT_READ:
                     ProtoBuf.ProtoWriter.WriteInt32(1402, dest);
                     break;
-                case UGHeader.g_3052_requestRestartCommitResponse:
+                case UGHeader.LETT_ATTACHED:
                     ProtoBuf.ProtoWriter.WriteInt32(1403, dest);
                     break;
-                case UGHeader.g_3052_puckerTaskCompletedResponse:
+                case UGHeader.JJC_OPEN:
                     ProtoBuf.ProtoWriter.WriteInt32(1501, dest);
                     break;
-                case UGHeader.g_3056_puckerGetExchangeListResponse:
+                case UGHeader.JJC_REFRESH:
                     ProtoBuf.ProtoWriter.WriteInt32(1502, dest);
                     break;
-                case UGHeader.g_3057_puckerExchangeResponse:
+                case UGHeader.JJC_BATTLE:
                     ProtoBuf.ProtoWriter.WriteInt32(1503, dest);
                     break;
-                case UGHeader.g_3058_puckerGetExchangeRecordResponse:
+                case UGHeader.JJC_BUY_COUNT:
                     ProtoBuf.ProtoWriter.WriteInt32(1504, dest);
                     break;
-                case UGHeader.g_3060_puckerGetGroupChangeStateResponse:
+                case UGHeader.JJC_CLEAR_CD:
                     ProtoBuf.ProtoWriter.WriteInt32(1505, dest);
                     break;
-                case UGHeader.g_3059_puckerGetDiscriminationResponse:
+                case UGHeader.JJC_SET_DEFEND:
                     ProtoBuf.ProtoWriter.WriteInt32(1506, dest);
                     break;
-                case UGHeader.g_3061_puckerGetTaskTipsResponse:
+                case UGHeader.JJC_LOG_LIST:
                     ProtoBuf.ProtoWriter.WriteInt32(1507, dest);
                     break;
-                case UGHeader.g_3031_requestInitAd99Response:
+                case UGHeader.TASK_ACCEPT:
                     ProtoBuf.ProtoWriter.WriteInt32(1601, dest);
                     break;
-                case UGHeader.g_3032_requestCheckAd9999Response:
+                case UGHeader.TASK_GIVE_UP:
                     ProtoBuf.ProtoWriter.WriteInt32(1602, dest);
                     break;
-                case UGHeader.g_3033_requestFinsihAd9999Response:
+                case UGHeader.TASK_FINISH:
                     ProtoBuf.ProtoWriter.WriteInt32(1603, dest);
                     break;
-                case UGHeader.g_3055_requestImageExpirienceResponse:
+                case UGHeader.TASK_DAILY_OPEN:
                     ProtoBuf.ProtoWriter.WriteInt32(1604, dest);
                     break;
-                case UGHeader.g_4026_queryKVValueResponse:
+                case UGHeader.TASK_DAILY_REWARD:
                     ProtoBuf.ProtoWriter.WriteInt32(1605, dest);
                     break;
-                case UGHeader.g_4027_storeKVValueResponse:
+                case UGHeader.TASK_DAILY_SCORE:
                     ProtoBuf.ProtoWriter.WriteInt32(1606, dest);
                     break;
-                case UGHeader.g_3054_requestAd99RewardResponse:
+                case UGHeader.TASK_LIMIT_INFO:
                     ProtoBuf.ProtoWriter.WriteInt32(1607, dest);
                     break;
-                case UGHeader.g_3064_updateDailyTaskResponse:
+                case UGHeader.TASK_LIMIT_REWARD:
                     ProtoBuf.ProtoWriter.WriteInt32(1608, dest);
                     break;
-                case UGHeader.g_3063_takeDailyTaskRewardResponse:
+                case UGHeader.TASK_LIMIT_CHECK:
                     ProtoBuf.ProtoWriter.WriteInt32(1609, dest);
                     break;
-                case UGHeader.g_3062_queryDailyTaskResponse:
+                case UGHeader.TASK_HERO_ACCEPT:
                     ProtoBuf.ProtoWriter.WriteInt32(1610, dest);
                     break;
-                case UGHeader.g_3066_takeTitleRewardResponse:
+                case UGHeader.TASK_HERO_GIVE_UP:
                     ProtoBuf.ProtoWriter.WriteInt32(1611, dest);
                     break;
-                case UGHeader.g_3050_requestLimitedKeluoSkillResponse:
+                case UGHeader.TASK_HERO_FINISH:
                     ProtoBuf.ProtoWriter.WriteInt32(1612, dest);
                     break;
-                case UGHeader.g_3067_queryTitleLeftTimeResponse:
+                case UGHeader.TASK_DRAW_DAY7:
                     ProtoBuf.ProtoWriter.WriteInt32(1613, dest);
                     break;
-                case UGHeader.g_3068_sendEscapeAwardResponse:
+                case UGHeader.ACHIEVE_FINISH:
                     ProtoBuf.ProtoWriter.WriteInt32(1614, dest);
                     break;
-                case UGHeader.g_3001_registrationAccountResponse:
+                case UGHeader.YUANZHENG_OPEN:
                     ProtoBuf.ProtoWriter.WriteInt32(1701, dest);
                     break;
-                case UGHeader.g_3069_requestSpoceComputerResponse:
+                case UGHeader.YUANZHENG_RESET:
                     ProtoBuf.ProtoWriter.WriteInt32(1702, dest);
                     break;
-                case UGHeader.g_3070_updateSpoceComputerResponse:
+                case UGHeader.YUANZHENG_REWARD:
                     ProtoBuf.ProtoWriter.WriteInt32(1703, dest);
                     break;
-                case UGHeader.g_3002_loginAccountResponse:
+                case UGHeader.YUANZHENG_BATTLESTART:
                     ProtoBuf.ProtoWriter.WriteInt32(1704, dest);
                     break;
-                case UGHeader.g_3051_sendSpoceComputerAwardsResponse:
+                case UGHeader.YUANZHENG_BATTLEFINISH:
                     ProtoBuf.ProtoWriter.WriteInt32(1705, dest);
                     break;
-                case UGHeader.g_3071_designateRewardResponse:
+                case UGHeader.DRAW_BASE:
                     ProtoBuf.ProtoWriter.WriteInt32(1801, dest);
                     break;
-                case UGHeader.g_3072_checkDesignateFlagResponse:
+                case UGHeader.DRAW_BUY:
                     ProtoBuf.ProtoWriter.WriteInt32(1802, dest);
                     break;
-                case UGHeader.g_3073_requestNewInviteGiftResponse:
+                case UGHeader.RES_BUY:
                     ProtoBuf.ProtoWriter.WriteInt32(1901, dest);
                     break;
-                case UGHeader.g_3085_requestMapSpriteExchangeResponse:
+                case UGHeader.TOP_JJC_REAL:
                     ProtoBuf.ProtoWriter.WriteInt32(1951, dest);
                     break;
-                case UGHeader.g_3086_requestTreasureChestAddDurabilityValueResponse:
+                case UGHeader.TOP_JJC_DELAY:
                     ProtoBuf.ProtoWriter.WriteInt32(1952, dest);
                     break;
-                case UGHeader.g_3039_requestFindSungurusMedalResponse:
+                case UGHeader.TOP_COMBAT:
                     ProtoBuf.ProtoWriter.WriteInt32(1953, dest);
                     break;
-                case UGHeader.g_3047_requestGetSungurusMedalResponse:
+                case UGHeader.TOP_PVP:
                     ProtoBuf.ProtoWriter.WriteInt32(1954, dest);
                     break;
-                case UGHeader.g_3043_requestGetSungurusMaterialResponse:
+                case UGHeader.TOP_UP_RANK_INFO:
                     ProtoBuf.ProtoWriter.WriteInt32(1955, dest);
                     break;
-                case UGHeader.g_3046_requestExchangeSungurusMedalResponse:
+                case UGHeader.UNION_COMBAT_RANK_INFO:
                     ProtoBuf.ProtoWriter.WriteInt32(1956, dest);
                     break;
-                case UGHeader.g_3074_queryGrowthPlanInfoResponse:
+                case UGHeader.LOTTERY_INFO:
                     ProtoBuf.ProtoWriter.WriteInt32(2001, dest);
                     break;
-                case UGHeader.g_3075_takeRewardInGrowthPlanResponse:
+                case UGHeader.LOTTERY_GOLD_FREE:
                     ProtoBuf.ProtoWriter.WriteInt32(2002, dest);
                     break;
-                case UGHeader.g_3076_takeAdultRewardInGrowthPlanResponse:
+                case UGHeader.LOTTERY_GOLD:
                     ProtoBuf.ProtoWriter.WriteInt32(2003, dest);
                     break;
-                case UGHeader.g_3080_consignBloodInGrowthPlanResponse:
+                case UGHeader.LOTTERY_GOLD10:
                     ProtoBuf.ProtoWriter.WriteInt32(2004, dest);
                     break;
-                case UGHeader.g_3081_retrieveBloodInGrowthPlanResponse:
+                case UGHeader.LOTTERY_DIAMOND_FREE:
                     ProtoBuf.ProtoWriter.WriteInt32(2005, dest);
                     break;
-                case UGHeader.g_3083_donateMedalInGrowthPlanResponse:
+                case UGHeader.LOTTERY_DIAMOND:
                     ProtoBuf.ProtoWriter.WriteInt32(2006, dest);
                     break;
-                case UGHeader.g_3082_queryFitEggAttrInfoResponse:
+                case UGHeader.LOTTERY_DIAMOND10:
                     ProtoBuf.ProtoWriter.WriteInt32(2007, dest);
                     break;
-                case UGHeader.g_3079_extractFitEggAttrInGrowthPlanResponse:
+                case UGHeader.LOTTERY_TREASURE_CHEST:
                     ProtoBuf.ProtoWriter.WriteInt32(2008, dest);
                     break;
-                case UGHeader.g_3084_extractFitEggAttrForMyselfResponse:
+                case UGHeader.LOTTERY_TREASURE_RUNE:
                     ProtoBuf.ProtoWriter.WriteInt32(2009, dest);
                     break;
-                case UGHeader.g_3085_buyFitEggNumberInGrowthPlanResponse:
+                case UGHeader.LOTTERY_SUM_TREASURE:
                     ProtoBuf.ProtoWriter.WriteInt32(2010, dest);
                     break;
-                case UGHeader.g_4046_sendMessageResponse:
+                case UGHeader.GUIDE_FINISH:
                     ProtoBuf.ProtoWriter.WriteInt32(2051, dest);
                     break;
-                case UGHeader.g_4047_getMessageResponse:
+                case UGHeader.SCENARIO_FINISH:
                     ProtoBuf.ProtoWriter.WriteInt32(2052, dest);
                     break;
-                case UGHeader.g_4048_newMailTipResponse:
+                case UGHeader.VIP_GET_GIFT:
                     ProtoBuf.ProtoWriter.WriteInt32(2061, dest);
                     break;
-                case UGHeader.g_4049_getMailListResponse:
+                case UGHeader.VIP_GET_FIRST:
                     ProtoBuf.ProtoWriter.WriteInt32(2062, dest);
                     break;
-                case UGHeader.g_4050_getMailResponse:
+                case UGHeader.GET_IMPREST_NO:
                     ProtoBuf.ProtoWriter.WriteInt32(2063, dest);
                     break;
-                case UGHeader.g_3077_hangExPlanCompleteResponse:
+                case UGHeader.SALARY_INFO:
                     ProtoBuf.ProtoWriter.WriteInt32(2101, dest);
                     break;
-                case UGHeader.g_3078_hangExPlanSkipResponse:
+                case UGHeader.SALARY_OBTAIN:
                     ProtoBuf.ProtoWriter.WriteInt32(2102, dest);
                     break;
-                case UGHeader.g_7007_requestElfIsCanFreeResponse:
+                case UGHeader.POWER_ADD:
                     ProtoBuf.ProtoWriter.WriteInt32(2151, dest);
                     break;
-                case UGHeader.g_7007_requestElfIsCanShareResponse:
+                case UGHeader.AC_LEVEL:
                     ProtoBuf.ProtoWriter.WriteInt32(2152, dest);
                     break;
-                case UGHeader.g_7009_requestElfLoveLevelIsDangerResponse:
+                case UGHeader.INACT_GROWTH_FUND_GAIN:
                     ProtoBuf.ProtoWriter.WriteInt32(2154, dest);
                     break;
-                case UGHeader.g_7011_requestElfSkillLearn9IndicatorResponse:
+                case UGHeader.INACT_GROWTH_FUND_BUY:
                     ProtoBuf.ProtoWriter.WriteInt32(2155, dest);
                     break;
-                case UGHeader.g_3096_takeOrWithdrawalRecognizantRewardResponse:
+                case UGHeader.CHAT_OPEN:
                     ProtoBuf.ProtoWriter.WriteInt32(2201, dest);
                     break;
-                case UGHeader.g_3096_spellbookTaskSettlementResponse:
+                case UGHeader.CHAT_CLOSE:
                     ProtoBuf.ProtoWriter.WriteInt32(2202, dest);
                     break;
-                case UGHeader.g_3096_queryMessageByIdResponse:
+                case UGHeader.CHAT_PUBLIC:
                     ProtoBuf.ProtoWriter.WriteInt32(2203, dest);
                     break;
-                case UGHeader.g_3099_queryMessageByIdResponse:
+                case UGHeader.CHAT_PRIVATE:
                     ProtoBuf.ProtoWriter.WriteInt32(2204, dest);
                     break;
-                case UGHeader.g_3096_queryHelpRewardOppsResponse:
+                case UGHeader.CHAT_OTHER_INFO:
                     ProtoBuf.ProtoWriter.WriteInt32(2205, dest);
                     break;
-                case UGHeader.g_3096_queryInvitedNoBBSTopicResponse:
+                case UGHeader.CHAT_UNION:
                     ProtoBuf.ProtoWriter.WriteInt32(2206, dest);
                     break;
-                case UGHeader.g_3096_giveToFriendCDKeyMessageNewResponse:
+                case UGHeader.FRIEND_LIST_INFO:
                     ProtoBuf.ProtoWriter.WriteInt32(2301, dest);
                     break;
-                case UGHeader.g_3096_queryIsVipMessageDataResponse:
+                case UGHeader.FRIEND_OPERATION:
                     ProtoBuf.ProtoWriter.WriteInt32(2302, dest);
                     break;
-                case UGHeader.g_3096_sendVipMessageDataResponse:
+                case UGHeader.FRIEND_SEARCH:
                     ProtoBuf.ProtoWriter.WriteInt32(2303, dest);
                     break;
-                case UGHeader.g_3100_activityInChargeInitResp:
+                case UGHeader.FRIEND_RECOMMEND:
                     ProtoBuf.ProtoWriter.WriteInt32(2304, dest);
                     break;
-                case UGHeader.g_3100_activityInChargeSubmitResp:
+                case UGHeader.FRIEND_MANA_SEND:
                     ProtoBuf.ProtoWriter.WriteInt32(2305, dest);
                     break;
-                case UGHeader.g_3100_activityInChargeSubmitPetResp:
+                case UGHeader.FRIEND_MANA_DRAW:
                     ProtoBuf.ProtoWriter.WriteInt32(2306, dest);
                     break;
-                case UGHeader.g_3100_activityInChargeRewardResp:
+                case UGHeader.FRIEND_JJC_INFO:
                     ProtoBuf.ProtoWriter.WriteInt32(2307, dest);
                     break;
-                case UGHeader.g_3100_sendVipMessageDataHaveRightResponse:
+                case UGHeader.FRIEND_BATTLE:
                     ProtoBuf.ProtoWriter.WriteInt32(2308, dest);
                     break;
-                case UGHeader.g_3079_genieStateCheckRequest:
+                case UGHeader.REDEEM_CODE_USE:
                     ProtoBuf.ProtoWriter.WriteInt32(2351, dest);
                     break;
-                case UGHeader.g_3076_queryUserGrowthPlanInfoResponse:
+                case UGHeader.RUNE_BOSS_OPEN:
                     ProtoBuf.ProtoWriter.WriteInt32(2401, dest);
                     break;
-                case UGHeader.g_3077_requestChangeSmallGameResponse:
+                case UGHeader.RUNE_BOSS_INFO:
                     ProtoBuf.ProtoWriter.WriteInt32(2402, dest);
                     break;
-                case UGHeader.g_3018_guessingGameStartResponse:
+                case UGHeader.RUNE_BOSS_BATTLE:
                     ProtoBuf.ProtoWriter.WriteInt32(2403, dest);
                     break;
-                case UGHeader.g_3018_guessingGameDecisionResponse:
+                case UGHeader.RUNE_BOSS_REFRESH:
                     ProtoBuf.ProtoWriter.WriteInt32(2404, dest);
                     break;
-                case UGHeader.g_3079_queryMilitaryInformationResponse:
+                case UGHeader.RUNE_BOSS_GET_REWARD:
                     ProtoBuf.ProtoWriter.WriteInt32(2405, dest);
                     break;
-                case UGHeader.g_3080_receiveMilitaryAwardRewardsResponse:
+                case UGHeader.RUNE_BOSS_CLEAR_CD:
                     ProtoBuf.ProtoWriter.WriteInt32(2406, dest);
                     break;
-                case UGHeader.g_3081_queryChestInfoResponse:
+                case UGHeader.RUNE_BOSS_BUY_TOKEN:
                     ProtoBuf.ProtoWriter.WriteInt32(2407, dest);
                     break;
-                case UGHeader.g_3061_portraitGenerationResponse:
+                case UGHeader.UNION_CREATE:
                     ProtoBuf.ProtoWriter.WriteInt32(2501, dest);
                     break;
-                case UGHeader.g_3039_activityKeluoMedalRsp:
+                case UGHeader.UNION_APPLY:
                     ProtoBuf.ProtoWriter.WriteInt32(2502, dest);
                     break;
-                case UGHeader.g_4045_updateServicerStatusResp:
+                case UGHeader.UNION_APPLY_LIST:
                     ProtoBuf.ProtoWriter.WriteInt32(2503, dest);
                     break;
-                case UGHeader.g_4045_sendPrivateMessageResp:
+                case UGHeader.UNION_APPLY_HANDLE:
                     ProtoBuf.ProtoWriter.WriteInt32(2504, dest);
                     break;
-                case UGHeader.g_4045_getChatRecordResp:
+                case UGHeader.UNION_QUIT:
                     ProtoBuf.ProtoWriter.WriteInt32(2505, dest);
                     break;
-                case UGHeader.g_4045_getRecentChatResp:
+                case UGHeader.UNION_APPLY_CANCEL:
                     ProtoBuf.ProtoWriter.WriteInt32(2506, dest);
                     break;
-                case UGHeader.g_4045_updateUserOnlineStatusResp:
+                case UGHeader.UNION_KICK:
                     ProtoBuf.ProtoWriter.WriteInt32(2507, dest);
                     break;
-                case UGHeader.g_4045_newTipResp:
+                case UGHeader.UNION_APPOINT:
                     ProtoBuf.ProtoWriter.WriteInt32(2508, dest);
                     break;
-                case UGHeader.g_4045_getQuestionListResp:
+                case UGHeader.UNION_SET_NOTICE:
                     ProtoBuf.ProtoWriter.WriteInt32(2509, dest);
                     break;
-                case UGHeader.g_4045_getQuestionByIdResp:
+                case UGHeader.UNION_SET_SUMMARY:
                     ProtoBuf.ProtoWriter.WriteInt32(2510, dest);
                     break;
-                case UGHeader.g_4045_submitSurveyResp:
+                case UGHeader.UNION_SET_APPLY_LIMIT:
                     ProtoBuf.ProtoWriter.WriteInt32(2511, dest);
                     break;
-                case UGHeader.g_3082_requestSceneryMapSpriteExchangeRsp:
+                case UGHeader.UNION_DONATE:
                     ProtoBuf.ProtoWriter.WriteInt32(2512, dest);
                     break;
-                case UGHeader.g_7012_retrieveElfExpRsp:
+                case UGHeader.UNION_DUNGEON_INFO:
                     ProtoBuf.ProtoWriter.WriteInt32(2513, dest);
                     break;
-                case UGHeader.g_7013_beginElfLearnsNewSkillRsp:
+                case UGHeader.UNION_DUNGEON_BATTLE_START:
                     ProtoBuf.ProtoWriter.WriteInt32(2514, dest);
                     break;
-                case UGHeader.g_3057_puckerSignUpMatchRsp:
+                case UGHeader.UNION_DUNGEON_BATTLE_FINISH:
                     ProtoBuf.ProtoWriter.WriteInt32(2515, dest);
                     break;
-                case UGHeader.g_2006_pveSprayBossListRsp:
+                case UGHeader.UNION_LIST:
                     ProtoBuf.ProtoWriter.WriteInt32(2516, dest);
                     break;
-                case UGHeader.g_2908_convertArenaScoreRsp:
+                case UGHeader.UNION_SEARCH:
                     ProtoBuf.ProtoWriter.WriteInt32(2517, dest);
                     break;
-                case UGHeader.g_2909_consumeArenaScoreRsp:
+                case UGHeader.UNION_LOG:
                     ProtoBuf.ProtoWriter.WriteInt32(2518, dest);
                     break;
-                case UGHeader.g_3061_portraitGenerationDoneAwardResponse:
+                case UGHeader.UNION_INFO:
                     ProtoBuf.ProtoWriter.WriteInt32(2519, dest);
                     break;
-                case UGHeader.g_3083_getMilitaryLeftAwardCountResponse:
+                case UGHeader.UNION_MEMBER_LIST:
                     ProtoBuf.ProtoWriter.WriteInt32(2520, dest);
                     break;
-                case UGHeader.g_9133_updateInfectAvatarInfoResponse:
+                case UGHeader.UNION_RESET:
                     ProtoBuf.ProtoWriter.WriteInt32(2521, dest);
                     break;
-                case UGHeader.g_3084_updateMyPosterInfoResponse:
+                case UGHeader.UNION_SHOP_UP:
                     ProtoBuf.ProtoWriter.WriteInt32(2522, dest);
                     break;
-                case UGHeader.g_3071_requestVisitorCircleScoreResponse:
+                case UGHeader.UNION_DUNGEON_BATTLE_TICK:
                     ProtoBuf.ProtoWriter.WriteInt32(2523, dest);
                     break;
-                case UGHeader.g_9140_sendFairyTestTaskSelectResponse:
+                case UGHeader.UNION_DUNGEON_CHAPTER_INFO:
                     ProtoBuf.ProtoWriter.WriteInt32(2524, dest);
                     break;
-                case UGHeader.g_9142_sendFairyTestTaskSubmitResponse:
+                case UGHeader.UNION_DRAW:
                     ProtoBuf.ProtoWriter.WriteInt32(2525, dest);
                     break;
-                case UGHeader.g_9145_queryTaskPropsResponse:
+                case UGHeader.UNION_DAMAGE:
                     ProtoBuf.ProtoWriter.WriteInt32(2526, dest);
                     break;
-                case UGHeader.g_9147_recommendTaskResponse:
+                case UGHeader.UNION_READY:
                     ProtoBuf.ProtoWriter.WriteInt32(2527, dest);
                     break;
-                case UGHeader.g_3086_requestPokerioScoreResponse:
+                case UGHeader.UNION_DUNGEON_DETAIL_INFO:
                     ProtoBuf.ProtoWriter.WriteInt32(2528, dest);
                     break;
-                case UGHeader.g_3045_requestRidingResponse:
+                case UGHeader.CITY_RDM_ONLINE_PLAYER:
                     ProtoBuf.ProtoWriter.WriteInt32(2701, dest);
                     break;
-                case UGHeader.g_3046_requestGMResponse:
+                case UGHeader.CITY_CHANGE:
                     ProtoBuf.ProtoWriter.WriteInt32(2702, dest);
                     break;
-                case UGHeader.g_3047_switchGMResponse:
+                case UGHeader.CITY_PLAYER_DETAIL:
                     ProtoBuf.ProtoWriter.WriteInt32(2703, dest);
                     break;
-                case UGHeader.g_3059_requestRechargeConfigResponse:
+                case UGHeader.SUMMON_ENHANCE:
                     ProtoBuf.ProtoWriter.WriteInt32(2751, dest);
                     break;
-                case UGHeader.g_3060_takeLimitedRechargeResponse:
+                case UGHeader.SUMMON_IMPROVE:
                     ProtoBuf.ProtoWriter.WriteInt32(2752, dest);
                     break;
-                case UGHeader.g_3061_getVipMessageCardResponse:
+                case UGHeader.SUMMON_UPGRADE_STAR:
                     ProtoBuf.ProtoWriter.WriteInt32(2753, dest);
                     break;
-                case UGHeader.g_3062_sendMessageCardResponse:
+                case UGHeader.SUMMON_CONVET_SOUL_STONE:
                     ProtoBuf.ProtoWriter.WriteInt32(2754, dest);
                     break;
-                case UGHeader.g_3063_isFormVoiceCardResponse:
+                case UGHeader.SUMMON_UPGRADE_SKILL:
                     ProtoBuf.ProtoWriter.WriteInt32(2755, dest);
                     break;
-                case UGHeader.g_3050_dispatchedTaskListReq:
+                case UGHeader.PVP_MATCH:
                     ProtoBuf.ProtoWriter.WriteInt32(2801, dest);
                     break;
-                case UGHeader.g_3051_newAcceptTaskRes:
+                case UGHeader.PVP_REMOVE_HERO:
                     ProtoBuf.ProtoWriter.WriteInt32(2802, dest);
                     break;
-                case UGHeader.g_3052_getTaskRoutineRes:
+                case UGHeader.PVP_SET_TEAM:
                     ProtoBuf.ProtoWriter.WriteInt32(2803, dest);
                     break;
-                case UGHeader.g_3053_takeBackRewardRes:
+                case UGHeader.PVP_INFO:
                     ProtoBuf.ProtoWriter.WriteInt32(2804, dest);
                     break;
-                case UGHeader.g_3054_newSubmitTaskSkillRes:
+                case UGHeader.PVP_CANCEL:
                     ProtoBuf.ProtoWriter.WriteInt32(2805, dest);
                     break;
-                case UGHeader.g_3055_getTaskPetListRes:
+                case UGHeader.PVP_QUIT:
                     ProtoBuf.ProtoWriter.WriteInt32(2806, dest);
                     break;
-                case UGHeader.g_3056_getTaskMedalListRes:
+                case UGHeader.PVP_REWARD:
                     ProtoBuf.ProtoWriter.WriteInt32(2807, dest);
                     break;
-                case UGHeader.g_3057_getTaskUsePetRes:
+                case UGHeader.PVP_SET_SUMMON:
                     ProtoBuf.ProtoWriter.WriteInt32(2808, dest);
                     break;
-                case UGHeader.g_3054_getBrandTaskRes:
+                case UGHeader.PVP_LOG_LIST:
                     ProtoBuf.ProtoWriter.WriteInt32(2809, dest);
                     break;
-                case UGHeader.g_3058_requestSeerlanVersionInfoRsp:
+                case UGHeader.BATTLE_CASE_SKILL:
                     ProtoBuf.ProtoWriter.WriteInt32(2851, dest);
                     break;
-                case UGHeader.g_3058_requestFinishComicShareRsp:
+                case UGHeader.BATTLE_CLIENT_PLAY_FINISH:
                     ProtoBuf.ProtoWriter.WriteInt32(2852, dest);
                     break;
-                case UGHeader.g_3059_requestbarrelApplicationCodeInfoResponse:
+                case UGHeader.BATTLE_EXIT:
                     ProtoBuf.ProtoWriter.WriteInt32(2853, dest);
                     break;
-                case UGHeader.g_3058_requestUpdateSeerlanBufferResponse:
+                case UGHeader.BATTLE_START_TEST:
                     ProtoBuf.ProtoWriter.WriteInt32(2854, dest);
                     break;
-                case UGHeader.g_3066_regBackToGameRsp:
+                case UGHeader.BATTLE_SUMMON_CALL:
                     ProtoBuf.ProtoWriter.WriteInt32(2855, dest);
                     break;
-                case UGHeader.g_9130_evolvingTicketRsp:
+                case UGHeader.PLAYER_WORD_SET:
                     ProtoBuf.ProtoWriter.WriteInt32(2951, dest);
                     break;
-                case UGHeader.g_4045_queryLimitChallengeRsp:
+                case UGHeader.PLAYER_INFO:
                     ProtoBuf.ProtoWriter.WriteInt32(2952, dest);
                     break;
-                case UGHeader.g_3066_sendLimitChallengeMsgRsp:
+                case UGHeader.PLAYER_CHANGE_NAME:
                     ProtoBuf.ProtoWriter.WriteInt32(2953, dest);
                     break;
-                case UGHeader.g_9128_eventHistoryListRsp:
+                case UGHeader.OPACT_CUMULATIVE_TOP_UP:
                     ProtoBuf.ProtoWriter.WriteInt32(3001, dest);
                     break;
-                case UGHeader.g_3040_submitAdvancedTaskRes:
+                case UGHeader.OPACT_CUMULATIVE_COMSUME:
                     ProtoBuf.ProtoWriter.WriteInt32(3002, dest);
                     break;
-                case UGHeader.g_1012_setFightFlagResponse:
+                case UGHeader.OPACT_CONTINUE_TOP_UP:
                     ProtoBuf.ProtoWriter.WriteInt32(3003, dest);
                     break;
-                case UGHeader.g_1004_captchaResponse:
+                case UGHeader.OPACT_SLOT_MACHINE:
                     ProtoBuf.ProtoWriter.WriteInt32(3004, dest);
                     break;
-                case UGHeader.g_3051_sprayBossReportRsp:
+                case UGHeader.OPACT_DRAW_TOP_UP_RANK:
                     ProtoBuf.ProtoWriter.WriteInt32(3005, dest);
                     break;
-                case UGHeader.g_3113_requestAlienExchangeResponse:
+                case UGHeader.OPACT_DRAW_REWARD:
                     ProtoBuf.ProtoWriter.WriteInt32(3006, dest);
                     break;
-                case UGHeader.g_3111_requestInfectionScaleResponse:
+                case UGHeader.OPACT_OPEN:
                     ProtoBuf.ProtoWriter.WriteInt32(3007, dest);
                     break;
-                case UGHeader.g_9133_queryInfectionAvaterRsp:
+                case UGHeader.CASUAL_CIRCLE_START:
                     ProtoBuf.ProtoWriter.WriteInt32(3301, dest);
                     break;
-                case UGHeader.g_3096_submitWelfareFirstBuyTaskStageResponse:
+                case UGHeader.CASUAL_CIRCLE_FINISH:
                     ProtoBuf.ProtoWriter.WriteInt32(3302, dest);
                     break;
-                case UGHeader.g_3096_queryWelfareFirstBuyRsp:
+                case UGHeader.CASUAL_INFO:
                     ProtoBuf.ProtoWriter.WriteInt32(3303, dest);
                     break;
-                case UGHeader.g_9127_requestEvilBaseInfoResponse:
+                case UGHeader.CASUAL_JUMP_START:
                     ProtoBuf.ProtoWriter.WriteInt32(3304, dest);
                     break;
-                case UGHeader.g_9127_requestEnergyInitResponse:
+                case UGHeader.CASUAL_JUMP_FINISH:
                     ProtoBuf.ProtoWriter.WriteInt32(3305, dest);
                     break;
-                case UGHeader.g_9127_requestRandomSoulGetResponse:
+                case UGHeader.PLAYER_MINE_INFO:
                     ProtoBuf.ProtoWriter.WriteInt32(3351, dest);
                     break;
-                case UGHeader.g_9127_requestComposeSoulResponse:
+                case UGHeader.MINE_INFO:
                     ProtoBuf.ProtoWriter.WriteInt32(3352, dest);
                     break;
-                case UGHeader.g_9127_requestHandleWinJusticeResponse:
+                case UGHeader.MINE_DETAIL_INFO:
                     ProtoBuf.ProtoWriter.WriteInt32(3353, dest);
                     break;
-                case UGHeader.g_9136_queryRandomSoulResponse:
+                case UGHeader.MINE_BATTLE:
                     ProtoBuf.ProtoWriter.WriteInt32(3354, dest);
                     break;
-                case UGHeader.g_9127_requestSoulExchangeResponse:
+                case UGHeader.MINE_SET_DEFEND:
                     ProtoBuf.ProtoWriter.WriteInt32(3355, dest);
                     break;
-                case UGHeader.g_9127_requestRewaedJusticeAwardResponse:
+                case UGHeader.MINE_GIVE_UP:
                     ProtoBuf.ProtoWriter.WriteInt32(3356, dest);
                     break;
-                case UGHeader.g_9127_requestLeftSoulResponse:
+                case UGHeader.PLAYER_MINE_LOG:
                     ProtoBuf.ProtoWriter.WriteInt32(3357, dest);
                     break;
-                case UGHeader.g_5021_updataSkillSwordResponse:
+                case UGHeader.STC_REPEAT_LOGIN:
                     ProtoBuf.ProtoWriter.WriteInt32(5001, dest);
                     break;
-                case UGHeader.g_5022_bossCountRsp:
+                case UGHeader.STC_PLAYER_RESOURCE:
                     ProtoBuf.ProtoWriter.WriteInt32(5002, dest);
                     break;
-                case UGHeader.g_5022_sendReliveResponse:
+                case UGHeader.STC_PLAYER_PROPERTY:
                     ProtoBuf.ProtoWriter.WriteInt32(5003, dest);
                     break;
-                case UGHeader.g_5033_useFatalResponse:
+                case UGHeader.STC_PLAYER_TARGET:
                     ProtoBuf.ProtoWriter.WriteInt32(5004, dest);
                     break;
-                case UGHeader.g_5015_useSkillSeResponse:
+                case UGHeader.STC_PLAYER_ITEM:
                     ProtoBuf.ProtoWriter.WriteInt32(5005, dest);
                     break;
-                case UGHeader.g_3110_requestBattleBoxInfo:
+                case UGHeader.STC_PLAYER_DEBRIS:
                     ProtoBuf.ProtoWriter.WriteInt32(5006, dest);
                     break;
-                case UGHeader.g_3052_resurrectionPetResponse:
+                case UGHeader.STC_PLAYER_HERO:
                     ProtoBuf.ProtoWriter.WriteInt32(5007, dest);
                     break;
-                case UGHeader.g_3053_updateMemorialMedalResponse:
+                case UGHeader.STC_PLAYER_DUNGEON:
                     ProtoBuf.ProtoWriter.WriteInt32(5008, dest);
                     break;
-                case UGHeader.g_7008_queryElfExpRsp:
+                case UGHeader.STC_PLAYER_SIGN:
                     ProtoBuf.ProtoWriter.WriteInt32(5009, dest);
                     break;
-                case UGHeader.g_7009_storeElfExpRsp:
+                case UGHeader.STC_PLAYER_TASK_LIST:
                     ProtoBuf.ProtoWriter.WriteInt32(5010, dest);
                     break;
-                case UGHeader.g_7010_queryElfSkillRsp:
+                case UGHeader.STC_PLAYER_TASK_ACCEPT:
                     ProtoBuf.ProtoWriter.WriteInt32(5011, dest);
                     break;
-                case UGHeader.g_7010_consumeElfExpRsp:
+                case UGHeader.STC_PLAYER_TASK_FINISH:
                     ProtoBuf.ProtoWriter.WriteInt32(5012, dest);
                     break;
-                case UGHeader.g_7011_beginElfLearnsNewSkillRsp:
+                case UGHeader.STC_PLAYER_TASK_PROC:
                     ProtoBuf.ProtoWriter.WriteInt32(5013, dest);
                     break;
-                case UGHeader.g_5014_requestSetTransFormElfListRsp:
+                case UGHeader.STC_PLAYER_HERO_GET:
                     ProtoBuf.ProtoWriter.WriteInt32(5014, dest);
                     break;
-                case UGHeader.g_5015_requestTransformElfUseSkillRsp:
+                case UGHeader.STC_PLAYER_ITEM_GET:
                     ProtoBuf.ProtoWriter.WriteInt32(5015, dest);
                     break;
-                case UGHeader.g_9141_queryCpevBMUserBoradRsp:
+                case UGHeader.STC_PLAYER_HERO_EXP:
                     ProtoBuf.ProtoWriter.WriteInt32(5016, dest);
                     break;
-                case UGHeader.g_9131_bmspecialskillRsp:
+                case UGHeader.STC_PLAYER_ACTION:
                     ProtoBuf.ProtoWriter.WriteInt32(5017, dest);
                     break;
-                case UGHeader.g_934_updatePetAstrologyRsp:
+                case UGHeader.STC_PLAYER_NEW_LETT:
                     ProtoBuf.ProtoWriter.WriteInt32(5018, dest);
                     break;
-                case UGHeader.g_931_requestHadesTitleInfoRsp:
+                case UGHeader.STC_PLAYER_JJC_DEFEND:
                     ProtoBuf.ProtoWriter.WriteInt32(5019, dest);
                     break;
-                case UGHeader.g_933_requestOpenOrCallOffHybridColosseumRsp:
+                case UGHeader.STC_PLAYER_GUIDE_FINISH:
                     ProtoBuf.ProtoWriter.WriteInt32(5020, dest);
                     break;
-                case UGHeader.g_932_submitReversalWorldTaskResultRsp:
+                case UGHeader.STC_PLAYER_SHOP_CONFIG:
                     ProtoBuf.ProtoWriter.WriteInt32(5021, dest);
                     break;
-                case UGHeader.g_936_submitTrailTaskResultRsp:
+                case UGHeader.STC_PLAYER_SHOP_SHOWING:
                     ProtoBuf.ProtoWriter.WriteInt32(5022, dest);
                     break;
-                case UGHeader.g_937_addBMBossEnegCntRsp:
+                case UGHeader.STC_PLAYER_IMPREST:
                     ProtoBuf.ProtoWriter.WriteInt32(5024, dest);
                     break;
-                case UGHeader.g_935_takeYellPrizeRsp:
+                case UGHeader.STC_PLAYER_LOGINVO:
                     ProtoBuf.ProtoWriter.WriteInt32(5025, dest);
                     break;
-                case UGHeader.g_938_queryFightFlagRsp:
+                case UGHeader.STC_PLAYER_SCENARIOVO:
                     ProtoBuf.ProtoWriter.WriteInt32(5026, dest);
                     break;
-                case UGHeader.g_939_getWinEvilCountRsp:
+                case UGHeader.STC_PLAYER_TASK_DAILY_PROC:
                     ProtoBuf.ProtoWriter.WriteInt32(5027, dest);
                     break;
-                case UGHeader.g_940_spiritSealRsp:
+                case UGHeader.STC_PLAYER_SALARY:
                     ProtoBuf.ProtoWriter.WriteInt32(5028, dest);
                     break;
-                case UGHeader.g_941_updateSpiritForShowRsp:
+                case UGHeader.STC_PLAYER_CHAT:
                     ProtoBuf.ProtoWriter.WriteInt32(5029, dest);
                     break;
-                case UGHeader.g_942_spiritInstallRsp:
+                case UGHeader.STC_PLAYER_FRIEND_REMOVE:
                     ProtoBuf.ProtoWriter.WriteInt32(5030, dest);
                     break;
-                case UGHeader.g_943_spiritCompoundRsp:
+                case UGHeader.STC_PLAYER_RUNE_GET:
                     ProtoBuf.ProtoWriter.WriteInt32(5031, dest);
                     break;
-                case UGHeader.g_944_spiritCompoundCountRsp:
+                case UGHeader.STC_PLAYER_RUNE_EXP:
                     ProtoBuf.ProtoWriter.WriteInt32(5032, dest);
                     break;
-                case UGHeader.g_945_removeSpiritRsp:
+                case UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
                     ProtoBuf.ProtoWriter.WriteInt32(5033, dest);
                     break;
-                case UGHeader.g_946_getSpiritInfoRsp:
+                case UGHeader.STC_PLAYER_RUNE:
                     ProtoBuf.ProtoWriter.WriteInt32(5034, dest);
                     break;
-                case UGHeader.g_947_exchangeSpiritStoneRsp:
+                case UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
                     ProtoBuf.ProtoWriter.WriteInt32(5035, dest);
                     break;
-                case UGHeader.g_948_allowGoodsBuyRsp:
+                case UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
                     ProtoBuf.ProtoWriter.WriteInt32(5036, dest);
                     break;
-                case UGHeader.g_949_submitPetSkinTaskRsp:
+                case UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
                     ProtoBuf.ProtoWriter.WriteInt32(5037, dest);
                     break;
-                case UGHeader.g_950_queryBattleComputerInfoRsp:
+                case UGHeader.STC_PLAYER_DUNGEON_REWARD:
                     ProtoBuf.ProtoWriter.WriteInt32(5038, dest);
                     break;
-                case UGHeader.g_951_useBattleComputerRsp:
+                case UGHeader.STC_PLAYER_TASK_LIMITED:
                     ProtoBuf.ProtoWriter.WriteInt32(5039, dest);
                     break;
-                case UGHeader.g_952_battleComputerReport_cmd:
+                case UGHeader.STC_PLAYER_ENTER_UNION:
                     ProtoBuf.ProtoWriter.WriteInt32(5040, dest);
                     break;
-                case UGHeader.g_953_startBattleComputerRsp:
+                case UGHeader.STC_PLAYER_GET_SUMMON:
                     ProtoBuf.ProtoWriter.WriteInt32(5041, dest);
                     break;
-                case UGHeader.g_954_closeBattleComputerRsp:
+                case UGHeader.STC_PLAYER_GET_HERO:
                     ProtoBuf.ProtoWriter.WriteInt32(5042, dest);
                     break;
-                case UGHeader.g_956_queryEvilSkillCsRsp:
+                case UGHeader.STC_PLAYER_TASK_HERO:
                     ProtoBuf.ProtoWriter.WriteInt32(5043, dest);
                     break;
-                case UGHeader.g_957_useEvilSkillCsRsp:
+                case UGHeader.STC_PLAYER_TASK_HERO_FINISH:
                     ProtoBuf.ProtoWriter.WriteInt32(5044, dest);
                     break;
-                case UGHeader.g_958_endEvilSkillCsRsp:
+                case UGHeader.STC_PLAYER_SUMMON_LIST:
                     ProtoBuf.ProtoWriter.WriteInt32(5045, dest);
                     break;
-                case UGHeader.g_508_changeSlavePetToEditPlaceResponse:
+                case UGHeader.STC_PLAYER_ACTIVITY:
                     ProtoBuf.ProtoWriter.WriteInt32(5046, dest);
                     break;
-                case UGHeader.g_509_moveSlavePetFromMsterToSlaveResponse:
+                case UGHeader.STC_UNION_NEW_LOG:
                     ProtoBuf.ProtoWriter.WriteInt32(5047, dest);
                     break;
-                case UGHeader.g_510_removeSlavePetFromMsterToSlaveResponse:
+                case UGHeader.STC_PVP_MATCH:
                     ProtoBuf.ProtoWriter.WriteInt32(5048, dest);
                     break;
-                case UGHeader.g_511_moveSlavePetFromSlaveToMsterResponse:
+                case UGHeader.STC_PVP_REMOVE:
                     ProtoBuf.ProtoWriter.WriteInt32(5049, dest);
                     break;
-                case UGHeader.g_512_changeSlavePetPositionResponse:
+                case UGHeader.STC_PVP_SETTEAM:
                     ProtoBuf.ProtoWriter.WriteInt32(5050, dest);
                     break;
-                case UGHeader.g_513_changeSlavePetPositionWithAllContainerResponse:
+                case UGHeader.STC_PVP_SET_START:
                     ProtoBuf.ProtoWriter.WriteInt32(5051, dest);
                     break;
-                case UGHeader.g_514_changeElfToPetPositionResponse:
+                case UGHeader.STC_PVP_OVER:
                     ProtoBuf.ProtoWriter.WriteInt32(5052, dest);
                     break;
-                case UGHeader.g_650_changeCollectionPetToEditPlaceResponse:
+                case UGHeader.STC_PVP_TIMEOUT:
                     ProtoBuf.ProtoWriter.WriteInt32(5053, dest);
                     break;
-                case UGHeader.g_651_moveCollectionPetFromMsterToCollectionContainerResponse:
+                case UGHeader.STC_PLAYER_HONOR:
                     ProtoBuf.ProtoWriter.WriteInt32(5054, dest);
                     break;
-                case UGHeader.g_652_removeCollectionPetFromMsterToCollectionContainerResponse:
+                case UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
                     ProtoBuf.ProtoWriter.WriteInt32(5055, dest);
                     break;
-                case UGHeader.g_653_moveCollectionPetFromCollectionContainerToMasterResponse:
+                case UGHeader.STC_GAME_OPACT_INFO:
                     ProtoBuf.ProtoWriter.WriteInt32(5056, dest);
                     break;
-                case UGHeader.g_654_changeCollectionPetPositionResponse:
+                case UGHeader.STC_PLAYER_KICK_UNION:
                     ProtoBuf.ProtoWriter.WriteInt32(5057, dest);
                     break;
-                case UGHeader.g_655_changeCollectionPetPositionWithAllContainerResponse:
+                case UGHeader.STC_PLAYER_TASK_DAY7:
                     ProtoBuf.ProtoWriter.WriteInt32(5058, dest);
                     break;
-                case UGHeader.g_656_changeCollectionContainerToPetPositionResponse:
+                case UGHeader.STC_PLAYER_MINE_MISS:
                     ProtoBuf.ProtoWriter.WriteInt32(5059, dest);
                     break;
-                case UGHeader.sg_setContainerIndexPetInMbagResponse:
+                case UGHeader.STC_PLAYER_ACHIEVE:
                     ProtoBuf.ProtoWriter.WriteInt32(5060, dest);
                     break;
-                case UGHeader.sg_updateBmPetPropertyRsp:
+                case UGHeader.STC_BATTLE_ACTION:
                     ProtoBuf.ProtoWriter.WriteInt32(5100, dest);
                     break;
-                case UGHeader.g_948_combatPetBMspecialskillRsp:
+                case UGHeader.STC_BATTLE_START:
                     ProtoBuf.ProtoWriter.WriteInt32(5101, dest);
                     break;
-                case UGHeader.g_9192_bmspiritUseRsp:
+                case UGHeader.STC_BATTLE_END:
                     ProtoBuf.ProtoWriter.WriteInt32(5102, dest);
                     break;
-                case UGHeader.g_9192_bmstateBaseInfoRsp:
+                case UGHeader.STC_JJC_BATTLE_RESULT:
                     ProtoBuf.ProtoWriter.WriteInt32(5103, dest);
                     break;
-                case UGHeader.g_949_startEvilTransformationRsp:
+                case UGHeader.STC_GAME_BROADCAST:
                     ProtoBuf.ProtoWriter.WriteInt32(5104, dest);
                     break;
-                case UGHeader.g_950_BossTransformationRsp:
+                case UGHeader.STC_SYSTEM_BROADCAST:
                     ProtoBuf.ProtoWriter.WriteInt32(5105, dest);
                     break;
-                case UGHeader.g_956_transformationBMspecialskillRsp:
+                case UGHeader.STC_PLAYER_IMPREST_NO:
                     ProtoBuf.ProtoWriter.WriteInt32(5106, dest);
                     break;
-                case UGHeader.g_958_enterMapNormalSkillRsp:
+                case UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
                     ProtoBuf.ProtoWriter.WriteInt32(5107, dest);
                     break;
-                case UGHeader.g_954_useNormalSkillRsp:
+                case UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
                     ProtoBuf.ProtoWriter.WriteInt32(5108, dest);
                     break;
-                case UGHeader.g_958_queryHadesBossInfoRsp:
+                case UGHeader.STC_OPACT_INFO:
                     ProtoBuf.ProtoWriter.WriteInt32(5109, dest);
                     break;
-                case UGHeader.g_105_bagroomException:
+                case UGHeader.GM_TASK_ACCEPT:
                     ProtoBuf.ProtoWriter.WriteInt32(7001, dest);
                     break;
-                case UGHeader.g_725_exceptionMsg:
+                case UGHeader.GM_TASK_FINISH:
                     ProtoBuf.ProtoWriter.WriteInt32(7002, dest);
                     break;
-                case UGHeader.g_7013_BModeRsp:
+                case UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
                     ProtoBuf.ProtoWriter.WriteInt32(7003, dest);
                     break;
-                case UGHeader.g_144_becomeGMRes:
+                case UGHeader.STC_SERVER_STOP:
                     ProtoBuf.ProtoWriter.WriteInt32(9001, dest);
                     break;
                 // Any UGHeader value without a case, including a raw integer cast into the enum,

@@ -1,4 +1,4 @@
-public sealed class GameSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Deserialises a TreasureSumRequest field by field, reusing the passed instance when it is not

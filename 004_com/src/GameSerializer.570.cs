@@ -13,7 +13,7 @@ public sealed partial class GameSerializer : TypeModel {
     com.tortemex.game.protocol.game.UGHeader tmp1 = obj.header;
     // The header is left out when it equals YUANZHENG_OPEN_RESPONSE, which a reader fills back in
     // as the default.
-    if(tmp1 != com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN_RESPONSE) {
+    if(tmp1 != com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN) {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       // An enum value with no named member throws instead of being written as a bare integer.
       if (Enum.IsDefined(typeof(com.tortemex.game.protocol.game.UGHeader), tmp1)) {

@@ -22,7 +22,7 @@ public sealed partial class GameSerializer : TypeModel {
 		// that header omits field 1 entirely. Every other header value is written. Because of
 		// this, the branch for UG_LUCKCONTROL_UPDATE_RESPONSE further down is never reached from
 		// here.
-		if (enum_header_val != com.tortemex.game.protocol.game.UGHeader.UG_LUCKCONTROL_UPDATE_RESPONSE) {
+		if (enum_header_val != com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET) {
 			// Field 1 is written as a plain varint, the usual protobuf encoding for enums.
 			// Negative values would take ten bytes, but every number in the mapping below is
 			// positive.
@@ -35,537 +35,537 @@ public sealed partial class GameSerializer : TypeModel {
 			// instance, do not appear. A new enum member needs its own branch here, or writing it
 			// fails at the final else. The order of the branches does not affect the output,
 			// because each comparison is an equality test against a distinct member.
-			if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_PERSONDATA_UPDATE_RESPONSE) {
+			if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN) {
 				ProtoWriter.WriteInt32((int)101, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_PERSONDATA_GET_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT) {
 				ProtoWriter.WriteInt32((int)102, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_PERSONHONOR_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE) {
 				ProtoWriter.WriteInt32((int)103, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_PERSONHONOR_GET_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME) {
 				ProtoWriter.WriteInt32((int)104, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_HONORTITLE_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN) {
 				ProtoWriter.WriteInt32((int)105, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_HONORTITLE_GET_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN) {
 				ProtoWriter.WriteInt32((int)106, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_MAIL_DETAIL_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME) {
 				ProtoWriter.WriteInt32((int)107, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_GAME_MAIL_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD) {
 				ProtoWriter.WriteInt32((int)108, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_GAME_MAIL_GETLIST_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD) {
 				ProtoWriter.WriteInt32((int)109, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_GAME_MAIL_DELETE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST) {
 				ProtoWriter.WriteInt32((int)110, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_GAME_MAIL_SEND_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST) {
 				ProtoWriter.WriteInt32((int)111, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_SCORE_GETLIST_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.BATTLE_END) {
 				ProtoWriter.WriteInt32((int)201, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_COMMON_COPYPROGRESS_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN) {
 				ProtoWriter.WriteInt32((int)202, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.YZ_CONFIG_UPDATE_REQUEST) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO) {
 				ProtoWriter.WriteInt32((int)301, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.YZ_CONFIG_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS) {
 				ProtoWriter.WriteInt32((int)302, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.YZ_CONFIG_GET_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING) {
 				ProtoWriter.WriteInt32((int)303, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_PERSONTYPE_UPDATE_REQUEST) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART) {
 				ProtoWriter.WriteInt32((int)1001, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_PERSONTYPE_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH) {
 				ProtoWriter.WriteInt32((int)1002, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_PERSONTYPE_GET_REQUEST) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP) {
 				ProtoWriter.WriteInt32((int)1003, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_PERSONTYPE_GET_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET) {
 				ProtoWriter.WriteInt32((int)1004, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_PERSONTYPE_CHANGE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD) {
 				ProtoWriter.WriteInt32((int)1005, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_TIME_GET_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND) {
 				ProtoWriter.WriteInt32((int)1101, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_TIME_TOTAL_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.ITEM_SELL) {
 				ProtoWriter.WriteInt32((int)1102, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_FLOW_GET_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.ITEM_USE) {
 				ProtoWriter.WriteInt32((int)1103, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_TIME_CHECKIN_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE) {
 				ProtoWriter.WriteInt32((int)1104, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_TIME_SPEEDUP_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO) {
 				ProtoWriter.WriteInt32((int)1105, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_REWARD_GET_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP) {
 				ProtoWriter.WriteInt32((int)1201, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_REWARD_GET_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL) {
 				ProtoWriter.WriteInt32((int)1202, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_REWARD_TRIGGER_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA) {
 				ProtoWriter.WriteInt32((int)1203, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_REWARD_TRIGGER_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR) {
 				ProtoWriter.WriteInt32((int)1204, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_REWARD_ACCEPT_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL) {
 				ProtoWriter.WriteInt32((int)1206, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_REWARD_UPDATE_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.HERO_CREATE) {
 				ProtoWriter.WriteInt32((int)1207, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_REWARD_CHECKIN_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE) {
 				ProtoWriter.WriteInt32((int)1208, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_REWARD_SPEEDUP_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE) {
 				ProtoWriter.WriteInt32((int)1209, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_REWARD_CHANGE_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE) {
 				ProtoWriter.WriteInt32((int)1210, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_REWARD_ADVANCE_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT) {
 				ProtoWriter.WriteInt32((int)1211, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_REWARD_RESTORE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW) {
 				ProtoWriter.WriteInt32((int)1212, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_CONFIG_REWARD_GET_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL) {
 				ProtoWriter.WriteInt32((int)1301, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_CONFIG_REWARD_ASSESS_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.SHOP_BUY) {
 				ProtoWriter.WriteInt32((int)1302, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_CONFIG_COMMONCONDITIONS_GET_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH) {
 				ProtoWriter.WriteInt32((int)1303, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_STORY_GETLIST_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST) {
 				ProtoWriter.WriteInt32((int)1401, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_STORY_WATCH_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.LETT_READ) {
 				ProtoWriter.WriteInt32((int)1402, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_STORY_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED) {
 				ProtoWriter.WriteInt32((int)1403, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_POINTS_RESTORE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.JJC_OPEN) {
 				ProtoWriter.WriteInt32((int)1501, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_POINTS_DECREASE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH) {
 				ProtoWriter.WriteInt32((int)1502, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_POINTS_INCREASE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE) {
 				ProtoWriter.WriteInt32((int)1503, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_POINTS_TOTALUPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT) {
 				ProtoWriter.WriteInt32((int)1504, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_POINTS_CHANGERATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD) {
 				ProtoWriter.WriteInt32((int)1505, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_POINTS_BARGAIN_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND) {
 				ProtoWriter.WriteInt32((int)1506, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_POINTS_DECREASEMORE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST) {
 				ProtoWriter.WriteInt32((int)1507, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_LIMIT_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT) {
 				ProtoWriter.WriteInt32((int)1601, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_LIMIT_INIT_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP) {
 				ProtoWriter.WriteInt32((int)1602, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_LIMIT_GET_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.TASK_FINISH) {
 				ProtoWriter.WriteInt32((int)1603, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_LIMIT_UPDATETIME_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN) {
 				ProtoWriter.WriteInt32((int)1604, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_LIMIT_UPDATE_YUANZHENG_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD) {
 				ProtoWriter.WriteInt32((int)1605, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_LIMIT_UPDATEGET_YUANZHENG_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE) {
 				ProtoWriter.WriteInt32((int)1606, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_LIMIT_INIT_YUANZHENG_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO) {
 				ProtoWriter.WriteInt32((int)1607, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_LIMIT_RESET_HISTORY_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD) {
 				ProtoWriter.WriteInt32((int)1608, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_LIMIT_GLOBAL_QUANTITY_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK) {
 				ProtoWriter.WriteInt32((int)1609, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_LIMIT_INIT_GLOBAL_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT) {
 				ProtoWriter.WriteInt32((int)1610, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_LIMIT_GLOBAL_HISTORY_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP) {
 				ProtoWriter.WriteInt32((int)1611, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_LIMIT_QUANTITY_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH) {
 				ProtoWriter.WriteInt32((int)1612, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_LIMIT_GET_TIME_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7) {
 				ProtoWriter.WriteInt32((int)1613, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_LIMIT_GET_QUANTITY_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH) {
 				ProtoWriter.WriteInt32((int)1614, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_LUCKCONTROL_UPDATE_REQUEST) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN) {
 				ProtoWriter.WriteInt32((int)1701, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_LUCKCONTROL_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET) {
 				ProtoWriter.WriteInt32((int)1702, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_LUCKCONTROL_GET_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD) {
 				ProtoWriter.WriteInt32((int)1703, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_LUCKCONTROL_INIT_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART) {
 				ProtoWriter.WriteInt32((int)1704, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_LUCKCONTROL_KEEP_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH) {
 				ProtoWriter.WriteInt32((int)1705, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_GAME_STATUS_GET_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.DRAW_BASE) {
 				ProtoWriter.WriteInt32((int)1801, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_GAME_STATUS_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.DRAW_BUY) {
 				ProtoWriter.WriteInt32((int)1802, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_GAME_INIT_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.RES_BUY) {
 				ProtoWriter.WriteInt32((int)1901, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_TREASET_GET_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL) {
 				ProtoWriter.WriteInt32((int)1951, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_TREASET_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY) {
 				ProtoWriter.WriteInt32((int)1952, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_TREASET_ADD_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT) {
 				ProtoWriter.WriteInt32((int)1953, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_TREASET_EMPTY_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.TOP_PVP) {
 				ProtoWriter.WriteInt32((int)1954, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_TREASET_RECEIVE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO) {
 				ProtoWriter.WriteInt32((int)1955, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_TREASET_UPGRADE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO) {
 				ProtoWriter.WriteInt32((int)1956, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_SHOP_GETLIST_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO) {
 				ProtoWriter.WriteInt32((int)2001, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_SHOP_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE) {
 				ProtoWriter.WriteInt32((int)2002, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_SHOP_COUNT_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD) {
 				ProtoWriter.WriteInt32((int)2003, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_SHOP_LIMIT_COUNT_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10) {
 				ProtoWriter.WriteInt32((int)2004, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_SHOP_LIMIT_GETLIST_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE) {
 				ProtoWriter.WriteInt32((int)2005, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_SHOP_LIMIT_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND) {
 				ProtoWriter.WriteInt32((int)2006, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_SHOP_LIMIT_RESET_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10) {
 				ProtoWriter.WriteInt32((int)2007, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_SHOP_BUY_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST) {
 				ProtoWriter.WriteInt32((int)2008, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_SHOP_SELL_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE) {
 				ProtoWriter.WriteInt32((int)2009, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_SHOP_UPDATEID_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE) {
 				ProtoWriter.WriteInt32((int)2010, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_COUPON_NEW_RECEIVE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH) {
 				ProtoWriter.WriteInt32((int)2051, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_COUPON_DELETEORP_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH) {
 				ProtoWriter.WriteInt32((int)2052, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_COUPON_GETREWARD_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT) {
 				ProtoWriter.WriteInt32((int)2061, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_COUPON_GETINFO_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST) {
 				ProtoWriter.WriteInt32((int)2062, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_COUPON_GETINFO_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO) {
 				ProtoWriter.WriteInt32((int)2063, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_COUPON_GETSTATE_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.SALARY_INFO) {
 				ProtoWriter.WriteInt32((int)2101, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_COUPON_GETSTATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN) {
 				ProtoWriter.WriteInt32((int)2102, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_QUIZ_GETPUBLISH_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.POWER_ADD) {
 				ProtoWriter.WriteInt32((int)2151, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_QUIZ_UPDATEPUBLISH_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.AC_LEVEL) {
 				ProtoWriter.WriteInt32((int)2152, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_QUIZ_GETINFO_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN) {
 				ProtoWriter.WriteInt32((int)2154, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_QUIZ_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY) {
 				ProtoWriter.WriteInt32((int)2155, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_SINGLE_VICTORY_RETURNCP_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN) {
 				ProtoWriter.WriteInt32((int)2201, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_SINGLE_VICTORY_RETURNCP_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE) {
 				ProtoWriter.WriteInt32((int)2202, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_SINGLE_VICTORY_TOSPAWN_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC) {
 				ProtoWriter.WriteInt32((int)2203, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_SINGLE_VICTORY_TOSPAWN_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE) {
 				ProtoWriter.WriteInt32((int)2204, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_SINGLE_VICTORY_FROMSPAWN_UPDATE2_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO) {
 				ProtoWriter.WriteInt32((int)2205, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_SINGLE_VICTORY_FROMSPAWN_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.CHAT_UNION) {
 				ProtoWriter.WriteInt32((int)2206, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_EXCHANGE_GETINFO_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO) {
 				ProtoWriter.WriteInt32((int)2301, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_EXCHANGE_QUANTITY_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION) {
 				ProtoWriter.WriteInt32((int)2302, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_EXCHANGE_STATE_UPDATE_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH) {
 				ProtoWriter.WriteInt32((int)2303, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_EXCHANGE_RECEIVE_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND) {
 				ProtoWriter.WriteInt32((int)2304, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_EXCHANGE_RECEIVE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND) {
 				ProtoWriter.WriteInt32((int)2305, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_EXCHANGE_IMPLEMENT_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW) {
 				ProtoWriter.WriteInt32((int)2306, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_EXCHANGE_IMPLEMENT_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO) {
 				ProtoWriter.WriteInt32((int)2307, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_EXCHANGE_APPLY_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE) {
 				ProtoWriter.WriteInt32((int)2308, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_MATCH_GETPUBLISH_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE) {
 				ProtoWriter.WriteInt32((int)2351, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_SEARCH_PRESENT_RECEIVE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN) {
 				ProtoWriter.WriteInt32((int)2401, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_SEARCH_PRESENT_RECEIVE_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO) {
 				ProtoWriter.WriteInt32((int)2402, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_SEARCH_PRESENT_RETURN_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE) {
 				ProtoWriter.WriteInt32((int)2403, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_SEARCH_PRESENT_RETURN_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH) {
 				ProtoWriter.WriteInt32((int)2404, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_SEARCH_CHECKIN_RECEIVE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD) {
 				ProtoWriter.WriteInt32((int)2405, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_SEARCH_CHECKIN_RECEIVE_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD) {
 				ProtoWriter.WriteInt32((int)2406, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_SEARCH_CHECKIN_RETURN_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN) {
 				ProtoWriter.WriteInt32((int)2407, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_SOCIAL_HEART_ADD_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UNION_CREATE) {
 				ProtoWriter.WriteInt32((int)2501, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_SOCIAL_HEART_ADD_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UNION_APPLY) {
 				ProtoWriter.WriteInt32((int)2502, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_SOCIAL_HEART_GIVE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST) {
 				ProtoWriter.WriteInt32((int)2503, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_SOCIAL_HEART_GIVE_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE) {
 				ProtoWriter.WriteInt32((int)2504, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_SOCIAL_HEART_ACCEPT_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UNION_QUIT) {
 				ProtoWriter.WriteInt32((int)2505, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_SOCIAL_HEART_ACCEPT_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL) {
 				ProtoWriter.WriteInt32((int)2506, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_SOCIAL_HEART_DELETE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UNION_KICK) {
 				ProtoWriter.WriteInt32((int)2507, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_SOCIAL_HEART_DELETE_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT) {
 				ProtoWriter.WriteInt32((int)2508, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_SOCIAL_HEART_GETINFO_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE) {
 				ProtoWriter.WriteInt32((int)2509, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_SOCIAL_PERSONRECEIVE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY) {
 				ProtoWriter.WriteInt32((int)2510, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_SOCIAL_PERSONRECEIVE_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT) {
 				ProtoWriter.WriteInt32((int)2511, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_SOCIAL_PERSONGIVE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UNION_DONATE) {
 				ProtoWriter.WriteInt32((int)2512, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_SOCIAL_PERSONGIVE_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO) {
 				ProtoWriter.WriteInt32((int)2513, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_GAME_GSCOIN_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START) {
 				ProtoWriter.WriteInt32((int)2514, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_GAME_GSCOIN_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH) {
 				ProtoWriter.WriteInt32((int)2515, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_GAME_GSCOIN_UPDATEPET_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UNION_LIST) {
 				ProtoWriter.WriteInt32((int)2516, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_GAME_GSCOIN_REFRESH_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH) {
 				ProtoWriter.WriteInt32((int)2517, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_GAME_GSCOIN_TIMEUPDATE_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UNION_LOG) {
 				ProtoWriter.WriteInt32((int)2518, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_QZCARD_GET_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UNION_INFO) {
 				ProtoWriter.WriteInt32((int)2519, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_QZCARD_COUNT_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST) {
 				ProtoWriter.WriteInt32((int)2520, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_QZCARD_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UNION_RESET) {
 				ProtoWriter.WriteInt32((int)2521, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_QZCARD_STATE_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP) {
 				ProtoWriter.WriteInt32((int)2522, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_QZCARD_OPEN_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK) {
 				ProtoWriter.WriteInt32((int)2523, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_QZCARD_FINISH_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO) {
 				ProtoWriter.WriteInt32((int)2524, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_QZGIFT_GET_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UNION_DRAW) {
 				ProtoWriter.WriteInt32((int)2525, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_QZGIFT_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE) {
 				ProtoWriter.WriteInt32((int)2526, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_QZGIFT_REFRESH_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UNION_READY) {
 				ProtoWriter.WriteInt32((int)2527, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_QZGIFT_IMPLEMENT_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO) {
 				ProtoWriter.WriteInt32((int)2528, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_GAMELOCK_QUEENCARD_GET_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER) {
 				ProtoWriter.WriteInt32((int)2701, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_GAMELOCK_QUEENCARD_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE) {
 				ProtoWriter.WriteInt32((int)2702, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_GAMELOCK_QUEENCARD_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL) {
 				ProtoWriter.WriteInt32((int)2703, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_EFFECT_GET_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE) {
 				ProtoWriter.WriteInt32((int)2751, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_EFFECT_USE_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE) {
 				ProtoWriter.WriteInt32((int)2752, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_EFFECT_USE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR) {
 				ProtoWriter.WriteInt32((int)2753, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_EFFECT_CHECK_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE) {
 				ProtoWriter.WriteInt32((int)2754, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_EFFECT_CHECK_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL) {
 				ProtoWriter.WriteInt32((int)2755, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_ACTIVITY_STATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.PVP_MATCH) {
 				ProtoWriter.WriteInt32((int)2801, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_ACTIVITY_STATE_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO) {
 				ProtoWriter.WriteInt32((int)2802, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_ACTIVITY_HEART_UPDATE_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM) {
 				ProtoWriter.WriteInt32((int)2803, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_ACTIVITY_FLOW_DETAIL_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.PVP_INFO) {
 				ProtoWriter.WriteInt32((int)2804, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_ACTIVITY_HEART_DETAIL_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL) {
 				ProtoWriter.WriteInt32((int)2805, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_ACTIVITY_STATE_UPDATE_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.PVP_QUIT) {
 				ProtoWriter.WriteInt32((int)2806, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_ACTIVITY_PUZZLE_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.PVP_REWARD) {
 				ProtoWriter.WriteInt32((int)2807, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_ACTIVITY_GROUP_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON) {
 				ProtoWriter.WriteInt32((int)2808, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_ACTIVITY_DAIBI_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST) {
 				ProtoWriter.WriteInt32((int)2809, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_REWARD_RESTORE_YUANZHENG_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL) {
 				ProtoWriter.WriteInt32((int)2851, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_GAME_GSCOIN_YUANZHENG_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH) {
 				ProtoWriter.WriteInt32((int)2852, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_GIFT_INIT_YUANZHENG_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT) {
 				ProtoWriter.WriteInt32((int)2853, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_GIFT_VICTORY_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST) {
 				ProtoWriter.WriteInt32((int)2854, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UGHEADER_YUANZHENG_RESET_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL) {
 				ProtoWriter.WriteInt32((int)2855, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_GAME_GET_PARAMETER_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET) {
 				ProtoWriter.WriteInt32((int)2951, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_GAME_UPDATE_PARAMETER_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO) {
 				ProtoWriter.WriteInt32((int)2952, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_QUIZ_GETQA_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME) {
 				ProtoWriter.WriteInt32((int)2953, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_VICTORY_ENCORE_COUNT_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP) {
 				ProtoWriter.WriteInt32((int)3001, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_VICTORY_ENCORE_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME) {
 				ProtoWriter.WriteInt32((int)3002, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_VICTORY_ENCORE_GET_CHOICE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP) {
 				ProtoWriter.WriteInt32((int)3003, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_VICTORY_ENCORE_RATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE) {
 				ProtoWriter.WriteInt32((int)3004, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_VICTORY_ENCORE_RESTORE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK) {
 				ProtoWriter.WriteInt32((int)3005, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_VICTORY_ENCORE_DECREASE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD) {
 				ProtoWriter.WriteInt32((int)3006, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_VICTORY_ENCORE_BARGAIN_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN) {
 				ProtoWriter.WriteInt32((int)3007, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_SHOPPING_INIT_YUANZHENG_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START) {
 				ProtoWriter.WriteInt32((int)3301, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_SHOPPING_COUNT_DECREASE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH) {
 				ProtoWriter.WriteInt32((int)3302, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_SHOPPING_COUNT_INCREASE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO) {
 				ProtoWriter.WriteInt32((int)3303, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_THEMEBAR_INIT_YUANZHENG_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START) {
 				ProtoWriter.WriteInt32((int)3304, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_THEMEBAR_UPDATE_YUANZHENG_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH) {
 				ProtoWriter.WriteInt32((int)3305, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_TEMP_TRAVEL_INIT_YUANZHENG_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO) {
 				ProtoWriter.WriteInt32((int)3351, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_TEMP_TRAVEL_EXPLORE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.MINE_INFO) {
 				ProtoWriter.WriteInt32((int)3352, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_TEMP_TRAVEL_EXPLORE_END_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO) {
 				ProtoWriter.WriteInt32((int)3353, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_TEMP_TRAVEL_DANCE_INIT_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE) {
 				ProtoWriter.WriteInt32((int)3354, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_TEMP_TRAVEL_DANCE_REFRESH_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND) {
 				ProtoWriter.WriteInt32((int)3355, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_TEMP_TRAVEL_DANCE_ADD_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP) {
 				ProtoWriter.WriteInt32((int)3356, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_TEMP_TRAVEL_DANCE_REMOVE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG) {
 				ProtoWriter.WriteInt32((int)3357, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_CRAFT_LIST_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN) {
 				ProtoWriter.WriteInt32((int)5001, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_CRAFT_STONE_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE) {
 				ProtoWriter.WriteInt32((int)5002, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_CRAFT_STONE_REVERT_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY) {
 				ProtoWriter.WriteInt32((int)5003, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_CRAFT_STONE_COMPOSE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET) {
 				ProtoWriter.WriteInt32((int)5004, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_CRAFT_STONE_DECOMPOSE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM) {
 				ProtoWriter.WriteInt32((int)5005, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_CRAFT_STONE_MELT_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS) {
 				ProtoWriter.WriteInt32((int)5006, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_CRAFT_STONE_REMOVE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO) {
 				ProtoWriter.WriteInt32((int)5007, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_CRAFT_BAG_START_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON) {
 				ProtoWriter.WriteInt32((int)5008, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_CRAFT_SHARD_ASSEMBLY_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN) {
 				ProtoWriter.WriteInt32((int)5009, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_CRAFT_DECLUSTER_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST) {
 				ProtoWriter.WriteInt32((int)5010, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_PERSONTYPE_DECLUSTER_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT) {
 				ProtoWriter.WriteInt32((int)5011, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_CRAFT_DECLUSTER_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH) {
 				ProtoWriter.WriteInt32((int)5012, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_CRAFT_SPELL_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC) {
 				ProtoWriter.WriteInt32((int)5013, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_CRAFT_SPELL_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET) {
 				ProtoWriter.WriteInt32((int)5014, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_PERSONTYPE_SKILL_DECLUSTER_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET) {
 				ProtoWriter.WriteInt32((int)5015, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_CRAFT_SKILL_DECLUSTER_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP) {
 				ProtoWriter.WriteInt32((int)5016, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_CRAFT_OPEN_CELL_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION) {
 				ProtoWriter.WriteInt32((int)5017, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_CRAFT_OPEN_CELL_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT) {
 				ProtoWriter.WriteInt32((int)5018, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_CRAFT_OPEN_SLOT_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND) {
 				ProtoWriter.WriteInt32((int)5019, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_CRAFT_OPEN_SLOT_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH) {
 				ProtoWriter.WriteInt32((int)5020, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_CRAFT_LIMIT_RIGHT_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG) {
 				ProtoWriter.WriteInt32((int)5021, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_CRAFT_AWAKEN_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING) {
 				ProtoWriter.WriteInt32((int)5022, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_SKILL_ADVANCE_ACTIVE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST) {
 				ProtoWriter.WriteInt32((int)5024, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_SKILL_ADVANCE_SLOT_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO) {
 				ProtoWriter.WriteInt32((int)5025, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_SKILL_ADVANCE_UNACTIVE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO) {
 				ProtoWriter.WriteInt32((int)5026, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_SKILL_ADVANCE_UNSLOT_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC) {
 				ProtoWriter.WriteInt32((int)5027, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_TEMP_TRAVEL_DANCE_RESTORE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY) {
 				ProtoWriter.WriteInt32((int)5028, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_TEMP_TRAVEL_DANCE_DECOMPOSE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT) {
 				ProtoWriter.WriteInt32((int)5029, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_CRAFT_STONE_LOSE_LEVEL_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE) {
 				ProtoWriter.WriteInt32((int)5030, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_CRAFT_REORDER_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET) {
 				ProtoWriter.WriteInt32((int)5031, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_CRAFT_ATLAS_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP) {
 				ProtoWriter.WriteInt32((int)5032, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_CRAFT_LIMIT_LEVEL_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST) {
 				ProtoWriter.WriteInt32((int)5033, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_CRAFT_HOSTING_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE) {
 				ProtoWriter.WriteInt32((int)5034, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_FIGHTGEM_RESTORE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND) {
 				ProtoWriter.WriteInt32((int)5035, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_FIGHTGEM_RESTORE_YUANZHENG_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER) {
 				ProtoWriter.WriteInt32((int)5036, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_CRAFT_SPELL_LOW_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP) {
 				ProtoWriter.WriteInt32((int)5037, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_CRAFT_SPELL_LOW_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD) {
 				ProtoWriter.WriteInt32((int)5038, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_CELLMUSEUM_GETINFO_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED) {
 				ProtoWriter.WriteInt32((int)5039, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_CELLMUSEUM_COPYPROGRESS_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION) {
 				ProtoWriter.WriteInt32((int)5040, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_CELLMUSEUM_CELL_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON) {
 				ProtoWriter.WriteInt32((int)5041, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_CELLMUSEUM_SPELL_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO) {
 				ProtoWriter.WriteInt32((int)5042, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_CELLMUSEUM_CELL_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO) {
 				ProtoWriter.WriteInt32((int)5043, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_CELLMUSEUM_SPELL_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH) {
 				ProtoWriter.WriteInt32((int)5044, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_TRAINING_CHECKIN_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST) {
 				ProtoWriter.WriteInt32((int)5045, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_TRAINING_REGIMEN_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY) {
 				ProtoWriter.WriteInt32((int)5046, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_TRAINING_CHOICE_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG) {
 				ProtoWriter.WriteInt32((int)5047, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_SYSTEM_NOTICE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH) {
 				ProtoWriter.WriteInt32((int)5048, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_CRAFT_COMPLETE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE) {
 				ProtoWriter.WriteInt32((int)5049, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_CRAFT_COMPLETE_SPELL_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM) {
 				ProtoWriter.WriteInt32((int)5050, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_CELLMUSEUM_COMPLETE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START) {
 				ProtoWriter.WriteInt32((int)5051, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_CELLMUSEUM_COMPLETE_SPELL_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER) {
 				ProtoWriter.WriteInt32((int)5052, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_CRAFT_COPYPROGRESS_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT) {
 				ProtoWriter.WriteInt32((int)5053, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_CRAFT_SPELL_CHANGE_LEVEL_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR) {
 				ProtoWriter.WriteInt32((int)5054, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_CRAFT_SPELL_UPGRADE_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP) {
 				ProtoWriter.WriteInt32((int)5055, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_CRAFT_SPELL_UPGRADE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO) {
 				ProtoWriter.WriteInt32((int)5056, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_CRAFT_SPELL_SLOT_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION) {
 				ProtoWriter.WriteInt32((int)5057, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_SHOP_LUCKBUY_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7) {
 				ProtoWriter.WriteInt32((int)5058, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_QUEST_HOMEWORK_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS) {
 				ProtoWriter.WriteInt32((int)5059, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_QUEST_HOMEWORK_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE) {
 				ProtoWriter.WriteInt32((int)5060, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_DP_GET_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION) {
 				ProtoWriter.WriteInt32((int)5100, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_DP_CO_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START) {
 				ProtoWriter.WriteInt32((int)5101, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_DP_CO_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END) {
 				ProtoWriter.WriteInt32((int)5102, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_DP_ORDER_GET_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT) {
 				ProtoWriter.WriteInt32((int)5103, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_DP_ORDER_HANDIN_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST) {
 				ProtoWriter.WriteInt32((int)5104, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_DP_ORDER_HANDIN_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST) {
 				ProtoWriter.WriteInt32((int)5105, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_DP_ORDER_RESTORE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO) {
 				ProtoWriter.WriteInt32((int)5106, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_DP_ORDER_TOSAVE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC) {
 				ProtoWriter.WriteInt32((int)5107, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_DP_ORDER_TOSAVE_UPDATE_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT) {
 				ProtoWriter.WriteInt32((int)5108, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_DP_HANDIN_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO) {
 				ProtoWriter.WriteInt32((int)5109, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UGHEADER_CONNECT_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT) {
 				ProtoWriter.WriteInt32((int)7001, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_HEART_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH) {
 				ProtoWriter.WriteInt32((int)7002, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UGHEADER_DISCONNECT_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM) {
 				ProtoWriter.WriteInt32((int)7003, writer);
-			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.UG_HEADER_TEST_RESPONSE) {
+			} else if (tmp_protomodel_field_value == com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP) {
 				ProtoWriter.WriteInt32((int)9001, writer);
 			} else {
 				// Throws through protobuf-net's enum error path, so the message is abandoned after

@@ -47,7 +47,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
     // The header is omitted when it equals CS_Shop_Plunder, because that value is treated as the
     // field's default. A reader that finds no field 4 must restore CS_Shop_Plunder for this to
     // round-trip. If the default changes here, the reading side has to change with it.
-    if (__valUGHeader != proto::com.tortemex.game.protocol.game.UGHeader.CS_Shop_Plunder)  {
+    if (__valUGHeader != proto::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH)  {
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         // Each enum member is mapped to an explicit wire number instead of its underlying C#
         // value. Reordering or renumbering the C# enum therefore leaves the bytes unchanged. A new
@@ -57,802 +57,802 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
             // The wire numbers are grouped in blocks and are not contiguous, so none can be
             // derived from a member's position. CS_MOOD is written as 101, CS_TIMELINE_FETCH as
             // 201, and CS_ResSync_Explore4 as 5024 right after Explore2's 5022.
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_MOOD:
+            case proto::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN:
                 global::ProtoBuf.ProtoWriter.WriteInt32(101, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_MOOD_ICONS:
+            case proto::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT:
                 global::ProtoBuf.ProtoWriter.WriteInt32(102, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_MOOD_SET_ICON:
+            case proto::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(103, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_MOOD_REFRESH:
+            case proto::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME:
                 global::ProtoBuf.ProtoWriter.WriteInt32(104, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_MOOD_LIKE:
+            case proto::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN:
                 global::ProtoBuf.ProtoWriter.WriteInt32(105, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_MOOD_COMMENT_ADD:
+            case proto::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
                 global::ProtoBuf.ProtoWriter.WriteInt32(106, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_MOOD_COMMENT_DEL:
+            case proto::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME:
                 global::ProtoBuf.ProtoWriter.WriteInt32(107, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_MOOD_COMMENT_LIKE:
+            case proto::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD:
                 global::ProtoBuf.ProtoWriter.WriteInt32(108, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_MOOD_COMMENT_REFRESH:
+            case proto::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
                 global::ProtoBuf.ProtoWriter.WriteInt32(109, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_MOOD_COMMENT_REPLY_ADD:
+            case proto::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
                 global::ProtoBuf.ProtoWriter.WriteInt32(110, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_MOOD_COMMENT_REPLY_DEL:
+            case proto::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST:
                 global::ProtoBuf.ProtoWriter.WriteInt32(111, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_TIMELINE_FETCH:
+            case proto::com.tortemex.game.protocol.game.UGHeader.BATTLE_END:
                 global::ProtoBuf.ProtoWriter.WriteInt32(201, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_TIMELINE_FETCH_BY_TIME:
+            case proto::com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN:
                 global::ProtoBuf.ProtoWriter.WriteInt32(202, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_RELATIONSHIP_ALL:
+            case proto::com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO:
                 global::ProtoBuf.ProtoWriter.WriteInt32(301, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_RELATIONSHIP_ADD:
+            case proto::com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS:
                 global::ProtoBuf.ProtoWriter.WriteInt32(302, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_RELATIONSHIP_DEL:
+            case proto::com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING:
                 global::ProtoBuf.ProtoWriter.WriteInt32(303, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_FEEDBACK_ADD_COMMENT:
+            case proto::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1001, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_FEEDBACK_LIST:
+            case proto::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1002, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_FEEDBACK_GETREPLY:
+            case proto::com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1003, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_FEEDBACK_REPLYSUPPORT:
+            case proto::com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1004, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_FEEDBACK_DEL:
+            case proto::com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1005, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_POST_DELPOST:
+            case proto::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1101, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_POST_DELCOMMENT:
+            case proto::com.tortemex.game.protocol.game.UGHeader.ITEM_SELL:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1102, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_POST_DELREPLY:
+            case proto::com.tortemex.game.protocol.game.UGHeader.ITEM_USE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1103, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_POST_LIST:
+            case proto::com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1104, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_POST_ADDLIKE:
+            case proto::com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1105, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_User_Verify:
+            case proto::com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1201, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_User_Login:
+            case proto::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1202, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_User_Logout:
+            case proto::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1203, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_User_SetCallback:
+            case proto::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1204, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_User_VerifyAndCreate:
+            case proto::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1206, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_User_AccountCheck:
+            case proto::com.tortemex.game.protocol.game.UGHeader.HERO_CREATE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1207, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_User_AccountBind:
+            case proto::com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1208, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_User_AccountRebind:
+            case proto::com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1209, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_User_SetHead:
+            case proto::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1210, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_User_SetOption:
+            case proto::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1211, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_User_SetDevice:
+            case proto::com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1212, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Gift_GetConfig:
+            case proto::com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1301, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Gift_Send:
+            case proto::com.tortemex.game.protocol.game.UGHeader.SHOP_BUY:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1302, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Gift_Receive:
+            case proto::com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1303, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Invite_ShowShareCode:
+            case proto::com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1401, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Invite_Share:
+            case proto::com.tortemex.game.protocol.game.UGHeader.LETT_READ:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1402, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Invite_Bind:
+            case proto::com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1403, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Task_Complete:
+            case proto::com.tortemex.game.protocol.game.UGHeader.JJC_OPEN:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1501, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Task_Answer:
+            case proto::com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1502, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Task_Assignment:
+            case proto::com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1503, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Task_GiftBagBuy:
+            case proto::com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1504, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Task_Sign:
+            case proto::com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1505, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Task_NewHandReceive:
+            case proto::com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1506, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Task_Register:
+            case proto::com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1507, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Chat_GetMessageList:
+            case proto::com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1601, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Chat_GetMessagePackList:
+            case proto::com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1602, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Chat_SendPaintMsg:
+            case proto::com.tortemex.game.protocol.game.UGHeader.TASK_FINISH:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1603, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Chat_ClearMessage:
+            case proto::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1604, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Chat_SendMessPack:
+            case proto::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1605, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Chat_SendChatMessage:
+            case proto::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1606, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Chat_SendChatPackMessage:
+            case proto::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1607, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Chat_Black:
+            case proto::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1608, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Chat_Gag:
+            case proto::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1609, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Chat_ClearGag:
+            case proto::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1610, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Chat_FetchGag:
+            case proto::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1611, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Chat_UnreadPrivateChat:
+            case proto::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1612, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Chat_GetBlackList:
+            case proto::com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1613, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Chat_AllPack:
+            case proto::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1614, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Shop_Item:
+            case proto::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1701, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Shop_ExchangeBow:
+            case proto::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1702, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Shop_ExchangeCargo:
+            case proto::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1703, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Shop_ExchangeCannon:
+            case proto::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1704, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Shop_Plunder:
+            case proto::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1705, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Group_Create:
+            case proto::com.tortemex.game.protocol.game.UGHeader.DRAW_BASE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1801, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Group_Invite:
+            case proto::com.tortemex.game.protocol.game.UGHeader.DRAW_BUY:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1802, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_App_CheckUpdate:
+            case proto::com.tortemex.game.protocol.game.UGHeader.RES_BUY:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1901, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_SDK_Promotion:
+            case proto::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1951, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_SDK_FacebookUpdate:
+            case proto::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1952, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_SDK_FacebookInvite:
+            case proto::com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1953, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_SDK_FacebookAcceptGift:
+            case proto::com.tortemex.game.protocol.game.UGHeader.TOP_PVP:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1954, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_SDK_FacebookSendGift:
+            case proto::com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1955, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_SDK_FacebookActivityFeed:
+            case proto::com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1956, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Rank_Power:
+            case proto::com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2001, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Rank_Star:
+            case proto::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2002, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Rank_Contest:
+            case proto::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2003, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Rank_FBFriend:
+            case proto::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2004, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Rank_VipCrew:
+            case proto::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2005, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Rank_VipCrewFriend:
+            case proto::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2006, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Rank_VipCrewFacebookFriend:
+            case proto::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2007, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Rank_VipCrewCity:
+            case proto::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2008, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Rank_VipCrewCityFriend:
+            case proto::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2009, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Rank_VipCrewCityFBFriend:
+            case proto::com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2010, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Pirates_List:
+            case proto::com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2051, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Pirates_Renew:
+            case proto::com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2052, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Pirates_GroupLevelTable:
+            case proto::com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2061, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Pirates_GroupList:
+            case proto::com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2062, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Pirates_GetByLevel:
+            case proto::com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2063, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_User_List:
+            case proto::com.tortemex.game.protocol.game.UGHeader.SALARY_INFO:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2101, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_User_Show:
+            case proto::com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2102, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_BattleData_List:
+            case proto::com.tortemex.game.protocol.game.UGHeader.POWER_ADD:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2151, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_BattleData_Show:
+            case proto::com.tortemex.game.protocol.game.UGHeader.AC_LEVEL:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2152, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_BattleData_ListBySession:
+            case proto::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2154, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_BattleData_ShowBySession:
+            case proto::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2155, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Pirates_GroupDetail:
+            case proto::com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2201, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Pirates_Attr:
+            case proto::com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2202, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Pirates_Intensify:
+            case proto::com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2203, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Pirates_Renew2:
+            case proto::com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2204, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Pirates_Recruit:
+            case proto::com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2205, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Pirates_Plunder:
+            case proto::com.tortemex.game.protocol.game.UGHeader.CHAT_UNION:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2206, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Fleet_List:
+            case proto::com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2301, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Fleet_Detail:
+            case proto::com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2302, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Fleet_Install:
+            case proto::com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2303, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Fleet_Sell:
+            case proto::com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2304, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Fleet_SetActive:
+            case proto::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2305, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Fleet_Upgrade:
+            case proto::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2306, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Fleet_Intensify:
+            case proto::com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2307, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Fleet_UpgradeStar:
+            case proto::com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2308, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Fleet_Repairs:
+            case proto::com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2351, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Team_List:
+            case proto::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2401, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Team_Propose:
+            case proto::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2402, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Team_Fire:
+            case proto::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2403, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Team_Groups:
+            case proto::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2404, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Team_AddMember:
+            case proto::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2405, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Team_MemberList:
+            case proto::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2406, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Team_Skill:
+            case proto::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2407, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Stage_FlowBegin:
+            case proto::com.tortemex.game.protocol.game.UGHeader.UNION_CREATE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2501, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Stage_FlowReady:
+            case proto::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2502, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Stage_FlowAttack:
+            case proto::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2503, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Stage_FlowIntoSea:
+            case proto::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2504, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Stage_FlowIntoCopy:
+            case proto::com.tortemex.game.protocol.game.UGHeader.UNION_QUIT:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2505, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Stage_FlowMoveTo:
+            case proto::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2506, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Stage_FlowPlunder:
+            case proto::com.tortemex.game.protocol.game.UGHeader.UNION_KICK:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2507, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Stage_FlowGetLoot:
+            case proto::com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2508, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Stage_FlowPenetrate:
+            case proto::com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2509, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Stage_FlowRetreat:
+            case proto::com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2510, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Stage_FlowTurnHome:
+            case proto::com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2511, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Stage_FlowNinja:
+            case proto::com.tortemex.game.protocol.game.UGHeader.UNION_DONATE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2512, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Stage_FlowLargeMapHit:
+            case proto::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2513, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Stage_YuanzhengFight:
+            case proto::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2514, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Stage_YuanzhengBattleFinish:
+            case proto::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2515, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Stage_ExpeditionStart:
+            case proto::com.tortemex.game.protocol.game.UGHeader.UNION_LIST:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2516, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Stage_ExpeditionPenetrate:
+            case proto::com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2517, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Stage_ExpeditionBuyIntegral:
+            case proto::com.tortemex.game.protocol.game.UGHeader.UNION_LOG:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2518, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Stage_ExpeditionRankReward:
+            case proto::com.tortemex.game.protocol.game.UGHeader.UNION_INFO:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2519, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Stage_ExpeditionReceiveAward:
+            case proto::com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2520, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Stage_ExpeditionBossTable:
+            case proto::com.tortemex.game.protocol.game.UGHeader.UNION_RESET:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2521, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Stage_ExpeditionRankTable:
+            case proto::com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2522, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Stage_ExpeditionRecord:
+            case proto::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2523, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Stage_ZhenyingFight:
+            case proto::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2524, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Stage_ZhenyingBattleFinish:
+            case proto::com.tortemex.game.protocol.game.UGHeader.UNION_DRAW:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2525, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Stage_ZhenyingEnlist:
+            case proto::com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2526, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Stage_ZhenyingDeploy:
+            case proto::com.tortemex.game.protocol.game.UGHeader.UNION_READY:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2527, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Stage_ZhenyingFinish:
+            case proto::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2528, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Cargo_List:
+            case proto::com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2701, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Cargo_Show:
+            case proto::com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2702, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Cargo_Upgrade:
+            case proto::com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2703, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Cannon_List:
+            case proto::com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2751, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Cannon_Show:
+            case proto::com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2752, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Cannon_Upgrade:
+            case proto::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2753, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Cannon_Intensify:
+            case proto::com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2754, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Cannon_Renew:
+            case proto::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2755, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Bow_List:
+            case proto::com.tortemex.game.protocol.game.UGHeader.PVP_MATCH:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2801, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Bow_Show:
+            case proto::com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2802, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Bow_Upgrade:
+            case proto::com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2803, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Bow_Intensify:
+            case proto::com.tortemex.game.protocol.game.UGHeader.PVP_INFO:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2804, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Bow_Renew:
+            case proto::com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2805, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Bow_Fire:
+            case proto::com.tortemex.game.protocol.game.UGHeader.PVP_QUIT:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2806, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Bow_Split:
+            case proto::com.tortemex.game.protocol.game.UGHeader.PVP_REWARD:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2807, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Bow_UpgradeStar:
+            case proto::com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2808, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Bow_FireMaterial:
+            case proto::com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2809, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Expedition_PlayerList:
+            case proto::com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2851, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Expedition_List:
+            case proto::com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2852, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Expedition_Redeem:
+            case proto::com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2853, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Expedition_FightList:
+            case proto::com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2854, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Expedition_ToBoss:
+            case proto::com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2855, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Yuanzheng_PlayerList:
+            case proto::com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2951, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Yuanzheng_BossList:
+            case proto::com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2952, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Yuanzheng_RankContribution:
+            case proto::com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2953, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Captain_List:
+            case proto::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3001, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Captain_Equip:
+            case proto::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3002, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Captain_Explosion:
+            case proto::com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3003, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Captain_Upgrade:
+            case proto::com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3004, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Captain_Sell:
+            case proto::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3005, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Captain_Renew:
+            case proto::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3006, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Captain_LimitAllocate:
+            case proto::com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3007, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Activity_List:
+            case proto::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3301, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Activity_Info:
+            case proto::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3302, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Activity_Receive:
+            case proto::com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3303, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Activity_SigninMonth:
+            case proto::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3304, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Activity_SigninContinue:
+            case proto::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3305, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Activity_WorldInfo:
+            case proto::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3351, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Activity_WorldTopTeam:
+            case proto::com.tortemex.game.protocol.game.UGHeader.MINE_INFO:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3352, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Activity_WorldTopEnemy:
+            case proto::com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3353, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Activity_WorldFight:
+            case proto::com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3354, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Activity_WorldInterceptPlunder:
+            case proto::com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3355, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Activity_WorldInterceptTable:
+            case proto::com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3356, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Activity_WorldSkill:
+            case proto::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3357, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_ResSync_Daily:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5001, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_ResSync_CaptainList:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5002, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_ResSync_CaptainRenew:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5003, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_ResSync_CaptainLimitAllocate:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5004, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_ResSync_BowList:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5005, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_ResSync_BowRenew:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5006, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_ResSync_BowFire:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5007, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_ResSync_FleetList:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5008, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_ResSync_FleetRepairs:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5009, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_ResSync_CargoList:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5010, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_ResSync_CannonList:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5011, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_ResSync_CannonRenew:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5012, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_ResSync_ItemList:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5013, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_ResSync_Activity:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5014, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_ResSync_MagicList:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5015, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_ResSync_CaptainSkill:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5016, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_ResSync_Pirates:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5017, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_ResSync_PiratesPower:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5018, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_ResSync_User:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5019, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_ResSync_Team:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5020, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_ResSync_Explore:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5021, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_ResSync_Explore2:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5022, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_ResSync_Explore4:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5024, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_ResSync_Stage:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5025, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_ResSync_Skin:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5026, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_ResSync_SkinLog:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5027, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_ResSync_VipCrew:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5028, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_ResSync_CaptainSale:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5029, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_ResSync_Report:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5030, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_ResSync_ReportPirate:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5031, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_ResSync_Item2:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5032, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_ResSync_Item3:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5033, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_ResSync_Item4:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5034, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_ResSync_MapQuery:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5035, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_ResSync_MapSeaQuery:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5036, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_ResSync_CaptainDisplay:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5037, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_ResSync_Lottery7:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5038, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_ResSync_BowMaterial:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5039, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_ResSync_LargeMapInfo:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5040, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_ResSync_YuanzhengInfo:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5041, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_ResSync_YuanzhengMyPlayerInfo:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5042, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_ResSync_YuanzhengPlayerList:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5043, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_ResSync_YuanzhengBossList:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5044, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_ResSync_RankContribution:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5045, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_ResSync_BattleFleetList:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5046, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_ResSync_HeadList:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5047, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_ResSync_ExpeditionStageInfo:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5048, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_ResSync_ExpeditionPlayerInfoList:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5049, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_ResSync_ExpeditionMyPlayerInfo:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5050, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_ResSync_ExpeditionBossList:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5051, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_ResSync_ZhenyingInfo:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5052, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_ResSync_ZhenyingMyPlayerInfo:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5053, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_ResSync_ZhenyingMyFleetList:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5054, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_ResSync_ZhenyingRankContribution:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5055, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_ResSync_ChatBlack:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5056, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_ResSync_ChatInfo:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5057, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_ResSync_ChatUnreadMsgSign:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5058, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_ResSync_ChatURL:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5059, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_ResSync_ChatDefMsg:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5060, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Mood_ResSync_Feed:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5100, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Mood_ResSync_Comment:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5101, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Mood_ResSync_Like:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5102, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Mood_ResSync_CommentLike:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5103, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Mood_ResSync_CommentChild:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5104, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Feedback_ResSync_NewReply:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5105, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Reply_ResSync_Comment:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5106, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Reply_ResSync_ReplyLike:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5107, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Relationship_Reply_ResSync_FriendApply:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5108, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.CS_Chat_ResSync_FriendApply:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5109, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.SC_COMMON_NOTICE:
+            case proto::com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT:
                 global::ProtoBuf.ProtoWriter.WriteInt32(7001, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.SC_COMMON_MAIL_NOTIFY:
+            case proto::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH:
                 global::ProtoBuf.ProtoWriter.WriteInt32(7002, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.SC_COMMON_SYS_NOTICE:
+            case proto::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
                 global::ProtoBuf.ProtoWriter.WriteInt32(7003, dest);
                 break;
-            case proto::com.tortemex.game.protocol.game.UGHeader.SC_PING:
+            case proto::com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP:
                 global::ProtoBuf.ProtoWriter.WriteInt32(9001, dest);
                 break;
             default:

@@ -5,7 +5,7 @@ using com.tortemex.game.protocol.game;
 /// <summary>
 /// 序列化
 /// </summary>
-public sealed class GameSerializer:ProtoBuf.Meta.TypeModel {
+public sealed partial class GameSerializer:ProtoBuf.Meta.TypeModel {
         private static void Write(PVPMatchResponse obj, ProtoBuf.ProtoWriter dest){
     
             if (obj.GetType() != typeof(PVPMatchResponse)) {

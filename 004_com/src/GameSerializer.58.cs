@@ -16,7 +16,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
     global::com.tortemex.game.protocol.game.UGHeader enumVal = instance.header;
     // NOTICE_LIST_REQUEST is treated as the default and is not written, so a reader must assume it
     // when field 1 is absent.
-    if (enumVal != global::com.tortemex.game.protocol.game.UGHeader.NOTICE_LIST_REQUEST)
+    if (enumVal != global::com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE)
     {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       if (global::System.Enum.IsDefined(typeof (global::com.tortemex.game.protocol.game.UGHeader), enumVal))

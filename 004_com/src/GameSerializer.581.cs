@@ -32,1080 +32,1080 @@ sealed public partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
 			// without a branch here makes serialization throw for that value. The checks run top
 			// to bottom and the first match wins, so if two members ever shared a value, the
 			// earlier branch would decide the output.
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SET_TEAM_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN)
 			{
 				// The request and ack members in this group map to consecutive wire numbers, from
 				// 101 through 111.
 				global::ProtoBuf.ProtoWriter.WriteInt32(101, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SET_TEAM_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(102, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_CANCEL_SET_TEAM_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(103, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_CANCEL_SET_TEAM_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(104, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_PREPARE_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(105, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_PREPARE_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(106, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_CANCEL_PREPARE_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(107, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_CANCEL_PREPARE_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(108, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SYNC_TEAM_ZONE_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(109, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SYNC_STAT_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(110, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SYNC_ID_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(111, dest); break;
 			}
 			// The wire numbers are not contiguous. Here they jump from 111 to 201, so a wire
 			// number cannot be worked out from a member's position in this list.
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SYNC_END_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.BATTLE_END)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(201, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_CHANGE_TURN_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(202, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_MANA_CUR_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(301, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_MANA_CUR_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(302, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_MANA_DOUBLE_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(303, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_USE_SKILL_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1001, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_USE_SKILL_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1002, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SYNC_SKILL_AFTER_TURN_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1003, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SYNC_SKILL_ATTACK_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1004, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SYNC_SKILL_VOTE_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1005, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SYNC_SKILL_FINISH_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1101, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SYNC_SKILL_ATTACK_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.ITEM_SELL)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1102, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SYNC_SKILL_VOTE_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.ITEM_USE)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1103, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SYNC_SKILL_FINISH_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1104, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SYNC_BATTLE_END_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1105, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_USE_FORMULSA_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1201, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_USE_FORMULSA_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1202, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_USE_FORMULSA_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1203, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SYNC_FORMULSA_USE_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1204, dest); break;
 			}
 			// 1205 is skipped: the stop members map to 1206 through 1208, right after the 1204
 			// sync member.
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_USE_FORMULSA_STOP_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1206, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_USE_FORMULSA_STOP_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.HERO_CREATE)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1207, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_USE_FORMULSA_STOP_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1208, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_USE_SUPER_FORMULSA_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1209, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_USE_SUPER_FORMULSA_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1210, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_USE_SUPER_FORMULSA_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1211, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SYNC_SUPER_FORMULSA_USE_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1212, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_USE_ITEM_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1301, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_USE_ITEM_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.SHOP_BUY)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1302, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SYNC_ITEM_USE_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1303, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_USE_AUTO_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1401, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_USE_AUTO_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.LETT_READ)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1402, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_USE_AUTO_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1403, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_USE_ABILITY_STOP_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.JJC_OPEN)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1501, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_USE_ABILITY_STOP_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1502, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_USE_ABILITY_PROPERTY_STOP_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1503, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SYNC_AFTER_ABILITY_STOP_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1504, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SET_SPECIAL_SKILL_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1505, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SET_SPECIAL_SKILL_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1506, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SYNC_SPECIAL_SKILL_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1507, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_USE_OPERATION_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1601, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_USE_OPERATION_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1602, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_USE_OPERATION_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.TASK_FINISH)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1603, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_USE_OPERATION_STOP_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1604, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_USE_OPERATION_STOP_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1605, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_USE_OPERATION_STOP_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1606, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_USE_OPERATION_SUCCESS_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1607, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_USE_OPERATION_SUCCESS_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1608, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_USE_OPERATION_SUCCESS_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1609, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_USE_OPERATION_END_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1610, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_USE_OPERATION_END_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1611, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_USE_OPERATION_END_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1612, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_USE_OPERATION_PASS_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1613, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_USE_OPERATION_PASS_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1614, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_USE_QTE_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1701, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_USE_QTE_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1702, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_USE_QTE_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1703, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_USE_QTE_STOP_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1704, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_USE_QTE_STOP_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1705, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_BUFF_ADD_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.DRAW_BASE)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1801, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_BUFF_UPDATE_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.DRAW_BUY)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1802, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SYNC_HP_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.RES_BUY)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1901, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_AUTO_SKILL_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1951, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_AUTO_SKILL_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1952, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_MANUAL_SKILL_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1953, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_MANUAL_SKILL_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.TOP_PVP)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1954, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_STANDARD_OPERATION_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1955, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_STANDARD_OPERATION_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(1956, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SURRENDER_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2001, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SURRENDER_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2002, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_USER_SURRENDER_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2003, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SYNC_SURRENDER_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2004, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_PLAYBACK_END_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2005, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_DRAW_AND_REWARD_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2006, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_RETIREMENT_ENDURANCE_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2007, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_USE_MARK_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2008, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_USER_LEAVE_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2009, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SYNC_TRICKERY_STAT_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2010, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_LOOK_MULTI_USER_INFO_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2051, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_LOOK_MULTI_USER_INFO_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2052, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_MULTI_THROW_COIN_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2061, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_ADD_MULTI_PREPARE_TIME_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2062, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_ADD_MULTI_PREPARE_TIME_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2063, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SEE_ENEMY_TEMAHIGH_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.SALARY_INFO)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2101, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SEE_ENEMY_TEMAHIGH_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2102, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_PLAYBACK_DATA_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.POWER_ADD)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2151, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_PLAYBACK_DATA_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.AC_LEVEL)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2152, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_USER_BATTLE_FACTOR_INFO_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2154, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_USER_BATTLE_FACTOR_INFO_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2155, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_CLIENT_INFO_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2201, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_CLIENT_INFO_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2202, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SURRENDER_SYNC_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2203, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_COLEBALL_REQUEST_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2204, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_COLEBALL_REQUEST_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2205, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_COLEBALL_REQUEST_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.CHAT_UNION)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2206, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_COLEBALL_TIMEOUT_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2301, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_COLEBALL_TIMEOUT_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2302, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_COLEBALL_TIMEOUT_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2303, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_COLEBALL_USE_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2304, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_COLEBALL_USE_SYNC_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2305, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_COLEBALL_STOP_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2306, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_COLEBALL_STOP_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2307, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_COLEBALL_STOP_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2308, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_COLEBALL_BEGIN_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2351, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SIMPLE_COLEBALL_USE_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2401, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SIMPLE_COLEBALL_USE_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2402, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SIMPLE_COLEBALL_USE_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2403, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SIMPLE_COLEBALL_USE_SYNC_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2404, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SIMPLE_COLEBALL_TIMEOUT_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2405, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SIMPLE_COLEBALL_STOP_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2406, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SIMPLE_COLEBALL_STOP_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2407, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_BOSSCOLEBALL_USE_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.UNION_CREATE)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2501, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_BOSSCOLEBALL_SYNC_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2502, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_HOLY_FIRE_E_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2503, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_HOLY_FIRE_E_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2504, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_HOLY_FIRE_E_SYNC_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.UNION_QUIT)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2505, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_COLORBALL_USE_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2506, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_COLORBALL_SYNC_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.UNION_KICK)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2507, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SPECIALMARK_USE_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2508, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SPECIALMARK_USE_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2509, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SPECIALMARK_SYNC_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2510, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_DATABALL_USE_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2511, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_DATABALL_USE_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.UNION_DONATE)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2512, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_DATABALL_SYNC_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2513, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_IFRIT_IGNITE_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2514, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_IFRIT_IGNITE_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2515, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_IFRIT_IGNITE_SYNC_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.UNION_LIST)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2516, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_VALKYLE_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2517, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_VALKYLE_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.UNION_LOG)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2518, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_VALKYLE_SYNC_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.UNION_INFO)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2519, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SNOW_ADVENTURE_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2520, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SNOW_ADVENTURE_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.UNION_RESET)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2521, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SYNC_SNOW_ADVENTURE_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2522, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_NOX_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2523, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_NOX_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2524, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SYNC_NOX_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.UNION_DRAW)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2525, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SYS_VALKYLE_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2526, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SYS_VALKYLE_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.UNION_READY)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2527, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SYNC_SYS_VALKYLE_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2528, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_USE_POTION_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2701, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_USE_POTION_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2702, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_POTION_USE_CHANGE_PROPERTY_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2703, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SUMMONSUB_BUFF_ADD_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2751, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SUMMONSUB_BUFF_UPDATE_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2752, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SYNC_SUMMONSUB_HP_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2753, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SUMMONSUB_USE_SKILL_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2754, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SUMMONSUB_DEAD_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2755, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SET_MANAFIELD_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.PVP_MATCH)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2801, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SET_MANAFIELD_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2802, dest); break;
 			}
 			// This member writes 2803 on the wire, the same number the default check above
 			// compares the underlying value against.
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SYNC_MANAFIELD_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2803, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_MANAFIELD_ADD_MANA_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.PVP_INFO)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2804, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SYNC_MANAFIELD_SIZE_DIR_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2805, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_MANAFIELD_CHANGE_DIR_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.PVP_QUIT)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2806, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SYNC_MANAFIELD_SIZE_PROP_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.PVP_REWARD)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2807, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_MANAFIELD_CHANGE_PROP_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2808, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SYNC_MANAFIELD_VANISH_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2809, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SET_MANAFIELD_ELIVATE_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2851, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SET_MANAFIELD_ELIVATE_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2852, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SYNC_MANAFIELD_ELIVATE_STEP_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2853, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_MANAFIELD_ELIVATE_CHANGE_PROP_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2854, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SYNC_MANAFIELD_ELIVATE_STOP_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2855, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_TERRAIN_CHANGE_CREATE_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2951, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_TERRAIN_CHANGE_CREATE_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2952, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_TERRAIN_CHANGE_CREATE_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(2953, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_BATTLE_RESULT_CLIENT_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(3001, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_GUIDE_RESULT_CLIENT_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(3002, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_GUIDE_RESULT_CLIENT_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(3003, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_DISCONNECT_END_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(3004, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_DISCONNECT_END_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(3005, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_GUIDE_NETWORK_RESERVE_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(3006, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_GUIDE_NETWORK_RESERVE_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(3007, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_READY_BARRIER_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(3301, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SITUATION_INFO_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(3302, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SHOW_GUIDE_EFFECT_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(3303, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_CANCEL_GUIDE_EFFECT_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(3304, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_NOTICE_CLIENT_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(3305, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_TIMER_CHANGE_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(3351, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_TIMER_CLOSE_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.MINE_INFO)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(3352, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_GO_VIDEO_TIME_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(3353, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_GO_VIDEO_TIME_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(3354, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SET_RANDOM_VALUE_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(3355, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_SET_RANDOM_VALUE_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(3356, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_PVP_CLEAR_RANDOM_VALUE_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(3357, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.SG_PVP_START_BATTLE_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5001, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.SG_PVP_START_BATTLE_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5002, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.SG_PVP_END_BATTLE_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5003, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.SG_PVP_END_BATTLE_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5004, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.GS_PVP_SET_HP_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5005, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.GS_PVP_SET_HP_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5006, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.GS_PVP_FALIED_INFO_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5007, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.GS_PVP_FALIED_INFO_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5008, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.GS_PVP_LOAD_STATE_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5009, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.GS_PVP_LOAD_STATE_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5010, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.GS_PVP_CREATE_USER_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5011, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.GS_PVP_CREATE_USER_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5012, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.GS_PVP_USER_LOADING_END_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5013, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.GS_PVP_USER_LOADING_END_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5014, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.GS_PVP_WAIT_PREPARE_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5015, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.GS_PVP_WAIT_PREPARE_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5016, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.GS_PVP_WAIT_BATTLE_BEGIN_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5017, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.GS_PVP_WAIT_BATTLE_BEGIN_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5018, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.GS_PVP_END_PLAY_VIDEO_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5019, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.GS_PVP_END_PLAY_VIDEO_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5020, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.GS_PVP_WAIT_SKILL_ATTACK_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5021, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.GS_PVP_WAIT_SKILL_ATTACK_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5022, dest); break;
 			}
 			// 5023 is skipped: the enemy skill attack pair maps to 5024 and 5025.
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.GS_PVP_ENEMY_SKILL_ATTACK_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5024, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.GS_PVP_ENEMY_SKILL_ATTACK_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5025, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.GS_PVP_WAIT_SKILL_VOTE_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5026, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.GS_PVP_WAIT_SKILL_VOTE_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5027, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.GS_PVP_WAIT_SKILL_FINISH_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5028, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.GS_PVP_WAIT_SKILL_FINISH_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5029, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.GS_PVP_WAIT_USE_FORMULSA_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5030, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.GS_PVP_WAIT_USE_FORMULSA_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5031, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.GS_PVP_WAIT_SUPER_FORMULSA_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5032, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.GS_PVP_WAIT_SUPER_FORMULSA_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5033, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.GS_PVP_WAIT_USE_ITEM_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5034, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.GS_PVP_WAIT_USE_ITEM_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5035, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.GS_PVP_WAIT_USE_ABILITY_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5036, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.GS_PVP_WAIT_USE_ABILITY_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5037, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.GS_PVP_WAIT_USER_QTE_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5038, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.GS_PVP_WAIT_USER_QTE_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5039, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.GS_PVP_END_BATTLE_FINISH_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5040, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.GS_PVP_END_BATTLE_FINISH_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5041, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.GS_PVP_USE_EFFECT_SKILL_OP_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5042, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.GS_PVP_CHECK_TIME_STAMP_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5043, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.GS_PVP_CHECK_TIME_STAMP_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5044, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.GS_PVP_CHECK_TIME_STAMP_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5045, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.GS_PVP_LOAD_PROGRESS_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5046, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.SG_PVP_DIFFERENT_STAGE_ATTR_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5047, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.SG_PVP_RESULT_ADVANCE_END_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5048, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.SG_PVP_WAIT_SYNC_POSITION_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5049, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.SG_PVP_INTERRUPT_STAGE_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5050, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.SG_PVP_INTERRUPT_STAGE_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5051, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.SG_PVP_INTERRUPT_STAGE_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5052, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.SG_PVP_START_MULTI_BATTLE_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5053, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.SG_PVP_START_MULTI_BATTLE_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5054, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.GS_PVP_NEXT_STEP_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5055, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.GS_PVP_NEXT_STEP_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5056, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.GS_PVP_NEXT_STEP_NTF)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5057, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.GS_QUERY_STAGE_STATE_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5058, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.GS_RESELECT_USER_ACK)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5059, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.GS_SKIP_VIDEO_SAVE_RESPONSE)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5060, dest); break;
 			}
 			// Wire numbers jump from 5060 to 5100 for the loading-wait group, which runs from 5100
 			// through 5109.
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.GS_LOADING_WAIT_BEGIN_REQUEST)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5100, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.GS_LOADING_WAIT_BEGIN_RESPONSE)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5101, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.SG_LOADING_WAIT_BEGIN_NOTIFY)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5102, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.GS_LOADING_WAIT_PROGRESS_REQUEST)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5103, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.GS_LOADING_WAIT_PROGRESS_RESPONSE)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5104, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.SG_LOADING_WAIT_PROGRESS_NOTIFY)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5105, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.SG_LOADING_WAIT_ACK_REQUEST)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5106, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.SG_LOADING_WAIT_ACK_RESPONSE)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5107, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.GS_LOADING_WAIT_ACK_NOTIFY)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5108, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.SG_LOADING_WAIT_END_NOTIFY)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(5109, dest); break;
 			}
 			// The log members map to the 7001 to 7003 range.
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.NC_LOG_REQ)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(7001, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.NC_LOG_RESPONSE)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(7002, dest); break;
 			}
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.NC_LOG_NOTIFY)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(7003, dest); break;
 			}
 			// UG_START is the last member tested and maps to 9001.
-			if(value==global::com.tortemex.game.protocol.game.UGHeader.UG_START)
+			if(value==global::com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP)
 			{
 				global::ProtoBuf.ProtoWriter.WriteInt32(9001, dest); break;
 			}

@@ -7,7 +7,7 @@ using ProtoBuf.Meta;
 /// message's field layout, so field numbers and accepted enum values must be kept in step with the
 /// UGHeader and message definitions.
 /// </summary>
-public sealed class GameSerializer : TypeModel
+public sealed partial class GameSerializer : TypeModel
 {
     /// <summary>
     /// Deserializes a PVPSetTeamResponse from the reader. It fills the existing instance when one

@@ -83,809 +83,809 @@ public sealed partial class GameSerializer : TypeModel
 				// Cases are grouped by numeric range, one range per feature area. A new UGHeader
 				// member needs its own case here, or messages carrying it will fail to read.
 				case 101:
-					header = com.tortemex.game.protocol.game.UGHeader.HGetDailyReq;
+					header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN;
 					break;
 				case 102:
-					header = com.tortemex.game.protocol.game.UGHeader.HGetDailyDrawRes;
+					header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT;
 					break;
 				case 103:
-					header = com.tortemex.game.protocol.game.UGHeader.HDailyDrawReq;
+					header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE;
 					break;
 				case 104:
-					header = com.tortemex.game.protocol.game.UGHeader.HDailyDrawRes;
+					header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME;
 					break;
 				case 105:
-					header = com.tortemex.game.protocol.game.UGHeader.HDailyGetCntReq;
+					header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN;
 					break;
 				case 106:
-					header = com.tortemex.game.protocol.game.UGHeader.HDailyGetCntRes;
+					header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
 					break;
 				case 107:
-					header = com.tortemex.game.protocol.game.UGHeader.HDailyResetReq;
+					header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME;
 					break;
 				case 108:
-					header = com.tortemex.game.protocol.game.UGHeader.HDailyResetRes;
+					header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD;
 					break;
 				case 109:
-					header = com.tortemex.game.protocol.game.UGHeader.HDailyPushMaxCount;
+					header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
 					break;
 				case 110:
-					header = com.tortemex.game.protocol.game.UGHeader.DailyGetNextCntReq;
+					header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
 					break;
 				case 111:
-					header = com.tortemex.game.protocol.game.UGHeader.DailyGetNextCntRes;
+					header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST;
 					break;
 				case 201:
-					header = com.tortemex.game.protocol.game.UGHeader.HDungeonInfoReq;
+					header = com.tortemex.game.protocol.game.UGHeader.BATTLE_END;
 					break;
 				case 202:
-					header = com.tortemex.game.protocol.game.UGHeader.HDungeonInfoRes;
+					header = com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN;
 					break;
 				case 301:
-					header = com.tortemex.game.protocol.game.UGHeader.HEventInfoReq;
+					header = com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO;
 					break;
 				case 302:
-					header = com.tortemex.game.protocol.game.UGHeader.HEventInfoRes;
+					header = com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS;
 					break;
 				case 303:
-					header = com.tortemex.game.protocol.game.UGHeader.HEventPushEnd;
+					header = com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING;
 					break;
 				case 1001:
-					header = com.tortemex.game.protocol.game.UGHeader.HGacha1Req;
+					header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART;
 					break;
 				case 1002:
-					header = com.tortemex.game.protocol.game.UGHeader.HGacha1Res;
+					header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH;
 					break;
 				case 1003:
-					header = com.tortemex.game.protocol.game.UGHeader.HGacha10Req;
+					header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP;
 					break;
 				case 1004:
-					header = com.tortemex.game.protocol.game.UGHeader.HGacha10Res;
+					header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET;
 					break;
 				case 1005:
-					header = com.tortemex.game.protocol.game.UGHeader.HGachaPeek;
+					header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD;
 					break;
 				case 1101:
-					header = com.tortemex.game.protocol.game.UGHeader.HMultiMatchingReq;
+					header = com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND;
 					break;
 				case 1102:
-					header = com.tortemex.game.protocol.game.UGHeader.HMultiMatchingRes;
+					header = com.tortemex.game.protocol.game.UGHeader.ITEM_SELL;
 					break;
 				case 1103:
-					header = com.tortemex.game.protocol.game.UGHeader.HMultiNoticeEnemy;
+					header = com.tortemex.game.protocol.game.UGHeader.ITEM_USE;
 					break;
 				case 1104:
-					header = com.tortemex.game.protocol.game.UGHeader.HMultiPrepareBattle;
+					header = com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
 					break;
 				case 1105:
-					header = com.tortemex.game.protocol.game.UGHeader.HMultiStateAction;
+					header = com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO;
 					break;
 				case 1201:
-					header = com.tortemex.game.protocol.game.UGHeader.HPVPMatchingReq;
+					header = com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP;
 					break;
 				case 1202:
-					header = com.tortemex.game.protocol.game.UGHeader.HPVPMatchingRes;
+					header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL;
 					break;
 				case 1203:
-					header = com.tortemex.game.protocol.game.UGHeader.HPVPBanUserSummonReq;
+					header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA;
 					break;
 				case 1204:
-					header = com.tortemex.game.protocol.game.UGHeader.HPVPBanUserSummonRes;
+					header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR;
 					break;
 				case 1206:
-					header = com.tortemex.game.protocol.game.UGHeader.HPVPAttackReady;
+					header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL;
 					break;
 				case 1207:
-					header = com.tortemex.game.protocol.game.UGHeader.HPVPAttackReadyRes;
+					header = com.tortemex.game.protocol.game.UGHeader.HERO_CREATE;
 					break;
 				case 1208:
-					header = com.tortemex.game.protocol.game.UGHeader.HPVPAttackPush;
+					header = com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE;
 					break;
 				case 1209:
-					header = com.tortemex.game.protocol.game.UGHeader.HPVPAttackEndReq;
+					header = com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE;
 					break;
 				case 1210:
-					header = com.tortemex.game.protocol.game.UGHeader.HPVPAttackEndRes;
+					header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE;
 					break;
 				case 1211:
-					header = com.tortemex.game.protocol.game.UGHeader.HPVPSetSummonReq;
+					header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT;
 					break;
 				case 1212:
-					header = com.tortemex.game.protocol.game.UGHeader.HPVPSetSummonRes;
+					header = com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW;
 					break;
 				case 1301:
-					header = com.tortemex.game.protocol.game.UGHeader.HPVPModeSettingReq;
+					header = com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL;
 					break;
 				case 1302:
-					header = com.tortemex.game.protocol.game.UGHeader.HPVPModeSettingRes;
+					header = com.tortemex.game.protocol.game.UGHeader.SHOP_BUY;
 					break;
 				case 1303:
-					header = com.tortemex.game.protocol.game.UGHeader.HPVPDungeonSettingRes;
+					header = com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH;
 					break;
 				case 1401:
-					header = com.tortemex.game.protocol.game.UGHeader.HPVPExecReq;
+					header = com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST;
 					break;
 				case 1402:
-					header = com.tortemex.game.protocol.game.UGHeader.HPVPExecRes;
+					header = com.tortemex.game.protocol.game.UGHeader.LETT_READ;
 					break;
 				case 1403:
-					header = com.tortemex.game.protocol.game.UGHeader.HPVPExecPushRes;
+					header = com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED;
 					break;
 				case 1501:
-					header = com.tortemex.game.protocol.game.UGHeader.HUGInitReq;
+					header = com.tortemex.game.protocol.game.UGHeader.JJC_OPEN;
 					break;
 				case 1502:
-					header = com.tortemex.game.protocol.game.UGHeader.HUGInitRes;
+					header = com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH;
 					break;
 				case 1503:
-					header = com.tortemex.game.protocol.game.UGHeader.HUGEntryReq;
+					header = com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE;
 					break;
 				case 1504:
-					header = com.tortemex.game.protocol.game.UGHeader.HUGEntryRes;
+					header = com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT;
 					break;
 				case 1505:
-					header = com.tortemex.game.protocol.game.UGHeader.HUGReFindReq;
+					header = com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD;
 					break;
 				case 1506:
-					header = com.tortemex.game.protocol.game.UGHeader.HUGReFindRes;
+					header = com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND;
 					break;
 				case 1507:
-					header = com.tortemex.game.protocol.game.UGHeader.HUGPushEnd;
+					header = com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST;
 					break;
 				case 1601:
-					header = com.tortemex.game.protocol.game.UGHeader.HUGStartReq;
+					header = com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT;
 					break;
 				case 1602:
-					header = com.tortemex.game.protocol.game.UGHeader.HUGStartRes;
+					header = com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP;
 					break;
 				case 1603:
-					header = com.tortemex.game.protocol.game.UGHeader.HUGExecAttReq;
+					header = com.tortemex.game.protocol.game.UGHeader.TASK_FINISH;
 					break;
 				case 1604:
-					header = com.tortemex.game.protocol.game.UGHeader.HUGExecAttRes;
+					header = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN;
 					break;
 				case 1605:
-					header = com.tortemex.game.protocol.game.UGHeader.HUGExecAttListReq;
+					header = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD;
 					break;
 				case 1606:
-					header = com.tortemex.game.protocol.game.UGHeader.HUGExecAttListRes;
+					header = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE;
 					break;
 				case 1607:
-					header = com.tortemex.game.protocol.game.UGHeader.HUGExecPushAttList;
+					header = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO;
 					break;
 				case 1608:
-					header = com.tortemex.game.protocol.game.UGHeader.HUGExecPushAttEnd;
+					header = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD;
 					break;
 				case 1609:
-					header = com.tortemex.game.protocol.game.UGHeader.HUGExecPushSigUpdate;
+					header = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK;
 					break;
 				case 1610:
-					header = com.tortemex.game.protocol.game.UGHeader.HUGGetBattleStatusReq;
+					header = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT;
 					break;
 				case 1611:
-					header = com.tortemex.game.protocol.game.UGHeader.HUGGetBattleStatusRes;
+					header = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP;
 					break;
 				case 1612:
-					header = com.tortemex.game.protocol.game.UGHeader.HUGExecPushBattleStatus;
+					header = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH;
 					break;
 				case 1613:
-					header = com.tortemex.game.protocol.game.UGHeader.HUGResetSigReq;
+					header = com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7;
 					break;
 				case 1614:
-					header = com.tortemex.game.protocol.game.UGHeader.HUGResetSigRes;
+					header = com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH;
 					break;
 				case 1701:
-					header = com.tortemex.game.protocol.game.UGHeader.HUGFGroupInfoReq;
+					header = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN;
 					break;
 				case 1702:
-					header = com.tortemex.game.protocol.game.UGHeader.HUGFGroupInfoRes;
+					header = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET;
 					break;
 				case 1703:
-					header = com.tortemex.game.protocol.game.UGHeader.HUGFGroupOutReq;
+					header = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD;
 					break;
 				case 1704:
-					header = com.tortemex.game.protocol.game.UGHeader.HUGFGroupOutRes;
+					header = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART;
 					break;
 				case 1705:
-					header = com.tortemex.game.protocol.game.UGHeader.HUGFGroupPushEnd;
+					header = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH;
 					break;
 				case 1801:
-					header = com.tortemex.game.protocol.game.UGHeader.HLegendGuaranteeInfoReq;
+					header = com.tortemex.game.protocol.game.UGHeader.DRAW_BASE;
 					break;
 				case 1802:
-					header = com.tortemex.game.protocol.game.UGHeader.HLegendGuaranteeInfoRes;
+					header = com.tortemex.game.protocol.game.UGHeader.DRAW_BUY;
 					break;
 				case 1901:
-					header = com.tortemex.game.protocol.game.UGHeader.HAllRankingReq;
+					header = com.tortemex.game.protocol.game.UGHeader.RES_BUY;
 					break;
 				case 1951:
-					header = com.tortemex.game.protocol.game.UGHeader.HTitleReq;
+					header = com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL;
 					break;
 				case 1952:
-					header = com.tortemex.game.protocol.game.UGHeader.HTitleRes;
+					header = com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY;
 					break;
 				case 1953:
-					header = com.tortemex.game.protocol.game.UGHeader.HTitleSetReq;
+					header = com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT;
 					break;
 				case 1954:
-					header = com.tortemex.game.protocol.game.UGHeader.HTitleSetRes;
+					header = com.tortemex.game.protocol.game.UGHeader.TOP_PVP;
 					break;
 				case 1955:
-					header = com.tortemex.game.protocol.game.UGHeader.HTitlePush;
+					header = com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO;
 					break;
 				case 1956:
-					header = com.tortemex.game.protocol.game.UGHeader.HFavoriteTitleSetReq;
+					header = com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO;
 					break;
 				case 2001:
-					header = com.tortemex.game.protocol.game.UGHeader.HUserInfoReq;
+					header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO;
 					break;
 				case 2002:
-					header = com.tortemex.game.protocol.game.UGHeader.HUserInfoPush;
+					header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE;
 					break;
 				case 2003:
-					header = com.tortemex.game.protocol.game.UGHeader.HUserNameChangeReq;
+					header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD;
 					break;
 				case 2004:
-					header = com.tortemex.game.protocol.game.UGHeader.HUserNameChangeRes;
+					header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10;
 					break;
 				case 2005:
-					header = com.tortemex.game.protocol.game.UGHeader.HUserNameChangeForceReq;
+					header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE;
 					break;
 				case 2006:
-					header = com.tortemex.game.protocol.game.UGHeader.HUserNameChangeForceRes;
+					header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND;
 					break;
 				case 2007:
-					header = com.tortemex.game.protocol.game.UGHeader.HUserGuildPush;
+					header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10;
 					break;
 				case 2008:
-					header = com.tortemex.game.protocol.game.UGHeader.HUserDeckAggregateInfoReq;
+					header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST;
 					break;
 				case 2009:
-					header = com.tortemex.game.protocol.game.UGHeader.HUserDeckAggregateInfoRes;
+					header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE;
 					break;
 				case 2010:
-					header = com.tortemex.game.protocol.game.UGHeader.HUserOtherInfoRes;
+					header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE;
 					break;
 				case 2051:
-					header = com.tortemex.game.protocol.game.UGHeader.HFriendListReq;
+					header = com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH;
 					break;
 				case 2052:
-					header = com.tortemex.game.protocol.game.UGHeader.HFriendListRes;
+					header = com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH;
 					break;
 				case 2061:
-					header = com.tortemex.game.protocol.game.UGHeader.HFriendApplyListReq;
+					header = com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT;
 					break;
 				case 2062:
-					header = com.tortemex.game.protocol.game.UGHeader.HFriendApplyListRes;
+					header = com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST;
 					break;
 				case 2063:
-					header = com.tortemex.game.protocol.game.UGHeader.HFriendApplyListPush;
+					header = com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO;
 					break;
 				case 2101:
-					header = com.tortemex.game.protocol.game.UGHeader.HFriendRecommendListReq;
+					header = com.tortemex.game.protocol.game.UGHeader.SALARY_INFO;
 					break;
 				case 2102:
-					header = com.tortemex.game.protocol.game.UGHeader.HFriendRecommendListRes;
+					header = com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN;
 					break;
 				case 2151:
-					header = com.tortemex.game.protocol.game.UGHeader.HFriendApplyReq;
+					header = com.tortemex.game.protocol.game.UGHeader.POWER_ADD;
 					break;
 				case 2152:
-					header = com.tortemex.game.protocol.game.UGHeader.HFriendApplyRes;
+					header = com.tortemex.game.protocol.game.UGHeader.AC_LEVEL;
 					break;
 				case 2154:
-					header = com.tortemex.game.protocol.game.UGHeader.HFriendApprovalRes;
+					header = com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN;
 					break;
 				case 2155:
-					header = com.tortemex.game.protocol.game.UGHeader.HFriendApprovalPush;
+					header = com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY;
 					break;
 				case 2201:
-					header = com.tortemex.game.protocol.game.UGHeader.HIPRankListReq;
+					header = com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN;
 					break;
 				case 2202:
-					header = com.tortemex.game.protocol.game.UGHeader.HIPRankListRes;
+					header = com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE;
 					break;
 				case 2203:
-					header = com.tortemex.game.protocol.game.UGHeader.HRankDeckDataReq;
+					header = com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC;
 					break;
 				case 2204:
-					header = com.tortemex.game.protocol.game.UGHeader.HRankDeckDataRes;
+					header = com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE;
 					break;
 				case 2205:
-					header = com.tortemex.game.protocol.game.UGHeader.HMyRankInfoReq;
+					header = com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO;
 					break;
 				case 2206:
-					header = com.tortemex.game.protocol.game.UGHeader.HMyRankInfoRes;
+					header = com.tortemex.game.protocol.game.UGHeader.CHAT_UNION;
 					break;
 				case 2301:
-					header = com.tortemex.game.protocol.game.UGHeader.HDeckSaveReq;
+					header = com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO;
 					break;
 				case 2302:
-					header = com.tortemex.game.protocol.game.UGHeader.HDeckSaveRes;
+					header = com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION;
 					break;
 				case 2303:
-					header = com.tortemex.game.protocol.game.UGHeader.HDeckOrganizationReq;
+					header = com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH;
 					break;
 				case 2304:
-					header = com.tortemex.game.protocol.game.UGHeader.HDeckOrganizationRes;
+					header = com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND;
 					break;
 				case 2305:
-					header = com.tortemex.game.protocol.game.UGHeader.HDungeonDeckSaveReq;
+					header = com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND;
 					break;
 				case 2306:
-					header = com.tortemex.game.protocol.game.UGHeader.HDungeonDeckSaveRes;
+					header = com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW;
 					break;
 				case 2307:
-					header = com.tortemex.game.protocol.game.UGHeader.HDungeonDeckJudgeItemGetReq;
+					header = com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO;
 					break;
 				case 2308:
-					header = com.tortemex.game.protocol.game.UGHeader.HDungeonDeckJudgeItemGetRes;
+					header = com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE;
 					break;
 				case 2351:
-					header = com.tortemex.game.protocol.game.UGHeader.HDeckPartyOutReq;
+					header = com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE;
 					break;
 				// In this group the response sits on the odd code and the request on the even one
 				// (2401 is ShopListRes, 2402 is ShopListReq). The numbers must match the enum
 				// values, not a Req/Res pattern.
 				case 2401:
-					header = com.tortemex.game.protocol.game.UGHeader.ShopListRes;
+					header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN;
 					break;
 				case 2402:
-					header = com.tortemex.game.protocol.game.UGHeader.ShopListReq;
+					header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO;
 					break;
 				case 2403:
-					header = com.tortemex.game.protocol.game.UGHeader.ShopBuyReq;
+					header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE;
 					break;
 				case 2404:
-					header = com.tortemex.game.protocol.game.UGHeader.ShopBuyRes;
+					header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH;
 					break;
 				// 2405 and 2406 also pair Res before Req, unlike the neighbouring
 				// ShopBuyReq/ShopBuyRes.
 				case 2405:
-					header = com.tortemex.game.protocol.game.UGHeader.ShopBuyListRes;
+					header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD;
 					break;
 				case 2406:
-					header = com.tortemex.game.protocol.game.UGHeader.ShopBuyListReq;
+					header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD;
 					break;
 				case 2407:
-					header = com.tortemex.game.protocol.game.UGHeader.ShopReset;
+					header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN;
 					break;
 				case 2501:
-					header = com.tortemex.game.protocol.game.UGHeader.HSpotListReq;
+					header = com.tortemex.game.protocol.game.UGHeader.UNION_CREATE;
 					break;
 				case 2502:
-					header = com.tortemex.game.protocol.game.UGHeader.HSpotListRes;
+					header = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY;
 					break;
 				case 2503:
-					header = com.tortemex.game.protocol.game.UGHeader.HStartReq;
+					header = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST;
 					break;
 				case 2504:
-					header = com.tortemex.game.protocol.game.UGHeader.HStartRes;
+					header = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE;
 					break;
 				case 2505:
-					header = com.tortemex.game.protocol.game.UGHeader.HEndReq;
+					header = com.tortemex.game.protocol.game.UGHeader.UNION_QUIT;
 					break;
 				case 2506:
-					header = com.tortemex.game.protocol.game.UGHeader.HEndRes;
+					header = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL;
 					break;
 				case 2507:
-					header = com.tortemex.game.protocol.game.UGHeader.HResumeReq;
+					header = com.tortemex.game.protocol.game.UGHeader.UNION_KICK;
 					break;
 				case 2508:
-					header = com.tortemex.game.protocol.game.UGHeader.HResumeRes;
+					header = com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT;
 					break;
 				case 2509:
-					header = com.tortemex.game.protocol.game.UGHeader.HBossBattleReq;
+					header = com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE;
 					break;
 				case 2510:
-					header = com.tortemex.game.protocol.game.UGHeader.HBossBattleRes;
+					header = com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY;
 					break;
 				case 2511:
-					header = com.tortemex.game.protocol.game.UGHeader.HBossBattleFinishReq;
+					header = com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT;
 					break;
 				case 2512:
-					header = com.tortemex.game.protocol.game.UGHeader.HBossBattleFinishRes;
+					header = com.tortemex.game.protocol.game.UGHeader.UNION_DONATE;
 					break;
 				case 2513:
-					header = com.tortemex.game.protocol.game.UGHeader.HInfoReq;
+					header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO;
 					break;
 				case 2514:
-					header = com.tortemex.game.protocol.game.UGHeader.HInfoRes;
+					header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START;
 					break;
 				case 2515:
-					header = com.tortemex.game.protocol.game.UGHeader.HEventSupportSendInfoReq;
+					header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH;
 					break;
 				case 2516:
-					header = com.tortemex.game.protocol.game.UGHeader.HEventSupportSendInfoRes;
+					header = com.tortemex.game.protocol.game.UGHeader.UNION_LIST;
 					break;
 				case 2517:
-					header = com.tortemex.game.protocol.game.UGHeader.HSupportUserRankInfoReq;
+					header = com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH;
 					break;
 				case 2518:
-					header = com.tortemex.game.protocol.game.UGHeader.HSupportUserRankInfoRes;
+					header = com.tortemex.game.protocol.game.UGHeader.UNION_LOG;
 					break;
 				case 2519:
-					header = com.tortemex.game.protocol.game.UGHeader.HBeltConveyorInfoReq;
+					header = com.tortemex.game.protocol.game.UGHeader.UNION_INFO;
 					break;
 				case 2520:
-					header = com.tortemex.game.protocol.game.UGHeader.HBeltConveyorInfoRes;
+					header = com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST;
 					break;
 				case 2521:
-					header = com.tortemex.game.protocol.game.UGHeader.HSupportRequestReq;
+					header = com.tortemex.game.protocol.game.UGHeader.UNION_RESET;
 					break;
 				case 2522:
-					header = com.tortemex.game.protocol.game.UGHeader.HSupportRequestRes;
+					header = com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP;
 					break;
 				case 2523:
-					header = com.tortemex.game.protocol.game.UGHeader.HGetFriendSentSupportReq;
+					header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK;
 					break;
 				case 2524:
-					header = com.tortemex.game.protocol.game.UGHeader.HGetFriendSentSupportRes;
+					header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO;
 					break;
 				case 2525:
-					header = com.tortemex.game.protocol.game.UGHeader.HSendSupportFromUserReq;
+					header = com.tortemex.game.protocol.game.UGHeader.UNION_DRAW;
 					break;
 				case 2526:
-					header = com.tortemex.game.protocol.game.UGHeader.HSendSupportFromUserRes;
+					header = com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE;
 					break;
 				case 2527:
-					header = com.tortemex.game.protocol.game.UGHeader.HSpotExecuteReq;
+					header = com.tortemex.game.protocol.game.UGHeader.UNION_READY;
 					break;
 				case 2528:
-					header = com.tortemex.game.protocol.game.UGHeader.HSpotExecuteRes;
+					header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO;
 					break;
 				case 2701:
-					header = com.tortemex.game.protocol.game.UGHeader.GuildInfoReq;
+					header = com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER;
 					break;
 				case 2702:
-					header = com.tortemex.game.protocol.game.UGHeader.GuildInfoRes;
+					header = com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE;
 					break;
 				case 2703:
-					header = com.tortemex.game.protocol.game.UGHeader.GuildSearchReq;
+					header = com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL;
 					break;
 				case 2751:
-					header = com.tortemex.game.protocol.game.UGHeader.GuildCreateReq;
+					header = com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE;
 					break;
 				case 2752:
-					header = com.tortemex.game.protocol.game.UGHeader.GuildCreateRes;
+					header = com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE;
 					break;
 				case 2753:
-					header = com.tortemex.game.protocol.game.UGHeader.GuildEntryReq;
+					header = com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR;
 					break;
 				case 2754:
-					header = com.tortemex.game.protocol.game.UGHeader.GuildEntryRes;
+					header = com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE;
 					break;
 				case 2755:
-					header = com.tortemex.game.protocol.game.UGHeader.GuildEntryApprovalPush;
+					header = com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL;
 					break;
 				// 2801 and 2802 pair Res before Req, but 2805 and 2806 pair Req before Res. Each
 				// case follows the enum value, not a naming pattern.
 				case 2801:
-					header = com.tortemex.game.protocol.game.UGHeader.ShopCupListRes;
+					header = com.tortemex.game.protocol.game.UGHeader.PVP_MATCH;
 					break;
 				case 2802:
-					header = com.tortemex.game.protocol.game.UGHeader.ShopCupListReq;
+					header = com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO;
 					break;
 				case 2803:
-					header = com.tortemex.game.protocol.game.UGHeader.ShopCupBuyReq;
+					header = com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM;
 					break;
 				case 2804:
-					header = com.tortemex.game.protocol.game.UGHeader.ShopCupBuyRes;
+					header = com.tortemex.game.protocol.game.UGHeader.PVP_INFO;
 					break;
 				case 2805:
-					header = com.tortemex.game.protocol.game.UGHeader.ShopCupBuyListReq;
+					header = com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL;
 					break;
 				case 2806:
-					header = com.tortemex.game.protocol.game.UGHeader.ShopCupBuyListRes;
+					header = com.tortemex.game.protocol.game.UGHeader.PVP_QUIT;
 					break;
 				case 2807:
-					header = com.tortemex.game.protocol.game.UGHeader.ShopCupReset;
+					header = com.tortemex.game.protocol.game.UGHeader.PVP_REWARD;
 					break;
 				case 2808:
-					header = com.tortemex.game.protocol.game.UGHeader.ShopCupInfo;
+					header = com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON;
 					break;
 				case 2809:
-					header = com.tortemex.game.protocol.game.UGHeader.ShopCupEvent;
+					header = com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST;
 					break;
 				case 2851:
-					header = com.tortemex.game.protocol.game.UGHeader.ShopLimitedListRes;
+					header = com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL;
 					break;
 				case 2852:
-					header = com.tortemex.game.protocol.game.UGHeader.ShopLimitedListReq;
+					header = com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH;
 					break;
 				case 2853:
-					header = com.tortemex.game.protocol.game.UGHeader.ShopLimitedBuyReq;
+					header = com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT;
 					break;
 				case 2854:
-					header = com.tortemex.game.protocol.game.UGHeader.ShopLimitedBuyRes;
+					header = com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST;
 					break;
 				case 2855:
-					header = com.tortemex.game.protocol.game.UGHeader.ShopDeckExtend;
+					header = com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL;
 					break;
 				case 2951:
-					header = com.tortemex.game.protocol.game.UGHeader.PackLimitedListReq;
+					header = com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET;
 					break;
 				case 2952:
-					header = com.tortemex.game.protocol.game.UGHeader.PackLimitedListRes;
+					header = com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO;
 					break;
 				case 2953:
-					header = com.tortemex.game.protocol.game.UGHeader.PackLimitedRead;
+					header = com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME;
 					break;
 				case 3001:
-					header = com.tortemex.game.protocol.game.UGHeader.HTutorialCompReq;
+					header = com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP;
 					break;
 				case 3002:
-					header = com.tortemex.game.protocol.game.UGHeader.HTutorialCompRes;
+					header = com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME;
 					break;
 				case 3003:
-					header = com.tortemex.game.protocol.game.UGHeader.HMasterGetCompleteListReq;
+					header = com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP;
 					break;
 				case 3004:
-					header = com.tortemex.game.protocol.game.UGHeader.HMasterGetCompleteListRes;
+					header = com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE;
 					break;
 				case 3005:
-					header = com.tortemex.game.protocol.game.UGHeader.HMasterSetCompleteReq;
+					header = com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK;
 					break;
 				case 3006:
-					header = com.tortemex.game.protocol.game.UGHeader.HTutorialDialogReq;
+					header = com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD;
 					break;
 				case 3007:
-					header = com.tortemex.game.protocol.game.UGHeader.HTutorialDialogRes;
+					header = com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN;
 					break;
 				case 3301:
-					header = com.tortemex.game.protocol.game.UGHeader.HGiftInfoReq;
+					header = com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START;
 					break;
 				case 3302:
-					header = com.tortemex.game.protocol.game.UGHeader.HGiftInfoRes;
+					header = com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH;
 					break;
 				case 3303:
-					header = com.tortemex.game.protocol.game.UGHeader.HReceiveGiftReq;
+					header = com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO;
 					break;
 				case 3304:
-					header = com.tortemex.game.protocol.game.UGHeader.HReceiveGiftRes;
+					header = com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START;
 					break;
 				case 3305:
-					header = com.tortemex.game.protocol.game.UGHeader.HGiftPushInfo;
+					header = com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH;
 					break;
 				case 3351:
-					header = com.tortemex.game.protocol.game.UGHeader.HLoginBonusReq;
+					header = com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO;
 					break;
 				case 3352:
-					header = com.tortemex.game.protocol.game.UGHeader.HLoginBonusRes;
+					header = com.tortemex.game.protocol.game.UGHeader.MINE_INFO;
 					break;
 				case 3353:
-					header = com.tortemex.game.protocol.game.UGHeader.HLoginBonusCompReq;
+					header = com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO;
 					break;
 				case 3354:
-					header = com.tortemex.game.protocol.game.UGHeader.HLoginBonusCompRes;
+					header = com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE;
 					break;
 				case 3355:
-					header = com.tortemex.game.protocol.game.UGHeader.HLoginBonusPushRes;
+					header = com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND;
 					break;
 				case 3356:
-					header = com.tortemex.game.protocol.game.UGHeader.HLoginBonusPushEnd;
+					header = com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP;
 					break;
 				case 3357:
-					header = com.tortemex.game.protocol.game.UGHeader.HReceivedVersionGrantInfoReq;
+					header = com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG;
 					break;
 				case 5001:
-					header = com.tortemex.game.protocol.game.UGHeader.HCupInfoReq;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN;
 					break;
 				case 5002:
-					header = com.tortemex.game.protocol.game.UGHeader.HCupInfoRes;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE;
 					break;
 				case 5003:
-					header = com.tortemex.game.protocol.game.UGHeader.HCupFindReq;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY;
 					break;
 				case 5004:
-					header = com.tortemex.game.protocol.game.UGHeader.HCupFindRes;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET;
 					break;
 				case 5005:
-					header = com.tortemex.game.protocol.game.UGHeader.HCupRevengeReq;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM;
 					break;
 				case 5006:
-					header = com.tortemex.game.protocol.game.UGHeader.HCupRevengeRes;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS;
 					break;
 				case 5007:
-					header = com.tortemex.game.protocol.game.UGHeader.HCupAgaintReq;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO;
 					break;
 				case 5008:
-					header = com.tortemex.game.protocol.game.UGHeader.HCupAgaintRes;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON;
 					break;
 				case 5009:
-					header = com.tortemex.game.protocol.game.UGHeader.HCupChargeReq;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN;
 					break;
 				case 5010:
-					header = com.tortemex.game.protocol.game.UGHeader.HCupChargeRes;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST;
 					break;
 				case 5011:
-					header = com.tortemex.game.protocol.game.UGHeader.HCupDeckJudgeItemGetReq;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT;
 					break;
 				case 5012:
-					header = com.tortemex.game.protocol.game.UGHeader.HCupDeckJudgeItemGetRes;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH;
 					break;
 				case 5013:
-					header = com.tortemex.game.protocol.game.UGHeader.HCupEnemyDataReq;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC;
 					break;
 				case 5014:
-					header = com.tortemex.game.protocol.game.UGHeader.HCupEnemyDataRes;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET;
 					break;
 				case 5015:
-					header = com.tortemex.game.protocol.game.UGHeader.HCupEnemyPositionReq;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET;
 					break;
 				case 5016:
-					header = com.tortemex.game.protocol.game.UGHeader.HCupEnemyPositionRes;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP;
 					break;
 				case 5017:
-					header = com.tortemex.game.protocol.game.UGHeader.HCupEnemyRankingReq;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION;
 					break;
 				case 5018:
-					header = com.tortemex.game.protocol.game.UGHeader.HCupEnemyRankingRes;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT;
 					break;
 				case 5019:
-					header = com.tortemex.game.protocol.game.UGHeader.HCupDeckEquipMemoryParamReq;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND;
 					break;
 				case 5020:
-					header = com.tortemex.game.protocol.game.UGHeader.HCupDeckEquipMemoryParamRes;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH;
 					break;
 				case 5021:
-					header = com.tortemex.game.protocol.game.UGHeader.HCupJudgeResultReq;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG;
 					break;
 				case 5022:
-					header = com.tortemex.game.protocol.game.UGHeader.HCupJudgeResultRes;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING;
 					break;
 				case 5024:
-					header = com.tortemex.game.protocol.game.UGHeader.HCupFullCleareRes;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST;
 					break;
 				case 5025:
-					header = com.tortemex.game.protocol.game.UGHeader.HCupTrophyListReq;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO;
 					break;
 				case 5026:
-					header = com.tortemex.game.protocol.game.UGHeader.HCupTrophyListRes;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO;
 					break;
 				case 5027:
-					header = com.tortemex.game.protocol.game.UGHeader.HCupAgaint2Req;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC;
 					break;
 				case 5028:
-					header = com.tortemex.game.protocol.game.UGHeader.HCupAgaint2Res;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY;
 					break;
 				case 5029:
-					header = com.tortemex.game.protocol.game.UGHeader.HCupSeasonInfoReq;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT;
 					break;
 				case 5030:
-					header = com.tortemex.game.protocol.game.UGHeader.HCupSeasonInfoRes;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE;
 					break;
 				case 5031:
-					header = com.tortemex.game.protocol.game.UGHeader.HCupEntryReq;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET;
 					break;
 				case 5032:
-					header = com.tortemex.game.protocol.game.UGHeader.HCupEntryRes;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP;
 					break;
 				case 5033:
-					header = com.tortemex.game.protocol.game.UGHeader.HCupRetireReq;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
 					break;
 				case 5034:
-					header = com.tortemex.game.protocol.game.UGHeader.HCupRetireRes;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE;
 					break;
 				case 5035:
-					header = com.tortemex.game.protocol.game.UGHeader.HCupRewardReq;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
 					break;
 				case 5036:
-					header = com.tortemex.game.protocol.game.UGHeader.HCupRewardRes;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
 					break;
 				case 5037:
-					header = com.tortemex.game.protocol.game.UGHeader.HCupRewardListReq;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
 					break;
 				case 5038:
-					header = com.tortemex.game.protocol.game.UGHeader.HCupRewardListRes;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD;
 					break;
 				case 5039:
-					header = com.tortemex.game.protocol.game.UGHeader.HCupFriendRankingReq;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED;
 					break;
 				case 5040:
-					header = com.tortemex.game.protocol.game.UGHeader.HCupFriendRankingRes;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION;
 					break;
 				case 5041:
-					header = com.tortemex.game.protocol.game.UGHeader.HCupGuildRankingReq;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON;
 					break;
 				case 5042:
-					header = com.tortemex.game.protocol.game.UGHeader.HCupGuildRankingRes;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO;
 					break;
 				case 5043:
-					header = com.tortemex.game.protocol.game.UGHeader.HCupReplayReq;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO;
 					break;
 				case 5044:
-					header = com.tortemex.game.protocol.game.UGHeader.HCupReplayRes;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH;
 					break;
 				case 5045:
-					header = com.tortemex.game.protocol.game.UGHeader.HCupDeckInfoReq;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST;
 					break;
 				case 5046:
-					header = com.tortemex.game.protocol.game.UGHeader.HCupDeckInfoRes;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY;
 					break;
 				case 5047:
-					header = com.tortemex.game.protocol.game.UGHeader.HCupScheduleReq;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG;
 					break;
 				case 5048:
-					header = com.tortemex.game.protocol.game.UGHeader.HCupScheduleRes;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH;
 					break;
 				case 5049:
-					header = com.tortemex.game.protocol.game.UGHeader.HCupPushStart;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE;
 					break;
 				case 5050:
-					header = com.tortemex.game.protocol.game.UGHeader.HCupPushEnd;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM;
 					break;
 				case 5051:
-					header = com.tortemex.game.protocol.game.UGHeader.HCupTotalResultReq;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START;
 					break;
 				case 5052:
-					header = com.tortemex.game.protocol.game.UGHeader.HCupTotalResultRes;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER;
 					break;
 				case 5053:
-					header = com.tortemex.game.protocol.game.UGHeader.HCupRankingReq;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT;
 					break;
 				case 5054:
-					header = com.tortemex.game.protocol.game.UGHeader.HCupRankingRes;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR;
 					break;
 				case 5055:
-					header = com.tortemex.game.protocol.game.UGHeader.HCupResultFixReq;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
 					break;
 				case 5056:
-					header = com.tortemex.game.protocol.game.UGHeader.HCupResultFixRes;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO;
 					break;
 				case 5057:
-					header = com.tortemex.game.protocol.game.UGHeader.HCupBonusReq;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION;
 					break;
 				case 5058:
-					header = com.tortemex.game.protocol.game.UGHeader.HCupBonusRes;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7;
 					break;
 				case 5059:
-					header = com.tortemex.game.protocol.game.UGHeader.HCupPlayHistoryReq;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS;
 					break;
 				case 5060:
-					header = com.tortemex.game.protocol.game.UGHeader.HCupPlayHistoryRes;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE;
 					break;
 				case 5100:
-					header = com.tortemex.game.protocol.game.UGHeader.HPeriodBonusReq;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION;
 					break;
 				case 5101:
-					header = com.tortemex.game.protocol.game.UGHeader.HPeriodBonusRes;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START;
 					break;
 				case 5102:
-					header = com.tortemex.game.protocol.game.UGHeader.HPeriodBonusClaimReq;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END;
 					break;
 				case 5103:
-					header = com.tortemex.game.protocol.game.UGHeader.HPeriodBonusClaimRes;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT;
 					break;
 				case 5104:
-					header = com.tortemex.game.protocol.game.UGHeader.HPeriodBonusCompReq;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST;
 					break;
 				case 5105:
-					header = com.tortemex.game.protocol.game.UGHeader.HPeriodBonusCompRes;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST;
 					break;
 				case 5106:
-					header = com.tortemex.game.protocol.game.UGHeader.HPeriodBonusPush;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO;
 					break;
 				case 5107:
-					header = com.tortemex.game.protocol.game.UGHeader.HUnlockReq;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
 					break;
 				case 5108:
-					header = com.tortemex.game.protocol.game.UGHeader.HUnlockRes;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
 					break;
 				case 5109:
-					header = com.tortemex.game.protocol.game.UGHeader.HUnlockPush;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO;
 					break;
 				case 7001:
-					header = com.tortemex.game.protocol.game.UGHeader.HQuestAchievementReq;
+					header = com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT;
 					break;
 				case 7002:
-					header = com.tortemex.game.protocol.game.UGHeader.HQuestAchievementRes;
+					header = com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH;
 					break;
 				case 7003:
-					header = com.tortemex.game.protocol.game.UGHeader.HQuestAchievementReset;
+					header = com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
 					break;
 				case 9001:
-					header = com.tortemex.game.protocol.game.UGHeader.HEndingReq;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP;
 					break;
 				// An unmapped code throws here, so the break is never reached. The whole read
 				// fails and the code is not kept as extension data.

@@ -10,7 +10,7 @@ using global::ProtoBuf.Meta;
 /// This is a precompiled TypeModel that holds per-type write methods for protocol messages. Each
 /// method writes fields in a fixed order and follows the protobuf wire format through ProtoWriter.
 /// </summary>
-public sealed class GameSerializer : TypeModel
+public sealed partial class GameSerializer : TypeModel
 {
 	/// <summary>
 	/// This writes one PVPSetSummonResponse to dest. The steps are the subtype check, then the
@@ -35,7 +35,7 @@ public sealed class GameSerializer : TypeModel
 			// dest already holds tag 1 with no value after it, so the caller must discard the
 			// partial output. The tag byte is (1 << 3) | 0 = 8, which is field 1 with the varint
 			// wire type.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			// Only the codes listed below are accepted. A numeric value that fits UGHeader but has
 			// no case, such as 1205 or 5023, ends in the default branch and throws. A new header
 			// code therefore needs its own case here as well as in the enum, or every message

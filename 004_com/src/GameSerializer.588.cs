@@ -1,4 +1,4 @@
-public sealed class GameSerializer : ProtoBuf.Meta.TypeModel {
+public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
  private static void Write(global::com.tortemex.game.protocol.game.PVPInfoRequest obj, ProtoBuf.ProtoWriter dest) {
   global::System.Type type;
   // Only the exact PVPInfoRequest type is written; a subclass instance throws here instead of

@@ -2,7 +2,6 @@ using System.Runtime.CompilerServices;
 using System.Diagnostics.CodeAnalysis;
 using global::ProtoBuf;
 using global::ProtoBuf.Meta;
-using global::ProtoBuf.Serializers;
 using global::com.tortemex.game.protocol.game;
 
 public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
@@ -55,37 +54,37 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
                     switch (headerValue)
                     {
                         case 101:
-                            header = UGHeader.UGHR_Finish;
+                            header = UGHeader.LOGINOUT_LOGIN;
                             break;
                         case 102:
-                            header = UGHeader.UGHR_Fail;
+                            header = UGHeader.LOGINOUT_LOGOUT;
                             break;
                         case 103:
-                            header = UGHeader.UGHR_AppUpToDate;
+                            header = UGHeader.LOGINOUT_CREATE_ROLE;
                             break;
                         case 104:
-                            header = UGHeader.UGHR_Unsupported;
+                            header = UGHeader.LOGINOUT_ENTER_GAME;
                             break;
                         case 105:
-                            header = UGHeader.UGHR_RetrySuggested;
+                            header = UGHeader.LOGINOUT_ACTIVE_SIGN;
                             break;
                         case 106:
-                            header = UGHeader.UGHR_SoftError;
+                            header = UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
                             break;
                         case 107:
-                            header = UGHeader.UGHR_HardError;
+                            header = UGHeader.LOGINOUT_GET_SERVERTIME;
                             break;
                         case 108:
-                            header = UGHeader.UGHR_Cheater;
+                            header = UGHeader.LOGINOUT_LOGIN_REWARD;
                             break;
                         case 109:
-                            header = UGHeader.UGHR_Daily;
+                            header = UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
                             break;
                         case 110:
-                            header = UGHeader.UGHR_AlreadyProcessed;
+                            header = UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
                             break;
                         case 111:
-                            header = UGHeader.UGHR_PointShort;
+                            header = UGHeader.LOGINOUT_LOGIN_INFO_TEST;
                             break;
                         // Codes written as a cast have no named member visible here. They are
                         // still accepted and stored as their numeric value, so a cast case must
@@ -97,13 +96,13 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
                             header = ((UGHeader)202);
                             break;
                         case 301:
-                            header = UGHeader.UGHN_GetInfo;
+                            header = UGHeader.CLIENT_ERROR_INFO;
                             break;
                         case 302:
-                            header = UGHeader.UGHN_GetInfoFinish;
+                            header = UGHeader.CLIENT_FPS;
                             break;
                         case 303:
-                            header = UGHeader.UGHN_RedeemNoReward;
+                            header = UGHeader.CLIENT_LOADING;
                             break;
                         case 1001:
                             header = ((UGHeader)1001);

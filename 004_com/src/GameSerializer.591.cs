@@ -7,7 +7,7 @@ using com.tortemex.game.protocol.game;
 /// Serializer model for the PVP messages. Each Read method fills an existing instance, or creates
 /// one when the caller passes null.
 /// </summary>
-public sealed class GameSerializer : TypeModel
+public sealed partial class GameSerializer : TypeModel
 {
 	/// <summary>
 	/// Reads one PVPInfoResponse from the stream and always returns a non-null instance. Fields may
@@ -234,947 +234,947 @@ public sealed class GameSerializer : TypeModel
 				// rejected.
 				if (headerValue == 101)
 				{
-					header = UGHeader.UGht_RequestPVPInfo;
+					header = UGHeader.LOGINOUT_LOGIN;
 				}
 				else if (headerValue == 102)
 				{
-					header = UGHeader.UGht_RequestPVPWinLog;
+					header = UGHeader.LOGINOUT_LOGOUT;
 				}
 				else if (headerValue == 103)
 				{
-					header = UGHeader.UGht_RequestPVPImageInfo;
+					header = UGHeader.LOGINOUT_CREATE_ROLE;
 				}
 				else if (headerValue == 104)
 				{
-					header = UGHeader.UGht_RequestPVPTopListLimit;
+					header = UGHeader.LOGINOUT_ENTER_GAME;
 				}
 				else if (headerValue == 105)
 				{
-					header = UGHeader.UGht_RequestPVPTop;
+					header = UGHeader.LOGINOUT_ACTIVE_SIGN;
 				}
 				else if (headerValue == 106)
 				{
-					header = UGHeader.UGht_RequestPVPPlay;
+					header = UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
 				}
 				else if (headerValue == 107)
 				{
-					header = UGHeader.UGht_RequestPVPRank;
+					header = UGHeader.LOGINOUT_GET_SERVERTIME;
 				}
 				else if (headerValue == 108)
 				{
-					header = UGHeader.UGht_RequestPVPRankLog;
+					header = UGHeader.LOGINOUT_LOGIN_REWARD;
 				}
 				else if (headerValue == 109)
 				{
-					header = UGHeader.UGht_RequestPVPCheck;
+					header = UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
 				}
 				else if (headerValue == 110)
 				{
-					header = UGHeader.UGht_RequestPVPBetting;
+					header = UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
 				}
 				else if (headerValue == 111)
 				{
-					header = UGHeader.UGht_RequestPVPRankAccList;
+					header = UGHeader.LOGINOUT_LOGIN_INFO_TEST;
 				}
 				else if (headerValue == 201)
 				{
-					header = UGHeader.UGht_RequestPVESelect;
+					header = UGHeader.BATTLE_END;
 				}
 				else if (headerValue == 202)
 				{
-					header = UGHeader.UGht_RequestPVEStart;
+					header = UGHeader.BATTLE_BEGIN;
 				}
 				else if (headerValue == 301)
 				{
-					header = UGHeader.UGht_RequestColiseumInfo;
+					header = UGHeader.CLIENT_ERROR_INFO;
 				}
 				else if (headerValue == 302)
 				{
-					header = UGHeader.UGht_RequestColiseumStart;
+					header = UGHeader.CLIENT_FPS;
 				}
 				else if (headerValue == 303)
 				{
-					header = UGHeader.UGht_RequestColiseumReset;
+					header = UGHeader.CLIENT_LOADING;
 				}
 				else if (headerValue == 1001)
 				{
-					header = UGHeader.UGht_RequestCharacterLimit;
+					header = UGHeader.DUNGEON_BATTLESTART;
 				}
 				else if (headerValue == 1002)
 				{
-					header = UGHeader.UGht_RequestAltarLimit;
+					header = UGHeader.DUNGEON_BATTLEFINISH;
 				}
 				else if (headerValue == 1003)
 				{
-					header = UGHeader.UGht_RequestGetCharacterLimitItem;
+					header = UGHeader.DUNGEON_MOBUP;
 				}
 				else if (headerValue == 1004)
 				{
-					header = UGHeader.UGht_RequestGetAltarLimitItem;
+					header = UGHeader.DUNGEON_RESET;
 				}
 				else if (headerValue == 1005)
 				{
-					header = UGHeader.UGht_RequestGetLimitItemInfo;
+					header = UGHeader.DUNGEON_REWARD;
 				}
 				else if (headerValue == 1101)
 				{
-					header = UGHeader.UGht_Request_Promotion_Info;
+					header = UGHeader.ITEM_COMPOUND;
 				}
 				else if (headerValue == 1102)
 				{
-					header = UGHeader.UGht_Request_Change_Promotion_Point;
+					header = UGHeader.ITEM_SELL;
 				}
 				else if (headerValue == 1103)
 				{
-					header = UGHeader.UGht_Request_Change_Promotion_All_Point;
+					header = UGHeader.ITEM_USE;
 				}
 				else if (headerValue == 1104)
 				{
-					header = UGHeader.UGht_Request_Change_Promotion_Level;
+					header = UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
 				}
 				else if (headerValue == 1105)
 				{
-					header = UGHeader.UGht_Request_Promotion_Skill_Reset;
+					header = UGHeader.ITEM_EXCHANGE_INFO;
 				}
 				else if (headerValue == 1201)
 				{
-					header = UGHeader.UGht_RequestRaid_Info;
+					header = UGHeader.HERO_SET_EQUIP;
 				}
 				else if (headerValue == 1202)
 				{
-					header = UGHeader.UGht_RequestRaid_Reset;
+					header = UGHeader.HERO_UPGRADE_SKILL;
 				}
 				else if (headerValue == 1203)
 				{
-					header = UGHeader.UGht_RequestRaid_Start;
+					header = UGHeader.HERO_UPGRADE_QUA;
 				}
 				else if (headerValue == 1204)
 				{
-					header = UGHeader.UGht_RequestRaid_End;
+					header = UGHeader.HERO_UPGRADE_STAR;
 				}
 				else if (headerValue == 1206)
 				{
-					header = UGHeader.UGht_RequestRaid_BossFight;
+					header = UGHeader.HERO_UPGRADE_LEVEL;
 				}
 				else if (headerValue == 1207)
 				{
-					header = UGHeader.UGht_RequestRaid_BossStart;
+					header = UGHeader.HERO_CREATE;
 				}
 				else if (headerValue == 1208)
 				{
-					header = UGHeader.UGht_RequestRaid_BossEnd;
+					header = UGHeader.HERO_SET_RUNE;
 				}
 				else if (headerValue == 1209)
 				{
-					header = UGHeader.UGht_RequestRaid_TotalInfo;
+					header = UGHeader.HERO_OFF_RUNE;
 				}
 				else if (headerValue == 1210)
 				{
-					header = UGHeader.UGht_RequestRaid_StageFight;
+					header = UGHeader.HERO_UPGRADE_RUNE;
 				}
 				else if (headerValue == 1211)
 				{
-					header = UGHeader.UGht_RequestRaid_StartBossFight;
+					header = UGHeader.HERO_UPGRADE_TALENT;
 				}
 				else if (headerValue == 1212)
 				{
-					header = UGHeader.UGht_RequestRaid_BossGetReward;
+					header = UGHeader.HERO_CHANGE_SHOW;
 				}
 				else if (headerValue == 1301)
 				{
-					header = UGHeader.UGht_RequestDailyDungeon_Info;
+					header = UGHeader.SHOP_DETAIL;
 				}
 				else if (headerValue == 1302)
 				{
-					header = UGHeader.UGht_RequestDailyDungeon_Reset;
+					header = UGHeader.SHOP_BUY;
 				}
 				else if (headerValue == 1303)
 				{
-					header = UGHeader.UGht_RequestDailyDungeon_Start;
+					header = UGHeader.SHOP_REFRESH;
 				}
 				else if (headerValue == 1401)
 				{
-					header = UGHeader.UGht_RequestExpDungeon_Info;
+					header = UGHeader.LETT_QUERY_LIST;
 				}
 				else if (headerValue == 1402)
 				{
-					header = UGHeader.UGht_RequestExpDungeon_Start;
+					header = UGHeader.LETT_READ;
 				}
 				else if (headerValue == 1403)
 				{
-					header = UGHeader.UGht_RequestExpDungeon_Check;
+					header = UGHeader.LETT_ATTACHED;
 				}
 				else if (headerValue == 1501)
 				{
-					header = UGHeader.UGht_RequestLimitExpDungeon_Info;
+					header = UGHeader.JJC_OPEN;
 				}
 				else if (headerValue == 1502)
 				{
-					header = UGHeader.UGht_RequestLimitExpDungeon_Reset;
+					header = UGHeader.JJC_REFRESH;
 				}
 				else if (headerValue == 1503)
 				{
-					header = UGHeader.UGht_RequestLimitExpDungeon_Start;
+					header = UGHeader.JJC_BATTLE;
 				}
 				else if (headerValue == 1504)
 				{
-					header = UGHeader.UGht_RequestLimitExpDungeon_End;
+					header = UGHeader.JJC_BUY_COUNT;
 				}
 				else if (headerValue == 1505)
 				{
-					header = UGHeader.UGht_RequestLimitExpDungeon_Payment;
+					header = UGHeader.JJC_CLEAR_CD;
 				}
 				else if (headerValue == 1506)
 				{
-					header = UGHeader.UGht_RequestLimitExpDungeon_EndWave;
+					header = UGHeader.JJC_SET_DEFEND;
 				}
 				else if (headerValue == 1507)
 				{
-					header = UGHeader.UGht_RequestLimitExpDungeon_EndBoss;
+					header = UGHeader.JJC_LOG_LIST;
 				}
 				else if (headerValue == 1601)
 				{
-					header = UGHeader.UGht_RequestTowerOfTrial_Info;
+					header = UGHeader.TASK_ACCEPT;
 				}
 				else if (headerValue == 1602)
 				{
-					header = UGHeader.UGht_RequestTowerOfTrial_Reset;
+					header = UGHeader.TASK_GIVE_UP;
 				}
 				else if (headerValue == 1603)
 				{
-					header = UGHeader.UGht_RequestTowerOfTrial_Start;
+					header = UGHeader.TASK_FINISH;
 				}
 				else if (headerValue == 1604)
 				{
-					header = UGHeader.UGht_RequestTowerOfTrial_End;
+					header = UGHeader.TASK_DAILY_OPEN;
 				}
 				else if (headerValue == 1605)
 				{
-					header = UGHeader.UGht_RequestTowerOfTrial_Boss;
+					header = UGHeader.TASK_DAILY_REWARD;
 				}
 				else if (headerValue == 1606)
 				{
-					header = UGHeader.UGht_RequestTowerOfTrial_Timeout;
+					header = UGHeader.TASK_DAILY_SCORE;
 				}
 				else if (headerValue == 1607)
 				{
-					header = UGHeader.UGht_RequestTowerOfTrial_Skip;
+					header = UGHeader.TASK_LIMIT_INFO;
 				}
 				else if (headerValue == 1608)
 				{
-					header = UGHeader.UGht_RequestTowerOfTrial_ReviveList;
+					header = UGHeader.TASK_LIMIT_REWARD;
 				}
 				else if (headerValue == 1609)
 				{
-					header = UGHeader.UGht_RequestTowerOfTrial_ReviveListAndRank;
+					header = UGHeader.TASK_LIMIT_CHECK;
 				}
 				else if (headerValue == 1610)
 				{
-					header = UGHeader.UGht_RequestTowerOfTrial_DamageRanking;
+					header = UGHeader.TASK_HERO_ACCEPT;
 				}
 				else if (headerValue == 1611)
 				{
-					header = UGHeader.UGht_RequestTowerOfTrial_OpenReviveSlot;
+					header = UGHeader.TASK_HERO_GIVE_UP;
 				}
 				else if (headerValue == 1612)
 				{
-					header = UGHeader.UGht_RequestTowerOfTrial_Revival;
+					header = UGHeader.TASK_HERO_FINISH;
 				}
 				else if (headerValue == 1613)
 				{
-					header = UGHeader.UGht_RequestTowerOfTrial_Hallfame;
+					header = UGHeader.TASK_DRAW_DAY7;
 				}
 				else if (headerValue == 1614)
 				{
-					header = UGHeader.UGht_RequestTowerOfTrial_Recommend;
+					header = UGHeader.ACHIEVE_FINISH;
 				}
 				else if (headerValue == 1701)
 				{
-					header = UGHeader.UGht_RequestRealm_Info;
+					header = UGHeader.YUANZHENG_OPEN;
 				}
 				else if (headerValue == 1702)
 				{
-					header = UGHeader.UGht_RequestRealm_Start;
+					header = UGHeader.YUANZHENG_RESET;
 				}
 				else if (headerValue == 1703)
 				{
-					header = UGHeader.UGht_RequestRealm_End;
+					header = UGHeader.YUANZHENG_REWARD;
 				}
 				else if (headerValue == 1704)
 				{
-					header = UGHeader.UGht_RequestRealm_Payment;
+					header = UGHeader.YUANZHENG_BATTLESTART;
 				}
 				else if (headerValue == 1705)
 				{
-					header = UGHeader.UGht_RequestRealm_UpdateBoss;
+					header = UGHeader.YUANZHENG_BATTLEFINISH;
 				}
 				else if (headerValue == 1801)
 				{
-					header = UGHeader.UGht_RequestGuildLimit;
+					header = UGHeader.DRAW_BASE;
 				}
 				else if (headerValue == 1802)
 				{
-					header = UGHeader.UGht_RequestConfirmGuildLimit;
+					header = UGHeader.DRAW_BUY;
 				}
 				else if (headerValue == 1901)
 				{
-					header = UGHeader.UGht_RequestPromotion;
+					header = UGHeader.RES_BUY;
 				}
 				else if (headerValue == 1951)
 				{
-					header = UGHeader.UGht_RequestHuntingQuest_Info;
+					header = UGHeader.TOP_JJC_REAL;
 				}
 				else if (headerValue == 1952)
 				{
-					header = UGHeader.UGht_RequestHuntingQuest_Open;
+					header = UGHeader.TOP_JJC_DELAY;
 				}
 				else if (headerValue == 1953)
 				{
-					header = UGHeader.UGht_RequestHuntingQuest_Start;
+					header = UGHeader.TOP_COMBAT;
 				}
 				else if (headerValue == 1954)
 				{
-					header = UGHeader.UGht_RequestHuntingQuest_Revival;
+					header = UGHeader.TOP_PVP;
 				}
 				else if (headerValue == 1955)
 				{
-					header = UGHeader.UGht_RequestHuntingQuest_End;
+					header = UGHeader.TOP_UP_RANK_INFO;
 				}
 				else if (headerValue == 1956)
 				{
-					header = UGHeader.UGht_RequestHuntingQuest_Payment;
+					header = UGHeader.UNION_COMBAT_RANK_INFO;
 				}
 				else if (headerValue == 2001)
 				{
-					header = UGHeader.UGht_RequestGuildWar_Info;
+					header = UGHeader.LOTTERY_INFO;
 				}
 				else if (headerValue == 2002)
 				{
-					header = UGHeader.UGht_RequestGuildWar_Finish;
+					header = UGHeader.LOTTERY_GOLD_FREE;
 				}
 				else if (headerValue == 2003)
 				{
-					header = UGHeader.UGht_RequestGuildWar_Rank;
+					header = UGHeader.LOTTERY_GOLD;
 				}
 				else if (headerValue == 2004)
 				{
-					header = UGHeader.UGht_RequestGuildWar_RankAll;
+					header = UGHeader.LOTTERY_GOLD10;
 				}
 				else if (headerValue == 2005)
 				{
-					header = UGHeader.UGht_RequestGuildWar_LogAll;
+					header = UGHeader.LOTTERY_DIAMOND_FREE;
 				}
 				else if (headerValue == 2006)
 				{
-					header = UGHeader.UGht_RequestGuildWar_LogMe;
+					header = UGHeader.LOTTERY_DIAMOND;
 				}
 				else if (headerValue == 2007)
 				{
-					header = UGHeader.UGht_RequestGuildWar_StageMe;
+					header = UGHeader.LOTTERY_DIAMOND10;
 				}
 				else if (headerValue == 2008)
 				{
-					header = UGHeader.UGht_RequestGuildWar_ResetCheck;
+					header = UGHeader.LOTTERY_TREASURE_CHEST;
 				}
 				else if (headerValue == 2009)
 				{
-					header = UGHeader.UGht_RequestGuildWar_Reset;
+					header = UGHeader.LOTTERY_TREASURE_RUNE;
 				}
 				else if (headerValue == 2010)
 				{
-					header = UGHeader.UGht_RequestGuildWar_EnterCheck;
+					header = UGHeader.LOTTERY_SUM_TREASURE;
 				}
 				else if (headerValue == 2051)
 				{
-					header = UGHeader.UGht_RequestCreateGuildRaid;
+					header = UGHeader.GUIDE_FINISH;
 				}
 				else if (headerValue == 2052)
 				{
-					header = UGHeader.UGht_RequestJoinGuildRaid;
+					header = UGHeader.SCENARIO_FINISH;
 				}
 				else if (headerValue == 2061)
 				{
-					header = UGHeader.UGht_RequestGuildRaidInfo;
+					header = UGHeader.VIP_GET_GIFT;
 				}
 				else if (headerValue == 2062)
 				{
-					header = UGHeader.UGht_RequestGuildRaidAttack;
+					header = UGHeader.VIP_GET_FIRST;
 				}
 				else if (headerValue == 2063)
 				{
-					header = UGHeader.UGht_RequestGuildRaidResult;
+					header = UGHeader.GET_IMPREST_NO;
 				}
 				else if (headerValue == 2101)
 				{
-					header = UGHeader.UGht_RequestDice;
+					header = UGHeader.SALARY_INFO;
 				}
 				else if (headerValue == 2102)
 				{
-					header = UGHeader.UGht_RequestDiceMinigame;
+					header = UGHeader.SALARY_OBTAIN;
 				}
 				else if (headerValue == 2151)
 				{
-					header = UGHeader.UGht_RequestSuicideBomberInfo;
+					header = UGHeader.POWER_ADD;
 				}
 				else if (headerValue == 2152)
 				{
-					header = UGHeader.UGht_RequestSuicideBomberRunning;
+					header = UGHeader.AC_LEVEL;
 				}
 				else if (headerValue == 2154)
 				{
-					header = UGHeader.UGht_RequestSuicideBomberStart;
+					header = UGHeader.INACT_GROWTH_FUND_GAIN;
 				}
 				else if (headerValue == 2155)
 				{
-					header = UGHeader.UGht_RequestSuicideBomberEnd;
+					header = UGHeader.INACT_GROWTH_FUND_BUY;
 				}
 				else if (headerValue == 2201)
 				{
-					header = UGHeader.UGht_RequestActivity_Info;
+					header = UGHeader.CHAT_OPEN;
 				}
 				else if (headerValue == 2202)
 				{
-					header = UGHeader.UGht_RequestActivity_Check;
+					header = UGHeader.CHAT_CLOSE;
 				}
 				else if (headerValue == 2203)
 				{
-					header = UGHeader.UGht_RequestActivity_End;
+					header = UGHeader.CHAT_PUBLIC;
 				}
 				else if (headerValue == 2204)
 				{
-					header = UGHeader.UGht_RequestActivity_Payment;
+					header = UGHeader.CHAT_PRIVATE;
 				}
 				else if (headerValue == 2205)
 				{
-					header = UGHeader.UGht_RequestActivity_Start;
+					header = UGHeader.CHAT_OTHER_INFO;
 				}
 				else if (headerValue == 2206)
 				{
-					header = UGHeader.UGht_RequestDifference_Info;
+					header = UGHeader.CHAT_UNION;
 				}
 				else if (headerValue == 2301)
 				{
-					header = UGHeader.UGht_RequestPlayCount_Info;
+					header = UGHeader.FRIEND_LIST_INFO;
 				}
 				else if (headerValue == 2302)
 				{
-					header = UGHeader.UGht_RequestPlayCount_Check;
+					header = UGHeader.FRIEND_OPERATION;
 				}
 				else if (headerValue == 2303)
 				{
-					header = UGHeader.UGht_RequestPlayCount_End;
+					header = UGHeader.FRIEND_SEARCH;
 				}
 				else if (headerValue == 2304)
 				{
-					header = UGHeader.UGht_RequestPlayCount_Buy;
+					header = UGHeader.FRIEND_RECOMMEND;
 				}
 				else if (headerValue == 2305)
 				{
-					header = UGHeader.UGht_RequestPlayCount_Start;
+					header = UGHeader.FRIEND_MANA_SEND;
 				}
 				else if (headerValue == 2306)
 				{
-					header = UGHeader.UGht_RequestPlayCount_Payment;
+					header = UGHeader.FRIEND_MANA_DRAW;
 				}
 				else if (headerValue == 2307)
 				{
-					header = UGHeader.UGht_RequestHolyWar_Info;
+					header = UGHeader.FRIEND_JJC_INFO;
 				}
 				else if (headerValue == 2308)
 				{
-					header = UGHeader.UGht_RequestHolyWar_Reset;
+					header = UGHeader.FRIEND_BATTLE;
 				}
 				else if (headerValue == 2351)
 				{
-					header = UGHeader.UGht_RequestActionPointShop_Info;
+					header = UGHeader.REDEEM_CODE_USE;
 				}
 				else if (headerValue == 2401)
 				{
-					header = UGHeader.UGht_RequestFortressAnalog;
+					header = UGHeader.RUNE_BOSS_OPEN;
 				}
 				else if (headerValue == 2402)
 				{
-					header = UGHeader.UGht_RequestFortressInfo;
+					header = UGHeader.RUNE_BOSS_INFO;
 				}
 				else if (headerValue == 2403)
 				{
-					header = UGHeader.UGht_RequestFortressAttack;
+					header = UGHeader.RUNE_BOSS_BATTLE;
 				}
 				else if (headerValue == 2404)
 				{
-					header = UGHeader.UGht_RequestAncientRelicInfo;
+					header = UGHeader.RUNE_BOSS_REFRESH;
 				}
 				else if (headerValue == 2405)
 				{
-					header = UGHeader.UGht_RequestAncientRelicTouch;
+					header = UGHeader.RUNE_BOSS_GET_REWARD;
 				}
 				else if (headerValue == 2406)
 				{
-					header = UGHeader.UGht_RequestAncientRelicWork;
+					header = UGHeader.RUNE_BOSS_CLEAR_CD;
 				}
 				else if (headerValue == 2407)
 				{
-					header = UGHeader.UGht_RequestFortressMissionStart;
+					header = UGHeader.RUNE_BOSS_BUY_TOKEN;
 				}
 				else if (headerValue == 2501)
 				{
-					header = UGHeader.UGht_RequestPlanetInvasion_Open;
+					header = UGHeader.UNION_CREATE;
 				}
 				else if (headerValue == 2502)
 				{
-					header = UGHeader.UGht_RequestPlanetInvasion_Payment;
+					header = UGHeader.UNION_APPLY;
 				}
 				else if (headerValue == 2503)
 				{
-					header = UGHeader.UGht_RequestPlanetInvasion_Stage;
+					header = UGHeader.UNION_APPLY_LIST;
 				}
 				else if (headerValue == 2504)
 				{
-					header = UGHeader.UGht_RequestPlanetInvasion_ResetStage;
+					header = UGHeader.UNION_APPLY_HANDLE;
 				}
 				else if (headerValue == 2505)
 				{
-					header = UGHeader.UGht_RequestPlanetInvasion_StageLog;
+					header = UGHeader.UNION_QUIT;
 				}
 				else if (headerValue == 2506)
 				{
-					header = UGHeader.UGht_RequestPlanetInvasion_Status;
+					header = UGHeader.UNION_APPLY_CANCEL;
 				}
 				else if (headerValue == 2507)
 				{
-					header = UGHeader.UGht_RequestPlanetInvasion_Start;
+					header = UGHeader.UNION_KICK;
 				}
 				else if (headerValue == 2508)
 				{
-					header = UGHeader.UGht_RequestPlanetInvasion_End;
+					header = UGHeader.UNION_APPOINT;
 				}
 				else if (headerValue == 2509)
 				{
-					header = UGHeader.UGht_RequestPlanetInvasion_Rank;
+					header = UGHeader.UNION_SET_NOTICE;
 				}
 				else if (headerValue == 2510)
 				{
-					header = UGHeader.UGht_RequestPlanetInvasion_RankAll;
+					header = UGHeader.UNION_SET_SUMMARY;
 				}
 				else if (headerValue == 2511)
 				{
-					header = UGHeader.UGht_RequestPlanetInvasion_ReferralList;
+					header = UGHeader.UNION_SET_APPLY_LIMIT;
 				}
 				else if (headerValue == 2512)
 				{
-					header = UGHeader.UGht_RequestPlanetInvasion_Tax;
+					header = UGHeader.UNION_DONATE;
 				}
 				else if (headerValue == 2513)
 				{
-					header = UGHeader.UGht_RequestPlanetInvasion_TexInfo;
+					header = UGHeader.UNION_DUNGEON_INFO;
 				}
 				else if (headerValue == 2514)
 				{
-					header = UGHeader.UGht_RequestPlanetInvasion_Direction;
+					header = UGHeader.UNION_DUNGEON_BATTLE_START;
 				}
 				else if (headerValue == 2515)
 				{
-					header = UGHeader.UGht_RequestPlanetInvasion_Posting;
+					header = UGHeader.UNION_DUNGEON_BATTLE_FINISH;
 				}
 				else if (headerValue == 2516)
 				{
-					header = UGHeader.UGht_RequestPlanetInvasion_Warning;
+					header = UGHeader.UNION_LIST;
 				}
 				else if (headerValue == 2517)
 				{
-					header = UGHeader.UGht_RequestPlanetInvasion_Boss;
+					header = UGHeader.UNION_SEARCH;
 				}
 				else if (headerValue == 2518)
 				{
-					header = UGHeader.UGht_RequestPlanetInvasion_ChangeBossDefence;
+					header = UGHeader.UNION_LOG;
 				}
 				else if (headerValue == 2519)
 				{
-					header = UGHeader.UGht_RequestPlanetInvasion_ResetBoss;
+					header = UGHeader.UNION_INFO;
 				}
 				else if (headerValue == 2520)
 				{
-					header = UGHeader.UGht_RequestPlanetInvasion_Mine;
+					header = UGHeader.UNION_MEMBER_LIST;
 				}
 				else if (headerValue == 2521)
 				{
-					header = UGHeader.UGht_RequestPlanetInvasion_MineExpand;
+					header = UGHeader.UNION_RESET;
 				}
 				else if (headerValue == 2522)
 				{
-					header = UGHeader.UGht_RequestPlanetInvasion_Ataraxia;
+					header = UGHeader.UNION_SHOP_UP;
 				}
 				else if (headerValue == 2523)
 				{
-					header = UGHeader.UGht_RequestPlanetInvasion_AshuraHunting;
+					header = UGHeader.UNION_DUNGEON_BATTLE_TICK;
 				}
 				else if (headerValue == 2524)
 				{
-					header = UGHeader.UGht_RequestPlanetInvasion_AshuraHuntingStart;
+					header = UGHeader.UNION_DUNGEON_CHAPTER_INFO;
 				}
 				else if (headerValue == 2525)
 				{
-					header = UGHeader.UGht_RequestPlanetInvasion_AshuraHuntingStageSelect;
+					header = UGHeader.UNION_DRAW;
 				}
 				else if (headerValue == 2526)
 				{
-					header = UGHeader.UGht_RequestPlanetInvasion_AshuraHuntingRanking;
+					header = UGHeader.UNION_DAMAGE;
 				}
 				else if (headerValue == 2527)
 				{
-					header = UGHeader.UGht_RequestPlanetInvasion_AshuraHuntingTotalScore;
+					header = UGHeader.UNION_READY;
 				}
 				else if (headerValue == 2528)
 				{
-					header = UGHeader.UGht_RequestPlanetInvasion_DefenceInfo;
+					header = UGHeader.UNION_DUNGEON_DETAIL_INFO;
 				}
 				else if (headerValue == 2701)
 				{
-					header = UGHeader.UGht_RequestArenaInfo;
+					header = UGHeader.CITY_RDM_ONLINE_PLAYER;
 				}
 				else if (headerValue == 2702)
 				{
-					header = UGHeader.UGht_RequestArenaStart;
+					header = UGHeader.CITY_CHANGE;
 				}
 				else if (headerValue == 2703)
 				{
-					header = UGHeader.UGht_RequestArenaEnd;
+					header = UGHeader.CITY_PLAYER_DETAIL;
 				}
 				else if (headerValue == 2751)
 				{
-					header = UGHeader.UGht_RequestMirageTournamentJoin;
+					header = UGHeader.SUMMON_ENHANCE;
 				}
 				else if (headerValue == 2752)
 				{
-					header = UGHeader.UGht_RequestMirageTournamentInfo;
+					header = UGHeader.SUMMON_IMPROVE;
 				}
 				else if (headerValue == 2753)
 				{
-					header = UGHeader.UGht_RequestMirageTournamentStart;
+					header = UGHeader.SUMMON_UPGRADE_STAR;
 				}
 				else if (headerValue == 2754)
 				{
-					header = UGHeader.UGht_RequestMirageTournamentEnd;
+					header = UGHeader.SUMMON_CONVET_SOUL_STONE;
 				}
 				else if (headerValue == 2755)
 				{
-					header = UGHeader.UGht_RequestMirageTournamentRank;
+					header = UGHeader.SUMMON_UPGRADE_SKILL;
 				}
 				else if (headerValue == 2801)
 				{
-					header = UGHeader.UGht_RequestResearchInstitute_Capture;
+					header = UGHeader.PVP_MATCH;
 				}
 				else if (headerValue == 2802)
 				{
-					header = UGHeader.UGht_RequestResearchInstitute_End;
+					header = UGHeader.PVP_REMOVE_HERO;
 				}
 				else if (headerValue == 2803)
 				{
-					header = UGHeader.UGht_RequestResearchInstitute_Info;
+					header = UGHeader.PVP_SET_TEAM;
 				}
 				else if (headerValue == 2804)
 				{
-					header = UGHeader.UGht_RequestResearchInstitute_Monster;
+					header = UGHeader.PVP_INFO;
 				}
 				else if (headerValue == 2805)
 				{
-					header = UGHeader.UGht_RequestResearchInstitute_RankInfo;
+					header = UGHeader.PVP_CANCEL;
 				}
 				else if (headerValue == 2806)
 				{
-					header = UGHeader.UGht_RequestResearchInstitute_Reset;
+					header = UGHeader.PVP_QUIT;
 				}
 				else if (headerValue == 2807)
 				{
-					header = UGHeader.UGht_RequestResearchInstitute_Revival;
+					header = UGHeader.PVP_REWARD;
 				}
 				else if (headerValue == 2808)
 				{
-					header = UGHeader.UGht_RequestResearchInstitute_ReviveListAndRank;
+					header = UGHeader.PVP_SET_SUMMON;
 				}
 				else if (headerValue == 2809)
 				{
-					header = UGHeader.UGht_RequestResearchInstitute_Start;
+					header = UGHeader.PVP_LOG_LIST;
 				}
 				else if (headerValue == 2851)
 				{
-					header = UGHeader.UGht_RequestPVPCrossInfo;
+					header = UGHeader.BATTLE_CASE_SKILL;
 				}
 				else if (headerValue == 2852)
 				{
-					header = UGHeader.UGht_RequestPVPCrossWinLog;
+					header = UGHeader.BATTLE_CLIENT_PLAY_FINISH;
 				}
 				else if (headerValue == 2853)
 				{
-					header = UGHeader.UGht_RequestPVPCrossPlay;
+					header = UGHeader.BATTLE_EXIT;
 				}
 				else if (headerValue == 2854)
 				{
-					header = UGHeader.UGht_RequestPVPCrossRank;
+					header = UGHeader.BATTLE_START_TEST;
 				}
 				else if (headerValue == 2855)
 				{
-					header = UGHeader.UGht_RequestPVPCrossTopList;
+					header = UGHeader.BATTLE_SUMMON_CALL;
 				}
 				else if (headerValue == 2951)
 				{
-					header = UGHeader.UGht_RequestDarknessTower_Info;
+					header = UGHeader.PLAYER_WORD_SET;
 				}
 				else if (headerValue == 2952)
 				{
-					header = UGHeader.UGht_RequestDarknessTower_Start;
+					header = UGHeader.PLAYER_INFO;
 				}
 				else if (headerValue == 2953)
 				{
-					header = UGHeader.UGht_RequestDarknessTower_End;
+					header = UGHeader.PLAYER_CHANGE_NAME;
 				}
 				else if (headerValue == 3001)
 				{
-					header = UGHeader.UGht_RequestBingoMission_Info;
+					header = UGHeader.OPACT_CUMULATIVE_TOP_UP;
 				}
 				else if (headerValue == 3002)
 				{
-					header = UGHeader.UGht_RequestBingoMission_Roundcontinue;
+					header = UGHeader.OPACT_CUMULATIVE_COMSUME;
 				}
 				else if (headerValue == 3003)
 				{
-					header = UGHeader.UGht_RequestBingoMission_Start;
+					header = UGHeader.OPACT_CONTINUE_TOP_UP;
 				}
 				else if (headerValue == 3004)
 				{
-					header = UGHeader.UGht_RequestBingoMission_End;
+					header = UGHeader.OPACT_SLOT_MACHINE;
 				}
 				else if (headerValue == 3005)
 				{
-					header = UGHeader.UGht_RequestBingoMission_Renew;
+					header = UGHeader.OPACT_DRAW_TOP_UP_RANK;
 				}
 				else if (headerValue == 3006)
 				{
-					header = UGHeader.UGht_RequestBingoMission_Extend;
+					header = UGHeader.OPACT_DRAW_REWARD;
 				}
 				else if (headerValue == 3007)
 				{
-					header = UGHeader.UGht_RequestBingoMission_Reward;
+					header = UGHeader.OPACT_OPEN;
 				}
 				else if (headerValue == 3301)
 				{
-					header = UGHeader.UGht_RequestSpecialTestInfo;
+					header = UGHeader.CASUAL_CIRCLE_START;
 				}
 				else if (headerValue == 3302)
 				{
-					header = UGHeader.UGht_RequestSpecialTest;
+					header = UGHeader.CASUAL_CIRCLE_FINISH;
 				}
 				else if (headerValue == 3303)
 				{
-					header = UGHeader.UGht_RequestSpecialTestAbility;
+					header = UGHeader.CASUAL_INFO;
 				}
 				else if (headerValue == 3304)
 				{
-					header = UGHeader.UGht_RequestSpecialTestEnd;
+					header = UGHeader.CASUAL_JUMP_START;
 				}
 				else if (headerValue == 3305)
 				{
-					header = UGHeader.UGht_RequestSpecialTestRank;
+					header = UGHeader.CASUAL_JUMP_FINISH;
 				}
 				else if (headerValue == 3351)
 				{
-					header = UGHeader.UGht_Request_Index;
+					header = UGHeader.PLAYER_MINE_INFO;
 				}
 				else if (headerValue == 3352)
 				{
-					header = UGHeader.UGht_Request_UniqueSingleCharacter;
+					header = UGHeader.MINE_INFO;
 				}
 				else if (headerValue == 3353)
 				{
-					header = UGHeader.UGht_Request_UniqueMultipleCharacter;
+					header = UGHeader.MINE_DETAIL_INFO;
 				}
 				else if (headerValue == 3354)
 				{
-					header = UGHeader.UGht_Request_UniqueInfo;
+					header = UGHeader.MINE_BATTLE;
 				}
 				else if (headerValue == 3355)
 				{
-					header = UGHeader.UGht_Request_AltarInfo;
+					header = UGHeader.MINE_SET_DEFEND;
 				}
 				else if (headerValue == 3356)
 				{
-					header = UGHeader.UGht_Request_AltarChange;
+					header = UGHeader.MINE_GIVE_UP;
 				}
 				else if (headerValue == 3357)
 				{
-					header = UGHeader.UGht_Request_AltarType;
+					header = UGHeader.PLAYER_MINE_LOG;
 				}
 				else if (headerValue == 5001)
 				{
-					header = UGHeader.UGht_RequestBuyPayment;
+					header = UGHeader.STC_REPEAT_LOGIN;
 				}
 				else if (headerValue == 5002)
 				{
-					header = UGHeader.UGht_RequestBillingList;
+					header = UGHeader.STC_PLAYER_RESOURCE;
 				}
 				else if (headerValue == 5003)
 				{
-					header = UGHeader.UGht_RequestBuyAP;
+					header = UGHeader.STC_PLAYER_PROPERTY;
 				}
 				else if (headerValue == 5004)
 				{
-					header = UGHeader.UGht_RequestBuyCubeCount;
+					header = UGHeader.STC_PLAYER_TARGET;
 				}
 				else if (headerValue == 5005)
 				{
-					header = UGHeader.UGht_RequestBuyGold;
+					header = UGHeader.STC_PLAYER_ITEM;
 				}
 				else if (headerValue == 5006)
 				{
-					header = UGHeader.UGht_RequestBuyGoodsByCash;
+					header = UGHeader.STC_PLAYER_DEBRIS;
 				}
 				else if (headerValue == 5007)
 				{
-					header = UGHeader.UGht_RequestBuySpecialGrowthEvent;
+					header = UGHeader.STC_PLAYER_HERO;
 				}
 				else if (headerValue == 5008)
 				{
-					header = UGHeader.UGht_RequestBuySpirit;
+					header = UGHeader.STC_PLAYER_DUNGEON;
 				}
 				else if (headerValue == 5009)
 				{
-					header = UGHeader.UGht_RequestChargeSpirit;
+					header = UGHeader.STC_PLAYER_SIGN;
 				}
 				else if (headerValue == 5010)
 				{
-					header = UGHeader.UGht_RequestFreeCube;
+					header = UGHeader.STC_PLAYER_TASK_LIST;
 				}
 				else if (headerValue == 5011)
 				{
-					header = UGHeader.UGht_RequestFindCube;
+					header = UGHeader.STC_PLAYER_TASK_ACCEPT;
 				}
 				else if (headerValue == 5012)
 				{
-					header = UGHeader.UGht_RequestGetVipReward;
+					header = UGHeader.STC_PLAYER_TASK_FINISH;
 				}
 				else if (headerValue == 5013)
 				{
-					header = UGHeader.UGht_RequestPaymentConfirm;
+					header = UGHeader.STC_PLAYER_TASK_PROC;
 				}
 				else if (headerValue == 5014)
 				{
-					header = UGHeader.UGht_RequestPaymentItem;
+					header = UGHeader.STC_PLAYER_HERO_GET;
 				}
 				else if (headerValue == 5015)
 				{
-					header = UGHeader.UGht_RequestSelectCube;
+					header = UGHeader.STC_PLAYER_ITEM_GET;
 				}
 				else if (headerValue == 5016)
 				{
-					header = UGHeader.UGht_RequestVipChange;
+					header = UGHeader.STC_PLAYER_HERO_EXP;
 				}
 				else if (headerValue == 5017)
 				{
-					header = UGHeader.UGht_RequestBuyItem;
+					header = UGHeader.STC_PLAYER_ACTION;
 				}
 				else if (headerValue == 5018)
 				{
-					header = UGHeader.UGht_RequestBuyGoodsInfo;
+					header = UGHeader.STC_PLAYER_NEW_LETT;
 				}
 				else if (headerValue == 5019)
 				{
-					header = UGHeader.UGht_RequestSkipCube;
+					header = UGHeader.STC_PLAYER_JJC_DEFEND;
 				}
 				else if (headerValue == 5020)
 				{
-					header = UGHeader.UGht_RequestBuyPackage;
+					header = UGHeader.STC_PLAYER_GUIDE_FINISH;
 				}
 				else if (headerValue == 5021)
 				{
-					header = UGHeader.UGht_RequestStoreStatus;
+					header = UGHeader.STC_PLAYER_SHOP_CONFIG;
 				}
 				else if (headerValue == 5022)
 				{
-					header = UGHeader.UGht_RequestFreeItemList;
+					header = UGHeader.STC_PLAYER_SHOP_SHOWING;
 				}
 				else if (headerValue == 5024)
 				{
-					header = UGHeader.UGht_RequestSinglePackageList;
+					header = UGHeader.STC_PLAYER_IMPREST;
 				}
 				else if (headerValue == 5025)
 				{
-					header = UGHeader.UGht_RequestSingleDiscountPackageList;
+					header = UGHeader.STC_PLAYER_LOGINVO;
 				}
 				else if (headerValue == 5026)
 				{
-					header = UGHeader.UGht_RequestNightOwlPackageList;
+					header = UGHeader.STC_PLAYER_SCENARIOVO;
 				}
 				else if (headerValue == 5027)
 				{
-					header = UGHeader.UGht_RequestRandomPackageList;
+					header = UGHeader.STC_PLAYER_TASK_DAILY_PROC;
 				}
 				else if (headerValue == 5028)
 				{
-					header = UGHeader.UGht_RequestContinuePackageList;
+					header = UGHeader.STC_PLAYER_SALARY;
 				}
 				else if (headerValue == 5029)
 				{
-					header = UGHeader.UGht_RequestRecommandedPackageList;
+					header = UGHeader.STC_PLAYER_CHAT;
 				}
 				else if (headerValue == 5030)
 				{
-					header = UGHeader.UGht_RequestWeeklyPackageList;
+					header = UGHeader.STC_PLAYER_FRIEND_REMOVE;
 				}
 				else if (headerValue == 5031)
 				{
-					header = UGHeader.UGht_RequestLvUpGoodsList;
+					header = UGHeader.STC_PLAYER_RUNE_GET;
 				}
 				else if (headerValue == 5032)
 				{
-					header = UGHeader.UGht_RequestPayPlusGoodsList;
+					header = UGHeader.STC_PLAYER_RUNE_EXP;
 				}
 				else if (headerValue == 5033)
 				{
-					header = UGHeader.UGht_RequestGoldSaleGoodsList;
+					header = UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
 				}
 				else if (headerValue == 5034)
 				{
-					header = UGHeader.UGht_RequestAbilitySearch;
+					header = UGHeader.STC_PLAYER_RUNE;
 				}
 				else if (headerValue == 5035)
 				{
-					header = UGHeader.UGht_RequestAbilitySearchItem;
+					header = UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
 				}
 				else if (headerValue == 5036)
 				{
-					header = UGHeader.UGht_RequestAbilitySpecial;
+					header = UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
 				}
 				else if (headerValue == 5037)
 				{
-					header = UGHeader.UGht_RequestAbilitySearchSkip;
+					header = UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
 				}
 				else if (headerValue == 5038)
 				{
-					header = UGHeader.UGht_RequestLevelupGoods;
+					header = UGHeader.STC_PLAYER_DUNGEON_REWARD;
 				}
 				else if (headerValue == 5039)
 				{
-					header = UGHeader.UGht_RequestGoldSale;
+					header = UGHeader.STC_PLAYER_TASK_LIMITED;
 				}
 				else if (headerValue == 5040)
 				{
-					header = UGHeader.UGht_RequestInappPBISetup;
+					header = UGHeader.STC_PLAYER_ENTER_UNION;
 				}
 				else if (headerValue == 5041)
 				{
-					header = UGHeader.UGht_RequestInappPBIVerify;
+					header = UGHeader.STC_PLAYER_GET_SUMMON;
 				}
 				else if (headerValue == 5042)
 				{
-					header = UGHeader.UGht_RequestJackpotShopStatus;
+					header = UGHeader.STC_PLAYER_GET_HERO;
 				}
 				else if (headerValue == 5043)
 				{
-					header = UGHeader.UGht_RequestJackpotShopConsume;
+					header = UGHeader.STC_PLAYER_TASK_HERO;
 				}
 				else if (headerValue == 5044)
 				{
-					header = UGHeader.UGht_RequestPackageUpdate;
+					header = UGHeader.STC_PLAYER_TASK_HERO_FINISH;
 				}
 				else if ((headerValue >= 5045 && headerValue <= 5060) || (headerValue >= 5100 && headerValue <= 5109))
 				{
@@ -1182,19 +1182,19 @@ public sealed class GameSerializer : TypeModel
 				}
 				else if (headerValue == 7001)
 				{
-					header = UGHeader.UGht_RequestTrial;
+					header = UGHeader.GM_TASK_ACCEPT;
 				}
 				else if (headerValue == 7002)
 				{
-					header = UGHeader.UGht_RequestCheckTrial;
+					header = UGHeader.GM_TASK_FINISH;
 				}
 				else if (headerValue == 7003)
 				{
-					header = UGHeader.UGht_RequestTimerMission;
+					header = UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
 				}
 				else if (headerValue == 9001)
 				{
-					header = UGHeader.UGht_RequestExchangeBilling;
+					header = UGHeader.STC_SERVER_STOP;
 				}
 				else
 				{

@@ -1,6 +1,5 @@
 using ProtoBuf.Meta;
 using ProtoBuf;
-using ProtoBuf.Serializers;
 using System.Timers;
 using System.Net.Sockets;
 

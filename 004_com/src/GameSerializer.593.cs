@@ -44,802 +44,802 @@ public sealed partial class GameSerializer : TypeModel {
                         // effect on which member a code maps to, since every case ends in its own
                         // break.
                         case 101:
-                            value = UGHeader.S2C_ServerException;
+                            value = UGHeader.LOGINOUT_LOGIN;
                             break;
                         case 102:
-                            value = UGHeader.S2C_Disconnect;
+                            value = UGHeader.LOGINOUT_LOGOUT;
                             break;
                         case 103:
-                            value = UGHeader.C2S_Login;
+                            value = UGHeader.LOGINOUT_CREATE_ROLE;
                             break;
                         case 104:
-                            value = UGHeader.S2C_SyncData;
+                            value = UGHeader.LOGINOUT_ENTER_GAME;
                             break;
                         case 105:
-                            value = UGHeader.S2C_SyncDataEnd;
+                            value = UGHeader.LOGINOUT_ACTIVE_SIGN;
                             break;
                         case 106:
-                            value = UGHeader.C2S_HearthBeat;
+                            value = UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
                             break;
                         case 107:
-                            value = UGHeader.S2C_PlayerStandardCardChange;
+                            value = UGHeader.LOGINOUT_GET_SERVERTIME;
                             break;
                         case 108:
-                            value = UGHeader.S2C_PlayerSuperCardChange;
+                            value = UGHeader.LOGINOUT_LOGIN_REWARD;
                             break;
                         case 109:
-                            value = UGHeader.S2C_PlayerStageChange;
+                            value = UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
                             break;
                         case 110:
-                            value = UGHeader.S2C_PlayerFavoriteChange;
+                            value = UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
                             break;
                         case 111:
-                            value = UGHeader.S2C_PlayerBestScoreChange;
+                            value = UGHeader.LOGINOUT_LOGIN_INFO_TEST;
                             break;
                         case 201:
-                            value = UGHeader.S2C_PlayerPkRankChange;
+                            value = UGHeader.BATTLE_END;
                             break;
                         case 202:
-                            value = UGHeader.S2C_PlayerSeasonChange;
+                            value = UGHeader.BATTLE_BEGIN;
                             break;
                         case 301:
-                            value = UGHeader.S2C_PlayerCoinChange;
+                            value = UGHeader.CLIENT_ERROR_INFO;
                             break;
                         case 302:
-                            value = UGHeader.S2C_PlayerDiamondChange;
+                            value = UGHeader.CLIENT_FPS;
                             break;
                         case 303:
-                            value = UGHeader.S2C_PlayerStaminaChange;
+                            value = UGHeader.CLIENT_LOADING;
                             break;
                         case 1001:
-                            value = UGHeader.S2C_PlayerUpgradeItemChange;
+                            value = UGHeader.DUNGEON_BATTLESTART;
                             break;
                         case 1002:
-                            value = UGHeader.S2C_PlayerEnhanceItemChange;
+                            value = UGHeader.DUNGEON_BATTLEFINISH;
                             break;
                         case 1003:
-                            value = UGHeader.S2C_PlayerGachaItemChange;
+                            value = UGHeader.DUNGEON_MOBUP;
                             break;
                         case 1004:
-                            value = UGHeader.S2C_PlayerBuffItemChange;
+                            value = UGHeader.DUNGEON_RESET;
                             break;
                         case 1005:
-                            value = UGHeader.S2C_PlayerTicketChange;
+                            value = UGHeader.DUNGEON_REWARD;
                             break;
                         case 1101:
-                            value = UGHeader.S2C_PlayerDailyTaskAdd;
+                            value = UGHeader.ITEM_COMPOUND;
                             break;
                         case 1102:
-                            value = UGHeader.S2C_PlayerDailyTaskProgressChange;
+                            value = UGHeader.ITEM_SELL;
                             break;
                         case 1103:
-                            value = UGHeader.S2C_PlayerDailyTaskComplete;
+                            value = UGHeader.ITEM_USE;
                             break;
                         case 1104:
-                            value = UGHeader.S2C_PlayerDailyTaskClaim;
+                            value = UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
                             break;
                         case 1105:
-                            value = UGHeader.S2C_PlayerSeasonTaskAdd;
+                            value = UGHeader.ITEM_EXCHANGE_INFO;
                             break;
                         case 1201:
-                            value = UGHeader.S2C_PlayerSeasonTaskProgressChange;
+                            value = UGHeader.HERO_SET_EQUIP;
                             break;
                         case 1202:
-                            value = UGHeader.S2C_PlayerSeasonTaskComplete;
+                            value = UGHeader.HERO_UPGRADE_SKILL;
                             break;
                         case 1203:
-                            value = UGHeader.S2C_PlayerSeasonTaskClaim;
+                            value = UGHeader.HERO_UPGRADE_QUA;
                             break;
                         case 1204:
-                            value = UGHeader.S2C_PlayerGuideTaskRemove;
+                            value = UGHeader.HERO_UPGRADE_STAR;
                             break;
                         case 1206:
-                            value = UGHeader.S2C_PlayerGuideTaskProgressChange;
+                            value = UGHeader.HERO_UPGRADE_LEVEL;
                             break;
                         case 1207:
-                            value = UGHeader.S2C_PlayerGuideTaskComplete;
+                            value = UGHeader.HERO_CREATE;
                             break;
                         case 1208:
-                            value = UGHeader.S2C_PlayerGuideTaskClaim;
+                            value = UGHeader.HERO_SET_RUNE;
                             break;
                         case 1209:
-                            value = UGHeader.S2C_PlayerAchievementAdd;
+                            value = UGHeader.HERO_OFF_RUNE;
                             break;
                         case 1210:
-                            value = UGHeader.S2C_PlayerAchievementProgressChange;
+                            value = UGHeader.HERO_UPGRADE_RUNE;
                             break;
                         case 1211:
-                            value = UGHeader.S2C_PlayerAchievementComplete;
+                            value = UGHeader.HERO_UPGRADE_TALENT;
                             break;
                         case 1212:
-                            value = UGHeader.S2C_PlayerAchievementClaim;
+                            value = UGHeader.HERO_CHANGE_SHOW;
                             break;
                         case 1301:
-                            value = UGHeader.S2C_PlayerSpecialGachaAdd;
+                            value = UGHeader.SHOP_DETAIL;
                             break;
                         case 1302:
-                            value = UGHeader.S2C_PlayerSpecialGachaUsedCountChange;
+                            value = UGHeader.SHOP_BUY;
                             break;
                         case 1303:
-                            value = UGHeader.S2C_PlayerSpecialGachaCostChange;
+                            value = UGHeader.SHOP_REFRESH;
                             break;
                         case 1401:
-                            value = UGHeader.S2C_PlayerPackageStoreAdd;
+                            value = UGHeader.LETT_QUERY_LIST;
                             break;
                         case 1402:
-                            value = UGHeader.S2C_PlayerPackageStoreBuyCountChange;
+                            value = UGHeader.LETT_READ;
                             break;
                         case 1403:
-                            value = UGHeader.S2C_PlayerPackageStoreEndTimeChange;
+                            value = UGHeader.LETT_ATTACHED;
                             break;
                         case 1501:
-                            value = UGHeader.S2C_PlayerSpecialCoinStoreAdd;
+                            value = UGHeader.JJC_OPEN;
                             break;
                         case 1502:
-                            value = UGHeader.S2C_PlayerSpecialCoinStoreBuyCountChange;
+                            value = UGHeader.JJC_REFRESH;
                             break;
                         case 1503:
-                            value = UGHeader.S2C_PlayerSpecialCoinStoreEndTimeChange;
+                            value = UGHeader.JJC_BATTLE;
                             break;
                         case 1504:
-                            value = UGHeader.S2C_PlayerMonthlyCardAdd;
+                            value = UGHeader.JJC_BUY_COUNT;
                             break;
                         case 1505:
-                            value = UGHeader.S2C_PlayerMonthlyCardActiveChange;
+                            value = UGHeader.JJC_CLEAR_CD;
                             break;
                         case 1506:
-                            value = UGHeader.S2C_PlayerMonthlyCardEndTimeChange;
+                            value = UGHeader.JJC_SET_DEFEND;
                             break;
                         case 1507:
-                            value = UGHeader.S2C_PlayerMonthlyCardNextTeamGetTimeChange;
+                            value = UGHeader.JJC_LOG_LIST;
                             break;
                         case 1601:
-                            value = UGHeader.S2C_PlayerStandardCoinStoreAdd;
+                            value = UGHeader.TASK_ACCEPT;
                             break;
                         case 1602:
-                            value = UGHeader.S2C_PlayerStandardCoinStoreBuyCountChange;
+                            value = UGHeader.TASK_GIVE_UP;
                             break;
                         case 1603:
-                            value = UGHeader.S2C_PlayerStandardDiamondStoreAdd;
+                            value = UGHeader.TASK_FINISH;
                             break;
                         case 1604:
-                            value = UGHeader.S2C_PlayerStandardDiamondStoreBuyCountChange;
+                            value = UGHeader.TASK_DAILY_OPEN;
                             break;
                         case 1605:
-                            value = UGHeader.S2C_PlayerCoreCardAdd;
+                            value = UGHeader.TASK_DAILY_REWARD;
                             break;
                         case 1606:
-                            value = UGHeader.S2C_PlayerCoreCardLevelChange;
+                            value = UGHeader.TASK_DAILY_SCORE;
                             break;
                         case 1607:
-                            value = UGHeader.S2C_PlayerCoreCardNumChange;
+                            value = UGHeader.TASK_LIMIT_INFO;
                             break;
                         case 1608:
-                            value = UGHeader.S2C_PlayerRarityUpChange;
+                            value = UGHeader.TASK_LIMIT_REWARD;
                             break;
                         case 1609:
-                            value = UGHeader.S2C_PlayerPlatformRewardActiveChange;
+                            value = UGHeader.TASK_LIMIT_CHECK;
                             break;
                         case 1610:
-                            value = UGHeader.S2C_PlayerPayOrderFinishChange;
+                            value = UGHeader.TASK_HERO_ACCEPT;
                             break;
                         case 1611:
-                            value = UGHeader.S2C_PlayerMonthlySignInRewardGetChange;
+                            value = UGHeader.TASK_HERO_GIVE_UP;
                             break;
                         case 1612:
-                            value = UGHeader.S2C_PlayerAccessRewardActiveChange;
+                            value = UGHeader.TASK_HERO_FINISH;
                             break;
                         case 1613:
-                            value = UGHeader.S2C_PlayerTowerGradeRewardGotChange;
+                            value = UGHeader.TASK_DRAW_DAY7;
                             break;
                         case 1614:
-                            value = UGHeader.S2C_PlayerTowerStageRewardGotChange;
+                            value = UGHeader.ACHIEVE_FINISH;
                             break;
                         case 1701:
-                            value = UGHeader.S2C_PlayerFriendSendStaminaRemove;
+                            value = UGHeader.YUANZHENG_OPEN;
                             break;
                         case 1702:
-                            value = UGHeader.S2C_PlayerFriendSendStaminaAdd;
+                            value = UGHeader.YUANZHENG_RESET;
                             break;
                         case 1703:
-                            value = UGHeader.S2C_PlayerFriendBlockListRemove;
+                            value = UGHeader.YUANZHENG_REWARD;
                             break;
                         case 1704:
-                            value = UGHeader.S2C_PlayerFriendBlockListAdd;
+                            value = UGHeader.YUANZHENG_BATTLESTART;
                             break;
                         case 1705:
-                            value = UGHeader.S2C_PlayerDuoClubChange;
+                            value = UGHeader.YUANZHENG_BATTLEFINISH;
                             break;
                         case 1801:
-                            value = UGHeader.S2C_PlayerDuoClubParticipationAdd;
+                            value = UGHeader.DRAW_BASE;
                             break;
                         case 1802:
-                            value = UGHeader.S2C_PlayerDuoClubParticipationRemove;
+                            value = UGHeader.DRAW_BUY;
                             break;
                         case 1901:
-                            value = UGHeader.S2C_PlayerEliminationClubWeeklyResultChange;
+                            value = UGHeader.RES_BUY;
                             break;
                         case 1951:
-                            value = UGHeader.S2C_ServerTimeReset;
+                            value = UGHeader.TOP_JJC_REAL;
                             break;
                         case 1952:
-                            value = UGHeader.S2C_ServerTimeYearChange;
+                            value = UGHeader.TOP_JJC_DELAY;
                             break;
                         case 1953:
-                            value = UGHeader.S2C_ServerTimeMonthChange;
+                            value = UGHeader.TOP_COMBAT;
                             break;
                         case 1954:
-                            value = UGHeader.S2C_ServerTimeWeekChange;
+                            value = UGHeader.TOP_PVP;
                             break;
                         case 1955:
-                            value = UGHeader.S2C_ServerTimeDayChange;
+                            value = UGHeader.TOP_UP_RANK_INFO;
                             break;
                         case 1956:
-                            value = UGHeader.S2C_ServerTimeHourChange;
+                            value = UGHeader.UNION_COMBAT_RANK_INFO;
                             break;
                         case 2001:
-                            value = UGHeader.C2S_AddSlot;
+                            value = UGHeader.LOTTERY_INFO;
                             break;
                         case 2002:
-                            value = UGHeader.C2S_SetStandardCardSlot;
+                            value = UGHeader.LOTTERY_GOLD_FREE;
                             break;
                         case 2003:
-                            value = UGHeader.C2S_SetSeqNoSlot;
+                            value = UGHeader.LOTTERY_GOLD;
                             break;
                         case 2004:
-                            value = UGHeader.C2S_AddSpecialSlot;
+                            value = UGHeader.LOTTERY_GOLD10;
                             break;
                         case 2005:
-                            value = UGHeader.C2S_SetSpecialCardSlot;
+                            value = UGHeader.LOTTERY_DIAMOND_FREE;
                             break;
                         case 2006:
-                            value = UGHeader.C2S_CheckSlot;
+                            value = UGHeader.LOTTERY_DIAMOND;
                             break;
                         case 2007:
-                            value = UGHeader.C2S_DELETE_SLOT;
+                            value = UGHeader.LOTTERY_DIAMOND10;
                             break;
                         case 2008:
-                            value = UGHeader.C2S_SetSuperCard;
+                            value = UGHeader.LOTTERY_TREASURE_CHEST;
                             break;
                         case 2009:
-                            value = UGHeader.C2S_SetFavorite;
+                            value = UGHeader.LOTTERY_TREASURE_RUNE;
                             break;
                         case 2010:
-                            value = UGHeader.C2S_SetSlotNickname;
+                            value = UGHeader.LOTTERY_SUM_TREASURE;
                             break;
                         case 2051:
-                            value = UGHeader.C2S_SoloGameStart;
+                            value = UGHeader.GUIDE_FINISH;
                             break;
                         case 2052:
-                            value = UGHeader.C2S_SoloGameEnd;
+                            value = UGHeader.SCENARIO_FINISH;
                             break;
                         case 2061:
-                            value = UGHeader.C2S_PvsRequest;
+                            value = UGHeader.VIP_GET_GIFT;
                             break;
                         case 2062:
-                            value = UGHeader.C2S_PvsCancel;
+                            value = UGHeader.VIP_GET_FIRST;
                             break;
                         case 2063:
-                            value = UGHeader.C2S_PvsAccept;
+                            value = UGHeader.GET_IMPREST_NO;
                             break;
                         case 2101:
-                            value = UGHeader.C2S_QRoomRequest;
+                            value = UGHeader.SALARY_INFO;
                             break;
                         case 2102:
-                            value = UGHeader.C2S_QRoomCancel;
+                            value = UGHeader.SALARY_OBTAIN;
                             break;
                         case 2151:
-                            value = UGHeader.C2S_QRoomWinRateChange;
+                            value = UGHeader.POWER_ADD;
                             break;
                         case 2152:
-                            value = UGHeader.C2S_QRoomUsedCountChange;
+                            value = UGHeader.AC_LEVEL;
                             break;
                         case 2154:
-                            value = UGHeader.Ranking_QRoomRankingInfo;
+                            value = UGHeader.INACT_GROWTH_FUND_GAIN;
                             break;
                         case 2155:
-                            value = UGHeader.C2S_QRoomQueueType;
+                            value = UGHeader.INACT_GROWTH_FUND_BUY;
                             break;
                         case 2201:
-                            value = UGHeader.C2S_PointGameStart;
+                            value = UGHeader.CHAT_OPEN;
                             break;
                         case 2202:
-                            value = UGHeader.C2S_PointGameEnd;
+                            value = UGHeader.CHAT_CLOSE;
                             break;
                         case 2203:
-                            value = UGHeader.C2S_PointGamePickToStart;
+                            value = UGHeader.CHAT_PUBLIC;
                             break;
                         case 2204:
-                            value = UGHeader.C2S_PointGameStartToEnd;
+                            value = UGHeader.CHAT_PRIVATE;
                             break;
                         case 2205:
-                            value = UGHeader.C2S_PointGameRefreshPick;
+                            value = UGHeader.CHAT_OTHER_INFO;
                             break;
                         case 2206:
-                            value = UGHeader.C2S_PointGameRefreshEnd;
+                            value = UGHeader.CHAT_UNION;
                             break;
                         case 2301:
-                            value = UGHeader.C2S_DuoGameStart;
+                            value = UGHeader.FRIEND_LIST_INFO;
                             break;
                         case 2302:
-                            value = UGHeader.C2S_DuoGameEnd;
+                            value = UGHeader.FRIEND_OPERATION;
                             break;
                         case 2303:
-                            value = UGHeader.C2S_DuoGamePickToStart;
+                            value = UGHeader.FRIEND_SEARCH;
                             break;
                         case 2304:
-                            value = UGHeader.C2S_DuoGameStartToEnd;
+                            value = UGHeader.FRIEND_RECOMMEND;
                             break;
                         case 2305:
-                            value = UGHeader.C2S_DuoGameRefreshPick;
+                            value = UGHeader.FRIEND_MANA_SEND;
                             break;
                         case 2306:
-                            value = UGHeader.C2S_DuoGameRefreshEnd;
+                            value = UGHeader.FRIEND_MANA_DRAW;
                             break;
                         case 2307:
-                            value = UGHeader.C2S_DuoRoomRequest;
+                            value = UGHeader.FRIEND_JJC_INFO;
                             break;
                         case 2308:
-                            value = UGHeader.C2S_DuoRoomLeave;
+                            value = UGHeader.FRIEND_BATTLE;
                             break;
                         case 2351:
-                            value = UGHeader.Ranking_DuoRankingInfo;
+                            value = UGHeader.REDEEM_CODE_USE;
                             break;
                         case 2401:
-                            value = UGHeader.C2S_StageGameStart;
+                            value = UGHeader.RUNE_BOSS_OPEN;
                             break;
                         case 2402:
-                            value = UGHeader.C2S_StageGameEnd;
+                            value = UGHeader.RUNE_BOSS_INFO;
                             break;
                         case 2403:
-                            value = UGHeader.S2C_StageGameUpdate;
+                            value = UGHeader.RUNE_BOSS_BATTLE;
                             break;
                         case 2404:
-                            value = UGHeader.S2C_StageStateExecute;
+                            value = UGHeader.RUNE_BOSS_REFRESH;
                             break;
                         case 2405:
-                            value = UGHeader.C2S_StageStateEndGradeUp;
+                            value = UGHeader.RUNE_BOSS_GET_REWARD;
                             break;
                         case 2406:
-                            value = UGHeader.S2C_StageSyncEndGradeUp;
+                            value = UGHeader.RUNE_BOSS_CLEAR_CD;
                             break;
                         case 2407:
-                            value = UGHeader.S2C_StageGameForceQuitSync;
+                            value = UGHeader.RUNE_BOSS_BUY_TOKEN;
                             break;
                         case 2501:
-                            value = UGHeader.C2S_ArenaGameStart;
+                            value = UGHeader.UNION_CREATE;
                             break;
                         case 2502:
-                            value = UGHeader.C2S_ArenaGameEnd;
+                            value = UGHeader.UNION_APPLY;
                             break;
                         case 2503:
-                            value = UGHeader.C2S_ArenaGamePickToStart;
+                            value = UGHeader.UNION_APPLY_LIST;
                             break;
                         case 2504:
-                            value = UGHeader.C2S_ArenaGameStartToEnd;
+                            value = UGHeader.UNION_APPLY_HANDLE;
                             break;
                         case 2505:
-                            value = UGHeader.C2S_ArenaGameRefreshPick;
+                            value = UGHeader.UNION_QUIT;
                             break;
                         case 2506:
-                            value = UGHeader.C2S_ArenaGameRefreshEnd;
+                            value = UGHeader.UNION_APPLY_CANCEL;
                             break;
                         case 2507:
-                            value = UGHeader.C2S_ArenaRoomLeave;
+                            value = UGHeader.UNION_KICK;
                             break;
                         case 2508:
-                            value = UGHeader.S2C_ArenaOpponentPreview;
+                            value = UGHeader.UNION_APPOINT;
                             break;
                         case 2509:
-                            value = UGHeader.C2S_ChallengeGameStart;
+                            value = UGHeader.UNION_SET_NOTICE;
                             break;
                         case 2510:
-                            value = UGHeader.C2S_ChallengeGameEnd;
+                            value = UGHeader.UNION_SET_SUMMARY;
                             break;
                         case 2511:
-                            value = UGHeader.C2S_ChallengeGamePickToStart;
+                            value = UGHeader.UNION_SET_APPLY_LIMIT;
                             break;
                         case 2512:
-                            value = UGHeader.C2S_ChallengeGameStartToEnd;
+                            value = UGHeader.UNION_DONATE;
                             break;
                         case 2513:
-                            value = UGHeader.C2S_ChallengeGameRefreshPick;
+                            value = UGHeader.UNION_DUNGEON_INFO;
                             break;
                         case 2514:
-                            value = UGHeader.C2S_ChallengeGameRefreshEnd;
+                            value = UGHeader.UNION_DUNGEON_BATTLE_START;
                             break;
                         case 2515:
-                            value = UGHeader.C2S_SpeedGameStart;
+                            value = UGHeader.UNION_DUNGEON_BATTLE_FINISH;
                             break;
                         case 2516:
-                            value = UGHeader.C2S_SpeedGameEnd;
+                            value = UGHeader.UNION_LIST;
                             break;
                         case 2517:
-                            value = UGHeader.C2S_SpeedGamePickToStart;
+                            value = UGHeader.UNION_SEARCH;
                             break;
                         case 2518:
-                            value = UGHeader.C2S_SpeedGameStartToEnd;
+                            value = UGHeader.UNION_LOG;
                             break;
                         case 2519:
-                            value = UGHeader.C2S_SpeedGameRefreshPick;
+                            value = UGHeader.UNION_INFO;
                             break;
                         case 2520:
-                            value = UGHeader.C2S_SpeedGameRefreshEnd;
+                            value = UGHeader.UNION_MEMBER_LIST;
                             break;
                         case 2521:
-                            value = UGHeader.C2S_DailyGameStart;
+                            value = UGHeader.UNION_RESET;
                             break;
                         case 2522:
-                            value = UGHeader.C2S_DailyGameEnd;
+                            value = UGHeader.UNION_SHOP_UP;
                             break;
                         case 2523:
-                            value = UGHeader.C2S_DailyGamePickToStart;
+                            value = UGHeader.UNION_DUNGEON_BATTLE_TICK;
                             break;
                         case 2524:
-                            value = UGHeader.C2S_DailyGameStartToEnd;
+                            value = UGHeader.UNION_DUNGEON_CHAPTER_INFO;
                             break;
                         case 2525:
-                            value = UGHeader.C2S_DailyGameRefreshPick;
+                            value = UGHeader.UNION_DRAW;
                             break;
                         case 2526:
-                            value = UGHeader.C2S_DailyGameRefreshEnd;
+                            value = UGHeader.UNION_DAMAGE;
                             break;
                         case 2527:
-                            value = UGHeader.C2S_TowerStageChange;
+                            value = UGHeader.UNION_READY;
                             break;
                         case 2528:
-                            value = UGHeader.Ranking_TowerStageGotReward;
+                            value = UGHeader.UNION_DUNGEON_DETAIL_INFO;
                             break;
                         case 2701:
-                            value = UGHeader.C2S_SendStaminaToPlayer;
+                            value = UGHeader.CITY_RDM_ONLINE_PLAYER;
                             break;
                         case 2702:
-                            value = UGHeader.C2S_GetStaminaFromPlayer;
+                            value = UGHeader.CITY_CHANGE;
                             break;
                         case 2703:
-                            value = UGHeader.C2S_RejectStaminaToPlayer;
+                            value = UGHeader.CITY_PLAYER_DETAIL;
                             break;
                         case 2751:
-                            value = UGHeader.C2S_GetFriendList;
+                            value = UGHeader.SUMMON_ENHANCE;
                             break;
                         case 2752:
-                            value = UGHeader.C2S_RemoveFriend;
+                            value = UGHeader.SUMMON_IMPROVE;
                             break;
                         case 2753:
-                            value = UGHeader.C2S_FindFriend;
+                            value = UGHeader.SUMMON_UPGRADE_STAR;
                             break;
                         case 2754:
-                            value = UGHeader.C2S_AddFriendBlock;
+                            value = UGHeader.SUMMON_CONVET_SOUL_STONE;
                             break;
                         case 2755:
-                            value = UGHeader.C2S_RemoveFriendBlock;
+                            value = UGHeader.SUMMON_UPGRADE_SKILL;
                             break;
                         case 2801:
-                            value = UGHeader.C2S_DailyTaskClaim;
+                            value = UGHeader.PVP_MATCH;
                             break;
                         case 2802:
-                            value = UGHeader.C2S_DailyTaskNewCheckClaim;
+                            value = UGHeader.PVP_REMOVE_HERO;
                             break;
                         case 2803:
-                            value = UGHeader.C2S_SeasonTaskClaim;
+                            value = UGHeader.PVP_SET_TEAM;
                             break;
                         case 2804:
-                            value = UGHeader.C2S_GuideTaskClaim;
+                            value = UGHeader.PVP_INFO;
                             break;
                         case 2805:
-                            value = UGHeader.C2S_GuideTaskUpdateState;
+                            value = UGHeader.PVP_CANCEL;
                             break;
                         case 2806:
-                            value = UGHeader.C2S_AchievementTaskClaim;
+                            value = UGHeader.PVP_QUIT;
                             break;
                         case 2807:
-                            value = UGHeader.C2S_AchievementTaskNewCheckClaim;
+                            value = UGHeader.PVP_REWARD;
                             break;
                         case 2808:
-                            value = UGHeader.C2S_SeasonTaskCompleteAll;
+                            value = UGHeader.PVP_SET_SUMMON;
                             break;
                         case 2809:
-                            value = UGHeader.C2S_DailyTaskCompleteAll;
+                            value = UGHeader.PVP_LOG_LIST;
                             break;
                         case 2851:
-                            value = UGHeader.C2S_GachaNormal;
+                            value = UGHeader.BATTLE_CASE_SKILL;
                             break;
                         case 2852:
-                            value = UGHeader.C2S_GachaSetRewardRefreshTime;
+                            value = UGHeader.BATTLE_CLIENT_PLAY_FINISH;
                             break;
                         case 2853:
-                            value = UGHeader.C2S_GachaSpin;
+                            value = UGHeader.BATTLE_EXIT;
                             break;
                         case 2854:
-                            value = UGHeader.C2S_GachaSpecial;
+                            value = UGHeader.BATTLE_START_TEST;
                             break;
                         case 2855:
-                            value = UGHeader.C2S_GachaShare;
+                            value = UGHeader.BATTLE_SUMMON_CALL;
                             break;
                         case 2951:
-                            value = UGHeader.C2S_PackageStoreGetReward;
+                            value = UGHeader.PLAYER_WORD_SET;
                             break;
                         case 2952:
-                            value = UGHeader.C2S_SpecialCoinStoreGetReward;
+                            value = UGHeader.PLAYER_INFO;
                             break;
                         case 2953:
-                            value = UGHeader.C2S_MonthlyCardInteract;
+                            value = UGHeader.PLAYER_CHANGE_NAME;
                             break;
                         case 3001:
-                            value = UGHeader.C2S_StandardCoinStoreGetReward;
+                            value = UGHeader.OPACT_CUMULATIVE_TOP_UP;
                             break;
                         case 3002:
-                            value = UGHeader.C2S_StandardDiamondStoreGetReward;
+                            value = UGHeader.OPACT_CUMULATIVE_COMSUME;
                             break;
                         case 3003:
-                            value = UGHeader.C2S_StoreGetPrice;
+                            value = UGHeader.OPACT_CONTINUE_TOP_UP;
                             break;
                         case 3004:
-                            value = UGHeader.C2S_StoreGetList;
+                            value = UGHeader.OPACT_SLOT_MACHINE;
                             break;
                         case 3005:
-                            value = UGHeader.C2S_RewardFreeClaim;
+                            value = UGHeader.OPACT_DRAW_TOP_UP_RANK;
                             break;
                         case 3006:
-                            value = UGHeader.C2S_PayOrderVerify;
+                            value = UGHeader.OPACT_DRAW_REWARD;
                             break;
                         case 3007:
-                            value = UGHeader.C2S_PayOrderDone;
+                            value = UGHeader.OPACT_OPEN;
                             break;
                         case 3301:
-                            value = UGHeader.C2S_StageGradeUp;
+                            value = UGHeader.CASUAL_CIRCLE_START;
                             break;
                         case 3302:
-                            value = UGHeader.C2S_TowerStageGetReward;
+                            value = UGHeader.CASUAL_CIRCLE_FINISH;
                             break;
                         case 3303:
-                            value = UGHeader.C2S_TowerStageBuy;
+                            value = UGHeader.CASUAL_INFO;
                             break;
                         case 3304:
-                            value = UGHeader.C2S_TowerStageEndClaim;
+                            value = UGHeader.CASUAL_JUMP_START;
                             break;
                         case 3305:
-                            value = UGHeader.C2S_TowerStageBeginClaim;
+                            value = UGHeader.CASUAL_JUMP_FINISH;
                             break;
                         case 3351:
-                            value = UGHeader.C2S_ItemCoreCardOpen;
+                            value = UGHeader.PLAYER_MINE_INFO;
                             break;
                         case 3352:
-                            value = UGHeader.C2S_ItemRarityUpUse;
+                            value = UGHeader.MINE_INFO;
                             break;
                         case 3353:
-                            value = UGHeader.C2S_ItemGachaUse;
+                            value = UGHeader.MINE_DETAIL_INFO;
                             break;
                         case 3354:
-                            value = UGHeader.C2S_ItemUpgradeUse;
+                            value = UGHeader.MINE_BATTLE;
                             break;
                         case 3355:
-                            value = UGHeader.C2S_ItemEnhanceUse;
+                            value = UGHeader.MINE_SET_DEFEND;
                             break;
                         case 3356:
-                            value = UGHeader.C2S_ItemPlatformRewardUse;
+                            value = UGHeader.MINE_GIVE_UP;
                             break;
                         case 3357:
-                            value = UGHeader.C2S_ItemAccessRewardUse;
+                            value = UGHeader.PLAYER_MINE_LOG;
                             break;
                         case 5001:
-                            value = UGHeader.C2S_PkGameStart;
+                            value = UGHeader.STC_REPEAT_LOGIN;
                             break;
                         case 5002:
-                            value = UGHeader.C2S_PkGameEnd;
+                            value = UGHeader.STC_PLAYER_RESOURCE;
                             break;
                         case 5003:
-                            value = UGHeader.C2S_PkGameSyncAtEnd;
+                            value = UGHeader.STC_PLAYER_PROPERTY;
                             break;
                         case 5004:
-                            value = UGHeader.Ranking_MatchResult;
+                            value = UGHeader.STC_PLAYER_TARGET;
                             break;
                         case 5005:
-                            value = UGHeader.S2C_PvsRoom;
+                            value = UGHeader.STC_PLAYER_ITEM;
                             break;
                         case 5006:
-                            value = UGHeader.S2C_PvsSyncPlayer;
+                            value = UGHeader.STC_PLAYER_DEBRIS;
                             break;
                         case 5007:
-                            value = UGHeader.S2C_PvsSyncPickClassic;
+                            value = UGHeader.STC_PLAYER_HERO;
                             break;
                         case 5008:
-                            value = UGHeader.S2C_PvsSyncPickOneRoundClassic;
+                            value = UGHeader.STC_PLAYER_DUNGEON;
                             break;
                         case 5009:
-                            value = UGHeader.S2C_PvsSyncPickOneRoundAttr;
+                            value = UGHeader.STC_PLAYER_SIGN;
                             break;
                         case 5010:
-                            value = UGHeader.S2C_PvsSyncPickAttr;
+                            value = UGHeader.STC_PLAYER_TASK_LIST;
                             break;
                         case 5011:
-                            value = UGHeader.S2C_PvsStateCoin;
+                            value = UGHeader.STC_PLAYER_TASK_ACCEPT;
                             break;
                         case 5012:
-                            value = UGHeader.S2C_PvsDoneSync;
+                            value = UGHeader.STC_PLAYER_TASK_FINISH;
                             break;
                         case 5013:
-                            value = UGHeader.S2C_PvsSyncRoundStateChange;
+                            value = UGHeader.STC_PLAYER_TASK_PROC;
                             break;
                         case 5014:
-                            value = UGHeader.S2C_PvsVoteStateChange;
+                            value = UGHeader.STC_PLAYER_HERO_GET;
                             break;
                         case 5015:
-                            value = UGHeader.S2C_PvsStateCoinChange;
+                            value = UGHeader.STC_PLAYER_ITEM_GET;
                             break;
                         case 5016:
-                            value = UGHeader.S2C_PvsDoneSyncNotice;
+                            value = UGHeader.STC_PLAYER_HERO_EXP;
                             break;
                         case 5017:
-                            value = UGHeader.S2C_PvsPlayerStateUpdate;
+                            value = UGHeader.STC_PLAYER_ACTION;
                             break;
                         case 5018:
-                            value = UGHeader.S2C_PvsReadyStateChange;
+                            value = UGHeader.STC_PLAYER_NEW_LETT;
                             break;
                         case 5019:
-                            value = UGHeader.S2C_PvsPlayerOffline;
+                            value = UGHeader.STC_PLAYER_JJC_DEFEND;
                             break;
                         case 5020:
-                            value = UGHeader.S2C_PvsRoomStateChange;
+                            value = UGHeader.STC_PLAYER_GUIDE_FINISH;
                             break;
                         case 5021:
-                            value = UGHeader.S2C_PvsSyncRoomForceQuitDone;
+                            value = UGHeader.STC_PLAYER_SHOP_CONFIG;
                             break;
                         case 5022:
-                            value = UGHeader.S2C_QRoomStart;
+                            value = UGHeader.STC_PLAYER_SHOP_SHOWING;
                             break;
                         case 5024:
-                            value = UGHeader.S2C_QRoomSyncRoom;
+                            value = UGHeader.STC_PLAYER_IMPREST;
                             break;
                         case 5025:
-                            value = UGHeader.S2C_QRoomSyncPlayer;
+                            value = UGHeader.STC_PLAYER_LOGINVO;
                             break;
                         case 5026:
-                            value = UGHeader.S2C_QRoomPlayerStateUpdate;
+                            value = UGHeader.STC_PLAYER_SCENARIOVO;
                             break;
                         case 5027:
-                            value = UGHeader.S2C_QRoomRemovePlayer;
+                            value = UGHeader.STC_PLAYER_TASK_DAILY_PROC;
                             break;
                         case 5028:
-                            value = UGHeader.S2C_QRoomReadyStateChange;
+                            value = UGHeader.STC_PLAYER_SALARY;
                             break;
                         case 5029:
-                            value = UGHeader.S2C_QRoomPlayerOffline;
+                            value = UGHeader.STC_PLAYER_CHAT;
                             break;
                         case 5030:
-                            value = UGHeader.S2C_QRoomSyncPickClassic;
+                            value = UGHeader.STC_PLAYER_FRIEND_REMOVE;
                             break;
                         case 5031:
-                            value = UGHeader.S2C_QRoomStackChange;
+                            value = UGHeader.STC_PLAYER_RUNE_GET;
                             break;
                         case 5032:
-                            value = UGHeader.S2C_QRoomWildCardChange;
+                            value = UGHeader.STC_PLAYER_RUNE_EXP;
                             break;
                         case 5033:
-                            value = UGHeader.S2C_QRoomUsedAttrChange;
+                            value = UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
                             break;
                         case 5034:
-                            value = UGHeader.S2C_QRoomRoomStateChange;
+                            value = UGHeader.STC_PLAYER_RUNE;
                             break;
                         case 5035:
-                            value = UGHeader.S2C_QRoomSyncRoomForceQuitDone;
+                            value = UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
                             break;
                         case 5036:
-                            value = UGHeader.S2C_PointGameSyncPoint;
+                            value = UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
                             break;
                         case 5037:
-                            value = UGHeader.S2C_PointGameSyncState;
+                            value = UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
                             break;
                         case 5038:
-                            value = UGHeader.S2C_PointGameStateAtEnd;
+                            value = UGHeader.STC_PLAYER_DUNGEON_REWARD;
                             break;
                         case 5039:
-                            value = UGHeader.S2C_PointStaminaWarning;
+                            value = UGHeader.STC_PLAYER_TASK_LIMITED;
                             break;
                         case 5040:
-                            value = UGHeader.S2C_PointGameStart;
+                            value = UGHeader.STC_PLAYER_ENTER_UNION;
                             break;
                         case 5041:
-                            value = UGHeader.S2C_PointGameSyncAtEnd;
+                            value = UGHeader.STC_PLAYER_GET_SUMMON;
                             break;
                         case 5042:
-                            value = UGHeader.S2C_PointGameSkipStatusChange;
+                            value = UGHeader.STC_PLAYER_GET_HERO;
                             break;
                         case 5043:
-                            value = UGHeader.S2C_PointGameSkipSync;
+                            value = UGHeader.STC_PLAYER_TASK_HERO;
                             break;
                         case 5044:
-                            value = UGHeader.Ranking_PkRankingInfo;
+                            value = UGHeader.STC_PLAYER_TASK_HERO_FINISH;
                             break;
                         case 5045:
-                            value = UGHeader.S2C_PvpPlayerStatusChange;
+                            value = UGHeader.STC_PLAYER_SUMMON_LIST;
                             break;
                         case 5046:
-                            value = UGHeader.S2C_DuoRoomLockChange;
+                            value = UGHeader.STC_PLAYER_ACTIVITY;
                             break;
                         case 5047:
-                            value = UGHeader.S2C_DuoRoomStart;
+                            value = UGHeader.STC_UNION_NEW_LOG;
                             break;
                         case 5048:
-                            value = UGHeader.S2C_DuoSyncRoom;
+                            value = UGHeader.STC_PVP_MATCH;
                             break;
                         case 5049:
-                            value = UGHeader.S2C_DuoSyncPlayer;
+                            value = UGHeader.STC_PVP_REMOVE;
                             break;
                         case 5050:
-                            value = UGHeader.S2C_DuoPlayerStateUpdate;
+                            value = UGHeader.STC_PVP_SETTEAM;
                             break;
                         case 5051:
-                            value = UGHeader.S2C_DuoRemovePlayer;
+                            value = UGHeader.STC_PVP_SET_START;
                             break;
                         case 5052:
-                            value = UGHeader.S2C_DuoReadyStateChange;
+                            value = UGHeader.STC_PVP_OVER;
                             break;
                         case 5053:
-                            value = UGHeader.S2C_DuoPlayerOffline;
+                            value = UGHeader.STC_PVP_TIMEOUT;
                             break;
                         case 5054:
-                            value = UGHeader.S2C_DuoSyncPickClassic;
+                            value = UGHeader.STC_PLAYER_HONOR;
                             break;
                         case 5055:
-                            value = UGHeader.S2C_DuoStackChange;
+                            value = UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
                             break;
                         case 5056:
-                            value = UGHeader.S2C_DuoWildCardChange;
+                            value = UGHeader.STC_GAME_OPACT_INFO;
                             break;
                         case 5057:
-                            value = UGHeader.S2C_DuoUsedAttrChange;
+                            value = UGHeader.STC_PLAYER_KICK_UNION;
                             break;
                         case 5058:
-                            value = UGHeader.S2C_DuoRoomStateChange;
+                            value = UGHeader.STC_PLAYER_TASK_DAY7;
                             break;
                         case 5059:
-                            value = UGHeader.S2C_DuoRoomSyncRoomForceQuitDone;
+                            value = UGHeader.STC_PLAYER_MINE_MISS;
                             break;
                         case 5060:
-                            value = UGHeader.S2C_DuoPingChange;
+                            value = UGHeader.STC_PLAYER_ACHIEVE;
                             break;
                         case 5100:
-                            value = UGHeader.S2C_ArenaStaminaWarning;
+                            value = UGHeader.STC_BATTLE_ACTION;
                             break;
                         case 5101:
-                            value = UGHeader.S2C_ArenaGameReady;
+                            value = UGHeader.STC_BATTLE_START;
                             break;
                         case 5102:
-                            value = UGHeader.S2C_ArenaGameSyncPick;
+                            value = UGHeader.STC_BATTLE_END;
                             break;
                         case 5103:
-                            value = UGHeader.S2C_ArenaGameState;
+                            value = UGHeader.STC_JJC_BATTLE_RESULT;
                             break;
                         case 5104:
-                            value = UGHeader.S2C_ArenaGameSyncAtEnd;
+                            value = UGHeader.STC_GAME_BROADCAST;
                             break;
                         case 5105:
-                            value = UGHeader.S2C_ArenaPlayerStatusChange;
+                            value = UGHeader.STC_SYSTEM_BROADCAST;
                             break;
                         case 5106:
-                            value = UGHeader.S2C_ArenaPlayerRespond;
+                            value = UGHeader.STC_PLAYER_IMPREST_NO;
                             break;
                         case 5107:
-                            value = UGHeader.S2C_PvsRoomTimeoutCount;
+                            value = UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
                             break;
                         case 5108:
-                            value = UGHeader.S2C_ChallengeSerialWinChange;
+                            value = UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
                             break;
                         case 5109:
-                            value = UGHeader.S2C_ChallengeDefendTeamInfoChange;
+                            value = UGHeader.STC_OPACT_INFO;
                             break;
                         case 7001:
-                            value = UGHeader.S2C_ED_ErrorCode;
+                            value = UGHeader.GM_TASK_ACCEPT;
                             break;
                         case 7002:
-                            value = UGHeader.S2C_ED_ErrorInfo;
+                            value = UGHeader.GM_TASK_FINISH;
                             break;
                         case 7003:
-                            value = UGHeader.S2C_PlayerResultInfo;
+                            value = UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
                             break;
                         case 9001:
-                            value = UGHeader.C2S_Poison;
+                            value = UGHeader.STC_SERVER_STOP;
                             break;
                         // Reached for 0, for negative numbers, and for any positive code without a
                         // case above.

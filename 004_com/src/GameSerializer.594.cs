@@ -3,7 +3,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using com.tortemex.game.protocol.game;
 
-public sealed class GameSerializer : TypeModel
+public sealed partial class GameSerializer : TypeModel
 {
     /// <summary>
     /// Serializes a PVPCancelResponse as protobuf; header is field 1, written as a varint only when
@@ -18,9 +18,9 @@ public sealed class GameSerializer : TypeModel
         com.tortemex.game.protocol.game.UGHeader header = instance.header;
         // Skipping RET_SUCCESS keeps it implicit, so readers must treat an absent field 1 as
         // success.
-        if (header != com.tortemex.game.protocol.game.UGHeader.RET_SUCCESS)
+        if (header != com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             if (Enum.IsDefined(typeof(com.tortemex.game.protocol.game.UGHeader), header))
             {
                 ProtoWriter.WriteInt32((int)header, dest);

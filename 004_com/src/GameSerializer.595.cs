@@ -1,7 +1,7 @@
 using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
-public sealed class GameSerializer : TypeModel {
+public sealed partial class GameSerializer : TypeModel {
     /// <summary>
     /// Fills the given instance, or creates one on first need, from the reader's current message;
     /// the result is never null, even for an input with no fields.

@@ -23,7 +23,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
         // depends on the reading side treating a missing field 1 as UG_ChatCloseRequest. Changing
         // the default here without changing it for readers would turn that missing field into a
         // different header.
-        if (val != global::com.tortemex.game.protocol.game.UGHeader.UG_ChatCloseRequest)
+        if (val != global::com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE)
         {
             // The key for field 1 with wire type Variant is the single byte 0x08, computed as (1
             // << 3) | 0. It is written before the switch checks the value. If the value then turns
@@ -39,807 +39,807 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
             // listed here has its own number.
             switch(val)
             {
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_LoginRequest:
+                case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN:
                     // The member's int value is what goes on the wire. Renumbering any member
                     // below changes the bytes sent and breaks any peer that still uses the old
                     // number. A negative value would be sign-extended to ten varint bytes under
                     // the protobuf int32 encoding.
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_LoginRequest, dest);
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_LoginRequest2:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_LoginRequest2, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_LogoutNotify:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_LogoutNotify, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_ReconnectRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_ReconnectRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_BeatHeartRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_BeatHeartRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_SingleInstanceRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_SingleInstanceRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_MultiLanguageRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_MultiLanguageRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_ServerCriticalRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_ServerCriticalRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_CreateRoleRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_CreateRoleRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_EnterWorldRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_EnterWorldRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_LeaveWorldRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_LeaveWorldRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_DestroyRoleCheckRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_DestroyRoleCheckRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_END:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.BATTLE_END, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_DestroyRoleRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_DestroyRoleRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_DestroyRoleCancelRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_DestroyRoleCancelRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_ModifyHeadRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_ModifyHeadRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_ModifyNameRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_ModifyNameRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_ExpandStorageRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_ExpandStorageRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_ClearRolePreloadRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_ClearRolePreloadRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_ReplaceBagRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_ReplaceBagRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_MoveBagItemRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_MoveBagItemRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_DestroyBagItemRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_DestroyBagItemRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_ShineItemRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_ShineItemRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_UseBagItemRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_UseBagItemRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.ITEM_SELL:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.ITEM_SELL, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_ExpandBagSpaceRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_ExpandBagSpaceRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.ITEM_USE:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.ITEM_USE, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_SortBagItemRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_SortBagItemRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_DiscardsBagItemRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_DiscardsBagItemRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_CloseBagRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_CloseBagRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_GetStorageRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_GetStorageRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_ReplaceStorageRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_ReplaceStorageRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_MoveStorageItemRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_MoveStorageItemRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_DestoryStorageItemRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_DestoryStorageItemRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_ShineStorageItemRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_ShineStorageItemRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.HERO_CREATE:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.HERO_CREATE, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_SortStorageItemRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_SortStorageItemRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_CloseStorageRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_CloseStorageRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_VipGradeRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_VipGradeRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_VipShopRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_VipShopRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_VipShopBuyRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_VipShopBuyRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_VipGiftRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_VipGiftRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_VipGiftReceiveRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_VipGiftReceiveRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.SHOP_BUY:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.SHOP_BUY, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_VipWarehouseBuyRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_VipWarehouseBuyRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_VipBuyGoodsRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_VipBuyGoodsRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_GetHangupRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_GetHangupRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.LETT_READ:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.LETT_READ, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_SelectHangupBossRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_SelectHangupBossRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_AFKRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_AFKRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.JJC_OPEN:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.JJC_OPEN, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_GetTaskRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_GetTaskRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_AbandonTaskRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_AbandonTaskRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_SubmitTaskItemRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_SubmitTaskItemRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_FinishTaskRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_FinishTaskRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_RenewalTaskRewardRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_RenewalTaskRewardRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_GetFriendRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_GetFriendRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_AddFriendRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_AddFriendRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_AgreeFriendRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_AgreeFriendRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_RemoveFriendRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_RemoveFriendRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.TASK_FINISH:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.TASK_FINISH, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_DestroyFreindRequestRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_DestroyFreindRequestRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_ClearFreindRequestRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_ClearFreindRequestRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_ModifyFriendRemarkRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_ModifyFriendRemarkRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_AutoAddFriendRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_AutoAddFriendRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_GetEmailRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_GetEmailRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_ReadEmailRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_ReadEmailRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_ReceiveEmailRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_ReceiveEmailRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_SendEmailRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_SendEmailRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_DeleteEmailRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_DeleteEmailRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_TransmitMailRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_TransmitMailRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_GetTeamRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_GetTeamRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_CreateTeamRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_CreateTeamRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_ReadyTeamRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_ReadyTeamRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_LeaveTeamRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_LeaveTeamRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_DismissTeamRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_DismissTeamRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_InviteTeamRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_InviteTeamRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_ResponseTeamRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_ResponseTeamRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.DRAW_BASE:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.DRAW_BASE, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_AgreeTeamInvitationRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_AgreeTeamInvitationRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.DRAW_BUY:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.DRAW_BUY, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_KickTeamMemberRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_KickTeamMemberRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.RES_BUY:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.RES_BUY, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_TmpLeaveTeamRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_TmpLeaveTeamRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_GetSchoolRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_GetSchoolRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_SetWorkRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_SetWorkRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_TakeContributeRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_TakeContributeRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.TOP_PVP:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.TOP_PVP, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_LeaveSchoolRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_LeaveSchoolRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_CreateSchoolRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_CreateSchoolRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_ComplainSchoolRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_ComplainSchoolRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_ApplySchoolPersonRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_ApplySchoolPersonRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_AgreeApplyPersonRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_AgreeApplyPersonRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_ApplySchoolListRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_ApplySchoolListRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_CancelApplySchoolRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_CancelApplySchoolRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_InviteSchoolRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_InviteSchoolRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_AgreeInviteRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_AgreeInviteRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_ModifySchoolNoticeRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_ModifySchoolNoticeRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_SchoolPermissionRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_SchoolPermissionRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_AppointSchoolRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_AppointSchoolRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_AbdicateSchoolRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_AbdicateSchoolRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_KickSchoolMemberRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_KickSchoolMemberRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_ServerShowSchoolRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_ServerShowSchoolRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_SearchForSchoolRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_SearchForSchoolRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_ModifySchoolNameRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_ModifySchoolNameRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_SchoolSettingRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_SchoolSettingRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.SALARY_INFO:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.SALARY_INFO, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_DismissSchoolRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_DismissSchoolRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_OpenRankingRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_OpenRankingRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.POWER_ADD:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.POWER_ADD, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_CloseRankingRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_CloseRankingRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.AC_LEVEL:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.AC_LEVEL, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_GetRankingRewardRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_GetRankingRewardRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_ChatOpenRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_ChatOpenRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_ChatCloseRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_ChatCloseRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_ChatSendRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_ChatSendRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_ChatHistoryRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_ChatHistoryRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_ChatPrivateRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_ChatPrivateRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_ChatBlockRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_ChatBlockRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_SetupAttributePromptRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_SetupAttributePromptRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.CHAT_UNION:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.CHAT_UNION, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_OpenAttributePromptRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_OpenAttributePromptRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_CloseAttributePromptRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_CloseAttributePromptRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_SetupInvasionPromptRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_SetupInvasionPromptRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_OpenInvasionPromptRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_OpenInvasionPromptRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_CloseInvasionPromptRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_CloseInvasionPromptRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_GetServerTimeStampRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_GetServerTimeStampRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_DisplayCharacterRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_DisplayCharacterRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_AbnormalNetRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_AbnormalNetRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_GetAttributesRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_GetAttributesRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_AddAttributePointRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_AddAttributePointRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_RecoverAttributeRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_RecoverAttributeRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_HealthTipsRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_HealthTipsRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_GetOpenFunctionRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_GetOpenFunctionRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_EpisodeCompleteRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_EpisodeCompleteRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_FeatureRewardRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_FeatureRewardRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_EntrustQuestRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_EntrustQuestRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_GetEntrustListRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_GetEntrustListRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_CREATE:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UNION_CREATE, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_TakeEntrustQuestRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_TakeEntrustQuestRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_TakeOverEntrustQuestRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_TakeOverEntrustQuestRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_CancelEntrustQuestRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_CancelEntrustQuestRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_FindEntrustQuestRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_FindEntrustQuestRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_QUIT:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UNION_QUIT, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_EntrustMemberListRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_EntrustMemberListRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_AgreeJoinEntrustRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_AgreeJoinEntrustRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_KICK:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UNION_KICK, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_JoinEntrustRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_JoinEntrustRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_EntrustCandidatesListRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_EntrustCandidatesListRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_GetExchangeEntrustTokenRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_GetExchangeEntrustTokenRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_BuyExchangeEntrustTokenRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_BuyExchangeEntrustTokenRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_NpcShopRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_NpcShopRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_DONATE:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UNION_DONATE, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_NpcBuyRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_NpcBuyRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_NpcBuyCheckRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_NpcBuyCheckRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_CloseNpcShopRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_CloseNpcShopRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_NormalNpcShopRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_NormalNpcShopRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_LIST:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UNION_LIST, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_NormalNpcBuyRquest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_NormalNpcBuyRquest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_NormalNpcBuyCheckRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_NormalNpcBuyCheckRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_LOG:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UNION_LOG, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_CloseNormalNpcShopRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_CloseNormalNpcShopRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_INFO:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UNION_INFO, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_GetSpecialNpcShopRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_GetSpecialNpcShopRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_SpecialNpcBuyRquest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_SpecialNpcBuyRquest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_RESET:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UNION_RESET, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_CloseSpecialNpcShopRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_CloseSpecialNpcShopRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_GetTradeNpcShopRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_GetTradeNpcShopRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_TradeNpcBuyRquest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_TradeNpcBuyRquest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_CloseTradeNpcShopRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_CloseTradeNpcShopRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_DRAW:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UNION_DRAW, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_GetRankingListRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_GetRankingListRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_GetMetalsCartPlanRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_GetMetalsCartPlanRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_READY:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UNION_READY, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_GetGamblingBookRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_GetGamblingBookRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_ClearQuickBuyShoppingCartRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_ClearQuickBuyShoppingCartRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_SetQuickBuyShoppingCartRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_SetQuickBuyShoppingCartRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_QuickBuyRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_QuickBuyRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_QuickBuyListenRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_QuickBuyListenRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_QuickBuyCashableRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_QuickBuyCashableRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_QuickBuyCashRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_QuickBuyCashRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_ResetAutoRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_ResetAutoRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_OfflineAutoRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_OfflineAutoRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_GetSkillRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_GetSkillRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.PVP_MATCH:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.PVP_MATCH, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_LearnSkillRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_LearnSkillRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_UpgradeSkillRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_UpgradeSkillRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_SetSkillShortcutRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_SetSkillShortcutRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.PVP_INFO:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.PVP_INFO, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_ResetSkillRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_ResetSkillRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_GetSkillBookRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_GetSkillBookRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.PVP_QUIT:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.PVP_QUIT, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_UseSkillBookRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_UseSkillBookRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.PVP_REWARD:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.PVP_REWARD, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_CloseSkillRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_CloseSkillRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_GetEquipRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_GetEquipRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_WearEquipRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_WearEquipRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_TakeOffEquipRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_TakeOffEquipRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_StrengthenEquipRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_StrengthenEquipRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_RefineEquipRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_RefineEquipRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_InlayGemRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_InlayGemRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_RemoveGemRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_RemoveGemRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_SynthesizeGemRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_SynthesizeGemRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_RepairEquipRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_RepairEquipRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_CloseEquipRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_CloseEquipRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_GetPetRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_GetPetRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_SummonPetRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_SummonPetRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_RecallPetRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_RecallPetRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_FeedPetRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_FeedPetRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_RenamePetRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_RenamePetRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_ReleasePetRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_ReleasePetRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_UpgradePetRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_UpgradePetRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_ClosePetRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_ClosePetRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_GetMountRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_GetMountRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_RideMountRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_RideMountRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_DismountRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_DismountRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_UpgradeMountRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_UpgradeMountRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_CloseMountRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_CloseMountRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.MINE_INFO:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.MINE_INFO, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_GetMallRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_GetMallRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_MallBuyRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_MallBuyRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_MallGiftRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_MallGiftRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_GetRechargeRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_GetRechargeRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_RechargeRewardRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_RechargeRewardRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_FirstRechargeRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_FirstRechargeRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_CloseMallRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_CloseMallRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_GetActivityRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_GetActivityRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_JoinActivityRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_JoinActivityRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_ActivityRewardRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_ActivityRewardRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_GetSignInRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_GetSignInRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_SignInRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_SignInRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_SignInRewardRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_SignInRewardRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_GetOnlineRewardRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_GetOnlineRewardRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_ReceiveOnlineRewardRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_ReceiveOnlineRewardRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_GetLevelRewardRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_GetLevelRewardRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_ReceiveLevelRewardRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_ReceiveLevelRewardRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_GetAchievementRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_GetAchievementRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_AchievementRewardRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_AchievementRewardRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_GetTitleRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_GetTitleRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_UseTitleRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_UseTitleRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_HideTitleRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_HideTitleRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_CloseTitleRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_CloseTitleRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_TradeInviteRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_TradeInviteRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_TradeAgreeRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_TradeAgreeRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_TradeSetItemRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_TradeSetItemRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_TradeLockRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_TradeLockRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_TradeConfirmRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_TradeConfirmRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_TradeCancelRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_TradeCancelRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_GetAuctionRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_GetAuctionRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_AuctionSellRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_AuctionSellRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_AuctionBuyRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_AuctionBuyRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_AuctionCancelRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_AuctionCancelRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_AuctionSearchRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_AuctionSearchRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_AuctionHistoryRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_AuctionHistoryRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_CloseAuctionRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_CloseAuctionRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_GetDungeonRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_GetDungeonRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_EnterDungeonRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_EnterDungeonRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_LeaveDungeonRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_LeaveDungeonRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_DungeonRewardRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_DungeonRewardRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_ResetDungeonRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_ResetDungeonRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_SweepDungeonRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_SweepDungeonRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_DungeonRankRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_DungeonRankRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_MatchDungeonRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_MatchDungeonRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_CancelMatchDungeonRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_CancelMatchDungeonRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_CloseDungeonRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_CloseDungeonRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_GetArenaRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_GetArenaRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_ArenaChallengeRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_ArenaChallengeRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_ArenaRankRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_ArenaRankRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_ArenaRewardRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_ArenaRewardRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_ArenaBuyTimesRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_ArenaBuyTimesRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_ArenaRecordRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_ArenaRecordRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_ArenaRefreshRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_ArenaRefreshRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_CloseArenaRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_CloseArenaRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_MoveRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_MoveRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_StopMoveRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_StopMoveRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_TransferRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_TransferRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_ChangeLineRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_ChangeLineRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_GetLineListRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_GetLineListRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_ReviveRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_ReviveRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_PickUpRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_PickUpRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_UseSkillRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_UseSkillRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_GetSettingRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_GetSettingRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_SaveSettingRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_SaveSettingRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_ReportPlayerRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_ReportPlayerRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_ViewPlayerRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_ViewPlayerRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_GetNoticeRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_GetNoticeRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_GetGiftCodeRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_GetGiftCodeRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_UseGiftCodeRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_UseGiftCodeRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_GetWelfareRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_GetWelfareRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_ReceiveWelfareRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_ReceiveWelfareRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_GetGuideRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_GetGuideRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_FinishGuideRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_FinishGuideRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_GetBlacklistRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_GetBlacklistRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_MergeServer_PlayerInfoRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_MergeServer_PlayerInfoRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_MergeServer_ChooseMergeRequest:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_MergeServer_ChooseMergeRequest, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_Gm_EquipSwaggerPointsRequestReq:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_Gm_EquipSwaggerPointsRequestReq, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM, dest);
                     break;
-                case global::com.tortemex.game.protocol.game.UGHeader.UG_Gm_EquipSwaggerPointsRequestChangeReq:
-                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.UG_Gm_EquipSwaggerPointsRequestChangeReq, dest);
+                case global::com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP:
+                    ProtoWriter.WriteInt32((int) global::com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP, dest);
                     break;
                 // Reached by any value that matches none of the named members, such as an int cast
                 // to UGHeader outside the declared set.

@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 /// so the field numbers and enum values written here must stay in step with whatever reads these
 /// messages.
 /// </summary>
-public sealed class GameSerializer : TypeModel {
+public sealed partial class GameSerializer : TypeModel {
 	/// <summary>
 	/// Writes a PVPRewardRequest. The header is field 1, followed by any extension data the
 	/// instance carries. The caller supplies a ProtoWriter already positioned inside this message.
@@ -34,808 +34,808 @@ public sealed class GameSerializer : TypeModel {
 			switch (val) {
 			// The cluster-level headers use the 101 to 111 range. For example, Login goes out as
 			// the varint for 101.
-			case com.tortemex.game.protocol.game.UGHeader.Login:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN:
 				ProtoBuf.ProtoWriter.WriteInt32(101, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.Logout:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT:
 				ProtoBuf.ProtoWriter.WriteInt32(102, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.HelpCluster:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE:
 				ProtoBuf.ProtoWriter.WriteInt32(103, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.OledItemCountCluster:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME:
 				ProtoBuf.ProtoWriter.WriteInt32(104, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.SequencedServiceCluster:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN:
 				ProtoBuf.ProtoWriter.WriteInt32(105, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.ReserveNameCluster:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
 				ProtoBuf.ProtoWriter.WriteInt32(106, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.AdminCluster:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME:
 				ProtoBuf.ProtoWriter.WriteInt32(107, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.CharacterCluster:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD:
 				ProtoBuf.ProtoWriter.WriteInt32(108, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.ItemCluster:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
 				ProtoBuf.ProtoWriter.WriteInt32(109, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.MoveCluster:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
 				ProtoBuf.ProtoWriter.WriteInt32(110, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PlayerDataCluster:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST:
 				ProtoBuf.ProtoWriter.WriteInt32(111, dest);
 				break;
 			// Feature groups occupy their own blocks of numbers: 2xx, 3xx, then 1001 and up in
 			// steps of roughly a hundred per group. Gaps inside a block, such as the missing 1205
 			// and 2153, are simply left unused here.
-			case com.tortemex.game.protocol.game.UGHeader.C_SET_LIFE_LIMITED_WEAPON:
+			case com.tortemex.game.protocol.game.UGHeader.BATTLE_END:
 				ProtoBuf.ProtoWriter.WriteInt32(201, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_SET_LIFE_LIMITED_WEAPON:
+			case com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN:
 				ProtoBuf.ProtoWriter.WriteInt32(202, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_SET_LIFE_LIMITED_PRODUCT:
+			case com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(301, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_SET_LIFE_LIMITED_PRODUCT:
+			case com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS:
 				ProtoBuf.ProtoWriter.WriteInt32(302, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_NONE_USE_LIFE_LIMITED_PRODUCT:
+			case com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING:
 				ProtoBuf.ProtoWriter.WriteInt32(303, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQUEST_SERVICE_SIGHTMARE:
+			case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART:
 				ProtoBuf.ProtoWriter.WriteInt32(1001, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_SERVICE_RESULT_SIGHTMARE:
+			case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH:
 				ProtoBuf.ProtoWriter.WriteInt32(1002, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_SERVICE_ISSUED_SIGHTMARE:
+			case com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP:
 				ProtoBuf.ProtoWriter.WriteInt32(1003, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REFRESH_SERVICE_SIGHTMARE:
+			case com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET:
 				ProtoBuf.ProtoWriter.WriteInt32(1004, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_SERVICE_REFRESHED_SIGHTMARE:
+			case com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD:
 				ProtoBuf.ProtoWriter.WriteInt32(1005, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQUEST_SERVICE_NOAH:
+			case com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND:
 				ProtoBuf.ProtoWriter.WriteInt32(1101, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_SERVICE_RESULT_NOAH:
+			case com.tortemex.game.protocol.game.UGHeader.ITEM_SELL:
 				ProtoBuf.ProtoWriter.WriteInt32(1102, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_SERVICE_ISSUED_NOAH:
+			case com.tortemex.game.protocol.game.UGHeader.ITEM_USE:
 				ProtoBuf.ProtoWriter.WriteInt32(1103, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REFRESH_SERVICE_NOAH:
+			case com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
 				ProtoBuf.ProtoWriter.WriteInt32(1104, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_SERVICE_REFRESHED_NOAH:
+			case com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(1105, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQUEST_SERVICE_SIMBA:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP:
 				ProtoBuf.ProtoWriter.WriteInt32(1201, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_SERVICE_RESULT_SIMBA:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL:
 				ProtoBuf.ProtoWriter.WriteInt32(1202, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_SERVICE_DONE_SIMBA:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA:
 				ProtoBuf.ProtoWriter.WriteInt32(1203, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_SERVICE_EQUIPMENTSORTED_SIMBA:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR:
 				ProtoBuf.ProtoWriter.WriteInt32(1204, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CREATE_SERVICE_SIMBA:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL:
 				ProtoBuf.ProtoWriter.WriteInt32(1206, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_CREATE_RESULT_SIMBA:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_CREATE:
 				ProtoBuf.ProtoWriter.WriteInt32(1207, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_SERVICE_CREATED_SIMBA:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE:
 				ProtoBuf.ProtoWriter.WriteInt32(1208, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CREATE_SERVICE_REQUEST_SIMBA:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE:
 				ProtoBuf.ProtoWriter.WriteInt32(1209, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CREATE_SERVICE_CONFIRM_SIMBA:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE:
 				ProtoBuf.ProtoWriter.WriteInt32(1210, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CREATE_SERVICE_CANCEL_SIMBA:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT:
 				ProtoBuf.ProtoWriter.WriteInt32(1211, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_CREATE_SERVICE_CANCEL_SIMBA:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW:
 				ProtoBuf.ProtoWriter.WriteInt32(1212, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REVISE_REQUEST_CUBE_OPTION:
+			case com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL:
 				ProtoBuf.ProtoWriter.WriteInt32(1301, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_REVISE_RESULT_CUBE_OPTION:
+			case com.tortemex.game.protocol.game.UGHeader.SHOP_BUY:
 				ProtoBuf.ProtoWriter.WriteInt32(1302, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REVISE_CONFIRM_CUBE_OPTION:
+			case com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH:
 				ProtoBuf.ProtoWriter.WriteInt32(1303, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQUEST_SERVICE_RANDOMBOX:
+			case com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST:
 				ProtoBuf.ProtoWriter.WriteInt32(1401, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_SERVICE_RESULT_RANDOMBOX:
+			case com.tortemex.game.protocol.game.UGHeader.LETT_READ:
 				ProtoBuf.ProtoWriter.WriteInt32(1402, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_SERVICE_ISSUED_RANDOMBOX:
+			case com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED:
 				ProtoBuf.ProtoWriter.WriteInt32(1403, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQ_FROST_DAMAGE_HISTORY:
+			case com.tortemex.game.protocol.game.UGHeader.JJC_OPEN:
 				ProtoBuf.ProtoWriter.WriteInt32(1501, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_ACK_FROST_DAMAGE_HISTORY:
+			case com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH:
 				ProtoBuf.ProtoWriter.WriteInt32(1502, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQ_FROST_DAMAGE_RANKING:
+			case com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE:
 				ProtoBuf.ProtoWriter.WriteInt32(1503, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_ACK_FROST_DAMAGE_RANKING:
+			case com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT:
 				ProtoBuf.ProtoWriter.WriteInt32(1504, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQ_FROST_DROP_ITEM:
+			case com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD:
 				ProtoBuf.ProtoWriter.WriteInt32(1505, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQ_FROST_DROP_ITEM_HISTORY:
+			case com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND:
 				ProtoBuf.ProtoWriter.WriteInt32(1506, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQ_FROST_DAMAGE_ITEM_HISTORY:
+			case com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST:
 				ProtoBuf.ProtoWriter.WriteInt32(1507, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQUEST_SERVICE_RIZFELL:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT:
 				ProtoBuf.ProtoWriter.WriteInt32(1601, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_SERVICE_RESULT_RIZFELL:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP:
 				ProtoBuf.ProtoWriter.WriteInt32(1602, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_SERVICE_ISSUED_RIZFELL:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_FINISH:
 				ProtoBuf.ProtoWriter.WriteInt32(1603, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_SERVICE_DONE_RIZFELL:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN:
 				ProtoBuf.ProtoWriter.WriteInt32(1604, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQ_RIZFELL_DAMAGE_RANKING:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD:
 				ProtoBuf.ProtoWriter.WriteInt32(1605, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_ACK_RIZFELL_DAMAGE_RANKING:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE:
 				ProtoBuf.ProtoWriter.WriteInt32(1606, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQ_RIZFELL_USE_ITEM_CNT:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(1607, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQ_RIZFELL_DAMAGE_HISTORY:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD:
 				ProtoBuf.ProtoWriter.WriteInt32(1608, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_ACK_RIZFELL_DAMAGE_HISTORY:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK:
 				ProtoBuf.ProtoWriter.WriteInt32(1609, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQ_RIZFELL_DAMAGE:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT:
 				ProtoBuf.ProtoWriter.WriteInt32(1610, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQ_RIZFELL_DROP_ITEM:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP:
 				ProtoBuf.ProtoWriter.WriteInt32(1611, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQ_RIZFELL_DROP_ITEM_HISTORY:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH:
 				ProtoBuf.ProtoWriter.WriteInt32(1612, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_REQ_RIZFELL_DROP_ITEM_HISTORY:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7:
 				ProtoBuf.ProtoWriter.WriteInt32(1613, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQ_RIZFELL_DAMGAE_ITEM_HISTORY_BY_CREATURE:
+			case com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH:
 				ProtoBuf.ProtoWriter.WriteInt32(1614, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQ_DEMON_STOF_DAMAGE_HISTORY:
+			case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN:
 				ProtoBuf.ProtoWriter.WriteInt32(1701, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_ACK_DEMON_STOF_DAMAGE_HISTORY:
+			case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET:
 				ProtoBuf.ProtoWriter.WriteInt32(1702, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQ_DEMON_STOF_DAMAGE_RANKING:
+			case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD:
 				ProtoBuf.ProtoWriter.WriteInt32(1703, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_ACK_DEMON_STOF_DAMAGE_RANKING:
+			case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART:
 				ProtoBuf.ProtoWriter.WriteInt32(1704, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQ_DEMON_STOF_DROP_ITEM:
+			case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH:
 				ProtoBuf.ProtoWriter.WriteInt32(1705, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQUEST_SERVICE_BATTERING_REWORD:
+			case com.tortemex.game.protocol.game.UGHeader.DRAW_BASE:
 				ProtoBuf.ProtoWriter.WriteInt32(1801, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_SERVICE_RESULT_BATTERING_REWORD:
+			case com.tortemex.game.protocol.game.UGHeader.DRAW_BUY:
 				ProtoBuf.ProtoWriter.WriteInt32(1802, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQUEST_SERVICE_SOS:
+			case com.tortemex.game.protocol.game.UGHeader.RES_BUY:
 				ProtoBuf.ProtoWriter.WriteInt32(1901, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQUEST_SERVICE_OPERATION_ROOM:
+			case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL:
 				ProtoBuf.ProtoWriter.WriteInt32(1951, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REFRESH_SERVICE_OPERATION_ROOM:
+			case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY:
 				ProtoBuf.ProtoWriter.WriteInt32(1952, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQUEST_SERVICE_CORRUPTEDCONTACT:
+			case com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT:
 				ProtoBuf.ProtoWriter.WriteInt32(1953, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_SERVICE_RESULT_OPERATION_ROOM:
+			case com.tortemex.game.protocol.game.UGHeader.TOP_PVP:
 				ProtoBuf.ProtoWriter.WriteInt32(1954, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_SERVICE_ISSUED_OPERATION_ROOM:
+			case com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(1955, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_SERVICE_CLOSE_OPERATION_ROOM:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(1956, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_FULL_CURE:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(2001, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQ_FULL_CURE:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE:
 				ProtoBuf.ProtoWriter.WriteInt32(2002, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_ACK_FULL_CURE:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD:
 				ProtoBuf.ProtoWriter.WriteInt32(2003, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQ_FULL_CURE_RESULT:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10:
 				ProtoBuf.ProtoWriter.WriteInt32(2004, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_ACK_FULL_CURE_RESULT:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE:
 				ProtoBuf.ProtoWriter.WriteInt32(2005, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQ_FULL_CURE_REWARD_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND:
 				ProtoBuf.ProtoWriter.WriteInt32(2006, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_ACK_FULL_CURE_REWARD_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10:
 				ProtoBuf.ProtoWriter.WriteInt32(2007, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQ_FULL_CURE_REWARD:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST:
 				ProtoBuf.ProtoWriter.WriteInt32(2008, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_ACK_FULL_CURE_REWARD:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE:
 				ProtoBuf.ProtoWriter.WriteInt32(2009, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQ_FULL_CURE_RESTORE_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE:
 				ProtoBuf.ProtoWriter.WriteInt32(2010, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQ_RSURECT_CAR_DAMAGE_HISTORY:
+			case com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH:
 				ProtoBuf.ProtoWriter.WriteInt32(2051, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_ACK_RESURECT_CAR_DAMAGE_HIISTORY:
+			case com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH:
 				ProtoBuf.ProtoWriter.WriteInt32(2052, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_FULL_CURE_HARD:
+			case com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT:
 				ProtoBuf.ProtoWriter.WriteInt32(2061, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQ_FULL_CURE_HARD:
+			case com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST:
 				ProtoBuf.ProtoWriter.WriteInt32(2062, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_ACK_FULL_CURE_HARD:
+			case com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO:
 				ProtoBuf.ProtoWriter.WriteInt32(2063, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_NFY_THREATENCY_KING_OWNERINFO:
+			case com.tortemex.game.protocol.game.UGHeader.SALARY_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(2101, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQ_THREATENCY_KING_DAMAGE_RANKING:
+			case com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN:
 				ProtoBuf.ProtoWriter.WriteInt32(2102, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQUEST_SERVICE_BREAKDOWN_CAR:
+			case com.tortemex.game.protocol.game.UGHeader.POWER_ADD:
 				ProtoBuf.ProtoWriter.WriteInt32(2151, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_SERVICE_RESULT_BREAKDOWN_CAR:
+			case com.tortemex.game.protocol.game.UGHeader.AC_LEVEL:
 				ProtoBuf.ProtoWriter.WriteInt32(2152, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_SERVICE_DONE_BREAKDOWN_CAR:
+			case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN:
 				ProtoBuf.ProtoWriter.WriteInt32(2154, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_SERVICE_REWARD_BREAKDOWN_CAR:
+			case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY:
 				ProtoBuf.ProtoWriter.WriteInt32(2155, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQ_MORE_SIMBA_HISTORY_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN:
 				ProtoBuf.ProtoWriter.WriteInt32(2201, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_ACK_MORE_SIMBA_HISTORY_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE:
 				ProtoBuf.ProtoWriter.WriteInt32(2202, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_USE_MORE_SIMBA_HISTORY:
+			case com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC:
 				ProtoBuf.ProtoWriter.WriteInt32(2203, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQ_MORE_SIMBA_HISTORY:
+			case com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE:
 				ProtoBuf.ProtoWriter.WriteInt32(2204, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_ACK_MORE_SIMBA_HISTORY:
+			case com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(2205, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_NFY_MORE_SIMBA_HISTORY:
+			case com.tortemex.game.protocol.game.UGHeader.CHAT_UNION:
 				ProtoBuf.ProtoWriter.WriteInt32(2206, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQ_CHARACTER_INFO_BY_NAME:
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(2301, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_ACK_CHARACTER_INFO_BY_NAME:
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION:
 				ProtoBuf.ProtoWriter.WriteInt32(2302, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQ_CHARACTER_SEARCH_BY_NAME:
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH:
 				ProtoBuf.ProtoWriter.WriteInt32(2303, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_ACK_CHARACTER_SEARCH_BY_NAME:
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND:
 				ProtoBuf.ProtoWriter.WriteInt32(2304, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_CHARACTER_KICK:
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND:
 				ProtoBuf.ProtoWriter.WriteInt32(2305, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQ_ADMIN_LOGIN_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW:
 				ProtoBuf.ProtoWriter.WriteInt32(2306, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_ACK_ADMIN_LOGIN_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(2307, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQ_ADMIN_MAP_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE:
 				ProtoBuf.ProtoWriter.WriteInt32(2308, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQ_ADMIN_MACRO_DETECTION_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE:
 				ProtoBuf.ProtoWriter.WriteInt32(2351, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQ_ADMIN_CAR_COUNT:
+			case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN:
 				ProtoBuf.ProtoWriter.WriteInt32(2401, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_ACK_ADMIN_CAR_COUNT:
+			case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(2402, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQ_ADMIN_CAR_DETAIL_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE:
 				ProtoBuf.ProtoWriter.WriteInt32(2403, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_ACK_ADMIN_CAR_DETAIL_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH:
 				ProtoBuf.ProtoWriter.WriteInt32(2404, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_ADMIN_POTION_RESET:
+			case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD:
 				ProtoBuf.ProtoWriter.WriteInt32(2405, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_ADMIN_LIKABILITY_RESET:
+			case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD:
 				ProtoBuf.ProtoWriter.WriteInt32(2406, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_SEND_MAIL:
+			case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN:
 				ProtoBuf.ProtoWriter.WriteInt32(2407, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQ_ADMIN_SKIP_QUEST_STEP:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_CREATE:
 				ProtoBuf.ProtoWriter.WriteInt32(2501, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_ACK_ADMIN_SKIP_QUEST_STEP:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY:
 				ProtoBuf.ProtoWriter.WriteInt32(2502, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_RESET_BOSS_SCHDULE_LIST:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST:
 				ProtoBuf.ProtoWriter.WriteInt32(2503, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_SYNC_CAR_USER_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE:
 				ProtoBuf.ProtoWriter.WriteInt32(2504, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_SYNC_CAR_ITEM_LIST:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_QUIT:
 				ProtoBuf.ProtoWriter.WriteInt32(2505, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_RESET_SERVICE_COIN:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL:
 				ProtoBuf.ProtoWriter.WriteInt32(2506, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQ_USER_CAR_COUNT:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_KICK:
 				ProtoBuf.ProtoWriter.WriteInt32(2507, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_ACK_USER_CAR_COUNT:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT:
 				ProtoBuf.ProtoWriter.WriteInt32(2508, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_SYNC_CAR_EXP:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE:
 				ProtoBuf.ProtoWriter.WriteInt32(2509, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_ADMIN_SERVICE_MODE_SET:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY:
 				ProtoBuf.ProtoWriter.WriteInt32(2510, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQ_SERVICE_MODE_STATUS:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT:
 				ProtoBuf.ProtoWriter.WriteInt32(2511, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_ACK_SERVICE_MODE_STATUS:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DONATE:
 				ProtoBuf.ProtoWriter.WriteInt32(2512, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_SYNC_QUEST_REPEAT_CNT:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(2513, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQ_ADMIN_MAX_HISTORY:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START:
 				ProtoBuf.ProtoWriter.WriteInt32(2514, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_ACK_ADMIN_MAX_HISTORY:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH:
 				ProtoBuf.ProtoWriter.WriteInt32(2515, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_SYNC_CAR_ADV_TIME:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_LIST:
 				ProtoBuf.ProtoWriter.WriteInt32(2516, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_RESET_FIRST_MOVING:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH:
 				ProtoBuf.ProtoWriter.WriteInt32(2517, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_ADMIN_RESET_CEMETERY:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_LOG:
 				ProtoBuf.ProtoWriter.WriteInt32(2518, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQ_FIND_USER_NO:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(2519, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_ACK_FIND_USER_NO:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST:
 				ProtoBuf.ProtoWriter.WriteInt32(2520, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_NFY_ADMIN_NOTICE:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_RESET:
 				ProtoBuf.ProtoWriter.WriteInt32(2521, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_NFY_ADMIN_NOTICE:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP:
 				ProtoBuf.ProtoWriter.WriteInt32(2522, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQ_ADMIN_USER_DEL_CNT:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK:
 				ProtoBuf.ProtoWriter.WriteInt32(2523, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_ACK_ADMIN_USER_DEL_CNT:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(2524, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQ_ADMIN_USER_DEL_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DRAW:
 				ProtoBuf.ProtoWriter.WriteInt32(2525, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_ACK_ADMIN_USER_DEL_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE:
 				ProtoBuf.ProtoWriter.WriteInt32(2526, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_ADMIN_USER_DEL_RESTORE:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_READY:
 				ProtoBuf.ProtoWriter.WriteInt32(2527, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQ_ADMIN_UUID:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(2528, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_ACK_ADMIN_FIND_USER_BY_WARH:
+			case com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER:
 				ProtoBuf.ProtoWriter.WriteInt32(2701, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_RESET_ATTENDANCE_EVENT:
+			case com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE:
 				ProtoBuf.ProtoWriter.WriteInt32(2702, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_RESET_FIRST_PAY_EVENT:
+			case com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL:
 				ProtoBuf.ProtoWriter.WriteInt32(2703, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_ACK_EVENT_FIRST_PAYMENT:
+			case com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE:
 				ProtoBuf.ProtoWriter.WriteInt32(2751, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQ_EVENT_FIRST_PAYMENT_COUNT:
+			case com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE:
 				ProtoBuf.ProtoWriter.WriteInt32(2752, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_ACK_EVENT_FIRST_PAYMENT_COUNT:
+			case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR:
 				ProtoBuf.ProtoWriter.WriteInt32(2753, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQ_EVENT_FIRST_PAYMENT_SOCKET:
+			case com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE:
 				ProtoBuf.ProtoWriter.WriteInt32(2754, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQ_EVENT_FIRST_PAYMENT_SKILL:
+			case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL:
 				ProtoBuf.ProtoWriter.WriteInt32(2755, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQ_NEW_PAYMENT_EVENT_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_MATCH:
 				ProtoBuf.ProtoWriter.WriteInt32(2801, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_ANS_NEW_PAYMENT_EVENT_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO:
 				ProtoBuf.ProtoWriter.WriteInt32(2802, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_RSP_NEW_PAYMENT_EVENT:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM:
 				ProtoBuf.ProtoWriter.WriteInt32(2803, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_ANS_NEW_PAYMENT_EVENT:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(2804, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_ANS_NEW_PAYMENT_EVENT_UPDATE:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL:
 				ProtoBuf.ProtoWriter.WriteInt32(2805, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_NEW_PAYMENT_EVENT_AMOUNT_UPDATE:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_QUIT:
 				ProtoBuf.ProtoWriter.WriteInt32(2806, dest);
 				break;
 			// This member is written as 2807, the same number the check above treats as the
 			// default. It goes on the wire only if its enum value differs from 2807. Otherwise the
 			// field is omitted and the reader gets its default.
-			case com.tortemex.game.protocol.game.UGHeader.C_RESET_PVP_REWARD_START_TIME:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_REWARD:
 				ProtoBuf.ProtoWriter.WriteInt32(2807, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_PVP_RANK_LIST_DELETE:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON:
 				ProtoBuf.ProtoWriter.WriteInt32(2808, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_PVP_RANK_LIST_DELETE:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST:
 				ProtoBuf.ProtoWriter.WriteInt32(2809, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQ_EVENT_RSURECT_CAR_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL:
 				ProtoBuf.ProtoWriter.WriteInt32(2851, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_ACK_EVENT_RSURECT_CAR_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH:
 				ProtoBuf.ProtoWriter.WriteInt32(2852, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_NFY_EVENT_RSURECT_CAR_QUEST_UPDATE:
+			case com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT:
 				ProtoBuf.ProtoWriter.WriteInt32(2853, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_NFY_EVENT_RSURECT_CAR_INFO_UPDATE:
+			case com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST:
 				ProtoBuf.ProtoWriter.WriteInt32(2854, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_SET_PVP_BOT_LEVEL_AND_REWARD:
+			case com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL:
 				ProtoBuf.ProtoWriter.WriteInt32(2855, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_RQS_USER_CAR_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET:
 				ProtoBuf.ProtoWriter.WriteInt32(2951, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_ANS_USER_CAR_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(2952, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_NFY_USER_CAR_INFO_UPDATE:
+			case com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME:
 				ProtoBuf.ProtoWriter.WriteInt32(2953, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_RQS_MORE_WINGJUMP_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP:
 				ProtoBuf.ProtoWriter.WriteInt32(3001, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_ANS_MORE_WINGJUMP_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME:
 				ProtoBuf.ProtoWriter.WriteInt32(3002, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_CHANGE_MORE_WINGJUMP_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP:
 				ProtoBuf.ProtoWriter.WriteInt32(3003, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_SET_WINGJUMP_REMAIN_TIME:
+			case com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE:
 				ProtoBuf.ProtoWriter.WriteInt32(3004, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_SET_WINGJUMP_CREDIT:
+			case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK:
 				ProtoBuf.ProtoWriter.WriteInt32(3005, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_SET_WINGJUMP_CHALLENGE_ID:
+			case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD:
 				ProtoBuf.ProtoWriter.WriteInt32(3006, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_WINGJUMP_RESERVATION:
+			case com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN:
 				ProtoBuf.ProtoWriter.WriteInt32(3007, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQ_LAPUTA_HISTORY_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START:
 				ProtoBuf.ProtoWriter.WriteInt32(3301, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_ACK_LAPUTA_HISTORY_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH:
 				ProtoBuf.ProtoWriter.WriteInt32(3302, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQ_LAPUTA_HISTORY:
+			case com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(3303, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_ACK_LAPUTA_HISTORY:
+			case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START:
 				ProtoBuf.ProtoWriter.WriteInt32(3304, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_NFY_LAPUTA_HISTORY:
+			case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH:
 				ProtoBuf.ProtoWriter.WriteInt32(3305, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_NFY_TT_REWARD_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(3351, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_ACK_TT_GETTING_REWARD_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.MINE_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(3352, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_TT_CHANGE_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(3353, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_TT_SETRESULT:
+			case com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE:
 				ProtoBuf.ProtoWriter.WriteInt32(3354, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_TT_SETRANK:
+			case com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND:
 				ProtoBuf.ProtoWriter.WriteInt32(3355, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_TT_GETTING_REWARD:
+			case com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP:
 				ProtoBuf.ProtoWriter.WriteInt32(3356, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_TT_CRDITOPTION:
+			case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG:
 				ProtoBuf.ProtoWriter.WriteInt32(3357, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQ_CHECKERROR_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN:
 				ProtoBuf.ProtoWriter.WriteInt32(5001, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_ACK_CHECKINGERROR_INFOS:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE:
 				ProtoBuf.ProtoWriter.WriteInt32(5002, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_ACK_FULLCHECKINGERROR_INFOS:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY:
 				ProtoBuf.ProtoWriter.WriteInt32(5003, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_ADMIN_NOTICE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET:
 				ProtoBuf.ProtoWriter.WriteInt32(5004, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_SCROLL_NOTICE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM:
 				ProtoBuf.ProtoWriter.WriteInt32(5005, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_QUEST_COMPLETION_STEP:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS:
 				ProtoBuf.ProtoWriter.WriteInt32(5006, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_SET_GRANDPRIX_POINT:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO:
 				ProtoBuf.ProtoWriter.WriteInt32(5007, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_SYNC_CAR_HR_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON:
 				ProtoBuf.ProtoWriter.WriteInt32(5008, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_SYNC_COOP_CAR_HR_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN:
 				ProtoBuf.ProtoWriter.WriteInt32(5009, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_GET_SYSTEM_MENU_DOWNLOAD:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST:
 				ProtoBuf.ProtoWriter.WriteInt32(5010, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_DEL_SYSTEM_MENU_DOWNLOAD:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT:
 				ProtoBuf.ProtoWriter.WriteInt32(5011, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_SET_DR_MATCH_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH:
 				ProtoBuf.ProtoWriter.WriteInt32(5012, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_ADD_DR_BATTLE_DATA:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC:
 				ProtoBuf.ProtoWriter.WriteInt32(5013, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_DR_MATCH_RELEASE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET:
 				ProtoBuf.ProtoWriter.WriteInt32(5014, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQ_DR_MATCH_SIZE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET:
 				ProtoBuf.ProtoWriter.WriteInt32(5015, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_ACK_DR_MATCH_SIZE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP:
 				ProtoBuf.ProtoWriter.WriteInt32(5016, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_DR_YOUTUBE_BATTLE_DATA:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION:
 				ProtoBuf.ProtoWriter.WriteInt32(5017, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_GET_ALLRACING_MAX_ALPHA:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT:
 				ProtoBuf.ProtoWriter.WriteInt32(5018, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_SET_ALLRACING_MAX_ALPHA:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND:
 				ProtoBuf.ProtoWriter.WriteInt32(5019, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_SYNC_CAR_HP:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH:
 				ProtoBuf.ProtoWriter.WriteInt32(5020, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_DYNAMIC_NOTICE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG:
 				ProtoBuf.ProtoWriter.WriteInt32(5021, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_GLOBAL_EXCEPT_NOTICE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING:
 				ProtoBuf.ProtoWriter.WriteInt32(5022, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_UPDATE_PHOTO:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST:
 				ProtoBuf.ProtoWriter.WriteInt32(5024, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_KEEP_CHATTING_FROZEN:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO:
 				ProtoBuf.ProtoWriter.WriteInt32(5025, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_ADMIN_GRANDPRIX_CNT_CONTROL:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO:
 				ProtoBuf.ProtoWriter.WriteInt32(5026, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQ_SECRET_CHATTING:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC:
 				ProtoBuf.ProtoWriter.WriteInt32(5027, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_NFY_SECRET_CHATTING:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY:
 				ProtoBuf.ProtoWriter.WriteInt32(5028, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_JOYEM_NOTICE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT:
 				ProtoBuf.ProtoWriter.WriteInt32(5029, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_SET_BOT_POSITION_BOSS_COUNT:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE:
 				ProtoBuf.ProtoWriter.WriteInt32(5030, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQ_EDITOR_INFO_EM:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET:
 				ProtoBuf.ProtoWriter.WriteInt32(5031, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_ACK_EDITOR_INFO_EM:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP:
 				ProtoBuf.ProtoWriter.WriteInt32(5032, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_NFY_EMBLEM_ITEM_ADD:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
 				ProtoBuf.ProtoWriter.WriteInt32(5033, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_NFY_EMOJI_SPRAY_REWARD:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE:
 				ProtoBuf.ProtoWriter.WriteInt32(5034, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQ_REPLAY_GHOST_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
 				ProtoBuf.ProtoWriter.WriteInt32(5035, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_ACK_REPLAY_GHOST_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
 				ProtoBuf.ProtoWriter.WriteInt32(5036, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQ_REPLAY_CAR_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
 				ProtoBuf.ProtoWriter.WriteInt32(5037, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_ACK_REPLAY_CAR_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD:
 				ProtoBuf.ProtoWriter.WriteInt32(5038, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_NFY_ACHIEVEMENT_PROGRESS:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED:
 				ProtoBuf.ProtoWriter.WriteInt32(5039, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_SET_ACHIEVEMENT_GRADE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION:
 				ProtoBuf.ProtoWriter.WriteInt32(5040, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_NFY_ACHIEVEMENT_COMPLET_ADD:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON:
 				ProtoBuf.ProtoWriter.WriteInt32(5041, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQ_ADMIN_KEPT_ITEM_LIST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO:
 				ProtoBuf.ProtoWriter.WriteInt32(5042, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_ACK_ADMIN_KEPT_ITEM_LIST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO:
 				ProtoBuf.ProtoWriter.WriteInt32(5043, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_ADMIN_KEPT_ITEM_UPDATE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH:
 				ProtoBuf.ProtoWriter.WriteInt32(5044, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_SET_FORCE_DATA_INSERT_API:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST:
 				ProtoBuf.ProtoWriter.WriteInt32(5045, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_CHANGE_SIMBA_SERVICE_PROGRESS:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY:
 				ProtoBuf.ProtoWriter.WriteInt32(5046, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_SET_WORLD_RACING_RELIEF_COIN:
+			case com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG:
 				ProtoBuf.ProtoWriter.WriteInt32(5047, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_OK_CREDIT_OPTION_USE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH:
 				ProtoBuf.ProtoWriter.WriteInt32(5048, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_LF_CREDIT_OPTION_USE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE:
 				ProtoBuf.ProtoWriter.WriteInt32(5049, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_SET_FORBIDDEN_WORD_LIST_CLUSTER:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM:
 				ProtoBuf.ProtoWriter.WriteInt32(5050, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_SPECIAL_TT_CHECK_TICKET_CHANGE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START:
 				ProtoBuf.ProtoWriter.WriteInt32(5051, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQ_EVENT_RESTART_RACING:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER:
 				ProtoBuf.ProtoWriter.WriteInt32(5052, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_CHG_EVENT_RESTART_RACING:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT:
 				ProtoBuf.ProtoWriter.WriteInt32(5053, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_DO_EVENT_RESTART_RACING:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR:
 				ProtoBuf.ProtoWriter.WriteInt32(5054, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_NFY_EVENT_RESTART_RACING:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
 				ProtoBuf.ProtoWriter.WriteInt32(5055, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_SET_FIRST_PURCHASE_AVAILABLE_DAY:
+			case com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(5056, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.CR_CMD_RACING_EMBLEM_PURCHASE_MIN_EXP:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION:
 				ProtoBuf.ProtoWriter.WriteInt32(5057, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_CAR_BOOST_YOUTUBE_VALID:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7:
 				ProtoBuf.ProtoWriter.WriteInt32(5058, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_SYNC_CAR_DEFEAT_CUBIC_SHAPE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS:
 				ProtoBuf.ProtoWriter.WriteInt32(5059, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_SET_CT:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE:
 				ProtoBuf.ProtoWriter.WriteInt32(5060, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_SET_ETERNALFIRE_POINT:
+			case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION:
 				ProtoBuf.ProtoWriter.WriteInt32(5100, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_UPDATE_ETERNALFIRE_REWARD:
+			case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START:
 				ProtoBuf.ProtoWriter.WriteInt32(5101, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_SET_BINGOINGAME_VALUE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END:
 				ProtoBuf.ProtoWriter.WriteInt32(5102, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_SET_BINGOINGAME_US_WIN:
+			case com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT:
 				ProtoBuf.ProtoWriter.WriteInt32(5103, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_SET_BINGOINGAME_ROW:
+			case com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST:
 				ProtoBuf.ProtoWriter.WriteInt32(5104, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_NFY_BINGOINGAME_PASSERID:
+			case com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST:
 				ProtoBuf.ProtoWriter.WriteInt32(5105, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_COMMAND_ADVENTURE_PRIZE_CHECK:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO:
 				ProtoBuf.ProtoWriter.WriteInt32(5106, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_COMMAND_YOUTUBE_REWARD_TICKET:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
 				ProtoBuf.ProtoWriter.WriteInt32(5107, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_CHAT_SLOT_UPDATE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
 				ProtoBuf.ProtoWriter.WriteInt32(5108, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_CHAT_SLOT_RESET:
+			case com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(5109, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_REQ_RECOMMEND:
+			case com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT:
 				ProtoBuf.ProtoWriter.WriteInt32(7001, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.S_ACK_RECOMMEND:
+			case com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH:
 				ProtoBuf.ProtoWriter.WriteInt32(7002, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_SET_RECOMMEND:
+			case com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
 				ProtoBuf.ProtoWriter.WriteInt32(7003, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_CMD_MOVIE_GET_SERIES_REWARD:
+			case com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP:
 				ProtoBuf.ProtoWriter.WriteInt32(9001, dest);
 				break;
 			// Any value without a case, including integers cast into the enum that match no

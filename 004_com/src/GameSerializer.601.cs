@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using ProtoBuf.Meta;
-using ProtoBuf.Serializers;
 
 public sealed partial class GameSerializer :TypeModel
 {

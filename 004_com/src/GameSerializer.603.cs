@@ -2,7 +2,7 @@
 /// Hand-written serializer type. Each Write overload encodes one message type directly against
 /// ProtoWriter instead of relying on runtime reflection.
 /// </summary>
-public sealed class GameSerializer : global::ProtoBuf.Meta.TypeModel
+public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
 	/// Writes one response message as field 1, the header code as a varint, then field 2 repeated

@@ -3,7 +3,7 @@ using ProtoBuf.Meta;
 /// Serializer that reads protocol messages straight from a protobuf-net reader, one typed Read
 /// method per message, instead of going through runtime reflection.
 /// </summary>
-public sealed class GameSerializer : TypeModel
+public sealed partial class GameSerializer : TypeModel
 {
 #pragma warning disable 1591, 0169, 1574
     /// <summary>
@@ -53,1332 +53,1332 @@ public sealed class GameSerializer : TypeModel
                             // the whole read fail.
                             if (num2 == 101)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UTAUTH_USER;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN;
                                 break;
                             }
                             if (num2 == 102)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UTGAME_USER;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT;
                                 break;
                             }
                             if (num2 == 103)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UTGAME_USER_INFO;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE;
                                 break;
                             }
                             if (num2 == 104)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UTUSER_EXP;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME;
                                 break;
                             }
                             if (num2 == 105)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UTUSER_STATUS;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN;
                                 break;
                             }
                             if (num2 == 106)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UTGAME_CASH;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
                                 break;
                             }
                             if (num2 == 107)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UTGAME_UPDATE;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME;
                                 break;
                             }
                             if (num2 == 108)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UGETME_GAME_HISTORY;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD;
                                 break;
                             }
                             if (num2 == 109)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UTUSER_SETTINGS;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
                                 break;
                             }
                             if (num2 == 110)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USCOREUP_USERSTATUSCHANGED;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
                                 break;
                             }
                             if (num2 == 111)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UGETLOG_ITEM_LOG;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST;
                                 break;
                             }
                             if (num2 == 201)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UGAMEITEM;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.BATTLE_END;
                                 break;
                             }
                             if (num2 == 202)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UGAMEITEM_CHANGED;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN;
                                 break;
                             }
                             if (num2 == 301)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UGETHAND_HANDITEM;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO;
                                 break;
                             }
                             if (num2 == 302)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UGETHAND_HANDPOSITION;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS;
                                 break;
                             }
                             if (num2 == 303)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UHAND_HANDITEM;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING;
                                 break;
                             }
                             if (num2 == 1001)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UCHARACTER_THEME;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART;
                                 break;
                             }
                             if (num2 == 1002)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UUPGRADE_CHARACTER_THEME;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH;
                                 break;
                             }
                             if (num2 == 1003)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_CHARACTER_THEME;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP;
                                 break;
                             }
                             if (num2 == 1004)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UUNSUBSCRIBE_CHARACTER_THEME;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET;
                                 break;
                             }
                             if (num2 == 1005)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UPLAYS_CHARACTER_THEME;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD;
                                 break;
                             }
                             if (num2 == 1101)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UGETMSGINFO_CONTACT;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND;
                                 break;
                             }
                             if (num2 == 1102)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UGETMSGINFO_MYMSGINFO;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.ITEM_SELL;
                                 break;
                             }
                             if (num2 == 1103)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UGETMSGINFO_MYMSGINFO_DETAIL;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.ITEM_USE;
                                 break;
                             }
                             if (num2 == 1104)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UGETMSGINFO_MYMSGINFO_UNREAD;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
                                 break;
                             }
                             if (num2 == 1105)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USETMSGINFO_MSGINFO_READ;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO;
                                 break;
                             }
                             if (num2 == 1201)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UGETITEM_LIST;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP;
                                 break;
                             }
                             if (num2 == 1202)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UGETITEM_THEME_INFO;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL;
                                 break;
                             }
                             if (num2 == 1203)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USETITEM_THEME;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA;
                                 break;
                             }
                             if (num2 == 1204)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UGETITEM_INFO;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR;
                                 break;
                             }
                             if (num2 == 1206)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USCOREUP_INVENTORY;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL;
                                 break;
                             }
                             if (num2 == 1207)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USCOREUP_INVENTORY_THEME;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.HERO_CREATE;
                                 break;
                             }
                             if (num2 == 1208)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UGET_INVENTORY_ITEM_INFO;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE;
                                 break;
                             }
                             if (num2 == 1209)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UST_INVENTORY_CHECK_ITEM;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE;
                                 break;
                             }
                             if (num2 == 1210)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USETITEM_BROADCAST;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE;
                                 break;
                             }
                             if (num2 == 1211)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UINCREASE_ATTENDANCE_DAY;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT;
                                 break;
                             }
                             if (num2 == 1212)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UREWARD_ATTENDANCE_DAY;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW;
                                 break;
                             }
                             if (num2 == 1301)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UGETQUEST_PROGRESS;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL;
                                 break;
                             }
                             if (num2 == 1302)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UGETQUEST_EVENT_PROGRESS;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.SHOP_BUY;
                                 break;
                             }
                             if (num2 == 1303)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UGETQUEST_EVENT_QUEST_STATE;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH;
                                 break;
                             }
                             if (num2 == 1401)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UGETPRESENT_PRESENTBOX;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST;
                                 break;
                             }
                             if (num2 == 1402)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UUPDATEPRESENTBOX_OPENED;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.LETT_READ;
                                 break;
                             }
                             if (num2 == 1403)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USENDPRESENT_USENDPRESENT;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED;
                                 break;
                             }
                             if (num2 == 1501)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UNOTICE_CASH_NOTICETITLE;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.JJC_OPEN;
                                 break;
                             }
                             if (num2 == 1502)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UNOTICE_CASH_NOTICEDETAIL;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH;
                                 break;
                             }
                             if (num2 == 1503)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UNOTICE_NOTICE_NOTICETITLE;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE;
                                 break;
                             }
                             if (num2 == 1504)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UNOTICE_NOTICE_NOTICEDETAIL;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT;
                                 break;
                             }
                             if (num2 == 1505)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UNOTICE_EVENTPROMO_NOTICETITLE;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD;
                                 break;
                             }
                             if (num2 == 1506)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UNOTICE_EVENTPROMO_NOTICEDETAIL;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND;
                                 break;
                             }
                             if (num2 == 1507)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UTOWNPROMO;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST;
                                 break;
                             }
                             if (num2 == 1601)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UUPDATE_SEAT_INFORMATION;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT;
                                 break;
                             }
                             if (num2 == 1602)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UHAND_FOLD;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP;
                                 break;
                             }
                             if (num2 == 1603)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UHAND_CHECK;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.TASK_FINISH;
                                 break;
                             }
                             if (num2 == 1604)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UHAND_CALL;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN;
                                 break;
                             }
                             if (num2 == 1605)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UHAND_RAISE;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD;
                                 break;
                             }
                             if (num2 == 1606)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UHAND_ALLIN;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE;
                                 break;
                             }
                             if (num2 == 1607)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UHAND_REMAINTIME;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO;
                                 break;
                             }
                             if (num2 == 1608)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UTABLELIST_TABLE_ENTER;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD;
                                 break;
                             }
                             if (num2 == 1609)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UTABLELIST_TABLE_LEAVE;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK;
                                 break;
                             }
                             if (num2 == 1610)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UTABLELIST_TABLE_ENTERCHILD;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT;
                                 break;
                             }
                             if (num2 == 1611)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UTABLELIST_TABLE_LEAVECHILD;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP;
                                 break;
                             }
                             if (num2 == 1612)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UTABLELIST_TABLE_CHAT;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH;
                                 break;
                             }
                             if (num2 == 1613)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UTABLELIST_FORWARD_CHAT;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7;
                                 break;
                             }
                             if (num2 == 1614)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UTABLELIST_ADMIN_NOTICE;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH;
                                 break;
                             }
                             if (num2 == 1701)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UHAND_INFORMATION;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN;
                                 break;
                             }
                             if (num2 == 1702)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UHAND_HANDSTART;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET;
                                 break;
                             }
                             if (num2 == 1703)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UHAND_HANDEND;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD;
                                 break;
                             }
                             if (num2 == 1704)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UHAND_KEEPALIVE;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART;
                                 break;
                             }
                             if (num2 == 1705)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UHAND_READY;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH;
                                 break;
                             }
                             if (num2 == 1801)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UCHAT_CHAT;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.DRAW_BASE;
                                 break;
                             }
                             if (num2 == 1802)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UCHAT_SENDHAND;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.DRAW_BUY;
                                 break;
                             }
                             if (num2 == 1901)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UIMAGEEDITOR_CHANGE;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.RES_BUY;
                                 break;
                             }
                             if (num2 == 1951)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UGUILDINFO;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL;
                                 break;
                             }
                             if (num2 == 1952)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UGUILDMEMBERLIST;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY;
                                 break;
                             }
                             if (num2 == 1953)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UGUILDDISBANDINFO;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT;
                                 break;
                             }
                             if (num2 == 1954)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UGUILDFOUNDERSCALEUPINFO;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.TOP_PVP;
                                 break;
                             }
                             if (num2 == 1955)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UGUILDMANAGERCOSTUPINFO;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO;
                                 break;
                             }
                             if (num2 == 1956)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UGUILDSENIORMEMBERCOSTUPINFO;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO;
                                 break;
                             }
                             if (num2 == 2001)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UJOIN;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO;
                                 break;
                             }
                             if (num2 == 2002)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UUPDATE_SCORE;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE;
                                 break;
                             }
                             if (num2 == 2003)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UBUYIN_TIMEOUT;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD;
                                 break;
                             }
                             if (num2 == 2004)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.ULEAVE;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10;
                                 break;
                             }
                             if (num2 == 2005)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USIT_OUT;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE;
                                 break;
                             }
                             if (num2 == 2006)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UEXPIRE_PREMIUM_USER;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND;
                                 break;
                             }
                             if (num2 == 2007)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UENTERTABLE;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10;
                                 break;
                             }
                             if (num2 == 2008)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UKEEPALIVE_PVPGAME;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST;
                                 break;
                             }
                             if (num2 == 2009)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UREMAINTIME;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE;
                                 break;
                             }
                             if (num2 == 2010)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UKEEPALIVE;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE;
                                 break;
                             }
                             if (num2 == 2051)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UTOP_DEALER_INFO;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH;
                                 break;
                             }
                             if (num2 == 2052)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UTOP_DEALER_RANKING;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH;
                                 break;
                             }
                             if (num2 == 2061)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UTOP_SCORE_RANKING;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT;
                                 break;
                             }
                             if (num2 == 2062)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UTOP_LEVEL_RANKING;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST;
                                 break;
                             }
                             if (num2 == 2063)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UTOP_CURRENCY_RANKING;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO;
                                 break;
                             }
                             if (num2 == 2101)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UTIP_INFORMATION;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.SALARY_INFO;
                                 break;
                             }
                             if (num2 == 2102)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UTIP_AFTERHAND;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN;
                                 break;
                             }
                             if (num2 == 2151)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USHOWDOWN_INFORMATION;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.POWER_ADD;
                                 break;
                             }
                             if (num2 == 2152)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USHOWDOWN_SAULSHOWHANDCARD;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.AC_LEVEL;
                                 break;
                             }
                             if (num2 == 2154)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USHOWDOWN_VETO;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN;
                                 break;
                             }
                             if (num2 == 2155)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USHOWDOWN_VETO_INFO;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY;
                                 break;
                             }
                             if (num2 == 2201)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UJACKPOT_INFORMATION;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN;
                                 break;
                             }
                             if (num2 == 2202)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UJACKPOT_ENTEREVENT;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE;
                                 break;
                             }
                             if (num2 == 2203)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UJACKPOT_ROTATE;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC;
                                 break;
                             }
                             if (num2 == 2204)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UJACKPOT_SELECTED;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE;
                                 break;
                             }
                             if (num2 == 2205)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UJACKPOT_HISTORY;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO;
                                 break;
                             }
                             if (num2 == 2206)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UJACKPOT_JACKPOTNUMBER;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.CHAT_UNION;
                                 break;
                             }
                             if (num2 == 2301)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UGAMESTART_INFO;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO;
                                 break;
                             }
                             if (num2 == 2302)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UGAMESTART_USERSEAT;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION;
                                 break;
                             }
                             if (num2 == 2303)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UGAMESTART_DEALERSEAT;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH;
                                 break;
                             }
                             if (num2 == 2304)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UINJURYTIME_OVER;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND;
                                 break;
                             }
                             if (num2 == 2305)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UINJURYTIME_RESTARTTIMER;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND;
                                 break;
                             }
                             if (num2 == 2306)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UINJURYTIME_ASKBASIC;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW;
                                 break;
                             }
                             if (num2 == 2307)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UINJURYTIME_ASKJACKPOT;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO;
                                 break;
                             }
                             if (num2 == 2308)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UPREMIUM_PLAYABLE_TIME;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE;
                                 break;
                             }
                             if (num2 == 2351)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USCORE_SCOREUP;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE;
                                 break;
                             }
                             if (num2 == 2401)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UVOTE_SENDVOTE;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN;
                                 break;
                             }
                             if (num2 == 2402)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UVOTE_RECVVOTE;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO;
                                 break;
                             }
                             if (num2 == 2403)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UVOTE_SAVEULIKE;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE;
                                 break;
                             }
                             if (num2 == 2404)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UVOTE_SAVEUDISLIKE;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH;
                                 break;
                             }
                             if (num2 == 2405)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UVOTE_RESULT;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD;
                                 break;
                             }
                             if (num2 == 2406)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UVOTE_GETLIKEDISLIKE;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD;
                                 break;
                             }
                             if (num2 == 2407)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UVOTE_INFO;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN;
                                 break;
                             }
                             if (num2 == 2501)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USTART_BUYIN;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UNION_CREATE;
                                 break;
                             }
                             if (num2 == 2502)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USTART_LIMIT;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY;
                                 break;
                             }
                             if (num2 == 2503)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UEARN_GOLDCOIN;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST;
                                 break;
                             }
                             if (num2 == 2504)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UEARN_SILVER;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE;
                                 break;
                             }
                             if (num2 == 2505)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UPQUEST_NORMAL;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UNION_QUIT;
                                 break;
                             }
                             if (num2 == 2506)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UQUEST_EVENT;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL;
                                 break;
                             }
                             if (num2 == 2507)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UBETCARD_POINT;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UNION_KICK;
                                 break;
                             }
                             if (num2 == 2508)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UHANDSTRENGTH;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT;
                                 break;
                             }
                             if (num2 == 2509)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UBONUSRANK;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE;
                                 break;
                             }
                             if (num2 == 2510)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UJOIN_ALLININGJACKPOT;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY;
                                 break;
                             }
                             if (num2 == 2511)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UPREMIUM_EXPIRE_USER;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT;
                                 break;
                             }
                             if (num2 == 2512)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UPREMIUM_TABLELIST;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UNION_DONATE;
                                 break;
                             }
                             if (num2 == 2513)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UPREMIUM_TABLE_PLAYABLE_TIME;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO;
                                 break;
                             }
                             if (num2 == 2514)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UPREMIUM_REMAINTIME;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START;
                                 break;
                             }
                             if (num2 == 2515)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UUNLIMITED_START;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH;
                                 break;
                             }
                             if (num2 == 2516)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UUNLIMITED_INFO;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UNION_LIST;
                                 break;
                             }
                             if (num2 == 2517)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UPROTECT_BEGINNER;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH;
                                 break;
                             }
                             if (num2 == 2518)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UPVPTOP_RANKING;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UNION_LOG;
                                 break;
                             }
                             if (num2 == 2519)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UWEEKEND_BONUSRANK;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UNION_INFO;
                                 break;
                             }
                             if (num2 == 2520)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USHOW_CARDPACK_THEME;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST;
                                 break;
                             }
                             if (num2 == 2521)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UMATERIAL_ITEM;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UNION_RESET;
                                 break;
                             }
                             if (num2 == 2522)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UMATERIALCOUNT;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP;
                                 break;
                             }
                             if (num2 == 2523)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UWHEELJACKPOTSIZE;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK;
                                 break;
                             }
                             if (num2 == 2524)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UPVP_RANKPOINT;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO;
                                 break;
                             }
                             if (num2 == 2525)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UPVP_RANKINFO;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UNION_DRAW;
                                 break;
                             }
                             if (num2 == 2526)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UPVP_PLACERESULT;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE;
                                 break;
                             }
                             if (num2 == 2527)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UPVP_QUALIFIED;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UNION_READY;
                                 break;
                             }
                             if (num2 == 2528)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UPVP_RESULT;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO;
                                 break;
                             }
                             if (num2 == 2701)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UGETSLOT_PAYTABLE;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER;
                                 break;
                             }
                             if (num2 == 2702)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UGETSLOT_BASERESULTHISTORY;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE;
                                 break;
                             }
                             if (num2 == 2703)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USETSLOT_THEME;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL;
                                 break;
                             }
                             if (num2 == 2751)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UWHEELOFFORTUNE_RESULT;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE;
                                 break;
                             }
                             if (num2 == 2752)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UWHEELOFFORTUNE_ENTER;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE;
                                 break;
                             }
                             if (num2 == 2753)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UWHEELOFFORTUNE_LOGO;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR;
                                 break;
                             }
                             if (num2 == 2754)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UWHEELOFFORTUNE_CLICK;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE;
                                 break;
                             }
                             if (num2 == 2755)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UWHEELOFFORTUNE_RESULT_DATA;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL;
                                 break;
                             }
                             if (num2 == 2801)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UGETROULETTE_REWARDPOLICY;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.PVP_MATCH;
                                 break;
                             }
                             if (num2 == 2802)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UGETROULETTE_PAYTABLE;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO;
                                 break;
                             }
                             if (num2 == 2803)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UGETROULETTE_RESULTBETTINGHISTORY;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM;
                                 break;
                             }
                             if (num2 == 2804)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UGETROULETTE_RESULTHISTORY;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.PVP_INFO;
                                 break;
                             }
                             if (num2 == 2805)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UROULETTE_BETTING;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL;
                                 break;
                             }
                             if (num2 == 2806)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UROULETTE_CANCELBETTING;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.PVP_QUIT;
                                 break;
                             }
                             if (num2 == 2807)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UROULETTE_ADDBETTING;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.PVP_REWARD;
                                 break;
                             }
                             if (num2 == 2808)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UROULETTE_RESULTSCORE;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON;
                                 break;
                             }
                             if (num2 == 2809)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UGETROULETTE_REACCOUNT;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST;
                                 break;
                             }
                             if (num2 == 2851)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UINSTANT_SHUFFLE_ADDCASH;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL;
                                 break;
                             }
                             if (num2 == 2852)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UPAIR_BONUS_ADDCASH;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH;
                                 break;
                             }
                             if (num2 == 2853)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UGETLIVECASINORESULTHISTORY_INSTSHUFF;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT;
                                 break;
                             }
                             if (num2 == 2854)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UGETLIVECASINO_PAIRBONUSHISTORY;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST;
                                 break;
                             }
                             if (num2 == 2855)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USET_INSTANT_SHUFFLE_BONUS_BETCASH;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL;
                                 break;
                             }
                             if (num2 == 2951)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UGET_HIGHORLOW_RESULT;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET;
                                 break;
                             }
                             if (num2 == 2952)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UGET_NUMBERGUESS_RESULT;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO;
                                 break;
                             }
                             if (num2 == 2953)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UTIMEMONSTERHISTORY;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME;
                                 break;
                             }
                             if (num2 == 3001)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USPIN;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP;
                                 break;
                             }
                             if (num2 == 3002)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USLOT_ENDBONUS;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME;
                                 break;
                             }
                             if (num2 == 3003)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USLOT_ENTER;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP;
                                 break;
                             }
                             if (num2 == 3004)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USET_BONUS_ATTEND_DAY;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE;
                                 break;
                             }
                             if (num2 == 3005)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USET_BONUS_CHANCE;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK;
                                 break;
                             }
                             if (num2 == 3006)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UHIGHLOW_BET_SCORE;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD;
                                 break;
                             }
                             if (num2 == 3007)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UNUMBERGUESS_BET_SCORE;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN;
                                 break;
                             }
                             if (num2 == 3301)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UGETTOURNAMENTSIMPLE_LIST;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START;
                                 break;
                             }
                             if (num2 == 3302)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UGETSTATISTICS_STAFF;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH;
                                 break;
                             }
                             if (num2 == 3303)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UGETTOURNAMENTDETAIL_LIST;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO;
                                 break;
                             }
                             if (num2 == 3304)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UREGISTTOURNAMENT_SIGNUP;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START;
                                 break;
                             }
                             if (num2 == 3305)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UCANCELTOURNAMENT_SIGNUP;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH;
                                 break;
                             }
                             if (num2 == 3351)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UTOURNAMENT_INFORMATION;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO;
                                 break;
                             }
                             if (num2 == 3352)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UTOURNAMENT_GAMEINFORMATION;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.MINE_INFO;
                                 break;
                             }
                             if (num2 == 3353)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UTOURNAMENT_REGIST_USER_COUNT;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO;
                                 break;
                             }
                             if (num2 == 3354)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UTOURNAMENT_CANCELREGIST;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE;
                                 break;
                             }
                             if (num2 == 3355)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UTOURNAMENT_RANK_INFORMATION;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND;
                                 break;
                             }
                             if (num2 == 3356)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UTOURNAMENT_COMPLETE;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP;
                                 break;
                             }
                             if (num2 == 3357)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UTOURNAMENT_RESULT;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG;
                                 break;
                             }
                             if (num2 == 5001)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_PVP_SIGNUP_NEW;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN;
                                 break;
                             }
                             if (num2 == 5002)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_PVP_GIVEUP_NEW;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE;
                                 break;
                             }
                             if (num2 == 5003)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_PVP_UNSIGNUP_NEW;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY;
                                 break;
                             }
                             if (num2 == 5004)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_PVP_WAITINGROOM_LIST;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET;
                                 break;
                             }
                             if (num2 == 5005)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_PVP_ROUND_WAITINGROOM;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM;
                                 break;
                             }
                             if (num2 == 5006)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_PVP_LAST_ROUND_WAITINGROOM;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS;
                                 break;
                             }
                             if (num2 == 5007)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_PVP_TIME_LOBBY_WAITINGROOM;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO;
                                 break;
                             }
                             if (num2 == 5008)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_PVP_CANCELABLE_PLAYERCOUNT_WAITINGROOM;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON;
                                 break;
                             }
                             if (num2 == 5009)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USTART_EVENT_COUNT_WAITINGROOM;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN;
                                 break;
                             }
                             if (num2 == 5010)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_PVP_TABLE_MOVE;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST;
                                 break;
                             }
                             if (num2 == 5011)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_PVP_RANKING;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT;
                                 break;
                             }
                             if (num2 == 5012)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_PVP_LEVEL_UP_REWARD;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH;
                                 break;
                             }
                             if (num2 == 5013)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_PVP_EVENT_PRIZE;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC;
                                 break;
                             }
                             if (num2 == 5014)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_PVP_CANCEL_BERUNNER_BONUS;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET;
                                 break;
                             }
                             if (num2 == 5015)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_PVP_CANCEL_BERUNNER_EVENT_PRIZE;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET;
                                 break;
                             }
                             if (num2 == 5016)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_PVP_COMPLET_AWARD;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP;
                                 break;
                             }
                             if (num2 == 5017)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_PVP_FIX_REWARD;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION;
                                 break;
                             }
                             if (num2 == 5018)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_PVP_SPECIAL_REWARD;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT;
                                 break;
                             }
                             if (num2 == 5019)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_PVP_RANKING_LIST;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND;
                                 break;
                             }
                             if (num2 == 5020)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_PVP_TOURNAMENTINFO;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH;
                                 break;
                             }
                             if (num2 == 5021)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_PVP_TOURNAMENTINFO_NEXTROUNDINFO;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG;
                                 break;
                             }
                             if (num2 == 5022)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_PVP_TABLE_WINNER;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING;
                                 break;
                             }
                             if (num2 == 5024)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.ULIST_PVP_MYTABLE_ROOM;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST;
                                 break;
                             }
                             if (num2 == 5025)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_WAITING_ENTER_PVP_GAME;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO;
                                 break;
                             }
                             if (num2 == 5026)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_ENTER_WAITING_PVP_GAME;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO;
                                 break;
                             }
                             if (num2 == 5027)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_PVP_REQUEST_LEAVE_GAME;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC;
                                 break;
                             }
                             if (num2 == 5028)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_PVP_LEAVEGAME;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY;
                                 break;
                             }
                             if (num2 == 5029)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_PVP_PRIZERANKING;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT;
                                 break;
                             }
                             if (num2 == 5030)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_PVP_MYTABLEMOVE_INFO;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE;
                                 break;
                             }
                             if (num2 == 5031)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_PVP_CHARACTER_THEME;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET;
                                 break;
                             }
                             if (num2 == 5032)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_PVP_UPGRADE_CHARACTER_THEME;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP;
                                 break;
                             }
                             if (num2 == 5033)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_PVP_SUBSCRIBE_CHARACTER_THEME;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
                                 break;
                             }
                             if (num2 == 5034)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_PVP_UNSUBSCRIBE_CHARACTER_THEME;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE;
                                 break;
                             }
                             if (num2 == 5035)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_PVP_PLAYS_CHARACTER_THEME;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
                                 break;
                             }
                             if (num2 == 5036)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_PVP_THORFEST_TOP_RANKING;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
                                 break;
                             }
                             if (num2 == 5037)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UTHORFEST_USE_HAMMER;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
                                 break;
                             }
                             if (num2 == 5038)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UTHORFEST_INFORMATION;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD;
                                 break;
                             }
                             if (num2 == 5039)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_ENTERNEWTABLE;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED;
                                 break;
                             }
                             if (num2 == 5040)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_MOVENEWTABLE_COMPLETE;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION;
                                 break;
                             }
                             if (num2 == 5041)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_PVP_USERSIT_OUT;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON;
                                 break;
                             }
                             if (num2 == 5042)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_PVP_SHOWDOWNINFORMATION;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO;
                                 break;
                             }
                             if (num2 == 5043)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UTHORFEST_INFORMATION_HAND;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO;
                                 break;
                             }
                             if (num2 == 5044)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_PVP_THORLOO_TOP_RANKING;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH;
                                 break;
                             }
                             if (num2 == 5045)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.ULOAD_GAMELOG;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST;
                                 break;
                             }
                             if (num2 == 5046)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_PVP_TABLE_STATUS;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY;
                                 break;
                             }
                             if (num2 == 5047)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_PVP_USER_STATUS;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG;
                                 break;
                             }
                             if (num2 == 5048)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.ULOAD_OLDGAMELOG;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH;
                                 break;
                             }
                             if (num2 == 5049)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.ULOAD_SUSPENDED_PVPGAMELOG;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE;
                                 break;
                             }
                             if (num2 == 5050)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_PVP_SIGNUP;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM;
                                 break;
                             }
                             if (num2 == 5051)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_PVP_GIVEUP;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START;
                                 break;
                             }
                             if (num2 == 5052)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_PVP_UNSIGNUP;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER;
                                 break;
                             }
                             if (num2 == 5053)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_PVP_TOURNAMENTINFO_COPY;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT;
                                 break;
                             }
                             if (num2 == 5054)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_PVP_TABLE_SETUP;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR;
                                 break;
                             }
                             if (num2 == 5055)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_PVP_START_GAME_COUNT;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
                                 break;
                             }
                             if (num2 == 5056)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_PVP_TABLE_START_GAME;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO;
                                 break;
                             }
                             if (num2 == 5057)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_PVP_TABLE_SHOWDOWN;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION;
                                 break;
                             }
                             if (num2 == 5058)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_MOVENEWTABLE_INFORMATION;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7;
                                 break;
                             }
                             if (num2 == 5059)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_PVP_COMMON_PASSFORWARDING_ULTWO;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS;
                                 break;
                             }
                             if (num2 == 5060)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_PVP_COMMON_PASSFORWARDING;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE;
                                 break;
                             }
                             if (num2 == 5100)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UGET_PVPSURVIVAL_ROOMINFO;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION;
                                 break;
                             }
                             if (num2 == 5101)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_PVPSURVIVAL_BREAKTIME;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START;
                                 break;
                             }
                             if (num2 == 5102)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_PVPSURVIVAL_ENTER;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END;
                                 break;
                             }
                             if (num2 == 5103)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_PVPSURVIVAL_ENTERFAIL;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT;
                                 break;
                             }
                             if (num2 == 5104)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_PVPSURVIVAL_GAMESTART;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST;
                                 break;
                             }
                             if (num2 == 5105)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_PVPSURVIVAL_BREAKTIME_COMPLETE;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST;
                                 break;
                             }
                             if (num2 == 5106)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_PVPSURVIVAL_FORWARDING;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO;
                                 break;
                             }
                             if (num2 == 5107)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_PVPSURVIVAL_TABLEINFO;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
                                 break;
                             }
                             if (num2 == 5108)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_PVPSURVIVAL_TIMEOVER;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
                                 break;
                             }
                             if (num2 == 5109)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.USUBSCRIBE_PVPSURVIVAL_WIN;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO;
                                 break;
                             }
                             if (num2 == 7001)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UMTT_FINAL_CAMERA;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT;
                                 break;
                             }
                             if (num2 == 7002)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UMTT_FINAL_HTML_TIME;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH;
                                 break;
                             }
                             if (num2 == 7003)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UMTT_FINAL_GUEST_BUTTON;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
                                 break;
                             }
                             if (num2 == 9001)
                             {
-                                uGHeader = com.tortemex.game.protocol.game.UGHeader.UPVP_ERROR;
+                                uGHeader = com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP;
                                 break;
                             }
                             // A number with no matching UGHeader member aborts the read with an

@@ -27,7 +27,7 @@ public sealed partial class GameSerializer : TypeModel {
 		// carrying that value produces no field 1 at all. Every other value goes on to the switch
 		// below. Changing this comparison changes which header value produces an absent field on
 		// the wire.
-		if (value != UGHeader.UNUSED_2151) {
+		if (value != UGHeader.POWER_ADD) {
 			// The field-1 tag is written before the value is checked. If the switch reaches its
 			// default branch, the exception leaves dest0 holding a tag byte (0x08, which is field
 			// 1 shifted left by 3 with wire type 0) and no value after it. Whatever dest0 has
@@ -39,817 +39,817 @@ public sealed partial class GameSerializer : TypeModel {
 			// own member's numeric value, so the bytes produced equal (int)value for every
 			// accepted case.
 			switch (value) {
-			case UGHeader.ET_UG_101:
+			case UGHeader.LOGINOUT_LOGIN:
 				// WriteInt32 under WireType.Variant encodes the value as a base-128 varint. For
 				// example, a value below 128 takes one byte after the 0x08 tag, and 300 takes two
 				// bytes (0xAC 0x02). A negative value would be sign-extended to ten bytes. The
 				// wire size therefore depends on the enum's numeric value, not on the case's
 				// position in this list.
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_101, dest0);
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.LOGINOUT_LOGIN, dest0);
 				break;
-			case UGHeader.ET_UG_102:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_102, dest0);
+			case UGHeader.LOGINOUT_LOGOUT:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.LOGINOUT_LOGOUT, dest0);
 				break;
-			case UGHeader.ET_UG_103:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_103, dest0);
+			case UGHeader.LOGINOUT_CREATE_ROLE:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.LOGINOUT_CREATE_ROLE, dest0);
 				break;
-			case UGHeader.ET_UG_104:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_104, dest0);
+			case UGHeader.LOGINOUT_ENTER_GAME:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.LOGINOUT_ENTER_GAME, dest0);
 				break;
-			case UGHeader.ET_UG_105:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_105, dest0);
+			case UGHeader.LOGINOUT_ACTIVE_SIGN:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.LOGINOUT_ACTIVE_SIGN, dest0);
 				break;
-			case UGHeader.ET_UG_106:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_106, dest0);
+			case UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.LOGINOUT_CON_ACTIVE_SIGN, dest0);
 				break;
-			case UGHeader.ET_UG_107:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_107, dest0);
+			case UGHeader.LOGINOUT_GET_SERVERTIME:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.LOGINOUT_GET_SERVERTIME, dest0);
 				break;
-			case UGHeader.ET_UG_108:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_108, dest0);
+			case UGHeader.LOGINOUT_LOGIN_REWARD:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.LOGINOUT_LOGIN_REWARD, dest0);
 				break;
-			case UGHeader.ET_UG_109:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_109, dest0);
+			case UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.LOGINOUT_ONLINE_SIGN_REWARD, dest0);
 				break;
-			case UGHeader.ET_UG_110:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_110, dest0);
+			case UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.LOGINOUT_LOGIN_REWARD_TEST, dest0);
 				break;
-			case UGHeader.ET_UG_111:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_111, dest0);
+			case UGHeader.LOGINOUT_LOGIN_INFO_TEST:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.LOGINOUT_LOGIN_INFO_TEST, dest0);
 				break;
-			case UGHeader.ET_UG_201:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_201, dest0);
+			case UGHeader.BATTLE_END:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.BATTLE_END, dest0);
 				break;
-			case UGHeader.ET_UG_202:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_202, dest0);
+			case UGHeader.BATTLE_BEGIN:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.BATTLE_BEGIN, dest0);
 				break;
-			case UGHeader.ET_UG_301:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_301, dest0);
+			case UGHeader.CLIENT_ERROR_INFO:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.CLIENT_ERROR_INFO, dest0);
 				break;
-			case UGHeader.ET_UG_302:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_302, dest0);
+			case UGHeader.CLIENT_FPS:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.CLIENT_FPS, dest0);
 				break;
-			case UGHeader.ET_UG_303:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_303, dest0);
+			case UGHeader.CLIENT_LOADING:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.CLIENT_LOADING, dest0);
 				break;
-			case UGHeader.ET_UG_1001:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1001, dest0);
+			case UGHeader.DUNGEON_BATTLESTART:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.DUNGEON_BATTLESTART, dest0);
 				break;
-			case UGHeader.ET_UG_1002:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1002, dest0);
+			case UGHeader.DUNGEON_BATTLEFINISH:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.DUNGEON_BATTLEFINISH, dest0);
 				break;
-			case UGHeader.ET_UG_1003:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1003, dest0);
+			case UGHeader.DUNGEON_MOBUP:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.DUNGEON_MOBUP, dest0);
 				break;
-			case UGHeader.ET_UG_1004:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1004, dest0);
+			case UGHeader.DUNGEON_RESET:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.DUNGEON_RESET, dest0);
 				break;
-			case UGHeader.ET_UG_1005:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1005, dest0);
+			case UGHeader.DUNGEON_REWARD:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.DUNGEON_REWARD, dest0);
 				break;
-			case UGHeader.ET_UG_1101:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1101, dest0);
+			case UGHeader.ITEM_COMPOUND:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.ITEM_COMPOUND, dest0);
 				break;
-			case UGHeader.ET_UG_1102:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1102, dest0);
+			case UGHeader.ITEM_SELL:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.ITEM_SELL, dest0);
 				break;
-			case UGHeader.ET_UG_1103:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1103, dest0);
+			case UGHeader.ITEM_USE:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.ITEM_USE, dest0);
 				break;
-			case UGHeader.ET_UG_1104:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1104, dest0);
+			case UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE, dest0);
 				break;
-			case UGHeader.ET_UG_1105:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1105, dest0);
+			case UGHeader.ITEM_EXCHANGE_INFO:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.ITEM_EXCHANGE_INFO, dest0);
 				break;
-			case UGHeader.ET_UG_1201:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1201, dest0);
+			case UGHeader.HERO_SET_EQUIP:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.HERO_SET_EQUIP, dest0);
 				break;
-			case UGHeader.ET_UG_1202:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1202, dest0);
+			case UGHeader.HERO_UPGRADE_SKILL:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.HERO_UPGRADE_SKILL, dest0);
 				break;
-			case UGHeader.ET_UG_1203:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1203, dest0);
+			case UGHeader.HERO_UPGRADE_QUA:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.HERO_UPGRADE_QUA, dest0);
 				break;
-			case UGHeader.ET_UG_1204:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1204, dest0);
+			case UGHeader.HERO_UPGRADE_STAR:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.HERO_UPGRADE_STAR, dest0);
 				break;
-			case UGHeader.ET_UG_1206:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1206, dest0);
+			case UGHeader.HERO_UPGRADE_LEVEL:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.HERO_UPGRADE_LEVEL, dest0);
 				break;
-			case UGHeader.ET_UG_1207:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1207, dest0);
+			case UGHeader.HERO_CREATE:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.HERO_CREATE, dest0);
 				break;
-			case UGHeader.ET_UG_1208:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1208, dest0);
+			case UGHeader.HERO_SET_RUNE:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.HERO_SET_RUNE, dest0);
 				break;
-			case UGHeader.ET_UG_1209:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1209, dest0);
+			case UGHeader.HERO_OFF_RUNE:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.HERO_OFF_RUNE, dest0);
 				break;
-			case UGHeader.ET_UG_1210:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1210, dest0);
+			case UGHeader.HERO_UPGRADE_RUNE:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.HERO_UPGRADE_RUNE, dest0);
 				break;
-			case UGHeader.ET_UG_1211:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1211, dest0);
+			case UGHeader.HERO_UPGRADE_TALENT:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.HERO_UPGRADE_TALENT, dest0);
 				break;
-			case UGHeader.ET_UG_1212:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1212, dest0);
+			case UGHeader.HERO_CHANGE_SHOW:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.HERO_CHANGE_SHOW, dest0);
 				break;
-			case UGHeader.ET_UG_1301:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1301, dest0);
+			case UGHeader.SHOP_DETAIL:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.SHOP_DETAIL, dest0);
 				break;
-			case UGHeader.ET_UG_1302:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1302, dest0);
+			case UGHeader.SHOP_BUY:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.SHOP_BUY, dest0);
 				break;
-			case UGHeader.ET_UG_1303:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1303, dest0);
+			case UGHeader.SHOP_REFRESH:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.SHOP_REFRESH, dest0);
 				break;
-			case UGHeader.ET_UG_1401:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1401, dest0);
+			case UGHeader.LETT_QUERY_LIST:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.LETT_QUERY_LIST, dest0);
 				break;
-			case UGHeader.ET_UG_1402:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1402, dest0);
+			case UGHeader.LETT_READ:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.LETT_READ, dest0);
 				break;
-			case UGHeader.ET_UG_1403:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1403, dest0);
+			case UGHeader.LETT_ATTACHED:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.LETT_ATTACHED, dest0);
 				break;
-			case UGHeader.ET_UG_1501:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1501, dest0);
+			case UGHeader.JJC_OPEN:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.JJC_OPEN, dest0);
 				break;
-			case UGHeader.ET_UG_1502:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1502, dest0);
+			case UGHeader.JJC_REFRESH:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.JJC_REFRESH, dest0);
 				break;
-			case UGHeader.ET_UG_1503:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1503, dest0);
+			case UGHeader.JJC_BATTLE:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.JJC_BATTLE, dest0);
 				break;
-			case UGHeader.ET_UG_1504:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1504, dest0);
+			case UGHeader.JJC_BUY_COUNT:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.JJC_BUY_COUNT, dest0);
 				break;
-			case UGHeader.ET_UG_1505:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1505, dest0);
+			case UGHeader.JJC_CLEAR_CD:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.JJC_CLEAR_CD, dest0);
 				break;
-			case UGHeader.ET_UG_1506:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1506, dest0);
+			case UGHeader.JJC_SET_DEFEND:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.JJC_SET_DEFEND, dest0);
 				break;
-			case UGHeader.ET_UG_1507:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1507, dest0);
+			case UGHeader.JJC_LOG_LIST:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.JJC_LOG_LIST, dest0);
 				break;
-			case UGHeader.ET_UG_1601:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1601, dest0);
+			case UGHeader.TASK_ACCEPT:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.TASK_ACCEPT, dest0);
 				break;
-			case UGHeader.ET_UG_1602:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1602, dest0);
+			case UGHeader.TASK_GIVE_UP:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.TASK_GIVE_UP, dest0);
 				break;
-			case UGHeader.ET_UG_1603:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1603, dest0);
+			case UGHeader.TASK_FINISH:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.TASK_FINISH, dest0);
 				break;
-			case UGHeader.ET_UG_1604:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1604, dest0);
+			case UGHeader.TASK_DAILY_OPEN:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.TASK_DAILY_OPEN, dest0);
 				break;
-			case UGHeader.ET_UG_1605:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1605, dest0);
+			case UGHeader.TASK_DAILY_REWARD:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.TASK_DAILY_REWARD, dest0);
 				break;
-			case UGHeader.ET_UG_1606:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1606, dest0);
+			case UGHeader.TASK_DAILY_SCORE:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.TASK_DAILY_SCORE, dest0);
 				break;
-			case UGHeader.ET_UG_1607:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1607, dest0);
+			case UGHeader.TASK_LIMIT_INFO:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.TASK_LIMIT_INFO, dest0);
 				break;
-			case UGHeader.ET_UG_1608:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1608, dest0);
+			case UGHeader.TASK_LIMIT_REWARD:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.TASK_LIMIT_REWARD, dest0);
 				break;
-			case UGHeader.ET_UG_1609:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1609, dest0);
+			case UGHeader.TASK_LIMIT_CHECK:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.TASK_LIMIT_CHECK, dest0);
 				break;
-			case UGHeader.ET_UG_1610:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1610, dest0);
+			case UGHeader.TASK_HERO_ACCEPT:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.TASK_HERO_ACCEPT, dest0);
 				break;
-			case UGHeader.ET_UG_1611:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1611, dest0);
+			case UGHeader.TASK_HERO_GIVE_UP:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.TASK_HERO_GIVE_UP, dest0);
 				break;
-			case UGHeader.ET_UG_1612:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1612, dest0);
+			case UGHeader.TASK_HERO_FINISH:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.TASK_HERO_FINISH, dest0);
 				break;
-			case UGHeader.ET_UG_1613:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1613, dest0);
+			case UGHeader.TASK_DRAW_DAY7:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.TASK_DRAW_DAY7, dest0);
 				break;
-			case UGHeader.ET_UG_1614:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1614, dest0);
+			case UGHeader.ACHIEVE_FINISH:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.ACHIEVE_FINISH, dest0);
 				break;
-			case UGHeader.ET_UG_1701:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1701, dest0);
+			case UGHeader.YUANZHENG_OPEN:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.YUANZHENG_OPEN, dest0);
 				break;
-			case UGHeader.ET_UG_1702:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1702, dest0);
+			case UGHeader.YUANZHENG_RESET:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.YUANZHENG_RESET, dest0);
 				break;
-			case UGHeader.ET_UG_1703:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1703, dest0);
+			case UGHeader.YUANZHENG_REWARD:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.YUANZHENG_REWARD, dest0);
 				break;
-			case UGHeader.ET_UG_1704:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1704, dest0);
+			case UGHeader.YUANZHENG_BATTLESTART:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.YUANZHENG_BATTLESTART, dest0);
 				break;
-			case UGHeader.ET_UG_1705:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1705, dest0);
+			case UGHeader.YUANZHENG_BATTLEFINISH:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.YUANZHENG_BATTLEFINISH, dest0);
 				break;
-			case UGHeader.ET_UG_1801:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1801, dest0);
+			case UGHeader.DRAW_BASE:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.DRAW_BASE, dest0);
 				break;
-			case UGHeader.ET_UG_1802:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1802, dest0);
+			case UGHeader.DRAW_BUY:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.DRAW_BUY, dest0);
 				break;
-			case UGHeader.ET_UG_1901:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1901, dest0);
+			case UGHeader.RES_BUY:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.RES_BUY, dest0);
 				break;
-			case UGHeader.ET_UG_1951:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1951, dest0);
+			case UGHeader.TOP_JJC_REAL:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.TOP_JJC_REAL, dest0);
 				break;
-			case UGHeader.ET_UG_1952:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1952, dest0);
+			case UGHeader.TOP_JJC_DELAY:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.TOP_JJC_DELAY, dest0);
 				break;
-			case UGHeader.ET_UG_1953:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1953, dest0);
+			case UGHeader.TOP_COMBAT:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.TOP_COMBAT, dest0);
 				break;
-			case UGHeader.ET_UG_1954:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1954, dest0);
+			case UGHeader.TOP_PVP:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.TOP_PVP, dest0);
 				break;
-			case UGHeader.ET_UG_1955:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1955, dest0);
+			case UGHeader.TOP_UP_RANK_INFO:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.TOP_UP_RANK_INFO, dest0);
 				break;
-			case UGHeader.ET_UG_1956:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_1956, dest0);
+			case UGHeader.UNION_COMBAT_RANK_INFO:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.UNION_COMBAT_RANK_INFO, dest0);
 				break;
-			case UGHeader.ET_UG_2001:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2001, dest0);
+			case UGHeader.LOTTERY_INFO:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.LOTTERY_INFO, dest0);
 				break;
-			case UGHeader.ET_UG_2002:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2002, dest0);
+			case UGHeader.LOTTERY_GOLD_FREE:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.LOTTERY_GOLD_FREE, dest0);
 				break;
-			case UGHeader.ET_UG_2003:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2003, dest0);
+			case UGHeader.LOTTERY_GOLD:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.LOTTERY_GOLD, dest0);
 				break;
-			case UGHeader.ET_UG_2004:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2004, dest0);
+			case UGHeader.LOTTERY_GOLD10:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.LOTTERY_GOLD10, dest0);
 				break;
-			case UGHeader.ET_UG_2005:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2005, dest0);
+			case UGHeader.LOTTERY_DIAMOND_FREE:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.LOTTERY_DIAMOND_FREE, dest0);
 				break;
-			case UGHeader.ET_UG_2006:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2006, dest0);
+			case UGHeader.LOTTERY_DIAMOND:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.LOTTERY_DIAMOND, dest0);
 				break;
-			case UGHeader.ET_UG_2007:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2007, dest0);
+			case UGHeader.LOTTERY_DIAMOND10:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.LOTTERY_DIAMOND10, dest0);
 				break;
-			case UGHeader.ET_UG_2008:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2008, dest0);
+			case UGHeader.LOTTERY_TREASURE_CHEST:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.LOTTERY_TREASURE_CHEST, dest0);
 				break;
-			case UGHeader.ET_UG_2009:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2009, dest0);
+			case UGHeader.LOTTERY_TREASURE_RUNE:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.LOTTERY_TREASURE_RUNE, dest0);
 				break;
-			case UGHeader.ET_UG_2010:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2010, dest0);
+			case UGHeader.LOTTERY_SUM_TREASURE:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.LOTTERY_SUM_TREASURE, dest0);
 				break;
-			case UGHeader.ET_UG_2051:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2051, dest0);
+			case UGHeader.GUIDE_FINISH:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.GUIDE_FINISH, dest0);
 				break;
-			case UGHeader.ET_UG_2052:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2052, dest0);
+			case UGHeader.SCENARIO_FINISH:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.SCENARIO_FINISH, dest0);
 				break;
-			case UGHeader.ET_UG_2061:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2061, dest0);
+			case UGHeader.VIP_GET_GIFT:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.VIP_GET_GIFT, dest0);
 				break;
-			case UGHeader.ET_UG_2062:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2062, dest0);
+			case UGHeader.VIP_GET_FIRST:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.VIP_GET_FIRST, dest0);
 				break;
-			case UGHeader.ET_UG_2063:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2063, dest0);
+			case UGHeader.GET_IMPREST_NO:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.GET_IMPREST_NO, dest0);
 				break;
-			case UGHeader.ET_UG_2101:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2101, dest0);
+			case UGHeader.SALARY_INFO:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.SALARY_INFO, dest0);
 				break;
-			case UGHeader.ET_UG_2102:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2102, dest0);
+			case UGHeader.SALARY_OBTAIN:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.SALARY_OBTAIN, dest0);
 				break;
 			// Because the test above sends UNUSED_2151 past this whole block, this case sits in
 			// the switch without being reached by that value.
-			case UGHeader.UNUSED_2151:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.UNUSED_2151, dest0);
+			case UGHeader.POWER_ADD:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.POWER_ADD, dest0);
 				break;
-			case UGHeader.ET_UG_2152:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2152, dest0);
+			case UGHeader.AC_LEVEL:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.AC_LEVEL, dest0);
 				break;
-			case UGHeader.ET_UG_2154:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2154, dest0);
+			case UGHeader.INACT_GROWTH_FUND_GAIN:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.INACT_GROWTH_FUND_GAIN, dest0);
 				break;
-			case UGHeader.ET_UG_2155:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2155, dest0);
+			case UGHeader.INACT_GROWTH_FUND_BUY:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.INACT_GROWTH_FUND_BUY, dest0);
 				break;
-			case UGHeader.ET_UG_2201:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2201, dest0);
+			case UGHeader.CHAT_OPEN:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.CHAT_OPEN, dest0);
 				break;
-			case UGHeader.ET_UG_2202:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2202, dest0);
+			case UGHeader.CHAT_CLOSE:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.CHAT_CLOSE, dest0);
 				break;
-			case UGHeader.ET_UG_2203:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2203, dest0);
+			case UGHeader.CHAT_PUBLIC:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.CHAT_PUBLIC, dest0);
 				break;
-			case UGHeader.ET_UG_2204:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2204, dest0);
+			case UGHeader.CHAT_PRIVATE:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.CHAT_PRIVATE, dest0);
 				break;
-			case UGHeader.ET_UG_2205:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2205, dest0);
+			case UGHeader.CHAT_OTHER_INFO:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.CHAT_OTHER_INFO, dest0);
 				break;
-			case UGHeader.ET_UG_2206:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2206, dest0);
+			case UGHeader.CHAT_UNION:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.CHAT_UNION, dest0);
 				break;
-			case UGHeader.ET_UG_2301:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2301, dest0);
+			case UGHeader.FRIEND_LIST_INFO:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.FRIEND_LIST_INFO, dest0);
 				break;
-			case UGHeader.ET_UG_2302:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2302, dest0);
+			case UGHeader.FRIEND_OPERATION:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.FRIEND_OPERATION, dest0);
 				break;
-			case UGHeader.ET_UG_2303:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2303, dest0);
+			case UGHeader.FRIEND_SEARCH:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.FRIEND_SEARCH, dest0);
 				break;
-			case UGHeader.ET_UG_2304:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2304, dest0);
+			case UGHeader.FRIEND_RECOMMEND:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.FRIEND_RECOMMEND, dest0);
 				break;
-			case UGHeader.ET_UG_2305:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2305, dest0);
+			case UGHeader.FRIEND_MANA_SEND:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.FRIEND_MANA_SEND, dest0);
 				break;
-			case UGHeader.ET_UG_2306:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2306, dest0);
+			case UGHeader.FRIEND_MANA_DRAW:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.FRIEND_MANA_DRAW, dest0);
 				break;
-			case UGHeader.ET_UG_2307:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2307, dest0);
+			case UGHeader.FRIEND_JJC_INFO:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.FRIEND_JJC_INFO, dest0);
 				break;
-			case UGHeader.ET_UG_2308:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2308, dest0);
+			case UGHeader.FRIEND_BATTLE:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.FRIEND_BATTLE, dest0);
 				break;
-			case UGHeader.ET_UG_2351:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2351, dest0);
+			case UGHeader.REDEEM_CODE_USE:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.REDEEM_CODE_USE, dest0);
 				break;
-			case UGHeader.ET_UG_2401:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2401, dest0);
+			case UGHeader.RUNE_BOSS_OPEN:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.RUNE_BOSS_OPEN, dest0);
 				break;
-			case UGHeader.ET_UG_2402:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2402, dest0);
+			case UGHeader.RUNE_BOSS_INFO:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.RUNE_BOSS_INFO, dest0);
 				break;
-			case UGHeader.ET_UG_2403:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2403, dest0);
+			case UGHeader.RUNE_BOSS_BATTLE:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.RUNE_BOSS_BATTLE, dest0);
 				break;
-			case UGHeader.ET_UG_2404:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2404, dest0);
+			case UGHeader.RUNE_BOSS_REFRESH:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.RUNE_BOSS_REFRESH, dest0);
 				break;
-			case UGHeader.ET_UG_2405:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2405, dest0);
+			case UGHeader.RUNE_BOSS_GET_REWARD:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.RUNE_BOSS_GET_REWARD, dest0);
 				break;
-			case UGHeader.ET_UG_2406:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2406, dest0);
+			case UGHeader.RUNE_BOSS_CLEAR_CD:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.RUNE_BOSS_CLEAR_CD, dest0);
 				break;
-			case UGHeader.ET_UG_2407:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2407, dest0);
+			case UGHeader.RUNE_BOSS_BUY_TOKEN:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.RUNE_BOSS_BUY_TOKEN, dest0);
 				break;
-			case UGHeader.ET_UG_2501:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2501, dest0);
+			case UGHeader.UNION_CREATE:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.UNION_CREATE, dest0);
 				break;
-			case UGHeader.ET_UG_2502:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2502, dest0);
+			case UGHeader.UNION_APPLY:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.UNION_APPLY, dest0);
 				break;
-			case UGHeader.ET_UG_2503:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2503, dest0);
+			case UGHeader.UNION_APPLY_LIST:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.UNION_APPLY_LIST, dest0);
 				break;
-			case UGHeader.ET_UG_2504:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2504, dest0);
+			case UGHeader.UNION_APPLY_HANDLE:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.UNION_APPLY_HANDLE, dest0);
 				break;
-			case UGHeader.ET_UG_2505:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2505, dest0);
+			case UGHeader.UNION_QUIT:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.UNION_QUIT, dest0);
 				break;
-			case UGHeader.ET_UG_2506:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2506, dest0);
+			case UGHeader.UNION_APPLY_CANCEL:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.UNION_APPLY_CANCEL, dest0);
 				break;
-			case UGHeader.ET_UG_2507:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2507, dest0);
+			case UGHeader.UNION_KICK:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.UNION_KICK, dest0);
 				break;
-			case UGHeader.ET_UG_2508:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2508, dest0);
+			case UGHeader.UNION_APPOINT:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.UNION_APPOINT, dest0);
 				break;
-			case UGHeader.ET_UG_2509:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2509, dest0);
+			case UGHeader.UNION_SET_NOTICE:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.UNION_SET_NOTICE, dest0);
 				break;
-			case UGHeader.ET_UG_2510:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2510, dest0);
+			case UGHeader.UNION_SET_SUMMARY:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.UNION_SET_SUMMARY, dest0);
 				break;
-			case UGHeader.ET_UG_2511:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2511, dest0);
+			case UGHeader.UNION_SET_APPLY_LIMIT:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.UNION_SET_APPLY_LIMIT, dest0);
 				break;
-			case UGHeader.ET_UG_2512:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2512, dest0);
+			case UGHeader.UNION_DONATE:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.UNION_DONATE, dest0);
 				break;
-			case UGHeader.ET_UG_2513:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2513, dest0);
+			case UGHeader.UNION_DUNGEON_INFO:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.UNION_DUNGEON_INFO, dest0);
 				break;
-			case UGHeader.ET_UG_2514:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2514, dest0);
+			case UGHeader.UNION_DUNGEON_BATTLE_START:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.UNION_DUNGEON_BATTLE_START, dest0);
 				break;
-			case UGHeader.ET_UG_2515:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2515, dest0);
+			case UGHeader.UNION_DUNGEON_BATTLE_FINISH:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.UNION_DUNGEON_BATTLE_FINISH, dest0);
 				break;
-			case UGHeader.ET_UG_2516:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2516, dest0);
+			case UGHeader.UNION_LIST:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.UNION_LIST, dest0);
 				break;
-			case UGHeader.ET_UG_2517:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2517, dest0);
+			case UGHeader.UNION_SEARCH:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.UNION_SEARCH, dest0);
 				break;
-			case UGHeader.ET_UG_2518:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2518, dest0);
+			case UGHeader.UNION_LOG:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.UNION_LOG, dest0);
 				break;
-			case UGHeader.ET_UG_2519:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2519, dest0);
+			case UGHeader.UNION_INFO:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.UNION_INFO, dest0);
 				break;
-			case UGHeader.ET_UG_2520:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2520, dest0);
+			case UGHeader.UNION_MEMBER_LIST:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.UNION_MEMBER_LIST, dest0);
 				break;
-			case UGHeader.ET_UG_2521:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2521, dest0);
+			case UGHeader.UNION_RESET:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.UNION_RESET, dest0);
 				break;
-			case UGHeader.ET_UG_2522:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2522, dest0);
+			case UGHeader.UNION_SHOP_UP:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.UNION_SHOP_UP, dest0);
 				break;
-			case UGHeader.ET_UG_2523:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2523, dest0);
+			case UGHeader.UNION_DUNGEON_BATTLE_TICK:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.UNION_DUNGEON_BATTLE_TICK, dest0);
 				break;
-			case UGHeader.ET_UG_2524:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2524, dest0);
+			case UGHeader.UNION_DUNGEON_CHAPTER_INFO:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.UNION_DUNGEON_CHAPTER_INFO, dest0);
 				break;
-			case UGHeader.ET_UG_2525:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2525, dest0);
+			case UGHeader.UNION_DRAW:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.UNION_DRAW, dest0);
 				break;
-			case UGHeader.ET_UG_2526:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2526, dest0);
+			case UGHeader.UNION_DAMAGE:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.UNION_DAMAGE, dest0);
 				break;
-			case UGHeader.ET_UG_2527:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2527, dest0);
+			case UGHeader.UNION_READY:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.UNION_READY, dest0);
 				break;
-			case UGHeader.ET_UG_2528:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2528, dest0);
+			case UGHeader.UNION_DUNGEON_DETAIL_INFO:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.UNION_DUNGEON_DETAIL_INFO, dest0);
 				break;
-			case UGHeader.ET_UG_2701:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2701, dest0);
+			case UGHeader.CITY_RDM_ONLINE_PLAYER:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.CITY_RDM_ONLINE_PLAYER, dest0);
 				break;
-			case UGHeader.ET_UG_2702:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2702, dest0);
+			case UGHeader.CITY_CHANGE:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.CITY_CHANGE, dest0);
 				break;
-			case UGHeader.ET_UG_2703:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2703, dest0);
+			case UGHeader.CITY_PLAYER_DETAIL:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.CITY_PLAYER_DETAIL, dest0);
 				break;
-			case UGHeader.ET_UG_2751:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2751, dest0);
+			case UGHeader.SUMMON_ENHANCE:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.SUMMON_ENHANCE, dest0);
 				break;
-			case UGHeader.ET_UG_2752:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2752, dest0);
+			case UGHeader.SUMMON_IMPROVE:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.SUMMON_IMPROVE, dest0);
 				break;
-			case UGHeader.ET_UG_2753:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2753, dest0);
+			case UGHeader.SUMMON_UPGRADE_STAR:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.SUMMON_UPGRADE_STAR, dest0);
 				break;
-			case UGHeader.ET_UG_2754:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2754, dest0);
+			case UGHeader.SUMMON_CONVET_SOUL_STONE:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.SUMMON_CONVET_SOUL_STONE, dest0);
 				break;
-			case UGHeader.ET_UG_2755:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2755, dest0);
+			case UGHeader.SUMMON_UPGRADE_SKILL:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.SUMMON_UPGRADE_SKILL, dest0);
 				break;
-			case UGHeader.ET_UG_2801:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2801, dest0);
+			case UGHeader.PVP_MATCH:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.PVP_MATCH, dest0);
 				break;
-			case UGHeader.ET_UG_2802:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2802, dest0);
+			case UGHeader.PVP_REMOVE_HERO:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.PVP_REMOVE_HERO, dest0);
 				break;
-			case UGHeader.ET_UG_2803:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2803, dest0);
+			case UGHeader.PVP_SET_TEAM:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.PVP_SET_TEAM, dest0);
 				break;
-			case UGHeader.ET_UG_2804:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2804, dest0);
+			case UGHeader.PVP_INFO:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.PVP_INFO, dest0);
 				break;
-			case UGHeader.ET_UG_2805:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2805, dest0);
+			case UGHeader.PVP_CANCEL:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.PVP_CANCEL, dest0);
 				break;
-			case UGHeader.ET_UG_2806:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2806, dest0);
+			case UGHeader.PVP_QUIT:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.PVP_QUIT, dest0);
 				break;
-			case UGHeader.ET_UG_2807:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2807, dest0);
+			case UGHeader.PVP_REWARD:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.PVP_REWARD, dest0);
 				break;
-			case UGHeader.ET_UG_2808:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2808, dest0);
+			case UGHeader.PVP_SET_SUMMON:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.PVP_SET_SUMMON, dest0);
 				break;
-			case UGHeader.ET_UG_2809:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2809, dest0);
+			case UGHeader.PVP_LOG_LIST:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.PVP_LOG_LIST, dest0);
 				break;
-			case UGHeader.ET_UG_2851:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2851, dest0);
+			case UGHeader.BATTLE_CASE_SKILL:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.BATTLE_CASE_SKILL, dest0);
 				break;
-			case UGHeader.ET_UG_2852:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2852, dest0);
+			case UGHeader.BATTLE_CLIENT_PLAY_FINISH:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.BATTLE_CLIENT_PLAY_FINISH, dest0);
 				break;
-			case UGHeader.ET_UG_2853:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2853, dest0);
+			case UGHeader.BATTLE_EXIT:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.BATTLE_EXIT, dest0);
 				break;
-			case UGHeader.ET_UG_2854:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2854, dest0);
+			case UGHeader.BATTLE_START_TEST:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.BATTLE_START_TEST, dest0);
 				break;
-			case UGHeader.ET_UG_2855:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2855, dest0);
+			case UGHeader.BATTLE_SUMMON_CALL:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.BATTLE_SUMMON_CALL, dest0);
 				break;
-			case UGHeader.ET_UG_2951:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2951, dest0);
+			case UGHeader.PLAYER_WORD_SET:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.PLAYER_WORD_SET, dest0);
 				break;
-			case UGHeader.ET_UG_2952:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2952, dest0);
+			case UGHeader.PLAYER_INFO:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.PLAYER_INFO, dest0);
 				break;
-			case UGHeader.ET_UG_2953:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_2953, dest0);
+			case UGHeader.PLAYER_CHANGE_NAME:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.PLAYER_CHANGE_NAME, dest0);
 				break;
-			case UGHeader.ET_UG_3001:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_3001, dest0);
+			case UGHeader.OPACT_CUMULATIVE_TOP_UP:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.OPACT_CUMULATIVE_TOP_UP, dest0);
 				break;
-			case UGHeader.ET_UG_3002:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_3002, dest0);
+			case UGHeader.OPACT_CUMULATIVE_COMSUME:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.OPACT_CUMULATIVE_COMSUME, dest0);
 				break;
-			case UGHeader.ET_UG_3003:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_3003, dest0);
+			case UGHeader.OPACT_CONTINUE_TOP_UP:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.OPACT_CONTINUE_TOP_UP, dest0);
 				break;
-			case UGHeader.ET_UG_3004:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_3004, dest0);
+			case UGHeader.OPACT_SLOT_MACHINE:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.OPACT_SLOT_MACHINE, dest0);
 				break;
-			case UGHeader.ET_UG_3005:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_3005, dest0);
+			case UGHeader.OPACT_DRAW_TOP_UP_RANK:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.OPACT_DRAW_TOP_UP_RANK, dest0);
 				break;
-			case UGHeader.ET_UG_3006:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_3006, dest0);
+			case UGHeader.OPACT_DRAW_REWARD:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.OPACT_DRAW_REWARD, dest0);
 				break;
-			case UGHeader.ET_UG_3007:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_3007, dest0);
+			case UGHeader.OPACT_OPEN:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.OPACT_OPEN, dest0);
 				break;
-			case UGHeader.ET_UG_3301:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_3301, dest0);
+			case UGHeader.CASUAL_CIRCLE_START:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.CASUAL_CIRCLE_START, dest0);
 				break;
-			case UGHeader.ET_UG_3302:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_3302, dest0);
+			case UGHeader.CASUAL_CIRCLE_FINISH:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.CASUAL_CIRCLE_FINISH, dest0);
 				break;
-			case UGHeader.ET_UG_3303:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_3303, dest0);
+			case UGHeader.CASUAL_INFO:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.CASUAL_INFO, dest0);
 				break;
-			case UGHeader.ET_UG_3304:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_3304, dest0);
+			case UGHeader.CASUAL_JUMP_START:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.CASUAL_JUMP_START, dest0);
 				break;
-			case UGHeader.ET_UG_3305:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_3305, dest0);
+			case UGHeader.CASUAL_JUMP_FINISH:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.CASUAL_JUMP_FINISH, dest0);
 				break;
-			case UGHeader.ET_UG_3351:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_3351, dest0);
+			case UGHeader.PLAYER_MINE_INFO:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.PLAYER_MINE_INFO, dest0);
 				break;
-			case UGHeader.ET_UG_3352:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_3352, dest0);
+			case UGHeader.MINE_INFO:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.MINE_INFO, dest0);
 				break;
-			case UGHeader.ET_UG_3353:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_3353, dest0);
+			case UGHeader.MINE_DETAIL_INFO:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.MINE_DETAIL_INFO, dest0);
 				break;
-			case UGHeader.ET_UG_3354:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_3354, dest0);
+			case UGHeader.MINE_BATTLE:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.MINE_BATTLE, dest0);
 				break;
-			case UGHeader.ET_UG_3355:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_3355, dest0);
+			case UGHeader.MINE_SET_DEFEND:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.MINE_SET_DEFEND, dest0);
 				break;
-			case UGHeader.ET_UG_3356:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_3356, dest0);
+			case UGHeader.MINE_GIVE_UP:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.MINE_GIVE_UP, dest0);
 				break;
-			case UGHeader.ET_UG_3357:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_3357, dest0);
+			case UGHeader.PLAYER_MINE_LOG:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.PLAYER_MINE_LOG, dest0);
 				break;
-			case UGHeader.ET_UG_5001:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_5001, dest0);
+			case UGHeader.STC_REPEAT_LOGIN:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_REPEAT_LOGIN, dest0);
 				break;
-			case UGHeader.ET_UG_5002:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_5002, dest0);
+			case UGHeader.STC_PLAYER_RESOURCE:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_PLAYER_RESOURCE, dest0);
 				break;
-			case UGHeader.ET_UG_5003:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_5003, dest0);
+			case UGHeader.STC_PLAYER_PROPERTY:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_PLAYER_PROPERTY, dest0);
 				break;
-			case UGHeader.ET_UG_5004:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_5004, dest0);
+			case UGHeader.STC_PLAYER_TARGET:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_PLAYER_TARGET, dest0);
 				break;
-			case UGHeader.ET_UG_5005:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_5005, dest0);
+			case UGHeader.STC_PLAYER_ITEM:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_PLAYER_ITEM, dest0);
 				break;
-			case UGHeader.ET_UG_5006:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_5006, dest0);
+			case UGHeader.STC_PLAYER_DEBRIS:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_PLAYER_DEBRIS, dest0);
 				break;
-			case UGHeader.ET_UG_5007:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_5007, dest0);
+			case UGHeader.STC_PLAYER_HERO:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_PLAYER_HERO, dest0);
 				break;
-			case UGHeader.ET_UG_5008:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_5008, dest0);
+			case UGHeader.STC_PLAYER_DUNGEON:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_PLAYER_DUNGEON, dest0);
 				break;
-			case UGHeader.ET_UG_5009:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_5009, dest0);
+			case UGHeader.STC_PLAYER_SIGN:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_PLAYER_SIGN, dest0);
 				break;
-			case UGHeader.ET_UG_5010:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_5010, dest0);
+			case UGHeader.STC_PLAYER_TASK_LIST:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_PLAYER_TASK_LIST, dest0);
 				break;
-			case UGHeader.ET_UG_5011:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_5011, dest0);
+			case UGHeader.STC_PLAYER_TASK_ACCEPT:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_PLAYER_TASK_ACCEPT, dest0);
 				break;
-			case UGHeader.ET_UG_5012:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_5012, dest0);
+			case UGHeader.STC_PLAYER_TASK_FINISH:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_PLAYER_TASK_FINISH, dest0);
 				break;
-			case UGHeader.ET_UG_5013:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_5013, dest0);
+			case UGHeader.STC_PLAYER_TASK_PROC:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_PLAYER_TASK_PROC, dest0);
 				break;
-			case UGHeader.ET_UG_5014:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_5014, dest0);
+			case UGHeader.STC_PLAYER_HERO_GET:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_PLAYER_HERO_GET, dest0);
 				break;
-			case UGHeader.ET_UG_5015:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_5015, dest0);
+			case UGHeader.STC_PLAYER_ITEM_GET:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_PLAYER_ITEM_GET, dest0);
 				break;
-			case UGHeader.ET_UG_5016:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_5016, dest0);
+			case UGHeader.STC_PLAYER_HERO_EXP:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_PLAYER_HERO_EXP, dest0);
 				break;
-			case UGHeader.ET_UG_5017:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_5017, dest0);
+			case UGHeader.STC_PLAYER_ACTION:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_PLAYER_ACTION, dest0);
 				break;
-			case UGHeader.ET_UG_5018:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_5018, dest0);
+			case UGHeader.STC_PLAYER_NEW_LETT:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_PLAYER_NEW_LETT, dest0);
 				break;
-			case UGHeader.ET_UG_5019:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_5019, dest0);
+			case UGHeader.STC_PLAYER_JJC_DEFEND:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_PLAYER_JJC_DEFEND, dest0);
 				break;
-			case UGHeader.ET_UG_5020:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_5020, dest0);
+			case UGHeader.STC_PLAYER_GUIDE_FINISH:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_PLAYER_GUIDE_FINISH, dest0);
 				break;
 			// The UNUSED_ members listed from here on have their own cases and are written to the
 			// wire like any other member when set. Only UNUSED_2151 gets the skip test above.
-			case UGHeader.UNUSED_5021:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.UNUSED_5021, dest0);
+			case UGHeader.STC_PLAYER_SHOP_CONFIG:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_PLAYER_SHOP_CONFIG, dest0);
 				break;
-			case UGHeader.UNUSED_5022:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.UNUSED_5022, dest0);
+			case UGHeader.STC_PLAYER_SHOP_SHOWING:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_PLAYER_SHOP_SHOWING, dest0);
 				break;
-			case UGHeader.ET_UG_5024:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_5024, dest0);
+			case UGHeader.STC_PLAYER_IMPREST:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_PLAYER_IMPREST, dest0);
 				break;
-			case UGHeader.ET_UG_5025:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_5025, dest0);
+			case UGHeader.STC_PLAYER_LOGINVO:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_PLAYER_LOGINVO, dest0);
 				break;
-			case UGHeader.ET_UG_5026:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_5026, dest0);
+			case UGHeader.STC_PLAYER_SCENARIOVO:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_PLAYER_SCENARIOVO, dest0);
 				break;
-			case UGHeader.ET_UG_5027:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_5027, dest0);
+			case UGHeader.STC_PLAYER_TASK_DAILY_PROC:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_PLAYER_TASK_DAILY_PROC, dest0);
 				break;
-			case UGHeader.UNUSED_5028:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.UNUSED_5028, dest0);
+			case UGHeader.STC_PLAYER_SALARY:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_PLAYER_SALARY, dest0);
 				break;
-			case UGHeader.ET_UG_5029:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_5029, dest0);
+			case UGHeader.STC_PLAYER_CHAT:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_PLAYER_CHAT, dest0);
 				break;
-			case UGHeader.ET_UG_5030:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_5030, dest0);
+			case UGHeader.STC_PLAYER_FRIEND_REMOVE:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_PLAYER_FRIEND_REMOVE, dest0);
 				break;
-			case UGHeader.ET_UG_5031:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_5031, dest0);
+			case UGHeader.STC_PLAYER_RUNE_GET:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_PLAYER_RUNE_GET, dest0);
 				break;
-			case UGHeader.ET_UG_5032:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_5032, dest0);
+			case UGHeader.STC_PLAYER_RUNE_EXP:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_PLAYER_RUNE_EXP, dest0);
 				break;
-			case UGHeader.ET_UG_5033:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_5033, dest0);
+			case UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST, dest0);
 				break;
-			case UGHeader.ET_UG_5034:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_5034, dest0);
+			case UGHeader.STC_PLAYER_RUNE:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_PLAYER_RUNE, dest0);
 				break;
-			case UGHeader.ET_UG_5035:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_5035, dest0);
+			case UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_PLAYER_FRIEND_MANA_SEND, dest0);
 				break;
-			case UGHeader.ET_UG_5036:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_5036, dest0);
+			case UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER, dest0);
 				break;
-			case UGHeader.ET_UG_5037:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_5037, dest0);
+			case UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_PLAYER_RUNE_BOSS_HELP, dest0);
 				break;
-			case UGHeader.ET_UG_5038:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_5038, dest0);
+			case UGHeader.STC_PLAYER_DUNGEON_REWARD:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_PLAYER_DUNGEON_REWARD, dest0);
 				break;
-			case UGHeader.ET_UG_5039:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_5039, dest0);
+			case UGHeader.STC_PLAYER_TASK_LIMITED:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_PLAYER_TASK_LIMITED, dest0);
 				break;
-			case UGHeader.ET_UG_5040:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_5040, dest0);
+			case UGHeader.STC_PLAYER_ENTER_UNION:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_PLAYER_ENTER_UNION, dest0);
 				break;
-			case UGHeader.ET_UG_5041:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_5041, dest0);
+			case UGHeader.STC_PLAYER_GET_SUMMON:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_PLAYER_GET_SUMMON, dest0);
 				break;
-			case UGHeader.ET_UG_5042:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_5042, dest0);
+			case UGHeader.STC_PLAYER_GET_HERO:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_PLAYER_GET_HERO, dest0);
 				break;
-			case UGHeader.ET_UG_5043:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_5043, dest0);
+			case UGHeader.STC_PLAYER_TASK_HERO:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_PLAYER_TASK_HERO, dest0);
 				break;
-			case UGHeader.ET_UG_5044:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_5044, dest0);
+			case UGHeader.STC_PLAYER_TASK_HERO_FINISH:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_PLAYER_TASK_HERO_FINISH, dest0);
 				break;
-			case UGHeader.ET_UG_5045:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_5045, dest0);
+			case UGHeader.STC_PLAYER_SUMMON_LIST:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_PLAYER_SUMMON_LIST, dest0);
 				break;
-			case UGHeader.ET_UG_5046:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_5046, dest0);
+			case UGHeader.STC_PLAYER_ACTIVITY:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_PLAYER_ACTIVITY, dest0);
 				break;
-			case UGHeader.ET_UG_5047:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_5047, dest0);
+			case UGHeader.STC_UNION_NEW_LOG:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_UNION_NEW_LOG, dest0);
 				break;
-			case UGHeader.ET_UG_5048:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_5048, dest0);
+			case UGHeader.STC_PVP_MATCH:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_PVP_MATCH, dest0);
 				break;
-			case UGHeader.ET_UG_5049:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_5049, dest0);
+			case UGHeader.STC_PVP_REMOVE:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_PVP_REMOVE, dest0);
 				break;
-			case UGHeader.ET_UG_5050:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_5050, dest0);
+			case UGHeader.STC_PVP_SETTEAM:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_PVP_SETTEAM, dest0);
 				break;
-			case UGHeader.ET_UG_5051:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_5051, dest0);
+			case UGHeader.STC_PVP_SET_START:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_PVP_SET_START, dest0);
 				break;
-			case UGHeader.ET_UG_5052:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_5052, dest0);
+			case UGHeader.STC_PVP_OVER:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_PVP_OVER, dest0);
 				break;
-			case UGHeader.ET_UG_5053:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_5053, dest0);
+			case UGHeader.STC_PVP_TIMEOUT:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_PVP_TIMEOUT, dest0);
 				break;
-			case UGHeader.ET_UG_5054:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_5054, dest0);
+			case UGHeader.STC_PLAYER_HONOR:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_PLAYER_HONOR, dest0);
 				break;
-			case UGHeader.ET_UG_5055:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_5055, dest0);
+			case UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP, dest0);
 				break;
-			case UGHeader.ET_UG_5056:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_5056, dest0);
+			case UGHeader.STC_GAME_OPACT_INFO:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_GAME_OPACT_INFO, dest0);
 				break;
-			case UGHeader.ET_UG_5057:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_5057, dest0);
+			case UGHeader.STC_PLAYER_KICK_UNION:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_PLAYER_KICK_UNION, dest0);
 				break;
-			case UGHeader.ET_UG_5058:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_5058, dest0);
+			case UGHeader.STC_PLAYER_TASK_DAY7:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_PLAYER_TASK_DAY7, dest0);
 				break;
-			case UGHeader.ET_UG_5059:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_5059, dest0);
+			case UGHeader.STC_PLAYER_MINE_MISS:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_PLAYER_MINE_MISS, dest0);
 				break;
-			case UGHeader.ET_UG_5060:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_5060, dest0);
+			case UGHeader.STC_PLAYER_ACHIEVE:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_PLAYER_ACHIEVE, dest0);
 				break;
 			// These UNUSED_ cases are written just like the cases before them. Keeping them in the
 			// list means a message that carries one of them still serializes instead of throwing.
-			case UGHeader.UNUSED_5100:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.UNUSED_5100, dest0);
+			case UGHeader.STC_BATTLE_ACTION:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_BATTLE_ACTION, dest0);
 				break;
-			case UGHeader.UNUSED_5101:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.UNUSED_5101, dest0);
+			case UGHeader.STC_BATTLE_START:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_BATTLE_START, dest0);
 				break;
-			case UGHeader.UNUSED_5102:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.UNUSED_5102, dest0);
+			case UGHeader.STC_BATTLE_END:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_BATTLE_END, dest0);
 				break;
-			case UGHeader.UNUSED_5103:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.UNUSED_5103, dest0);
+			case UGHeader.STC_JJC_BATTLE_RESULT:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_JJC_BATTLE_RESULT, dest0);
 				break;
-			case UGHeader.UNUSED_5104:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.UNUSED_5104, dest0);
+			case UGHeader.STC_GAME_BROADCAST:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_GAME_BROADCAST, dest0);
 				break;
-			case UGHeader.UNUSED_5105:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.UNUSED_5105, dest0);
+			case UGHeader.STC_SYSTEM_BROADCAST:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_SYSTEM_BROADCAST, dest0);
 				break;
-			case UGHeader.UNUSED_5106:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.UNUSED_5106, dest0);
+			case UGHeader.STC_PLAYER_IMPREST_NO:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_PLAYER_IMPREST_NO, dest0);
 				break;
-			case UGHeader.UNUSED_5107:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.UNUSED_5107, dest0);
+			case UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_PLAYER_OPACT_FUNC_PROC, dest0);
 				break;
-			case UGHeader.UNUSED_5108:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.UNUSED_5108, dest0);
+			case UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_PLAYER_OPACT_DRAW_COUNT, dest0);
 				break;
-			case UGHeader.UNUSED_5109:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.UNUSED_5109, dest0);
+			case UGHeader.STC_OPACT_INFO:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_OPACT_INFO, dest0);
 				break;
 			// Cases are grouped by numeric range, but their order has no effect on the output. A
 			// switch over enum constants matches by value, so a new member can go anywhere in the
 			// list as long as it gets a case.
-			case UGHeader.ET_UG_7001:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_7001, dest0);
+			case UGHeader.GM_TASK_ACCEPT:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.GM_TASK_ACCEPT, dest0);
 				break;
-			case UGHeader.ET_UG_7002:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_7002, dest0);
+			case UGHeader.GM_TASK_FINISH:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.GM_TASK_FINISH, dest0);
 				break;
-			case UGHeader.ET_UG_7003:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_7003, dest0);
+			case UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.GM_TASK_FINISH_ALL_SYSTEM, dest0);
 				break;
-			case UGHeader.ET_UG_9001:
-				ProtoWriter.WriteInt32((System.Int32)UGHeader.ET_UG_9001, dest0);
+			case UGHeader.STC_SERVER_STOP:
+				ProtoWriter.WriteInt32((System.Int32)UGHeader.STC_SERVER_STOP, dest0);
 				break;
 			default:
 				// ThrowEnumException always throws, so the break after it is never reached. The

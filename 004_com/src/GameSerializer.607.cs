@@ -38,807 +38,807 @@ public sealed partial class GameSerializer : TypeModel
                     var PowerAddRequestInstanceRef = PowerAddRequestInstance;
                     // The header arrives as a plain varint. Its value is mapped explicitly below
                     // to a UGHeader member rather than cast, so only the listed wire codes are
-                    // accepted. For example, 107 becomes UGHeader.PowerAddReq.
+                    // accepted. For example, 107 becomes UGHeader.LOGINOUT_GET_SERVERTIME.
                     int headerValue = PowerAddRequestReader.ReadInt32();
                     switch (headerValue)
                     {
                         case 101:
-                            x = UGHeader.PowerGetReq;
+                            x = UGHeader.LOGINOUT_LOGIN;
                             break;
                         case 102:
-                            x = UGHeader.PowerGetResp;
+                            x = UGHeader.LOGINOUT_LOGOUT;
                             break;
                         case 103:
-                            x = UGHeader.PowerStartReq;
+                            x = UGHeader.LOGINOUT_CREATE_ROLE;
                             break;
                         case 104:
-                            x = UGHeader.PowerStartResp;
+                            x = UGHeader.LOGINOUT_ENTER_GAME;
                             break;
                         case 105:
-                            x = UGHeader.PowerStopReq;
+                            x = UGHeader.LOGINOUT_ACTIVE_SIGN;
                             break;
                         case 106:
-                            x = UGHeader.PowerStopResp;
+                            x = UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
                             break;
                         case 107:
-                            x = UGHeader.PowerAddReq;
+                            x = UGHeader.LOGINOUT_GET_SERVERTIME;
                             break;
                         case 108:
-                            x = UGHeader.PowerAddResp;
+                            x = UGHeader.LOGINOUT_LOGIN_REWARD;
                             break;
                         case 109:
-                            x = UGHeader.PowerLeftTimeReq;
+                            x = UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
                             break;
                         case 110:
-                            x = UGHeader.PowerLeftTimeResp;
+                            x = UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
                             break;
                         case 111:
-                            x = UGHeader.PowerBalancesUpdatePush;
+                            x = UGHeader.LOGINOUT_LOGIN_INFO_TEST;
                             break;
                         case 201:
-                            x = UGHeader.BuyPackageReq;
+                            x = UGHeader.BATTLE_END;
                             break;
                         case 202:
-                            x = UGHeader.BuyPackageResp;
+                            x = UGHeader.BATTLE_BEGIN;
                             break;
                         case 301:
-                            x = UGHeader.WorldBossGetReq;
+                            x = UGHeader.CLIENT_ERROR_INFO;
                             break;
                         case 302:
-                            x = UGHeader.WorldBossGetResp;
+                            x = UGHeader.CLIENT_FPS;
                             break;
                         case 303:
-                            x = UGHeader.WorldBossGetPush;
+                            x = UGHeader.CLIENT_LOADING;
                             break;
                         case 1001:
-                            x = UGHeader.BuffGetReq;
+                            x = UGHeader.DUNGEON_BATTLESTART;
                             break;
                         case 1002:
-                            x = UGHeader.BuffGetResp;
+                            x = UGHeader.DUNGEON_BATTLEFINISH;
                             break;
                         case 1003:
-                            x = UGHeader.BuffStartReq;
+                            x = UGHeader.DUNGEON_MOBUP;
                             break;
                         case 1004:
-                            x = UGHeader.BuffStartResp;
+                            x = UGHeader.DUNGEON_RESET;
                             break;
                         case 1005:
-                            x = UGHeader.BuffStopPush;
+                            x = UGHeader.DUNGEON_REWARD;
                             break;
                         case 1101:
-                            x = UGHeader.MallMessageSend;
+                            x = UGHeader.ITEM_COMPOUND;
                             break;
                         case 1102:
-                            x = UGHeader.MallMessageSendResp;
+                            x = UGHeader.ITEM_SELL;
                             break;
                         case 1103:
-                            x = UGHeader.MallGetReq;
+                            x = UGHeader.ITEM_USE;
                             break;
                         case 1104:
-                            x = UGHeader.MallGetRes;
+                            x = UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
                             break;
                         case 1105:
-                            x = UGHeader.MallFlushReq;
+                            x = UGHeader.ITEM_EXCHANGE_INFO;
                             break;
                         case 1201:
-                            x = UGHeader.BarrierGetReq;
+                            x = UGHeader.HERO_SET_EQUIP;
                             break;
                         case 1202:
-                            x = UGHeader.BarrierGetResp;
+                            x = UGHeader.HERO_UPGRADE_SKILL;
                             break;
                         case 1203:
-                            x = UGHeader.BarrierResetReq;
+                            x = UGHeader.HERO_UPGRADE_QUA;
                             break;
                         case 1204:
-                            x = UGHeader.BarrierResetResp;
+                            x = UGHeader.HERO_UPGRADE_STAR;
                             break;
                         case 1206:
-                            x = UGHeader.BarrierCopyReq;
+                            x = UGHeader.HERO_UPGRADE_LEVEL;
                             break;
                         case 1207:
-                            x = UGHeader.BarrierCopyResp;
+                            x = UGHeader.HERO_CREATE;
                             break;
                         case 1208:
-                            x = UGHeader.BarrierGetAward;
+                            x = UGHeader.HERO_SET_RUNE;
                             break;
                         case 1209:
-                            x = UGHeader.BarrierGetAwardResp;
+                            x = UGHeader.HERO_OFF_RUNE;
                             break;
                         case 1210:
-                            x = UGHeader.BarrierOpenResponse;
+                            x = UGHeader.HERO_UPGRADE_RUNE;
                             break;
                         case 1211:
-                            x = UGHeader.BarrierMopupRequest;
+                            x = UGHeader.HERO_UPGRADE_TALENT;
                             break;
                         case 1212:
-                            x = UGHeader.BarrierMopupResponse;
+                            x = UGHeader.HERO_CHANGE_SHOW;
                             break;
                         case 1301:
-                            x = UGHeader.RedPacketGetReq;
+                            x = UGHeader.SHOP_DETAIL;
                             break;
                         case 1302:
-                            x = UGHeader.RedPacketGetResp;
+                            x = UGHeader.SHOP_BUY;
                             break;
                         case 1303:
-                            x = UGHeader.RedPacketGetPush;
+                            x = UGHeader.SHOP_REFRESH;
                             break;
                         case 1401:
-                            x = UGHeader.StoryPackageGetReq;
+                            x = UGHeader.LETT_QUERY_LIST;
                             break;
                         case 1402:
-                            x = UGHeader.StoryPackageGetResp;
+                            x = UGHeader.LETT_READ;
                             break;
                         case 1403:
-                            x = UGHeader.StoryPackageSuccessPush;
+                            x = UGHeader.LETT_ATTACHED;
                             break;
                         case 1501:
-                            x = UGHeader.BagGetReq;
+                            x = UGHeader.JJC_OPEN;
                             break;
                         case 1502:
-                            x = UGHeader.BagGetResp;
+                            x = UGHeader.JJC_REFRESH;
                             break;
                         case 1503:
-                            x = UGHeader.BagEquipReq;
+                            x = UGHeader.JJC_BATTLE;
                             break;
                         case 1504:
-                            x = UGHeader.BagEquipResp;
+                            x = UGHeader.JJC_BUY_COUNT;
                             break;
                         case 1505:
-                            x = UGHeader.BagUnequipReq;
+                            x = UGHeader.JJC_CLEAR_CD;
                             break;
                         case 1506:
-                            x = UGHeader.BagUnequipResp;
+                            x = UGHeader.JJC_SET_DEFEND;
                             break;
                         case 1507:
-                            x = UGHeader.BagEquipOfflineUpdatePush;
+                            x = UGHeader.JJC_LOG_LIST;
                             break;
                         case 1601:
-                            x = UGHeader.DailyTaskGetReq;
+                            x = UGHeader.TASK_ACCEPT;
                             break;
                         case 1602:
-                            x = UGHeader.DailyTaskGetResp;
+                            x = UGHeader.TASK_GIVE_UP;
                             break;
                         case 1603:
-                            x = UGHeader.DailyTaskRefreshReq;
+                            x = UGHeader.TASK_FINISH;
                             break;
                         case 1604:
-                            x = UGHeader.DailyTaskRefreshResp;
+                            x = UGHeader.TASK_DAILY_OPEN;
                             break;
                         case 1605:
-                            x = UGHeader.DailyTaskCompleteReq;
+                            x = UGHeader.TASK_DAILY_REWARD;
                             break;
                         case 1606:
-                            x = UGHeader.DailyTaskCompleteResp;
+                            x = UGHeader.TASK_DAILY_SCORE;
                             break;
                         case 1607:
-                            x = UGHeader.DailyTaskAwardGetReq;
+                            x = UGHeader.TASK_LIMIT_INFO;
                             break;
                         case 1608:
-                            x = UGHeader.DailyTaskAwardGetResp;
+                            x = UGHeader.TASK_LIMIT_REWARD;
                             break;
                         case 1609:
-                            x = UGHeader.DailyTaskPush;
+                            x = UGHeader.TASK_LIMIT_CHECK;
                             break;
                         case 1610:
-                            x = UGHeader.DailyTaskGetRewardAllReq;
+                            x = UGHeader.TASK_HERO_ACCEPT;
                             break;
                         case 1611:
-                            x = UGHeader.DailyTaskGetRewardAllResp;
+                            x = UGHeader.TASK_HERO_GIVE_UP;
                             break;
                         case 1612:
-                            x = UGHeader.DailyTaskCompleteAllReq;
+                            x = UGHeader.TASK_HERO_FINISH;
                             break;
                         case 1613:
-                            x = UGHeader.DailyTaskCompleteAllResp;
+                            x = UGHeader.TASK_DRAW_DAY7;
                             break;
                         case 1614:
-                            x = UGHeader.DailyTaskFlushPush;
+                            x = UGHeader.ACHIEVE_FINISH;
                             break;
                         case 1701:
-                            x = UGHeader.DailyChallengeFlushReq;
+                            x = UGHeader.YUANZHENG_OPEN;
                             break;
                         case 1702:
-                            x = UGHeader.DailyChallengeFlushRes;
+                            x = UGHeader.YUANZHENG_RESET;
                             break;
                         case 1703:
-                            x = UGHeader.DailyChallengePrepareReq;
+                            x = UGHeader.YUANZHENG_REWARD;
                             break;
                         case 1704:
-                            x = UGHeader.DailyChallengePrepareRes;
+                            x = UGHeader.YUANZHENG_BATTLESTART;
                             break;
                         case 1705:
-                            x = UGHeader.DailyChallengeStarReq;
+                            x = UGHeader.YUANZHENG_BATTLEFINISH;
                             break;
                         case 1801:
-                            x = UGHeader.ActivityLimittimeGiftGetReq;
+                            x = UGHeader.DRAW_BASE;
                             break;
                         case 1802:
-                            x = UGHeader.ActivityLimittimeGiftGetResp;
+                            x = UGHeader.DRAW_BUY;
                             break;
                         case 1901:
-                            x = UGHeader.ActivityFirstRechargeGetReq;
+                            x = UGHeader.RES_BUY;
                             break;
                         case 1951:
-                            x = UGHeader.ActivityDailySpriteBuyReq;
+                            x = UGHeader.TOP_JJC_REAL;
                             break;
                         case 1952:
-                            x = UGHeader.ActivityDailySpriteBuyResp;
+                            x = UGHeader.TOP_JJC_DELAY;
                             break;
                         case 1953:
-                            x = UGHeader.ActivityDailySpriteDailyPush;
+                            x = UGHeader.TOP_COMBAT;
                             break;
                         case 1954:
-                            x = UGHeader.ActivityDailySpriteBroadCast;
+                            x = UGHeader.TOP_PVP;
                             break;
                         case 1955:
-                            x = UGHeader.ActivityDailySpritePrivateCast;
+                            x = UGHeader.TOP_UP_RANK_INFO;
                             break;
                         case 1956:
-                            x = UGHeader.ActivityDailySpriteGmReq;
+                            x = UGHeader.UNION_COMBAT_RANK_INFO;
                             break;
                         case 2001:
-                            x = UGHeader.ArenaLadderGetReq;
+                            x = UGHeader.LOTTERY_INFO;
                             break;
                         case 2002:
-                            x = UGHeader.ArenaLadderGetResp;
+                            x = UGHeader.LOTTERY_GOLD_FREE;
                             break;
                         case 2003:
-                            x = UGHeader.ArenaLadderSaveReq;
+                            x = UGHeader.LOTTERY_GOLD;
                             break;
                         case 2004:
-                            x = UGHeader.ArenaLadderSaveResp;
+                            x = UGHeader.LOTTERY_GOLD10;
                             break;
                         case 2005:
-                            x = UGHeader.ArenaLadderStartReq;
+                            x = UGHeader.LOTTERY_DIAMOND_FREE;
                             break;
                         case 2006:
-                            x = UGHeader.ArenaLadderStartResp;
+                            x = UGHeader.LOTTERY_DIAMOND;
                             break;
                         case 2007:
-                            x = UGHeader.ArenaLadderReportReq;
+                            x = UGHeader.LOTTERY_DIAMOND10;
                             break;
                         case 2008:
-                            x = UGHeader.ArenaLadderReportResp;
+                            x = UGHeader.LOTTERY_TREASURE_CHEST;
                             break;
                         case 2009:
-                            x = UGHeader.ArenaLadderLostPush;
+                            x = UGHeader.LOTTERY_TREASURE_RUNE;
                             break;
                         case 2010:
-                            x = UGHeader.ArenaCleanCDTimeReq;
+                            x = UGHeader.LOTTERY_SUM_TREASURE;
                             break;
                         case 2051:
-                            x = UGHeader.ArenaSameServerListReq;
+                            x = UGHeader.GUIDE_FINISH;
                             break;
                         case 2052:
-                            x = UGHeader.ArenaSameServerListResp;
+                            x = UGHeader.SCENARIO_FINISH;
                             break;
                         case 2061:
-                            x = UGHeader.ArenaSameServerStartReq;
+                            x = UGHeader.VIP_GET_GIFT;
                             break;
                         case 2062:
-                            x = UGHeader.ArenaSameServerStartResp;
+                            x = UGHeader.VIP_GET_FIRST;
                             break;
                         case 2063:
-                            x = UGHeader.ArenaSameServerReportReq;
+                            x = UGHeader.GET_IMPREST_NO;
                             break;
                         case 2101:
-                            x = UGHeader.EconomicalStorePageReq;
+                            x = UGHeader.SALARY_INFO;
                             break;
                         case 2102:
-                            x = UGHeader.EconomicalStorePageResp;
+                            x = UGHeader.SALARY_OBTAIN;
                             break;
                         case 2151:
-                            x = UGHeader.EconomicalLifeTimeStartReq;
+                            x = UGHeader.POWER_ADD;
                             break;
                         case 2152:
-                            x = UGHeader.EconomicalLifeTimeStartRsp;
+                            x = UGHeader.AC_LEVEL;
                             break;
                         case 2154:
-                            x = UGHeader.EconomicalLifeTimeStopReq;
+                            x = UGHeader.INACT_GROWTH_FUND_GAIN;
                             break;
                         case 2155:
-                            x = UGHeader.EconomicalLifeTimeStopRsp;
+                            x = UGHeader.INACT_GROWTH_FUND_BUY;
                             break;
                         case 2201:
-                            x = UGHeader.GuideGetReq;
+                            x = UGHeader.CHAT_OPEN;
                             break;
                         case 2202:
-                            x = UGHeader.GuideGetRsp;
+                            x = UGHeader.CHAT_CLOSE;
                             break;
                         case 2203:
-                            x = UGHeader.GuideSaveReq;
+                            x = UGHeader.CHAT_PUBLIC;
                             break;
                         case 2204:
-                            x = UGHeader.GuideSaveRsp;
+                            x = UGHeader.CHAT_PRIVATE;
                             break;
                         case 2205:
-                            x = UGHeader.GuideRecordReq;
+                            x = UGHeader.CHAT_OTHER_INFO;
                             break;
                         case 2206:
-                            x = UGHeader.GuideRecordRsp;
+                            x = UGHeader.CHAT_UNION;
                             break;
                         case 2301:
-                            x = UGHeader.BlackShopGetReq;
+                            x = UGHeader.FRIEND_LIST_INFO;
                             break;
                         case 2302:
-                            x = UGHeader.BlackShopGetRsp;
+                            x = UGHeader.FRIEND_OPERATION;
                             break;
                         case 2303:
-                            x = UGHeader.BlackShopBuyReq;
+                            x = UGHeader.FRIEND_SEARCH;
                             break;
                         case 2304:
-                            x = UGHeader.BlackShopBuyRsp;
+                            x = UGHeader.FRIEND_RECOMMEND;
                             break;
                         case 2305:
-                            x = UGHeader.BlackShopNextTimeReq;
+                            x = UGHeader.FRIEND_MANA_SEND;
                             break;
                         case 2306:
-                            x = UGHeader.BlackShopNextTimeRsp;
+                            x = UGHeader.FRIEND_MANA_DRAW;
                             break;
                         case 2307:
-                            x = UGHeader.BlackShopRefreshReq;
+                            x = UGHeader.FRIEND_JJC_INFO;
                             break;
                         case 2308:
-                            x = UGHeader.BlackShopRefreshRsp;
+                            x = UGHeader.FRIEND_BATTLE;
                             break;
                         case 2351:
-                            x = UGHeader.BlackShopRefreshPush;
+                            x = UGHeader.REDEEM_CODE_USE;
                             break;
                         case 2401:
-                            x = UGHeader.SpriteShopGetReq;
+                            x = UGHeader.RUNE_BOSS_OPEN;
                             break;
                         case 2402:
-                            x = UGHeader.SpriteShopGetRsp;
+                            x = UGHeader.RUNE_BOSS_INFO;
                             break;
                         case 2403:
-                            x = UGHeader.SpriteShopBuyReq;
+                            x = UGHeader.RUNE_BOSS_BATTLE;
                             break;
                         case 2404:
-                            x = UGHeader.SpriteShopBuyRsp;
+                            x = UGHeader.RUNE_BOSS_REFRESH;
                             break;
                         case 2405:
-                            x = UGHeader.SpriteShopNextTimeReq;
+                            x = UGHeader.RUNE_BOSS_GET_REWARD;
                             break;
                         case 2406:
-                            x = UGHeader.SpriteShopNextTimeRsp;
+                            x = UGHeader.RUNE_BOSS_CLEAR_CD;
                             break;
                         case 2407:
-                            x = UGHeader.SpriteShopLevelUpPush;
+                            x = UGHeader.RUNE_BOSS_BUY_TOKEN;
                             break;
                         case 2501:
-                            x = UGHeader.GradeMatchRankReq;
+                            x = UGHeader.UNION_CREATE;
                             break;
                         case 2502:
-                            x = UGHeader.GradeMatchRankRsp;
+                            x = UGHeader.UNION_APPLY;
                             break;
                         case 2503:
-                            x = UGHeader.GradeMatchOpenReq;
+                            x = UGHeader.UNION_APPLY_LIST;
                             break;
                         case 2504:
-                            x = UGHeader.GradeMatchOpenRsp;
+                            x = UGHeader.UNION_APPLY_HANDLE;
                             break;
                         case 2505:
-                            x = UGHeader.GradeMatchUpgradeReq;
+                            x = UGHeader.UNION_QUIT;
                             break;
                         case 2506:
-                            x = UGHeader.GradeMatchUpgradeRsp;
+                            x = UGHeader.UNION_APPLY_CANCEL;
                             break;
                         case 2507:
-                            x = UGHeader.GradeMatchBuildReq;
+                            x = UGHeader.UNION_KICK;
                             break;
                         case 2508:
-                            x = UGHeader.GradeMatchBuildRsp;
+                            x = UGHeader.UNION_APPOINT;
                             break;
                         case 2509:
-                            x = UGHeader.GradeMatchReplaceReq;
+                            x = UGHeader.UNION_SET_NOTICE;
                             break;
                         case 2510:
-                            x = UGHeader.GradeMatchReplaceRsp;
+                            x = UGHeader.UNION_SET_SUMMARY;
                             break;
                         case 2511:
-                            x = UGHeader.GradeMatchGradeAwardReq;
+                            x = UGHeader.UNION_SET_APPLY_LIMIT;
                             break;
                         case 2512:
-                            x = UGHeader.GradeMatchGradeAwardRsp;
+                            x = UGHeader.UNION_DONATE;
                             break;
                         case 2513:
-                            x = UGHeader.GradeMatchRankAwardReq;
+                            x = UGHeader.UNION_DUNGEON_INFO;
                             break;
                         case 2514:
-                            x = UGHeader.GradeMatchRankAwardRsp;
+                            x = UGHeader.UNION_DUNGEON_BATTLE_START;
                             break;
                         case 2515:
-                            x = UGHeader.GradeMatchEmbattleReq;
+                            x = UGHeader.UNION_DUNGEON_BATTLE_FINISH;
                             break;
                         case 2516:
-                            x = UGHeader.GradeMatchEmbattleRsp;
+                            x = UGHeader.UNION_LIST;
                             break;
                         case 2517:
-                            x = UGHeader.GradeMatchRankNoticeReq;
+                            x = UGHeader.UNION_SEARCH;
                             break;
                         case 2518:
-                            x = UGHeader.GradeMatchRankNoticeRsp;
+                            x = UGHeader.UNION_LOG;
                             break;
                         case 2519:
-                            x = UGHeader.GradeMatchStartReq;
+                            x = UGHeader.UNION_INFO;
                             break;
                         case 2520:
-                            x = UGHeader.GradeMatchStartRsp;
+                            x = UGHeader.UNION_MEMBER_LIST;
                             break;
                         case 2521:
-                            x = UGHeader.GradeMatchShopGetReq;
+                            x = UGHeader.UNION_RESET;
                             break;
                         case 2522:
-                            x = UGHeader.GradeMatchShopGetRsp;
+                            x = UGHeader.UNION_SHOP_UP;
                             break;
                         case 2523:
-                            x = UGHeader.GradeMatchShopBuyReq;
+                            x = UGHeader.UNION_DUNGEON_BATTLE_TICK;
                             break;
                         case 2524:
-                            x = UGHeader.GradeMatchShopBuyRsp;
+                            x = UGHeader.UNION_DUNGEON_CHAPTER_INFO;
                             break;
                         case 2525:
-                            x = UGHeader.GradeMatchGradeDriftPush;
+                            x = UGHeader.UNION_DRAW;
                             break;
                         case 2526:
-                            x = UGHeader.GradeMatchStartBriefReq;
+                            x = UGHeader.UNION_DAMAGE;
                             break;
                         case 2527:
-                            x = UGHeader.GradeMatchStartBriefRsp;
+                            x = UGHeader.UNION_READY;
                             break;
                         case 2528:
-                            x = UGHeader.GradeMatchRobotBriefReq;
+                            x = UGHeader.UNION_DUNGEON_DETAIL_INFO;
                             break;
                         case 2701:
-                            x = UGHeader.GuildListReq;
+                            x = UGHeader.CITY_RDM_ONLINE_PLAYER;
                             break;
                         case 2702:
-                            x = UGHeader.GuildListResp;
+                            x = UGHeader.CITY_CHANGE;
                             break;
                         case 2703:
-                            x = UGHeader.GetGuildInfoByAccIdRequest;
+                            x = UGHeader.CITY_PLAYER_DETAIL;
                             break;
                         case 2751:
-                            x = UGHeader.GuildCreateReq;
+                            x = UGHeader.SUMMON_ENHANCE;
                             break;
                         case 2752:
-                            x = UGHeader.GuildCreateResp;
+                            x = UGHeader.SUMMON_IMPROVE;
                             break;
                         case 2753:
-                            x = UGHeader.GetGuildInfoReq;
+                            x = UGHeader.SUMMON_UPGRADE_STAR;
                             break;
                         case 2754:
-                            x = UGHeader.GetGuildInfoResp;
+                            x = UGHeader.SUMMON_CONVET_SOUL_STONE;
                             break;
                         case 2755:
-                            x = UGHeader.GetMyGuildInfoReq;
+                            x = UGHeader.SUMMON_UPGRADE_SKILL;
                             break;
                         case 2801:
-                            x = UGHeader.ApplicationListReq;
+                            x = UGHeader.PVP_MATCH;
                             break;
                         case 2802:
-                            x = UGHeader.ApplicationListResp;
+                            x = UGHeader.PVP_REMOVE_HERO;
                             break;
                         case 2803:
-                            x = UGHeader.ApplicationReq;
+                            x = UGHeader.PVP_SET_TEAM;
                             break;
                         case 2804:
-                            x = UGHeader.ApplicationResp;
+                            x = UGHeader.PVP_INFO;
                             break;
                         case 2805:
-                            x = UGHeader.AcceptApplicationReq;
+                            x = UGHeader.PVP_CANCEL;
                             break;
                         case 2806:
-                            x = UGHeader.AcceptApplicationResp;
+                            x = UGHeader.PVP_QUIT;
                             break;
                         case 2807:
-                            x = UGHeader.RefuseApplicationReq;
+                            x = UGHeader.PVP_REWARD;
                             break;
                         case 2808:
-                            x = UGHeader.RefuseApplicationResp;
+                            x = UGHeader.PVP_SET_SUMMON;
                             break;
                         case 2809:
-                            x = UGHeader.GuildAcceptApplyAddPush;
+                            x = UGHeader.PVP_LOG_LIST;
                             break;
                         case 2851:
-                            x = UGHeader.GetMemberListReq;
+                            x = UGHeader.BATTLE_CASE_SKILL;
                             break;
                         case 2852:
-                            x = UGHeader.GetMemberListResp;
+                            x = UGHeader.BATTLE_CLIENT_PLAY_FINISH;
                             break;
                         case 2853:
-                            x = UGHeader.KickMemberReq;
+                            x = UGHeader.BATTLE_EXIT;
                             break;
                         case 2854:
-                            x = UGHeader.KickMemberResp;
+                            x = UGHeader.BATTLE_START_TEST;
                             break;
                         case 2855:
-                            x = UGHeader.UpgradePositionReq;
+                            x = UGHeader.BATTLE_SUMMON_CALL;
                             break;
                         case 2951:
-                            x = UGHeader.LogoutReq;
+                            x = UGHeader.PLAYER_WORD_SET;
                             break;
                         case 2952:
-                            x = UGHeader.LogoutResp;
+                            x = UGHeader.PLAYER_INFO;
                             break;
                         case 2953:
-                            x = UGHeader.DismissReq;
+                            x = UGHeader.PLAYER_CHANGE_NAME;
                             break;
                         case 3001:
-                            x = UGHeader.MailReq;
+                            x = UGHeader.OPACT_CUMULATIVE_TOP_UP;
                             break;
                         case 3002:
-                            x = UGHeader.MailResp;
+                            x = UGHeader.OPACT_CUMULATIVE_COMSUME;
                             break;
                         case 3003:
-                            x = UGHeader.RewardReq;
+                            x = UGHeader.OPACT_CONTINUE_TOP_UP;
                             break;
                         case 3004:
-                            x = UGHeader.RewardResp;
+                            x = UGHeader.OPACT_SLOT_MACHINE;
                             break;
                         case 3005:
-                            x = UGHeader.DelMailReq;
+                            x = UGHeader.OPACT_DRAW_TOP_UP_RANK;
                             break;
                         case 3006:
-                            x = UGHeader.DelMailResp;
+                            x = UGHeader.OPACT_DRAW_REWARD;
                             break;
                         case 3007:
-                            x = UGHeader.MailCountReq;
+                            x = UGHeader.OPACT_OPEN;
                             break;
                         case 3301:
-                            x = UGHeader.ShowContribRankReq;
+                            x = UGHeader.CASUAL_CIRCLE_START;
                             break;
                         case 3302:
-                            x = UGHeader.ShowContribRankResp;
+                            x = UGHeader.CASUAL_CIRCLE_FINISH;
                             break;
                         case 3303:
-                            x = UGHeader.HelpChatReq;
+                            x = UGHeader.CASUAL_INFO;
                             break;
                         case 3304:
-                            x = UGHeader.HelpChatResp;
+                            x = UGHeader.CASUAL_JUMP_START;
                             break;
                         case 3305:
-                            x = UGHeader.FightRecordReq;
+                            x = UGHeader.CASUAL_JUMP_FINISH;
                             break;
                         case 3351:
-                            x = UGHeader.FightRecordResp;
+                            x = UGHeader.PLAYER_MINE_INFO;
                             break;
                         case 3352:
-                            x = UGHeader.HelpChatPush;
+                            x = UGHeader.MINE_INFO;
                             break;
                         case 3353:
-                            x = UGHeader.SupportQueryListReq;
+                            x = UGHeader.MINE_DETAIL_INFO;
                             break;
                         case 3354:
-                            x = UGHeader.SupportQueryListResp;
+                            x = UGHeader.MINE_BATTLE;
                             break;
                         case 3355:
-                            x = UGHeader.SupportFightReq;
+                            x = UGHeader.MINE_SET_DEFEND;
                             break;
                         case 3356:
-                            x = UGHeader.SupportFightResp;
+                            x = UGHeader.MINE_GIVE_UP;
                             break;
                         case 3357:
-                            x = UGHeader.SupportFightPush;
+                            x = UGHeader.PLAYER_MINE_LOG;
                             break;
                         case 5001:
-                            x = UGHeader.ChatReq;
+                            x = UGHeader.STC_REPEAT_LOGIN;
                             break;
                         case 5002:
-                            x = UGHeader.ChatResp;
+                            x = UGHeader.STC_PLAYER_RESOURCE;
                             break;
                         case 5003:
-                            x = UGHeader.ChatPush;
+                            x = UGHeader.STC_PLAYER_PROPERTY;
                             break;
                         case 5004:
-                            x = UGHeader.PrivateChatReq;
+                            x = UGHeader.STC_PLAYER_TARGET;
                             break;
                         case 5005:
-                            x = UGHeader.PrivateChatResp;
+                            x = UGHeader.STC_PLAYER_ITEM;
                             break;
                         case 5006:
-                            x = UGHeader.GmChatSysPush;
+                            x = UGHeader.STC_PLAYER_DEBRIS;
                             break;
                         case 5007:
-                            x = UGHeader.GmChatSringPush;
+                            x = UGHeader.STC_PLAYER_HERO;
                             break;
                         case 5008:
-                            x = UGHeader.GmChatTextPush;
+                            x = UGHeader.STC_PLAYER_DUNGEON;
                             break;
                         case 5009:
-                            x = UGHeader.GmChatScoreReq;
+                            x = UGHeader.STC_PLAYER_SIGN;
                             break;
                         case 5010:
-                            x = UGHeader.GmChatScoreRsp;
+                            x = UGHeader.STC_PLAYER_TASK_LIST;
                             break;
                         case 5011:
-                            x = UGHeader.ChatMuteReq;
+                            x = UGHeader.STC_PLAYER_TASK_ACCEPT;
                             break;
                         case 5012:
-                            x = UGHeader.ChatMuteResp;
+                            x = UGHeader.STC_PLAYER_TASK_FINISH;
                             break;
                         case 5013:
-                            x = UGHeader.PrivateChatTipsPush;
+                            x = UGHeader.STC_PLAYER_TASK_PROC;
                             break;
                         case 5014:
-                            x = UGHeader.PublicChatTipsPush;
+                            x = UGHeader.STC_PLAYER_HERO_GET;
                             break;
                         case 5015:
-                            x = UGHeader.GmChatAwardLogReq;
+                            x = UGHeader.STC_PLAYER_ITEM_GET;
                             break;
                         case 5016:
-                            x = UGHeader.GmChatAwardLogRsp;
+                            x = UGHeader.STC_PLAYER_HERO_EXP;
                             break;
                         case 5017:
-                            x = UGHeader.ChatListEquipUpdatePush;
+                            x = UGHeader.STC_PLAYER_ACTION;
                             break;
                         case 5018:
-                            x = UGHeader.GetChatRoleReq;
+                            x = UGHeader.STC_PLAYER_NEW_LETT;
                             break;
                         case 5019:
-                            x = UGHeader.GetChatRoleRsp;
+                            x = UGHeader.STC_PLAYER_JJC_DEFEND;
                             break;
                         case 5020:
-                            x = UGHeader.GetChatRoleByAccIdReq;
+                            x = UGHeader.STC_PLAYER_GUIDE_FINISH;
                             break;
                         case 5021:
-                            x = UGHeader.GetChatRoleByAccIdRsp;
+                            x = UGHeader.STC_PLAYER_SHOP_CONFIG;
                             break;
                         case 5022:
-                            x = UGHeader.ManorChatReq;
+                            x = UGHeader.STC_PLAYER_SHOP_SHOWING;
                             break;
                         case 5024:
-                            x = UGHeader.ChatForbiddenReq;
+                            x = UGHeader.STC_PLAYER_IMPREST;
                             break;
                         case 5025:
-                            x = UGHeader.ChatForbiddenResp;
+                            x = UGHeader.STC_PLAYER_LOGINVO;
                             break;
                         case 5026:
-                            x = UGHeader.ChatInviteTeamReq;
+                            x = UGHeader.STC_PLAYER_SCENARIOVO;
                             break;
                         case 5027:
-                            x = UGHeader.ChatInviteTeamResp;
+                            x = UGHeader.STC_PLAYER_TASK_DAILY_PROC;
                             break;
                         case 5028:
-                            x = UGHeader.RealTimeTalkReq;
+                            x = UGHeader.STC_PLAYER_SALARY;
                             break;
                         case 5029:
-                            x = UGHeader.RealTimeTalkResp;
+                            x = UGHeader.STC_PLAYER_CHAT;
                             break;
                         case 5030:
-                            x = UGHeader.GetRealTimeTalkChatReq;
+                            x = UGHeader.STC_PLAYER_FRIEND_REMOVE;
                             break;
                         case 5031:
-                            x = UGHeader.GetRealTimeTalkChatRsp;
+                            x = UGHeader.STC_PLAYER_RUNE_GET;
                             break;
                         case 5032:
-                            x = UGHeader.TalkWithPersonReq;
+                            x = UGHeader.STC_PLAYER_RUNE_EXP;
                             break;
                         case 5033:
-                            x = UGHeader.TalkWithPressonResp;
+                            x = UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
                             break;
                         case 5034:
-                            x = UGHeader.GetTalkWithPersonChatReq;
+                            x = UGHeader.STC_PLAYER_RUNE;
                             break;
                         case 5035:
-                            x = UGHeader.GetTalkWithPersonChatResp;
+                            x = UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
                             break;
                         case 5036:
-                            x = UGHeader.DoAppraiseReq;
+                            x = UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
                             break;
                         case 5037:
-                            x = UGHeader.DoAppraiseResp;
+                            x = UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
                             break;
                         case 5038:
-                            x = UGHeader.ChatPushForPark;
+                            x = UGHeader.STC_PLAYER_DUNGEON_REWARD;
                             break;
                         case 5039:
-                            x = UGHeader.GetHostRobotReq;
+                            x = UGHeader.STC_PLAYER_TASK_LIMITED;
                             break;
                         case 5040:
-                            x = UGHeader.GetHostRobotResp;
+                            x = UGHeader.STC_PLAYER_ENTER_UNION;
                             break;
                         case 5041:
-                            x = UGHeader.HostRobotSpeckReq;
+                            x = UGHeader.STC_PLAYER_GET_SUMMON;
                             break;
                         case 5042:
-                            x = UGHeader.HostRobotSpeckResp;
+                            x = UGHeader.STC_PLAYER_GET_HERO;
                             break;
                         case 5043:
-                            x = UGHeader.ChatSpeckerPush;
+                            x = UGHeader.STC_PLAYER_TASK_HERO;
                             break;
                         case 5044:
-                            x = UGHeader.WorldChatReq;
+                            x = UGHeader.STC_PLAYER_TASK_HERO_FINISH;
                             break;
                         case 5045:
-                            x = UGHeader.WorldChatRsp;
+                            x = UGHeader.STC_PLAYER_SUMMON_LIST;
                             break;
                         case 5046:
-                            x = UGHeader.HostRobotUsingCountPush;
+                            x = UGHeader.STC_PLAYER_ACTIVITY;
                             break;
                         case 5047:
-                            x = UGHeader.HostRobotHelpTimePush;
+                            x = UGHeader.STC_UNION_NEW_LOG;
                             break;
                         case 5048:
-                            x = UGHeader.UpdateBubbleList;
+                            x = UGHeader.STC_PVP_MATCH;
                             break;
                         case 5049:
-                            x = UGHeader.GetPrivateChatMesReq;
+                            x = UGHeader.STC_PVP_REMOVE;
                             break;
                         case 5050:
-                            x = UGHeader.GetPrivateChatMesResp;
+                            x = UGHeader.STC_PVP_SETTEAM;
                             break;
                         case 5051:
-                            x = UGHeader.GetPrivateChatListReq;
+                            x = UGHeader.STC_PVP_SET_START;
                             break;
                         case 5052:
-                            x = UGHeader.GetPrivateChatListResp;
+                            x = UGHeader.STC_PVP_OVER;
                             break;
                         case 5053:
-                            x = UGHeader.GetPrivateChatPushForIdReq;
+                            x = UGHeader.STC_PVP_TIMEOUT;
                             break;
                         case 5054:
-                            x = UGHeader.GetPrivateChatPushForIdResp;
+                            x = UGHeader.STC_PLAYER_HONOR;
                             break;
                         case 5055:
-                            x = UGHeader.JCHostAddRobot;
+                            x = UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
                             break;
                         case 5056:
-                            x = UGHeader.JCHostAddRobotResp;
+                            x = UGHeader.STC_GAME_OPACT_INFO;
                             break;
                         case 5057:
-                            x = UGHeader.JCHostRobotList;
+                            x = UGHeader.STC_PLAYER_KICK_UNION;
                             break;
                         case 5058:
-                            x = UGHeader.JCHostRobotListResp;
+                            x = UGHeader.STC_PLAYER_TASK_DAY7;
                             break;
                         case 5059:
-                            x = UGHeader.JCGetRobotInfo;
+                            x = UGHeader.STC_PLAYER_MINE_MISS;
                             break;
                         case 5060:
-                            x = UGHeader.JCGetRobotInfoResp;
+                            x = UGHeader.STC_PLAYER_ACHIEVE;
                             break;
                         case 5100:
-                            x = UGHeader.ChatGetReq;
+                            x = UGHeader.STC_BATTLE_ACTION;
                             break;
                         case 5101:
-                            x = UGHeader.ChatGetResp;
+                            x = UGHeader.STC_BATTLE_START;
                             break;
                         case 5102:
-                            x = UGHeader.ChatPressUpReq;
+                            x = UGHeader.STC_BATTLE_END;
                             break;
                         case 5103:
-                            x = UGHeader.ChatPressUpResp;
+                            x = UGHeader.STC_JJC_BATTLE_RESULT;
                             break;
                         case 5104:
-                            x = UGHeader.ChatPushOther;
+                            x = UGHeader.STC_GAME_BROADCAST;
                             break;
                         case 5105:
-                            x = UGHeader.ChatUdpDataPackagePush;
+                            x = UGHeader.STC_SYSTEM_BROADCAST;
                             break;
                         case 5106:
-                            x = UGHeader.ChatGetRoleInfoUdpReq;
+                            x = UGHeader.STC_PLAYER_IMPREST_NO;
                             break;
                         case 5107:
-                            x = UGHeader.ChatGetRoleInfoUdpResp;
+                            x = UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
                             break;
                         case 5108:
-                            x = UGHeader.ChatGetGmChatListUdpReq;
+                            x = UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
                             break;
                         case 5109:
-                            x = UGHeader.ChatGetGmChatListUdpResp;
+                            x = UGHeader.STC_OPACT_INFO;
                             break;
                         case 7001:
-                            x = UGHeader.FeedbackReq;
+                            x = UGHeader.GM_TASK_ACCEPT;
                             break;
                         case 7002:
-                            x = UGHeader.FeedbackResp;
+                            x = UGHeader.GM_TASK_FINISH;
                             break;
                         case 7003:
-                            x = UGHeader.CustomerServiceReq;
+                            x = UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
                             break;
                         case 9001:
-                            x = UGHeader.ReloadGameCsv;
+                            x = UGHeader.STC_SERVER_STOP;
                             break;
                         default:
                             // Any header code not listed above, including gaps in the numbering

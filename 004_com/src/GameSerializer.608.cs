@@ -8,7 +8,7 @@ using com.tortemex.game.protocol.game;
 /// field by field. The field numbers, wire types and enum values written here must match what the
 /// receiving side reads.
 /// </summary>
-public sealed class GameSerializer : TypeModel
+public sealed partial class GameSerializer : TypeModel
 {
 	/// <summary>
 	/// Writes one AcLevelRequest in this order: field 1 (header), field 2 (id), then any extension
@@ -27,7 +27,7 @@ public sealed class GameSerializer : TypeModel
 		// AC_MOUSEEVENT is the default value for field 1, so nothing is written for it. A reader
 		// that finds no field 1 must fall back to AC_MOUSEEVENT. If the default changes on one
 		// side only, requests will be decoded as a different command.
-		bool flag = obj.header != UGHeader.AC_MOUSEEVENT;
+		bool flag = obj.header != UGHeader.AC_LEVEL;
 		if (flag)
 		{
 			// Field 1 is written as a plain varint. Its tag byte is (1 << 3) | 0 = 8. Code 101
@@ -41,807 +41,807 @@ public sealed class GameSerializer : TypeModel
 			{
 			// The 1xx codes are sent like the others. Only the number written below reaches the
 			// wire, never the enum name.
-			case UGHeader.AC_HB:
+			case UGHeader.LOGINOUT_LOGIN:
 				ProtoWriter.WriteInt32(101, dest);
 				break;
-			case UGHeader.AC_CHGPW:
+			case UGHeader.LOGINOUT_LOGOUT:
 				ProtoWriter.WriteInt32(102, dest);
 				break;
-			case UGHeader.AC_HANGCLIENT:
+			case UGHeader.LOGINOUT_CREATE_ROLE:
 				ProtoWriter.WriteInt32(103, dest);
 				break;
-			case UGHeader.AC_CHANGEIP:
+			case UGHeader.LOGINOUT_ENTER_GAME:
 				ProtoWriter.WriteInt32(104, dest);
 				break;
-			case UGHeader.AC_REGISTERUSER:
+			case UGHeader.LOGINOUT_ACTIVE_SIGN:
 				ProtoWriter.WriteInt32(105, dest);
 				break;
-			case UGHeader.AC_ATTACKGATE:
+			case UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
 				ProtoWriter.WriteInt32(106, dest);
 				break;
-			case UGHeader.AC_PINGNUM:
+			case UGHeader.LOGINOUT_GET_SERVERTIME:
 				ProtoWriter.WriteInt32(107, dest);
 				break;
-			case UGHeader.AC_PASSTIME:
+			case UGHeader.LOGINOUT_LOGIN_REWARD:
 				ProtoWriter.WriteInt32(108, dest);
 				break;
-			case UGHeader.AC_ROLEINFO:
+			case UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
 				ProtoWriter.WriteInt32(109, dest);
 				break;
-			case UGHeader.AC_MOUSE:
+			case UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
 				ProtoWriter.WriteInt32(110, dest);
 				break;
-			case UGHeader.AC_KEYBOARD:
+			case UGHeader.LOGINOUT_LOGIN_INFO_TEST:
 				ProtoWriter.WriteInt32(111, dest);
 				break;
-			case UGHeader.AC_GATESERVVER:
+			case UGHeader.BATTLE_END:
 				ProtoWriter.WriteInt32(201, dest);
 				break;
-			case UGHeader.AC_GATELEVEL:
+			case UGHeader.BATTLE_BEGIN:
 				ProtoWriter.WriteInt32(202, dest);
 				break;
-			case UGHeader.AC_GT_INFO:
+			case UGHeader.CLIENT_ERROR_INFO:
 				ProtoWriter.WriteInt32(301, dest);
 				break;
-			case UGHeader.AC_GT_LOGIN:
+			case UGHeader.CLIENT_FPS:
 				ProtoWriter.WriteInt32(302, dest);
 				break;
-			case UGHeader.AC_GT_DATA:
+			case UGHeader.CLIENT_LOADING:
 				ProtoWriter.WriteInt32(303, dest);
 				break;
-			case UGHeader.AC_KNPACK_C:
+			case UGHeader.DUNGEON_BATTLESTART:
 				ProtoWriter.WriteInt32(1001, dest);
 				break;
-			case UGHeader.AC_FRIENDPACK_C:
+			case UGHeader.DUNGEON_BATTLEFINISH:
 				ProtoWriter.WriteInt32(1002, dest);
 				break;
-			case UGHeader.AC_GSPACK_C:
+			case UGHeader.DUNGEON_MOBUP:
 				ProtoWriter.WriteInt32(1003, dest);
 				break;
-			case UGHeader.AC_BAGPACK_C:
+			case UGHeader.DUNGEON_RESET:
 				ProtoWriter.WriteInt32(1004, dest);
 				break;
-			case UGHeader.AC_FIGHTPACK_C:
+			case UGHeader.DUNGEON_REWARD:
 				ProtoWriter.WriteInt32(1005, dest);
 				break;
-			case UGHeader.AC_KUNGFU:
+			case UGHeader.ITEM_COMPOUND:
 				ProtoWriter.WriteInt32(1101, dest);
 				break;
-			case UGHeader.AC_OPENKUNGFU:
+			case UGHeader.ITEM_SELL:
 				ProtoWriter.WriteInt32(1102, dest);
 				break;
-			case UGHeader.AC_UPDATEKUNGFU:
+			case UGHeader.ITEM_USE:
 				ProtoWriter.WriteInt32(1103, dest);
 				break;
-			case UGHeader.AC_DELKUNGFU:
+			case UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
 				ProtoWriter.WriteInt32(1104, dest);
 				break;
-			case UGHeader.AC_KUNGFUUSE:
+			case UGHeader.ITEM_EXCHANGE_INFO:
 				ProtoWriter.WriteInt32(1105, dest);
 				break;
-			case UGHeader.AC_ADDFRIEND:
+			case UGHeader.HERO_SET_EQUIP:
 				ProtoWriter.WriteInt32(1201, dest);
 				break;
-			case UGHeader.AC_AGFRIEND:
+			case UGHeader.HERO_UPGRADE_SKILL:
 				ProtoWriter.WriteInt32(1202, dest);
 				break;
-			case UGHeader.AC_ONEFRIEND:
+			case UGHeader.HERO_UPGRADE_QUA:
 				ProtoWriter.WriteInt32(1203, dest);
 				break;
-			case UGHeader.AC_ADDONEF:
+			case UGHeader.HERO_UPGRADE_STAR:
 				ProtoWriter.WriteInt32(1204, dest);
 				break;
-			case UGHeader.AC_AGRFRIEND:
+			case UGHeader.HERO_UPGRADE_LEVEL:
 				ProtoWriter.WriteInt32(1206, dest);
 				break;
-			case UGHeader.AC_DELFRIEND:
+			case UGHeader.HERO_CREATE:
 				ProtoWriter.WriteInt32(1207, dest);
 				break;
-			case UGHeader.AC_DELFRIENDRS:
+			case UGHeader.HERO_SET_RUNE:
 				ProtoWriter.WriteInt32(1208, dest);
 				break;
-			case UGHeader.AC_DELONEF:
+			case UGHeader.HERO_OFF_RUNE:
 				ProtoWriter.WriteInt32(1209, dest);
 				break;
-			case UGHeader.AC_DELONEFRS:
+			case UGHeader.HERO_UPGRADE_RUNE:
 				ProtoWriter.WriteInt32(1210, dest);
 				break;
-			case UGHeader.AC_FRIENDSTATE:
+			case UGHeader.HERO_UPGRADE_TALENT:
 				ProtoWriter.WriteInt32(1211, dest);
 				break;
-			case UGHeader.AC_ADDFRIENDRS:
+			case UGHeader.HERO_CHANGE_SHOW:
 				ProtoWriter.WriteInt32(1212, dest);
 				break;
-			case UGHeader.AC_CREATEGUILD:
+			case UGHeader.SHOP_DETAIL:
 				ProtoWriter.WriteInt32(1301, dest);
 				break;
-			case UGHeader.AC_DELGUILD:
+			case UGHeader.SHOP_BUY:
 				ProtoWriter.WriteInt32(1302, dest);
 				break;
-			case UGHeader.AC_MODIGUILD:
+			case UGHeader.SHOP_REFRESH:
 				ProtoWriter.WriteInt32(1303, dest);
 				break;
-			case UGHeader.AC_GETGN:
+			case UGHeader.LETT_QUERY_LIST:
 				ProtoWriter.WriteInt32(1401, dest);
 				break;
-			case UGHeader.AC_GNLIST:
+			case UGHeader.LETT_READ:
 				ProtoWriter.WriteInt32(1402, dest);
 				break;
-			case UGHeader.AC_NEIGHLIST:
+			case UGHeader.LETT_ATTACHED:
 				ProtoWriter.WriteInt32(1403, dest);
 				break;
-			case UGHeader.AC_LEARN:
+			case UGHeader.JJC_OPEN:
 				ProtoWriter.WriteInt32(1501, dest);
 				break;
-			case UGHeader.AC_AUTOLEARN:
+			case UGHeader.JJC_REFRESH:
 				ProtoWriter.WriteInt32(1502, dest);
 				break;
-			case UGHeader.AC_USEGOODS:
+			case UGHeader.JJC_BATTLE:
 				ProtoWriter.WriteInt32(1503, dest);
 				break;
-			case UGHeader.AC_DELSKILL:
+			case UGHeader.JJC_BUY_COUNT:
 				ProtoWriter.WriteInt32(1504, dest);
 				break;
-			case UGHeader.AC_CANCELAUTO:
+			case UGHeader.JJC_CLEAR_CD:
 				ProtoWriter.WriteInt32(1505, dest);
 				break;
-			case UGHeader.AC_CHANGESKILLS:
+			case UGHeader.JJC_SET_DEFEND:
 				ProtoWriter.WriteInt32(1506, dest);
 				break;
-			case UGHeader.AC_REQEUSETRAINSKILL:
+			case UGHeader.JJC_LOG_LIST:
 				ProtoWriter.WriteInt32(1507, dest);
 				break;
-			case UGHeader.AC_GETGFT:
+			case UGHeader.TASK_ACCEPT:
 				ProtoWriter.WriteInt32(1601, dest);
 				break;
-			case UGHeader.AC_DELSELFGF:
+			case UGHeader.TASK_GIVE_UP:
 				ProtoWriter.WriteInt32(1602, dest);
 				break;
-			case UGHeader.AC_FEEDBACK:
+			case UGHeader.TASK_FINISH:
 				ProtoWriter.WriteInt32(1603, dest);
 				break;
-			case UGHeader.AC_SHARESHOW:
+			case UGHeader.TASK_DAILY_OPEN:
 				ProtoWriter.WriteInt32(1604, dest);
 				break;
-			case UGHeader.AC_VISITSHARE:
+			case UGHeader.TASK_DAILY_REWARD:
 				ProtoWriter.WriteInt32(1605, dest);
 				break;
-			case UGHeader.AC_GIVESHARE:
+			case UGHeader.TASK_DAILY_SCORE:
 				ProtoWriter.WriteInt32(1606, dest);
 				break;
-			case UGHeader.AC_BACKBUFF:
+			case UGHeader.TASK_LIMIT_INFO:
 				ProtoWriter.WriteInt32(1607, dest);
 				break;
-			case UGHeader.AC_REPLYGIFT:
+			case UGHeader.TASK_LIMIT_REWARD:
 				ProtoWriter.WriteInt32(1608, dest);
 				break;
-			case UGHeader.AC_VIEWREADY:
+			case UGHeader.TASK_LIMIT_CHECK:
 				ProtoWriter.WriteInt32(1609, dest);
 				break;
-			case UGHeader.AC_ACCEPTGIVE:
+			case UGHeader.TASK_HERO_ACCEPT:
 				ProtoWriter.WriteInt32(1610, dest);
 				break;
-			case UGHeader.AC_COLLECTGIFT:
+			case UGHeader.TASK_HERO_GIVE_UP:
 				ProtoWriter.WriteInt32(1611, dest);
 				break;
-			case UGHeader.AC_ONECOLLECT:
+			case UGHeader.TASK_HERO_FINISH:
 				ProtoWriter.WriteInt32(1612, dest);
 				break;
-			case UGHeader.AC_BLEND:
+			case UGHeader.TASK_DRAW_DAY7:
 				ProtoWriter.WriteInt32(1613, dest);
 				break;
-			case UGHeader.AC_TITLEOP:
+			case UGHeader.ACHIEVE_FINISH:
 				ProtoWriter.WriteInt32(1614, dest);
 				break;
-			case UGHeader.AC_MALL:
+			case UGHeader.YUANZHENG_OPEN:
 				ProtoWriter.WriteInt32(1701, dest);
 				break;
-			case UGHeader.AC_BUYING:
+			case UGHeader.YUANZHENG_RESET:
 				ProtoWriter.WriteInt32(1702, dest);
 				break;
-			case UGHeader.AC_ONEMALL:
+			case UGHeader.YUANZHENG_REWARD:
 				ProtoWriter.WriteInt32(1703, dest);
 				break;
-			case UGHeader.AC_ONEBUYING:
+			case UGHeader.YUANZHENG_BATTLESTART:
 				ProtoWriter.WriteInt32(1704, dest);
 				break;
-			case UGHeader.AC_SALE:
+			case UGHeader.YUANZHENG_BATTLEFINISH:
 				ProtoWriter.WriteInt32(1705, dest);
 				break;
-			case UGHeader.AC_BATTER:
+			case UGHeader.DRAW_BASE:
 				ProtoWriter.WriteInt32(1801, dest);
 				break;
-			case UGHeader.AC_MREQUEST:
+			case UGHeader.DRAW_BUY:
 				ProtoWriter.WriteInt32(1802, dest);
 				break;
-			case UGHeader.AC_MEVENT:
+			case UGHeader.RES_BUY:
 				ProtoWriter.WriteInt32(1901, dest);
 				break;
-			case UGHeader.AC_MESSAGE_FRIEND_AP:
+			case UGHeader.TOP_JJC_REAL:
 				ProtoWriter.WriteInt32(1951, dest);
 				break;
-			case UGHeader.AC_MESSAGE_GUILD_AP:
+			case UGHeader.TOP_JJC_DELAY:
 				ProtoWriter.WriteInt32(1952, dest);
 				break;
-			case UGHeader.AC_MESSAGE_REPUTE_AP:
+			case UGHeader.TOP_COMBAT:
 				ProtoWriter.WriteInt32(1953, dest);
 				break;
-			case UGHeader.AC_MESSAGE_TEAM_AP:
+			case UGHeader.TOP_PVP:
 				ProtoWriter.WriteInt32(1954, dest);
 				break;
-			case UGHeader.AC_MESSAGE_PERSONAL_AP:
+			case UGHeader.TOP_UP_RANK_INFO:
 				ProtoWriter.WriteInt32(1955, dest);
 				break;
-			case UGHeader.AC_MESSAGE_ADD_AP:
+			case UGHeader.UNION_COMBAT_RANK_INFO:
 				ProtoWriter.WriteInt32(1956, dest);
 				break;
-			case UGHeader.AC_MESSAGE_FRIEND:
+			case UGHeader.LOTTERY_INFO:
 				ProtoWriter.WriteInt32(2001, dest);
 				break;
-			case UGHeader.AC_MESSAGE_GUILD:
+			case UGHeader.LOTTERY_GOLD_FREE:
 				ProtoWriter.WriteInt32(2002, dest);
 				break;
-			case UGHeader.AC_MESSAGE_REPUTE:
+			case UGHeader.LOTTERY_GOLD:
 				ProtoWriter.WriteInt32(2003, dest);
 				break;
-			case UGHeader.AC_MESSAGE_TEAM:
+			case UGHeader.LOTTERY_GOLD10:
 				ProtoWriter.WriteInt32(2004, dest);
 				break;
-			case UGHeader.AC_MESSAGE_PERSONAL:
+			case UGHeader.LOTTERY_DIAMOND_FREE:
 				ProtoWriter.WriteInt32(2005, dest);
 				break;
-			case UGHeader.AC_MESSAGE_MAN:
+			case UGHeader.LOTTERY_DIAMOND:
 				ProtoWriter.WriteInt32(2006, dest);
 				break;
-			case UGHeader.AC_MESSAGE_ADD:
+			case UGHeader.LOTTERY_DIAMOND10:
 				ProtoWriter.WriteInt32(2007, dest);
 				break;
-			case UGHeader.AC_CLIENT_STOP:
+			case UGHeader.LOTTERY_TREASURE_CHEST:
 				ProtoWriter.WriteInt32(2008, dest);
 				break;
-			case UGHeader.AC_CLIENT_RESUME_NAME:
+			case UGHeader.LOTTERY_TREASURE_RUNE:
 				ProtoWriter.WriteInt32(2009, dest);
 				break;
-			case UGHeader.AC_NEW_STATE:
+			case UGHeader.LOTTERY_SUM_TREASURE:
 				ProtoWriter.WriteInt32(2010, dest);
 				break;
-			case UGHeader.AC_FRIEND_REMARK:
+			case UGHeader.GUIDE_FINISH:
 				ProtoWriter.WriteInt32(2051, dest);
 				break;
-			case UGHeader.AC_FRIEND_RMUP:
+			case UGHeader.SCENARIO_FINISH:
 				ProtoWriter.WriteInt32(2052, dest);
 				break;
-			case UGHeader.AC_CHATOP:
+			case UGHeader.VIP_GET_GIFT:
 				ProtoWriter.WriteInt32(2061, dest);
 				break;
-			case UGHeader.AC_BLACKLIST:
+			case UGHeader.VIP_GET_FIRST:
 				ProtoWriter.WriteInt32(2062, dest);
 				break;
-			case UGHeader.AC_REFUSE:
+			case UGHeader.GET_IMPREST_NO:
 				ProtoWriter.WriteInt32(2063, dest);
 				break;
-			case UGHeader.AC_AP_STATE:
+			case UGHeader.SALARY_INFO:
 				ProtoWriter.WriteInt32(2101, dest);
 				break;
-			case UGHeader.AC_NEW_MAIL:
+			case UGHeader.SALARY_OBTAIN:
 				ProtoWriter.WriteInt32(2102, dest);
 				break;
-			case UGHeader.AC_NEW_RELATION:
+			case UGHeader.POWER_ADD:
 				ProtoWriter.WriteInt32(2151, dest);
 				break;
 			// This case is never reached from here, because the check above already skips
 			// AC_MOUSEEVENT. It keeps the table complete, so 2152 still documents its wire value.
-			case UGHeader.AC_MOUSEEVENT:
+			case UGHeader.AC_LEVEL:
 				ProtoWriter.WriteInt32(2152, dest);
 				break;
-			case UGHeader.AC_WALLCLI_SERVER:
+			case UGHeader.INACT_GROWTH_FUND_GAIN:
 				ProtoWriter.WriteInt32(2154, dest);
 				break;
-			case UGHeader.AC_WALLCLI_CLIENT:
+			case UGHeader.INACT_GROWTH_FUND_BUY:
 				ProtoWriter.WriteInt32(2155, dest);
 				break;
-			case UGHeader.AC_TEAMINVITE:
+			case UGHeader.CHAT_OPEN:
 				ProtoWriter.WriteInt32(2201, dest);
 				break;
-			case UGHeader.AC_TEAMAPPLY:
+			case UGHeader.CHAT_CLOSE:
 				ProtoWriter.WriteInt32(2202, dest);
 				break;
-			case UGHeader.AC_REPLYAPPLY:
+			case UGHeader.CHAT_PUBLIC:
 				ProtoWriter.WriteInt32(2203, dest);
 				break;
-			case UGHeader.AC_REPLYINVITE:
+			case UGHeader.CHAT_PRIVATE:
 				ProtoWriter.WriteInt32(2204, dest);
 				break;
-			case UGHeader.AC_APPLYINV:
+			case UGHeader.CHAT_OTHER_INFO:
 				ProtoWriter.WriteInt32(2205, dest);
 				break;
-			case UGHeader.AC_OPENTEAM:
+			case UGHeader.CHAT_UNION:
 				ProtoWriter.WriteInt32(2206, dest);
 				break;
-			case UGHeader.AC_NM:
+			case UGHeader.FRIEND_LIST_INFO:
 				ProtoWriter.WriteInt32(2301, dest);
 				break;
-			case UGHeader.AC_GETMAIL:
+			case UGHeader.FRIEND_OPERATION:
 				ProtoWriter.WriteInt32(2302, dest);
 				break;
-			case UGHeader.AC_ADDMAIL:
+			case UGHeader.FRIEND_SEARCH:
 				ProtoWriter.WriteInt32(2303, dest);
 				break;
-			case UGHeader.AC_MAILS:
+			case UGHeader.FRIEND_RECOMMEND:
 				ProtoWriter.WriteInt32(2304, dest);
 				break;
-			case UGHeader.AC_CHECKINBOX:
+			case UGHeader.FRIEND_MANA_SEND:
 				ProtoWriter.WriteInt32(2305, dest);
 				break;
-			case UGHeader.AC_DELMAIL:
+			case UGHeader.FRIEND_MANA_DRAW:
 				ProtoWriter.WriteInt32(2306, dest);
 				break;
-			case UGHeader.AC_SENDMAIL:
+			case UGHeader.FRIEND_JJC_INFO:
 				ProtoWriter.WriteInt32(2307, dest);
 				break;
-			case UGHeader.AC_PLAYERPUNISH:
+			case UGHeader.FRIEND_BATTLE:
 				ProtoWriter.WriteInt32(2308, dest);
 				break;
-			case UGHeader.AC_DELMAILSYNC:
+			case UGHeader.REDEEM_CODE_USE:
 				ProtoWriter.WriteInt32(2351, dest);
 				break;
-			case UGHeader.AC_BLASTINGSTART:
+			case UGHeader.RUNE_BOSS_OPEN:
 				ProtoWriter.WriteInt32(2401, dest);
 				break;
-			case UGHeader.AC_BLASTINGINVITE:
+			case UGHeader.RUNE_BOSS_INFO:
 				ProtoWriter.WriteInt32(2402, dest);
 				break;
-			case UGHeader.AC_BLASTINGAGREE:
+			case UGHeader.RUNE_BOSS_BATTLE:
 				ProtoWriter.WriteInt32(2403, dest);
 				break;
-			case UGHeader.AC_BLASTINGOP:
+			case UGHeader.RUNE_BOSS_REFRESH:
 				ProtoWriter.WriteInt32(2404, dest);
 				break;
-			case UGHeader.AC_BLASTINGREADY:
+			case UGHeader.RUNE_BOSS_GET_REWARD:
 				ProtoWriter.WriteInt32(2405, dest);
 				break;
-			case UGHeader.AC_BLASTINGEFFECT:
+			case UGHeader.RUNE_BOSS_CLEAR_CD:
 				ProtoWriter.WriteInt32(2406, dest);
 				break;
-			case UGHeader.AC_BLASTING_ROLL:
+			case UGHeader.RUNE_BOSS_BUY_TOKEN:
 				ProtoWriter.WriteInt32(2407, dest);
 				break;
-			case UGHeader.AC_PLLIST:
+			case UGHeader.UNION_CREATE:
 				ProtoWriter.WriteInt32(2501, dest);
 				break;
-			case UGHeader.AC_INVITEPL:
+			case UGHeader.UNION_APPLY:
 				ProtoWriter.WriteInt32(2502, dest);
 				break;
-			case UGHeader.AC_KICKPL:
+			case UGHeader.UNION_APPLY_LIST:
 				ProtoWriter.WriteInt32(2503, dest);
 				break;
-			case UGHeader.AC_PLAYERPROPERTY:
+			case UGHeader.UNION_APPLY_HANDLE:
 				ProtoWriter.WriteInt32(2504, dest);
 				break;
-			case UGHeader.AC_ASTARTDELPL:
+			case UGHeader.UNION_QUIT:
 				ProtoWriter.WriteInt32(2505, dest);
 				break;
-			case UGHeader.AC_DELPLAYER:
+			case UGHeader.UNION_APPLY_CANCEL:
 				ProtoWriter.WriteInt32(2506, dest);
 				break;
-			case UGHeader.AC_FBAGREE:
+			case UGHeader.UNION_KICK:
 				ProtoWriter.WriteInt32(2507, dest);
 				break;
-			case UGHeader.AC_CHANGELEADER:
+			case UGHeader.UNION_APPOINT:
 				ProtoWriter.WriteInt32(2508, dest);
 				break;
-			case UGHeader.AC_RECALLPLAYER:
+			case UGHeader.UNION_SET_NOTICE:
 				ProtoWriter.WriteInt32(2509, dest);
 				break;
-			case UGHeader.AC_AUTOPLAYER:
+			case UGHeader.UNION_SET_SUMMARY:
 				ProtoWriter.WriteInt32(2510, dest);
 				break;
-			case UGHeader.AC_CHANGEASSITANT:
+			case UGHeader.UNION_SET_APPLY_LIMIT:
 				ProtoWriter.WriteInt32(2511, dest);
 				break;
-			case UGHeader.AC_TMINVITE:
+			case UGHeader.UNION_DONATE:
 				ProtoWriter.WriteInt32(2512, dest);
 				break;
-			case UGHeader.AC_REPLYTMINVITE:
+			case UGHeader.UNION_DUNGEON_INFO:
 				ProtoWriter.WriteInt32(2513, dest);
 				break;
-			case UGHeader.AC_APPLYTMINV:
+			case UGHeader.UNION_DUNGEON_BATTLE_START:
 				ProtoWriter.WriteInt32(2514, dest);
 				break;
-			case UGHeader.AC_AGREETMINV:
+			case UGHeader.UNION_DUNGEON_BATTLE_FINISH:
 				ProtoWriter.WriteInt32(2515, dest);
 				break;
-			case UGHeader.AC_INVITEEVENT:
+			case UGHeader.UNION_LIST:
 				ProtoWriter.WriteInt32(2516, dest);
 				break;
-			case UGHeader.AC_HANDLINVITEEVENT:
+			case UGHeader.UNION_SEARCH:
 				ProtoWriter.WriteInt32(2517, dest);
 				break;
-			case UGHeader.AC_INVITEPUNISH:
+			case UGHeader.UNION_LOG:
 				ProtoWriter.WriteInt32(2518, dest);
 				break;
-			case UGHeader.AC_OPTEAM:
+			case UGHeader.UNION_INFO:
 				ProtoWriter.WriteInt32(2519, dest);
 				break;
-			case UGHeader.AC_PACTINVITE:
+			case UGHeader.UNION_MEMBER_LIST:
 				ProtoWriter.WriteInt32(2520, dest);
 				break;
-			case UGHeader.AC_PACTREPLY:
+			case UGHeader.UNION_RESET:
 				ProtoWriter.WriteInt32(2521, dest);
 				break;
-			case UGHeader.AC_PACT:
+			case UGHeader.UNION_SHOP_UP:
 				ProtoWriter.WriteInt32(2522, dest);
 				break;
-			case UGHeader.AC_TEAMFOLLOW:
+			case UGHeader.UNION_DUNGEON_BATTLE_TICK:
 				ProtoWriter.WriteInt32(2523, dest);
 				break;
-			case UGHeader.AC_NEWCREW:
+			case UGHeader.UNION_DUNGEON_CHAPTER_INFO:
 				ProtoWriter.WriteInt32(2524, dest);
 				break;
-			case UGHeader.AC_DELETECREW:
+			case UGHeader.UNION_DRAW:
 				ProtoWriter.WriteInt32(2525, dest);
 				break;
-			case UGHeader.AC_READYFORCREW:
+			case UGHeader.UNION_DAMAGE:
 				ProtoWriter.WriteInt32(2526, dest);
 				break;
-			case UGHeader.AC_CHANGELEADERINCREW:
+			case UGHeader.UNION_READY:
 				ProtoWriter.WriteInt32(2527, dest);
 				break;
-			case UGHeader.AC_ENTERINTOCREW:
+			case UGHeader.UNION_DUNGEON_DETAIL_INFO:
 				ProtoWriter.WriteInt32(2528, dest);
 				break;
-			case UGHeader.AC_BUDDY:
+			case UGHeader.CITY_RDM_ONLINE_PLAYER:
 				ProtoWriter.WriteInt32(2701, dest);
 				break;
-			case UGHeader.AC_ADD_BUDDY:
+			case UGHeader.CITY_CHANGE:
 				ProtoWriter.WriteInt32(2702, dest);
 				break;
-			case UGHeader.AC_DEL_BUDDY:
+			case UGHeader.CITY_PLAYER_DETAIL:
 				ProtoWriter.WriteInt32(2703, dest);
 				break;
-			case UGHeader.AC_ASSOCIATE:
+			case UGHeader.SUMMON_ENHANCE:
 				ProtoWriter.WriteInt32(2751, dest);
 				break;
-			case UGHeader.AC_REASSOCIATE:
+			case UGHeader.SUMMON_IMPROVE:
 				ProtoWriter.WriteInt32(2752, dest);
 				break;
-			case UGHeader.AC_AGREE:
+			case UGHeader.SUMMON_UPGRADE_STAR:
 				ProtoWriter.WriteInt32(2753, dest);
 				break;
-			case UGHeader.AC_DISASSOCIATE:
+			case UGHeader.SUMMON_CONVET_SOUL_STONE:
 				ProtoWriter.WriteInt32(2754, dest);
 				break;
-			case UGHeader.AC_TFP:
+			case UGHeader.SUMMON_UPGRADE_SKILL:
 				ProtoWriter.WriteInt32(2755, dest);
 				break;
-			case UGHeader.AC_BANQUET:
+			case UGHeader.PVP_MATCH:
 				ProtoWriter.WriteInt32(2801, dest);
 				break;
-			case UGHeader.AC_CREATEBANQUET:
+			case UGHeader.PVP_REMOVE_HERO:
 				ProtoWriter.WriteInt32(2802, dest);
 				break;
-			case UGHeader.AC_ENROLL:
+			case UGHeader.PVP_SET_TEAM:
 				ProtoWriter.WriteInt32(2803, dest);
 				break;
-			case UGHeader.AC_FORMALBQINFO:
+			case UGHeader.PVP_INFO:
 				ProtoWriter.WriteInt32(2804, dest);
 				break;
-			case UGHeader.AC_OFFERTIME:
+			case UGHeader.PVP_CANCEL:
 				ProtoWriter.WriteInt32(2805, dest);
 				break;
-			case UGHeader.AC_DIFFUSE:
+			case UGHeader.PVP_QUIT:
 				ProtoWriter.WriteInt32(2806, dest);
 				break;
-			case UGHeader.AC_EXTERNSTATE:
+			case UGHeader.PVP_REWARD:
 				ProtoWriter.WriteInt32(2807, dest);
 				break;
-			case UGHeader.AC_SENDPOSITION:
+			case UGHeader.PVP_SET_SUMMON:
 				ProtoWriter.WriteInt32(2808, dest);
 				break;
-			case UGHeader.AC_ASKFORPOINT:
+			case UGHeader.PVP_LOG_LIST:
 				ProtoWriter.WriteInt32(2809, dest);
 				break;
-			case UGHeader.AC_MISSIONIMPORT:
+			case UGHeader.BATTLE_CASE_SKILL:
 				ProtoWriter.WriteInt32(2851, dest);
 				break;
-			case UGHeader.AC_MISSIONREPLY:
+			case UGHeader.BATTLE_CLIENT_PLAY_FINISH:
 				ProtoWriter.WriteInt32(2852, dest);
 				break;
-			case UGHeader.AC_RENEWREPLY:
+			case UGHeader.BATTLE_EXIT:
 				ProtoWriter.WriteInt32(2853, dest);
 				break;
-			case UGHeader.AC_TAOFATHER:
+			case UGHeader.BATTLE_START_TEST:
 				ProtoWriter.WriteInt32(2854, dest);
 				break;
-			case UGHeader.AC_RENEWTAKE:
+			case UGHeader.BATTLE_SUMMON_CALL:
 				ProtoWriter.WriteInt32(2855, dest);
 				break;
-			case UGHeader.AC_OPENEXTENDED:
+			case UGHeader.PLAYER_WORD_SET:
 				ProtoWriter.WriteInt32(2951, dest);
 				break;
-			case UGHeader.AC_MISSIONCHAIN:
+			case UGHeader.PLAYER_INFO:
 				ProtoWriter.WriteInt32(2952, dest);
 				break;
-			case UGHeader.AC_EAINFOLIST:
+			case UGHeader.PLAYER_CHANGE_NAME:
 				ProtoWriter.WriteInt32(2953, dest);
 				break;
-			case UGHeader.AC_HORSE:
+			case UGHeader.OPACT_CUMULATIVE_TOP_UP:
 				ProtoWriter.WriteInt32(3001, dest);
 				break;
-			case UGHeader.AC_MATING:
+			case UGHeader.OPACT_CUMULATIVE_COMSUME:
 				ProtoWriter.WriteInt32(3002, dest);
 				break;
-			case UGHeader.AC_MATINGLIST:
+			case UGHeader.OPACT_CONTINUE_TOP_UP:
 				ProtoWriter.WriteInt32(3003, dest);
 				break;
-			case UGHeader.AC_HORSENAME:
+			case UGHeader.OPACT_SLOT_MACHINE:
 				ProtoWriter.WriteInt32(3004, dest);
 				break;
-			case UGHeader.AC_BANISHMENT:
+			case UGHeader.OPACT_DRAW_TOP_UP_RANK:
 				ProtoWriter.WriteInt32(3005, dest);
 				break;
-			case UGHeader.AC_USEHN:
+			case UGHeader.OPACT_DRAW_REWARD:
 				ProtoWriter.WriteInt32(3006, dest);
 				break;
-			case UGHeader.AC_HNPROP:
+			case UGHeader.OPACT_OPEN:
 				ProtoWriter.WriteInt32(3007, dest);
 				break;
-			case UGHeader.AC_RACEEQUIPDATA:
+			case UGHeader.CASUAL_CIRCLE_START:
 				ProtoWriter.WriteInt32(3301, dest);
 				break;
-			case UGHeader.AC_ENTERRACE:
+			case UGHeader.CASUAL_CIRCLE_FINISH:
 				ProtoWriter.WriteInt32(3302, dest);
 				break;
-			case UGHeader.AC_RACESTART:
+			case UGHeader.CASUAL_INFO:
 				ProtoWriter.WriteInt32(3303, dest);
 				break;
-			case UGHeader.AC_RACELOG:
+			case UGHeader.CASUAL_JUMP_START:
 				ProtoWriter.WriteInt32(3304, dest);
 				break;
-			case UGHeader.AC_RACEEFFECT:
+			case UGHeader.CASUAL_JUMP_FINISH:
 				ProtoWriter.WriteInt32(3305, dest);
 				break;
-			case UGHeader.AC_EXECUTESKILL:
+			case UGHeader.PLAYER_MINE_INFO:
 				ProtoWriter.WriteInt32(3351, dest);
 				break;
-			case UGHeader.AC_INTERACTSTATE:
+			case UGHeader.MINE_INFO:
 				ProtoWriter.WriteInt32(3352, dest);
 				break;
-			case UGHeader.AC_RACEPICTURE:
+			case UGHeader.MINE_DETAIL_INFO:
 				ProtoWriter.WriteInt32(3353, dest);
 				break;
-			case UGHeader.AC_RESULTNOTIFY:
+			case UGHeader.MINE_BATTLE:
 				ProtoWriter.WriteInt32(3354, dest);
 				break;
-			case UGHeader.AC_REEFRESHRACESKILL:
+			case UGHeader.MINE_SET_DEFEND:
 				ProtoWriter.WriteInt32(3355, dest);
 				break;
-			case UGHeader.AC_CLIENTRACESTATUS:
+			case UGHeader.MINE_GIVE_UP:
 				ProtoWriter.WriteInt32(3356, dest);
 				break;
-			case UGHeader.AC_EXECUTELASTSKILL:
+			case UGHeader.PLAYER_MINE_LOG:
 				ProtoWriter.WriteInt32(3357, dest);
 				break;
-			case UGHeader.AC_NPCTALK:
+			case UGHeader.STC_REPEAT_LOGIN:
 				ProtoWriter.WriteInt32(5001, dest);
 				break;
-			case UGHeader.AC_LEVEL_NPCTALK:
+			case UGHeader.STC_PLAYER_RESOURCE:
 				ProtoWriter.WriteInt32(5002, dest);
 				break;
-			case UGHeader.AC_NPCTALK_OP:
+			case UGHeader.STC_PLAYER_PROPERTY:
 				ProtoWriter.WriteInt32(5003, dest);
 				break;
-			case UGHeader.AC_GETNPCLIST:
+			case UGHeader.STC_PLAYER_TARGET:
 				ProtoWriter.WriteInt32(5004, dest);
 				break;
-			case UGHeader.AC_TASK:
+			case UGHeader.STC_PLAYER_ITEM:
 				ProtoWriter.WriteInt32(5005, dest);
 				break;
-			case UGHeader.AC_TASKPICTURE:
+			case UGHeader.STC_PLAYER_DEBRIS:
 				ProtoWriter.WriteInt32(5006, dest);
 				break;
-			case UGHeader.AC_UPDATASHARED:
+			case UGHeader.STC_PLAYER_HERO:
 				ProtoWriter.WriteInt32(5007, dest);
 				break;
-			case UGHeader.AC_CLANSTART:
+			case UGHeader.STC_PLAYER_DUNGEON:
 				ProtoWriter.WriteInt32(5008, dest);
 				break;
-			case UGHeader.AC_CLANINVITE:
+			case UGHeader.STC_PLAYER_SIGN:
 				ProtoWriter.WriteInt32(5009, dest);
 				break;
-			case UGHeader.AC_CLANFOLLOW:
+			case UGHeader.STC_PLAYER_TASK_LIST:
 				ProtoWriter.WriteInt32(5010, dest);
 				break;
-			case UGHeader.AC_CLANINVERT:
+			case UGHeader.STC_PLAYER_TASK_ACCEPT:
 				ProtoWriter.WriteInt32(5011, dest);
 				break;
-			case UGHeader.AC_CLANPAOPAO:
+			case UGHeader.STC_PLAYER_TASK_FINISH:
 				ProtoWriter.WriteInt32(5012, dest);
 				break;
-			case UGHeader.AC_CLANATTR:
+			case UGHeader.STC_PLAYER_TASK_PROC:
 				ProtoWriter.WriteInt32(5013, dest);
 				break;
-			case UGHeader.AC_CLANSETLARGERINFO:
+			case UGHeader.STC_PLAYER_HERO_GET:
 				ProtoWriter.WriteInt32(5014, dest);
 				break;
-			case UGHeader.AC_CLANENTERPLOTPICTURE:
+			case UGHeader.STC_PLAYER_ITEM_GET:
 				ProtoWriter.WriteInt32(5015, dest);
 				break;
-			case UGHeader.AC_CLANEXPLOSIONSTATE:
+			case UGHeader.STC_PLAYER_HERO_EXP:
 				ProtoWriter.WriteInt32(5016, dest);
 				break;
-			case UGHeader.AC_CLANEXTRACT:
+			case UGHeader.STC_PLAYER_ACTION:
 				ProtoWriter.WriteInt32(5017, dest);
 				break;
-			case UGHeader.AC_CLANDISPATCH:
+			case UGHeader.STC_PLAYER_NEW_LETT:
 				ProtoWriter.WriteInt32(5018, dest);
 				break;
-			case UGHeader.AC_CLANCALLTEAMERLIST:
+			case UGHeader.STC_PLAYER_JJC_DEFEND:
 				ProtoWriter.WriteInt32(5019, dest);
 				break;
-			case UGHeader.AC_CLANPUNISH:
+			case UGHeader.STC_PLAYER_GUIDE_FINISH:
 				ProtoWriter.WriteInt32(5020, dest);
 				break;
-			case UGHeader.AC_CLANOPENBREAK:
+			case UGHeader.STC_PLAYER_SHOP_CONFIG:
 				ProtoWriter.WriteInt32(5021, dest);
 				break;
-			case UGHeader.AC_CLANEXITTEAM:
+			case UGHeader.STC_PLAYER_SHOP_SHOWING:
 				ProtoWriter.WriteInt32(5022, dest);
 				break;
-			case UGHeader.AC_CLANARRIVAL:
+			case UGHeader.STC_PLAYER_IMPREST:
 				ProtoWriter.WriteInt32(5024, dest);
 				break;
-			case UGHeader.AC_CLANCALLTEAMERAGREE:
+			case UGHeader.STC_PLAYER_LOGINVO:
 				ProtoWriter.WriteInt32(5025, dest);
 				break;
-			case UGHeader.AC_CLANOPENDOUBLE:
+			case UGHeader.STC_PLAYER_SCENARIOVO:
 				ProtoWriter.WriteInt32(5026, dest);
 				break;
-			case UGHeader.AC_CLANOPENAMBUSH:
+			case UGHeader.STC_PLAYER_TASK_DAILY_PROC:
 				ProtoWriter.WriteInt32(5027, dest);
 				break;
-			case UGHeader.AC_CLANMODIBREAK:
+			case UGHeader.STC_PLAYER_SALARY:
 				ProtoWriter.WriteInt32(5028, dest);
 				break;
-			case UGHeader.AC_CLANRESPONSEBREAK:
+			case UGHeader.STC_PLAYER_CHAT:
 				ProtoWriter.WriteInt32(5029, dest);
 				break;
-			case UGHeader.AC_CLANASSIGNEXTRACTPEOPLEID:
+			case UGHeader.STC_PLAYER_FRIEND_REMOVE:
 				ProtoWriter.WriteInt32(5030, dest);
 				break;
-			case UGHeader.AC_CLANFEATURE:
+			case UGHeader.STC_PLAYER_RUNE_GET:
 				ProtoWriter.WriteInt32(5031, dest);
 				break;
-			case UGHeader.AC_MODIFYCLANEXTRACTPEOPLE:
+			case UGHeader.STC_PLAYER_RUNE_EXP:
 				ProtoWriter.WriteInt32(5032, dest);
 				break;
-			case UGHeader.AC_CLANBETOLD:
+			case UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
 				ProtoWriter.WriteInt32(5033, dest);
 				break;
-			case UGHeader.AC_CLANINFO:
+			case UGHeader.STC_PLAYER_RUNE:
 				ProtoWriter.WriteInt32(5034, dest);
 				break;
-			case UGHeader.AC_CLANEXTRACTTIME:
+			case UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
 				ProtoWriter.WriteInt32(5035, dest);
 				break;
-			case UGHeader.AC_CLANWAREHOUSEPUNISH:
+			case UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
 				ProtoWriter.WriteInt32(5036, dest);
 				break;
-			case UGHeader.AC_CLANPUBLISHINVITE:
+			case UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
 				ProtoWriter.WriteInt32(5037, dest);
 				break;
-			case UGHeader.AC_CLANBELL:
+			case UGHeader.STC_PLAYER_DUNGEON_REWARD:
 				ProtoWriter.WriteInt32(5038, dest);
 				break;
-			case UGHeader.AC_CLANGIVEEXTRACT:
+			case UGHeader.STC_PLAYER_TASK_LIMITED:
 				ProtoWriter.WriteInt32(5039, dest);
 				break;
-			case UGHeader.AC_CLANCANCELRECALL:
+			case UGHeader.STC_PLAYER_ENTER_UNION:
 				ProtoWriter.WriteInt32(5040, dest);
 				break;
-			case UGHeader.AC_CLANBREAKSTART:
+			case UGHeader.STC_PLAYER_GET_SUMMON:
 				ProtoWriter.WriteInt32(5041, dest);
 				break;
-			case UGHeader.AC_CLANBREAKAPPLY:
+			case UGHeader.STC_PLAYER_GET_HERO:
 				ProtoWriter.WriteInt32(5042, dest);
 				break;
-			case UGHeader.AC_CLANBREAKAGREE:
+			case UGHeader.STC_PLAYER_TASK_HERO:
 				ProtoWriter.WriteInt32(5043, dest);
 				break;
-			case UGHeader.AC_FINISHLEVEL:
+			case UGHeader.STC_PLAYER_TASK_HERO_FINISH:
 				ProtoWriter.WriteInt32(5044, dest);
 				break;
-			case UGHeader.AC_BREAKINFO:
+			case UGHeader.STC_PLAYER_SUMMON_LIST:
 				ProtoWriter.WriteInt32(5045, dest);
 				break;
-			case UGHeader.AC_BREAKUPDATE:
+			case UGHeader.STC_PLAYER_ACTIVITY:
 				ProtoWriter.WriteInt32(5046, dest);
 				break;
-			case UGHeader.AC_CTMOUSEMOVEEVENT:
+			case UGHeader.STC_UNION_NEW_LOG:
 				ProtoWriter.WriteInt32(5047, dest);
 				break;
-			case UGHeader.AC_OPENTASK:
+			case UGHeader.STC_PVP_MATCH:
 				ProtoWriter.WriteInt32(5048, dest);
 				break;
-			case UGHeader.AC_SELFINTEXT:
+			case UGHeader.STC_PVP_REMOVE:
 				ProtoWriter.WriteInt32(5049, dest);
 				break;
-			case UGHeader.AC_CLANBREAKOP:
+			case UGHeader.STC_PVP_SETTEAM:
 				ProtoWriter.WriteInt32(5050, dest);
 				break;
-			case UGHeader.AC_CLANBREAKINFOLIST:
+			case UGHeader.STC_PVP_SET_START:
 				ProtoWriter.WriteInt32(5051, dest);
 				break;
-			case UGHeader.AC_WXGAMEANS:
+			case UGHeader.STC_PVP_OVER:
 				ProtoWriter.WriteInt32(5052, dest);
 				break;
-			case UGHeader.AC_RESARRIVAL:
+			case UGHeader.STC_PVP_TIMEOUT:
 				ProtoWriter.WriteInt32(5053, dest);
 				break;
-			case UGHeader.AC_CLANAPPLYINFOTEAM:
+			case UGHeader.STC_PLAYER_HONOR:
 				ProtoWriter.WriteInt32(5054, dest);
 				break;
-			case UGHeader.AC_REQUESTGROUPLEVEL:
+			case UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
 				ProtoWriter.WriteInt32(5055, dest);
 				break;
-			case UGHeader.AC_CLANDRAWINDICATOR:
+			case UGHeader.STC_GAME_OPACT_INFO:
 				ProtoWriter.WriteInt32(5056, dest);
 				break;
-			case UGHeader.AC_CLANCLICKINDICATOR:
+			case UGHeader.STC_PLAYER_KICK_UNION:
 				ProtoWriter.WriteInt32(5057, dest);
 				break;
-			case UGHeader.AC_REQUSTCLICKLOG:
+			case UGHeader.STC_PLAYER_TASK_DAY7:
 				ProtoWriter.WriteInt32(5058, dest);
 				break;
-			case UGHeader.AC_CLANPLOTFLOW:
+			case UGHeader.STC_PLAYER_MINE_MISS:
 				ProtoWriter.WriteInt32(5059, dest);
 				break;
-			case UGHeader.AC_BREAKREQUESTVERIFY:
+			case UGHeader.STC_PLAYER_ACHIEVE:
 				ProtoWriter.WriteInt32(5060, dest);
 				break;
-			case UGHeader.AC_TEAMDATACOPY:
+			case UGHeader.STC_BATTLE_ACTION:
 				ProtoWriter.WriteInt32(5100, dest);
 				break;
-			case UGHeader.AC_TEAMACTION:
+			case UGHeader.STC_BATTLE_START:
 				ProtoWriter.WriteInt32(5101, dest);
 				break;
-			case UGHeader.AC_TEAMINFOUPDATE:
+			case UGHeader.STC_BATTLE_END:
 				ProtoWriter.WriteInt32(5102, dest);
 				break;
-			case UGHeader.AC_TEAMCHNACTION:
+			case UGHeader.STC_JJC_BATTLE_RESULT:
 				ProtoWriter.WriteInt32(5103, dest);
 				break;
-			case UGHeader.AC_TEAMCHNAPPLY:
+			case UGHeader.STC_GAME_BROADCAST:
 				ProtoWriter.WriteInt32(5104, dest);
 				break;
-			case UGHeader.AC_TEAMCHNAPPLYLIST:
+			case UGHeader.STC_SYSTEM_BROADCAST:
 				ProtoWriter.WriteInt32(5105, dest);
 				break;
-			case UGHeader.AC_TEAMCHNAGREE:
+			case UGHeader.STC_PLAYER_IMPREST_NO:
 				ProtoWriter.WriteInt32(5106, dest);
 				break;
-			case UGHeader.AC_TEAMCHNREFUSE:
+			case UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
 				ProtoWriter.WriteInt32(5107, dest);
 				break;
-			case UGHeader.AC_TEAMCHNSETFOLLOW:
+			case UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
 				ProtoWriter.WriteInt32(5108, dest);
 				break;
-			case UGHeader.AC_TEAMCHNEVENT:
+			case UGHeader.STC_OPACT_INFO:
 				ProtoWriter.WriteInt32(5109, dest);
 				break;
 			// The AP_ members share field 1 and this switch with the AC_ members. They are told
 			// apart only by their numbers (7001 to 7003 and 9001), so those numbers must not
 			// collide with any AC_ value.
-			case UGHeader.AP_CONNSERVERADR:
+			case UGHeader.GM_TASK_ACCEPT:
 				ProtoWriter.WriteInt32(7001, dest);
 				break;
-			case UGHeader.AP_CONNREADY:
+			case UGHeader.GM_TASK_FINISH:
 				ProtoWriter.WriteInt32(7002, dest);
 				break;
-			case UGHeader.AP_CONNBEGIN:
+			case UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
 				ProtoWriter.WriteInt32(7003, dest);
 				break;
-			case UGHeader.AP_NEW_CLIENT:
+			case UGHeader.STC_SERVER_STOP:
 				ProtoWriter.WriteInt32(9001, dest);
 				break;
 			default:

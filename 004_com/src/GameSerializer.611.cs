@@ -1,4 +1,4 @@
-public sealed class GameSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Fills an existing request or creates one on first need; an empty message still yields a new

@@ -1,5 +1,4 @@
 using System;
-using com.tortemex.game.protocol.common;
 using com.tortemex.game.protocol.game;
 using ProtoBuf;
 using ProtoBuf.Meta;

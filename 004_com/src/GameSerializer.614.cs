@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 /// Hand-written protobuf-net type model. Each Write overload emits one message type's fields in
 /// ascending field-number order and then any retained extension data.
 /// </summary>
-public sealed class GameSerializer : TypeModel {
+public sealed partial class GameSerializer : TypeModel {
 	/// <summary>
 	/// Emits a GrowthFundGainRequest as field 1 (header) and field 2 (gain). Each field is written
 	/// only when it differs from its default, so a request with the default header and a zero gain
@@ -23,7 +23,7 @@ public sealed class GameSerializer : TypeModel {
 		// put on the wire. The reading side must map a missing field 1 back to that member. If the
 		// default changes, both sides must change together, or old messages decode to the wrong
 		// header.
-		if (val != com.tortemex.game.protocol.game.UGHeader.UG_CAMP_FIGHT_LEVEL_REWARD_REQUEST) {
+		if (val != com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN) {
 			// Field 1 as a plain varint gives the key byte (1 << 3) | 0 = 0x08. The key is written
 			// before the switch, so the default branch throws after the key is already in the
 			// buffer, and the partial output must be discarded.
@@ -32,806 +32,806 @@ public sealed class GameSerializer : TypeModel {
 			// own case here. Without one it falls to the default branch and throws instead of
 			// being sent.
 			switch (val) {
-				case com.tortemex.game.protocol.game.UGHeader.UG_HERO_STAR_UP_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN:
 					ProtoWriter.WriteInt32(101, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_HERO_COMPOSE_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT:
 					ProtoWriter.WriteInt32(102, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_HERO_FRAGMENT_COMPOSE_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE:
 					ProtoWriter.WriteInt32(103, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_HERO_SKILL_LEVEL_UP_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME:
 					ProtoWriter.WriteInt32(104, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_HERO_DRIVE_ON_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN:
 					ProtoWriter.WriteInt32(105, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_HERO_BREAK_UP_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
 					ProtoWriter.WriteInt32(106, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_HERO_RESET_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME:
 					ProtoWriter.WriteInt32(107, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_HERO_AWAKEN_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD:
 					ProtoWriter.WriteInt32(108, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_HERO_STAR_UP_ONE_FEED_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
 					ProtoWriter.WriteInt32(109, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_HERO_TALENT_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
 					ProtoWriter.WriteInt32(110, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_HERO_TALENT_OFF_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST:
 					ProtoWriter.WriteInt32(111, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_GODDESS_DRIVE_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.BATTLE_END:
 					ProtoWriter.WriteInt32(201, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_HERO_UNDRIVE_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN:
 					ProtoWriter.WriteInt32(202, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_LINEUP_CHANGE_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO:
 					ProtoWriter.WriteInt32(301, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_SAVE_NORMAL_LINEUP_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS:
 					ProtoWriter.WriteInt32(302, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_CHANGE_NORMAL_LINEUP_MODE_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING:
 					ProtoWriter.WriteInt32(303, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_EQUIPMENT_WEAR_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART:
 					ProtoWriter.WriteInt32(1001, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_EQUIPMENT_UNWEAR_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH:
 					ProtoWriter.WriteInt32(1002, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_EQUIPMENT_COMPOSE_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP:
 					ProtoWriter.WriteInt32(1003, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_EQUIPMENT_SELL_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET:
 					ProtoWriter.WriteInt32(1004, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_EQUIPMENT_ATSRENGTHEN_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD:
 					ProtoWriter.WriteInt32(1005, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_EQUIPMENT_PACK_SELL_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND:
 					ProtoWriter.WriteInt32(1101, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_EQUIPMENT_POOL_LOCK_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.ITEM_SELL:
 					ProtoWriter.WriteInt32(1102, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_EQUIPMENT_APPRAISE_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.ITEM_USE:
 					ProtoWriter.WriteInt32(1103, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_EQUIPMENT_QUALITY_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
 					ProtoWriter.WriteInt32(1104, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_EQUIPMENT_ONE_KEY_WEAR_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO:
 					ProtoWriter.WriteInt32(1105, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_GEM_INLAY_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP:
 					ProtoWriter.WriteInt32(1201, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_GEM_UNINLAY_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL:
 					ProtoWriter.WriteInt32(1202, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_GEM_COMPOSE_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA:
 					ProtoWriter.WriteInt32(1203, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_GEM_ONE_KEY_INLAY_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR:
 					ProtoWriter.WriteInt32(1204, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_GEM_ONE_KEY_COMPOSE_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL:
 					ProtoWriter.WriteInt32(1206, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_GEM_ONE_KEY_UNINLAY_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.HERO_CREATE:
 					ProtoWriter.WriteInt32(1207, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_GEM_INLAY_INFO_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE:
 					ProtoWriter.WriteInt32(1208, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_GEM_COMPOSE_RESET_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE:
 					ProtoWriter.WriteInt32(1209, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_GEM_WISH_COMPOSE_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE:
 					ProtoWriter.WriteInt32(1210, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_GEM_PACK_SELL_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT:
 					ProtoWriter.WriteInt32(1211, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_GEM_COMPOSE_ONE_KEY_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW:
 					ProtoWriter.WriteInt32(1212, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_HERO_ACHIEVEMENT_STAR_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL:
 					ProtoWriter.WriteInt32(1301, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_RELIC_ONE_KEY_STAR_UP_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.SHOP_BUY:
 					ProtoWriter.WriteInt32(1302, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_HERO_ACHIEVEMENT_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH:
 					ProtoWriter.WriteInt32(1303, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_OFFER_REWARD_COMMIT_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST:
 					ProtoWriter.WriteInt32(1401, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_OFFER_REWARD_REFRESH_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.LETT_READ:
 					ProtoWriter.WriteInt32(1402, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_OFFER_REWARD_MONEY_INFO_REFRESH_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED:
 					ProtoWriter.WriteInt32(1403, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_REWARD_HALL_LIST_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.JJC_OPEN:
 					ProtoWriter.WriteInt32(1501, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_REWARD_HALL_ACCEPT_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH:
 					ProtoWriter.WriteInt32(1502, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_REWARD_HALL_REWARD_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE:
 					ProtoWriter.WriteInt32(1503, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_REWARD_HALL_GIVEUP_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT:
 					ProtoWriter.WriteInt32(1504, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_REWARD_HALL_ABANDON_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD:
 					ProtoWriter.WriteInt32(1505, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_REWARD_HALL_REFRESH_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND:
 					ProtoWriter.WriteInt32(1506, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_REWARD_HALL_HELP_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST:
 					ProtoWriter.WriteInt32(1507, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_REWARD_HALL_DONE_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT:
 					ProtoWriter.WriteInt32(1601, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_REWARD_HALL_REWARD_ONE_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP:
 					ProtoWriter.WriteInt32(1602, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_REWARD_HALL_REPEAT_ACCEPT_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.TASK_FINISH:
 					ProtoWriter.WriteInt32(1603, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_REWARD_HALL_ONE_KEY_HELP_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN:
 					ProtoWriter.WriteInt32(1604, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_REWARD_HALL_ONE_KEY_REWARD_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD:
 					ProtoWriter.WriteInt32(1605, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_HEDGE_FUND_BUY_LEVEL_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE:
 					ProtoWriter.WriteInt32(1606, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_HEDGE_FUND_BUY_INTEGRAL_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO:
 					ProtoWriter.WriteInt32(1607, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_HEDGE_FUND_INTEGRAL_REWARD_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD:
 					ProtoWriter.WriteInt32(1608, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_HEDGE_FUND_INTEGRAL_ONE_KEY_REWARD_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK:
 					ProtoWriter.WriteInt32(1609, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_HEDGE_FUND_BUY_BUNDLE_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT:
 					ProtoWriter.WriteInt32(1610, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_HEDGE_FUND_LEVEL_REWARD_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP:
 					ProtoWriter.WriteInt32(1611, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_HEDGE_FUND_LEVEL_ONE_KEY_REWARD_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH:
 					ProtoWriter.WriteInt32(1612, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_HERO_TIER_UP_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7:
 					ProtoWriter.WriteInt32(1613, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_ENERGY_PICK_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH:
 					ProtoWriter.WriteInt32(1614, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_MAIL_READ_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN:
 					ProtoWriter.WriteInt32(1701, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_MAIL_ATTACHMENT_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET:
 					ProtoWriter.WriteInt32(1702, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_MAIL_DELETE_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD:
 					ProtoWriter.WriteInt32(1703, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_MAIL_ATTACHMENT_ALL_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART:
 					ProtoWriter.WriteInt32(1704, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_MAIL_DELETE_ALL_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH:
 					ProtoWriter.WriteInt32(1705, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_NOTICE_GOTO_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.DRAW_BASE:
 					ProtoWriter.WriteInt32(1801, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_NOTICE_CLICK_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.DRAW_BUY:
 					ProtoWriter.WriteInt32(1802, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_PVPMODE_FIGHT_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.RES_BUY:
 					ProtoWriter.WriteInt32(1901, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_PVPDOUBLE_ENTER_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL:
 					ProtoWriter.WriteInt32(1951, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_PVPDOUBLE_ELIMINATE_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY:
 					ProtoWriter.WriteInt32(1952, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_PVPDOUBLE_EXIT_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT:
 					ProtoWriter.WriteInt32(1953, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_PVPDOUBLE_REWARD_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.TOP_PVP:
 					ProtoWriter.WriteInt32(1954, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_PVPDOUBLE_BUY_TIMES_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO:
 					ProtoWriter.WriteInt32(1955, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_PVPDOUBLE_COMMON_REWARD_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO:
 					ProtoWriter.WriteInt32(1956, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_RANK_INFO_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO:
 					ProtoWriter.WriteInt32(2001, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_RANK_REWARD_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE:
 					ProtoWriter.WriteInt32(2002, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_RANK_FRIEND_INFO_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD:
 					ProtoWriter.WriteInt32(2003, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_RANK_FIGHT_INFO_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10:
 					ProtoWriter.WriteInt32(2004, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_RANK_FUNCTION_INFO_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE:
 					ProtoWriter.WriteInt32(2005, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_TEAM_FORMATION_INFO_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND:
 					ProtoWriter.WriteInt32(2006, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_TEAM_COMPARE_INFO_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10:
 					ProtoWriter.WriteInt32(2007, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_RANK_TEAM_INFO_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST:
 					ProtoWriter.WriteInt32(2008, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_RANK_TEAM_CHAMPION_INFO_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE:
 					ProtoWriter.WriteInt32(2009, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_RANK_TEAM_CHAMPION_SAVE_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE:
 					ProtoWriter.WriteInt32(2010, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_GUILD_REWARD_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH:
 					ProtoWriter.WriteInt32(2051, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_GUILD_REWARD_ALL_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH:
 					ProtoWriter.WriteInt32(2052, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_BIG_WELFARE_REWARD_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT:
 					ProtoWriter.WriteInt32(2061, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_BIG_WELFARE_REWARD_ALL_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST:
 					ProtoWriter.WriteInt32(2062, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_BIG_WELFARE_BUY_SHOP5_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO:
 					ProtoWriter.WriteInt32(2063, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_BOSS_BATTLE_START_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.SALARY_INFO:
 					ProtoWriter.WriteInt32(2101, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_BOSS_BATTLE_END_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN:
 					ProtoWriter.WriteInt32(2102, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_CAMP_FIGHT_COMMIT_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.POWER_ADD:
 					ProtoWriter.WriteInt32(2151, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_CAMP_FIGHT_STAY_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.AC_LEVEL:
 					ProtoWriter.WriteInt32(2152, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_CAMP_FIGHT_LEVEL_REWARD_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN:
 					ProtoWriter.WriteInt32(2154, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_CAMP_FIGHT_REVIVE_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY:
 					ProtoWriter.WriteInt32(2155, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_ARENA_DOWNLOAD_DEFEND_TEAM_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN:
 					ProtoWriter.WriteInt32(2201, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_ARENA_SYNC_DEFEND_TEAM_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE:
 					ProtoWriter.WriteInt32(2202, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_ARENA_INFO_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC:
 					ProtoWriter.WriteInt32(2203, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_ARENA_REWARD_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE:
 					ProtoWriter.WriteInt32(2204, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_ARENA_REFRESH_INFO_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO:
 					ProtoWriter.WriteInt32(2205, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_ARENA_TARGET_INFO_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.CHAT_UNION:
 					ProtoWriter.WriteInt32(2206, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_TEAM_PREPARE:
+				case com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO:
 					ProtoWriter.WriteInt32(2301, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_TEAM_AUTO_READY:
+				case com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION:
 					ProtoWriter.WriteInt32(2302, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_TEAM_AUTO_START:
+				case com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH:
 					ProtoWriter.WriteInt32(2303, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_TEAM_INVITE:
+				case com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND:
 					ProtoWriter.WriteInt32(2304, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_TEAM_REPLY:
+				case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND:
 					ProtoWriter.WriteInt32(2305, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_TEAM_AGREE:
+				case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW:
 					ProtoWriter.WriteInt32(2306, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_TEAM_OPERATION:
+				case com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO:
 					ProtoWriter.WriteInt32(2307, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_TEAM_SHIELD_INFO:
+				case com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE:
 					ProtoWriter.WriteInt32(2308, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_TEAM_CAMP_FIGHT_INFO_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE:
 					ProtoWriter.WriteInt32(2351, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_GOBLET_REWARD_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN:
 					ProtoWriter.WriteInt32(2401, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_GOBLET_START_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO:
 					ProtoWriter.WriteInt32(2402, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_GOBLET_SKILL_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE:
 					ProtoWriter.WriteInt32(2403, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_GOBLET_COMMIT_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH:
 					ProtoWriter.WriteInt32(2404, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_GOBLET_SKILL_BOOK_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD:
 					ProtoWriter.WriteInt32(2405, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_GOBLET_GIVE_UP_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD:
 					ProtoWriter.WriteInt32(2406, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_GOBLET_RESON_INHERIT_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN:
 					ProtoWriter.WriteInt32(2407, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_SHOP2_BUY_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.UNION_CREATE:
 					ProtoWriter.WriteInt32(2501, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_SHOP2_POINT_BUY_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY:
 					ProtoWriter.WriteInt32(2502, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_SHOP2_CHECK_FORBIDEN_AREA_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST:
 					ProtoWriter.WriteInt32(2503, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_SHOP5_GOODS_LIST_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE:
 					ProtoWriter.WriteInt32(2504, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_SHOP5_REFRESH_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.UNION_QUIT:
 					ProtoWriter.WriteInt32(2505, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_SHOP5_RELOAD_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL:
 					ProtoWriter.WriteInt32(2506, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_SHOP5_BUY_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.UNION_KICK:
 					ProtoWriter.WriteInt32(2507, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_SHOP10_ITEM_STORE_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT:
 					ProtoWriter.WriteInt32(2508, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_SHOP10_GOODS_DISPLAY_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE:
 					ProtoWriter.WriteInt32(2509, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_SHOP10_BUY_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY:
 					ProtoWriter.WriteInt32(2510, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_SHOP10_EXCHANGE_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT:
 					ProtoWriter.WriteInt32(2511, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_SHOP13_ITEM_STORE_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.UNION_DONATE:
 					ProtoWriter.WriteInt32(2512, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_SHOP13_GOODS_DISPLAY_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO:
 					ProtoWriter.WriteInt32(2513, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_SHOP13_BUY_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START:
 					ProtoWriter.WriteInt32(2514, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_SHOP13_EXCHANGE_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH:
 					ProtoWriter.WriteInt32(2515, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_HOLY_ONE_KEY_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.UNION_LIST:
 					ProtoWriter.WriteInt32(2516, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_HOLY_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH:
 					ProtoWriter.WriteInt32(2517, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_SHOP14_ITEM_STORE_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.UNION_LOG:
 					ProtoWriter.WriteInt32(2518, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_SHOP14_GOODS_DISPLAY_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.UNION_INFO:
 					ProtoWriter.WriteInt32(2519, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_SHOP14_BUY_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST:
 					ProtoWriter.WriteInt32(2520, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_SHOP14_EXCHANGE_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.UNION_RESET:
 					ProtoWriter.WriteInt32(2521, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_SHOP15_ITEM_STORE_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP:
 					ProtoWriter.WriteInt32(2522, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_SHOP15_GOODS_DISPLAY_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK:
 					ProtoWriter.WriteInt32(2523, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_SHOP15_BUY_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO:
 					ProtoWriter.WriteInt32(2524, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_SHOP15_EXCHANGE_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.UNION_DRAW:
 					ProtoWriter.WriteInt32(2525, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_SHOP16_ITEM_STORE_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE:
 					ProtoWriter.WriteInt32(2526, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_SHOP16_GOODS_DISPLAY_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.UNION_READY:
 					ProtoWriter.WriteInt32(2527, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_SHOP16_BUY_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO:
 					ProtoWriter.WriteInt32(2528, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_SPA_OPEN_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER:
 					ProtoWriter.WriteInt32(2701, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_SPA_LEARN_POINT_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE:
 					ProtoWriter.WriteInt32(2702, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_SPA_LEARN_POINT_ONE_KEY_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL:
 					ProtoWriter.WriteInt32(2703, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_ELEMENT_TYPE_INFO_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE:
 					ProtoWriter.WriteInt32(2751, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_ELEMENT_TYPE_CHANGE_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE:
 					ProtoWriter.WriteInt32(2752, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_ELEMENT_REMOVE_DAMAGAE_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR:
 					ProtoWriter.WriteInt32(2753, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_ELEMENT_SWITCH_DAMAGE_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE:
 					ProtoWriter.WriteInt32(2754, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_ELEMENT_GENIUS_LEVELUP_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL:
 					ProtoWriter.WriteInt32(2755, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_COMPETE_STAR_GOLD_EXCHANGE_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.PVP_MATCH:
 					ProtoWriter.WriteInt32(2801, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_COMPETE_GOBLET_REWARD_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO:
 					ProtoWriter.WriteInt32(2802, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_COMPETE_CHAMPION_INFO_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM:
 					ProtoWriter.WriteInt32(2803, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_COMPETE_CHAMPION_SAVE_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.PVP_INFO:
 					ProtoWriter.WriteInt32(2804, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_COMPETE_CHAMPION_SAVE_SHARE_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL:
 					ProtoWriter.WriteInt32(2805, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_COMPETE_RANK_INFO_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.PVP_QUIT:
 					ProtoWriter.WriteInt32(2806, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_COMPETE_BATTLE_INFO_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.PVP_REWARD:
 					ProtoWriter.WriteInt32(2807, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_COMPETE_STAR_GOBLET_LEVEL_REWARD_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON:
 					ProtoWriter.WriteInt32(2808, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_COMPETE_GOLD_CHANGE_STAR_GOBLET_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST:
 					ProtoWriter.WriteInt32(2809, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_SPECIAL_TOWER_HISTORY_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL:
 					ProtoWriter.WriteInt32(2851, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_SPECIAL_TOWER_OPEN_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH:
 					ProtoWriter.WriteInt32(2852, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_SPECIAL_TOWER_LEVEL_REWARD_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT:
 					ProtoWriter.WriteInt32(2853, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_SPECIAL_TOWER_FUBENLEVELRESET_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST:
 					ProtoWriter.WriteInt32(2854, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_SPECIAL_TOWER_FUBEN_BUYLIMIT_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL:
 					ProtoWriter.WriteInt32(2855, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_PAY_CARD_BUY_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET:
 					ProtoWriter.WriteInt32(2951, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_PAY_CARD_GAIN_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO:
 					ProtoWriter.WriteInt32(2952, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_PAY_CARD_GAIN_ALL_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME:
 					ProtoWriter.WriteInt32(2953, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_FASHION_BUY_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP:
 					ProtoWriter.WriteInt32(3001, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_FASHION_WILL_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME:
 					ProtoWriter.WriteInt32(3002, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_FASHION_WILL_CANCEL_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP:
 					ProtoWriter.WriteInt32(3003, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_FASHION_WEAR_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE:
 					ProtoWriter.WriteInt32(3004, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_FASHION_GET_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK:
 					ProtoWriter.WriteInt32(3005, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_FASHION_ADVANCED_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD:
 					ProtoWriter.WriteInt32(3006, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_FASHION_FREE_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN:
 					ProtoWriter.WriteInt32(3007, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_MIRROR_TAKE_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START:
 					ProtoWriter.WriteInt32(3301, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_MIRROR_GO_UP_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH:
 					ProtoWriter.WriteInt32(3302, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_MIRROR_RETIRE_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO:
 					ProtoWriter.WriteInt32(3303, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_MIRROR_EXCHANGE_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START:
 					ProtoWriter.WriteInt32(3304, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_MIRROR_RANK_RESET_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH:
 					ProtoWriter.WriteInt32(3305, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_MIRROR_RANK_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO:
 					ProtoWriter.WriteInt32(3351, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_MIRROR_RANK_DETAIL_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.MINE_INFO:
 					ProtoWriter.WriteInt32(3352, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_MIRROR_RANK_DETAIL_BASE_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO:
 					ProtoWriter.WriteInt32(3353, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_MIRROR_STARTFIGHT_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE:
 					ProtoWriter.WriteInt32(3354, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_MIRROR_REWARD_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND:
 					ProtoWriter.WriteInt32(3355, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_MIRROR_REWARD_DATE_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP:
 					ProtoWriter.WriteInt32(3356, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_MIRROR_HELP_TAKE_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG:
 					ProtoWriter.WriteInt32(3357, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_COLOSSUS_LIST_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN:
 					ProtoWriter.WriteInt32(5001, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_COLOSSUS_INFO_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE:
 					ProtoWriter.WriteInt32(5002, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_COLOSSUS_GROUP_LIST_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY:
 					ProtoWriter.WriteInt32(5003, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_COLOSSUS_ARMY_SETTLE_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET:
 					ProtoWriter.WriteInt32(5004, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_COLOSSUS_ARMY_INFO_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM:
 					ProtoWriter.WriteInt32(5005, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_COLOSSUS_ARMY_GIVEUP_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS:
 					ProtoWriter.WriteInt32(5006, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_COLOSSUS_ARMY_RESTART_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO:
 					ProtoWriter.WriteInt32(5007, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_COLOSSUS_CLEAR_TIMES_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON:
 					ProtoWriter.WriteInt32(5008, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_COLOSSUS_FIRST_REWARD_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN:
 					ProtoWriter.WriteInt32(5009, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_CHALLENGE_RESET_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST:
 					ProtoWriter.WriteInt32(5010, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_CHALLENGE_ARMY_START_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT:
 					ProtoWriter.WriteInt32(5011, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_CHALLENGE_ARMY_INFO_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH:
 					ProtoWriter.WriteInt32(5012, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_CHALLENGE_ARMY_FORCE_END_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC:
 					ProtoWriter.WriteInt32(5013, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_CHALLENGE_LIST_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET:
 					ProtoWriter.WriteInt32(5014, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_DAILY_MISSION_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET:
 					ProtoWriter.WriteInt32(5015, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_DAILY_MISSION_GET_SCORE_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP:
 					ProtoWriter.WriteInt32(5016, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_DAILY_MISSION_BOX_SCORE_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION:
 					ProtoWriter.WriteInt32(5017, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_LEVEL_FUND_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT:
 					ProtoWriter.WriteInt32(5018, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_SPRING_RED_ENVELOPE_PRE_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND:
 					ProtoWriter.WriteInt32(5019, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_SPRING_RED_ENVELOPE_GRAB_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH:
 					ProtoWriter.WriteInt32(5020, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_SPRING_RED_ENVELOPE_INFORM:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG:
 					ProtoWriter.WriteInt32(5021, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_DRAGON_PLAN_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING:
 					ProtoWriter.WriteInt32(5022, dest);
 					break;
 				// This request's own header number. 5024 encodes as the varint bytes A0 27, so a
 				// full field 1 here is 08 A0 27.
-				case com.tortemex.game.protocol.game.UGHeader.UG_GROWTH_FUND_GAIN_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST:
 					ProtoWriter.WriteInt32(5024, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_GROWTH_FUND_GAIN_ALL_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO:
 					ProtoWriter.WriteInt32(5025, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_GROWTH_FUND_BUY_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO:
 					ProtoWriter.WriteInt32(5026, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_PLAYER_SKIN_BUY_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC:
 					ProtoWriter.WriteInt32(5027, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_PLAYER_SKIN_WEAR_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY:
 					ProtoWriter.WriteInt32(5028, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_PLAYER_SKIN_CHECK_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT:
 					ProtoWriter.WriteInt32(5029, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_PET_ONE_KEY_LIST_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE:
 					ProtoWriter.WriteInt32(5030, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_PET_EXCHANGE_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET:
 					ProtoWriter.WriteInt32(5031, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_PET_PACK_SELL_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP:
 					ProtoWriter.WriteInt32(5032, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_PET_OVERALL_LEVEL_REWARD_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
 					ProtoWriter.WriteInt32(5033, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_PET_COLLECTION_REWARD_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE:
 					ProtoWriter.WriteInt32(5034, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_PET_UPGRADE_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
 					ProtoWriter.WriteInt32(5035, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_PET_CHANGE_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
 					ProtoWriter.WriteInt32(5036, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_PET_ONE_KEY_UPGRADE_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
 					ProtoWriter.WriteInt32(5037, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_SAND_BAG_REWARD_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD:
 					ProtoWriter.WriteInt32(5038, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_SAND_BAG_OPERATE_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED:
 					ProtoWriter.WriteInt32(5039, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_SAND_BAG_AUTO_OPERATE_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION:
 					ProtoWriter.WriteInt32(5040, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_AUTO_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON:
 					ProtoWriter.WriteInt32(5041, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_COLOSSUS_CHANLLENGE_START_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO:
 					ProtoWriter.WriteInt32(5042, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_COLOSSUS_REWARD_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO:
 					ProtoWriter.WriteInt32(5043, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_COLOSSUS_FIGHT_STAT_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH:
 					ProtoWriter.WriteInt32(5044, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_GOD_TREE_MESSAGE_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST:
 					ProtoWriter.WriteInt32(5045, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_NEW_EQUIPMENT_SMELT_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY:
 					ProtoWriter.WriteInt32(5046, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_NEW_EQUIPMENT_FORGE_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG:
 					ProtoWriter.WriteInt32(5047, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_NEW_EQUIPMENT_SINGLE_SMELT_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH:
 					ProtoWriter.WriteInt32(5048, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_NEW_EQUIPMENT_SOUL_TRANSFER_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE:
 					ProtoWriter.WriteInt32(5049, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_NEW_EQUIPMENT_UP_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM:
 					ProtoWriter.WriteInt32(5050, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_TOGETHER_GOBLET_COMMIT_FIGHT_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START:
 					ProtoWriter.WriteInt32(5051, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_TOGETHER_GOBLET_INFO_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER:
 					ProtoWriter.WriteInt32(5052, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_TOGETHER_GOBLET_RANK_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT:
 					ProtoWriter.WriteInt32(5053, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_TOGETHER_GOBLET_RESULT_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR:
 					ProtoWriter.WriteInt32(5054, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_TOGETHER_FORGE_INFO_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
 					ProtoWriter.WriteInt32(5055, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_TOGETHER_FORGE_FORGE_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO:
 					ProtoWriter.WriteInt32(5056, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_LIMIT_SHOP_INFO_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION:
 					ProtoWriter.WriteInt32(5057, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_LIMIT_SHOP_REFRESH_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7:
 					ProtoWriter.WriteInt32(5058, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_LIMIT_SHOP_BUY_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS:
 					ProtoWriter.WriteInt32(5059, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_LOVE_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE:
 					ProtoWriter.WriteInt32(5060, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_LOVE_READ_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION:
 					ProtoWriter.WriteInt32(5100, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_LOVE_SEND_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START:
 					ProtoWriter.WriteInt32(5101, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_PVPMODE_REWARD_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END:
 					ProtoWriter.WriteInt32(5102, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_PACKET_SELL_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT:
 					ProtoWriter.WriteInt32(5103, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_WAR_NAVY_CENTER_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST:
 					ProtoWriter.WriteInt32(5104, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_WAR_NAVY_SINGLE_PRE_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST:
 					ProtoWriter.WriteInt32(5105, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_WAR_NAVY_SINGLE_RESULT_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO:
 					ProtoWriter.WriteInt32(5106, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_WAR_NAVY_SINGLE_GIVE_UP_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
 					ProtoWriter.WriteInt32(5107, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_WAR_NAVY_SINGLE_BUY_NUMBER_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
 					ProtoWriter.WriteInt32(5108, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_WAR_NAVY_SINGLE_REWARD_RECEIVE_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO:
 					ProtoWriter.WriteInt32(5109, dest);
 					break;
 				// These protocol numbers are assigned per member and do not follow declaration
 				// order. Look them up from this table, not by position.
-				case com.tortemex.game.protocol.game.UGHeader.ZONE_ENTER_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT:
 					ProtoWriter.WriteInt32(7001, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.ZONE_CREATE_PLAYER_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH:
 					ProtoWriter.WriteInt32(7002, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.ZONE_CHECK_NAME_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
 					ProtoWriter.WriteInt32(7003, dest);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_TOGETHER_FORGE_RESULT_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP:
 					ProtoWriter.WriteInt32(9001, dest);
 					break;
 				default:

@@ -33,37 +33,37 @@ public sealed partial class GameSerializer : TypeModel
 			// must be added here, or serializing it throws through the default branch.
 			switch (uGHeader2)
 			{
-			case global::com.tortemex.game.protocol.game.UGHeader.AREA_LOGIN_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(101, b);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.AREA_LOGIN_RESPONSE:
+			case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(102, b);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.AREA_FAST_LOGIN_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(103, b);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.AREA_FAST_LOGIN_RESPONSE:
+			case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME:
 				global::ProtoBuf.ProtoWriter.WriteInt32(104, b);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.AREA_LOGIN_ROLE_INFO:
+			case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(105, b);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.ROLE_CREATE_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(106, b);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.ROLE_CREATE_RESPONSE:
+			case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME:
 				global::ProtoBuf.ProtoWriter.WriteInt32(107, b);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.AREA_ENTER_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(108, b);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.AREA_ENTER_RESPONSE:
+			case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(109, b);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.AREA_SAVE_LOG_REQUEST:
+			case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(110, b);
 				break;
-			case global::com.tortemex.game.protocol.game.UGHeader.AREA_SAVE_LOG_RESPONSE:
+			case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(111, b);
 				break;
 			default:

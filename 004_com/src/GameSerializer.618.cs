@@ -22,7 +22,7 @@ public sealed partial class GameSerializer : TypeModel
         // finds no field 1 falls back to that same value, so the message still round-trips. If the
         // default changes here, it must change on every reader too, or headers will decode
         // differently.
-        if (field != com.tortemex.game.protocol.game.UGHeader.Req_ArenaAdventure)
+        if (field != com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP)
         {
             // The field key (field 1, varint) goes out before the value is known to be mappable.
             // If the switch below throws, the writer is left partway through a field, and its
@@ -39,804 +39,804 @@ public sealed partial class GameSerializer : TypeModel
                 // Blocks of this kind pair a Req_ member with its Rep_ member on neighbouring
                 // numbers, here 101 and 102. Keeping new pairs next to each other preserves that
                 // pattern.
-                case com.tortemex.game.protocol.game.UGHeader.Req_Dispatch:
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN:
                     ProtoWriter.WriteInt32(101, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_Dispatch:
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT:
                     ProtoWriter.WriteInt32(102, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_CheckVersion:
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE:
                     ProtoWriter.WriteInt32(103, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_CheckVersion:
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME:
                     ProtoWriter.WriteInt32(104, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_DownloadFail:
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN:
                     ProtoWriter.WriteInt32(105, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_DownloadURL:
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
                     ProtoWriter.WriteInt32(106, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_DownloadURL_List:
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME:
                     ProtoWriter.WriteInt32(107, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_PlatformList:
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD:
                     ProtoWriter.WriteInt32(108, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_PlatformList:
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
                     ProtoWriter.WriteInt32(109, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_UploadDebugMsg:
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
                     ProtoWriter.WriteInt32(110, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_ExtraCompensation:
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST:
                     ProtoWriter.WriteInt32(111, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_GetZone:
+                case com.tortemex.game.protocol.game.UGHeader.BATTLE_END:
                     ProtoWriter.WriteInt32(201, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_GetZone:
+                case com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN:
                     ProtoWriter.WriteInt32(202, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Push_GetZone_OfflineMessage:
+                case com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO:
                     ProtoWriter.WriteInt32(301, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Push_AccountLimit:
+                case com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS:
                     ProtoWriter.WriteInt32(302, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Push_BindPhoneMsg:
+                case com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING:
                     ProtoWriter.WriteInt32(303, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_LinkZone:
+                case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART:
                     ProtoWriter.WriteInt32(1001, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_LinkZone:
+                case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH:
                     ProtoWriter.WriteInt32(1002, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_ReLinkZone:
+                case com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP:
                     ProtoWriter.WriteInt32(1003, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_LinkProgress:
+                case com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET:
                     ProtoWriter.WriteInt32(1004, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_LinkProgressCache:
+                case com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD:
                     ProtoWriter.WriteInt32(1005, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_AccountLogin:
+                case com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND:
                     ProtoWriter.WriteInt32(1101, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_AccountLogin:
+                case com.tortemex.game.protocol.game.UGHeader.ITEM_SELL:
                     ProtoWriter.WriteInt32(1102, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_GuestLogin:
+                case com.tortemex.game.protocol.game.UGHeader.ITEM_USE:
                     ProtoWriter.WriteInt32(1103, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_GuestLogin:
+                case com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
                     ProtoWriter.WriteInt32(1104, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_QuickLogin:
+                case com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO:
                     ProtoWriter.WriteInt32(1105, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_CreateRole:
+                case com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP:
                     ProtoWriter.WriteInt32(1201, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_CreateRole:
+                case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL:
                     ProtoWriter.WriteInt32(1202, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_EnterGameServer:
+                case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA:
                     ProtoWriter.WriteInt32(1203, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_EnterGameServer:
+                case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR:
                     ProtoWriter.WriteInt32(1204, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_RoleInfo:
+                case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL:
                     ProtoWriter.WriteInt32(1206, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_BaseRoleInfo:
+                case com.tortemex.game.protocol.game.UGHeader.HERO_CREATE:
                     ProtoWriter.WriteInt32(1207, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_UpgradeRole:
+                case com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE:
                     ProtoWriter.WriteInt32(1208, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_PlayGuide:
+                case com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE:
                     ProtoWriter.WriteInt32(1209, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_ReEnterGame:
+                case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE:
                     ProtoWriter.WriteInt32(1210, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_EditRoleName:
+                case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT:
                     ProtoWriter.WriteInt32(1211, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_EditRoleIcon:
+                case com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW:
                     ProtoWriter.WriteInt32(1212, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_MultipleLogin:
+                case com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL:
                     ProtoWriter.WriteInt32(1301, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_MultipleLogin:
+                case com.tortemex.game.protocol.game.UGHeader.SHOP_BUY:
                     ProtoWriter.WriteInt32(1302, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_RepeatLogin:
+                case com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH:
                     ProtoWriter.WriteInt32(1303, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_TalkingData_ChannelURL:
+                case com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST:
                     ProtoWriter.WriteInt32(1401, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_TalkingData_ChannelURL:
+                case com.tortemex.game.protocol.game.UGHeader.LETT_READ:
                     ProtoWriter.WriteInt32(1402, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_ClickPrivacy:
+                case com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED:
                     ProtoWriter.WriteInt32(1403, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_UploadSelfPhoto:
+                case com.tortemex.game.protocol.game.UGHeader.JJC_OPEN:
                     ProtoWriter.WriteInt32(1501, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_UploadSelfPhoto:
+                case com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH:
                     ProtoWriter.WriteInt32(1502, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_ApplyCertTag:
+                case com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE:
                     ProtoWriter.WriteInt32(1503, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_ApplyCert:
+                case com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT:
                     ProtoWriter.WriteInt32(1504, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_ApplyBlackCert:
+                case com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD:
                     ProtoWriter.WriteInt32(1505, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_ClickAgreeSelfie:
+                case com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND:
                     ProtoWriter.WriteInt32(1506, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_SelfPhoto_ClickedReward:
+                case com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST:
                     ProtoWriter.WriteInt32(1507, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_HeartBeat:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT:
                     ProtoWriter.WriteInt32(1601, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_HeartBeat:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP:
                     ProtoWriter.WriteInt32(1602, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_BroadcastTips:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_FINISH:
                     ProtoWriter.WriteInt32(1603, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_ShowAlert:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN:
                     ProtoWriter.WriteInt32(1604, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_ModifyMoney:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD:
                     ProtoWriter.WriteInt32(1605, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_ReceiveMail:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE:
                     ProtoWriter.WriteInt32(1606, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_ReceiveMonthCard:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO:
                     ProtoWriter.WriteInt32(1607, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_QuestFinished:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD:
                     ProtoWriter.WriteInt32(1608, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_OtherItemChange:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK:
                     ProtoWriter.WriteInt32(1609, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_GmmailMessage:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT:
                     ProtoWriter.WriteInt32(1610, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_KickRole:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP:
                     ProtoWriter.WriteInt32(1611, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_DelRole:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH:
                     ProtoWriter.WriteInt32(1612, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_BannerCommonMessage:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7:
                     ProtoWriter.WriteInt32(1613, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_SeeionTimeout:
+                case com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH:
                     ProtoWriter.WriteInt32(1614, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_GetTopUpInfo:
+                case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN:
                     ProtoWriter.WriteInt32(1701, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_GetTopUpInfo:
+                case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET:
                     ProtoWriter.WriteInt32(1702, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_ClickTopUpInfo:
+                case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD:
                     ProtoWriter.WriteInt32(1703, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_TopUp:
+                case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART:
                     ProtoWriter.WriteInt32(1704, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_TopUp:
+                case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH:
                     ProtoWriter.WriteInt32(1705, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_GetOpenBox:
+                case com.tortemex.game.protocol.game.UGHeader.DRAW_BASE:
                     ProtoWriter.WriteInt32(1801, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_GetOpenBox:
+                case com.tortemex.game.protocol.game.UGHeader.DRAW_BUY:
                     ProtoWriter.WriteInt32(1802, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_DailyActiveLimit:
+                case com.tortemex.game.protocol.game.UGHeader.RES_BUY:
                     ProtoWriter.WriteInt32(1901, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_VisitMailbox:
+                case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL:
                     ProtoWriter.WriteInt32(1951, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_VisitMailbox:
+                case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY:
                     ProtoWriter.WriteInt32(1952, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_ReceiveMail:
+                case com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT:
                     ProtoWriter.WriteInt32(1953, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_ReceiveMailResult:
+                case com.tortemex.game.protocol.game.UGHeader.TOP_PVP:
                     ProtoWriter.WriteInt32(1954, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_ReceiveAllMail:
+                case com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO:
                     ProtoWriter.WriteInt32(1955, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_DeleteMail:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO:
                     ProtoWriter.WriteInt32(1956, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_PlayerHandBook:
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO:
                     ProtoWriter.WriteInt32(2001, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_GetUpdateFile:
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE:
                     ProtoWriter.WriteInt32(2002, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_ModifyPuzzle:
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD:
                     ProtoWriter.WriteInt32(2003, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_UpdatePuzzle:
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10:
                     ProtoWriter.WriteInt32(2004, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_UpdateUnlockHandBook:
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE:
                     ProtoWriter.WriteInt32(2005, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_UpsetBeforePlay:
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND:
                     ProtoWriter.WriteInt32(2006, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_SquadModelStatus:
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10:
                     ProtoWriter.WriteInt32(2007, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_StickerPack:
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST:
                     ProtoWriter.WriteInt32(2008, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_PunchCard:
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE:
                     ProtoWriter.WriteInt32(2009, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_CemeteryJigsaw:
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE:
                     ProtoWriter.WriteInt32(2010, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_BuyCard:
+                case com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH:
                     ProtoWriter.WriteInt32(2051, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_BuySpecialCard:
+                case com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH:
                     ProtoWriter.WriteInt32(2052, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_MergeAndCutCard:
+                case com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT:
                     ProtoWriter.WriteInt32(2061, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_MergeAndCutCard:
+                case com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST:
                     ProtoWriter.WriteInt32(2062, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_ResetCard:
+                case com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO:
                     ProtoWriter.WriteInt32(2063, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_EquipCard:
+                case com.tortemex.game.protocol.game.UGHeader.SALARY_INFO:
                     ProtoWriter.WriteInt32(2101, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_EquipCard:
+                case com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN:
                     ProtoWriter.WriteInt32(2102, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_ExpireCard:
+                case com.tortemex.game.protocol.game.UGHeader.POWER_ADD:
                     ProtoWriter.WriteInt32(2151, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_RecoverCard:
+                case com.tortemex.game.protocol.game.UGHeader.AC_LEVEL:
                     ProtoWriter.WriteInt32(2152, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_OneKeyHarvest:
+                case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN:
                     ProtoWriter.WriteInt32(2154, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_OneKeyHarvestResult:
+                case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY:
                     ProtoWriter.WriteInt32(2155, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_FireCard:
+                case com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN:
                     ProtoWriter.WriteInt32(2201, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_FireCard:
+                case com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE:
                     ProtoWriter.WriteInt32(2202, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_FireCardCD:
+                case com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC:
                     ProtoWriter.WriteInt32(2203, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_OneKeyPlantCountdown:
+                case com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE:
                     ProtoWriter.WriteInt32(2204, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_OneKeyPlant:
+                case com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO:
                     ProtoWriter.WriteInt32(2205, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_OneKeyPlantResult:
+                case com.tortemex.game.protocol.game.UGHeader.CHAT_UNION:
                     ProtoWriter.WriteInt32(2206, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_UpgradeCard:
+                case com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO:
                     ProtoWriter.WriteInt32(2301, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_UpgradeCard:
+                case com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION:
                     ProtoWriter.WriteInt32(2302, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_UpgradeAniType:
+                case com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH:
                     ProtoWriter.WriteInt32(2303, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_ChangeStyle:
+                case com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND:
                     ProtoWriter.WriteInt32(2304, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_UpEquipLevel:
+                case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND:
                     ProtoWriter.WriteInt32(2305, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_UpEquipAdvance:
+                case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW:
                     ProtoWriter.WriteInt32(2306, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_UpEquipAdvanceSuccess:
+                case com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO:
                     ProtoWriter.WriteInt32(2307, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_UpEquipAni:
+                case com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE:
                     ProtoWriter.WriteInt32(2308, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_UnEquipAni:
+                case com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE:
                     ProtoWriter.WriteInt32(2351, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_ChangePos:
+                case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN:
                     ProtoWriter.WriteInt32(2401, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_ChangePos:
+                case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO:
                     ProtoWriter.WriteInt32(2402, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_Forge:
+                case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE:
                     ProtoWriter.WriteInt32(2403, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_Forge:
+                case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH:
                     ProtoWriter.WriteInt32(2404, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_Harvest:
+                case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD:
                     ProtoWriter.WriteInt32(2405, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_Harvest:
+                case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD:
                     ProtoWriter.WriteInt32(2406, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_ForgeProcess:
+                case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN:
                     ProtoWriter.WriteInt32(2407, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_EndForge:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_CREATE:
                     ProtoWriter.WriteInt32(2501, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_RefreshWorkType:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY:
                     ProtoWriter.WriteInt32(2502, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_RefreshWorkType:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST:
                     ProtoWriter.WriteInt32(2503, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_Transfer:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE:
                     ProtoWriter.WriteInt32(2504, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_Transfer:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_QUIT:
                     ProtoWriter.WriteInt32(2505, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_Forge_ResType:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL:
                     ProtoWriter.WriteInt32(2506, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_Forge_ResType:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_KICK:
                     ProtoWriter.WriteInt32(2507, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_ExchangeForgeRes:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT:
                     ProtoWriter.WriteInt32(2508, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_Buy_Labor:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE:
                     ProtoWriter.WriteInt32(2509, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_Buy_Labor:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY:
                     ProtoWriter.WriteInt32(2510, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Push_Forge_Table:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT:
                     ProtoWriter.WriteInt32(2511, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_Update_Intensify:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_DONATE:
                     ProtoWriter.WriteInt32(2512, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_Mine2_Fight:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO:
                     ProtoWriter.WriteInt32(2513, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_Mine2_Fight:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START:
                     ProtoWriter.WriteInt32(2514, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_Mine2_Relieve:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH:
                     ProtoWriter.WriteInt32(2515, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_Mine2_Relieve:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_LIST:
                     ProtoWriter.WriteInt32(2516, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_Mine2_SetPlan:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH:
                     ProtoWriter.WriteInt32(2517, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_Mine2_SetPlan:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_LOG:
                     ProtoWriter.WriteInt32(2518, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_Mine2_FinishPlan:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_INFO:
                     ProtoWriter.WriteInt32(2519, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_Mine2_FinishPlan:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST:
                     ProtoWriter.WriteInt32(2520, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_Mine2_BuySlot:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_RESET:
                     ProtoWriter.WriteInt32(2521, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_Mine2_BuySlot:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP:
                     ProtoWriter.WriteInt32(2522, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_Mine2_BuyExpress:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK:
                     ProtoWriter.WriteInt32(2523, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_Mine2_BuyExpress:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO:
                     ProtoWriter.WriteInt32(2524, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_Mine2_BuyExpress_Result:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_DRAW:
                     ProtoWriter.WriteInt32(2525, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_Mine2_Info:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE:
                     ProtoWriter.WriteInt32(2526, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_Mine2_Info:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_READY:
                     ProtoWriter.WriteInt32(2527, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_Mine2_Config:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO:
                     ProtoWriter.WriteInt32(2528, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_SlotNotice:
+                case com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER:
                     ProtoWriter.WriteInt32(2701, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_ShowBigBox:
+                case com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE:
                     ProtoWriter.WriteInt32(2702, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_ShowBigBox:
+                case com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL:
                     ProtoWriter.WriteInt32(2703, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_ArenaRanking:
+                case com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE:
                     ProtoWriter.WriteInt32(2751, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_ArenaRanking:
+                case com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE:
                     ProtoWriter.WriteInt32(2752, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_ArenaInfo:
+                case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR:
                     ProtoWriter.WriteInt32(2753, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_ArenaInfo:
+                case com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE:
                     ProtoWriter.WriteInt32(2754, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_ArenaInfo_History:
+                case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL:
                     ProtoWriter.WriteInt32(2755, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_AirportInfo:
+                case com.tortemex.game.protocol.game.UGHeader.PVP_MATCH:
                     ProtoWriter.WriteInt32(2801, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_AirportInfo:
+                case com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO:
                     ProtoWriter.WriteInt32(2802, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_TakeTaskOrNot:
+                case com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM:
                     ProtoWriter.WriteInt32(2803, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_TakeTaskResult:
+                case com.tortemex.game.protocol.game.UGHeader.PVP_INFO:
                     ProtoWriter.WriteInt32(2804, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_FinshTask:
+                case com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL:
                     ProtoWriter.WriteInt32(2805, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_FinshTaskResult:
+                case com.tortemex.game.protocol.game.UGHeader.PVP_QUIT:
                     ProtoWriter.WriteInt32(2806, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_GetAward:
+                case com.tortemex.game.protocol.game.UGHeader.PVP_REWARD:
                     ProtoWriter.WriteInt32(2807, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_GetTaskResult:
+                case com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON:
                     ProtoWriter.WriteInt32(2808, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_FragmentTask:
+                case com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST:
                     ProtoWriter.WriteInt32(2809, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_GetTaskInfo:
+                case com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL:
                     ProtoWriter.WriteInt32(2851, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_GetTaskInfo:
+                case com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH:
                     ProtoWriter.WriteInt32(2852, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_RadioMessage:
+                case com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT:
                     ProtoWriter.WriteInt32(2853, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_RadioMessage:
+                case com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST:
                     ProtoWriter.WriteInt32(2854, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_NoSignIn:
+                case com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL:
                     ProtoWriter.WriteInt32(2855, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_MailBoxInfo:
+                case com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET:
                     ProtoWriter.WriteInt32(2951, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_MailBoxInfo:
+                case com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO:
                     ProtoWriter.WriteInt32(2952, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_Push_MailBoxUpdate:
+                case com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME:
                     ProtoWriter.WriteInt32(2953, writer);
                     break;
                 // This number (3001) belongs to the member excluded by the default check above, so
                 // the mapping exists alongside the rule that the default is never written.
-                case com.tortemex.game.protocol.game.UGHeader.Req_ArenaAdventure:
+                case com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP:
                     ProtoWriter.WriteInt32(3001, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_ArenaAdventure:
+                case com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME:
                     ProtoWriter.WriteInt32(3002, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_Push_AdventureFriendResult:
+                case com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP:
                     ProtoWriter.WriteInt32(3003, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_ArenaChangeAdventurer:
+                case com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE:
                     ProtoWriter.WriteInt32(3004, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_ArenaAdvChangeSuccess:
+                case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK:
                     ProtoWriter.WriteInt32(3005, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_YellowVipLog:
+                case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD:
                     ProtoWriter.WriteInt32(3006, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_YellowVipLog:
+                case com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN:
                     ProtoWriter.WriteInt32(3007, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_CompetitionInfo:
+                case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START:
                     ProtoWriter.WriteInt32(3301, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_CompetitionInfo:
+                case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH:
                     ProtoWriter.WriteInt32(3302, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Push_CompetitionUpdate:
+                case com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO:
                     ProtoWriter.WriteInt32(3303, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_SignupCompetition:
+                case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START:
                     ProtoWriter.WriteInt32(3304, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_SingupResult:
+                case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH:
                     ProtoWriter.WriteInt32(3305, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_CompetitionInfoHistory:
+                case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO:
                     ProtoWriter.WriteInt32(3351, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_CompetitionInfoHistory:
+                case com.tortemex.game.protocol.game.UGHeader.MINE_INFO:
                     ProtoWriter.WriteInt32(3352, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_CompetitionRecord:
+                case com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO:
                     ProtoWriter.WriteInt32(3353, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_CompetitionRecord:
+                case com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE:
                     ProtoWriter.WriteInt32(3354, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_CompetitionSquad:
+                case com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND:
                     ProtoWriter.WriteInt32(3355, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_CompetitionSquad:
+                case com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP:
                     ProtoWriter.WriteInt32(3356, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_CompetitionSelectedSquad:
+                case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG:
                     ProtoWriter.WriteInt32(3357, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_MagicLamp:
+                case com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN:
                     ProtoWriter.WriteInt32(5001, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_MagicLamp:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE:
                     ProtoWriter.WriteInt32(5002, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_MagicBead:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY:
                     ProtoWriter.WriteInt32(5003, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_WishItems:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET:
                     ProtoWriter.WriteInt32(5004, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_WishItems:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM:
                     ProtoWriter.WriteInt32(5005, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_GetBeadSmallPrize:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS:
                     ProtoWriter.WriteInt32(5006, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_MagicWish:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO:
                     ProtoWriter.WriteInt32(5007, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_SpeedMagicWish:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON:
                     ProtoWriter.WriteInt32(5008, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_GetSpeedMagicWish:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN:
                     ProtoWriter.WriteInt32(5009, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_AddMagicWish:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST:
                     ProtoWriter.WriteInt32(5010, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_RefreshMagicWish:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT:
                     ProtoWriter.WriteInt32(5011, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_WishItemClicked:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH:
                     ProtoWriter.WriteInt32(5012, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_LevelupMagicBead:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC:
                     ProtoWriter.WriteInt32(5013, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_MagicShopInfo:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET:
                     ProtoWriter.WriteInt32(5014, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_MagicShopInfo:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET:
                     ProtoWriter.WriteInt32(5015, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_MagicShopPurchase:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP:
                     ProtoWriter.WriteInt32(5016, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_OneMagicShopPurchase:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION:
                     ProtoWriter.WriteInt32(5017, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_MagicArenaInfo:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT:
                     ProtoWriter.WriteInt32(5018, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_MagicArenaInfo:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND:
                     ProtoWriter.WriteInt32(5019, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_MagicRecord:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH:
                     ProtoWriter.WriteInt32(5020, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_MagicRecord:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG:
                     ProtoWriter.WriteInt32(5021, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_ItemChangePage:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING:
                     ProtoWriter.WriteInt32(5022, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_MagicRecord_News:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST:
                     ProtoWriter.WriteInt32(5024, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_MagicArenaRanking:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO:
                     ProtoWriter.WriteInt32(5025, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_MagicArenaRanking:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO:
                     ProtoWriter.WriteInt32(5026, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_BuyProtectPack:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC:
                     ProtoWriter.WriteInt32(5027, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_MagicBeadInfo:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY:
                     ProtoWriter.WriteInt32(5028, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_MagicBeadInfo:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT:
                     ProtoWriter.WriteInt32(5029, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_MagicWishState:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE:
                     ProtoWriter.WriteInt32(5030, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_MagicBeadNotice:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET:
                     ProtoWriter.WriteInt32(5031, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_BuyMagicSpeedBuff:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP:
                     ProtoWriter.WriteInt32(5032, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_BuyMagicSpeedBuff:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
                     ProtoWriter.WriteInt32(5033, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_MagicFreeGift:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE:
                     ProtoWriter.WriteInt32(5034, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_MagicFreeGift:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
                     ProtoWriter.WriteInt32(5035, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_MagicVIPGift:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
                     ProtoWriter.WriteInt32(5036, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_MagicVIPGift:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
                     ProtoWriter.WriteInt32(5037, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_MagicArenaSign:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD:
                     ProtoWriter.WriteInt32(5038, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_MagicArenaSign:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED:
                     ProtoWriter.WriteInt32(5039, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_MagicReset:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION:
                     ProtoWriter.WriteInt32(5040, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_MagicReset:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON:
                     ProtoWriter.WriteInt32(5041, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_LookInOtherMagicSquad:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO:
                     ProtoWriter.WriteInt32(5042, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_LookInOtherMagicSquad:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO:
                     ProtoWriter.WriteInt32(5043, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_MagicUpgradeAniType:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH:
                     ProtoWriter.WriteInt32(5044, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_MagicSuggestion:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST:
                     ProtoWriter.WriteInt32(5045, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_MagicSuggestion:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY:
                     ProtoWriter.WriteInt32(5046, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_MagicSchoolScoreRank:
+                case com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG:
                     ProtoWriter.WriteInt32(5047, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_MagicSchoolScoreRank:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH:
                     ProtoWriter.WriteInt32(5048, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_MagicArenaTop10:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE:
                     ProtoWriter.WriteInt32(5049, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_MagicArenaTop10:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM:
                     ProtoWriter.WriteInt32(5050, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_MagicShopAskToRefresh:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START:
                     ProtoWriter.WriteInt32(5051, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_MagicEveryDayRefresh:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER:
                     ProtoWriter.WriteInt32(5052, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_MagicEveryDayRefresh:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT:
                     ProtoWriter.WriteInt32(5053, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_WishSpeedUpBeforePlay:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR:
                     ProtoWriter.WriteInt32(5054, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_MagicLog:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
                     ProtoWriter.WriteInt32(5055, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_MagicLotteryBuy:
+                case com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO:
                     ProtoWriter.WriteInt32(5056, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_MagicLotteryType:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION:
                     ProtoWriter.WriteInt32(5057, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_MagicLotteryType:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7:
                     ProtoWriter.WriteInt32(5058, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_MagicBuyLottertyResult:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS:
                     ProtoWriter.WriteInt32(5059, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_MagicChangeAdventurer:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE:
                     ProtoWriter.WriteInt32(5060, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_CrossArenaKey:
+                case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION:
                     ProtoWriter.WriteInt32(5100, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_CrossArenaKey:
+                case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START:
                     ProtoWriter.WriteInt32(5101, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_CrossArenaInfo:
+                case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END:
                     ProtoWriter.WriteInt32(5102, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_CrossArenaInfo:
+                case com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT:
                     ProtoWriter.WriteInt32(5103, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_CrossArenaRanking:
+                case com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST:
                     ProtoWriter.WriteInt32(5104, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_CrossArenaRanking:
+                case com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST:
                     ProtoWriter.WriteInt32(5105, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_CrossArenaLog:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO:
                     ProtoWriter.WriteInt32(5106, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_CrossArenaLog:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
                     ProtoWriter.WriteInt32(5107, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_CrossArenaQuickLog:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
                     ProtoWriter.WriteInt32(5108, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_CrossArenaUpdate:
+                case com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO:
                     ProtoWriter.WriteInt32(5109, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_GetMoreExchangeInfo:
+                case com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT:
                     ProtoWriter.WriteInt32(7001, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Rep_GetMoreExchangeInfo:
+                case com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH:
                     ProtoWriter.WriteInt32(7002, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_DoMoreExchange:
+                case com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
                     ProtoWriter.WriteInt32(7003, writer);
                     break;
-                case com.tortemex.game.protocol.game.UGHeader.Req_EndlessRefreshCount:
+                case com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP:
                     ProtoWriter.WriteInt32(9001, writer);
                     break;
                 // Any header value with no case, such as an integer cast to UGHeader or a member

@@ -10,7 +10,7 @@ public sealed partial class GameSerializer : TypeModel
     /// Field 1 values must appear here to be accepted; any other value makes the read throw rather
     /// than store an undefined UGHeader.
     /// </summary>
-    private static readonly HashSet<int> KnownHeaderValues = new HashSet<int>
+    private static readonly HashSet<int> KnownHeaderValues_62 = new HashSet<int>
     {
         101, 102, 103, 104, 105, 106, 107, 108, 109, 110, 111,
         201, 202,
@@ -72,7 +72,7 @@ public sealed partial class GameSerializer : TypeModel
                     if (request == null) { request = new ImproveRequest(); ProtoReader.NoteObject(request, reader); }
                     ImproveRequest headerTarget = request;
                     int val = reader.ReadInt32();
-                    if (KnownHeaderValues.Contains(val))
+                    if (KnownHeaderValues_62.Contains(val))
                         header = (UGHeader)val;
                     else
                         reader.ThrowEnumException(typeof(UGHeader), val);

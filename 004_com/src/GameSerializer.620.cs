@@ -40,802 +40,802 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
           switch (headerValue)
           {
             case 101:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_LOGIN_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN;
               break;
             case 102:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_LOGIN_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT;
               break;
             case 103:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_LOGOUT_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE;
               break;
             case 104:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_LOGOUT_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME;
               break;
             case 105:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_GET_PLAYER_INFO_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN;
               break;
             case 106:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_GET_PLAYER_INFO_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
               break;
             case 107:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_GET_PLAYER_EQUIPMENT_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME;
               break;
             case 108:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_GET_PLAYER_EQUIPMENT_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD;
               break;
             case 109:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_GET_PLAYER_ASSET_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
               break;
             case 110:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_GET_PLAYER_ASSET_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
               break;
             case 111:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_NOT_LOGIN_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST;
               break;
             case 201:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_CHARACTER_LIST_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.BATTLE_END;
               break;
             case 202:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_CHARACTER_LIST_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN;
               break;
             case 301:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_GET_PLAYER_SERVERS_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO;
               break;
             case 302:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_GET_PLAYER_SERVERS_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS;
               break;
             case 303:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_CREATE_REPLACE_PLAYER_SERVERS_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING;
               break;
             case 1001:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_PACKAGE_ITEM_USE_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART;
               break;
             case 1002:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_PACKAGE_ITEM_USE_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH;
               break;
             case 1003:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_PACKAGE_LEVEL_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP;
               break;
             case 1004:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_PACKAGE_LEVEL_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET;
               break;
             case 1005:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_PACKAGE_LEVEL_TIME_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD;
               break;
             case 1101:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_GET_STORE_FORM_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND;
               break;
             case 1102:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_GET_STORE_FORM_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.ITEM_SELL;
               break;
             case 1103:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_BUY_COMMODITY_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.ITEM_USE;
               break;
             case 1104:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_BUY_COMMODITY_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
               break;
             case 1105:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_STORE_MESSAGE_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO;
               break;
             case 1201:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_GET_AUCTION_GOODS_INFO_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP;
               break;
             case 1202:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_GET_AUCTION_GOODS_INFO_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL;
               break;
             case 1203:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_BID_GOODS_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA;
               break;
             case 1204:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_BID_GOODS_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR;
               break;
             case 1206:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_BUY_AUCTION_GOODS_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL;
               break;
             case 1207:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_BUY_AUCTION_GOODS_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.HERO_CREATE;
               break;
             case 1208:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_GET_MY_AUCTION_INFO_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE;
               break;
             case 1209:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_GET_MY_AUCTION_INFO_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE;
               break;
             case 1210:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_REFRESH_AUCTION_INFO_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE;
               break;
             case 1211:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_REFRESH_AUCTION_INFO_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT;
               break;
             case 1212:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_SOME_ONE_BID_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW;
               break;
             case 1301:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_GET_PLAYER_EXCHANGE_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL;
               break;
             case 1302:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_GET_PLAYER_EXCHANGE_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.SHOP_BUY;
               break;
             case 1303:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_EXCHANGE_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH;
               break;
             case 1401:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_GET_EMAIL_LIST_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST;
               break;
             case 1402:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_GET_EMAIL_LIST_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.LETT_READ;
               break;
             case 1403:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_EXTRACT_EMAIL_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED;
               break;
             case 1501:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_GET_TASK_INFO_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.JJC_OPEN;
               break;
             case 1502:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_GET_TASK_INFO_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH;
               break;
             case 1503:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_CHANGE_TASK_STATE;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE;
               break;
             case 1504:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_EXTRACT_TASK_BONUS_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT;
               break;
             case 1505:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_EXTRACT_TASK_BONUS_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD;
               break;
             case 1506:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_SUBMIT_TASK_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND;
               break;
             case 1507:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_SUBMIT_TASK_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST;
               break;
             case 1601:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_CREATE_FRIEND_APPLY_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT;
               break;
             case 1602:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_ADD_FRIEND_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP;
               break;
             case 1603:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_FRIEND_APPLY_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.TASK_FINISH;
               break;
             case 1604:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_SEARCH_FRIEND_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN;
               break;
             case 1605:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_SEARCH_FRIEND_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD;
               break;
             case 1606:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_REJECT_APPLY_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE;
               break;
             case 1607:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_CREATE_BLACK_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO;
               break;
             case 1608:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_CREATE_BLACK_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD;
               break;
             case 1609:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_REMOVE_BLACK_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK;
               break;
             case 1610:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_REMOVE_FRIEND_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT;
               break;
             case 1611:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_REMOVE_FRIEND_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP;
               break;
             case 1612:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_FRIEND_LIST_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH;
               break;
             case 1613:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_FRIEND_LIST_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7;
               break;
             case 1614:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_RECEIPT_APPLY_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH;
               break;
             case 1701:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_CREATE_GUILD_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN;
               break;
             case 1702:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_CREATE_GUILD_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET;
               break;
             case 1703:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_GET_GUILD_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD;
               break;
             case 1704:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_GET_GUILD_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART;
               break;
             case 1705:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_SEARCH_GUILD_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH;
               break;
             case 1801:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_DRAW_TIPS_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.DRAW_BASE;
               break;
             case 1802:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_DRAW_TIPS_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.DRAW_BUY;
               break;
             case 1901:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_GET_CHANNEL_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.RES_BUY;
               break;
             case 1951:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_CREATE_TEAM_APPLY_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL;
               break;
             case 1952:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_ADD_TEAM_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY;
               break;
             case 1953:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_TEAM_APPLY_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT;
               break;
             case 1954:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_RECEIPT_TEAM_APPLY_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.TOP_PVP;
               break;
             case 1955:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_REMOVE_TEAM_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO;
               break;
             case 1956:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_REMOVE_TEAM_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO;
               break;
             case 2001:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_START_GACHA_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO;
               break;
             case 2002:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_INFORM_GACHA_ACTION_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE;
               break;
             case 2003:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_CONFIRM_GACHA_ACTION_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD;
               break;
             case 2004:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_GACHA_END_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10;
               break;
             case 2005:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_GET_GACHA_RECORD_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE;
               break;
             case 2006:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_GET_GACHA_RECORD_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND;
               break;
             case 2007:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_EVOLUTION_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10;
               break;
             case 2008:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_EVOLUTION_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST;
               break;
             case 2009:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_EVOLUTION_ORGANIC_INFO_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE;
               break;
             case 2010:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_EVOLUTION_ORGANIC_INFO_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE;
               break;
             case 2051:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_GACHA_GET_POINT_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH;
               break;
             case 2052:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_GACHA_GET_POINT_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH;
               break;
             case 2061:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_GACHA_SEL_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT;
               break;
             case 2062:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_GACHA_SEL_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST;
               break;
             case 2063:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_GACHA_RESULT_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO;
               break;
             case 2101:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_GET_ADVENTURE_INFO_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.SALARY_INFO;
               break;
             case 2102:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_GET_ADVENTURE_INFO_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN;
               break;
             case 2151:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_COUNTDOWN_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.POWER_ADD;
               break;
             case 2152:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_GRAB_COUNTDOWN_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.AC_LEVEL;
               break;
             case 2154:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_BREAK_COUNTDOWN_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN;
               break;
             case 2155:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_SUCCESS_COUNTDOWN_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY;
               break;
             case 2201:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_GET_TOWER_CHALLENGE_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN;
               break;
             case 2202:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_GET_TOWER_CHALLENGE_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE;
               break;
             case 2203:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_GET_TOWER_ADVANCE_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC;
               break;
             case 2204:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_GET_TOWER_ADVANCE_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE;
               break;
             case 2205:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_GET_ADVANCE_BONUS_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO;
               break;
             case 2206:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_GET_ADVANCE_BONUS_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.CHAT_UNION;
               break;
             case 2301:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_GET_ARENA_RANKER_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO;
               break;
             case 2302:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_GET_ARENA_RANKER_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION;
               break;
             case 2303:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_INCREASE_FIGHT_COUNT_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH;
               break;
             case 2304:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_INCREASE_FIGHT_COUNT_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND;
               break;
             case 2305:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_STRIKE_ARENA_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND;
               break;
             case 2306:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_STRIKE_ARENA_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW;
               break;
             case 2307:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_GET_ARENA_REPORT_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO;
               break;
             case 2308:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_GET_ARENA_REPORT_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE;
               break;
             case 2351:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_CHANGE_ARENA_APPORTION_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE;
               break;
             case 2401:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_START_LEVEL_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN;
               break;
             case 2402:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_START_LEVEL_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO;
               break;
             case 2403:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_END_LEVEL_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE;
               break;
             case 2404:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_END_LEVEL_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH;
               break;
             case 2405:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_BATTLE_COMBO_COMPLETE_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD;
               break;
             case 2406:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_PLAYER_BATTLE_COMPLETE_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD;
               break;
             case 2407:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_PLAYER_BATTLE_FAIL_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN;
               break;
             case 2501:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_LEVEL_UP_SKILL_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.UNION_CREATE;
               break;
             case 2502:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_LEVEL_UP_SKILL_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY;
               break;
             case 2503:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_LEARN_AND_EQUIP_SKILL_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST;
               break;
             case 2504:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_LEARN_AND_EQUIP_SKILL_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE;
               break;
             case 2505:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_UNEQUIP_SKILL_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.UNION_QUIT;
               break;
             case 2506:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_UNEQUIP_SKILL_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL;
               break;
             case 2507:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_CONFIRM_LEARN_SKILL_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.UNION_KICK;
               break;
             case 2508:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_CONFIRM_LEARN_SKILL_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT;
               break;
             case 2509:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_UPDATE_SKILL_POSITION_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE;
               break;
             case 2510:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_UPDATE_SKILL_POSITION_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY;
               break;
             case 2511:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_GRADE_UP_SKILL_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT;
               break;
             case 2512:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_GRADE_UP_SKILL_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.UNION_DONATE;
               break;
             case 2513:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_UPDATE_SKIN_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO;
               break;
             case 2514:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_UPDATE_SKIN_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START;
               break;
             case 2515:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_INQUIRY_SKIN_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH;
               break;
             case 2516:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_INQUIRY_SKIN_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.UNION_LIST;
               break;
             case 2517:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_HOME_CREEP_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH;
               break;
             case 2518:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_HOME_CREEP_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.UNION_LOG;
               break;
             case 2519:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_LIBRARY_ADD_TIME_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.UNION_INFO;
               break;
             case 2520:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_BACK_FULL_SKILL_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST;
               break;
             case 2521:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_BACK_FULL_SKILL_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.UNION_RESET;
               break;
             case 2522:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_SKILL_BACK_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP;
               break;
             case 2523:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_SKILL_BACK_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK;
               break;
             case 2524:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_EVOLVE_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO;
               break;
             case 2525:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_EVOLVE_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.UNION_DRAW;
               break;
             case 2526:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_RECALL_EVOLVE_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE;
               break;
             case 2527:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_RECALL_EVOLVE_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.UNION_READY;
               break;
             case 2528:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_BACK_RANK_UP_DATA_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO;
               break;
             case 2701:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_MERGE_EQUIPMENT_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER;
               break;
             case 2702:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_MERGE_EQUIPMENT_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE;
               break;
             case 2703:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_INLAY_EQUIP_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL;
               break;
             case 2751:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_MERGE_CARD_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE;
               break;
             case 2752:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_MERGE_CARD_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE;
               break;
             case 2753:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_EQUIPMENT_OPERATE_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR;
               break;
             case 2754:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_EQUIPMENT_OPERATE_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE;
               break;
             case 2755:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_MATERIALS_MERGE_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL;
               break;
             case 2801:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_BACK_TEMPLE_LOCUST_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.PVP_MATCH;
               break;
             case 2802:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_BACK_TEMPLE_LOCUST_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO;
               break;
             case 2803:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_IMPROVE_TEMPLE_LOCUST_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM;
               break;
             case 2804:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_IMPROVE_TEMPLE_LOCUST_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.PVP_INFO;
               break;
             case 2805:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_ATTEND_TEMPLE_LOCUST_LEVEL_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL;
               break;
             case 2806:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_ATTEND_TEMPLE_LOCUST_LEVEL_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.PVP_QUIT;
               break;
             case 2807:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_TEMPLE_LOCUST_OPEN_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.PVP_REWARD;
               break;
             case 2808:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_TEMPLE_MYSTIC_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON;
               break;
             case 2809:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_TEMPLE_MYSTIC_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST;
               break;
             case 2851:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_TEMPLE_GNOME_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL;
               break;
             case 2852:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_TEMPLE_GNOME_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH;
               break;
             case 2853:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_ATTEND_TEMPLE_GNOME_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT;
               break;
             case 2854:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_ATTEND_TEMPLE_GNOME_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST;
               break;
             case 2855:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_INFO_TEMPLE_GNOME_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL;
               break;
             case 2951:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_START_TREASURE_MAP_LEVEL_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET;
               break;
             case 2952:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_START_TREASURE_MAP_LEVEL_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO;
               break;
             case 2953:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_END_TREASURE_MAP_LEVEL_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME;
               break;
             case 3001:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_GET_GUILD_BANQUET_ACTIVITY_CONTENT_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP;
               break;
             case 3002:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_GET_TODAY_BANQUET_COUNT_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME;
               break;
             case 3003:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_JOIN_GUILD_BANQUET_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP;
               break;
             case 3004:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_FITUP_GUILD_BANQUET_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE;
               break;
             case 3005:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_FITUP_GUILD_BANQUET_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK;
               break;
             case 3006:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_REQUEST_GUILD_BANQUET_ACTIVITY_END_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD;
               break;
             case 3007:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_RESPONSE_GUILD_BANQUET_ACTIVITY_END_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN;
               break;
             case 3301:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_GUILD_WAR_SCORE_RANK_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START;
               break;
             case 3302:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_INQUIRY_GUILD_WAR_GROUP_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH;
               break;
             case 3303:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_GET_GUILD_WAR_RANK_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO;
               break;
             case 3304:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_GET_GUILD_WAR_HISTORY_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START;
               break;
             case 3305:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_S_GUILD_WAR_ROOM_MEMBER_TELL;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH;
               break;
             case 3351:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_INQUIRY_GUILD_WAR_GROUP_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO;
               break;
             case 3352:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_GET_GUILD_WAR_PARTNER_MAP_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.MINE_INFO;
               break;
             case 3353:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_FIGHT_START_GUILD_WAR_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO;
               break;
             case 3354:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_FIGHT_END_GUILD_WAR_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE;
               break;
             case 3355:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_BUY_VALOR_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND;
               break;
             case 3356:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_UPDATE_VALOR_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP;
               break;
             case 3357:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_USE_BATTLE_ITEM_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG;
               break;
             case 5001:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_CUMULATIVE_CONSUME_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN;
               break;
             case 5002:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_CUMULATIVE_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE;
               break;
             case 5003:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_GET_NEW_RANK_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY;
               break;
             case 5004:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_GET_NEW_RANK_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET;
               break;
             case 5005:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_GET_EXTRACT_NEW_RANK_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM;
               break;
             case 5006:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_GET_EXTRACT_NEW_RANK_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS;
               break;
             case 5007:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_GET_EXTRACT_WEEKLY_NEW_RANK_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO;
               break;
             case 5008:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_GET_EXTRACT_WEEKLY_NEW_RANK_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON;
               break;
             case 5009:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_INFORM_NEW_RANK_OPEN_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN;
               break;
             case 5010:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_GET_EVOLUTION_RANK_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST;
               break;
             case 5011:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_GET_EVOLUTION_RANK_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT;
               break;
             case 5012:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_GET_EVOLUTION_WEEKLY_RANK_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH;
               break;
             case 5013:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_GET_EVOLUTION_WEEKLY_RANK_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC;
               break;
             case 5014:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_GET_NEW_CRUSADE_FORM_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET;
               break;
             case 5015:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_GET_NEW_CRUSADE_FORM_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET;
               break;
             case 5016:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_CHALLENGE_NEW_CRUSADE_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP;
               break;
             case 5017:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_CHALLENGE_NEW_CRUSADE_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION;
               break;
             case 5018:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_EXCHANGE_NEW_CRUSADE_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT;
               break;
             case 5019:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_GET_NEW_CRUSADE_RANK_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND;
               break;
             case 5020:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_GET_NEW_CRUSADE_RANK_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH;
               break;
             case 5021:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_TMD_50_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG;
               break;
             case 5022:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_TMD_30_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING;
               break;
             case 5024:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_TMD_31_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST;
               break;
             case 5025:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_TMD_32_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO;
               break;
             case 5026:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_TMD_33_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO;
               break;
             case 5027:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_TMD_34_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC;
               break;
             case 5028:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_TMD_35_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY;
               break;
             case 5029:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_TMD_36_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT;
               break;
             case 5030:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_TMD_37_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE;
               break;
             case 5031:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_TMD_38_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET;
               break;
             case 5032:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_TMD_39_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP;
               break;
             case 5033:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_TMD_40_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
               break;
             case 5034:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_TMD_41_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE;
               break;
             case 5035:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_TMD_42_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
               break;
             case 5036:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_18_OLD_SKILL_CONVERT_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
               break;
             case 5037:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_18_OLD_SKILL_CONVERT_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
               break;
             case 5038:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_17_1_BASE_SPRITE_LV_UP_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD;
               break;
             case 5039:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_17_1_BASE_SPRITE_LV_UP_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED;
               break;
             case 5040:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_17_1_EQUIP_LV_UP_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION;
               break;
             case 5041:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_17_1_EQUIP_LV_UP_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON;
               break;
             case 5042:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_19_GAME_NOTICE_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO;
               break;
             case 5043:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_19_GAME_NOTICE_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO;
               break;
             case 5044:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_KICK_YOU_OFFLINE_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH;
               break;
             case 5045:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_20_BASE_SPRITE_LV_UP_MATERIAL_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST;
               break;
             case 5046:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_20_BASE_SPRITE_LV_UP_MATERIAL_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY;
               break;
             case 5047:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_SYNCOMMONDATA_SERVER_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG;
               break;
             case 5048:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_NOTIFY_SERVER_PLAYER_NUM_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH;
               break;
             case 5049:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_22_EXTRACT_INVEST_RMB_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE;
               break;
             case 5050:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_22_EXTRACT_INVEST_RMB_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM;
               break;
             case 5051:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_23_GET_PLAYER_FORBID_RECHARGE_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START;
               break;
             case 5052:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_23_GET_PLAYER_FORBID_RECHARGE_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER;
               break;
             case 5053:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_24_GET_FORBID_RECHARGE_INFO_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT;
               break;
             case 5054:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_24_GET_FORBID_RECHARGE_INFO_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR;
               break;
             case 5055:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_25_SEND_NOTICE_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
               break;
             case 5056:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_GET_GUILD_SIGN_UP_STATUS_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO;
               break;
             case 5057:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_SIGN_UP_GUILD_WAR_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION;
               break;
             case 5058:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_GET_GUILD_WAR_TIME_INFO_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7;
               break;
             case 5059:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_REQUEST_GUILD_WAR_BATTLE_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS;
               break;
             case 5060:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_RECORD_GUILD_WAR_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE;
               break;
             case 5100:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_26_GET_MAIL_CONTENT_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION;
               break;
             case 5101:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_26_GET_MAIL_CONTENT_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START;
               break;
             case 5102:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_27_DELETE_EMAIL_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END;
               break;
             case 5103:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_C_28_UPDATE_CHINESE_WARNING_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT;
               break;
             case 5104:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_S_28_UPDATE_CHINESE_WARNING_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST;
               break;
             case 5105:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_GUILD_RANK_AWARD_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST;
               break;
             case 5106:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_EVOLEVE_RANK_AWARD_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO;
               break;
             case 5107:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_TOTAL_CHARGE_RANK_AWARD_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
               break;
             case 5108:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_TOTAL_CONSUME_RANK_AWARD_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
               break;
             case 5109:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_EVILBOSS_RANK_AWARD_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO;
               break;
             case 7001:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_QUEST_LIST_INFO_REQ_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT;
               break;
             case 7002:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_QUEST_LIST_INFO_RES_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH;
               break;
             case 7003:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_QUEST_START_REQ_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
               break;
             case 9001:
-              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.U_G_QUEST_END_REQ_MSG;
+              valueOfUGHeader = com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP;
               break;
             // An unlisted header number is not stored as a raw integer. It is reported through the
             // reader's enum error, so the message fails to deserialize instead of carrying an

@@ -7,7 +7,7 @@ using ProtoBuf.Meta;
 /// Hand-written protobuf-net model that reads ContinueTopUpRequest field by field instead of
 /// relying on runtime reflection.
 /// </summary>
-public sealed class GameSerializer : TypeModel
+public sealed partial class GameSerializer : TypeModel
 {
 	/// <summary>
 	/// Only these header codes are accepted; a code missing from this set makes the read throw, so

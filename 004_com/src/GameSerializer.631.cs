@@ -1,9 +1,8 @@
 using System.Reflection.Emit;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using ProtoBuf.Serializers;
 
-public sealed class GameSerializer : ProtoBuf.Meta.TypeModel {
+public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
   private static global::com.tortemex.game.protocol.game.DrawTopUpRankResponse
       Read(global::com.tortemex.game.protocol.game.DrawTopUpRankResponse obj,
            global::ProtoBuf.ProtoReader source) {

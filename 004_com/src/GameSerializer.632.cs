@@ -13,7 +13,7 @@
 						// with Variant (0), the header is 0x20, and a count of 300 follows as the
 						// two varint bytes 0xAC 0x02. Field numbers are shared with the peer and
 						// must not be renumbered.
-						global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+						global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, writer);
 						global::ProtoBuf.ProtoWriter.WriteInt64(__key0, writer);
 					}
 		
@@ -27,39 +27,39 @@
 		
 					var __key2 = obj.create;
 					if(__key2 != default(long)) {
-						global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+						global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.SignedVariant, writer);
 						global::ProtoBuf.ProtoWriter.WriteInt64(__key2, writer);
 					}
 		
 					var __key3 = obj.count;
 					if(__key3 != default(int)) {
-						global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-						// WriteInt32 sign-extends negative values, so any negative int costs 10
-						// varint bytes on the wire.
+						global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.SignedVariant, writer);
+						// SignedVariant zigzag-encodes the value, so a small negative int stays
+						// short on the wire.
 						global::ProtoBuf.ProtoWriter.WriteInt32(__key3, writer);
 					}
 		
 					var __key4 = obj.limit_lv;
 					if(__key4 != default(int)) {
-						global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
+						global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.SignedVariant, writer);
 						global::ProtoBuf.ProtoWriter.WriteInt32(__key4, writer);
 					}
 		
 					var __key5 = obj.limit_combat;
 					if(__key5 != default(int)) {
-						global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
+						global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.SignedVariant, writer);
 						global::ProtoBuf.ProtoWriter.WriteInt32(__key5, writer);
 					}
 		
 					var __key6 = obj.energy;
 					if(__key6 != default(int)) {
-						global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
+						global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.SignedVariant, writer);
 						global::ProtoBuf.ProtoWriter.WriteInt32(__key6, writer);
 					}
 		
 					var __key7 = obj.flag;
 					if(__key7 != default(int)) {
-						global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
+						global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.SignedVariant, writer);
 						global::ProtoBuf.ProtoWriter.WriteInt32(__key7, writer);
 					}
 		
@@ -77,25 +77,25 @@
 		
 					var __key10 = obj.total_combat;
 					if(__key10 != default(int)) {
-						global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
+						global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.SignedVariant, writer);
 						global::ProtoBuf.ProtoWriter.WriteInt32(__key10, writer);
 					}
 		
 					var __key11 = obj.hero_id;
 					if(__key11 != default(int)) {
-						global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
+						global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.SignedVariant, writer);
 						global::ProtoBuf.ProtoWriter.WriteInt32(__key11, writer);
 					}
 		
 					var __key12 = obj.qua;
 					if(__key12 != default(int)) {
-						global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
+						global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.SignedVariant, writer);
 						global::ProtoBuf.ProtoWriter.WriteInt32(__key12, writer);
 					}
 		
 					var __key13 = obj.wealth;
 					if(__key13 != default(int)) {
-						global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer);
+						global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.SignedVariant, writer);
 						global::ProtoBuf.ProtoWriter.WriteInt32(__key13, writer);
 					}
 		
@@ -129,25 +129,25 @@
 		
 					var __key16 = obj.lv;
 					if(__key16 != default(int)) {
-						global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, writer);
+						global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.SignedVariant, writer);
 						global::ProtoBuf.ProtoWriter.WriteInt32(__key16, writer);
 					}
 		
 					var __key17 = obj.slv;
 					if(__key17 != default(int)) {
-						global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, writer);
+						global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.SignedVariant, writer);
 						global::ProtoBuf.ProtoWriter.WriteInt32(__key17, writer);
 					}
 		
 					var __key18 = obj.exp;
 					if(__key18 != default(int)) {
-						global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, writer);
+						global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.SignedVariant, writer);
 						global::ProtoBuf.ProtoWriter.WriteInt32(__key18, writer);
 					}
 		
 					var __key19 = obj.auto_add;
 					if(__key19 != default(int)) {
-						global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, writer);
+						global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.SignedVariant, writer);
 						global::ProtoBuf.ProtoWriter.WriteInt32(__key19, writer);
 					}
 			// Unknown fields captured during a read are appended after all known fields, so their
@@ -175,7 +175,7 @@
 						var __key0 = obj;
 						// Hint tells the reader to expect a varint. A field arriving with another
 						// wire type is handled by ReadInt64 according to the library's rules.
-						reader.Hint(ProtoBuf.WireType.Variant);
+						reader.Hint(ProtoBuf.WireType.SignedVariant);
 						__key0.uid = reader.ReadInt64();
 						continue;
 					}
@@ -197,7 +197,7 @@
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
 						var __key2 = obj;
-						reader.Hint(ProtoBuf.WireType.Variant);
+						reader.Hint(ProtoBuf.WireType.SignedVariant);
 						__key2.create = reader.ReadInt64();
 						continue;
 					}
@@ -207,7 +207,7 @@
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
 						var __key3 = obj;
-						reader.Hint(ProtoBuf.WireType.Variant);
+						reader.Hint(ProtoBuf.WireType.SignedVariant);
 						__key3.count = reader.ReadInt32();
 						continue;
 					}
@@ -217,7 +217,7 @@
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
 						var __key4 = obj;
-						reader.Hint(ProtoBuf.WireType.Variant);
+						reader.Hint(ProtoBuf.WireType.SignedVariant);
 						__key4.limit_lv = reader.ReadInt32();
 						continue;
 					}
@@ -227,7 +227,7 @@
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
 						var __key5 = obj;
-						reader.Hint(ProtoBuf.WireType.Variant);
+						reader.Hint(ProtoBuf.WireType.SignedVariant);
 						__key5.limit_combat = reader.ReadInt32();
 						continue;
 					}
@@ -237,7 +237,7 @@
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
 						var __key6 = obj;
-						reader.Hint(ProtoBuf.WireType.Variant);
+						reader.Hint(ProtoBuf.WireType.SignedVariant);
 						__key6.energy = reader.ReadInt32();
 						continue;
 					}
@@ -247,7 +247,7 @@
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
 						var __key7 = obj;
-						reader.Hint(ProtoBuf.WireType.Variant);
+						reader.Hint(ProtoBuf.WireType.SignedVariant);
 						__key7.flag = reader.ReadInt32();
 						continue;
 					}
@@ -277,7 +277,7 @@
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
 						var __key10 = obj;
-						reader.Hint(ProtoBuf.WireType.Variant);
+						reader.Hint(ProtoBuf.WireType.SignedVariant);
 						__key10.total_combat = reader.ReadInt32();
 						continue;
 					}
@@ -287,7 +287,7 @@
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
 						var __key11 = obj;
-						reader.Hint(ProtoBuf.WireType.Variant);
+						reader.Hint(ProtoBuf.WireType.SignedVariant);
 						__key11.hero_id = reader.ReadInt32();
 						continue;
 					}
@@ -297,7 +297,7 @@
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
 						var __key12 = obj;
-						reader.Hint(ProtoBuf.WireType.Variant);
+						reader.Hint(ProtoBuf.WireType.SignedVariant);
 						__key12.qua = reader.ReadInt32();
 						continue;
 					}
@@ -307,7 +307,7 @@
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
 						var __key13 = obj;
-						reader.Hint(ProtoBuf.WireType.Variant);
+						reader.Hint(ProtoBuf.WireType.SignedVariant);
 						__key13.wealth = reader.ReadInt32();
 						continue;
 					}
@@ -348,7 +348,7 @@
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
 						var __key18 = obj;
-						reader.Hint(ProtoBuf.WireType.Variant);
+						reader.Hint(ProtoBuf.WireType.SignedVariant);
 						__key18.lv = reader.ReadInt32();
 						continue;
 					}
@@ -358,7 +358,7 @@
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
 						var __key19 = obj;
-						reader.Hint(ProtoBuf.WireType.Variant);
+						reader.Hint(ProtoBuf.WireType.SignedVariant);
 						__key19.slv = reader.ReadInt32();
 						continue;
 					}
@@ -368,7 +368,7 @@
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
 						var __key20 = obj;
-						reader.Hint(ProtoBuf.WireType.Variant);
+						reader.Hint(ProtoBuf.WireType.SignedVariant);
 						__key20.exp = reader.ReadInt32();
 						continue;
 					}
@@ -378,7 +378,7 @@
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
 						var __key21 = obj;
-						reader.Hint(ProtoBuf.WireType.Variant);
+						reader.Hint(ProtoBuf.WireType.SignedVariant);
 						__key21.auto_add = reader.ReadInt32();
 						continue;
 					}
@@ -414,13 +414,13 @@
 					// at their defaults serializes to no bytes beyond any stored unknown fields.
 					var __key0 = obj.n_roleid;
 					if(__key0 != default(long)) {
-						global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+						global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, writer);
 						global::ProtoBuf.ProtoWriter.WriteInt64(__key0, writer);
 					}
 		
 					var __key1 = obj.role;
 					if(__key1 != default(int)) {
-						global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+						global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.SignedVariant, writer);
 						global::ProtoBuf.ProtoWriter.WriteInt32(__key1, writer);
 					}
 		
@@ -432,57 +432,57 @@
 		
 					var __key3 = obj.level;
 					if(__key3 != default(int)) {
-						global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+						global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.SignedVariant, writer);
 						global::ProtoBuf.ProtoWriter.WriteInt32(__key3, writer);
 					}
 		
 					var __key4 = obj.energy;
 					if(__key4 != default(int)) {
-						global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
+						global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.SignedVariant, writer);
 						global::ProtoBuf.ProtoWriter.WriteInt32(__key4, writer);
 					}
 		
-					// The long fields use plain varints. A value of 0 is never written, so 0 and
+					// The long fields use zigzag varints. A value of 0 is never written, so 0 and
 					// "absent" read back the same way.
 					var __key5 = obj.d_last_login;
 					if(__key5 != default(long)) {
-						global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
+						global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.SignedVariant, writer);
 						global::ProtoBuf.ProtoWriter.WriteInt64(__key5, writer);
 					}
 		
 					var __key6 = obj.combat;
 					if(__key6 != default(int)) {
-						global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
+						global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.SignedVariant, writer);
 						global::ProtoBuf.ProtoWriter.WriteInt32(__key6, writer);
 					}
 		
 					var __key7 = obj.d_last_gold;
 					if(__key7 != default(long)) {
-						global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
+						global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.SignedVariant, writer);
 						global::ProtoBuf.ProtoWriter.WriteInt64(__key7, writer);
 					}
 		
 					var __key8 = obj.d_last_dia;
 					if(__key8 != default(long)) {
-						global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
+						global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.SignedVariant, writer);
 						global::ProtoBuf.ProtoWriter.WriteInt64(__key8, writer);
 					}
 		
 					var __key9 = obj.d_last_dia10;
 					if(__key9 != default(long)) {
-						global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
+						global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.SignedVariant, writer);
 						global::ProtoBuf.ProtoWriter.WriteInt64(__key9, writer);
 					}
 		
 					var __key10 = obj.n_hero_id;
 					if(__key10 != default(int)) {
-						global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
+						global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.SignedVariant, writer);
 						global::ProtoBuf.ProtoWriter.WriteInt32(__key10, writer);
 					}
 		
 					var __key11 = obj.d_last_draw;
 					if(__key11 != default(long)) {
-						global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
+						global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.SignedVariant, writer);
 						global::ProtoBuf.ProtoWriter.WriteInt64(__key11, writer);
 					}
 			// Unknown member fields are re-emitted after the twelve known ones.
@@ -505,7 +505,7 @@
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
 						var __key0 = obj;
-						reader.Hint(ProtoBuf.WireType.Variant);
+						reader.Hint(ProtoBuf.WireType.SignedVariant);
 						__key0.n_roleid = reader.ReadInt64();
 						continue;
 					}
@@ -515,7 +515,7 @@
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
 						var __key1 = obj;
-						reader.Hint(ProtoBuf.WireType.Variant);
+						reader.Hint(ProtoBuf.WireType.SignedVariant);
 						__key1.role = reader.ReadInt32();
 						continue;
 					}
@@ -536,7 +536,7 @@
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
 						var __key3 = obj;
-						reader.Hint(ProtoBuf.WireType.Variant);
+						reader.Hint(ProtoBuf.WireType.SignedVariant);
 						__key3.level = reader.ReadInt32();
 						continue;
 					}
@@ -546,7 +546,7 @@
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
 						var __key4 = obj;
-						reader.Hint(ProtoBuf.WireType.Variant);
+						reader.Hint(ProtoBuf.WireType.SignedVariant);
 						__key4.energy = reader.ReadInt32();
 						continue;
 					}
@@ -556,7 +556,7 @@
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
 						var __key5 = obj;
-						reader.Hint(ProtoBuf.WireType.Variant);
+						reader.Hint(ProtoBuf.WireType.SignedVariant);
 						__key5.d_last_login = reader.ReadInt64();
 						continue;
 					}
@@ -566,7 +566,7 @@
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
 						var __key6 = obj;
-						reader.Hint(ProtoBuf.WireType.Variant);
+						reader.Hint(ProtoBuf.WireType.SignedVariant);
 						__key6.combat = reader.ReadInt32();
 						continue;
 					}
@@ -576,7 +576,7 @@
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
 						var __key7 = obj;
-						reader.Hint(ProtoBuf.WireType.Variant);
+						reader.Hint(ProtoBuf.WireType.SignedVariant);
 						__key7.d_last_gold = reader.ReadInt64();
 						continue;
 					}
@@ -586,7 +586,7 @@
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
 						var __key8 = obj;
-						reader.Hint(ProtoBuf.WireType.Variant);
+						reader.Hint(ProtoBuf.WireType.SignedVariant);
 						__key8.d_last_dia = reader.ReadInt64();
 						continue;
 					}
@@ -596,7 +596,7 @@
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
 						var __key9 = obj;
-						reader.Hint(ProtoBuf.WireType.Variant);
+						reader.Hint(ProtoBuf.WireType.SignedVariant);
 						__key9.d_last_dia10 = reader.ReadInt64();
 						continue;
 					}
@@ -606,7 +606,7 @@
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
 						var __key10 = obj;
-						reader.Hint(ProtoBuf.WireType.Variant);
+						reader.Hint(ProtoBuf.WireType.SignedVariant);
 						__key10.n_hero_id = reader.ReadInt32();
 						continue;
 					}
@@ -616,7 +616,7 @@
 							ProtoBuf.ProtoReader.NoteObject(obj, reader);
 						}
 						var __key11 = obj;
-						reader.Hint(ProtoBuf.WireType.Variant);
+						reader.Hint(ProtoBuf.WireType.SignedVariant);
 						__key11.d_last_draw = reader.ReadInt64();
 						continue;
 					}

@@ -20,7 +20,7 @@ public sealed partial class GameSerializer : TypeModel
         // UGH_2519 is the default header and is never written, so field 1 is absent from the
         // output. A reader must treat a missing field 1 as UGH_2519, not as zero or any other
         // value.
-        if (header != UGHeader.UGH_2519)
+        if (header != UGHeader.UNION_INFO)
         {
             // The field key is written before the value is checked. An unknown header throws only
             // after these key bytes are already in the writer, so the output cannot be reused
@@ -31,88 +31,88 @@ public sealed partial class GameSerializer : TypeModel
             // through ThrowEnumException.
             switch (header)
             {
-                case UGHeader.UGH_101: case UGHeader.UGH_102: case UGHeader.UGH_103: case UGHeader.UGH_104:
-                case UGHeader.UGH_105: case UGHeader.UGH_106: case UGHeader.UGH_107: case UGHeader.UGH_108:
-                case UGHeader.UGH_109: case UGHeader.UGH_110: case UGHeader.UGH_111:
-                case UGHeader.UGH_201: case UGHeader.UGH_202:
-                case UGHeader.UGH_301: case UGHeader.UGH_302: case UGHeader.UGH_303:
-                case UGHeader.UGH_1001: case UGHeader.UGH_1002: case UGHeader.UGH_1003: case UGHeader.UGH_1004:
-                case UGHeader.UGH_1005:
-                case UGHeader.UGH_1101: case UGHeader.UGH_1102: case UGHeader.UGH_1103: case UGHeader.UGH_1104:
-                case UGHeader.UGH_1105:
-                case UGHeader.UGH_1201: case UGHeader.UGH_1202: case UGHeader.UGH_1203: case UGHeader.UGH_1204:
-                case UGHeader.UGH_1206: case UGHeader.UGH_1207: case UGHeader.UGH_1208: case UGHeader.UGH_1209:
-                case UGHeader.UGH_1210: case UGHeader.UGH_1211: case UGHeader.UGH_1212:
-                case UGHeader.UGH_1301: case UGHeader.UGH_1302: case UGHeader.UGH_1303:
-                case UGHeader.UGH_1401: case UGHeader.UGH_1402: case UGHeader.UGH_1403:
-                case UGHeader.UGH_1501: case UGHeader.UGH_1502: case UGHeader.UGH_1503: case UGHeader.UGH_1504:
-                case UGHeader.UGH_1505: case UGHeader.UGH_1506: case UGHeader.UGH_1507:
-                case UGHeader.UGH_1601: case UGHeader.UGH_1602: case UGHeader.UGH_1603: case UGHeader.UGH_1604:
-                case UGHeader.UGH_1605: case UGHeader.UGH_1606: case UGHeader.UGH_1607: case UGHeader.UGH_1608:
-                case UGHeader.UGH_1609: case UGHeader.UGH_1610: case UGHeader.UGH_1611: case UGHeader.UGH_1612:
-                case UGHeader.UGH_1613: case UGHeader.UGH_1614:
-                case UGHeader.UGH_1701: case UGHeader.UGH_1702: case UGHeader.UGH_1703: case UGHeader.UGH_1704:
-                case UGHeader.UGH_1705:
-                case UGHeader.UGH_1801: case UGHeader.UGH_1802:
-                case UGHeader.UGH_1901:
-                case UGHeader.UGH_1951: case UGHeader.UGH_1952: case UGHeader.UGH_1953: case UGHeader.UGH_1954:
-                case UGHeader.UGH_1955: case UGHeader.UGH_1956:
-                case UGHeader.UGH_2001: case UGHeader.UGH_2002: case UGHeader.UGH_2003: case UGHeader.UGH_2004:
-                case UGHeader.UGH_2005: case UGHeader.UGH_2006: case UGHeader.UGH_2007: case UGHeader.UGH_2008:
-                case UGHeader.UGH_2009: case UGHeader.UGH_2010:
-                case UGHeader.UGH_2051: case UGHeader.UGH_2052:
-                case UGHeader.UGH_2061: case UGHeader.UGH_2062: case UGHeader.UGH_2063:
-                case UGHeader.UGH_2101: case UGHeader.UGH_2102:
-                case UGHeader.UGH_2151: case UGHeader.UGH_2152: case UGHeader.UGH_2154: case UGHeader.UGH_2155:
-                case UGHeader.UGH_2201: case UGHeader.UGH_2202: case UGHeader.UGH_2203: case UGHeader.UGH_2204:
-                case UGHeader.UGH_2205: case UGHeader.UGH_2206:
-                case UGHeader.UGH_2301: case UGHeader.UGH_2302: case UGHeader.UGH_2303: case UGHeader.UGH_2304:
-                case UGHeader.UGH_2305: case UGHeader.UGH_2306: case UGHeader.UGH_2307: case UGHeader.UGH_2308:
-                case UGHeader.UGH_2351:
-                case UGHeader.UGH_2401: case UGHeader.UGH_2402: case UGHeader.UGH_2403: case UGHeader.UGH_2404:
-                case UGHeader.UGH_2405: case UGHeader.UGH_2406: case UGHeader.UGH_2407:
-                case UGHeader.UGH_2501: case UGHeader.UGH_2502: case UGHeader.UGH_2503: case UGHeader.UGH_2504:
-                case UGHeader.UGH_2505: case UGHeader.UGH_2506: case UGHeader.UGH_2507: case UGHeader.UGH_2508:
-                case UGHeader.UGH_2509: case UGHeader.UGH_2510: case UGHeader.UGH_2511: case UGHeader.UGH_2512:
-                case UGHeader.UGH_2513: case UGHeader.UGH_2514: case UGHeader.UGH_2515: case UGHeader.UGH_2516:
-                case UGHeader.UGH_2517: case UGHeader.UGH_2518: case UGHeader.UGH_2519: case UGHeader.UGH_2520:
-                case UGHeader.UGH_2521: case UGHeader.UGH_2522: case UGHeader.UGH_2523: case UGHeader.UGH_2524:
-                case UGHeader.UGH_2525: case UGHeader.UGH_2526: case UGHeader.UGH_2527: case UGHeader.UGH_2528:
-                case UGHeader.UGH_2701: case UGHeader.UGH_2702: case UGHeader.UGH_2703:
-                case UGHeader.UGH_2751: case UGHeader.UGH_2752: case UGHeader.UGH_2753: case UGHeader.UGH_2754:
-                case UGHeader.UGH_2755:
-                case UGHeader.UGH_2801: case UGHeader.UGH_2802: case UGHeader.UGH_2803: case UGHeader.UGH_2804:
-                case UGHeader.UGH_2805: case UGHeader.UGH_2806: case UGHeader.UGH_2807: case UGHeader.UGH_2808:
-                case UGHeader.UGH_2809:
-                case UGHeader.UGH_2851: case UGHeader.UGH_2852: case UGHeader.UGH_2853: case UGHeader.UGH_2854:
-                case UGHeader.UGH_2855:
-                case UGHeader.UGH_2951: case UGHeader.UGH_2952: case UGHeader.UGH_2953:
-                case UGHeader.UGH_3001: case UGHeader.UGH_3002: case UGHeader.UGH_3003: case UGHeader.UGH_3004:
-                case UGHeader.UGH_3005: case UGHeader.UGH_3006: case UGHeader.UGH_3007:
-                case UGHeader.UGH_3301: case UGHeader.UGH_3302: case UGHeader.UGH_3303: case UGHeader.UGH_3304:
-                case UGHeader.UGH_3305:
-                case UGHeader.UGH_3351: case UGHeader.UGH_3352: case UGHeader.UGH_3353: case UGHeader.UGH_3354:
-                case UGHeader.UGH_3355: case UGHeader.UGH_3356: case UGHeader.UGH_3357:
-                case UGHeader.UGH_5001: case UGHeader.UGH_5002: case UGHeader.UGH_5003: case UGHeader.UGH_5004:
-                case UGHeader.UGH_5005: case UGHeader.UGH_5006: case UGHeader.UGH_5007: case UGHeader.UGH_5008:
-                case UGHeader.UGH_5009: case UGHeader.UGH_5010: case UGHeader.UGH_5011: case UGHeader.UGH_5012:
-                case UGHeader.UGH_5013: case UGHeader.UGH_5014: case UGHeader.UGH_5015: case UGHeader.UGH_5016:
-                case UGHeader.UGH_5017: case UGHeader.UGH_5018: case UGHeader.UGH_5019: case UGHeader.UGH_5020:
-                case UGHeader.UGH_5021: case UGHeader.UGH_5022: case UGHeader.UGH_5024: case UGHeader.UGH_5025:
-                case UGHeader.UGH_5026: case UGHeader.UGH_5027: case UGHeader.UGH_5028: case UGHeader.UGH_5029:
-                case UGHeader.UGH_5030: case UGHeader.UGH_5031: case UGHeader.UGH_5032: case UGHeader.UGH_5033:
-                case UGHeader.UGH_5034: case UGHeader.UGH_5035: case UGHeader.UGH_5036: case UGHeader.UGH_5037:
-                case UGHeader.UGH_5038: case UGHeader.UGH_5039: case UGHeader.UGH_5040: case UGHeader.UGH_5041:
-                case UGHeader.UGH_5042: case UGHeader.UGH_5043: case UGHeader.UGH_5044: case UGHeader.UGH_5045:
-                case UGHeader.UGH_5046: case UGHeader.UGH_5047: case UGHeader.UGH_5048: case UGHeader.UGH_5049:
-                case UGHeader.UGH_5050: case UGHeader.UGH_5051: case UGHeader.UGH_5052: case UGHeader.UGH_5053:
-                case UGHeader.UGH_5054: case UGHeader.UGH_5055: case UGHeader.UGH_5056: case UGHeader.UGH_5057:
-                case UGHeader.UGH_5058: case UGHeader.UGH_5059: case UGHeader.UGH_5060:
-                case UGHeader.UGH_5100: case UGHeader.UGH_5101: case UGHeader.UGH_5102: case UGHeader.UGH_5103:
-                case UGHeader.UGH_5104: case UGHeader.UGH_5105: case UGHeader.UGH_5106: case UGHeader.UGH_5107:
-                case UGHeader.UGH_5108: case UGHeader.UGH_5109:
-                case UGHeader.UGH_7001: case UGHeader.UGH_7002: case UGHeader.UGH_7003:
-                case UGHeader.UGH_9001:
+                case UGHeader.LOGINOUT_LOGIN: case UGHeader.LOGINOUT_LOGOUT: case UGHeader.LOGINOUT_CREATE_ROLE: case UGHeader.LOGINOUT_ENTER_GAME:
+                case UGHeader.LOGINOUT_ACTIVE_SIGN: case UGHeader.LOGINOUT_CON_ACTIVE_SIGN: case UGHeader.LOGINOUT_GET_SERVERTIME: case UGHeader.LOGINOUT_LOGIN_REWARD:
+                case UGHeader.LOGINOUT_ONLINE_SIGN_REWARD: case UGHeader.LOGINOUT_LOGIN_REWARD_TEST: case UGHeader.LOGINOUT_LOGIN_INFO_TEST:
+                case UGHeader.BATTLE_END: case UGHeader.BATTLE_BEGIN:
+                case UGHeader.CLIENT_ERROR_INFO: case UGHeader.CLIENT_FPS: case UGHeader.CLIENT_LOADING:
+                case UGHeader.DUNGEON_BATTLESTART: case UGHeader.DUNGEON_BATTLEFINISH: case UGHeader.DUNGEON_MOBUP: case UGHeader.DUNGEON_RESET:
+                case UGHeader.DUNGEON_REWARD:
+                case UGHeader.ITEM_COMPOUND: case UGHeader.ITEM_SELL: case UGHeader.ITEM_USE: case UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
+                case UGHeader.ITEM_EXCHANGE_INFO:
+                case UGHeader.HERO_SET_EQUIP: case UGHeader.HERO_UPGRADE_SKILL: case UGHeader.HERO_UPGRADE_QUA: case UGHeader.HERO_UPGRADE_STAR:
+                case UGHeader.HERO_UPGRADE_LEVEL: case UGHeader.HERO_CREATE: case UGHeader.HERO_SET_RUNE: case UGHeader.HERO_OFF_RUNE:
+                case UGHeader.HERO_UPGRADE_RUNE: case UGHeader.HERO_UPGRADE_TALENT: case UGHeader.HERO_CHANGE_SHOW:
+                case UGHeader.SHOP_DETAIL: case UGHeader.SHOP_BUY: case UGHeader.SHOP_REFRESH:
+                case UGHeader.LETT_QUERY_LIST: case UGHeader.LETT_READ: case UGHeader.LETT_ATTACHED:
+                case UGHeader.JJC_OPEN: case UGHeader.JJC_REFRESH: case UGHeader.JJC_BATTLE: case UGHeader.JJC_BUY_COUNT:
+                case UGHeader.JJC_CLEAR_CD: case UGHeader.JJC_SET_DEFEND: case UGHeader.JJC_LOG_LIST:
+                case UGHeader.TASK_ACCEPT: case UGHeader.TASK_GIVE_UP: case UGHeader.TASK_FINISH: case UGHeader.TASK_DAILY_OPEN:
+                case UGHeader.TASK_DAILY_REWARD: case UGHeader.TASK_DAILY_SCORE: case UGHeader.TASK_LIMIT_INFO: case UGHeader.TASK_LIMIT_REWARD:
+                case UGHeader.TASK_LIMIT_CHECK: case UGHeader.TASK_HERO_ACCEPT: case UGHeader.TASK_HERO_GIVE_UP: case UGHeader.TASK_HERO_FINISH:
+                case UGHeader.TASK_DRAW_DAY7: case UGHeader.ACHIEVE_FINISH:
+                case UGHeader.YUANZHENG_OPEN: case UGHeader.YUANZHENG_RESET: case UGHeader.YUANZHENG_REWARD: case UGHeader.YUANZHENG_BATTLESTART:
+                case UGHeader.YUANZHENG_BATTLEFINISH:
+                case UGHeader.DRAW_BASE: case UGHeader.DRAW_BUY:
+                case UGHeader.RES_BUY:
+                case UGHeader.TOP_JJC_REAL: case UGHeader.TOP_JJC_DELAY: case UGHeader.TOP_COMBAT: case UGHeader.TOP_PVP:
+                case UGHeader.TOP_UP_RANK_INFO: case UGHeader.UNION_COMBAT_RANK_INFO:
+                case UGHeader.LOTTERY_INFO: case UGHeader.LOTTERY_GOLD_FREE: case UGHeader.LOTTERY_GOLD: case UGHeader.LOTTERY_GOLD10:
+                case UGHeader.LOTTERY_DIAMOND_FREE: case UGHeader.LOTTERY_DIAMOND: case UGHeader.LOTTERY_DIAMOND10: case UGHeader.LOTTERY_TREASURE_CHEST:
+                case UGHeader.LOTTERY_TREASURE_RUNE: case UGHeader.LOTTERY_SUM_TREASURE:
+                case UGHeader.GUIDE_FINISH: case UGHeader.SCENARIO_FINISH:
+                case UGHeader.VIP_GET_GIFT: case UGHeader.VIP_GET_FIRST: case UGHeader.GET_IMPREST_NO:
+                case UGHeader.SALARY_INFO: case UGHeader.SALARY_OBTAIN:
+                case UGHeader.POWER_ADD: case UGHeader.AC_LEVEL: case UGHeader.INACT_GROWTH_FUND_GAIN: case UGHeader.INACT_GROWTH_FUND_BUY:
+                case UGHeader.CHAT_OPEN: case UGHeader.CHAT_CLOSE: case UGHeader.CHAT_PUBLIC: case UGHeader.CHAT_PRIVATE:
+                case UGHeader.CHAT_OTHER_INFO: case UGHeader.CHAT_UNION:
+                case UGHeader.FRIEND_LIST_INFO: case UGHeader.FRIEND_OPERATION: case UGHeader.FRIEND_SEARCH: case UGHeader.FRIEND_RECOMMEND:
+                case UGHeader.FRIEND_MANA_SEND: case UGHeader.FRIEND_MANA_DRAW: case UGHeader.FRIEND_JJC_INFO: case UGHeader.FRIEND_BATTLE:
+                case UGHeader.REDEEM_CODE_USE:
+                case UGHeader.RUNE_BOSS_OPEN: case UGHeader.RUNE_BOSS_INFO: case UGHeader.RUNE_BOSS_BATTLE: case UGHeader.RUNE_BOSS_REFRESH:
+                case UGHeader.RUNE_BOSS_GET_REWARD: case UGHeader.RUNE_BOSS_CLEAR_CD: case UGHeader.RUNE_BOSS_BUY_TOKEN:
+                case UGHeader.UNION_CREATE: case UGHeader.UNION_APPLY: case UGHeader.UNION_APPLY_LIST: case UGHeader.UNION_APPLY_HANDLE:
+                case UGHeader.UNION_QUIT: case UGHeader.UNION_APPLY_CANCEL: case UGHeader.UNION_KICK: case UGHeader.UNION_APPOINT:
+                case UGHeader.UNION_SET_NOTICE: case UGHeader.UNION_SET_SUMMARY: case UGHeader.UNION_SET_APPLY_LIMIT: case UGHeader.UNION_DONATE:
+                case UGHeader.UNION_DUNGEON_INFO: case UGHeader.UNION_DUNGEON_BATTLE_START: case UGHeader.UNION_DUNGEON_BATTLE_FINISH: case UGHeader.UNION_LIST:
+                case UGHeader.UNION_SEARCH: case UGHeader.UNION_LOG: case UGHeader.UNION_INFO: case UGHeader.UNION_MEMBER_LIST:
+                case UGHeader.UNION_RESET: case UGHeader.UNION_SHOP_UP: case UGHeader.UNION_DUNGEON_BATTLE_TICK: case UGHeader.UNION_DUNGEON_CHAPTER_INFO:
+                case UGHeader.UNION_DRAW: case UGHeader.UNION_DAMAGE: case UGHeader.UNION_READY: case UGHeader.UNION_DUNGEON_DETAIL_INFO:
+                case UGHeader.CITY_RDM_ONLINE_PLAYER: case UGHeader.CITY_CHANGE: case UGHeader.CITY_PLAYER_DETAIL:
+                case UGHeader.SUMMON_ENHANCE: case UGHeader.SUMMON_IMPROVE: case UGHeader.SUMMON_UPGRADE_STAR: case UGHeader.SUMMON_CONVET_SOUL_STONE:
+                case UGHeader.SUMMON_UPGRADE_SKILL:
+                case UGHeader.PVP_MATCH: case UGHeader.PVP_REMOVE_HERO: case UGHeader.PVP_SET_TEAM: case UGHeader.PVP_INFO:
+                case UGHeader.PVP_CANCEL: case UGHeader.PVP_QUIT: case UGHeader.PVP_REWARD: case UGHeader.PVP_SET_SUMMON:
+                case UGHeader.PVP_LOG_LIST:
+                case UGHeader.BATTLE_CASE_SKILL: case UGHeader.BATTLE_CLIENT_PLAY_FINISH: case UGHeader.BATTLE_EXIT: case UGHeader.BATTLE_START_TEST:
+                case UGHeader.BATTLE_SUMMON_CALL:
+                case UGHeader.PLAYER_WORD_SET: case UGHeader.PLAYER_INFO: case UGHeader.PLAYER_CHANGE_NAME:
+                case UGHeader.OPACT_CUMULATIVE_TOP_UP: case UGHeader.OPACT_CUMULATIVE_COMSUME: case UGHeader.OPACT_CONTINUE_TOP_UP: case UGHeader.OPACT_SLOT_MACHINE:
+                case UGHeader.OPACT_DRAW_TOP_UP_RANK: case UGHeader.OPACT_DRAW_REWARD: case UGHeader.OPACT_OPEN:
+                case UGHeader.CASUAL_CIRCLE_START: case UGHeader.CASUAL_CIRCLE_FINISH: case UGHeader.CASUAL_INFO: case UGHeader.CASUAL_JUMP_START:
+                case UGHeader.CASUAL_JUMP_FINISH:
+                case UGHeader.PLAYER_MINE_INFO: case UGHeader.MINE_INFO: case UGHeader.MINE_DETAIL_INFO: case UGHeader.MINE_BATTLE:
+                case UGHeader.MINE_SET_DEFEND: case UGHeader.MINE_GIVE_UP: case UGHeader.PLAYER_MINE_LOG:
+                case UGHeader.STC_REPEAT_LOGIN: case UGHeader.STC_PLAYER_RESOURCE: case UGHeader.STC_PLAYER_PROPERTY: case UGHeader.STC_PLAYER_TARGET:
+                case UGHeader.STC_PLAYER_ITEM: case UGHeader.STC_PLAYER_DEBRIS: case UGHeader.STC_PLAYER_HERO: case UGHeader.STC_PLAYER_DUNGEON:
+                case UGHeader.STC_PLAYER_SIGN: case UGHeader.STC_PLAYER_TASK_LIST: case UGHeader.STC_PLAYER_TASK_ACCEPT: case UGHeader.STC_PLAYER_TASK_FINISH:
+                case UGHeader.STC_PLAYER_TASK_PROC: case UGHeader.STC_PLAYER_HERO_GET: case UGHeader.STC_PLAYER_ITEM_GET: case UGHeader.STC_PLAYER_HERO_EXP:
+                case UGHeader.STC_PLAYER_ACTION: case UGHeader.STC_PLAYER_NEW_LETT: case UGHeader.STC_PLAYER_JJC_DEFEND: case UGHeader.STC_PLAYER_GUIDE_FINISH:
+                case UGHeader.STC_PLAYER_SHOP_CONFIG: case UGHeader.STC_PLAYER_SHOP_SHOWING: case UGHeader.STC_PLAYER_IMPREST: case UGHeader.STC_PLAYER_LOGINVO:
+                case UGHeader.STC_PLAYER_SCENARIOVO: case UGHeader.STC_PLAYER_TASK_DAILY_PROC: case UGHeader.STC_PLAYER_SALARY: case UGHeader.STC_PLAYER_CHAT:
+                case UGHeader.STC_PLAYER_FRIEND_REMOVE: case UGHeader.STC_PLAYER_RUNE_GET: case UGHeader.STC_PLAYER_RUNE_EXP: case UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
+                case UGHeader.STC_PLAYER_RUNE: case UGHeader.STC_PLAYER_FRIEND_MANA_SEND: case UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER: case UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
+                case UGHeader.STC_PLAYER_DUNGEON_REWARD: case UGHeader.STC_PLAYER_TASK_LIMITED: case UGHeader.STC_PLAYER_ENTER_UNION: case UGHeader.STC_PLAYER_GET_SUMMON:
+                case UGHeader.STC_PLAYER_GET_HERO: case UGHeader.STC_PLAYER_TASK_HERO: case UGHeader.STC_PLAYER_TASK_HERO_FINISH: case UGHeader.STC_PLAYER_SUMMON_LIST:
+                case UGHeader.STC_PLAYER_ACTIVITY: case UGHeader.STC_UNION_NEW_LOG: case UGHeader.STC_PVP_MATCH: case UGHeader.STC_PVP_REMOVE:
+                case UGHeader.STC_PVP_SETTEAM: case UGHeader.STC_PVP_SET_START: case UGHeader.STC_PVP_OVER: case UGHeader.STC_PVP_TIMEOUT:
+                case UGHeader.STC_PLAYER_HONOR: case UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP: case UGHeader.STC_GAME_OPACT_INFO: case UGHeader.STC_PLAYER_KICK_UNION:
+                case UGHeader.STC_PLAYER_TASK_DAY7: case UGHeader.STC_PLAYER_MINE_MISS: case UGHeader.STC_PLAYER_ACHIEVE:
+                case UGHeader.STC_BATTLE_ACTION: case UGHeader.STC_BATTLE_START: case UGHeader.STC_BATTLE_END: case UGHeader.STC_JJC_BATTLE_RESULT:
+                case UGHeader.STC_GAME_BROADCAST: case UGHeader.STC_SYSTEM_BROADCAST: case UGHeader.STC_PLAYER_IMPREST_NO: case UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
+                case UGHeader.STC_PLAYER_OPACT_DRAW_COUNT: case UGHeader.STC_OPACT_INFO:
+                case UGHeader.GM_TASK_ACCEPT: case UGHeader.GM_TASK_FINISH: case UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
+                case UGHeader.STC_SERVER_STOP:
                     // The enum is sent as its underlying integer in a plain varint. For example,
                     // UGH_101 goes out as the number behind that member, not as its name.
                     ProtoWriter.WriteInt32((int)header, writer);

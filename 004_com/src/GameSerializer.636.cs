@@ -4,7 +4,6 @@ using global::System.Collections;
 using global::System.Collections.Generic;
 using global::ProtoBuf;
 using global::ProtoBuf.Meta;
-using global::ProtoBuf.Serializers;
 using com.tortemex.game.protocol;
 
 public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel {

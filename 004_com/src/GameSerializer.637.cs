@@ -2,7 +2,7 @@ using Game = com.tortemex.game.protocol.game;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-public sealed class GameSerializer : TypeModel {
+public sealed partial class GameSerializer : TypeModel {
     /// <summary>
     /// Builds or fills a member-list request from the reader; value may be null or an existing
     /// instance. Field 1 is the header code, field 2 the player id, and every other field is kept

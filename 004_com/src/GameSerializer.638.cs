@@ -2,7 +2,6 @@ using System;
 using System.Reflection.Emit;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using ProtoBuf.Serializers;
 
 public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
         {
@@ -28,7 +27,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
                     // to be unknown, the stream already holds a field-1 header with no value when
                     // the exception is thrown, so the writer's output should be discarded in that
                     // case.
-                    ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                     // This switch is an allow-list of known header codes, and each code is written
                     // as the same number. A new UGHeader member that has no case here makes every
                     // write carrying it throw. Numbers that fall in the gaps, such as 1205, 2153

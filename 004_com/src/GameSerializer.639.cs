@@ -1,6 +1,5 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
-using global::ProtoBuf.Serializers;
 
 public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel {
     /// <summary>
@@ -49,802 +48,802 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel {
                     switch (headerValue)
                     {
                         case 101:
-                            header = com.tortemex.game.protocol.game.UGHeader.LoginReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN;
                             break;
                         case 102:
-                            header = com.tortemex.game.protocol.game.UGHeader.LoginResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT;
                             break;
                         case 103:
-                            header = com.tortemex.game.protocol.game.UGHeader.UserInitReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE;
                             break;
                         case 104:
-                            header = com.tortemex.game.protocol.game.UGHeader.UserInitResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME;
                             break;
                         case 105:
-                            header = com.tortemex.game.protocol.game.UGHeader.UserResourceIdReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN;
                             break;
                         case 106:
-                            header = com.tortemex.game.protocol.game.UGHeader.UserResourceIdResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
                             break;
                         case 107:
-                            header = com.tortemex.game.protocol.game.UGHeader.UserRecoverReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME;
                             break;
                         case 108:
-                            header = com.tortemex.game.protocol.game.UGHeader.UserRecoverResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD;
                             break;
                         case 109:
-                            header = com.tortemex.game.protocol.game.UGHeader.UserUpdateNoticeReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
                             break;
                         case 110:
-                            header = com.tortemex.game.protocol.game.UGHeader.UserUpdateNoticeResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
                             break;
                         case 111:
-                            header = com.tortemex.game.protocol.game.UGHeader.ReportCheatReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST;
                             break;
                         case 201:
-                            header = com.tortemex.game.protocol.game.UGHeader.UnionListReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.BATTLE_END;
                             break;
                         case 202:
-                            header = com.tortemex.game.protocol.game.UGHeader.UnionListResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN;
                             break;
                         case 301:
-                            header = com.tortemex.game.protocol.game.UGHeader.GetScenarioProgressReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO;
                             break;
                         case 302:
-                            header = com.tortemex.game.protocol.game.UGHeader.GetScenarioProgressResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS;
                             break;
                         case 303:
-                            header = com.tortemex.game.protocol.game.UGHeader.ReadReportReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING;
                             break;
                         case 1001:
-                            header = com.tortemex.game.protocol.game.UGHeader.CreateUnionReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART;
                             break;
                         case 1002:
-                            header = com.tortemex.game.protocol.game.UGHeader.CreateUnionResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH;
                             break;
                         case 1003:
-                            header = com.tortemex.game.protocol.game.UGHeader.UnionSearchReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP;
                             break;
                         case 1004:
-                            header = com.tortemex.game.protocol.game.UGHeader.UnionSearchResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET;
                             break;
                         case 1005:
-                            header = com.tortemex.game.protocol.game.UGHeader.UnionIntroductionReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD;
                             break;
                         case 1101:
-                            header = com.tortemex.game.protocol.game.UGHeader.UnionJoinReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND;
                             break;
                         case 1102:
-                            header = com.tortemex.game.protocol.game.UGHeader.UnionJoinResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.ITEM_SELL;
                             break;
                         case 1103:
-                            header = com.tortemex.game.protocol.game.UGHeader.UnionInviteReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.ITEM_USE;
                             break;
                         case 1104:
-                            header = com.tortemex.game.protocol.game.UGHeader.UnionInviteResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
                             break;
                         case 1105:
-                            header = com.tortemex.game.protocol.game.UGHeader.UnionJoinJudgeReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO;
                             break;
                         case 1201:
-                            header = com.tortemex.game.protocol.game.UGHeader.UnionJudgeReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP;
                             break;
                         case 1202:
-                            header = com.tortemex.game.protocol.game.UGHeader.UnionJudgeResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL;
                             break;
                         case 1203:
-                            header = com.tortemex.game.protocol.game.UGHeader.UnionDeclarationReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA;
                             break;
                         case 1204:
-                            header = com.tortemex.game.protocol.game.UGHeader.UnionDeclarationResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR;
                             break;
                         case 1206:
-                            header = com.tortemex.game.protocol.game.UGHeader.UnionBlockReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL;
                             break;
                         case 1207:
-                            header = com.tortemex.game.protocol.game.UGHeader.UnionBlockResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.HERO_CREATE;
                             break;
                         case 1208:
-                            header = com.tortemex.game.protocol.game.UGHeader.UnionBlockCancelReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE;
                             break;
                         case 1209:
-                            header = com.tortemex.game.protocol.game.UGHeader.UnionBlockCancelResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE;
                             break;
                         case 1210:
-                            header = com.tortemex.game.protocol.game.UGHeader.BlockListReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE;
                             break;
                         case 1211:
-                            header = com.tortemex.game.protocol.game.UGHeader.BlockListResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT;
                             break;
                         case 1212:
-                            header = com.tortemex.game.protocol.game.UGHeader.UnionSummonReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW;
                             break;
                         case 1301:
-                            header = com.tortemex.game.protocol.game.UGHeader.UnionMemberReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL;
                             break;
                         case 1302:
-                            header = com.tortemex.game.protocol.game.UGHeader.UnionMemberResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.SHOP_BUY;
                             break;
                         case 1303:
-                            header = com.tortemex.game.protocol.game.UGHeader.KickReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH;
                             break;
                         case 1401:
-                            header = com.tortemex.game.protocol.game.UGHeader.UnionPresentReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST;
                             break;
                         case 1402:
-                            header = com.tortemex.game.protocol.game.UGHeader.UnionPresentResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.LETT_READ;
                             break;
                         case 1403:
-                            header = com.tortemex.game.protocol.game.UGHeader.UnionLeaveReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED;
                             break;
                         case 1501:
-                            header = com.tortemex.game.protocol.game.UGHeader.PartyCreateReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.JJC_OPEN;
                             break;
                         case 1502:
-                            header = com.tortemex.game.protocol.game.UGHeader.PartyCreateResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH;
                             break;
                         case 1503:
-                            header = com.tortemex.game.protocol.game.UGHeader.PartyJoinReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE;
                             break;
                         case 1504:
-                            header = com.tortemex.game.protocol.game.UGHeader.PartyJoinResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT;
                             break;
                         case 1505:
-                            header = com.tortemex.game.protocol.game.UGHeader.PartyCancelReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD;
                             break;
                         case 1506:
-                            header = com.tortemex.game.protocol.game.UGHeader.PartyCancelResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND;
                             break;
                         case 1507:
-                            header = com.tortemex.game.protocol.game.UGHeader.PartyStartReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST;
                             break;
                         case 1601:
-                            header = com.tortemex.game.protocol.game.UGHeader.UnionJudgeSearchReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT;
                             break;
                         case 1602:
-                            header = com.tortemex.game.protocol.game.UGHeader.UnionJudgeSearchResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP;
                             break;
                         case 1603:
-                            header = com.tortemex.game.protocol.game.UGHeader.UnionJudgeCancelReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.TASK_FINISH;
                             break;
                         case 1604:
-                            header = com.tortemex.game.protocol.game.UGHeader.UnionJudgeCancelResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN;
                             break;
                         case 1605:
-                            header = com.tortemex.game.protocol.game.UGHeader.ScenarioInvincibleLimitReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD;
                             break;
                         case 1606:
-                            header = com.tortemex.game.protocol.game.UGHeader.ScenarioInvincibleLimitResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE;
                             break;
                         case 1607:
-                            header = com.tortemex.game.protocol.game.UGHeader.UnionJudgeResultReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO;
                             break;
                         case 1608:
-                            header = com.tortemex.game.protocol.game.UGHeader.SelectPartyUnionReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD;
                             break;
                         case 1609:
-                            header = com.tortemex.game.protocol.game.UGHeader.SelectPartyUnionResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK;
                             break;
                         case 1610:
-                            header = com.tortemex.game.protocol.game.UGHeader.UnionInitPartyConfirmReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT;
                             break;
                         case 1611:
-                            header = com.tortemex.game.protocol.game.UGHeader.UnionInitPartyConfirmResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP;
                             break;
                         case 1612:
-                            header = com.tortemex.game.protocol.game.UGHeader.PartyUnionMemberReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH;
                             break;
                         case 1613:
-                            header = com.tortemex.game.protocol.game.UGHeader.PartyUnionMemberResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7;
                             break;
                         case 1614:
-                            header = com.tortemex.game.protocol.game.UGHeader.UnionInitMemberConfirmReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH;
                             break;
                         case 1701:
-                            header = com.tortemex.game.protocol.game.UGHeader.PartySearchReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN;
                             break;
                         case 1702:
-                            header = com.tortemex.game.protocol.game.UGHeader.PartySearchResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET;
                             break;
                         case 1703:
-                            header = com.tortemex.game.protocol.game.UGHeader.PartyInfoReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD;
                             break;
                         case 1704:
-                            header = com.tortemex.game.protocol.game.UGHeader.PartyInfoResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART;
                             break;
                         case 1705:
-                            header = com.tortemex.game.protocol.game.UGHeader.PartyJoinJudgeReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH;
                             break;
                         case 1801:
-                            header = com.tortemex.game.protocol.game.UGHeader.QuestSkipReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.DRAW_BASE;
                             break;
                         case 1802:
-                            header = com.tortemex.game.protocol.game.UGHeader.QuestSkipResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.DRAW_BUY;
                             break;
                         case 1901:
-                            header = com.tortemex.game.protocol.game.UGHeader.VitalityInitResq;
+                            header = com.tortemex.game.protocol.game.UGHeader.RES_BUY;
                             break;
                         case 1951:
-                            header = com.tortemex.game.protocol.game.UGHeader.TrainingCenterReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL;
                             break;
                         case 1952:
-                            header = com.tortemex.game.protocol.game.UGHeader.TrainingCenterResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY;
                             break;
                         case 1953:
-                            header = com.tortemex.game.protocol.game.UGHeader.TrainingRewardReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT;
                             break;
                         case 1954:
-                            header = com.tortemex.game.protocol.game.UGHeader.TrainingRewardResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.TOP_PVP;
                             break;
                         case 1955:
-                            header = com.tortemex.game.protocol.game.UGHeader.TrainingDialogShowReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO;
                             break;
                         case 1956:
-                            header = com.tortemex.game.protocol.game.UGHeader.TrainingDialogShowResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO;
                             break;
                         case 2001:
-                            header = com.tortemex.game.protocol.game.UGHeader.GetGachaListReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO;
                             break;
                         case 2002:
-                            header = com.tortemex.game.protocol.game.UGHeader.GetGachaListResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE;
                             break;
                         case 2003:
-                            header = com.tortemex.game.protocol.game.UGHeader.ExecGachaReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD;
                             break;
                         case 2004:
-                            header = com.tortemex.game.protocol.game.UGHeader.ExecGachaResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10;
                             break;
                         case 2005:
-                            header = com.tortemex.game.protocol.game.UGHeader.CheckGachaReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE;
                             break;
                         case 2006:
-                            header = com.tortemex.game.protocol.game.UGHeader.CheckGachaResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND;
                             break;
                         case 2007:
-                            header = com.tortemex.game.protocol.game.UGHeader.ChoiceGachaReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10;
                             break;
                         case 2008:
-                            header = com.tortemex.game.protocol.game.UGHeader.ChoiceGachaResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST;
                             break;
                         case 2009:
-                            header = com.tortemex.game.protocol.game.UGHeader.AssignGachaReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE;
                             break;
                         case 2010:
-                            header = com.tortemex.game.protocol.game.UGHeader.AssignGachaResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE;
                             break;
                         case 2051:
-                            header = com.tortemex.game.protocol.game.UGHeader.StoreListReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH;
                             break;
                         case 2052:
-                            header = com.tortemex.game.protocol.game.UGHeader.StoreListResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH;
                             break;
                         case 2061:
-                            header = com.tortemex.game.protocol.game.UGHeader.DonationReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT;
                             break;
                         case 2062:
-                            header = com.tortemex.game.protocol.game.UGHeader.DonationResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST;
                             break;
                         case 2063:
-                            header = com.tortemex.game.protocol.game.UGHeader.DonationPointReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO;
                             break;
                         case 2101:
-                            header = com.tortemex.game.protocol.game.UGHeader.BuyStoreItemReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.SALARY_INFO;
                             break;
                         case 2102:
-                            header = com.tortemex.game.protocol.game.UGHeader.BuyStoreItemResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN;
                             break;
                         case 2151:
-                            header = com.tortemex.game.protocol.game.UGHeader.USUnionReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.POWER_ADD;
                             break;
                         case 2152:
-                            header = com.tortemex.game.protocol.game.UGHeader.USUnionResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.AC_LEVEL;
                             break;
                         case 2154:
-                            header = com.tortemex.game.protocol.game.UGHeader.UserMillisToSecondReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN;
                             break;
                         case 2155:
-                            header = com.tortemex.game.protocol.game.UGHeader.UserMillisToSecondResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY;
                             break;
                         case 2201:
-                            header = com.tortemex.game.protocol.game.UGHeader.EventStatusReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN;
                             break;
                         case 2202:
-                            header = com.tortemex.game.protocol.game.UGHeader.EventStatusResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE;
                             break;
                         case 2203:
-                            header = com.tortemex.game.protocol.game.UGHeader.EventProgressReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC;
                             break;
                         case 2204:
-                            header = com.tortemex.game.protocol.game.UGHeader.EventProgressResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE;
                             break;
                         case 2205:
-                            header = com.tortemex.game.protocol.game.UGHeader.EventGetReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO;
                             break;
                         case 2206:
-                            header = com.tortemex.game.protocol.game.UGHeader.EventGetResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.CHAT_UNION;
                             break;
                         case 2301:
-                            header = com.tortemex.game.protocol.game.UGHeader.MailBoxReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO;
                             break;
                         case 2302:
-                            header = com.tortemex.game.protocol.game.UGHeader.MailBoxResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION;
                             break;
                         case 2303:
-                            header = com.tortemex.game.protocol.game.UGHeader.MailBoxSearchReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH;
                             break;
                         case 2304:
-                            header = com.tortemex.game.protocol.game.UGHeader.MailBoxSearchResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND;
                             break;
                         case 2305:
-                            header = com.tortemex.game.protocol.game.UGHeader.MailBoxTransmitReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND;
                             break;
                         case 2306:
-                            header = com.tortemex.game.protocol.game.UGHeader.MailBoxTransmitResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW;
                             break;
                         case 2307:
-                            header = com.tortemex.game.protocol.game.UGHeader.MailBoxDeleteReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO;
                             break;
                         case 2308:
-                            header = com.tortemex.game.protocol.game.UGHeader.MailBoxDeleteResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE;
                             break;
                         case 2351:
-                            header = com.tortemex.game.protocol.game.UGHeader.FriendInitReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE;
                             break;
                         case 2401:
-                            header = com.tortemex.game.protocol.game.UGHeader.NCMBListReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN;
                             break;
                         case 2402:
-                            header = com.tortemex.game.protocol.game.UGHeader.NCMBListResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO;
                             break;
                         case 2403:
-                            header = com.tortemex.game.protocol.game.UGHeader.NCMBLvCheckReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE;
                             break;
                         case 2404:
-                            header = com.tortemex.game.protocol.game.UGHeader.NCMBLvCheckResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH;
                             break;
                         case 2405:
-                            header = com.tortemex.game.protocol.game.UGHeader.NCMBCheckReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD;
                             break;
                         case 2406:
-                            header = com.tortemex.game.protocol.game.UGHeader.NCMBCheckResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD;
                             break;
                         case 2407:
-                            header = com.tortemex.game.protocol.game.UGHeader.NCMTransmitReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN;
                             break;
                         case 2501:
-                            header = com.tortemex.game.protocol.game.UGHeader.GachaPurchaseReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.UNION_CREATE;
                             break;
                         case 2502:
-                            header = com.tortemex.game.protocol.game.UGHeader.GachaPurchaseResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY;
                             break;
                         case 2503:
-                            header = com.tortemex.game.protocol.game.UGHeader.UnionArenaOpenReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST;
                             break;
                         case 2504:
-                            header = com.tortemex.game.protocol.game.UGHeader.UnionArenaOpenResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE;
                             break;
                         case 2505:
-                            header = com.tortemex.game.protocol.game.UGHeader.UnionArenaNumberReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.UNION_QUIT;
                             break;
                         case 2506:
-                            header = com.tortemex.game.protocol.game.UGHeader.UnionArenaNumberResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL;
                             break;
                         case 2507:
-                            header = com.tortemex.game.protocol.game.UGHeader.UnionArenaActivationReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.UNION_KICK;
                             break;
                         case 2508:
-                            header = com.tortemex.game.protocol.game.UGHeader.UnionArenaActivationResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT;
                             break;
                         case 2509:
-                            header = com.tortemex.game.protocol.game.UGHeader.RankingArenaReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE;
                             break;
                         case 2510:
-                            header = com.tortemex.game.protocol.game.UGHeader.RankingArenaResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY;
                             break;
                         case 2511:
-                            header = com.tortemex.game.protocol.game.UGHeader.UnionArenaSearchReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT;
                             break;
                         case 2512:
-                            header = com.tortemex.game.protocol.game.UGHeader.UnionArenaSearchResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.UNION_DONATE;
                             break;
                         case 2513:
-                            header = com.tortemex.game.protocol.game.UGHeader.UnionArenaM4ArmReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO;
                             break;
                         case 2514:
-                            header = com.tortemex.game.protocol.game.UGHeader.UnionArenaM4ArmResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START;
                             break;
                         case 2515:
-                            header = com.tortemex.game.protocol.game.UGHeader.UnionArenaDecisionReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH;
                             break;
                         case 2516:
-                            header = com.tortemex.game.protocol.game.UGHeader.UnionArenaDecisionResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.UNION_LIST;
                             break;
                         case 2517:
-                            header = com.tortemex.game.protocol.game.UGHeader.UnionArenaParticipateReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH;
                             break;
                         case 2518:
-                            header = com.tortemex.game.protocol.game.UGHeader.UnionArenaParticipateResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.UNION_LOG;
                             break;
                         case 2519:
-                            header = com.tortemex.game.protocol.game.UGHeader.UnionArenaClearReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.UNION_INFO;
                             break;
                         case 2520:
-                            header = com.tortemex.game.protocol.game.UGHeader.UnionArenaClearResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST;
                             break;
                         case 2521:
-                            header = com.tortemex.game.protocol.game.UGHeader.UnionArenaEntryReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.UNION_RESET;
                             break;
                         case 2522:
-                            header = com.tortemex.game.protocol.game.UGHeader.UnionArenaEntryResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP;
                             break;
                         case 2523:
-                            header = com.tortemex.game.protocol.game.UGHeader.OpponentArmDataRefreshReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK;
                             break;
                         case 2524:
-                            header = com.tortemex.game.protocol.game.UGHeader.OpponentArmDataRefreshResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO;
                             break;
                         case 2525:
-                            header = com.tortemex.game.protocol.game.UGHeader.OpponentArmDataReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.UNION_DRAW;
                             break;
                         case 2526:
-                            header = com.tortemex.game.protocol.game.UGHeader.OpponentArmDataResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE;
                             break;
                         case 2527:
-                            header = com.tortemex.game.protocol.game.UGHeader.UnionArenaSetfinishReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.UNION_READY;
                             break;
                         case 2528:
-                            header = com.tortemex.game.protocol.game.UGHeader.UnionArenaSetfinishResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO;
                             break;
                         case 2701:
-                            header = com.tortemex.game.protocol.game.UGHeader.MeiMoriConvertReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER;
                             break;
                         case 2702:
-                            header = com.tortemex.game.protocol.game.UGHeader.MeiMoriConvertResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE;
                             break;
                         case 2703:
-                            header = com.tortemex.game.protocol.game.UGHeader.MeiFeverReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL;
                             break;
                         case 2751:
-                            header = com.tortemex.game.protocol.game.UGHeader.PartyBpReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE;
                             break;
                         case 2752:
-                            header = com.tortemex.game.protocol.game.UGHeader.PartyBpResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE;
                             break;
                         case 2753:
-                            header = com.tortemex.game.protocol.game.UGHeader.PartyBpStartReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR;
                             break;
                         case 2754:
-                            header = com.tortemex.game.protocol.game.UGHeader.PartyBpStartResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE;
                             break;
                         case 2755:
-                            header = com.tortemex.game.protocol.game.UGHeader.BpHandoverReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL;
                             break;
                         case 2801:
-                            header = com.tortemex.game.protocol.game.UGHeader.GalGetSelectsReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.PVP_MATCH;
                             break;
                         case 2802:
-                            header = com.tortemex.game.protocol.game.UGHeader.GalGetSelectsResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO;
                             break;
                         case 2803:
-                            header = com.tortemex.game.protocol.game.UGHeader.GalUpdateFavorReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM;
                             break;
                         case 2804:
-                            header = com.tortemex.game.protocol.game.UGHeader.GalUpdateFavorResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.PVP_INFO;
                             break;
                         case 2805:
-                            header = com.tortemex.game.protocol.game.UGHeader.GalTreasureRewardReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL;
                             break;
                         case 2806:
-                            header = com.tortemex.game.protocol.game.UGHeader.GalTreasureRewardResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.PVP_QUIT;
                             break;
                         case 2807:
-                            header = com.tortemex.game.protocol.game.UGHeader.EffectCharacterListReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.PVP_REWARD;
                             break;
                         case 2808:
-                            header = com.tortemex.game.protocol.game.UGHeader.EffectCharacterListResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON;
                             break;
                         case 2809:
-                            header = com.tortemex.game.protocol.game.UGHeader.EffectCharacterLogReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST;
                             break;
                         case 2851:
-                            header = com.tortemex.game.protocol.game.UGHeader.NpcTransferReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL;
                             break;
                         case 2852:
-                            header = com.tortemex.game.protocol.game.UGHeader.NpcTransferResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH;
                             break;
                         case 2853:
-                            header = com.tortemex.game.protocol.game.UGHeader.NpcInitReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT;
                             break;
                         case 2854:
-                            header = com.tortemex.game.protocol.game.UGHeader.NpcInitResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST;
                             break;
                         case 2855:
-                            header = com.tortemex.game.protocol.game.UGHeader.NpcTransferDetailReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL;
                             break;
                         case 2951:
-                            header = com.tortemex.game.protocol.game.UGHeader.MneHistoryReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET;
                             break;
                         case 2952:
-                            header = com.tortemex.game.protocol.game.UGHeader.MneHistoryResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO;
                             break;
                         case 2953:
-                            header = com.tortemex.game.protocol.game.UGHeader.MneRestoreReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME;
                             break;
                         case 3001:
-                            header = com.tortemex.game.protocol.game.UGHeader.CsChallengeReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP;
                             break;
                         case 3002:
-                            header = com.tortemex.game.protocol.game.UGHeader.CsChallengeResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME;
                             break;
                         case 3003:
-                            header = com.tortemex.game.protocol.game.UGHeader.CsRankingReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP;
                             break;
                         case 3004:
-                            header = com.tortemex.game.protocol.game.UGHeader.CsRankingResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE;
                             break;
                         case 3005:
-                            header = com.tortemex.game.protocol.game.UGHeader.CsHighscoreReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK;
                             break;
                         case 3006:
-                            header = com.tortemex.game.protocol.game.UGHeader.CsHighscoreResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD;
                             break;
                         case 3007:
-                            header = com.tortemex.game.protocol.game.UGHeader.CsChallengeCumulativeRankingReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN;
                             break;
                         case 3301:
-                            header = com.tortemex.game.protocol.game.UGHeader.PvpQualifyingReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START;
                             break;
                         case 3302:
-                            header = com.tortemex.game.protocol.game.UGHeader.PvpQualifyingResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH;
                             break;
                         case 3303:
-                            header = com.tortemex.game.protocol.game.UGHeader.PvpFirstQualifyingReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO;
                             break;
                         case 3304:
-                            header = com.tortemex.game.protocol.game.UGHeader.PvpFirstQualifyingResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START;
                             break;
                         case 3305:
-                            header = com.tortemex.game.protocol.game.UGHeader.PvpSetfinishReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH;
                             break;
                         case 3351:
-                            header = com.tortemex.game.protocol.game.UGHeader.PvpSellcreditReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO;
                             break;
                         case 3352:
-                            header = com.tortemex.game.protocol.game.UGHeader.PvpSellcreditResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.MINE_INFO;
                             break;
                         case 3353:
-                            header = com.tortemex.game.protocol.game.UGHeader.PvpMedicinalReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO;
                             break;
                         case 3354:
-                            header = com.tortemex.game.protocol.game.UGHeader.PvpMedicinalResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE;
                             break;
                         case 3355:
-                            header = com.tortemex.game.protocol.game.UGHeader.PvpManuallyReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND;
                             break;
                         case 3356:
-                            header = com.tortemex.game.protocol.game.UGHeader.PvpRankingReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP;
                             break;
                         case 3357:
-                            header = com.tortemex.game.protocol.game.UGHeader.PvpRankingResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG;
                             break;
                         case 5001:
-                            header = com.tortemex.game.protocol.game.UGHeader.MiniFishingPointGetReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN;
                             break;
                         case 5002:
-                            header = com.tortemex.game.protocol.game.UGHeader.MiniFishingPointGetResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE;
                             break;
                         case 5003:
-                            header = com.tortemex.game.protocol.game.UGHeader.MiniFishingTradeReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY;
                             break;
                         case 5004:
-                            header = com.tortemex.game.protocol.game.UGHeader.MiniFishingTradeResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET;
                             break;
                         case 5005:
-                            header = com.tortemex.game.protocol.game.UGHeader.MiniFishingAntiqueReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM;
                             break;
                         case 5006:
-                            header = com.tortemex.game.protocol.game.UGHeader.MiniFishingAntiqueResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS;
                             break;
                         case 5007:
-                            header = com.tortemex.game.protocol.game.UGHeader.MiniFishingTreasureReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO;
                             break;
                         case 5008:
-                            header = com.tortemex.game.protocol.game.UGHeader.MiniFishingTreasureResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON;
                             break;
                         case 5009:
-                            header = com.tortemex.game.protocol.game.UGHeader.MiniFishingRetryReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN;
                             break;
                         case 5010:
-                            header = com.tortemex.game.protocol.game.UGHeader.MiniFishingRetryResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST;
                             break;
                         case 5011:
-                            header = com.tortemex.game.protocol.game.UGHeader.MiniFishingSetReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT;
                             break;
                         case 5012:
-                            header = com.tortemex.game.protocol.game.UGHeader.MiniFishingSetResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH;
                             break;
                         case 5013:
-                            header = com.tortemex.game.protocol.game.UGHeader.MiniFishingHighscoreReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC;
                             break;
                         case 5014:
-                            header = com.tortemex.game.protocol.game.UGHeader.MiniFishingHighscoreResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET;
                             break;
                         case 5015:
-                            header = com.tortemex.game.protocol.game.UGHeader.MiniFishingRankingReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET;
                             break;
                         case 5016:
-                            header = com.tortemex.game.protocol.game.UGHeader.MiniFishingRankingResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP;
                             break;
                         case 5017:
-                            header = com.tortemex.game.protocol.game.UGHeader.MiniFishingSetfinishReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION;
                             break;
                         case 5018:
-                            header = com.tortemex.game.protocol.game.UGHeader.MiniFishingWithdrawReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT;
                             break;
                         case 5019:
-                            header = com.tortemex.game.protocol.game.UGHeader.MiniFishingWithdrawResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND;
                             break;
                         case 5020:
-                            header = com.tortemex.game.protocol.game.UGHeader.MiniFishingAntiquePrizegetReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH;
                             break;
                         case 5021:
-                            header = com.tortemex.game.protocol.game.UGHeader.MiniFishingAntiquePrizegetResq;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG;
                             break;
                         case 5022:
-                            header = com.tortemex.game.protocol.game.UGHeader.MiniFishingTreasurePrizegetReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING;
                             break;
                         case 5024:
-                            header = com.tortemex.game.protocol.game.UGHeader.MiniFishingRankingDurationReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST;
                             break;
                         case 5025:
-                            header = com.tortemex.game.protocol.game.UGHeader.MiniFishingPlayerGetReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO;
                             break;
                         case 5026:
-                            header = com.tortemex.game.protocol.game.UGHeader.MineOpenReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO;
                             break;
                         case 5027:
-                            header = com.tortemex.game.protocol.game.UGHeader.MineOpenResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC;
                             break;
                         case 5028:
-                            header = com.tortemex.game.protocol.game.UGHeader.MineCommitReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY;
                             break;
                         case 5029:
-                            header = com.tortemex.game.protocol.game.UGHeader.MineCommitResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT;
                             break;
                         case 5030:
-                            header = com.tortemex.game.protocol.game.UGHeader.MineShopOpenReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE;
                             break;
                         case 5031:
-                            header = com.tortemex.game.protocol.game.UGHeader.MineShopOpenResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET;
                             break;
                         case 5032:
-                            header = com.tortemex.game.protocol.game.UGHeader.MineBuyReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP;
                             break;
                         case 5033:
-                            header = com.tortemex.game.protocol.game.UGHeader.MineBuyResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
                             break;
                         case 5034:
-                            header = com.tortemex.game.protocol.game.UGHeader.MineBuyHappyReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE;
                             break;
                         case 5035:
-                            header = com.tortemex.game.protocol.game.UGHeader.MineBuyHappyResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
                             break;
                         case 5036:
-                            header = com.tortemex.game.protocol.game.UGHeader.MineGetGoalReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
                             break;
                         case 5037:
-                            header = com.tortemex.game.protocol.game.UGHeader.MineGetGoalResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
                             break;
                         case 5038:
-                            header = com.tortemex.game.protocol.game.UGHeader.MineRestReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD;
                             break;
                         case 5039:
-                            header = com.tortemex.game.protocol.game.UGHeader.MineRestResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED;
                             break;
                         case 5040:
-                            header = com.tortemex.game.protocol.game.UGHeader.MineSkipReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION;
                             break;
                         case 5041:
-                            header = com.tortemex.game.protocol.game.UGHeader.MineSkipResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON;
                             break;
                         case 5042:
-                            header = com.tortemex.game.protocol.game.UGHeader.MineRestartReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO;
                             break;
                         case 5043:
-                            header = com.tortemex.game.protocol.game.UGHeader.MineRestartResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO;
                             break;
                         case 5044:
-                            header = com.tortemex.game.protocol.game.UGHeader.MineGetPresentListReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH;
                             break;
                         case 5045:
-                            header = com.tortemex.game.protocol.game.UGHeader.MineGetPresentListResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST;
                             break;
                         case 5046:
-                            header = com.tortemex.game.protocol.game.UGHeader.MineGetPresentReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY;
                             break;
                         case 5047:
-                            header = com.tortemex.game.protocol.game.UGHeader.MineGetPresentResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG;
                             break;
                         case 5048:
-                            header = com.tortemex.game.protocol.game.UGHeader.MineGetFoodReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH;
                             break;
                         case 5049:
-                            header = com.tortemex.game.protocol.game.UGHeader.MineGetFoodResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE;
                             break;
                         case 5050:
-                            header = com.tortemex.game.protocol.game.UGHeader.MineGetItemReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM;
                             break;
                         case 5051:
-                            header = com.tortemex.game.protocol.game.UGHeader.MineGetItemResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START;
                             break;
                         case 5052:
-                            header = com.tortemex.game.protocol.game.UGHeader.MineGetFaceReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER;
                             break;
                         case 5053:
-                            header = com.tortemex.game.protocol.game.UGHeader.MineGetFaceResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT;
                             break;
                         case 5054:
-                            header = com.tortemex.game.protocol.game.UGHeader.MineConnectReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR;
                             break;
                         case 5055:
-                            header = com.tortemex.game.protocol.game.UGHeader.MineConnectResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
                             break;
                         case 5056:
-                            header = com.tortemex.game.protocol.game.UGHeader.MineExceptionReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO;
                             break;
                         case 5057:
-                            header = com.tortemex.game.protocol.game.UGHeader.MineExceptionResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION;
                             break;
                         case 5058:
-                            header = com.tortemex.game.protocol.game.UGHeader.MineConfirmationReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7;
                             break;
                         case 5059:
-                            header = com.tortemex.game.protocol.game.UGHeader.MineConfirmationResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS;
                             break;
                         case 5060:
-                            header = com.tortemex.game.protocol.game.UGHeader.MineSetReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE;
                             break;
                         case 5100:
-                            header = com.tortemex.game.protocol.game.UGHeader.MiniSabotageOpenReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION;
                             break;
                         case 5101:
-                            header = com.tortemex.game.protocol.game.UGHeader.MiniSabotageOpenResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START;
                             break;
                         case 5102:
-                            header = com.tortemex.game.protocol.game.UGHeader.MiniSabotageExtrusionReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END;
                             break;
                         case 5103:
-                            header = com.tortemex.game.protocol.game.UGHeader.MiniSabotageExtrusionResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT;
                             break;
                         case 5104:
-                            header = com.tortemex.game.protocol.game.UGHeader.MiniSabotageGetpresentReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST;
                             break;
                         case 5105:
-                            header = com.tortemex.game.protocol.game.UGHeader.MiniSabotageGetpresentResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST;
                             break;
                         case 5106:
-                            header = com.tortemex.game.protocol.game.UGHeader.MiniSabotageSpillReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO;
                             break;
                         case 5107:
-                            header = com.tortemex.game.protocol.game.UGHeader.MiniSabotageSpillResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
                             break;
                         case 5108:
-                            header = com.tortemex.game.protocol.game.UGHeader.MiniSabotageRetryReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
                             break;
                         case 5109:
-                            header = com.tortemex.game.protocol.game.UGHeader.MiniSabotageRetryResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO;
                             break;
                         case 7001:
-                            header = com.tortemex.game.protocol.game.UGHeader.MovingBasementInitReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT;
                             break;
                         case 7002:
-                            header = com.tortemex.game.protocol.game.UGHeader.MovingBasementInitResp;
+                            header = com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH;
                             break;
                         case 7003:
-                            header = com.tortemex.game.protocol.game.UGHeader.MovingBasementAddReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
                             break;
                         case 9001:
-                            header = com.tortemex.game.protocol.game.UGHeader.AppBoostCheckReq;
+                            header = com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP;
                             break;
                         default:
                             // An unknown code raises an exception from the reader and aborts the

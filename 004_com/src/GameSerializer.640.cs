@@ -24,7 +24,7 @@ public sealed partial class GameSerializer : TypeModel{
         // field 1 is left out entirely, adding zero bytes. A reader gets this header back only if
         // it uses the same member as its default for field 1. Every other header value is written,
         // even one whose wire number is small.
-        if (a.header != com.tortemex.game.protocol.game.UGHeader.UG_RANKING_NEW_STAT_REWARD_REQ)
+        if (a.header != com.tortemex.game.protocol.game.UGHeader.UNION_LIST)
         {
             // Field 1 is written with wire type Variant, giving the key byte (1 << 3) | 0 = 0x08.
             // Every wire number in the table below is under 16384, so the value takes one or two
@@ -37,163 +37,163 @@ public sealed partial class GameSerializer : TypeModel{
             // wire, so the reader's mapping must change with it.
             switch (a.header)
             {
-                case com.tortemex.game.protocol.game.UGHeader.UG_GET_UN                                           :
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN                                           :
                     {
                         // 101 is under 128, so it fits in one varint byte and this header is
                         // written as 0x08 0x65. Only the 101 to 111 block is this short.
                         ProtoWriter.WriteInt32(101, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_GET_LIST                                         :
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT                                         :
                     {
                         ProtoWriter.WriteInt32(102, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_JOIN                                             :
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE                                             :
                     {
                         ProtoWriter.WriteInt32(103, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_JOIN_RESULT                                      :
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME                                      :
                     {
                         ProtoWriter.WriteInt32(104, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_GET_MEMBER_LIST                                  :
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN                                  :
                     {
                         ProtoWriter.WriteInt32(105, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_ASK_APPLY                                        :
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN                                        :
                     {
                         ProtoWriter.WriteInt32(106, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_ACCEPT                                           :
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME                                           :
                     {
                         ProtoWriter.WriteInt32(107, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_SET_DUTY                                         :
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD                                         :
                     {
                         ProtoWriter.WriteInt32(108, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_GET_APPLY_LIST                                   :
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD                                   :
                     {
                         ProtoWriter.WriteInt32(109, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_SECESSION                                        :
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST                                        :
                     {
                         ProtoWriter.WriteInt32(110, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_KICK                                             :
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST                                             :
                     {
                         ProtoWriter.WriteInt32(111, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_NOTIFY_UNION                                     :
+                case com.tortemex.game.protocol.game.UGHeader.BATTLE_END                                     :
                     {
                         // From 201 upward every wire number needs two varint bytes. Example: 201 =
                         // 1 * 128 + 73 is written as 0xC9 0x01.
                         ProtoWriter.WriteInt32(201, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_NOTIFY_UNION_END                                 :
+                case com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN                                 :
                     {
                         ProtoWriter.WriteInt32(202, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_NC_ASK_JOIN                                      :
+                case com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO                                      :
                     {
                         ProtoWriter.WriteInt32(301, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_NC_NEW_MEMBER                                    :
+                case com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS                                    :
                     {
                         ProtoWriter.WriteInt32(302, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_NC_ACCEPT_RESULT                                 :
+                case com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING                                 :
                     {
                         ProtoWriter.WriteInt32(303, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_WIN_SALARY                                       :
+                case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART                                       :
                     {
                         // 1001 = 7 * 128 + 105, so the value bytes are 0xE9 0x07, giving 0x08 0xE9
                         // 0x07 in total for this header.
                         ProtoWriter.WriteInt32(1001, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_UN_SALARY_DIVIDEND                               :
+                case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH                               :
                     {
                         ProtoWriter.WriteInt32(1002, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_UN_SALARY_DEMAND                                 :
+                case com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP                                 :
                     {
                         ProtoWriter.WriteInt32(1003, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_UN_INVESTMENT_BANDIT_EXPEDITION                  :
+                case com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET                  :
                     {
                         ProtoWriter.WriteInt32(1004, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_UN_INVESTMENT_CORAL_MINING                       :
+                case com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD                       :
                     {
                         ProtoWriter.WriteInt32(1005, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CMD_CHANGEREMARKS                                :
+                case com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND                                :
                     {
                         ProtoWriter.WriteInt32(1101, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CMD_CHANGELEVEL                                  :
+                case com.tortemex.game.protocol.game.UGHeader.ITEM_SELL                                  :
                     {
                         ProtoWriter.WriteInt32(1102, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CMD_CHANGEMEMBERMAX                              :
+                case com.tortemex.game.protocol.game.UGHeader.ITEM_USE                              :
                     {
                         ProtoWriter.WriteInt32(1103, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CMD_DELETE_SET                                   :
+                case com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE                                   :
                     {
                         ProtoWriter.WriteInt32(1104, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CMD_APPLY_DENY                                   :
+                case com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO                                   :
                     {
                         ProtoWriter.WriteInt32(1105, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_UNION_GET_INFO_REQ                               :
+                case com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP                               :
                     {
                         ProtoWriter.WriteInt32(1201, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_UNION_BUILD_REQ                                  :
+                case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL                                  :
                     {
                         ProtoWriter.WriteInt32(1202, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_UNION_LVUP_REQ                                   :
+                case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA                                   :
                     {
                         ProtoWriter.WriteInt32(1203, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_UNION_LVUP_ACCEPT                                :
+                case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR                                :
                     {
                         ProtoWriter.WriteInt32(1204, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_UNION_LVUP_ACCEPT_RESULT                         :
+                case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL                         :
                     {
                         // The numbers are not consecutive: 1204 above is followed by 1206 here.
                         // Wire numbers cannot be derived from a member's position in the switch,
@@ -201,1183 +201,1183 @@ public sealed partial class GameSerializer : TypeModel{
                         ProtoWriter.WriteInt32(1206, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_UNION_LVUP_WIN                                   :
+                case com.tortemex.game.protocol.game.UGHeader.HERO_CREATE                                   :
                     {
                         ProtoWriter.WriteInt32(1207, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_UNION_LVUP_ACCEPT_MEMBER_CHANGE                  :
+                case com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE                  :
                     {
                         ProtoWriter.WriteInt32(1208, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_UNION_CANCEL_TO_CITYLEVELUP_ACCEPT               :
+                case com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE               :
                     {
                         ProtoWriter.WriteInt32(1209, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_UNION_CREATE_ACCEPT_VOTE                         :
+                case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE                         :
                     {
                         ProtoWriter.WriteInt32(1210, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_UNION_CREATE_ACCEPT_VOTE_RESULT                  :
+                case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT                  :
                     {
                         ProtoWriter.WriteInt32(1211, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_UNION_CREATE_ACCEPT_VOTE_REQ                     :
+                case com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW                     :
                     {
                         ProtoWriter.WriteInt32(1212, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_BANK_DECLARATION_REQ                             :
+                case com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL                             :
                     {
                         ProtoWriter.WriteInt32(1301, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_BANK_DECLARATION_CANCEL                          :
+                case com.tortemex.game.protocol.game.UGHeader.SHOP_BUY                          :
                     {
                         ProtoWriter.WriteInt32(1302, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_BANK_BORROW_REQ                                  :
+                case com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH                                  :
                     {
                         ProtoWriter.WriteInt32(1303, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CLAN_SKIN_CHANGE_REQ                             :
+                case com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST                             :
                     {
                         ProtoWriter.WriteInt32(1401, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CLAN_SKIN_GAIN_REQ                               :
+                case com.tortemex.game.protocol.game.UGHeader.LETT_READ                               :
                     {
                         ProtoWriter.WriteInt32(1402, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CLAN_SKIN_PANTHEON_INFO_REQ                      :
+                case com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED                      :
                     {
                         ProtoWriter.WriteInt32(1403, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_GUILD_LIST_REQ                                   :
+                case com.tortemex.game.protocol.game.UGHeader.JJC_OPEN                                   :
                     {
                         ProtoWriter.WriteInt32(1501, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_GUILD_CREATE_REQ                                 :
+                case com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH                                 :
                     {
                         ProtoWriter.WriteInt32(1502, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_GUILD_MEMBER_LIST_REQ                            :
+                case com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE                            :
                     {
                         ProtoWriter.WriteInt32(1503, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_GUILD_APPLYER_LIST_REQ                           :
+                case com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT                           :
                     {
                         ProtoWriter.WriteInt32(1504, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_GUILD_ASK_APPLY_REQ                              :
+                case com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD                              :
                     {
                         ProtoWriter.WriteInt32(1505, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_GUILD_ACCEPT_REQ                                 :
+                case com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND                                 :
                     {
                         ProtoWriter.WriteInt32(1506, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_GUILD_SECESSION_REQ                              :
+                case com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST                              :
                     {
                         ProtoWriter.WriteInt32(1507, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CHANNELING_LIST_REQ                              :
+                case com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT                              :
                     {
                         ProtoWriter.WriteInt32(1601, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CHANNELING_REQ                                   :
+                case com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP                                   :
                     {
                         ProtoWriter.WriteInt32(1602, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CHANNELING_DUMMY_CHAR_REQ                        :
+                case com.tortemex.game.protocol.game.UGHeader.TASK_FINISH                        :
                     {
                         ProtoWriter.WriteInt32(1603, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CHANNELING_SELECT_DUMMY_RES                      :
+                case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN                      :
                     {
                         ProtoWriter.WriteInt32(1604, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CHANNELING_CREATE_DUMMY_REQ                      :
+                case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD                      :
                     {
                         ProtoWriter.WriteInt32(1605, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CHANNELING_INTERMIEDIARY_LIST_REQ                :
+                case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE                :
                     {
                         ProtoWriter.WriteInt32(1606, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CHANNELING_PERSON_INTERMIEDIATE_REQ              :
+                case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO              :
                     {
                         ProtoWriter.WriteInt32(1607, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CHANNELING_COUNSELOR_LIST_REQ                    :
+                case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD                    :
                     {
                         ProtoWriter.WriteInt32(1608, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CHANNELING_COUNSELOR_REQ                         :
+                case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK                         :
                     {
                         ProtoWriter.WriteInt32(1609, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CHANNELING_MASTER_APPLICANTS_REQ                :
+                case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT                :
                     {
                         ProtoWriter.WriteInt32(1610, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CHANNELING_MASTER_ACCEPT_REQ                    :
+                case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP                    :
                     {
                         ProtoWriter.WriteInt32(1611, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CHANNELING_MASTER_CANCEL_APPLY_REQ              :
+                case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH              :
                     {
                         ProtoWriter.WriteInt32(1612, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CHANNELING_MASTER_SAY_NICKNAME                  :
+                case com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7                  :
                     {
                         ProtoWriter.WriteInt32(1613, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CHANNELING_MASTER_CON_START                     :
+                case com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH                     :
                     {
                         ProtoWriter.WriteInt32(1614, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_HERO_LIST_REQ                                    :
+                case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN                                    :
                     {
                         ProtoWriter.WriteInt32(1701, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_HERO_LEVELING_REQ                                :
+                case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET                                :
                     {
                         ProtoWriter.WriteInt32(1702, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_HERO_PICK_REQ                                    :
+                case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD                                    :
                     {
                         ProtoWriter.WriteInt32(1703, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_HERO_WORK_PUT_REQ                                :
+                case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART                                :
                     {
                         ProtoWriter.WriteInt32(1704, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_HERO_WORK_RELEASE_REQ                            :
+                case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH                            :
                     {
                         ProtoWriter.WriteInt32(1705, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_PK_PROPERTY_LOAD_REQ                            :
+                case com.tortemex.game.protocol.game.UGHeader.DRAW_BASE                            :
                     {
                         ProtoWriter.WriteInt32(1801, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_PK_PROPERTY_SAVE_REQ                            :
+                case com.tortemex.game.protocol.game.UGHeader.DRAW_BUY                            :
                     {
                         ProtoWriter.WriteInt32(1802, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_PK_REGISTER_TEAM_MEMBER_REQ                     :
+                case com.tortemex.game.protocol.game.UGHeader.RES_BUY                     :
                     {
                         ProtoWriter.WriteInt32(1901, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.PVP_CHANNEL_CREATE_REQ                             :
+                case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL                             :
                     {
                         ProtoWriter.WriteInt32(1951, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_PVP_CHANGE_ROOM_INFO_REQ                        :
+                case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY                        :
                     {
                         ProtoWriter.WriteInt32(1952, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_PVP_START_REQ                                   :
+                case com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT                                   :
                     {
                         ProtoWriter.WriteInt32(1953, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_PVP_ALTERNATIVE_ACCEPT                         :
+                case com.tortemex.game.protocol.game.UGHeader.TOP_PVP                         :
                     {
                         ProtoWriter.WriteInt32(1954, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_PVP_ALTERNATIVE_DECLINE                         :
+                case com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO                         :
                     {
                         ProtoWriter.WriteInt32(1955, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_PVP_BAN_TOLL_REQ                                :
+                case com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO                                :
                     {
                         ProtoWriter.WriteInt32(1956, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RANK_INFO_REQ                                   :
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO                                   :
                     {
                         ProtoWriter.WriteInt32(2001, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RANK_SCORE_INFO_REQ                             :
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE                             :
                     {
                         ProtoWriter.WriteInt32(2002, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RANK_HISTORY_REQ                                :
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD                                :
                     {
                         ProtoWriter.WriteInt32(2003, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_GUILD_RANK_INFO_REQ                             :
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10                             :
                     {
                         ProtoWriter.WriteInt32(2004, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_GUILD_RANK_REWARD_INFO_REQ                      :
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE                      :
                     {
                         ProtoWriter.WriteInt32(2005, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_GUILD_SUPPORTERS_RANK_INFO_REQ                  :
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND                  :
                     {
                         ProtoWriter.WriteInt32(2006, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_GUILD_PERSON_RANK_INFO_REQ                      :
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10                      :
                     {
                         ProtoWriter.WriteInt32(2007, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RANK_PENCHART_INFO_REQ                          :
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST                          :
                     {
                         ProtoWriter.WriteInt32(2008, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RANK_CLAN_PQ_REPORT                             :
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE                             :
                     {
                         ProtoWriter.WriteInt32(2009, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RANK_GET_DPS_RANK                               :
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE                               :
                     {
                         ProtoWriter.WriteInt32(2010, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RANKING_DPS_TOP_REQ                             :
+                case com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH                             :
                     {
                         ProtoWriter.WriteInt32(2051, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RANKING_SUPPORT_TOP_REQ                         :
+                case com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH                         :
                     {
                         ProtoWriter.WriteInt32(2052, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RANKING_DIVISION_TOP_REQ                        :
+                case com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT                        :
                     {
                         ProtoWriter.WriteInt32(2061, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RANKING_DIVISION_PVP_TOP_REQ                   :
+                case com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST                   :
                     {
                         ProtoWriter.WriteInt32(2062, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RANKIGN_DIVISION_LP_TOP_REQ                    :
+                case com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO                    :
                     {
                         ProtoWriter.WriteInt32(2063, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RANKING_CURRENT_INFO_REQ                        :
+                case com.tortemex.game.protocol.game.UGHeader.SALARY_INFO                        :
                     {
                         ProtoWriter.WriteInt32(2101, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RANKING_THEME_LIST_REQ                          :
+                case com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN                          :
                     {
                         ProtoWriter.WriteInt32(2102, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RANKING_HOF_TOP_REQ                             :
+                case com.tortemex.game.protocol.game.UGHeader.POWER_ADD                             :
                     {
                         ProtoWriter.WriteInt32(2151, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RANKING_HOF_DATA_REQ                            :
+                case com.tortemex.game.protocol.game.UGHeader.AC_LEVEL                            :
                     {
                         ProtoWriter.WriteInt32(2152, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RANKING_CLAN_HOF_DATA_REQ                       :
+                case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN                       :
                     {
                         // Another gap in the numbering, where 2152 above is followed by 2154. Keep
                         // the literal as written when editing neighbouring cases.
                         ProtoWriter.WriteInt32(2154, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RANKING_CLAN_HOF_RANK_REQ                       :
+                case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY                       :
                     {
                         ProtoWriter.WriteInt32(2155, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.CMD_MAP_SCORE_INFO_REQ                             :
+                case com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN                             :
                     {
                         ProtoWriter.WriteInt32(2201, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.CMD_MAP_SCORE_SAVE_REQ                             :
+                case com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE                             :
                     {
                         ProtoWriter.WriteInt32(2202, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.CMD_RANKER_ALL_INFO_REQ                            :
+                case com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC                            :
                     {
                         ProtoWriter.WriteInt32(2203, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.CMD_RANKER_LIST_REQ                                :
+                case com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE                                :
                     {
                         ProtoWriter.WriteInt32(2204, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.CMD_RANKER_INFO_REQ                                :
+                case com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO                                :
                     {
                         ProtoWriter.WriteInt32(2205, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.CMD_RANKER_WAR_INFO_REQ                            :
+                case com.tortemex.game.protocol.game.UGHeader.CHAT_UNION                            :
                     {
                         ProtoWriter.WriteInt32(2206, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RANKING_RIDING_TOP_REQ                          :
+                case com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO                          :
                     {
                         ProtoWriter.WriteInt32(2301, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RANKING_RIDING_TOP_LIST_REQ                     :
+                case com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION                     :
                     {
                         ProtoWriter.WriteInt32(2302, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RANKING_PET_TOP_REQ                             :
+                case com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH                             :
                     {
                         ProtoWriter.WriteInt32(2303, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RANKING_PET_TOP_LIST_REQ                        :
+                case com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND                        :
                     {
                         ProtoWriter.WriteInt32(2304, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RANKING_BASE_CHAR_REQ                           :
+                case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND                           :
                     {
                         ProtoWriter.WriteInt32(2305, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RANKING_BASE_CHAR_TOP_REQ                       :
+                case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW                       :
                     {
                         ProtoWriter.WriteInt32(2306, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RANKING_BASE_CHAR_TOP_LIST_REQ                  :
+                case com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO                  :
                     {
                         ProtoWriter.WriteInt32(2307, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RANKING_RECENT_NEWS_REQ                         :
+                case com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE                         :
                     {
                         ProtoWriter.WriteInt32(2308, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CMD_REWARD_INFO_GET                             :
+                case com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE                             :
                     {
                         ProtoWriter.WriteInt32(2351, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RANKING_HUNT_TOP_REQ                            :
+                case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN                            :
                     {
                         ProtoWriter.WriteInt32(2401, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RANKING_HUNT_TOP_LIST_REQ                       :
+                case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO                       :
                     {
                         ProtoWriter.WriteInt32(2402, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RANKING_HUNT_RECENT_TOP_REQ                     :
+                case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE                     :
                     {
                         ProtoWriter.WriteInt32(2403, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RANKING_HUNT_REWARD_TYPE_TOP_REQ                :
+                case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH                :
                     {
                         ProtoWriter.WriteInt32(2404, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RANKING_HUNT_REWARD_TYPE_TOP_LIST_REQ           :
+                case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD           :
                     {
                         ProtoWriter.WriteInt32(2405, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CMD_HUNT_RANKERINFO_REQ                         :
+                case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD                         :
                     {
                         ProtoWriter.WriteInt32(2406, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CMD_HUNT_TTABLE_REQ                             :
+                case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN                             :
                     {
                         ProtoWriter.WriteInt32(2407, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RANKING_NEW_DPS_INFO_REQ                        :
+                case com.tortemex.game.protocol.game.UGHeader.UNION_CREATE                        :
                     {
                         ProtoWriter.WriteInt32(2501, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RANKING_NEW_DPS_REWARD_REQ                      :
+                case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY                      :
                     {
                         ProtoWriter.WriteInt32(2502, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RANKING_NEW_SUPPORT_INFO_REQ                    :
+                case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST                    :
                     {
                         ProtoWriter.WriteInt32(2503, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RANKING_NEW_SUPPORT_REWARD_REQ                  :
+                case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE                  :
                     {
                         ProtoWriter.WriteInt32(2504, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RANKING_NEW_DIVISION_INFO_REQ                   :
+                case com.tortemex.game.protocol.game.UGHeader.UNION_QUIT                   :
                     {
                         ProtoWriter.WriteInt32(2505, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RANKING_NEW_DIVISION_REWARD_REQ                 :
+                case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL                 :
                     {
                         ProtoWriter.WriteInt32(2506, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RANKING_NEW_DIVISION_PVP_INFO_REQ              :
+                case com.tortemex.game.protocol.game.UGHeader.UNION_KICK              :
                     {
                         ProtoWriter.WriteInt32(2507, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RANKING_NEW_DIVISION_PVP_REWARD_REQ            :
+                case com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT            :
                     {
                         ProtoWriter.WriteInt32(2508, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RANKING_NEW_DIVISION_LP_INFO_REQ                :
+                case com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE                :
                     {
                         ProtoWriter.WriteInt32(2509, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RANKING_NEW_DIVISION_LP_REWARD_REQ              :
+                case com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY              :
                     {
                         ProtoWriter.WriteInt32(2510, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RANKING_NEW_RIDING_INFO_REQ                     :
+                case com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT                     :
                     {
                         ProtoWriter.WriteInt32(2511, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RANKING_NEW_RIDING_REWARD_REQ                   :
+                case com.tortemex.game.protocol.game.UGHeader.UNION_DONATE                   :
                     {
                         ProtoWriter.WriteInt32(2512, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RANKING_NEW_PET_INFO_REQ                        :
+                case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO                        :
                     {
                         ProtoWriter.WriteInt32(2513, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RANKING_NEW_PET_REWARD_REQ                      :
+                case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START                      :
                     {
                         ProtoWriter.WriteInt32(2514, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RANKING_NEW_STAT_INFO_REQ                       :
+                case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH                       :
                     {
                         ProtoWriter.WriteInt32(2515, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RANKING_NEW_STAT_REWARD_REQ                     :
+                case com.tortemex.game.protocol.game.UGHeader.UNION_LIST                     :
                     {
                         ProtoWriter.WriteInt32(2516, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RANKING_NEW_DPS_TOP_LIST_REQ                    :
+                case com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH                    :
                     {
                         ProtoWriter.WriteInt32(2517, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RANKING_NEW_SUPPORT_TOP_LIST_REQ                :
+                case com.tortemex.game.protocol.game.UGHeader.UNION_LOG                :
                     {
                         ProtoWriter.WriteInt32(2518, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RANKING_NEW_DIVISION_TOP_LIST_REQ               :
+                case com.tortemex.game.protocol.game.UGHeader.UNION_INFO               :
                     {
                         ProtoWriter.WriteInt32(2519, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RANKING_NEW_DIVISION_PVP_TOP_LIST_REQ           :
+                case com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST           :
                     {
                         ProtoWriter.WriteInt32(2520, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RANKING_NEW_DIVISION_LP_TOP_LIST_REQ            :
+                case com.tortemex.game.protocol.game.UGHeader.UNION_RESET            :
                     {
                         ProtoWriter.WriteInt32(2521, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RANKING_NEW_RIDING_TOP_LIST_REQ                 :
+                case com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP                 :
                     {
                         ProtoWriter.WriteInt32(2522, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RANKING_NEW_PET_TOP_LIST_REQ                    :
+                case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK                    :
                     {
                         ProtoWriter.WriteInt32(2523, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RANKING_NEW_STAT_TOP_LIST_REQ                   :
+                case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO                   :
                     {
                         ProtoWriter.WriteInt32(2524, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CMD_NEW_GUILD_RANK_INFO_REQ                     :
+                case com.tortemex.game.protocol.game.UGHeader.UNION_DRAW                     :
                     {
                         ProtoWriter.WriteInt32(2525, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CMD_NEW_GUILD_RANK_REWARD_INFO_REQ              :
+                case com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE              :
                     {
                         ProtoWriter.WriteInt32(2526, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CMD_NEW_GUILD_SUP_RANK_INFO_REQ                 :
+                case com.tortemex.game.protocol.game.UGHeader.UNION_READY                 :
                     {
                         ProtoWriter.WriteInt32(2527, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CMD_NEW_GUILD_PERSON_RANK_INFO_REQ              :
+                case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO              :
                     {
                         ProtoWriter.WriteInt32(2528, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_MENTOR_SEARCH_SIMPLE_INFO_LIST_REQ              :
+                case com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER              :
                     {
                         ProtoWriter.WriteInt32(2701, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_MENTOR_SEARCH_MENTORS_LIST_REQ                  :
+                case com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE                  :
                     {
                         ProtoWriter.WriteInt32(2702, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_MENTOR_RECEIVE_SUPPVIS_PRIVILEGE_REQ            :
+                case com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL            :
                     {
                         ProtoWriter.WriteInt32(2703, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_MENTOR_REQUEST_APPLY_REQ                        :
+                case com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE                        :
                     {
                         ProtoWriter.WriteInt32(2751, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_MENTOR_APPLICANTS_LIST_REQ                      :
+                case com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE                      :
                     {
                         ProtoWriter.WriteInt32(2752, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_MENTOR_ACCEPT_REQ                               :
+                case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR                               :
                     {
                         ProtoWriter.WriteInt32(2753, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_MENTOR_CANCEL_APPLY_REQ                         :
+                case com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE                         :
                     {
                         ProtoWriter.WriteInt32(2754, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_MENTOR_WISH_NICKNAME_REQ                        :
+                case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL                        :
                     {
                         ProtoWriter.WriteInt32(2755, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_MENTOR_CONTRACT_REQ                             :
+                case com.tortemex.game.protocol.game.UGHeader.PVP_MATCH                             :
                     {
                         ProtoWriter.WriteInt32(2801, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_MENTOR_CANCEL_CONTRACT_REQ                      :
+                case com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO                      :
                     {
                         ProtoWriter.WriteInt32(2802, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_MENTOR_CONTRACT_APPLYER_LIST_REQ               :
+                case com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM               :
                     {
                         ProtoWriter.WriteInt32(2803, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_MENTOR_CONTRACT_CONFIRM_REQ                     :
+                case com.tortemex.game.protocol.game.UGHeader.PVP_INFO                     :
                     {
                         ProtoWriter.WriteInt32(2804, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_MENTOR_CONTRACT_CANCEL_CONFIRM_REQ              :
+                case com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL              :
                     {
                         ProtoWriter.WriteInt32(2805, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_MENTOR_SAVE_IDLE_NICKNAME_RES                   :
+                case com.tortemex.game.protocol.game.UGHeader.PVP_QUIT                   :
                     {
                         ProtoWriter.WriteInt32(2806, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_MENTOR_CONTRACT_INVITE_MASTER_BROADCAST_NOTI    :
+                case com.tortemex.game.protocol.game.UGHeader.PVP_REWARD    :
                     {
                         ProtoWriter.WriteInt32(2807, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_MENTOR_CHANGE_AUTO_ACCEPT_REQ                   :
+                case com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON                   :
                     {
                         ProtoWriter.WriteInt32(2808, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_MENTOR_GET_INFO_SEARCH_REQ                      :
+                case com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST                      :
                     {
                         ProtoWriter.WriteInt32(2809, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_MENTOR_TRIAL_MISSION_LIST_REQ                   :
+                case com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL                   :
                     {
                         ProtoWriter.WriteInt32(2851, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_MENTOR_TRIAL_MISSION_INCOMPLETE_LIST_REQ       :
+                case com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH       :
                     {
                         ProtoWriter.WriteInt32(2852, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_MENTOR_ACCEPT_MISSION_REQ                       :
+                case com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT                       :
                     {
                         ProtoWriter.WriteInt32(2853, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_MENTOR_CANCEL_MISSION_REQ                       :
+                case com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST                       :
                     {
                         ProtoWriter.WriteInt32(2854, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_MENTOR_RESULT_MISSION_REQ                       :
+                case com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL                       :
                     {
                         ProtoWriter.WriteInt32(2855, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_PET_USE_REQ                                     :
+                case com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET                                     :
                     {
                         ProtoWriter.WriteInt32(2951, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_PET_ADD_EXPERIENCE_REQ                          :
+                case com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO                          :
                     {
                         ProtoWriter.WriteInt32(2952, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_PET_USE_INFO_REQ                                :
+                case com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME                                :
                     {
                         ProtoWriter.WriteInt32(2953, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RIDING_LOAD_REQ                                 :
+                case com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP                                 :
                     {
                         ProtoWriter.WriteInt32(3001, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RIDING_EQUIP_REQ                                :
+                case com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME                                :
                     {
                         ProtoWriter.WriteInt32(3002, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RIDING_INFO_SAVE_REQ                           :
+                case com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP                           :
                     {
                         ProtoWriter.WriteInt32(3003, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RIDING_UNEQUIP_REQ                              :
+                case com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE                              :
                     {
                         ProtoWriter.WriteInt32(3004, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RIDING_OFF_REQ                                  :
+                case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK                                  :
                     {
                         ProtoWriter.WriteInt32(3005, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_PET_EQUIP_REQ                                   :
+                case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD                                   :
                     {
                         ProtoWriter.WriteInt32(3006, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_PET_UNEQUIP_REQ                                 :
+                case com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN                                 :
                     {
                         ProtoWriter.WriteInt32(3007, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_HUNT_REQUEST_LOG                                :
+                case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START                                :
                     {
                         ProtoWriter.WriteInt32(3301, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_HUNT_UPDATE                                     :
+                case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH                                     :
                     {
                         ProtoWriter.WriteInt32(3302, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_HUNT_ACCEPT_LOST_CHARACTERS                     :
+                case com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO                     :
                     {
                         ProtoWriter.WriteInt32(3303, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_HUNT_ACCEPT_TIMEOUT_CHARACTERS                  :
+                case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START                  :
                     {
                         ProtoWriter.WriteInt32(3304, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_HUNT_ACCEPT_REPORT_CHARACTERS                   :
+                case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH                   :
                     {
                         ProtoWriter.WriteInt32(3305, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CMD_HUNTER_RECEIVE_CONSECUTIVE_QUEST            :
+                case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO            :
                     {
                         ProtoWriter.WriteInt32(3351, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CMD_HUNTER_REWARD_QUEST_INFO                    :
+                case com.tortemex.game.protocol.game.UGHeader.MINE_INFO                    :
                     {
                         ProtoWriter.WriteInt32(3352, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CMD_HUNTER_TOVE_REQUEST_DONE                    :
+                case com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO                    :
                     {
                         ProtoWriter.WriteInt32(3353, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CMD_HUNTER_GET_TOVE                             :
+                case com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE                             :
                     {
                         ProtoWriter.WriteInt32(3354, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CMD_HUNTER_APPLY_REWARD                         :
+                case com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND                         :
                     {
                         ProtoWriter.WriteInt32(3355, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CMD_HUNTER_BUY_CONSECUTIVE_REQ                  :
+                case com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP                  :
                     {
                         ProtoWriter.WriteInt32(3356, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CMD_HUNTER_BUY_ASSIGN_REQ                       :
+                case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG                       :
                     {
                         ProtoWriter.WriteInt32(3357, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RECORD_INFO_REQ                                 :
+                case com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN                                 :
                     {
                         ProtoWriter.WriteInt32(5001, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RECORD_SAVE_REQ                                 :
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE                                 :
                     {
                         ProtoWriter.WriteInt32(5002, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RECORD_BEST_FINISH_TIME_LIST_REQ                :
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY                :
                     {
                         ProtoWriter.WriteInt32(5003, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RECORD_STATUS_UPDATE_REQ                       :
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET                       :
                     {
                         ProtoWriter.WriteInt32(5004, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RECORD_BEST_FINISH_TIME_SAVE_REQ               :
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM               :
                     {
                         ProtoWriter.WriteInt32(5005, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RECORD_RECENT_RECORD_REQ                       :
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS                       :
                     {
                         ProtoWriter.WriteInt32(5006, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RECORD_DICE_RECORD_SELECT_REQ                  :
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO                  :
                     {
                         ProtoWriter.WriteInt32(5007, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RECORD_BEST_MAP_PLAY_TIME_LIST_REQ             :
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON             :
                     {
                         ProtoWriter.WriteInt32(5008, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RECORD_BEST_MAP_PLAY_TIME_SAVE_REQ            :
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN            :
                     {
                         ProtoWriter.WriteInt32(5009, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RECORD_IMPOR_RECORD                            :
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST                            :
                     {
                         ProtoWriter.WriteInt32(5010, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RECORD_IMPOR_DETAIL_RECORD                     :
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT                     :
                     {
                         ProtoWriter.WriteInt32(5011, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_MAP_USER_DPS_REQ                               :
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH                               :
                     {
                         ProtoWriter.WriteInt32(5012, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RECORD_BEST_SUPPORTER_TIME_LIST_REQ            :
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC            :
                     {
                         ProtoWriter.WriteInt32(5013, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RECORD_BEST_SUPPORTER_TIME_SAVE_REQ           :
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET           :
                     {
                         ProtoWriter.WriteInt32(5014, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RECORD_SPECFIC_ACTION_RECORD_LIST               :
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET               :
                     {
                         ProtoWriter.WriteInt32(5015, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_FASTRACE_RECORD_INFO_REQ                       :
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP                       :
                     {
                         ProtoWriter.WriteInt32(5016, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CMD_REFLEX_REQ                                 :
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION                                 :
                     {
                         ProtoWriter.WriteInt32(5017, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CMD_FASTRACE4_RECORD_TIME_GET_REQ               :
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT               :
                     {
                         ProtoWriter.WriteInt32(5018, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CMD_FASTRACE4_RECORD_TIME_SAVE_REQ              :
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND              :
                     {
                         ProtoWriter.WriteInt32(5019, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CMD_FASTRACE4_BEST_RECORD_TIME_GET_REQ          :
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH          :
                     {
                         ProtoWriter.WriteInt32(5020, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CMD_FASTRACE4_BEST_RECORD_TIME_SAVE_REQ         :
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG         :
                     {
                         ProtoWriter.WriteInt32(5021, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CMD_FASTRACE4_BEST_RECORD_TIME_LIST_REQ         :
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING         :
                     {
                         ProtoWriter.WriteInt32(5022, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CMD_FASTRACE4_START_REQ                         :
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST                         :
                     {
                         // 5022 above is followed by 5024, so here too the number is not the
                         // previous value plus one.
                         ProtoWriter.WriteInt32(5024, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CMD_FASTRACE4_OPEN_REQ                          :
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO                          :
                     {
                         ProtoWriter.WriteInt32(5025, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CMD_FASTRACE4_CLICK_REQ                         :
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO                         :
                     {
                         ProtoWriter.WriteInt32(5026, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RECORD_INFO_SLOT_RECORD_INFO                    :
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC                    :
                     {
                         ProtoWriter.WriteInt32(5027, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_RECORD_INFO_SLOT_RECORD_SAVE                    :
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY                    :
                     {
                         ProtoWriter.WriteInt32(5028, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CMD_FASTRACE4_SLOT_BEST_RECORD_TIME_GET_REQ     :
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT     :
                     {
                         ProtoWriter.WriteInt32(5029, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CMD_FASTRACE4_SLOT_BEST_RECORD_TIME_SAVE_REQ    :
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE    :
                     {
                         ProtoWriter.WriteInt32(5030, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CMD_FASTRACE4_SLOT_BEST_RECORD_TIME_LIST_REQ    :
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET    :
                     {
                         ProtoWriter.WriteInt32(5031, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CMD_FASTRACE4_SLOT_START_REQ                    :
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP                    :
                     {
                         ProtoWriter.WriteInt32(5032, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CMD_FASTRACE4_SLOT_OPEN_REQ                     :
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST                     :
                     {
                         ProtoWriter.WriteInt32(5033, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CMD_FASTRACE4_SLOT_CLICK_REQ                    :
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE                    :
                     {
                         ProtoWriter.WriteInt32(5034, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CMD_PENCHART_UPDATE_REQ                         :
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND                         :
                     {
                         ProtoWriter.WriteInt32(5035, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CMD_PENCHART_HISTORY_REQ                        :
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER                        :
                     {
                         ProtoWriter.WriteInt32(5036, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_MAP_ESTIMATE_VOTE_REQ                           :
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP                           :
                     {
                         ProtoWriter.WriteInt32(5037, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_MAP_ESTIMATE_VOTE_SAVE                          :
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD                          :
                     {
                         ProtoWriter.WriteInt32(5038, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CMD_VS_RECORD_SAVE                              :
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED                              :
                     {
                         ProtoWriter.WriteInt32(5039, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CMD_BEST_RECORD_4V4_SAVE                        :
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION                        :
                     {
                         ProtoWriter.WriteInt32(5040, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CMD_BEST_RECORD_PCS40_SAVE                      :
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON                      :
                     {
                         ProtoWriter.WriteInt32(5041, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CMD_SGB_MAP_RECORD_REQ                          :
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO                          :
                     {
                         ProtoWriter.WriteInt32(5042, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CMD_OPEN_RECORD_SAVE                            :
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO                            :
                     {
                         ProtoWriter.WriteInt32(5043, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CMD_OPEN_BEST_RECORD_SAVE                       :
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH                       :
                     {
                         ProtoWriter.WriteInt32(5044, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CMD_STATIC_SHOP_RECORD_SAVE                     :
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST                     :
                     {
                         ProtoWriter.WriteInt32(5045, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_CMD_STATIC_SHOP_BEST_RECORD_SAVE                :
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY                :
                     {
                         ProtoWriter.WriteInt32(5046, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_SKIN_INFO_REQ                                   :
+                case com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG                                   :
                     {
                         ProtoWriter.WriteInt32(5047, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_SKIN_GENERATE_ID_REQ                            :
+                case com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH                            :
                     {
                         ProtoWriter.WriteInt32(5048, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_SKIN_HISTORY_REQ                                :
+                case com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE                                :
                     {
                         ProtoWriter.WriteInt32(5049, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_SKIN_HISTORY_PREVIEW_REQ                        :
+                case com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM                        :
                     {
                         ProtoWriter.WriteInt32(5050, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_SKIN_DELETE_REQ                                 :
+                case com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START                                 :
                     {
                         ProtoWriter.WriteInt32(5051, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_SKIN_CHANGE_REQ                                 :
+                case com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER                                 :
                     {
                         ProtoWriter.WriteInt32(5052, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_SKIN_CURRENT_INFO_REQ                           :
+                case com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT                           :
                     {
                         ProtoWriter.WriteInt32(5053, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_SKIN_MY_INFO_REQ                                :
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR                                :
                     {
                         ProtoWriter.WriteInt32(5054, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_SKIN_PV_USE                                     :
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP                                     :
                     {
                         ProtoWriter.WriteInt32(5055, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_SKIN_VIP_INFO_REQ                               :
+                case com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO                               :
                     {
                         ProtoWriter.WriteInt32(5056, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_SKIN_VIP_CHANGE_REQ                             :
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION                             :
                     {
                         ProtoWriter.WriteInt32(5057, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_SKIN_VIP_PV_WEAR                                :
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7                                :
                     {
                         ProtoWriter.WriteInt32(5058, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_SKIN_VIP_PV_COMPLETE                            :
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS                            :
                     {
                         ProtoWriter.WriteInt32(5059, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_SKIN_VIP_OWNER_INFO_REQ                        :
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE                        :
                     {
                         ProtoWriter.WriteInt32(5060, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_UNION_INVITE_OTHER_REQ                         :
+                case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION                         :
                     {
                         // This block starts at 5100, right after 5060 above, so numbering restarts
                         // on a round value rather than continuing the previous block.
                         ProtoWriter.WriteInt32(5100, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_UNION_INVITE_OTHER_RES                         :
+                case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START                         :
                     {
                         ProtoWriter.WriteInt32(5101, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_UNION_INVITE_OTHER_NOTI                        :
+                case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END                        :
                     {
                         ProtoWriter.WriteInt32(5102, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_UNION_INVITE_OTHER_CANCEL_REQ                  :
+                case com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT                  :
                     {
                         ProtoWriter.WriteInt32(5103, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_UNION_INVITE_OTHER_CANCEL_NOTI                 :
+                case com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST                 :
                     {
                         ProtoWriter.WriteInt32(5104, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_UNION_INVITE_OTHER_SECESSION_REQ               :
+                case com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST               :
                     {
                         ProtoWriter.WriteInt32(5105, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_UNION_INVITE_OTHER_SECESSION_NOTI              :
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO              :
                     {
                         ProtoWriter.WriteInt32(5106, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_UNION_INVITE_OTHER_BAND_NOTI                   :
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC                   :
                     {
                         ProtoWriter.WriteInt32(5107, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_UNION_INVITE_OTHER_MEMBER_LIST_REQ              :
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT              :
                     {
                         ProtoWriter.WriteInt32(5108, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_UNION_INVITE_OTHER_MEMBER_LIST_NOTI             :
+                case com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO             :
                     {
                         ProtoWriter.WriteInt32(5109, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_MENTORING_CHAT_CLIENT                           :
+                case com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT                           :
                     {
                         ProtoWriter.WriteInt32(7001, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_MENTORING_CHAT_SERVER                           :
+                case com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH                           :
                     {
                         ProtoWriter.WriteInt32(7002, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_MENTORING_REPUTE_STAR                           :
+                case com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM                           :
                     {
                         ProtoWriter.WriteInt32(7003, b);
                         break;
                     }
-                case com.tortemex.game.protocol.game.UGHeader.UG_FC_ACTIVITY_NOTI                                :
+                case com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP                                :
                     {
                         // 9001 is the largest wire number in the table. It is still two varint
                         // bytes: 9001 = 70 * 128 + 41, written as 0xA9 0x46.

@@ -35,1067 +35,1067 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
                 // to read.
                 switch (headerValue) {
                     case 101: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.GET_UNION_LIST_101;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN;
                         break;
                     }
                     case 102: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.UNION_CREATE_102;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT;
                         break;
                     }
                     case 103: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.LEAVE_UNION_103;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE;
                         break;
                     }
                     case 104: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.RENAME_UNION_104;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME;
                         break;
                     }
                     case 105: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.APPLY_JOIN_UNION_105;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN;
                         break;
                     }
                     case 106: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.AUTOCHECK_FORJOIN_106;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
                         break;
                     }
                     case 107: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DEAL_APPLY_107;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME;
                         break;
                     }
                     case 108: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.UNION_KICK_108;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD;
                         break;
                     }
                     case 109: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH_109;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
                         break;
                     }
                     case 110: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.UNION_CHANGE_NOTICE_110;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
                         break;
                     }
                     case 111: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.UNION_KICKADD_111;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST;
                         break;
                     }
                     case 201: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.UNION_OPERATE_ADOPT_201;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_END;
                         break;
                     }
                     case 202: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.UNION_OPERATE_DISMISS_202;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN;
                         break;
                     }
                     case 301: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.UNION_TASK_ACHIEVE_301;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO;
                         break;
                     }
                     case 302: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.UNION_TASK_CANCEL_302;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS;
                         break;
                     }
                     case 303: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.UNION_TASK_DONE_303;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING;
                         break;
                     }
                     case 1001: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.UNION_INVITE_4FRIEND_1001;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART;
                         break;
                     }
                     case 1002: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.UNION_INVITE_4FRIEND_AGREE_1002;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH;
                         break;
                     }
                     case 1003: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.UNION_INC_INTENSITY_1003;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP;
                         break;
                     }
                     case 1004: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.SET_CONTRIBUTE_INDEX_1004;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET;
                         break;
                     }
                     case 1005: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_REPORT_1005;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD;
                         break;
                     }
                     case 1101: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_TEAM_INFO_1101;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND;
                         break;
                     }
                     case 1102: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_SIGN_1102;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.ITEM_SELL;
                         break;
                     }
                     case 1103: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_TEAM_CHG_1103;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.ITEM_USE;
                         break;
                     }
                     case 1104: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.ALL_SIGNED_1104;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
                         break;
                     }
                     case 1105: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.S_BATTLE_BEGIN_1105;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO;
                         break;
                     }
                     case 1201: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.COMEBACK_1201;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP;
                         break;
                     }
                     case 1202: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.RECIEVE_COMEBACKGIFT_1202;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL;
                         break;
                     }
                     case 1203: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.COMEBACK_SHOW_1203;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA;
                         break;
                     }
                     case 1204: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.COMEBACK_SHOW_STOP_ANIM_1204;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR;
                         break;
                     }
                     case 1206: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.SHOW_BONUSPANEL_IC_1206;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL;
                         break;
                     }
                     case 1207: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.RECIEVE_BONUSSHOW_REWARD_1207;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.HERO_CREATE;
                         break;
                     }
                     case 1208: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.RED_POINT_INFO_1208;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE;
                         break;
                     }
                     case 1209: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.MAIL_RED_POINT_INFO_1209;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE;
                         break;
                     }
                     case 1210: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.MAIL_LIST_ACTIVE_NOTICE_1210;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE;
                         break;
                     }
                     case 1211: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.FACEBOOK_SHARE_1211;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT;
                         break;
                     }
                     case 1212: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.FACEBOOK_INVITE_1212;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW;
                         break;
                     }
                     case 1301: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.ALLOW_CHANGE_NAME_1301;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL;
                         break;
                     }
                     case 1302: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.ALLOW_CHANGE_TCOLOR_1302;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.SHOP_BUY;
                         break;
                     }
                     case 1303: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.ALLOW_CHANGE_HEAD_FRAME_1303;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH;
                         break;
                     }
                     case 1401: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.BLACK_REMOVE_1401;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST;
                         break;
                     }
                     case 1402: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.PRIVATE_FRIEND_OPERATE_1402;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.LETT_READ;
                         break;
                     }
                     case 1403: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.PRIVATE_UPDATE_FRI_LST_1403;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED;
                         break;
                     }
                     case 1501: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.PURCHASE_PRODUCT_1501;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.JJC_OPEN;
                         break;
                     }
                     case 1502: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.PRODUCT_LIST_1502;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH;
                         break;
                     }
                     case 1503: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.PURCHASE_RESULT_1503;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE;
                         break;
                     }
                     case 1504: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.REPAIR_PURCHASE_1504;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT;
                         break;
                     }
                     case 1505: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.NACTIVE_GIFT_1505;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD;
                         break;
                     }
                     case 1506: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.NALL_GIFT_1506;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND;
                         break;
                     }
                     case 1507: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.NGIFT_BUY_1507;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST;
                         break;
                     }
                     case 1601: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.GET_ARENA_INFO_1601;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT;
                         break;
                     }
                     case 1602: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.SIGNUP_1602;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP;
                         break;
                     }
                     case 1603: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.CANCEL_SIGNUP_1603;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.TASK_FINISH;
                         break;
                     }
                     case 1604: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.OUT_PASS_1604;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN;
                         break;
                     }
                     case 1605: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.WINNER_1605;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD;
                         break;
                     }
                     case 1606: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.STATE_INFO_1606;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE;
                         break;
                     }
                     case 1607: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.ARENA_MSG_1607;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO;
                         break;
                     }
                     case 1608: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.ARENA_COMEBACK_1608;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD;
                         break;
                     }
                     case 1609: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.BOX_INFO_1609;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK;
                         break;
                     }
                     case 1610: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.BOX_AWARD_1610;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT;
                         break;
                     }
                     case 1611: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.RECORD_LIST_1611;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP;
                         break;
                     }
                     case 1612: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.REPORT_DETAIL_1612;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH;
                         break;
                     }
                     case 1613: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.MESSAGE_LIST_1613;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7;
                         break;
                     }
                     case 1614: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.MESSAGE_AWARD_1614;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH;
                         break;
                     }
                     case 1701: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.CRYSTAL_GET_1701;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN;
                         break;
                     }
                     case 1702: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.CRYSTAL_BUY_1702;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET;
                         break;
                     }
                     case 1703: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_CRYSTAL_1703;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD;
                         break;
                     }
                     case 1704: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.GRANT_1704;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART;
                         break;
                     }
                     case 1705: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.CRYSTALS_STATE_1705;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH;
                         break;
                     }
                     case 1801: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.APPLYNAME_1801;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.DRAW_BASE;
                         break;
                     }
                     case 1802: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.TCOLORSTATE_UPDATE_1802;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.DRAW_BUY;
                         break;
                     }
                     case 1901: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.SIGNIN_1901;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.RES_BUY;
                         break;
                     }
                     case 1951: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.REQ_DIG_INFO_1951;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL;
                         break;
                     }
                     case 1952: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.DIG_1952;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY;
                         break;
                     }
                     case 1953: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.SIGNIN_DOUBLE_1953;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT;
                         break;
                     }
                     case 1954: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.REQ_DIGLOG_1954;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.TOP_PVP;
                         break;
                     }
                     case 1955: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.DIG_INFO_UPDATE_1955;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO;
                         break;
                     }
                     case 1956: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.SIGN_DOUBLE_UPDATE_1956;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO;
                         break;
                     }
                     case 2001: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.HOUR_TASK_UPDATE_2001;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO;
                         break;
                     }
                     case 2002: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.HOUR_TASK_OBTAIN_COMPLETE_2002;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE;
                         break;
                     }
                     case 2003: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.HOUR_TASK_3ADS_2003;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD;
                         break;
                     }
                     case 2004: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.REQ_TASK_LIST_2004;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10;
                         break;
                     }
                     case 2005: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIST_PRIZE_2005;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE;
                         break;
                     }
                     case 2006: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.TASK_ACTIVE_PRIZE_2006;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND;
                         break;
                     }
                     case 2007: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.ACTIVE_COMPLETED_PRIZE_2007;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10;
                         break;
                     }
                     case 2008: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIST_ITEM_UPDATE_2008;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST;
                         break;
                     }
                     case 2009: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.TASK_ACTIVE_UPDATE_2009;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE;
                         break;
                     }
                     case 2010: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.ACTIVE_COMPLETED_UPDATE_2010;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE;
                         break;
                     }
                     case 2051: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.UPDATE_PASS_LV_2051;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH;
                         break;
                     }
                     case 2052: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.GET_PASS_LVES_2052;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH;
                         break;
                     }
                     case 2061: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.TRAIN_START_2061;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT;
                         break;
                     }
                     case 2062: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.TRAIN_CANCEL_2062;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST;
                         break;
                     }
                     case 2063: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.TRAIN_DONE_2063;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO;
                         break;
                     }
                     case 2101: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.RANC_UPDATE_2101;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.SALARY_INFO;
                         break;
                     }
                     case 2102: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.RANL_UPDATE_2102;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN;
                         break;
                     }
                     case 2151: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.GIFTA_UPDATE_2151;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.POWER_ADD;
                         break;
                     }
                     case 2152: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.GIFTL_UPDATE_2152;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.AC_LEVEL;
                         break;
                     }
                     case 2154: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.GIFX_ACTIVE_2154;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN;
                         break;
                     }
                     case 2155: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.GIFX_DONE_2155;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY;
                         break;
                     }
                     case 2201: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.NEWSERVER_IS_OPEN_2201;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN;
                         break;
                     }
                     case 2202: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.GET_NEWSERVER_REWARD_2202;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE;
                         break;
                     }
                     case 2203: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.GET_NEWSERVER_AD_REWARD_2203;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC;
                         break;
                     }
                     case 2204: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.NEWSERVER_CLOSE_2204;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE;
                         break;
                     }
                     case 2205: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.POWER_UPDATE_2205;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO;
                         break;
                     }
                     case 2206: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.NEWSERVER_RANKS_2206;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.CHAT_UNION;
                         break;
                     }
                     case 2301: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.GET_MINE_LIST_2301;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO;
                         break;
                     }
                     case 2302: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.PLAY_MINING_2302;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION;
                         break;
                     }
                     case 2303: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.GIVE_UP_MINING_2303;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH;
                         break;
                     }
                     case 2304: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.BUY_OPPORTUNITY_2304;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND;
                         break;
                     }
                     case 2305: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.OBTAIN_REWARD_2305;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND;
                         break;
                     }
                     case 2306: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.SPEED_UP_OPPORTUNITY_2306;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW;
                         break;
                     }
                     case 2307: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.OBTAIN_ALL_REWARD_2307;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO;
                         break;
                     }
                     case 2308: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.LASTMINE_INFO_2308;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE;
                         break;
                     }
                     case 2351: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.MINE_MSG_2351;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE;
                         break;
                     }
                     case 2401: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.SINK_LANDLORD_TEAM_2401;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN;
                         break;
                     }
                     case 2402: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.NORMAL_LANDLORD_TEAM_2402;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO;
                         break;
                     }
                     case 2403: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.CHANGE_LANDLORD_TEAM_2403;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE;
                         break;
                     }
                     case 2404: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.ALL_LANDLORD_TEAM_2404;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH;
                         break;
                     }
                     case 2405: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.START_BATTLE_2405;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD;
                         break;
                     }
                     case 2406: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.CHAT_MSG_2406;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD;
                         break;
                     }
                     case 2407: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.REFRESH_ALERT_2407;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN;
                         break;
                     }
                     case 2501: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.PURGATORY_INFO_2501;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.UNION_CREATE;
                         break;
                     }
                     case 2502: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.ABYSS_FRIENDS_INFO_2502;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY;
                         break;
                     }
                     case 2503: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.CHANGE_PURGATORY_INFO_2503;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST;
                         break;
                     }
                     case 2504: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.RESTORE_SPEED_OPEN_2504;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE;
                         break;
                     }
                     case 2505: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.OPEN_MONSTER_STATE_2505;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.UNION_QUIT;
                         break;
                     }
                     case 2506: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.BEGIN_ATTACK_2506;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL;
                         break;
                     }
                     case 2507: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.FIRST_PASS_PUTGATORY_2507;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.UNION_KICK;
                         break;
                     }
                     case 2508: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.ABYSS_BATTLE_RESULT_MSG_2508;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT;
                         break;
                     }
                     case 2509: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.OTHER_ABYSS_PUTGATORY_SUCCESS_TIP_2509;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE;
                         break;
                     }
                     case 2510: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.PURGATORY_ATTACK_NUM_CHANGE_2510;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY;
                         break;
                     }
                     case 2511: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.PERSONAL_PURGATORY_RANEKS_2511;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT;
                         break;
                     }
                     case 2512: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.PUR_LAST_PASS_TIME_2512;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DONATE;
                         break;
                     }
                     case 2513: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.RECEIVE_NONPASS_REWARD_2513;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO;
                         break;
                     }
                     case 2514: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.MONSTER_NONPASS_NUM_2514;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START;
                         break;
                     }
                     case 2515: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.MONSTER_REBORN_TIP_2515;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH;
                         break;
                     }
                     case 2516: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.MONSTER_NONPASS_MSG_2516;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.UNION_LIST;
                         break;
                     }
                     case 2517: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.PUT_SHOW_INFOS_2517;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH;
                         break;
                     }
                     case 2518: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.MONSTER_NONPASS_FRESH_TIME_2518;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.UNION_LOG;
                         break;
                     }
                     case 2519: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.ABYSS_FIRST_PASS_BROADCAST_2519;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.UNION_INFO;
                         break;
                     }
                     case 2520: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.TOWER_CAN_RESET_TYPE_2520;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST;
                         break;
                     }
                     case 2521: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.PROMPT_USER_PUTGATORY_CRYSTAL_COST_2521;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.UNION_RESET;
                         break;
                     }
                     case 2522: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.TOWER_FAQ_IS_OPEN_2522;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP;
                         break;
                     }
                     case 2523: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.GET_FAQ_2523;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK;
                         break;
                     }
                     case 2524: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.PURGATORY_BUYRANKTIMES_2524;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO;
                         break;
                     }
                     case 2525: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.REBORNNPC_INFO_2525;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DRAW;
                         break;
                     }
                     case 2526: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.CHALLENGENPC_INFO_2526;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE;
                         break;
                     }
                     case 2527: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.SWAP_TEAM_2527;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.UNION_READY;
                         break;
                     }
                     case 2528: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.PUTGATORY_RANK_CAN_ATTACK_2528;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO;
                         break;
                     }
                     case 2701: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.ACT_INFO_2701;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER;
                         break;
                     }
                     case 2702: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.OBTAIN_ACT_REWARD_2702;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE;
                         break;
                     }
                     case 2703: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.MONSTERRUSH_OPEN_CLOSE_2703;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL;
                         break;
                     }
                     case 2751: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.MR_RANKLIST_UPDATE_2751;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE;
                         break;
                     }
                     case 2752: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.MR_SPEEDTIME_2752;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE;
                         break;
                     }
                     case 2753: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.MR_RANKREWARD_UPDATE_2753;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR;
                         break;
                     }
                     case 2754: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.OW_SELLIST_UPDATE_2754;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE;
                         break;
                     }
                     case 2755: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.MONSTERRUSH_BATTLE_BEGIN_2755;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL;
                         break;
                     }
                     case 2801: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.LIFECARNIVAL_ACT_INFO_2801;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.PVP_MATCH;
                         break;
                     }
                     case 2802: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.LIFECARNIVAL_ACT_INFO_UPDATE_2802;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO;
                         break;
                     }
                     case 2803: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.LIFECARNIVAL_ACT_REWARD_OBTAIN_2803;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM;
                         break;
                     }
                     case 2804: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.LIFECARNIVAL_OPEN_CLOSE_2804;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.PVP_INFO;
                         break;
                     }
                     case 2805: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.LIFECARNIVAL_DRAW_LOG_2805;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL;
                         break;
                     }
                     case 2806: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.LIFECARNIVAL_DRAW_LOG_UPDATE_2806;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.PVP_QUIT;
                         break;
                     }
                     case 2807: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.LIFECARNIVAL_DRAW_BIGAWARD_2807;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.PVP_REWARD;
                         break;
                     }
                     case 2808: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.LIFECARNIVAL_DRAW_LOG_GET_NEWEST_2808;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON;
                         break;
                     }
                     case 2809: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.LIFECARNIVAL_REFRESH_TASK_MARK_2809;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST;
                         break;
                     }
                     case 2851: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.EP_RECHARGE_RANKLIST_2851;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL;
                         break;
                     }
                     case 2852: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.EP_RECHARGE_OPEN_CLOSE_2852;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH;
                         break;
                     }
                     case 2853: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.EP_RANKLIST_INFO_2853;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT;
                         break;
                     }
                     case 2854: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.EP_RANKREWARD_INFO_2854;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST;
                         break;
                     }
                     case 2855: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.EP_RECHARGE_RANKLIST_UPDATE_2855;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL;
                         break;
                     }
                     case 2951: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.PACK_TIME_LIMIT_FLUSH_2951;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET;
                         break;
                     }
                     case 2952: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.PACK_TIME_LIMIT_OPEN_CLOSE_2952;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO;
                         break;
                     }
                     case 2953: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.PACK_TIME_LIMIT_BUY_2953;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME;
                         break;
                     }
                     case 3001: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.CRYSTAL_MINE_LV_INFO_3001;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP;
                         break;
                     }
                     case 3002: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.CRYSTAL_MINE_MSG_3002;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME;
                         break;
                     }
                     case 3003: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.CRYSTAL_MINE_SELF_INFO_3003;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP;
                         break;
                     }
                     case 3004: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.CRYSTAL_MINE_OPEN_CLOSE_3004;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE;
                         break;
                     }
                     case 3005: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.CRYSTAL_MINE_RANK_INFO_3005;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK;
                         break;
                     }
                     case 3006: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.CRYSTAL_MINE_RANKRWD_INFO_3006;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD;
                         break;
                     }
                     case 3007: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.CRYSTAL_MINE_RANKRWD_LOG_UPDATE_3007;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN;
                         break;
                     }
                     case 3301: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.WORLD_FRIEND_UPDATE_3301;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START;
                         break;
                     }
                     case 3302: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.WORLD_FRIEND_SERVERID_3302;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH;
                         break;
                     }
                     case 3303: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.WORLD_FRIEND_INVITE_3303;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO;
                         break;
                     }
                     case 3304: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.WORLD_FRIEND_MSG_3304;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START;
                         break;
                     }
                     case 3305: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.WORLD_FRIEND_ALERT_3305;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH;
                         break;
                     }
                     case 3351: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.DEFCON_START_3351;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO;
                         break;
                     }
                     case 3352: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.DEFCON_ALERT_UPDATE_3352;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.MINE_INFO;
                         break;
                     }
                     case 3353: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.DEFCON_ENTER_3353;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO;
                         break;
                     }
                     case 3354: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.DEFCON_MSG_3354;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE;
                         break;
                     }
                     case 3355: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.DEFCON_ENTER_COMPLETE_3355;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND;
                         break;
                     }
                     case 3356: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.DEFCON_EXIT_3356;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP;
                         break;
                     }
                     case 3357: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.DEFCON_INC_3357;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG;
                         break;
                     }
                     case 5001: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.CREATE_ROLE_5001;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN;
                         break;
                     }
                     case 5002: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.LOGIN_GAME_5002;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE;
                         break;
                     }
                     case 5003: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.LOGIN_COMPLETE_5003;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY;
                         break;
                     }
                     case 5004: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.MAIN_LINE_STAGE_INFO_5004;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET;
                         break;
                     }
                     case 5005: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.SET_GUILD_5005;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM;
                         break;
                     }
                     case 5006: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.NEW_LOGIN_BONUS_5006;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS;
                         break;
                     }
                     case 5007: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.GET_PLAYER_INFO_5007;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO;
                         break;
                     }
                     case 5008: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_HIDE_TICKET_5008;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON;
                         break;
                     }
                     case 5009: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_SHOW_TICKET_5009;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN;
                         break;
                     }
                     case 5010: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.GM_CHANGE_LEVEL_PUSH_5010;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST;
                         break;
                     }
                     case 5011: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.UPDATE_PLAYER_CAMP_5011;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT;
                         break;
                     }
                     case 5012: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.SET_PLAYER_TITLE_5012;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH;
                         break;
                     }
                     case 5013: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.ACTIVITIES_INFO_5013;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC;
                         break;
                     }
                     case 5014: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.DAILY_TASK_OBTAIN_REMAIN_INFO_5014;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET;
                         break;
                     }
                     case 5015: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.DAILY_TASK_ENHANCE_STONE_ADD_5015;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET;
                         break;
                     }
                     case 5016: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.UPDATE_EQUIP_NAME_5016;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP;
                         break;
                     }
                     case 5017: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_NICK_5017;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION;
                         break;
                     }
                     case 5018: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.GUILD_CHANGE_NAME_5018;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT;
                         break;
                     }
                     case 5019: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.LIFECARNIVAL_OPEN_TIME_NOTICE_5019;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND;
                         break;
                     }
                     case 5020: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.CHANGE_EXTENDS_IN_PLAYERINFO_5020;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH;
                         break;
                     }
                     case 5021: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.BUGFIX_COMPENSATION_5021;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG;
                         break;
                     }
                     case 5022: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.FAST_GET_HP_5022;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING;
                         break;
                     }
                     case 5024: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.CLEAR_ONE_EVENT_5024;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST;
                         break;
                     }
                     case 5025: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.PONCHO_GAME_START_5025;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO;
                         break;
                     }
                     case 5026: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.PONCHO_LUCKY_BONUS_5026;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO;
                         break;
                     }
                     case 5027: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.PONCHO_BONUS_DETAIL_5027;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC;
                         break;
                     }
                     case 5028: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.PONCHO_INFO_5028;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY;
                         break;
                     }
                     case 5029: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.PONCHO_INFO_SAVE_5029;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT;
                         break;
                     }
                     case 5030: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.PONCHO_BUY_BALLS_5030;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE;
                         break;
                     }
                     case 5031: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.PONCHO_ONE_GAME_DONE_5031;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET;
                         break;
                     }
                     case 5032: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.EVENT_PLUS_BATTLE_START_5032;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP;
                         break;
                     }
                     case 5033: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.EVENT_PLUS_BATTLE_END_5033;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
                         break;
                     }
                     case 5034: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.CLOSE_ONE_SWITCH_5034;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE;
                         break;
                     }
                     case 5035: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.OBSOLETE_ACTIVITES_INFO_5035;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
                         break;
                     }
                     case 5036: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.ACTIVITES_INFO_UPDATE_5036;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
                         break;
                     }
                     case 5037: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.ADD_EQUIP_STAR_5037;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
                         break;
                     }
                     case 5038: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.LUCKY_WHEEL_START_ROLL_5038;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD;
                         break;
                     }
                     case 5039: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_LEVEL_UP_NOTIFY_5039;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED;
                         break;
                     }
                     case 5040: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.ANSWER_BATTLE_START_DEFEND_5040;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION;
                         break;
                     }
                     case 5041: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.ANSWER_BATTLE_START_ATTACK_5041;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON;
                         break;
                     }
                     case 5042: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.ANSWER_BATTLE_REPORT_5042;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO;
                         break;
                     }
                     case 5043: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.ANSWER_MONSTER_INFO_5043;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO;
                         break;
                     }
                     case 5044: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.LEVEL_FUND_OPEN_5044;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH;
                         break;
                     }
                     case 5045: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.LEVEL_FUND_CID_5045;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST;
                         break;
                     }
                     case 5046: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.LEVEL_FUND_STATE_5046;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY;
                         break;
                     }
                     case 5047: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.LEVEL_FUND_AWARD_5047;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG;
                         break;
                     }
                     case 5048: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.ACHIEVEMENT_INFO_5048;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH;
                         break;
                     }
                     case 5049: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.ACHIEVEMENT_REWARD_5049;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE;
                         break;
                     }
                     case 5050: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.FULFILL_BATTLE_START_5050;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM;
                         break;
                     }
                     case 5051: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.AD_REWARD_NOTIFY_5051;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START;
                         break;
                     }
                     case 5052: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.GET_OTHER_RESOURCE_5052;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER;
                         break;
                     }
                     case 5053: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.FIGHT_POWER_CHANGED_5053;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT;
                         break;
                     }
                     case 5054: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.SUPER_SALE_OPEN_5054;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR;
                         break;
                     }
                     case 5055: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.NEW_SUPER_SALE_5055;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
                         break;
                     }
                     case 5056: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.FINISH_CURRENT_SUPER_SALE_5056;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO;
                         break;
                     }
                     case 5057: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.GET_NEXT_PLUS_EVENT_5057;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION;
                         break;
                     }
                     case 5058: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.CLOSE_PLUS_EVENT_SWITCH_5058;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7;
                         break;
                     }
                     case 5059: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.ADD_WEAPON_STAR_5059;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS;
                         break;
                     }
                     case 5060: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.IAPPAY_PROMPT_5060;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE;
                         break;
                     }
                     case 5100: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.I_TEST_5100;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION;
                         break;
                     }
                     case 5101: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.RECHARGE_5101;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START;
                         break;
                     }
                     case 5102: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.MONEY_UPDATE_5102;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END;
                         break;
                     }
                     case 5103: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.VIP_UPDATE_5103;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT;
                         break;
                     }
                     case 5104: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.RANK_STRANGE_UPDATE_5104;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST;
                         break;
                     }
                     case 5105: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.BIRTHDAY_SET_5105;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST;
                         break;
                     }
                     case 5106: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.TEACH_A_LESSION_SET_5106;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO;
                         break;
                     }
                     case 5107: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.TITLE_UPDATE_5107;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
                         break;
                     }
                     case 5108: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.ANNOUNCEMENT_SHOW_5108;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
                         break;
                     }
                     case 5109: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.OFFLINE_MSG_5109;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO;
                         break;
                     }
                     case 7001: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.TEST_7001;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT;
                         break;
                     }
                     case 7002: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.INSPECT_7002;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH;
                         break;
                     }
                     case 7003: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.INSPECT_ACC_7003;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
                         break;
                     }
                     case 9001: {
-                        header = global::com.tortemex.game.protocol.game.UGHeader.SERVER_ERROR_9001;
+                        header = global::com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP;
                         break;
                     }
                     default: {

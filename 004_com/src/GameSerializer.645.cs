@@ -6,7 +6,7 @@ using com.tortemex.game.protocol.game;
 /// Serializer model with hand-written writers for each message type. Each writer emits fields in
 /// ascending field-number order, so a reader sees field 1 before field 2.
 /// </summary>
-public sealed class GameSerializer : TypeModel
+public sealed partial class GameSerializer : TypeModel
 {    
 
     /// <summary>
@@ -27,7 +27,7 @@ public sealed class GameSerializer : TypeModel
                 // finds field 1 missing must decode it as that same member. If the default changes
                 // here, it has to change on the reading side too, or such messages will decode as
                 // a different header.
-                if (val != global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_GOLD_1126_STATUS_CHANGED)
+                if (val != global::com.tortemex.game.protocol.game.UGHeader.UNION_CREATE)
                 {
                     // The field header is written before the switch decides on a number. An enum
                     // value with no case below therefore reaches the throw after the tag has
@@ -40,804 +40,804 @@ public sealed class GameSerializer : TypeModel
                     // the reader's table must change with it.
                     switch (val)
                     {
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_LOGINREQ:
+                        case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN:
                             ProtoWriter.WriteInt32((int)101, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_LOGINRESPONSE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT:
                             ProtoWriter.WriteInt32((int)102, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_ENTERREQ:
+                        case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE:
                             ProtoWriter.WriteInt32((int)103, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_ENTERRESPONSE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME:
                             ProtoWriter.WriteInt32((int)104, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_ENTERBROADCAST:
+                        case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN:
                             ProtoWriter.WriteInt32((int)105, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_LOGOUTBROADCAST:
+                        case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
                             ProtoWriter.WriteInt32((int)106, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_LOGOUTNOTIFY:
+                        case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME:
                             ProtoWriter.WriteInt32((int)107, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_KICKREQ:
+                        case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD:
                             ProtoWriter.WriteInt32((int)108, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_KICKRESPONSE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
                             ProtoWriter.WriteInt32((int)109, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_KICKBROADCAST:
+                        case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
                             ProtoWriter.WriteInt32((int)110, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_KICKNOTIFY:
+                        case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST:
                             ProtoWriter.WriteInt32((int)111, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_GAME_START_BROADCAST:
+                        case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_END:
                             ProtoWriter.WriteInt32((int)201, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_GAME_OVER_BROADCAST:
+                        case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN:
                             ProtoWriter.WriteInt32((int)202, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_JOIN_REQ:
+                        case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO:
                             ProtoWriter.WriteInt32((int)301, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_JOIN_RESPONSE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS:
                             ProtoWriter.WriteInt32((int)302, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_JOIN_SELECTION_BROADCAST:
+                        case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING:
                             ProtoWriter.WriteInt32((int)303, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_COLLECT_ENTER_BROADCAST:
+                        case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART:
                             ProtoWriter.WriteInt32((int)1001, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_COLLECT_EXIT_BROADCAST:
+                        case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH:
                             ProtoWriter.WriteInt32((int)1002, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_COLLECT_ST_BROADCAST:
+                        case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP:
                             ProtoWriter.WriteInt32((int)1003, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_COLLECT_UNI_UPDATED:
+                        case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET:
                             ProtoWriter.WriteInt32((int)1004, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_COLLECT_UNI_LIST:
+                        case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD:
                             ProtoWriter.WriteInt32((int)1005, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_CLGOLD_CHANGE_REQ:
+                        case global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND:
                             ProtoWriter.WriteInt32((int)1101, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_CLGOLD_CHANGE_RESPONSE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.ITEM_SELL:
                             ProtoWriter.WriteInt32((int)1102, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_CLGOLD_STATUS_CHANGED:
+                        case global::com.tortemex.game.protocol.game.UGHeader.ITEM_USE:
                             ProtoWriter.WriteInt32((int)1103, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_CLGOLD_SETTLEMENT_NOTIFY:
+                        case global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
                             ProtoWriter.WriteInt32((int)1104, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_CLGOLD_SERVER_SETTLEMENT_NOTIFY:
+                        case global::com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO:
                             ProtoWriter.WriteInt32((int)1105, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_CLCARD_CHANGE_REQ:
+                        case global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP:
                             ProtoWriter.WriteInt32((int)1201, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_CLCARD_CHANGE_RESPONSE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL:
                             ProtoWriter.WriteInt32((int)1202, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_CLCARD_STATUS_CHANGED:
+                        case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA:
                             ProtoWriter.WriteInt32((int)1203, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_CLCARD_SETTLEMENT_NOTIFY:
+                        case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR:
                             ProtoWriter.WriteInt32((int)1204, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_CLCARD_SERVER_SETTLEMENT_NOTIFY:
+                        case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL:
                             ProtoWriter.WriteInt32((int)1206, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_CLCARD_PRIVATE_SETTLEMENT_NOTIFY:
+                        case global::com.tortemex.game.protocol.game.UGHeader.HERO_CREATE:
                             ProtoWriter.WriteInt32((int)1207, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_CLCARD_PRIVATE_SERVER_SETTLEMENT_NOTIFY:
+                        case global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE:
                             ProtoWriter.WriteInt32((int)1208, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_CLCARD_MATCHRESULT_NOTIFY:
+                        case global::com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE:
                             ProtoWriter.WriteInt32((int)1209, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_CLCARD_LATTE_ART_REQ:
+                        case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE:
                             ProtoWriter.WriteInt32((int)1210, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_CLCARD_LATTE_ART_RESPONSE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT:
                             ProtoWriter.WriteInt32((int)1211, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_CLCARD_LATTE_ART_NOTIFY:
+                        case global::com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW:
                             ProtoWriter.WriteInt32((int)1212, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_CLCARD_REMAIN_GOLD_SHOW:
+                        case global::com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL:
                             ProtoWriter.WriteInt32((int)1301, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_CLCARD_GAME_RESULT_SHOW:
+                        case global::com.tortemex.game.protocol.game.UGHeader.SHOP_BUY:
                             ProtoWriter.WriteInt32((int)1302, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_CARDLOTTERY_SETTLEMENT_INFO:
+                        case global::com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH:
                             ProtoWriter.WriteInt32((int)1303, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_CARDLOTTERY_BET_REQ:
+                        case global::com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST:
                             ProtoWriter.WriteInt32((int)1401, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_CARDLOTTERY_BET_RESPONSE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.LETT_READ:
                             ProtoWriter.WriteInt32((int)1402, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_CARDLOTTERY_BALANCE_DETAIL_NOTIFY:
+                        case global::com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED:
                             ProtoWriter.WriteInt32((int)1403, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_CLNIU_CHANGE_REQ:
+                        case global::com.tortemex.game.protocol.game.UGHeader.JJC_OPEN:
                             ProtoWriter.WriteInt32((int)1501, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_CLNIU_CHANGE_RESPONSE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH:
                             ProtoWriter.WriteInt32((int)1502, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_CLNIU_STATUS_CHANGED:
+                        case global::com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE:
                             ProtoWriter.WriteInt32((int)1503, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_CLNIU_SETTLEMENT_NOTIFY:
+                        case global::com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT:
                             ProtoWriter.WriteInt32((int)1504, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_CLNIU_SERVER_SETTLEMENT_NOTIFY:
+                        case global::com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD:
                             ProtoWriter.WriteInt32((int)1505, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_CLNIU_PRIVATE_SETTLEMENT_NOTIFY:
+                        case global::com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND:
                             ProtoWriter.WriteInt32((int)1506, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_CLNIU_PRIVATE_SERVER_SETTLEMENT_NOTIFY:
+                        case global::com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST:
                             ProtoWriter.WriteInt32((int)1507, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_BIGWHEEL_SETTLEMENT_INFO:
+                        case global::com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT:
                             ProtoWriter.WriteInt32((int)1601, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_BIGWHEEL_STATUS_CHANGED:
+                        case global::com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP:
                             ProtoWriter.WriteInt32((int)1602, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_BIGWHEEL_SETTLEMENT:
+                        case global::com.tortemex.game.protocol.game.UGHeader.TASK_FINISH:
                             ProtoWriter.WriteInt32((int)1603, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_BIGWHEEL_HEADERUID_CHANGE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN:
                             ProtoWriter.WriteInt32((int)1604, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_BIGWHEEL_SERVER_SETTLEMENT:
+                        case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD:
                             ProtoWriter.WriteInt32((int)1605, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_BIGWHEEL_PRIVATE_STATUS_CHANGED:
+                        case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE:
                             ProtoWriter.WriteInt32((int)1606, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_BIGWHEEL_PRIVATE_SETTLEMENT_NOTIFY:
+                        case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO:
                             ProtoWriter.WriteInt32((int)1607, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_BIGWHEEL_PRIVATE_SERVER_SETTLEMENT_NOTIFY:
+                        case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD:
                             ProtoWriter.WriteInt32((int)1608, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_BIGWHEEL_SPINBROAD:
+                        case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK:
                             ProtoWriter.WriteInt32((int)1609, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_BIGWHEEL_GAMEKING_REQREMOVE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT:
                             ProtoWriter.WriteInt32((int)1610, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_BIGWHEEL_GAMEKING_RESPONSE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP:
                             ProtoWriter.WriteInt32((int)1611, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_BIGWHEEL_GAMEKING_REQUPDATA:
+                        case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH:
                             ProtoWriter.WriteInt32((int)1612, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_BIGWHEEL_GAMEKING_NOTIFYKING:
+                        case global::com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7:
                             ProtoWriter.WriteInt32((int)1613, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_BIGWHEEL_PLAY_GOLD_MORE_DETAIL:
+                        case global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH:
                             ProtoWriter.WriteInt32((int)1614, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_WOLF_SETTLEMENT_INFO:
+                        case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN:
                             ProtoWriter.WriteInt32((int)1701, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_WOLF_SETTLEMENT:
+                        case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET:
                             ProtoWriter.WriteInt32((int)1702, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_WOLF_STATUS_CHANGED:
+                        case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD:
                             ProtoWriter.WriteInt32((int)1703, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_WOLF_HEADERUID_CHANGE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART:
                             ProtoWriter.WriteInt32((int)1704, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_WOLF_BALANCE_DETAIL_INFO:
+                        case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH:
                             ProtoWriter.WriteInt32((int)1705, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_PHILIPPINE_ENTER:
+                        case global::com.tortemex.game.protocol.game.UGHeader.DRAW_BASE:
                             ProtoWriter.WriteInt32((int)1801, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_PHILIPPINE_ATTACK:
+                        case global::com.tortemex.game.protocol.game.UGHeader.DRAW_BUY:
                             ProtoWriter.WriteInt32((int)1802, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_FQZS_ENTER:
+                        case global::com.tortemex.game.protocol.game.UGHeader.RES_BUY:
                             ProtoWriter.WriteInt32((int)1901, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_FQZS_HIT_BOSS_REQUEST:
+                        case global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL:
                             ProtoWriter.WriteInt32((int)1951, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_FQZS_HIT_BOSS_RESPONSE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY:
                             ProtoWriter.WriteInt32((int)1952, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_FQZS_SHOW_BUFFAI_START:
+                        case global::com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT:
                             ProtoWriter.WriteInt32((int)1953, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_FQZS_SHOW_BUFFAI_END:
+                        case global::com.tortemex.game.protocol.game.UGHeader.TOP_PVP:
                             ProtoWriter.WriteInt32((int)1954, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_FQZS_WIN_EFFECT:
+                        case global::com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO:
                             ProtoWriter.WriteInt32((int)1955, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_FQZS_SHOOT_RESULT_BROADCAST:
+                        case global::com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO:
                             ProtoWriter.WriteInt32((int)1956, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_ZJH_DEAL:
+                        case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO:
                             ProtoWriter.WriteInt32((int)2001, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_ZJH_BUY_REQ:
+                        case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE:
                             ProtoWriter.WriteInt32((int)2002, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_ZJH_BUY_RESPONSE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD:
                             ProtoWriter.WriteInt32((int)2003, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_ZJH_BUY_BROADCAST:
+                        case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10:
                             ProtoWriter.WriteInt32((int)2004, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_ZJH_ROLL_REQ:
+                        case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE:
                             ProtoWriter.WriteInt32((int)2005, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_ZJH_ROLL_RESPONSE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND:
                             ProtoWriter.WriteInt32((int)2006, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_ZJH_ROLL_BROADCAST:
+                        case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10:
                             ProtoWriter.WriteInt32((int)2007, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_ZJH_SETTLEMENT:
+                        case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST:
                             ProtoWriter.WriteInt32((int)2008, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_ZJH_SETTLEMENT_INFO:
+                        case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE:
                             ProtoWriter.WriteInt32((int)2009, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_ZJH_STATUS_CHANGED:
+                        case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE:
                             ProtoWriter.WriteInt32((int)2010, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_HONGHEI_DEAL:
+                        case global::com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH:
                             ProtoWriter.WriteInt32((int)2051, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_HONGHEI_STATUS_CHANGED:
+                        case global::com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH:
                             ProtoWriter.WriteInt32((int)2052, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_POKER_SETTLEMENT_INFO:
+                        case global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT:
                             ProtoWriter.WriteInt32((int)2061, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_POKER_SETTLEMENT:
+                        case global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST:
                             ProtoWriter.WriteInt32((int)2062, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_POKER_HEADERUID_CHANGE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO:
                             ProtoWriter.WriteInt32((int)2063, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_NIUZJH_LAYORBET:
+                        case global::com.tortemex.game.protocol.game.UGHeader.SALARY_INFO:
                             ProtoWriter.WriteInt32((int)2101, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_NIUZJH_START_DEAL:
+                        case global::com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN:
                             ProtoWriter.WriteInt32((int)2102, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_NIUZJH_STATUS_CHANGED:
+                        case global::com.tortemex.game.protocol.game.UGHeader.POWER_ADD:
                             ProtoWriter.WriteInt32((int)2151, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_NIUZJH_SETTLEMENT:
+                        case global::com.tortemex.game.protocol.game.UGHeader.AC_LEVEL:
                             ProtoWriter.WriteInt32((int)2152, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_NIUZJH_SETTLEMENT_INFO:
+                        case global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN:
                             ProtoWriter.WriteInt32((int)2154, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_NIUZJH_JIESUAN:
+                        case global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY:
                             ProtoWriter.WriteInt32((int)2155, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_BIGSPEEDCAR_SETTLEMENT_INFO:
+                        case global::com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN:
                             ProtoWriter.WriteInt32((int)2201, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_BIGSPEEDCAR_STATUS_CHANGED:
+                        case global::com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE:
                             ProtoWriter.WriteInt32((int)2202, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_BIGSPEEDCAR_SETTLEMENT:
+                        case global::com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC:
                             ProtoWriter.WriteInt32((int)2203, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_BIGSPEEDCAR_HEADERUID_CHANGE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE:
                             ProtoWriter.WriteInt32((int)2204, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_BIGSPEEDCAR_SERVER_SETTLEMENT:
+                        case global::com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO:
                             ProtoWriter.WriteInt32((int)2205, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_BIGSPEEDCAR_BUZHU_REQ:
+                        case global::com.tortemex.game.protocol.game.UGHeader.CHAT_UNION:
                             ProtoWriter.WriteInt32((int)2206, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_ANIMAL_SETTLEMENT_INFO:
+                        case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO:
                             ProtoWriter.WriteInt32((int)2301, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_ANIMAL_SETTLEMENT:
+                        case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION:
                             ProtoWriter.WriteInt32((int)2302, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_ANIMAL_STATUS_CHANGED:
+                        case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH:
                             ProtoWriter.WriteInt32((int)2303, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_ANIMAL_HEADERUID_CHANGE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND:
                             ProtoWriter.WriteInt32((int)2304, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_ANIMAL_SERVER_SETTLEMENT:
+                        case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND:
                             ProtoWriter.WriteInt32((int)2305, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_ANIMAL_BUZHU_REQ:
+                        case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW:
                             ProtoWriter.WriteInt32((int)2306, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_ANIMAL_BROAD_GUN:
+                        case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO:
                             ProtoWriter.WriteInt32((int)2307, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_ANIMAL_BROAD_RESULT:
+                        case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE:
                             ProtoWriter.WriteInt32((int)2308, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_ANIMAL_PERSONAL_SETTLEMENT_NOTIFY:
+                        case global::com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE:
                             ProtoWriter.WriteInt32((int)2351, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_SHZ_GJ_SETTLEMENT_INFO:
+                        case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN:
                             ProtoWriter.WriteInt32((int)2401, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_SHZ_GJ_SETTLEMENT:
+                        case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO:
                             ProtoWriter.WriteInt32((int)2402, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_SHZ_GJ_STATUS_CHANGED:
+                        case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE:
                             ProtoWriter.WriteInt32((int)2403, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_SHZ_GJ_HEADERUID_CHANGE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH:
                             ProtoWriter.WriteInt32((int)2404, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_SHZ_GJ_SERVER_SETTLEMENT:
+                        case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD:
                             ProtoWriter.WriteInt32((int)2405, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_SHZ_GJ_BUZHU_REQ:
+                        case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD:
                             ProtoWriter.WriteInt32((int)2406, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_SHZ_GJ_BROAD_RESULT:
+                        case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN:
                             ProtoWriter.WriteInt32((int)2407, dest);
                             break;
                         // Because of the default check above, this value never gets this far, so
                         // this case is not reached when called from this method.
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_GOLD_1126_STATUS_CHANGED:
+                        case global::com.tortemex.game.protocol.game.UGHeader.UNION_CREATE:
                             ProtoWriter.WriteInt32((int)2501, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_GOLD_1126_SETTLEMENT_INFO:
+                        case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY:
                             ProtoWriter.WriteInt32((int)2502, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_GOLD_1126_BUZHU_REQ:
+                        case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST:
                             ProtoWriter.WriteInt32((int)2503, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_GOLD_1126_SETTLEMENT:
+                        case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE:
                             ProtoWriter.WriteInt32((int)2504, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_GOLD_1126_HEADERUID_CHANGE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.UNION_QUIT:
                             ProtoWriter.WriteInt32((int)2505, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_GOLD_1126_SERVER_SETTLEMENT:
+                        case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL:
                             ProtoWriter.WriteInt32((int)2506, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_GOLD_1126_BROAD_RESULT:
+                        case global::com.tortemex.game.protocol.game.UGHeader.UNION_KICK:
                             ProtoWriter.WriteInt32((int)2507, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_GOLD_KONGQUE_STATUS_CHANGED:
+                        case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT:
                             ProtoWriter.WriteInt32((int)2508, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_GOLD_KONGQUE_SETTLEMENT_INFO:
+                        case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE:
                             ProtoWriter.WriteInt32((int)2509, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_GOLD_KONGQUE_BUZHU_REQ:
+                        case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY:
                             ProtoWriter.WriteInt32((int)2510, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_GOLD_KONGQUE_SETTLEMENT:
+                        case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT:
                             ProtoWriter.WriteInt32((int)2511, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_GOLD_KONGQUE_HEADERUID_CHANGE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.UNION_DONATE:
                             ProtoWriter.WriteInt32((int)2512, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_GOLD_KONGQUE_SERVER_SETTLEMENT:
+                        case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO:
                             ProtoWriter.WriteInt32((int)2513, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_GOLD_KONGQUE_BROAD_RESULT:
+                        case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START:
                             ProtoWriter.WriteInt32((int)2514, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_GOLD_SHANGHAI_STATUS_CHANGED:
+                        case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH:
                             ProtoWriter.WriteInt32((int)2515, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_GOLD_SHANGHAI_SETTLEMENT_INFO:
+                        case global::com.tortemex.game.protocol.game.UGHeader.UNION_LIST:
                             ProtoWriter.WriteInt32((int)2516, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_GOLD_SHANGHAI_BUZHU_REQ:
+                        case global::com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH:
                             ProtoWriter.WriteInt32((int)2517, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_GOLD_SHANGHAI_SETTLEMENT:
+                        case global::com.tortemex.game.protocol.game.UGHeader.UNION_LOG:
                             ProtoWriter.WriteInt32((int)2518, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_GOLD_SHANGHAI_HEADERUID_CHANGE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.UNION_INFO:
                             ProtoWriter.WriteInt32((int)2519, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_GOLD_SHANGHAI_SERVER_SETTLEMENT:
+                        case global::com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST:
                             ProtoWriter.WriteInt32((int)2520, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_GOLD_SHANGHAI_BROAD_RESULT:
+                        case global::com.tortemex.game.protocol.game.UGHeader.UNION_RESET:
                             ProtoWriter.WriteInt32((int)2521, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_GOLD_HAIZEI_STATUS_CHANGED:
+                        case global::com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP:
                             ProtoWriter.WriteInt32((int)2522, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_GOLD_HAIZEI_SETTLEMENT_INFO:
+                        case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK:
                             ProtoWriter.WriteInt32((int)2523, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_GOLD_HAIZEI_BUZHU_REQ:
+                        case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO:
                             ProtoWriter.WriteInt32((int)2524, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_GOLD_HAIZEI_SETTLEMENT:
+                        case global::com.tortemex.game.protocol.game.UGHeader.UNION_DRAW:
                             ProtoWriter.WriteInt32((int)2525, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_GOLD_HAIZEI_HEADERUID_CHANGE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE:
                             ProtoWriter.WriteInt32((int)2526, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_GOLD_HAIZEI_SERVER_SETTLEMENT:
+                        case global::com.tortemex.game.protocol.game.UGHeader.UNION_READY:
                             ProtoWriter.WriteInt32((int)2527, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_GOLD_HAIZEI_BROAD_RESULT:
+                        case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO:
                             ProtoWriter.WriteInt32((int)2528, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_BCBM_STATUS_CHANGED:
+                        case global::com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER:
                             ProtoWriter.WriteInt32((int)2701, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_BCBM_BET_REQ:
+                        case global::com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE:
                             ProtoWriter.WriteInt32((int)2702, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_BCBM_SETTLEMENT_INFO:
+                        case global::com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL:
                             ProtoWriter.WriteInt32((int)2703, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_LAND_STATUS_CHANGED:
+                        case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE:
                             ProtoWriter.WriteInt32((int)2751, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_LAND_SHOW_LAND_LICENSE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE:
                             ProtoWriter.WriteInt32((int)2752, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_LAND_SHOW_BUFF_LICENSE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR:
                             ProtoWriter.WriteInt32((int)2753, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_LAND_SHOW_GAME_RESULT:
+                        case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE:
                             ProtoWriter.WriteInt32((int)2754, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_LAND_NEW_ROUND:
+                        case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL:
                             ProtoWriter.WriteInt32((int)2755, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_FRUIT_PRIVATE_SETTLEMENT_INFO:
+                        case global::com.tortemex.game.protocol.game.UGHeader.PVP_MATCH:
                             ProtoWriter.WriteInt32((int)2801, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_FRUIT_PRIVATE_SETTLEMENT_NOTIFY:
+                        case global::com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO:
                             ProtoWriter.WriteInt32((int)2802, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_FRUIT_PRIVATE_STATUS_CHANGED:
+                        case global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM:
                             ProtoWriter.WriteInt32((int)2803, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_FRUIT_PRIVATE_START:
+                        case global::com.tortemex.game.protocol.game.UGHeader.PVP_INFO:
                             ProtoWriter.WriteInt32((int)2804, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_FRUIT_HEADERUID_CHANGE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL:
                             ProtoWriter.WriteInt32((int)2805, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_FRUIT_SERVER_SETTLEMENT:
+                        case global::com.tortemex.game.protocol.game.UGHeader.PVP_QUIT:
                             ProtoWriter.WriteInt32((int)2806, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_FRUIT_BUFF_NOTIFY:
+                        case global::com.tortemex.game.protocol.game.UGHeader.PVP_REWARD:
                             ProtoWriter.WriteInt32((int)2807, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_FRUIT_PRIVATE_KING_NOTIFY:
+                        case global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON:
                             ProtoWriter.WriteInt32((int)2808, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_FRUIT_WINNER_NOTIFY:
+                        case global::com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST:
                             ProtoWriter.WriteInt32((int)2809, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_BRNN_PRIVATE_SETTLEMENT_INFO:
+                        case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL:
                             ProtoWriter.WriteInt32((int)2851, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_BRNN_PRIVATE_SETTLEMENT_NOTIFY:
+                        case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH:
                             ProtoWriter.WriteInt32((int)2852, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_BRNN_PRIVATE_STATUS_CHANGED:
+                        case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT:
                             ProtoWriter.WriteInt32((int)2853, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_BRNN_PRIVATE_START:
+                        case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST:
                             ProtoWriter.WriteInt32((int)2854, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_BRNN_HEADER_CHANGE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL:
                             ProtoWriter.WriteInt32((int)2855, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_BRNN_WAIST_CHANGE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET:
                             ProtoWriter.WriteInt32((int)2951, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_BRNN_MONEY_TOP:
+                        case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO:
                             ProtoWriter.WriteInt32((int)2952, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_BRNN_MONEY_DOWN:
+                        case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME:
                             ProtoWriter.WriteInt32((int)2953, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_BJCDF_PRIVATE_SETTLEMENT_INFO:
+                        case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP:
                             ProtoWriter.WriteInt32((int)3001, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_BJCDF_PRIVATE_SETTLEMENT_NOTIFY:
+                        case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME:
                             ProtoWriter.WriteInt32((int)3002, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_BJCDF_PRIVATE_STATUS_CHANGED:
+                        case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP:
                             ProtoWriter.WriteInt32((int)3003, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_BJCDF_PRIVATE_START:
+                        case global::com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE:
                             ProtoWriter.WriteInt32((int)3004, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_BJCDF_HEADER_CHANGE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK:
                             ProtoWriter.WriteInt32((int)3005, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_BJCDF_REFUSED_CHIP_IN:
+                        case global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD:
                             ProtoWriter.WriteInt32((int)3006, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_BJCDF_MONEY_TOP:
+                        case global::com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN:
                             ProtoWriter.WriteInt32((int)3007, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_WAR_PRIVATE_SETTLEMENT_INFO:
+                        case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START:
                             ProtoWriter.WriteInt32((int)3301, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_WAR_PRIVATE_SETTLEMENT_NOTIFY:
+                        case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH:
                             ProtoWriter.WriteInt32((int)3302, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_WAR_PRIVATE_STATUS_CHANGED:
+                        case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO:
                             ProtoWriter.WriteInt32((int)3303, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_WAR_PRIVATE_START:
+                        case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START:
                             ProtoWriter.WriteInt32((int)3304, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_WAR_HEADER_CHANGE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH:
                             ProtoWriter.WriteInt32((int)3305, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_WAR_REFUSED_CHIP_IN:
+                        case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO:
                             ProtoWriter.WriteInt32((int)3351, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_WAR_VIP_NOTIFY:
+                        case global::com.tortemex.game.protocol.game.UGHeader.MINE_INFO:
                             ProtoWriter.WriteInt32((int)3352, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_WAR_VIEW_ON:
+                        case global::com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO:
                             ProtoWriter.WriteInt32((int)3353, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_WAR_VIEW_OFF:
+                        case global::com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE:
                             ProtoWriter.WriteInt32((int)3354, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_WAR_LEVELUP_NOTIFY:
+                        case global::com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND:
                             ProtoWriter.WriteInt32((int)3355, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_WAR_LIMIT_NOTIFY:
+                        case global::com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP:
                             ProtoWriter.WriteInt32((int)3356, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_WAR_LIMIT_RESULT_NOTIFY:
+                        case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG:
                             ProtoWriter.WriteInt32((int)3357, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIPMENT_CHANGE_REQ:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN:
                             ProtoWriter.WriteInt32((int)5001, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIPMENT_CHANGE_RESPONSE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE:
                             ProtoWriter.WriteInt32((int)5002, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIPMENT_NEW_RESPONSE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY:
                             ProtoWriter.WriteInt32((int)5003, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIPMENT_ITEM_LIST_REQ:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET:
                             ProtoWriter.WriteInt32((int)5004, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIPMENT_ITEM_LIST_RESPONSE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM:
                             ProtoWriter.WriteInt32((int)5005, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIPMENT_MUZHI_FINISH_NOTIFY:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS:
                             ProtoWriter.WriteInt32((int)5006, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIPMENT_MUZHI_DEL_NOTIFY:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO:
                             ProtoWriter.WriteInt32((int)5007, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIPMENT_HECHENG_REQUEST:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON:
                             ProtoWriter.WriteInt32((int)5008, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIPMENT_HECHENG_RESPONE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN:
                             ProtoWriter.WriteInt32((int)5009, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIPMENT_SOULGEM_LIST_REQUEST:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST:
                             ProtoWriter.WriteInt32((int)5010, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIPMENT_SOULGEM_LIST_RESPONSE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT:
                             ProtoWriter.WriteInt32((int)5011, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIPMENT_XIANGQIAN_REQUEST:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH:
                             ProtoWriter.WriteInt32((int)5012, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIPMENT_XIANGQIAN_RESPONSE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC:
                             ProtoWriter.WriteInt32((int)5013, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIPMENT_REMOVE_SOULGEM_REQUEST:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET:
                             ProtoWriter.WriteInt32((int)5014, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIPMENT_REMOVE_SOULGEM_RESPONSE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET:
                             ProtoWriter.WriteInt32((int)5015, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIPMENT_REFINE_REQUEST:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP:
                             ProtoWriter.WriteInt32((int)5016, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIPMENT_REFINE_RESPONSE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION:
                             ProtoWriter.WriteInt32((int)5017, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIPMENT_REFINE_PREVIEW_REQUEST:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT:
                             ProtoWriter.WriteInt32((int)5018, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIPMENT_REFINE_PREVIEW_RESPONSE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND:
                             ProtoWriter.WriteInt32((int)5019, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIPMENT_REPERTORY_INFO_REQUEST:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH:
                             ProtoWriter.WriteInt32((int)5020, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIPMENT_REPERTORY_INFO_RESPONSE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG:
                             ProtoWriter.WriteInt32((int)5021, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIPMENT_GET_EQUIPMENT_REQUEST:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING:
                             ProtoWriter.WriteInt32((int)5022, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIPMENT_GET_EQUIPMENT_RESPONSE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST:
                             ProtoWriter.WriteInt32((int)5024, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIPMENT_SHOP_ITEM_LIST_REQUEST:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO:
                             ProtoWriter.WriteInt32((int)5025, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIPMENT_SHOP_ITEM_LIST_RESPONSE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO:
                             ProtoWriter.WriteInt32((int)5026, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIPMENT_LOTRECORD_REQUEST:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC:
                             ProtoWriter.WriteInt32((int)5027, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIPMENT_LOTRECORD_RESPONSE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY:
                             ProtoWriter.WriteInt32((int)5028, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIPMENT_LOTLIST_REQUEST:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT:
                             ProtoWriter.WriteInt32((int)5029, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIPMENT_LOTLIST_RESPONSE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE:
                             ProtoWriter.WriteInt32((int)5030, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIPMENT_SHOP_PURCHASE_REQUEST:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET:
                             ProtoWriter.WriteInt32((int)5031, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIPMENT_SHOP_PURCHASE_RESPONSE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP:
                             ProtoWriter.WriteInt32((int)5032, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIPMENT_SHOP_SELL_REQUEST:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
                             ProtoWriter.WriteInt32((int)5033, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIPMENT_SHOP_SELL_RESPONSE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE:
                             ProtoWriter.WriteInt32((int)5034, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIPMENT_FASHION_FUSION_REQUEST:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
                             ProtoWriter.WriteInt32((int)5035, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIPMENT_FASHION_FUSION_RESPONSE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
                             ProtoWriter.WriteInt32((int)5036, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIPMENT_FIREWORK_REQUEST:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
                             ProtoWriter.WriteInt32((int)5037, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIPMENT_FIREWORK_RESPONSE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD:
                             ProtoWriter.WriteInt32((int)5038, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIPMENT_YOUHUA_REQUEST:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED:
                             ProtoWriter.WriteInt32((int)5039, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIPMENT_YOUHUA_RESPONSE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION:
                             ProtoWriter.WriteInt32((int)5040, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIPMENT_USE_WENZHIYUAN_REQUEST:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON:
                             ProtoWriter.WriteInt32((int)5041, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIPMENT_USE_WENZHIYUAN_RESPONSE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO:
                             ProtoWriter.WriteInt32((int)5042, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIPMENT_FUSION_REQUEST:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO:
                             ProtoWriter.WriteInt32((int)5043, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIPMENT_FUSION_RESPONSE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH:
                             ProtoWriter.WriteInt32((int)5044, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIPMENT_BEAUTY_REQUEST:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST:
                             ProtoWriter.WriteInt32((int)5045, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIPMENT_BEAUTY_RESPONSE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY:
                             ProtoWriter.WriteInt32((int)5046, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIPMENT_SMELT_REQUEST:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG:
                             ProtoWriter.WriteInt32((int)5047, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIPMENT_SMELT_RESPONSE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH:
                             ProtoWriter.WriteInt32((int)5048, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIPMENT_OPEN_PACKAGE_REQUEST:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE:
                             ProtoWriter.WriteInt32((int)5049, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIPMENT_OPEN_PACKAGE_RESPONSE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM:
                             ProtoWriter.WriteInt32((int)5050, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIPMENT_ANIMAL_CAP_REQUEST:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START:
                             ProtoWriter.WriteInt32((int)5051, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIPMENT_ANIMAL_CAP_RESPONSE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER:
                             ProtoWriter.WriteInt32((int)5052, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIPMENT_SPECIFY_UPGRADE_REQUEST:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT:
                             ProtoWriter.WriteInt32((int)5053, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIPMENT_SPECIFY_UPGRADE_RESPONSE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR:
                             ProtoWriter.WriteInt32((int)5054, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIPMENT_RUMOUR_HC_REQUEST:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
                             ProtoWriter.WriteInt32((int)5055, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIPMENT_RUMOUR_HC_RESPONSE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO:
                             ProtoWriter.WriteInt32((int)5056, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIPMENT_APPLY_EQUIPMENT_REQUEST:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION:
                             ProtoWriter.WriteInt32((int)5057, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIPMENT_APPLY_EQUIPMENT_RESPONSE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7:
                             ProtoWriter.WriteInt32((int)5058, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIPMENT_RUMOUR_INFO_REQUEST:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS:
                             ProtoWriter.WriteInt32((int)5059, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIPMENT_RUMOUR_INFO_RESPONSE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE:
                             ProtoWriter.WriteInt32((int)5060, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIP_CHANGE_SHORTCUT_REQUEST:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION:
                             ProtoWriter.WriteInt32((int)5100, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIP_CHANGE_SHORTCUT_RESPONSE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START:
                             ProtoWriter.WriteInt32((int)5101, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIP_REPLACE_EQUIP_REQUEST:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END:
                             ProtoWriter.WriteInt32((int)5102, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIP_REPLACE_EQUIP_RESPONSE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT:
                             ProtoWriter.WriteInt32((int)5103, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIP_CHANGE_NICKNAME_REQUEST:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST:
                             ProtoWriter.WriteInt32((int)5104, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIP_CHANGE_NICKNAME_RESPONSE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST:
                             ProtoWriter.WriteInt32((int)5105, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIP_REPAIR_REQUEST:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO:
                             ProtoWriter.WriteInt32((int)5106, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIP_REPAIR_RESPONSE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
                             ProtoWriter.WriteInt32((int)5107, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIP_REPAIR_ALL_REQUEST:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
                             ProtoWriter.WriteInt32((int)5108, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_EQUIP_REPAIR_ALL_RESPONSE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO:
                             ProtoWriter.WriteInt32((int)5109, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_DICE_NOTIFY:
+                        case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT:
                             ProtoWriter.WriteInt32((int)7001, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_DICE_REQUEST:
+                        case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH:
                             ProtoWriter.WriteInt32((int)7002, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_UGHEADER_DICE_RESPONSE:
+                        case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
                             ProtoWriter.WriteInt32((int)7003, dest);
                             break;
-                        case global::com.tortemex.game.protocol.game.UGHeader.MSG_EUGHEADER_CINIU_SETTLEMENT_INFO_BROAD:
+                        case global::com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP:
                             ProtoWriter.WriteInt32((int)9001, dest);
                             break;
                         // Any header value without a case above ends up here. A new UGHeader

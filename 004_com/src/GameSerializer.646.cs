@@ -9,7 +9,7 @@ public sealed partial class GameSerializer : TypeModel
     /// Only these codes are accepted as header values when field 1 is read. Any other integer makes
     /// Read throw, so a code the server adds must also be added here before it can be read.
     /// </summary>
-    private static readonly HashSet<int> KnownUGHeaderValues = new HashSet<int>
+    private static readonly HashSet<int> KnownUGHeaderValues_646 = new HashSet<int>
     {
         101, 102, 103, 104, 105, 106, 107, 108, 109, 110, 111,
         201, 202,
@@ -79,7 +79,7 @@ public sealed partial class GameSerializer : TypeModel
                     }
                     global::com.tortemex.game.protocol.game.UnionCreateResponse unionCreateResponse = obj;
                     int value = reader.ReadInt32();
-                    if (KnownUGHeaderValues.Contains(value))
+                    if (KnownUGHeaderValues_646.Contains(value))
                     {
                         header = (global::com.tortemex.game.protocol.game.UGHeader)value;
                     }

@@ -61,37 +61,37 @@ public sealed partial class GameSerializer : TypeModel
                 switch (num2)
                 {
                 case 101:
-                    ugheader = UGHeader.NONE_101;
+                    ugheader = UGHeader.LOGINOUT_LOGIN;
                     break;
                 case 102:
-                    ugheader = UGHeader.LOGIN_102;
+                    ugheader = UGHeader.LOGINOUT_LOGOUT;
                     break;
                 case 103:
-                    ugheader = UGHeader.BEGIN_MAP_103;
+                    ugheader = UGHeader.LOGINOUT_CREATE_ROLE;
                     break;
                 case 104:
-                    ugheader = UGHeader.CHAT_FRIEND_104;
+                    ugheader = UGHeader.LOGINOUT_ENTER_GAME;
                     break;
                 case 105:
-                    ugheader = UGHeader.ONLOGIN_NOTICE_105;
+                    ugheader = UGHeader.LOGINOUT_ACTIVE_SIGN;
                     break;
                 case 106:
-                    ugheader = UGHeader.LOGIN_HASH_106;
+                    ugheader = UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
                     break;
                 case 107:
-                    ugheader = UGHeader.SYNC_PING_107;
+                    ugheader = UGHeader.LOGINOUT_GET_SERVERTIME;
                     break;
                 case 108:
-                    ugheader = UGHeader.error_108;
+                    ugheader = UGHeader.LOGINOUT_LOGIN_REWARD;
                     break;
                 case 109:
-                    ugheader = UGHeader.SERVER_TIP_109;
+                    ugheader = UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
                     break;
                 case 110:
-                    ugheader = UGHeader.SERVER_COMMAND_110;
+                    ugheader = UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
                     break;
                 case 111:
-                    ugheader = UGHeader.SERVER_REALITY_111;
+                    ugheader = UGHeader.LOGINOUT_LOGIN_INFO_TEST;
                     break;
                 // A value outside 101–111 goes down the chain of nested defaults. The order of the
                 // blocks does not change the result, because no number appears in two blocks.
@@ -99,73 +99,73 @@ public sealed partial class GameSerializer : TypeModel
                     switch (num2)
                     {
                     case 201:
-                        ugheader = UGHeader.FRIEND_REFRESH_201;
+                        ugheader = UGHeader.BATTLE_END;
                         break;
                     case 202:
-                        ugheader = UGHeader.FRIEND_CHAT_202;
+                        ugheader = UGHeader.BATTLE_BEGIN;
                         break;
                     default:
                         switch (num2)
                         {
                         case 301:
-                            ugheader = UGHeader.BROADCAST_301;
+                            ugheader = UGHeader.CLIENT_ERROR_INFO;
                             break;
                         case 302:
-                            ugheader = UGHeader.WORLD_CHAT_302;
+                            ugheader = UGHeader.CLIENT_FPS;
                             break;
                         case 303:
-                            ugheader = UGHeader.SpecialWordsBroadcast_303;
+                            ugheader = UGHeader.CLIENT_LOADING;
                             break;
                         default:
                             switch (num2)
                             {
                             case 1001:
-                                ugheader = UGHeader.TEAM_SAVE_1001;
+                                ugheader = UGHeader.DUNGEON_BATTLESTART;
                                 break;
                             case 1002:
-                                ugheader = UGHeader.TEAM_DISBAND_1002;
+                                ugheader = UGHeader.DUNGEON_BATTLEFINISH;
                                 break;
                             case 1003:
-                                ugheader = UGHeader.TEAM_INVITE_1003;
+                                ugheader = UGHeader.DUNGEON_MOBUP;
                                 break;
                             case 1004:
-                                ugheader = UGHeader.TEAM_APPLY_1004;
+                                ugheader = UGHeader.DUNGEON_RESET;
                                 break;
                             case 1005:
-                                ugheader = UGHeader.TEAM_SEARCH_1005;
+                                ugheader = UGHeader.DUNGEON_REWARD;
                                 break;
                             default:
                                 switch (num2)
                                 {
                                 case 1101:
-                                    ugheader = UGHeader.TEAM_LIST_1101;
+                                    ugheader = UGHeader.ITEM_COMPOUND;
                                     break;
                                 case 1102:
-                                    ugheader = UGHeader.TEAM_VOICE_1102;
+                                    ugheader = UGHeader.ITEM_SELL;
                                     break;
                                 case 1103:
-                                    ugheader = UGHeader.TEAM_RESPONSE_1103;
+                                    ugheader = UGHeader.ITEM_USE;
                                     break;
                                 case 1104:
-                                    ugheader = UGHeader.TEAM_MEMBERS_1104;
+                                    ugheader = UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
                                     break;
                                 case 1105:
-                                    ugheader = UGHeader.TEAM_MEMBER_LOAD_1105;
+                                    ugheader = UGHeader.ITEM_EXCHANGE_INFO;
                                     break;
                                 default:
                                     switch (num2)
                                     {
                                     case 1201:
-                                        ugheader = UGHeader.TEAM_REMOVE_1201;
+                                        ugheader = UGHeader.HERO_SET_EQUIP;
                                         break;
                                     case 1202:
-                                        ugheader = UGHeader.TEAM_QUIT_1202;
+                                        ugheader = UGHeader.HERO_UPGRADE_SKILL;
                                         break;
                                     case 1203:
-                                        ugheader = UGHeader.TEAM_CHANGE_1203;
+                                        ugheader = UGHeader.HERO_UPGRADE_QUA;
                                         break;
                                     case 1204:
-                                        ugheader = UGHeader.TEAM_ONLINE_1204;
+                                        ugheader = UGHeader.HERO_UPGRADE_STAR;
                                         break;
                                     // 1205 is not listed in either neighbouring block, so a header
                                     // of 1205 falls through every level and throws.
@@ -173,238 +173,238 @@ public sealed partial class GameSerializer : TypeModel
                                         switch (num2)
                                         {
                                         case 1206:
-                                            ugheader = UGHeader.TEAM_TOKEN_1206;
+                                            ugheader = UGHeader.HERO_UPGRADE_LEVEL;
                                             break;
                                         case 1207:
-                                            ugheader = UGHeader.TEAM_LOGOUT_1207;
+                                            ugheader = UGHeader.HERO_CREATE;
                                             break;
                                         case 1208:
-                                            ugheader = UGHeader.TEAM_VOICE_CHAT_1208;
+                                            ugheader = UGHeader.HERO_SET_RUNE;
                                             break;
                                         case 1209:
-                                            ugheader = UGHeader.TEAM_PLEASE_1209;
+                                            ugheader = UGHeader.HERO_OFF_RUNE;
                                             break;
                                         case 1210:
-                                            ugheader = UGHeader.TEAM_CHANGE_POSE_1210;
+                                            ugheader = UGHeader.HERO_UPGRADE_RUNE;
                                             break;
                                         case 1211:
                                             // Each member name ends with the wire number it is
                                             // matched from. A new entry should keep that pairing
                                             // so the two stay readable side by side.
-                                            ugheader = UGHeader.TEAM_AGREE_1211;
+                                            ugheader = UGHeader.HERO_UPGRADE_TALENT;
                                             break;
                                         case 1212:
-                                            ugheader = UGHeader.TEAM_CLIENT_STATUS_1212;
+                                            ugheader = UGHeader.HERO_CHANGE_SHOW;
                                             break;
                                         default:
                                             switch (num2)
                                             {
                                             case 1301:
-                                                ugheader = UGHeader.TEAM_ENTER_MAP_1301;
+                                                ugheader = UGHeader.SHOP_DETAIL;
                                                 break;
                                             case 1302:
-                                                ugheader = UGHeader.TEAM_MATCH_1302;
+                                                ugheader = UGHeader.SHOP_BUY;
                                                 break;
                                             case 1303:
-                                                ugheader = UGHeader.TEAM_LEAVE_MAP_1303;
+                                                ugheader = UGHeader.SHOP_REFRESH;
                                                 break;
                                             default:
                                                 switch (num2)
                                                 {
                                                 case 1401:
-                                                    ugheader = UGHeader.BEGIN_PVE_1401;
+                                                    ugheader = UGHeader.LETT_QUERY_LIST;
                                                     break;
                                                 case 1402:
-                                                    ugheader = UGHeader.END_PVE_1402;
+                                                    ugheader = UGHeader.LETT_READ;
                                                     break;
                                                 case 1403:
-                                                    ugheader = UGHeader.QUIT_PVE_1403;
+                                                    ugheader = UGHeader.LETT_ATTACHED;
                                                     break;
                                                 default:
                                                     switch (num2)
                                                     {
                                                     case 1501:
-                                                        ugheader = UGHeader.PVE_MOVE_1501;
+                                                        ugheader = UGHeader.JJC_OPEN;
                                                         break;
                                                     case 1502:
-                                                        ugheader = UGHeader.PVE_ACTION_1502;
+                                                        ugheader = UGHeader.JJC_REFRESH;
                                                         break;
                                                     case 1503:
-                                                        ugheader = UGHeader.PVE_ROLES_1503;
+                                                        ugheader = UGHeader.JJC_BATTLE;
                                                         break;
                                                     case 1504:
-                                                        ugheader = UGHeader.PVE_LOAD_ROLE_1504;
+                                                        ugheader = UGHeader.JJC_BUY_COUNT;
                                                         break;
                                                     case 1505:
-                                                        ugheader = UGHeader.PVE_BATTLE_REQ_1505;
+                                                        ugheader = UGHeader.JJC_CLEAR_CD;
                                                         break;
                                                     case 1506:
-                                                        ugheader = UGHeader.PVE_BATTLE_RES_1506;
+                                                        ugheader = UGHeader.JJC_SET_DEFEND;
                                                         break;
                                                     case 1507:
-                                                        ugheader = UGHeader.PVE_MOVE_SYNC_1507;
+                                                        ugheader = UGHeader.JJC_LOG_LIST;
                                                         break;
                                                     default:
                                                         switch (num2)
                                                         {
                                                         case 1601:
-                                                            ugheader = UGHeader.QUEUE_JOIN_1601;
+                                                            ugheader = UGHeader.TASK_ACCEPT;
                                                             break;
                                                         case 1602:
-                                                            ugheader = UGHeader.QUEUE_QUIT_1602;
+                                                            ugheader = UGHeader.TASK_GIVE_UP;
                                                             break;
                                                         case 1603:
-                                                            ugheader = UGHeader.QUEUE_CHANGE_1603;
+                                                            ugheader = UGHeader.TASK_FINISH;
                                                             break;
                                                         case 1604:
-                                                            ugheader = UGHeader.QUEUE_AGREE_1604;
+                                                            ugheader = UGHeader.TASK_DAILY_OPEN;
                                                             break;
                                                         case 1605:
-                                                            ugheader = UGHeader.QUEUE_ONLINE_1605;
+                                                            ugheader = UGHeader.TASK_DAILY_REWARD;
                                                             break;
                                                         case 1606:
-                                                            ugheader = UGHeader.QUEUE_USERSTAT_1606;
+                                                            ugheader = UGHeader.TASK_DAILY_SCORE;
                                                             break;
                                                         case 1607:
-                                                            ugheader = UGHeader.QUEUE_BAN_1607;
+                                                            ugheader = UGHeader.TASK_LIMIT_INFO;
                                                             break;
                                                         case 1608:
-                                                            ugheader = UGHeader.QUEUE_ALLOW_1608;
+                                                            ugheader = UGHeader.TASK_LIMIT_REWARD;
                                                             break;
                                                         case 1609:
-                                                            ugheader = UGHeader.QUEUE_ALLOW_TIMEOUT_1609;
+                                                            ugheader = UGHeader.TASK_LIMIT_CHECK;
                                                             break;
                                                         case 1610:
-                                                            ugheader = UGHeader.QUEUE_PREPARE_1610;
+                                                            ugheader = UGHeader.TASK_HERO_ACCEPT;
                                                             break;
                                                         case 1611:
-                                                            ugheader = UGHeader.QUEUE_TRUTH_JOIN_1611;
+                                                            ugheader = UGHeader.TASK_HERO_GIVE_UP;
                                                             break;
                                                         case 1612:
-                                                            ugheader = UGHeader.QUEUE_TRUTH_CANCEL_1612;
+                                                            ugheader = UGHeader.TASK_HERO_FINISH;
                                                             break;
                                                         case 1613:
-                                                            ugheader = UGHeader.QUEUE_PLEASE_1613;
+                                                            ugheader = UGHeader.TASK_DRAW_DAY7;
                                                             break;
                                                         case 1614:
-                                                            ugheader = UGHeader.QUEUE_VOICE_CHAT_1614;
+                                                            ugheader = UGHeader.ACHIEVE_FINISH;
                                                             break;
                                                         default:
                                                             switch (num2)
                                                             {
                                                             case 1701:
-                                                                ugheader = UGHeader.DUNGEON_BEGIN_1701;
+                                                                ugheader = UGHeader.YUANZHENG_OPEN;
                                                                 break;
                                                             case 1702:
-                                                                ugheader = UGHeader.DUNGEON_MOVE_1702;
+                                                                ugheader = UGHeader.YUANZHENG_RESET;
                                                                 break;
                                                             case 1703:
-                                                                ugheader = UGHeader.DUNGEON_REALITY_1703;
+                                                                ugheader = UGHeader.YUANZHENG_REWARD;
                                                                 break;
                                                             case 1704:
-                                                                ugheader = UGHeader.DUNGEON_BATTLE_1704;
+                                                                ugheader = UGHeader.YUANZHENG_BATTLESTART;
                                                                 break;
                                                             case 1705:
-                                                                ugheader = UGHeader.DUNGEON_RESULT_1705;
+                                                                ugheader = UGHeader.YUANZHENG_BATTLEFINISH;
                                                                 break;
                                                             default:
                                                                 switch (num2)
                                                                 {
                                                                 case 1801:
-                                                                    ugheader = UGHeader.GM_COMMAND_1801;
+                                                                    ugheader = UGHeader.DRAW_BASE;
                                                                     break;
                                                                 case 1802:
-                                                                    ugheader = UGHeader.GM_COMMAND_USER_1802;
+                                                                    ugheader = UGHeader.DRAW_BUY;
                                                                     break;
                                                                 default:
                                                                     switch (num2)
                                                                     {
                                                                     case 1901:
-                                                                        ugheader = UGHeader.PVP_HANG_1901;
+                                                                        ugheader = UGHeader.RES_BUY;
                                                                         break;
                                                                     default:
                                                                         switch (num2)
                                                                         {
                                                                         case 1951:
-                                                                            ugheader = UGHeader.UNION_CREATE_1951;
+                                                                            ugheader = UGHeader.TOP_JJC_REAL;
                                                                             break;
                                                                         case 1952:
-                                                                            ugheader = UGHeader.UNION_FIRE_1952;
+                                                                            ugheader = UGHeader.TOP_JJC_DELAY;
                                                                             break;
                                                                         case 1953:
-                                                                            ugheader = UGHeader.UNION_APPLY_1953;
+                                                                            ugheader = UGHeader.TOP_COMBAT;
                                                                             break;
                                                                         case 1954:
-                                                                            ugheader = UGHeader.UNION_SEARCH_1954;
+                                                                            ugheader = UGHeader.TOP_PVP;
                                                                             break;
                                                                         case 1955:
-                                                                            ugheader = UGHeader.UNION_LIST_1955;
+                                                                            ugheader = UGHeader.TOP_UP_RANK_INFO;
                                                                             break;
                                                                         case 1956:
-                                                                            ugheader = UGHeader.UNION_CONTRIBUTE_1956;
+                                                                            ugheader = UGHeader.UNION_COMBAT_RANK_INFO;
                                                                             break;
                                                                         default:
                                                                             switch (num2)
                                                                             {
                                                                             case 2001:
-                                                                                ugheader = UGHeader.UNION_TPS_2001;
+                                                                                ugheader = UGHeader.LOTTERY_INFO;
                                                                                 break;
                                                                             case 2002:
-                                                                                ugheader = UGHeader.UNION_TPS_0_2002;
+                                                                                ugheader = UGHeader.LOTTERY_GOLD_FREE;
                                                                                 break;
                                                                             case 2003:
-                                                                                ugheader = UGHeader.UNION_TPS_5_2003;
+                                                                                ugheader = UGHeader.LOTTERY_GOLD;
                                                                                 break;
                                                                             case 2004:
-                                                                                ugheader = UGHeader.UNION_TPS_10_2004;
+                                                                                ugheader = UGHeader.LOTTERY_GOLD10;
                                                                                 break;
                                                                             case 2005:
-                                                                                ugheader = UGHeader.UNION_TPS_20_2005;
+                                                                                ugheader = UGHeader.LOTTERY_DIAMOND_FREE;
                                                                                 break;
                                                                             case 2006:
-                                                                                ugheader = UGHeader.UNION_TPS_GIFT_2006;
+                                                                                ugheader = UGHeader.LOTTERY_DIAMOND;
                                                                                 break;
                                                                             case 2007:
-                                                                                ugheader = UGHeader.UNION_TPS_TOP_2007;
+                                                                                ugheader = UGHeader.LOTTERY_DIAMOND10;
                                                                                 break;
                                                                             case 2008:
-                                                                                ugheader = UGHeader.UNION_TPS_STATUS_2008;
+                                                                                ugheader = UGHeader.LOTTERY_TREASURE_CHEST;
                                                                                 break;
                                                                             case 2009:
-                                                                                ugheader = UGHeader.UNION_TPS_STATUS_BUY_2009;
+                                                                                ugheader = UGHeader.LOTTERY_TREASURE_RUNE;
                                                                                 break;
                                                                             case 2010:
-                                                                                ugheader = UGHeader.UNION_TPS_TOLIST_2010;
+                                                                                ugheader = UGHeader.LOTTERY_SUM_TREASURE;
                                                                                 break;
                                                                             default:
                                                                                 switch (num2)
                                                                                 {
                                                                                 case 2051:
-                                                                                    ugheader = UGHeader.UNION_SIGN_2051;
+                                                                                    ugheader = UGHeader.GUIDE_FINISH;
                                                                                     break;
                                                                                 case 2052:
-                                                                                    ugheader = UGHeader.UNION_SIGN_AWARD_2052;
+                                                                                    ugheader = UGHeader.SCENARIO_FINISH;
                                                                                     break;
                                                                                 default:
                                                                                     switch (num2)
                                                                                     {
                                                                                     case 2061:
-                                                                                        ugheader = UGHeader.UNION_CAMP_2061;
+                                                                                        ugheader = UGHeader.VIP_GET_GIFT;
                                                                                         break;
                                                                                     case 2062:
-                                                                                        ugheader = UGHeader.UNION_CAMP_JOIN_2062;
+                                                                                        ugheader = UGHeader.VIP_GET_FIRST;
                                                                                         break;
                                                                                     case 2063:
-                                                                                        ugheader = UGHeader.UNION_CAMP_EDIT_2063;
+                                                                                        ugheader = UGHeader.GET_IMPREST_NO;
                                                                                         break;
                                                                                     default:
                                                                                         switch (num2)
                                                                                         {
                                                                                         case 2101:
-                                                                                            ugheader = UGHeader.CLIENT_CONFIG_LOAD_2101;
+                                                                                            ugheader = UGHeader.SALARY_INFO;
                                                                                             break;
                                                                                         case 2102:
-                                                                                            ugheader = UGHeader.CLIENT_CONFIG_SYNC_2102;
+                                                                                            ugheader = UGHeader.SALARY_OBTAIN;
                                                                                             break;
                                                                                         // 2153 is matched neither here nor in the next
                                                                                         // block, so it throws like any other unlisted
@@ -413,67 +413,67 @@ public sealed partial class GameSerializer : TypeModel
                                                                                             switch (num2)
                                                                                             {
                                                                                             case 2151:
-                                                                                                ugheader = UGHeader.DATA_LOAD_2151;
+                                                                                                ugheader = UGHeader.POWER_ADD;
                                                                                                 break;
                                                                                             case 2152:
-                                                                                                ugheader = UGHeader.DATA_SAVE_2152;
+                                                                                                ugheader = UGHeader.AC_LEVEL;
                                                                                                 break;
                                                                                             default:
                                                                                                 switch (num2)
                                                                                                 {
                                                                                                 case 2154:
-                                                                                                    ugheader = UGHeader.ZIP_DATA_SAVE_2154;
+                                                                                                    ugheader = UGHeader.INACT_GROWTH_FUND_GAIN;
                                                                                                     break;
                                                                                                 case 2155:
-                                                                                                    ugheader = UGHeader.ZIP_FULL_DATA_SAVE_2155;
+                                                                                                    ugheader = UGHeader.INACT_GROWTH_FUND_BUY;
                                                                                                     break;
                                                                                                 default:
                                                                                                     switch (num2)
                                                                                                     {
                                                                                                     case 2201:
-                                                                                                        ugheader = UGHeader.TAVERN_GET_2201;
+                                                                                                        ugheader = UGHeader.CHAT_OPEN;
                                                                                                         break;
                                                                                                     case 2202:
-                                                                                                        ugheader = UGHeader.TAVERN_LOAD_2202;
+                                                                                                        ugheader = UGHeader.CHAT_CLOSE;
                                                                                                         break;
                                                                                                     case 2203:
-                                                                                                        ugheader = UGHeader.TAVERN_BATTLE_LIST_2203;
+                                                                                                        ugheader = UGHeader.CHAT_PUBLIC;
                                                                                                         break;
                                                                                                     case 2204:
-                                                                                                        ugheader = UGHeader.TAVERN_BATTLE_2204;
+                                                                                                        ugheader = UGHeader.CHAT_PRIVATE;
                                                                                                         break;
                                                                                                     case 2205:
-                                                                                                        ugheader = UGHeader.TAVERN_SEND_GIFT_2205;
+                                                                                                        ugheader = UGHeader.CHAT_OTHER_INFO;
                                                                                                         break;
                                                                                                     case 2206:
-                                                                                                        ugheader = UGHeader.TAVERN_RECEIVE_GIFT_2206;
+                                                                                                        ugheader = UGHeader.CHAT_UNION;
                                                                                                         break;
                                                                                                     default:
                                                                                                         switch (num2)
                                                                                                         {
                                                                                                         case 2301:
-                                                                                                            ugheader = UGHeader.EXCHANGE_ITEM_2301;
+                                                                                                            ugheader = UGHeader.FRIEND_LIST_INFO;
                                                                                                             break;
                                                                                                         case 2302:
-                                                                                                            ugheader = UGHeader.UPGRADE_ITEM_2302;
+                                                                                                            ugheader = UGHeader.FRIEND_OPERATION;
                                                                                                             break;
                                                                                                         case 2303:
-                                                                                                            ugheader = UGHeader.WASH_ITEM_2303;
+                                                                                                            ugheader = UGHeader.FRIEND_SEARCH;
                                                                                                             break;
                                                                                                         case 2304:
-                                                                                                            ugheader = UGHeader.RESTORE_ITEM_2304;
+                                                                                                            ugheader = UGHeader.FRIEND_RECOMMEND;
                                                                                                             break;
                                                                                                         case 2305:
-                                                                                                            ugheader = UGHeader.CONSUME_ITEM_2305;
+                                                                                                            ugheader = UGHeader.FRIEND_MANA_SEND;
                                                                                                             break;
                                                                                                         case 2306:
-                                                                                                            ugheader = UGHeader.SELL_ITEM_2306;
+                                                                                                            ugheader = UGHeader.FRIEND_MANA_DRAW;
                                                                                                             break;
                                                                                                         case 2307:
-                                                                                                            ugheader = UGHeader.CASTING_ITEM_2307;
+                                                                                                            ugheader = UGHeader.FRIEND_JJC_INFO;
                                                                                                             break;
                                                                                                         case 2308:
-                                                                                                            ugheader = UGHeader.CLAIM_ITEM_2308;
+                                                                                                            ugheader = UGHeader.FRIEND_BATTLE;
                                                                                                             break;
                                                                                                         default:
                                                                                                             // This level holds the single value 2351. Any other
@@ -482,31 +482,31 @@ public sealed partial class GameSerializer : TypeModel
                                                                                                             switch (num2)
                                                                                                             {
                                                                                                             case 2351:
-                                                                                                                ugheader = UGHeader.PIXIU_REMOVE_2351;
+                                                                                                                ugheader = UGHeader.REDEEM_CODE_USE;
                                                                                                                 break;
                                                                                                             default:
                                                                                                                 switch (num2)
                                                                                                                 {
                                                                                                                 case 2401:
-                                                                                                                    ugheader = UGHeader.TALENT_NODE_ACTIVE_2401;
+                                                                                                                    ugheader = UGHeader.RUNE_BOSS_OPEN;
                                                                                                                     break;
                                                                                                                 case 2402:
-                                                                                                                    ugheader = UGHeader.TALENT_GET_2402;
+                                                                                                                    ugheader = UGHeader.RUNE_BOSS_INFO;
                                                                                                                     break;
                                                                                                                 case 2403:
-                                                                                                                    ugheader = UGHeader.TALENT_SP_ADD_2403;
+                                                                                                                    ugheader = UGHeader.RUNE_BOSS_BATTLE;
                                                                                                                     break;
                                                                                                                 case 2404:
-                                                                                                                    ugheader = UGHeader.TALENT_SP_REFRESH_2404;
+                                                                                                                    ugheader = UGHeader.RUNE_BOSS_REFRESH;
                                                                                                                     break;
                                                                                                                 case 2405:
-                                                                                                                    ugheader = UGHeader.TALENT_CHANGE_PAGE_2405;
+                                                                                                                    ugheader = UGHeader.RUNE_BOSS_GET_REWARD;
                                                                                                                     break;
                                                                                                                 case 2406:
-                                                                                                                    ugheader = UGHeader.TALENT_SP_RECOVER_2406;
+                                                                                                                    ugheader = UGHeader.RUNE_BOSS_CLEAR_CD;
                                                                                                                     break;
                                                                                                                 case 2407:
-                                                                                                                    ugheader = UGHeader.TALENT_SP_ALLOCATE_2407;
+                                                                                                                    ugheader = UGHeader.RUNE_BOSS_BUY_TOKEN;
                                                                                                                     break;
                                                                                                                 default:
                                                                                                                     // The largest block, 2501 through 2528 with no gaps.
@@ -515,244 +515,244 @@ public sealed partial class GameSerializer : TypeModel
                                                                                                                     switch (num2)
                                                                                                                     {
                                                                                                                     case 2501:
-                                                                                                                        ugheader = UGHeader.BUY_CRYSTAL_ITEM_2501;
+                                                                                                                        ugheader = UGHeader.UNION_CREATE;
                                                                                                                         break;
                                                                                                                     case 2502:
-                                                                                                                        ugheader = UGHeader.BUY_CRYSTAL_COUNT_ITEM_2502;
+                                                                                                                        ugheader = UGHeader.UNION_APPLY;
                                                                                                                         break;
                                                                                                                     case 2503:
-                                                                                                                        ugheader = UGHeader.UPDATE_CRYSTAL_2503;
+                                                                                                                        ugheader = UGHeader.UNION_APPLY_LIST;
                                                                                                                         break;
                                                                                                                     case 2504:
-                                                                                                                        ugheader = UGHeader.CRYSTALS_SWITCH_2504;
+                                                                                                                        ugheader = UGHeader.UNION_APPLY_HANDLE;
                                                                                                                         break;
                                                                                                                     case 2505:
-                                                                                                                        ugheader = UGHeader.CRYSTAL_GROUP_CHANGE_2505;
+                                                                                                                        ugheader = UGHeader.UNION_QUIT;
                                                                                                                         break;
                                                                                                                     case 2506:
-                                                                                                                        ugheader = UGHeader.UPGRADE_CRYSTAL_2506;
+                                                                                                                        ugheader = UGHeader.UNION_APPLY_CANCEL;
                                                                                                                         break;
                                                                                                                     case 2507:
-                                                                                                                        ugheader = UGHeader.AWAKE_CRYSTAL_2507;
+                                                                                                                        ugheader = UGHeader.UNION_KICK;
                                                                                                                         break;
                                                                                                                     case 2508:
-                                                                                                                        ugheader = UGHeader.INIT_CRYSTAL_GROUP_2508;
+                                                                                                                        ugheader = UGHeader.UNION_APPOINT;
                                                                                                                         break;
                                                                                                                     case 2509:
-                                                                                                                        ugheader = UGHeader.COMPOUP_INPUT_2509;
+                                                                                                                        ugheader = UGHeader.UNION_SET_NOTICE;
                                                                                                                         break;
                                                                                                                     case 2510:
-                                                                                                                        ugheader = UGHeader.COMPOUP_4_BAO_INPUT_2510;
+                                                                                                                        ugheader = UGHeader.UNION_SET_SUMMARY;
                                                                                                                         break;
                                                                                                                     case 2511:
-                                                                                                                        ugheader = UGHeader.COMPOUP_OUTPUT_2511;
+                                                                                                                        ugheader = UGHeader.UNION_SET_APPLY_LIMIT;
                                                                                                                         break;
                                                                                                                     case 2512:
-                                                                                                                        ugheader = UGHeader.COMPOUP_ACCUMULATE_INPUT_2512;
+                                                                                                                        ugheader = UGHeader.UNION_DONATE;
                                                                                                                         break;
                                                                                                                     case 2513:
-                                                                                                                        ugheader = UGHeader.COMPOUP_ACCUMULATE_INPUT_HIGH_2513;
+                                                                                                                        ugheader = UGHeader.UNION_DUNGEON_INFO;
                                                                                                                         break;
                                                                                                                     case 2514:
-                                                                                                                        ugheader = UGHeader.COMPOUP_ACCUMULATE_OUTPUT_2514;
+                                                                                                                        ugheader = UGHeader.UNION_DUNGEON_BATTLE_START;
                                                                                                                         break;
                                                                                                                     case 2515:
-                                                                                                                        ugheader = UGHeader.COMPOUP_ACCUMULATE_INPUT_LOW_2515;
+                                                                                                                        ugheader = UGHeader.UNION_DUNGEON_BATTLE_FINISH;
                                                                                                                         break;
                                                                                                                     case 2516:
-                                                                                                                        ugheader = UGHeader.COMPOUP_ACCUMULATE_INPUT_ACTIVE_2516;
+                                                                                                                        ugheader = UGHeader.UNION_LIST;
                                                                                                                         break;
                                                                                                                     case 2517:
-                                                                                                                        ugheader = UGHeader.COMPOUP_BUFF_MERGE_2517;
+                                                                                                                        ugheader = UGHeader.UNION_SEARCH;
                                                                                                                         break;
                                                                                                                     case 2518:
-                                                                                                                        ugheader = UGHeader.COMPOUP_REFINE_CHARGE_2518;
+                                                                                                                        ugheader = UGHeader.UNION_LOG;
                                                                                                                         break;
                                                                                                                     case 2519:
-                                                                                                                        ugheader = UGHeader.COMPOUP_REFINE_INPUT_2519;
+                                                                                                                        ugheader = UGHeader.UNION_INFO;
                                                                                                                         break;
                                                                                                                     case 2520:
-                                                                                                                        ugheader = UGHeader.COMPOUP_REFINE_REQUEST_2520;
+                                                                                                                        ugheader = UGHeader.UNION_MEMBER_LIST;
                                                                                                                         break;
                                                                                                                     case 2521:
-                                                                                                                        ugheader = UGHeader.COMPOUP_REFINE_RESPONSE_2521;
+                                                                                                                        ugheader = UGHeader.UNION_RESET;
                                                                                                                         break;
                                                                                                                     case 2522:
-                                                                                                                        ugheader = UGHeader.COMPOUP_BUFF_INPUT_2522;
+                                                                                                                        ugheader = UGHeader.UNION_SHOP_UP;
                                                                                                                         break;
                                                                                                                     case 2523:
-                                                                                                                        ugheader = UGHeader.COMPOUP_BUFF_MERGE_INPUT_2523;
+                                                                                                                        ugheader = UGHeader.UNION_DUNGEON_BATTLE_TICK;
                                                                                                                         break;
                                                                                                                     case 2524:
-                                                                                                                        ugheader = UGHeader.COMPOUP_PURIFY_RESULT_2524;
+                                                                                                                        ugheader = UGHeader.UNION_DUNGEON_CHAPTER_INFO;
                                                                                                                         break;
                                                                                                                     case 2525:
-                                                                                                                        ugheader = UGHeader.COMPOUP_EQUIP_INPUT_2525;
+                                                                                                                        ugheader = UGHeader.UNION_DRAW;
                                                                                                                         break;
                                                                                                                     case 2526:
-                                                                                                                        ugheader = UGHeader.COMPOUP_EQUIP_OUTPUT_2526;
+                                                                                                                        ugheader = UGHeader.UNION_DAMAGE;
                                                                                                                         break;
                                                                                                                     case 2527:
-                                                                                                                        ugheader = UGHeader.COMPOUP_REQ_2527;
+                                                                                                                        ugheader = UGHeader.UNION_READY;
                                                                                                                         break;
                                                                                                                     case 2528:
-                                                                                                                        ugheader = UGHeader.CRYSTAL_GROUP_RENAME_2528;
+                                                                                                                        ugheader = UGHeader.UNION_DUNGEON_DETAIL_INFO;
                                                                                                                         break;
                                                                                                                     default:
                                                                                                                         switch (num2)
                                                                                                                         {
                                                                                                                         case 2701:
-                                                                                                                            ugheader = UGHeader.SEEK_ADD_2701;
+                                                                                                                            ugheader = UGHeader.CITY_RDM_ONLINE_PLAYER;
                                                                                                                             break;
                                                                                                                         case 2702:
-                                                                                                                            ugheader = UGHeader.SEEK_CANCEL_2702;
+                                                                                                                            ugheader = UGHeader.CITY_CHANGE;
                                                                                                                             break;
                                                                                                                         case 2703:
-                                                                                                                            ugheader = UGHeader.SEEK_LIST_2703;
+                                                                                                                            ugheader = UGHeader.CITY_PLAYER_DETAIL;
                                                                                                                             break;
                                                                                                                         default:
                                                                                                                             switch (num2)
                                                                                                                             {
                                                                                                                             case 2751:
-                                                                                                                                ugheader = UGHeader.FOOD_LOAD_2751;
+                                                                                                                                ugheader = UGHeader.SUMMON_ENHANCE;
                                                                                                                                 break;
                                                                                                                             case 2752:
-                                                                                                                                ugheader = UGHeader.FOOD_INFO_2752;
+                                                                                                                                ugheader = UGHeader.SUMMON_IMPROVE;
                                                                                                                                 break;
                                                                                                                             case 2753:
-                                                                                                                                ugheader = UGHeader.FOOD_SAVE_2753;
+                                                                                                                                ugheader = UGHeader.SUMMON_UPGRADE_STAR;
                                                                                                                                 break;
                                                                                                                             case 2754:
-                                                                                                                                ugheader = UGHeader.FOOD_AWARD_2754;
+                                                                                                                                ugheader = UGHeader.SUMMON_CONVET_SOUL_STONE;
                                                                                                                                 break;
                                                                                                                             case 2755:
-                                                                                                                                ugheader = UGHeader.FOOD_TIMINGS_2755;
+                                                                                                                                ugheader = UGHeader.SUMMON_UPGRADE_SKILL;
                                                                                                                                 break;
                                                                                                                             default:
                                                                                                                                 switch (num2)
                                                                                                                                 {
                                                                                                                                 case 2801:
-                                                                                                                                    ugheader = UGHeader.NAME_UPDATE_2801;
+                                                                                                                                    ugheader = UGHeader.PVP_MATCH;
                                                                                                                                     break;
                                                                                                                                 case 2802:
-                                                                                                                                    ugheader = UGHeader.GENDER_UPDATE_2802;
+                                                                                                                                    ugheader = UGHeader.PVP_REMOVE_HERO;
                                                                                                                                     break;
                                                                                                                                 case 2803:
-                                                                                                                                    ugheader = UGHeader.SIGN_UPDATE_2803;
+                                                                                                                                    ugheader = UGHeader.PVP_SET_TEAM;
                                                                                                                                     break;
                                                                                                                                 case 2804:
-                                                                                                                                    ugheader = UGHeader.AVATAR_UPDATE_2804;
+                                                                                                                                    ugheader = UGHeader.PVP_INFO;
                                                                                                                                     break;
                                                                                                                                 case 2805:
-                                                                                                                                    ugheader = UGHeader.FACE_UPDATE_2805;
+                                                                                                                                    ugheader = UGHeader.PVP_CANCEL;
                                                                                                                                     break;
                                                                                                                                 case 2806:
-                                                                                                                                    ugheader = UGHeader.SHOW_TYPE_UPDATE_2806;
+                                                                                                                                    ugheader = UGHeader.PVP_QUIT;
                                                                                                                                     break;
                                                                                                                                 case 2807:
-                                                                                                                                    ugheader = UGHeader.SHOW_DATA_UPDATE_2807;
+                                                                                                                                    ugheader = UGHeader.PVP_REWARD;
                                                                                                                                     break;
                                                                                                                                 case 2808:
-                                                                                                                                    ugheader = UGHeader.USER_COND_UPDATE_2808;
+                                                                                                                                    ugheader = UGHeader.PVP_SET_SUMMON;
                                                                                                                                     break;
                                                                                                                                 case 2809:
-                                                                                                                                    ugheader = UGHeader.CUSTOM_MISC_UPDATE_2809;
+                                                                                                                                    ugheader = UGHeader.PVP_LOG_LIST;
                                                                                                                                     break;
                                                                                                                                 default:
                                                                                                                                     switch (num2)
                                                                                                                                     {
                                                                                                                                     case 2851:
-                                                                                                                                        ugheader = UGHeader.CUSTOM_CHEI_ADD_2851;
+                                                                                                                                        ugheader = UGHeader.BATTLE_CASE_SKILL;
                                                                                                                                         break;
                                                                                                                                     case 2852:
-                                                                                                                                        ugheader = UGHeader.CUSTOM_CHEI_DEL_2852;
+                                                                                                                                        ugheader = UGHeader.BATTLE_CLIENT_PLAY_FINISH;
                                                                                                                                         break;
                                                                                                                                     case 2853:
-                                                                                                                                        ugheader = UGHeader.CUSTOM_CHEI_UPD_2853;
+                                                                                                                                        ugheader = UGHeader.BATTLE_EXIT;
                                                                                                                                         break;
                                                                                                                                     case 2854:
-                                                                                                                                        ugheader = UGHeader.CUSTOM_CHEI_LOAD_2854;
+                                                                                                                                        ugheader = UGHeader.BATTLE_START_TEST;
                                                                                                                                         break;
                                                                                                                                     case 2855:
-                                                                                                                                        ugheader = UGHeader.CUSTOM_CHEI_NEW_2855;
+                                                                                                                                        ugheader = UGHeader.BATTLE_SUMMON_CALL;
                                                                                                                                         break;
                                                                                                                                     default:
                                                                                                                                         switch (num2)
                                                                                                                                         {
                                                                                                                                         case 2951:
-                                                                                                                                            ugheader = UGHeader.ACHI_GET_2951;
+                                                                                                                                            ugheader = UGHeader.PLAYER_WORD_SET;
                                                                                                                                             break;
                                                                                                                                         case 2952:
-                                                                                                                                            ugheader = UGHeader.ACHI_AWARD_2952;
+                                                                                                                                            ugheader = UGHeader.PLAYER_INFO;
                                                                                                                                             break;
                                                                                                                                         case 2953:
-                                                                                                                                            ugheader = UGHeader.ACHI_LOCK_2953;
+                                                                                                                                            ugheader = UGHeader.PLAYER_CHANGE_NAME;
                                                                                                                                             break;
                                                                                                                                         default:
                                                                                                                                             switch (num2)
                                                                                                                                             {
                                                                                                                                             case 3001:
-                                                                                                                                                ugheader = UGHeader.PERSONAL_MAIL_3001;
+                                                                                                                                                ugheader = UGHeader.OPACT_CUMULATIVE_TOP_UP;
                                                                                                                                                 break;
                                                                                                                                             case 3002:
-                                                                                                                                                ugheader = UGHeader.SEND_PERSONAL_MAIL_3002;
+                                                                                                                                                ugheader = UGHeader.OPACT_CUMULATIVE_COMSUME;
                                                                                                                                                 break;
                                                                                                                                             case 3003:
-                                                                                                                                                ugheader = UGHeader.REMOVE_PERSONAL_MAIL_3003;
+                                                                                                                                                ugheader = UGHeader.OPACT_CONTINUE_TOP_UP;
                                                                                                                                                 break;
                                                                                                                                             case 3004:
-                                                                                                                                                ugheader = UGHeader.GLOBAL_MAIL_3004;
+                                                                                                                                                ugheader = UGHeader.OPACT_SLOT_MACHINE;
                                                                                                                                                 break;
                                                                                                                                             case 3005:
-                                                                                                                                                ugheader = UGHeader.REMOVE_GLOBAL_MAIL_3005;
+                                                                                                                                                ugheader = UGHeader.OPACT_DRAW_TOP_UP_RANK;
                                                                                                                                                 break;
                                                                                                                                             case 3006:
-                                                                                                                                                ugheader = UGHeader.READ_PERSONAL_MAIL_3006;
+                                                                                                                                                ugheader = UGHeader.OPACT_DRAW_REWARD;
                                                                                                                                                 break;
                                                                                                                                             case 3007:
-                                                                                                                                                ugheader = UGHeader.READ_GLOBAL_MAIL_3007;
+                                                                                                                                                ugheader = UGHeader.OPACT_OPEN;
                                                                                                                                                 break;
                                                                                                                                             default:
                                                                                                                                                 switch (num2)
                                                                                                                                                 {
                                                                                                                                                 case 3301:
-                                                                                                                                                    ugheader = UGHeader.QUERY_RACE_INFO_3301;
+                                                                                                                                                    ugheader = UGHeader.CASUAL_CIRCLE_START;
                                                                                                                                                     break;
                                                                                                                                                 case 3302:
-                                                                                                                                                    ugheader = UGHeader.RACE_INVITE_3302;
+                                                                                                                                                    ugheader = UGHeader.CASUAL_CIRCLE_FINISH;
                                                                                                                                                     break;
                                                                                                                                                 case 3303:
-                                                                                                                                                    ugheader = UGHeader.RACE_ENROLL_3303;
+                                                                                                                                                    ugheader = UGHeader.CASUAL_INFO;
                                                                                                                                                     break;
                                                                                                                                                 case 3304:
-                                                                                                                                                    ugheader = UGHeader.ENROLL_STATE_INFO_3304;
+                                                                                                                                                    ugheader = UGHeader.CASUAL_JUMP_START;
                                                                                                                                                     break;
                                                                                                                                                 case 3305:
-                                                                                                                                                    ugheader = UGHeader.RACE_HISTORY_3305;
+                                                                                                                                                    ugheader = UGHeader.CASUAL_JUMP_FINISH;
                                                                                                                                                     break;
                                                                                                                                                 default:
                                                                                                                                                     switch (num2)
                                                                                                                                                     {
                                                                                                                                                     case 3351:
-                                                                                                                                                        ugheader = UGHeader.RACE_READY_3351;
+                                                                                                                                                        ugheader = UGHeader.PLAYER_MINE_INFO;
                                                                                                                                                         break;
                                                                                                                                                     case 3352:
-                                                                                                                                                        ugheader = UGHeader.RACE_READY_SYNC_3352;
+                                                                                                                                                        ugheader = UGHeader.MINE_INFO;
                                                                                                                                                         break;
                                                                                                                                                     case 3353:
-                                                                                                                                                        ugheader = UGHeader.RACE_ENTER_3353;
+                                                                                                                                                        ugheader = UGHeader.MINE_DETAIL_INFO;
                                                                                                                                                         break;
                                                                                                                                                     case 3354:
-                                                                                                                                                        ugheader = UGHeader.RACE_READY_FINISH_3354;
+                                                                                                                                                        ugheader = UGHeader.MINE_BATTLE;
                                                                                                                                                         break;
                                                                                                                                                     case 3355:
-                                                                                                                                                        ugheader = UGHeader.RACE_RACE_DATA_3355;
+                                                                                                                                                        ugheader = UGHeader.MINE_SET_DEFEND;
                                                                                                                                                         break;
                                                                                                                                                     case 3356:
-                                                                                                                                                        ugheader = UGHeader.RACE_RACER_REQ_3356;
+                                                                                                                                                        ugheader = UGHeader.MINE_GIVE_UP;
                                                                                                                                                         break;
                                                                                                                                                     case 3357:
-                                                                                                                                                        ugheader = UGHeader.RACE_COUNTDOWN_REQ_3357;
+                                                                                                                                                        ugheader = UGHeader.PLAYER_MINE_LOG;
                                                                                                                                                         break;
                                                                                                                                                     default:
                                                                                                                                                         // 5001 through 5022. 5023 is matched neither here
@@ -760,70 +760,70 @@ public sealed partial class GameSerializer : TypeModel
                                                                                                                                                         switch (num2)
                                                                                                                                                         {
                                                                                                                                                         case 5001:
-                                                                                                                                                            ugheader = UGHeader.HERO_INFO_5001;
+                                                                                                                                                            ugheader = UGHeader.STC_REPEAT_LOGIN;
                                                                                                                                                             break;
                                                                                                                                                         case 5002:
-                                                                                                                                                            ugheader = UGHeader.HERO_LOAD_5002;
+                                                                                                                                                            ugheader = UGHeader.STC_PLAYER_RESOURCE;
                                                                                                                                                             break;
                                                                                                                                                         case 5003:
-                                                                                                                                                            ugheader = UGHeader.HERO_BATTLE_5003;
+                                                                                                                                                            ugheader = UGHeader.STC_PLAYER_PROPERTY;
                                                                                                                                                             break;
                                                                                                                                                         case 5004:
-                                                                                                                                                            ugheader = UGHeader.HERO_BATTLE_SYNC_5004;
+                                                                                                                                                            ugheader = UGHeader.STC_PLAYER_TARGET;
                                                                                                                                                             break;
                                                                                                                                                         case 5005:
-                                                                                                                                                            ugheader = UGHeader.HERO_FINISH_5005;
+                                                                                                                                                            ugheader = UGHeader.STC_PLAYER_ITEM;
                                                                                                                                                             break;
                                                                                                                                                         case 5006:
-                                                                                                                                                            ugheader = UGHeader.HERO_REALITY_5006;
+                                                                                                                                                            ugheader = UGHeader.STC_PLAYER_DEBRIS;
                                                                                                                                                             break;
                                                                                                                                                         case 5007:
-                                                                                                                                                            ugheader = UGHeader.HERO_HP_MP_5007;
+                                                                                                                                                            ugheader = UGHeader.STC_PLAYER_HERO;
                                                                                                                                                             break;
                                                                                                                                                         case 5008:
-                                                                                                                                                            ugheader = UGHeader.HERO_MENU_5008;
+                                                                                                                                                            ugheader = UGHeader.STC_PLAYER_DUNGEON;
                                                                                                                                                             break;
                                                                                                                                                         case 5009:
-                                                                                                                                                            ugheader = UGHeader.HERO_AGREE_5009;
+                                                                                                                                                            ugheader = UGHeader.STC_PLAYER_SIGN;
                                                                                                                                                             break;
                                                                                                                                                         case 5010:
-                                                                                                                                                            ugheader = UGHeader.HERO_PRESS_5010;
+                                                                                                                                                            ugheader = UGHeader.STC_PLAYER_TASK_LIST;
                                                                                                                                                             break;
                                                                                                                                                         case 5011:
-                                                                                                                                                            ugheader = UGHeader.HERO_BATTLE_END_5011;
+                                                                                                                                                            ugheader = UGHeader.STC_PLAYER_TASK_ACCEPT;
                                                                                                                                                             break;
                                                                                                                                                         case 5012:
-                                                                                                                                                            ugheader = UGHeader.BIG_TURN_END_5012;
+                                                                                                                                                            ugheader = UGHeader.STC_PLAYER_TASK_FINISH;
                                                                                                                                                             break;
                                                                                                                                                         case 5013:
-                                                                                                                                                            ugheader = UGHeader.SELECT_HERO_5013;
+                                                                                                                                                            ugheader = UGHeader.STC_PLAYER_TASK_PROC;
                                                                                                                                                             break;
                                                                                                                                                         case 5014:
-                                                                                                                                                            ugheader = UGHeader.GEN_GUEST_5014;
+                                                                                                                                                            ugheader = UGHeader.STC_PLAYER_HERO_GET;
                                                                                                                                                             break;
                                                                                                                                                         case 5015:
-                                                                                                                                                            ugheader = UGHeader.FIXME_ModeTeam_Plot_Hero_AI_Data_5015;
+                                                                                                                                                            ugheader = UGHeader.STC_PLAYER_ITEM_GET;
                                                                                                                                                             break;
                                                                                                                                                         case 5016:
-                                                                                                                                                            ugheader = UGHeader.FIXME_ModeTeam_Host_Hero_Information_5016;
+                                                                                                                                                            ugheader = UGHeader.STC_PLAYER_HERO_EXP;
                                                                                                                                                             break;
                                                                                                                                                         case 5017:
-                                                                                                                                                            ugheader = UGHeader.REWARD_HERO_5017;
+                                                                                                                                                            ugheader = UGHeader.STC_PLAYER_ACTION;
                                                                                                                                                             break;
                                                                                                                                                         case 5018:
-                                                                                                                                                            ugheader = UGHeader.COLLECT_TASK_FINISH_5018;
+                                                                                                                                                            ugheader = UGHeader.STC_PLAYER_NEW_LETT;
                                                                                                                                                             break;
                                                                                                                                                         case 5019:
-                                                                                                                                                            ugheader = UGHeader.HERO_TASK_FINISH_5019;
+                                                                                                                                                            ugheader = UGHeader.STC_PLAYER_JJC_DEFEND;
                                                                                                                                                             break;
                                                                                                                                                         case 5020:
-                                                                                                                                                            ugheader = UGHeader.EXPLORE_TASK_START_5020;
+                                                                                                                                                            ugheader = UGHeader.STC_PLAYER_GUIDE_FINISH;
                                                                                                                                                             break;
                                                                                                                                                         case 5021:
-                                                                                                                                                            ugheader = UGHeader.EXPLORE_TASK_LOAD_5021;
+                                                                                                                                                            ugheader = UGHeader.STC_PLAYER_SHOP_CONFIG;
                                                                                                                                                             break;
                                                                                                                                                         case 5022:
-                                                                                                                                                            ugheader = UGHeader.EXPLORE_TASK_FINISH_5022;
+                                                                                                                                                            ugheader = UGHeader.STC_PLAYER_SHOP_SHOWING;
                                                                                                                                                             break;
                                                                                                                                                         default:
                                                                                                                                                             // 5024 through 5060 with no gaps. 5061–5099 throw,
@@ -831,148 +831,148 @@ public sealed partial class GameSerializer : TypeModel
                                                                                                                                                             switch (num2)
                                                                                                                                                             {
                                                                                                                                                             case 5024:
-                                                                                                                                                                ugheader = UGHeader.HERO_VERSUS_IDS_5024;
+                                                                                                                                                                ugheader = UGHeader.STC_PLAYER_IMPREST;
                                                                                                                                                                 break;
                                                                                                                                                             case 5025:
-                                                                                                                                                                ugheader = UGHeader.HERO_VERSUS_ADD_5025;
+                                                                                                                                                                ugheader = UGHeader.STC_PLAYER_LOGINVO;
                                                                                                                                                                 break;
                                                                                                                                                             case 5026:
-                                                                                                                                                                ugheader = UGHeader.HERO_VERSUS_REMOVE_5026;
+                                                                                                                                                                ugheader = UGHeader.STC_PLAYER_SCENARIOVO;
                                                                                                                                                                 break;
                                                                                                                                                             case 5027:
-                                                                                                                                                                ugheader = UGHeader.HERO_VERSUS_LOAD_5027;
+                                                                                                                                                                ugheader = UGHeader.STC_PLAYER_TASK_DAILY_PROC;
                                                                                                                                                                 break;
                                                                                                                                                             case 5028:
-                                                                                                                                                                ugheader = UGHeader.HERO_VERSUS_GET_CD_5028;
+                                                                                                                                                                ugheader = UGHeader.STC_PLAYER_SALARY;
                                                                                                                                                                 break;
                                                                                                                                                             case 5029:
-                                                                                                                                                                ugheader = UGHeader.HERO_VERSUS_REFRESH_5029;
+                                                                                                                                                                ugheader = UGHeader.STC_PLAYER_CHAT;
                                                                                                                                                                 break;
                                                                                                                                                             case 5030:
-                                                                                                                                                                ugheader = UGHeader.HERO_VERSUS_RANK_5030;
+                                                                                                                                                                ugheader = UGHeader.STC_PLAYER_FRIEND_REMOVE;
                                                                                                                                                                 break;
                                                                                                                                                             case 5031:
-                                                                                                                                                                ugheader = UGHeader.FIXME_HeroOnly_FinishCurRound_5031;
+                                                                                                                                                                ugheader = UGHeader.STC_PLAYER_RUNE_GET;
                                                                                                                                                                 break;
                                                                                                                                                             case 5032:
-                                                                                                                                                                ugheader = UGHeader.HERO_ONLY_TOP_RANK_5032;
+                                                                                                                                                                ugheader = UGHeader.STC_PLAYER_RUNE_EXP;
                                                                                                                                                                 break;
                                                                                                                                                             case 5033:
-                                                                                                                                                                ugheader = UGHeader.HERO_ONLY_RESULT_5033;
+                                                                                                                                                                ugheader = UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
                                                                                                                                                                 break;
                                                                                                                                                             case 5034:
-                                                                                                                                                                ugheader = UGHeader.HERO_FILM_GET_5034;
+                                                                                                                                                                ugheader = UGHeader.STC_PLAYER_RUNE;
                                                                                                                                                                 break;
                                                                                                                                                             case 5035:
-                                                                                                                                                                ugheader = UGHeader.HERO_ONLY_LOAD_5035;
+                                                                                                                                                                ugheader = UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
                                                                                                                                                                 break;
                                                                                                                                                             case 5036:
-                                                                                                                                                                ugheader = UGHeader.HERO_ONLY_ADD_5036;
+                                                                                                                                                                ugheader = UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
                                                                                                                                                                 break;
                                                                                                                                                             case 5037:
-                                                                                                                                                                ugheader = UGHeader.HERO_ONLY_REMOVE_5037;
+                                                                                                                                                                ugheader = UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
                                                                                                                                                                 break;
                                                                                                                                                             case 5038:
-                                                                                                                                                                ugheader = UGHeader.HERO_ONLY_OTHER_PLAYER_5038;
+                                                                                                                                                                ugheader = UGHeader.STC_PLAYER_DUNGEON_REWARD;
                                                                                                                                                                 break;
                                                                                                                                                             case 5039:
-                                                                                                                                                                ugheader = UGHeader.HERO_ONLY_NPC_5039;
+                                                                                                                                                                ugheader = UGHeader.STC_PLAYER_TASK_LIMITED;
                                                                                                                                                                 break;
                                                                                                                                                             case 5040:
-                                                                                                                                                                ugheader = UGHeader.HERO_ONLY_CLEAR_5040;
+                                                                                                                                                                ugheader = UGHeader.STC_PLAYER_ENTER_UNION;
                                                                                                                                                                 break;
                                                                                                                                                             case 5041:
-                                                                                                                                                                ugheader = UGHeader.HERO_ONLY_INIT_OK_5041;
+                                                                                                                                                                ugheader = UGHeader.STC_PLAYER_GET_SUMMON;
                                                                                                                                                                 break;
                                                                                                                                                             case 5042:
-                                                                                                                                                                ugheader = UGHeader.HERO_ONLY_RESET_ROUND_5042;
+                                                                                                                                                                ugheader = UGHeader.STC_PLAYER_GET_HERO;
                                                                                                                                                                 break;
                                                                                                                                                             case 5043:
-                                                                                                                                                                ugheader = UGHeader.HERO_ONLY_FINISH_ALL_5043;
+                                                                                                                                                                ugheader = UGHeader.STC_PLAYER_TASK_HERO;
                                                                                                                                                                 break;
                                                                                                                                                             case 5044:
-                                                                                                                                                                ugheader = UGHeader.HERO_ONLY_READY_STATE_5044;
+                                                                                                                                                                ugheader = UGHeader.STC_PLAYER_TASK_HERO_FINISH;
                                                                                                                                                                 break;
                                                                                                                                                             case 5045:
-                                                                                                                                                                ugheader = UGHeader.ZST_INFO_5045;
+                                                                                                                                                                ugheader = UGHeader.STC_PLAYER_SUMMON_LIST;
                                                                                                                                                                 break;
                                                                                                                                                             case 5046:
-                                                                                                                                                                ugheader = UGHeader.ZST_INIT_5046;
+                                                                                                                                                                ugheader = UGHeader.STC_PLAYER_ACTIVITY;
                                                                                                                                                                 break;
                                                                                                                                                             case 5047:
-                                                                                                                                                                ugheader = UGHeader.ZST_LOAD_5047;
+                                                                                                                                                                ugheader = UGHeader.STC_UNION_NEW_LOG;
                                                                                                                                                                 break;
                                                                                                                                                             case 5048:
-                                                                                                                                                                ugheader = UGHeader.ZST_ADD_5048;
+                                                                                                                                                                ugheader = UGHeader.STC_PVP_MATCH;
                                                                                                                                                                 break;
                                                                                                                                                             case 5049:
-                                                                                                                                                                ugheader = UGHeader.ZST_REMOVE_5049;
+                                                                                                                                                                ugheader = UGHeader.STC_PVP_REMOVE;
                                                                                                                                                                 break;
                                                                                                                                                             case 5050:
-                                                                                                                                                                ugheader = UGHeader.ZST_CLEAR_5050;
+                                                                                                                                                                ugheader = UGHeader.STC_PVP_SETTEAM;
                                                                                                                                                                 break;
                                                                                                                                                             case 5051:
-                                                                                                                                                                ugheader = UGHeader.ZST_REFRESH_5051;
+                                                                                                                                                                ugheader = UGHeader.STC_PVP_SET_START;
                                                                                                                                                                 break;
                                                                                                                                                             case 5052:
-                                                                                                                                                                ugheader = UGHeader.FIXME_HeroOnlyZST_TopRank_5052;
+                                                                                                                                                                ugheader = UGHeader.STC_PVP_OVER;
                                                                                                                                                                 break;
                                                                                                                                                             case 5053:
-                                                                                                                                                                ugheader = UGHeader.ZST_RESULT_GET_5053;
+                                                                                                                                                                ugheader = UGHeader.STC_PVP_TIMEOUT;
                                                                                                                                                                 break;
                                                                                                                                                             case 5054:
-                                                                                                                                                                ugheader = UGHeader.ZST_HERO_GET_5054;
+                                                                                                                                                                ugheader = UGHeader.STC_PLAYER_HONOR;
                                                                                                                                                                 break;
                                                                                                                                                             case 5055:
-                                                                                                                                                                ugheader = UGHeader.ZST_INCR_LAYER_CACHE_5055;
+                                                                                                                                                                ugheader = UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
                                                                                                                                                                 break;
                                                                                                                                                             case 5056:
-                                                                                                                                                                ugheader = UGHeader.ZST_REWARD_5056;
+                                                                                                                                                                ugheader = UGHeader.STC_GAME_OPACT_INFO;
                                                                                                                                                                 break;
                                                                                                                                                             case 5057:
-                                                                                                                                                                ugheader = UGHeader.ZST_RANDOM_5057;
+                                                                                                                                                                ugheader = UGHeader.STC_PLAYER_KICK_UNION;
                                                                                                                                                                 break;
                                                                                                                                                             case 5058:
-                                                                                                                                                                ugheader = UGHeader.ZST_RANDOM_PLAYER_5058;
+                                                                                                                                                                ugheader = UGHeader.STC_PLAYER_TASK_DAY7;
                                                                                                                                                                 break;
                                                                                                                                                             case 5059:
-                                                                                                                                                                ugheader = UGHeader.ZST_PARTICLES_5059;
+                                                                                                                                                                ugheader = UGHeader.STC_PLAYER_MINE_MISS;
                                                                                                                                                                 break;
                                                                                                                                                             case 5060:
-                                                                                                                                                                ugheader = UGHeader.DEBUG_RACE_5060;
+                                                                                                                                                                ugheader = UGHeader.STC_PLAYER_ACHIEVE;
                                                                                                                                                                 break;
                                                                                                                                                             default:
                                                                                                                                                                 switch (num2)
                                                                                                                                                                 {
                                                                                                                                                                 case 5100:
-                                                                                                                                                                    ugheader = UGHeader.FIGHT_HELPERS_5100;
+                                                                                                                                                                    ugheader = UGHeader.STC_BATTLE_ACTION;
                                                                                                                                                                     break;
                                                                                                                                                                 case 5101:
-                                                                                                                                                                    ugheader = UGHeader.FIGHT_HELPERS_BIG_5101;
+                                                                                                                                                                    ugheader = UGHeader.STC_BATTLE_START;
                                                                                                                                                                     break;
                                                                                                                                                                 case 5102:
-                                                                                                                                                                    ugheader = UGHeader.GUILD_HELPERS_SMALL_5102;
+                                                                                                                                                                    ugheader = UGHeader.STC_BATTLE_END;
                                                                                                                                                                     break;
                                                                                                                                                                 case 5103:
-                                                                                                                                                                    ugheader = UGHeader.GUILD_HELPERS_BIG_5103;
+                                                                                                                                                                    ugheader = UGHeader.STC_JJC_BATTLE_RESULT;
                                                                                                                                                                     break;
                                                                                                                                                                 case 5104:
-                                                                                                                                                                    ugheader = UGHeader.CLIENT_PLOT_NOT_FINISHED_5104;
+                                                                                                                                                                    ugheader = UGHeader.STC_GAME_BROADCAST;
                                                                                                                                                                     break;
                                                                                                                                                                 case 5105:
-                                                                                                                                                                    ugheader = UGHeader.HINTER_CONDITION_5105;
+                                                                                                                                                                    ugheader = UGHeader.STC_SYSTEM_BROADCAST;
                                                                                                                                                                     break;
                                                                                                                                                                 case 5106:
-                                                                                                                                                                    ugheader = UGHeader.HINTER_CHECK_FILTER_5106;
+                                                                                                                                                                    ugheader = UGHeader.STC_PLAYER_IMPREST_NO;
                                                                                                                                                                     break;
                                                                                                                                                                 case 5107:
-                                                                                                                                                                    ugheader = UGHeader.HINTER_PROGRESS_5107;
+                                                                                                                                                                    ugheader = UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
                                                                                                                                                                     break;
                                                                                                                                                                 case 5108:
-                                                                                                                                                                    ugheader = UGHeader.QUERY_SERVER_TIME_5108;
+                                                                                                                                                                    ugheader = UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
                                                                                                                                                                     break;
                                                                                                                                                                 case 5109:
-                                                                                                                                                                    ugheader = UGHeader.SERVER_TIME_5109;
+                                                                                                                                                                    ugheader = UGHeader.STC_OPACT_INFO;
                                                                                                                                                                     break;
                                                                                                                                                                 default:
                                                                                                                                                                     // Last level. 7001–7003 and 9001 share one switch,
@@ -981,18 +981,18 @@ public sealed partial class GameSerializer : TypeModel
                                                                                                                                                                     switch (num2)
                                                                                                                                                                     {
                                                                                                                                                                     case 7001:
-                                                                                                                                                                        ugheader = UGHeader.NEWS_TIP_7001;
+                                                                                                                                                                        ugheader = UGHeader.GM_TASK_ACCEPT;
                                                                                                                                                                         break;
                                                                                                                                                                     case 7002:
-                                                                                                                                                                        ugheader = UGHeader.NEWS_FLICKER_7002;
+                                                                                                                                                                        ugheader = UGHeader.GM_TASK_FINISH;
                                                                                                                                                                         break;
                                                                                                                                                                     case 7003:
-                                                                                                                                                                        ugheader = UGHeader.NEWS_CLICK_7003;
+                                                                                                                                                                        ugheader = UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
                                                                                                                                                                         break;
                                                                                                                                                                     // 9001 is the highest accepted header. Anything
                                                                                                                                                                     // above it reaches the throw below.
                                                                                                                                                                     case 9001:
-                                                                                                                                                                        ugheader = UGHeader.AD_9001;
+                                                                                                                                                                        ugheader = UGHeader.STC_SERVER_STOP;
                                                                                                                                                                         break;
                                                                                                                                                                     default:
                                                                                                                                                                         // ThrowEnumException reports the UGHeader type and

@@ -1,7 +1,7 @@
 using System;
 using ProtoBuf;
 
-public sealed class GameSerializer : global::ProtoBuf.Meta.TypeModel {
+public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel {
 	/// <summary>
 	/// Fills the given instance, or creates one on the first field or at the end, so a message with
 	/// no fields still yields an object.

@@ -100,802 +100,802 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
                     // labels, not a numeric range, so a bounds check could not stand in for this
                     // switch.
                     case 101:
-                        val = UGHeader.UH_USER_INFO;
+                        val = UGHeader.LOGINOUT_LOGIN;
                         break;
                     case 102:
-                        val = UGHeader.UH_RANKLIST;
+                        val = UGHeader.LOGINOUT_LOGOUT;
                         break;
                     case 103:
-                        val = UGHeader.UH_RANK_RATE;
+                        val = UGHeader.LOGINOUT_CREATE_ROLE;
                         break;
                     case 104:
-                        val = UGHeader.UH_WORLDRANK;
+                        val = UGHeader.LOGINOUT_ENTER_GAME;
                         break;
                     case 105:
-                        val = UGHeader.UH_UNIONRANKLIST;
+                        val = UGHeader.LOGINOUT_ACTIVE_SIGN;
                         break;
                     case 106:
-                        val = UGHeader.UH_UNIONMEMBERRANK;
+                        val = UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
                         break;
                     case 107:
-                        val = UGHeader.UH_UNIONWAR_RANK;
+                        val = UGHeader.LOGINOUT_GET_SERVERTIME;
                         break;
                     case 108:
-                        val = UGHeader.UH_PK_RANK;
+                        val = UGHeader.LOGINOUT_LOGIN_REWARD;
                         break;
                     case 109:
-                        val = UGHeader.UH_BOSS_RANK;
+                        val = UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
                         break;
                     case 110:
-                        val = UGHeader.UH_CROSSRANK;
+                        val = UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
                         break;
                     case 111:
-                        val = UGHeader.UH_CROSSINFO;
+                        val = UGHeader.LOGINOUT_LOGIN_INFO_TEST;
                         break;
                     case 201:
-                        val = UGHeader.UH_HEARTBIT;
+                        val = UGHeader.BATTLE_END;
                         break;
                     case 202:
-                        val = UGHeader.UH_SETUSERID;
+                        val = UGHeader.BATTLE_BEGIN;
                         break;
                     case 301:
-                        val = UGHeader.UH_ONLINE_AWARD_GET;
+                        val = UGHeader.CLIENT_ERROR_INFO;
                         break;
                     case 302:
-                        val = UGHeader.UH_otherInfo;
+                        val = UGHeader.CLIENT_FPS;
                         break;
                     case 303:
-                        val = UGHeader.UH_BOSS_REMAIN;
+                        val = UGHeader.CLIENT_LOADING;
                         break;
                     case 1001:
-                        val = UGHeader.UH_ITEM_INFO;
+                        val = UGHeader.DUNGEON_BATTLESTART;
                         break;
                     case 1002:
-                        val = UGHeader.UH_USEITEM;
+                        val = UGHeader.DUNGEON_BATTLEFINISH;
                         break;
                     case 1003:
-                        val = UGHeader.UH_SPNUM;
+                        val = UGHeader.DUNGEON_MOBUP;
                         break;
                     case 1004:
-                        val = UGHeader.UH_USE_EXP_ITEM_RATE;
+                        val = UGHeader.DUNGEON_RESET;
                         break;
                     case 1005:
-                        val = UGHeader.UH_EXP_RATE_END_TIME;
+                        val = UGHeader.DUNGEON_REWARD;
                         break;
                     case 1101:
-                        val = UGHeader.UH_ROLEPROPERTY;
+                        val = UGHeader.ITEM_COMPOUND;
                         break;
                     case 1102:
-                        val = UGHeader.UH_ADDPOINT;
+                        val = UGHeader.ITEM_SELL;
                         break;
                     case 1103:
-                        val = UGHeader.UH_RESETPOINT;
+                        val = UGHeader.ITEM_USE;
                         break;
                     case 1104:
-                        val = UGHeader.UH_UPGRADESTAR;
+                        val = UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
                         break;
                     case 1105:
-                        val = UGHeader.UH_BAPTIZE;
+                        val = UGHeader.ITEM_EXCHANGE_INFO;
                         break;
                     case 1201:
-                        val = UGHeader.UH_COMMINFO;
+                        val = UGHeader.HERO_SET_EQUIP;
                         break;
                     case 1202:
-                        val = UGHeader.UH_CHANGECOMM;
+                        val = UGHeader.HERO_UPGRADE_SKILL;
                         break;
                     case 1203:
-                        val = UGHeader.UH_CHANGETATE;
+                        val = UGHeader.HERO_UPGRADE_QUA;
                         break;
                     case 1204:
-                        val = UGHeader.UH_OPENCOMMSOT;
+                        val = UGHeader.HERO_UPGRADE_STAR;
                         break;
                     case 1206:
-                        val = UGHeader.UH_COMM_SRIPINFO;
+                        val = UGHeader.HERO_UPGRADE_LEVEL;
                         break;
                     case 1207:
-                        val = UGHeader.UH_COMMITEMTASK;
+                        val = UGHeader.HERO_CREATE;
                         break;
                     case 1208:
-                        val = UGHeader.UH_COMM_EXCHANGE;
+                        val = UGHeader.HERO_SET_RUNE;
                         break;
                     case 1209:
-                        val = UGHeader.UH_COMM_INFO;
+                        val = UGHeader.HERO_OFF_RUNE;
                         break;
                     case 1210:
-                        val = UGHeader.UH_COMM_SURESP;
+                        val = UGHeader.HERO_UPGRADE_RUNE;
                         break;
                     case 1211:
-                        val = UGHeader.UH_COMM_5TIMES;
+                        val = UGHeader.HERO_UPGRADE_TALENT;
                         break;
                     case 1212:
-                        val = UGHeader.UH_COMM_BATTLE_ONE_KEY;
+                        val = UGHeader.HERO_CHANGE_SHOW;
                         break;
                     case 1301:
-                        val = UGHeader.UH_MOUNT_INFO;
+                        val = UGHeader.SHOP_DETAIL;
                         break;
                     case 1302:
-                        val = UGHeader.UH_MOUNT_UPGRADE;
+                        val = UGHeader.SHOP_BUY;
                         break;
                     case 1303:
-                        val = UGHeader.UH_MOUNT_EQUIP;
+                        val = UGHeader.SHOP_REFRESH;
                         break;
                     case 1401:
-                        val = UGHeader.UH_WING_INFO;
+                        val = UGHeader.LETT_QUERY_LIST;
                         break;
                     case 1402:
-                        val = UGHeader.UH_WING_RFastUpgrade;
+                        val = UGHeader.LETT_READ;
                         break;
                     case 1403:
-                        val = UGHeader.UH_WING_EQUIP;
+                        val = UGHeader.LETT_ATTACHED;
                         break;
                     case 1501:
-                        val = UGHeader.UH_SKILL_LIST;
+                        val = UGHeader.JJC_OPEN;
                         break;
                     case 1502:
-                        val = UGHeader.UH_SKILL_UPGRADE;
+                        val = UGHeader.JJC_REFRESH;
                         break;
                     case 1503:
-                        val = UGHeader.UH_SKILL_USE;
+                        val = UGHeader.JJC_BATTLE;
                         break;
                     case 1504:
-                        val = UGHeader.UH_SKILL_OPEN;
+                        val = UGHeader.JJC_BUY_COUNT;
                         break;
                     case 1505:
-                        val = UGHeader.UH_SKILL_3D;
+                        val = UGHeader.JJC_CLEAR_CD;
                         break;
                     case 1506:
-                        val = UGHeader.UH_ROLETRAIN_INFO;
+                        val = UGHeader.JJC_SET_DEFEND;
                         break;
                     case 1507:
-                        val = UGHeader.UH_ROLETRAIN_ATTR;
+                        val = UGHeader.JJC_LOG_LIST;
                         break;
                     case 1601:
-                        val = UGHeader.UH_HORSE_INFO;
+                        val = UGHeader.TASK_ACCEPT;
                         break;
                     case 1602:
-                        val = UGHeader.UH_HORSE_OPEN;
+                        val = UGHeader.TASK_GIVE_UP;
                         break;
                     case 1603:
-                        val = UGHeader.UH_HORSE_USE;
+                        val = UGHeader.TASK_FINISH;
                         break;
                     case 1604:
-                        val = UGHeader.UH_HORSE_GEM_UP;
+                        val = UGHeader.TASK_DAILY_OPEN;
                         break;
                     case 1605:
-                        val = UGHeader.UH_HORSE_ZHULING;
+                        val = UGHeader.TASK_DAILY_REWARD;
                         break;
                     case 1606:
-                        val = UGHeader.UH_HORSE_RESET;
+                        val = UGHeader.TASK_DAILY_SCORE;
                         break;
                     case 1607:
-                        val = UGHeader.UH_LANG_FORMULA;
+                        val = UGHeader.TASK_LIMIT_INFO;
                         break;
                     case 1608:
-                        val = UGHeader.UH_XINFA_INFO;
+                        val = UGHeader.TASK_LIMIT_REWARD;
                         break;
                     case 1609:
-                        val = UGHeader.UH_XINFA_OPEN;
+                        val = UGHeader.TASK_LIMIT_CHECK;
                         break;
                     case 1610:
-                        val = UGHeader.UH_XINFA_USE;
+                        val = UGHeader.TASK_HERO_ACCEPT;
                         break;
                     case 1611:
-                        val = UGHeader.UH_XINFA_UPGRADE;
+                        val = UGHeader.TASK_HERO_GIVE_UP;
                         break;
                     case 1612:
-                        val = UGHeader.UH_YUANQI_INFO;
+                        val = UGHeader.TASK_HERO_FINISH;
                         break;
                     case 1613:
-                        val = UGHeader.UH_YUANQI_UPGRADE;
+                        val = UGHeader.TASK_DRAW_DAY7;
                         break;
                     case 1614:
-                        val = UGHeader.UH_YUANQI_STEP;
+                        val = UGHeader.ACHIEVE_FINISH;
                         break;
                     case 1701:
-                        val = UGHeader.UH_EVENT_INFO;
+                        val = UGHeader.YUANZHENG_OPEN;
                         break;
                     case 1702:
-                        val = UGHeader.UH_LOTTERYA;
+                        val = UGHeader.YUANZHENG_RESET;
                         break;
                     case 1703:
-                        val = UGHeader.UH_LOTTERYD;
+                        val = UGHeader.YUANZHENG_REWARD;
                         break;
                     case 1704:
-                        val = UGHeader.UH_SENDFLOWER;
+                        val = UGHeader.YUANZHENG_BATTLESTART;
                         break;
                     case 1705:
-                        val = UGHeader.UH_SENDINGOT;
+                        val = UGHeader.YUANZHENG_BATTLEFINISH;
                         break;
                     case 1801:
-                        val = UGHeader.UH_WEEKCARD_INFO;
+                        val = UGHeader.DRAW_BASE;
                         break;
                     case 1802:
-                        val = UGHeader.UH_WEEKCARD_AWARD;
+                        val = UGHeader.DRAW_BUY;
                         break;
                     case 1901:
-                        val = UGHeader.UH_GUIDE_FRIEND_INFO;
+                        val = UGHeader.RES_BUY;
                         break;
                     case 1951:
-                        val = UGHeader.UH_WELFAREBUY_INFO;
+                        val = UGHeader.TOP_JJC_REAL;
                         break;
                     case 1952:
-                        val = UGHeader.UH_WELFAREBUY_BUY;
+                        val = UGHeader.TOP_JJC_DELAY;
                         break;
                     case 1953:
-                        val = UGHeader.UH_WELFAREBUY_LOGIN;
+                        val = UGHeader.TOP_COMBAT;
                         break;
                     case 1954:
-                        val = UGHeader.UH_FUND_AWARD;
+                        val = UGHeader.TOP_PVP;
                         break;
                     case 1955:
-                        val = UGHeader.UH_SPELL_LIST_GET;
+                        val = UGHeader.TOP_UP_RANK_INFO;
                         break;
                     case 1956:
-                        val = UGHeader.UH_FUND_INFO;
+                        val = UGHeader.UNION_COMBAT_RANK_INFO;
                         break;
                     case 2001:
-                        val = UGHeader.UH_GANG_INFO;
+                        val = UGHeader.LOTTERY_INFO;
                         break;
                     case 2002:
-                        val = UGHeader.UH_GANG_LIST;
+                        val = UGHeader.LOTTERY_GOLD_FREE;
                         break;
                     case 2003:
-                        val = UGHeader.UH_GANG_MEMBERINFO;
+                        val = UGHeader.LOTTERY_GOLD;
                         break;
                     case 2004:
-                        val = UGHeader.UH_GANG_CREATE;
+                        val = UGHeader.LOTTERY_GOLD10;
                         break;
                     case 2005:
-                        val = UGHeader.UH_GANG_APPLY;
+                        val = UGHeader.LOTTERY_DIAMOND_FREE;
                         break;
                     case 2006:
-                        val = UGHeader.UH_GANG_SURE;
+                        val = UGHeader.LOTTERY_DIAMOND;
                         break;
                     case 2007:
-                        val = UGHeader.UH_GANG_KICK;
+                        val = UGHeader.LOTTERY_DIAMOND10;
                         break;
                     case 2008:
-                        val = UGHeader.UH_GANG_EXIT;
+                        val = UGHeader.LOTTERY_TREASURE_CHEST;
                         break;
                     case 2009:
-                        val = UGHeader.UH_GANG_APPLYLIST;
+                        val = UGHeader.LOTTERY_TREASURE_RUNE;
                         break;
                     case 2010:
-                        val = UGHeader.UH_GANG_FIGHT_INFO;
+                        val = UGHeader.LOTTERY_SUM_TREASURE;
                         break;
                     case 2051:
-                        val = UGHeader.UH_USIUAL_GAMEGIFT;
+                        val = UGHeader.GUIDE_FINISH;
                         break;
                     case 2052:
-                        val = UGHeader.UH_HF_GAMEGIFT;
+                        val = UGHeader.SCENARIO_FINISH;
                         break;
                     case 2061:
-                        val = UGHeader.UH_UNION_INFO;
+                        val = UGHeader.VIP_GET_GIFT;
                         break;
                     case 2062:
-                        val = UGHeader.UH_UNION_MEMBERINFO;
+                        val = UGHeader.VIP_GET_FIRST;
                         break;
                     case 2063:
-                        val = UGHeader.UH_UNION_APPLY;
+                        val = UGHeader.GET_IMPREST_NO;
                         break;
                     case 2101:
-                        val = UGHeader.UH_HORSERACE_INFO;
+                        val = UGHeader.SALARY_INFO;
                         break;
                     case 2102:
-                        val = UGHeader.UH_HORSERACE_PLAYNUM;
+                        val = UGHeader.SALARY_OBTAIN;
                         break;
                     case 2151:
-                        val = UGHeader.UH_INVADE_INFO;
+                        val = UGHeader.POWER_ADD;
                         break;
                     case 2152:
-                        val = UGHeader.UH_INVADE_BUYTIME;
+                        val = UGHeader.AC_LEVEL;
                         break;
                     case 2154:
-                        val = UGHeader.UH_INVADE_INFOLIST;
+                        val = UGHeader.INACT_GROWTH_FUND_GAIN;
                         break;
                     case 2155:
-                        val = UGHeader.UH_INVADE_AUTO;
+                        val = UGHeader.INACT_GROWTH_FUND_BUY;
                         break;
                     case 2201:
-                        val = UGHeader.UH_14DAYS_LOGIN;
+                        val = UGHeader.CHAT_OPEN;
                         break;
                     case 2202:
-                        val = UGHeader.UH_7DAYS_ONLINE;
+                        val = UGHeader.CHAT_CLOSE;
                         break;
                     case 2203:
-                        val = UGHeader.UH_3DAYS_ONLINE;
+                        val = UGHeader.CHAT_PUBLIC;
                         break;
                     case 2204:
-                        val = UGHeader.UH_7DAYS_LOGIN;
+                        val = UGHeader.CHAT_PRIVATE;
                         break;
                     case 2205:
-                        val = UGHeader.UH_LEVEL_GIFT;
+                        val = UGHeader.CHAT_OTHER_INFO;
                         break;
                     case 2206:
-                        val = UGHeader.UH_REEXPLOITS;
+                        val = UGHeader.CHAT_UNION;
                         break;
                     case 2301:
-                        val = UGHeader.UH_DEMON_INFO;
+                        val = UGHeader.FRIEND_LIST_INFO;
                         break;
                     case 2302:
-                        val = UGHeader.UH_DEMON_TARGETINFO;
+                        val = UGHeader.FRIEND_OPERATION;
                         break;
                     case 2303:
-                        val = UGHeader.UH_DEMON_GETTARGETINFO;
+                        val = UGHeader.FRIEND_SEARCH;
                         break;
                     case 2304:
-                        val = UGHeader.UH_DEMON_INVADE;
+                        val = UGHeader.FRIEND_RECOMMEND;
                         break;
                     case 2305:
-                        val = UGHeader.UH_DEMON_AUTOINVADE;
+                        val = UGHeader.FRIEND_MANA_SEND;
                         break;
                     case 2306:
-                        val = UGHeader.UH_DEMON_REFRESH;
+                        val = UGHeader.FRIEND_MANA_DRAW;
                         break;
                     case 2307:
-                        val = UGHeader.UH_DEMON_INVADESTART;
+                        val = UGHeader.FRIEND_JJC_INFO;
                         break;
                     case 2308:
-                        val = UGHeader.UH_DEMON_INFORMATION;
+                        val = UGHeader.FRIEND_BATTLE;
                         break;
                     case 2351:
-                        val = UGHeader.UH_DEMONHOUR_INFO;
+                        val = UGHeader.REDEEM_CODE_USE;
                         break;
                     case 2401:
-                        val = UGHeader.UH_PETZA_EGG;
+                        val = UGHeader.RUNE_BOSS_OPEN;
                         break;
                     case 2402:
-                        val = UGHeader.UH_PETZA;
+                        val = UGHeader.RUNE_BOSS_INFO;
                         break;
                     case 2403:
-                        val = UGHeader.UH_PETZA_INFO;
+                        val = UGHeader.RUNE_BOSS_BATTLE;
                         break;
                     case 2404:
-                        val = UGHeader.UH_PETZA_USE;
+                        val = UGHeader.RUNE_BOSS_REFRESH;
                         break;
                     case 2405:
-                        val = UGHeader.UH_PETZA_BREAK;
+                        val = UGHeader.RUNE_BOSS_GET_REWARD;
                         break;
                     case 2406:
-                        val = UGHeader.UH_PETZA_CLEAR;
+                        val = UGHeader.RUNE_BOSS_CLEAR_CD;
                         break;
                     case 2407:
-                        val = UGHeader.UH_PETZA_REMOVE;
+                        val = UGHeader.RUNE_BOSS_BUY_TOKEN;
                         break;
                     case 2501:
-                        val = UGHeader.UH_TASK_INFO;
+                        val = UGHeader.UNION_CREATE;
                         break;
                     case 2502:
-                        val = UGHeader.UH_TASK_END;
+                        val = UGHeader.UNION_APPLY;
                         break;
                     case 2503:
-                        val = UGHeader.UH_TASK_TIME;
+                        val = UGHeader.UNION_APPLY_LIST;
                         break;
                     case 2504:
-                        val = UGHeader.UH_TASK_REFRESH;
+                        val = UGHeader.UNION_APPLY_HANDLE;
                         break;
                     case 2505:
-                        val = UGHeader.UH_TASK_FAST;
+                        val = UGHeader.UNION_QUIT;
                         break;
                     case 2506:
-                        val = UGHeader.UH_TASK_SPELL;
+                        val = UGHeader.UNION_APPLY_CANCEL;
                         break;
                     case 2507:
-                        val = UGHeader.UH_TASK_SPELLTASK;
+                        val = UGHeader.UNION_KICK;
                         break;
                     case 2508:
-                        val = UGHeader.UH_TASK_SPELLEND;
+                        val = UGHeader.UNION_APPOINT;
                         break;
                     case 2509:
-                        val = UGHeader.UH_TASK_SPELL_REFRESH;
+                        val = UGHeader.UNION_SET_NOTICE;
                         break;
                     case 2510:
-                        val = UGHeader.UH_TASK_SPELLTURN;
+                        val = UGHeader.UNION_SET_SUMMARY;
                         break;
                     case 2511:
-                        val = UGHeader.UH_TASK_SPELLCOURSE;
+                        val = UGHeader.UNION_SET_APPLY_LIMIT;
                         break;
                     case 2512:
-                        val = UGHeader.UH_SPELL_REPEATTIME;
+                        val = UGHeader.UNION_DONATE;
                         break;
                     case 2513:
-                        val = UGHeader.UH_TASK_SPELLDETY;
+                        val = UGHeader.UNION_DUNGEON_INFO;
                         break;
                     case 2514:
-                        val = UGHeader.UH_TASK_HIDDENINFO;
+                        val = UGHeader.UNION_DUNGEON_BATTLE_START;
                         break;
                     case 2515:
-                        val = UGHeader.UH_TASK_HIDDENFIND;
+                        val = UGHeader.UNION_DUNGEON_BATTLE_FINISH;
                         break;
                     case 2516:
-                        val = UGHeader.UH_TASK_HIDDENFIGHT;
+                        val = UGHeader.UNION_LIST;
                         break;
                     case 2517:
-                        val = UGHeader.UH_TASK_TURNUP;
+                        val = UGHeader.UNION_SEARCH;
                         break;
                     case 2518:
-                        val = UGHeader.UH_TASK_ENDSPACE;
+                        val = UGHeader.UNION_LOG;
                         break;
                     case 2519:
-                        val = UGHeader.UH_TASK_NEXTTIME;
+                        val = UGHeader.UNION_INFO;
                         break;
                     case 2520:
-                        val = UGHeader.UH_TASK_BUYTAG;
+                        val = UGHeader.UNION_MEMBER_LIST;
                         break;
                     case 2521:
-                        val = UGHeader.UH_TASK_LIFEINFO;
+                        val = UGHeader.UNION_RESET;
                         break;
                     case 2522:
-                        val = UGHeader.UH_TASK_GETLIFE;
+                        val = UGHeader.UNION_SHOP_UP;
                         break;
                     case 2523:
-                        val = UGHeader.UH_TASK_REPAIR;
+                        val = UGHeader.UNION_DUNGEON_BATTLE_TICK;
                         break;
                     case 2524:
-                        val = UGHeader.UH_TASK_GETPURIFY;
+                        val = UGHeader.UNION_DUNGEON_CHAPTER_INFO;
                         break;
                     case 2525:
-                        val = UGHeader.UH_TASK_TOBEFORE;
+                        val = UGHeader.UNION_DRAW;
                         break;
                     case 2526:
-                        val = UGHeader.UH_TASK_AUTO;
+                        val = UGHeader.UNION_DAMAGE;
                         break;
                     case 2527:
-                        val = UGHeader.UH_TASK_GET_GODEXCHARGE;
+                        val = UGHeader.UNION_READY;
                         break;
                     case 2528:
-                        val = UGHeader.UH_TASK_GET_ONEKEY_GODEXCHARGE;
+                        val = UGHeader.UNION_DUNGEON_DETAIL_INFO;
                         break;
                     case 2701:
-                        val = UGHeader.UH_PVP_INFO;
+                        val = UGHeader.CITY_RDM_ONLINE_PLAYER;
                         break;
                     case 2702:
-                        val = UGHeader.UH_PVP_FIGHT;
+                        val = UGHeader.CITY_CHANGE;
                         break;
                     case 2703:
-                        val = UGHeader.UH_PVP_FIGHTNUM;
+                        val = UGHeader.CITY_PLAYER_DETAIL;
                         break;
                     case 2751:
-                        val = UGHeader.UH_DUNGEON_INFO;
+                        val = UGHeader.SUMMON_ENHANCE;
                         break;
                     case 2752:
-                        val = UGHeader.UH_DUNGEON_LIST;
+                        val = UGHeader.SUMMON_IMPROVE;
                         break;
                     case 2753:
-                        val = UGHeader.UH_DUNGEON_MONSTER;
+                        val = UGHeader.SUMMON_UPGRADE_STAR;
                         break;
                     case 2754:
-                        val = UGHeader.UH_DUNGEON_RECEIVE;
+                        val = UGHeader.SUMMON_CONVET_SOUL_STONE;
                         break;
                     case 2755:
-                        val = UGHeader.UH_DUNGEON_TEST;
+                        val = UGHeader.SUMMON_UPGRADE_SKILL;
                         break;
                     case 2801:
-                        val = UGHeader.UH_BOSSINFO;
+                        val = UGHeader.PVP_MATCH;
                         break;
                     case 2802:
-                        val = UGHeader.UH_BOSSPLAY;
+                        val = UGHeader.PVP_REMOVE_HERO;
                         break;
                     case 2803:
-                        val = UGHeader.UH_PERSONAL_BOSS_INFO;
+                        val = UGHeader.PVP_SET_TEAM;
                         break;
                     case 2804:
-                        val = UGHeader.UH_PERSONAL_BOSS_ENTER;
+                        val = UGHeader.PVP_INFO;
                         break;
                     case 2805:
-                        val = UGHeader.UH_OPEN_PERSONAL_BOSS;
+                        val = UGHeader.PVP_CANCEL;
                         break;
                     case 2806:
-                        val = UGHeader.UH_OPEN_PERSONAL_BOSS_AUTO;
+                        val = UGHeader.PVP_QUIT;
                         break;
                     case 2807:
-                        val = UGHeader.UH_GUILD_BOSS_INFO;
+                        val = UGHeader.PVP_REWARD;
                         break;
                     case 2808:
-                        val = UGHeader.UH_GUILD_BOSS_ENTER;
+                        val = UGHeader.PVP_SET_SUMMON;
                         break;
                     case 2809:
-                        val = UGHeader.UH_OPEN_GUIlD_BOSS;
+                        val = UGHeader.PVP_LOG_LIST;
                         break;
                     case 2851:
-                        val = UGHeader.UH_VIP_INFO;
+                        val = UGHeader.BATTLE_CASE_SKILL;
                         break;
                     case 2852:
-                        val = UGHeader.UH_VIP_BUYGIFT;
+                        val = UGHeader.BATTLE_CLIENT_PLAY_FINISH;
                         break;
                     case 2853:
-                        val = UGHeader.UH_VIP_GET;
+                        val = UGHeader.BATTLE_EXIT;
                         break;
                     case 2854:
-                        val = UGHeader.UH_VIP_SWITCH;
+                        val = UGHeader.BATTLE_START_TEST;
                         break;
                     case 2855:
-                        val = UGHeader.UH_VIP_ARENA;
+                        val = UGHeader.BATTLE_SUMMON_CALL;
                         break;
                     case 2951:
-                        val = UGHeader.UH_MISC_OPEN;
+                        val = UGHeader.PLAYER_WORD_SET;
                         break;
                     case 2952:
-                        val = UGHeader.UH_MISC_OPEN_STATUS;
+                        val = UGHeader.PLAYER_INFO;
                         break;
                     case 2953:
-                        val = UGHeader.UH_OPEN_SERVER_ACTIVE;
+                        val = UGHeader.PLAYER_CHANGE_NAME;
                         break;
                     case 3001:
-                        val = UGHeader.UH_UNIONWAR_INFO;
+                        val = UGHeader.OPACT_CUMULATIVE_TOP_UP;
                         break;
                     case 3002:
-                        val = UGHeader.UH_UNIONWAR_SIGN;
+                        val = UGHeader.OPACT_CUMULATIVE_COMSUME;
                         break;
                     case 3003:
-                        val = UGHeader.UH_UNIONWAR_FIRE;
+                        val = UGHeader.OPACT_CONTINUE_TOP_UP;
                         break;
                     case 3004:
-                        val = UGHeader.UH_UNIONWAR_SHOWINFO;
+                        val = UGHeader.OPACT_SLOT_MACHINE;
                         break;
                     case 3005:
-                        val = UGHeader.UH_UNIONWAR_TYPE_REFRESH;
+                        val = UGHeader.OPACT_DRAW_TOP_UP_RANK;
                         break;
                     case 3006:
-                        val = UGHeader.UH_UNIONWAR_LOG;
+                        val = UGHeader.OPACT_DRAW_REWARD;
                         break;
                     case 3007:
-                        val = UGHeader.UH_UNIONWAR_UPDATE;
+                        val = UGHeader.OPACT_OPEN;
                         break;
                     case 3301:
-                        val = UGHeader.UH_MALL_INFO;
+                        val = UGHeader.CASUAL_CIRCLE_START;
                         break;
                     case 3302:
-                        val = UGHeader.UH_MALL_AWARD;
+                        val = UGHeader.CASUAL_CIRCLE_FINISH;
                         break;
                     case 3303:
-                        val = UGHeader.UH_MALL_CURINFO;
+                        val = UGHeader.CASUAL_INFO;
                         break;
                     case 3304:
-                        val = UGHeader.UH_MALL_GIFTINFO;
+                        val = UGHeader.CASUAL_JUMP_START;
                         break;
                     case 3305:
-                        val = UGHeader.UH_INDIANA_INFO;
+                        val = UGHeader.CASUAL_JUMP_FINISH;
                         break;
                     case 3351:
-                        val = UGHeader.UH_ROUND_NEWTIME;
+                        val = UGHeader.PLAYER_MINE_INFO;
                         break;
                     case 3352:
-                        val = UGHeader.UH_ROUND_POINTNEW;
+                        val = UGHeader.MINE_INFO;
                         break;
                     case 3353:
-                        val = UGHeader.UH_ROUND_GETPOINTAWARD;
+                        val = UGHeader.MINE_DETAIL_INFO;
                         break;
                     case 3354:
-                        val = UGHeader.UH_ROUND_UPDATEPOINT;
+                        val = UGHeader.MINE_BATTLE;
                         break;
                     case 3355:
-                        val = UGHeader.UH_ROUND_UPDATEWIN;
+                        val = UGHeader.MINE_SET_DEFEND;
                         break;
                     case 3356:
-                        val = UGHeader.UH_ROUND_UPDATELOST;
+                        val = UGHeader.MINE_GIVE_UP;
                         break;
                     case 3357:
-                        val = UGHeader.UH_ROUND_OPENBOX;
+                        val = UGHeader.PLAYER_MINE_LOG;
                         break;
                     case 5001:
-                        val = UGHeader.UH_MAIL_INFO;
+                        val = UGHeader.STC_REPEAT_LOGIN;
                         break;
                     case 5002:
-                        val = UGHeader.UH_MAIL_READ;
+                        val = UGHeader.STC_PLAYER_RESOURCE;
                         break;
                     case 5003:
-                        val = UGHeader.UH_MAIL_AWARD;
+                        val = UGHeader.STC_PLAYER_PROPERTY;
                         break;
                     case 5004:
-                        val = UGHeader.UH_MAIL_DEL;
+                        val = UGHeader.STC_PLAYER_TARGET;
                         break;
                     case 5005:
-                        val = UGHeader.UH_MAIL_SEND;
+                        val = UGHeader.STC_PLAYER_ITEM;
                         break;
                     case 5006:
-                        val = UGHeader.UH_RETURNEQ;
+                        val = UGHeader.STC_PLAYER_DEBRIS;
                         break;
                     case 5007:
-                        val = UGHeader.UH_TIPMSG;
+                        val = UGHeader.STC_PLAYER_HERO;
                         break;
                     case 5008:
-                        val = UGHeader.UH_MAIL_DEL_READY;
+                        val = UGHeader.STC_PLAYER_DUNGEON;
                         break;
                     case 5009:
-                        val = UGHeader.UH_FEEDBACK_GET;
+                        val = UGHeader.STC_PLAYER_SIGN;
                         break;
                     case 5010:
-                        val = UGHeader.UH_MONRES_TASK;
+                        val = UGHeader.STC_PLAYER_TASK_LIST;
                         break;
                     case 5011:
-                        val = UGHeader.UH_MONRES_GETTASK;
+                        val = UGHeader.STC_PLAYER_TASK_ACCEPT;
                         break;
                     case 5012:
-                        val = UGHeader.UH_MONRES_OPENPOS;
+                        val = UGHeader.STC_PLAYER_TASK_FINISH;
                         break;
                     case 5013:
-                        val = UGHeader.UH_MONRES_SUREINV;
+                        val = UGHeader.STC_PLAYER_TASK_PROC;
                         break;
                     case 5014:
-                        val = UGHeader.UH_MONRES_REFRESH;
+                        val = UGHeader.STC_PLAYER_HERO_GET;
                         break;
                     case 5015:
-                        val = UGHeader.UH_MONRES_CLEAN;
+                        val = UGHeader.STC_PLAYER_ITEM_GET;
                         break;
                     case 5016:
-                        val = UGHeader.UH_MONRES_OPENBOX;
+                        val = UGHeader.STC_PLAYER_HERO_EXP;
                         break;
                     case 5017:
-                        val = UGHeader.UH_MONRES_OPENALLBOX;
+                        val = UGHeader.STC_PLAYER_ACTION;
                         break;
                     case 5018:
-                        val = UGHeader.UH_MONRES_CANCELEV;
+                        val = UGHeader.STC_PLAYER_NEW_LETT;
                         break;
                     case 5019:
-                        val = UGHeader.UH_MONRES_SUREATTACK;
+                        val = UGHeader.STC_PLAYER_JJC_DEFEND;
                         break;
                     case 5020:
-                        val = UGHeader.UH_KEFU_COLLECTION;
+                        val = UGHeader.STC_PLAYER_GUIDE_FINISH;
                         break;
                     case 5021:
-                        val = UGHeader.UH_KF_GETREWARD;
+                        val = UGHeader.STC_PLAYER_SHOP_CONFIG;
                         break;
                     case 5022:
-                        val = UGHeader.UH_GIFTCODE;
+                        val = UGHeader.STC_PLAYER_SHOP_SHOWING;
                         break;
                     case 5024:
-                        val = UGHeader.UH_MONOPOLY_CHECK_OLD;
+                        val = UGHeader.STC_PLAYER_IMPREST;
                         break;
                     case 5025:
-                        val = UGHeader.UH_MONOPOLY_CHECK_NEW;
+                        val = UGHeader.STC_PLAYER_LOGINVO;
                         break;
                     case 5026:
-                        val = UGHeader.UH_MONOPOLY_ROLL;
+                        val = UGHeader.STC_PLAYER_SCENARIOVO;
                         break;
                     case 5027:
-                        val = UGHeader.UH_MONOPOLY_BUY;
+                        val = UGHeader.STC_PLAYER_TASK_DAILY_PROC;
                         break;
                     case 5028:
-                        val = UGHeader.UH_MONOPOLY_UPDATE;
+                        val = UGHeader.STC_PLAYER_SALARY;
                         break;
                     case 5029:
-                        val = UGHeader.UH_MONOPOLY_RESET;
+                        val = UGHeader.STC_PLAYER_CHAT;
                         break;
                     case 5030:
-                        val = UGHeader.UH_MONOPOLY_AUTOGET;
+                        val = UGHeader.STC_PLAYER_FRIEND_REMOVE;
                         break;
                     case 5031:
-                        val = UGHeader.UH_ICESPRIT_INFO;
+                        val = UGHeader.STC_PLAYER_RUNE_GET;
                         break;
                     case 5032:
-                        val = UGHeader.UH_ICESPRIT_RANKLIST;
+                        val = UGHeader.STC_PLAYER_RUNE_EXP;
                         break;
                     case 5033:
-                        val = UGHeader.UH_ICESPRIT_GETEVENT;
+                        val = UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
                         break;
                     case 5034:
-                        val = UGHeader.UH_KBWARCOIN_EXCHANGE;
+                        val = UGHeader.STC_PLAYER_RUNE;
                         break;
                     case 5035:
-                        val = UGHeader.UH_KBREWARD_AWARD;
+                        val = UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
                         break;
                     case 5036:
-                        val = UGHeader.UH_ATTACK_PARTNER;
+                        val = UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
                         break;
                     case 5037:
-                        val = UGHeader.UH_LIGHTCAVE_INFO;
+                        val = UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
                         break;
                     case 5038:
-                        val = UGHeader.UH_LIGHTCAVE_MAXREWARD;
+                        val = UGHeader.STC_PLAYER_DUNGEON_REWARD;
                         break;
                     case 5039:
-                        val = UGHeader.UH_LIGHTCAVE_GETPATROLAWARD;
+                        val = UGHeader.STC_PLAYER_TASK_LIMITED;
                         break;
                     case 5040:
-                        val = UGHeader.UH_LIGHTCAVE_PATROL;
+                        val = UGHeader.STC_PLAYER_ENTER_UNION;
                         break;
                     case 5041:
-                        val = UGHeader.UH_LIGHTCAVE_ENTERSCENE;
+                        val = UGHeader.STC_PLAYER_GET_SUMMON;
                         break;
                     case 5042:
-                        val = UGHeader.UH_LIGHTCAVE_UPDATE;
+                        val = UGHeader.STC_PLAYER_GET_HERO;
                         break;
                     case 5043:
-                        val = UGHeader.UH_LIGHTCAVE_GUARD;
+                        val = UGHeader.STC_PLAYER_TASK_HERO;
                         break;
                     case 5044:
-                        val = UGHeader.UH_LIGHTCAVE_STARTGUIDE;
+                        val = UGHeader.STC_PLAYER_TASK_HERO_FINISH;
                         break;
                     case 5045:
-                        val = UGHeader.UH_LIGHTCAVE_FINISHGUIDE;
+                        val = UGHeader.STC_PLAYER_SUMMON_LIST;
                         break;
                     case 5046:
-                        val = UGHeader.UH_PUNISH_INFO;
+                        val = UGHeader.STC_PLAYER_ACTIVITY;
                         break;
                     case 5047:
-                        val = UGHeader.UH_PUNISH_BUY_ADDTIME;
+                        val = UGHeader.STC_UNION_NEW_LOG;
                         break;
                     case 5048:
-                        val = UGHeader.UH_STAR_ZHULING;
+                        val = UGHeader.STC_PVP_MATCH;
                         break;
                     case 5049:
-                        val = UGHeader.UH_RESETTIME;
+                        val = UGHeader.STC_PVP_REMOVE;
                         break;
                     case 5050:
-                        val = UGHeader.UH_DAILY_ACTION;
+                        val = UGHeader.STC_PVP_SETTEAM;
                         break;
                     case 5051:
-                        val = UGHeader.UH_TASK_GET_VIPEXCHARGE;
+                        val = UGHeader.STC_PVP_SET_START;
                         break;
                     case 5052:
-                        val = UGHeader.UH_SUMMARY_INFO;
+                        val = UGHeader.STC_PVP_OVER;
                         break;
                     case 5053:
-                        val = UGHeader.UH_REPUTATION_INFO;
+                        val = UGHeader.STC_PVP_TIMEOUT;
                         break;
                     case 5054:
-                        val = UGHeader.UH_REPUTATION_AWARD;
+                        val = UGHeader.STC_PLAYER_HONOR;
                         break;
                     case 5055:
-                        val = UGHeader.UH_TEMP_RESTORE;
+                        val = UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
                         break;
                     case 5056:
-                        val = UGHeader.UH_VIPTIME;
+                        val = UGHeader.STC_GAME_OPACT_INFO;
                         break;
                     case 5057:
-                        val = UGHeader.UH_CORPSE_INFO;
+                        val = UGHeader.STC_PLAYER_KICK_UNION;
                         break;
                     case 5058:
-                        val = UGHeader.UH_CORPSE_UPGRADE;
+                        val = UGHeader.STC_PLAYER_TASK_DAY7;
                         break;
                     case 5059:
-                        val = UGHeader.UH_CORPSE_STAR;
+                        val = UGHeader.STC_PLAYER_MINE_MISS;
                         break;
                     case 5060:
-                        val = UGHeader.UH_CORPSE_CALL;
+                        val = UGHeader.STC_PLAYER_ACHIEVE;
                         break;
                     case 5100:
-                        val = UGHeader.UH_GROW_INFO;
+                        val = UGHeader.STC_BATTLE_ACTION;
                         break;
                     case 5101:
-                        val = UGHeader.UH_GROW_EQUIP;
+                        val = UGHeader.STC_BATTLE_START;
                         break;
                     case 5102:
-                        val = UGHeader.UH_GROW_EXCHANGE;
+                        val = UGHeader.STC_BATTLE_END;
                         break;
                     case 5103:
-                        val = UGHeader.UH_GROW_CHANGE;
+                        val = UGHeader.STC_JJC_BATTLE_RESULT;
                         break;
                     case 5104:
-                        val = UGHeader.UH_GROW_UNLOCK;
+                        val = UGHeader.STC_GAME_BROADCAST;
                         break;
                     case 5105:
-                        val = UGHeader.UH_GROW_GIFT;
+                        val = UGHeader.STC_SYSTEM_BROADCAST;
                         break;
                     case 5106:
-                        val = UGHeader.UH_GROW_UPGRAD;
+                        val = UGHeader.STC_PLAYER_IMPREST_NO;
                         break;
                     case 5107:
-                        val = UGHeader.UH_GROW_WEAR;
+                        val = UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
                         break;
                     case 5108:
-                        val = UGHeader.UH_GROW_RESET;
+                        val = UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
                         break;
                     case 5109:
-                        val = UGHeader.UH_GROW_AWARD;
+                        val = UGHeader.STC_OPACT_INFO;
                         break;
                     case 7001:
-                        val = UGHeader.UH_CASTBODY_SCORE;
+                        val = UGHeader.GM_TASK_ACCEPT;
                         break;
                     case 7002:
-                        val = UGHeader.UH_CASTBODY_UPLVL;
+                        val = UGHeader.GM_TASK_FINISH;
                         break;
                     case 7003:
-                        val = UGHeader.UH_CASTBODY_ALLAWARD;
+                        val = UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
                         break;
                     case 9001:
-                        val = UGHeader.UH_MESSAGE_BOX;
+                        val = UGHeader.STC_SERVER_STOP;
                         break;
                     default:
                         // Any wire value without a case here is rejected with an exception instead

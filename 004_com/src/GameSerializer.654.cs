@@ -1,5 +1,5 @@
 using ProtoBuf;
-public sealed class GameSerializer : ProtoBuf.Meta.TypeModel {
+public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
 /// <summary>
 /// Serializes one UnionApplyHandleRequest into dest as protobuf fields 1 (header), 2 (allow) and 3
 /// (roleid), then appends any extension data the object carries. Fields are written in ascending
@@ -33,809 +33,809 @@ private static void Write(com.tortemex.game.protocol.game.UnionApplyHandleReques
               // feature in blocks (100s, 1000s, 2000s, 5000s and so on) and are not contiguous.
               switch (val)
               {
-                case com.tortemex.game.protocol.game.UGHeader.UNION_ANNOUNCEMENT_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN:
                   // The wire number is written as a plain varint, so values up to 127 take one
                   // byte and 128 through 16383 take two. For example, 101 encodes as the single
                   // byte 0x65.
                   ProtoWriter.WriteInt32(101, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_ANNOUNCEMENT_CHANGE_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT:
                   ProtoWriter.WriteInt32(102, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_ANNOUNCEMENT_MANUAL_CHANGE_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE:
                   ProtoWriter.WriteInt32(103, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_ANNOUNCEMENT_CHANGE_ANSWER:
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME:
                   ProtoWriter.WriteInt32(104, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_ANNOUNCEMENT_MANUAL_CHANGE_ANSWER:
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN:
                   ProtoWriter.WriteInt32(105, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_ADMISSION_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
                   ProtoWriter.WriteInt32(106, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_ADMISSION_CHANGE_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME:
                   ProtoWriter.WriteInt32(107, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_ADMISSION_CHANGE_ANSWER:
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD:
                   ProtoWriter.WriteInt32(108, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_AUTO_AGREE_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
                   ProtoWriter.WriteInt32(109, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_OPERATION_LIST_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
                   ProtoWriter.WriteInt32(110, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_BASE_INFO_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST:
                   ProtoWriter.WriteInt32(111, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_STRING_RESOPNSE:
+                case com.tortemex.game.protocol.game.UGHeader.BATTLE_END:
                   ProtoWriter.WriteInt32(201, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_INTEGER_RESOPNSE:
+                case com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN:
                   ProtoWriter.WriteInt32(202, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_UNSIGNEDS_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO:
                   ProtoWriter.WriteInt32(301, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_STATUS_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS:
                   ProtoWriter.WriteInt32(302, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_SINGLE_MATCH_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING:
                   ProtoWriter.WriteInt32(303, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_INVITE_LIST_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART:
                   // From here on the codes are four digits, so each value takes two varint bytes.
                   // For example, 1001 encodes as E9 07.
                   ProtoWriter.WriteInt32(1001, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_INVITE_CHANGE_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH:
                   ProtoWriter.WriteInt32(1002, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_INVITE_CHANGE_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP:
                   ProtoWriter.WriteInt32(1003, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_INVITE_ANSWER_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET:
                   ProtoWriter.WriteInt32(1004, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_INVITE_ANSWER_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD:
                   ProtoWriter.WriteInt32(1005, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_LIST_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND:
                   ProtoWriter.WriteInt32(1101, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_CHANGE_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.ITEM_SELL:
                   ProtoWriter.WriteInt32(1102, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_JOIN_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.ITEM_USE:
                   ProtoWriter.WriteInt32(1103, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_JOIN_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
                   ProtoWriter.WriteInt32(1104, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_REMOVE_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO:
                   ProtoWriter.WriteInt32(1105, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DONATION_LIST_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP:
                   ProtoWriter.WriteInt32(1201, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DONATION_CHANGE_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL:
                   ProtoWriter.WriteInt32(1202, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DONATION_CHANGE_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA:
                   ProtoWriter.WriteInt32(1203, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DONATION_SHOW_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR:
                   ProtoWriter.WriteInt32(1204, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_BATTLE_DATE_CHANGE_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL:
                   ProtoWriter.WriteInt32(1206, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_BATTLE_DATE_UPLOAD_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.HERO_CREATE:
                   ProtoWriter.WriteInt32(1207, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_BATTLE_PREPARE_TIME_CHANGE_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE:
                   ProtoWriter.WriteInt32(1208, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_BATTLE_PREPARE_TIME_UPLOAD_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE:
                   ProtoWriter.WriteInt32(1209, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_AUTO_AGREE_JOIN_LIMIT_CHANGE_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE:
                   ProtoWriter.WriteInt32(1210, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_AUTO_AGREE_JOIN_LIMIT_CHANGE_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT:
                   ProtoWriter.WriteInt32(1211, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DESCRIPTION_CHANGE_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW:
                   ProtoWriter.WriteInt32(1212, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_INFO_HIDDEN_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL:
                   ProtoWriter.WriteInt32(1301, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_INFO_AUTO_AGREE_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.SHOP_BUY:
                   ProtoWriter.WriteInt32(1302, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_INFO_AUTO_AGREE_LEVEL_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH:
                   ProtoWriter.WriteInt32(1303, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_CAPTAIN_CHANGE_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST:
                   ProtoWriter.WriteInt32(1401, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_CAPTAIN_CHANGE_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.LETT_READ:
                   ProtoWriter.WriteInt32(1402, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DEPUTY_CHANGE_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED:
                   ProtoWriter.WriteInt32(1403, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_GUILD_BATTLE_RESULT_LIST_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.JJC_OPEN:
                   ProtoWriter.WriteInt32(1501, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_GUILD_BATTLE_RESULT_LIST_CHANGED:
+                case com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH:
                   ProtoWriter.WriteInt32(1502, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_GUILD_BATTLE_REPORT_LIST_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE:
                   ProtoWriter.WriteInt32(1503, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_GUILD_BATTLE_REPORT_LIST_CHANGED:
+                case com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT:
                   ProtoWriter.WriteInt32(1504, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_GUILD_BATTLE_TECH_LIST_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD:
                   ProtoWriter.WriteInt32(1505, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.TECH_PUSH_INFO_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND:
                   ProtoWriter.WriteInt32(1506, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.TECH_PUSH_INFO_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST:
                   ProtoWriter.WriteInt32(1507, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_ACTIVE_MEMBER_LIST_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT:
                   ProtoWriter.WriteInt32(1601, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_CANCEL_KICK_NOT_ACTIVE_MEMBER_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP:
                   ProtoWriter.WriteInt32(1602, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.LEAGUE_OPERTION_COST:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_FINISH:
                   ProtoWriter.WriteInt32(1603, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_LEAGUE_INFO_QUERY:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN:
                   ProtoWriter.WriteInt32(1604, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_LEAGUE_INFO_CHANGE:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD:
                   ProtoWriter.WriteInt32(1605, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_LEAGUE_DETAIL_INFO_QUERY:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE:
                   ProtoWriter.WriteInt32(1606, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_LEAGUE_DETAIL_INFO_CHANGE:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO:
                   ProtoWriter.WriteInt32(1607, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_LEAGUE_MEMBER_INFO_QUERY:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD:
                   ProtoWriter.WriteInt32(1608, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_LEAGUE_MEMBER_INFO_CHANGE:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK:
                   ProtoWriter.WriteInt32(1609, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_LEAGUER_DETAIL_INFO_QUERY:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT:
                   ProtoWriter.WriteInt32(1610, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_LEAGUER_DETAIL_INFO_CHANGE:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP:
                   ProtoWriter.WriteInt32(1611, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_LEAGUE_CHIEF:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH:
                   ProtoWriter.WriteInt32(1612, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_LEAGUE_PERSONAL_DONATION:
+                case com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7:
                   ProtoWriter.WriteInt32(1613, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_LEAGUE_MEMBERS_SEQUENCE:
+                case com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH:
                   ProtoWriter.WriteInt32(1614, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_TABLET_TALK_INFO_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN:
                   ProtoWriter.WriteInt32(1701, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_TABLET_TALK_CHANGE_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET:
                   ProtoWriter.WriteInt32(1702, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_TABLET_TALK_CHANGE_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD:
                   ProtoWriter.WriteInt32(1703, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_TABLET_TALK_BRIEF_INFO_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART:
                   ProtoWriter.WriteInt32(1704, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_TABLET_TALK_INFO_CHANGE_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH:
                   ProtoWriter.WriteInt32(1705, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_ELITE_INFO_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.DRAW_BASE:
                   ProtoWriter.WriteInt32(1801, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_ELITE_INFO_CHANGE_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.DRAW_BUY:
                   ProtoWriter.WriteInt32(1802, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_SEND_NOTICE_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.RES_BUY:
                   ProtoWriter.WriteInt32(1901, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_GET_EXTERNAL_CONFIG_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL:
                   ProtoWriter.WriteInt32(1951, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_GET_EXTERNAL_CONFIG_RESOPNSE:
+                case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY:
                   ProtoWriter.WriteInt32(1952, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_SET_EXTERNAL_CONFIG_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT:
                   ProtoWriter.WriteInt32(1953, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_SET_EXTERNAL_CONFIG_RESOPNSE:
+                case com.tortemex.game.protocol.game.UGHeader.TOP_PVP:
                   ProtoWriter.WriteInt32(1954, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_GET_EXTERNAL_EMAIL_LIST_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO:
                   ProtoWriter.WriteInt32(1955, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_GET_EXCHANGE_ROBBER_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO:
                   ProtoWriter.WriteInt32(1956, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_CREATE_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO:
                   ProtoWriter.WriteInt32(2001, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_CREATE_LIMIT_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE:
                   ProtoWriter.WriteInt32(2002, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_CREATE_LIMIT_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD:
                   ProtoWriter.WriteInt32(2003, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_CREATE_NAME_CHECK_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10:
                   ProtoWriter.WriteInt32(2004, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_CREATE_PAY_ANSWER:
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE:
                   ProtoWriter.WriteInt32(2005, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_CREATE_AGREE_ANSWER:
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND:
                   ProtoWriter.WriteInt32(2006, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DELETE_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10:
                   ProtoWriter.WriteInt32(2007, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DELETE_LIMIT_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST:
                   ProtoWriter.WriteInt32(2008, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DELETE_LIMIT_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE:
                   ProtoWriter.WriteInt32(2009, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DELETE_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE:
                   ProtoWriter.WriteInt32(2010, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_LEAGUE_SUPPORTEE_BATTLE_STAT:
+                case com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH:
                   ProtoWriter.WriteInt32(2051, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_LEAGUE_SUPPORTEE_BATTLE_STAT_QUERY:
+                case com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH:
                   ProtoWriter.WriteInt32(2052, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_LEAGUE_SINGLE_MATCH_ADDRESS_QUERY:
+                case com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT:
                   ProtoWriter.WriteInt32(2061, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_LEAGUE_AD_INFO:
+                case com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST:
                   ProtoWriter.WriteInt32(2062, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_LEAGUE_SUPPORTEE_BATTLE_AD_REPORT:
+                case com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO:
                   ProtoWriter.WriteInt32(2063, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_PRESIDENT_CHANGE_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.SALARY_INFO:
                   ProtoWriter.WriteInt32(2101, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_PRESIDENT_CHANGE_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN:
                   ProtoWriter.WriteInt32(2102, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_LIST_REQUEST2:
+                case com.tortemex.game.protocol.game.UGHeader.POWER_ADD:
                   ProtoWriter.WriteInt32(2151, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_INFO_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.AC_LEVEL:
                   ProtoWriter.WriteInt32(2152, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_INFO_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN:
                   ProtoWriter.WriteInt32(2154, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY:
                   ProtoWriter.WriteInt32(2155, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_BATTLE_CONFIG_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN:
                   ProtoWriter.WriteInt32(2201, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_BATTLE_CONFIG_CHANGE_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE:
                   ProtoWriter.WriteInt32(2202, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_BATTLE_CONFIG_CHANGE_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC:
                   ProtoWriter.WriteInt32(2203, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_BATTLE_CONFIG_SAVE_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE:
                   ProtoWriter.WriteInt32(2204, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_BATTLE_CONFIG_SAVE_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO:
                   ProtoWriter.WriteInt32(2205, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_BATTLE_SERVER_ANSWER:
+                case com.tortemex.game.protocol.game.UGHeader.CHAT_UNION:
                   ProtoWriter.WriteInt32(2206, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_ASSISTANCER_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO:
                   ProtoWriter.WriteInt32(2301, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_ASSISTANCER_CHANGE_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION:
                   ProtoWriter.WriteInt32(2302, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_ASSISTANCER_CHANGE_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH:
                   ProtoWriter.WriteInt32(2303, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_ASSISTANCER_ANSWER_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND:
                   ProtoWriter.WriteInt32(2304, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_ASSISTANCER_JOIN_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND:
                   ProtoWriter.WriteInt32(2305, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.ATTENDER_INFO_UPLOAD:
+                case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW:
                   ProtoWriter.WriteInt32(2306, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_UPGRADE:
+                case com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO:
                   ProtoWriter.WriteInt32(2307, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_REMOVED_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE:
                   ProtoWriter.WriteInt32(2308, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_CREATOR_DISMISS_REQUEST_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE:
                   ProtoWriter.WriteInt32(2351, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_ATTENDER_INVITE_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN:
                   ProtoWriter.WriteInt32(2401, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_ATTENDER_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO:
                   ProtoWriter.WriteInt32(2402, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_ATTENDER_AGREE_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE:
                   ProtoWriter.WriteInt32(2403, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_ATTENDER_INVITE_LIST_CHANGE_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH:
                   ProtoWriter.WriteInt32(2404, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_ATTENDER_JOIN_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD:
                   ProtoWriter.WriteInt32(2405, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_ATTENDER_PROMOTION_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD:
                   ProtoWriter.WriteInt32(2406, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_ATTENDER_PROMOTION_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN:
                   ProtoWriter.WriteInt32(2407, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_ACTIVATION_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_CREATE:
                   ProtoWriter.WriteInt32(2501, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_ACTIVATION_CHANGE_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY:
                   ProtoWriter.WriteInt32(2502, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_ACTIVATION_CHANGE_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST:
                   ProtoWriter.WriteInt32(2503, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_LEAGUE_PERSONAL_DONATION_CHANGE_ROLEID:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE:
                   // This case writes 2504 for this member. It is reached only when the member's
                   // numeric value failed the skip test above.
                   ProtoWriter.WriteInt32(2504, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_LEAGUE_SIGN_LIST_QUERY:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_QUIT:
                   ProtoWriter.WriteInt32(2505, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_LEAGUE_SIGN:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL:
                   ProtoWriter.WriteInt32(2506, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_LEAGUE_OUT_SCHOOL_QUERY:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_KICK:
                   ProtoWriter.WriteInt32(2507, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_LEAGUE_OUT_SCHOOL_CHANGE:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT:
                   ProtoWriter.WriteInt32(2508, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_LEAGUE_CROSS_SCHOOL_MATCH_QUERY:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE:
                   ProtoWriter.WriteInt32(2509, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_LEAGUE_CROSS_SCHOOL_MATCH_CHANGE:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY:
                   ProtoWriter.WriteInt32(2510, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_LEAGUE_BATTLE_GENERAL_INTERFACE_QUERY:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT:
                   ProtoWriter.WriteInt32(2511, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_LEAGUE_DECLARE_WAR:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_DONATE:
                   ProtoWriter.WriteInt32(2512, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_LEAGUE_BATTLE_RESULT_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO:
                   ProtoWriter.WriteInt32(2513, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_LEAGUE_READY_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START:
                   ProtoWriter.WriteInt32(2514, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_LEAGUE_SHOP_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH:
                   ProtoWriter.WriteInt32(2515, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_LEAGUE_SHOP_CHANGE:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_LIST:
                   ProtoWriter.WriteInt32(2516, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_LEAGUE_BATTLE_INFO_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH:
                   ProtoWriter.WriteInt32(2517, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_LEAGUE_BUY_ITEM:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_LOG:
                   ProtoWriter.WriteInt32(2518, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_LEAGUE_BUY_AD:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_INFO:
                   ProtoWriter.WriteInt32(2519, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_LEAGUE_CREATE_ITEM:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST:
                   ProtoWriter.WriteInt32(2520, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_LEAGUE_CREATE_RESOURCE:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_RESET:
                   ProtoWriter.WriteInt32(2521, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_LEAGUE_AD_SPONSOR_INFO:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP:
                   ProtoWriter.WriteInt32(2522, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_LEAGUE_AD_QUERY:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK:
                   ProtoWriter.WriteInt32(2523, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_LEAGUE_USE_PARTNER_QUERY:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO:
                   ProtoWriter.WriteInt32(2524, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_LEAGUE_USE_PARTNER_CHANGE:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_DRAW:
                   ProtoWriter.WriteInt32(2525, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_LEAGUE_FORMATION_QUERY:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE:
                   ProtoWriter.WriteInt32(2526, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_LEAGUE_FORMATION_CHANGE:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_READY:
                   ProtoWriter.WriteInt32(2527, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_LEAGUE_READY_CHANGE:
+                case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO:
                   ProtoWriter.WriteInt32(2528, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_LEAGUE_CURRENT_BATTLE:
+                case com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER:
                   ProtoWriter.WriteInt32(2701, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_LEAGUE_CROSS_TEAM_SUMMON_REPORT:
+                case com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE:
                   ProtoWriter.WriteInt32(2702, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_LEAGUE_GENERATE_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL:
                   ProtoWriter.WriteInt32(2703, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.RELATION_SERVER_INFO:
+                case com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE:
                   ProtoWriter.WriteInt32(2751, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_PRIVATE_SERVER_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE:
                   ProtoWriter.WriteInt32(2752, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_PRIVATE_SERVER_ANSWER:
+                case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR:
                   ProtoWriter.WriteInt32(2753, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.PRIVATE_MATCH_MEMBER_INFO_UPLOAD:
+                case com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE:
                   ProtoWriter.WriteInt32(2754, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.PRIVATE_MATCH_RESULT_UPLOAD:
+                case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL:
                   ProtoWriter.WriteInt32(2755, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_LEAGUE_ORGAN_SUMMON_REPORT:
+                case com.tortemex.game.protocol.game.UGHeader.PVP_MATCH:
                   ProtoWriter.WriteInt32(2801, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_LEAGUE_MANAGE_SUMMON_REPORT:
+                case com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO:
                   ProtoWriter.WriteInt32(2802, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_LEAGUE_ORGAN_BATTLE_EFFECT_QUERY:
+                case com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM:
                   ProtoWriter.WriteInt32(2803, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_LEAGUE_CROSS_TEAM_BATTLE_EFFECT_QUERY:
+                case com.tortemex.game.protocol.game.UGHeader.PVP_INFO:
                   ProtoWriter.WriteInt32(2804, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_LEAGUE_INTERFACE_TIMESTAMP_QUERY:
+                case com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL:
                   ProtoWriter.WriteInt32(2805, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_LEAGUE_ORGAN_REPORT:
+                case com.tortemex.game.protocol.game.UGHeader.PVP_QUIT:
                   ProtoWriter.WriteInt32(2806, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_LEAGUE_ORGAN_BATTLE_RESULT_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.PVP_REWARD:
                   ProtoWriter.WriteInt32(2807, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_LEAGUE_CROSS_TEAM_BATTLE_REPORT:
+                case com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON:
                   ProtoWriter.WriteInt32(2808, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_LEAGUE_CROSS_TEAM_BATTLE_RESULT_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST:
                   ProtoWriter.WriteInt32(2809, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_CHAR_UPLOAD_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL:
                   ProtoWriter.WriteInt32(2851, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_MAP_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH:
                   ProtoWriter.WriteInt32(2852, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_MAP_QUIT:
+                case com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT:
                   ProtoWriter.WriteInt32(2853, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_DATA_UPDATE_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST:
                   ProtoWriter.WriteInt32(2854, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_DATA_DELETE_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL:
                   ProtoWriter.WriteInt32(2855, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_INSCRIPTION_INFO_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET:
                   ProtoWriter.WriteInt32(2951, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_INSCRIPTION_INFO_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO:
                   ProtoWriter.WriteInt32(2952, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_CONTRIBUTE_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME:
                   ProtoWriter.WriteInt32(2953, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP:
                   ProtoWriter.WriteInt32(3001, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_CHARLIST_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME:
                   ProtoWriter.WriteInt32(3002, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.ACTIVITY_UNION_TOP_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP:
                   ProtoWriter.WriteInt32(3003, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.GENERAL_STATUS_UPLOAD:
+                case com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE:
                   ProtoWriter.WriteInt32(3004, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_CHANGE:
+                case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK:
                   ProtoWriter.WriteInt32(3005, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.PLAYER_UNION_CHANGE:
+                case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD:
                   ProtoWriter.WriteInt32(3006, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_TOP_UPDATE:
+                case com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN:
                   ProtoWriter.WriteInt32(3007, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_QUERY:
+                case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START:
                   ProtoWriter.WriteInt32(3301, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_INFO_CHANGE:
+                case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH:
                   ProtoWriter.WriteInt32(3302, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_TERRITORY_INFO_CHANGE:
+                case com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO:
                   ProtoWriter.WriteInt32(3303, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_ORIGINAL_PRODUCTION_QUERY:
+                case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START:
                   ProtoWriter.WriteInt32(3304, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_STRATEGIC_AREAS_QUERY:
+                case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH:
                   ProtoWriter.WriteInt32(3305, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_TRAP_FEATURES_CHANGE:
+                case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO:
                   ProtoWriter.WriteInt32(3351, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_TRAP_FEATURES_EFFECT_QUERY:
+                case com.tortemex.game.protocol.game.UGHeader.MINE_INFO:
                   ProtoWriter.WriteInt32(3352, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_RESULT_CHANGE:
+                case com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO:
                   ProtoWriter.WriteInt32(3353, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.DOMAIN_TIMESTAMP_QUERY:
+                case com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE:
                   ProtoWriter.WriteInt32(3354, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_FIGHT_TIMESTAMP_QUERY:
+                case com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND:
                   ProtoWriter.WriteInt32(3355, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_FIGHT_FIELD_INFO_QUERY:
+                case com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP:
                   ProtoWriter.WriteInt32(3356, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_FIGHT_FIELD_INFO_CHANGE:
+                case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG:
                   ProtoWriter.WriteInt32(3357, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_FIGHT_HERO_POWER_RANK_QUERY:
+                case com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN:
                   ProtoWriter.WriteInt32(5001, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_GRID_ACTIVATE_INFO_QUERY:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE:
                   ProtoWriter.WriteInt32(5002, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_GRID_INFORMATION_QUERY:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY:
                   ProtoWriter.WriteInt32(5003, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_GRID_ACTIVATE_INFO_CHANGE:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET:
                   ProtoWriter.WriteInt32(5004, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_GRID_POSITION_CHANGE:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM:
                   ProtoWriter.WriteInt32(5005, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_LAND_TYPE_CHANGE:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS:
                   ProtoWriter.WriteInt32(5006, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_SYNC_TAROT_RESULT:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO:
                   ProtoWriter.WriteInt32(5007, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_CONCERN_QUERY:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON:
                   ProtoWriter.WriteInt32(5008, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_CONCERN_CHANGE:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN:
                   ProtoWriter.WriteInt32(5009, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_MESSAGE_QUERY:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST:
                   ProtoWriter.WriteInt32(5010, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_MESSAGE_CHANGE:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT:
                   ProtoWriter.WriteInt32(5011, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_TIMESTAMP_CHANGE:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH:
                   ProtoWriter.WriteInt32(5012, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_CHASE_TASK_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC:
                   ProtoWriter.WriteInt32(5013, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_CHASE_TASK_CHANGE:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET:
                   ProtoWriter.WriteInt32(5014, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_CHASE_TASK_STATE_CHANGE:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET:
                   ProtoWriter.WriteInt32(5015, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_SOW_PRODUCTION_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP:
                   ProtoWriter.WriteInt32(5016, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_SOW_PRODUCTION_RESPONSE:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION:
                   ProtoWriter.WriteInt32(5017, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_GROW_PRODUCTION_INFO_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT:
                   ProtoWriter.WriteInt32(5018, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_GROW_PRODUCTION_INFO_RESPONSE:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND:
                   ProtoWriter.WriteInt32(5019, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_GROW_PRODUCTION_INFO_CHANGE:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH:
                   ProtoWriter.WriteInt32(5020, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_GATHER_PRODUCTION_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG:
                   ProtoWriter.WriteInt32(5021, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_GATHER_PRODUCTION_RESPONSE:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING:
                   ProtoWriter.WriteInt32(5022, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_GRID_TABLE_INFO_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST:
                   ProtoWriter.WriteInt32(5024, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_GRID_TABLE_INFO_RESPONSE:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO:
                   ProtoWriter.WriteInt32(5025, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_GRID_TABLE_INFO_CHANGE:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO:
                   ProtoWriter.WriteInt32(5026, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_SEND_NOTICE_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC:
                   ProtoWriter.WriteInt32(5027, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_SELL_PRODUCTION_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY:
                   ProtoWriter.WriteInt32(5028, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_SELL_PRODUCTION_RESPONSE:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT:
                   ProtoWriter.WriteInt32(5029, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_SEED_UPGRADE_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE:
                   ProtoWriter.WriteInt32(5030, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_SEED_UPGRADE_RESPONSE:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET:
                   ProtoWriter.WriteInt32(5031, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_RULE_INFO_QUERY:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP:
                   ProtoWriter.WriteInt32(5032, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_RULE_INFO_CHANGE:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
                   ProtoWriter.WriteInt32(5033, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_RULE_INFO_CHANGE_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE:
                   ProtoWriter.WriteInt32(5034, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_SUMMON_REPORT:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
                   ProtoWriter.WriteInt32(5035, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_PRODUCTION_INFO_CHANGE_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
                   ProtoWriter.WriteInt32(5036, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_PRODUCTION_GROW_ANIM_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
                   ProtoWriter.WriteInt32(5037, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_PRODUCTION_GROW_ANIM_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD:
                   ProtoWriter.WriteInt32(5038, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_PRODUCTION_GATHER_ANIM_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED:
                   ProtoWriter.WriteInt32(5039, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_PRODUCTION_GATHER_ANIM_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION:
                   ProtoWriter.WriteInt32(5040, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_GRID_RESET_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON:
                   ProtoWriter.WriteInt32(5041, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_CONCERN_CHANGE_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO:
                   ProtoWriter.WriteInt32(5042, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_SECTION_LOCK_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO:
                   ProtoWriter.WriteInt32(5043, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_STAGE_50_52_CHASE_TASK_MESSAGE_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH:
                   ProtoWriter.WriteInt32(5044, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_DESCRIPTION_MODIFY_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST:
                   ProtoWriter.WriteInt32(5045, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_DESCRIPTION_MODIFY_RESPONSE:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY:
                   ProtoWriter.WriteInt32(5046, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_STAGE_50_52_DOMAIN_TERRITORY_CONTROL_NUMBER_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG:
                   ProtoWriter.WriteInt32(5047, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_SWITCH_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH:
                   ProtoWriter.WriteInt32(5048, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_SWITCH_RESPONSE:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE:
                   ProtoWriter.WriteInt32(5049, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_STAGE_50_52_CHASE_TASK_RISK_LEVEL_CHANGE_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM:
                   ProtoWriter.WriteInt32(5050, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_STAGE_50_52_AI_TERRITORY_ALREADY_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START:
                   ProtoWriter.WriteInt32(5051, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_TREASURE_CHEST_CHANGE_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER:
                   ProtoWriter.WriteInt32(5052, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_NODE_TEMPLE_CHANGE_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT:
                   ProtoWriter.WriteInt32(5053, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_NODE_PUNCH_CARD_CHANGE_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR:
                   ProtoWriter.WriteInt32(5054, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_CONTROL_NODE_NUMBER_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
                   ProtoWriter.WriteInt32(5055, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_NODE_PUNCH_CARD_DETAIL_QUERY_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO:
                   ProtoWriter.WriteInt32(5056, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_NODE_PUNCH_CARD_DETAIL_QUERY_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION:
                   ProtoWriter.WriteInt32(5057, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_NODE_RECORD_SEARCH_UPLOAD_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7:
                   ProtoWriter.WriteInt32(5058, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_TOPIC_QUERY_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS:
                   ProtoWriter.WriteInt32(5059, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_DOMAIN_TOPIC_QUERY_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE:
                   ProtoWriter.WriteInt32(5060, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_NEST_EVENT_ANSWER:
+                case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION:
                   ProtoWriter.WriteInt32(5100, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_NEST_EVENT_SYNC_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START:
                   ProtoWriter.WriteInt32(5101, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_NEST_EVENT_SEND_ANSWER:
+                case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END:
                   ProtoWriter.WriteInt32(5102, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_NEST_EVENT_COUNT_ANSWER:
+                case com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT:
                   ProtoWriter.WriteInt32(5103, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_NEST_EVENT_NUMBER_ANSWER:
+                case com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST:
                   ProtoWriter.WriteInt32(5104, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_NEST_EVENT_BUFF_ANSWER:
+                case com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST:
                   ProtoWriter.WriteInt32(5105, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_NEST_EVENT_NEXT_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO:
                   ProtoWriter.WriteInt32(5106, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_NEST_EVENT_EMPTY_NOTIFY:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
                   ProtoWriter.WriteInt32(5107, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_NEST_SYNC_BOSS:
+                case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
                   ProtoWriter.WriteInt32(5108, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_NEST_BUFF_CHANGE_BROADCAST:
+                case com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO:
                   ProtoWriter.WriteInt32(5109, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_LIST2_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT:
                   ProtoWriter.WriteInt32(7001, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER2_REQUEST:
+                case com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH:
                   ProtoWriter.WriteInt32(7002, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_INFO_REQUEST2:
+                case com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
                   ProtoWriter.WriteInt32(7003, dest);
                   break;
-                case com.tortemex.game.protocol.game.UGHeader.UNION_BASE_SIMPLE_INFO_ANSWER:
+                case com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP:
                   ProtoWriter.WriteInt32(9001, dest);
                   break;
                 // Any header value that has no case here (an undefined numeric value cast into the

@@ -4,7 +4,6 @@ using global::System.Collections.Generic;
 using global::System.Runtime.Serialization;
 using global::System.Threading;
 using global::ProtoBuf;
-using global::ProtoBuf.Serializers;
 
 public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
 {

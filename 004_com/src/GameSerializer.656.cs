@@ -15,844 +15,844 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel{
     // FriendsAndOwnersRequest acts as the default: when header holds it, nothing is written for
     // field 1. A reader must treat a missing field 1 as FriendsAndOwnersRequest. Changing this
     // comparison without changing the reader's default changes what such messages mean.
-    if(__header != global::com.tortemex.game.protocol.game.UGHeader.FriendsAndOwnersRequest) {
+    if(__header != global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE) {
       // The tag goes out before the value is mapped. If the switch then throws, the writer already
       // holds a tag with no value, so its output must be discarded. For field 1 as a varint the
       // tag byte is (1 << 3) | 0 = 0x08.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       // The value written is the explicit code in each case, not the enum's underlying integer.
       // Reordering or renumbering UGHeader members therefore leaves the wire format unchanged, but
       // each name-to-code pair here must stay fixed. Peers decode by these numbers. Example: code
       // 101 is sent as 08 65. Code 1001 is a two-byte varint, sent as 08 E9 07.
       switch((global::com.tortemex.game.protocol.game.UGHeader)__header) {
         // Codes 101 to 111 are consecutive, one per member, in declaration order.
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderRegisterGameUserRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN:
           global::ProtoBuf.ProtoWriter.WriteInt32(101, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderRegisterGameUserResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT:
           global::ProtoBuf.ProtoWriter.WriteInt32(102, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderUnregisterGameUserRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE:
           global::ProtoBuf.ProtoWriter.WriteInt32(103, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderUnregisterGameUserResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME:
           global::ProtoBuf.ProtoWriter.WriteInt32(104, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderNotifyUnregisterGameUser:
+        case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN:
           global::ProtoBuf.ProtoWriter.WriteInt32(105, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderNotifyRegisterGameUser:
+        case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
           global::ProtoBuf.ProtoWriter.WriteInt32(106, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderMarco1:
+        case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME:
           global::ProtoBuf.ProtoWriter.WriteInt32(107, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderMarco2:
+        case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD:
           global::ProtoBuf.ProtoWriter.WriteInt32(108, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderMarco3:
+        case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
           global::ProtoBuf.ProtoWriter.WriteInt32(109, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderMarco7:
+        case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
           global::ProtoBuf.ProtoWriter.WriteInt32(110, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderNotifyUserAuthority:
+        case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST:
           global::ProtoBuf.ProtoWriter.WriteInt32(111, writer);
         break;
         // Codes jump from 111 to 201. The numbering is grouped by blocks of hundreds rather than
         // kept contiguous, so the next free number in a block is not simply the last code plus
         // one.
-        case global::com.tortemex.game.protocol.game.UGHeader.UtilServiceCallGameRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_END:
           global::ProtoBuf.ProtoWriter.WriteInt32(201, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.UtilServiceCallGameResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN:
           global::ProtoBuf.ProtoWriter.WriteInt32(202, writer);
         break;
         // Codes 301 to 303 form their own block.
-        case global::com.tortemex.game.protocol.game.UGHeader.RetryPaymentAddMoneyRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO:
           global::ProtoBuf.ProtoWriter.WriteInt32(301, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.RetryPaymentAddMoneyResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS:
           global::ProtoBuf.ProtoWriter.WriteInt32(302, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.RetryPaymentAddMoneyAssumeSuccessRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING:
           global::ProtoBuf.ProtoWriter.WriteInt32(303, writer);
         break;
         // Codes 1001 to 1005 form the next block. From here on, every code needs two varint bytes,
         // since each is at least 128 and below 16384.
-        case global::com.tortemex.game.protocol.game.UGHeader.PKH_Ping:
+        case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART:
           global::ProtoBuf.ProtoWriter.WriteInt32(1001, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.PKH_Pong:
+        case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH:
           global::ProtoBuf.ProtoWriter.WriteInt32(1002, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.PKH_TestRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP:
           global::ProtoBuf.ProtoWriter.WriteInt32(1003, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.PKH_TestResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET:
           global::ProtoBuf.ProtoWriter.WriteInt32(1004, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.UGHeader1005:
+        case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD:
           global::ProtoBuf.ProtoWriter.WriteInt32(1005, writer);
         break;
         // The 1100, 1200 and 1300 blocks are not dense. In the 1200 block, 1205 has no case, so
         // the listed codes skip from 1204 to 1206.
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderGetHomeChannelRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND:
           global::ProtoBuf.ProtoWriter.WriteInt32(1101, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderGetHomeChannelResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.ITEM_SELL:
           global::ProtoBuf.ProtoWriter.WriteInt32(1102, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderSetHomeChannelRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.ITEM_USE:
           global::ProtoBuf.ProtoWriter.WriteInt32(1103, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderIncreaseHomeMaintenanceCountRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
           global::ProtoBuf.ProtoWriter.WriteInt32(1104, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderIncreaseHomeMaintenanceCountResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO:
           global::ProtoBuf.ProtoWriter.WriteInt32(1105, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderFindOtherHomeRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP:
           global::ProtoBuf.ProtoWriter.WriteInt32(1201, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderFindOtherHomeResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL:
           global::ProtoBuf.ProtoWriter.WriteInt32(1202, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderFindOtherHome_MobileRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA:
           global::ProtoBuf.ProtoWriter.WriteInt32(1203, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderFindOtherHome_MobileResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR:
           global::ProtoBuf.ProtoWriter.WriteInt32(1204, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderGetHomeChannelResponse_ForChatHome:
+        case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL:
           global::ProtoBuf.ProtoWriter.WriteInt32(1206, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderFindChatHomeRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.HERO_CREATE:
           global::ProtoBuf.ProtoWriter.WriteInt32(1207, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderFindChatHomeResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE:
           global::ProtoBuf.ProtoWriter.WriteInt32(1208, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderLeaveChatHomeRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE:
           global::ProtoBuf.ProtoWriter.WriteInt32(1209, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderLeaveChatHomeResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE:
           global::ProtoBuf.ProtoWriter.WriteInt32(1210, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderFindChatHome_MobileRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT:
           global::ProtoBuf.ProtoWriter.WriteInt32(1211, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderFindChatHome_MobileResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW:
           global::ProtoBuf.ProtoWriter.WriteInt32(1212, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderGetRegionOfHomeRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL:
           global::ProtoBuf.ProtoWriter.WriteInt32(1301, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderGetRegionOfHomeResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.SHOP_BUY:
           global::ProtoBuf.ProtoWriter.WriteInt32(1302, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderModifyHomeRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH:
           global::ProtoBuf.ProtoWriter.WriteInt32(1303, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderGetOpenInfoAndHomeChannelResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST:
           global::ProtoBuf.ProtoWriter.WriteInt32(1401, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderSetOpenInfoRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.LETT_READ:
           global::ProtoBuf.ProtoWriter.WriteInt32(1402, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderFindOtherOpenInfoRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED:
           global::ProtoBuf.ProtoWriter.WriteInt32(1403, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderGetopenHomesRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.JJC_OPEN:
           global::ProtoBuf.ProtoWriter.WriteInt32(1501, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderGetopenHomesResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH:
           global::ProtoBuf.ProtoWriter.WriteInt32(1502, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderOpenAllHomesProperty:
+        case global::com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE:
           global::ProtoBuf.ProtoWriter.WriteInt32(1503, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderOpenHomesProperty:
+        case global::com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT:
           global::ProtoBuf.ProtoWriter.WriteInt32(1504, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderCloseHomeProperty:
+        case global::com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD:
           global::ProtoBuf.ProtoWriter.WriteInt32(1505, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderGetRegionOfHomesRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND:
           global::ProtoBuf.ProtoWriter.WriteInt32(1506, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderGetRegionOfHomesResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST:
           global::ProtoBuf.ProtoWriter.WriteInt32(1507, writer);
         break;
         // In the 1601 to 1614 group, request and response codes are interleaved. For example, the
         // WebRequest takes 1601 while its WebResponse takes 1604, so a response code cannot be
         // computed from its request code.
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderGoHomeByHomeNumberFromWebRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT:
           global::ProtoBuf.ProtoWriter.WriteInt32(1601, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderGoHomeByHomeNumberFromClientRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP:
           global::ProtoBuf.ProtoWriter.WriteInt32(1602, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderGoHomeByHomeNumberFromClientResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.TASK_FINISH:
           global::ProtoBuf.ProtoWriter.WriteInt32(1603, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderGoHomeByHomeNumberFromWebResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN:
           global::ProtoBuf.ProtoWriter.WriteInt32(1604, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderGoHomeByGameIDFromWebRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD:
           global::ProtoBuf.ProtoWriter.WriteInt32(1605, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderGoHomeByGameIDFromClientRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE:
           global::ProtoBuf.ProtoWriter.WriteInt32(1606, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderGoHomeByGameIDFromClientResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO:
           global::ProtoBuf.ProtoWriter.WriteInt32(1607, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderGoHomeByGameIDFromWebResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD:
           global::ProtoBuf.ProtoWriter.WriteInt32(1608, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderGoToHomeFromWebRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK:
           global::ProtoBuf.ProtoWriter.WriteInt32(1609, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderGoToHomeFromClientRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT:
           global::ProtoBuf.ProtoWriter.WriteInt32(1610, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderGoToHomeFromClientResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP:
           global::ProtoBuf.ProtoWriter.WriteInt32(1611, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderGoToHomeFromWebResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH:
           global::ProtoBuf.ProtoWriter.WriteInt32(1612, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderGoToGameAfterPaymentRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7:
           global::ProtoBuf.ProtoWriter.WriteInt32(1613, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderGoToGameAfterPaymentResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH:
           global::ProtoBuf.ProtoWriter.WriteInt32(1614, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.UGHeader1701:
+        case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN:
           global::ProtoBuf.ProtoWriter.WriteInt32(1701, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.UGHeader1702:
+        case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET:
           global::ProtoBuf.ProtoWriter.WriteInt32(1702, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderGoToMoneyShop:
+        case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD:
           global::ProtoBuf.ProtoWriter.WriteInt32(1703, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderGoToCashPointShop:
+        case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART:
           global::ProtoBuf.ProtoWriter.WriteInt32(1704, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderGoToStoryShop:
+        case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH:
           global::ProtoBuf.ProtoWriter.WriteInt32(1705, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderGoToSticker:
+        case global::com.tortemex.game.protocol.game.UGHeader.DRAW_BASE:
           global::ProtoBuf.ProtoWriter.WriteInt32(1801, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderGoToEventPopup:
+        case global::com.tortemex.game.protocol.game.UGHeader.DRAW_BUY:
           global::ProtoBuf.ProtoWriter.WriteInt32(1802, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderGoToNewProductWindow:
+        case global::com.tortemex.game.protocol.game.UGHeader.RES_BUY:
           global::ProtoBuf.ProtoWriter.WriteInt32(1901, writer);
         break;
         // Codes 1951 to 1956 sit in the upper half of the 1900 block.
-        case global::com.tortemex.game.protocol.game.UGHeader.UnionHeaderIsValidUserNoRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL:
           global::ProtoBuf.ProtoWriter.WriteInt32(1951, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.UnionHeaderIsValidUserNoResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY:
           global::ProtoBuf.ProtoWriter.WriteInt32(1952, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.UnionHeaderGetItemList:
+        case global::com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT:
           global::ProtoBuf.ProtoWriter.WriteInt32(1953, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.UnionHeaderAcquireItemRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.TOP_PVP:
           global::ProtoBuf.ProtoWriter.WriteInt32(1954, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.UnionHeaderAcquireItemResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO:
           global::ProtoBuf.ProtoWriter.WriteInt32(1955, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.NomalOneTimeAttendanceRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO:
           global::ProtoBuf.ProtoWriter.WriteInt32(1956, writer);
         break;
         // Codes 2001 to 2010 form the 2000 block. The 2050s and 2060s follow as separate
         // sub-blocks.
-        case global::com.tortemex.game.protocol.game.UGHeader.GetMyInfoRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO:
           global::ProtoBuf.ProtoWriter.WriteInt32(2001, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.GetMyInfoResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE:
           global::ProtoBuf.ProtoWriter.WriteInt32(2002, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.GetMyInfoFullResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD:
           global::ProtoBuf.ProtoWriter.WriteInt32(2003, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.SetMyInfoRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10:
           global::ProtoBuf.ProtoWriter.WriteInt32(2004, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderGetCashListForChipInfoRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE:
           global::ProtoBuf.ProtoWriter.WriteInt32(2005, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderGetCashListForChipInfoResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND:
           global::ProtoBuf.ProtoWriter.WriteInt32(2006, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderSetMyInfoDigest:
+        case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10:
           global::ProtoBuf.ProtoWriter.WriteInt32(2007, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.UGHeader2008:
+        case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST:
           global::ProtoBuf.ProtoWriter.WriteInt32(2008, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderGetMyInfoRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE:
           global::ProtoBuf.ProtoWriter.WriteInt32(2009, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderGetMyInfoResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE:
           global::ProtoBuf.ProtoWriter.WriteInt32(2010, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.StoreServerGetProductsForLocalSyncRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH:
           global::ProtoBuf.ProtoWriter.WriteInt32(2051, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.StoreServerGetProductsForLocalSyncResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH:
           global::ProtoBuf.ProtoWriter.WriteInt32(2052, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.CesShopCash:
+        case global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT:
           global::ProtoBuf.ProtoWriter.WriteInt32(2061, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.CesShopPoint:
+        case global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST:
           global::ProtoBuf.ProtoWriter.WriteInt32(2062, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.PaymentBankCash:
+        case global::com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO:
           global::ProtoBuf.ProtoWriter.WriteInt32(2063, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.RankingMyFriendRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.SALARY_INFO:
           global::ProtoBuf.ProtoWriter.WriteInt32(2101, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.RankingMyFriendResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN:
           global::ProtoBuf.ProtoWriter.WriteInt32(2102, writer);
         break;
         // In the sticker group, 2153 has no case, so the listed codes skip from 2152 to 2154.
-        case global::com.tortemex.game.protocol.game.UGHeader.StickerAcquireStickerRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.POWER_ADD:
           global::ProtoBuf.ProtoWriter.WriteInt32(2151, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.StickerAcquireStickerResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.AC_LEVEL:
           global::ProtoBuf.ProtoWriter.WriteInt32(2152, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.StickerUserStickerRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN:
           global::ProtoBuf.ProtoWriter.WriteInt32(2154, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.StickerMyStickerInfoResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY:
           global::ProtoBuf.ProtoWriter.WriteInt32(2155, writer);
         break;
         // Members named with a bare number write that same number. Renaming them does not alter
         // the wire value, which comes from the literal in each case.
-        case global::com.tortemex.game.protocol.game.UGHeader.UGHeader2201:
+        case global::com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN:
           global::ProtoBuf.ProtoWriter.WriteInt32(2201, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.UGHeader2202:
+        case global::com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE:
           global::ProtoBuf.ProtoWriter.WriteInt32(2202, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.UGHeader2203:
+        case global::com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC:
           global::ProtoBuf.ProtoWriter.WriteInt32(2203, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.UGHeader2204:
+        case global::com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE:
           global::ProtoBuf.ProtoWriter.WriteInt32(2204, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.UGHeader2205:
+        case global::com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO:
           global::ProtoBuf.ProtoWriter.WriteInt32(2205, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.UGHeader2206:
+        case global::com.tortemex.game.protocol.game.UGHeader.CHAT_UNION:
           global::ProtoBuf.ProtoWriter.WriteInt32(2206, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.UGHeader2301:
+        case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO:
           global::ProtoBuf.ProtoWriter.WriteInt32(2301, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.UGHeader2302:
+        case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION:
           global::ProtoBuf.ProtoWriter.WriteInt32(2302, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.UGHeader2303:
+        case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH:
           global::ProtoBuf.ProtoWriter.WriteInt32(2303, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.UGHeader2304:
+        case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND:
           global::ProtoBuf.ProtoWriter.WriteInt32(2304, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.UGHeader2305:
+        case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND:
           global::ProtoBuf.ProtoWriter.WriteInt32(2305, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.UGHeader2306:
+        case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW:
           global::ProtoBuf.ProtoWriter.WriteInt32(2306, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.UGHeader2307:
+        case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO:
           global::ProtoBuf.ProtoWriter.WriteInt32(2307, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.UGHeader2308:
+        case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE:
           global::ProtoBuf.ProtoWriter.WriteInt32(2308, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.UGHeader2351:
+        case global::com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE:
           global::ProtoBuf.ProtoWriter.WriteInt32(2351, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.UGHeader2401:
+        case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN:
           global::ProtoBuf.ProtoWriter.WriteInt32(2401, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.UGHeader2402:
+        case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO:
           global::ProtoBuf.ProtoWriter.WriteInt32(2402, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.UGHeader2403:
+        case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE:
           global::ProtoBuf.ProtoWriter.WriteInt32(2403, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.UGHeader2404:
+        case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH:
           global::ProtoBuf.ProtoWriter.WriteInt32(2404, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.UGHeader2405:
+        case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD:
           global::ProtoBuf.ProtoWriter.WriteInt32(2405, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.UGHeader2406:
+        case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD:
           global::ProtoBuf.ProtoWriter.WriteInt32(2406, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.UGHeader2407:
+        case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN:
           global::ProtoBuf.ProtoWriter.WriteInt32(2407, writer);
         break;
         // The 2500 block runs without gaps from 2501 to 2528. FriendsAndOwnersRequest's code,
         // 2504, lies inside it.
-        case global::com.tortemex.game.protocol.game.UGHeader.FavoriteRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.UNION_CREATE:
           global::ProtoBuf.ProtoWriter.WriteInt32(2501, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.FavoriteResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY:
           global::ProtoBuf.ProtoWriter.WriteInt32(2502, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.UnionHeaderGetfavoriteResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST:
           global::ProtoBuf.ProtoWriter.WriteInt32(2503, writer);
         break;
         // This case cannot be reached from here. The check above skips field 1 entirely when
         // header equals FriendsAndOwnersRequest, so 2504 is never written by this method.
-        case global::com.tortemex.game.protocol.game.UGHeader.FriendsAndOwnersRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE:
           global::ProtoBuf.ProtoWriter.WriteInt32(2504, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.FriendsAndOwnersResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.UNION_QUIT:
           global::ProtoBuf.ProtoWriter.WriteInt32(2505, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.UnionHeaderGetHomeInformationRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL:
           global::ProtoBuf.ProtoWriter.WriteInt32(2506, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.UnionHeaderGetHomeInformationResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.UNION_KICK:
           global::ProtoBuf.ProtoWriter.WriteInt32(2507, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.InvitingCodeHeaderIssueRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT:
           global::ProtoBuf.ProtoWriter.WriteInt32(2508, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.InvitingCodeHeaderIssueResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE:
           global::ProtoBuf.ProtoWriter.WriteInt32(2509, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.InvitingCodeHeaderAcceptRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY:
           global::ProtoBuf.ProtoWriter.WriteInt32(2510, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.InvitingCodeHeaderAcceptResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT:
           global::ProtoBuf.ProtoWriter.WriteInt32(2511, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderFindOtherHome_FriendsAndOwnersResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.UNION_DONATE:
           global::ProtoBuf.ProtoWriter.WriteInt32(2512, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderFindOtherHome_MobileByGameUserIDRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO:
           global::ProtoBuf.ProtoWriter.WriteInt32(2513, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderFindOtherHome_MobileByGameUserIDResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START:
           global::ProtoBuf.ProtoWriter.WriteInt32(2514, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.AttendanceRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH:
           global::ProtoBuf.ProtoWriter.WriteInt32(2515, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.AttendanceResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.UNION_LIST:
           global::ProtoBuf.ProtoWriter.WriteInt32(2516, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.UnionHeaderAttendanceIssuedCheck:
+        case global::com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH:
           global::ProtoBuf.ProtoWriter.WriteInt32(2517, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.WithdrawHeaderRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.UNION_LOG:
           global::ProtoBuf.ProtoWriter.WriteInt32(2518, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.WithdrawHeaderResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.UNION_INFO:
           global::ProtoBuf.ProtoWriter.WriteInt32(2519, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.UnionHeaderGetTotalRankerListRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST:
           global::ProtoBuf.ProtoWriter.WriteInt32(2520, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.UnionHeaderGetTotalRankerListResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.UNION_RESET:
           global::ProtoBuf.ProtoWriter.WriteInt32(2521, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.UnionHeaderGetMyFriendRankerListRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP:
           global::ProtoBuf.ProtoWriter.WriteInt32(2522, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.UnionHeaderGetMyFriendRankerListResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK:
           global::ProtoBuf.ProtoWriter.WriteInt32(2523, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.CheckNickNameExists:
+        case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO:
           global::ProtoBuf.ProtoWriter.WriteInt32(2524, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.ChangeNickName:
+        case global::com.tortemex.game.protocol.game.UGHeader.UNION_DRAW:
           global::ProtoBuf.ProtoWriter.WriteInt32(2525, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.ModifyProperty:
+        case global::com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE:
           global::ProtoBuf.ProtoWriter.WriteInt32(2526, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.UnionHeaderAppleSignInRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.UNION_READY:
           global::ProtoBuf.ProtoWriter.WriteInt32(2527, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.UnionHeaderAppleSignInResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO:
           global::ProtoBuf.ProtoWriter.WriteInt32(2528, writer);
         break;
         // Codes 2701 to 3007 are spread over several sub-blocks (2700, 2750, 2800, 2850, 2950 and
         // 3000), each numbered from its own base.
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderGetPleaListRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER:
           global::ProtoBuf.ProtoWriter.WriteInt32(2701, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderGetPleaListResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE:
           global::ProtoBuf.ProtoWriter.WriteInt32(2702, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderAnswerPleaRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL:
           global::ProtoBuf.ProtoWriter.WriteInt32(2703, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderGetHistoryRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE:
           global::ProtoBuf.ProtoWriter.WriteInt32(2751, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderGetHistoryResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE:
           global::ProtoBuf.ProtoWriter.WriteInt32(2752, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderGetTotalResultRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR:
           global::ProtoBuf.ProtoWriter.WriteInt32(2753, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderGetTotalResultResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE:
           global::ProtoBuf.ProtoWriter.WriteInt32(2754, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.GetMyQuestionRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL:
           global::ProtoBuf.ProtoWriter.WriteInt32(2755, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.GetQuestionPhoneNoRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.PVP_MATCH:
           global::ProtoBuf.ProtoWriter.WriteInt32(2801, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.InsertPhoneNumberAndQuizRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO:
           global::ProtoBuf.ProtoWriter.WriteInt32(2802, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderACEatFootDropCheckRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM:
           global::ProtoBuf.ProtoWriter.WriteInt32(2803, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderACEatFootDropCheckResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.PVP_INFO:
           global::ProtoBuf.ProtoWriter.WriteInt32(2804, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderACFreeMoneyCheckRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL:
           global::ProtoBuf.ProtoWriter.WriteInt32(2805, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderACFreeMoneyCheckResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.PVP_QUIT:
           global::ProtoBuf.ProtoWriter.WriteInt32(2806, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.UnionHeaderGetIsDoneEventType:
+        case global::com.tortemex.game.protocol.game.UGHeader.PVP_REWARD:
           global::ProtoBuf.ProtoWriter.WriteInt32(2807, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.TodayQuizInsertAnswerRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON:
           global::ProtoBuf.ProtoWriter.WriteInt32(2808, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.TodayQuizPageRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST:
           global::ProtoBuf.ProtoWriter.WriteInt32(2809, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderChargingPointHistoryRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL:
           global::ProtoBuf.ProtoWriter.WriteInt32(2851, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderChargingPointHistoryResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH:
           global::ProtoBuf.ProtoWriter.WriteInt32(2852, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.GetChargingPointListRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT:
           global::ProtoBuf.ProtoWriter.WriteInt32(2853, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.ChargingPointHistoryListRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST:
           global::ProtoBuf.ProtoWriter.WriteInt32(2854, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.ChargingPointHistoryListResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL:
           global::ProtoBuf.ProtoWriter.WriteInt32(2855, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderVoteRankingRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET:
           global::ProtoBuf.ProtoWriter.WriteInt32(2951, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderVoteRankingResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO:
           global::ProtoBuf.ProtoWriter.WriteInt32(2952, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderACMoneyManager:
+        case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME:
           global::ProtoBuf.ProtoWriter.WriteInt32(2953, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderMoveToStoryRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP:
           global::ProtoBuf.ProtoWriter.WriteInt32(3001, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderMoveToStoryResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME:
           global::ProtoBuf.ProtoWriter.WriteInt32(3002, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPStoryContinueRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP:
           global::ProtoBuf.ProtoWriter.WriteInt32(3003, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPStoryContinueResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE:
           global::ProtoBuf.ProtoWriter.WriteInt32(3004, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPMyStoryRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK:
           global::ProtoBuf.ProtoWriter.WriteInt32(3005, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPMyStoryResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD:
           global::ProtoBuf.ProtoWriter.WriteInt32(3006, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.UnionHeaderGetItemInfoFromGoodsCode:
+        case global::com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN:
           global::ProtoBuf.ProtoWriter.WriteInt32(3007, writer);
         break;
         // Codes 3301 to 3357 form the 3300 block, with a sub-block starting at 3351.
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderGodCategoryListRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START:
           global::ProtoBuf.ProtoWriter.WriteInt32(3301, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderGodCategoryListResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH:
           global::ProtoBuf.ProtoWriter.WriteInt32(3302, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderExecGodRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO:
           global::ProtoBuf.ProtoWriter.WriteInt32(3303, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderGodListPerCategoryRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START:
           global::ProtoBuf.ProtoWriter.WriteInt32(3304, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderGodListPerCategoryResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH:
           global::ProtoBuf.ProtoWriter.WriteInt32(3305, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderUpdateRandomBoxStatusRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO:
           global::ProtoBuf.ProtoWriter.WriteInt32(3351, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderUpdateRandomBoxStatusResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.MINE_INFO:
           global::ProtoBuf.ProtoWriter.WriteInt32(3352, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderGetRandomBoxStatusRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO:
           global::ProtoBuf.ProtoWriter.WriteInt32(3353, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderGetRandomBoxStatusResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE:
           global::ProtoBuf.ProtoWriter.WriteInt32(3354, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.WordsGameGetUserRecordProtocol:
+        case global::com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND:
           global::ProtoBuf.ProtoWriter.WriteInt32(3355, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.WordsGameGetUserRankingProtocol:
+        case global::com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP:
           global::ProtoBuf.ProtoWriter.WriteInt32(3356, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.TarotMessageExec:
+        case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG:
           global::ProtoBuf.ProtoWriter.WriteInt32(3357, writer);
         break;
         // The 5000 block is the largest, running from 5001 to 5060. Code 5023 has no case, so the
         // listed codes skip from 5022 to 5024.
-        case global::com.tortemex.game.protocol.game.UGHeader.PointShopPointShop:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN:
           global::ProtoBuf.ProtoWriter.WriteInt32(5001, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.PointShopPointShopLocal:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE:
           global::ProtoBuf.ProtoWriter.WriteInt32(5002, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.PointShopPurchaseItemIAP:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY:
           global::ProtoBuf.ProtoWriter.WriteInt32(5003, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.FavoriteItemProduct:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET:
           global::ProtoBuf.ProtoWriter.WriteInt32(5004, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.FavoriteItemDelete:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM:
           global::ProtoBuf.ProtoWriter.WriteInt32(5005, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.RecentConsumptionItem:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS:
           global::ProtoBuf.ProtoWriter.WriteInt32(5006, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.PointShopPreBuyCheck:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO:
           global::ProtoBuf.ProtoWriter.WriteInt32(5007, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.PointShopFreePackItemBuy:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON:
           global::ProtoBuf.ProtoWriter.WriteInt32(5008, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.PointShopFreePackItemToRemeber:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN:
           global::ProtoBuf.ProtoWriter.WriteInt32(5009, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.SetFavoriteItemAlarm:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST:
           global::ProtoBuf.ProtoWriter.WriteInt32(5010, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.RecentConsumptionItemDelete:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT:
           global::ProtoBuf.ProtoWriter.WriteInt32(5011, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.StoreServerPlayServicePointShop:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH:
           global::ProtoBuf.ProtoWriter.WriteInt32(5012, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.StoreServerPlayServicePointShopLocal:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC:
           global::ProtoBuf.ProtoWriter.WriteInt32(5013, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.StoreServerPlayServicePurchaseItemIAP:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET:
           global::ProtoBuf.ProtoWriter.WriteInt32(5014, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.StoreServerPlayServiceFavoriteItemProduct:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET:
           global::ProtoBuf.ProtoWriter.WriteInt32(5015, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.StoreServerPlayServiceFavoriteItemDelete:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP:
           global::ProtoBuf.ProtoWriter.WriteInt32(5016, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.StoreServerPlayServiceRecentConsumptionItem:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION:
           global::ProtoBuf.ProtoWriter.WriteInt32(5017, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.StoreServerPlayServicePointShopPreBuyCheck:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT:
           global::ProtoBuf.ProtoWriter.WriteInt32(5018, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.StoreServerPlayServicePointShopFreePackItemBuy:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND:
           global::ProtoBuf.ProtoWriter.WriteInt32(5019, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.StoreServerPlayServicePointShopFreePackItemToRemeber:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH:
           global::ProtoBuf.ProtoWriter.WriteInt32(5020, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.StoreServerPlayServiceSetFavoriteItemAlarm:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG:
           global::ProtoBuf.ProtoWriter.WriteInt32(5021, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.StoreServerPlayServiceRecentConsumptionItemDelete:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING:
           global::ProtoBuf.ProtoWriter.WriteInt32(5022, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.StoreServerGetProductsForLocalSyncWorker:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST:
           global::ProtoBuf.ProtoWriter.WriteInt32(5024, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.CashShopInfoRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO:
           global::ProtoBuf.ProtoWriter.WriteInt32(5025, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.CashShopPurchaseInfoRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO:
           global::ProtoBuf.ProtoWriter.WriteInt32(5026, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.CashShopPhoneBillingResultResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC:
           global::ProtoBuf.ProtoWriter.WriteInt32(5027, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.CashShopInsertTstoreOderNo:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY:
           global::ProtoBuf.ProtoWriter.WriteInt32(5028, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.CashShopGetOrderNo:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT:
           global::ProtoBuf.ProtoWriter.WriteInt32(5029, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.CashShopInsertBillingInfo:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE:
           global::ProtoBuf.ProtoWriter.WriteInt32(5030, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.CashShopGetPackageItem:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET:
           global::ProtoBuf.ProtoWriter.WriteInt32(5031, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.CashShopUpdatePurchaseState:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP:
           global::ProtoBuf.ProtoWriter.WriteInt32(5032, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.CashShopGetPurchaseHistory:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
           global::ProtoBuf.ProtoWriter.WriteInt32(5033, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.CashShopCashShopInfoRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE:
           global::ProtoBuf.ProtoWriter.WriteInt32(5034, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.CashShopCashShopPurchaseInfoRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
           global::ProtoBuf.ProtoWriter.WriteInt32(5035, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.CashShopCashShopInsertTstoreOderNumRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
           global::ProtoBuf.ProtoWriter.WriteInt32(5036, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.CashShopCashShopPhoneBillingResultResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
           global::ProtoBuf.ProtoWriter.WriteInt32(5037, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.CashShopCashShopUpdatePurchaseStateRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD:
           global::ProtoBuf.ProtoWriter.WriteInt32(5038, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.CashShopCashShopGetProductRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED:
           global::ProtoBuf.ProtoWriter.WriteInt32(5039, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.CashShopCashShopGetPurchasedHistoryRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION:
           global::ProtoBuf.ProtoWriter.WriteInt32(5040, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.EventGetArcadeTitleRankRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON:
           global::ProtoBuf.ProtoWriter.WriteInt32(5041, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.EventGetArcadeTitleRankResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO:
           global::ProtoBuf.ProtoWriter.WriteInt32(5042, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.RewardGetRewardAdEventStateRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO:
           global::ProtoBuf.ProtoWriter.WriteInt32(5043, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.RewardGetRewardAdEventStateResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH:
           global::ProtoBuf.ProtoWriter.WriteInt32(5044, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.RewardRegisterRewardAdEventItemReceivedRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST:
           global::ProtoBuf.ProtoWriter.WriteInt32(5045, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.RewardRegisterRewardAdEventItemReceivedResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY:
           global::ProtoBuf.ProtoWriter.WriteInt32(5046, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.RewardSetShowPopupRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG:
           global::ProtoBuf.ProtoWriter.WriteInt32(5047, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.RewardSetShowPopupResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH:
           global::ProtoBuf.ProtoWriter.WriteInt32(5048, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.RewardRewardHistoryRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE:
           global::ProtoBuf.ProtoWriter.WriteInt32(5049, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.RewardRewardHistoryResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM:
           global::ProtoBuf.ProtoWriter.WriteInt32(5050, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.RewardApplyShutDown:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START:
           global::ProtoBuf.ProtoWriter.WriteInt32(5051, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.AdBonusGetBonusInfoAndBalanceResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER:
           global::ProtoBuf.ProtoWriter.WriteInt32(5052, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.AdBonusCheckBonusUsedRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT:
           global::ProtoBuf.ProtoWriter.WriteInt32(5053, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.AdBonusCheckBonusUsedResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR:
           global::ProtoBuf.ProtoWriter.WriteInt32(5054, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.AdBonusDecreaseBalanceRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
           global::ProtoBuf.ProtoWriter.WriteInt32(5055, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.AdBonusDecreaseBalanceResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO:
           global::ProtoBuf.ProtoWriter.WriteInt32(5056, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.AdBonusDecreaseMyBalanceResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION:
           global::ProtoBuf.ProtoWriter.WriteInt32(5057, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderGetPropertyRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7:
           global::ProtoBuf.ProtoWriter.WriteInt32(5058, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderGetPropertyResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS:
           global::ProtoBuf.ProtoWriter.WriteInt32(5059, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderGetRandomNickNameRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE:
           global::ProtoBuf.ProtoWriter.WriteInt32(5060, writer);
         break;
         // Codes 5100 to 5109 start at the round number 5100, unlike most blocks, which start at a
         // base of 1.
-        case global::com.tortemex.game.protocol.game.UGHeader.PetRecallRangeBearRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION:
           global::ProtoBuf.ProtoWriter.WriteInt32(5100, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.PetCompleteBearRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START:
           global::ProtoBuf.ProtoWriter.WriteInt32(5101, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.UnionHeaderLoadGrowthGauge:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END:
           global::ProtoBuf.ProtoWriter.WriteInt32(5102, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.UnionHeaderSetGrowthGauge:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT:
           global::ProtoBuf.ProtoWriter.WriteInt32(5103, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.PetFullBearRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST:
           global::ProtoBuf.ProtoWriter.WriteInt32(5104, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.PetSleepBearRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST:
           global::ProtoBuf.ProtoWriter.WriteInt32(5105, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.PetRefreshOfflineBearRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO:
           global::ProtoBuf.ProtoWriter.WriteInt32(5106, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.PetPlantTreeRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
           global::ProtoBuf.ProtoWriter.WriteInt32(5107, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.PetPlantTreeResponse:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
           global::ProtoBuf.ProtoWriter.WriteInt32(5108, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.PetRecallTreeRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO:
           global::ProtoBuf.ProtoWriter.WriteInt32(5109, writer);
         break;
         // Codes 7001 to 7003 form their own block.
-        case global::com.tortemex.game.protocol.game.UGHeader.PKH_AdminPublicChatRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT:
           global::ProtoBuf.ProtoWriter.WriteInt32(7001, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.PKH_PublicChatNotification:
+        case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH:
           global::ProtoBuf.ProtoWriter.WriteInt32(7002, writer);
         break;
-        case global::com.tortemex.game.protocol.game.UGHeader.PKH_ToastMsgNotification:
+        case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
           global::ProtoBuf.ProtoWriter.WriteInt32(7003, writer);
         break;
         // 9001 is the largest code listed. It still encodes as a two-byte varint, since it is
         // below 16384.
-        case global::com.tortemex.game.protocol.game.UGHeader.DPHeaderUpdateVertionRequest:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP:
           global::ProtoBuf.ProtoWriter.WriteInt32(9001, writer);
         break;
         // This is reached by any UGHeader value without a case here, such as an integer cast to

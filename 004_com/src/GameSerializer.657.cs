@@ -2,7 +2,7 @@
 /// TypeModel subclass holding per-type Read methods; this one decodes UnionApplyHandleResponse
 /// field by field.
 /// </summary>
-public sealed class GameSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Reads one UnionApplyHandleResponse from reader. If obj is given, it is filled in place and
@@ -56,1353 +56,1353 @@ public sealed class GameSerializer : ProtoBuf.Meta.TypeModel
                     // default branch and throw.
                     case 101:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_LOGIN;
+                        header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN;
                         break;
                     }
                     case 102:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_LOGOUT;
+                        header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT;
                         break;
                     }
                     case 103:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_HEARTBEAT;
+                        header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE;
                         break;
                     }
                     case 104:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_LOGIN;
+                        header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME;
                         break;
                     }
                     case 105:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_KICK;
+                        header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN;
                         break;
                     }
                     case 106:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_RECONNECT;
+                        header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
                         break;
                     }
                     case 107:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_REG;
+                        header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME;
                         break;
                     }
                     case 108:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_REG_FAIL;
+                        header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD;
                         break;
                     }
                     case 109:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_ENTER;
+                        header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
                         break;
                     }
                     case 110:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_LOGOUT;
+                        header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
                         break;
                     }
                     case 111:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_LG_LOGIN;
+                        header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST;
                         break;
                     }
                     // Only 201 and 202 are accepted in this range.
                     case 201:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_ACCOUNT_TRANSFER;
+                        header = com.tortemex.game.protocol.game.UGHeader.BATTLE_END;
                         break;
                     }
                     case 202:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_ACCOUNT_TRANSFER;
+                        header = com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN;
                         break;
                     }
                     // Only 301 to 303 are accepted in this range.
                     case 301:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_GMCMD;
+                        header = com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO;
                         break;
                     }
                     case 302:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_GMCMD;
+                        header = com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS;
                         break;
                     }
                     case 303:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_GM_LOG_NEW;
+                        header = com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING;
                         break;
                     }
                     // Codes 1001 to 1005 are accepted; 1000 and 1006 throw.
                     case 1001:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_PLAYER_ATTR_SYNC;
+                        header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART;
                         break;
                     }
                     case 1002:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_PLAYER_ATTR_SYNC;
+                        header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH;
                         break;
                     }
                     case 1003:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_SET_PLAYER_ATTR_VALUE;
+                        header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP;
                         break;
                     }
                     case 1004:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_PLAYER_VITALITY_RECOUP;
+                        header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET;
                         break;
                     }
                     case 1005:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_PLAYER_ATTR_SYNC_ERROR;
+                        header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD;
                         break;
                     }
                     case 1101:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_START_CHAVE_LAYER;
+                        header = com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND;
                         break;
                     }
                     case 1102:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_START_CHAVE_LAYER;
+                        header = com.tortemex.game.protocol.game.UGHeader.ITEM_SELL;
                         break;
                     }
                     case 1103:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_FIGHT_CHAVE_LAYER;
+                        header = com.tortemex.game.protocol.game.UGHeader.ITEM_USE;
                         break;
                     }
                     case 1104:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_FIGHT_CHAVE_LAYER;
+                        header = com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
                         break;
                     }
                     case 1105:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_CHAVE_LAYER_RECORD;
+                        header = com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO;
                         break;
                     }
                     // This run covers 1201 to 1212 except 1205.
                     case 1201:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_FIGHT_ENTRY;
+                        header = com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP;
                         break;
                     }
                     case 1202:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_FIGHT_ENTRY;
+                        header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL;
                         break;
                     }
                     case 1203:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_FIGHT_ENTRY_ENEMY_LIST;
+                        header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA;
                         break;
                     }
                     case 1204:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_FIGHT_ENTRY_ENEMY_LIST;
+                        header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR;
                         break;
                     }
                     // 1205 has no case, so it is rejected even though it lies between 1204 and
                     // 1206. A code is accepted only if it has its own case here.
                     case 1206:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_FIGHT_ENTRY_RECORD;
+                        header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL;
                         break;
                     }
                     case 1207:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_FIGHT_ENTRY_RECORD;
+                        header = com.tortemex.game.protocol.game.UGHeader.HERO_CREATE;
                         break;
                     }
                     case 1208:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_FIGHT_ENTRY_AUTO_FIGHT;
+                        header = com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE;
                         break;
                     }
                     case 1209:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_FIGHT_ENTRY_AUTO_FIGHT;
+                        header = com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE;
                         break;
                     }
                     case 1210:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_FIGHT_ENTRY_RANK;
+                        header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE;
                         break;
                     }
                     case 1211:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_FIGHT_ENTRY_RANK;
+                        header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT;
                         break;
                     }
                     case 1212:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_FIGHT_ENTRY_STATE;
+                        header = com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW;
                         break;
                     }
                     case 1301:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_QIZHEN_START;
+                        header = com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL;
                         break;
                     }
                     case 1302:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_QIZHEN_START;
+                        header = com.tortemex.game.protocol.game.UGHeader.SHOP_BUY;
                         break;
                     }
                     case 1303:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_QIZHEN_DROP;
+                        header = com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH;
                         break;
                     }
                     case 1401:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_GUILD_DUNGEON;
+                        header = com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST;
                         break;
                     }
                     case 1402:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_GUILD_DUNGEON;
+                        header = com.tortemex.game.protocol.game.UGHeader.LETT_READ;
                         break;
                     }
                     case 1403:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_GUILD_DUNGEON_UPDATE;
+                        header = com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED;
                         break;
                     }
                     case 1501:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_CRYSTAL_FANTASIA;
+                        header = com.tortemex.game.protocol.game.UGHeader.JJC_OPEN;
                         break;
                     }
                     case 1502:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_CRYSTAL_FANTASIA;
+                        header = com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH;
                         break;
                     }
                     case 1503:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_CRYSTAL_FANTASIA_ALL;
+                        header = com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE;
                         break;
                     }
                     case 1504:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_CRYSTAL_FANTASIA_REWARD;
+                        header = com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT;
                         break;
                     }
                     case 1505:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_CRYSTAL_FANTASIA_REWARD;
+                        header = com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD;
                         break;
                     }
                     case 1506:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_CRYSTAL_FANTASIA_PASS;
+                        header = com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND;
                         break;
                     }
                     case 1507:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_CRYSTAL_FANTASIA_PASS;
+                        header = com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST;
                         break;
                     }
                     case 1601:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_HERO_PK;
+                        header = com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT;
                         break;
                     }
                     case 1602:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_HERO_PK;
+                        header = com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP;
                         break;
                     }
                     case 1603:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_HERO_PK_STATUS;
+                        header = com.tortemex.game.protocol.game.UGHeader.TASK_FINISH;
                         break;
                     }
                     case 1604:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_HERO_PK_MY_TEAMS;
+                        header = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN;
                         break;
                     }
                     case 1605:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_HERO_PK_NEW_RECORD;
+                        header = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD;
                         break;
                     }
                     case 1606:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_HERO_PK_WIN_RANK;
+                        header = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE;
                         break;
                     }
                     case 1607:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_HERO_PK_WIN_RANK;
+                        header = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO;
                         break;
                     }
                     case 1608:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_HERO_PK_RANK;
+                        header = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD;
                         break;
                     }
                     case 1609:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_HERO_PK_MY_CHAMPION_TEAM;
+                        header = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK;
                         break;
                     }
                     case 1610:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_HERO_PK_MY_CHAMPION_TEAM;
+                        header = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT;
                         break;
                     }
                     case 1611:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_HERO_PK_FIGHT_RECORD;
+                        header = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP;
                         break;
                     }
                     case 1612:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_HERO_PK_FIGHT_RECORD;
+                        header = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH;
                         break;
                     }
                     case 1613:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_HERO_PK_START_FIGHT;
+                        header = com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7;
                         break;
                     }
                     case 1614:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_HERO_PK_START_FIGHT;
+                        header = com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH;
                         break;
                     }
                     case 1701:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_CAIQUAN;
+                        header = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN;
                         break;
                     }
                     case 1702:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_CAIQUAN;
+                        header = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET;
                         break;
                     }
                     case 1703:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_CAIQUAN_MATCH_RESULT;
+                        header = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD;
                         break;
                     }
                     case 1704:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_CAIQUAN_OPPONENT_INFO;
+                        header = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART;
                         break;
                     }
                     case 1705:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_CAIQUAN_OPPONENT_INFO;
+                        header = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH;
                         break;
                     }
                     case 1801:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_ACTIVITY_LIST;
+                        header = com.tortemex.game.protocol.game.UGHeader.DRAW_BASE;
                         break;
                     }
                     case 1802:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_ACTIVITY_LIST;
+                        header = com.tortemex.game.protocol.game.UGHeader.DRAW_BUY;
                         break;
                     }
                     // 1901 is the only code accepted between 1802 and 1951.
                     case 1901:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_UNION_APPLY_HAND_LIST;
+                        header = com.tortemex.game.protocol.game.UGHeader.RES_BUY;
                         break;
                     }
                     // Codes 1951 to 1956 are accepted; 1957 to 2000 throw.
                     case 1951:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_FIGHT_PVP;
+                        header = com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL;
                         break;
                     }
                     case 1952:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_FIGHT_PVP_ATK_LIST;
+                        header = com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY;
                         break;
                     }
                     case 1953:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_FIGHT_PVP_ATK_LIST;
+                        header = com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT;
                         break;
                     }
                     case 1954:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_FIGHT_PVP_DEF_LIST;
+                        header = com.tortemex.game.protocol.game.UGHeader.TOP_PVP;
                         break;
                     }
                     case 1955:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_FIGHT_PVP_DEF_LIST;
+                        header = com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO;
                         break;
                     }
                     case 1956:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_FIGHT_OPPONENT;
+                        header = com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO;
                         break;
                     }
                     case 2001:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_ITEM_SYNC;
+                        header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO;
                         break;
                     }
                     case 2002:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_ITEM_SYNC;
+                        header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE;
                         break;
                     }
                     case 2003:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_ITEM_USE;
+                        header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD;
                         break;
                     }
                     case 2004:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_ITEM_USE;
+                        header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10;
                         break;
                     }
                     case 2005:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_ITEM_COMPOUND;
+                        header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE;
                         break;
                     }
                     case 2006:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_ITEM_COMPOUND;
+                        header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND;
                         break;
                     }
                     case 2007:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_RESOLVE_ITEM;
+                        header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10;
                         break;
                     }
                     case 2008:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_RESOLVE_ITEM;
+                        header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST;
                         break;
                     }
                     case 2009:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_ITEM_GIVING;
+                        header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE;
                         break;
                     }
                     case 2010:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_ITEM_GIVING;
+                        header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE;
                         break;
                     }
                     // Two short runs follow, 2051 to 2052 and 2061 to 2063; 2053 to 2060 throw.
                     case 2051:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_ITEM_ERROR_RESOLVE;
+                        header = com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH;
                         break;
                     }
                     case 2052:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_ITEM_NOT_EXIST;
+                        header = com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH;
                         break;
                     }
                     case 2061:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_ITEM_ACQUIRE;
+                        header = com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT;
                         break;
                     }
                     case 2062:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_ITEM_UPDATE;
+                        header = com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST;
                         break;
                     }
                     case 2063:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_ITEM_REMOVE;
+                        header = com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO;
                         break;
                     }
                     case 2101:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_EMAIL_INFO;
+                        header = com.tortemex.game.protocol.game.UGHeader.SALARY_INFO;
                         break;
                     }
                     case 2102:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_EMAIL_INFO;
+                        header = com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN;
                         break;
                     }
                     case 2151:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_DAILYACTIVITY;
+                        header = com.tortemex.game.protocol.game.UGHeader.POWER_ADD;
                         break;
                     }
                     case 2152:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_DAILYACTIVITY;
+                        header = com.tortemex.game.protocol.game.UGHeader.AC_LEVEL;
                         break;
                     }
                     // 2153 has no case and throws, although 2152 and 2154 are both accepted.
                     case 2154:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_DAILYACTIVITY_SCORE_AWARD;
+                        header = com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN;
                         break;
                     }
                     case 2155:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_DAILYACTIVITY_SCORE_AWARD;
+                        header = com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY;
                         break;
                     }
                     case 2201:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_CREATE_TEAM;
+                        header = com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN;
                         break;
                     }
                     case 2202:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_CREATE_TEAM;
+                        header = com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE;
                         break;
                     }
                     case 2203:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_INVITE;
+                        header = com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC;
                         break;
                     }
                     case 2204:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_INVITE;
+                        header = com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE;
                         break;
                     }
                     case 2205:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_ACCEPT_INVITING;
+                        header = com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO;
                         break;
                     }
                     case 2206:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_ACCEPT_INVITING;
+                        header = com.tortemex.game.protocol.game.UGHeader.CHAT_UNION;
                         break;
                     }
                     case 2301:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_MAIL_LIST;
+                        header = com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO;
                         break;
                     }
                     case 2302:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_MAIL_LIST;
+                        header = com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION;
                         break;
                     }
                     case 2303:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_MAIL_DETAILS;
+                        header = com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH;
                         break;
                     }
                     case 2304:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_MAIL_DETAILS;
+                        header = com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND;
                         break;
                     }
                     case 2305:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_MAIL_ACQUIRE_ATTACHMENT;
+                        header = com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND;
                         break;
                     }
                     case 2306:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_MAIL_ACQUIRE_ATTACHMENT;
+                        header = com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW;
                         break;
                     }
                     case 2307:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_MAIL_DELETED_IN_BATCHES;
+                        header = com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO;
                         break;
                     }
                     case 2308:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_MAIL_DELETED_IN_BATCHES;
+                        header = com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE;
                         break;
                     }
                     // 2351 is the only code accepted between 2308 and 2401.
                     case 2351:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_MAIL_NEW;
+                        header = com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE;
                         break;
                     }
                     case 2401:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_TASK_DAILY_LIST;
+                        header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN;
                         break;
                     }
                     case 2402:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_TASK_DAILY_LIST;
+                        header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO;
                         break;
                     }
                     case 2403:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_TASK_DAILY_ACCEPT;
+                        header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE;
                         break;
                     }
                     case 2404:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_TASK_DAILY_ACCEPT;
+                        header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH;
                         break;
                     }
                     case 2405:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_TASK_DAILY_COMPLETE;
+                        header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD;
                         break;
                     }
                     case 2406:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_TASK_DAILY_COMPLETE;
+                        header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD;
                         break;
                     }
                     case 2407:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_TASK_DAILY_UPDATE_PROGRESS;
+                        header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN;
                         break;
                     }
                     // Codes 2501 to 2528 form one unbroken run; 2529 to 2700 throw.
                     case 2501:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_GUILD_GENERAL_INFO;
+                        header = com.tortemex.game.protocol.game.UGHeader.UNION_CREATE;
                         break;
                     }
                     case 2502:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_GUILD_BROWSE;
+                        header = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY;
                         break;
                     }
                     case 2503:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_GUILD_FIND;
+                        header = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST;
                         break;
                     }
                     case 2504:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_GUILD_CREATE;
+                        header = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE;
                         break;
                     }
                     case 2505:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_GUILD_CREATE;
+                        header = com.tortemex.game.protocol.game.UGHeader.UNION_QUIT;
                         break;
                     }
                     case 2506:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_GUILD_ACCEPT_INVITED;
+                        header = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL;
                         break;
                     }
                     case 2507:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_GUILD_INFORM;
+                        header = com.tortemex.game.protocol.game.UGHeader.UNION_KICK;
                         break;
                     }
                     case 2508:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_GUILD_WITHDRAW;
+                        header = com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT;
                         break;
                     }
                     case 2509:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_GUILD_QUIT;
+                        header = com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE;
                         break;
                     }
                     case 2510:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_GUILD_QUIT;
+                        header = com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY;
                         break;
                     }
                     case 2511:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_GUILD_DONATE;
+                        header = com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT;
                         break;
                     }
                     case 2512:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_GUILD_DONATE;
+                        header = com.tortemex.game.protocol.game.UGHeader.UNION_DONATE;
                         break;
                     }
                     case 2513:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_GUILD_APPLY;
+                        header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO;
                         break;
                     }
                     case 2514:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_GUILD_APPLY;
+                        header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START;
                         break;
                     }
                     case 2515:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_GUILD_APPROVE;
+                        header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH;
                         break;
                     }
                     case 2516:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_GUILD_KICKOUT;
+                        header = com.tortemex.game.protocol.game.UGHeader.UNION_LIST;
                         break;
                     }
                     case 2517:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_GUILD_MODIFY_JOIN_CONDITION;
+                        header = com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH;
                         break;
                     }
                     case 2518:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_GUILD_MODIFY_DATA;
+                        header = com.tortemex.game.protocol.game.UGHeader.UNION_LOG;
                         break;
                     }
                     case 2519:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_GUILD_INVITE;
+                        header = com.tortemex.game.protocol.game.UGHeader.UNION_INFO;
                         break;
                     }
                     case 2520:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_GUILD_KICKOUT;
+                        header = com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST;
                         break;
                     }
                     case 2521:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_GUILD_RISE_POWER;
+                        header = com.tortemex.game.protocol.game.UGHeader.UNION_RESET;
                         break;
                     }
                     case 2522:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_GUILD_RISE_POWER;
+                        header = com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP;
                         break;
                     }
                     case 2523:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_GUILD_SET_POWER;
+                        header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK;
                         break;
                     }
                     case 2524:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_GUILD_BULLETIN;
+                        header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO;
                         break;
                     }
                     case 2525:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_GUILD_DISBAND;
+                        header = com.tortemex.game.protocol.game.UGHeader.UNION_DRAW;
                         break;
                     }
                     case 2526:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_GUILD_BULLETIN;
+                        header = com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE;
                         break;
                     }
                     case 2527:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_GUILD_DISBAND;
+                        header = com.tortemex.game.protocol.game.UGHeader.UNION_READY;
                         break;
                     }
                     case 2528:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_GUILD_LIST_PLAYERS;
+                        header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO;
                         break;
                     }
                     case 2701:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_BAG_GETINFO;
+                        header = com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER;
                         break;
                     }
                     case 2702:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_BAG_USE;
+                        header = com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE;
                         break;
                     }
                     case 2703:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_BAG_BUY;
+                        header = com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL;
                         break;
                     }
                     // After 2701 to 2703, accepted codes resume at 2751 and run to 2755.
                     case 2751:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_BAG_GETINFO;
+                        header = com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE;
                         break;
                     }
                     case 2752:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_BAG_USE;
+                        header = com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE;
                         break;
                     }
                     case 2753:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_BAG_BUY;
+                        header = com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR;
                         break;
                     }
                     case 2754:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_BAG_SYNC_CONTENT;
+                        header = com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE;
                         break;
                     }
                     case 2755:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_BAG_SYNC_THRESHOLD;
+                        header = com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL;
                         break;
                     }
                     case 2801:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_EXCHANGE_ITEM;
+                        header = com.tortemex.game.protocol.game.UGHeader.PVP_MATCH;
                         break;
                     }
                     case 2802:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_EXCHANGE_VIP;
+                        header = com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO;
                         break;
                     }
                     case 2803:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_EXCHANGE_LIST;
+                        header = com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM;
                         break;
                     }
                     case 2804:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_EXCHANGE_ITEM;
+                        header = com.tortemex.game.protocol.game.UGHeader.PVP_INFO;
                         break;
                     }
                     case 2805:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_EXCHANGE_VIP;
+                        header = com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL;
                         break;
                     }
                     case 2806:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_EXCHANGE_LIST;
+                        header = com.tortemex.game.protocol.game.UGHeader.PVP_QUIT;
                         break;
                     }
                     case 2807:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_EXCHANGE_ITEM_BUY;
+                        header = com.tortemex.game.protocol.game.UGHeader.PVP_REWARD;
                         break;
                     }
                     case 2808:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_EXCHANGE_ITEM_BUY;
+                        header = com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON;
                         break;
                     }
                     case 2809:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_EXCHANGE_ITEM_STORE;
+                        header = com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST;
                         break;
                     }
                     case 2851:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_STORE_SYNCINFO;
+                        header = com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL;
                         break;
                     }
                     case 2852:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_BUY_REQUEST;
+                        header = com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH;
                         break;
                     }
                     case 2853:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_BUY_RESPONSE;
+                        header = com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT;
                         break;
                     }
                     case 2854:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_STORE_REFRESH;
+                        header = com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST;
                         break;
                     }
                     case 2855:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_STORE_ADD;
+                        header = com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL;
                         break;
                     }
                     case 2951:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_TREASURE_MULTI_GET;
+                        header = com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET;
                         break;
                     }
                     case 2952:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_TREASURE_MULTI_GET;
+                        header = com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO;
                         break;
                     }
                     case 2953:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_TREASURE_COLLECTION_AWARD;
+                        header = com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME;
                         break;
                     }
                     case 3001:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_SOCIAL_VIEW_ROLE;
+                        header = com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP;
                         break;
                     }
                     case 3002:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_SOCIAL_VIEW_ROLE;
+                        header = com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME;
                         break;
                     }
                     case 3003:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_SOCIAL_ADD_FRIEND;
+                        header = com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP;
                         break;
                     }
                     case 3004:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_SOCIAL_ADD_FRIEND;
+                        header = com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE;
                         break;
                     }
                     case 3005:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_SOCIAL_DELETE_FRIEND;
+                        header = com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK;
                         break;
                     }
                     case 3006:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_SOCIAL_DELETE_FRIEND;
+                        header = com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD;
                         break;
                     }
                     case 3007:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_SOCIAL_REFRESH_FRIEND_LIST;
+                        header = com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN;
                         break;
                     }
                     case 3301:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_STORY_ENTER_CHAPTER;
+                        header = com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START;
                         break;
                     }
                     case 3302:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_STORY_ENTER_CHAPTER;
+                        header = com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH;
                         break;
                     }
                     case 3303:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_STORY_BATTLE_QUIT_CHAPTER;
+                        header = com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO;
                         break;
                     }
                     case 3304:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_STORY_BATTLE_QUIT_CHAPTER;
+                        header = com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START;
                         break;
                     }
                     case 3305:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_STORY_STATUS_CHANGE;
+                        header = com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH;
                         break;
                     }
                     // After 3301 to 3305, accepted codes resume at 3351 and run to 3357; 3358 to
                     // 5000 throw.
                     case 3351:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_STORY_PROCESS_TO_BATTLE;
+                        header = com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO;
                         break;
                     }
                     case 3352:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_STORY_REQ_PROGRESS;
+                        header = com.tortemex.game.protocol.game.UGHeader.MINE_INFO;
                         break;
                     }
                     case 3353:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_STORY_REQ_PROGRESS;
+                        header = com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO;
                         break;
                     }
                     case 3354:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_STORY_ENTER_PLOT;
+                        header = com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE;
                         break;
                     }
                     case 3355:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_STORY_ENTER_PLOT;
+                        header = com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND;
                         break;
                     }
                     case 3356:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_STORY_EXIT_PLOT;
+                        header = com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP;
                         break;
                     }
                     case 3357:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_STORY_EXIT_PLOT;
+                        header = com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG;
                         break;
                     }
                     // Codes 5001 to 5060 are accepted except 5023.
                     case 5001:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_PROFESSION_INIT;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN;
                         break;
                     }
                     case 5002:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_PROFESSION_INIT;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE;
                         break;
                     }
                     case 5003:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_PROFESSION_REQ_ROOMS;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY;
                         break;
                     }
                     case 5004:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_PROFESSION_REQ_ROOMS;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET;
                         break;
                     }
                     case 5005:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_PROFESSION_CREATE_ROOM;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM;
                         break;
                     }
                     case 5006:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_PROFESSION_CREATE_ROOM;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS;
                         break;
                     }
                     case 5007:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_PROFESSION_JOIN_ROOM;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO;
                         break;
                     }
                     case 5008:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_PROFESSION_JOIN_ROOM;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON;
                         break;
                     }
                     case 5009:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_PROFESSION_REQ_ROOM_DETAIL;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN;
                         break;
                     }
                     case 5010:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_PROFESSION_REQ_ROOM_DETAIL;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST;
                         break;
                     }
                     case 5011:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_PROFESSION_OWNER_QUIT_ROOM;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT;
                         break;
                     }
                     case 5012:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_PROFESSION_OWNER_QUIT_ROOM;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH;
                         break;
                     }
                     case 5013:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_PROFESSION_GUEST_QUIT_ROOM;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC;
                         break;
                     }
                     case 5014:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_PROFESSION_GUEST_QUIT_ROOM;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET;
                         break;
                     }
                     case 5015:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_PROFESSION_QUICK_JOIN;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET;
                         break;
                     }
                     case 5016:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_PROFESSION_QUICK_JOIN;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP;
                         break;
                     }
                     case 5017:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_PROFESSION_CLEAR_ROOMS;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION;
                         break;
                     }
                     case 5018:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_PROFESSION_CLEAR_ROOMS;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT;
                         break;
                     }
                     case 5019:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_PROFESSION_TOGGLE_READY;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND;
                         break;
                     }
                     case 5020:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_PROFESSION_TOGGLE_READY;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH;
                         break;
                     }
                     case 5021:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_PROFESSION_INVITED_ANSWER;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG;
                         break;
                     }
                     case 5022:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_PROFESSION_INVITED_ANSWER;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING;
                         break;
                     }
                     // 5023 has no case and throws. This run accepts 5001 to 5022 and then 5024 to
                     // 5060.
                     case 5024:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_PROFESSION_INVITED;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST;
                         break;
                     }
                     case 5025:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_PROFESSION_INVITED;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO;
                         break;
                     }
                     case 5026:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_PROFESSION_INVITE_ANSWER_RESULT;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO;
                         break;
                     }
                     case 5027:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_PROFESSION_INVITE_ANSWER_RESULT;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC;
                         break;
                     }
                     case 5028:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_PROFESSION_START_FIGHT;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY;
                         break;
                     }
                     case 5029:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_PROFESSION_CAST_FIGHT;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT;
                         break;
                     }
                     case 5030:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_PROFESSION_REQ_MY_PROFRESSION_INFO;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE;
                         break;
                     }
                     case 5031:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_PROFESSION_MY_PROFRESSION_INFO;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET;
                         break;
                     }
                     case 5032:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_PROFESSION_REQ_RANK;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP;
                         break;
                     }
                     case 5033:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_PROFESSION_RANK;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
                         break;
                     }
                     case 5034:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_PROFESSION_REQ_MY_RANK;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE;
                         break;
                     }
                     case 5035:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_PROFESSION_MY_RANK;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
                         break;
                     }
                     case 5036:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_PROFESSION_REQ_MATCH_RECORD;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
                         break;
                     }
                     case 5037:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_PROFESSION_MATCH_RECORD;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
                         break;
                     }
                     case 5038:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_PROFESSION_REQ_ROOM_RECORD;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD;
                         break;
                     }
                     case 5039:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_PROFESSION_ROOM_RECORD;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED;
                         break;
                     }
                     case 5040:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_PROFESSION_JOIN_GUEST;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION;
                         break;
                     }
                     case 5041:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_PROFESSION_SELECT_FRIEND_ROBOT;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON;
                         break;
                     }
                     case 5042:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_PROFESSION_SELECT_FRIEND_ROBOT;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO;
                         break;
                     }
                     case 5043:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_PROFESSION_END_NOTICE;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO;
                         break;
                     }
                     case 5044:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_PROFESSION_TIMEOUT;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH;
                         break;
                     }
                     case 5045:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_PROFESSION_QUIT;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST;
                         break;
                     }
                     case 5046:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_PROFESSION_PRACTICE_SIMULATION;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY;
                         break;
                     }
                     case 5047:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_PROFESSION_PRACTICE_SIMULATION;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG;
                         break;
                     }
                     case 5048:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_PROFESSION_REQ_SYSTEM_FRIEND_LIST;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH;
                         break;
                     }
                     case 5049:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_PROFESSION_SYSTEM_FRIEND_LIST;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE;
                         break;
                     }
                     case 5050:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_PROFESSION_REQ_SELECT_SYSTEM_PARTNER;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM;
                         break;
                     }
                     case 5051:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_PROFESSION_REQ_SELECT_SYSTEM_PARTNER;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START;
                         break;
                     }
                     case 5052:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_PROFESSION_GUEST_IN_ROOM;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER;
                         break;
                     }
                     case 5053:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_PROFESSION_REQ_SHOP_LIST;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT;
                         break;
                     }
                     case 5054:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_PROFESSION_REQ_SHOP_LIST;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR;
                         break;
                     }
                     case 5055:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_PROFESSION_REQ_SHOP_ORDER;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
                         break;
                     }
                     case 5056:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_PROFESSION_REQ_SHOP_ORDER;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO;
                         break;
                     }
                     case 5057:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_PROFESSION_SHOP_ORDER_INFO;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION;
                         break;
                     }
                     case 5058:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_PROFESSION_SHOP_ORDER_INFO;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7;
                         break;
                     }
                     case 5059:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_PROFESSION_SET_READY_NOTICE;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS;
                         break;
                     }
                     case 5060:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_PROFESSION_SET_READY_NOTICE;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE;
                         break;
                     }
                     // Codes 5061 to 5099 have no case and throw; this run is 5100 to 5109.
                     case 5100:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_STARCRAFT_APPLY;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION;
                         break;
                     }
                     case 5101:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_STARCRAFT_APPLY;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START;
                         break;
                     }
                     case 5102:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_STARCRAFT_INVITE;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END;
                         break;
                     }
                     case 5103:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_STARCRAFT_INVITE_ANSWER;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT;
                         break;
                     }
                     case 5104:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_STARCRAFT_INVITE_ANSWER_RESULT;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST;
                         break;
                     }
                     case 5105:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_STARCRAFT_GET_INFO;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST;
                         break;
                     }
                     case 5106:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_STARCRAFT_GET_INFO;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO;
                         break;
                     }
                     case 5107:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_STARCRAFT_INVITE_CANDIDATE;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
                         break;
                     }
                     case 5108:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_STARCRAFT_INVITE_CANDIDATE;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
                         break;
                     }
                     case 5109:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_STARCRAFT_ROOM_END_NOTICE;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO;
                         break;
                     }
                     // Only 7001 to 7003 are accepted between 5110 and 9000.
                     case 7001:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_IDLE_CURRENCY_GET_INFO;
+                        header = com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT;
                         break;
                     }
                     case 7002:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_IDLE_CURRENCY_QUERY_AWARD;
+                        header = com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH;
                         break;
                     }
                     case 7003:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_CS_IDLE_CURRENCY_AWARD;
+                        header = com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
                         break;
                     }
                     // 9001 is the highest accepted code; anything above it throws.
                     case 9001:
                     {
-                        header = com.tortemex.game.protocol.game.UGHeader.UG_SC_ERROR;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP;
                         break;
                     }
                     default:

@@ -12,7 +12,7 @@ public sealed partial class GameSerializer : TypeModel {
 		// A header equal to 2505 writes nothing at all, so field 1 is absent and the reader must
 		// restore 2505 as the default.
 		if((int)header != 2505) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, stream);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, stream);
 			// Only the listed codes are accepted. Gaps inside a range, such as 1205, 2153 and
 			// 5023, fall to the default branch and throw.
 			switch((int)header) {

@@ -25,7 +25,7 @@ public sealed partial class GameSerializer : TypeModel
             // SUMMON_STAR_QUERY is treated as this field's default and is never put on the wire. A
             // reader gets it back only if its own default for field 1 is the same member. If the
             // default changes on one side only, an omitted header reads back as a different code.
-            if (_header != com.tortemex.game.protocol.game.UGHeader.SUMMON_STAR_QUERY)
+            if (_header != com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR)
             {
                 // The field header is written before the switch checks whether the value is
                 // allowed. If the default branch throws, the output already holds field 1's tag
@@ -42,807 +42,807 @@ public sealed partial class GameSerializer : TypeModel
                     // Every case below follows one pattern: match a named member and write that
                     // member's own value. A new member is handled by adding a case of the same
                     // shape before the default branch.
-                    case com.tortemex.game.protocol.game.UGHeader.UPGRADE_MARK:
+                    case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN:
                         // Under Variant, WriteInt32 writes the number as an ordinary varint with
                         // tag byte (1 << 3) | 0 = 0x08. Values 0 to 127 take one byte and 128 to
                         // 16383 take two. Any negative value takes ten bytes, because it is
                         // sign-extended to 64 bits first.
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UPGRADE_MARK, writer);
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.STAR_UPGRADE:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STAR_UPGRADE, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.STAR_UPGRADE_SAFE:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STAR_UPGRADE_SAFE, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.STAR_UPGRADE_ONECLICK:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STAR_UPGRADE_ONECLICK, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.STAR_UPGRADE_ONECLICK_SAFE:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STAR_UPGRADE_ONECLICK_SAFE, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PLAYER_STAR_MACHINE_SUMMON:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PLAYER_STAR_MACHINE_SUMMON, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PLAYER_STAR_MACHINE_RESIGN:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PLAYER_STAR_MACHINE_RESIGN, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PLAYER_STAR_MACHINE_STAR_REWARD:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PLAYER_STAR_MACHINE_STAR_REWARD, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PLAYER_STAR_MACHINE_STAR_RATE:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PLAYER_STAR_MACHINE_STAR_RATE, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PLAYER_STAR_MACHINE_RECYCLE:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PLAYER_STAR_MACHINE_RECYCLE, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PLAYER_STAR_MACHINE_START_SUMMON:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PLAYER_STAR_MACHINE_START_SUMMON, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.MOUNT_CHANGE:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.MOUNT_CHANGE, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.BATTLE_END:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.BATTLE_END, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.MOUNT_INTIMACY_CHANGE:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.MOUNT_INTIMACY_CHANGE, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PLAYER_TASK_UPDATE:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PLAYER_TASK_UPDATE, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PLAYER_TASK_FINISH:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PLAYER_TASK_FINISH, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PLAYER_TASK_FINISH_PC:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PLAYER_TASK_FINISH_PC, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SUPER_EQUIP_TASK_CHANGE:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SUPER_EQUIP_TASK_CHANGE, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SUPER_EQUIP_PUT:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SUPER_EQUIP_PUT, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SUPER_EQUIP_UPDATE:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SUPER_EQUIP_UPDATE, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SUPER_EQUIP_DIRECT_UNLOCK:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SUPER_EQUIP_DIRECT_UNLOCK, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SUPER_EQUIP_CONFIRM:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SUPER_EQUIP_CONFIRM, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PLAYER_EQUIP_DETECT_STAR:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PLAYER_EQUIP_DETECT_STAR, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PLAYER_EQUIP_UPDATE_TAGS:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PLAYER_EQUIP_UPDATE_TAGS, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.ITEM_SELL:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.ITEM_SELL, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PLAYER_EQUIP_START_UP:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PLAYER_EQUIP_START_UP, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.ITEM_USE:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.ITEM_USE, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PLAYER_EQUIP_ADD_MATERIAL_FORCE:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PLAYER_EQUIP_ADD_MATERIAL_FORCE, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PLAYER_ADD_MATERIAL_FORCE_AUTO:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PLAYER_ADD_MATERIAL_FORCE_AUTO, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.BUY_GOLD:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.BUY_GOLD, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.RETRIEVE_GOLD:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.RETRIEVE_GOLD, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.USE_GIFT_PACKAGE:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.USE_GIFT_PACKAGE, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.USE_RESOURCE_PACKAGE:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.USE_RESOURCE_PACKAGE, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.RECEIVE_9G_JIUXIAONVS_GIFTS:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.RECEIVE_9G_JIUXIAONVS_GIFTS, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.BUY_YUEKA_ITEM:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.BUY_YUEKA_ITEM, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.HERO_CREATE:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HERO_CREATE, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PLAYER_ACTIVE_EVENT_UPDATE:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PLAYER_ACTIVE_EVENT_UPDATE, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PLAYER_ACTIVE_EVENT_CLAIM:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PLAYER_ACTIVE_EVENT_CLAIM, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PLAYER_ACTIVE_EVENT_ITEM_BUY:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PLAYER_ACTIVE_EVENT_ITEM_BUY, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PLAYER_ACTIVE_EVENT_INVITE:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PLAYER_ACTIVE_EVENT_INVITE, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PLAYER_ACTIVE_EVENT_END:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PLAYER_ACTIVE_EVENT_END, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.MAIL_READ:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.MAIL_READ, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.MAIL_CLAIM:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.MAIL_CLAIM, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.SHOP_BUY:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SHOP_BUY, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.MAIL_DELETE:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.MAIL_DELETE, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CHANNEL_ANNOUNCE:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CHANNEL_ANNOUNCE, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CHANNEL_JOIN:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CHANNEL_JOIN, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.LETT_READ:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LETT_READ, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CHANNEL_LEAVE:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CHANNEL_LEAVE, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PLAYER_ACHIEVEMENT_UPDATE:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PLAYER_ACHIEVEMENT_UPDATE, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.JJC_OPEN:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.JJC_OPEN, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PLAYER_ACHIEVEMENT_PROGRESS_UPDATE:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PLAYER_ACHIEVEMENT_PROGRESS_UPDATE, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PLAYER_ACHIEVEMENT_SERIES_FINISH:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PLAYER_ACHIEVEMENT_SERIES_FINISH, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PLAYER_ACHIEVEMENT_GET_ALL_SERIES:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PLAYER_ACHIEVEMENT_GET_ALL_SERIES, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PLAYER_ACHIEVEMENT_GET_HISTORY_LIST:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PLAYER_ACHIEVEMENT_GET_HISTORY_LIST, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PLAYER_ACHIEVEMENT_GET_RESET_TIME:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PLAYER_ACHIEVEMENT_GET_RESET_TIME, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PLAYER_ACHIEVEMENT_CHANGE_TITLE:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PLAYER_ACHIEVEMENT_CHANGE_TITLE, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.BOSS_RESET:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.BOSS_RESET, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.BOSS_CHALLENGE:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.BOSS_CHALLENGE, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.BOSS_CHALLENGE_FINISH:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.BOSS_CHALLENGE_FINISH, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.TASK_FINISH:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TASK_FINISH, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.BOSS_OPERSTIONS_QUERY:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.BOSS_OPERSTIONS_QUERY, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.BOSS_OPERSTIONS_RESET:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.BOSS_OPERSTIONS_RESET, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.BOSS_RANKLIST:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.BOSS_RANKLIST, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.BOSS_CHALLENGE_POINT:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.BOSS_CHALLENGE_POINT, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.BOSS_RANKLIST_HURT:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.BOSS_RANKLIST_HURT, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.BOSS_CHALLENGE_STATE:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.BOSS_CHALLENGE_STATE, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.BOSS_QUICK_START:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.BOSS_QUICK_START, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.BOSS_QUICK_END:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.BOSS_QUICK_END, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.BOSS_RESET_TIME:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.BOSS_RESET_TIME, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.BOSS_BATTLE_INFO:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.BOSS_BATTLE_INFO, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.BOSS_GUILD_MANAGE:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.BOSS_GUILD_MANAGE, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.DUNGEON_ENTER_REQ:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.DUNGEON_ENTER_REQ, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.DUNGEON_LEAVE_REQ:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.DUNGEON_LEAVE_REQ, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET_REQ:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET_REQ, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.DUNGEON_ALL_DATA_REQ:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.DUNGEON_ALL_DATA_REQ, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET_TIME_REQ:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET_TIME_REQ, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.STORE_PURCHASE:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STORE_PURCHASE, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.DRAW_BASE:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.DRAW_BASE, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.DIAMOND_SHOP_PURCHASE:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.DIAMOND_SHOP_PURCHASE, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.DRAW_BUY:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.DRAW_BUY, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.OFFLINE_SIMULATE:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.OFFLINE_SIMULATE, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.RES_BUY:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.RES_BUY, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.GUILD_CREATE:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.GUILD_CREATE, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.GUILD_LIST_QUERY:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.GUILD_LIST_QUERY, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.GUILD_INFO_QUERY:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.GUILD_INFO_QUERY, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.GUILD_MODIFY:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.GUILD_MODIFY, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.TOP_PVP:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TOP_PVP, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.GUILD_APPLY:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.GUILD_APPLY, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.GUILD_APPLY_CANCEL:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.GUILD_APPLY_CANCEL, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.ASK_ELECTION_INFO:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.ASK_ELECTION_INFO, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CONSORT_LIST_REQUEST:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CONSORT_LIST_REQUEST, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CAMERA_ONOFF_REQUEST:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CAMERA_ONOFF_REQUEST, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CONSORT_MONTHLY_REQUEST:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CONSORT_MONTHLY_REQUEST, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.NOVICE_MANUAL_REQUEST:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.NOVICE_MANUAL_REQUEST, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.TREASURE_OPEN:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TREASURE_OPEN, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SERVER_NAME_MODIFY:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SERVER_NAME_MODIFY, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.RECHARGE_SUCCESS:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.RECHARGE_SUCCESS, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.FETCH_OFFLINE_MONEY:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.FETCH_OFFLINE_MONEY, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.YESTERDAY_RECHARGE_GET_COPPER:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.YESTERDAY_RECHARGE_GET_COPPER, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PLAYER_MONTHCARD_FETCH:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PLAYER_MONTHCARD_FETCH, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PLAYER_REBATE:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PLAYER_REBATE, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.GET_WORLD_CHAT_STATE:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.GET_WORLD_CHAT_STATE, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.REQUEST_SYSTEM_CHAT_DATA:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.REQUEST_SYSTEM_CHAT_DATA, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.REQUEST_MORE_SYSTEM_CHAT_DATA:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.REQUEST_MORE_SYSTEM_CHAT_DATA, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.REQUEST_PLAYER_DATA:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.REQUEST_PLAYER_DATA, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.SALARY_INFO:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SALARY_INFO, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.REQUEST_EQUIP_DATA:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.REQUEST_EQUIP_DATA, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.REQUEST_GM_CHAT:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.REQUEST_GM_CHAT, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.POWER_ADD:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.POWER_ADD, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.DOWNLOAD_CIRCULAR_LETTER:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.DOWNLOAD_CIRCULAR_LETTER, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.AC_LEVEL:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.AC_LEVEL, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CANCEL_UPGRADE_TASK:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CANCEL_UPGRADE_TASK, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.GET_RESTRICT_CONTENTS:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.GET_RESTRICT_CONTENTS, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PLAYER_WORLD_LEVEL_LIST:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PLAYER_WORLD_LEVEL_LIST, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PLAYER_WORLD_LEVEL_SEND:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PLAYER_WORLD_LEVEL_SEND, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PLAYER_WORLD_LEVEL_ACCEPT:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PLAYER_WORLD_LEVEL_ACCEPT, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PLAYER_WORLD_LEVEL_REJECT:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PLAYER_WORLD_LEVEL_REJECT, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PLAYER_WORLD_LEVEL_START:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PLAYER_WORLD_LEVEL_START, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PLAYER_WORLD_LEVEL_ATTACK:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PLAYER_WORLD_LEVEL_ATTACK, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.CHAT_UNION:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CHAT_UNION, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.STORY_LINE_REQUEST:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STORY_LINE_REQUEST, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PLAYER_ON_STORY_LINE:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PLAYER_ON_STORY_LINE, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PLAYER_OFF_STORY_LINE:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PLAYER_OFF_STORY_LINE, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.STORY_LINE_START:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STORY_LINE_START, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.STORY_LINE_SKILL:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STORY_LINE_SKILL, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.STORY_LINE_HURRY_UP:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STORY_LINE_HURRY_UP, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.STORY_LINE_EVALUATE:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STORY_LINE_EVALUATE, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.STORY_LINE_BUY_TIMES:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STORY_LINE_BUY_TIMES, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.STORY_LINE_RANK_LIST:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STORY_LINE_RANK_LIST, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.ARENA_ENBALE_OCCUPATION:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.ARENA_ENBALE_OCCUPATION, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.ARENA_OCCUPATION_CHANGE:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.ARENA_OCCUPATION_CHANGE, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.ARENA_DAIL_REWARD:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.ARENA_DAIL_REWARD, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.ARENA_START_INSTANCE:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.ARENA_START_INSTANCE, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.ARENA_SKILL_CAST:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.ARENA_SKILL_CAST, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.ARENA_SKILL_CAST_REBOT:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.ARENA_SKILL_CAST_REBOT, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.ARENA_MATHCH_WITH_REBOT:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.ARENA_MATHCH_WITH_REBOT, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.MAINLINE_NPC_CHAT:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.MAINLINE_NPC_CHAT, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.UNION_CREATE:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_CREATE, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.TIP_CHAT_FINISH:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TIP_CHAT_FINISH, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_APPLY, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CUTSCENE_FINISH:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CUTSCENE_FINISH, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.MAINLINE_CLEAR_CASTLE:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.MAINLINE_CLEAR_CASTLE, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SERVER_ROLECUTSCENE_FINISH:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SERVER_ROLECUTSCENE_FINISH, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.UNION_QUIT:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_QUIT, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.USE_SKILL:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.USE_SKILL, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.OBSTRUCT_CONTROL:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.OBSTRUCT_CONTROL, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.UNION_KICK:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_KICK, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CLEAR_OBSTRUCT:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CLEAR_OBSTRUCT, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CLEAR_SKILL_COOLDOWN:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CLEAR_SKILL_COOLDOWN, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.USE_SKILLS:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.USE_SKILLS, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.FINISH_SKILL_CUTSCENE:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.FINISH_SKILL_CUTSCENE, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CHAPTER_NEXT:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CHAPTER_NEXT, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.UNION_DONATE:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_DONATE, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.BUTTON_ONOFF:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.BUTTON_ONOFF, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.HALF_WAY_EVALUATE:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.HALF_WAY_EVALUATE, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.REQUEST_SLIDE_GUIDE:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.REQUEST_SLIDE_GUIDE, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.ADD_NEW_EQUIP_RECYCLE:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.ADD_NEW_EQUIP_RECYCLE, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.UNION_LIST:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_LIST, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.ADD_RECENT_EQUIP:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.ADD_RECENT_EQUIP, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.ADD_CHAPTER_REWARD:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.ADD_CHAPTER_REWARD, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.UNION_LOG:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_LOG, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.ONE_NEW_BIRD:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.ONE_NEW_BIRD, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.UNION_INFO:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_INFO, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.NEW_BIRD_OK:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.NEW_BIRD_OK, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.NEW_BIRD_NEW_TUTORIAL_CHEST:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.NEW_BIRD_NEW_TUTORIAL_CHEST, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.UNION_RESET:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_RESET, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.READ_SKILL_TUTORIAL:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.READ_SKILL_TUTORIAL, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CHAPTER_ONKEY:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CHAPTER_ONKEY, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CHANGE_LINE:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CHANGE_LINE, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.ENTER_PLOT_LINE:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.ENTER_PLOT_LINE, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.UNION_DRAW:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_DRAW, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.DIAMOND_SKIP_CUTSCENE:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.DIAMOND_SKIP_CUTSCENE, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.LAYER_STAR_REWARD:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LAYER_STAR_REWARD, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.UNION_READY:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_READY, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CHOOSE_PLOT_REWARD:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CHOOSE_PLOT_REWARD, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.FIGHT_INSTANCE_INITIALIZE_REQUEST:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.FIGHT_INSTANCE_INITIALIZE_REQUEST, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.FIGHT_INSTANCE_INITIALIZE_RETURN:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.FIGHT_INSTANCE_INITIALIZE_RETURN, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.FIGHT_CHAPTER_REQUEST:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.FIGHT_CHAPTER_REQUEST, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.STAR_TOWER_LIST_QUERY:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STAR_TOWER_LIST_QUERY, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.REQUEST_CELEBRITY_DATA:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.REQUEST_CELEBRITY_DATA, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SUMMON_STAR_QUERY:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SUMMON_STAR_QUERY, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SYNC_CELEBRITY_DATA:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SYNC_CELEBRITY_DATA, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.STAR_TOWER_UPGRADE:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STAR_TOWER_UPGRADE, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.MAIN_PLOT:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.MAIN_PLOT, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.PVP_MATCH:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PVP_MATCH, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.ORDINALPLOT:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.ORDINALPLOT, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.ONLINE_TIME:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.ONLINE_TIME, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.ACHVMNT:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.ACHVMNT, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.PVP_INFO:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PVP_INFO, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.TOWER:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TOWER, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.LEVEL:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LEVEL, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.PVP_QUIT:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PVP_QUIT, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.TASK:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.TASK, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.PVP_REWARD:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PVP_REWARD, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.MAILLINE:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.MAILLINE, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.FORM:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.FORM, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.FORGE:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.FORGE, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.DUNGEON:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.DUNGEON, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.REAL:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.REAL, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.ARENA:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.ARENA, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.WORLD_BOSS:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.WORLD_BOSS, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SIGN_UP_REQUEST:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SIGN_UP_REQUEST, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SIGN_REQUEST:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SIGN_REQUEST, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SIGN_UP_SKIP:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SIGN_UP_SKIP, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.FORGE_DATA_REQUEST:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.FORGE_DATA_REQUEST, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.FORGE_DRAW:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.FORGE_DRAW, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.FORGE_DISASM_PART:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.FORGE_DISASM_PART, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.FORGE_MASTER_LEVELUP:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.FORGE_MASTER_LEVELUP, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.FORGE_FACTORY_EXPAND:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.FORGE_FACTORY_EXPAND, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.FORGE_MOUNT_BLESS:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.FORGE_MOUNT_BLESS, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.FORGE_DISASM_EQUIP_PART:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.FORGE_DISASM_EQUIP_PART, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.REAL_RANKING_LIST:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.REAL_RANKING_LIST, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.REAL_RANKING_ENTER_ARENA:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.REAL_RANKING_ENTER_ARENA, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.REAL_RANKING_ATTACK:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.REAL_RANKING_ATTACK, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.REAL_RANKING_SKILL_USE:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.REAL_RANKING_SKILL_USE, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.REAL_RANKING_RIVAL_FORM:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.REAL_RANKING_RIVAL_FORM, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.LIMITED_SELL_ACTIVE:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LIMITED_SELL_ACTIVE, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.LIMITED_SELL_OPERATIONS:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LIMITED_SELL_OPERATIONS, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.MINE_INFO:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.MINE_INFO, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.LIMITED_SELL_CANCEL:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LIMITED_SELL_CANCEL, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.LIMITED_REWARD:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LIMITED_REWARD, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.LIMITED_SELL_SCHEDULE:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LIMITED_SELL_SCHEDULE, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.LIMITED_ACTIVE_SHOW:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.LIMITED_ACTIVE_SHOW, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SHOP_LOVE_DAY_DIRECT_BUY:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.SHOP_LOVE_DAY_DIRECT_BUY, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_BUY_PRODUCT:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_BUY_PRODUCT, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_GREAT_PRODUCT:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_GREAT_PRODUCT, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_LIGHTNING_BUY_REQ:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_LIGHTNING_BUY_REQ, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_CITY_MONEY_REQ:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_CITY_MONEY_REQ, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_CITY_HURT_FORCE_REQ:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_CITY_HURT_FORCE_REQ, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_CITY_FIELD_PRODUCT_REQ:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_CITY_FIELD_PRODUCT_REQ, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_CITY_FIELD_QUERY_REQ:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_CITY_FIELD_QUERY_REQ, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_CITY_FIELD_PLANT_REQ:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_CITY_FIELD_PLANT_REQ, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_CITY_FIELD_RECOVER_REQ:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_CITY_FIELD_RECOVER_REQ, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_CITY_FIELD_UPGRADE_REQ:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_CITY_FIELD_UPGRADE_REQ, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_CITY_LANTERN_LIGHT_REQ:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_CITY_LANTERN_LIGHT_REQ, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_CITY_CARNIVAL_REQ:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_CITY_CARNIVAL_REQ, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_CITY_STORE_START_REQ:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_CITY_STORE_START_REQ, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_CITY_STORE_STOP_REQ:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_CITY_STORE_STOP_REQ, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_CITY_STORE_QUERY_REQ:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_CITY_STORE_QUERY_REQ, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_CITY_STORE_REWARD_REQ:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_CITY_STORE_REWARD_REQ, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_CITY_STORE_UPGRADE_REQ:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_CITY_STORE_UPGRADE_REQ, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_CITY_STORE_RECOVER_REQ:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_CITY_STORE_RECOVER_REQ, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_CITY_ORE_BUY_REQ:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_CITY_ORE_BUY_REQ, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_CITY_STORE_SAVE_REQ:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_CITY_STORE_SAVE_REQ, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_CITY_STORE_PUBLIC_QUERY:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_CITY_STORE_PUBLIC_QUERY, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_CITY_FIELD_BATCH_PLANT_REQ:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_CITY_FIELD_BATCH_PLANT_REQ, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_QUERY_USER_STORE_INFO:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_QUERY_USER_STORE_INFO, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_SET_STORE_AUTO_POLISH:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_SET_STORE_AUTO_POLISH, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_GUILD_BOOST_STATE:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_GUILD_BOOST_STATE, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_GUILD_BOOST_START:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_GUILD_BOOST_START, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_GUILD_BOOST_STOP:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_GUILD_BOOST_STOP, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_GUILD_BOOST_ADD_SPEED:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_GUILD_BOOST_ADD_SPEED, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_GUILD_BOOST_RECORD:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_GUILD_BOOST_RECORD, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_GUILD_BOOST_REWARD:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_GUILD_BOOST_REWARD, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_GUILD_BOOST_RANK:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_GUILD_BOOST_RANK, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_GUILD_BOOST_HELP:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_GUILD_BOOST_HELP, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_GUILD_PICKMATERIAL:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_GUILD_PICKMATERIAL, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_GUILD_CLEARCD:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_GUILD_CLEARCD, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_GUILD_PICKMATERIAL_AND_UP:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_GUILD_PICKMATERIAL_AND_UP, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_GUILD_GET_HELP_LIST:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_GUILD_GET_HELP_LIST, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_GUILD_GET_HELP_HISTORY:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_GUILD_GET_HELP_HISTORY, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_GUILD_GIVE_HELP:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_GUILD_GIVE_HELP, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_SUPPLY_GOODS:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_SUPPLY_GOODS, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_GUILD_EXPEDITION_REQUEST:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_GUILD_EXPEDITION_REQUEST, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_GUILD_EXPEDITION_INTERACTION_END:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_GUILD_EXPEDITION_INTERACTION_END, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_GUILD_EXPEDITION_BOX_RECEIVE:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_GUILD_EXPEDITION_BOX_RECEIVE, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_GUILD_EXPEDITION_LEAVE_TEAM:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_GUILD_EXPEDITION_LEAVE_TEAM, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_USE_CAPTURE_BALL:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_USE_CAPTURE_BALL, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_SELL_ITEMS:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_SELL_ITEMS, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_PET_BEHAVIOR_START:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_PET_BEHAVIOR_START, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_PET_BEHAVIOR_QUERY:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_PET_BEHAVIOR_QUERY, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_STORY_SEG_REQ:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_STORY_SEG_REQ, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_GUILD_GETMATERIAL:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_GUILD_GETMATERIAL, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_SUBMIT_GOODS:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_SUBMIT_GOODS, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_OPEN_ACTIVITY:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_OPEN_ACTIVITY, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_BUY_SALES_PROMOTION_REQUEST:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_BUY_SALES_PROMOTION_REQUEST, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_PLAYER_BUY_INFO_REQUEST:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_PLAYER_BUY_INFO_REQUEST, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_PLAYER_BUY_LIST_REQUEST:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_PLAYER_BUY_LIST_REQUEST, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_PLAYER_BUY_INFO_SAVE_REQUEST:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_PLAYER_BUY_INFO_SAVE_REQUEST, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_GUILD_DRAGONBOAT_REQUEST:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_GUILD_DRAGONBOAT_REQUEST, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_GUILD_DRAGONBOAT_REQUEST2:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_GUILD_DRAGONBOAT_REQUEST2, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_GUILD_DRAGONBOAT_REQUEST3:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_GUILD_DRAGONBOAT_REQUEST3, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_GUILD_DRAGONBOAT_REQUEST4:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_GUILD_DRAGONBOAT_REQUEST4, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_ENCOUNTER_QUERY:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_ENCOUNTER_QUERY, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_ENCOUNTER_HELP:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_ENCOUNTER_HELP, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_ENCOUNTER_LINE_UP:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_ENCOUNTER_LINE_UP, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_ENCOUNTER_FIGHT:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_ENCOUNTER_FIGHT, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_ENCOUNTER_VIEW_LINE_UP:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_ENCOUNTER_VIEW_LINE_UP, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_ENCOUNTER_ITEM:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_ENCOUNTER_ITEM, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_ENCOUNTER_ALL_ITEM:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_ENCOUNTER_ALL_ITEM, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_ENCOUNTER_ITEM_NUM:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_ENCOUNTER_ITEM_NUM, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_ENCOUNTER_ITEM_SORT:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_ENCOUNTER_ITEM_SORT, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.PUB_ENCOUNTER_BATTLE_REPORT:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.PUB_ENCOUNTER_BATTLE_REPORT, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.BUSINESS_MAN_SHOW:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.BUSINESS_MAN_SHOW, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.BUSINESS_MAN_REFRESH_STORE:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.BUSINESS_MAN_REFRESH_STORE, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.BUSINESS_MAN_BUY_ITEM:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.BUSINESS_MAN_BUY_ITEM, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM, writer);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.GM_CHATMSG:
-                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.GM_CHATMSG, writer);
+                    case com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP:
+                        ProtoWriter.WriteInt32((int)com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP, writer);
                         break;
                     default:
                         // Any header value without a case above ends up here, and protobuf-net

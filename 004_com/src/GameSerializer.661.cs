@@ -1,7 +1,7 @@
 using System;
 using ProtoBuf.Meta;
 
-public sealed class GameSerializer : TypeModel {
+public sealed partial class GameSerializer : TypeModel {
 	private static com.tortemex.game.protocol.game.UnionQuitResponse Read(com.tortemex.game.protocol.game.UnionQuitResponse obj, ProtoBuf.ProtoReader source)
 	{
 		global::com.tortemex.game.protocol.game.UGHeader tmpheader = default(global::com.tortemex.game.protocol.game.UGHeader);

@@ -1,6 +1,6 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
-public sealed class GameSerializer : TypeModel {
+public sealed partial class GameSerializer : TypeModel {
 	/// <summary>
 	/// Reads one UnionApplyCancelRequest from the protobuf stream. If a non-null value is passed
 	/// in, fields are read into that instance, so existing field values survive unless the stream
@@ -41,804 +41,804 @@ public sealed class GameSerializer : TypeModel {
 				// messages carrying it fail to read.
 				switch (enumValue) {
 					case 101:
-					header = com.tortemex.game.protocol.game.UGHeader.LoginRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN;
 					break;
 					case 102:
-					header = com.tortemex.game.protocol.game.UGHeader.LoginResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT;
 					break;
 					case 103:
-					header = com.tortemex.game.protocol.game.UGHeader.LogoutRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE;
 					break;
 					case 104:
-					header = com.tortemex.game.protocol.game.UGHeader.LogoutResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME;
 					break;
 					case 105:
-					header = com.tortemex.game.protocol.game.UGHeader.LogoutResponseCatch;
+					header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN;
 					break;
 					case 106:
-					header = com.tortemex.game.protocol.game.UGHeader.PingRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
 					break;
 					case 107:
-					header = com.tortemex.game.protocol.game.UGHeader.PingResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME;
 					break;
 					case 108:
-					header = com.tortemex.game.protocol.game.UGHeader.VersionConflict;
+					header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD;
 					break;
 					case 109:
-					header = com.tortemex.game.protocol.game.UGHeader.CarryCheckRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
 					break;
 					case 110:
-					header = com.tortemex.game.protocol.game.UGHeader.CarryCheckResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
 					break;
 					case 111:
-					header = com.tortemex.game.protocol.game.UGHeader.CarryCheckCompleteRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST;
 					break;
 					case 201:
-					header = com.tortemex.game.protocol.game.UGHeader.LoadingCompleteRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.BATTLE_END;
 					break;
 					case 202:
-					header = com.tortemex.game.protocol.game.UGHeader.LoadingCompleteResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN;
 					break;
 					case 301:
-					header = com.tortemex.game.protocol.game.UGHeader.RaidChapterListRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO;
 					break;
 					case 302:
-					header = com.tortemex.game.protocol.game.UGHeader.RaidChapterListResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS;
 					break;
 					case 303:
-					header = com.tortemex.game.protocol.game.UGHeader.RaidPartyLimitListRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING;
 					break;
 					case 1001:
-					header = com.tortemex.game.protocol.game.UGHeader.EraseUserRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART;
 					break;
 					case 1002:
-					header = com.tortemex.game.protocol.game.UGHeader.EraseUserDoneRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH;
 					break;
 					case 1003:
-					header = com.tortemex.game.protocol.game.UGHeader.EraseUserResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP;
 					break;
 					case 1004:
-					header = com.tortemex.game.protocol.game.UGHeader.EraseUserCancelRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET;
 					break;
 					case 1005:
-					header = com.tortemex.game.protocol.game.UGHeader.EraseUserCancelResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD;
 					break;
 					case 1101:
-					header = com.tortemex.game.protocol.game.UGHeader.AccountCreateRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND;
 					break;
 					case 1102:
-					header = com.tortemex.game.protocol.game.UGHeader.AccountCreateResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.ITEM_SELL;
 					break;
 					case 1103:
-					header = com.tortemex.game.protocol.game.UGHeader.AccountTransferRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.ITEM_USE;
 					break;
 					case 1104:
-					header = com.tortemex.game.protocol.game.UGHeader.AccountTransferResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
 					break;
 					case 1105:
-					header = com.tortemex.game.protocol.game.UGHeader.AccountTransferConfirmRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO;
 					break;
 					case 1201:
-					header = com.tortemex.game.protocol.game.UGHeader.GachaRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP;
 					break;
 					case 1202:
-					header = com.tortemex.game.protocol.game.UGHeader.GachaResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL;
 					break;
 					case 1203:
-					header = com.tortemex.game.protocol.game.UGHeader.GachaAnimationEndRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA;
 					break;
 					case 1204:
-					header = com.tortemex.game.protocol.game.UGHeader.GachaListRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR;
 					break;
 					case 1206:
-					header = com.tortemex.game.protocol.game.UGHeader.FriendPointGachaEntryRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL;
 					break;
 					case 1207:
-					header = com.tortemex.game.protocol.game.UGHeader.FriendPointGachaEntryResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.HERO_CREATE;
 					break;
 					case 1208:
-					header = com.tortemex.game.protocol.game.UGHeader.FriendPointGachaDrawRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE;
 					break;
 					case 1209:
-					header = com.tortemex.game.protocol.game.UGHeader.FriendPointGachaDrawResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE;
 					break;
 					case 1210:
-					header = com.tortemex.game.protocol.game.UGHeader.GachaUnlockingUnitRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE;
 					break;
 					case 1211:
-					header = com.tortemex.game.protocol.game.UGHeader.GachaUnlockingUnitResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT;
 					break;
 					case 1212:
-					header = com.tortemex.game.protocol.game.UGHeader.PlatformStoreReceiptVerificationRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW;
 					break;
 					case 1301:
-					header = com.tortemex.game.protocol.game.UGHeader.HomeRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL;
 					break;
 					case 1302:
-					header = com.tortemex.game.protocol.game.UGHeader.HomeResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.SHOP_BUY;
 					break;
 					case 1303:
-					header = com.tortemex.game.protocol.game.UGHeader.CheckScenarioRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH;
 					break;
 					case 1401:
-					header = com.tortemex.game.protocol.game.UGHeader.ItemSellRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST;
 					break;
 					case 1402:
-					header = com.tortemex.game.protocol.game.UGHeader.ItemSellResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.LETT_READ;
 					break;
 					case 1403:
-					header = com.tortemex.game.protocol.game.UGHeader.SpecialItemBoxOpenRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED;
 					break;
 					case 1501:
-					header = com.tortemex.game.protocol.game.UGHeader.UnitEnhanceRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.JJC_OPEN;
 					break;
 					case 1502:
-					header = com.tortemex.game.protocol.game.UGHeader.UnitEnhanceResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH;
 					break;
 					case 1503:
-					header = com.tortemex.game.protocol.game.UGHeader.UnitLevelLimitReleaseRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE;
 					break;
 					case 1504:
-					header = com.tortemex.game.protocol.game.UGHeader.UnitLevelLimitReleaseResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT;
 					break;
 					case 1505:
-					header = com.tortemex.game.protocol.game.UGHeader.UnitSellRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD;
 					break;
 					case 1506:
-					header = com.tortemex.game.protocol.game.UGHeader.UnitSellResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND;
 					break;
 					case 1507:
-					header = com.tortemex.game.protocol.game.UGHeader.UnitLevelUpByConsumingEquipmentRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST;
 					break;
 					case 1601:
-					header = com.tortemex.game.protocol.game.UGHeader.EquipmentCraftRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT;
 					break;
 					case 1602:
-					header = com.tortemex.game.protocol.game.UGHeader.EquipmentCraftResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP;
 					break;
 					case 1603:
-					header = com.tortemex.game.protocol.game.UGHeader.EquipmentEnhanceRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.TASK_FINISH;
 					break;
 					case 1604:
-					header = com.tortemex.game.protocol.game.UGHeader.EquipmentEnhanceResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN;
 					break;
 					case 1605:
-					header = com.tortemex.game.protocol.game.UGHeader.EquipmentSellRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD;
 					break;
 					case 1606:
-					header = com.tortemex.game.protocol.game.UGHeader.EquipmentSellResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE;
 					break;
 					case 1607:
-					header = com.tortemex.game.protocol.game.UGHeader.EquipmentEnhancePreviewRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO;
 					break;
 					case 1608:
-					header = com.tortemex.game.protocol.game.UGHeader.EquipmentEnhancePreviewResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD;
 					break;
 					case 1609:
-					header = com.tortemex.game.protocol.game.UGHeader.UnitEquipmentSlotRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK;
 					break;
 					case 1610:
-					header = com.tortemex.game.protocol.game.UGHeader.UnitEquipmentSlotResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT;
 					break;
 					case 1611:
-					header = com.tortemex.game.protocol.game.UGHeader.UnitEquipmentPluggingOperationRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP;
 					break;
 					case 1612:
-					header = com.tortemex.game.protocol.game.UGHeader.EquipmentDesiredCapacityRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH;
 					break;
 					case 1613:
-					header = com.tortemex.game.protocol.game.UGHeader.UnitEquipmentPluggingBestOperationRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7;
 					break;
 					case 1614:
-					header = com.tortemex.game.protocol.game.UGHeader.UnitEquipmentPluggingClearOperationRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH;
 					break;
 					case 1701:
-					header = com.tortemex.game.protocol.game.UGHeader.FriendUnitListRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN;
 					break;
 					case 1702:
-					header = com.tortemex.game.protocol.game.UGHeader.FriendUnitListResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET;
 					break;
 					case 1703:
-					header = com.tortemex.game.protocol.game.UGHeader.SetFriendUnitRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD;
 					break;
 					case 1704:
-					header = com.tortemex.game.protocol.game.UGHeader.FriendUnitLikeGiveRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART;
 					break;
 					case 1705:
-					header = com.tortemex.game.protocol.game.UGHeader.FriendUnitLikeGiveResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH;
 					break;
 					case 1801:
-					header = com.tortemex.game.protocol.game.UGHeader.UnlockStoryRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.DRAW_BASE;
 					break;
 					case 1802:
-					header = com.tortemex.game.protocol.game.UGHeader.UnlockStoryResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.DRAW_BUY;
 					break;
 					case 1901:
-					header = com.tortemex.game.protocol.game.UGHeader.GetPresentListRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.RES_BUY;
 					break;
 					case 1951:
-					header = com.tortemex.game.protocol.game.UGHeader.LoginBonusRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL;
 					break;
 					case 1952:
-					header = com.tortemex.game.protocol.game.UGHeader.LoginBonusResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY;
 					break;
 					case 1953:
-					header = com.tortemex.game.protocol.game.UGHeader.LoginBonusUpdateRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT;
 					break;
 					case 1954:
-					header = com.tortemex.game.protocol.game.UGHeader.LoginBonusUpdateResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.TOP_PVP;
 					break;
 					case 1955:
-					header = com.tortemex.game.protocol.game.UGHeader.PresentHistoryRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO;
 					break;
 					case 1956:
-					header = com.tortemex.game.protocol.game.UGHeader.PresentHistoryResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO;
 					break;
 					case 2001:
-					header = com.tortemex.game.protocol.game.UGHeader.BannerRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO;
 					break;
 					case 2002:
-					header = com.tortemex.game.protocol.game.UGHeader.BannerResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE;
 					break;
 					case 2003:
-					header = com.tortemex.game.protocol.game.UGHeader.TowerCloseDateRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD;
 					break;
 					case 2004:
-					header = com.tortemex.game.protocol.game.UGHeader.TowerCloseDateTransitionRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10;
 					break;
 					case 2005:
-					header = com.tortemex.game.protocol.game.UGHeader.CutoutEpisodeReplayRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE;
 					break;
 					case 2006:
-					header = com.tortemex.game.protocol.game.UGHeader.BackgroundMusicListOpenRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND;
 					break;
 					case 2007:
-					header = com.tortemex.game.protocol.game.UGHeader.BackgroundMusicListOpenResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10;
 					break;
 					case 2008:
-					header = com.tortemex.game.protocol.game.UGHeader.BackgroundMusicListSettingRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST;
 					break;
 					case 2009:
-					header = com.tortemex.game.protocol.game.UGHeader.BackgroundMusicListSettingResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE;
 					break;
 					case 2010:
-					header = com.tortemex.game.protocol.game.UGHeader.BackgroundMusicListResetRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE;
 					break;
 					case 2051:
-					header = com.tortemex.game.protocol.game.UGHeader.GdprPolicyAgreedRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH;
 					break;
 					case 2052:
-					header = com.tortemex.game.protocol.game.UGHeader.GdprPolicyAgreedResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH;
 					break;
 					case 2061:
-					header = com.tortemex.game.protocol.game.UGHeader.GetPromotionAccountRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT;
 					break;
 					case 2062:
-					header = com.tortemex.game.protocol.game.UGHeader.PostPromotionAccountRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST;
 					break;
 					case 2063:
-					header = com.tortemex.game.protocol.game.UGHeader.PostPromotionAccountResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO;
 					break;
 					case 2101:
-					header = com.tortemex.game.protocol.game.UGHeader.PromotionUnitRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.SALARY_INFO;
 					break;
 					case 2102:
-					header = com.tortemex.game.protocol.game.UGHeader.CheckPromotionItemsTransitionRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN;
 					break;
 					case 2151:
-					header = com.tortemex.game.protocol.game.UGHeader.DailyMissionRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.POWER_ADD;
 					break;
 					case 2152:
-					header = com.tortemex.game.protocol.game.UGHeader.DailyMissionResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.AC_LEVEL;
 					break;
 					case 2154:
-					header = com.tortemex.game.protocol.game.UGHeader.DailyMissionGotSingleRewardItemRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN;
 					break;
 					case 2155:
-					header = com.tortemex.game.protocol.game.UGHeader.DailyMissionGotSingleRewardItemResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY;
 					break;
 					case 2201:
-					header = com.tortemex.game.protocol.game.UGHeader.TakeOutApplyRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN;
 					break;
 					case 2202:
-					header = com.tortemex.game.protocol.game.UGHeader.TakeOutCheckRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE;
 					break;
 					case 2203:
-					header = com.tortemex.game.protocol.game.UGHeader.TakeOutCheckResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC;
 					break;
 					case 2204:
-					header = com.tortemex.game.protocol.game.UGHeader.TakeOutRewardCheckRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE;
 					break;
 					case 2205:
-					header = com.tortemex.game.protocol.game.UGHeader.TakeOutRewardCheckResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO;
 					break;
 					case 2206:
-					header = com.tortemex.game.protocol.game.UGHeader.TakeOutConfirmRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.CHAT_UNION;
 					break;
 					case 2301:
-					header = com.tortemex.game.protocol.game.UGHeader.BattleStartRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO;
 					break;
 					case 2302:
-					header = com.tortemex.game.protocol.game.UGHeader.BattleStartResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION;
 					break;
 					case 2303:
-					header = com.tortemex.game.protocol.game.UGHeader.BattleResultRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH;
 					break;
 					case 2304:
-					header = com.tortemex.game.protocol.game.UGHeader.BattleWinRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND;
 					break;
 					case 2305:
-					header = com.tortemex.game.protocol.game.UGHeader.BattleResultResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND;
 					break;
 					case 2306:
-					header = com.tortemex.game.protocol.game.UGHeader.BattleCheatPointRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW;
 					break;
 					case 2307:
-					header = com.tortemex.game.protocol.game.UGHeader.BattleCheatPointResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO;
 					break;
 					case 2308:
-					header = com.tortemex.game.protocol.game.UGHeader.QuestPartyEnemyListRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE;
 					break;
 					case 2351:
-					header = com.tortemex.game.protocol.game.UGHeader.VersusBattleEnemyRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE;
 					break;
 					case 2401:
-					header = com.tortemex.game.protocol.game.UGHeader.PvpMatchingRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN;
 					break;
 					case 2402:
-					header = com.tortemex.game.protocol.game.UGHeader.PvpMatchingResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO;
 					break;
 					case 2403:
-					header = com.tortemex.game.protocol.game.UGHeader.PvpStartRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE;
 					break;
 					case 2404:
-					header = com.tortemex.game.protocol.game.UGHeader.PvpDoRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH;
 					break;
 					case 2405:
-					header = com.tortemex.game.protocol.game.UGHeader.PvpFinishRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD;
 					break;
 					case 2406:
-					header = com.tortemex.game.protocol.game.UGHeader.PvpStartResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD;
 					break;
 					case 2407:
-					header = com.tortemex.game.protocol.game.UGHeader.PvpFinishResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN;
 					break;
 					case 2501:
-					header = com.tortemex.game.protocol.game.UGHeader.UnionVersusMatchingClaimMissionInfoRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.UNION_CREATE;
 					break;
 					case 2502:
-					header = com.tortemex.game.protocol.game.UGHeader.UnionVersusMatchingClaimMissionInfoResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY;
 					break;
 					case 2503:
-					header = com.tortemex.game.protocol.game.UGHeader.UnionVersusMatchingClaimMissionRewardRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST;
 					break;
 					case 2504:
-					header = com.tortemex.game.protocol.game.UGHeader.UnionVersusMatchingClaimMissionRewardResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE;
 					break;
 					case 2505:
-					header = com.tortemex.game.protocol.game.UGHeader.UnionVersusMatchingEnemyListRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.UNION_QUIT;
 					break;
 					case 2506:
-					header = com.tortemex.game.protocol.game.UGHeader.UnionVersusMatchingEnemyListResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL;
 					break;
 					case 2507:
-					header = com.tortemex.game.protocol.game.UGHeader.UnionVersusStartRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.UNION_KICK;
 					break;
 					case 2508:
-					header = com.tortemex.game.protocol.game.UGHeader.UnionVersusDoRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT;
 					break;
 					case 2509:
-					header = com.tortemex.game.protocol.game.UGHeader.UnionVersusFinishRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE;
 					break;
 					case 2510:
-					header = com.tortemex.game.protocol.game.UGHeader.UnionVersusFinishResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY;
 					break;
 					case 2511:
-					header = com.tortemex.game.protocol.game.UGHeader.UnionVersusProfileRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT;
 					break;
 					case 2512:
-					header = com.tortemex.game.protocol.game.UGHeader.UnionVersusSearchProfileRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.UNION_DONATE;
 					break;
 					case 2513:
-					header = com.tortemex.game.protocol.game.UGHeader.UnionVersusSearchByUserIdProfileRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO;
 					break;
 					case 2514:
-					header = com.tortemex.game.protocol.game.UGHeader.UnionVersusUpdateCommentRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START;
 					break;
 					case 2515:
-					header = com.tortemex.game.protocol.game.UGHeader.UnionVersusRoomCreateRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH;
 					break;
 					case 2516:
-					header = com.tortemex.game.protocol.game.UGHeader.UnionVersusRoomChangeOpenSettingRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.UNION_LIST;
 					break;
 					case 2517:
-					header = com.tortemex.game.protocol.game.UGHeader.UnionVersusRoomMatchingRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH;
 					break;
 					case 2518:
-					header = com.tortemex.game.protocol.game.UGHeader.UnionVersusRoomMemberListRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.UNION_LOG;
 					break;
 					case 2519:
-					header = com.tortemex.game.protocol.game.UGHeader.UnionVersusRoomCancelRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.UNION_INFO;
 					break;
 					case 2520:
-					header = com.tortemex.game.protocol.game.UGHeader.UnionVersusRoomNoticeRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST;
 					break;
 					case 2521:
-					header = com.tortemex.game.protocol.game.UGHeader.UnionVersusRoomGiveUpRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.UNION_RESET;
 					break;
 					case 2522:
-					header = com.tortemex.game.protocol.game.UGHeader.UnionVersusRoomCommentRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP;
 					break;
 					case 2523:
-					header = com.tortemex.game.protocol.game.UGHeader.UnionVersusRoomMemberChangeRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK;
 					break;
 					case 2524:
-					header = com.tortemex.game.protocol.game.UGHeader.UnionVersusRoomBattleRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO;
 					break;
 					case 2525:
-					header = com.tortemex.game.protocol.game.UGHeader.UnionVersusRoomBattleUpdateRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.UNION_DRAW;
 					break;
 					case 2526:
-					header = com.tortemex.game.protocol.game.UGHeader.UnionVersusRoomFinishRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE;
 					break;
 					case 2527:
-					header = com.tortemex.game.protocol.game.UGHeader.UnionVersusRoomBackToTopRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.UNION_READY;
 					break;
 					case 2528:
-					header = com.tortemex.game.protocol.game.UGHeader.UnionVersusRoomRuleCheckRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO;
 					break;
 					case 2701:
-					header = com.tortemex.game.protocol.game.UGHeader.RaidPartyInfoRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER;
 					break;
 					case 2702:
-					header = com.tortemex.game.protocol.game.UGHeader.RaidSelectPartyRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE;
 					break;
 					case 2703:
-					header = com.tortemex.game.protocol.game.UGHeader.RaidSelectUnitRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL;
 					break;
 					case 2751:
-					header = com.tortemex.game.protocol.game.UGHeader.RaidMemberListResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE;
 					break;
 					case 2752:
-					header = com.tortemex.game.protocol.game.UGHeader.RaidPartyClearRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE;
 					break;
 					case 2753:
-					header = com.tortemex.game.protocol.game.UGHeader.RaidPartyClearResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR;
 					break;
 					case 2754:
-					header = com.tortemex.game.protocol.game.UGHeader.RaidPartyInfoResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE;
 					break;
 					case 2755:
-					header = com.tortemex.game.protocol.game.UGHeader.RaidPartyInfoConfirmRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL;
 					break;
 					case 2801:
-					header = com.tortemex.game.protocol.game.UGHeader.PartySetRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.PVP_MATCH;
 					break;
 					case 2802:
-					header = com.tortemex.game.protocol.game.UGHeader.PartySetResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO;
 					break;
 					case 2803:
-					header = com.tortemex.game.protocol.game.UGHeader.PartyCopySetRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM;
 					break;
 					case 2804:
-					header = com.tortemex.game.protocol.game.UGHeader.PartyCopySetResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.PVP_INFO;
 					break;
 					case 2805:
-					header = com.tortemex.game.protocol.game.UGHeader.PartySetAbilityPowerRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL;
 					break;
 					case 2806:
-					header = com.tortemex.game.protocol.game.UGHeader.PartyUnitSetPositionRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.PVP_QUIT;
 					break;
 					case 2807:
-					header = com.tortemex.game.protocol.game.UGHeader.PartyUnitSupportSetPositionRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.PVP_REWARD;
 					break;
 					case 2808:
-					header = com.tortemex.game.protocol.game.UGHeader.PartySupportSetNullPositionRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON;
 					break;
 					case 2809:
-					header = com.tortemex.game.protocol.game.UGHeader.PartySetNameRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST;
 					break;
 					case 2851:
-					header = com.tortemex.game.protocol.game.UGHeader.SetGoldReserveRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL;
 					break;
 					case 2852:
-					header = com.tortemex.game.protocol.game.UGHeader.SetGoldReserveResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH;
 					break;
 					case 2853:
-					header = com.tortemex.game.protocol.game.UGHeader.BuyGoldReserveRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT;
 					break;
 					case 2854:
-					header = com.tortemex.game.protocol.game.UGHeader.BuyGoldReserveResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST;
 					break;
 					case 2855:
-					header = com.tortemex.game.protocol.game.UGHeader.GetGoldReserveRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL;
 					break;
 					case 2951:
-					header = com.tortemex.game.protocol.game.UGHeader.IdleStartRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET;
 					break;
 					case 2952:
-					header = com.tortemex.game.protocol.game.UGHeader.IdleProcessRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO;
 					break;
 					case 2953:
-					header = com.tortemex.game.protocol.game.UGHeader.IdleFinishRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME;
 					break;
 					case 3001:
-					header = com.tortemex.game.protocol.game.UGHeader.GuildCreateRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP;
 					break;
 					case 3002:
-					header = com.tortemex.game.protocol.game.UGHeader.GuildCreateResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME;
 					break;
 					case 3003:
-					header = com.tortemex.game.protocol.game.UGHeader.GuildRecoveryRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP;
 					break;
 					case 3004:
-					header = com.tortemex.game.protocol.game.UGHeader.GuildRecoveryResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE;
 					break;
 					case 3005:
-					header = com.tortemex.game.protocol.game.UGHeader.GuildCreateCancelRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK;
 					break;
 					case 3006:
-					header = com.tortemex.game.protocol.game.UGHeader.GuildListRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD;
 					break;
 					case 3007:
-					header = com.tortemex.game.protocol.game.UGHeader.GuildListResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN;
 					break;
 					case 3301:
-					header = com.tortemex.game.protocol.game.UGHeader.UnionWarListRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START;
 					break;
 					case 3302:
-					header = com.tortemex.game.protocol.game.UGHeader.UnionInfoRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH;
 					break;
 					case 3303:
 					// The header value named after this message type. This method still accepts
 					// any known header in field 1 and does not check for this one.
-					header = com.tortemex.game.protocol.game.UGHeader.UnionApplyCancelRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO;
 					break;
 					case 3304:
-					header = com.tortemex.game.protocol.game.UGHeader.UnionJoinRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START;
 					break;
 					case 3305:
-					header = com.tortemex.game.protocol.game.UGHeader.UnionJoinResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH;
 					break;
 					case 3351:
-					header = com.tortemex.game.protocol.game.UGHeader.UnionProfileRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO;
 					break;
 					case 3352:
-					header = com.tortemex.game.protocol.game.UGHeader.UnionApplicationListRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.MINE_INFO;
 					break;
 					case 3353:
-					header = com.tortemex.game.protocol.game.UGHeader.UnionSearchRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO;
 					break;
 					case 3354:
-					header = com.tortemex.game.protocol.game.UGHeader.UnionSetCommentRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE;
 					break;
 					case 3355:
-					header = com.tortemex.game.protocol.game.UGHeader.GuildGiveUpRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND;
 					break;
 					case 3356:
-					header = com.tortemex.game.protocol.game.UGHeader.UnionSetJoinTypeRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP;
 					break;
 					case 3357:
-					header = com.tortemex.game.protocol.game.UGHeader.UnionResetCommentRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG;
 					break;
 					case 5001:
-					header = com.tortemex.game.protocol.game.UGHeader.PlayerInfoRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN;
 					break;
 					case 5002:
-					header = com.tortemex.game.protocol.game.UGHeader.PlayerBoardRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE;
 					break;
 					case 5003:
-					header = com.tortemex.game.protocol.game.UGHeader.PlayerSetBoardCommentRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY;
 					break;
 					case 5004:
-					header = com.tortemex.game.protocol.game.UGHeader.PlayerProfileRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET;
 					break;
 					case 5005:
-					header = com.tortemex.game.protocol.game.UGHeader.PlayerSetProfileCommentRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM;
 					break;
 					case 5006:
-					header = com.tortemex.game.protocol.game.UGHeader.PlayerMyPageInfoRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS;
 					break;
 					case 5007:
-					header = com.tortemex.game.protocol.game.UGHeader.PlayerProfileSettingInfoRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO;
 					break;
 					case 5008:
-					header = com.tortemex.game.protocol.game.UGHeader.PlayerProfileSettingBirthdayRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON;
 					break;
 					case 5009:
-					header = com.tortemex.game.protocol.game.UGHeader.PlayerNamechangeRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN;
 					break;
 					case 5010:
-					header = com.tortemex.game.protocol.game.UGHeader.ProfileBoardTabSettingInfoRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST;
 					break;
 					case 5011:
-					header = com.tortemex.game.protocol.game.UGHeader.MyPageProfileUnitEditRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT;
 					break;
 					case 5012:
-					header = com.tortemex.game.protocol.game.UGHeader.PlayerProfileUnitSettingInfoRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH;
 					break;
 					case 5013:
-					header = com.tortemex.game.protocol.game.UGHeader.BoardReactionStampRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC;
 					break;
 					case 5014:
-					header = com.tortemex.game.protocol.game.UGHeader.BoardReactionStampClearAllRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET;
 					break;
 					case 5015:
-					header = com.tortemex.game.protocol.game.UGHeader.StartLimitUnitIdSearchRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET;
 					break;
 					case 5016:
-					header = com.tortemex.game.protocol.game.UGHeader.StartUnitIdSettingRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP;
 					break;
 					case 5017:
-					header = com.tortemex.game.protocol.game.UGHeader.StartUnitIdSettingResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION;
 					break;
 					case 5018:
-					header = com.tortemex.game.protocol.game.UGHeader.AllBoardRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT;
 					break;
 					case 5019:
-					header = com.tortemex.game.protocol.game.UGHeader.SearchBoardRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND;
 					break;
 					case 5020:
-					header = com.tortemex.game.protocol.game.UGHeader.KamiarraisaiProfileRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH;
 					break;
 					case 5021:
-					header = com.tortemex.game.protocol.game.UGHeader.PurchaseProductIdCheckRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG;
 					break;
 					case 5022:
-					header = com.tortemex.game.protocol.game.UGHeader.PurchaseProductIdCheckResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING;
 					break;
 					case 5024:
-					header = com.tortemex.game.protocol.game.UGHeader.PlayerBoardSettingRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST;
 					break;
 					case 5025:
-					header = com.tortemex.game.protocol.game.UGHeader.TutorialResult2Request;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO;
 					break;
 					case 5026:
-					header = com.tortemex.game.protocol.game.UGHeader.TutorialResult6Request;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO;
 					break;
 					case 5027:
-					header = com.tortemex.game.protocol.game.UGHeader.TutorialResult8Request;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC;
 					break;
 					case 5028:
-					header = com.tortemex.game.protocol.game.UGHeader.TutorialResult11Request;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY;
 					break;
 					case 5029:
-					header = com.tortemex.game.protocol.game.UGHeader.TutorialResult12Request;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT;
 					break;
 					case 5030:
-					header = com.tortemex.game.protocol.game.UGHeader.TutorialResult15Request;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE;
 					break;
 					case 5031:
-					header = com.tortemex.game.protocol.game.UGHeader.TutorialResult16Request;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET;
 					break;
 					case 5032:
-					header = com.tortemex.game.protocol.game.UGHeader.TutorialResult17Request;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP;
 					break;
 					case 5033:
-					header = com.tortemex.game.protocol.game.UGHeader.TutorialResult23Request;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
 					break;
 					case 5034:
-					header = com.tortemex.game.protocol.game.UGHeader.TutorialResult26Request;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE;
 					break;
 					case 5035:
-					header = com.tortemex.game.protocol.game.UGHeader.TutorialResult29Request;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
 					break;
 					case 5036:
-					header = com.tortemex.game.protocol.game.UGHeader.TutorialResult42Request;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
 					break;
 					case 5037:
-					header = com.tortemex.game.protocol.game.UGHeader.TutorialResult43Request;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
 					break;
 					case 5038:
-					header = com.tortemex.game.protocol.game.UGHeader.TutorialResult46Request;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD;
 					break;
 					case 5039:
-					header = com.tortemex.game.protocol.game.UGHeader.TutorialResult48Request;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED;
 					break;
 					case 5040:
-					header = com.tortemex.game.protocol.game.UGHeader.TutorialResult50Request;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION;
 					break;
 					case 5041:
-					header = com.tortemex.game.protocol.game.UGHeader.TutorialResult55Request;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON;
 					break;
 					case 5042:
-					header = com.tortemex.game.protocol.game.UGHeader.TutorialResult60Request;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO;
 					break;
 					case 5043:
-					header = com.tortemex.game.protocol.game.UGHeader.TutorialResult66Request;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO;
 					break;
 					case 5044:
-					header = com.tortemex.game.protocol.game.UGHeader.TutorialResult68Request;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH;
 					break;
 					case 5045:
-					header = com.tortemex.game.protocol.game.UGHeader.TutorialResult71Request;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST;
 					break;
 					case 5046:
-					header = com.tortemex.game.protocol.game.UGHeader.TutorialResult73Request;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY;
 					break;
 					case 5047:
-					header = com.tortemex.game.protocol.game.UGHeader.TutorialResult75Request;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG;
 					break;
 					case 5048:
-					header = com.tortemex.game.protocol.game.UGHeader.TutorialResult80Request;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH;
 					break;
 					case 5049:
-					header = com.tortemex.game.protocol.game.UGHeader.TutorialResult81Request;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE;
 					break;
 					case 5050:
-					header = com.tortemex.game.protocol.game.UGHeader.TutorialResult85Request;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM;
 					break;
 					case 5051:
-					header = com.tortemex.game.protocol.game.UGHeader.TutorialResult90Request;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START;
 					break;
 					case 5052:
-					header = com.tortemex.game.protocol.game.UGHeader.TutorialResult92Request;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER;
 					break;
 					case 5053:
-					header = com.tortemex.game.protocol.game.UGHeader.TutorialResult93Request;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT;
 					break;
 					case 5054:
-					header = com.tortemex.game.protocol.game.UGHeader.TutorialResult95Request;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR;
 					break;
 					case 5055:
-					header = com.tortemex.game.protocol.game.UGHeader.TutorialResult97Request;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
 					break;
 					case 5056:
-					header = com.tortemex.game.protocol.game.UGHeader.TutorialResult101Request;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO;
 					break;
 					case 5057:
-					header = com.tortemex.game.protocol.game.UGHeader.TutorialResult102Request;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION;
 					break;
 					case 5058:
-					header = com.tortemex.game.protocol.game.UGHeader.TutorialResult110Request;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7;
 					break;
 					case 5059:
-					header = com.tortemex.game.protocol.game.UGHeader.TutorialResult112Request;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS;
 					break;
 					case 5060:
-					header = com.tortemex.game.protocol.game.UGHeader.TutorialResult115Request;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE;
 					break;
 					case 5100:
-					header = com.tortemex.game.protocol.game.UGHeader.ShopProductListRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION;
 					break;
 					case 5101:
-					header = com.tortemex.game.protocol.game.UGHeader.ShopGoldProductListResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START;
 					break;
 					case 5102:
-					header = com.tortemex.game.protocol.game.UGHeader.ShopGemProductListResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END;
 					break;
 					case 5103:
-					header = com.tortemex.game.protocol.game.UGHeader.ShopPurchaseRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT;
 					break;
 					case 5104:
-					header = com.tortemex.game.protocol.game.UGHeader.ShopPointExchangeShopListRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST;
 					break;
 					case 5105:
-					header = com.tortemex.game.protocol.game.UGHeader.ShopPointExchangeShopListResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST;
 					break;
 					case 5106:
-					header = com.tortemex.game.protocol.game.UGHeader.ShopPointExchangeShopPurchaseRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO;
 					break;
 					case 5107:
-					header = com.tortemex.game.protocol.game.UGHeader.ShopPointExchangeShopPurchaseResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
 					break;
 					case 5108:
-					header = com.tortemex.game.protocol.game.UGHeader.ShopPurchaseStorageRewardListRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
 					break;
 					case 5109:
-					header = com.tortemex.game.protocol.game.UGHeader.ShopPurchaseStorageRewardListResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO;
 					break;
 					case 7001:
-					header = com.tortemex.game.protocol.game.UGHeader.AchievementListRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT;
 					break;
 					case 7002:
-					header = com.tortemex.game.protocol.game.UGHeader.AchievementListResponse;
+					header = com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH;
 					break;
 					case 7003:
-					header = com.tortemex.game.protocol.game.UGHeader.AchievementFirstListRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
 					break;
 					case 9001:
-					header = com.tortemex.game.protocol.game.UGHeader.BattleSimulatorInitRequest;
+					header = com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP;
 					break;
 					default:
 					// Throws for a header number with no case above. Reading stops, so the message

@@ -56,814 +56,814 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
               // 1005. Only the numbers written in these cases are accepted; a number inside a
               // group's range that is not listed still throws.
               case 101:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_KeepALiveREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN;
                 break;
               case 102:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_KeepALiveRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT;
                 break;
               case 103:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_KeepALiveNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE;
                 break;
               case 104:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_HeartBeatREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME;
                 break;
               case 105:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_HeartBeatRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN;
                 break;
               case 106:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_HeartBeatNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
                 break;
               case 107:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_TickNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME;
                 break;
               case 108:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_DisconnectedNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD;
                 break;
               case 109:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_EnterGameREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
                 break;
               case 110:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_EnterGameRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
                 break;
               case 111:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_PingREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST;
                 break;
               case 201:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_LoginREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_END;
                 break;
               case 202:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_LoginRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN;
                 break;
               case 301:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_CreateRoleREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO;
                 break;
               case 302:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_CreateRoleRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS;
                 break;
               case 303:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_ChangeRoleNameRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING;
                 break;
               case 1001:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_DirectLogoutREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART;
                 break;
               case 1002:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_DirectLogoutRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH;
                 break;
               case 1003:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_DirectLogoutNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP;
                 break;
               case 1004:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_LogoutREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET;
                 break;
               case 1005:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_LogoutRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD;
                 break;
               case 1101:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_ApplyMiscREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND;
                 break;
               case 1102:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_ApplyMiscRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.ITEM_SELL;
                 break;
               case 1103:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_ApplyMiscNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.ITEM_USE;
                 break;
               case 1104:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_GetPlatMoneyREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
                 break;
               case 1105:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_GetPlatMoneyRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO;
                 break;
               case 1201:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_LevelUpREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP;
                 break;
               case 1202:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_LevelUpRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL;
                 break;
               case 1203:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_LevelUpNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA;
                 break;
               case 1204:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_ChallengeWARRIORREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR;
                 break;
               case 1206:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_MedalREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL;
                 break;
               case 1207:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_MedalRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.HERO_CREATE;
                 break;
               case 1208:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_LevelGiftREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE;
                 break;
               case 1209:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_LevelGiftRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE;
                 break;
               case 1210:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_ChallengeWARRIORRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE;
                 break;
               case 1211:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_GetAnimaREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT;
                 break;
               case 1212:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_GetAnimaRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW;
                 break;
               case 1301:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_GetBuffREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL;
                 break;
               case 1302:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_GetBuffRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.SHOP_BUY;
                 break;
               case 1303:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_BuffNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH;
                 break;
               case 1401:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_CancelChallengeWARRIORREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST;
                 break;
               case 1402:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_CancelChallengeWARRIORRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.LETT_READ;
                 break;
               case 1403:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_CancelChallengeWARRIORNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED;
                 break;
               case 1501:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_ChangeFaceREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.JJC_OPEN;
                 break;
               case 1502:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_ChangeFaceRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH;
                 break;
               case 1503:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_ChangeFaceNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE;
                 break;
               case 1504:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_GetInfoREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT;
                 break;
               case 1505:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_GetInfoRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD;
                 break;
               case 1506:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_GameOptionREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND;
                 break;
               case 1507:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_GameOptionRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST;
                 break;
               case 1601:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_RoleSelfInfoREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT;
                 break;
               case 1602:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_RoleSelfInfoRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP;
                 break;
               case 1603:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_UpdateLevelNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.TASK_FINISH;
                 break;
               case 1604:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_UpdateCashNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN;
                 break;
               case 1605:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_UpdateGoldNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD;
                 break;
               case 1606:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_AddExpNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE;
                 break;
               case 1607:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_VipLevelUpNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO;
                 break;
               case 1608:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_LuckyAreaNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD;
                 break;
               case 1609:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_RoleSelfInfoNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK;
                 break;
               case 1610:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_RoleInfoNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT;
                 break;
               case 1611:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_AddPotentialNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP;
                 break;
               case 1612:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_UpdateScoreNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH;
                 break;
               case 1613:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_AddCashNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7;
                 break;
               case 1614:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_AddAnimaNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH;
                 break;
               case 1701:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_BeautyIdREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN;
                 break;
               case 1702:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_BeautyIdRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET;
                 break;
               case 1703:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_BeautyIdNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD;
                 break;
               case 1704:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_CanGetBeautyREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART;
                 break;
               case 1705:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_CanGetBeautyRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH;
                 break;
               case 1801:
                 // Wire value 1801 maps to this member even though the neighbouring 1954 and 1955
                 // members use similar names. The mapping is by number only, so keep the numbers as
                 // written when editing names.
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_GongGongGaoNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.DRAW_BASE;
                 break;
               case 1802:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_GetNoticeREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.DRAW_BUY;
                 break;
               case 1901:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_ChatREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.RES_BUY;
                 break;
               case 1951:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_ChatNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL;
                 break;
               case 1952:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_ChatVoiceNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY;
                 break;
               case 1953:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_AddBlacklistNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT;
                 break;
               case 1954:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_AddGongGaoNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.TOP_PVP;
                 break;
               case 1955:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_ASystemGongGaoNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO;
                 break;
               case 1956:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_AddNoticeNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO;
                 break;
               case 2001:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_StartGameREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO;
                 break;
               case 2002:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_StartGameRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE;
                 break;
               case 2003:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_ExitGameREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD;
                 break;
               case 2004:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_ExitGameRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10;
                 break;
               case 2005:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_ExitGameNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE;
                 break;
               case 2006:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_UnionStartGameRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND;
                 break;
               case 2007:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_UnionKickREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10;
                 break;
               case 2008:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_UnionKickRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST;
                 break;
               case 2009:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_UnionKickNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE;
                 break;
               case 2010:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_MultipleLevelUpNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE;
                 break;
               case 2051:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_SimplePKREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH;
                 break;
               case 2052:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_SimplePKRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH;
                 break;
               case 2061:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_RequestLotteryInfoREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT;
                 break;
               case 2062:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_RequestLotteryInfoRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST;
                 break;
               case 2063:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_LotteryInfoNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO;
                 break;
               case 2101:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_DrawREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.SALARY_INFO;
                 break;
               case 2102:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_DrawRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN;
                 break;
               case 2151:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_LuckyTableREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.POWER_ADD;
                 break;
               case 2152:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_LuckyTableRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.AC_LEVEL;
                 break;
               case 2154:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_LuckyTableStartBetREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN;
                 break;
               case 2155:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_LuckyTableStartBetRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY;
                 break;
               case 2201:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_FarmREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN;
                 break;
               case 2202:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_FarmRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE;
                 break;
               case 2203:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_FarmBuyActionRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC;
                 break;
               case 2204:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_FarmBuyLandRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE;
                 break;
               case 2205:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_FarmCureLandRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO;
                 break;
               case 2206:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_FarmHelpRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.CHAT_UNION;
                 break;
               case 2301:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_QueryPresentedVitREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO;
                 break;
               case 2302:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_QueryPresentedVitRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION;
                 break;
               case 2303:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_GetPresentedVitREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH;
                 break;
               case 2304:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_GetPresentedVitRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND;
                 break;
               case 2305:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_GetDailyChargingGiftREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND;
                 break;
               case 2306:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_GetDailyChargingGiftRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW;
                 break;
               case 2307:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_GetVipGiftREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO;
                 break;
               case 2308:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_GetVipGiftRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE;
                 break;
               case 2351:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_RankingListREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE;
                 break;
               case 2401:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_CreateUnionREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN;
                 break;
               case 2402:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_CreateUnionRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO;
                 break;
               case 2403:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_SearchUnionREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE;
                 break;
               case 2404:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_SearchUnionRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH;
                 break;
               case 2405:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_ApplyForInUnionREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD;
                 break;
               case 2406:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_ApplyForInUnionRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD;
                 break;
               case 2407:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_ApplyForInUnionNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN;
                 break;
               case 2501:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_UnionInfoNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.UNION_CREATE;
                 break;
               case 2502:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_UnionInfoREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY;
                 break;
               case 2503:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_UnionInfoRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST;
                 break;
               case 2504:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_UnionUpLevelREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE;
                 break;
               case 2505:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_UnionUpLevelRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.UNION_QUIT;
                 break;
               case 2506:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_QuitUnionREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL;
                 break;
               case 2507:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_QuitUnionRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.UNION_KICK;
                 break;
               case 2508:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_MemberListNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT;
                 break;
               case 2509:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_MemberListREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE;
                 break;
               case 2510:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_MemberListRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY;
                 break;
               case 2511:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_MemberDetailREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT;
                 break;
               case 2512:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_MemberDetailRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.UNION_DONATE;
                 break;
               case 2513:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_LeaveMsgREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO;
                 break;
               case 2514:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_LeaveMsgRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START;
                 break;
               case 2515:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_LeaveMsgNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH;
                 break;
               case 2516:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_DelLeaveMsgREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.UNION_LIST;
                 break;
               case 2517:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_DelLeaveMsgRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH;
                 break;
               case 2518:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_AddMemberNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.UNION_LOG;
                 break;
               case 2519:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_RemMemberNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.UNION_INFO;
                 break;
               case 2520:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_ModIntroREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST;
                 break;
               case 2521:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_ModIntroRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.UNION_RESET;
                 break;
               case 2522:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_AddMarqueeREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP;
                 break;
               case 2523:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_AddMarqueeRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK;
                 break;
               case 2524:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_AddMarqueeNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO;
                 break;
               case 2525:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_MarqueeNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.UNION_DRAW;
                 break;
               case 2526:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_ChatRoomREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE;
                 break;
               case 2527:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_ChatRoomRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.UNION_READY;
                 break;
               case 2528:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_ChatRoomNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO;
                 break;
               case 2701:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_Add2OfflineREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER;
                 break;
               case 2702:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_Add2OfflineRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE;
                 break;
               case 2703:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_Add2OfflineNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL;
                 break;
               case 2751:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_AddItemNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE;
                 break;
               case 2752:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_ResetItemNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE;
                 break;
               case 2753:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_ItemNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR;
                 break;
               case 2754:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_EquipREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE;
                 break;
               case 2755:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_EquipRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL;
                 break;
               case 2801:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_SetPropertyNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.PVP_MATCH;
                 break;
               case 2802:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_SetShowBadgeIDREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO;
                 break;
               case 2803:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_SetShowBadgeIDRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM;
                 break;
               case 2804:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_GetPrivilegeGiftREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.PVP_INFO;
                 break;
               case 2805:
                 // Wire value 2805 maps to TCMD_GetPrivilegeRES, while its neighbours 2804 and 2806
                 // use the GetPrivilegeGift names. The mapping is decided by this case, not by the
                 // name pattern.
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_GetPrivilegeRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL;
                 break;
               case 2806:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_GetPrivilegeGiftNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.PVP_QUIT;
                 break;
               case 2807:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_GetDailySettlementGiftREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.PVP_REWARD;
                 break;
               case 2808:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_GetDailySettlementGiftRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON;
                 break;
               case 2809:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_BadgeByTypeREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST;
                 break;
               case 2851:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_SubmitFriendReportREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL;
                 break;
               case 2852:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_SubmitFriendReportRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH;
                 break;
               case 2853:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_SubmitSupportREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT;
                 break;
               case 2854:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_SubmitSupportRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST;
                 break;
               case 2855:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_EvaluateGoodNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL;
                 break;
               case 2951:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_UpdatePersonalAptitudesREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET;
                 break;
               case 2952:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_UpdatePersonalAptitudesRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO;
                 break;
               case 2953:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_UpdateCompetitionNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME;
                 break;
               case 3001:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_FriendListREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP;
                 break;
               case 3002:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_FriendListRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME;
                 break;
               case 3003:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_FindFriendREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP;
                 break;
               case 3004:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_FindFriendRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE;
                 break;
               case 3005:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_AddAsFriendNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK;
                 break;
               case 3006:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_AddAsBlackNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD;
                 break;
               case 3007:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_UpdateFriendNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN;
                 break;
               case 3301:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_MemSigninNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START;
                 break;
               case 3302:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_SigninREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH;
                 break;
               case 3303:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_SigninRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO;
                 break;
               case 3304:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_GetSigninRewardNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START;
                 break;
               case 3305:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_ClearSigninCdREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH;
                 break;
               case 3351:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_RankingListNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO;
                 break;
               case 3352:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_TaskInfoNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.MINE_INFO;
                 break;
               case 3353:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_TaskInfoREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO;
                 break;
               case 3354:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_TaskInfoRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE;
                 break;
               case 3355:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_ApplyForTaskREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND;
                 break;
               case 3356:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_ApplyForTaskRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP;
                 break;
               case 3357:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_TaskStatusUpdateNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG;
                 break;
               case 5001:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_Charge360REQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN;
                 break;
               case 5002:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_Charge360RES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE;
                 break;
               case 5003:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_WechatChargeREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY;
                 break;
               case 5004:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_WechatChargeRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET;
                 break;
               case 5005:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_XinLangChargeREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM;
                 break;
               case 5006:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_XinLangChargeRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS;
                 break;
               case 5007:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_ChargeNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO;
                 break;
               case 5008:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_TopAlipayOrderREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON;
                 break;
               case 5009:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_TopAlipayOrderRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN;
                 break;
               case 5010:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_YeahMobileREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST;
                 break;
               case 5011:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_YeahMobileRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT;
                 break;
               case 5012:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_YeahMobileNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH;
                 break;
               case 5013:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_YeahXinLangREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC;
                 break;
               case 5014:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_YeahXinLangRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET;
                 break;
               case 5015:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_YeahXinLangNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET;
                 break;
               case 5016:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_TopApAppPayREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP;
                 break;
               case 5017:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_TopApAppPayRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION;
                 break;
               case 5018:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_XyKillREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT;
                 break;
               case 5019:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_XyKillRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND;
                 break;
               case 5020:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_XyAfterKillREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH;
                 break;
               case 5021:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_XyAfterKillRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG;
                 break;
               case 5022:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_UC_AppPayREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING;
                 break;
               // Wire value 5024 maps to TCMD_UC_AppPayRES, and 5023 has no case, so a message
               // carrying 5023 throws here.
               case 5024:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_UC_AppPayRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST;
                 break;
               case 5025:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_PPAppPayREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO;
                 break;
               case 5026:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_PPAppPayRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO;
                 break;
               case 5027:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_KingARPRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC;
                 break;
               case 5028:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_KingUserInfoREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY;
                 break;
               case 5029:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_KingUserInfoRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT;
                 break;
               case 5030:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_HuaWeiPayREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE;
                 break;
               case 5031:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_HuaWeiPayRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET;
                 break;
               case 5032:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_MMPayREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP;
                 break;
               case 5033:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_MMPayRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
                 break;
               case 5034:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_KORPaymentREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE;
                 break;
               case 5035:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_KORPaymentRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
                 break;
               case 5036:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_Amazon_appPayREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
                 break;
               case 5037:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_Amazon_appPayRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
                 break;
               case 5038:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_LePayPayREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD;
                 break;
               case 5039:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_LePayPayRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED;
                 break;
               case 5040:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_LemonPaymentREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION;
                 break;
               case 5041:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_LemonPaymentRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON;
                 break;
               case 5042:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_WCoinPaymentREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO;
                 break;
               case 5043:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_WCoinPaymentRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO;
                 break;
               case 5044:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_DCoinPaymentREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH;
                 break;
               case 5045:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_DCoinPaymentRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST;
                 break;
               case 5046:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_PayMaxAppPayREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY;
                 break;
               case 5047:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_PayMaxAppPayRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG;
                 break;
               case 5048:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_QihooAPPpayREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH;
                 break;
               case 5049:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_QihooAPPpayRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE;
                 break;
               case 5050:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_BDUORegRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM;
                 break;
               case 5051:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_BDUOPayREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START;
                 break;
               case 5052:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_BDUOPayRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER;
                 break;
               case 5053:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_ManySMSPayREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT;
                 break;
               case 5054:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_ManySMSPayRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR;
                 break;
               case 5055:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_ManySMSPayNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
                 break;
               case 5056:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_WpPaymentREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO;
                 break;
               case 5057:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_WpPaymentRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION;
                 break;
               case 5058:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_WpQueryOrderREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7;
                 break;
               case 5059:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_WpQueryOrderRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS;
                 break;
               case 5060:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_WpSMSStatusNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE;
                 break;
               // The mall codes start at 5100, directly after the payment codes that end at 5060.
               // The values in between are not accepted.
               case 5100:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_MallSaleInfoREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION;
                 break;
               case 5101:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_MallSaleInfoRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START;
                 break;
               case 5102:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_BuyMallGoodREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END;
                 break;
               case 5103:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_BuyMallGoodRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT;
                 break;
               case 5104:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_MallSaleInfoNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST;
                 break;
               case 5105:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_MallSaleTimeoutNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST;
                 break;
               case 5106:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_MallSaleFinishNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO;
                 break;
               case 5107:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_MallSaleRemoveNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
                 break;
               case 5108:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_MallVIPGoodsREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
                 break;
               case 5109:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_MallVIPGoodsRES;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO;
                 break;
               case 7001:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_CheatREQ;
+                h = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT;
                 break;
               case 7002:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_CheatINFONTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH;
                 break;
               case 7003:
-                h = global::com.tortemex.game.protocol.game.UGHeader.TCMD_CheatMemNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
                 break;
               case 9001:
                 // 9001 is the only accepted value here whose member name does not start with
                 // TCMD_. It is still read through the same header field.
-                h = global::com.tortemex.game.protocol.game.UGHeader.LOG_ClientLogNTF;
+                h = global::com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP;
                 break;
               default:
                 // Unknown header values are rejected rather than kept. ThrowEnumException raises

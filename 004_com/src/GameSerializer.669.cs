@@ -8,7 +8,7 @@ using com.tortemex.game.protocol.game;
 /// the wire contract. A change on one side must be matched by every client and server that reads
 /// these bytes.
 /// </summary>
-public sealed class GameSerializer : TypeModel
+public sealed partial class GameSerializer : TypeModel
 {
     /// <summary>
     /// Writes one UnionAppointRequest as fields 1 (header), 2 (roleid) and 3 (role), in ascending
@@ -28,7 +28,7 @@ public sealed class GameSerializer : TypeModel
         // CG_UNION_EVENT2_REQ is treated as this field's default and is never written. A reader
         // that finds field 1 missing must fall back to that same member. Changing the default on
         // only one side would make the header decode as a different message type.
-        if (tmpEnum53 != global::com.tortemex.game.protocol.game.UGHeader.CG_UNION_EVENT2_REQ)
+        if (tmpEnum53 != global::com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT)
         {
             // Field 1 uses a plain varint, not zigzag. The tag byte is (1 << 3) | 0 = 0x08. The
             // header goes out before the value is validated, so if the default branch throws, the
@@ -44,802 +44,802 @@ public sealed class GameSerializer : TypeModel
                     // Codes are grouped in numeric blocks (100s, 200s, 1000s and so on). A new
                     // member needs its own case with an unused number, or it falls through to the
                     // default branch and throws.
-                    case global::com.tortemex.game.protocol.game.UGHeader.OG_LOGIN_ACK:
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN:
                         ProtoWriter.WriteInt32((int)101, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.OG_LOGOUT_ACK:
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT:
                         ProtoWriter.WriteInt32((int)102, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.OG_READY_ACK:
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE:
                         ProtoWriter.WriteInt32((int)103, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.OG_SELECT_HERO_ACK:
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME:
                         ProtoWriter.WriteInt32((int)104, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.OG_NEW_HERO_ACK:
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN:
                         ProtoWriter.WriteInt32((int)105, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.OG_DELETE_HERO_ACK:
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
                         ProtoWriter.WriteInt32((int)106, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.OG_FRIEND_LOGIN_NOTIFY:
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME:
                         ProtoWriter.WriteInt32((int)107, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.OG_FRIEND_LOGOUT_NOTIFY:
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD:
                         ProtoWriter.WriteInt32((int)108, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.OG_MESSAGE_NOTIFY:
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
                         ProtoWriter.WriteInt32((int)109, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.OG_SYSTEM_NOTIFY:
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
                         ProtoWriter.WriteInt32((int)110, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.OG_TIP_NOTIFY:
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST:
                         ProtoWriter.WriteInt32((int)111, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_LOGIN_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_END:
                         ProtoWriter.WriteInt32((int)201, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_SELECT_HERO_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN:
                         ProtoWriter.WriteInt32((int)202, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_BROADCAST_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO:
                         ProtoWriter.WriteInt32((int)301, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_BROADCAST2_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS:
                         ProtoWriter.WriteInt32((int)302, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_BROADCAST3_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING:
                         ProtoWriter.WriteInt32((int)303, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.GM_CREATE_MONSTER_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART:
                         ProtoWriter.WriteInt32((int)1001, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.GM_CMD_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH:
                         ProtoWriter.WriteInt32((int)1002, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.GM_UPDATE_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP:
                         ProtoWriter.WriteInt32((int)1003, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.GM_RELOAD_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET:
                         ProtoWriter.WriteInt32((int)1004, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.GM_GRAPHIC_CONSOLE_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD:
                         ProtoWriter.WriteInt32((int)1005, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_MOVE_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND:
                         ProtoWriter.WriteInt32((int)1101, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_SIT_DOWN_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.ITEM_SELL:
                         ProtoWriter.WriteInt32((int)1102, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_STAND_UP_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.ITEM_USE:
                         ProtoWriter.WriteInt32((int)1103, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_DRIVE_ON_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
                         ProtoWriter.WriteInt32((int)1104, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_DRIVE_OFF_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO:
                         ProtoWriter.WriteInt32((int)1105, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_QUERY_CHAR_INFO_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP:
                         ProtoWriter.WriteInt32((int)1201, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_ATTITUDE_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL:
                         ProtoWriter.WriteInt32((int)1202, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_SET_DEAD_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA:
                         ProtoWriter.WriteInt32((int)1203, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_CHANGE_ZONE_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR:
                         ProtoWriter.WriteInt32((int)1204, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_DROP_ITEM_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL:
                         ProtoWriter.WriteInt32((int)1206, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_PICK_ITEM_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.HERO_CREATE:
                         ProtoWriter.WriteInt32((int)1207, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_CHAR_ACT_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE:
                         ProtoWriter.WriteInt32((int)1208, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_ADD_FRIEND_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE:
                         ProtoWriter.WriteInt32((int)1209, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_DEL_FRIEND_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE:
                         ProtoWriter.WriteInt32((int)1210, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_TELEPORT_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT:
                         ProtoWriter.WriteInt32((int)1211, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_REVIVEL_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW:
                         ProtoWriter.WriteInt32((int)1212, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_OPEN_ITEM_PACKAGE_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL:
                         ProtoWriter.WriteInt32((int)1301, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_USE_ITEM_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.SHOP_BUY:
                         ProtoWriter.WriteInt32((int)1302, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_ITEM_INFO_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH:
                         ProtoWriter.WriteInt32((int)1303, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_EQUIP_ITEM_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST:
                         ProtoWriter.WriteInt32((int)1401, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_UNEQUIP_ITEM_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.LETT_READ:
                         ProtoWriter.WriteInt32((int)1402, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_EXCHANGE_EQUIP_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED:
                         ProtoWriter.WriteInt32((int)1403, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_PRESENT_GIFT_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.JJC_OPEN:
                         ProtoWriter.WriteInt32((int)1501, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_ADD_ITEMSHOP_GOODS_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH:
                         ProtoWriter.WriteInt32((int)1502, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_DEL_ITEMSHOP_GOODS_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE:
                         ProtoWriter.WriteInt32((int)1503, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_REFRSH_ITEMSHOP_GOODS_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT:
                         ProtoWriter.WriteInt32((int)1504, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_QUERY_PRISTROE_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD:
                         ProtoWriter.WriteInt32((int)1505, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_PRISTROE_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND:
                         ProtoWriter.WriteInt32((int)1506, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_PRISTROE_LU_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST:
                         ProtoWriter.WriteInt32((int)1507, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_ITEM_COMPOSE_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT:
                         ProtoWriter.WriteInt32((int)1601, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_QUERY_EQUIP_INLAY_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP:
                         ProtoWriter.WriteInt32((int)1602, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_EQUIP_EXTRACT_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.TASK_FINISH:
                         ProtoWriter.WriteInt32((int)1603, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_EQUIP_INLAY_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN:
                         ProtoWriter.WriteInt32((int)1604, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_EQUIP_TAKEOFF_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD:
                         ProtoWriter.WriteInt32((int)1605, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_ITEM_UPGRADE_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE:
                         ProtoWriter.WriteInt32((int)1606, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_CHANGE_ITEM_SECT_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO:
                         ProtoWriter.WriteInt32((int)1607, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_ACTIVATE_ITEM_SECT_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD:
                         ProtoWriter.WriteInt32((int)1608, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_REFRESH_ITEM_SECTS_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK:
                         ProtoWriter.WriteInt32((int)1609, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_INLAY_SOCKETS_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT:
                         ProtoWriter.WriteInt32((int)1610, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_UNLOCK_SOCKETS_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP:
                         ProtoWriter.WriteInt32((int)1611, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_INHERIT_INLAY_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH:
                         ProtoWriter.WriteInt32((int)1612, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_INHERIT_EXTRACT_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7:
                         ProtoWriter.WriteInt32((int)1613, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_INHERIT_REFINE_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH:
                         ProtoWriter.WriteInt32((int)1614, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_ALLOT_ATTIBUTE_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN:
                         ProtoWriter.WriteInt32((int)1701, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_QUERY_SKILL_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET:
                         ProtoWriter.WriteInt32((int)1702, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_USE_SKILL_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD:
                         ProtoWriter.WriteInt32((int)1703, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_UPGRADE_SKILL_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART:
                         ProtoWriter.WriteInt32((int)1704, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_SKILL_INITIATIVE_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH:
                         ProtoWriter.WriteInt32((int)1705, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_MAIL_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.DRAW_BASE:
                         ProtoWriter.WriteInt32((int)1801, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_OPEN_BOX_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.DRAW_BUY:
                         ProtoWriter.WriteInt32((int)1802, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_DELETE_TASK_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.RES_BUY:
                         ProtoWriter.WriteInt32((int)1901, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_LAUNCH_ACCOUNT_TASK_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL:
                         ProtoWriter.WriteInt32((int)1951, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_LAUNCH_CHARACTOR_TASK_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY:
                         ProtoWriter.WriteInt32((int)1952, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_COMMIT_TASK_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT:
                         ProtoWriter.WriteInt32((int)1953, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_ACCEPT_TASK_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.TOP_PVP:
                         ProtoWriter.WriteInt32((int)1954, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_ABANDON_TASK_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO:
                         ProtoWriter.WriteInt32((int)1955, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_UPDATE_TASK_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO:
                         ProtoWriter.WriteInt32((int)1956, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_CHAT_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO:
                         ProtoWriter.WriteInt32((int)2001, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_WHISPER_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE:
                         ProtoWriter.WriteInt32((int)2002, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_REPLY_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD:
                         ProtoWriter.WriteInt32((int)2003, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_TOUCH_HEAD_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10:
                         ProtoWriter.WriteInt32((int)2004, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_LOCAL_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE:
                         ProtoWriter.WriteInt32((int)2005, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_TEAM_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND:
                         ProtoWriter.WriteInt32((int)2006, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_GUILD_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10:
                         ProtoWriter.WriteInt32((int)2007, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_FACTION_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST:
                         ProtoWriter.WriteInt32((int)2008, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_VICTORY_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE:
                         ProtoWriter.WriteInt32((int)2009, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_SHOP_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE:
                         ProtoWriter.WriteInt32((int)2010, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_BATTLE_INVITE_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH:
                         ProtoWriter.WriteInt32((int)2051, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_BATTLE_SYSTALK_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH:
                         ProtoWriter.WriteInt32((int)2052, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_GENERAL_CMD_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT:
                         ProtoWriter.WriteInt32((int)2061, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_GENERAL_QUERY_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST:
                         ProtoWriter.WriteInt32((int)2062, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_GENERAL_AUTH_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO:
                         ProtoWriter.WriteInt32((int)2063, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_INVITE_SECT_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.SALARY_INFO:
                         ProtoWriter.WriteInt32((int)2101, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_ACCEPT_SECT_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN:
                         ProtoWriter.WriteInt32((int)2102, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_GENERAL_PARLEY_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.POWER_ADD:
                         ProtoWriter.WriteInt32((int)2151, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_GENERAL_NORMAL_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.AC_LEVEL:
                         ProtoWriter.WriteInt32((int)2152, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_GENERAL_INFO_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN:
                         ProtoWriter.WriteInt32((int)2154, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_GENERAL_RANK_INFO_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY:
                         ProtoWriter.WriteInt32((int)2155, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_CREATE_TEAM_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN:
                         ProtoWriter.WriteInt32((int)2201, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_INVITE_TEAM_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE:
                         ProtoWriter.WriteInt32((int)2202, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_ACCEPT_TEAM_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC:
                         ProtoWriter.WriteInt32((int)2203, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_EXIT_TEAM_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE:
                         ProtoWriter.WriteInt32((int)2204, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_KICK_TEAM_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO:
                         ProtoWriter.WriteInt32((int)2205, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_APPOINT_CAPTAIN_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.CHAT_UNION:
                         ProtoWriter.WriteInt32((int)2206, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_APPLY_JOIN_GUILD_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO:
                         ProtoWriter.WriteInt32((int)2301, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_INVITE_JOIN_GUILD_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION:
                         ProtoWriter.WriteInt32((int)2302, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_ACCEPT_JOIN_GUILD_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH:
                         ProtoWriter.WriteInt32((int)2303, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_QUIT_GUILD_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND:
                         ProtoWriter.WriteInt32((int)2304, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_KICK_GUILD_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND:
                         ProtoWriter.WriteInt32((int)2305, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_APPOINT_GUILD_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW:
                         ProtoWriter.WriteInt32((int)2306, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_GUILD_EVENT_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO:
                         ProtoWriter.WriteInt32((int)2307, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_MODIFY_GUILD_ANOUNCE_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE:
                         ProtoWriter.WriteInt32((int)2308, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_SWORN_UNION_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE:
                         ProtoWriter.WriteInt32((int)2351, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_APPLY_JOIN_UNION_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN:
                         ProtoWriter.WriteInt32((int)2401, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_INVITE_JOIN_UNION_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO:
                         ProtoWriter.WriteInt32((int)2402, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_ACCEPT_JOIN_UNION_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE:
                         ProtoWriter.WriteInt32((int)2403, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_QUIT_UNION_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH:
                         ProtoWriter.WriteInt32((int)2404, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_KICK_UNION_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD:
                         ProtoWriter.WriteInt32((int)2405, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_APPOINT_UNION_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD:
                         ProtoWriter.WriteInt32((int)2406, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_UNION_EVENT_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN:
                         ProtoWriter.WriteInt32((int)2407, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_DECLARE_WAR_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_CREATE:
                         ProtoWriter.WriteInt32((int)2501, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_BUILD_UNION_MINE_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY:
                         ProtoWriter.WriteInt32((int)2502, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_OCCUPY_UNION_MINE_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST:
                         ProtoWriter.WriteInt32((int)2503, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_DESTROY_UNION_MINE_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE:
                         ProtoWriter.WriteInt32((int)2504, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_REPAIR_UNION_MINE_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_QUIT:
                         ProtoWriter.WriteInt32((int)2505, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_BUILD_UNION_NPC_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL:
                         ProtoWriter.WriteInt32((int)2506, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_DESTROY_UNION_NPC_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_KICK:
                         ProtoWriter.WriteInt32((int)2507, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_UNION_EVENT2_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT:
                         ProtoWriter.WriteInt32((int)2508, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_PLAYER_LEVELUP_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE:
                         ProtoWriter.WriteInt32((int)2509, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_CREATEADVENTURE_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY:
                         ProtoWriter.WriteInt32((int)2510, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_STARTADVENTURE_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT:
                         ProtoWriter.WriteInt32((int)2511, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_CALLFORTEAM_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_DONATE:
                         ProtoWriter.WriteInt32((int)2512, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_CANCELADVENTURE_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO:
                         ProtoWriter.WriteInt32((int)2513, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_EXPLOREADVENTURE_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START:
                         ProtoWriter.WriteInt32((int)2514, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_ENTERMINIGAME_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH:
                         ProtoWriter.WriteInt32((int)2515, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_EXITMINIGAME_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_LIST:
                         ProtoWriter.WriteInt32((int)2516, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_GUILDMINE_AUDIENCE_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH:
                         ProtoWriter.WriteInt32((int)2517, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_UNIONMINE_AUDIENCE_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_LOG:
                         ProtoWriter.WriteInt32((int)2518, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_QUERYGUILDBATTLEINFO_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_INFO:
                         ProtoWriter.WriteInt32((int)2519, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_US_GET_PLAYER_INFO_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST:
                         ProtoWriter.WriteInt32((int)2520, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_US_SUBMIT_APPLY_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_RESET:
                         ProtoWriter.WriteInt32((int)2521, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_US_GET_AUTHORITY_LIST_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP:
                         ProtoWriter.WriteInt32((int)2522, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_US_USE_AUTHORITY_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK:
                         ProtoWriter.WriteInt32((int)2523, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_US_GET_CURRENT_AUTHORITY_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO:
                         ProtoWriter.WriteInt32((int)2524, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_US_APPOINT_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_DRAW:
                         ProtoWriter.WriteInt32((int)2525, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_US_LEAVE_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE:
                         ProtoWriter.WriteInt32((int)2526, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_UNION_BATTLE_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_READY:
                         ProtoWriter.WriteInt32((int)2527, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_UNION_NO_HOME_SIEGE_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO:
                         ProtoWriter.WriteInt32((int)2528, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_PK_ENEMY_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER:
                         ProtoWriter.WriteInt32((int)2701, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_PK_MODE_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE:
                         ProtoWriter.WriteInt32((int)2702, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_RECORD_PERSONAL_SETTINGS_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL:
                         ProtoWriter.WriteInt32((int)2703, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_PRIVATE_MAIL_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE:
                         ProtoWriter.WriteInt32((int)2751, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_PRIVATE_MAIL_CONTENT_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE:
                         ProtoWriter.WriteInt32((int)2752, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_PRIVATE_MAIL_GET_ITEM_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR:
                         ProtoWriter.WriteInt32((int)2753, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_PRIVATE_MAIL_DEL_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE:
                         ProtoWriter.WriteInt32((int)2754, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_PRIVATE_MAIL_SEND_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL:
                         ProtoWriter.WriteInt32((int)2755, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_EXCHANGE_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.PVP_MATCH:
                         ProtoWriter.WriteInt32((int)2801, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_ADD_EXCHANGE_ITEM_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO:
                         ProtoWriter.WriteInt32((int)2802, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_DEL_EXCHANGE_ITEM_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM:
                         ProtoWriter.WriteInt32((int)2803, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_ADD_EXCHANGE_PET_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.PVP_INFO:
                         ProtoWriter.WriteInt32((int)2804, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_DEL_EXCHANGE_PET_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL:
                         ProtoWriter.WriteInt32((int)2805, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_SET_EXCHANGE_MONEY_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.PVP_QUIT:
                         ProtoWriter.WriteInt32((int)2806, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_EXCHANGE_OK_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.PVP_REWARD:
                         ProtoWriter.WriteInt32((int)2807, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_EXCHANGE_CONFIRM_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON:
                         ProtoWriter.WriteInt32((int)2808, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_EXCHANGE_CANCEL_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST:
                         ProtoWriter.WriteInt32((int)2809, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_ACTIVITY_INVITATION_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL:
                         ProtoWriter.WriteInt32((int)2851, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_ACCEPT_INVITATION_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH:
                         ProtoWriter.WriteInt32((int)2852, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_REFUSE_INVITATION_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT:
                         ProtoWriter.WriteInt32((int)2853, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_GROUP_QUERY_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST:
                         ProtoWriter.WriteInt32((int)2854, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_GROUP_OPERATION_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL:
                         ProtoWriter.WriteInt32((int)2855, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_SETTLE_ACCOUNT_OPERATION_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET:
                         ProtoWriter.WriteInt32((int)2951, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_SETTLE_ACCOUNT_ALL_OPERATION_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO:
                         ProtoWriter.WriteInt32((int)2952, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_SETTLE_ACCOUNT_EXCHANGE_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME:
                         ProtoWriter.WriteInt32((int)2953, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_LADDER_OPERATION_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP:
                         ProtoWriter.WriteInt32((int)3001, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_LADDER_START_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME:
                         ProtoWriter.WriteInt32((int)3002, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_LADDER_END_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP:
                         ProtoWriter.WriteInt32((int)3003, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_LADDER_SCORE_UP_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE:
                         ProtoWriter.WriteInt32((int)3004, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_LADDER_ESCAPE_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK:
                         ProtoWriter.WriteInt32((int)3005, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_LADDER_BUY_COUNT_SET_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD:
                         ProtoWriter.WriteInt32((int)3006, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_LADDER_REFRESH_PARTNER_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN:
                         ProtoWriter.WriteInt32((int)3007, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_CANG_BAO_GE_INIT_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START:
                         ProtoWriter.WriteInt32((int)3301, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_CANG_BAO_GE_VIEW_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH:
                         ProtoWriter.WriteInt32((int)3302, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_CANG_BAO_GE_GAMBLE_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO:
                         ProtoWriter.WriteInt32((int)3303, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_CANG_BAO_GE_BUY_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START:
                         ProtoWriter.WriteInt32((int)3304, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_CANG_BAO_GE_RANKING_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH:
                         ProtoWriter.WriteInt32((int)3305, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_MASTER_APPLY_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO:
                         ProtoWriter.WriteInt32((int)3351, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_REGIST_MASTER_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.MINE_INFO:
                         ProtoWriter.WriteInt32((int)3352, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_ACCEPT_CHU_SHI_APPLY_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO:
                         ProtoWriter.WriteInt32((int)3353, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_RECEIVE_PRENTICE_PRESENT_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE:
                         ProtoWriter.WriteInt32((int)3354, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_UPDATE_BAI_SHI_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND:
                         ProtoWriter.WriteInt32((int)3355, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_GET_CHU_SHI_RECORD_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP:
                         ProtoWriter.WriteInt32((int)3356, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_UPDATE_CHU_SHI_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG:
                         ProtoWriter.WriteInt32((int)3357, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_LOGIN_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN:
                         ProtoWriter.WriteInt32((int)5001, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_GET_ZONE_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE:
                         ProtoWriter.WriteInt32((int)5002, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_GET_ZONE_ONLINE_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY:
                         ProtoWriter.WriteInt32((int)5003, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_ZONE_TRANSFER_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET:
                         ProtoWriter.WriteInt32((int)5004, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_ZONE_TRANSFER_COMPLETE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM:
                         ProtoWriter.WriteInt32((int)5005, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_LOGOUT_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS:
                         ProtoWriter.WriteInt32((int)5006, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_GET_HERO_LIST_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO:
                         ProtoWriter.WriteInt32((int)5007, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_SELECT_HERO_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON:
                         ProtoWriter.WriteInt32((int)5008, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_NEW_HERO_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN:
                         ProtoWriter.WriteInt32((int)5009, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_DELETE_HERO_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST:
                         ProtoWriter.WriteInt32((int)5010, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_EXCHANGE_ZONE_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT:
                         ProtoWriter.WriteInt32((int)5011, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_ZONE_AUTO_BALANCE_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH:
                         ProtoWriter.WriteInt32((int)5012, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_CONFIRM_REBORN_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC:
                         ProtoWriter.WriteInt32((int)5013, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_TELEPORT_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET:
                         ProtoWriter.WriteInt32((int)5014, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_TELEPORT_COMPLETE:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET:
                         ProtoWriter.WriteInt32((int)5015, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_QUERY_FRIEND_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP:
                         ProtoWriter.WriteInt32((int)5016, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_QUERY_FRIEND_LIST_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION:
                         ProtoWriter.WriteInt32((int)5017, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_ADD_FRIEND_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT:
                         ProtoWriter.WriteInt32((int)5018, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_DEL_FRIEND_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND:
                         ProtoWriter.WriteInt32((int)5019, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_CHAT_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH:
                         ProtoWriter.WriteInt32((int)5020, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_WHISPER_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG:
                         ProtoWriter.WriteInt32((int)5021, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_REPLY_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING:
                         ProtoWriter.WriteInt32((int)5022, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_TOUCH_HEAD_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST:
                         ProtoWriter.WriteInt32((int)5024, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_LOCAL_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO:
                         ProtoWriter.WriteInt32((int)5025, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_TEAM_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO:
                         ProtoWriter.WriteInt32((int)5026, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_GUILD_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC:
                         ProtoWriter.WriteInt32((int)5027, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_FACTION_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY:
                         ProtoWriter.WriteInt32((int)5028, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_GETPACKAGE_NOTE_EX_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT:
                         ProtoWriter.WriteInt32((int)5029, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_REFRESHPACKAGE_NOTE_EX_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE:
                         ProtoWriter.WriteInt32((int)5030, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_UNLOCKPACAGE_NOTE_EX_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET:
                         ProtoWriter.WriteInt32((int)5031, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_STAND_UP_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP:
                         ProtoWriter.WriteInt32((int)5032, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_PACKAGE_INFO_EX_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
                         ProtoWriter.WriteInt32((int)5033, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_PURCHASE_PACKAGE_INFO_EX_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE:
                         ProtoWriter.WriteInt32((int)5034, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_PURCHASE_PACKAGE_EX_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
                         ProtoWriter.WriteInt32((int)5035, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_USE_PACKAGE_ITEM_EX_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
                         ProtoWriter.WriteInt32((int)5036, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_MOVE_PACKAGE_ITEM_EX_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
                         ProtoWriter.WriteInt32((int)5037, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_QUERY_NOT_IN_FRIEND_ACTIVE_LIST_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD:
                         ProtoWriter.WriteInt32((int)5038, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_THROW_GAME_DATA_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED:
                         ProtoWriter.WriteInt32((int)5039, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_UPGRADE_PLAYER_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION:
                         ProtoWriter.WriteInt32((int)5040, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_DC_CONNECT_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON:
                         ProtoWriter.WriteInt32((int)5041, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_DC_LOGIN_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO:
                         ProtoWriter.WriteInt32((int)5042, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_DC_LOGIN_VERIFY_TOKEN_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO:
                         ProtoWriter.WriteInt32((int)5043, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_DC_LOGIN_TOKEN_NOTIFY:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH:
                         ProtoWriter.WriteInt32((int)5044, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_LOGIN_HEARTBEAT:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST:
                         ProtoWriter.WriteInt32((int)5045, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_LOGOUT_NOTIFY:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY:
                         ProtoWriter.WriteInt32((int)5046, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_DC_MAINTENANCE_NOTIFY:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG:
                         ProtoWriter.WriteInt32((int)5047, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_DC_ANNOUNCE_NOTIFY:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH:
                         ProtoWriter.WriteInt32((int)5048, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_BACK_TO_CITY_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE:
                         ProtoWriter.WriteInt32((int)5049, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_QUEST_ANSWER_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM:
                         ProtoWriter.WriteInt32((int)5050, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_WORLD_LOGIN_NOTIFY:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START:
                         ProtoWriter.WriteInt32((int)5051, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_WORLD_LOGOUT_NOTIFY:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER:
                         ProtoWriter.WriteInt32((int)5052, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_WORLD_CHAT_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT:
                         ProtoWriter.WriteInt32((int)5053, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_WORLD_WHISPER_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR:
                         ProtoWriter.WriteInt32((int)5054, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_WORLD_REPLY_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
                         ProtoWriter.WriteInt32((int)5055, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_UPGRADE_BLOODPET_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO:
                         ProtoWriter.WriteInt32((int)5056, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_AWARD_LEVELAWARD_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION:
                         ProtoWriter.WriteInt32((int)5057, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_IDENITY_INFO_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7:
                         ProtoWriter.WriteInt32((int)5058, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_IDENITY_MODIFY_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS:
                         ProtoWriter.WriteInt32((int)5059, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_SET_AWAY_FROM_KEYBOARD_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE:
                         ProtoWriter.WriteInt32((int)5060, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_TRIGGER_NEW_HAND_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION:
                         ProtoWriter.WriteInt32((int)5100, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_TRIGGER_NEW_HAND_SHUSHAN_GATE_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START:
                         ProtoWriter.WriteInt32((int)5101, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_TRIGGER_NEW_HAND_CITY_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END:
                         ProtoWriter.WriteInt32((int)5102, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_TRIGGER_NEW_HAND_DAYLIANHUAN_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT:
                         ProtoWriter.WriteInt32((int)5103, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_TRIGGER_ON_BATTON_RESULT_NEW_HAND_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST:
                         ProtoWriter.WriteInt32((int)5104, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_TRIGGER_NEW_HAND_SPECIAL_SHOP_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST:
                         ProtoWriter.WriteInt32((int)5105, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_TRIGGER_OBSERVE_WAR_NEW_HAND_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO:
                         ProtoWriter.WriteInt32((int)5106, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_TRIGGER_PK_NEW_HAND_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
                         ProtoWriter.WriteInt32((int)5107, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_TRIGGER_NEW_HAND_CHAT_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
                         ProtoWriter.WriteInt32((int)5108, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CS_TRIGGER_GET_CMD_QUEUE_NEW_HAND_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO:
                         ProtoWriter.WriteInt32((int)5109, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_LEBENG_QUERY_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT:
                         ProtoWriter.WriteInt32((int)7001, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_LEBENG_OPT_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH:
                         ProtoWriter.WriteInt32((int)7002, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_LEBENG_NOTICE_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
                         ProtoWriter.WriteInt32((int)7003, dest);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.CG_SYSTEM_REQ:
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP:
                         ProtoWriter.WriteInt32((int)9001, dest);
                         break;
                     // Any value with no case above lands here, for example an integer cast to

@@ -68,807 +68,807 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
 					// consecutively, but the wire number is the contract, so cases must not be
 					// renumbered.
 					case 101:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_KING_LIST_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN;
 						break;
 					case 102:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_KING_LIST_MESSAGE_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT;
 						break;
 					case 103:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_KING_PRACTICE_APPLY_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE;
 						break;
 					case 104:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_KING_PRACTICE_CHANGE_INFO_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME;
 						break;
 					case 105:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_KING_PRACTICE_CANCEL_APPLY_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN;
 						break;
 					case 106:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_KING_PRACTICE_HALFWAY_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
 						break;
 					case 107:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_KING_ALL_INFO_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME;
 						break;
 					case 108:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_KING_SINGLE_INFO_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD;
 						break;
 					case 109:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_KING_BLACKLIST_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
 						break;
 					case 110:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_KING_BLACKLIST_ADD_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
 						break;
 					case 111:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_KING_BLACKLIST_OPERATOR_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST;
 						break;
 					case 201:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_COSMICRUINS_BASEINFO_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.BATTLE_END;
 						break;
 					case 202:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_COSMICRUINS_SHOP_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN;
 						break;
 					case 301:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_PICK_CONNECTED;
+						value = com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO;
 						break;
 					case 302:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_PICK_DISCONNECT;
+						value = com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS;
 						break;
 					case 303:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_PICK_HEARTBEAT;
+						value = com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING;
 						break;
 					// The listed codes are not contiguous. Between blocks, values such as 112 to
 					// 200 or 304 to 1000 are unassigned and reach the default case.
 					case 1001:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_LOGIN;
+						value = com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART;
 						break;
 					case 1002:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_CHANGESERVER;
+						value = com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH;
 						break;
 					case 1003:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_PUSH_LAUNCH;
+						value = com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP;
 						break;
 					case 1004:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_LOGOUT;
+						value = com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET;
 						break;
 					case 1005:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_CHECK_SESSIONKEY;
+						value = com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD;
 						break;
 					case 1101:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_REGISTER;
+						value = com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND;
 						break;
 					case 1102:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_TELLNAME;
+						value = com.tortemex.game.protocol.game.UGHeader.ITEM_SELL;
 						break;
 					case 1103:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_VOICE_LOGIN;
+						value = com.tortemex.game.protocol.game.UGHeader.ITEM_USE;
 						break;
 					case 1104:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_GEETEST_VERIFY;
+						value = com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
 						break;
 					case 1105:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_GEETEST_VERIFY_CALLBACK;
+						value = com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO;
 						break;
 					case 1201:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_ALL_ROLES;
+						value = com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP;
 						break;
 					case 1202:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_ONE_ROLE;
+						value = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL;
 						break;
 					case 1203:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_CREATE_ROLE;
+						value = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA;
 						break;
 					case 1204:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_DELETE_ROLE;
+						value = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR;
 						break;
 					case 1206:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_PROPERTY_SET;
+						value = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL;
 						break;
 					case 1207:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_ROLE_SOLSTICE;
+						value = com.tortemex.game.protocol.game.UGHeader.HERO_CREATE;
 						break;
 					case 1208:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_ROLE_GET_RESOURCE;
+						value = com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE;
 						break;
 					case 1209:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_ROLE_XUNBAO_GET_RESOURCE;
+						value = com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE;
 						break;
 					case 1210:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_ROLE_STAFF;
+						value = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE;
 						break;
 					case 1211:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_ROLE_STAFF_GET_REWARD;
+						value = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT;
 						break;
 					case 1212:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_ROLE_STAFF_ADVANCE;
+						value = com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW;
 						break;
 					case 1301:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_TEAM_CREATE_TEAM;
+						value = com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL;
 						break;
 					case 1302:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_TEAM_START_MATCH;
+						value = com.tortemex.game.protocol.game.UGHeader.SHOP_BUY;
 						break;
 					case 1303:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_TEAM_CANCEL_MATCH;
+						value = com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH;
 						break;
 					case 1401:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_NEW_CHAT_SEND_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST;
 						break;
 					case 1402:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_NEW_CHAT_HISTORY_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.LETT_READ;
 						break;
 					case 1403:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_NEW_CHAT_SEND_REWARD_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED;
 						break;
 					case 1501:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_UNION_LIST;
+						value = com.tortemex.game.protocol.game.UGHeader.JJC_OPEN;
 						break;
 					case 1502:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_UNION_COMBINE;
+						value = com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH;
 						break;
 					case 1503:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_UNION_INFO;
+						value = com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE;
 						break;
 					case 1504:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_UNION_LOGS;
+						value = com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT;
 						break;
 					case 1505:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_UNION_DONATE;
+						value = com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD;
 						break;
 					case 1506:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_UNION_EDIT_NOTE;
+						value = com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND;
 						break;
 					case 1507:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_UNION_UPGRADE;
+						value = com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST;
 						break;
 					case 1601:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_UNION_JOIN_ANY;
+						value = com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT;
 						break;
 					case 1602:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_UNION_JOIN_UNION;
+						value = com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP;
 						break;
 					case 1603:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_UNION_CANCEL_JOIN;
+						value = com.tortemex.game.protocol.game.UGHeader.TASK_FINISH;
 						break;
 					case 1604:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_UNION_AGREE;
+						value = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN;
 						break;
 					case 1605:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_UNION_KICK;
+						value = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD;
 						break;
 					case 1606:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_UNION_OFFICE_LIST;
+						value = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE;
 						break;
 					case 1607:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_UNION_OFFICE_ADD;
+						value = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO;
 						break;
 					case 1608:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_UNION_OFFICE_APPOINT;
+						value = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD;
 						break;
 					case 1609:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_UNION_OFFICE_INFO;
+						value = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK;
 						break;
 					case 1610:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_UNION_OFFICE_CALLNAME;
+						value = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT;
 						break;
 					case 1611:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_UNION_OFFICE_DESTROY;
+						value = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP;
 						break;
 					case 1612:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_UNION_OFFICE_BREAKUP;
+						value = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH;
 						break;
 					case 1613:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_UNION_OFFICE_RATIFY;
+						value = com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7;
 						break;
 					case 1614:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_UNION_OFFICE_RUSUBMIT_LIST;
+						value = com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH;
 						break;
 					case 1701:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_UNION_WAR_OPEN;
+						value = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN;
 						break;
 					case 1702:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_UNION_WAR_MATCH_INFO;
+						value = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET;
 						break;
 					case 1703:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_UNION_WAR_RESULT;
+						value = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD;
 						break;
 					case 1704:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_UNION_WAR_REWARDS;
+						value = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART;
 						break;
 					case 1705:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_UNION_WAR_RECEIVE_REWARD;
+						value = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH;
 						break;
 					case 1801:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_UNION_ADMIN_ADJUST_NAME;
+						value = com.tortemex.game.protocol.game.UGHeader.DRAW_BASE;
 						break;
 					case 1802:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_UNION_ADMIN_ADD_UNION;
+						value = com.tortemex.game.protocol.game.UGHeader.DRAW_BUY;
 						break;
 					case 1901:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_TOPLIST_ROLE;
+						value = com.tortemex.game.protocol.game.UGHeader.RES_BUY;
 						break;
 					case 1951:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_COUPON_USE;
+						value = com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL;
 						break;
 					case 1952:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_ZLMS_COUPON_REQUEST;
+						value = com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY;
 						break;
 					case 1953:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_ZLMS_COUPON_FIND_REQUEST;
+						value = com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT;
 						break;
 					case 1954:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_ZLMS_COUPON_USE_REQUEST;
+						value = com.tortemex.game.protocol.game.UGHeader.TOP_PVP;
 						break;
 					case 1955:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_ZLMS_COUPON_CANCEL_REQUEST;
+						value = com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO;
 						break;
 					case 1956:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_ONE_KEY_COUPON_USE;
+						value = com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO;
 						break;
 					case 2001:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_BEAUTY_BAREAU_INFO;
+						value = com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO;
 						break;
 					case 2002:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_BEAUTY_BAREAU_SEARCH;
+						value = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE;
 						break;
 					case 2003:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_BEAUTY_BAREAU_ARISTOCRAT_LIST;
+						value = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD;
 						break;
 					case 2004:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_BEAUTY_BAREAU_MATES_LIST;
+						value = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10;
 						break;
 					case 2005:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_BEAUTY_BAREAU_GIFTS;
+						value = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE;
 						break;
 					case 2006:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_BEAUTY_BAREAU_UPGRADE;
+						value = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND;
 						break;
 					case 2007:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_BEAUTY_BAREAU_FIRE_MATE;
+						value = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10;
 						break;
 					case 2008:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_BEAUTY_BAREAU_ARREST;
+						value = com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST;
 						break;
 					case 2009:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_BEAUTY_BAREAU_NUMEN_DOING;
+						value = com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE;
 						break;
 					case 2010:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_BEAUTY_TRADE_BACK;
+						value = com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE;
 						break;
 					case 2051:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_AWARD_RANK_ADMIN_ADD;
+						value = com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH;
 						break;
 					case 2052:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_AWARD_RANK_LIST;
+						value = com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH;
 						break;
 					case 2061:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_FEAST_ROSTER;
+						value = com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT;
 						break;
 					case 2062:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_FEAST_BAIDAO_INFO;
+						value = com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST;
 						break;
 					case 2063:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_FEAST_BAIDAO_OPERATE;
+						value = com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO;
 						break;
 					case 2101:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_BEAUTY_BAREAU_REQ_3204;
+						value = com.tortemex.game.protocol.game.UGHeader.SALARY_INFO;
 						break;
 					case 2102:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_BEAUTY_BAREAU_BUFFS;
+						value = com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN;
 						break;
 					case 2151:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_BFPK_FOOD_MATERIAL_INFO;
+						value = com.tortemex.game.protocol.game.UGHeader.POWER_ADD;
 						break;
 					case 2152:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_BFPK_ENTER_ACTIVE;
+						value = com.tortemex.game.protocol.game.UGHeader.AC_LEVEL;
 						break;
 					case 2154:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_BFPK_FETCH_AWARDS;
+						value = com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN;
 						break;
 					case 2155:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_BFPK_VIEW_FOODS;
+						value = com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY;
 						break;
 					case 2201:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_PLATFORM_BAREAU_INFO;
+						value = com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN;
 						break;
 					case 2202:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_PLATFORM_BAREAU_CREATE;
+						value = com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE;
 						break;
 					case 2203:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_PLATFORM_BAREAU_UPGRADE;
+						value = com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC;
 						break;
 					case 2204:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_PLATFORM_BAREAU_ACTIONS;
+						value = com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE;
 						break;
 					case 2205:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_PLATFORM_BAREAU_NUMEN_DOING;
+						value = com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO;
 						break;
 					case 2206:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_PLATFORM_BAREAU_ADD_SKILL;
+						value = com.tortemex.game.protocol.game.UGHeader.CHAT_UNION;
 						break;
 					case 2301:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_PARROT_INFO_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO;
 						break;
 					case 2302:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_PARROT_STUDY_NAME_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION;
 						break;
 					case 2303:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_PARROT_RENAME_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH;
 						break;
 					case 2304:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_PARROT_SKILL_EQUIP_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND;
 						break;
 					case 2305:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_PARROT_SKILL_UPGRADE_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND;
 						break;
 					case 2306:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_PARROT_FLASH_SKILL_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW;
 						break;
 					case 2307:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_PARROT_COMMUNICATE_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO;
 						break;
 					case 2308:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_PARROT_REST_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE;
 						break;
 					case 2351:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_NUMEN_DO_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE;
 						break;
 					case 2401:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_JUNSHI_ZHANGONG_LIST;
+						value = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN;
 						break;
 					case 2402:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_JUNSHI_ZHANGONG_EXCHANGE;
+						value = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO;
 						break;
 					case 2403:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_JUNSHI_INFO;
+						value = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE;
 						break;
 					case 2404:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_JUNSHI_UPGRADE;
+						value = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH;
 						break;
 					case 2405:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_JUNSHI_RANK;
+						value = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD;
 						break;
 					case 2406:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_JUNSHI_WIN_INFO;
+						value = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD;
 						break;
 					case 2407:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_JUNSHI_RANK_REWARD;
+						value = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN;
 						break;
 					case 2501:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_SKILLAPP_LEVEL_UP;
+						value = com.tortemex.game.protocol.game.UGHeader.UNION_CREATE;
 						break;
 					case 2502:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_SKILLAPP_TREE_OPEN_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY;
 						break;
 					case 2503:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_SKILLAPP_LIST_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST;
 						break;
 					case 2504:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_SKILLAPP_ACTIVE_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE;
 						break;
 					case 2505:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_SKILLAPP_EQUIP_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.UNION_QUIT;
 						break;
 					case 2506:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_SKILLAPP_CHANGE_EQUIP_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL;
 						break;
 					case 2507:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_CHANGE_STONE_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.UNION_KICK;
 						break;
 					case 2508:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_CHANGE_STONE_EQUIP_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT;
 						break;
 					case 2509:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_CHANGE_STONE_LEVELUP_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE;
 						break;
 					case 2510:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_CHANGE_STONE_ADD_PROFICIENCY_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY;
 						break;
 					case 2511:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_DISPLAY_STONE_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT;
 						break;
 					case 2512:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_DISPLAY_STONE_EQUIP_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.UNION_DONATE;
 						break;
 					case 2513:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_DISPLAY_STONE_LEVELUP_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO;
 						break;
 					case 2514:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_DISPLAY_STONE_ADD_PROFICIENCY_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START;
 						break;
 					case 2515:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_SHENWEN_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH;
 						break;
 					case 2516:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_SHENWEN_ONE_KEY_EQUIP_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.UNION_LIST;
 						break;
 					case 2517:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_SHENWEN_REMOVE_EQUIP_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH;
 						break;
 					case 2518:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_SHENWEN_ONE_KEY_UNLOAD_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.UNION_LOG;
 						break;
 					case 2519:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_SHENWEN_EQUIP_LEVELUP_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.UNION_INFO;
 						break;
 					case 2520:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_SKILLAPP_EQUIP_REPLACE_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST;
 						break;
 					case 2521:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_DISPLAY_STONE_LOCK_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.UNION_RESET;
 						break;
 					case 2522:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_SHENWEN_MIX_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP;
 						break;
 					case 2523:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_DISPLAY_STONE_UNLOAD_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK;
 						break;
 					case 2524:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_DISPLAY_STONE_COMPOUND_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO;
 						break;
 					case 2525:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_SHENWEN_ONE_KEY_BAPTISE_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.UNION_DRAW;
 						break;
 					case 2526:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_DISPLAY_STONE_RELATIVE_EXCHANGE_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE;
 						break;
 					case 2527:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_SIMIU_SHENWEN_STRENTH_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.UNION_READY;
 						break;
 					case 2528:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_MHWM_CHOOSE_AURA_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO;
 						break;
 					case 2701:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_LINGYU_COMPOUND_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER;
 						break;
 					case 2702:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_LINGYU_EVOLUTE_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE;
 						break;
 					case 2703:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_LINGYU_REPEAT_ACTIVATE_SUIT_PROPERTY_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL;
 						break;
 					case 2751:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_STABLE_OPEN_ACCOUNT_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE;
 						break;
 					case 2752:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_STABLE_GET_INFO_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE;
 						break;
 					case 2753:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_STABLE_CHOOSE_MODEL_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR;
 						break;
 					case 2754:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_STABLE_ONE_KEY_UPGRADE_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE;
 						break;
 					case 2755:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_STABLE_CONVERT_EXP_TO_POINT_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL;
 						break;
 					case 2801:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_ZDX_ENTER_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.PVP_MATCH;
 						break;
 					case 2802:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_ZDX_DELAY_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO;
 						break;
 					case 2803:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_ZDX_OPERATOR_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM;
 						break;
 					case 2804:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_ZDX_DAMAGE_RANK_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.PVP_INFO;
 						break;
 					case 2805:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_ZDX_INFO_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL;
 						break;
 					case 2806:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_ZDX_ENTER_NEW_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.PVP_QUIT;
 						break;
 					case 2807:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_ZDX_UI_OPERATOR_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.PVP_REWARD;
 						break;
 					case 2808:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_ZDX_STAGE_SWICH_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON;
 						break;
 					case 2809:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_ZDX_FINISH_STORY_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST;
 						break;
 					case 2851:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_BigMap_OpenGrid_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL;
 						break;
 					case 2852:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_BigMap_ActiveEvent_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH;
 						break;
 					case 2853:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_BigMap_GetMonsterInfo_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT;
 						break;
 					case 2854:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_BigMap_ActiveView_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST;
 						break;
 					case 2855:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_BigMap_ReactiveView_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL;
 						break;
 					case 2951:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_YUYUAN_DETAIL_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET;
 						break;
 					case 2952:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_YUYUAN_UPGRADE_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO;
 						break;
 					case 2953:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_YUYUAN_STAGE_SWICH_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME;
 						break;
 					case 3001:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_MOUNT_INFOLIST;
+						value = com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP;
 						break;
 					case 3002:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_MOUNT_INFO;
+						value = com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME;
 						break;
 					case 3003:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_MOUNT_STUDY;
+						value = com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP;
 						break;
 					case 3004:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_MOUNT_EQUIP;
+						value = com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE;
 						break;
 					case 3005:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_MOUNT_RENAME;
+						value = com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK;
 						break;
 					case 3006:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_MOUNT_UP_STAR;
+						value = com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD;
 						break;
 					case 3007:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_MOUNT_UP_ATTR;
+						value = com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN;
 						break;
 					case 3301:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_SALE_MAIN_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START;
 						break;
 					case 3302:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_SALE_PUT_ON_SHELF_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH;
 						break;
 					case 3303:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_SALE_DOWN_SHELF_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO;
 						break;
 					case 3304:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_SALE_UP_PRICE_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START;
 						break;
 					case 3305:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_SALE_BUY_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH;
 						break;
 					case 3351:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_MARKET_MAIN_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO;
 						break;
 					case 3352:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_MARKET_ALL_ITEMS_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.MINE_INFO;
 						break;
 					case 3353:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_MARKET_PUT_ON_SHELF_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO;
 						break;
 					case 3354:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_MARKET_DOWN_SHELF_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE;
 						break;
 					case 3355:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_MARKET_UP_PRICE_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND;
 						break;
 					case 3356:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_MARKET_BUY_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP;
 						break;
 					case 3357:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_MARKET_OPEN_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG;
 						break;
 					// The package block starts at 5001 and the shop block at 5100, leaving 5061 to
 					// 5099 unassigned. Inside the package block, 5023 also has no case and is
 					// rejected.
 					case 5001:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_PACKAGE_OPERATOR;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN;
 						break;
 					case 5002:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_PACKAGE_USE;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE;
 						break;
 					case 5003:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_PACKAGE_ADD;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY;
 						break;
 					case 5004:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_PACKAGE_COMBINE;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET;
 						break;
 					case 5005:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_PACKAGE_COMPOSE_OPEN;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM;
 						break;
 					case 5006:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_PACKAGE_COMPOSE;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS;
 						break;
 					case 5007:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_PACKAGE_XUNBAO_ADD;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO;
 						break;
 					case 5008:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_PACKAGE_XUNBAO_USE;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON;
 						break;
 					case 5009:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_PACKAGE_XUNBAO_BONUS;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN;
 						break;
 					case 5010:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_PACKAGE_XUNBAO_COMMIT;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST;
 						break;
 					case 5011:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_PACKAGE_XUNBAO_DISCARD;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT;
 						break;
 					case 5012:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_PACKAGE_XUNBAO_REPLACE;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH;
 						break;
 					case 5013:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_PACKAGE_JBCOIN_ADD;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC;
 						break;
 					case 5014:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_PACKAGE_GOLD_TRANSFERR;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET;
 						break;
 					case 5015:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_PACKAGE_ARTIFICE_COMMIT;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET;
 						break;
 					case 5016:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_PACKAGE_EXTRA_OPERATION;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP;
 						break;
 					case 5017:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_CANGKU_OPEN_SHOW;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION;
 						break;
 					case 5018:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_CANGKU_ADD;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT;
 						break;
 					case 5019:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_CANGKU_GET;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND;
 						break;
 					case 5020:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_PACKAGE_XUNBAO_QUICK;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH;
 						break;
 					case 5021:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_PACKAGE_XUNBAO_ADDONE;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG;
 						break;
 					case 5022:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_PACKAGE_SELL_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING;
 						break;
 					case 5024:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_PACKAGE_CHECK_IMPL;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST;
 						break;
 					case 5025:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_EQUIP_COMPOSE;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO;
 						break;
 					case 5026:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_EQUIP_ENHANCE;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO;
 						break;
 					case 5027:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_EQUIP_ENHANCE_AUTO;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC;
 						break;
 					case 5028:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_EQUIP_ENHANCE_ONEKEY;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY;
 						break;
 					case 5029:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_EQUIP_UPGRADE;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT;
 						break;
 					case 5030:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_EQUIP_UPSTAR;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE;
 						break;
 					case 5031:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_EQUIP_WASH;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET;
 						break;
 					case 5032:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_EQUIP_WASH_EX;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP;
 						break;
 					case 5033:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_EQUIP_WASH_UNLOCK;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
 						break;
 					case 5034:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_EQUIP_REPAIR;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE;
 						break;
 					case 5035:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_EQUIP_REMOULD;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
 						break;
 					case 5036:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_EQUIP_GUIDE;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
 						break;
 					case 5037:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_EQUIP_SAVE_ENHANCE;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
 						break;
 					case 5038:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_EQUIP_DIY_OPEN;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD;
 						break;
 					case 5039:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_EQUIP_DIY_EXCHANGE;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED;
 						break;
 					case 5040:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_EQUIP_STRONG_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION;
 						break;
 					case 5041:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_EQUIP_STRONG_QUENCH_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON;
 						break;
 					case 5042:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_EQUIP_GEM_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO;
 						break;
 					case 5043:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_EQUIP_GEM_UNLINE_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO;
 						break;
 					case 5044:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_EQUIP_IMPRESS_BREAK_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH;
 						break;
 					case 5045:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_EQUIP_ADD_IMPRESS_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST;
 						break;
 					case 5046:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_EQUIP_REMOVE_IMPRESS_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY;
 						break;
 					case 5047:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_EQUIP_MOUNT_GEM_ONE_KEY_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG;
 						break;
 					case 5048:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_EQUIP_GEM_UNLINE_ONE_KEY_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH;
 						break;
 					case 5049:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_EQUIP_GEM_COMPOUND_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE;
 						break;
 					case 5050:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_EQUIP_SAVE_IMPRESS_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM;
 						break;
 					case 5051:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_EQUIP_COMPLETE_IMPRESS_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START;
 						break;
 					case 5052:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_EQUIP_TRY_COMPLETE_IMPRESS_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER;
 						break;
 					case 5053:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_EQUIP_WASH_ONE_KEY_WASH_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT;
 						break;
 					case 5054:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_EQUIP_RUNE_INLAID_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR;
 						break;
 					case 5055:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_EQUIP_RUNE_PUTON_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
 						break;
 					case 5056:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_EQUIP_RUNE_ONE_KEY_UNLOAD_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO;
 						break;
 					case 5057:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_EQUIP_RUNE_ONE_KEY_INLAY_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION;
 						break;
 					case 5058:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_EQUIP_RUNE_ADD_PROFICIENCY_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7;
 						break;
 					case 5059:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_EQUIP_RUNE_BREAK_THROUGH_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS;
 						break;
 					case 5060:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_EQUIP_RUNE_ONE_KEY_PRIFICY_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE;
 						break;
 					case 5100:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_SHOP_BUY;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION;
 						break;
 					case 5101:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_SHOP_SELL;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START;
 						break;
 					case 5102:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_SHOP_ONE_BUY_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END;
 						break;
 					case 5103:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_NPCCHANGED;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT;
 						break;
 					case 5104:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_NPCSERVICE;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST;
 						break;
 					case 5105:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_SERVICE_SELL;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST;
 						break;
 					case 5106:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_SERVICE_RESETPOINTS;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO;
 						break;
 					case 5107:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_SERVICE_HECHENG;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
 						break;
 					case 5108:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_SERVICE_ONE_SELL_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
 						break;
 					case 5109:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_SERVICE_HALF_PRICE_SELL_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO;
 						break;
 					case 7001:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_SCENE_CHANGE_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT;
 						break;
 					case 7002:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_SCENE_session;
+						value = com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH;
 						break;
 					case 7003:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_SCENE_USER;
+						value = com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
 						break;
 					case 9001:
-						value = com.tortemex.game.protocol.game.UGHeader.UG_DIAMANTE_INFO_REQ;
+						value = com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP;
 						break;
 					}
 					// The header is stored only after the switch, so a rejected code never

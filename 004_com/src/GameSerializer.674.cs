@@ -37,27 +37,27 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
             // way, since both test the same underlying number. A new enum member is rejected until
             // a branch for it is added to this chain. Otherwise the value would fall through to
             // the enum exception below.
-            if (value == UGHeader.HEADER_C2S_LOGIN_CHECK)
+            if (value == UGHeader.LOGINOUT_LOGIN)
                 ProtoWriter.WriteInt32(101, writer);
-            else if (value == UGHeader.HEADER_S2C_LOGIN_CHECK)
+            else if (value == UGHeader.LOGINOUT_LOGOUT)
                 ProtoWriter.WriteInt32(102, writer);
-            else if (value == UGHeader.HEADER_C2S_LOGIN_BY_UID)
+            else if (value == UGHeader.LOGINOUT_CREATE_ROLE)
                 ProtoWriter.WriteInt32(103, writer);
-            else if (value == UGHeader.HEADER_S2C_LOGIN_BY_UID)
+            else if (value == UGHeader.LOGINOUT_ENTER_GAME)
                 ProtoWriter.WriteInt32(104, writer);
-            else if (value == UGHeader.HEADER_C2S_QUERY_ROLE_LIST)
+            else if (value == UGHeader.LOGINOUT_ACTIVE_SIGN)
                 ProtoWriter.WriteInt32(105, writer);
-            else if (value == UGHeader.HEADER_S2C_QUERY_ROLE_LIST)
+            else if (value == UGHeader.LOGINOUT_CON_ACTIVE_SIGN)
                 ProtoWriter.WriteInt32(106, writer);
-            else if (value == UGHeader.HEADER_C2S_ENTER_GAME)
+            else if (value == UGHeader.LOGINOUT_GET_SERVERTIME)
                 ProtoWriter.WriteInt32(107, writer);
-            else if (value == UGHeader.HEADER_S2C_ENTER_GAME)
+            else if (value == UGHeader.LOGINOUT_LOGIN_REWARD)
                 ProtoWriter.WriteInt32(108, writer);
-            else if (value == UGHeader.HEADER_C2S_CREATE_ROLE)
+            else if (value == UGHeader.LOGINOUT_ONLINE_SIGN_REWARD)
                 ProtoWriter.WriteInt32(109, writer);
-            else if (value == UGHeader.HEADER_S2C_CREATE_ROLE)
+            else if (value == UGHeader.LOGINOUT_LOGIN_REWARD_TEST)
                 ProtoWriter.WriteInt32(110, writer);
-            else if (value == UGHeader.HEADER_S2C_QUIT_COUNTDOWN)
+            else if (value == UGHeader.LOGINOUT_LOGIN_INFO_TEST)
                 ProtoWriter.WriteInt32(111, writer);
             else if ((int)value == 201)
                 ProtoWriter.WriteInt32(201, writer);

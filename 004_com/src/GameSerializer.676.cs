@@ -2,7 +2,7 @@
 /// Hand-written serializer for the protocol message types, deriving from the protobuf-net type
 /// model so each type gets a dedicated write routine with no reflection at run time.
 /// </summary>
-public sealed class GameSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Writes one UnionSetSummaryResponse to the protobuf stream: field 1 as a varint holding the
@@ -29,7 +29,7 @@ public sealed class GameSerializer : ProtoBuf.Meta.TypeModel
             // The field header is written before the switch decides whether the value is known, so
             // an unknown value throws after the tag bytes have already gone to the writer; the
             // output from that point on should not be used.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // Each known value is written as its own number, so the wire value always equals the
             // header's numeric value; the switch acts as a whitelist rather than a mapping. Adding
             // a new header value to the protocol needs a new case here, or messages carrying it

@@ -1,4 +1,4 @@
-public sealed class GameSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Reads one UnionSetSummaryResponse from the reader and merges it into value. Value may be
@@ -65,816 +65,816 @@ public sealed class GameSerializer : ProtoBuf.Meta.TypeModel
                 {
                     // Codes 101 to 111 map to the ranking board and server lookup headers.
                     case 101:
-                        header = com.tortemex.game.protocol.game.UGHeader.GameServerUpdateRankingBoard;
+                        header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN;
                         break;
                     case 102:
-                        header = com.tortemex.game.protocol.game.UGHeader.RequestGameServerRankingBoard;
+                        header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT;
                         break;
                     case 103:
-                        header = com.tortemex.game.protocol.game.UGHeader.RequestGameServerHall;
+                        header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE;
                         break;
                     case 104:
-                        header = com.tortemex.game.protocol.game.UGHeader.RequestGameServerTempFriend;
+                        header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME;
                         break;
                     case 105:
-                        header = com.tortemex.game.protocol.game.UGHeader.RequestICalculateRankingBoard;
+                        header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN;
                         break;
                     case 106:
-                        header = com.tortemex.game.protocol.game.UGHeader.RequestICalculateRankingBoardForLobby;
+                        header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
                         break;
                     case 107:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCCalculateRankingBoard;
+                        header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME;
                         break;
                     case 108:
-                        header = com.tortemex.game.protocol.game.UGHeader.RequestRequestICalculateRankingBoardForLobby;
+                        header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD;
                         break;
                     case 109:
-                        header = com.tortemex.game.protocol.game.UGHeader.RequestICalculateRankingBoardForLobbyRecv;
+                        header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
                         break;
                     case 110:
-                        header = com.tortemex.game.protocol.game.UGHeader.StcGetGameServerIpPort;
+                        header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
                         break;
                     case 111:
-                        header = com.tortemex.game.protocol.game.UGHeader.CtsGetGameServerIpPort;
+                        header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST;
                         break;
                     // The 200 and 300 ranges are small message groups; 303 sits beside 301 and
                     // 302.
                     case 201:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSMessageRData;
+                        header = com.tortemex.game.protocol.game.UGHeader.BATTLE_END;
                         break;
                     case 202:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCMessageRData;
+                        header = com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN;
                         break;
                     case 301:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCShowMessage;
+                        header = com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO;
                         break;
                     case 302:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCCancelMessage;
+                        header = com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS;
                         break;
                     case 303:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCShowMessageV2;
+                        header = com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING;
                         break;
                     // From 1001 upward, each hundred holds one game mode's match messages: 1001 to
                     // 1005, 1101 to 1105, 1201 to 1212, and so on.
                     case 1001:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCMatchTileUser;
+                        header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART;
                         break;
                     case 1002:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCMatchReadyTileUser;
+                        header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH;
                         break;
                     case 1003:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCMatchStartTimerTileUser;
+                        header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP;
                         break;
                     case 1004:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSMatchInRoomTileUser;
+                        header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET;
                         break;
                     case 1005:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCMatchResult;
+                        header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD;
                         break;
                     case 1101:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCMatchAlchemist;
+                        header = com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND;
                         break;
                     case 1102:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCMatchReadyAlchemist;
+                        header = com.tortemex.game.protocol.game.UGHeader.ITEM_SELL;
                         break;
                     case 1103:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCMatchStartTimerAlchemist;
+                        header = com.tortemex.game.protocol.game.UGHeader.ITEM_USE;
                         break;
                     case 1104:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCMatchResultAlchemist;
+                        header = com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
                         break;
                     case 1105:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSMatchInRoomAlchemist;
+                        header = com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO;
                         break;
                     case 1201:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCMatchBingo;
+                        header = com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP;
                         break;
                     case 1202:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCMatchReadyBingo;
+                        header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL;
                         break;
                     case 1203:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCMatchStartTimerBingo;
+                        header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA;
                         break;
                     case 1204:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSMatchInRoomBingo;
+                        header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR;
                         break;
                     case 1206:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCMatchResultBingo;
+                        header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL;
                         break;
                     case 1207:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCMatchPenalty;
+                        header = com.tortemex.game.protocol.game.UGHeader.HERO_CREATE;
                         break;
                     case 1208:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSBingoMemo;
+                        header = com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE;
                         break;
                     case 1209:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCBingoState;
+                        header = com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE;
                         break;
                     case 1210:
-                        header = com.tortemex.game.protocol.game.UGHeader.NoNoogoruMatchReady;
+                        header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE;
                         break;
                     case 1211:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCSerialGenerateInfoBingo;
+                        header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT;
                         break;
                     case 1212:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSBingoSpecialPowerCoin;
+                        header = com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW;
                         break;
                     case 1301:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCMatchBomb;
+                        header = com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL;
                         break;
                     case 1302:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCMatchReadyBomb;
+                        header = com.tortemex.game.protocol.game.UGHeader.SHOP_BUY;
                         break;
                     case 1303:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCMatchStartTimerBomb;
+                        header = com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH;
                         break;
                     case 1401:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCMatchPoker;
+                        header = com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST;
                         break;
                     case 1402:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCMatchReadyPoker;
+                        header = com.tortemex.game.protocol.game.UGHeader.LETT_READ;
                         break;
                     case 1403:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCMatchStartTimerPoker;
+                        header = com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED;
                         break;
                     case 1501:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCMatchGolf;
+                        header = com.tortemex.game.protocol.game.UGHeader.JJC_OPEN;
                         break;
                     case 1502:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCMatchReadyGolf;
+                        header = com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH;
                         break;
                     case 1503:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCMatchStartTimerGolf;
+                        header = com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE;
                         break;
                     case 1504:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCMatchRandomCardGolf;
+                        header = com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT;
                         break;
                     case 1505:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCMatchUsePowerGolf;
+                        header = com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD;
                         break;
                     case 1506:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCMatchDefenseInPowerGolf;
+                        header = com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND;
                         break;
                     case 1507:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCMatchCardUseGolf;
+                        header = com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST;
                         break;
                     // The 1601 to 1614 range holds the reserve and card actions sent during a
                     // match.
                     case 1601:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSMatchReserveTimeout;
+                        header = com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT;
                         break;
                     case 1602:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSMatchReserveTCard;
+                        header = com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP;
                         break;
                     case 1603:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSMatchReserveTPlacement;
+                        header = com.tortemex.game.protocol.game.UGHeader.TASK_FINISH;
                         break;
                     case 1604:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSMatchReserveAlchemist;
+                        header = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN;
                         break;
                     case 1605:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSMatchReserveBingoCheck;
+                        header = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD;
                         break;
                     case 1606:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSMatchReserveBingo;
+                        header = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE;
                         break;
                     case 1607:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSMatchReserveBingoPower;
+                        header = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO;
                         break;
                     case 1608:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSMatchDisplayTCard;
+                        header = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD;
                         break;
                     case 1609:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSMatchReserveBomb;
+                        header = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK;
                         break;
                     case 1610:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSMatchReservePoker;
+                        header = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT;
                         break;
                     case 1611:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSMatchReserveGolf;
+                        header = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP;
                         break;
                     case 1612:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSMatchSelectCard;
+                        header = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH;
                         break;
                     case 1613:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSMatchDenounceCard;
+                        header = com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7;
                         break;
                     case 1614:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSMatchReserveBingoSpecial;
+                        header = com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH;
                         break;
                     case 1701:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCMatchCheat;
+                        header = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN;
                         break;
                     case 1702:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCMatchChatting;
+                        header = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET;
                         break;
                     case 1703:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCMatchCheatRule;
+                        header = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD;
                         break;
                     case 1704:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCMatchCheatProvoke;
+                        header = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART;
                         break;
                     case 1705:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCPointMallUseReward;
+                        header = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH;
                         break;
                     case 1801:
-                        header = com.tortemex.game.protocol.game.UGHeader.GetLobbyMatch;
+                        header = com.tortemex.game.protocol.game.UGHeader.DRAW_BASE;
                         break;
                     case 1802:
-                        header = com.tortemex.game.protocol.game.UGHeader.JoinLobbyMatch;
+                        header = com.tortemex.game.protocol.game.UGHeader.DRAW_BUY;
                         break;
                     case 1901:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCGameServerUpdate;
+                        header = com.tortemex.game.protocol.game.UGHeader.RES_BUY;
                         break;
                     case 1951:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCAntimoneyList;
+                        header = com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL;
                         break;
                     case 1952:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCAntimoneyInfo;
+                        header = com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY;
                         break;
                     case 1953:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCNextAntimoneyInfo;
+                        header = com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT;
                         break;
                     case 1954:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCPrevAntimoneyInfo;
+                        header = com.tortemex.game.protocol.game.UGHeader.TOP_PVP;
                         break;
                     case 1955:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCCanUseAntimoneyInfo;
+                        header = com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO;
                         break;
                     case 1956:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCAntimoneyAutoChange;
+                        header = com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO;
                         break;
                     // The 2001 to 3357 ranges cover lobby, friend, mall, mission, pet, mail and
                     // union messages.
                     case 2001:
-                        header = com.tortemex.game.protocol.game.UGHeader.QuickEnter;
+                        header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO;
                         break;
                     case 2002:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCCharacterInfo;
+                        header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE;
                         break;
                     case 2003:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCLobbyMatchInfo;
+                        header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD;
                         break;
                     case 2004:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSLobbyCharacterChange;
+                        header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10;
                         break;
                     case 2005:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCLobbyCharacterChange;
+                        header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE;
                         break;
                     case 2006:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSLocationCharacterChange;
+                        header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND;
                         break;
                     case 2007:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCLocationCharacterChange;
+                        header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10;
                         break;
                     case 2008:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCCharacterOutOfLobby;
+                        header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST;
                         break;
                     case 2009:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCCharacterIntoLobby;
+                        header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE;
                         break;
                     case 2010:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSCharacterPush;
+                        header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE;
                         break;
                     case 2051:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSSubmitVote;
+                        header = com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH;
                         break;
                     case 2052:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCSubmitVote;
+                        header = com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH;
                         break;
                     case 2061:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCTutorialEnd;
+                        header = com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT;
                         break;
                     case 2062:
-                        header = com.tortemex.game.protocol.game.UGHeader.SendTutorialMission;
+                        header = com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST;
                         break;
                     case 2063:
-                        header = com.tortemex.game.protocol.game.UGHeader.SendTutorialState;
+                        header = com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO;
                         break;
                     case 2101:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSSendStageEnd;
+                        header = com.tortemex.game.protocol.game.UGHeader.SALARY_INFO;
                         break;
                     case 2102:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCSendStageEnd;
+                        header = com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN;
                         break;
                     case 2151:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCAchieveCompleteAll;
+                        header = com.tortemex.game.protocol.game.UGHeader.POWER_ADD;
                         break;
                     case 2152:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCAchieveCompleteComplete;
+                        header = com.tortemex.game.protocol.game.UGHeader.AC_LEVEL;
                         break;
                     case 2154:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCAchieveCompleteOne;
+                        header = com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN;
                         break;
                     case 2155:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSAchieveCompleteOne;
+                        header = com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY;
                         break;
                     case 2201:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCToken;
+                        header = com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN;
                         break;
                     case 2202:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCGetToken;
+                        header = com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE;
                         break;
                     case 2203:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCTokenGive;
+                        header = com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC;
                         break;
                     case 2204:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSGetToken;
+                        header = com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE;
                         break;
                     case 2205:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSUseTokenMatch;
+                        header = com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO;
                         break;
                     case 2206:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCTokenLog;
+                        header = com.tortemex.game.protocol.game.UGHeader.CHAT_UNION;
                         break;
                     case 2301:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSAddFriend;
+                        header = com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO;
                         break;
                     case 2302:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCAddFriend;
+                        header = com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION;
                         break;
                     case 2303:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSFindFriend;
+                        header = com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH;
                         break;
                     case 2304:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCFindFriend;
+                        header = com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND;
                         break;
                     case 2305:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCFriendCloseUser;
+                        header = com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND;
                         break;
                     case 2306:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCFriendLogin;
+                        header = com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW;
                         break;
                     case 2307:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCAcceptFriend;
+                        header = com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO;
                         break;
                     case 2308:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCRejectFriend;
+                        header = com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE;
                         break;
                     case 2351:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCFriendChat;
+                        header = com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE;
                         break;
                     case 2401:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSAcceptFriend;
+                        header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN;
                         break;
                     case 2402:
-                        header = com.tortemex.game.protocol.game.UGHeader.StcFriendReply;
+                        header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO;
                         break;
                     case 2403:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSRemoveFriend;
+                        header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE;
                         break;
                     case 2404:
-                        header = com.tortemex.game.protocol.game.UGHeader.StcRemoveFriend;
+                        header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH;
                         break;
                     case 2405:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSForceRemoveFriend;
+                        header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD;
                         break;
                     case 2406:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCForceRemoveFriend;
+                        header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD;
                         break;
                     case 2407:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCForceRemoveFriendReward;
+                        header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN;
                         break;
                     case 2501:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSRequestItemMallInfo;
+                        header = com.tortemex.game.protocol.game.UGHeader.UNION_CREATE;
                         break;
                     case 2502:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCItemMallInfo;
+                        header = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY;
                         break;
                     case 2503:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSRequestRankReward;
+                        header = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST;
                         break;
                     case 2504:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCRankReward;
+                        header = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE;
                         break;
                     case 2505:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCUpdateRankScore;
+                        header = com.tortemex.game.protocol.game.UGHeader.UNION_QUIT;
                         break;
                     case 2506:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSBuyWithJade;
+                        header = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL;
                         break;
                     case 2507:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCBuyWithJade;
+                        header = com.tortemex.game.protocol.game.UGHeader.UNION_KICK;
                         break;
                     case 2508:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSLevelUp;
+                        header = com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT;
                         break;
                     case 2509:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCLevelUp;
+                        header = com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE;
                         break;
                     case 2510:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSSkinBuy;
+                        header = com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY;
                         break;
                     case 2511:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCSkinBuy;
+                        header = com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT;
                         break;
                     case 2512:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSSkinChange;
+                        header = com.tortemex.game.protocol.game.UGHeader.UNION_DONATE;
                         break;
                     case 2513:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCSkinChange;
+                        header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO;
                         break;
                     case 2514:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSItemMissionComplete;
+                        header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START;
                         break;
                     case 2515:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSItemMissionRefresh;
+                        header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH;
                         break;
                     case 2516:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCItemMissionComplete;
+                        header = com.tortemex.game.protocol.game.UGHeader.UNION_LIST;
                         break;
                     case 2517:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSItemMissionRead;
+                        header = com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH;
                         break;
                     case 2518:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCItemMissionAdd;
+                        header = com.tortemex.game.protocol.game.UGHeader.UNION_LOG;
                         break;
                     case 2519:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCRequestItemMissionRollOver;
+                        header = com.tortemex.game.protocol.game.UGHeader.UNION_INFO;
                         break;
                     case 2520:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSResponseItemMissionRollOver;
+                        header = com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST;
                         break;
                     case 2521:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCItemMissionRefreshKeyList;
+                        header = com.tortemex.game.protocol.game.UGHeader.UNION_RESET;
                         break;
                     case 2522:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSItemMissionRefreshUpdateKeyList;
+                        header = com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP;
                         break;
                     case 2523:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCItemMissionRefreshUpdateKeyList;
+                        header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK;
                         break;
                     case 2524:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSItemMissionRefreshRangeInfo;
+                        header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO;
                         break;
                     case 2525:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSItemMissionRefreshKey;
+                        header = com.tortemex.game.protocol.game.UGHeader.UNION_DRAW;
                         break;
                     case 2526:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCItemMissionRefreshInfoChange;
+                        header = com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE;
                         break;
                     case 2527:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCItemMissionRefreshBegin;
+                        header = com.tortemex.game.protocol.game.UGHeader.UNION_READY;
                         break;
                     case 2528:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCItemMissionRefreshInfos;
+                        header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO;
                         break;
                     case 2701:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSGetSd;
+                        header = com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER;
                         break;
                     case 2702:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCSdChange;
+                        header = com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE;
                         break;
                     case 2703:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCSdInfo;
+                        header = com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL;
                         break;
                     case 2751:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCConvertSdMission;
+                        header = com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE;
                         break;
                     case 2752:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSEtcMissionComplete;
+                        header = com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE;
                         break;
                     case 2753:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCEtcMissionComplete;
+                        header = com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR;
                         break;
                     case 2754:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSEtcMissionMonthComplete;
+                        header = com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE;
                         break;
                     case 2755:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCEtcMissionMonthComplete;
+                        header = com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL;
                         break;
                     case 2801:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSPetBuy;
+                        header = com.tortemex.game.protocol.game.UGHeader.PVP_MATCH;
                         break;
                     case 2802:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCPetBuy;
+                        header = com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO;
                         break;
                     case 2803:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSPetReinforce;
+                        header = com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM;
                         break;
                     case 2804:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCPetReinforce;
+                        header = com.tortemex.game.protocol.game.UGHeader.PVP_INFO;
                         break;
                     case 2805:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSPetPassive;
+                        header = com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL;
                         break;
                     case 2806:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCPetPassive;
+                        header = com.tortemex.game.protocol.game.UGHeader.PVP_QUIT;
                         break;
                     case 2807:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSPetRead;
+                        header = com.tortemex.game.protocol.game.UGHeader.PVP_REWARD;
                         break;
                     case 2808:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCPetReinforceComlete;
+                        header = com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON;
                         break;
                     case 2809:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCAlwaysRecvByThis;
+                        header = com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST;
                         break;
                     case 2851:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCCalculateRanking;
+                        header = com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL;
                         break;
                     case 2852:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSCalculateRanking;
+                        header = com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH;
                         break;
                     case 2853:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSCalculateRankingList;
+                        header = com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT;
                         break;
                     case 2854:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCCalculateUrl;
+                        header = com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST;
                         break;
                     case 2855:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSGetCalculateUrl;
+                        header = com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL;
                         break;
                     case 2951:
-                        header = com.tortemex.game.protocol.game.UGHeader.STConvertItemInfo;
+                        header = com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET;
                         break;
                     case 2952:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSConvertItemInfo;
+                        header = com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO;
                         break;
                     case 2953:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSConvertMission;
+                        header = com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME;
                         break;
                     case 3001:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSGetMail;
+                        header = com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP;
                         break;
                     case 3002:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCGetMail;
+                        header = com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME;
                         break;
                     case 3003:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSGetUnReadMail;
+                        header = com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP;
                         break;
                     case 3004:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCGetUnReadMail;
+                        header = com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE;
                         break;
                     case 3005:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSDeleteMail;
+                        header = com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK;
                         break;
                     case 3006:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSReceiveMail;
+                        header = com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD;
                         break;
                     case 3007:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCReceiveMail;
+                        header = com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN;
                         break;
                     // The 3301 to 3357 codes are the union messages. 3355 is the summary info
                     // header that fits this response type, but any listed code is accepted.
                     case 3301:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCUnionAddSimpleInfo;
+                        header = com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START;
                         break;
                     case 3302:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCUnionDelete;
+                        header = com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH;
                         break;
                     case 3303:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCUnionCreated;
+                        header = com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO;
                         break;
                     case 3304:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCUnionCreatedNotify;
+                        header = com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START;
                         break;
                     case 3305:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSRequestHallUnionSetInfo;
+                        header = com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH;
                         break;
                     case 3351:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSRequestUnionSetInfo;
+                        header = com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO;
                         break;
                     case 3352:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCUnionSetInfo;
+                        header = com.tortemex.game.protocol.game.UGHeader.MINE_INFO;
                         break;
                     case 3353:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCUnionSetInfoRecvEnd;
+                        header = com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO;
                         break;
                     case 3354:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSRequestUnionSetSummaryInfo;
+                        header = com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE;
                         break;
                     case 3355:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCUnionSetSummaryInfo;
+                        header = com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND;
                         break;
                     case 3356:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSRequestUnionSetRankingBoard;
+                        header = com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP;
                         break;
                     case 3357:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCUnionSetRankingBoard;
+                        header = com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG;
                         break;
                     // The 5001 to 5109 range covers account, option, reward, stamp, attendance and
                     // event messages. 5023 is not listed.
                     case 5001:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCNickName;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN;
                         break;
                     case 5002:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSChangeNickName;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE;
                         break;
                     case 5003:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCSendStageState;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY;
                         break;
                     case 5004:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSDisConnect;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET;
                         break;
                     case 5005:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCNickNameCh;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM;
                         break;
                     case 5006:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSConnectCheck;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS;
                         break;
                     case 5007:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCConnectCheck;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO;
                         break;
                     case 5008:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCRankingBoard;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON;
                         break;
                     case 5009:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSChangeTokenCard;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN;
                         break;
                     case 5010:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCChangeTokenCard;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST;
                         break;
                     case 5011:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCChangeTCardAchieve;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT;
                         break;
                     case 5012:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSRequestCharacterAchieveReward;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH;
                         break;
                     case 5013:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCResponseCharacterAchieveReward;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC;
                         break;
                     case 5014:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCCharacterAchieveActiveList;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET;
                         break;
                     case 5015:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCCharacterOptionActive;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET;
                         break;
                     case 5016:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSLobbyOptionSetting;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP;
                         break;
                     case 5017:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSResponseMainOptionSetting;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION;
                         break;
                     case 5018:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCResponseMainOptionSetting;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT;
                         break;
                     case 5019:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSReceiveRewardCount;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND;
                         break;
                     case 5020:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCReceiveRewardCount;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH;
                         break;
                     case 5021:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSResponseReceiveRewardCountDely;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG;
                         break;
                     case 5022:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCResponseReceiveRewardCountDely;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING;
                         break;
                     case 5024:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCAdvertisingCountInc;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST;
                         break;
                     case 5025:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCQuestCountReset;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO;
                         break;
                     case 5026:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCCharacterInitStat;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO;
                         break;
                     case 5027:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCAchieveOkChange;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC;
                         break;
                     case 5028:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSStartPoint;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY;
                         break;
                     case 5029:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCStartPoint;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT;
                         break;
                     case 5030:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSFailRedeemTicket;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE;
                         break;
                     case 5031:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCFailRedeemTicket;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET;
                         break;
                     case 5032:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSSuccessRedeemTicket;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP;
                         break;
                     case 5033:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCSuccessRedeemTicket;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
                         break;
                     case 5034:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSRequestUseStamp;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE;
                         break;
                     case 5035:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCUseStamp;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
                         break;
                     case 5036:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCStampMallList;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
                         break;
                     case 5037:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSGetStampMallList;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
                         break;
                     case 5038:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSRequestBuyStampItem;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD;
                         break;
                     case 5039:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCStampMallBuyItem;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED;
                         break;
                     case 5040:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCStampEventData;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION;
                         break;
                     case 5041:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSStampEventDataReceive;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON;
                         break;
                     case 5042:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCStampEventDataReceive;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO;
                         break;
                     case 5043:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSAchieveCompleteSpecial;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO;
                         break;
                     case 5044:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCAchieveCompleteSpecial;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH;
                         break;
                     case 5045:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSReqAchieveCompleteSpecial;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST;
                         break;
                     case 5046:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCRequestAchieveData;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY;
                         break;
                     case 5047:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCRequestItemInfo;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG;
                         break;
                     case 5048:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCSoundMission;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH;
                         break;
                     case 5049:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSReqSoundMission;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE;
                         break;
                     case 5050:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCIAPItemList;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM;
                         break;
                     case 5051:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSReqIAPItemList;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START;
                         break;
                     case 5052:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSIAPValid;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER;
                         break;
                     case 5053:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSNextKeyState;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT;
                         break;
                     case 5054:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSAdvertisingVideoCount;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR;
                         break;
                     case 5055:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCMissionComplete;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
                         break;
                     case 5056:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSMissionReqComplete;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO;
                         break;
                     case 5057:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCMissionData;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION;
                         break;
                     case 5058:
-                        header = com.tortemex.game.protocol.game.UGHeader.CheatProvoke;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7;
                         break;
                     case 5059:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSStampEventPageUp;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS;
                         break;
                     case 5060:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCStampEventPageUp;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE;
                         break;
                     case 5100:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSAttendance;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION;
                         break;
                     case 5101:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCAttendance;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START;
                         break;
                     case 5102:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSAttendanceReward;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END;
                         break;
                     case 5103:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCAttendanceReward;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT;
                         break;
                     case 5104:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSReqEventListPage;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST;
                         break;
                     case 5105:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCResEventListPage;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST;
                         break;
                     case 5106:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSReqEventDetail;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO;
                         break;
                     case 5107:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCResEventDetail;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
                         break;
                     case 5108:
-                        header = com.tortemex.game.protocol.game.UGHeader.CTSReqEventRewardUp;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
                         break;
                     case 5109:
-                        header = com.tortemex.game.protocol.game.UGHeader.STCResEventRewardUp;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO;
                         break;
                     // The 7001 to 7003 codes and 9001 are the last accepted values. Anything above
                     // 9001 throws.
                     case 7001:
-                        header = com.tortemex.game.protocol.game.UGHeader.ServerReadyEnd;
+                        header = com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT;
                         break;
                     case 7002:
-                        header = com.tortemex.game.protocol.game.UGHeader.ServerWorkReady;
+                        header = com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH;
                         break;
                     case 7003:
-                        header = com.tortemex.game.protocol.game.UGHeader.ServerWorkEnd;
+                        header = com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
                         break;
                     case 9001:
-                        header = com.tortemex.game.protocol.game.UGHeader.DefaultRule;
+                        header = com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP;
                         break;
                     // ThrowEnumException throws, so the break after it is never reached. The
                     // header is not assigned, and the whole read fails instead of storing an

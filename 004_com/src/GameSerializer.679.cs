@@ -2,7 +2,7 @@
 /// Serializer model holding per-type read methods that decode protobuf wire data straight into the
 /// game's protocol message classes.
 /// </summary>
-public sealed class GameSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
 	/// Decodes one UnionSetApplyLimitRequest from the reader, merging into the given instance when

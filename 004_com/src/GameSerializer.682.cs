@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 /// Hand-written protobuf-net type model; each Read method decodes one message type straight from a
 /// ProtoReader.
 /// </summary>
-public sealed class GameSerializer : TypeModel
+public sealed partial class GameSerializer : TypeModel
 {
 	/// <summary>
 	/// Fills the passed instance, or creates one lazily when it is null; a stream with no fields

@@ -1,6 +1,6 @@
 using ProtoBuf.Meta;
 
-public sealed class GameSerializer : TypeModel
+public sealed partial class GameSerializer : TypeModel
 {
 	/// <summary>
 	/// Writes one UnionDonateResponse to dest in this order: the header as field 1, then id as
@@ -25,7 +25,7 @@ public sealed class GameSerializer : TypeModel
 		// message's default kind. A reader that finds no field 1 must fall back to that same
 		// default, or an omitted header will be read as some other kind. If the default is changed
 		// on one side only, replies of the old default kind will be misread.
-		if (tmp != com.tortemex.game.protocol.game.UGHeader.UG_DROP_LIMIT2_GET_RESPONSE)
+		if (tmp != com.tortemex.game.protocol.game.UGHeader.UNION_DONATE)
 		{
 			// Field 1 is a plain varint, and every wire number in the switch below is positive.
 			// 101 fits in one byte; every other number from 102 to 9001 is between 128 and 16383,
@@ -43,810 +43,810 @@ public sealed class GameSerializer : TypeModel
 			// to 202 and 301 to 303. Inside a block the numbers are not always consecutive; 1205,
 			// 2153 and 5023 are not used. Any number already given out must keep its member, or
 			// older peers will decode it as a different kind.
-			case com.tortemex.game.protocol.game.UGHeader.UG_DEFAULT_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)101, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_LOGIN_SERVER_SELECT_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)102, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_ROLE_LOAD_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)103, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_ROLE_CREATE_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)104, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_ROLE_DELETE_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)105, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_MAIN_CITY_LOAD_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)106, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_FUNCTION_OPEN_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)107, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_CHAPTER_BATTLE_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)108, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_BATTLE_RESULT_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)109, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_CHAPTER_BATTLE_TIMEOUT_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)110, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_ITEM_USE_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)111, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_BACKPACK_SORT_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.BATTLE_END:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)201, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_ITEM_SELL_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)202, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SHOP_VIEW_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)301, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SHOP_BUY_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)302, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SHOP_REFRESH_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)303, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_HERO_VIEW_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1001, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_HERO_RECRUIT_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1002, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_HERO_BREAKTHROUGH_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1003, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_HERO_COMMON_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1004, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_HERO_HIDDEN_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1005, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SKILL_GET_INFO_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1101, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SKILL_LEARN_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.ITEM_SELL:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1102, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SKILL_UPGRADE_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.ITEM_USE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1103, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SKILL_FORGET_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1104, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_CAMP_SET_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1105, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_EQUIP_CAN_SMELT_LIST_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1201, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_EQUIP_SMELT_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1202, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_FORGE_RESULT_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1203, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_EQUIP_GET_ATTR_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1204, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_EQUIP_WEAR_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1206, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_EQUIP_OPERATION_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_CREATE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1207, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_FORGE_REFRESH_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1208, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_EQUIP_DECOMPOSE_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1209, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_EQUIP_SMELT_NEW_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1210, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_EQUIP_UPGRADE_OPEN_TCARD_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1211, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_EQUIP_RETRIEVE_GET_INFO_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1212, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_MAZE_LOGIN_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1301, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_MAZE_MOVE_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.SHOP_BUY:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1302, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_RETRIEVE_VIEW_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1303, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_TOWER_GET_LEVEL_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1401, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_TOWER_RESET_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.LETT_READ:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1402, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_TOWER_BUY_COUNT_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1403, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_RUNE_EXCHANGE_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.JJC_OPEN:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1501, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_RUNE_MISSON_SET_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1502, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_RUNE_INHALE_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1503, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_RUNE_COMBINE_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1504, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_RUNE_AUTO_COMBINE_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1505, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_RUNE_AUTO_COMBINE_ALL_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1506, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_RUNE_CONVERT_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1507, dest);
 				break;
 			// Some members named as requests are also mapped here and can be sent in a reply
 			// header. They go out with their listed numbers just like the response members.
-			case com.tortemex.game.protocol.game.UGHeader.UG_RIDE_INFO_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1601, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_RIDE_JINJIE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1602, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_RIDE_EQUIP_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1603, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_RIDE_REFINE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1604, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_RIDE_FEED_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1605, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_RIDE_EXAM_INFO_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1606, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_RIDE_EXAM_INCLINE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1607, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_RIDE_EXAM_SYST_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1608, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_RIDE_EXAM_EXCHANGE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1609, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_RIDE_ILLUSION_INFO_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1610, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_RIDE_ILLUSION_GROW_USE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1611, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_RIDE_ILLUSION_UPGRADE_USE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1612, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_RIDE_ILLUSION_FEED_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1613, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_RIDE_ILLUSION_FEED_REQUEST2:
+			case com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1614, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_WING_INFO_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1701, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_WING_INCREASE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1702, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_WING_FEED_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1703, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_WING_FEED_REQUEST2:
+			case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1704, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_WING_EQUIP_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1705, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_RUNE_TASK_INFO_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.DRAW_BASE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1801, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_RUNE_TASK_MIAOSHA_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.DRAW_BUY:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1802, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_RUNE_COMBINE_VIEW_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.RES_BUY:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1901, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_FRIEND_CHAT_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1951, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_FRIEND_DELETE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1952, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_FRIEND_VIEW_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1953, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_FRIEND_APPLY_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.TOP_PVP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1954, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_FRIEND_APPLY_OP_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1955, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_FRIEND_SEARCH_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)1956, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_HEROSOUL_LIST_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2001, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_HEROSOUL_STAR_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2002, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_HERO_SOUL_SMELT_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2003, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_HEROSOUL_DECOMPOSE_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2004, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_HEROSOUL_WEAR_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2005, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_HEROSOUL_UPGRADE_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2006, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_HEROSOUL_OPEN_TCARD_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2007, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_HERO_SOUL_RETRIEVE_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2008, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_HERO_SOUL_REFRESH_RESULT_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2009, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_HERO_SOUL_RETRIEVE_INFO_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2010, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_HERO_SOUL_CAN_SMELT_LIST_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2051, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_HERO_SOUL_SEARCH_INFO_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2052, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_HERO_SOUL_ORE_BUY_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2061, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_PARTNER_INFO_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2062, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_PARTNER_EQUIP_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2063, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SOCIAL_LOGIN_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.SALARY_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2101, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SOCIAL_SEND_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2102, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SEVEN_TARGET_IFNO_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.POWER_ADD:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2151, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SEVEN_TARGET_GET_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.AC_LEVEL:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2152, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SEVEN_TARGET_BUY_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2154, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SEVEN_TARGET_BUY_INFO_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2155, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_ACCUMULATE_RECHARGE_INFO_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2201, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_ACCUMULATE_RECHARGE_GET_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2202, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_ACCUMULATE_RECHARGE_CHOSE_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2203, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_BONUS_INFO_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2204, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_BONUS_CHOOSE_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2205, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_CHARGE_FIRST_INFO_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.CHAT_UNION:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2206, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_TOWER_INVENTORY_LOGIN_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2301, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_TOWER_INVENTORY_PANEL_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2302, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_TOWER_INVENTORY_MOVE_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2303, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_TOWER_INVENTORY_CHALLENGE_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2304, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_TOWER_INVENTORY_BUY_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2305, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_TOWER_INVENTORY_RANK_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2306, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_TOWER_INVENTORY_SELECT_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2307, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_TOWER_INVENTORY_SWEEP_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2308, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_HEROSOUL_INFO_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2351, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_TOWER_INVENTORY_MODIFY_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2401, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_TOWER_INVENTORY_LIMIT_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2402, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_TOWER_INVENTORY_TICKET_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2403, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_TOWER_INVENTORY_CAMP_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2404, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_TOWER_INVENTORY_DAMAGE_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2405, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_TOWER_INVENTORY_HERO_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2406, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_MAIL_SYS_INFO_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2407, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_HERO_EXCLUSIVE_EQUIP_VIEW_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_CREATE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2501, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_HERO_EXCLUSIVE_EQUIP_PUT_ON_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2502, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_HERO_EXCLUSIVE_EQUIP_PUT_OFF_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2503, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_HERO_EXCLUSIVE_EQUIP_TAKE2BACK_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2504, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_HERO_EXCLUSIVE_EQUIP_ALLTAKEBACK_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_QUIT:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2505, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_HERO_EXCLUSIVE_EQUIP_ADVANCE_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2506, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_NIGHT_REWARD_VIEW_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_KICK:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2507, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_NIGHT_REWARD_RECEIVE_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2508, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_DROP_LIMIT_INFO_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2509, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_DROP_LIMIT_GET_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2510, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_DROP_LIMIT2_INFO_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2511, dest);
 				break;
 			// This member's number, 2512, is listed with the others in the 2509 to 2528 block.
-			case com.tortemex.game.protocol.game.UGHeader.UG_DROP_LIMIT2_GET_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DONATE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2512, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_COTERIE_INFO_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2513, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_COTERIE_INFO_FOR_BOUND_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2514, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_COTERIE_INFO_FOR_CHANNEL_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2515, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_COTERIE_INFO_FOR_VISITOR_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_LIST:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2516, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_COTERIE_INFO_FOR_PHOTO_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2517, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_COTERIE_INFO_FOR_SHIELD_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_LOG:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2518, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_COTERIE_INFO_FOR_SYSTEM_RECOMMEND_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2519, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_COTERIE_INFO_FOR_SIGNATURE_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2520, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_COTERIE_INFO_FOR_SOUND_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_RESET:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2521, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_RECHARGE_GIFT_VIEW_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2522, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_RECHARGE_GIFT_GET_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2523, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_RECHARGE_GIFT_LIST_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2524, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_ROLE_TITLE_INFO_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DRAW:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2525, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_ROLE_TITLE_WEAR_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2526, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_RECHARGE_DOUBLE_INFO_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_READY:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2527, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_RECHARGE_DOUBLE_GET_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2528, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_DAILY_RECHARGE_INFO_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2701, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_DAILY_RECHARGE_GET_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2702, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_GAMEPLAY_VIEW_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2703, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_MALL_VIEW_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2751, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_MALL_BUY_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2752, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_MALL_GIFT_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2753, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_MALL_REFRESH_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2754, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_ACTIVITY_MALL_VIEW_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2755, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_UNION_LIST_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_MATCH:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2801, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_UNION_CREATE_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2802, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_UNION_SEARCH_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2803, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_UNION_APPLY_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2804, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_UNION_APPROVE_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2805, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_UNION_CAPTAIN_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_QUIT:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2806, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_UNION_DEMISE_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_REWARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2807, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_UNION_QUIT_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2808, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_UNION_JUDGE_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2809, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_UNION_INFO_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2851, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_UNION_DETAIL_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2852, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_UNION_IMPEACH_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2853, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_UNION_REMOVE_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2854, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_UNION_SERVER_INFO_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2855, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_UNION_SET_NOTIFY_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2951, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_UNION_USE_NOTIFY_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2952, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_UNION_MEMBER_NOTIFY_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)2953, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_UNION_HALL_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3001, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_UNION_RENAME_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3002, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_UNION_SET_DECLARATION_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3003, dest);
 				break;
 			// This is this message's own kind. Replies of this kind always carry an explicit field
 			// 1 with 3004, because only UG_DROP_LIMIT2_GET_RESPONSE is left out.
-			case com.tortemex.game.protocol.game.UGHeader.UG_UNION_DONATE_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3004, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_UNION_DONATE_VIEW_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3005, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_UNION_DONATE_FRIEND_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3006, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_UNION_DATA_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3007, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_TOADIES_INFO_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3301, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_TOADIES_UNION_INFO_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3302, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_TOADIES_BATTLE_INFO_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3303, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_TOADIES_BATTLE_OP_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3304, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_TOADIES_DRAW_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3305, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_TOADIES_SEARCH_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3351, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_TOADIES_SUPPORT_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.MINE_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3352, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_TOADIES_TEAM_INFO_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3353, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_TOADIES_ARRANGE_HERO_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3354, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_TOADIES_CANCEL_HERO_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3355, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_TOADIES_CANCEL_ALL_HERO_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3356, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_TOADIES_LIST_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)3357, dest);
 				break;
 			// This block runs from 5001 to 5060 with 5023 not used; the next block starts at 5100.
 			// Members added to it need numbers not yet taken, since two members sharing a number
 			// could not be told apart by the reader.
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_UPGRADE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5001, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_BREAK_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5002, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_START_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5003, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_FINISH_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5004, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_SITE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5005, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_CONVERT_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5006, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_CLIMB_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5007, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_CONTINUE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5008, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_FAST_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5009, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_CHECK_FINISH_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5010, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_CHEST_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5011, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_SKILL_STUDY_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5012, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_SKILL_CHANGE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5013, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_SKILL_CARD_CHECK:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5014, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_SKILL_STUDY:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5015, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_SKILL_COLLECT:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5016, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_SKILL_WISH:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5017, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_SKILL_CARD_VIEW:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5018, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_SKILL_CARD_DIVIDE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5019, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_SKILL_CARD_DEVOUR:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5020, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_SKILL_CARD_ATTRIBUTE_SET_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5021, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_MESSAGE_CONTINUE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5022, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_POTION_NET:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5024, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_POTION_ACTIVE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5025, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_POTION_RETREAT_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5026, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_FUNGI_CARD_ACTIVE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5027, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_FUNGI_CARD_RETREAT:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5028, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_FUNGI_POINT_EVOLUTION:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5029, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_FUNGI_POINT_RECEIVE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5030, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_FUNGI_SCORE_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5031, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_FUNGI_SCORE_RECEIVE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5032, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_WORLD_BOSS_RECEIVE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5033, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_LIMIT_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5034, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_TAO_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5035, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_TAO_RECEIVE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5036, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_ZODIAC_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5037, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_ZODIAC_OP:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5038, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_ZODIAC_OP_COMFIRM:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5039, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_ZODIAC_USE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5040, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_SHOP_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5041, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_SHOP_OP:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5042, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_SHOP_REFRESH:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5043, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_SHOP_BUY:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5044, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_TASK_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5045, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_TASK_OP:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5046, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_EVENT_SELECT_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5047, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_CARD_CHALLENGE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5048, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_CARD_SWEEP_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5049, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_CARD_EXCHANGE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5050, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_UPGRADE_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5051, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_ATTRIBUTE_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5052, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_SHOP_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5053, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_TASK_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5054, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_RELIVE_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5055, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_AUTO_BATTLE_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5056, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_ATTRIBUTE_DETAIL_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5057, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_RESET_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5058, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_ZODIAC_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5059, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_MESSAGE_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5060, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_BATTLE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5100, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_BATTLE_FINISH_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5101, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_BATTLE_RETREAT_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5102, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_BATTLE_PUNISH_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5103, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_BATTLE_PREPARE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5104, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_ROTEN_BOSS_VIEW:
+			case com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5105, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_ROTEN_BOSS_BATTLE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5106, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_BATTLE_SIMULATE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5107, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_SOLO_GUIDE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5108, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SPIRIT_REMOTE_ATTACK_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)5109, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_ACTIVITY_NORMAL_INFO_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)7001, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_ACTIVITY_NORMAL_GET_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)7002, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_ACTIVITY_NORMAL_SPECIAL_GET_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)7003, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UG_SYSTEM_NOTIFY_SHOW_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP:
 				// 9001 is the highest wire number in the switch. It still fits in a two-byte
 				// varint, because two bytes hold values up to 16383.
 				global::ProtoBuf.ProtoWriter.WriteInt32((int)9001, dest);

@@ -3,7 +3,6 @@ using ProtoBuf.Meta;
 using System;
 using System.Collections.Generic;
 
-using ProtoBuf.Serializers;
 
 public sealed partial class GameSerializer : TypeModel
 {

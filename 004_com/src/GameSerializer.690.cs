@@ -46,804 +46,804 @@ public sealed partial class GameSerializer : TypeModel
                     switch (num)
                     {
                         case 101:
-                            header = UGHeader.UG_UNIONDUNGEON_LINGDI_MYINFO_REQ;
+                            header = UGHeader.LOGINOUT_LOGIN;
                             break;
                         case 102:
-                            header = UGHeader.UG_UNIONDUNGEON_UNIONINFO_REQ;
+                            header = UGHeader.LOGINOUT_LOGOUT;
                             break;
                         case 103:
-                            header = UGHeader.UG_UNIONDUNGEON_ENTER_REQ;
+                            header = UGHeader.LOGINOUT_CREATE_ROLE;
                             break;
                         case 104:
-                            header = UGHeader.UG_UNIONDUNGEON_SCORE_REQ;
+                            header = UGHeader.LOGINOUT_ENTER_GAME;
                             break;
                         case 105:
-                            header = UGHeader.UG_UNIONDUNGEON_AUTOSCORE_REQ;
+                            header = UGHeader.LOGINOUT_ACTIVE_SIGN;
                             break;
                         case 106:
-                            header = UGHeader.UG_UNIONDUNGEON_ZHANBAO_REQ;
+                            header = UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
                             break;
                         case 107:
-                            header = UGHeader.UG_UNIONDUNGEON_RECORD_REQ;
+                            header = UGHeader.LOGINOUT_GET_SERVERTIME;
                             break;
                         case 108:
-                            header = UGHeader.UG_UNIONDUNGEON_NEXT_LAYER_REQ;
+                            header = UGHeader.LOGINOUT_LOGIN_REWARD;
                             break;
                         case 109:
-                            header = UGHeader.UG_UNIONDUNGEON_RANK_REQ;
+                            header = UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
                             break;
                         case 110:
-                            header = UGHeader.UG_UNIONDUNGEON_RANK_ACHIEVE_REQ;
+                            header = UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
                             break;
                         case 111:
-                            header = UGHeader.UG_UNIONDUNGEON_VIEW_REQ;
+                            header = UGHeader.LOGINOUT_LOGIN_INFO_TEST;
                             break;
                         case 201:
-                            header = UGHeader.UG_UNIONBOSS_STATE_REQ;
+                            header = UGHeader.BATTLE_END;
                             break;
                         case 202:
-                            header = UGHeader.UG_UNIONBOSS_ENTER_REQ;
+                            header = UGHeader.BATTLE_BEGIN;
                             break;
                         case 301:
-                            header = UGHeader.UG_UNIONBOSS_ATTACK_REQ;
+                            header = UGHeader.CLIENT_ERROR_INFO;
                             break;
                         case 302:
-                            header = UGHeader.UG_UNIONBOSS_ZHANBAO_REQ;
+                            header = UGHeader.CLIENT_FPS;
                             break;
                         case 303:
-                            header = UGHeader.UG_UNIONBOSS_AUTO_ATTACK_REQ;
+                            header = UGHeader.CLIENT_LOADING;
                             break;
                         case 1001:
-                            header = UGHeader.UG_FASHION_BAG_INFO_REQ;
+                            header = UGHeader.DUNGEON_BATTLESTART;
                             break;
                         case 1002:
-                            header = UGHeader.UG_UPDATE_FASHION_BAG_REQ;
+                            header = UGHeader.DUNGEON_BATTLEFINISH;
                             break;
                         case 1003:
-                            header = UGHeader.UG_USE_FASHION_REQ;
+                            header = UGHeader.DUNGEON_MOBUP;
                             break;
                         case 1004:
-                            header = UGHeader.UG_FASHION_ATTR_BOOST_REQ;
+                            header = UGHeader.DUNGEON_RESET;
                             break;
                         case 1005:
-                            header = UGHeader.UG_FASHION_TIMER_PUSH;
+                            header = UGHeader.DUNGEON_REWARD;
                             break;
                         case 1101:
-                            header = UGHeader.UG_RECYCLE_SYSTEM_RECOVERY_REQ;
+                            header = UGHeader.ITEM_COMPOUND;
                             break;
                         case 1102:
-                            header = UGHeader.UG_RECYCLE_SYSTEM_PREVIEW_REQ;
+                            header = UGHeader.ITEM_SELL;
                             break;
                         case 1103:
-                            header = UGHeader.UG_RECYCLE_SYSTEM_FORGED_REQ;
+                            header = UGHeader.ITEM_USE;
                             break;
                         case 1104:
-                            header = UGHeader.UG_RECYCLE_SYSTEM_RESTORE_REQ;
+                            header = UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
                             break;
                         case 1105:
-                            header = UGHeader.UG_PERCENT_REWARD_RECYCLE_SYSTEM_PREVIEW_REQ;
+                            header = UGHeader.ITEM_EXCHANGE_INFO;
                             break;
                         case 1201:
-                            header = UGHeader.UG_DROP_BOX_INFORMATION_REQ;
+                            header = UGHeader.HERO_SET_EQUIP;
                             break;
                         case 1202:
-                            header = UGHeader.UG_DROP_BOX_OPENING_REQ;
+                            header = UGHeader.HERO_UPGRADE_SKILL;
                             break;
                         case 1203:
-                            header = UGHeader.UG_DROP_BOX_OPENING_START_REQ;
+                            header = UGHeader.HERO_UPGRADE_QUA;
                             break;
                         case 1204:
-                            header = UGHeader.UG_DROP_BOX_OPENING_STOP_REQ;
+                            header = UGHeader.HERO_UPGRADE_STAR;
                             break;
                         case 1206:
-                            header = UGHeader.UG_RELAXING_IDLE_1207_INFORMATION_REQ;
+                            header = UGHeader.HERO_UPGRADE_LEVEL;
                             break;
                         case 1207:
-                            header = UGHeader.UG_RELAXING_IDLE_1207_LEAVE_REQ;
+                            header = UGHeader.HERO_CREATE;
                             break;
                         case 1208:
-                            header = UGHeader.UG_RELAXING_IDLE_1207_TREASURE_REQ;
+                            header = UGHeader.HERO_SET_RUNE;
                             break;
                         case 1209:
-                            header = UGHeader.UG_RELAXING_IDLE_1207_EAT_REQ;
+                            header = UGHeader.HERO_OFF_RUNE;
                             break;
                         case 1210:
-                            header = UGHeader.UG_RELAXING_IDLE_1207_KEEP_MODE_REQ;
+                            header = UGHeader.HERO_UPGRADE_RUNE;
                             break;
                         case 1211:
-                            header = UGHeader.UG_RELAXING_IDLE_1207_KEEP_MODE_LEAVE_REQ;
+                            header = UGHeader.HERO_UPGRADE_TALENT;
                             break;
                         case 1212:
-                            header = UGHeader.UG_RELAXING_IDLE_1207_FISH_START_REQ;
+                            header = UGHeader.HERO_CHANGE_SHOW;
                             break;
                         case 1301:
-                            header = UGHeader.UG_NEW_YEAR_WARMING_MONSTER_INFO_REQ;
+                            header = UGHeader.SHOP_DETAIL;
                             break;
                         case 1302:
-                            header = UGHeader.UG_NEW_YEAR_WARMING_MONSTER_REVIVE_REQ;
+                            header = UGHeader.SHOP_BUY;
                             break;
                         case 1303:
-                            header = UGHeader.UG_NEW_YEAR_WARMING_MONSTER_START_REQ;
+                            header = UGHeader.SHOP_REFRESH;
                             break;
                         case 1401:
-                            header = UGHeader.UG_NEW_YEAR_FIRECRACKERS_INFO_REQ;
+                            header = UGHeader.LETT_QUERY_LIST;
                             break;
                         case 1402:
-                            header = UGHeader.UG_NEW_YEAR_FIRECRACKERS_CLICK_REQ;
+                            header = UGHeader.LETT_READ;
                             break;
                         case 1403:
-                            header = UGHeader.UG_NEW_YEAR_FIRECRACKERS_BATTLE_REPORT_REQ;
+                            header = UGHeader.LETT_ATTACHED;
                             break;
                         case 1501:
-                            header = UGHeader.UG_TAICHU_READ_ENVEOLOPE_INFO_REQ;
+                            header = UGHeader.JJC_OPEN;
                             break;
                         case 1502:
-                            header = UGHeader.UG_TAICHU_READ_ENVEOLOPE_PRAISE_REQ;
+                            header = UGHeader.JJC_REFRESH;
                             break;
                         case 1503:
-                            header = UGHeader.UG_TAICHU_READ_ENVEOLOPE_SUBMIT_REQ;
+                            header = UGHeader.JJC_BATTLE;
                             break;
                         case 1504:
-                            header = UGHeader.UG_TAICHU_LUCKY_DRAW_INFO_REQ;
+                            header = UGHeader.JJC_BUY_COUNT;
                             break;
                         case 1505:
-                            header = UGHeader.UG_TAICHU_LUCKY_DRAW_PAYMENT_USE_COUNT_REQ;
+                            header = UGHeader.JJC_CLEAR_CD;
                             break;
                         case 1506:
-                            header = UGHeader.UG_TAICHU_LUCKY_DRAW_PAYMENT_REWARD_REQ;
+                            header = UGHeader.JJC_SET_DEFEND;
                             break;
                         case 1507:
-                            header = UGHeader.UG_TAICHU_LUCKY_DRAW_FREE_REWARD_REQ;
+                            header = UGHeader.JJC_LOG_LIST;
                             break;
                         case 1601:
-                            header = UGHeader.UG_TELEVISION_EXERCISE_INFO_REQ;
+                            header = UGHeader.TASK_ACCEPT;
                             break;
                         case 1602:
-                            header = UGHeader.UG_TELEVISION_EXERCISE_SKILL_UPGRADE_REQ;
+                            header = UGHeader.TASK_GIVE_UP;
                             break;
                         case 1603:
-                            header = UGHeader.UG_TELEVISION_EXERCISE_QUESTION_COMPLETION_REQ;
+                            header = UGHeader.TASK_FINISH;
                             break;
                         case 1604:
-                            header = UGHeader.UG_TELEVISION_EXERCISE_TAKE_BACK_GOLD_PIECE_REQ;
+                            header = UGHeader.TASK_DAILY_OPEN;
                             break;
                         case 1605:
-                            header = UGHeader.UG_TELEVISION_EXERCISE_QUESTION_ANSWERING_REQ;
+                            header = UGHeader.TASK_DAILY_REWARD;
                             break;
                         case 1606:
-                            header = UGHeader.UG_TELEVISION_EXERCISE_GOLD_COIN_PRIZE_LEVEL_GIFT_REQ;
+                            header = UGHeader.TASK_DAILY_SCORE;
                             break;
                         case 1607:
-                            header = UGHeader.UG_TELEVISION_EXERCISE_GOLD_COIN_PRIZE_CUMULATIVE_REWARD_REQ;
+                            header = UGHeader.TASK_LIMIT_INFO;
                             break;
                         case 1608:
-                            header = UGHeader.UG_TELEVISION_EXERCISE_RANKING_INFO_REQ;
+                            header = UGHeader.TASK_LIMIT_REWARD;
                             break;
                         case 1609:
-                            header = UGHeader.UG_DUNGEON_WATER_TOWER_PURIFY_REQ;
+                            header = UGHeader.TASK_LIMIT_CHECK;
                             break;
                         case 1610:
-                            header = UGHeader.UG_DUNGEON_WATER_TOWER_PURIFY_STOP_REQ;
+                            header = UGHeader.TASK_HERO_ACCEPT;
                             break;
                         case 1611:
-                            header = UGHeader.UG_TELEVISION_EXERCISE_JX3_SKILL_UPGRADE_REQ;
+                            header = UGHeader.TASK_HERO_GIVE_UP;
                             break;
                         case 1612:
-                            header = UGHeader.UG_TELEVISION_EXERCISE_JX3_SKILL_USED_REQ;
+                            header = UGHeader.TASK_HERO_FINISH;
                             break;
                         case 1613:
-                            header = UGHeader.UG_TELEVISION_EXERCISE_JX3_DATA_RESET_REQ;
+                            header = UGHeader.TASK_DRAW_DAY7;
                             break;
                         case 1614:
-                            header = UGHeader.UG_DUNGEON_WATER_TOWER_PURIFY_STATE_REQ;
+                            header = UGHeader.ACHIEVE_FINISH;
                             break;
                         case 1701:
-                            header = UGHeader.UG_TELEVISION_PRIZEDRAW_INFO_REQ;
+                            header = UGHeader.YUANZHENG_OPEN;
                             break;
                         case 1702:
-                            header = UGHeader.UG_TELEVISION_PRIZEDRAW_PLAY_REQ;
+                            header = UGHeader.YUANZHENG_RESET;
                             break;
                         case 1703:
-                            header = UGHeader.UG_TELEVISION_PRIZEDRAW_REWARD_REQ;
+                            header = UGHeader.YUANZHENG_REWARD;
                             break;
                         case 1704:
-                            header = UGHeader.UG_TELEVISION_PRIZEDRAW_EXCHANGE_REQ;
+                            header = UGHeader.YUANZHENG_BATTLESTART;
                             break;
                         case 1705:
-                            header = UGHeader.UG_TELEVISION_PRIZEDRAW_CHANGE_MONSTER_FORBID_REQ;
+                            header = UGHeader.YUANZHENG_BATTLEFINISH;
                             break;
                         case 1801:
-                            header = UGHeader.UG_JX3_SAODANG_INFO_REQ;
+                            header = UGHeader.DRAW_BASE;
                             break;
                         case 1802:
-                            header = UGHeader.UG_JX3_SAODANG_REQ;
+                            header = UGHeader.DRAW_BUY;
                             break;
                         case 1901:
-                            header = UGHeader.UG_LAMP_CHANGE_REQ;
+                            header = UGHeader.RES_BUY;
                             break;
                         case 1951:
-                            header = UGHeader.UG_SURVIVE_JI_BAI_XIAN_ENTER_REQ;
+                            header = UGHeader.TOP_JJC_REAL;
                             break;
                         case 1952:
-                            header = UGHeader.UG_SURVIVE_JI_BAI_XIAN_ATTACK_BOSS_REQ;
+                            header = UGHeader.TOP_JJC_DELAY;
                             break;
                         case 1953:
-                            header = UGHeader.UG_SURVIVE_JI_BAI_XIAN_AUTO_FIGHT_REQ;
+                            header = UGHeader.TOP_COMBAT;
                             break;
                         case 1954:
-                            header = UGHeader.UG_SURVIVE_JI_BAI_XIAN_PLAYBACK_REQ;
+                            header = UGHeader.TOP_PVP;
                             break;
                         case 1955:
-                            header = UGHeader.UG_SURVIVE_JI_BAI_XIAN_GET_SCORE_RANK_LIST_REQ;
+                            header = UGHeader.TOP_UP_RANK_INFO;
                             break;
                         case 1956:
-                            header = UGHeader.UG_SURVIVE_JI_BAI_XIAN_FINISH_AUTO_FIGHT_REQ;
+                            header = UGHeader.UNION_COMBAT_RANK_INFO;
                             break;
                         case 2001:
-                            header = UGHeader.UG_INVASION_ACTIVITY_DUNGEON_ENTER_REQ;
+                            header = UGHeader.LOTTERY_INFO;
                             break;
                         case 2002:
-                            header = UGHeader.UG_INVASION_ACTIVITY_DUNGEON_INFO_REQ;
+                            header = UGHeader.LOTTERY_GOLD_FREE;
                             break;
                         case 2003:
-                            header = UGHeader.UG_INVASION_ACTIVITY_DUNGEON_KEEP_ONLINE_REQ;
+                            header = UGHeader.LOTTERY_GOLD;
                             break;
                         case 2004:
-                            header = UGHeader.UG_INVASION_ACTIVITY_DUNGEON_POINT_RANK_REQ;
+                            header = UGHeader.LOTTERY_GOLD10;
                             break;
                         case 2005:
-                            header = UGHeader.UG_INVASION_ACTIVITY_DUNGEON_BUFF_EXCHANGE_REQ;
+                            header = UGHeader.LOTTERY_DIAMOND_FREE;
                             break;
                         case 2006:
-                            header = UGHeader.UG_INVASION_ACTIVITY_DUNGEON_BUFF_INFO_REQ;
+                            header = UGHeader.LOTTERY_DIAMOND;
                             break;
                         case 2007:
-                            header = UGHeader.UG_INVASION_ACTIVITY_DUNGEON_REVIVE_REQ;
+                            header = UGHeader.LOTTERY_DIAMOND10;
                             break;
                         case 2008:
-                            header = UGHeader.UG_INVASION_ACTIVITY_DUNGEON_RECORD_INFO_REQ;
+                            header = UGHeader.LOTTERY_TREASURE_CHEST;
                             break;
                         case 2009:
-                            header = UGHeader.UG_INVASION_ACTIVITY_DUNGEON_REPLAY_INFO_REQ;
+                            header = UGHeader.LOTTERY_TREASURE_RUNE;
                             break;
                         case 2010:
-                            header = UGHeader.UG_INVASION_ACTIVITY_DUNGEON_SHARE_INFO_REQ;
+                            header = UGHeader.LOTTERY_SUM_TREASURE;
                             break;
                         case 2051:
-                            header = UGHeader.UG_FREE_HELP_INFORMATION_REQ;
+                            header = UGHeader.GUIDE_FINISH;
                             break;
                         case 2052:
-                            header = UGHeader.UG_FREE_HELP_START_REQ;
+                            header = UGHeader.SCENARIO_FINISH;
                             break;
                         case 2061:
-                            header = UGHeader.UG_FREE_HELP_SHARE_REQ;
+                            header = UGHeader.VIP_GET_GIFT;
                             break;
                         case 2062:
-                            header = UGHeader.UG_FREE_HELP_GET_REPLAY_TROOP_L_POS_REQ;
+                            header = UGHeader.VIP_GET_FIRST;
                             break;
                         case 2063:
-                            header = UGHeader.UG_PRIVATE_DUNGEON_DEPOSIT_START_REQ;
+                            header = UGHeader.GET_IMPREST_NO;
                             break;
                         case 2101:
-                            header = UGHeader.UG_LECT_INFO_REQ;
+                            header = UGHeader.SALARY_INFO;
                             break;
                         case 2102:
-                            header = UGHeader.UG_LECT_PARTICIPATE_REQ;
+                            header = UGHeader.SALARY_OBTAIN;
                             break;
                         case 2151:
-                            header = UGHeader.UG_FALL_DEMON_CAVE_STATE_REQ;
+                            header = UGHeader.POWER_ADD;
                             break;
                         case 2152:
-                            header = UGHeader.UG_FALL_DEMON_CAVE_BOSS_POINT_REQ;
+                            header = UGHeader.AC_LEVEL;
                             break;
                         case 2154:
-                            header = UGHeader.UG_FALL_DEMON_CAVE_CHALLENGE_REQ;
+                            header = UGHeader.INACT_GROWTH_FUND_GAIN;
                             break;
                         case 2155:
-                            header = UGHeader.UG_FALL_DEMON_CAVE_ZHANBAO_REQ;
+                            header = UGHeader.INACT_GROWTH_FUND_BUY;
                             break;
                         case 2201:
-                            header = UGHeader.UG_PARLOUR_FUCTION_INFO_REQ;
+                            header = UGHeader.CHAT_OPEN;
                             break;
                         case 2202:
-                            header = UGHeader.UG_PARLOUR_POLE_UPGRADE_REQ;
+                            header = UGHeader.CHAT_CLOSE;
                             break;
                         case 2203:
-                            header = UGHeader.UG_PARLOUR_INFORMATION_OPERATION_REQ;
+                            header = UGHeader.CHAT_PUBLIC;
                             break;
                         case 2204:
-                            header = UGHeader.UG_PARLOUR_INFORMATION_SELECTOR_REQ;
+                            header = UGHeader.CHAT_PRIVATE;
                             break;
                         case 2205:
-                            header = UGHeader.UG_PARLOUR_MINI_GAME_ADD_SCORE_REQ;
+                            header = UGHeader.CHAT_OTHER_INFO;
                             break;
                         case 2206:
-                            header = UGHeader.UG_PARLOUR_MINI_GAME_HISTORY_SCORE_REQ;
+                            header = UGHeader.CHAT_UNION;
                             break;
                         case 2301:
-                            header = UGHeader.UG_FOSTER_CARE_INFO_REQ;
+                            header = UGHeader.FRIEND_LIST_INFO;
                             break;
                         case 2302:
-                            header = UGHeader.UG_FOSTER_CARE_UNLOCK_REQ;
+                            header = UGHeader.FRIEND_OPERATION;
                             break;
                         case 2303:
-                            header = UGHeader.UG_FOSTER_CARE_ADD_SERVANT_REQ;
+                            header = UGHeader.FRIEND_SEARCH;
                             break;
                         case 2304:
-                            header = UGHeader.UG_FOSTER_CARE_LEVEL_UP_REQ;
+                            header = UGHeader.FRIEND_RECOMMEND;
                             break;
                         case 2305:
-                            header = UGHeader.UG_FOSTER_CARE_QUALIFICATION_STRENGHEN_REQ;
+                            header = UGHeader.FRIEND_MANA_SEND;
                             break;
                         case 2306:
-                            header = UGHeader.UG_FOSTER_CARE_EXCHANGE_QUALIFICATION_DEGREE_REQ;
+                            header = UGHeader.FRIEND_MANA_DRAW;
                             break;
                         case 2307:
-                            header = UGHeader.UG_FOSTER_CARE_TAG_ADD_REQ;
+                            header = UGHeader.FRIEND_JJC_INFO;
                             break;
                         case 2308:
-                            header = UGHeader.UG_FOSTER_CARE_TAG_REMOVE_REQ;
+                            header = UGHeader.FRIEND_BATTLE;
                             break;
                         case 2351:
-                            header = UGHeader.UG_SERVANT_LIST_REQ;
+                            header = UGHeader.REDEEM_CODE_USE;
                             break;
                         case 2401:
-                            header = UGHeader.UG_SERVANT_TALENT_GET_REQ;
+                            header = UGHeader.RUNE_BOSS_OPEN;
                             break;
                         case 2402:
-                            header = UGHeader.UG_SERVANT_TALENT_SHARE_REQ;
+                            header = UGHeader.RUNE_BOSS_INFO;
                             break;
                         case 2403:
-                            header = UGHeader.UG_SERVANT_TALENT_DEGREE_SHARE_REQ;
+                            header = UGHeader.RUNE_BOSS_BATTLE;
                             break;
                         case 2404:
-                            header = UGHeader.UG_SERVANT_TALENT_POSITION_REQ;
+                            header = UGHeader.RUNE_BOSS_REFRESH;
                             break;
                         case 2405:
-                            header = UGHeader.UG_SERVANT_TALENT_EVOLVE_REQ;
+                            header = UGHeader.RUNE_BOSS_GET_REWARD;
                             break;
                         case 2406:
-                            header = UGHeader.UG_SERVANT_TALENT_SUBTALENT_POSITION_REQ;
+                            header = UGHeader.RUNE_BOSS_CLEAR_CD;
                             break;
                         case 2407:
-                            header = UGHeader.UG_SERVANT_TALENT_DATA_EDIT_REQ;
+                            header = UGHeader.RUNE_BOSS_BUY_TOKEN;
                             break;
                         case 2501:
-                            header = UGHeader.UG_GARDEN_RUSSET_INFO_REQ;
+                            header = UGHeader.UNION_CREATE;
                             break;
                         case 2502:
-                            header = UGHeader.UG_GARDEN_RUSSET_PLANT_REQ;
+                            header = UGHeader.UNION_APPLY;
                             break;
                         case 2503:
-                            header = UGHeader.UG_GARDEN_RUSSET_FILL_MANURE_REQ;
+                            header = UGHeader.UNION_APPLY_LIST;
                             break;
                         case 2504:
-                            header = UGHeader.UG_GARDEN_RUSSET_WATER_INJECTION_REQ;
+                            header = UGHeader.UNION_APPLY_HANDLE;
                             break;
                         case 2505:
-                            header = UGHeader.UG_GARDEN_RUSSET_PICK_PLANT_REQ;
+                            header = UGHeader.UNION_QUIT;
                             break;
                         case 2506:
-                            header = UGHeader.UG_GARDEN_RUSSET_HONG_LING_PEI_MIAO_INFO_REQ;
+                            header = UGHeader.UNION_APPLY_CANCEL;
                             break;
                         case 2507:
-                            header = UGHeader.UG_GARDEN_RUSSET_HONG_LING_POOL_INFO_REQ;
+                            header = UGHeader.UNION_KICK;
                             break;
                         case 2508:
-                            header = UGHeader.UG_GARDEN_RUSSET_PLANT_HONG_LING_GRASS_REQ;
+                            header = UGHeader.UNION_APPOINT;
                             break;
                         case 2509:
-                            header = UGHeader.UG_GARDEN_RUSSET_PICK_HONG_LING_GRASS_REQ;
+                            header = UGHeader.UNION_SET_NOTICE;
                             break;
                         case 2510:
-                            header = UGHeader.UG_GARDEN_RUSSET_LECT_HONG_LING_SEED_REQ;
+                            header = UGHeader.UNION_SET_SUMMARY;
                             break;
                         case 2511:
-                            header = UGHeader.UG_GARDEN_RUSSET_LECT_HONG_LING_MANURE_REQ;
+                            header = UGHeader.UNION_SET_APPLY_LIMIT;
                             break;
                         case 2512:
-                            header = UGHeader.UG_GARDEN_RUSSET_REMOVE_HONG_LING_GRASS_REQ;
+                            header = UGHeader.UNION_DONATE;
                             break;
                         case 2513:
-                            header = UGHeader.UG_GARDEN_RUSSET_AUTO_FILL_MANURE_REQ;
+                            header = UGHeader.UNION_DUNGEON_INFO;
                             break;
                         case 2514:
-                            header = UGHeader.UG_GARDEN_RUSSET_PICK_PLANT_ALL_REQ;
+                            header = UGHeader.UNION_DUNGEON_BATTLE_START;
                             break;
                         case 2515:
-                            header = UGHeader.UG_GARDEN_RUSSET_ANIMAL_INVITE_REQ;
+                            header = UGHeader.UNION_DUNGEON_BATTLE_FINISH;
                             break;
                         case 2516:
-                            header = UGHeader.UG_GARDEN_RUSSET_PICK_HONG_LING_GRASS_ALL_REQ;
+                            header = UGHeader.UNION_LIST;
                             break;
                         case 2517:
-                            header = UGHeader.UG_GARDEN_RUSSET_HONG_LING_WATER_INJECTION_REQ;
+                            header = UGHeader.UNION_SEARCH;
                             break;
                         case 2518:
-                            header = UGHeader.UG_GARDEN_RUSSET_HONG_LING_FILL_MANURE_REQ;
+                            header = UGHeader.UNION_LOG;
                             break;
                         case 2519:
-                            header = UGHeader.UG_GARDEN_RUSSET_AUTO_PLANT_REQ;
+                            header = UGHeader.UNION_INFO;
                             break;
                         case 2520:
-                            header = UGHeader.UG_GARDEN_RUSSET_ONE_KEY_REQ;
+                            header = UGHeader.UNION_MEMBER_LIST;
                             break;
                         case 2521:
-                            header = UGHeader.UG_GARDEN_RUSSET_FEED_ROOSTER_REQ;
+                            header = UGHeader.UNION_RESET;
                             break;
                         case 2522:
-                            header = UGHeader.UG_GARDEN_RUSSET_ANIMAL_STATE_REQ;
+                            header = UGHeader.UNION_SHOP_UP;
                             break;
                         case 2523:
-                            header = UGHeader.UG_GARDEN_RUSSET_FEED_ROOSTER_ALL_REQ;
+                            header = UGHeader.UNION_DUNGEON_BATTLE_TICK;
                             break;
                         case 2524:
-                            header = UGHeader.UG_GARDEN_RUSSET_VIEW_ROOSTER_REQ;
+                            header = UGHeader.UNION_DUNGEON_CHAPTER_INFO;
                             break;
                         case 2525:
-                            header = UGHeader.UG_GARDEN_RUSSET_UP_ROOSTER_REQ;
+                            header = UGHeader.UNION_DRAW;
                             break;
                         case 2526:
-                            header = UGHeader.UG_GARDEN_RUSSET_ANIMAL_MODIFY_REQ;
+                            header = UGHeader.UNION_DAMAGE;
                             break;
                         case 2527:
-                            header = UGHeader.UG_GARDEN_RUSSET_STEAL_HONG_LING_GRASS_REQ;
+                            header = UGHeader.UNION_READY;
                             break;
                         case 2528:
-                            header = UGHeader.UG_GARDEN_RUSSET_STEAL_PLANT_REQ;
+                            header = UGHeader.UNION_DUNGEON_DETAIL_INFO;
                             break;
                         case 2701:
-                            header = UGHeader.UG_LZ_SHUANGYE_INFO_REQ;
+                            header = UGHeader.CITY_RDM_ONLINE_PLAYER;
                             break;
                         case 2702:
-                            header = UGHeader.UG_LZ_SHUANGYE_UPGRADE_REQ;
+                            header = UGHeader.CITY_CHANGE;
                             break;
                         case 2703:
-                            header = UGHeader.UG_LZ_SHUANGYE_RETIREMENT_REQ;
+                            header = UGHeader.CITY_PLAYER_DETAIL;
                             break;
                         case 2751:
-                            header = UGHeader.UG_CROSS_SERVER_DUNGEON_ENTER_INFO_REQ;
+                            header = UGHeader.SUMMON_ENHANCE;
                             break;
                         case 2752:
-                            header = UGHeader.UG_CROSS_SERVER_DUNGEON_ENTER_REQ;
+                            header = UGHeader.SUMMON_IMPROVE;
                             break;
                         case 2753:
-                            header = UGHeader.UG_CROSS_SERVER_DUNGEON_DAÑO_INFO_REQ;
+                            header = UGHeader.SUMMON_UPGRADE_STAR;
                             break;
                         case 2754:
-                            header = UGHeader.UG_CROSS_SERVER_DUNGEON_EQUIP_LIST_REQ;
+                            header = UGHeader.SUMMON_CONVET_SOUL_STONE;
                             break;
                         case 2755:
-                            header = UGHeader.UG_CROSS_SERVER_DUNGEON_AWARD_REQ;
+                            header = UGHeader.SUMMON_UPGRADE_SKILL;
                             break;
                         case 2801:
-                            header = UGHeader.UG_BATH_STATUE_INFO_REQ;
+                            header = UGHeader.PVP_MATCH;
                             break;
                         case 2802:
-                            header = UGHeader.UG_BATH_STATUE_UPGRADE_REQ;
+                            header = UGHeader.PVP_REMOVE_HERO;
                             break;
                         case 2803:
-                            header = UGHeader.UG_BATH_STATUE_REPAIR_REQ;
+                            header = UGHeader.PVP_SET_TEAM;
                             break;
                         case 2804:
-                            header = UGHeader.UG_BATH_STATUE_LOTTERY_REQ;
+                            header = UGHeader.PVP_INFO;
                             break;
                         case 2805:
-                            header = UGHeader.UG_BATH_STATUE_EXCHANGE_REQ;
+                            header = UGHeader.PVP_CANCEL;
                             break;
                         case 2806:
-                            header = UGHeader.UG_BATH_STATUE_PET_STATUS_SYNC_REQ;
+                            header = UGHeader.PVP_QUIT;
                             break;
                         case 2807:
-                            header = UGHeader.UG_BATH_STATUE_DRESSUP_ITEM_LIST_REQ;
+                            header = UGHeader.PVP_REWARD;
                             break;
                         case 2808:
-                            header = UGHeader.UG_BATH_STATUE_CURRENT_DRESSUP_CHANGE_REQ;
+                            header = UGHeader.PVP_SET_SUMMON;
                             break;
                         case 2809:
-                            header = UGHeader.UG_BATH_STATUE_ROTATE_REQ;
+                            header = UGHeader.PVP_LOG_LIST;
                             break;
                         case 2851:
-                            header = UGHeader.UG_ENVIRONMENTAL_MONSTER_ATTACK_REQ;
+                            header = UGHeader.BATTLE_CASE_SKILL;
                             break;
                         case 2852:
-                            header = UGHeader.UG_ENVIRONMENTAL_MONSTER_GLOABL_INFO_REQ;
+                            header = UGHeader.BATTLE_CLIENT_PLAY_FINISH;
                             break;
                         case 2853:
-                            header = UGHeader.UG_TOWN_GATE_REBUILD_REQ;
+                            header = UGHeader.BATTLE_EXIT;
                             break;
                         case 2854:
-                            header = UGHeader.UG_ENVIRONMENTAL_MONSTER_DUNGEON_INFO_REQ;
+                            header = UGHeader.BATTLE_START_TEST;
                             break;
                         case 2855:
-                            header = UGHeader.UG_ENVIRONMENTAL_MONSTER_START_CHALLENGE_REQ;
+                            header = UGHeader.BATTLE_SUMMON_CALL;
                             break;
                         case 2951:
-                            header = UGHeader.UG_CHAR_EDITOR_SKIN_VIP_ADD_TIMES_REQ;
+                            header = UGHeader.PLAYER_WORD_SET;
                             break;
                         case 2952:
-                            header = UGHeader.UG_CHAR_EDITOR_SKIN_VIP_ADD_TIMES_BUFFER_ADD_REQ;
+                            header = UGHeader.PLAYER_INFO;
                             break;
                         case 2953:
-                            header = UGHeader.UG_CHAR_EDITOR_SKIN_VIP_ADD_TIMES_BUFFER_ADVANCE_REQ;
+                            header = UGHeader.PLAYER_CHANGE_NAME;
                             break;
                         case 3001:
-                            header = UGHeader.UG_FAIRYWONDERLAND_SWINGASHINE_INFO_REQ;
+                            header = UGHeader.OPACT_CUMULATIVE_TOP_UP;
                             break;
                         case 3002:
-                            header = UGHeader.UG_FAIRYWONDERLAND_SWINGASHINE_LEVELUP_REQ;
+                            header = UGHeader.OPACT_CUMULATIVE_COMSUME;
                             break;
                         case 3003:
-                            header = UGHeader.UG_FAIRYWONDERLAND_PRETTYWORDGAME_INFO_REQ;
+                            header = UGHeader.OPACT_CONTINUE_TOP_UP;
                             break;
                         case 3004:
-                            header = UGHeader.UG_FAIRYWONDERLAND_PRETTYWORDGAME_SELECT_REQ;
+                            header = UGHeader.OPACT_SLOT_MACHINE;
                             break;
                         case 3005:
-                            header = UGHeader.UG_FAIRYWONDERLAND_PRETTYWORDGAME_CHANGETEXT_REQ;
+                            header = UGHeader.OPACT_DRAW_TOP_UP_RANK;
                             break;
                         case 3006:
-                            header = UGHeader.UG_FAIRYWONDERLAND_PRETTYWORDGAME_RANK_REQ;
+                            header = UGHeader.OPACT_DRAW_REWARD;
                             break;
                         case 3007:
-                            header = UGHeader.UG_FAIRYWONDERLAND_PRETTYWORDGAME_GMCMD_REQ;
+                            header = UGHeader.OPACT_OPEN;
                             break;
                         case 3301:
-                            header = UGHeader.UG_GEQIIAOSAI_DUNGEON_ENTER_REQ;
+                            header = UGHeader.CASUAL_CIRCLE_START;
                             break;
                         case 3302:
-                            header = UGHeader.UG_GEQIIAOSAI_DUNGEON_ATTACK_REQ;
+                            header = UGHeader.CASUAL_CIRCLE_FINISH;
                             break;
                         case 3303:
-                            header = UGHeader.UG_GEQIIAOSAI_DUNGEON_AUTO_FIGHT_REQ;
+                            header = UGHeader.CASUAL_INFO;
                             break;
                         case 3304:
-                            header = UGHeader.UG_GEQIIAOSAI_DUNGEON_FIGHT_PLAYBACK_REQ;
+                            header = UGHeader.CASUAL_JUMP_START;
                             break;
                         case 3305:
-                            header = UGHeader.UG_GEQIIAOSAI_DUNGEON_FIGHT_RANK_REQ;
+                            header = UGHeader.CASUAL_JUMP_FINISH;
                             break;
                         case 3351:
-                            header = UGHeader.UG_GEQIIAOSAI_REALTIMERANK_ALL_PROF_SCORE_RANK_REQ;
+                            header = UGHeader.PLAYER_MINE_INFO;
                             break;
                         case 3352:
-                            header = UGHeader.UG_GEQIIAOSAI_REALTIMERANK_ALL_TROOP_SCORE_RANK_REQ;
+                            header = UGHeader.MINE_INFO;
                             break;
                         case 3353:
-                            header = UGHeader.UG_GEQIIAOSAI_REALTIMERANK_STUDENT_COMPETITION_PRAISE_REQ;
+                            header = UGHeader.MINE_DETAIL_INFO;
                             break;
                         case 3354:
-                            header = UGHeader.UG_GEQIIAOSAI_REALTIMERANK_STUDENT_COMPETITION_SCORE_RANK_REQ;
+                            header = UGHeader.MINE_BATTLE;
                             break;
                         case 3355:
-                            header = UGHeader.UG_GEQIIAOSAI_REALTIMERANK_STUDENT_COMPETITION_ALL_SCORE_RANK_REQ;
+                            header = UGHeader.MINE_SET_DEFEND;
                             break;
                         case 3356:
-                            header = UGHeader.UG_GEQIIAOSAI_REALTIMERANK_STUDENT_COMPETITION_TROOP_SCORE_RANK_REQ;
+                            header = UGHeader.MINE_GIVE_UP;
                             break;
                         case 3357:
-                            header = UGHeader.UG_GEQIIAOSAI_REALTIMERANK_STUDENT_GIVE_AWAY_NET_SCORE_RANK_REQ;
+                            header = UGHeader.PLAYER_MINE_LOG;
                             break;
                         case 5001:
-                            header = UGHeader.UG_DOUBLE_MONTH_ACTIVITY_COLLECT_REQ;
+                            header = UGHeader.STC_REPEAT_LOGIN;
                             break;
                         case 5002:
-                            header = UGHeader.UG_DOUBLE_MONTH_ACTIVITY_GIFT_REQ;
+                            header = UGHeader.STC_PLAYER_RESOURCE;
                             break;
                         case 5003:
-                            header = UGHeader.UG_DOUBLE_MONTH_ACTIVITY_BUY_GIFT_REQ;
+                            header = UGHeader.STC_PLAYER_PROPERTY;
                             break;
                         case 5004:
-                            header = UGHeader.UG_DOUBLE_MONTH_ACTIVITY_ACTIVITY_REQ;
+                            header = UGHeader.STC_PLAYER_TARGET;
                             break;
                         case 5005:
-                            header = UGHeader.UG_DOUBLE_MONTH_ACTIVITY_RECORD_REQ;
+                            header = UGHeader.STC_PLAYER_ITEM;
                             break;
                         case 5006:
-                            header = UGHeader.UG_DOUBLE_MONTH_ACTIVITY_COLLECT_RECORD_REQ;
+                            header = UGHeader.STC_PLAYER_DEBRIS;
                             break;
                         case 5007:
-                            header = UGHeader.UG_DOUBLE_MONTH_ACTIVITY_BUY_GIFT_RECORD_REQ;
+                            header = UGHeader.STC_PLAYER_HERO;
                             break;
                         case 5008:
-                            header = UGHeader.UG_DOUBLE_MONTH_ACTIVITY_RANCH_LEVEUP_REQ;
+                            header = UGHeader.STC_PLAYER_DUNGEON;
                             break;
                         case 5009:
-                            header = UGHeader.UG_DOUBLE_MONTH_ACTIVITY_TRUE_WB_ADD_REQ;
+                            header = UGHeader.STC_PLAYER_SIGN;
                             break;
                         case 5010:
-                            header = UGHeader.UG_DOUBLE_MONTH_ACTIVITY_PET_COMBAT_BELL_PVE_JOIN_REQ;
+                            header = UGHeader.STC_PLAYER_TASK_LIST;
                             break;
                         case 5011:
-                            header = UGHeader.UG_DOUBLE_MONTH_ACTIVITY_PET_COMBAT_BELL_PVE_RECORD_REQ;
+                            header = UGHeader.STC_PLAYER_TASK_ACCEPT;
                             break;
                         case 5012:
-                            header = UGHeader.UG_DOUBLE_MONTH_ACTIVITY_FINISH_TIME_GET_REQ;
+                            header = UGHeader.STC_PLAYER_TASK_FINISH;
                             break;
                         case 5013:
-                            header = UGHeader.UG_DOUBLE_MONTH_ACTIVITY_MONEY_GROOVE_RANK_JOIN_REQ;
+                            header = UGHeader.STC_PLAYER_TASK_PROC;
                             break;
                         case 5014:
-                            header = UGHeader.UG_DOUBLE_MONTH_ACTIVITY_MONEY_GROOVE_RANK_RECORD_REQ;
+                            header = UGHeader.STC_PLAYER_HERO_GET;
                             break;
                         case 5015:
-                            header = UGHeader.UG_DOUBLE_MONTH_ACTIVITY_MONEY_GROOVE_RANK_LIST_REQ;
+                            header = UGHeader.STC_PLAYER_ITEM_GET;
                             break;
                         case 5016:
-                            header = UGHeader.UG_DOUBLE_MONTH_ACTIVITY_EXERCISE_420_ENTER_REQ;
+                            header = UGHeader.STC_PLAYER_HERO_EXP;
                             break;
                         case 5017:
-                            header = UGHeader.UG_DOUBLE_MONTH_ACTIVITY_EXERCISE_420_RECORD_REQ;
+                            header = UGHeader.STC_PLAYER_ACTION;
                             break;
                         case 5018:
-                            header = UGHeader.UG_DOUBLE_MONTH_ACTIVITY_EXERCISE_420_RANK_REQ;
+                            header = UGHeader.STC_PLAYER_NEW_LETT;
                             break;
                         case 5019:
-                            header = UGHeader.UG_DOUBLE_MONTH_ACTIVITY_EXERCISE_420_TEN_INVITATION_REQ;
+                            header = UGHeader.STC_PLAYER_JJC_DEFEND;
                             break;
                         case 5020:
-                            header = UGHeader.UG_DOUBLE_MONTH_ACTIVITY_EXERCISE_420_GET_SPECIAL_REWARDS_REQ;
+                            header = UGHeader.STC_PLAYER_GUIDE_FINISH;
                             break;
                         case 5021:
-                            header = UGHeader.UG_DOUBLE_MONTH_ACTIVITY_EXERCISE_420_START_MATCH_REQ;
+                            header = UGHeader.STC_PLAYER_SHOP_CONFIG;
                             break;
                         case 5022:
-                            header = UGHeader.UG_DOUBLE_MONTH_ACTIVITY_EXERCISE_420_END_MATCH_REQ;
+                            header = UGHeader.STC_PLAYER_SHOP_SHOWING;
                             break;
                         case 5024:
-                            header = UGHeader.UG_DOUBLE_MONTH_ACTIVITY_EXERCISE_420_VIEW_WIN_COUNT_REQ;
+                            header = UGHeader.STC_PLAYER_IMPREST;
                             break;
                         case 5025:
-                            header = UGHeader.UG_DOUBLE_MONTH_ACTIVITY_JXWZ_ENTER_REQ;
+                            header = UGHeader.STC_PLAYER_LOGINVO;
                             break;
                         case 5026:
-                            header = UGHeader.UG_DOUBLE_MONTH_ACTIVITY_JXWZ_RECORD_REQ;
+                            header = UGHeader.STC_PLAYER_SCENARIOVO;
                             break;
                         case 5027:
-                            header = UGHeader.UG_DOUBLE_MONTH_ACTIVITY_JXWZ_RANK_REQ;
+                            header = UGHeader.STC_PLAYER_TASK_DAILY_PROC;
                             break;
                         case 5028:
-                            header = UGHeader.UG_DOUBLE_MONTH_ACTIVITY_DUNGEON_ENTER_REQ;
+                            header = UGHeader.STC_PLAYER_SALARY;
                             break;
                         case 5029:
-                            header = UGHeader.UG_DOUBLE_MONTH_ACTIVITY_DUNGEON_ATTACK_REQ;
+                            header = UGHeader.STC_PLAYER_CHAT;
                             break;
                         case 5030:
-                            header = UGHeader.UG_DOUBLE_MONTH_ACTIVITY_DUNGEON_AUTO_FIGHT_REQ;
+                            header = UGHeader.STC_PLAYER_FRIEND_REMOVE;
                             break;
                         case 5031:
-                            header = UGHeader.UG_DOUBLE_MONTH_ACTIVITY_DUNGEON_FIGHT_PLAYBACK_REQ;
+                            header = UGHeader.STC_PLAYER_RUNE_GET;
                             break;
                         case 5032:
-                            header = UGHeader.UG_DOUBLE_MONTH_ACTIVITY_DUNGEON_FIGHT_RANK_REQ;
+                            header = UGHeader.STC_PLAYER_RUNE_EXP;
                             break;
                         case 5033:
-                            header = UGHeader.UG_DOUBLE_MONTH_ACTIVITY_NEW_MERGER_GROWTH_RECORD_REQ;
+                            header = UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
                             break;
                         case 5034:
-                            header = UGHeader.UG_DOUBLE_MONTH_ACTIVITY_NEW_MERGER_TASK_GET_REQ;
+                            header = UGHeader.STC_PLAYER_RUNE;
                             break;
                         case 5035:
-                            header = UGHeader.UG_DOUBLE_MONTH_ACTIVITY_NEW_MERGER_TASK_GET_ALL_REQ;
+                            header = UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
                             break;
                         case 5036:
-                            header = UGHeader.UG_DOUBLE_MONTH_ACTIVITY_BLANK_PAPER_FOR_GIFT_INFO_REQ;
+                            header = UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
                             break;
                         case 5037:
-                            header = UGHeader.UG_DOUBLE_MONTH_ACTIVITY_BLANK_PAPER_FOR_GIFT_MISSION_ID_REQ;
+                            header = UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
                             break;
                         case 5038:
-                            header = UGHeader.UG_DOUBLE_MONTH_ACTIVITY_BLANK_PAPER_FOR_GIFT_ADD_RECORD_REQ;
+                            header = UGHeader.STC_PLAYER_DUNGEON_REWARD;
                             break;
                         case 5039:
-                            header = UGHeader.UG_DOUBLE_MONTH_ACTIVITY_BLANK_PAPER_FOR_GIFT_RECORD_REQ;
+                            header = UGHeader.STC_PLAYER_TASK_LIMITED;
                             break;
                         case 5040:
-                            header = UGHeader.UG_DOUBLE_MONTH_ACTIVITY_BLANK_PAPER_FOR_GIFT_GET_GIFT_REQ;
+                            header = UGHeader.STC_PLAYER_ENTER_UNION;
                             break;
                         case 5041:
-                            header = UGHeader.UG_DOUBLE_MONTH_ACTIVITY_BLANK_PAPER_FOR_GIFT_GET_SELFIE_REQ;
+                            header = UGHeader.STC_PLAYER_GET_SUMMON;
                             break;
                         case 5042:
-                            header = UGHeader.UG_DOUBLE_MONTH_ACTIVITY_BLANK_PAPER_FOR_GIFT_MISSION_COMPLETE_TIMES_REQ;
+                            header = UGHeader.STC_PLAYER_GET_HERO;
                             break;
                         case 5043:
-                            header = UGHeader.UG_DOUBLE_MONTH_ACTIVITY_BLANK_PAPER_FOR_GIFT_ADD_TIP_COUNT_REQ;
+                            header = UGHeader.STC_PLAYER_TASK_HERO;
                             break;
                         case 5044:
-                            header = UGHeader.UG_DOUBLE_MONTH_ACTIVITY_BLANK_PAPER_FOR_GIFT_GET_TIP_REQ;
+                            header = UGHeader.STC_PLAYER_TASK_HERO_FINISH;
                             break;
                         case 5045:
-                            header = UGHeader.UG_DOUBLE_MONTH_ACTIVITY_BLANK_PAPER_FOR_GIFT_CHECK_MISSION_COMPLETE_REQ;
+                            header = UGHeader.STC_PLAYER_SUMMON_LIST;
                             break;
                         case 5046:
-                            header = UGHeader.UG_DOUBLE_MONTH_ACTIVITY_BLANK_PAPER_FOR_GIFT_CHECK_CAN_TIP_REQ;
+                            header = UGHeader.STC_PLAYER_ACTIVITY;
                             break;
                         case 5047:
-                            header = UGHeader.UG_DOUBLE_MONTH_ACTIVITY_BLANK_PAPER_FOR_GIFT_COMPLETION_REWARD_REQ;
+                            header = UGHeader.STC_UNION_NEW_LOG;
                             break;
                         case 5048:
-                            header = UGHeader.UG_DOUBLE_MONTH_ACTIVITY_DOUBLE_31_GET_SIGN_GIFT_REQ;
+                            header = UGHeader.STC_PVP_MATCH;
                             break;
                         case 5049:
-                            header = UGHeader.UG_DOUBLE_MONTH_ACTIVITY_DOUBLE_31_GET_CHANGE_RED_TO_GOLD_REWARD_REQ;
+                            header = UGHeader.STC_PVP_REMOVE;
                             break;
                         case 5050:
-                            header = UGHeader.UG_DOUBLE_MONTH_ACTIVITY_DOUBLE_31_CHECK_RED_PACKET_EXIST_REQ;
+                            header = UGHeader.STC_PVP_SETTEAM;
                             break;
                         case 5051:
-                            header = UGHeader.UG_DOUBLE_MONTH_ACTIVITY_DOUBLE_31_GET_RED_PACKET_REQ;
+                            header = UGHeader.STC_PVP_SET_START;
                             break;
                         case 5052:
-                            header = UGHeader.UG_DOUBLE_MONTH_ACTIVITY_DOUBLE_31_GET_SURPRISE_REQ;
+                            header = UGHeader.STC_PVP_OVER;
                             break;
                         case 5053:
-                            header = UGHeader.UG_DOUBLE_MONTH_ACTIVITY_DOUBLE_31_GET_LUCKY_REWARD_REQ;
+                            header = UGHeader.STC_PVP_TIMEOUT;
                             break;
                         case 5054:
-                            header = UGHeader.UG_DOUBLE_MONTH_ACTIVITY_DOUBLE_31_GET_BIG_REWARD_REQ;
+                            header = UGHeader.STC_PLAYER_HONOR;
                             break;
                         case 5055:
-                            header = UGHeader.UG_DOUBLE_MONTH_ACTIVITY_DOUBLE_31_DAY_ACTIVE_DATA_REQ;
+                            header = UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
                             break;
                         case 5056:
-                            header = UGHeader.UG_DOUBLE_MONTH_ACTIVITY_DOUBLE_31_DAY_ACTIVE_GIFT_REQ;
+                            header = UGHeader.STC_GAME_OPACT_INFO;
                             break;
                         case 5057:
-                            header = UGHeader.UG_DOUBLE_MONTH_ACTIVITY_GJ_BALL_ENTER_REQ;
+                            header = UGHeader.STC_PLAYER_KICK_UNION;
                             break;
                         case 5058:
-                            header = UGHeader.UG_DOUBLE_MONTH_ACTIVITY_GJ_BALL_VIEW_REQ;
+                            header = UGHeader.STC_PLAYER_TASK_DAY7;
                             break;
                         case 5059:
-                            header = UGHeader.UG_DOUBLE_MONTH_ACTIVITY_JJC_ENTER_INFO_REQ;
+                            header = UGHeader.STC_PLAYER_MINE_MISS;
                             break;
                         case 5060:
-                            header = UGHeader.UG_DOUBLE_MONTH_ACTIVITY_JJC_FINISH_FIGHT_REQ;
+                            header = UGHeader.STC_PLAYER_ACHIEVE;
                             break;
                         // The codes from 5102 to 5109 map to members without the _REQ suffix, but
                         // they are decoded exactly like the others.
                         case 5100:
-                            header = UGHeader.UG_PET_TU_LONG_BALL_INFO_REQ;
+                            header = UGHeader.STC_BATTLE_ACTION;
                             break;
                         case 5101:
-                            header = UGHeader.UG_PET_TU_LONG_BALL_ADD_REQ;
+                            header = UGHeader.STC_BATTLE_START;
                             break;
                         case 5102:
-                            header = UGHeader.UG_PET_TU_LONG_BALL_RECORD;
+                            header = UGHeader.STC_BATTLE_END;
                             break;
                         case 5103:
-                            header = UGHeader.UG_PET_TU_LONG_BALL_SHOW;
+                            header = UGHeader.STC_JJC_BATTLE_RESULT;
                             break;
                         case 5104:
-                            header = UGHeader.UG_PET_TU_LONG_BALL_RANK;
+                            header = UGHeader.STC_GAME_BROADCAST;
                             break;
                         case 5105:
-                            header = UGHeader.UG_PET_TU_LONG_BALL_AWARD;
+                            header = UGHeader.STC_SYSTEM_BROADCAST;
                             break;
                         case 5106:
-                            header = UGHeader.UG_PET_TU_LONG_BALL_COLLECTION;
+                            header = UGHeader.STC_PLAYER_IMPREST_NO;
                             break;
                         case 5107:
-                            header = UGHeader.UG_PET_TU_LONG_BALL_TIP;
+                            header = UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
                             break;
                         case 5108:
-                            header = UGHeader.UG_PET_TU_LONG_BALL_TOP_INFO;
+                            header = UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
                             break;
                         case 5109:
-                            header = UGHeader.UG_PET_TU_LONG_BALL_SHOW_ENTRANCE;
+                            header = UGHeader.STC_OPACT_INFO;
                             break;
                         case 7001:
-                            header = UGHeader.UG_VNG_PROP_SEND_INFO_REQ;
+                            header = UGHeader.GM_TASK_ACCEPT;
                             break;
                         case 7002:
-                            header = UGHeader.UG_VNG_GET_GIFT_CODE_REQ;
+                            header = UGHeader.GM_TASK_FINISH;
                             break;
                         case 7003:
-                            header = UGHeader.UG_VNG_GET_POPUP_STATUS_REQ;
+                            header = UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
                             break;
                         case 9001:
-                            header = UGHeader.UG_DLC_CLIENT_REQ;
+                            header = UGHeader.STC_SERVER_STOP;
                             break;
                         // ThrowEnumException throws, so an unknown code aborts the whole read. The
                         // header field is never assigned an unmapped value.

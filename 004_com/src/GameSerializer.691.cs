@@ -89,803 +89,803 @@ public sealed partial class GameSerializer : TypeModel {
           // The codes fall into blocks of hundreds and thousands, with gaps such as 1205, 2153 and
           // 5023 that have no case, so those values end in the throw below.
           case 101:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.WarehouseStashMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN ;
           break;
           case 102:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.WarehouseTakeRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT ;
           break;
           case 103:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.WarehouseRecycleMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE ;
           break;
           case 104:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.WarehouseDesolveMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME ;
           break;
           case 105:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.WarehouseExpandCapacityMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN ;
           break;
           case 106:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.WarehouseOpenRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN ;
           break;
           case 107:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.WarehouseMove ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME ;
           break;
           case 108:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.WarehouseOpenMiniRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD ;
           break;
           case 109:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.WarehouseSortNoLockSomeRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD ;
           break;
           case 110:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.WarehousePickMultiEquipRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST ;
           break;
           case 111:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.WarehouseGetInfoMultiEquipRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST ;
           break;
           case 201:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.EquipPartRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.BATTLE_END ;
           break;
           case 202:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.EquipUpRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN ;
           break;
           case 301:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.SwitchEquipPartRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO ;
           break;
           case 302:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.EquipOpenPartRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS ;
           break;
           case 303:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.UpgradeStarEquipPartRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING ;
           break;
           case 1001:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.EquipCompressMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART ;
           break;
           case 1002:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.EquipNoclickCompressIdenticalMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH ;
           break;
           case 1003:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.EquipMigrationMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP ;
           break;
           case 1004:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.EquipFixMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET ;
           break;
           case 1005:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.EquipRebuildStatMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD ;
           break;
           case 1101:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.HeapUpdgradeRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND ;
           break;
           case 1102:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.HeapIntegrationRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.ITEM_SELL ;
           break;
           case 1103:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.ChangeCorePropertyMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.ITEM_USE ;
           break;
           case 1104:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.HeapInfosRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE ;
           break;
           case 1105:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.HeapSkillRandomMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO ;
           break;
           case 1201:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.RollingRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP ;
           break;
           case 1202:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.OpenPanelResponse ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL ;
           break;
           case 1203:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.PowerInfoRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA ;
           break;
           case 1204:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.TryThingMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR ;
           break;
           case 1206:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.RandomNameMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL ;
           break;
           case 1207:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.ServerIntMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.HERO_CREATE ;
           break;
           case 1208:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.PlayerReviveNewMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE ;
           break;
           case 1209:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.PlayerReviveInfoRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE ;
           break;
           case 1210:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.UnlockPlayerRedMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE ;
           break;
           case 1211:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.InscriptionUnlockRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT ;
           break;
           case 1212:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.InscriptionChatMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW ;
           break;
           case 1301:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.SpriteSpawnRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL ;
           break;
           case 1302:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.SpriteFeedRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.SHOP_BUY ;
           break;
           case 1303:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.SpriteNewSpRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH ;
           break;
           case 1401:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.ShopRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST ;
           break;
           case 1402:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.ShopBuyRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.LETT_READ ;
           break;
           case 1403:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.ShopRefreshRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED ;
           break;
           case 1501:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.SnippetsRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.JJC_OPEN ;
           break;
           case 1502:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.SnippetsFixMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH ;
           break;
           case 1503:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.SummonRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE ;
           break;
           case 1504:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.SummonClickRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT ;
           break;
           case 1505:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.SummonFixMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD ;
           break;
           case 1506:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.SummonChatRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND ;
           break;
           case 1507:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.SummonClickMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST ;
           break;
           case 1601:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.GuildSkillOpenRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT ;
           break;
           case 1602:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.GuildSkillUpRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP ;
           break;
           case 1603:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.GuildSkillBookGetRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.TASK_FINISH ;
           break;
           case 1604:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.GuildSkillChangeRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN ;
           break;
           case 1605:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.GuildSkillBookHelpRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD ;
           break;
           case 1606:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.GuildPrayExpRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE ;
           break;
           case 1607:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.GuildPrayAccRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO ;
           break;
           case 1608:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.GuildTaskOpenRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD ;
           break;
           case 1609:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.GuildHonorOpenRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK ;
           break;
           case 1610:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.GuildSkillChangeOne2OneRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT ;
           break;
           case 1611:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.GuildSkillChangeOne2AllRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP ;
           break;
           case 1612:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.GuildSkillChangeOne2OneSubRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH ;
           break;
           case 1613:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.GuildSkillChangeOne2AllSubRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7 ;
           break;
           case 1614:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.GuildSkillClear ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH ;
           break;
           case 1701:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.UGNotifyProductionAddMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN ;
           break;
           case 1702:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.UGNotifyProductionDungeonMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET ;
           break;
           case 1703:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.OpenWorkshopMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD ;
           break;
           case 1704:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.WorkshopAwardMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART ;
           break;
           case 1705:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.WorkshopLevelUpMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH ;
           break;
           case 1801:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.PackageUseRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.DRAW_BASE ;
           break;
           case 1802:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.PackageProductRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.DRAW_BUY ;
           break;
           case 1901:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.ArtChangeRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.RES_BUY ;
           break;
           case 1951:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.UnionStashMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL ;
           break;
           case 1952:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.UnionTakeRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY ;
           break;
           case 1953:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.UnionRecycleMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT ;
           break;
           case 1954:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.UnionMoveMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.TOP_PVP ;
           break;
           case 1955:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.UnionSortNoLockSomeRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO ;
           break;
           case 1956:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.UnionGetInfoMultiEquipRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO ;
           break;
           case 2001:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.TaskSubmitRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO ;
           break;
           case 2002:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.TaskAcceptRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE ;
           break;
           case 2003:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.TaskReflashRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD ;
           break;
           case 2004:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.TaskOpenGodRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10 ;
           break;
           case 2005:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.TaskRestoreRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE ;
           break;
           case 2006:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.TaskButtonInfoRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND ;
           break;
           case 2007:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.TaskBuyRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10 ;
           break;
           case 2008:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.TaskUpgradeRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST ;
           break;
           case 2009:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.TaskReflashChooseRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE ;
           break;
           case 2010:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.TaskBoomRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE ;
           break;
           case 2051:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.TaskReflashMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH ;
           break;
           case 2052:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.TaskUpdateMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH ;
           break;
           case 2061:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.MainTaskSubmitRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT ;
           break;
           case 2062:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.MainTaskUpgradeRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST ;
           break;
           case 2063:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.MainTaskUpgradeOpenRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO ;
           break;
           case 2101:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.RideAddMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.SALARY_INFO ;
           break;
           case 2102:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.RideCompareMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN ;
           break;
           case 2151:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.BadgeInlayRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.POWER_ADD ;
           break;
           case 2152:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.BadgeUpgradeRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.AC_LEVEL ;
           break;
           case 2154:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.BadgeOneKeyMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN ;
           break;
           case 2155:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.BadgeInjectMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY ;
           break;
           case 2201:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.MailRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN ;
           break;
           case 2202:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.MailReceiveRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE ;
           break;
           case 2203:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.MailOptionRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC ;
           break;
           case 2204:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.MailClearRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE ;
           break;
           case 2205:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.MailReadRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO ;
           break;
           case 2206:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.MailSystemGetRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.CHAT_UNION ;
           break;
           case 2301:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.PromoteExpRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO ;
           break;
           case 2302:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.PromoteUpgradeRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION ;
           break;
           case 2303:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.PromoteExchangeRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH ;
           break;
           case 2304:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.PromoteChooseRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND ;
           break;
           case 2305:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.PromoteOpenRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND ;
           break;
           case 2306:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.PromoteAddMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW ;
           break;
           case 2307:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.PromoteAllAddMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO ;
           break;
           case 2308:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.PromoteAllUpgradeRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE ;
           break;
           case 2351:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.RedNotifyMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE ;
           break;
           case 2401:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.CountsRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN ;
           break;
           case 2402:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.FriendInfoRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO ;
           break;
           case 2403:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.FriendApplyRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE ;
           break;
           case 2404:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.FriendOpinionRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH ;
           break;
           case 2405:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.FriendRemoveRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD ;
           break;
           case 2406:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.FriendFamilyMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD ;
           break;
           case 2407:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.FriendRefreshRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN ;
           break;
           case 2501:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.GuildCreateRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.UNION_CREATE ;
           break;
           case 2502:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.GuildNoticeRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY ;
           break;
           case 2503:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.GuildInfoRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST ;
           break;
           case 2504:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.GuildOpinionRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE ;
           break;
           case 2505:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.GuildUpLevelRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.UNION_QUIT ;
           break;
           case 2506:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.GuildInfoUpdateMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL ;
           break;
           case 2507:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.GuildFameMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.UNION_KICK ;
           break;
           case 2508:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.GuildSimpleInfoMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT ;
           break;
           case 2509:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.GuildBuyMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE ;
           break;
           case 2510:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.GuildStatusRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY ;
           break;
           case 2511:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.GuildBreakRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT ;
           break;
           case 2512:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.GuildDispelRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.UNION_DONATE ;
           break;
           case 2513:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.GuildStatusMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO ;
           break;
           case 2514:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.GuildChangeNameMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START ;
           break;
           case 2515:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.GuildReflashRefusedRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH ;
           break;
           case 2516:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.GuildPromoteRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.UNION_LIST ;
           break;
           case 2517:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.GuildPromoteOpenRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH ;
           break;
           case 2518:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.GuildPromoteRequestRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.UNION_LOG ;
           break;
           case 2519:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.GuildPromoteChangeRequestRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.UNION_INFO ;
           break;
           case 2520:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.GuildPromoteClearRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST ;
           break;
           case 2521:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.GuildPositionRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.UNION_RESET ;
           break;
           case 2522:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.GuildListRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP ;
           break;
           case 2523:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.GuildMemberRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK ;
           break;
           case 2524:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.GuildJoinApplyAllowRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO ;
           break;
           case 2525:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.GuildJoinApplyRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.UNION_DRAW ;
           break;
           case 2526:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.GuildMemberKickRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE ;
           break;
           case 2527:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.GuildPositionSetRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.UNION_READY ;
           break;
           case 2528:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.GuildStatusResponse ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO ;
           break;
           case 2701:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.MineRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER ;
           break;
           case 2702:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.ExploreReflashRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE ;
           break;
           case 2703:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.ExploreRefreshCutRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL ;
           break;
           case 2751:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.BossOpenMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE ;
           break;
           case 2752:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.BossResurrectionMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE ;
           break;
           case 2753:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.BossInfoRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR ;
           break;
           case 2754:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.BossClearCountRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE ;
           break;
           case 2755:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.BossPreparedMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL ;
           break;
           case 2801:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.LearnRestartRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.PVP_MATCH ;
           break;
           case 2802:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.LearnEndRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO ;
           break;
           case 2803:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.LearnChooseRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM ;
           break;
           case 2804:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.LearnInfoRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.PVP_INFO ;
           break;
           case 2805:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.LearnBuyRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL ;
           break;
           case 2806:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.LearnFlopRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.PVP_QUIT ;
           break;
           case 2807:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.LearnAwardOpenRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.PVP_REWARD ;
           break;
           case 2808:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.LearnAwardGetRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON ;
           break;
           case 2809:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.LearnClearCoolRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST ;
           break;
           case 2851:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.LearnSuccessMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL ;
           break;
           case 2852:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.LearnFlopOneMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH ;
           break;
           case 2853:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.LearnFlopAllMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT ;
           break;
           case 2854:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.LearnNoFlopMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST ;
           break;
           case 2855:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.LearnEndMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL ;
           break;
           case 2951:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.AvalonOpenMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET ;
           break;
           case 2952:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.AvalonInfoRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO ;
           break;
           case 2953:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.AvalonClearCoolRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME ;
           break;
           case 3001:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.TitleOpenPageRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP ;
           break;
           case 3002:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.TitleUseMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME ;
           break;
           case 3003:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.TitleAchieveMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP ;
           break;
           case 3004:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.TitleAllTypeMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE ;
           break;
           case 3005:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.TitleSimpleMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK ;
           break;
           case 3006:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.TitleUpdateMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD ;
           break;
           case 3007:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.TitleUpdateListMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN ;
           break;
           case 3301:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.AchieveRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START ;
           break;
           case 3302:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.AchieveItemMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH ;
           break;
           case 3303:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.AchieveSimpleMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO ;
           break;
           case 3304:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.AchieveComboMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START ;
           break;
           case 3305:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.AchieveUpdateMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH ;
           break;
           case 3351:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.HuntingAwakingRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO ;
           break;
           case 3352:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.HuntingBuyRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.MINE_INFO ;
           break;
           case 3353:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.HuntingDisassembleRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO ;
           break;
           case 3354:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.HuntingEpicResetRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE ;
           break;
           case 3355:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.HuntingIntegrationRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND ;
           break;
           case 3356:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.HuntingRedButtonMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP ;
           break;
           case 3357:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.HuntingBroadcastMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG ;
           break;
           case 5001:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.SocialGetpageRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN ;
           break;
           case 5002:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.SocialUpdateFriendMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE ;
           break;
           case 5003:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.SocialGetPageBlackListRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY ;
           break;
           case 5004:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.SocialUpdateBlackListMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET ;
           break;
           case 5005:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.SocialGetExpectRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM ;
           break;
           case 5006:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.SocialUpdateExpectMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS ;
           break;
           case 5007:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.SocialReceiveExpectRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO ;
           break;
           case 5008:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.SocialExpectTimeOutMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON ;
           break;
           case 5009:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.SocialAddFriendRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN ;
           break;
           case 5010:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.SocialAddFriendNotifyMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST ;
           break;
           case 5011:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.SocialFriendshipDeclareOpenRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT ;
           break;
           case 5012:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.SocialFriendshipDeclareRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH ;
           break;
           case 5013:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.SocialFriendshipDeclareOpenMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC ;
           break;
           case 5014:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.SocialPrenticeDeclareOneRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET ;
           break;
           case 5015:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.SocialPrenticeDeclareRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET ;
           break;
           case 5016:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.SocialPrenticeDeclareOpenMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP ;
           break;
           case 5017:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.SocialPrenticeOpenRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION ;
           break;
           case 5018:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.SocialUpdatePrenticeListMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT ;
           break;
           case 5019:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.SocialPrenticeBreakRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND ;
           break;
           case 5020:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.SocialPrenticeBreakMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH ;
           break;
           case 5021:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.SocialPrenticeGetAwardRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG ;
           break;
           case 5022:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.SocialPrenticeGetAwardMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING ;
           break;
           case 5024:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.EnterUnionDungeonNoticeRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST ;
           break;
           case 5025:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.UnionAddIntOne ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO ;
           break;
           case 5026:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.UnionDungeonStatusResponse ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO ;
           break;
           case 5027:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.LeaveUnionDungeonReminderRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC ;
           break;
           case 5028:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.UnionOn ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY ;
           break;
           case 5029:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.UnionDieRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT ;
           break;
           case 5030:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.UnionDungeonStartSelfResponse ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE ;
           break;
           case 5031:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.UnionCountDown ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET ;
           break;
           case 5032:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.UnionDungeonMatchStatusRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP ;
           break;
           case 5033:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.UnionDungeonMatchSuccess ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST ;
           break;
           case 5034:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.UnionDungeonMatchResponse ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE ;
           break;
           case 5035:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.UnionDungeonEndResponse ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND ;
           break;
           case 5036:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.UnionDungeonDamageRankResponse ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER ;
           break;
           case 5037:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.UnionDungeonDamageRankOpenResponse ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP ;
           break;
           case 5038:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.UnionDungeonGetAward ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD ;
           break;
           case 5039:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.UnionDungeonFinishedRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED ;
           break;
           case 5040:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.GetMapInfoResponse ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION ;
           break;
           case 5041:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.MoveResponse ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON ;
           break;
           case 5042:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.GetBlockInfoResponse ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO ;
           break;
           case 5043:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.ActorAttributeChange ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO ;
           break;
           case 5044:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.OpenScoreboardResponse ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH ;
           break;
           case 5045:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.UploadScoreboardResponse ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST ;
           break;
           case 5046:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.ScoreboardRank ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY ;
           break;
           case 5047:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.DungeonMonsterAppear ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG ;
           break;
           case 5048:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.DungeonMonsterAI ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH ;
           break;
           case 5049:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.DungeonMonsterMove ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE ;
           break;
           case 5050:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.DungeonMonsterAttack ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM ;
           break;
           case 5051:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.DungeonMonsterStand ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START ;
           break;
           case 5052:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.DungeonMonsterSkillAttack ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER ;
           break;
           case 5053:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.DungeonMonsterBuff ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT ;
           break;
           case 5054:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.DungeonMonsterDebuff ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR ;
           break;
           case 5055:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.AvalonUploadResponse ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP ;
           break;
           case 5056:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.AvalonScoreBoardResponse ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO ;
           break;
           case 5057:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.TerrorPlayerLevel ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION ;
           break;
           case 5058:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.TerrorPlayerSkill ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7 ;
           break;
           case 5059:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.TerrorTruculencyScore ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS ;
           break;
           case 5060:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.StrectchForzenAVG ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE ;
           break;
           case 5100:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.BlueTerrorPlayerLevel ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION ;
           break;
           case 5101:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.BlueTerrorPlayerSkill ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START ;
           break;
           case 5102:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.BluePrintTerrorStart ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END ;
           break;
           case 5103:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.BluePrintTerrorAward ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT ;
           break;
           case 5104:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.BluePrintTerrorReport ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST ;
           break;
           case 5105:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.BluePrintTerrorScoreboard ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST ;
           break;
           case 5106:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.BluePrintTerrorScoreboardOpenInfo ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO ;
           break;
           case 5107:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.BluePrintTerrorLeaveMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC ;
           break;
           case 5108:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.BluePrintTerrorScoreStartMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT ;
           break;
           case 5109:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.UnionDungeonLeaveMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO ;
           break;
           case 7001:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.PassClickMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT ;
           break;
           case 7002:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.PassPropertyRequest ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH ;
           break;
           case 7003:
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.PassFuncOpenMessage ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM ;
           break;
           case 9001:
           // 9001 is the highest code mapped here; anything above it goes to the default branch.
-          localobj.header = com.tortemex.game.protocol.game.UGHeader.VipHeader ;
+          localobj.header = com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP ;
           break;
           default:
           // Any code not listed above throws here instead of being stored, so the whole message

@@ -20,7 +20,7 @@ public sealed partial class GameSerializer : TypeModel {
     // UG_TREASUREHUNT_USE_BLESS_LABEL is treated as the default for this field. When header holds
     // it, field 1 is not written at all, and the reader must assume that value when field 1 is
     // missing.
-    if (value != UGHeader.UG_TREASUREHUNT_USE_BLESS_LABEL) {
+    if (value != UGHeader.UNION_DUNGEON_BATTLE_FINISH) {
       // Field 1 uses a plain varint. Every code in the switch is positive, so no zigzag step is
       // needed. For example, 1001 encodes as the two bytes E9 07.
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -32,1067 +32,1067 @@ public sealed partial class GameSerializer : TypeModel {
       // throw. Numbers do not have to be contiguous, since some in the sequence are never
       // assigned, such as 1205, 2153 and 5023.
       switch (enumvalue) {
-        case UGHeader.UW_SMALL_HEIGHT: {
+        case UGHeader.LOGINOUT_LOGIN: {
           ProtoWriter.WriteInt32(101, dest);
           break;
         }
-        case UGHeader.UW_NORMAL: {
+        case UGHeader.LOGINOUT_LOGOUT: {
           ProtoWriter.WriteInt32(102, dest);
           break;
         }
-        case UGHeader.UW_MOBILE: {
+        case UGHeader.LOGINOUT_CREATE_ROLE: {
           ProtoWriter.WriteInt32(103, dest);
           break;
         }
-        case UGHeader.UW_ZOOM: {
+        case UGHeader.LOGINOUT_ENTER_GAME: {
           ProtoWriter.WriteInt32(104, dest);
           break;
         }
-        case UGHeader.NOT_ACTIVE_THIS_MODULE: {
+        case UGHeader.LOGINOUT_ACTIVE_SIGN: {
           ProtoWriter.WriteInt32(105, dest);
           break;
         }
-        case UGHeader.GM_SUCCESS: {
+        case UGHeader.LOGINOUT_CON_ACTIVE_SIGN: {
           ProtoWriter.WriteInt32(106, dest);
           break;
         }
-        case UGHeader.GM_NOT_PERMISSION: {
+        case UGHeader.LOGINOUT_GET_SERVERTIME: {
           ProtoWriter.WriteInt32(107, dest);
           break;
         }
-        case UGHeader.GM_CD_TIME: {
+        case UGHeader.LOGINOUT_LOGIN_REWARD: {
           ProtoWriter.WriteInt32(108, dest);
           break;
         }
-        case UGHeader.NOT_ENOUGH_TITLE: {
+        case UGHeader.LOGINOUT_ONLINE_SIGN_REWARD: {
           ProtoWriter.WriteInt32(109, dest);
           break;
         }
-        case UGHeader.NOT_FIT_TOLV: {
+        case UGHeader.LOGINOUT_LOGIN_REWARD_TEST: {
           ProtoWriter.WriteInt32(110, dest);
           break;
         }
-        case UGHeader.GM_LASTER_NOT_EXIST: {
+        case UGHeader.LOGINOUT_LOGIN_INFO_TEST: {
           ProtoWriter.WriteInt32(111, dest);
           break;
         }
-        case UGHeader.UW_LARGE: {
+        case UGHeader.BATTLE_END: {
           ProtoWriter.WriteInt32(201, dest);
           break;
         }
-        case UGHeader.UW_HUGE: {
+        case UGHeader.BATTLE_BEGIN: {
           ProtoWriter.WriteInt32(202, dest);
           break;
         }
-        case UGHeader.UG_TASK_SETUP: {
+        case UGHeader.CLIENT_ERROR_INFO: {
           ProtoWriter.WriteInt32(301, dest);
           break;
         }
-        case UGHeader.UG_TASK_INFO_RANGE: {
+        case UGHeader.CLIENT_FPS: {
           ProtoWriter.WriteInt32(302, dest);
           break;
         }
-        case UGHeader.UG_TASK_INFO_LIST: {
+        case UGHeader.CLIENT_LOADING: {
           ProtoWriter.WriteInt32(303, dest);
           break;
         }
-        case UGHeader.UG_BUY_QUOTA: {
+        case UGHeader.DUNGEON_BATTLESTART: {
           ProtoWriter.WriteInt32(1001, dest);
           break;
         }
-        case UGHeader.UG_PREPARE_NOVICE: {
+        case UGHeader.DUNGEON_BATTLEFINISH: {
           ProtoWriter.WriteInt32(1002, dest);
           break;
         }
-        case UGHeader.UG_RECEIVE_GOODS: {
+        case UGHeader.DUNGEON_MOBUP: {
           ProtoWriter.WriteInt32(1003, dest);
           break;
         }
-        case UGHeader.UG_RECEIVE_GOODS_FAIL: {
+        case UGHeader.DUNGEON_RESET: {
           ProtoWriter.WriteInt32(1004, dest);
           break;
         }
-        case UGHeader.UG_RECEIVE_GOODS_ERROR: {
+        case UGHeader.DUNGEON_REWARD: {
           ProtoWriter.WriteInt32(1005, dest);
           break;
         }
-        case UGHeader.UG_CHALLENGE_PK: {
+        case UGHeader.ITEM_COMPOUND: {
           ProtoWriter.WriteInt32(1101, dest);
           break;
         }
-        case UGHeader.UG_ADD_SCORE: {
+        case UGHeader.ITEM_SELL: {
           ProtoWriter.WriteInt32(1102, dest);
           break;
         }
-        case UGHeader.UG_RANKING_INFO: {
+        case UGHeader.ITEM_USE: {
           ProtoWriter.WriteInt32(1103, dest);
           break;
         }
-        case UGHeader.UG_SELF_LEVEL_RANKING: {
+        case UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE: {
           ProtoWriter.WriteInt32(1104, dest);
           break;
         }
-        case UGHeader.UG_RANKING_LIST: {
+        case UGHeader.ITEM_EXCHANGE_INFO: {
           ProtoWriter.WriteInt32(1105, dest);
           break;
         }
-        case UGHeader.UG_STRENGTHEN_UPGRADE: {
+        case UGHeader.HERO_SET_EQUIP: {
           ProtoWriter.WriteInt32(1201, dest);
           break;
         }
-        case UGHeader.UG_STRENGTHEN_BACK: {
+        case UGHeader.HERO_UPGRADE_SKILL: {
           ProtoWriter.WriteInt32(1202, dest);
           break;
         }
-        case UGHeader.UG_STRENGTHEN_LEVEL_UP: {
+        case UGHeader.HERO_UPGRADE_QUA: {
           ProtoWriter.WriteInt32(1203, dest);
           break;
         }
-        case UGHeader.UG_STRENGTHEN_MASTER_LIST: {
+        case UGHeader.HERO_UPGRADE_STAR: {
           ProtoWriter.WriteInt32(1204, dest);
           break;
         }
-        case UGHeader.UG_STRENGTHEN_MASTER_QUIT: {
+        case UGHeader.HERO_UPGRADE_LEVEL: {
           ProtoWriter.WriteInt32(1206, dest);
           break;
         }
-        case UGHeader.UG_STRENGTHEN_MASTER_REQ: {
+        case UGHeader.HERO_CREATE: {
           ProtoWriter.WriteInt32(1207, dest);
           break;
         }
-        case UGHeader.UG_STRENGTHEN_MASTER_REQ_LIST: {
+        case UGHeader.HERO_SET_RUNE: {
           ProtoWriter.WriteInt32(1208, dest);
           break;
         }
-        case UGHeader.UG_STRENGTHEN_MASTER_TEACH_RESULT: {
+        case UGHeader.HERO_OFF_RUNE: {
           ProtoWriter.WriteInt32(1209, dest);
           break;
         }
-        case UGHeader.UG_STRENGTHEN_MASTER_TEACH_VIEW: {
+        case UGHeader.HERO_UPGRADE_RUNE: {
           ProtoWriter.WriteInt32(1210, dest);
           break;
         }
-        case UGHeader.UG_STRENGTHEN_MASTER_RESULT: {
+        case UGHeader.HERO_UPGRADE_TALENT: {
           ProtoWriter.WriteInt32(1211, dest);
           break;
         }
-        case UGHeader.UG_STRENGTHEN_HISTROY: {
+        case UGHeader.HERO_CHANGE_SHOW: {
           ProtoWriter.WriteInt32(1212, dest);
           break;
         }
-        case UGHeader.UG_SOUL_SOUL: {
+        case UGHeader.SHOP_DETAIL: {
           ProtoWriter.WriteInt32(1301, dest);
           break;
         }
-        case UGHeader.UG_SOUL_UPGRADE: {
+        case UGHeader.SHOP_BUY: {
           ProtoWriter.WriteInt32(1302, dest);
           break;
         }
-        case UGHeader.UG_SOUL_ISOL_UPGRADE: {
+        case UGHeader.SHOP_REFRESH: {
           ProtoWriter.WriteInt32(1303, dest);
           break;
         }
-        case UGHeader.UG_GEM_GET: {
+        case UGHeader.LETT_QUERY_LIST: {
           ProtoWriter.WriteInt32(1401, dest);
           break;
         }
-        case UGHeader.UG_GEM_LIST: {
+        case UGHeader.LETT_READ: {
           ProtoWriter.WriteInt32(1402, dest);
           break;
         }
-        case UGHeader.UG_GEM_CHG: {
+        case UGHeader.LETT_ATTACHED: {
           ProtoWriter.WriteInt32(1403, dest);
           break;
         }
-        case UGHeader.UG_SKILL_TREE: {
+        case UGHeader.JJC_OPEN: {
           ProtoWriter.WriteInt32(1501, dest);
           break;
         }
-        case UGHeader.UG_SKILL_SHOW_TREE: {
+        case UGHeader.JJC_REFRESH: {
           ProtoWriter.WriteInt32(1502, dest);
           break;
         }
-        case UGHeader.UG_SKILL_PREVIEW: {
+        case UGHeader.JJC_BATTLE: {
           ProtoWriter.WriteInt32(1503, dest);
           break;
         }
-        case UGHeader.UG_SKILL_STUDY: {
+        case UGHeader.JJC_BUY_COUNT: {
           ProtoWriter.WriteInt32(1504, dest);
           break;
         }
-        case UGHeader.UG_SKILL_LEVELUP: {
+        case UGHeader.JJC_CLEAR_CD: {
           ProtoWriter.WriteInt32(1505, dest);
           break;
         }
-        case UGHeader.UG_SKILL_SET_SUCCESS: {
+        case UGHeader.JJC_SET_DEFEND: {
           ProtoWriter.WriteInt32(1506, dest);
           break;
         }
-        case UGHeader.UG_ATTR_MC_CHANGED: {
+        case UGHeader.JJC_LOG_LIST: {
           ProtoWriter.WriteInt32(1507, dest);
           break;
         }
-        case UGHeader.UG_KNAPSACK_WASH: {
+        case UGHeader.TASK_ACCEPT: {
           ProtoWriter.WriteInt32(1601, dest);
           break;
         }
-        case UGHeader.UG_KNAPSACK_PACK: {
+        case UGHeader.TASK_GIVE_UP: {
           ProtoWriter.WriteInt32(1602, dest);
           break;
         }
-        case UGHeader.UG_KNAPSACK_BARGIN_HISTORY: {
+        case UGHeader.TASK_FINISH: {
           ProtoWriter.WriteInt32(1603, dest);
           break;
         }
-        case UGHeader.UG_KNAPSACK_ORTHER_LIST: {
+        case UGHeader.TASK_DAILY_OPEN: {
           ProtoWriter.WriteInt32(1604, dest);
           break;
         }
-        case UGHeader.UG_KNAPSACK_OPEN_MAIL: {
+        case UGHeader.TASK_DAILY_REWARD: {
           ProtoWriter.WriteInt32(1605, dest);
           break;
         }
-        case UGHeader.UG_KNAPSACK_CHG: {
+        case UGHeader.TASK_DAILY_SCORE: {
           ProtoWriter.WriteInt32(1606, dest);
           break;
         }
-        case UGHeader.UG_KNAPSACK_RELIVE: {
+        case UGHeader.TASK_LIMIT_INFO: {
           ProtoWriter.WriteInt32(1607, dest);
           break;
         }
-        case UGHeader.UG_KNAPSACK_DEAD_GRID: {
+        case UGHeader.TASK_LIMIT_REWARD: {
           ProtoWriter.WriteInt32(1608, dest);
           break;
         }
-        case UGHeader.UG_KNAPSACK_GROUP_BARGIN: {
+        case UGHeader.TASK_LIMIT_CHECK: {
           ProtoWriter.WriteInt32(1609, dest);
           break;
         }
-        case UGHeader.UG_KNAPSACK_GROUP_SOULD: {
+        case UGHeader.TASK_HERO_ACCEPT: {
           ProtoWriter.WriteInt32(1610, dest);
           break;
         }
-        case UGHeader.UG_KNAPSACK_GROUP_BROADCAST: {
+        case UGHeader.TASK_HERO_GIVE_UP: {
           ProtoWriter.WriteInt32(1611, dest);
           break;
         }
-        case UGHeader.UG_KNAPSACK_ADD_BROADCAST: {
+        case UGHeader.TASK_HERO_FINISH: {
           ProtoWriter.WriteInt32(1612, dest);
           break;
         }
-        case UGHeader.UG_KNAPSACK_REMOVE_BROADCAST: {
+        case UGHeader.TASK_DRAW_DAY7: {
           ProtoWriter.WriteInt32(1613, dest);
           break;
         }
-        case UGHeader.UG_KNAPSACK_SELL_BROADCAST: {
+        case UGHeader.ACHIEVE_FINISH: {
           ProtoWriter.WriteInt32(1614, dest);
           break;
         }
-        case UGHeader.UG_KNAPSACK_PAOPAO: {
+        case UGHeader.YUANZHENG_OPEN: {
           ProtoWriter.WriteInt32(1701, dest);
           break;
         }
-        case UGHeader.UG_KNAPSACK_GET_MAIL_LIST: {
+        case UGHeader.YUANZHENG_RESET: {
           ProtoWriter.WriteInt32(1702, dest);
           break;
         }
-        case UGHeader.UG_KNAPSACK_GET_GROUP_LIST: {
+        case UGHeader.YUANZHENG_REWARD: {
           ProtoWriter.WriteInt32(1703, dest);
           break;
         }
-        case UGHeader.UG_KNAPSACK_GET_MAIL: {
+        case UGHeader.YUANZHENG_BATTLESTART: {
           ProtoWriter.WriteInt32(1704, dest);
           break;
         }
-        case UGHeader.UG_KNAPSACK_DELETE_MAIL: {
+        case UGHeader.YUANZHENG_BATTLEFINISH: {
           ProtoWriter.WriteInt32(1705, dest);
           break;
         }
-        case UGHeader.UG_GROUP_GET: {
+        case UGHeader.DRAW_BASE: {
           ProtoWriter.WriteInt32(1801, dest);
           break;
         }
-        case UGHeader.UG_GROUP_JOIN_ROOM: {
+        case UGHeader.DRAW_BUY: {
           ProtoWriter.WriteInt32(1802, dest);
           break;
         }
-        case UGHeader.UG_GROUP_CREATE: {
+        case UGHeader.RES_BUY: {
           ProtoWriter.WriteInt32(1901, dest);
           break;
         }
-        case UGHeader.UG_GROUP_LIST_LIST: {
+        case UGHeader.TOP_JJC_REAL: {
           ProtoWriter.WriteInt32(1951, dest);
           break;
         }
-        case UGHeader.UG_GROUP_LIST_ROOM: {
+        case UGHeader.TOP_JJC_DELAY: {
           ProtoWriter.WriteInt32(1952, dest);
           break;
         }
-        case UGHeader.UG_GROUP_CHG_STATE: {
+        case UGHeader.TOP_COMBAT: {
           ProtoWriter.WriteInt32(1953, dest);
           break;
         }
-        case UGHeader.UG_GROUP_LIST_MINI: {
+        case UGHeader.TOP_PVP: {
           ProtoWriter.WriteInt32(1954, dest);
           break;
         }
-        case UGHeader.UG_GROUP_PHONE: {
+        case UGHeader.TOP_UP_RANK_INFO: {
           ProtoWriter.WriteInt32(1955, dest);
           break;
         }
-        case UGHeader.UG_GROUP_JUMP_FLOOR: {
+        case UGHeader.UNION_COMBAT_RANK_INFO: {
           ProtoWriter.WriteInt32(1956, dest);
           break;
         }
-        case UGHeader.UG_FRIEND_LOOKUP: {
+        case UGHeader.LOTTERY_INFO: {
           ProtoWriter.WriteInt32(2001, dest);
           break;
         }
-        case UGHeader.UG_FRIEND_ADD: {
+        case UGHeader.LOTTERY_GOLD_FREE: {
           ProtoWriter.WriteInt32(2002, dest);
           break;
         }
-        case UGHeader.UG_FRIEND_ACCEPT: {
+        case UGHeader.LOTTERY_GOLD: {
           ProtoWriter.WriteInt32(2003, dest);
           break;
         }
-        case UGHeader.UG_FRIEND_CONSENT: {
+        case UGHeader.LOTTERY_GOLD10: {
           ProtoWriter.WriteInt32(2004, dest);
           break;
         }
-        case UGHeader.UG_FRIEND_DEL: {
+        case UGHeader.LOTTERY_DIAMOND_FREE: {
           ProtoWriter.WriteInt32(2005, dest);
           break;
         }
-        case UGHeader.UG_FRIEND_AUTO: {
+        case UGHeader.LOTTERY_DIAMOND: {
           ProtoWriter.WriteInt32(2006, dest);
           break;
         }
-        case UGHeader.UG_FRIEND_REQ: {
+        case UGHeader.LOTTERY_DIAMOND10: {
           ProtoWriter.WriteInt32(2007, dest);
           break;
         }
-        case UGHeader.UG_FRIEND_HIMSELF: {
+        case UGHeader.LOTTERY_TREASURE_CHEST: {
           ProtoWriter.WriteInt32(2008, dest);
           break;
         }
-        case UGHeader.UG_FRIEND_CHG: {
+        case UGHeader.LOTTERY_TREASURE_RUNE: {
           ProtoWriter.WriteInt32(2009, dest);
           break;
         }
-        case UGHeader.UG_FRIEND_QUICK_NOTICE: {
+        case UGHeader.LOTTERY_SUM_TREASURE: {
           ProtoWriter.WriteInt32(2010, dest);
           break;
         }
-        case UGHeader.UG_GROUP_QUOTE_BUY: {
+        case UGHeader.GUIDE_FINISH: {
           ProtoWriter.WriteInt32(2051, dest);
           break;
         }
-        case UGHeader.UG_GROUP_QUOTE_SELL: {
+        case UGHeader.SCENARIO_FINISH: {
           ProtoWriter.WriteInt32(2052, dest);
           break;
         }
-        case UGHeader.UG_HP_MP_RESULT: {
+        case UGHeader.VIP_GET_GIFT: {
           ProtoWriter.WriteInt32(2061, dest);
           break;
         }
-        case UGHeader.UG_TRAIN_UP: {
+        case UGHeader.VIP_GET_FIRST: {
           ProtoWriter.WriteInt32(2062, dest);
           break;
         }
-        case UGHeader.UG_TRAIN_TRIM: {
+        case UGHeader.GET_IMPREST_NO: {
           ProtoWriter.WriteInt32(2063, dest);
           break;
         }
-        case UGHeader.UG_PUBLIC_NOTICE_HORN: {
+        case UGHeader.SALARY_INFO: {
           ProtoWriter.WriteInt32(2101, dest);
           break;
         }
-        case UGHeader.UG_PUBLIC_NOTICE_BROADCAST: {
+        case UGHeader.SALARY_OBTAIN: {
           ProtoWriter.WriteInt32(2102, dest);
           break;
         }
-        case UGHeader.UG_ALERM_SET: {
+        case UGHeader.POWER_ADD: {
           ProtoWriter.WriteInt32(2151, dest);
           break;
         }
-        case UGHeader.UG_ALERM_LIST: {
+        case UGHeader.AC_LEVEL: {
           ProtoWriter.WriteInt32(2152, dest);
           break;
         }
-        case UGHeader.UG_ALERM_TAKE: {
+        case UGHeader.INACT_GROWTH_FUND_GAIN: {
           ProtoWriter.WriteInt32(2154, dest);
           break;
         }
-        case UGHeader.UG_ALERM_STATE_SYNC: {
+        case UGHeader.INACT_GROWTH_FUND_BUY: {
           ProtoWriter.WriteInt32(2155, dest);
           break;
         }
-        case UGHeader.UG_FUNCLIST_UPDATE: {
+        case UGHeader.CHAT_OPEN: {
           ProtoWriter.WriteInt32(2201, dest);
           break;
         }
-        case UGHeader.UG_FUNCLIST_FUNC_REMIND: {
+        case UGHeader.CHAT_CLOSE: {
           ProtoWriter.WriteInt32(2202, dest);
           break;
         }
-        case UGHeader.UG_FUNCLIST_CUSTOM_SHORTCUT: {
+        case UGHeader.CHAT_PUBLIC: {
           ProtoWriter.WriteInt32(2203, dest);
           break;
         }
-        case UGHeader.UG_FUNCLIST_CUSTOM_SHORTCUT_PREVIEW: {
+        case UGHeader.CHAT_PRIVATE: {
           ProtoWriter.WriteInt32(2204, dest);
           break;
         }
-        case UGHeader.UG_FUNCLIST_MODIYF_SHORTCUT: {
+        case UGHeader.CHAT_OTHER_INFO: {
           ProtoWriter.WriteInt32(2205, dest);
           break;
         }
-        case UGHeader.UG_FUNCLIST_DEL_SHORTCUT: {
+        case UGHeader.CHAT_UNION: {
           ProtoWriter.WriteInt32(2206, dest);
           break;
         }
-        case UGHeader.UG_GFIGHT_PK_GET_LIST: {
+        case UGHeader.FRIEND_LIST_INFO: {
           ProtoWriter.WriteInt32(2301, dest);
           break;
         }
-        case UGHeader.UG_GFIGHT_PK_FIGHT: {
+        case UGHeader.FRIEND_OPERATION: {
           ProtoWriter.WriteInt32(2302, dest);
           break;
         }
-        case UGHeader.UG_GFIGHT_PK_WIN: {
+        case UGHeader.FRIEND_SEARCH: {
           ProtoWriter.WriteInt32(2303, dest);
           break;
         }
-        case UGHeader.UG_GFIGHT_PK_HURT: {
+        case UGHeader.FRIEND_RECOMMEND: {
           ProtoWriter.WriteInt32(2304, dest);
           break;
         }
-        case UGHeader.UG_GFIGHT_RANKING_LIST: {
+        case UGHeader.FRIEND_MANA_SEND: {
           ProtoWriter.WriteInt32(2305, dest);
           break;
         }
-        case UGHeader.UG_GFIGHT_RANK: {
+        case UGHeader.FRIEND_MANA_DRAW: {
           ProtoWriter.WriteInt32(2306, dest);
           break;
         }
-        case UGHeader.UG_GFIGHT_CHALLENGE_REQUEST: {
+        case UGHeader.FRIEND_JJC_INFO: {
           ProtoWriter.WriteInt32(2307, dest);
           break;
         }
-        case UGHeader.UG_GFIGHT_CHALLENGE_START_SYNC: {
+        case UGHeader.FRIEND_BATTLE: {
           ProtoWriter.WriteInt32(2308, dest);
           break;
         }
-        case UGHeader.UG_GFIGHT_CHALLENGE_HP: {
+        case UGHeader.REDEEM_CODE_USE: {
           ProtoWriter.WriteInt32(2351, dest);
           break;
         }
-        case UGHeader.UG_EQUIP_EXPORT: {
+        case UGHeader.RUNE_BOSS_OPEN: {
           ProtoWriter.WriteInt32(2401, dest);
           break;
         }
-        case UGHeader.UG_EQUIP_IMPORT: {
+        case UGHeader.RUNE_BOSS_INFO: {
           ProtoWriter.WriteInt32(2402, dest);
           break;
         }
-        case UGHeader.UG_NON_PROFIT_BETRAY: {
+        case UGHeader.RUNE_BOSS_BATTLE: {
           ProtoWriter.WriteInt32(2403, dest);
           break;
         }
-        case UGHeader.UG_NON_PROFIT_ENEMY: {
+        case UGHeader.RUNE_BOSS_REFRESH: {
           ProtoWriter.WriteInt32(2404, dest);
           break;
         }
-        case UGHeader.UG_NON_PROFIT_FRIEND_LEVEL: {
+        case UGHeader.RUNE_BOSS_GET_REWARD: {
           ProtoWriter.WriteInt32(2405, dest);
           break;
         }
-        case UGHeader.UG_NON_PROFIT_FRIEND_LIST: {
+        case UGHeader.RUNE_BOSS_CLEAR_CD: {
           ProtoWriter.WriteInt32(2406, dest);
           break;
         }
-        case UGHeader.UG_NON_PROFIT_BEAR_SYNC: {
+        case UGHeader.RUNE_BOSS_BUY_TOKEN: {
           ProtoWriter.WriteInt32(2407, dest);
           break;
         }
-        case UGHeader.UG_TREASUREHUNT_CONDITION: {
+        case UGHeader.UNION_CREATE: {
           ProtoWriter.WriteInt32(2501, dest);
           break;
         }
-        case UGHeader.UG_TREASUREHUNT_SYNC_MAP_INFO: {
+        case UGHeader.UNION_APPLY: {
           ProtoWriter.WriteInt32(2502, dest);
           break;
         }
-        case UGHeader.UG_TREASUREHUNT_SHARE_DUNGEON: {
+        case UGHeader.UNION_APPLY_LIST: {
           ProtoWriter.WriteInt32(2503, dest);
           break;
         }
-        case UGHeader.UG_TREASUREHUNT_WEEK_END_ANSWER: {
+        case UGHeader.UNION_APPLY_HANDLE: {
           ProtoWriter.WriteInt32(2504, dest);
           break;
         }
-        case UGHeader.UG_TREASUREHUNT_HUNTINT_OK_SYNC: {
+        case UGHeader.UNION_QUIT: {
           ProtoWriter.WriteInt32(2505, dest);
           break;
         }
-        case UGHeader.UG_TREASUREHUNT_PLACE_TRAP_SYNC: {
+        case UGHeader.UNION_APPLY_CANCEL: {
           ProtoWriter.WriteInt32(2506, dest);
           break;
         }
-        case UGHeader.UG_PET_ATK_MODE_CHANGE: {
+        case UGHeader.UNION_KICK: {
           ProtoWriter.WriteInt32(2507, dest);
           break;
         }
-        case UGHeader.UG_TREASUREHUNT_HUNTING_BROADCAST: {
+        case UGHeader.UNION_APPOINT: {
           ProtoWriter.WriteInt32(2508, dest);
           break;
         }
-        case UGHeader.UG_TREASUREHUNT_REFRESH_COST: {
+        case UGHeader.UNION_SET_NOTICE: {
           ProtoWriter.WriteInt32(2509, dest);
           break;
         }
-        case UGHeader.UG_TREASUREHUNT_AREA_DATA: {
+        case UGHeader.UNION_SET_SUMMARY: {
           ProtoWriter.WriteInt32(2510, dest);
           break;
         }
-        case UGHeader.UG_TREASUREHUNT_BLESS_LABEL: {
+        case UGHeader.UNION_SET_APPLY_LIMIT: {
           ProtoWriter.WriteInt32(2511, dest);
           break;
         }
-        case UGHeader.UG_TREASUREHUNT_SEL_BLESS_LABEL: {
+        case UGHeader.UNION_DONATE: {
           ProtoWriter.WriteInt32(2512, dest);
           break;
         }
-        case UGHeader.UG_TREASUREHUNT_BUY_BLESS_LABEL: {
+        case UGHeader.UNION_DUNGEON_INFO: {
           ProtoWriter.WriteInt32(2513, dest);
           break;
         }
-        case UGHeader.UG_TREASUREHUNT_REFRESH_BLESS_LABEL: {
+        case UGHeader.UNION_DUNGEON_BATTLE_START: {
           ProtoWriter.WriteInt32(2514, dest);
           break;
         }
-        case UGHeader.UG_TREASUREHUNT_USE_BLESS_LABEL: {
+        case UGHeader.UNION_DUNGEON_BATTLE_FINISH: {
           ProtoWriter.WriteInt32(2515, dest);
           break;
         }
-        case UGHeader.UG_TREASUREHUNT_SYNC_BLESS_LABEL: {
+        case UGHeader.UNION_LIST: {
           ProtoWriter.WriteInt32(2516, dest);
           break;
         }
-        case UGHeader.UG_HAOYOUGOU_GET_CHOICE_LIST: {
+        case UGHeader.UNION_SEARCH: {
           ProtoWriter.WriteInt32(2517, dest);
           break;
         }
-        case UGHeader.UG_HAOYOUGOU_SAVE_CHOICE_LIST: {
+        case UGHeader.UNION_LOG: {
           ProtoWriter.WriteInt32(2518, dest);
           break;
         }
-        case UGHeader.UG_HAOYOUGOU_USE_CHOICE_LIST: {
+        case UGHeader.UNION_INFO: {
           ProtoWriter.WriteInt32(2519, dest);
           break;
         }
-        case UGHeader.UG_HAOYOUGOU_BUY_LIST: {
+        case UGHeader.UNION_MEMBER_LIST: {
           ProtoWriter.WriteInt32(2520, dest);
           break;
         }
-        case UGHeader.UG_HAOYOUGOU_BUY_PKG: {
+        case UGHeader.UNION_RESET: {
           ProtoWriter.WriteInt32(2521, dest);
           break;
         }
-        case UGHeader.UG_HAOYOUGOU_REMIND_BUY: {
+        case UGHeader.UNION_SHOP_UP: {
           ProtoWriter.WriteInt32(2522, dest);
           break;
         }
-        case UGHeader.UG_HAOYOUGOU_SALE_LIST: {
+        case UGHeader.UNION_DUNGEON_BATTLE_TICK: {
           ProtoWriter.WriteInt32(2523, dest);
           break;
         }
-        case UGHeader.UG_HAOYOUGOU_BUY_SALE: {
+        case UGHeader.UNION_DUNGEON_CHAPTER_INFO: {
           ProtoWriter.WriteInt32(2524, dest);
           break;
         }
-        case UGHeader.UG_HAOYOUGOU_LIMIT_BUY_LIST: {
+        case UGHeader.UNION_DRAW: {
           ProtoWriter.WriteInt32(2525, dest);
           break;
         }
-        case UGHeader.UG_HAOYOUGOU_BUY_LIMIT: {
+        case UGHeader.UNION_DAMAGE: {
           ProtoWriter.WriteInt32(2526, dest);
           break;
         }
-        case UGHeader.UG_HAOYOUGOU_ACTIVITY_SALE_LIST: {
+        case UGHeader.UNION_READY: {
           ProtoWriter.WriteInt32(2527, dest);
           break;
         }
-        case UGHeader.UG_HAOYOUGOU_ACTIVITY_BUY_SALE: {
+        case UGHeader.UNION_DUNGEON_DETAIL_INFO: {
           ProtoWriter.WriteInt32(2528, dest);
           break;
         }
-        case UGHeader.UG_WORLDBOSS_BOSS_LIST: {
+        case UGHeader.CITY_RDM_ONLINE_PLAYER: {
           ProtoWriter.WriteInt32(2701, dest);
           break;
         }
-        case UGHeader.UG_WORLDBOSS_BOSS_INFO: {
+        case UGHeader.CITY_CHANGE: {
           ProtoWriter.WriteInt32(2702, dest);
           break;
         }
-        case UGHeader.UG_WORLDBOSS_ENTER_BATTLE: {
+        case UGHeader.CITY_PLAYER_DETAIL: {
           ProtoWriter.WriteInt32(2703, dest);
           break;
         }
-        case UGHeader.UG_REVITALIZE_INFO: {
+        case UGHeader.SUMMON_ENHANCE: {
           ProtoWriter.WriteInt32(2751, dest);
           break;
         }
-        case UGHeader.UG_REVITALIZE_STEP: {
+        case UGHeader.SUMMON_IMPROVE: {
           ProtoWriter.WriteInt32(2752, dest);
           break;
         }
-        case UGHeader.UG_REVITALIZE_REWARD: {
+        case UGHeader.SUMMON_UPGRADE_STAR: {
           ProtoWriter.WriteInt32(2753, dest);
           break;
         }
-        case UGHeader.UG_REVITALIZE_SHARE: {
+        case UGHeader.SUMMON_CONVET_SOUL_STONE: {
           ProtoWriter.WriteInt32(2754, dest);
           break;
         }
-        case UGHeader.UG_REVITALIZE_BACK_COVER: {
+        case UGHeader.SUMMON_UPGRADE_SKILL: {
           ProtoWriter.WriteInt32(2755, dest);
           break;
         }
-        case UGHeader.UG_KNAPSACKEX_GETLIST: {
+        case UGHeader.PVP_MATCH: {
           ProtoWriter.WriteInt32(2801, dest);
           break;
         }
-        case UGHeader.UG_KNAPSACKEX_FREE_POOLLIST: {
+        case UGHeader.PVP_REMOVE_HERO: {
           ProtoWriter.WriteInt32(2802, dest);
           break;
         }
-        case UGHeader.UG_KNAPSACKEX_PICK_ALL: {
+        case UGHeader.PVP_SET_TEAM: {
           ProtoWriter.WriteInt32(2803, dest);
           break;
         }
-        case UGHeader.UG_KNAPSACKEX_PICK_ONE: {
+        case UGHeader.PVP_INFO: {
           ProtoWriter.WriteInt32(2804, dest);
           break;
         }
-        case UGHeader.UG_KNAPSACKEX_ORDER: {
+        case UGHeader.PVP_CANCEL: {
           ProtoWriter.WriteInt32(2805, dest);
           break;
         }
-        case UGHeader.UG_KNAPSACKEX_RESET: {
+        case UGHeader.PVP_QUIT: {
           ProtoWriter.WriteInt32(2806, dest);
           break;
         }
-        case UGHeader.UG_KNAPSACKEX_REMOVE: {
+        case UGHeader.PVP_REWARD: {
           ProtoWriter.WriteInt32(2807, dest);
           break;
         }
-        case UGHeader.UG_KNAPSACKEX_APPLY_ITEM: {
+        case UGHeader.PVP_SET_SUMMON: {
           ProtoWriter.WriteInt32(2808, dest);
           break;
         }
-        case UGHeader.UG_KNAPSACKEX_APPLY_SURE: {
+        case UGHeader.PVP_LOG_LIST: {
           ProtoWriter.WriteInt32(2809, dest);
           break;
         }
-        case UGHeader.UG_MALL_UPDATE_INFO: {
+        case UGHeader.BATTLE_CASE_SKILL: {
           ProtoWriter.WriteInt32(2851, dest);
           break;
         }
-        case UGHeader.UG_MALL_BUY: {
+        case UGHeader.BATTLE_CLIENT_PLAY_FINISH: {
           ProtoWriter.WriteInt32(2852, dest);
           break;
         }
-        case UGHeader.UG_MALL_BUY_SUCCESS_RE: {
+        case UGHeader.BATTLE_EXIT: {
           ProtoWriter.WriteInt32(2853, dest);
           break;
         }
-        case UGHeader.UG_MALL_POINT_UPDATE: {
+        case UGHeader.BATTLE_START_TEST: {
           ProtoWriter.WriteInt32(2854, dest);
           break;
         }
-        case UGHeader.UG_MALL_EXCHANGE: {
+        case UGHeader.BATTLE_SUMMON_CALL: {
           ProtoWriter.WriteInt32(2855, dest);
           break;
         }
-        case UGHeader.NEWS_LIST: {
+        case UGHeader.PLAYER_WORD_SET: {
           ProtoWriter.WriteInt32(2951, dest);
           break;
         }
-        case UGHeader.GET_NEWS: {
+        case UGHeader.PLAYER_INFO: {
           ProtoWriter.WriteInt32(2952, dest);
           break;
         }
-        case UGHeader.DELETE_NEWS: {
+        case UGHeader.PLAYER_CHANGE_NAME: {
           ProtoWriter.WriteInt32(2953, dest);
           break;
         }
-        case UGHeader.UG_DUNGEON_REMAIN_SWEEPS: {
+        case UGHeader.OPACT_CUMULATIVE_TOP_UP: {
           ProtoWriter.WriteInt32(3001, dest);
           break;
         }
-        case UGHeader.UG_DUNGEON_SWEEP: {
+        case UGHeader.OPACT_CUMULATIVE_COMSUME: {
           ProtoWriter.WriteInt32(3002, dest);
           break;
         }
-        case UGHeader.UG_DUNGEON_SWEEP_RESULT: {
+        case UGHeader.OPACT_CONTINUE_TOP_UP: {
           ProtoWriter.WriteInt32(3003, dest);
           break;
         }
-        case UGHeader.UG_DUNGEON_RESET_SWEEP: {
+        case UGHeader.OPACT_SLOT_MACHINE: {
           ProtoWriter.WriteInt32(3004, dest);
           break;
         }
-        case UGHeader.UG_DUNGEON_REFRESH_SWEEP: {
+        case UGHeader.OPACT_DRAW_TOP_UP_RANK: {
           ProtoWriter.WriteInt32(3005, dest);
           break;
         }
-        case UGHeader.UG_DUNGEON_FINISH_SWEEP: {
+        case UGHeader.OPACT_DRAW_REWARD: {
           ProtoWriter.WriteInt32(3006, dest);
           break;
         }
-        case UGHeader.UG_DUNGEON_SWEEP_DATA: {
+        case UGHeader.OPACT_OPEN: {
           ProtoWriter.WriteInt32(3007, dest);
           break;
         }
-        case UGHeader.UG_GHOST_EXP: {
+        case UGHeader.CASUAL_CIRCLE_START: {
           ProtoWriter.WriteInt32(3301, dest);
           break;
         }
-        case UGHeader.UG_GHOST_STOP: {
+        case UGHeader.CASUAL_CIRCLE_FINISH: {
           ProtoWriter.WriteInt32(3302, dest);
           break;
         }
-        case UGHeader.UG_GHOST_START: {
+        case UGHeader.CASUAL_INFO: {
           ProtoWriter.WriteInt32(3303, dest);
           break;
         }
-        case UGHeader.UG_GHOST_SKILL: {
+        case UGHeader.CASUAL_JUMP_START: {
           ProtoWriter.WriteInt32(3304, dest);
           break;
         }
-        case UGHeader.UG_GHOST_SET_SKILL: {
+        case UGHeader.CASUAL_JUMP_FINISH: {
           ProtoWriter.WriteInt32(3305, dest);
           break;
         }
-        case UGHeader.UG_NPCSHOP_SYNC: {
+        case UGHeader.PLAYER_MINE_INFO: {
           ProtoWriter.WriteInt32(3351, dest);
           break;
         }
-        case UGHeader.UG_NPCSHOP_BUY: {
+        case UGHeader.MINE_INFO: {
           ProtoWriter.WriteInt32(3352, dest);
           break;
         }
-        case UGHeader.UG_NPCSHOP_BUY_SALE: {
+        case UGHeader.MINE_DETAIL_INFO: {
           ProtoWriter.WriteInt32(3353, dest);
           break;
         }
-        case UGHeader.UG_NPCSHOP_SET_KEY: {
+        case UGHeader.MINE_BATTLE: {
           ProtoWriter.WriteInt32(3354, dest);
           break;
         }
-        case UGHeader.UG_NPCSHOP_SEL_BARGIN: {
+        case UGHeader.MINE_SET_DEFEND: {
           ProtoWriter.WriteInt32(3355, dest);
           break;
         }
-        case UGHeader.UG_NPCSHOP_GROUP_SALE: {
+        case UGHeader.MINE_GIVE_UP: {
           ProtoWriter.WriteInt32(3356, dest);
           break;
         }
-        case UGHeader.UG_NPCSHOP_RECOMMEND_ITEM: {
+        case UGHeader.PLAYER_MINE_LOG: {
           ProtoWriter.WriteInt32(3357, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_REWARD: {
+        case UGHeader.STC_REPEAT_LOGIN: {
           ProtoWriter.WriteInt32(5001, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_TAKE_AWARD: {
+        case UGHeader.STC_PLAYER_RESOURCE: {
           ProtoWriter.WriteInt32(5002, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_POINT_GET: {
+        case UGHeader.STC_PLAYER_PROPERTY: {
           ProtoWriter.WriteInt32(5003, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_POINT_AWARD_RE: {
+        case UGHeader.STC_PLAYER_TARGET: {
           ProtoWriter.WriteInt32(5004, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_POINT_HIS: {
+        case UGHeader.STC_PLAYER_ITEM: {
           ProtoWriter.WriteInt32(5005, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_DEGREE_GET: {
+        case UGHeader.STC_PLAYER_DEBRIS: {
           ProtoWriter.WriteInt32(5006, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_DEGREE_AWARD: {
+        case UGHeader.STC_PLAYER_HERO: {
           ProtoWriter.WriteInt32(5007, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_ACTIVE: {
+        case UGHeader.STC_PLAYER_DUNGEON: {
           ProtoWriter.WriteInt32(5008, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_ACTIVE_SYNC: {
+        case UGHeader.STC_PLAYER_SIGN: {
           ProtoWriter.WriteInt32(5009, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_TRACE_ADD: {
+        case UGHeader.STC_PLAYER_TASK_LIST: {
           ProtoWriter.WriteInt32(5010, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_COMPLETE: {
+        case UGHeader.STC_PLAYER_TASK_ACCEPT: {
           ProtoWriter.WriteInt32(5011, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_COMPLETE_SYNC: {
+        case UGHeader.STC_PLAYER_TASK_FINISH: {
           ProtoWriter.WriteInt32(5012, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_TITLE_ACTIVE: {
+        case UGHeader.STC_PLAYER_TASK_PROC: {
           ProtoWriter.WriteInt32(5013, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_TITLE_INVALIE: {
+        case UGHeader.STC_PLAYER_HERO_GET: {
           ProtoWriter.WriteInt32(5014, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_TITLE_AWARD: {
+        case UGHeader.STC_PLAYER_ITEM_GET: {
           ProtoWriter.WriteInt32(5015, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_TITLE_BACK_COVER: {
+        case UGHeader.STC_PLAYER_HERO_EXP: {
           ProtoWriter.WriteInt32(5016, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_TITLE_HISTORY: {
+        case UGHeader.STC_PLAYER_ACTION: {
           ProtoWriter.WriteInt32(5017, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_CONDITION_GET: {
+        case UGHeader.STC_PLAYER_NEW_LETT: {
           ProtoWriter.WriteInt32(5018, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_CONDITION_AWARD: {
+        case UGHeader.STC_PLAYER_JJC_DEFEND: {
           ProtoWriter.WriteInt32(5019, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_SINGLE_POINT_GET: {
+        case UGHeader.STC_PLAYER_GUIDE_FINISH: {
           ProtoWriter.WriteInt32(5020, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_SINGLE_POINT_AWARD: {
+        case UGHeader.STC_PLAYER_SHOP_CONFIG: {
           ProtoWriter.WriteInt32(5021, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_SINGLE_POINT_RANKING: {
+        case UGHeader.STC_PLAYER_SHOP_SHOWING: {
           ProtoWriter.WriteInt32(5022, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_TITLE_RANKING: {
+        case UGHeader.STC_PLAYER_IMPREST: {
           ProtoWriter.WriteInt32(5024, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_DEGREE_RANKING: {
+        case UGHeader.STC_PLAYER_LOGINVO: {
           ProtoWriter.WriteInt32(5025, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_COLLECT_ONE_SHOW: {
+        case UGHeader.STC_PLAYER_SCENARIOVO: {
           ProtoWriter.WriteInt32(5026, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_COLLECT_STEP_REWARD: {
+        case UGHeader.STC_PLAYER_TASK_DAILY_PROC: {
           ProtoWriter.WriteInt32(5027, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_COLLECT_WEEK_REWARD_COUNT: {
+        case UGHeader.STC_PLAYER_SALARY: {
           ProtoWriter.WriteInt32(5028, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_COLLECT_WEEK_REWARD_GET: {
+        case UGHeader.STC_PLAYER_CHAT: {
           ProtoWriter.WriteInt32(5029, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_COLLECT_RESTART_SYNC: {
+        case UGHeader.STC_PLAYER_FRIEND_REMOVE: {
           ProtoWriter.WriteInt32(5030, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_COLLECT_COMPLETE_SYNC: {
+        case UGHeader.STC_PLAYER_RUNE_GET: {
           ProtoWriter.WriteInt32(5031, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_COLLECT_PROGRESS_SYNC: {
+        case UGHeader.STC_PLAYER_RUNE_EXP: {
           ProtoWriter.WriteInt32(5032, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_STATISTICS_STEP_RECORD_SAVE: {
+        case UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST: {
           ProtoWriter.WriteInt32(5033, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_STATISTICS_OTHER_DATA: {
+        case UGHeader.STC_PLAYER_RUNE: {
           ProtoWriter.WriteInt32(5034, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_ROLE_CHECK: {
+        case UGHeader.STC_PLAYER_FRIEND_MANA_SEND: {
           ProtoWriter.WriteInt32(5035, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_OTHER_DATA: {
+        case UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER: {
           ProtoWriter.WriteInt32(5036, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_SETTING: {
+        case UGHeader.STC_PLAYER_RUNE_BOSS_HELP: {
           ProtoWriter.WriteInt32(5037, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_SINGLE_SERVER_ROLE: {
+        case UGHeader.STC_PLAYER_DUNGEON_REWARD: {
           ProtoWriter.WriteInt32(5038, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_CONSUME_BIND_RMB_COUNT: {
+        case UGHeader.STC_PLAYER_TASK_LIMITED: {
           ProtoWriter.WriteInt32(5039, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_TREASUREHUNT_USE_BLESS_LABEL_COUNT: {
+        case UGHeader.STC_PLAYER_ENTER_UNION: {
           ProtoWriter.WriteInt32(5040, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_SHARE_COUNT_UPDATE: {
+        case UGHeader.STC_PLAYER_GET_SUMMON: {
           ProtoWriter.WriteInt32(5041, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_PAY_DATA_UPDATE: {
+        case UGHeader.STC_PLAYER_GET_HERO: {
           ProtoWriter.WriteInt32(5042, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_CUSTOMIZE_TITLE: {
+        case UGHeader.STC_PLAYER_TASK_HERO: {
           ProtoWriter.WriteInt32(5043, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_REFORGE_COIL_COUNT_UPDATE: {
+        case UGHeader.STC_PLAYER_TASK_HERO_FINISH: {
           ProtoWriter.WriteInt32(5044, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_PET_MOUNT_STRENGTHEN_UPDATE: {
+        case UGHeader.STC_PLAYER_SUMMON_LIST: {
           ProtoWriter.WriteInt32(5045, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_HONOR_UPDATE: {
+        case UGHeader.STC_PLAYER_ACTIVITY: {
           ProtoWriter.WriteInt32(5046, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_SHADOW_UPDATE: {
+        case UGHeader.STC_UNION_NEW_LOG: {
           ProtoWriter.WriteInt32(5047, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_GALA_ACTIVE_LEVEL_UPDATE: {
+        case UGHeader.STC_PVP_MATCH: {
           ProtoWriter.WriteInt32(5048, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_JOIN_ARENA: {
+        case UGHeader.STC_PVP_REMOVE: {
           ProtoWriter.WriteInt32(5049, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_ARENA_RANK_UPDATE: {
+        case UGHeader.STC_PVP_SETTEAM: {
           ProtoWriter.WriteInt32(5050, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_SKILL_STRENGTHEN_OR_COIL: {
+        case UGHeader.STC_PVP_SET_START: {
           ProtoWriter.WriteInt32(5051, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_SUB_WASH_COUNT_UPDATE: {
+        case UGHeader.STC_PVP_OVER: {
           ProtoWriter.WriteInt32(5052, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_SOUL_UPDATE: {
+        case UGHeader.STC_PVP_TIMEOUT: {
           ProtoWriter.WriteInt32(5053, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_MAX_GEM_LEVEL_UPDATE: {
+        case UGHeader.STC_PLAYER_HONOR: {
           ProtoWriter.WriteInt32(5054, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_TITLE_DATA: {
+        case UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP: {
           ProtoWriter.WriteInt32(5055, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_QUOTE_MIN_PRICE_UPDATE: {
+        case UGHeader.STC_GAME_OPACT_INFO: {
           ProtoWriter.WriteInt32(5056, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_MAX_GROW_RATE_UPDATE: {
+        case UGHeader.STC_PLAYER_KICK_UNION: {
           ProtoWriter.WriteInt32(5057, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_MAX_GRID_COUNT_UPDATE: {
+        case UGHeader.STC_PLAYER_TASK_DAY7: {
           ProtoWriter.WriteInt32(5058, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_GUILD_WALK_UPDATE: {
+        case UGHeader.STC_PLAYER_MINE_MISS: {
           ProtoWriter.WriteInt32(5059, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_PET_SPIRIT_CARD_COUNT_UPDATE: {
+        case UGHeader.STC_PLAYER_ACHIEVE: {
           ProtoWriter.WriteInt32(5060, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_ADD_ACTIVE_DEGREE: {
+        case UGHeader.STC_BATTLE_ACTION: {
           ProtoWriter.WriteInt32(5100, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_COLLECT_ONE_REWARD: {
+        case UGHeader.STC_BATTLE_START: {
           ProtoWriter.WriteInt32(5101, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_COLLECT_TAKE_REWARD: {
+        case UGHeader.STC_BATTLE_END: {
           ProtoWriter.WriteInt32(5102, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_SELECT_COLLECT_COMPLETE_SYNC: {
+        case UGHeader.STC_JJC_BATTLE_RESULT: {
           ProtoWriter.WriteInt32(5103, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_COLLECT_INIT_LIST: {
+        case UGHeader.STC_GAME_BROADCAST: {
           ProtoWriter.WriteInt32(5104, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_COLLECT_OPEN_NEW: {
+        case UGHeader.STC_SYSTEM_BROADCAST: {
           ProtoWriter.WriteInt32(5105, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_COLLECT_ONE_SHOW_SYNC: {
+        case UGHeader.STC_PLAYER_IMPREST_NO: {
           ProtoWriter.WriteInt32(5106, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_LOAD_DATA: {
+        case UGHeader.STC_PLAYER_OPACT_FUNC_PROC: {
           ProtoWriter.WriteInt32(5107, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_STATISTICS_COLLECTION: {
+        case UGHeader.STC_PLAYER_OPACT_DRAW_COUNT: {
           ProtoWriter.WriteInt32(5108, dest);
           break;
         }
-        case UGHeader.UG_ACHIEVE_SAVE_DATA: {
+        case UGHeader.STC_OPACT_INFO: {
           ProtoWriter.WriteInt32(5109, dest);
           break;
         }
-        case UGHeader.UG_VIP_GET: {
+        case UGHeader.GM_TASK_ACCEPT: {
           ProtoWriter.WriteInt32(7001, dest);
           break;
         }
-        case UGHeader.UG_VIP_UPDATE: {
+        case UGHeader.GM_TASK_FINISH: {
           ProtoWriter.WriteInt32(7002, dest);
           break;
         }
-        case UGHeader.UG_VIP_SUBMIT: {
+        case UGHeader.GM_TASK_FINISH_ALL_SYSTEM: {
           ProtoWriter.WriteInt32(7003, dest);
           break;
         }
-        case UGHeader.UG_ACTIVITY_INIT: {
+        case UGHeader.STC_SERVER_STOP: {
           ProtoWriter.WriteInt32(9001, dest);
           break;
         }

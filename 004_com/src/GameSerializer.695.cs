@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 /// Hand-written serializer that plugs into protobuf-net through TypeModel and writes request
 /// messages straight to a ProtoWriter.
 /// </summary>
-public sealed class GameSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Writes field 1 (header), then field 2 (uid), then any retained extension data. A field that

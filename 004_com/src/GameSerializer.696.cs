@@ -38,1068 +38,1068 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
 					// membership check on the raw value.
 					switch((global::com.tortemex.game.protocol.game.UGHeader)headerValue)
 					{
-						case global::com.tortemex.game.protocol.game.UGHeader.AuReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.AuReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.AuRespond:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.AuRespond;
+						case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.AuLogoutReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.AuLogoutReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.AuLogout:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.AuLogout;
+						case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.AuLogin:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.AuLogin;
+						case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.AuCreateRoleListReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.AuCreateRoleListReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.AuECreatedRoleList:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.AuECreatedRoleList;
+						case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.AuJoinRoleListReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.AuJoinRoleListReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.AuJoinRoleList:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.AuJoinRoleList;
+						case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.AuCreateRoleReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.AuCreateRoleReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.AuECreateRole:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.AuECreateRole;
+						case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.AuServiceListReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.AuServiceListReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_END:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_END;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.AuServiceList:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.AuServiceList;
+						case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.AuGatewayReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.AuGatewayReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.AuValidateTokenReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.AuValidateTokenReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.AuValidateTokenResult:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.AuValidateTokenResult;
+						case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.ReqLogin:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.ReqLogin;
+						case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.RespondLogin:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.RespondLogin;
+						case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.ReqLogout:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.ReqLogout;
+						case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.NtfElsewhereLogined:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.NtfElsewhereLogined;
+						case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.NtfLogout:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.NtfLogout;
+						case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.NtfCharKick:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.NtfCharKick;
+						case global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.NtfSLLoginToCenter:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.NtfSLLoginToCenter;
+						case global::com.tortemex.game.protocol.game.UGHeader.ITEM_SELL:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.ITEM_SELL;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.NtfSLLoginSuccess:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.NtfSLLoginSuccess;
+						case global::com.tortemex.game.protocol.game.UGHeader.ITEM_USE:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.ITEM_USE;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.NtfSLLoginFaild:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.NtfSLLoginFaild;
+						case global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneReqLogin:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneReqLogin;
+						case global::com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneRespondLogin:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneRespondLogin;
+						case global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneTriggerMove:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneTriggerMove;
+						case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneFaceTo:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneFaceTo;
+						case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneStopMove:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneStopMove;
+						case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneMove:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneMove;
+						case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneAppeared:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneAppeared;
+						case global::com.tortemex.game.protocol.game.UGHeader.HERO_CREATE:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.HERO_CREATE;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneAppearedOver:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneAppearedOver;
+						case global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneDisappear:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneDisappear;
+						case global::com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneAt:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneAt;
+						case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneInfo:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneInfo;
+						case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneTransport:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneTransport;
+						case global::com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneCStanding:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneCStanding;
+						case global::com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneCRun:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneCRun;
+						case global::com.tortemex.game.protocol.game.UGHeader.SHOP_BUY:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SHOP_BUY;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneCWalk:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneCWalk;
+						case global::com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneCAttacked:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneCAttacked;
+						case global::com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneCDead:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneCDead;
+						case global::com.tortemex.game.protocol.game.UGHeader.LETT_READ:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.LETT_READ;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneCMinion:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneCMinion;
+						case global::com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneCBuilding:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneCBuilding;
+						case global::com.tortemex.game.protocol.game.UGHeader.JJC_OPEN:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.JJC_OPEN;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneCPartner:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneCPartner;
+						case global::com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneCHpMaxChanged:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneCHpMaxChanged;
+						case global::com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneCMpMaxChanged:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneCMpMaxChanged;
+						case global::com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneCSpMaxChanged:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneCSpMaxChanged;
+						case global::com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneCRefreshProperty:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneCRefreshProperty;
+						case global::com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneCRefreshAbility:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneCRefreshAbility;
+						case global::com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneNameChanged:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneNameChanged;
+						case global::com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneActionReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneActionReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneActionNtf:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneActionNtf;
+						case global::com.tortemex.game.protocol.game.UGHeader.TASK_FINISH:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.TASK_FINISH;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.ScenePartnerDataChanged:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.ScenePartnerDataChanged;
+						case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneActionList:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneActionList;
+						case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneStateList:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneStateList;
+						case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneStateChanged:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneStateChanged;
+						case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneReviveReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneReviveReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneRevive:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneRevive;
+						case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneSkillReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneSkillReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneSkillNtf:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneSkillNtf;
+						case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneAttack:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneAttack;
+						case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneHpChanged:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneHpChanged;
+						case global::com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneMpChanged:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneMpChanged;
+						case global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneSpChanged:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneSpChanged;
+						case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneArrivedEx:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneArrivedEx;
+						case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneStateDissolved:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneStateDissolved;
+						case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneEvent:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneEvent;
+						case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneLocateEvent:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneLocateEvent;
+						case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneTalkMonolog:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneTalkMonolog;
+						case global::com.tortemex.game.protocol.game.UGHeader.DRAW_BASE:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.DRAW_BASE;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneSlideScreenDone:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneSlideScreenDone;
+						case global::com.tortemex.game.protocol.game.UGHeader.DRAW_BUY:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.DRAW_BUY;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneStartPlayerStory:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneStartPlayerStory;
+						case global::com.tortemex.game.protocol.game.UGHeader.RES_BUY:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.RES_BUY;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneTriggerArea:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneTriggerArea;
+						case global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneTriggerExit:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneTriggerExit;
+						case global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneHaveBonus:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneHaveBonus;
+						case global::com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneGainBonusReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneGainBonusReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.TOP_PVP:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.TOP_PVP;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneGainBonus:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneGainBonus;
+						case global::com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneWeatherChange:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneWeatherChange;
+						case global::com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneNotifyPlot:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneNotifyPlot;
+						case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneObjectTargetInfoGs:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneObjectTargetInfoGs;
+						case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneCampTributeReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneCampTributeReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneCampTributeNtf:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneCampTributeNtf;
+						case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneSkillBreakNtf:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneSkillBreakNtf;
+						case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneNpcActionCountReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneNpcActionCountReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneNpcActionCountChange:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneNpcActionCountChange;
+						case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneBuildActionCountReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneBuildActionCountReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneBuildActionCountChange:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneBuildActionCountChange;
+						case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneNpcLifeChnageReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneNpcLifeChnageReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneNpcLifeChnageResp:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneNpcLifeChnageResp;
+						case global::com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.ScenePartnerBoothCountReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.ScenePartnerBoothCountReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.ScenePartnerBoothCountResp:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.ScenePartnerBoothCountResp;
+						case global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneReqOpenBuildEffect:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneReqOpenBuildEffect;
+						case global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneOpenBuildEffect:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneOpenBuildEffect;
+						case global::com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneBuildingSetting:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneBuildingSetting;
+						case global::com.tortemex.game.protocol.game.UGHeader.SALARY_INFO:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SALARY_INFO;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneBuildingSettingResp:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneBuildingSettingResp;
+						case global::com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneCFurnitureInfo:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneCFurnitureInfo;
+						case global::com.tortemex.game.protocol.game.UGHeader.POWER_ADD:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.POWER_ADD;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneCFurnitureActionReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneCFurnitureActionReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.AC_LEVEL:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.AC_LEVEL;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneCFurnitureActionNtf:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneCFurnitureActionNtf;
+						case global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneCFurnitureRestoreNtf:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneCFurnitureRestoreNtf;
+						case global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneGainStaticAwardReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneGainStaticAwardReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneGainStaticAward:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneGainStaticAward;
+						case global::com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneGainDynamicAwardReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneGainDynamicAwardReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneGainDynamicAward:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneGainDynamicAward;
+						case global::com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneTryActivateTask:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneTryActivateTask;
+						case global::com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneTaskCheckReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneTaskCheckReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.CHAT_UNION:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.CHAT_UNION;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneTaskCheckResp:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneTaskCheckResp;
+						case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneEnterMasterSchoweDisciple:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneEnterMasterSchoweDisciple;
+						case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneQuitMasterSchoweDisciple:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneQuitMasterSchoweDisciple;
+						case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneCheckEnterMasterSchoweDiscipleReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneCheckEnterMasterSchoweDiscipleReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneCheckEnterMasterSchoweDiscipleResp:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneCheckEnterMasterSchoweDiscipleResp;
+						case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneCampInvitationReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneCampInvitationReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneCampInvitationResp:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneCampInvitationResp;
+						case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneCampInvitationNtf:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneCampInvitationNtf;
+						case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneCampInvitationDealReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneCampInvitationDealReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneCampInvitationDealResp:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneCampInvitationDealResp;
+						case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneChangeCampNotify:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneChangeCampNotify;
+						case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneBuildInfoListReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneBuildInfoListReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneBuildInfoListResp:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneBuildInfoListResp;
+						case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneBuildInfoChange:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneBuildInfoChange;
+						case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneReqOpenSchoolFree:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneReqOpenSchoolFree;
+						case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.SceneOpenSchoolFree:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SceneOpenSchoolFree;
+						case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.ReqVipLogin:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.ReqVipLogin;
+						case global::com.tortemex.game.protocol.game.UGHeader.UNION_CREATE:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_CREATE;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.RespondVipLogin:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.RespondVipLogin;
+						case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.ReqVipLogout:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.ReqVipLogout;
+						case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.NtfRoleVipLogout:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.NtfRoleVipLogout;
+						case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.NtfElsewhereVipLogined:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.NtfElsewhereVipLogined;
+						case global::com.tortemex.game.protocol.game.UGHeader.UNION_QUIT:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_QUIT;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.NtfVipCharKick:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.NtfVipCharKick;
+						case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.NtfSLVipLoginToCenter:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.NtfSLVipLoginToCenter;
+						case global::com.tortemex.game.protocol.game.UGHeader.UNION_KICK:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_KICK;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.NtfSLVipLoginSuccess:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.NtfSLVipLoginSuccess;
+						case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.NtfSLVipLoginFaild:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.NtfSLVipLoginFaild;
+						case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.VipSceneReqLogin:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.VipSceneReqLogin;
+						case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.VipSceneRespondLogin:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.VipSceneRespondLogin;
+						case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.VipSceneTriggerMove:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.VipSceneTriggerMove;
+						case global::com.tortemex.game.protocol.game.UGHeader.UNION_DONATE:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_DONATE;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.VipSceneFaceTo:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.VipSceneFaceTo;
+						case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.VipSceneStopMove:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.VipSceneStopMove;
+						case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.VipSceneMove:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.VipSceneMove;
+						case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.VipSceneAppeared:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.VipSceneAppeared;
+						case global::com.tortemex.game.protocol.game.UGHeader.UNION_LIST:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_LIST;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.VipSceneAppearedOver:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.VipSceneAppearedOver;
+						case global::com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.VipSceneDisappear:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.VipSceneDisappear;
+						case global::com.tortemex.game.protocol.game.UGHeader.UNION_LOG:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_LOG;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.VipSceneAt:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.VipSceneAt;
+						case global::com.tortemex.game.protocol.game.UGHeader.UNION_INFO:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_INFO;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.VipSceneInfo:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.VipSceneInfo;
+						case global::com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.VipSceneTransport:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.VipSceneTransport;
+						case global::com.tortemex.game.protocol.game.UGHeader.UNION_RESET:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_RESET;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.VipSceneCStanding:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.VipSceneCStanding;
+						case global::com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.VipSceneCRun:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.VipSceneCRun;
+						case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.VipSceneCWalk:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.VipSceneCWalk;
+						case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.VipSceneCAttacked:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.VipSceneCAttacked;
+						case global::com.tortemex.game.protocol.game.UGHeader.UNION_DRAW:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_DRAW;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.VipSceneCDead:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.VipSceneCDead;
+						case global::com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.VipSceneCMinion:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.VipSceneCMinion;
+						case global::com.tortemex.game.protocol.game.UGHeader.UNION_READY:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_READY;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.VipSceneCBuilding:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.VipSceneCBuilding;
+						case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.VipSceneCPartner:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.VipSceneCPartner;
+						case global::com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.VipSceneCHpMaxChanged:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.VipSceneCHpMaxChanged;
+						case global::com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.VipSceneCMpMaxChanged:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.VipSceneCMpMaxChanged;
+						case global::com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.VipSceneCSpMaxChanged:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.VipSceneCSpMaxChanged;
+						case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.VipSceneCRefreshProperty:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.VipSceneCRefreshProperty;
+						case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.VipSceneCRefreshAbility:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.VipSceneCRefreshAbility;
+						case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.VipSceneNameChanged:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.VipSceneNameChanged;
+						case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.VipSceneActionReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.VipSceneActionReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.VipSceneActionNtf:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.VipSceneActionNtf;
+						case global::com.tortemex.game.protocol.game.UGHeader.PVP_MATCH:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.PVP_MATCH;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.VipScenePartnerDataChanged:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.VipScenePartnerDataChanged;
+						case global::com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.VipSceneActionList:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.VipSceneActionList;
+						case global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.VipSceneStateList:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.VipSceneStateList;
+						case global::com.tortemex.game.protocol.game.UGHeader.PVP_INFO:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.PVP_INFO;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.VipSceneStateChanged:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.VipSceneStateChanged;
+						case global::com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.VipSceneReviveReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.VipSceneReviveReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.PVP_QUIT:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.PVP_QUIT;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.VipSceneRevive:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.VipSceneRevive;
+						case global::com.tortemex.game.protocol.game.UGHeader.PVP_REWARD:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.PVP_REWARD;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.VipSceneSkillReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.VipSceneSkillReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.VipSceneSkillNtf:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.VipSceneSkillNtf;
+						case global::com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.VipSceneAttack:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.VipSceneAttack;
+						case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.VipSceneHpChanged:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.VipSceneHpChanged;
+						case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.VipSceneMpChanged:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.VipSceneMpChanged;
+						case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.VipSceneSpChanged:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.VipSceneSpChanged;
+						case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.VipSceneArrivedEx:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.VipSceneArrivedEx;
+						case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.VipSceneStateDissolved:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.VipSceneStateDissolved;
+						case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.VipSceneObjectTargetInfoGs:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.VipSceneObjectTargetInfoGs;
+						case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.VipSceneSkillBreakNtf:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.VipSceneSkillBreakNtf;
+						case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME;
 							break;
 
-						case global::com.tortemex.game.protocol.game.UGHeader.VipSceneChangeCampNotify:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.VipSceneChangeCampNotify;
+						case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.PCRespondLogin:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.PCRespondLogin;
+						case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.PCRespondLogout:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.PCRespondLogout;
+						case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.PCRespondReady:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.PCRespondReady;
+						case global::com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.ContractPaintingReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.ContractPaintingReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.ContractPaintingResp:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.ContractPaintingResp;
+						case global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.ReturnCitFb:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.ReturnCitFb;
+						case global::com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.ReEnterCurFb:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.ReEnterCurFb;
+						case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.DiscussionInfoListReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.DiscussionInfoListReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.DiscussionInfo:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.DiscussionInfo;
+						case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.DiscussionStateNtf:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.DiscussionStateNtf;
+						case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.ChatSetDiscussionContentReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.ChatSetDiscussionContentReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.ChatSetDiscussionContentNtf:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.ChatSetDiscussionContentNtf;
+						case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.ChatBarrageReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.ChatBarrageReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.MINE_INFO:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.MINE_INFO;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.ChatBarrageNtf:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.ChatBarrageNtf;
+						case global::com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.ChatQueryUserIDReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.ChatQueryUserIDReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.ChatAlterBroadcastReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.ChatAlterBroadcastReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.ChatAlterBroadcastNtf:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.ChatAlterBroadcastNtf;
+						case global::com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.ChatOpenDisableAlterNtf:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.ChatOpenDisableAlterNtf;
+						case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.ChatAreaBarrageReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.ChatAreaBarrageReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.ChatAreaBarrageNtf:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.ChatAreaBarrageNtf;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.ChatPrivateReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.ChatPrivateReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.ChatPrivateNtf:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.ChatPrivateNtf;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.ChatDsInfError:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.ChatDsInfError;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.ChatPrivateDsReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.ChatPrivateDsReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.ChatPrivateDsNtf:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.ChatPrivateDsNtf;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.ChatStealthyPrivateReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.ChatStealthyPrivateReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.ChatStealthyPrivateNtf:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.ChatStealthyPrivateNtf;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.ChatStealthyPrivateDsReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.ChatStealthyPrivateDsReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.ChatStealthyPrivateDsNtf:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.ChatStealthyPrivateDsNtf;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.ChatSetTipReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.ChatSetTipReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.ChatSetTipNtf:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.ChatSetTipNtf;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.ChatGroupReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.ChatGroupReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.ChatGroupNtf:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.ChatGroupNtf;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.ChatTeamReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.ChatTeamReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.ChatTeamNtf:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.ChatTeamNtf;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.ChatUnionReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.ChatUnionReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.ChatUnionNtf:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.ChatUnionNtf;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.ChatGroupWelcomeNtf:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.ChatGroupWelcomeNtf;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.ChatTipNtf:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.ChatTipNtf;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.ChatContentFilterReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.ChatContentFilterReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.ChatContentFilterNtf:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.ChatContentFilterNtf;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.ChatIDRedirect:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.ChatIDRedirect;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.ChatGmForbitInfoListReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.ChatGmForbitInfoListReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.ChatGmForbitInfoReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.ChatGmForbitInfoReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.ChatGmChatNtf:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.ChatGmChatNtf;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.CsftUnionApplyListReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.CsftUnionApplyListReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.CsftUnionApplyListResp:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.CsftUnionApplyListResp;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.CsftUnionInfoSync:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.CsftUnionInfoSync;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.CsftUnionSummarySync:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.CsftUnionSummarySync;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.CsftUnionApplyNotifyUpdateApplyList:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.CsftUnionApplyNotifyUpdateApplyList;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.CsftUnionEventSync:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.CsftUnionEventSync;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.CsftUnionMemberExceptionNotify:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.CsftUnionMemberExceptionNotify;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.CredftUnionDismissTimeSync:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.CredftUnionDismissTimeSync;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.CredftUnionChange:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.CredftUnionChange;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.CsftPrayGoddessReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.CsftPrayGoddessReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.CsftPrayGoddessResp:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.CsftPrayGoddessResp;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.CsftUpdateGoddessPraySyncReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.CsftUpdateGoddessPraySyncReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.CsftUpdateGoddessPraySyncResp:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.CsftUpdateGoddessPraySyncResp;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.CsftUpdateUnionLabelReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.CsftUpdateUnionLabelReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.CsftUpdateUnionLabelNotify:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.CsftUpdateUnionLabelNotify;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.MailNewMailNotify:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.MailNewMailNotify;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.MailListReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.MailListReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.MailListResp:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.MailListResp;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.MailMailDetailReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.MailMailDetailReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.MailMailDetailResp:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.MailMailDetailResp;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.MailFetchItemReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.MailFetchItemReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.MailDelMailReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.MailDelMailReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.MailError:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.MailError;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.AuctionListUpdateNtf:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.AuctionListUpdateNtf;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.AuctionListReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.AuctionListReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.AuctionListResp:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.AuctionListResp;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.AuctionShareScreenReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.AuctionShareScreenReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.AuctionShareScreenNtf:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.AuctionShareScreenNtf;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.AuctionMethodReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.AuctionMethodReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.AuctionMethodNtf:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.AuctionMethodNtf;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.AuctionFetchGoodsReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.AuctionFetchGoodsReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.AuctionFetchGoodsError:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.AuctionFetchGoodsError;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.FriendUpdateOpNtf:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.FriendUpdateOpNtf;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.FriendDetailInfoResp:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.FriendDetailInfoResp;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.FriendError:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.FriendError;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.FriendInfoSettingReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.FriendInfoSettingReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.FriendInfoSettingNtf:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.FriendInfoSettingNtf;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.GmListAreasRequest:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.GmListAreasRequest;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.GmListAreasResponse:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.GmListAreasResponse;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO;
 							break;
 	
-						case global::com.tortemex.game.protocol.game.UGHeader.GmKickCharacterRequest:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.GmKickCharacterRequest;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
 							break;
 
-						case global::com.tortemex.game.protocol.game.UGHeader.GmKickCharacterResponse:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.GmKickCharacterResponse;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
 							break;
 
-						case global::com.tortemex.game.protocol.game.UGHeader.GmCharacterMailNotifyByRoleIdRequest:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.GmCharacterMailNotifyByRoleIdRequest;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO;
 							break;
 
-						case global::com.tortemex.game.protocol.game.UGHeader.GmCharacterMailNotifyByRoleIdResponse:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.GmCharacterMailNotifyByRoleIdResponse;
+						case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT;
 							break;
 
-						case global::com.tortemex.game.protocol.game.UGHeader.GmQueryShelfReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.GmQueryShelfReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH;
 							break;
 
-						case global::com.tortemex.game.protocol.game.UGHeader.GmQueryShelfRsp:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.GmQueryShelfRsp;
+						case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
 							break;
 
-						case global::com.tortemex.game.protocol.game.UGHeader.UUnionLogListReq:
-							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.UUnionLogListReq;
+						case global::com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP:
+							enumHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP;
 							break;
 
 						default:

@@ -25,12 +25,12 @@ public sealed partial class GameSerializer : TypeModel
       // entirely for that value. This only round-trips if the reading side supplies that same
       // member when field 1 is absent. Changing which member is skipped here, without changing the
       // reader, turns every such message into a different header on read.
-      if (header != com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_COMMON_CHALLENGE_LENTRY_INFO)
+      if (header != com.tortemex.game.protocol.game.UGHeader.UNION_LOG)
       {
         // The tag is written before the value is chosen. For field 1 with wire type Varint the tag
         // is (1 << 3) | 0 = 8, a single byte. Because the tag is already out, an unknown header
         // that reaches the default branch leaves a lone tag in the writer's output.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // Each enum member is mapped to an explicit number, and these numbers, not the enum's own
         // integer values, are what goes on the wire. The numbers are part of the contract with the
         // peer. Renumbering a case, or giving two members the same number, makes the other side
@@ -38,809 +38,809 @@ public sealed partial class GameSerializer : TypeModel
         // not used by any other case, or it falls into the default branch and the write fails.
         switch (header)
         {
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_COMMON_SERVER_VERSION:
+          case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN:
             // Varints carry 7 bits per byte, so codes below 128, such as 101 through 111, take one
             // byte after the tag.
             ProtoWriter.WriteInt32(101, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_COMMON_SERVER_TIME:
+          case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT:
             ProtoWriter.WriteInt32(102, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_NUWA_SERVER_LIST:
+          case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE:
             ProtoWriter.WriteInt32(103, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_COMMON_SERVER_VERSION:
+          case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME:
             ProtoWriter.WriteInt32(104, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_COMMON_SERVER_TIME:
+          case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN:
             ProtoWriter.WriteInt32(105, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_NUWA_SERVER_LIST:
+          case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
             ProtoWriter.WriteInt32(106, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_NUWA_SERVER_ENTER:
+          case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME:
             ProtoWriter.WriteInt32(107, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_NUWA_SERVER_ENTER:
+          case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD:
             ProtoWriter.WriteInt32(108, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_ENTER:
+          case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
             ProtoWriter.WriteInt32(109, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_AUTO_ENTER:
+          case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
             ProtoWriter.WriteInt32(110, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_ENTER:
+          case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST:
             ProtoWriter.WriteInt32(111, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_CHANNEL_OPEN:
+          case com.tortemex.game.protocol.game.UGHeader.BATTLE_END:
             // From here on every code is at least 128 and takes two bytes. The largest code in
             // this switch, 9001, is still below 16384, so field 1 never takes more than three
             // bytes including its tag.
             ProtoWriter.WriteInt32(201, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_CHANNEL_OPEN:
+          case com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN:
             ProtoWriter.WriteInt32(202, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_SERVER_TIME:
+          case com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO:
             ProtoWriter.WriteInt32(301, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_ENCRYPT_KEY:
+          case com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS:
             ProtoWriter.WriteInt32(302, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_ENCRYPT_KEY:
+          case com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING:
             ProtoWriter.WriteInt32(303, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_CHANGE_NICKNAME:
+          case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART:
             ProtoWriter.WriteInt32(1001, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_UPDATE_LAST_ENTER_TIME:
+          case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH:
             ProtoWriter.WriteInt32(1002, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_UPDATE_LAST_ENTER_TIME:
+          case com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP:
             ProtoWriter.WriteInt32(1003, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_UPDATE_ACHIEVEMENT:
+          case com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET:
             ProtoWriter.WriteInt32(1004, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_UPDATE_ACHIEVEMENT:
+          case com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD:
             ProtoWriter.WriteInt32(1005, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_SAVE_CLOUDUI_DECO_DATA:
+          case com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND:
             ProtoWriter.WriteInt32(1101, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_SAVE_CLOUDUI_DECO_DATA:
+          case com.tortemex.game.protocol.game.UGHeader.ITEM_SELL:
             ProtoWriter.WriteInt32(1102, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_CLOUDUI_DECO_DATA:
+          case com.tortemex.game.protocol.game.UGHeader.ITEM_USE:
             ProtoWriter.WriteInt32(1103, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_CLOUDUI_DECO_DATA:
+          case com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
             ProtoWriter.WriteInt32(1104, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_CHANGE_CLOUDUI_BG_NUM_RESULT:
+          case com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO:
             ProtoWriter.WriteInt32(1105, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_GUILD_DECO_FURNITURE_LIST:
+          case com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP:
             ProtoWriter.WriteInt32(1201, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_GUILD_DECO_FURNITURE_LIST:
+          case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL:
             ProtoWriter.WriteInt32(1202, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_GUILD_DECO_INFO:
+          case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA:
             ProtoWriter.WriteInt32(1203, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_GUILD_DECO_INFO:
+          case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR:
             ProtoWriter.WriteInt32(1204, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_GUILD_DECO_SWITCH_LOG:
+          case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL:
             ProtoWriter.WriteInt32(1206, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_GUILD_DECO_SWITCH_LOG:
+          case com.tortemex.game.protocol.game.UGHeader.HERO_CREATE:
             ProtoWriter.WriteInt32(1207, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_GUILD_DECO_SHOW_NOTICE:
+          case com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE:
             ProtoWriter.WriteInt32(1208, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_GUILD_DECO_SAVE_FURNITURE_LIST:
+          case com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE:
             ProtoWriter.WriteInt32(1209, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_GUILD_DECO_SAVE_FURNITURE_LIST:
+          case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE:
             ProtoWriter.WriteInt32(1210, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_SAVE_DECO_BG:
+          case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT:
             ProtoWriter.WriteInt32(1211, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_SAVE_DECO_BG:
+          case com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW:
             ProtoWriter.WriteInt32(1212, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_HARDUI_DECO_DATA:
+          case com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL:
             ProtoWriter.WriteInt32(1301, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_HARDUI_DECO_DATA:
+          case com.tortemex.game.protocol.game.UGHeader.SHOP_BUY:
             ProtoWriter.WriteInt32(1302, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_SAVE_HARDUI_DECO_DATA:
+          case com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH:
             ProtoWriter.WriteInt32(1303, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_CHANGE_BACK_GROUND:
+          case com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST:
             ProtoWriter.WriteInt32(1401, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_CHANGE_BACK_GROUND:
+          case com.tortemex.game.protocol.game.UGHeader.LETT_READ:
             ProtoWriter.WriteInt32(1402, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_CHANGE_BACK_GROUND_FAIL:
+          case com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED:
             ProtoWriter.WriteInt32(1403, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_CHANGE_NAME:
+          case com.tortemex.game.protocol.game.UGHeader.JJC_OPEN:
             ProtoWriter.WriteInt32(1501, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_CHANGE_NAME:
+          case com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH:
             ProtoWriter.WriteInt32(1502, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_CHANGE_RELEASE_DAY:
+          case com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE:
             ProtoWriter.WriteInt32(1503, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_CHANGE_RELEASE_DAY:
+          case com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT:
             ProtoWriter.WriteInt32(1504, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_CHANGE_TAG:
+          case com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD:
             ProtoWriter.WriteInt32(1505, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_CHANGE_TAG:
+          case com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND:
             ProtoWriter.WriteInt32(1506, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_SET_CODE:
+          case com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST:
             ProtoWriter.WriteInt32(1507, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_DELETE_GIFT_MESSAGE:
+          case com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT:
             ProtoWriter.WriteInt32(1601, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_DELETE_REPLY_GIFT_MESSAGE:
+          case com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP:
             ProtoWriter.WriteInt32(1602, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_DELETE_MESSAGE:
+          case com.tortemex.game.protocol.game.UGHeader.TASK_FINISH:
             ProtoWriter.WriteInt32(1603, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_SAVE_ALLIANCE_DATA:
+          case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN:
             ProtoWriter.WriteInt32(1604, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_SAVE_ALLIANCE_DATA:
+          case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD:
             ProtoWriter.WriteInt32(1605, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_ALLIANCE_DATA:
+          case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE:
             ProtoWriter.WriteInt32(1606, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_ALLIANCE_DATA:
+          case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO:
             ProtoWriter.WriteInt32(1607, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_CHANGE_ALLIANCE_PROFILE:
+          case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD:
             ProtoWriter.WriteInt32(1608, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_CHANGE_ALLIANCE_PROFILE:
+          case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK:
             ProtoWriter.WriteInt32(1609, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_CHANGE_ALLIANCE_CHECKLIST:
+          case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT:
             ProtoWriter.WriteInt32(1610, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_CHANGE_ALLIANCE_CHECKLIST:
+          case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP:
             ProtoWriter.WriteInt32(1611, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_ALLIANCE_MY_APPLY_CANCEL:
+          case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH:
             ProtoWriter.WriteInt32(1612, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_ALLIANCE_MY_APPLY_CANCEL:
+          case com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7:
             ProtoWriter.WriteInt32(1613, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_BLOCK_ALLIANCE:
+          case com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH:
             ProtoWriter.WriteInt32(1614, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_COMMON_FRIEND_RECOMMEND:
+          case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN:
             ProtoWriter.WriteInt32(1701, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_COMMON_FRIEND_RECOMMEND:
+          case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET:
             ProtoWriter.WriteInt32(1702, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_COMMON_FRIEND_REMOVE:
+          case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD:
             ProtoWriter.WriteInt32(1703, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_COMMON_FRIEND_REMOVE:
+          case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART:
             ProtoWriter.WriteInt32(1704, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_COMMON_FRIEND_STATUS:
+          case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH:
             ProtoWriter.WriteInt32(1705, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_SAVE_FRIEND_LIST:
+          case com.tortemex.game.protocol.game.UGHeader.DRAW_BASE:
             ProtoWriter.WriteInt32(1801, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_SAVE_FRIEND_LIST:
+          case com.tortemex.game.protocol.game.UGHeader.DRAW_BUY:
             ProtoWriter.WriteInt32(1802, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_APPLY_FRIEND_LIST:
+          case com.tortemex.game.protocol.game.UGHeader.RES_BUY:
             ProtoWriter.WriteInt32(1901, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_GLOBAL_TIMELINE_LIST:
+          case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL:
             ProtoWriter.WriteInt32(1951, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_GLOBAL_TIMELINE_LIST:
+          case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY:
             ProtoWriter.WriteInt32(1952, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_GLOCAL_TIMELINE_SET:
+          case com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT:
             ProtoWriter.WriteInt32(1953, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_GLOBAL_TIMELINE_SET:
+          case com.tortemex.game.protocol.game.UGHeader.TOP_PVP:
             ProtoWriter.WriteInt32(1954, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_TIMELINE_SAVE:
+          case com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO:
             ProtoWriter.WriteInt32(1955, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_TIMELINE_DELETE:
+          case com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO:
             ProtoWriter.WriteInt32(1956, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_UGC_LIST:
+          case com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO:
             ProtoWriter.WriteInt32(2001, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_UGC_LIST:
+          case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE:
             ProtoWriter.WriteInt32(2002, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_UGC_FAVORITE_LIST:
+          case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD:
             ProtoWriter.WriteInt32(2003, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_UGC_FAVORITE_LIST:
+          case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10:
             ProtoWriter.WriteInt32(2004, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_UGC_SUGGEST_LIST:
+          case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE:
             ProtoWriter.WriteInt32(2005, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_UGC_SUGGEST_LIST:
+          case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND:
             ProtoWriter.WriteInt32(2006, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_UGC_RISING_SUGGEST_LIST:
+          case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10:
             ProtoWriter.WriteInt32(2007, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_UGC_RISING_SUGGEST_LIST:
+          case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST:
             ProtoWriter.WriteInt32(2008, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_UGC_HOTTGs_LIST:
+          case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE:
             ProtoWriter.WriteInt32(2009, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_UGC_HOTTGs_LIST:
+          case com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE:
             ProtoWriter.WriteInt32(2010, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_CHALLENGE_RANK:
+          case com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH:
             ProtoWriter.WriteInt32(2051, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_CHALLENGE_RANK:
+          case com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH:
             ProtoWriter.WriteInt32(2052, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_CHALLENGE_MY_RANK:
+          case com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT:
             ProtoWriter.WriteInt32(2061, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_CHALLENGE_MY_RANK:
+          case com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST:
             ProtoWriter.WriteInt32(2062, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_BROADCAST_CHALLENGE:
+          case com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO:
             ProtoWriter.WriteInt32(2063, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_CHALLENGE_ALARM:
+          case com.tortemex.game.protocol.game.UGHeader.SALARY_INFO:
             ProtoWriter.WriteInt32(2101, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_CHALLENGE_ALARM:
+          case com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN:
             ProtoWriter.WriteInt32(2102, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_CHEETING_MODE:
+          case com.tortemex.game.protocol.game.UGHeader.POWER_ADD:
             ProtoWriter.WriteInt32(2151, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_CHEETING_MODE:
+          case com.tortemex.game.protocol.game.UGHeader.AC_LEVEL:
             ProtoWriter.WriteInt32(2152, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_CHALLENGE_CHEAT_LOG:
+          case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN:
             ProtoWriter.WriteInt32(2154, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_CHALLENGE_CHEAT_LOG:
+          case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY:
             ProtoWriter.WriteInt32(2155, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_TOGETHER_CHALLENGE:
+          case com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN:
             ProtoWriter.WriteInt32(2201, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_TOGETHER_CHALLENGE:
+          case com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE:
             ProtoWriter.WriteInt32(2202, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_CANCEL_TOGETHER_CHALLENGE:
+          case com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC:
             ProtoWriter.WriteInt32(2203, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_CANCEL_TOGETHER_CHALLENGE:
+          case com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE:
             ProtoWriter.WriteInt32(2204, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_REFUSE_TOGETHER_CHALLENGE:
+          case com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO:
             ProtoWriter.WriteInt32(2205, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_REFUSE_TOGETHER_CHALLENGE:
+          case com.tortemex.game.protocol.game.UGHeader.CHAT_UNION:
             ProtoWriter.WriteInt32(2206, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_TOGETHER_SETTING:
+          case com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO:
             ProtoWriter.WriteInt32(2301, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_TOGETHER_SETTING:
+          case com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION:
             ProtoWriter.WriteInt32(2302, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_BROADCAST_TOGETHER:
+          case com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH:
             ProtoWriter.WriteInt32(2303, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_TOGETHER_CASH:
+          case com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND:
             ProtoWriter.WriteInt32(2304, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_TOGETHER_CASH:
+          case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND:
             ProtoWriter.WriteInt32(2305, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_TOGETHER_CASH_RANKLIST:
+          case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW:
             ProtoWriter.WriteInt32(2306, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_TOGETHER_CASH_RANKLIST:
+          case com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO:
             ProtoWriter.WriteInt32(2307, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_BAD_TOGETHER:
+          case com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE:
             ProtoWriter.WriteInt32(2308, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_BAD_TOGETHER:
+          case com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE:
             // The wire number is taken from this case exactly as written and does not have to
             // follow the number of the request case above it.
             ProtoWriter.WriteInt32(2351, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_PVP_DATA:
+          case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN:
             ProtoWriter.WriteInt32(2401, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_PVP_DATA:
+          case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO:
             ProtoWriter.WriteInt32(2402, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_PVP_MATCH:
+          case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE:
             ProtoWriter.WriteInt32(2403, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_PVP_MATCH:
+          case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH:
             ProtoWriter.WriteInt32(2404, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_BROADCAST_PVP_MATCH:
+          case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD:
             ProtoWriter.WriteInt32(2405, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_PVP_MATCH_CANCEL:
+          case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD:
             ProtoWriter.WriteInt32(2406, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_PVP_MATCH_CANCEL:
+          case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN:
             ProtoWriter.WriteInt32(2407, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_COMMON_CHALLENGE_LIST:
+          case com.tortemex.game.protocol.game.UGHeader.UNION_CREATE:
             ProtoWriter.WriteInt32(2501, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_COMMON_CHALLENGE_LIST:
+          case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY:
             ProtoWriter.WriteInt32(2502, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_COMMON_CHALLENGE_STAGE_INFO:
+          case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST:
             ProtoWriter.WriteInt32(2503, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_COMMON_CHALLENGE_STAGE_INFO:
+          case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE:
             ProtoWriter.WriteInt32(2504, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_COMMON_CHALLENGE_ENTER:
+          case com.tortemex.game.protocol.game.UGHeader.UNION_QUIT:
             ProtoWriter.WriteInt32(2505, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_COMMON_CHALLENGE_ENTER:
+          case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL:
             ProtoWriter.WriteInt32(2506, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_COMMON_CHALLENGE_RESULT_LIST:
+          case com.tortemex.game.protocol.game.UGHeader.UNION_KICK:
             ProtoWriter.WriteInt32(2507, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_COMMON_CHALLENGE_RESULT_LIST:
+          case com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT:
             ProtoWriter.WriteInt32(2508, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_COMMON_CHALLENGE_RESULT_INFO:
+          case com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE:
             ProtoWriter.WriteInt32(2509, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_COMMON_CHALLENGE_RESULT_INFO:
+          case com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY:
             ProtoWriter.WriteInt32(2510, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_COMMON_CHALLENGE_RESULT_COMMENT:
+          case com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT:
             ProtoWriter.WriteInt32(2511, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_COMMON_CHALLENGE_RESULT_COMMENT:
+          case com.tortemex.game.protocol.game.UGHeader.UNION_DONATE:
             ProtoWriter.WriteInt32(2512, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_COMMON_CHALLENGE_RESULT_DETAIL:
+          case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO:
             ProtoWriter.WriteInt32(2513, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_COMMON_CHALLENGE_RESULT_DETAIL:
+          case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START:
             ProtoWriter.WriteInt32(2514, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_COMMON_CHALLENGE_RESULT:
+          case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH:
             ProtoWriter.WriteInt32(2515, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_COMMON_CHALLENGE_RESULT:
+          case com.tortemex.game.protocol.game.UGHeader.UNION_LIST:
             ProtoWriter.WriteInt32(2516, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_COMMON_CHALLENGE_LENTRY_INFO:
+          case com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH:
             ProtoWriter.WriteInt32(2517, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_COMMON_CHALLENGE_LENTRY_INFO:
+          case com.tortemex.game.protocol.game.UGHeader.UNION_LOG:
             ProtoWriter.WriteInt32(2518, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_COMMON_CHALLENGE_LENTRY:
+          case com.tortemex.game.protocol.game.UGHeader.UNION_INFO:
             ProtoWriter.WriteInt32(2519, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_COMMON_CHALLENGE_LENTRY:
+          case com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST:
             ProtoWriter.WriteInt32(2520, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_COMMON_CHALLENGE_LENTRY_APPEND:
+          case com.tortemex.game.protocol.game.UGHeader.UNION_RESET:
             ProtoWriter.WriteInt32(2521, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_COMMON_CHALLENGE_LENTRY_APPEND:
+          case com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP:
             ProtoWriter.WriteInt32(2522, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_COMMON_CHALLENGE_LENTRY_CANCEL:
+          case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK:
             ProtoWriter.WriteInt32(2523, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_COMMON_CHALLENGE_LENTRY_CANCEL:
+          case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO:
             ProtoWriter.WriteInt32(2524, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_COMMON_CHALLENGE_TOP_LIST:
+          case com.tortemex.game.protocol.game.UGHeader.UNION_DRAW:
             ProtoWriter.WriteInt32(2525, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_COMMON_CHALLENGE_TOP_LIST:
+          case com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE:
             ProtoWriter.WriteInt32(2526, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_COMMON_CHALLENGE_TOP_PLAYER:
+          case com.tortemex.game.protocol.game.UGHeader.UNION_READY:
             ProtoWriter.WriteInt32(2527, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_COMMON_CHALLENGE_TOP_PLAYER:
+          case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO:
             ProtoWriter.WriteInt32(2528, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_SAVE_PLANET:
+          case com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER:
             ProtoWriter.WriteInt32(2701, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_SAVE_PLANET:
+          case com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE:
             ProtoWriter.WriteInt32(2702, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_SAVE_PLANET_CLEAR:
+          case com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL:
             ProtoWriter.WriteInt32(2703, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_PLANET_DATAS:
+          case com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE:
             ProtoWriter.WriteInt32(2751, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_PLANET_DATAS:
+          case com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE:
             ProtoWriter.WriteInt32(2752, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_PLANET_DATA:
+          case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR:
             ProtoWriter.WriteInt32(2753, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_PLANET_DATA:
+          case com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE:
             ProtoWriter.WriteInt32(2754, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_PLANET_CLEAR:
+          case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL:
             ProtoWriter.WriteInt32(2755, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_OCCUPY_REWARD:
+          case com.tortemex.game.protocol.game.UGHeader.PVP_MATCH:
             ProtoWriter.WriteInt32(2801, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_OCCUPY_REWARD:
+          case com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO:
             ProtoWriter.WriteInt32(2802, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_OCCUPY_REWARD_CLEAR:
+          case com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM:
             ProtoWriter.WriteInt32(2803, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_OCCUPY_LOTTERY:
+          case com.tortemex.game.protocol.game.UGHeader.PVP_INFO:
             ProtoWriter.WriteInt32(2804, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_OCCUPY_LOTTERY:
+          case com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL:
             ProtoWriter.WriteInt32(2805, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_OCCUPY_LOTTERY_CLEAR:
+          case com.tortemex.game.protocol.game.UGHeader.PVP_QUIT:
             ProtoWriter.WriteInt32(2806, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_COMMON_CHALLENGE_LENTRY_CLEAR:
+          case com.tortemex.game.protocol.game.UGHeader.PVP_REWARD:
             ProtoWriter.WriteInt32(2807, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_COMMON_CHALLENGE_CLEAR:
+          case com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON:
             ProtoWriter.WriteInt32(2808, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_DELETE_PLANET:
+          case com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST:
             ProtoWriter.WriteInt32(2809, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_BONUS_STAGE_INFO:
+          case com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL:
             ProtoWriter.WriteInt32(2851, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_BONUS_STAGE_INFO:
+          case com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH:
             ProtoWriter.WriteInt32(2852, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_BONUS_STAGE_ENTER:
+          case com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT:
             ProtoWriter.WriteInt32(2853, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_BONUS_STAGE_ENTER:
+          case com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST:
             ProtoWriter.WriteInt32(2854, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_BONUS_STAGE_END:
+          case com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL:
             ProtoWriter.WriteInt32(2855, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_COMMON_BOARD_LIST:
+          case com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET:
             ProtoWriter.WriteInt32(2951, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_COMMON_BOARD_LIST:
+          case com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO:
             ProtoWriter.WriteInt32(2952, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_COMMON_BOARD_WRITE:
+          case com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME:
             ProtoWriter.WriteInt32(2953, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_REMOTE_CONTROL_LIST:
+          case com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP:
             ProtoWriter.WriteInt32(3001, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_REMOTE_CONTROL_LIST:
+          case com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME:
             ProtoWriter.WriteInt32(3002, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_REMOTE_CONTROL_SAVE:
+          case com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP:
             ProtoWriter.WriteInt32(3003, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_REMOTE_CONTROL_SAVE:
+          case com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE:
             ProtoWriter.WriteInt32(3004, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_REMOTE_CONTROL_DELETE:
+          case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK:
             ProtoWriter.WriteInt32(3005, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_REMOTE_CONTROL_DELETE:
+          case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD:
             ProtoWriter.WriteInt32(3006, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_REMOTE_CONTROL_HIDE:
+          case com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN:
             ProtoWriter.WriteInt32(3007, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_MISSION_INFO:
+          case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START:
             ProtoWriter.WriteInt32(3301, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_MISSION_INFO:
+          case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH:
             ProtoWriter.WriteInt32(3302, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_MISSION_UPDATE_INFO:
+          case com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO:
             ProtoWriter.WriteInt32(3303, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_MISSION_UPDATE_INFO:
+          case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START:
             ProtoWriter.WriteInt32(3304, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_MISSION_END:
+          case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH:
             ProtoWriter.WriteInt32(3305, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_REWARD_LIST:
+          case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO:
             ProtoWriter.WriteInt32(3351, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_REWARD_ITEM:
+          case com.tortemex.game.protocol.game.UGHeader.MINE_INFO:
             ProtoWriter.WriteInt32(3352, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_REWARD_LIST:
+          case com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO:
             ProtoWriter.WriteInt32(3353, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_REWARD_ITEM:
+          case com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE:
             ProtoWriter.WriteInt32(3354, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_REWARD_CLEAR:
+          case com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND:
             ProtoWriter.WriteInt32(3355, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_REWARD_GET:
+          case com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP:
             ProtoWriter.WriteInt32(3356, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_REWARD_GET:
+          case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG:
             ProtoWriter.WriteInt32(3357, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_BONUS_MISSION_INFO:
+          case com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN:
             ProtoWriter.WriteInt32(5001, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_BONUS_MISSION_INFO:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE:
             ProtoWriter.WriteInt32(5002, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_BONUS_MISSION_START:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY:
             ProtoWriter.WriteInt32(5003, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_BONUS_MISSION_END:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET:
             ProtoWriter.WriteInt32(5004, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_UPDATE_ACHIEVEMENT_REPORT:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM:
             ProtoWriter.WriteInt32(5005, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_UPDATE_ACHIEVEMENT_REPORT:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS:
             ProtoWriter.WriteInt32(5006, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_BONUS_MISSION_SETTING:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO:
             ProtoWriter.WriteInt32(5007, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_BONUS_MISSION_SETTING:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON:
             ProtoWriter.WriteInt32(5008, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_BONUS_MISSION_CASH:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN:
             ProtoWriter.WriteInt32(5009, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_BONUS_MISSION_CASH:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST:
             ProtoWriter.WriteInt32(5010, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_BONUS_MISSION_CASH_RANK_LIST:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT:
             ProtoWriter.WriteInt32(5011, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_BONUS_MISSION_CASH_RANK_LIST:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH:
             ProtoWriter.WriteInt32(5012, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_HI_BONUS_MISSION_SUCC:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC:
             ProtoWriter.WriteInt32(5013, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_SHEILD_BONUS_MISSION_ALERT_TARGET:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET:
             ProtoWriter.WriteInt32(5014, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_BONUS_MISSION_ALERT_TARGET:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET:
             ProtoWriter.WriteInt32(5015, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_BONUS_SHOW_THROUGH:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP:
             ProtoWriter.WriteInt32(5016, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_SHOW_THROUGH:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION:
             ProtoWriter.WriteInt32(5017, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_SHOW_THROUGH:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT:
             ProtoWriter.WriteInt32(5018, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_SHOW_PROCESS:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND:
             ProtoWriter.WriteInt32(5019, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_SHOW_PROCESS:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH:
             ProtoWriter.WriteInt32(5020, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_SHOW_FAIL:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG:
             ProtoWriter.WriteInt32(5021, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_SHOW_FAIL:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING:
             ProtoWriter.WriteInt32(5022, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_MINIGAME_WARP:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST:
             ProtoWriter.WriteInt32(5024, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_MINIGAME_WARP:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO:
             ProtoWriter.WriteInt32(5025, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_MINIGAME_COLLECT:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO:
             ProtoWriter.WriteInt32(5026, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_MINIGAME_COLLECT:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC:
             ProtoWriter.WriteInt32(5027, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_MINIGAME_END:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY:
             ProtoWriter.WriteInt32(5028, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_MINIGAME_END:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT:
             ProtoWriter.WriteInt32(5029, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_MINIGAME_ALERT_INTERVAL:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE:
             ProtoWriter.WriteInt32(5030, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_MINIGAME_ALERT_INTERVAL:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET:
             ProtoWriter.WriteInt32(5031, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_MINIGAME_HELP:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP:
             ProtoWriter.WriteInt32(5032, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_REMOVE_BUFF:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
             ProtoWriter.WriteInt32(5033, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_REMOVE_BUFF:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE:
             ProtoWriter.WriteInt32(5034, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_HELP_STONE:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
             ProtoWriter.WriteInt32(5035, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_HELP_STONE:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
             ProtoWriter.WriteInt32(5036, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_MINIGAME_RAID_INFO:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
             ProtoWriter.WriteInt32(5037, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_MINIGAME_RAID_INFO:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD:
             ProtoWriter.WriteInt32(5038, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_MINIGAME_RAID_ADD_COUNT:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED:
             ProtoWriter.WriteInt32(5039, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_MINIGAME_RAID_ADD_COUNT:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION:
             ProtoWriter.WriteInt32(5040, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_MINIGAME_RAID_FALLEN_INFO:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON:
             ProtoWriter.WriteInt32(5041, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_MINIGAME_RAID_FALLEN_INFO:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO:
             ProtoWriter.WriteInt32(5042, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_MINIGAME_RAID_ENTER:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO:
             ProtoWriter.WriteInt32(5043, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_MINIGAME_RAID_ENTER:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH:
             ProtoWriter.WriteInt32(5044, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_MINIGAME_RAID_END:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST:
             ProtoWriter.WriteInt32(5045, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_MINIGAME_RAID_END:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY:
             ProtoWriter.WriteInt32(5046, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_DBUG_MISSION_RAID:
+          case com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG:
             ProtoWriter.WriteInt32(5047, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_DBUG_MISSION_TARGET_ITEM:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH:
             ProtoWriter.WriteInt32(5048, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_DBUG_MISSION_TARGET_ITEM:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE:
             ProtoWriter.WriteInt32(5049, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_MINIGAME_RAID_FRIEND_LIST:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM:
             ProtoWriter.WriteInt32(5050, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_MINIGAME_RAID_FRIEND_LIST:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START:
             ProtoWriter.WriteInt32(5051, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_MINIGAME_RAID_DISABLE_FRIEND:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER:
             ProtoWriter.WriteInt32(5052, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_MINIGAME_RAID_DISABLE_FRIEND:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT:
             ProtoWriter.WriteInt32(5053, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_MINIGAME_RAID_APPLY_FRIEND:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR:
             ProtoWriter.WriteInt32(5054, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_MINIGAME_RAID_APPLY_FRIEND:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
             ProtoWriter.WriteInt32(5055, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_MINIGAME_RAID_RECOMMEND_FRIEND:
+          case com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO:
             ProtoWriter.WriteInt32(5056, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_MINIGAME_RAID_RECOMMEND_FRIEND:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION:
             ProtoWriter.WriteInt32(5057, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_MINIGAME_RAID_COMMON_FRIEND_REMOVE:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7:
             ProtoWriter.WriteInt32(5058, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_MINIGAME_RAID_COMMON_FRIEND_REMOVE:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS:
             ProtoWriter.WriteInt32(5059, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_MINIGAME_RAID_SAVE_FRIEND_LIST:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE:
             ProtoWriter.WriteInt32(5060, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_BONUS_DATA:
+          case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION:
             ProtoWriter.WriteInt32(5100, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_BONUS_DATA:
+          case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START:
             ProtoWriter.WriteInt32(5101, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_BONUS_UPDATE_CHARGE:
+          case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END:
             ProtoWriter.WriteInt32(5102, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_BONUS_UPDATE_CHARGE:
+          case com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT:
             ProtoWriter.WriteInt32(5103, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_BONUS_UPDATE_BEAR:
+          case com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST:
             ProtoWriter.WriteInt32(5104, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_BONUS_UPDATE_BEAR:
+          case com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST:
             ProtoWriter.WriteInt32(5105, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_REQUEST_BONUS_UPDATE_PLANE:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO:
             ProtoWriter.WriteInt32(5106, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_BONUS_UPDATE_PLANE:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
             ProtoWriter.WriteInt32(5107, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_BONUS_TRUST_RATE:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
             ProtoWriter.WriteInt32(5108, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_RESPONSE_BONUS_PRIZE:
+          case com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO:
             ProtoWriter.WriteInt32(5109, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_GET_SUB_SERVER_LIST:
+          case com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT:
             ProtoWriter.WriteInt32(7001, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_LINK_SERVER:
+          case com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH:
             ProtoWriter.WriteInt32(7002, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_LINK_GQ_SERVER:
+          case com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
             ProtoWriter.WriteInt32(7003, writer);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_PURCHASE_LINK_SERVER:
+          case com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP:
             ProtoWriter.WriteInt32(9001, writer);
             break;
           // This is reached for any header value without a case above, for example an integer cast

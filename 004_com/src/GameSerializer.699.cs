@@ -9,7 +9,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
 {
 	private const int DefaultUnionDungeonResetHeader = 2521;
 
-	private static readonly HashSet<int> KnownHeaders = new HashSet<int>
+	private static readonly HashSet<int> KnownHeaders_699 = new HashSet<int>
 	{
 		101, 102, 103, 104, 105, 106, 107, 108, 109, 110, 111,
 		201, 202,
@@ -76,7 +76,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
 			// The field header is already written before the value is checked, so an unknown value
 			// throws with the output partly written.
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-			if (KnownHeaders.Contains((int)header))
+			if (KnownHeaders_699.Contains((int)header))
 			{
 				ProtoBuf.ProtoWriter.WriteInt32((int)header, writer);
 			}

@@ -39,804 +39,804 @@ public sealed partial class GameSerializer : TypeModel {
 						switch (value)
 						{
 							case 101:
-								tmp = com.tortemex.game.protocol.game.UGHeader.NICK_NAME_REQ;
+								tmp = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN;
 								break;
 							case 102:
-								tmp = com.tortemex.game.protocol.game.UGHeader.NET_CHECK_REQ;
+								tmp = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT;
 								break;
 							case 103:
-								tmp = com.tortemex.game.protocol.game.UGHeader.GAME_SERVER_INFO_ACK;
+								tmp = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE;
 								break;
 							case 104:
-								tmp = com.tortemex.game.protocol.game.UGHeader.ENTER_ROOM_REQ;
+								tmp = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME;
 								break;
 							case 105:
-								tmp = com.tortemex.game.protocol.game.UGHeader.READY_START_REQ;
+								tmp = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN;
 								break;
 							case 106:
-								tmp = com.tortemex.game.protocol.game.UGHeader.LEAVE_GAME_REQ;
+								tmp = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
 								break;
 							case 107:
-								tmp = com.tortemex.game.protocol.game.UGHeader.LEAVE_ROOM_REQ;
+								tmp = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME;
 								break;
 							case 108:
-								tmp = com.tortemex.game.protocol.game.UGHeader.SELECT_GAME_REQ;
+								tmp = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD;
 								break;
 							case 109:
-								tmp = com.tortemex.game.protocol.game.UGHeader.ROW_PICK_REQ;
+								tmp = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
 								break;
 							case 110:
-								tmp = com.tortemex.game.protocol.game.UGHeader.EMOCTION_USE_REQ;
+								tmp = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
 								break;
 							case 111:
-								tmp = com.tortemex.game.protocol.game.UGHeader.EMOCTION_USE_ACK;
+								tmp = com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST;
 								break;
 							case 201:
-								tmp = com.tortemex.game.protocol.game.UGHeader.ACTION_CARD_USE_REQ;
+								tmp = com.tortemex.game.protocol.game.UGHeader.BATTLE_END;
 								break;
 							case 202:
-								tmp = com.tortemex.game.protocol.game.UGHeader.ACTION_CARD_USE_ACK;
+								tmp = com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN;
 								break;
 							case 301:
-								tmp = com.tortemex.game.protocol.game.UGHeader.CHANGE_USER_CARD_REQ;
+								tmp = com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO;
 								break;
 							case 302:
-								tmp = com.tortemex.game.protocol.game.UGHeader.CHANGE_USER_CARD_ACK;
+								tmp = com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS;
 								break;
 							case 303:
-								tmp = com.tortemex.game.protocol.game.UGHeader.CHANGE_USER_CARD_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING;
 								break;
 							case 1001:
-								tmp = com.tortemex.game.protocol.game.UGHeader.GAME_READY_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART;
 								break;
 							case 1002:
-								tmp = com.tortemex.game.protocol.game.UGHeader.GAME_START_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH;
 								break;
 							case 1003:
-								tmp = com.tortemex.game.protocol.game.UGHeader.GAME_END_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP;
 								break;
 							case 1004:
-								tmp = com.tortemex.game.protocol.game.UGHeader.USER_READY_START_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET;
 								break;
 							case 1005:
-								tmp = com.tortemex.game.protocol.game.UGHeader.USER_NOT_READY_START_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD;
 								break;
 							case 1101:
-								tmp = com.tortemex.game.protocol.game.UGHeader.TURN_START_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND;
 								break;
 							case 1102:
-								tmp = com.tortemex.game.protocol.game.UGHeader.TURN_END_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.ITEM_SELL;
 								break;
 							case 1103:
-								tmp = com.tortemex.game.protocol.game.UGHeader.TURN_OVER_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.ITEM_USE;
 								break;
 							case 1104:
-								tmp = com.tortemex.game.protocol.game.UGHeader.TURN_START_TIME_OUT_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
 								break;
 							case 1105:
-								tmp = com.tortemex.game.protocol.game.UGHeader.GAME_TURN_RESULT_INFORM_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO;
 								break;
 							case 1201:
-								tmp = com.tortemex.game.protocol.game.UGHeader.GAME_INFO_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP;
 								break;
 							case 1202:
-								tmp = com.tortemex.game.protocol.game.UGHeader.GAME_INFO_ACK;
+								tmp = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL;
 								break;
 							case 1203:
-								tmp = com.tortemex.game.protocol.game.UGHeader.GAME_INFO_TURN_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA;
 								break;
 							case 1204:
-								tmp = com.tortemex.game.protocol.game.UGHeader.GAME_INFO_TURN_SEND;
+								tmp = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR;
 								break;
 							case 1206:
-								tmp = com.tortemex.game.protocol.game.UGHeader.TURN_CARD_SEND_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL;
 								break;
 							case 1207:
-								tmp = com.tortemex.game.protocol.game.UGHeader.TURN_CARD_RECV_ACK;
+								tmp = com.tortemex.game.protocol.game.UGHeader.HERO_CREATE;
 								break;
 							case 1208:
-								tmp = com.tortemex.game.protocol.game.UGHeader.DRAW_CARD_START_REQ;
+								tmp = com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE;
 								break;
 							case 1209:
-								tmp = com.tortemex.game.protocol.game.UGHeader.DRAW_CARD_SELECT_REQ;
+								tmp = com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE;
 								break;
 							case 1210:
-								tmp = com.tortemex.game.protocol.game.UGHeader.DRAW_CARD_START_ACK;
+								tmp = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE;
 								break;
 							case 1211:
-								tmp = com.tortemex.game.protocol.game.UGHeader.DRAW_CARD_SELECT_ACK;
+								tmp = com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT;
 								break;
 							case 1212:
-								tmp = com.tortemex.game.protocol.game.UGHeader.OTHER_USER_DRAW_START_WAIT_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW;
 								break;
 							case 1301:
-								tmp = com.tortemex.game.protocol.game.UGHeader.ACTION_INFORM_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL;
 								break;
 							case 1302:
-								tmp = com.tortemex.game.protocol.game.UGHeader.ACTION_PLAY_INFORM_REQ;
+								tmp = com.tortemex.game.protocol.game.UGHeader.SHOP_BUY;
 								break;
 							case 1303:
-								tmp = com.tortemex.game.protocol.game.UGHeader.ACTION_PLAY_RESULT_INFORM_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH;
 								break;
 							case 1401:
-								tmp = com.tortemex.game.protocol.game.UGHeader.ROUND_END_USED_CARD_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST;
 								break;
 							case 1402:
-								tmp = com.tortemex.game.protocol.game.UGHeader.ROUND_END_CORN_CHANGE_ANI_CMD;
+								tmp = com.tortemex.game.protocol.game.UGHeader.LETT_READ;
 								break;
 							case 1403:
-								tmp = com.tortemex.game.protocol.game.UGHeader.ROUND_END_MAX_CRAB_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED;
 								break;
 							case 1501:
-								tmp = com.tortemex.game.protocol.game.UGHeader.USER_USE_CRAB_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.JJC_OPEN;
 								break;
 							case 1502:
-								tmp = com.tortemex.game.protocol.game.UGHeader.USER_USE_CRAB_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH;
 								break;
 							case 1503:
-								tmp = com.tortemex.game.protocol.game.UGHeader.USER_USE_HOG_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE;
 								break;
 							case 1504:
-								tmp = com.tortemex.game.protocol.game.UGHeader.USER_USE_HOG_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT;
 								break;
 							case 1505:
-								tmp = com.tortemex.game.protocol.game.UGHeader.USER_USE_SOUPCORN_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD;
 								break;
 							case 1506:
-								tmp = com.tortemex.game.protocol.game.UGHeader.USER_USE_SOUPCORN_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND;
 								break;
 							case 1507:
-								tmp = com.tortemex.game.protocol.game.UGHeader.USER_USE_SCORE_CHANGER_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST;
 								break;
 							case 1601:
-								tmp = com.tortemex.game.protocol.game.UGHeader.ROUND_CORN_PICK_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT;
 								break;
 							case 1602:
-								tmp = com.tortemex.game.protocol.game.UGHeader.ROUND_CORN_PICK_REQ;
+								tmp = com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP;
 								break;
 							case 1603:
-								tmp = com.tortemex.game.protocol.game.UGHeader.ROUND_CORN_PICK_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.TASK_FINISH;
 								break;
 							case 1604:
-								tmp = com.tortemex.game.protocol.game.UGHeader.ROUND_CORN_PICK_AUTO_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN;
 								break;
 							case 1605:
-								tmp = com.tortemex.game.protocol.game.UGHeader.ROUND_CORN_PICK_AUTO_REQ;
+								tmp = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD;
 								break;
 							case 1606:
-								tmp = com.tortemex.game.protocol.game.UGHeader.ROUND_CORN_PICK_AUTO_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE;
 								break;
 							case 1607:
-								tmp = com.tortemex.game.protocol.game.UGHeader.CORN_FIRST_PICK_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO;
 								break;
 							case 1608:
-								tmp = com.tortemex.game.protocol.game.UGHeader.CORN_FIRST_PICK_REQ;
+								tmp = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD;
 								break;
 							case 1609:
-								tmp = com.tortemex.game.protocol.game.UGHeader.CORN_FIRST_PICK_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK;
 								break;
 							case 1610:
-								tmp = com.tortemex.game.protocol.game.UGHeader.CORN_FIRST_PICK_FAIL_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT;
 								break;
 							case 1611:
-								tmp = com.tortemex.game.protocol.game.UGHeader.CORN_FIRST_PICK_FAIL_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP;
 								break;
 							case 1612:
-								tmp = com.tortemex.game.protocol.game.UGHeader.CORN_FIRST_PICK_PROMOTION_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH;
 								break;
 							case 1613:
-								tmp = com.tortemex.game.protocol.game.UGHeader.CORN_FIRST_PICK_END_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7;
 								break;
 							case 1614:
-								tmp = com.tortemex.game.protocol.game.UGHeader.CORN_FIRST_PICK_END_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH;
 								break;
 							case 1701:
-								tmp = com.tortemex.game.protocol.game.UGHeader.CRAB_PICK_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN;
 								break;
 							case 1702:
-								tmp = com.tortemex.game.protocol.game.UGHeader.CRAB_PICK_REQ;
+								tmp = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET;
 								break;
 							case 1703:
-								tmp = com.tortemex.game.protocol.game.UGHeader.CRAB_PICK_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD;
 								break;
 							case 1704:
-								tmp = com.tortemex.game.protocol.game.UGHeader.CRAB_PICK_AUTO_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART;
 								break;
 							case 1705:
-								tmp = com.tortemex.game.protocol.game.UGHeader.CRAB_PICK_AUTO_REQ;
+								tmp = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH;
 								break;
 							case 1801:
-								tmp = com.tortemex.game.protocol.game.UGHeader.SUPPORT_INFORM_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.DRAW_BASE;
 								break;
 							case 1802:
-								tmp = com.tortemex.game.protocol.game.UGHeader.SUPPORT_INFORM_NOTICE_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.DRAW_BUY;
 								break;
 							case 1901:
-								tmp = com.tortemex.game.protocol.game.UGHeader.STEAL_CARD_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.RES_BUY;
 								break;
 							case 1951:
-								tmp = com.tortemex.game.protocol.game.UGHeader.NEUTRALIZATION_INFORM_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL;
 								break;
 							case 1952:
-								tmp = com.tortemex.game.protocol.game.UGHeader.NEUTRALIZATION_RESULT_INFORM_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY;
 								break;
 							case 1953:
-								tmp = com.tortemex.game.protocol.game.UGHeader.NEUTRALIZATION_USER_SCORE_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT;
 								break;
 							case 1954:
-								tmp = com.tortemex.game.protocol.game.UGHeader.NEUTRALIZATION_START_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.TOP_PVP;
 								break;
 							case 1955:
-								tmp = com.tortemex.game.protocol.game.UGHeader.NEUTRALIZATION_ASK_INFORM_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO;
 								break;
 							case 1956:
-								tmp = com.tortemex.game.protocol.game.UGHeader.NEUTRALIZATION_END_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO;
 								break;
 							case 2001:
-								tmp = com.tortemex.game.protocol.game.UGHeader.CHICKEN_USE_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO;
 								break;
 							case 2002:
-								tmp = com.tortemex.game.protocol.game.UGHeader.CHICKEN_USE_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE;
 								break;
 							case 2003:
-								tmp = com.tortemex.game.protocol.game.UGHeader.EAGLE_USE_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD;
 								break;
 							case 2004:
-								tmp = com.tortemex.game.protocol.game.UGHeader.EAGLE_USE_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10;
 								break;
 							case 2005:
-								tmp = com.tortemex.game.protocol.game.UGHeader.BEE_USE_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE;
 								break;
 							case 2006:
-								tmp = com.tortemex.game.protocol.game.UGHeader.BEE_USE_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND;
 								break;
 							case 2007:
-								tmp = com.tortemex.game.protocol.game.UGHeader.OPOSSUM_USE_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10;
 								break;
 							case 2008:
-								tmp = com.tortemex.game.protocol.game.UGHeader.OPOSSUM_USE_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST;
 								break;
 							case 2009:
-								tmp = com.tortemex.game.protocol.game.UGHeader.SPARROW_USE_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE;
 								break;
 							case 2010:
-								tmp = com.tortemex.game.protocol.game.UGHeader.SPARROW_USE_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE;
 								break;
 							case 2051:
-								tmp = com.tortemex.game.protocol.game.UGHeader.DEAR_USE_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH;
 								break;
 							case 2052:
-								tmp = com.tortemex.game.protocol.game.UGHeader.DEAR_USE_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH;
 								break;
 							case 2061:
-								tmp = com.tortemex.game.protocol.game.UGHeader.BADGER_STEAL_ONE_USE_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT;
 								break;
 							case 2062:
-								tmp = com.tortemex.game.protocol.game.UGHeader.BADGER_STEAL_ONE_USE_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST;
 								break;
 							case 2063:
-								tmp = com.tortemex.game.protocol.game.UGHeader.BADGER_STEAL_ONE_CARD_HAND_INFO;
+								tmp = com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO;
 								break;
 							case 2101:
-								tmp = com.tortemex.game.protocol.game.UGHeader.CROWN_PARTIALLY_USE_INFORM_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.SALARY_INFO;
 								break;
 							case 2102:
-								tmp = com.tortemex.game.protocol.game.UGHeader.CROWN_PARTIALLY_USE_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN;
 								break;
 							case 2151:
-								tmp = com.tortemex.game.protocol.game.UGHeader.CARD_PLAYER_CHOICE_USE_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.POWER_ADD;
 								break;
 							case 2152:
-								tmp = com.tortemex.game.protocol.game.UGHeader.CARD_PLAYER_CHOICE_USE_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.AC_LEVEL;
 								break;
 							case 2154:
-								tmp = com.tortemex.game.protocol.game.UGHeader.CARD_PLAYER_DOUBLE_CHOICE_USE_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN;
 								break;
 							case 2155:
-								tmp = com.tortemex.game.protocol.game.UGHeader.CARD_PLAYER_DOUBLE_CHOICE_USE_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY;
 								break;
 							case 2201:
-								tmp = com.tortemex.game.protocol.game.UGHeader.FIREMAN_USE_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN;
 								break;
 							case 2202:
-								tmp = com.tortemex.game.protocol.game.UGHeader.FIREMAN_USE_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE;
 								break;
 							case 2203:
-								tmp = com.tortemex.game.protocol.game.UGHeader.WOODMAN_USE_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC;
 								break;
 							case 2204:
-								tmp = com.tortemex.game.protocol.game.UGHeader.WOODMAN_USE_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE;
 								break;
 							case 2205:
-								tmp = com.tortemex.game.protocol.game.UGHeader.DIVER_USE_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO;
 								break;
 							case 2206:
-								tmp = com.tortemex.game.protocol.game.UGHeader.DIVER_USE_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.CHAT_UNION;
 								break;
 							case 2301:
-								tmp = com.tortemex.game.protocol.game.UGHeader.BIRD_USE_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO;
 								break;
 							case 2302:
-								tmp = com.tortemex.game.protocol.game.UGHeader.BIRD_USE_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION;
 								break;
 							case 2303:
-								tmp = com.tortemex.game.protocol.game.UGHeader.FOX_USE_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH;
 								break;
 							case 2304:
-								tmp = com.tortemex.game.protocol.game.UGHeader.FOX_USE_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND;
 								break;
 							case 2305:
-								tmp = com.tortemex.game.protocol.game.UGHeader.BUGBUG_USE_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND;
 								break;
 							case 2306:
-								tmp = com.tortemex.game.protocol.game.UGHeader.BUGBUG_USE_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW;
 								break;
 							case 2307:
-								tmp = com.tortemex.game.protocol.game.UGHeader.MILLIPEDE_USE_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO;
 								break;
 							case 2308:
-								tmp = com.tortemex.game.protocol.game.UGHeader.MILLIPEDE_USE_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE;
 								break;
 							case 2351:
-								tmp = com.tortemex.game.protocol.game.UGHeader.RABBIT_USE_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE;
 								break;
 							case 2401:
-								tmp = com.tortemex.game.protocol.game.UGHeader.DUNG_BEETLE_USE_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN;
 								break;
 							case 2402:
-								tmp = com.tortemex.game.protocol.game.UGHeader.DUNG_BEETLE_USE_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO;
 								break;
 							case 2403:
-								tmp = com.tortemex.game.protocol.game.UGHeader.GARDEN_USE_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE;
 								break;
 							case 2404:
-								tmp = com.tortemex.game.protocol.game.UGHeader.GARDEN_USE_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH;
 								break;
 							case 2405:
-								tmp = com.tortemex.game.protocol.game.UGHeader.PIGEON_USE_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD;
 								break;
 							case 2406:
-								tmp = com.tortemex.game.protocol.game.UGHeader.PIGEON_USE_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD;
 								break;
 							case 2407:
-								tmp = com.tortemex.game.protocol.game.UGHeader.TREE_USE_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN;
 								break;
 							case 2501:
-								tmp = com.tortemex.game.protocol.game.UGHeader.CROW_USE_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.UNION_CREATE;
 								break;
 							case 2502:
-								tmp = com.tortemex.game.protocol.game.UGHeader.CROW_USE_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY;
 								break;
 							case 2503:
-								tmp = com.tortemex.game.protocol.game.UGHeader.MAGICIAN_K_USE_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST;
 								break;
 							case 2504:
-								tmp = com.tortemex.game.protocol.game.UGHeader.MAGICIAN_K_USE_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE;
 								break;
 							case 2505:
-								tmp = com.tortemex.game.protocol.game.UGHeader.SPIDER_USE_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.UNION_QUIT;
 								break;
 							case 2506:
-								tmp = com.tortemex.game.protocol.game.UGHeader.SPIDER_USE_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL;
 								break;
 							case 2507:
-								tmp = com.tortemex.game.protocol.game.UGHeader.WOODPECKER_USE_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.UNION_KICK;
 								break;
 							case 2508:
-								tmp = com.tortemex.game.protocol.game.UGHeader.WOODPECKER_USE_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT;
 								break;
 							case 2509:
-								tmp = com.tortemex.game.protocol.game.UGHeader.DRAGONFLY_USE_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE;
 								break;
 							case 2510:
-								tmp = com.tortemex.game.protocol.game.UGHeader.DRAGONFLY_USE_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY;
 								break;
 							case 2511:
-								tmp = com.tortemex.game.protocol.game.UGHeader.GUARD_USE_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT;
 								break;
 							case 2512:
-								tmp = com.tortemex.game.protocol.game.UGHeader.GUARD_USE_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.UNION_DONATE;
 								break;
 							case 2513:
-								tmp = com.tortemex.game.protocol.game.UGHeader.MONKEY_USE_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO;
 								break;
 							case 2514:
-								tmp = com.tortemex.game.protocol.game.UGHeader.MONKEY_USE_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START;
 								break;
 							case 2515:
-								tmp = com.tortemex.game.protocol.game.UGHeader.BOOK_USE_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH;
 								break;
 							case 2516:
-								tmp = com.tortemex.game.protocol.game.UGHeader.BOOK_USE_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.UNION_LIST;
 								break;
 							case 2517:
-								tmp = com.tortemex.game.protocol.game.UGHeader.SCARECROW_USE_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH;
 								break;
 							case 2518:
-								tmp = com.tortemex.game.protocol.game.UGHeader.SCARECROW_USE_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.UNION_LOG;
 								break;
 							case 2519:
-								tmp = com.tortemex.game.protocol.game.UGHeader.CATERPILLAR_USE_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.UNION_INFO;
 								break;
 							case 2520:
-								tmp = com.tortemex.game.protocol.game.UGHeader.CATERPILLAR_USE_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST;
 								break;
 							case 2521:
-								tmp = com.tortemex.game.protocol.game.UGHeader.SOIL_USE_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.UNION_RESET;
 								break;
 							case 2522:
-								tmp = com.tortemex.game.protocol.game.UGHeader.SOIL_MAGICIAN_K_USE_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP;
 								break;
 							case 2523:
-								tmp = com.tortemex.game.protocol.game.UGHeader.FOUR_LEAF_CLOVER_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK;
 								break;
 							case 2524:
-								tmp = com.tortemex.game.protocol.game.UGHeader.FOUR_LEAF_CLOVER_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO;
 								break;
 							case 2525:
-								tmp = com.tortemex.game.protocol.game.UGHeader.DOUBLE_CARD_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.UNION_DRAW;
 								break;
 							case 2526:
-								tmp = com.tortemex.game.protocol.game.UGHeader.DOUBLE_CARD_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE;
 								break;
 							case 2527:
-								tmp = com.tortemex.game.protocol.game.UGHeader.SCISSORS_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.UNION_READY;
 								break;
 							case 2528:
-								tmp = com.tortemex.game.protocol.game.UGHeader.SCISSORS_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO;
 								break;
 							case 2701:
-								tmp = com.tortemex.game.protocol.game.UGHeader.SHRIMP_USE_ADD_CARD_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER;
 								break;
 							case 2702:
-								tmp = com.tortemex.game.protocol.game.UGHeader.SHRIMP_USE_ADD_CARD_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE;
 								break;
 							case 2703:
-								tmp = com.tortemex.game.protocol.game.UGHeader.SELECTION_RESULT_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL;
 								break;
 							case 2751:
-								tmp = com.tortemex.game.protocol.game.UGHeader.FROG_USE_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE;
 								break;
 							case 2752:
-								tmp = com.tortemex.game.protocol.game.UGHeader.FROG_USE_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE;
 								break;
 							case 2753:
-								tmp = com.tortemex.game.protocol.game.UGHeader.EARTHWORM_USE_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR;
 								break;
 							case 2754:
-								tmp = com.tortemex.game.protocol.game.UGHeader.EARTHWORM_USE_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE;
 								break;
 							case 2755:
-								tmp = com.tortemex.game.protocol.game.UGHeader.SNAKE_USE_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL;
 								break;
 							case 2801:
-								tmp = com.tortemex.game.protocol.game.UGHeader.CENTIPEDE_USE_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.PVP_MATCH;
 								break;
 							case 2802:
-								tmp = com.tortemex.game.protocol.game.UGHeader.CENTIPEDE_USE_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO;
 								break;
 							case 2803:
-								tmp = com.tortemex.game.protocol.game.UGHeader.SCORPION_USE_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM;
 								break;
 							case 2804:
-								tmp = com.tortemex.game.protocol.game.UGHeader.SCORPION_USE_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.PVP_INFO;
 								break;
 							case 2805:
-								tmp = com.tortemex.game.protocol.game.UGHeader.SLUG_USE_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL;
 								break;
 							case 2806:
-								tmp = com.tortemex.game.protocol.game.UGHeader.SLUG_USE_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.PVP_QUIT;
 								break;
 							case 2807:
-								tmp = com.tortemex.game.protocol.game.UGHeader.MANTIS_USE_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.PVP_REWARD;
 								break;
 							case 2808:
-								tmp = com.tortemex.game.protocol.game.UGHeader.MANTIS_USE_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON;
 								break;
 							case 2809:
-								tmp = com.tortemex.game.protocol.game.UGHeader.SHAKER_USE_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST;
 								break;
 							case 2851:
-								tmp = com.tortemex.game.protocol.game.UGHeader.GHOST_USE_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL;
 								break;
 							case 2852:
-								tmp = com.tortemex.game.protocol.game.UGHeader.GHOST_USE_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH;
 								break;
 							case 2853:
-								tmp = com.tortemex.game.protocol.game.UGHeader.BATHTUB_USE_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT;
 								break;
 							case 2854:
-								tmp = com.tortemex.game.protocol.game.UGHeader.BATHTUB_USE_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST;
 								break;
 							case 2855:
-								tmp = com.tortemex.game.protocol.game.UGHeader.CHOPSTICK_USE_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL;
 								break;
 							case 2951:
-								tmp = com.tortemex.game.protocol.game.UGHeader.DEVIL_USE_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET;
 								break;
 							case 2952:
-								tmp = com.tortemex.game.protocol.game.UGHeader.DEVIL_USE_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO;
 								break;
 							case 2953:
-								tmp = com.tortemex.game.protocol.game.UGHeader.MAGICAL_HAND_USE_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME;
 								break;
 							case 3001:
-								tmp = com.tortemex.game.protocol.game.UGHeader.CLOWN_USE_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP;
 								break;
 							case 3002:
-								tmp = com.tortemex.game.protocol.game.UGHeader.CLOWN_USE_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME;
 								break;
 							case 3003:
-								tmp = com.tortemex.game.protocol.game.UGHeader.CAROUSEL_USE_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP;
 								break;
 							case 3004:
-								tmp = com.tortemex.game.protocol.game.UGHeader.CAROUSEL_USE_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE;
 								break;
 							case 3005:
-								tmp = com.tortemex.game.protocol.game.UGHeader.OWL_USE_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK;
 								break;
 							case 3006:
-								tmp = com.tortemex.game.protocol.game.UGHeader.OWL_USE_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD;
 								break;
 							case 3007:
-								tmp = com.tortemex.game.protocol.game.UGHeader.BALLOON_USE_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN;
 								break;
 							case 3301:
-								tmp = com.tortemex.game.protocol.game.UGHeader.MEGAPHONE_USE_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START;
 								break;
 							case 3302:
-								tmp = com.tortemex.game.protocol.game.UGHeader.MEGAPHONE_USE_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH;
 								break;
 							case 3303:
-								tmp = com.tortemex.game.protocol.game.UGHeader.CAMP_FIRE_USE_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO;
 								break;
 							case 3304:
-								tmp = com.tortemex.game.protocol.game.UGHeader.CAMP_FIRE_USE_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START;
 								break;
 							case 3305:
-								tmp = com.tortemex.game.protocol.game.UGHeader.HOSPITAL_USE_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH;
 								break;
 							case 3351:
-								tmp = com.tortemex.game.protocol.game.UGHeader.PUZZLE_USE_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO;
 								break;
 							case 3352:
-								tmp = com.tortemex.game.protocol.game.UGHeader.PUZZLE_USE_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.MINE_INFO;
 								break;
 							case 3353:
-								tmp = com.tortemex.game.protocol.game.UGHeader.FIN_WHALE_USE_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO;
 								break;
 							case 3354:
-								tmp = com.tortemex.game.protocol.game.UGHeader.FIN_WHALE_USE_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE;
 								break;
 							case 3355:
-								tmp = com.tortemex.game.protocol.game.UGHeader.MAILBOX_USE_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND;
 								break;
 							case 3356:
-								tmp = com.tortemex.game.protocol.game.UGHeader.MAILBOX_USE_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP;
 								break;
 							case 3357:
-								tmp = com.tortemex.game.protocol.game.UGHeader.STAR_USE_INFORM;
+								tmp = com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG;
 								break;
 							case 5001:
-								tmp = com.tortemex.game.protocol.game.UGHeader.CHAT_READY_REQ;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN;
 								break;
 							case 5002:
-								tmp = com.tortemex.game.protocol.game.UGHeader.CHAT_READY_ACK;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE;
 								break;
 							case 5003:
-								tmp = com.tortemex.game.protocol.game.UGHeader.CHAT_MESSAGE_REQ;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY;
 								break;
 							case 5004:
-								tmp = com.tortemex.game.protocol.game.UGHeader.CHAT_MESSAGE_ACK;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET;
 								break;
 							case 5005:
-								tmp = com.tortemex.game.protocol.game.UGHeader.CHAT_TEXT_MESSAGE_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM;
 								break;
 							case 5006:
 								// This is the code that names this message type itself, but it
 								// gets no special treatment compared with the other cases.
-								tmp = com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE_REQ;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS;
 								break;
 							case 5007:
-								tmp = com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE_ACK;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO;
 								break;
 							case 5008:
-								tmp = com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON;
 								break;
 							case 5009:
-								tmp = com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE_COUNT_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN;
 								break;
 							case 5010:
-								tmp = com.tortemex.game.protocol.game.UGHeader.CHAT_AVATAR_EMOCTION_REQ;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST;
 								break;
 							case 5011:
-								tmp = com.tortemex.game.protocol.game.UGHeader.CHAT_AVATAR_EMOCTION_ACK;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT;
 								break;
 							case 5012:
-								tmp = com.tortemex.game.protocol.game.UGHeader.CHAT_AVATAR_EMOCTION_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH;
 								break;
 							case 5013:
-								tmp = com.tortemex.game.protocol.game.UGHeader.CHAT_EMOCTION_ACTION_REQ;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC;
 								break;
 							case 5014:
-								tmp = com.tortemex.game.protocol.game.UGHeader.CHAT_EMOCTION_ACTION_ACK;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET;
 								break;
 							case 5015:
-								tmp = com.tortemex.game.protocol.game.UGHeader.CHAT_EMOCTION_ACTION_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET;
 								break;
 							case 5016:
-								tmp = com.tortemex.game.protocol.game.UGHeader.CHAT_TEMPLATE_MESSAGE_REQ;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP;
 								break;
 							case 5017:
-								tmp = com.tortemex.game.protocol.game.UGHeader.CHAT_TEMPLATE_MESSAGE_ACK;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION;
 								break;
 							case 5018:
-								tmp = com.tortemex.game.protocol.game.UGHeader.CHAT_TEMPLATE_MESSAGE_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT;
 								break;
 							case 5019:
-								tmp = com.tortemex.game.protocol.game.UGHeader.CHAT_TEST_REQ;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND;
 								break;
 							case 5020:
-								tmp = com.tortemex.game.protocol.game.UGHeader.CHAT_TEST_ACK;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH;
 								break;
 							case 5021:
-								tmp = com.tortemex.game.protocol.game.UGHeader.CHAT_TEST_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG;
 								break;
 							case 5022:
-								tmp = com.tortemex.game.protocol.game.UGHeader.CHAT_RESOURCE_LOAD_COMPLETE_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING;
 								break;
 							case 5024:
-								tmp = com.tortemex.game.protocol.game.UGHeader.INVITATION_REQ;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST;
 								break;
 							case 5025:
-								tmp = com.tortemex.game.protocol.game.UGHeader.INVITATION_REQ_ACK;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO;
 								break;
 							case 5026:
-								tmp = com.tortemex.game.protocol.game.UGHeader.INVITATION_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO;
 								break;
 							case 5027:
-								tmp = com.tortemex.game.protocol.game.UGHeader.INVITATION_ACK;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC;
 								break;
 							case 5028:
-								tmp = com.tortemex.game.protocol.game.UGHeader.INVITATION_FAST_CHAT_REQ;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY;
 								break;
 							case 5029:
-								tmp = com.tortemex.game.protocol.game.UGHeader.INVITATION_FAST_CHAT_NOTI_ACK;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT;
 								break;
 							case 5030:
-								tmp = com.tortemex.game.protocol.game.UGHeader.INVITATION_FRIEND_ACCEPT_YN_REQ;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE;
 								break;
 							case 5031:
-								tmp = com.tortemex.game.protocol.game.UGHeader.INVITATION_FRIEND_ACCEPT_YN_ACK;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET;
 								break;
 							case 5032:
-								tmp = com.tortemex.game.protocol.game.UGHeader.INVITATION_FRIEND_ACCEPT_YN_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP;
 								break;
 							case 5033:
-								tmp = com.tortemex.game.protocol.game.UGHeader.INVITATION_NOTI_TO_HOST;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
 								break;
 							case 5034:
-								tmp = com.tortemex.game.protocol.game.UGHeader.INVITATION_ENTER_NOTI_TO_HOST;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE;
 								break;
 							case 5035:
-								tmp = com.tortemex.game.protocol.game.UGHeader.INVITATION_ENTER_YN_REQ;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
 								break;
 							case 5036:
-								tmp = com.tortemex.game.protocol.game.UGHeader.INVITATION_ENTER_YN_ACK;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
 								break;
 							case 5037:
-								tmp = com.tortemex.game.protocol.game.UGHeader.INVITATION_ENTER_YN_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
 								break;
 							case 5038:
-								tmp = com.tortemex.game.protocol.game.UGHeader.INVITATION_FRIEND_YN_REQ;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD;
 								break;
 							case 5039:
-								tmp = com.tortemex.game.protocol.game.UGHeader.INVITATION_FRIEND_YN_ACK;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED;
 								break;
 							case 5040:
-								tmp = com.tortemex.game.protocol.game.UGHeader.INVITATION_FRIEND_YN_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION;
 								break;
 							case 5041:
-								tmp = com.tortemex.game.protocol.game.UGHeader.INVITATION_CONTENTS_ADD_REQ;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON;
 								break;
 							case 5042:
-								tmp = com.tortemex.game.protocol.game.UGHeader.INVITATION_CONTENTS_ADD_ACK;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO;
 								break;
 							case 5043:
-								tmp = com.tortemex.game.protocol.game.UGHeader.INVITATION_CONTENTS_ADD_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO;
 								break;
 							case 5044:
-								tmp = com.tortemex.game.protocol.game.UGHeader.INVITATION_CONTENTS_DEL_REQ;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH;
 								break;
 							case 5045:
-								tmp = com.tortemex.game.protocol.game.UGHeader.INVITATION_CONTENTS_DEL_ACK;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST;
 								break;
 							case 5046:
-								tmp = com.tortemex.game.protocol.game.UGHeader.INVITATION_CONTENTS_DEL_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY;
 								break;
 							case 5047:
-								tmp = com.tortemex.game.protocol.game.UGHeader.INVITATION_CONTENTS_LIST_REQ;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG;
 								break;
 							case 5048:
-								tmp = com.tortemex.game.protocol.game.UGHeader.INVITATION_CONTENTS_LIST_ACK;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH;
 								break;
 							case 5049:
-								tmp = com.tortemex.game.protocol.game.UGHeader.INVITATION_CONTENTS_LIST_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE;
 								break;
 							case 5050:
-								tmp = com.tortemex.game.protocol.game.UGHeader.INVITATION_JOON_SAYANG_STATUS_REQ;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM;
 								break;
 							case 5051:
-								tmp = com.tortemex.game.protocol.game.UGHeader.INVITATION_JOON_SAYANG_STATUS_ACK;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START;
 								break;
 							case 5052:
-								tmp = com.tortemex.game.protocol.game.UGHeader.INVITATION_JOON_SAYANG_STATUS_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER;
 								break;
 							case 5053:
-								tmp = com.tortemex.game.protocol.game.UGHeader.INVITATION_WAIT_INFO_SAVE_REQ;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT;
 								break;
 							case 5054:
-								tmp = com.tortemex.game.protocol.game.UGHeader.INVITATION_WAIT_INFO_SAVE_ACK;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR;
 								break;
 							case 5055:
-								tmp = com.tortemex.game.protocol.game.UGHeader.INVITATION_WAIT_INFO_DELETE_REQ;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
 								break;
 							case 5056:
-								tmp = com.tortemex.game.protocol.game.UGHeader.INVITATION_WAIT_INFO_DELETE_ACK;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO;
 								break;
 							case 5057:
-								tmp = com.tortemex.game.protocol.game.UGHeader.INVITATION_GAME_PLAYING_REQ;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION;
 								break;
 							case 5058:
-								tmp = com.tortemex.game.protocol.game.UGHeader.INVITATION_GAME_PLAYING_ACK;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7;
 								break;
 							case 5059:
-								tmp = com.tortemex.game.protocol.game.UGHeader.INVITATION_GAME_PLAYING_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS;
 								break;
 							case 5060:
-								tmp = com.tortemex.game.protocol.game.UGHeader.INVITATION_ACK_FAIL_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE;
 								break;
 							case 5100:
-								tmp = com.tortemex.game.protocol.game.UGHeader.ADMIN_CHAT_PAUSE_END_REQ;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION;
 								break;
 							case 5101:
-								tmp = com.tortemex.game.protocol.game.UGHeader.ADMIN_CHAT_PAUSE_END_ACK;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START;
 								break;
 							case 5102:
-								tmp = com.tortemex.game.protocol.game.UGHeader.ADMIN_CHAT_PAUSE_END_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END;
 								break;
 							case 5103:
-								tmp = com.tortemex.game.protocol.game.UGHeader.ADMIN_CHAT_END_REQ;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT;
 								break;
 							case 5104:
-								tmp = com.tortemex.game.protocol.game.UGHeader.ADMIN_CHAT_END_ACK;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST;
 								break;
 							case 5105:
-								tmp = com.tortemex.game.protocol.game.UGHeader.ADMIN_CHAT_END_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST;
 								break;
 							case 5106:
-								tmp = com.tortemex.game.protocol.game.UGHeader.ADMIN_CHAT_READY_REQ;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO;
 								break;
 							case 5107:
-								tmp = com.tortemex.game.protocol.game.UGHeader.ADMIN_CHAT_READY_ACK;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
 								break;
 							case 5108:
-								tmp = com.tortemex.game.protocol.game.UGHeader.ADMIN_CHAT_READY_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
 								break;
 							case 5109:
-								tmp = com.tortemex.game.protocol.game.UGHeader.ADMIN_CHAT_BAN_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO;
 								break;
 							case 7001:
-								tmp = com.tortemex.game.protocol.game.UGHeader.TIP_ITEM_USE_REQ;
+								tmp = com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT;
 								break;
 							case 7002:
-								tmp = com.tortemex.game.protocol.game.UGHeader.TIP_ITEM_USE_ACK;
+								tmp = com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH;
 								break;
 							case 7003:
-								tmp = com.tortemex.game.protocol.game.UGHeader.TIP_ITEM_USE_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
 								break;
 							case 9001:
-								tmp = com.tortemex.game.protocol.game.UGHeader.SERVER_ERROR_NOTI;
+								tmp = com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP;
 								break;
 							// An unmapped code leaves tmp untouched and lands here, before the
 							// assignment to header.

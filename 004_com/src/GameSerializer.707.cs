@@ -1,6 +1,5 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
-using ProtoBuf.Serializers;
 using com.tortemex.game.protocol.game;
 
 public sealed partial class GameSerializer : TypeModel {
@@ -11,8 +10,8 @@ public sealed partial class GameSerializer : TypeModel {
     private static void Write(UnionDungeonBattleTickResponse a, ProtoWriter b) {
         // Only the exact type is written here, and a subclass throws, because its extra members
         // would be dropped by this field list.
-        if (((object)((object)a).GetType()) != ((object)typeof(UnionDungeonBattleTickResponse))) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(UnionDungeonBattleTickResponse), ((object)((object)a).GetType()));
+        if (((System.Type)((object)a).GetType()) != ((object)typeof(UnionDungeonBattleTickResponse))) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(UnionDungeonBattleTickResponse), ((System.Type)((object)a).GetType()));
         }
         com.tortemex.game.protocol.game.UGHeader header = ((UnionDungeonBattleTickResponse)a).header;
         // 2523 is treated as the default header, so it is left off the wire and a reader that gets
@@ -21,7 +20,7 @@ public sealed partial class GameSerializer : TypeModel {
         if ((int)header != 2523) {
             // The field header is written before the value is validated. An unknown code therefore
             // throws with field 1 already started, and the writer's output must be discarded.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             com.tortemex.game.protocol.game.UGHeader value = header;
             // Only the listed codes can be written. The gaps are rejected, for example 1205, 2153
             // and 5023 fall between neighbours that are accepted.

@@ -25,7 +25,7 @@ public sealed partial class GameSerializer : TypeModel
         // that case field 1 is omitted, and a reader has to assume this code when the field is
         // absent. Every other header value is written out, even though it names a different
         // message.
-        if (ugheader != UGHeader.UNION_DUNGEON_DETAIL_REQUEST)
+        if (ugheader != UGHeader.UNION_DUNGEON_DETAIL_INFO)
         {
             // Field 1 uses a plain varint. The key byte is (1 << 3) | 0 = 0x08, and the header is
             // written before the switch has checked the value.
@@ -40,805 +40,805 @@ public sealed partial class GameSerializer : TypeModel
             {
                 // Codes 101 to 111 are all below 128, so each encodes as a single byte. For
                 // example, LOGIN_RESPONSE becomes 0x08 0x6B.
-                case UGHeader.SERVER_ENTERED_TIPS_RESPONSE:
+                case UGHeader.LOGINOUT_LOGIN:
                     ProtoWriter.WriteInt32(101, dest);
                     break;
-                case UGHeader.TASK_LIST_RESPONSE:
+                case UGHeader.LOGINOUT_LOGOUT:
                     ProtoWriter.WriteInt32(102, dest);
                     break;
-                case UGHeader.GET_FRIENDLINESS_RESPONSE:
+                case UGHeader.LOGINOUT_CREATE_ROLE:
                     ProtoWriter.WriteInt32(103, dest);
                     break;
-                case UGHeader.GET_FRIENDLINESS_RANKLIST_RESPONSE:
+                case UGHeader.LOGINOUT_ENTER_GAME:
                     ProtoWriter.WriteInt32(104, dest);
                     break;
-                case UGHeader.GET_PLAYER_INFO_RESPONSE:
+                case UGHeader.LOGINOUT_ACTIVE_SIGN:
                     ProtoWriter.WriteInt32(105, dest);
                     break;
-                case UGHeader.GET_PLAYER_BASIC_INFO_RESPONSE:
+                case UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
                     ProtoWriter.WriteInt32(106, dest);
                     break;
-                case UGHeader.LOGIN_RESPONSE:
+                case UGHeader.LOGINOUT_GET_SERVERTIME:
                     ProtoWriter.WriteInt32(107, dest);
                     break;
-                case UGHeader.SWITCH_MAP_RESPONSE:
+                case UGHeader.LOGINOUT_LOGIN_REWARD:
                     ProtoWriter.WriteInt32(108, dest);
                     break;
-                case UGHeader.SWITCH_MAP_DIRECT_RESPONSE:
+                case UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
                     ProtoWriter.WriteInt32(109, dest);
                     break;
-                case UGHeader.MOVE_ON_RESPONSE:
+                case UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
                     ProtoWriter.WriteInt32(110, dest);
                     break;
-                case UGHeader.ETERNAL_TOWERS_RESPONSE:
+                case UGHeader.LOGINOUT_LOGIN_INFO_TEST:
                     ProtoWriter.WriteInt32(111, dest);
                     break;
-                case UGHeader.MOVE_RESPONSE:
+                case UGHeader.BATTLE_END:
                     // 201 is the first code that needs a second varint byte. The low seven bits 73
                     // are sent with the continuation bit set, giving 0xC9 0x01.
                     ProtoWriter.WriteInt32(201, dest);
                     break;
-                case UGHeader.RANDOM_MOVE_RESPONSE:
+                case UGHeader.BATTLE_BEGIN:
                     ProtoWriter.WriteInt32(202, dest);
                     break;
-                case UGHeader.ATTACK_RESPONSE:
+                case UGHeader.CLIENT_ERROR_INFO:
                     ProtoWriter.WriteInt32(301, dest);
                     break;
-                case UGHeader.ATTACK_STRUCT_RESPONSE:
+                case UGHeader.CLIENT_FPS:
                     ProtoWriter.WriteInt32(302, dest);
                     break;
-                case UGHeader.ATTACK_MONSTER_RESPONSE:
+                case UGHeader.CLIENT_LOADING:
                     ProtoWriter.WriteInt32(303, dest);
                     break;
-                case UGHeader.JUMP_RESPONSE:
+                case UGHeader.DUNGEON_BATTLESTART:
                     ProtoWriter.WriteInt32(1001, dest);
                     break;
-                case UGHeader.ENTER_CAPTURE_STATE_RESPONSE:
+                case UGHeader.DUNGEON_BATTLEFINISH:
                     ProtoWriter.WriteInt32(1002, dest);
                     break;
-                case UGHeader.LOGOUT_CAPTURE_STATE_RESPONSE:
+                case UGHeader.DUNGEON_MOBUP:
                     ProtoWriter.WriteInt32(1003, dest);
                     break;
-                case UGHeader.ATTACK_RELIC_RESPONSE:
+                case UGHeader.DUNGEON_RESET:
                     ProtoWriter.WriteInt32(1004, dest);
                     break;
-                case UGHeader.LIST_RELIC_RESPONSE:
+                case UGHeader.DUNGEON_REWARD:
                     ProtoWriter.WriteInt32(1005, dest);
                     break;
-                case UGHeader.UMBRELLA_MOVE_RESPONSE:
+                case UGHeader.ITEM_COMPOUND:
                     ProtoWriter.WriteInt32(1101, dest);
                     break;
-                case UGHeader.UMBRELLA_PASSIVE_HIT_RESPONSE:
+                case UGHeader.ITEM_SELL:
                     ProtoWriter.WriteInt32(1102, dest);
                     break;
-                case UGHeader.UMBRELLA_ACTIVE_SKILL_HIT_RESPONSE:
+                case UGHeader.ITEM_USE:
                     ProtoWriter.WriteInt32(1103, dest);
                     break;
-                case UGHeader.UMBRELLA_BOMB_HIT_RESPONSE:
+                case UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
                     ProtoWriter.WriteInt32(1104, dest);
                     break;
-                case UGHeader.UMBRELLA_STOCK_RESPONSE:
+                case UGHeader.ITEM_EXCHANGE_INFO:
                     ProtoWriter.WriteInt32(1105, dest);
                     break;
-                case UGHeader.SPIRIT_MOVE_RESPONSE:
+                case UGHeader.HERO_SET_EQUIP:
                     ProtoWriter.WriteInt32(1201, dest);
                     break;
-                case UGHeader.SPIRIT_HIT_RESPONSE:
+                case UGHeader.HERO_UPGRADE_SKILL:
                     ProtoWriter.WriteInt32(1202, dest);
                     break;
-                case UGHeader.SPIRIT_HIT_ROBOT_RESPONSE:
+                case UGHeader.HERO_UPGRADE_QUA:
                     ProtoWriter.WriteInt32(1203, dest);
                     break;
-                case UGHeader.SPIRIT_SKILL_RESPONSE:
+                case UGHeader.HERO_UPGRADE_STAR:
                     ProtoWriter.WriteInt32(1204, dest);
                     break;
                 // This code follows 1204 directly, and no case here emits 1205. The same pattern
                 // occurs with 2153 and 5023.
-                case UGHeader.GET_DUNGEON_KEY_RESPONSE:
+                case UGHeader.HERO_UPGRADE_LEVEL:
                     ProtoWriter.WriteInt32(1206, dest);
                     break;
-                case UGHeader.GET_DISTRIBUTE_KEY_RESPONSE:
+                case UGHeader.HERO_CREATE:
                     ProtoWriter.WriteInt32(1207, dest);
                     break;
-                case UGHeader.GET_ASSISTED_KEY_RESPONSE:
+                case UGHeader.HERO_SET_RUNE:
                     ProtoWriter.WriteInt32(1208, dest);
                     break;
-                case UGHeader.DONATE_KEY_RESPONSE:
+                case UGHeader.HERO_OFF_RUNE:
                     ProtoWriter.WriteInt32(1209, dest);
                     break;
-                case UGHeader.DONATE_KEY_ALL_RESPONSE:
+                case UGHeader.HERO_UPGRADE_RUNE:
                     ProtoWriter.WriteInt32(1210, dest);
                     break;
-                case UGHeader.LIST_KEY_RESPONSE:
+                case UGHeader.HERO_UPGRADE_TALENT:
                     ProtoWriter.WriteInt32(1211, dest);
                     break;
-                case UGHeader.PROCESS_KEY_RESPONSE:
+                case UGHeader.HERO_CHANGE_SHOW:
                     ProtoWriter.WriteInt32(1212, dest);
                     break;
-                case UGHeader.DUNGEON_INFO_RESPONSE:
+                case UGHeader.SHOP_DETAIL:
                     ProtoWriter.WriteInt32(1301, dest);
                     break;
-                case UGHeader.SINGLE_DUNGEON_INFO_RESPONSE:
+                case UGHeader.SHOP_BUY:
                     ProtoWriter.WriteInt32(1302, dest);
                     break;
-                case UGHeader.ENTER_NEW_DUNGEON_RESPONSE:
+                case UGHeader.SHOP_REFRESH:
                     ProtoWriter.WriteInt32(1303, dest);
                     break;
-                case UGHeader.DUNGEON_CHANGE_EVENT:
+                case UGHeader.LETT_QUERY_LIST:
                     ProtoWriter.WriteInt32(1401, dest);
                     break;
-                case UGHeader.DUNGEON_CLEAR_EVENT:
+                case UGHeader.LETT_READ:
                     ProtoWriter.WriteInt32(1402, dest);
                     break;
-                case UGHeader.DUNGEON_EXPIRE_EVENT:
+                case UGHeader.LETT_ATTACHED:
                     ProtoWriter.WriteInt32(1403, dest);
                     break;
-                case UGHeader.LIST_FRIENDS_RESPONSE:
+                case UGHeader.JJC_OPEN:
                     ProtoWriter.WriteInt32(1501, dest);
                     break;
-                case UGHeader.ADD_FRIENDS_RESPONSE:
+                case UGHeader.JJC_REFRESH:
                     ProtoWriter.WriteInt32(1502, dest);
                     break;
-                case UGHeader.AGREE_ADD_FRIENDS_RESPONSE:
+                case UGHeader.JJC_BATTLE:
                     ProtoWriter.WriteInt32(1503, dest);
                     break;
-                case UGHeader.REJECT_ADD_FRIENDS_RESPONSE:
+                case UGHeader.JJC_BUY_COUNT:
                     ProtoWriter.WriteInt32(1504, dest);
                     break;
-                case UGHeader.DEL_FRIENDS_RESPONSE:
+                case UGHeader.JJC_CLEAR_CD:
                     ProtoWriter.WriteInt32(1505, dest);
                     break;
-                case UGHeader.LIST_BLACKLIST_RESPONSE:
+                case UGHeader.JJC_SET_DEFEND:
                     ProtoWriter.WriteInt32(1506, dest);
                     break;
-                case UGHeader.ADD_BLACKLIST_RESPONSE:
+                case UGHeader.JJC_LOG_LIST:
                     ProtoWriter.WriteInt32(1507, dest);
                     break;
-                case UGHeader.LIST_MARRIAGE_RESPONSE:
+                case UGHeader.TASK_ACCEPT:
                     ProtoWriter.WriteInt32(1601, dest);
                     break;
-                case UGHeader.ADD_MARRIAGE_RESPONSE:
+                case UGHeader.TASK_GIVE_UP:
                     ProtoWriter.WriteInt32(1602, dest);
                     break;
-                case UGHeader.AGREE_MARRIAGE_RESPONSE:
+                case UGHeader.TASK_FINISH:
                     ProtoWriter.WriteInt32(1603, dest);
                     break;
-                case UGHeader.REJECT_MARRIAGE_RESPONSE:
+                case UGHeader.TASK_DAILY_OPEN:
                     ProtoWriter.WriteInt32(1604, dest);
                     break;
-                case UGHeader.DEL_MARRIAGE_RESPONSE:
+                case UGHeader.TASK_DAILY_REWARD:
                     ProtoWriter.WriteInt32(1605, dest);
                     break;
-                case UGHeader.MARRIAGE_STATE_RESPONSE:
+                case UGHeader.TASK_DAILY_SCORE:
                     ProtoWriter.WriteInt32(1606, dest);
                     break;
-                case UGHeader.UPDATE_MARRIAGE_STATE_RESPONSE:
+                case UGHeader.TASK_LIMIT_INFO:
                     ProtoWriter.WriteInt32(1607, dest);
                     break;
-                case UGHeader.MARRIAGE_BREAKUP_RESPONSE:
+                case UGHeader.TASK_LIMIT_REWARD:
                     ProtoWriter.WriteInt32(1608, dest);
                     break;
-                case UGHeader.MARRIAGE_MOVE_RESPONSE:
+                case UGHeader.TASK_LIMIT_CHECK:
                     ProtoWriter.WriteInt32(1609, dest);
                     break;
-                case UGHeader.MEET_MARRIAGE_PARTENER_RESPONSE:
+                case UGHeader.TASK_HERO_ACCEPT:
                     ProtoWriter.WriteInt32(1610, dest);
                     break;
-                case UGHeader.MARRIAGE_PROPOSE_RESPONSE:
+                case UGHeader.TASK_HERO_GIVE_UP:
                     ProtoWriter.WriteInt32(1611, dest);
                     break;
-                case UGHeader.AGREE_MARRIAGE_PROPOSE_RESPONSE:
+                case UGHeader.TASK_HERO_FINISH:
                     ProtoWriter.WriteInt32(1612, dest);
                     break;
-                case UGHeader.MARRIAGE_ANNIVERSARY_RESPONSE:
+                case UGHeader.TASK_DRAW_DAY7:
                     ProtoWriter.WriteInt32(1613, dest);
                     break;
-                case UGHeader.DIVORCE_RESPONSE:
+                case UGHeader.ACHIEVE_FINISH:
                     ProtoWriter.WriteInt32(1614, dest);
                     break;
-                case UGHeader.MENTORING_LIST_RESPONSE:
+                case UGHeader.YUANZHENG_OPEN:
                     ProtoWriter.WriteInt32(1701, dest);
                     break;
-                case UGHeader.MENTORING_ADD_RESPONSE:
+                case UGHeader.YUANZHENG_RESET:
                     ProtoWriter.WriteInt32(1702, dest);
                     break;
-                case UGHeader.MENTORING_AGREE_RESPONSE:
+                case UGHeader.YUANZHENG_REWARD:
                     ProtoWriter.WriteInt32(1703, dest);
                     break;
-                case UGHeader.MENTORING_REJECT_RESPONSE:
+                case UGHeader.YUANZHENG_BATTLESTART:
                     ProtoWriter.WriteInt32(1704, dest);
                     break;
-                case UGHeader.MENTORING_DEL_RESPONSE:
+                case UGHeader.YUANZHENG_BATTLEFINISH:
                     ProtoWriter.WriteInt32(1705, dest);
                     break;
-                case UGHeader.PRIVATE_DATA_RESPONSE:
+                case UGHeader.DRAW_BASE:
                     ProtoWriter.WriteInt32(1801, dest);
                     break;
-                case UGHeader.GET_PRIVATE_DATA_RESPONSE:
+                case UGHeader.DRAW_BUY:
                     ProtoWriter.WriteInt32(1802, dest);
                     break;
-                case UGHeader.GUILD_CREATE_RESPONSE:
+                case UGHeader.RES_BUY:
                     ProtoWriter.WriteInt32(1901, dest);
                     break;
-                case UGHeader.GUILD_BASE_RESPONSE:
+                case UGHeader.TOP_JJC_REAL:
                     ProtoWriter.WriteInt32(1951, dest);
                     break;
-                case UGHeader.GUILD_MEMBER_LIST_RESPONSE:
+                case UGHeader.TOP_JJC_DELAY:
                     ProtoWriter.WriteInt32(1952, dest);
                     break;
-                case UGHeader.GUILD_JOIN_REQUEST_LIST_RESPONSE:
+                case UGHeader.TOP_COMBAT:
                     ProtoWriter.WriteInt32(1953, dest);
                     break;
-                case UGHeader.GUILD_HANDLE_JOIN_REQUEST_RESPONSE:
+                case UGHeader.TOP_PVP:
                     ProtoWriter.WriteInt32(1954, dest);
                     break;
-                case UGHeader.GUILD_JOIN_RESPONSE:
+                case UGHeader.TOP_UP_RANK_INFO:
                     ProtoWriter.WriteInt32(1955, dest);
                     break;
-                case UGHeader.GUILD_KICK_RESPONSE:
+                case UGHeader.UNION_COMBAT_RANK_INFO:
                     ProtoWriter.WriteInt32(1956, dest);
                     break;
-                case UGHeader.GUILD_SEARCH_RESPONSE:
+                case UGHeader.LOTTERY_INFO:
                     ProtoWriter.WriteInt32(2001, dest);
                     break;
-                case UGHeader.GUILD_GET_RESPONSE:
+                case UGHeader.LOTTERY_GOLD_FREE:
                     ProtoWriter.WriteInt32(2002, dest);
                     break;
-                case UGHeader.GUILD_EDIT_RESPONSE:
+                case UGHeader.LOTTERY_GOLD:
                     ProtoWriter.WriteInt32(2003, dest);
                     break;
-                case UGHeader.GUILD_DONATE_RESPONSE:
+                case UGHeader.LOTTERY_GOLD10:
                     ProtoWriter.WriteInt32(2004, dest);
                     break;
-                case UGHeader.GUILD_PERMIT_RESPONSE:
+                case UGHeader.LOTTERY_DIAMOND_FREE:
                     ProtoWriter.WriteInt32(2005, dest);
                     break;
-                case UGHeader.GUILD_APPOINT_VICE_CHIEF_RESPONSE:
+                case UGHeader.LOTTERY_DIAMOND:
                     ProtoWriter.WriteInt32(2006, dest);
                     break;
-                case UGHeader.GUILD_WITHDRAW_VICE_CHIEF_RESPONSE:
+                case UGHeader.LOTTERY_DIAMOND10:
                     ProtoWriter.WriteInt32(2007, dest);
                     break;
-                case UGHeader.GUILD_TRANSFER_CHIEF_RESPONSE:
+                case UGHeader.LOTTERY_TREASURE_CHEST:
                     ProtoWriter.WriteInt32(2008, dest);
                     break;
-                case UGHeader.GUILD_IMPEACH_RESPONSE:
+                case UGHeader.LOTTERY_TREASURE_RUNE:
                     ProtoWriter.WriteInt32(2009, dest);
                     break;
-                case UGHeader.GUILD_BOSS_RESPONSE:
+                case UGHeader.LOTTERY_SUM_TREASURE:
                     ProtoWriter.WriteInt32(2010, dest);
                     break;
-                case UGHeader.GUILD_BOSS_HURT_RANK_RESPONSE:
+                case UGHeader.GUIDE_FINISH:
                     ProtoWriter.WriteInt32(2051, dest);
                     break;
-                case UGHeader.GUILD_BOSS_LAST_HIT_RESPONSE:
+                case UGHeader.SCENARIO_FINISH:
                     ProtoWriter.WriteInt32(2052, dest);
                     break;
-                case UGHeader.GUILD_WAREHOUSE_RESPONSE:
+                case UGHeader.VIP_GET_GIFT:
                     ProtoWriter.WriteInt32(2061, dest);
                     break;
-                case UGHeader.EXCHANGE_WAREHOUSE_RESPONSE:
+                case UGHeader.VIP_GET_FIRST:
                     ProtoWriter.WriteInt32(2062, dest);
                     break;
-                case UGHeader.GUILD_BOSS_LAST_RESULT_RESPONSE:
+                case UGHeader.GET_IMPREST_NO:
                     ProtoWriter.WriteInt32(2063, dest);
                     break;
-                case UGHeader.GUILD_SHOW_RESPONSE:
+                case UGHeader.SALARY_INFO:
                     ProtoWriter.WriteInt32(2101, dest);
                     break;
-                case UGHeader.GUILD_SHOW_WELL_RESPONSE:
+                case UGHeader.SALARY_OBTAIN:
                     ProtoWriter.WriteInt32(2102, dest);
                     break;
-                case UGHeader.GUILD_QUIZ_INFO_RESPONSE:
+                case UGHeader.POWER_ADD:
                     ProtoWriter.WriteInt32(2151, dest);
                     break;
-                case UGHeader.GUILD_QUIZ_SIGN_RESPONSE:
+                case UGHeader.AC_LEVEL:
                     ProtoWriter.WriteInt32(2152, dest);
                     break;
-                case UGHeader.GUILD_QUIZ_ANSWER_RESPONSE:
+                case UGHeader.INACT_GROWTH_FUND_GAIN:
                     ProtoWriter.WriteInt32(2154, dest);
                     break;
-                case UGHeader.GUILD_QUIZ_END_RESPONSE:
+                case UGHeader.INACT_GROWTH_FUND_BUY:
                     ProtoWriter.WriteInt32(2155, dest);
                     break;
-                case UGHeader.GUILD_BATTLE_INFO_RESPONSE:
+                case UGHeader.CHAT_OPEN:
                     ProtoWriter.WriteInt32(2201, dest);
                     break;
-                case UGHeader.GUILD_BATTLE_SIGN_RESPONSE:
+                case UGHeader.CHAT_CLOSE:
                     ProtoWriter.WriteInt32(2202, dest);
                     break;
-                case UGHeader.GUILD_BATTLE_GUILDS_RESPONSE:
+                case UGHeader.CHAT_PUBLIC:
                     ProtoWriter.WriteInt32(2203, dest);
                     break;
-                case UGHeader.GUILD_BATTLE_TEAM_QUERY_RESPONSE:
+                case UGHeader.CHAT_PRIVATE:
                     ProtoWriter.WriteInt32(2204, dest);
                     break;
-                case UGHeader.GUILD_BATTLE_TEAM_SIGN_UP_RESPONSE:
+                case UGHeader.CHAT_OTHER_INFO:
                     ProtoWriter.WriteInt32(2205, dest);
                     break;
-                case UGHeader.GUILD_BATTLE_TEAM_SIGN_OUT_RESPONSE:
+                case UGHeader.CHAT_UNION:
                     ProtoWriter.WriteInt32(2206, dest);
                     break;
-                case UGHeader.GUILD_BATTLE_TEAM_INFO_UPDATE_BROADCAST:
+                case UGHeader.FRIEND_LIST_INFO:
                     ProtoWriter.WriteInt32(2301, dest);
                     break;
-                case UGHeader.GUILD_BATTLE_QUERY_RESPONSE:
+                case UGHeader.FRIEND_OPERATION:
                     ProtoWriter.WriteInt32(2302, dest);
                     break;
-                case UGHeader.GUILD_BATTLE_JOIN_RESPONSE:
+                case UGHeader.FRIEND_SEARCH:
                     ProtoWriter.WriteInt32(2303, dest);
                     break;
-                case UGHeader.GUILD_BATTLE_WATCH_RESPONSE:
+                case UGHeader.FRIEND_RECOMMEND:
                     ProtoWriter.WriteInt32(2304, dest);
                     break;
-                case UGHeader.GUILD_BATTLE_MOVE_RESPONSE:
+                case UGHeader.FRIEND_MANA_SEND:
                     ProtoWriter.WriteInt32(2305, dest);
                     break;
-                case UGHeader.GUILD_BATTLE_ATTACK_RESPONSE:
+                case UGHeader.FRIEND_MANA_DRAW:
                     ProtoWriter.WriteInt32(2306, dest);
                     break;
-                case UGHeader.GUILD_BATTLE_MOVE_BROADCAST:
+                case UGHeader.FRIEND_JJC_INFO:
                     ProtoWriter.WriteInt32(2307, dest);
                     break;
-                case UGHeader.GUILD_BATTLE_ATTACK_BROADCAST:
+                case UGHeader.FRIEND_BATTLE:
                     ProtoWriter.WriteInt32(2308, dest);
                     break;
-                case UGHeader.GUILD_BATTLE_RANK_RESPONSE:
+                case UGHeader.REDEEM_CODE_USE:
                     ProtoWriter.WriteInt32(2351, dest);
                     break;
-                case UGHeader.REQUIRE_TERRITORY_WAR_INFO_RESPONSE:
+                case UGHeader.RUNE_BOSS_OPEN:
                     ProtoWriter.WriteInt32(2401, dest);
                     break;
-                case UGHeader.REQUIRE_TERRITORY_WAR_SIGN_UP_RESPONSE:
+                case UGHeader.RUNE_BOSS_INFO:
                     ProtoWriter.WriteInt32(2402, dest);
                     break;
-                case UGHeader.REQUIRE_TERRITORY_WAR_QUERY_RESPONSE:
+                case UGHeader.RUNE_BOSS_BATTLE:
                     ProtoWriter.WriteInt32(2403, dest);
                     break;
-                case UGHeader.REQUIRE_TERRITORY_WAR_JOIN_RESPONSE:
+                case UGHeader.RUNE_BOSS_REFRESH:
                     ProtoWriter.WriteInt32(2404, dest);
                     break;
-                case UGHeader.REQUIRE_TERRITORY_WAR_QUIT_RESPONSE:
+                case UGHeader.RUNE_BOSS_GET_REWARD:
                     ProtoWriter.WriteInt32(2405, dest);
                     break;
-                case UGHeader.REQUIRE_TERRITORY_WAR_MOVE_RESPONSE:
+                case UGHeader.RUNE_BOSS_CLEAR_CD:
                     ProtoWriter.WriteInt32(2406, dest);
                     break;
-                case UGHeader.REQUIRE_TERRITORY_WAR_ATTACK_RESPONSE:
+                case UGHeader.RUNE_BOSS_BUY_TOKEN:
                     ProtoWriter.WriteInt32(2407, dest);
                     break;
-                case UGHeader.GUILD_SKILL_INFO_RESPONSE:
+                case UGHeader.UNION_CREATE:
                     ProtoWriter.WriteInt32(2501, dest);
                     break;
-                case UGHeader.GUILD_SKILL_ENABLE_RESPONSE:
+                case UGHeader.UNION_APPLY:
                     ProtoWriter.WriteInt32(2502, dest);
                     break;
-                case UGHeader.GUILD_SKILL_UP_LEVEL_RESPONSE:
+                case UGHeader.UNION_APPLY_LIST:
                     ProtoWriter.WriteInt32(2503, dest);
                     break;
-                case UGHeader.TERRITORY_OWN_GUILD_RESPONSE:
+                case UGHeader.UNION_APPLY_HANDLE:
                     ProtoWriter.WriteInt32(2504, dest);
                     break;
-                case UGHeader.TERRITORY_OWN_GUILD_LIST_RESPONSE:
+                case UGHeader.UNION_QUIT:
                     ProtoWriter.WriteInt32(2505, dest);
                     break;
-                case UGHeader.TERRITORY_WAR_LAST_RANK_RESPONSE:
+                case UGHeader.UNION_APPLY_CANCEL:
                     ProtoWriter.WriteInt32(2506, dest);
                     break;
-                case UGHeader.TERRITORY_WAR_LAST_RANK_GUILD_LIST_RESPONSE:
+                case UGHeader.UNION_KICK:
                     ProtoWriter.WriteInt32(2507, dest);
                     break;
-                case UGHeader.TERRITORY_PLAYLIST_RESPONSE:
+                case UGHeader.UNION_APPOINT:
                     ProtoWriter.WriteInt32(2508, dest);
                     break;
-                case UGHeader.TERRITORY_PLAY_RESPONSE:
+                case UGHeader.UNION_SET_NOTICE:
                     ProtoWriter.WriteInt32(2509, dest);
                     break;
-                case UGHeader.TERRITORY_PLAY_ATTACK_RESPONSE:
+                case UGHeader.UNION_SET_SUMMARY:
                     ProtoWriter.WriteInt32(2510, dest);
                     break;
-                case UGHeader.TERRITORY_PLAY_HP_RESPONSE:
+                case UGHeader.UNION_SET_APPLY_LIMIT:
                     ProtoWriter.WriteInt32(2511, dest);
                     break;
-                case UGHeader.GUILD_SKILL_BROADCAST:
+                case UGHeader.UNION_DONATE:
                     ProtoWriter.WriteInt32(2512, dest);
                     break;
-                case UGHeader.TERRITORY_PLAY_END_RESPONSE:
+                case UGHeader.UNION_DUNGEON_INFO:
                     ProtoWriter.WriteInt32(2513, dest);
                     break;
-                case UGHeader.TERRITORY_WAR_CONFIRM_PLAYER_BASIC_INFO_RESPONSE:
+                case UGHeader.UNION_DUNGEON_BATTLE_START:
                     ProtoWriter.WriteInt32(2514, dest);
                     break;
-                case UGHeader.TERRITORY_WAR_INFO_RESPONSE:
+                case UGHeader.UNION_DUNGEON_BATTLE_FINISH:
                     ProtoWriter.WriteInt32(2515, dest);
                     break;
-                case UGHeader.REQUIRE_ZHUXIAN_WAR_NOTIFY_RESPONSE:
+                case UGHeader.UNION_LIST:
                     ProtoWriter.WriteInt32(2516, dest);
                     break;
-                case UGHeader.REQUIRE_ZHUXIAN_WAR_CLICK_ENTER_RESPONSE:
+                case UGHeader.UNION_SEARCH:
                     ProtoWriter.WriteInt32(2517, dest);
                     break;
-                case UGHeader.REQUIRE_ZHUXIAN_WAR_UPDATE_BROADCAST:
+                case UGHeader.UNION_LOG:
                     ProtoWriter.WriteInt32(2518, dest);
                     break;
-                case UGHeader.REQUIRE_ZHUXIAN_WAR_MOVE_RESPONSE:
+                case UGHeader.UNION_INFO:
                     ProtoWriter.WriteInt32(2519, dest);
                     break;
-                case UGHeader.REQUIRE_ZHUXIAN_WAR_ATTACK_RESPONSE:
+                case UGHeader.UNION_MEMBER_LIST:
                     ProtoWriter.WriteInt32(2520, dest);
                     break;
-                case UGHeader.BETTING_MONSTER_RESPONSE:
+                case UGHeader.UNION_RESET:
                     ProtoWriter.WriteInt32(2521, dest);
                     break;
-                case UGHeader.REQUIRE_ZHUXIAN_WAR_HISTORY_MEMBER_INFO_RESPONSE:
+                case UGHeader.UNION_SHOP_UP:
                     ProtoWriter.WriteInt32(2522, dest);
                     break;
-                case UGHeader.GUILD_WAR_ACTIVE_SUCC_RATE_RESPONSE:
+                case UGHeader.UNION_DUNGEON_BATTLE_TICK:
                     ProtoWriter.WriteInt32(2523, dest);
                     break;
-                case UGHeader.GUILD_MAZE_NOTIFY_RESPONSE:
+                case UGHeader.UNION_DUNGEON_CHAPTER_INFO:
                     ProtoWriter.WriteInt32(2524, dest);
                     break;
-                case UGHeader.GUILD_MAZE_CLICK_ENTER_RESPONSE:
+                case UGHeader.UNION_DRAW:
                     ProtoWriter.WriteInt32(2525, dest);
                     break;
-                case UGHeader.GUILD_MAZE_UPDATE_BROADCAST:
+                case UGHeader.UNION_DAMAGE:
                     ProtoWriter.WriteInt32(2526, dest);
                     break;
-                case UGHeader.GUILD_MAZE_MOVE_RESPONSE:
+                case UGHeader.UNION_READY:
                     ProtoWriter.WriteInt32(2527, dest);
                     break;
-                case UGHeader.LEAGUE_SPIRIT_WAR_INFO_RESPONSE:
+                case UGHeader.CITY_RDM_ONLINE_PLAYER:
                     ProtoWriter.WriteInt32(2701, dest);
                     break;
-                case UGHeader.LEAGUE_SPIRIT_WAR_SIGN_UP_RESPONSE:
+                case UGHeader.CITY_CHANGE:
                     ProtoWriter.WriteInt32(2702, dest);
                     break;
-                case UGHeader.LEAGUE_SPIRIT_WAR_QUERY_RESPONSE:
+                case UGHeader.CITY_PLAYER_DETAIL:
                     ProtoWriter.WriteInt32(2703, dest);
                     break;
-                case UGHeader.LEAGUE_SPIRIT_WAR_ENTER_RESPONSE:
+                case UGHeader.SUMMON_ENHANCE:
                     ProtoWriter.WriteInt32(2751, dest);
                     break;
-                case UGHeader.LEAGUE_SPIRIT_WAR_QUIT_RESPONSE:
+                case UGHeader.SUMMON_IMPROVE:
                     ProtoWriter.WriteInt32(2752, dest);
                     break;
-                case UGHeader.LEAGUE_SPIRIT_WAR_MOVE_RESPONSE:
+                case UGHeader.SUMMON_UPGRADE_STAR:
                     ProtoWriter.WriteInt32(2753, dest);
                     break;
-                case UGHeader.LEAGUE_SPIRIT_WAR_ATTACK_RESPONSE:
+                case UGHeader.SUMMON_CONVET_SOUL_STONE:
                     ProtoWriter.WriteInt32(2754, dest);
                     break;
-                case UGHeader.LEAGUE_SPIRIT_WAR_ZONE_NOTIFY_RESPONSE:
+                case UGHeader.SUMMON_UPGRADE_SKILL:
                     ProtoWriter.WriteInt32(2755, dest);
                     break;
-                case UGHeader.TERRITORY_CITY_BASE_INFO_LIST_RESPONSE:
+                case UGHeader.PVP_MATCH:
                     ProtoWriter.WriteInt32(2801, dest);
                     break;
-                case UGHeader.TERRITORY_CITY_BATTLE_INFO_LIST_RESPONSE:
+                case UGHeader.PVP_REMOVE_HERO:
                     ProtoWriter.WriteInt32(2802, dest);
                     break;
-                case UGHeader.TERRITORY_WAR_BATTLE_OVER_BROADCAST:
+                case UGHeader.PVP_SET_TEAM:
                     ProtoWriter.WriteInt32(2803, dest);
                     break;
-                case UGHeader.TERRITORY_WAR_UPDATE_CITY_STATE_BROADCAST:
+                case UGHeader.PVP_INFO:
                     ProtoWriter.WriteInt32(2804, dest);
                     break;
-                case UGHeader.TERRITORY_WAR_BUILD_RESPONSE:
+                case UGHeader.PVP_CANCEL:
                     ProtoWriter.WriteInt32(2805, dest);
                     break;
-                case UGHeader.TERRITORY_WAR_BUILD_LIST_RESPONSE:
+                case UGHeader.PVP_QUIT:
                     ProtoWriter.WriteInt32(2806, dest);
                     break;
-                case UGHeader.TERRITORY_WAR_BUILD_UPDATE_BROADCAST:
+                case UGHeader.PVP_REWARD:
                     ProtoWriter.WriteInt32(2807, dest);
                     break;
-                case UGHeader.TERRITORY_WAR_MY_CLAIM_INFO_RESPONSE:
+                case UGHeader.PVP_SET_SUMMON:
                     ProtoWriter.WriteInt32(2808, dest);
                     break;
-                case UGHeader.TERRITORY_WAR_SELF_CITY_INFO_RESPONS:
+                case UGHeader.PVP_LOG_LIST:
                     ProtoWriter.WriteInt32(2809, dest);
                     break;
-                case UGHeader.BETTING_TERRITORY_RESPONSE:
+                case UGHeader.BATTLE_CASE_SKILL:
                     ProtoWriter.WriteInt32(2851, dest);
                     break;
-                case UGHeader.BETTING_SPIRIT_RESPONSE:
+                case UGHeader.BATTLE_CLIENT_PLAY_FINISH:
                     ProtoWriter.WriteInt32(2852, dest);
                     break;
-                case UGHeader.ANSWER_TERRITORY_RESPONSE:
+                case UGHeader.BATTLE_EXIT:
                     ProtoWriter.WriteInt32(2853, dest);
                     break;
-                case UGHeader.ANSWER_SPIRIT_RESPONSE:
+                case UGHeader.BATTLE_START_TEST:
                     ProtoWriter.WriteInt32(2854, dest);
                     break;
-                case UGHeader.WIN_STREAK_RESPONSE:
+                case UGHeader.BATTLE_SUMMON_CALL:
                     ProtoWriter.WriteInt32(2855, dest);
                     break;
-                case UGHeader.BATTLE_NOTIFY:
+                case UGHeader.PLAYER_WORD_SET:
                     ProtoWriter.WriteInt32(2951, dest);
                     break;
-                case UGHeader.WITHDRAW_BATTLE_SIGN_UP_RESPONSE:
+                case UGHeader.PLAYER_INFO:
                     ProtoWriter.WriteInt32(2952, dest);
                     break;
-                case UGHeader.SYNC_SIGN_UP_NUM:
+                case UGHeader.PLAYER_CHANGE_NAME:
                     ProtoWriter.WriteInt32(2953, dest);
                     break;
-                case UGHeader.BATTLE_MATCH_INFO_RESPONSE:
+                case UGHeader.OPACT_CUMULATIVE_TOP_UP:
                     ProtoWriter.WriteInt32(3001, dest);
                     break;
-                case UGHeader.CHAMP_BATTLE_OVER_BROADCAST:
+                case UGHeader.OPACT_CUMULATIVE_COMSUME:
                     ProtoWriter.WriteInt32(3002, dest);
                     break;
-                case UGHeader.BATTLE_OVER_BROADCAST:
+                case UGHeader.OPACT_CONTINUE_TOP_UP:
                     ProtoWriter.WriteInt32(3003, dest);
                     break;
-                case UGHeader.BATTLE_SIGN_UP_RESPONSE:
+                case UGHeader.OPACT_SLOT_MACHINE:
                     ProtoWriter.WriteInt32(3004, dest);
                     break;
-                case UGHeader.BATTLE_JOIN_INTO_MORE_INFO_RESPONSE:
+                case UGHeader.OPACT_DRAW_TOP_UP_RANK:
                     ProtoWriter.WriteInt32(3005, dest);
                     break;
-                case UGHeader.BATTLE_JOIN_INTO_RESPONSE:
+                case UGHeader.OPACT_DRAW_REWARD:
                     ProtoWriter.WriteInt32(3006, dest);
                     break;
-                case UGHeader.BATTLE_SWITCH_VICE_CHAMPION_BROADCAST:
+                case UGHeader.OPACT_OPEN:
                     ProtoWriter.WriteInt32(3007, dest);
                     break;
-                case UGHeader.BATTLE_PLAY_BROADCAST:
+                case UGHeader.CASUAL_CIRCLE_START:
                     ProtoWriter.WriteInt32(3301, dest);
                     break;
-                case UGHeader.BATTLE_PLAY_ATTACK_BROADCAST:
+                case UGHeader.CASUAL_CIRCLE_FINISH:
                     ProtoWriter.WriteInt32(3302, dest);
                     break;
-                case UGHeader.BATTLE_PLAY_HP_BROADCAST:
+                case UGHeader.CASUAL_INFO:
                     ProtoWriter.WriteInt32(3303, dest);
                     break;
-                case UGHeader.BATTLE_PLAY_END_RESPONSE:
+                case UGHeader.CASUAL_JUMP_START:
                     ProtoWriter.WriteInt32(3304, dest);
                     break;
-                case UGHeader.BATTLE_LAST_CHAMPION_RESPONSE:
+                case UGHeader.CASUAL_JUMP_FINISH:
                     ProtoWriter.WriteInt32(3305, dest);
                     break;
-                case UGHeader.CHAMP_MATCH_INFO_RESPONSE:
+                case UGHeader.PLAYER_MINE_INFO:
                     ProtoWriter.WriteInt32(3351, dest);
                     break;
-                case UGHeader.CHAMP_MORE_MATCH_INFO_RESPONSE:
+                case UGHeader.MINE_INFO:
                     ProtoWriter.WriteInt32(3352, dest);
                     break;
-                case UGHeader.CHAMP_PLAY_BROADCAST:
+                case UGHeader.MINE_DETAIL_INFO:
                     ProtoWriter.WriteInt32(3353, dest);
                     break;
-                case UGHeader.CHAMP_PLAY_ATTACK_BROADCAST:
+                case UGHeader.MINE_BATTLE:
                     ProtoWriter.WriteInt32(3354, dest);
                     break;
-                case UGHeader.CHAMP_PLAY_HP_BROADCAST:
+                case UGHeader.MINE_SET_DEFEND:
                     ProtoWriter.WriteInt32(3355, dest);
                     break;
-                case UGHeader.CHAMP_PLAY_END_RESPONSE:
+                case UGHeader.MINE_GIVE_UP:
                     ProtoWriter.WriteInt32(3356, dest);
                     break;
-                case UGHeader.CHAMP_LAST_CHAMPION_RESPONSE:
+                case UGHeader.PLAYER_MINE_LOG:
                     ProtoWriter.WriteInt32(3357, dest);
                     break;
-                case UGHeader.TECH_LIST_RESPONSE:
+                case UGHeader.STC_REPEAT_LOGIN:
                     ProtoWriter.WriteInt32(5001, dest);
                     break;
-                case UGHeader.TECH_INFO_BROADCAST:
+                case UGHeader.STC_PLAYER_RESOURCE:
                     ProtoWriter.WriteInt32(5002, dest);
                     break;
-                case UGHeader.TECH_UP_RESPONSE:
+                case UGHeader.STC_PLAYER_PROPERTY:
                     ProtoWriter.WriteInt32(5003, dest);
                     break;
-                case UGHeader.SIGN_ONE_RESPONSE:
+                case UGHeader.STC_PLAYER_TARGET:
                     ProtoWriter.WriteInt32(5004, dest);
                     break;
-                case UGHeader.SIGN_TWO_RESPONSE:
+                case UGHeader.STC_PLAYER_ITEM:
                     ProtoWriter.WriteInt32(5005, dest);
                     break;
-                case UGHeader.SIGN_LIST_RESPONSE:
+                case UGHeader.STC_PLAYER_DEBRIS:
                     ProtoWriter.WriteInt32(5006, dest);
                     break;
-                case UGHeader.SIGN_ZERO_RESPONSE:
+                case UGHeader.STC_PLAYER_HERO:
                     ProtoWriter.WriteInt32(5007, dest);
                     break;
-                case UGHeader.ACCESS_RESPONSE:
+                case UGHeader.STC_PLAYER_DUNGEON:
                     ProtoWriter.WriteInt32(5008, dest);
                     break;
-                case UGHeader.ACCESS_LIST_RESPONSE:
+                case UGHeader.STC_PLAYER_SIGN:
                     ProtoWriter.WriteInt32(5009, dest);
                     break;
-                case UGHeader.ACTIVE_SKILL_LIST_RESPONSE:
+                case UGHeader.STC_PLAYER_TASK_LIST:
                     ProtoWriter.WriteInt32(5010, dest);
                     break;
-                case UGHeader.ACTIVE_SKILL_UPDATE_RESPONSE:
+                case UGHeader.STC_PLAYER_TASK_ACCEPT:
                     ProtoWriter.WriteInt32(5011, dest);
                     break;
-                case UGHeader.ACTIVE_SKILL_UPDATE_ONE_BROADCAST:
+                case UGHeader.STC_PLAYER_TASK_FINISH:
                     ProtoWriter.WriteInt32(5012, dest);
                     break;
-                case UGHeader.BLESS_VALUE_LIST_RESPONSE:
+                case UGHeader.STC_PLAYER_TASK_PROC:
                     ProtoWriter.WriteInt32(5013, dest);
                     break;
-                case UGHeader.BLESS_VALUE_UPDATE_ONE_BROADCAST:
+                case UGHeader.STC_PLAYER_HERO_GET:
                     ProtoWriter.WriteInt32(5014, dest);
                     break;
-                case UGHeader.BLESS_ITEM_USE_RESPONSE:
+                case UGHeader.STC_PLAYER_ITEM_GET:
                     ProtoWriter.WriteInt32(5015, dest);
                     break;
-                case UGHeader.ONE_YUAN_LIST_RESPONSE:
+                case UGHeader.STC_PLAYER_HERO_EXP:
                     ProtoWriter.WriteInt32(5016, dest);
                     break;
-                case UGHeader.ONE_YUAN_PURCHASE_RESPONSE:
+                case UGHeader.STC_PLAYER_ACTION:
                     ProtoWriter.WriteInt32(5017, dest);
                     break;
-                case UGHeader.RECHARGE_CENTER_RESPONSE:
+                case UGHeader.STC_PLAYER_NEW_LETT:
                     ProtoWriter.WriteInt32(5018, dest);
                     break;
-                case UGHeader.NEW_ACTIVITY_RESPONSE:
+                case UGHeader.STC_PLAYER_JJC_DEFEND:
                     ProtoWriter.WriteInt32(5019, dest);
                     break;
-                case UGHeader.NEW_ACTIVITY_GET_REWARD_RESPONSE:
+                case UGHeader.STC_PLAYER_GUIDE_FINISH:
                     ProtoWriter.WriteInt32(5020, dest);
                     break;
-                case UGHeader.NEW_ACTIVITY_LEVEL_LIST_RESPONSE:
+                case UGHeader.STC_PLAYER_SHOP_CONFIG:
                     ProtoWriter.WriteInt32(5021, dest);
                     break;
-                case UGHeader.NEW_ACTIVITY_WITHDRAW_BALANCE_RESPONSE:
+                case UGHeader.STC_PLAYER_SHOP_SHOWING:
                     ProtoWriter.WriteInt32(5022, dest);
                     break;
-                case UGHeader.NEW_ACTIVITY_WITHDRAW_LIMIT_RESPONSE:
+                case UGHeader.STC_PLAYER_IMPREST:
                     ProtoWriter.WriteInt32(5024, dest);
                     break;
-                case UGHeader.NEW_ACTIVITY_BEWARD_RESPONSE:
+                case UGHeader.STC_PLAYER_LOGINVO:
                     ProtoWriter.WriteInt32(5025, dest);
                     break;
-                case UGHeader.PET_GET_LIST_RESPONSE:
+                case UGHeader.STC_PLAYER_SCENARIOVO:
                     ProtoWriter.WriteInt32(5026, dest);
                     break;
-                case UGHeader.PET_SET_FOLLOW_RESPONSE:
+                case UGHeader.STC_PLAYER_TASK_DAILY_PROC:
                     ProtoWriter.WriteInt32(5027, dest);
                     break;
-                case UGHeader.PET_ADVANCE:
+                case UGHeader.STC_PLAYER_SALARY:
                     ProtoWriter.WriteInt32(5028, dest);
                     break;
-                case UGHeader.PET_MULTI_MOVE:
+                case UGHeader.STC_PLAYER_CHAT:
                     ProtoWriter.WriteInt32(5029, dest);
                     break;
-                case UGHeader.PET_PROPERTY:
+                case UGHeader.STC_PLAYER_FRIEND_REMOVE:
                     ProtoWriter.WriteInt32(5030, dest);
                     break;
-                case UGHeader.PET_EXPERIANCE:
+                case UGHeader.STC_PLAYER_RUNE_GET:
                     ProtoWriter.WriteInt32(5031, dest);
                     break;
-                case UGHeader.FIGURE_UP_RESPONSE:
+                case UGHeader.STC_PLAYER_RUNE_EXP:
                     ProtoWriter.WriteInt32(5032, dest);
                     break;
-                case UGHeader.FIGURE_UP_LIST_RESPONSE:
+                case UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
                     ProtoWriter.WriteInt32(5033, dest);
                     break;
-                case UGHeader.FIGURE_ACTIVATE_RESPONSE:
+                case UGHeader.STC_PLAYER_RUNE:
                     ProtoWriter.WriteInt32(5034, dest);
                     break;
-                case UGHeader.FIGURE_ACTIVATE_LIST_RESPONSE:
+                case UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
                     ProtoWriter.WriteInt32(5035, dest);
                     break;
-                case UGHeader.SACRED_STONE_LIST_RESPONSE:
+                case UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
                     ProtoWriter.WriteInt32(5036, dest);
                     break;
-                case UGHeader.SACRED_STONE_INFO_RESPONSE:
+                case UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
                     ProtoWriter.WriteInt32(5037, dest);
                     break;
-                case UGHeader.SACRED_STONE_USE_RESPONSE:
+                case UGHeader.STC_PLAYER_DUNGEON_REWARD:
                     ProtoWriter.WriteInt32(5038, dest);
                     break;
-                case UGHeader.SACRED_STONE_UP_RESPONSE:
+                case UGHeader.STC_PLAYER_TASK_LIMITED:
                     ProtoWriter.WriteInt32(5039, dest);
                     break;
-                case UGHeader.SACRED_STONE_UP_MAX_RESPONSE:
+                case UGHeader.STC_PLAYER_ENTER_UNION:
                     ProtoWriter.WriteInt32(5040, dest);
                     break;
-                case UGHeader.SACRED_STONE_REPLACE_RESPONSE:
+                case UGHeader.STC_PLAYER_GET_SUMMON:
                     ProtoWriter.WriteInt32(5041, dest);
                     break;
-                case UGHeader.ARTIFACT_LIST_RESPONSE:
+                case UGHeader.STC_PLAYER_GET_HERO:
                     ProtoWriter.WriteInt32(5042, dest);
                     break;
-                case UGHeader.ARTIFACT_UPGRADE_RESPONSE:
+                case UGHeader.STC_PLAYER_TASK_HERO:
                     ProtoWriter.WriteInt32(5043, dest);
                     break;
-                case UGHeader.ARTIFACT_PUT_RESPONSE:
+                case UGHeader.STC_PLAYER_TASK_HERO_FINISH:
                     ProtoWriter.WriteInt32(5044, dest);
                     break;
-                case UGHeader.ARTIFACT_REMOVE_RESPONSE:
+                case UGHeader.STC_PLAYER_SUMMON_LIST:
                     ProtoWriter.WriteInt32(5045, dest);
                     break;
-                case UGHeader.BATTLE_ANSWER_RESPONSE:
+                case UGHeader.STC_PLAYER_ACTIVITY:
                     ProtoWriter.WriteInt32(5046, dest);
                     break;
-                case UGHeader.BATTLE_RANK_LIST_RESPONSE:
+                case UGHeader.STC_UNION_NEW_LOG:
                     ProtoWriter.WriteInt32(5047, dest);
                     break;
-                case UGHeader.BATTLE_ANSWER_INFO_RESPONSE:
+                case UGHeader.STC_PVP_MATCH:
                     ProtoWriter.WriteInt32(5048, dest);
                     break;
-                case UGHeader.HORSE_INFO_RESPONSE:
+                case UGHeader.STC_PVP_REMOVE:
                     ProtoWriter.WriteInt32(5049, dest);
                     break;
-                case UGHeader.HORSE_RESOLVE_RESPONSE:
+                case UGHeader.STC_PVP_SETTEAM:
                     ProtoWriter.WriteInt32(5050, dest);
                     break;
-                case UGHeader.HORSE_UPGRADE_RESPONSE:
+                case UGHeader.STC_PVP_SET_START:
                     ProtoWriter.WriteInt32(5051, dest);
                     break;
-                case UGHeader.HORSE_EQUIP_RESPONSE:
+                case UGHeader.STC_PVP_OVER:
                     ProtoWriter.WriteInt32(5052, dest);
                     break;
-                case UGHeader.HORSE_DISEQUIP_RESPONSE:
+                case UGHeader.STC_PVP_TIMEOUT:
                     ProtoWriter.WriteInt32(5053, dest);
                     break;
-                case UGHeader.HORSE_SWAP_RESPONSE:
+                case UGHeader.STC_PLAYER_HONOR:
                     ProtoWriter.WriteInt32(5054, dest);
                     break;
-                case UGHeader.CHIVALROUS_PLEDGE_START_RESPONSE:
+                case UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
                     ProtoWriter.WriteInt32(5055, dest);
                     break;
-                case UGHeader.CHIVALROUS_PLEDGE_END_RESPONSE:
+                case UGHeader.STC_GAME_OPACT_INFO:
                     ProtoWriter.WriteInt32(5056, dest);
                     break;
-                case UGHeader.CHIVALROUS_PLEDGE_LIST_RESPONSE:
+                case UGHeader.STC_PLAYER_KICK_UNION:
                     ProtoWriter.WriteInt32(5057, dest);
                     break;
-                case UGHeader.CHIVALROUS_STEP_PLEDGE_RESPONSE:
+                case UGHeader.STC_PLAYER_TASK_DAY7:
                     ProtoWriter.WriteInt32(5058, dest);
                     break;
-                case UGHeader.CHIVALROUS_HISTORY_LIST_RESPONSE:
+                case UGHeader.STC_PLAYER_MINE_MISS:
                     ProtoWriter.WriteInt32(5059, dest);
                     break;
-                case UGHeader.REWARD_DETAIL_RESPONSE:
+                case UGHeader.STC_PLAYER_ACHIEVE:
                     ProtoWriter.WriteInt32(5060, dest);
                     break;
-                case UGHeader.WAIT_FOR_SWORN_BROTHER_RESPONSE:
+                case UGHeader.STC_BATTLE_ACTION:
                     ProtoWriter.WriteInt32(5100, dest);
                     break;
-                case UGHeader.QUERY_SWORN_BROTHER_RESPONSE:
+                case UGHeader.STC_BATTLE_START:
                     ProtoWriter.WriteInt32(5101, dest);
                     break;
-                case UGHeader.SWORN_BROTHER_RESPONSE:
+                case UGHeader.STC_BATTLE_END:
                     ProtoWriter.WriteInt32(5102, dest);
                     break;
-                case UGHeader.AGREE_SWORN_BROTHER_RESPONSE:
+                case UGHeader.STC_JJC_BATTLE_RESULT:
                     ProtoWriter.WriteInt32(5103, dest);
                     break;
-                case UGHeader.REFUSE_SWORN_BROTHER_RESPONSE:
+                case UGHeader.STC_GAME_BROADCAST:
                     ProtoWriter.WriteInt32(5104, dest);
                     break;
-                case UGHeader.SEND_INVITE_BROTHER_RESPONSE:
+                case UGHeader.STC_SYSTEM_BROADCAST:
                     ProtoWriter.WriteInt32(5105, dest);
                     break;
-                case UGHeader.QUERY_INVITE_BROTHER_RESPONSE:
+                case UGHeader.STC_PLAYER_IMPREST_NO:
                     ProtoWriter.WriteInt32(5106, dest);
                     break;
-                case UGHeader.AGREE_INVITE_BROTHER_RESPONSE:
+                case UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
                     ProtoWriter.WriteInt32(5107, dest);
                     break;
-                case UGHeader.REFUSE_INVITE_BROTHER_RESPONSE:
+                case UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
                     ProtoWriter.WriteInt32(5108, dest);
                     break;
-                case UGHeader.FORM_SWORN_BROTHER_RESPONSE:
+                case UGHeader.STC_OPACT_INFO:
                     ProtoWriter.WriteInt32(5109, dest);
                     break;
-                case UGHeader.SEE_MAIL_RESPONSE:
+                case UGHeader.GM_TASK_ACCEPT:
                     ProtoWriter.WriteInt32(7001, dest);
                     break;
-                case UGHeader.NEW_MAIL_RESPONSE:
+                case UGHeader.GM_TASK_FINISH:
                     ProtoWriter.WriteInt32(7002, dest);
                     break;
-                case UGHeader.MAIL_LIST_RESPONSE:
+                case UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
                     ProtoWriter.WriteInt32(7003, dest);
                     break;
                 // This is the largest code in the table. 9001 encodes as 0xA9 0x46, so the whole
                 // field is 0x08 0xA9 0x46.
-                case UGHeader.HEART_BEAT_RESPONSE:
+                case UGHeader.STC_SERVER_STOP:
                     ProtoWriter.WriteInt32(9001, dest);
                     break;
                 default:

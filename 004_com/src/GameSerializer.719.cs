@@ -13,821 +13,821 @@ public sealed partial class GameSerializer : TypeModel {
 		// finds the field absent falls back to that same default. Changing which value is the
 		// default therefore changes the meaning of every message that omits the field, so writer
 		// and reader must agree on it.
-		if(enumValue != com.tortemex.game.protocol.game.UGHeader.CP_REQUEST_RUSH_TO_FULL)
+		if(enumValue != com.tortemex.game.protocol.game.UGHeader.UNION_DRAW)
 		{
 			// The field key must be written before the value. It is field 1 with wire type Varint,
 			// so the key is the single byte (1 << 3) | 0 = 8. The int32 values written below match
 			// that wire type.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			// Each header is written as the wire number listed in its case, not by arithmetic on
 			// the enum. These numbers are what peers read, so changing one breaks compatibility
 			// with them. The numbers have gaps (for example, 1205 and 5023 are not written by any
 			// case), so new entries cannot be placed by counting.
 			switch(enumValue)
 			{
-			case com.tortemex.game.protocol.game.UGHeader.LI_WEB_PASSPORT:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN:
 				// A varint stores 7 bits per byte. The value 101 is below 128, so it fits in one
 				// byte, and with the key the whole field is 2 bytes.
 				global::ProtoBuf.ProtoWriter.WriteInt32(101, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.LI_USERNAME_LOGIN_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(102, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.LI_ACCOUNT_LOGIN_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(103, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.LI_ACCOUNT_LOGIN_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME:
 				global::ProtoBuf.ProtoWriter.WriteInt32(104, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.LI_ACCOUNT_LOGOUT:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(105, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.LI_FORCED_LOGOUT:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(106, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.LI_ACCOUNT_CHARACTER_IN_WORLD:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME:
 				global::ProtoBuf.ProtoWriter.WriteInt32(107, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.LI_BONUS_PLANE_FEATURE_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(108, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.LI_MULTIPLE_LOGIN_ERROR:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(109, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.LI_ACCOUNT_CROSS_SERVER_TRANSFER_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(110, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.LI_ACCOUNT_CROSS_SERVER_TRANSFER_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(111, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.LW_SYNC_PLAYER_CFG:
+			case com.tortemex.game.protocol.game.UGHeader.BATTLE_END:
 				global::ProtoBuf.ProtoWriter.WriteInt32(201, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.LW_REC_PLAYER_CFG:
+			case com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(202, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.LGW_CHARACTER_CREATE_STANDLONE:
+			case com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(301, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.LGW_CHARACTER_CREATE_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS:
 				global::ProtoBuf.ProtoWriter.WriteInt32(302, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.LGW_CHARACTER_OPENING_CHECK:
+			case com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING:
 				global::ProtoBuf.ProtoWriter.WriteInt32(303, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.EP_DISCONNECTED_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1001, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.EP_PLAYER_ENTERED_BAN_AREA:
+			case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1002, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.EP_RECONNECT_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1003, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.EP_NOTIFY_INPUT_CHARACTER_NAME:
+			case com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1004, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.EP_START_WRITE_CHARACTER_NAME:
+			case com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1005, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.CP_NEW_CHARACTER_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1101, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PC_CREATE_CHARACTER_FAILED_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.ITEM_SELL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1102, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.CP_CHARACTER_DELETE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.ITEM_USE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1103, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.CP_CHARACTER_DELETE_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1104, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.CP_CHARACTER_RESTORE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1105, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.CW_CHARACTER_LOGIN:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1201, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.EW_CHARACTER_LOGIN_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1202, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.CW_KCIK_CHARACTER:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1203, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.EW_CHARACTER_CAN_KICK:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1204, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.EW_CREATE_COPY_MAP:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1206, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.WE_CREATE_COPY_MAP_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_CREATE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1207, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.EW_PLAYER_OFFLINE:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1208, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.WE_JOIN_COPY_MAP_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1209, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.EW_REQUEST_AROUND_MAPS:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1210, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.WE_REQUEST_AROUND_MAPS_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1211, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.EW_PLAYER_TRANSFER_MAP:
+			case com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1212, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.WE_PLAYER_TRANSFER_MAP_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1301, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.WE_SWITCH_WRITER_NODE:
+			case com.tortemex.game.protocol.game.UGHeader.SHOP_BUY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1302, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.EW_REQUEST_COPY_MAP_LIST:
+			case com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1303, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.WE_REQUEST_COPY_MAP_LIST_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1401, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.EW_JOIN_COPY_MAP_BY_ROLE_ID:
+			case com.tortemex.game.protocol.game.UGHeader.LETT_READ:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1402, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.WE_JOIN_COPY_MAP_BY_ROLE_ID_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1403, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PW_CHAT_SYSTEM:
+			case com.tortemex.game.protocol.game.UGHeader.JJC_OPEN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1501, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PW_CHAT_USER:
+			case com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1502, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PW_CHAT_CROSS:
+			case com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1503, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PC_CHAT_BIG_TV:
+			case com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1504, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PG_CHAT_PRIVATE_ADD:
+			case com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1505, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PG_CHAT_PRIVATE_LIST:
+			case com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1506, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PC_RECALL_REPORT:
+			case com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1507, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PC_CHAT_TOGETHER:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1601, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.CGW_CHANGE_MAP_LINE_REQ:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1602, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.GWC_CHANGE_MAP_LINE_RSP:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1603, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.EW_RELOAD_NPC_AND_GHOST:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1604, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PE_MOVE_TO:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1605, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PE_STOP_MOVE:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1606, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.EP_UNIT_MOVE_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1607, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PE_TURN_TO:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1608, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.EP_UNIT_TURN_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1609, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.EP_SYNC_EPOCH_TIME:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1610, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.EP_SYNC_HIGH_RES_TIME:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1611, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PE_TIMING_CORRECTION:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1612, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PE_LAG_CORRECTION:
+			case com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1613, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.EP_LAG_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1614, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PW_MISSION_TRIGGER:
+			case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1701, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.EP_MISSION_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1702, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.EP_START_MISSION_COUNTDOWN:
+			case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1703, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PW_COMPLETE_MISSION_COUNTDOWN:
+			case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1704, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.EP_CHANGE_MISSION_STATUS:
+			case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1705, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PW_TRADE_C2S_REQUEST_SELL:
+			case com.tortemex.game.protocol.game.UGHeader.DRAW_BASE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1801, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PW_TRADE_C2S_REQUEST_BUY:
+			case com.tortemex.game.protocol.game.UGHeader.DRAW_BUY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1802, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PW_TRADE_C2S_REQUEST_DIAMOND_SHOP_ITEM:
+			case com.tortemex.game.protocol.game.UGHeader.RES_BUY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1901, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PW_USE_ITEM:
+			case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1951, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.EP_USE_ITEM_FAIL:
+			case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1952, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PW_SYNC_SKILL_CAST_STATUS_CHANGED:
+			case com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1953, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PW_SYNC_SKILL_CAST_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.TOP_PVP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1954, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PW_ADD_SKILL:
+			case com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1955, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.EP_ADD_SKILL_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1956, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PW_ADD_SKILL_EXP:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2001, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.EP_ATTR_CHANGE_TIPS:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2002, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.EP_ATTRBUFF_UPDATE:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2003, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.EP_ADD_BUFF_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2004, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.EP_REMOVE_BUFF_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2005, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PW_BUFF_RESTORE_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2006, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.EP_BUFF_RESTORE_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2007, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.EP_REMOVE_BUFF_BY_DEBUFF_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2008, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.EP_CHANGE_FIGHT_STATE:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2009, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PW_DEAD_CONFIRM_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2010, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PW_REQUEST_BAOTU_REWARD:
+			case com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2051, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.EP_CANCEL_CAST_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2052, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PW_ADD_REVIVE_MOMENT:
+			case com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2061, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PW_SUICIDE_AND_BACK:
+			case com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2062, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.EP_BUFF_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2063, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.WP_CLEAR_PLAYER_INFO_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.SALARY_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2101, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PW_READONLY_CLEAR_PLAYER_INFO_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2102, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.RcCS_READONLY_KILL_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.POWER_ADD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2151, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.RcCS_REFRESH_ALL_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.AC_LEVEL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2152, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.RcCS_DIZZY_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2154, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.RcCS_ATTACH_BUFFS_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2155, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PW_SYNC_UI_PROPS:
+			case com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2201, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.EP_PLAYER_BASE_PROPS_INIT:
+			case com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2202, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.EP_PLAYER_PROPS_INIT:
+			case com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2203, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PW_TRANSPORT_TOGETHER:
+			case com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2204, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.EP_PLAYER_STATUS_INIT:
+			case com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2205, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PW_AUTO_ADD_PROP_POINT_CONFIG:
+			case com.tortemex.game.protocol.game.UGHeader.CHAT_UNION:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2206, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PW_STOP_DROP_FLOWER:
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2301, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.WP_ADD_MAGIC_PET_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2302, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.WP_REMOVE_MAGIC_PET_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2303, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PW_UPDATE_PROP_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2304, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.WP_UNLIMIT_TIME_MAGIC_PET_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2305, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.WR_OPEN_RIDE_PET_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2306, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.WR_CLOSE_RIDE_PET_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2307, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.WR_RIDE_PET_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2308, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.WP_RIDE_SKILL_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2351, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.EP_SEND_LOGIN_MAIL:
+			case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2401, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.EP_NOTIFY_NEW_MAIL:
+			case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2402, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.EP_NOTIFY_NEW_DUNGEON_TEAM_MAIL:
+			case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2403, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.EP_NOTIFY_NEW_OPEN_BOX_MAIL:
+			case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2404, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PC_LOGIN_MAIL_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2405, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.CP_LOAD_MAIL_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2406, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PC_MAIL_GOODS_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2407, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PC_DELETE_EMAIL_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_CREATE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2501, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PC_REVOKE_EMAIL_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2502, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PC_READ_EMAIL_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2503, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.CP_GET_EMAIL_ATTACHMENTS_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2504, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PC_RECEIVE_ALL_EMAIL_ATTACHMENT_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_QUIT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2505, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PC_SEND_EMAIL_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2506, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PC_DELETE_EMAIL_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_KICK:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2507, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.EC_ADD_NEW_EMAIL_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2508, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.EC_RECALL_EMAIL_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2509, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.EC_READ_EMAIL_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2510, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.EC_EMAIL_ATTACHMENT_RETURN_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2511, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.CP_REQUEST_UPDATE_ATTACHMENT_DATA_CACHE:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DONATE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2512, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PC_LIST_GUILD_MAIL_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2513, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PC_DELETE_GUILD_MAIL_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2514, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PC_SUBMIT_HELP_PROBLEM_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2515, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.EC_SUBMIT_HELP_PROBLOM_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_LIST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2516, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.C_NOTIFY_SURVEY:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2517, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PC_SUBMIT_SURVEY_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_LOG:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2518, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.CP_REQUEST_MAIL_CONTENTS:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2519, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.EC_REQUEST_MAIL_CONTENTS:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2520, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PC_DOWNLOAD_MEDIA_SERVER_URL_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_RESET:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2521, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.EC_SEND_MAIL_FAILED_EVENT:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2522, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.CP_REQUEST_CHECK_PLAYER_EXIST:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2523, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.EC_REFRESH_TRIAL_CUSTOM_EMAILS:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2524, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.CP_REQUEST_RUSH_TO_FULL:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DRAW:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2525, dest);
 				break;
 			// Entries with numeric names are written with exactly the number in their name, the
 			// same as the other cases.
-			case com.tortemex.game.protocol.game.UGHeader.UGHeaderUnknown_2526:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2526, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.CP_DontReadAndDeleteMail_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_READY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2527, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UGHeaderUnknown_2528:
+			case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2528, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.OC_API_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2701, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.CP_REQUEST_TAP_ONCE:
+			case com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2702, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.CP_REQUEST_ONEKEY_FROZEN_MAIL:
+			case com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2703, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.CW_ADD_RECHARGE_MESSAGE:
+			case com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2751, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PW_REQUEST_RECHARGE_LIST:
+			case com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2752, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.RW_SEND_RECHARGE_LIST:
+			case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2753, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.ED_ADJUST_WORLD_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2754, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PW_GET_CURRENCY_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2755, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.EP_SEND_1_RMB_GIFT:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_MATCH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2801, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PC_TESTSERVER_ACTIVE_RECHARGE_BONUS_LIST:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2802, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PC_ACTIVE_LOGIN_BONUS_LIST:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2803, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.EP_SEND_LOGIN_BONUS:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2804, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.CP_EXCHANGE_ACTIVE:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2805, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.CP_REQUEST_ONEKEY_FROZEN_MAIL_STATUS:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_QUIT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2806, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PC_SEND_CERTIFICATION:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_REWARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2807, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PC_GET_SEALL_INFO_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2808, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PC_GLOBAL_BAN_UPDATE:
+			case com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2809, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UGHeaderUnknown_2851:
+			case com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2851, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.EC_BUNDLE_UPDATE:
+			case com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2852, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PC_RMB_CARD_SETTLEMENT_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2853, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PC_RMB_CARD_SETTLEMENT_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2854, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PC_RMB_CARD_SETTLEMENT_CHECK_COUNT_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2855, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PC_GET_CHARGE_N_TO_M_CONFIG:
+			case com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2951, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.CP_SIGN_UP_CONFIG:
+			case com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2952, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PC_CHARGE_N_TO_M_CLAIM_COUNT:
+			case com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2953, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PU_UNION_CREATE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3001, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UW_UNION_CREATE_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3002, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PU_UNION_DISMISS_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3003, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UW_UNION_DISMISS_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3004, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PU_REQUEST_UNION_MEMBER:
+			case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3005, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UP_REQUEST_UNION_MEMBER_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3006, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PU_UNION_CHANG_CONFIG_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3007, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PU_DRAW_POWER_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3301, dest);
 				break;
 			// This is the header value that belongs to this response type itself. The value 3302
 			// lies between 128 and 16383, so it takes two varint bytes, and the field takes 3
 			// bytes with its key.
-			case com.tortemex.game.protocol.game.UGHeader.USI_UNION_DRAW_POWER_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3302, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PU_APPLY_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3303, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PU_APPLY_ACCEPT_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3304, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PU_APPLY_REFUSE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3305, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PU_QUIT_UNION_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3351, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UW_QUIT_UNION_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.MINE_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3352, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PU_DROP_OUT_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3353, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UW_DROP_OUT_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3354, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PU_APPOINT_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3355, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UW_APPOINT_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3356, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PU_CHEAK_NAME_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3357, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PU_GLORY_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5001, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UP_GLORY_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5002, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PU_CHANGE_GLORYARR_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5003, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UP_CHANGEGLORY_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5004, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PU_UNION_WEEK_RANKING_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5005, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UP_UNION_WEEK_RANKING_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5006, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PU_UNION_DAY_RANKING_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5007, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UP_RANKING_SEVEN_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5008, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PU_APPOINT_LIST_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5009, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UP_APPOINT_LIST_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5010, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PU_UNION_DEVOTION_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5011, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UP_UNION_DEVOTION_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5012, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PU_DEVOTION_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5013, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UP_DEVOTION_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5014, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PU_JOIN_LIST_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5015, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UP_JOIN_LIST_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5016, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PU_JOINLIST_ACCEPT_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5017, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PU_JOINLIST_REFUSE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5018, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PU_UNION_NAME_CHECK_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5019, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UP_UNION_NAME_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5020, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PU_UNION_COMPILE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5021, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PU_USER_DETAIL_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5022, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UP_USER_DETAIL_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5024, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PU_USER_DETAIL_CARRER_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5025, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UP_USER_DETAIL_CARRER_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5026, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PU_DRAW_VAULE_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5027, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UP_DRAW_VALUE_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5028, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PU_REQUEST_NORMAL_DEVOTION:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5029, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UP_REQUEST_UNION_DEVOTION_LOG_DAY:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5030, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.WU_REQUEST_UNION_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5031, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UW_REQUEST_UNION_INFO_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5032, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.WU_REQUEST_UNION_BASE_INFO:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5033, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UW_REQUEST_UNION_BASE_INFO_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5034, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.WU_BROADCAST_POWERCHANGE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5035, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.WU_BROADCAST_ADD_UNIONNAME:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5036, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.WU_BROADCAST_ADD_DEVOTION:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5037, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.WU_BROADCAST_UNIONAPPLY:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5038, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.WU_BROADCAST_UNIONPOWERCHANGE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5039, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.WU_BROADCAST_UNIONQUIT:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5040, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.WU_BROADCAST_ADDMEMBER:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5041, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.WU_BROADCAST_UNIONDISMISS:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5042, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.WU_BROADCAST_UNIONDROPOUT:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5043, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.WU_BROADCAST_NAMEINIT:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5044, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PU_ORDER_ANNOUNCEMENT_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5045, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PC_BULLETIN_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5046, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.CP_BULLETIN_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5047, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.CP_BROADCAST_UNION_NOTICE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5048, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PE_UNION_OFFER_REWARD_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5049, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.EU_TIGGER_UNION_REWARD:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5050, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PU_TAKE_OFFERING_REWARD_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5051, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UP_TAKE_OFFERING_REWARD_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5052, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PE_QUERY_UNION_OFFERING_STATUS_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5053, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.EP_QUERY_UNION_OFFERING_STATUS_REQUEST_SUCCEED:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5054, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.EP_UNION_OFFERING_FULL_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5055, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PU_UNION_OFFERING_CANCEL_AUTO_REFUND_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5056, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UP_UNION_OFFERING_CANCEL_AUTO_REFUND_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5057, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PU_UNION_OFFERING_CANCEL_AUTO_REFUND_AGAIN_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5058, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UP_UNION_OFFERING_CANCEL_AUTO_REFUND_AGAIN_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5059, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PU_MODIFY_POINTS_POLICY_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5060, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PU_QUERY_PLAYERINFO_BYNAME_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5100, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UP_QUERY_PLAYERINFO_BYNAME_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5101, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PU_UPLOAD_ANDROID_ACCESS_TOKEN:
+			case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5102, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PU_REQUEST_IF_KICKED_MEMBER:
+			case com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5103, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UP_IF_KICKED_MEMBER_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5104, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PU_REQUEST_TOGGLE_MEMBER_CAMPAIGN:
+			case com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5105, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.UP_TOGGLE_MEMBER_CAMPAIGN_RESPONSE:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5106, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PU_REQUEST_LOOT_MEMBER_REWARD:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5107, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.EU_END_CAMPAIGN_NOTIFY:
+			case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5108, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.PU_CONFIRM_KICKED_AFTER_REQUEST:
+			case com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5109, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.CP_REQUEST_GET_TREASURE_CHEST:
+			case com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(7001, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.CP_REQUEST_UPDATE_TREASURE_CHEST_PROGRESS:
+			case com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH:
 				global::ProtoBuf.ProtoWriter.WriteInt32(7002, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.CP_RESPONSE_GET_TREASURE_CHEST:
+			case com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
 				global::ProtoBuf.ProtoWriter.WriteInt32(7003, dest);
 				break;
-			case com.tortemex.game.protocol.game.UGHeader.CP_REQUEST_TREASURE_CHEST_BONUS:
+			case com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP:
 				// The value 9001 is the largest written here and still needs only two varint
 				// bytes, since it is below 16384.
 				global::ProtoBuf.ProtoWriter.WriteInt32(9001, dest);

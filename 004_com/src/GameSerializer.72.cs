@@ -4,7 +4,7 @@ using ProtoBuf;
 /// Serializer model whose Read method decodes a LoginResponse field by field from a protobuf-net
 /// reader.
 /// </summary>
-public sealed class GameSerializer: ProtoBuf.Meta.TypeModel 
+public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel 
 {
 	/// <summary>
 	/// Merges into the given instance, or creates one when null; an empty message still yields a

@@ -1,7 +1,6 @@
 using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using ProtoBuf.Serializers;
 public sealed partial class GameSerializer:TypeModel
 {
 private static void Write(

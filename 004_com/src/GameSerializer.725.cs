@@ -24,7 +24,7 @@ public sealed partial class GameSerializer : TypeModel
     // writes no bytes for the header at all. The reader then restores that same default. If the
     // field's declared default ever changes, this comparison must change with it, or the two sides
     // will disagree about what a missing field 1 means.
-    if(field__1 != com.tortemex.game.protocol.game.UGHeader.UpdateChallengeListInfo
+    if(field__1 != com.tortemex.game.protocol.game.UGHeader.UNION_READY
     )
     {
       // The key is written before the switch resolves the value. An unknown enum value therefore
@@ -39,810 +39,810 @@ public sealed partial class GameSerializer : TypeModel
       // the other side decodes.
       switch(enumVal_)
       {
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderLoginInGameServer:
+        case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN:
           // The codes fall into blocks, such as 101 to 111, 201 to 202 and 301 to 303. The gaps
           // are not filled. An unlisted number can only be produced by adding a case here.
           ProtoWriter.WriteInt32(101, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderCreateTeam:
+        case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT:
           ProtoWriter.WriteInt32(102, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderInviteJoinTeam:
+        case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE:
           ProtoWriter.WriteInt32(103, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderAgreeJoinTeam:
+        case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME:
           ProtoWriter.WriteInt32(104, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderTransferTeamOwner:
+        case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN:
           ProtoWriter.WriteInt32(105, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderKickTeamPlayer:
+        case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
           ProtoWriter.WriteInt32(106, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderLeaveTeam:
+        case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME:
           ProtoWriter.WriteInt32(107, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderDisbandTeam:
+        case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD:
           ProtoWriter.WriteInt32(108, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderChangeHeroPos:
+        case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
           ProtoWriter.WriteInt32(109, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderReadyStatus:
+        case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
           ProtoWriter.WriteInt32(110, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderTeamReady:
+        case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST:
           ProtoWriter.WriteInt32(111, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderUnionDungeonInfo:
+        case com.tortemex.game.protocol.game.UGHeader.BATTLE_END:
           // The 2xx and 3xx codes are sent as written. A value above 127 takes two varint bytes;
           // for example, 201 is encoded as 0xC9 0x01.
           ProtoWriter.WriteInt32(201, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderUnionDungeonEndlessInfo:
+        case com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN:
           ProtoWriter.WriteInt32(202, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderUnionDungeonEnter:
+        case com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO:
           ProtoWriter.WriteInt32(301, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderUnionDungeonGetRewardProgress:
+        case com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS:
           ProtoWriter.WriteInt32(302, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderGetUnionDungeonRank:
+        case com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING:
           ProtoWriter.WriteInt32(303, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGTeamPlayerLoginOk:
+        case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART:
           ProtoWriter.WriteInt32(1001, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGTeamPlayerInfoChange:
+        case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH:
           ProtoWriter.WriteInt32(1002, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGTeamInfoChange:
+        case com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP:
           ProtoWriter.WriteInt32(1003, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGTeamDisband:
+        case com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET:
           ProtoWriter.WriteInt32(1004, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGTeamInvited:
+        case com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD:
           ProtoWriter.WriteInt32(1005, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderMatchTeam:
+        case com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND:
           ProtoWriter.WriteInt32(1101, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderMatchCancel:
+        case com.tortemex.game.protocol.game.UGHeader.ITEM_SELL:
           ProtoWriter.WriteInt32(1102, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderMatchReady:
+        case com.tortemex.game.protocol.game.UGHeader.ITEM_USE:
           ProtoWriter.WriteInt32(1103, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderMatchPlayer:
+        case com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
           ProtoWriter.WriteInt32(1104, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderMatchJoin:
+        case com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO:
           ProtoWriter.WriteInt32(1105, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderGetActivityBossInformation:
+        case com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP:
           ProtoWriter.WriteInt32(1201, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderActivityBossCreate:
+        case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL:
           ProtoWriter.WriteInt32(1202, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderGetCanJoinActivityBossList:
+        case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA:
           ProtoWriter.WriteInt32(1203, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderActivityBossJoin:
+        case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR:
           ProtoWriter.WriteInt32(1204, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderActivityBossLeave:
+        case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL:
           // 1205 has no case in the 1201 to 1212 block, so no UGHeader member sends it from this
           // writer.
           ProtoWriter.WriteInt32(1206, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderActivityBossReady:
+        case com.tortemex.game.protocol.game.UGHeader.HERO_CREATE:
           ProtoWriter.WriteInt32(1207, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderActivityBossChangeHeroPos:
+        case com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE:
           ProtoWriter.WriteInt32(1208, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderActivityBossStartFight:
+        case com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE:
           ProtoWriter.WriteInt32(1209, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderActivityBossOwnerReadyQuit:
+        case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE:
           ProtoWriter.WriteInt32(1210, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderActivityBossMemberAbortQuit:
+        case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT:
           ProtoWriter.WriteInt32(1211, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderActivityBossRankInfo:
+        case com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW:
           ProtoWriter.WriteInt32(1212, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderActivityBossInformationInfo:
+        case com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL:
           ProtoWriter.WriteInt32(1301, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderActivityBossManualBegin:
+        case com.tortemex.game.protocol.game.UGHeader.SHOP_BUY:
           ProtoWriter.WriteInt32(1302, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderActivityBossWinUpdate:
+        case com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH:
           ProtoWriter.WriteInt32(1303, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderPlayerContributionInfo:
+        case com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST:
           ProtoWriter.WriteInt32(1401, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderGetPlayerContributionReward:
+        case com.tortemex.game.protocol.game.UGHeader.LETT_READ:
           ProtoWriter.WriteInt32(1402, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderGetPlayerContributionShopInfo:
+        case com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED:
           ProtoWriter.WriteInt32(1403, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGPlayerContributionActivityIsStart:
+        case com.tortemex.game.protocol.game.UGHeader.JJC_OPEN:
           ProtoWriter.WriteInt32(1501, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderGetPlayerContribution:
+        case com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH:
           ProtoWriter.WriteInt32(1502, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderBuyGoods:
+        case com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE:
           ProtoWriter.WriteInt32(1503, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderActivityOpenNotify:
+        case com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT:
           ProtoWriter.WriteInt32(1504, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderActivityInfoRequest:
+        case com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD:
           ProtoWriter.WriteInt32(1505, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderActivityInfoNotify:
+        case com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND:
           ProtoWriter.WriteInt32(1506, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderGetActivityState:
+        case com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST:
           ProtoWriter.WriteInt32(1507, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderActivityLevelInfo:
+        case com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT:
           ProtoWriter.WriteInt32(1601, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderActivityLevelStart:
+        case com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP:
           ProtoWriter.WriteInt32(1602, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderActivityBeginNotify:
+        case com.tortemex.game.protocol.game.UGHeader.TASK_FINISH:
           ProtoWriter.WriteInt32(1603, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderActivityEndNotify:
+        case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN:
           ProtoWriter.WriteInt32(1604, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderActivityAddBuffNotify:
+        case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD:
           ProtoWriter.WriteInt32(1605, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderActivityLevelResult:
+        case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE:
           ProtoWriter.WriteInt32(1606, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderGetTowerInfo:
+        case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO:
           ProtoWriter.WriteInt32(1607, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderRobotTowerStart:
+        case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD:
           ProtoWriter.WriteInt32(1608, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderGetTowerRandomBuff:
+        case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK:
           ProtoWriter.WriteInt32(1609, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderBuffRewardInfo:
+        case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT:
           ProtoWriter.WriteInt32(1610, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderActivityClean:
+        case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP:
           ProtoWriter.WriteInt32(1611, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderGetCleanList:
+        case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH:
           ProtoWriter.WriteInt32(1612, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderGetRewardByIndex:
+        case com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7:
           ProtoWriter.WriteInt32(1613, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderResetCount:
+        case com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH:
           ProtoWriter.WriteInt32(1614, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderRedPoint:
+        case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN:
           ProtoWriter.WriteInt32(1701, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderClearRedPoint:
+        case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET:
           ProtoWriter.WriteInt32(1702, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderTowerGuideInfo:
+        case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD:
           ProtoWriter.WriteInt32(1703, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderGetTowerGuideExp:
+        case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART:
           ProtoWriter.WriteInt32(1704, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderTowerGuideExpNotify:
+        case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH:
           ProtoWriter.WriteInt32(1705, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderTowerFuBenResult:
+        case com.tortemex.game.protocol.game.UGHeader.DRAW_BASE:
           ProtoWriter.WriteInt32(1801, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderFuBenStarNum:
+        case com.tortemex.game.protocol.game.UGHeader.DRAW_BUY:
           ProtoWriter.WriteInt32(1802, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderTransDeleteNotify:
+        case com.tortemex.game.protocol.game.UGHeader.RES_BUY:
           ProtoWriter.WriteInt32(1901, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderTurntableConfig:
+        case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL:
           ProtoWriter.WriteInt32(1951, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderTurntableInfo:
+        case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY:
           ProtoWriter.WriteInt32(1952, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderTurntableFreeReward:
+        case com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT:
           ProtoWriter.WriteInt32(1953, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderTurntableBuyReward:
+        case com.tortemex.game.protocol.game.UGHeader.TOP_PVP:
           ProtoWriter.WriteInt32(1954, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderTurntableGuideInfo:
+        case com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO:
           ProtoWriter.WriteInt32(1955, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderGetTurntableGuideReward:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO:
           ProtoWriter.WriteInt32(1956, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.BreakEquip:
+        case com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO:
           ProtoWriter.WriteInt32(2001, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.CompentDebris:
+        case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE:
           ProtoWriter.WriteInt32(2002, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.BreakLearnGem:
+        case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD:
           ProtoWriter.WriteInt32(2003, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.BreakRune:
+        case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10:
           ProtoWriter.WriteInt32(2004, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.BreakEquipAddAttr:
+        case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE:
           ProtoWriter.WriteInt32(2005, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UnlockRuneAttr:
+        case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND:
           ProtoWriter.WriteInt32(2006, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.EquipCompose:
+        case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10:
           ProtoWriter.WriteInt32(2007, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.ForgeingIntensive:
+        case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST:
           ProtoWriter.WriteInt32(2008, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.ForgeingMagic:
+        case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE:
           ProtoWriter.WriteInt32(2009, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.ForgeingUpgrade:
+        case com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE:
           ProtoWriter.WriteInt32(2010, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.LearnGem:
+        case com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH:
           ProtoWriter.WriteInt32(2051, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.GemInlay:
+        case com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH:
           ProtoWriter.WriteInt32(2052, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.Sublimation:
+        case com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT:
           ProtoWriter.WriteInt32(2061, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.SublimationReset:
+        case com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST:
           ProtoWriter.WriteInt32(2062, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.SublimationResetAddAttr:
+        case com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO:
           ProtoWriter.WriteInt32(2063, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.ItemGetFromCrystalStore:
+        case com.tortemex.game.protocol.game.UGHeader.SALARY_INFO:
           ProtoWriter.WriteInt32(2101, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.ItemPutIntoCrystalStore:
+        case com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN:
           ProtoWriter.WriteInt32(2102, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.ItemAttrOffer:
+        case com.tortemex.game.protocol.game.UGHeader.POWER_ADD:
           ProtoWriter.WriteInt32(2151, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.ItemSpirit:
+        case com.tortemex.game.protocol.game.UGHeader.AC_LEVEL:
           ProtoWriter.WriteInt32(2152, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.ClearAllInscriptionFromHero:
+        case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN:
           ProtoWriter.WriteInt32(2154, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.ClearAllInnateSoulFromHero:
+        case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY:
           ProtoWriter.WriteInt32(2155, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UnlockAlchemy:
+        case com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN:
           ProtoWriter.WriteInt32(2201, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.AlchemyCritChange:
+        case com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE:
           ProtoWriter.WriteInt32(2202, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.StartAlcService:
+        case com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC:
           ProtoWriter.WriteInt32(2203, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.GetAlcReward:
+        case com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE:
           ProtoWriter.WriteInt32(2204, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.GetAlcRecorder:
+        case com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO:
           ProtoWriter.WriteInt32(2205, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.StopAlcService:
+        case com.tortemex.game.protocol.game.UGHeader.CHAT_UNION:
           ProtoWriter.WriteInt32(2206, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.GetPhHouseData:
+        case com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO:
           ProtoWriter.WriteInt32(2301, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UpgradePhHouse:
+        case com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION:
           ProtoWriter.WriteInt32(2302, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.ExchangeItem:
+        case com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH:
           ProtoWriter.WriteInt32(2303, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.ServerSync:
+        case com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND:
           ProtoWriter.WriteInt32(2304, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.ExchangePhFormula:
+        case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND:
           ProtoWriter.WriteInt32(2305, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.ExchangePhItem:
+        case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW:
           ProtoWriter.WriteInt32(2306, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.OpenCell:
+        case com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO:
           ProtoWriter.WriteInt32(2307, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.EnhanseAttr:
+        case com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE:
           ProtoWriter.WriteInt32(2308, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.ResetAttr:
+        case com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE:
           ProtoWriter.WriteInt32(2351, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.GetYwList:
+        case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN:
           ProtoWriter.WriteInt32(2401, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UpgradelYw:
+        case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO:
           ProtoWriter.WriteInt32(2402, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.ActiveYw:
+        case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE:
           ProtoWriter.WriteInt32(2403, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.ActiveYwSkulltitle:
+        case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH:
           ProtoWriter.WriteInt32(2404, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.SetYwSkulltitle2Crit:
+        case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD:
           ProtoWriter.WriteInt32(2405, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.MoveYwPresent:
+        case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD:
           ProtoWriter.WriteInt32(2406, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UpgradeSkulltitle:
+        case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN:
           ProtoWriter.WriteInt32(2407, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.GetHoleStarInfo:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_CREATE:
           ProtoWriter.WriteInt32(2501, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.ExtractHoleStarNormalAttribute:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY:
           ProtoWriter.WriteInt32(2502, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.ClearHoleStarNormalExtractCache:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST:
           ProtoWriter.WriteInt32(2503, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.ReplaceHoleStarNormalAttribute:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE:
           ProtoWriter.WriteInt32(2504, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.NowForceUpdateHoleStarNormalNow:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_QUIT:
           ProtoWriter.WriteInt32(2505, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.AutoCreateHoleStarNormalCachePair:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL:
           ProtoWriter.WriteInt32(2506, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.SwitchPvpId:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_KICK:
           ProtoWriter.WriteInt32(2507, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.PurchaseChallengeCount:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT:
           ProtoWriter.WriteInt32(2508, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.PlayowerInfoByPvpId:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE:
           ProtoWriter.WriteInt32(2509, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.GetPvpRank:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY:
           ProtoWriter.WriteInt32(2510, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.GetPvpRankUpShopInfo:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT:
           ProtoWriter.WriteInt32(2511, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.BuyPvpRankUpGoods:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_DONATE:
           ProtoWriter.WriteInt32(2512, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.GemExchange:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO:
           ProtoWriter.WriteInt32(2513, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.ResetReqest:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START:
           ProtoWriter.WriteInt32(2514, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.GemCelebration:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH:
           ProtoWriter.WriteInt32(2515, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.DonateStar:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_LIST:
           ProtoWriter.WriteInt32(2516, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.GetUnlockHoleStar:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH:
           ProtoWriter.WriteInt32(2517, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UnlockHoleStarNormal:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_LOG:
           ProtoWriter.WriteInt32(2518, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UnlockHoleStarTop:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_INFO:
           ProtoWriter.WriteInt32(2519, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.ExtractDuplicationHoleStarNormalAttribute:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST:
           ProtoWriter.WriteInt32(2520, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.SuperContractApply:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_RESET:
           ProtoWriter.WriteInt32(2521, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.SuperContractAbor:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP:
           ProtoWriter.WriteInt32(2522, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.GetSuperContractInfo:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK:
           ProtoWriter.WriteInt32(2523, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.GetChallengeListInfo:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO:
           ProtoWriter.WriteInt32(2524, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.SetChallengeTryFightHero:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_DRAW:
           ProtoWriter.WriteInt32(2525, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.CompleteChallengeFight:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE:
           ProtoWriter.WriteInt32(2526, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UpdateChallengeListInfo:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_READY:
           // This is the wire number for the member used as the default in the check above. Because
           // that check skips it, this case is only reachable if the check changes.
           ProtoWriter.WriteInt32(2527, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.FalseGoldReward:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO:
           ProtoWriter.WriteInt32(2528, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.GetPvpRankListInfo:
+        case com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER:
           ProtoWriter.WriteInt32(2701, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.BuyPvpRankTicket:
+        case com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE:
           ProtoWriter.WriteInt32(2702, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.SeacRankChallengeBegin:
+        case com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL:
           ProtoWriter.WriteInt32(2703, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.SeacRankTopData:
+        case com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE:
           ProtoWriter.WriteInt32(2751, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.PvpRankBattleBegin:
+        case com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE:
           ProtoWriter.WriteInt32(2752, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.PvpRankBattleEnd:
+        case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR:
           ProtoWriter.WriteInt32(2753, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.PvpRankBattleMiauBegin:
+        case com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE:
           ProtoWriter.WriteInt32(2754, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.PvpRankBattleMiauEnd:
+        case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL:
           ProtoWriter.WriteInt32(2755, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.GetCoarserSearchPlayerList:
+        case com.tortemex.game.protocol.game.UGHeader.PVP_MATCH:
           ProtoWriter.WriteInt32(2801, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.GetFinerSearchPlayerList:
+        case com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO:
           ProtoWriter.WriteInt32(2802, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.SetFriendFavorite:
+        case com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM:
           ProtoWriter.WriteInt32(2803, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.GetFriendFavoriteList:
+        case com.tortemex.game.protocol.game.UGHeader.PVP_INFO:
           ProtoWriter.WriteInt32(2804, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.BlockPlayer:
+        case com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL:
           ProtoWriter.WriteInt32(2805, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.GetBlockPlayerList:
+        case com.tortemex.game.protocol.game.UGHeader.PVP_QUIT:
           ProtoWriter.WriteInt32(2806, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UnBlockPlayer:
+        case com.tortemex.game.protocol.game.UGHeader.PVP_REWARD:
           ProtoWriter.WriteInt32(2807, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.IsBlockedByPlayer:
+        case com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON:
           ProtoWriter.WriteInt32(2808, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.GetPlayerBaseInfo:
+        case com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST:
           ProtoWriter.WriteInt32(2809, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.GetRecoredList:
+        case com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL:
           ProtoWriter.WriteInt32(2851, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.DelRecoredList:
+        case com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH:
           ProtoWriter.WriteInt32(2852, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.ViewGodList:
+        case com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT:
           ProtoWriter.WriteInt32(2853, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.AddFriend:
+        case com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST:
           ProtoWriter.WriteInt32(2854, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.DelBothFriend:
+        case com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL:
           ProtoWriter.WriteInt32(2855, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.EventNotify:
+        case com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET:
           ProtoWriter.WriteInt32(2951, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.AddDef:
+        case com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO:
           ProtoWriter.WriteInt32(2952, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.BroadcastToAll:
+        case com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME:
           ProtoWriter.WriteInt32(2953, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.BuyDailyVitGrowths:
+        case com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP:
           ProtoWriter.WriteInt32(3001, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.WuYueFightBegin:
+        case com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME:
           ProtoWriter.WriteInt32(3002, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.NewBossStart:
+        case com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP:
           ProtoWriter.WriteInt32(3003, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderNewBossState:
+        case com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE:
           ProtoWriter.WriteInt32(3004, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGHeaderNewBossEnterNotify:
+        case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK:
           ProtoWriter.WriteInt32(3005, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.BuyNewBossCount:
+        case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD:
           ProtoWriter.WriteInt32(3006, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.CreateNewBossGuildTransfScene:
+        case com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN:
           ProtoWriter.WriteInt32(3007, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.WarGoldToBudget:
+        case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START:
           ProtoWriter.WriteInt32(3301, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.WarGetGoldFromBudget:
+        case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH:
           ProtoWriter.WriteInt32(3302, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.WarJoinAtk:
+        case com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO:
           ProtoWriter.WriteInt32(3303, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.WarInviteMember:
+        case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START:
           ProtoWriter.WriteInt32(3304, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.WarInitiateTossOut:
+        case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH:
           ProtoWriter.WriteInt32(3305, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.WarReplaceCap:
+        case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO:
           ProtoWriter.WriteInt32(3351, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.WarGetLogInfo:
+        case com.tortemex.game.protocol.game.UGHeader.MINE_INFO:
           ProtoWriter.WriteInt32(3352, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.WarPlyDetail:
+        case com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO:
           ProtoWriter.WriteInt32(3353, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.WarGetAllWarUid:
+        case com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE:
           ProtoWriter.WriteInt32(3354, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.WarGetNotice:
+        case com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND:
           ProtoWriter.WriteInt32(3355, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.WarGetCombatInfo:
+        case com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP:
           ProtoWriter.WriteInt32(3356, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.GetWarShopInfo:
+        case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG:
           ProtoWriter.WriteInt32(3357, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.ShopInfo:
+        case com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN:
           ProtoWriter.WriteInt32(5001, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.ShopBuy:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE:
           ProtoWriter.WriteInt32(5002, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.ShopGetReset:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY:
           ProtoWriter.WriteInt32(5003, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.ShopGetLimit:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET:
           ProtoWriter.WriteInt32(5004, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.GetStovePackage:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM:
           ProtoWriter.WriteInt32(5005, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.GoldShopInfo:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS:
           ProtoWriter.WriteInt32(5006, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.GoldBuy:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO:
           ProtoWriter.WriteInt32(5007, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.GoldGetLimit:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON:
           ProtoWriter.WriteInt32(5008, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.SaleProBuy:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN:
           ProtoWriter.WriteInt32(5009, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.RefreshCost:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST:
           ProtoWriter.WriteInt32(5010, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.Recommand:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT:
           ProtoWriter.WriteInt32(5011, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.Budget:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH:
           ProtoWriter.WriteInt32(5012, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.OpenedCabinet:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC:
           ProtoWriter.WriteInt32(5013, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.OneClickPurchase:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET:
           ProtoWriter.WriteInt32(5014, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.ConOrDone:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET:
           ProtoWriter.WriteInt32(5015, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.ShopRecord:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP:
           ProtoWriter.WriteInt32(5016, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.ShopRecordInfo:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION:
           ProtoWriter.WriteInt32(5017, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.ShopRecordReward:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT:
           ProtoWriter.WriteInt32(5018, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.ShopRecordDraw:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND:
           ProtoWriter.WriteInt32(5019, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.ShopRecord_Demonicstate:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH:
           ProtoWriter.WriteInt32(5020, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.ShopPurchaseCount:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG:
           ProtoWriter.WriteInt32(5021, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.ShopTransfer:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING:
           ProtoWriter.WriteInt32(5022, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.GetCampInfo:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST:
           ProtoWriter.WriteInt32(5024, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.CampBuyItem:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO:
           ProtoWriter.WriteInt32(5025, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.CampResetData:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO:
           ProtoWriter.WriteInt32(5026, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.CampBuyTimes:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC:
           ProtoWriter.WriteInt32(5027, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.MysticalInfo:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY:
           ProtoWriter.WriteInt32(5028, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.HandleMysticalShop:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT:
           ProtoWriter.WriteInt32(5029, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.GetMysticalShopData:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE:
           ProtoWriter.WriteInt32(5030, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.BuyAllMysticalShop:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET:
           ProtoWriter.WriteInt32(5031, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.GetInnateSoulShopData:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP:
           ProtoWriter.WriteInt32(5032, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.InnateSoulMShopData:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
           ProtoWriter.WriteInt32(5033, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.BuyAllInnateSoulMShop:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE:
           ProtoWriter.WriteInt32(5034, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UnlockPosSoul:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
           ProtoWriter.WriteInt32(5035, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.SummonerSendInvite:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
           ProtoWriter.WriteInt32(5036, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.ReplyBeSummonedSendInfo:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
           ProtoWriter.WriteInt32(5037, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.GetSummonerMainInfo:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD:
           ProtoWriter.WriteInt32(5038, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.ResponseInviteorinfo:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED:
           ProtoWriter.WriteInt32(5039, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.GetActiveUserList:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION:
           ProtoWriter.WriteInt32(5040, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.GetInvitedUserList:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON:
           ProtoWriter.WriteInt32(5041, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.InGameSendInviteSummonerB:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO:
           ProtoWriter.WriteInt32(5042, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.InGameReplyInviteInformation:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO:
           ProtoWriter.WriteInt32(5043, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.InGameodSummonerB24H:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH:
           ProtoWriter.WriteInt32(5044, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.GetInvalidSummoningInvitation:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST:
           ProtoWriter.WriteInt32(5045, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.GetSummBActivenessValProgress:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY:
           ProtoWriter.WriteInt32(5046, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.GetActiv:
+        case com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG:
           ProtoWriter.WriteInt32(5047, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.RcrtStar:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH:
           ProtoWriter.WriteInt32(5048, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.RefreshRCInfo:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE:
           ProtoWriter.WriteInt32(5049, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.SetRCName:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM:
           ProtoWriter.WriteInt32(5050, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.GetRCInfo:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START:
           ProtoWriter.WriteInt32(5051, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.RcruitPointsRewards:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER:
           ProtoWriter.WriteInt32(5052, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.RCSpawn:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT:
           ProtoWriter.WriteInt32(5053, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.RefreshClanExp:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR:
           ProtoWriter.WriteInt32(5054, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.MRSInfo:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
           ProtoWriter.WriteInt32(5055, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.MagicRecoInfo:
+        case com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO:
           ProtoWriter.WriteInt32(5056, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.SetRCAutoType:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION:
           ProtoWriter.WriteInt32(5057, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.WorldRCRecInfo:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7:
           ProtoWriter.WriteInt32(5058, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.MagicSpawnSub:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS:
           ProtoWriter.WriteInt32(5059, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.FastRefeshMRSInfo:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE:
           ProtoWriter.WriteInt32(5060, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.WholeCampInfo:
+        case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION:
           ProtoWriter.WriteInt32(5100, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.MyCampGuild:
+        case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START:
           ProtoWriter.WriteInt32(5101, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.RequestJoinGuild:
+        case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END:
           ProtoWriter.WriteInt32(5102, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.ReleaseJoinGuild:
+        case com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT:
           ProtoWriter.WriteInt32(5103, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.GetReleaseGuildJoinNum:
+        case com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST:
           ProtoWriter.WriteInt32(5104, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.GetGuildInfo:
+        case com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST:
           ProtoWriter.WriteInt32(5105, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.MemberChangeIdentity:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO:
           ProtoWriter.WriteInt32(5106, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.InviteJoinGuild:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
           ProtoWriter.WriteInt32(5107, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.ReplyInvitePlayerJoin:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
           ProtoWriter.WriteInt32(5108, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.ReplyJoinGuildCheck:
+        case com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO:
           ProtoWriter.WriteInt32(5109, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.ReplaceBegin:
+        case com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT:
           ProtoWriter.WriteInt32(7001, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.ReplaceEnd:
+        case com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH:
           ProtoWriter.WriteInt32(7002, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.DaWanGuoReward:
+        case com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
           ProtoWriter.WriteInt32(7003, dest);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.OpenWorldBoss:
+        case com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP:
           ProtoWriter.WriteInt32(9001, dest);
           break;
         default:

@@ -1,13 +1,12 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
-using ProtoBuf.Serializers;
 
 /// <summary>
 /// A TypeModel specialised to read protocol messages directly, through code written per message
 /// type, instead of looking up member metadata at run time. Each Read method has to follow the
 /// field numbers and wire formats used by whoever writes the messages.
 /// </summary>
-public sealed class GameSerializer : TypeModel
+public sealed partial class GameSerializer : TypeModel
 {
 	/// <summary>
 	/// Fills a UnionDungeonReadyRequest from protobuf-encoded input. Field 1 holds the header as an
@@ -57,802 +56,802 @@ public sealed class GameSerializer : TypeModel
 				// UG_DUNGEON_NODES. Changing a number on either side breaks compatibility with
 				// peers that still send the old one.
 				case 101:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_LOGIN_RESP;
+					value = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN;
 					break;
 				case 102:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_LOGIN_WEB_RESP;
+					value = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT;
 					break;
 				case 103:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_LOGIN_WEBSDK_REQ;
+					value = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE;
 					break;
 				case 104:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_LOGIN_WEBSDK_RESP;
+					value = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME;
 					break;
 				case 105:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_LOGIN_WEBSDK_RESP2;
+					value = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN;
 					break;
 				case 106:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_LOGIN_DRAGON_RESP;
+					value = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
 					break;
 				case 107:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_LOGIN_DRAGON_DETAIL_RESP;
+					value = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME;
 					break;
 				case 108:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_USER_CONFIG;
+					value = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD;
 					break;
 				case 109:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_USER_REDPOINT;
+					value = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
 					break;
 				case 110:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_TEED_TEST;
+					value = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
 					break;
 				case 111:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_WORLD_NIGHTMARE_MONSTER_STATE;
+					value = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST;
 					break;
 				case 201:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_NEW_CHALLENGE_BOSS_DETAIL;
+					value = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_END;
 					break;
 				case 202:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_NEW_CHALLENGE_BOSS_COLLECT;
+					value = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN;
 					break;
 				case 301:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_NEW_CHALLENGE_BOSS_RANK;
+					value = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO;
 					break;
 				case 302:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_NEW_CHALLENGE_BOSS_STATE;
+					value = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS;
 					break;
 				case 303:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_POST;
+					value = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING;
 					break;
 				case 1001:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_NEW_POST;
+					value = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART;
 					break;
 				case 1002:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_POST_SHOP;
+					value = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH;
 					break;
 				case 1003:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_POST_BUY;
+					value = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP;
 					break;
 				case 1004:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_POST_UPDATE;
+					value = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET;
 					break;
 				case 1005:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_POST_EXCHANGE;
+					value = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD;
 					break;
 				case 1101:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_POST_SHOP_LOG;
+					value = global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND;
 					break;
 				case 1102:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_POST_BUY_LOG;
+					value = global::com.tortemex.game.protocol.game.UGHeader.ITEM_SELL;
 					break;
 				case 1103:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_WORLD_DUNGEON;
+					value = global::com.tortemex.game.protocol.game.UGHeader.ITEM_USE;
 					break;
 				case 1104:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_WORLD_DUN_REGION_REWARD;
+					value = global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
 					break;
 				case 1105:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_WORLD_TOWER_STATE;
+					value = global::com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO;
 					break;
 				case 1201:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_WORLD_DUN_REWARD_BOX;
+					value = global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP;
 					break;
 				case 1202:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_TOWER;
+					value = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL;
 					break;
 				case 1203:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_TOWER_RESET;
+					value = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA;
 					break;
 				case 1204:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_TOWER_ATTACK;
+					value = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR;
 					break;
 				case 1206:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_TOWER_TOP;
+					value = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL;
 					break;
 				case 1207:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_TOWER_TOP_LATE;
+					value = global::com.tortemex.game.protocol.game.UGHeader.HERO_CREATE;
 					break;
 				case 1208:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_TOWER_ALLAREA;
+					value = global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE;
 					break;
 				case 1209:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ENCHANT_H;
+					value = global::com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE;
 					break;
 				case 1210:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ENCHANT_BOOK_REF;
+					value = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE;
 					break;
 				case 1211:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_DEEPLY_INFO;
+					value = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT;
 					break;
 				case 1212:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_DEEPLY_RESET;
+					value = global::com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW;
 					break;
 				case 1301:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_PVE_FORMATION;
+					value = global::com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL;
 					break;
 				case 1302:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ROUTE_INFO;
+					value = global::com.tortemex.game.protocol.game.UGHeader.SHOP_BUY;
 					break;
 				case 1303:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ROUTE_RESET;
+					value = global::com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH;
 					break;
 				case 1401:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ROUTE_CHALLENGE;
+					value = global::com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST;
 					break;
 				case 1402:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ALL_AREA;
+					value = global::com.tortemex.game.protocol.game.UGHeader.LETT_READ;
 					break;
 				case 1403:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ALL_AREA_COLLECT;
+					value = global::com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED;
 					break;
 				case 1501:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_INIT_CUR_BOSS;
+					value = global::com.tortemex.game.protocol.game.UGHeader.JJC_OPEN;
 					break;
 				case 1502:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_INIT_BOSS_REWARD;
+					value = global::com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH;
 					break;
 				case 1503:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_BOSS_REWARD;
+					value = global::com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE;
 					break;
 				case 1504:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_BOSS_REWARD_BOX;
+					value = global::com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT;
 					break;
 				case 1505:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_BOSS_INSPIRE;
+					value = global::com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD;
 					break;
 				case 1506:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_PLAYBOOK_INFO;
+					value = global::com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND;
 					break;
 				case 1507:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_PLAYBOOK_COST_INFO;
+					value = global::com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST;
 					break;
 				case 1601:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_PLAYBOOK_LAND_INFO;
+					value = global::com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT;
 					break;
 				case 1602:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_PLAYBOOK_LIST_INFO;
+					value = global::com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP;
 					break;
 				case 1603:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_PLAYBOOK_EXPERIENCE_START;
+					value = global::com.tortemex.game.protocol.game.UGHeader.TASK_FINISH;
 					break;
 				case 1604:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_PLAYBOOK_EXPERIENCE_COMPLETE;
+					value = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN;
 					break;
 				case 1605:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_PLAYBOOK_ADD_EXPERIENCE;
+					value = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD;
 					break;
 				case 1606:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_PLAYBOOK_ACTIVATE;
+					value = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE;
 					break;
 				case 1607:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_PLAYBOOK_REWARD;
+					value = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO;
 					break;
 				case 1608:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_PLAYBOOK_REWARD_SKILL;
+					value = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD;
 					break;
 				case 1609:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_PLAYBOOK_REWARD_ALL;
+					value = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK;
 					break;
 				case 1610:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_PLAYBOOK_DRAW_REWARD;
+					value = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT;
 					break;
 				case 1611:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_PLAYBOOK_DRAW_REWARD_ALL;
+					value = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP;
 					break;
 				case 1612:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_PLAYBOOK_ADVANCED;
+					value = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH;
 					break;
 				case 1613:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ZODIAC_INFO;
+					value = global::com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7;
 					break;
 				case 1614:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ZODIAC_ACTIVATION;
+					value = global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH;
 					break;
 				case 1701:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ZODIAC_WAY_INFO;
+					value = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN;
 					break;
 				case 1702:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ZODIAC_WAY_UPGRADE;
+					value = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET;
 					break;
 				case 1703:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ZODIAC_STAR_INFO;
+					value = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD;
 					break;
 				case 1704:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ZODIAC_STAR_UPGRADE;
+					value = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART;
 					break;
 				case 1705:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ZODIAC_MANSION_INFO;
+					value = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH;
 					break;
 				case 1801:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ZODIAC_MANSION_UPGRADE;
+					value = global::com.tortemex.game.protocol.game.UGHeader.DRAW_BASE;
 					break;
 				case 1802:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ZODIAC_ATLAS_INFO;
+					value = global::com.tortemex.game.protocol.game.UGHeader.DRAW_BUY;
 					break;
 				case 1901:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ZODIAC_ATLAS_UPGRADE;
+					value = global::com.tortemex.game.protocol.game.UGHeader.RES_BUY;
 					break;
 				case 1951:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ZODIAC_BELT_INFO;
+					value = global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL;
 					break;
 				case 1952:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ZODIAC_BELT_ENHENCE;
+					value = global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY;
 					break;
 				case 1953:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ZODIAC_PLANE_INFO;
+					value = global::com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT;
 					break;
 				case 1954:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ZODIAC_PLANE_DECO;
+					value = global::com.tortemex.game.protocol.game.UGHeader.TOP_PVP;
 					break;
 				case 1955:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ZODIAC_STELL_ZODIAC_INFO;
+					value = global::com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO;
 					break;
 				case 1956:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ZODIAC_STELL_CHANGE;
+					value = global::com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO;
 					break;
 				case 2001:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ZODIAC_STAL_INFO;
+					value = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO;
 					break;
 				case 2002:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ZODIAC_STAL_GROW;
+					value = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE;
 					break;
 				case 2003:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_FRAME_OPENED;
+					value = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD;
 					break;
 				case 2004:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ZODIAC_HUNGER_INFO;
+					value = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10;
 					break;
 				case 2005:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ZODIAC_HUNGER_GROW;
+					value = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE;
 					break;
 				case 2006:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ZODIAC_EXPLORE_INFO;
+					value = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND;
 					break;
 				case 2007:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ZODIAC_EXPLORE_LOCK;
+					value = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10;
 					break;
 				case 2008:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ZODIAC_INTENSIFY;
+					value = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST;
 					break;
 				case 2009:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ZODIAC_UNLOCK;
+					value = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE;
 					break;
 				case 2010:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ZODIAC_SKILL_INFO;
+					value = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE;
 					break;
 				case 2051:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ZODIAC_SKILL_UPGRADE;
+					value = global::com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH;
 					break;
 				case 2052:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ZODIAC_SKILL_BATCHUP;
+					value = global::com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH;
 					break;
 				case 2061:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_BLACKSTAR_INFO;
+					value = global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT;
 					break;
 				case 2062:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_BLACKSTAR_CHALLENGE;
+					value = global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST;
 					break;
 				case 2063:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_BLACKSTAR_RANK;
+					value = global::com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO;
 					break;
 				case 2101:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_TEAM_ARENA_INFO;
+					value = global::com.tortemex.game.protocol.game.UGHeader.SALARY_INFO;
 					break;
 				case 2102:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_TEAM_ARENA_RANK_LIST;
+					value = global::com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN;
 					break;
 				case 2151:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_TEAM_ARENA_SIMPLE_DETAIL;
+					value = global::com.tortemex.game.protocol.game.UGHeader.POWER_ADD;
 					break;
 				case 2152:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_TEAM_ARENA_PASS;
+					value = global::com.tortemex.game.protocol.game.UGHeader.AC_LEVEL;
 					break;
 				case 2154:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_TEAM_ARENA_LIKE;
+					value = global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN;
 					break;
 				case 2155:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_TEAM_ARENA_BEAT_COUNT;
+					value = global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY;
 					break;
 				case 2201:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_LIGHT_START_APPLY;
+					value = global::com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN;
 					break;
 				case 2202:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_LIGHT_START_POINT_APPLY;
+					value = global::com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE;
 					break;
 				case 2203:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_LIGHT_START_REFRESH;
+					value = global::com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC;
 					break;
 				case 2204:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_LIGHT_START_GIVEUP;
+					value = global::com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE;
 					break;
 				case 2205:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_LIGHT_START_POINT_GIVEUP;
+					value = global::com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO;
 					break;
 				case 2206:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_LIGHT_START_REQ;
+					value = global::com.tortemex.game.protocol.game.UGHeader.CHAT_UNION;
 					break;
 				case 2301:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_AUTH_REFRESH;
+					value = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO;
 					break;
 				case 2302:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_FETTER_ACTIVE_SHOW;
+					value = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION;
 					break;
 				case 2303:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_FETTER_ACTIVE;
+					value = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH;
 					break;
 				case 2304:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ABOUT_ME;
+					value = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND;
 					break;
 				case 2305:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_SYN_BESTHERO;
+					value = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND;
 					break;
 				case 2306:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_HERO_THEME_SUIT;
+					value = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW;
 					break;
 				case 2307:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_HERO_THEME_LIST;
+					value = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO;
 					break;
 				case 2308:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_HERO_THEME_REDPOINT;
+					value = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE;
 					break;
 				case 2351:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_YOHO_RESULT;
+					value = global::com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE;
 					break;
 				case 2401:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ARENA_LADDER_INFO;
+					value = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN;
 					break;
 				case 2402:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ARENA_LADDER_POSITION;
+					value = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO;
 					break;
 				case 2403:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ARENA_LADDER_RECORD;
+					value = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE;
 					break;
 				case 2404:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ARENA_LADDER_REFRESH;
+					value = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH;
 					break;
 				case 2405:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ARENA_LADDER_RANK_LIST;
+					value = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD;
 					break;
 				case 2406:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ARENA_LADDER_DAILY_AWARD;
+					value = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD;
 					break;
 				case 2407:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ARENA_LADDER_ATTACK;
+					value = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN;
 					break;
 				case 2501:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_UNION_BOSS_INFO;
+					value = global::com.tortemex.game.protocol.game.UGHeader.UNION_CREATE;
 					break;
 				case 2502:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_UNION_BOSS_ATTACK;
+					value = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY;
 					break;
 				case 2503:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_UNION_BOSS_BOX_AWARD;
+					value = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST;
 					break;
 				case 2504:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_UNION_BOSS_INFORM;
+					value = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE;
 					break;
 				case 2505:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_UNION_BOSS_ACTIVITY_RECORD;
+					value = global::com.tortemex.game.protocol.game.UGHeader.UNION_QUIT;
 					break;
 				case 2506:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_UNION_BOSS_LASTHIT;
+					value = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL;
 					break;
 				case 2507:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_UNION_BOSS_REWARD;
+					value = global::com.tortemex.game.protocol.game.UGHeader.UNION_KICK;
 					break;
 				case 2508:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_UNION_BOSS_REWARD_BOX;
+					value = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT;
 					break;
 				case 2509:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_UNION_BOSS_DAMAGE_RANK;
+					value = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE;
 					break;
 				case 2510:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_UNION_BOSS_OVER;
+					value = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY;
 					break;
 				case 2511:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_UNION_BOSS_AVALIABLE;
+					value = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT;
 					break;
 				case 2512:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_LETITGO_AIRCRAFT_INFO;
+					value = global::com.tortemex.game.protocol.game.UGHeader.UNION_DONATE;
 					break;
 				case 2513:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_LETITGO_AIRCRAFT_ZINC;
+					value = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO;
 					break;
 				case 2514:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_LETITGO_AIRCRAFT_LEVELUP;
+					value = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START;
 					break;
 				case 2515:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_LETITGO_AIRCRAFT_TECH;
+					value = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH;
 					break;
 				case 2516:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_BOSS_RUSH_STAGE_INFO;
+					value = global::com.tortemex.game.protocol.game.UGHeader.UNION_LIST;
 					break;
 				case 2517:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_BOSS_RUSH_START;
+					value = global::com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH;
 					break;
 				case 2518:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_BOSS_RUSH_END;
+					value = global::com.tortemex.game.protocol.game.UGHeader.UNION_LOG;
 					break;
 				case 2519:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_BOSS_RUSH_CURREWARD;
+					value = global::com.tortemex.game.protocol.game.UGHeader.UNION_INFO;
 					break;
 				case 2520:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_RED_PACKET_DAY_INFO;
+					value = global::com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST;
 					break;
 				case 2521:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_RED_PACKET_SEND;
+					value = global::com.tortemex.game.protocol.game.UGHeader.UNION_RESET;
 					break;
 				case 2522:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_RED_PACKET_DETAILS;
+					value = global::com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP;
 					break;
 				case 2523:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_RED_PACKET_GRAB;
+					value = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK;
 					break;
 				case 2524:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_RED_PACKET_HISTORY_INFO_LIST;
+					value = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO;
 					break;
 				case 2525:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_RED_PACKET_KING_LIST;
+					value = global::com.tortemex.game.protocol.game.UGHeader.UNION_DRAW;
 					break;
 				case 2526:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_RED_PACKET_DETAILS_MATERIAL;
+					value = global::com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE;
 					break;
 				case 2527:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_RED_PACKAGE_SYSTEM_OPEN;
+					value = global::com.tortemex.game.protocol.game.UGHeader.UNION_READY;
 					break;
 				case 2528:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_RED_PACKAGE_GRAB_PROMPT;
+					value = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO;
 					break;
 				case 2701:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ALTAR_COLLECT;
+					value = global::com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER;
 					break;
 				case 2702:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ALTAR_INFO;
+					value = global::com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE;
 					break;
 				case 2703:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ALTAR_REWARD;
+					value = global::com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL;
 					break;
 				case 2751:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_PRECIOUS_HERO_INFO;
+					value = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE;
 					break;
 				case 2752:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_PRECIOUS_HERO_UPGRADE;
+					value = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE;
 					break;
 				case 2753:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_PRECIOUS_HERO_QUALITY;
+					value = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR;
 					break;
 				case 2754:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_PRECIOUS_HERO_BREAK;
+					value = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE;
 					break;
 				case 2755:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_PRECIOUS_HERO_BIOLOGY;
+					value = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL;
 					break;
 				case 2801:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_OUTLAND_INFO;
+					value = global::com.tortemex.game.protocol.game.UGHeader.PVP_MATCH;
 					break;
 				case 2802:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_OUTLAND_DICHOTOMIZE;
+					value = global::com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO;
 					break;
 				case 2803:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_OUTLAND_BOX;
+					value = global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM;
 					break;
 				case 2804:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_OUTLAND_REFRESH;
+					value = global::com.tortemex.game.protocol.game.UGHeader.PVP_INFO;
 					break;
 				case 2805:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_OUTLAND_RAID;
+					value = global::com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL;
 					break;
 				case 2806:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_OUTLAND_RESLUTS;
+					value = global::com.tortemex.game.protocol.game.UGHeader.PVP_QUIT;
 					break;
 				case 2807:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_OUTLAND_TOP_INFO;
+					value = global::com.tortemex.game.protocol.game.UGHeader.PVP_REWARD;
 					break;
 				case 2808:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_OUTLAND_MY_INFO;
+					value = global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON;
 					break;
 				case 2809:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_OUTLAND_ADD_UP;
+					value = global::com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST;
 					break;
 				case 2851:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_FINEDUST_INFO;
+					value = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL;
 					break;
 				case 2852:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_FINEDUST_RAID;
+					value = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH;
 					break;
 				case 2853:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_FINEDUST_UPGRADE;
+					value = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT;
 					break;
 				case 2854:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_FINEDUST_RESULTS;
+					value = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST;
 					break;
 				case 2855:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_FINEDUST_RANK;
+					value = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL;
 					break;
 				case 2951:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_BUILDING_GET;
+					value = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET;
 					break;
 				case 2952:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_BUILDING_LEVELUP;
+					value = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO;
 					break;
 				case 2953:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_BUILDING_LAND;
+					value = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME;
 					break;
 				case 3001:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_MINING_GET;
+					value = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP;
 					break;
 				case 3002:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_MINING_START;
+					value = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME;
 					break;
 				case 3003:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_MINING_CLEANCD;
+					value = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP;
 					break;
 				case 3004:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_MINING_CANCEL;
+					value = global::com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE;
 					break;
 				case 3005:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_MINING_ADD_POINT;
+					value = global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK;
 					break;
 				case 3006:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_MINING_RAID;
+					value = global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD;
 					break;
 				case 3007:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_MINING_LOG;
+					value = global::com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN;
 					break;
 				case 3301:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_WORLD_CUP;
+					value = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START;
 					break;
 				case 3302:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_WORLD_CUP_LIST;
+					value = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH;
 					break;
 				case 3303:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_WORLD_CUP_GUESS;
+					value = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO;
 					break;
 				case 3304:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_WORLD_CUP_RAID;
+					value = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START;
 					break;
 				case 3305:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_WORLD_CUP_RESULT;
+					value = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH;
 					break;
 				case 3351:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ARTIFACT_LIST;
+					value = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO;
 					break;
 				case 3352:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ARTIFACT_TRANSFER;
+					value = global::com.tortemex.game.protocol.game.UGHeader.MINE_INFO;
 					break;
 				case 3353:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ARTIFACT_RESOLVE;
+					value = global::com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO;
 					break;
 				case 3354:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ARTIFACT_RESOLVE_RETAIN;
+					value = global::com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE;
 					break;
 				case 3355:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ARTIFACT_EVOLUTION_END;
+					value = global::com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND;
 					break;
 				case 3356:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ARTIFACT_EVOLUTION;
+					value = global::com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP;
 					break;
 				case 3357:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ARTIFACT_LINE_UPDATE;
+					value = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG;
 					break;
 				case 5001:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_TIME_BOSS_KILL_RANK;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN;
 					break;
 				case 5002:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_TIME_BOSS_INIT;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE;
 					break;
 				case 5003:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_TIME_BOSS_AVALIABLE;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY;
 					break;
 				case 5004:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_TIME_BOSS_SIGN;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET;
 					break;
 				case 5005:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_TIME_BOSS_CAN_CALL;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM;
 					break;
 				case 5006:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_TIME_BOSS_CALL;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS;
 					break;
 				case 5007:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_TIME_BOSS_FIGHT_REQ;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO;
 					break;
 				case 5008:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_TIME_BOSS_REWARDINFO;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON;
 					break;
 				case 5009:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_TIME_BOSS_ALLKILL_REWARD;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN;
 					break;
 				case 5010:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_TIME_BOSS_ONEKILL_REWARD;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST;
 					break;
 				case 5011:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_HELL_NIGHTMARE_INFO;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT;
 					break;
 				case 5012:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_HELL_NIGHTMARE_BULLETIN;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH;
 					break;
 				case 5013:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_FIRST_CLEAR_INFO;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC;
 					break;
 				case 5014:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_HELL_NIGHTMARE_OPEN_REQ;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET;
 					break;
 				case 5015:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ALL_NEW_RAID_REWARD;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET;
 					break;
 				case 5016:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_PATOMOS_GET_SELECT_NUM;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP;
 					break;
 				case 5017:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_WORLDBOSS_INIT;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION;
 					break;
 				case 5018:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_WORLD_BOSS_AVALIABLE;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT;
 					break;
 				case 5019:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_WORLDBOSS_KILL_RANK;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND;
 					break;
 				case 5020:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_WORLDBOSS_FORM;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH;
 					break;
 				case 5021:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_WORLDBOSS_FIGHT_REQ;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG;
 					break;
 				case 5022:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_WORLD_BOSS_REWARD;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING;
 					break;
 				case 5024:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ONESEVEN_ACTIVITY;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST;
 					break;
 				case 5025:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_REWARD_BY_ADVENTURE_STEP;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO;
 					break;
 				case 5026:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_REWARD_BY_SHENBING;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO;
 					break;
 				case 5027:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ZHULINSHOP;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC;
 					break;
 				case 5028:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ZHULINBUY;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY;
 					break;
 				case 5029:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ZHULINRECORD;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT;
 					break;
 				case 5030:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_GET_ZHULIN_AMOUNT;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE;
 					break;
 				case 5031:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ZHAOCAIHEADER;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET;
 					break;
 				case 5032:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_PROD_CONJURE;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP;
 					break;
 				case 5033:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_NEW_ZHAOCAI_OPEN;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
 					break;
 				case 5034:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_WELFARE_LIST;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE;
 					break;
 				case 5035:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_WELFARE_GET;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
 					break;
 				case 5036:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_Has_BUY_GROWTH_FOND;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
 					break;
 				case 5037:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_BUY_GROWTH_FOND_LEVEL;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
 					break;
 				case 5038:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_FOND_GET;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD;
 					break;
 				case 5039:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_BUY_BUDGET_FOND;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED;
 					break;
 				case 5040:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_BUDGET_FOND_DETAIL;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION;
 					break;
 				case 5041:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_BUDGET_FOND_GET;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON;
 					break;
 				case 5042:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_WELFARE_RMB_ACC_GIFT;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO;
 					break;
 				case 5043:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_WELFARE_RMB_ACC_GIFT_GET;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO;
 					break;
 				case 5044:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_WELFARE_RAND_MONTH_GIFT;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH;
 					break;
 				case 5045:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_WELFARE_RAND_MONTH_GIFT_GET;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST;
 					break;
 				case 5046:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_FNKXJH_INFO;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY;
 					break;
 				case 5047:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_FNKXJH_UPGRADE;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG;
 					break;
 				case 5048:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_FNKXJH_GET;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH;
 					break;
 				case 5049:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_MONTH_GIFT_LIST;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE;
 					break;
 				case 5050:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_MONTH_GIFT_BUY;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM;
 					break;
 				case 5051:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ACTIVE_RECHARGE_INFO;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START;
 					break;
 				case 5052:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ACTIVE_RECHARGE_PICK;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER;
 					break;
 				case 5053:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_WEEK_GIFT_LIST;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT;
 					break;
 				case 5054:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_WEEK_GIFT_BUY;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR;
 					break;
 				case 5055:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_REC_NET_BAG;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
 					break;
 				case 5056:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_REC_LOGIN_BAG;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO;
 					break;
 				case 5057:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_GET_NET_BAG;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION;
 					break;
 				case 5058:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_GET_LOGIN_BAG;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7;
 					break;
 				case 5059:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_OPEN_LOGIN_BAG;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS;
 					break;
 				case 5060:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_CARD_MONTH_INFO;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE;
 					break;
 				case 5100:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ACT_WELFARE_LIST;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION;
 					break;
 				case 5101:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ACT_WELFARE_GET;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START;
 					break;
 				case 5102:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_GIFT_BAG_DAY_GET;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END;
 					break;
 				case 5103:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_NEW_SIGN_IN_LIST;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT;
 					break;
 				case 5104:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_NEW_SIGN_IN_GET;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST;
 					break;
 				case 5105:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_FREE_GIFT_SIGN_IN_GET;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST;
 					break;
 				case 5106:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ADD_SIGN_IN;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO;
 					break;
 				case 5107:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_PULL_ACT_INFO;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
 					break;
 				case 5108:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ADD_VIP_EXCHANGE;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
 					break;
 				case 5109:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_GET_VIP_EXCHANGE;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO;
 					break;
 				case 7001:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ZXSYSCONSUME;
+					value = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT;
 					break;
 				case 7002:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ZXSYSREWARD;
+					value = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH;
 					break;
 				case 7003:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_ZXSYSCHAT;
+					value = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
 					break;
 				case 9001:
-					value = global::com.tortemex.game.protocol.game.UGHeader.UG_DUNGEON_NODES;
+					value = global::com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP;
 					break;
 				default:
 					// Any code without a case above ends up here, and the whole read stops with an

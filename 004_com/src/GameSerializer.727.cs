@@ -14,11 +14,11 @@ public sealed partial class GameSerializer : TypeModel {
     // even a field header. A reader that omits field 1 must map the missing field back to this
     // member. Because of this check, the matching case inside the switch, which writes 2527, is
     // never reached from this method.
-    if (header != com.tortemex.game.protocol.game.UGHeader.ARENA_AUTO_CONTROL_SET_ATTRIBUTE) {
+    if (header != com.tortemex.game.protocol.game.UGHeader.UNION_READY) {
       // The header is written before the value is known to be valid. For field 1 with wire type
       // Varint, the tag byte is (1 << 3) | 0 = 0x08. If the switch reaches the default branch,
       // this tag is already in the writer's output when the exception is raised.
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       // Each enum member is written as an explicit wire number taken from this table, not as its
       // underlying C# value. Renumbering or reordering the enum therefore does not change the
       // output, but changing a number here does. Values are varint-encoded: a number below 128
@@ -31,1069 +31,1069 @@ public sealed partial class GameSerializer : TypeModel {
         // Case order has no effect on behaviour; each member maps to exactly one number. Adding an
         // enum member without adding a case here makes it fall through to the default branch and
         // throw.
-        case com.tortemex.game.protocol.game.UGHeader.QUICK_CREATE:
+        case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN:
           ProtoBuf.ProtoWriter.WriteInt32(101, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.ONE_TEAM_CREATE:
+        case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT:
           ProtoBuf.ProtoWriter.WriteInt32(102, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.TWO_TEAM_CREATE:
+        case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE:
           ProtoBuf.ProtoWriter.WriteInt32(103, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.CANCEL_MATCH:
+        case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME:
           ProtoBuf.ProtoWriter.WriteInt32(104, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.INVITE:
+        case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN:
           ProtoBuf.ProtoWriter.WriteInt32(105, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.OPERATE_INVITE:
+        case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
           ProtoBuf.ProtoWriter.WriteInt32(106, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.LEAVE_TEAM:
+        case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME:
           ProtoBuf.ProtoWriter.WriteInt32(107, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.QUICK_INVITE:
+        case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD:
           ProtoBuf.ProtoWriter.WriteInt32(108, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.KICK_OUT:
+        case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
           ProtoBuf.ProtoWriter.WriteInt32(109, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.CHECK_QUICK_BUTTON:
+        case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
           ProtoBuf.ProtoWriter.WriteInt32(110, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.REFUSE_INVITE:
+        case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST:
           ProtoBuf.ProtoWriter.WriteInt32(111, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.ENTER_DUNGEON:
+        case com.tortemex.game.protocol.game.UGHeader.BATTLE_END:
           ProtoBuf.ProtoWriter.WriteInt32(201, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.INITIATIVE_QUIT_DUNGEON:
+        case com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN:
           ProtoBuf.ProtoWriter.WriteInt32(202, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.NOTIFY_DUNGEON_READY_TO_CONNECT:
+        case com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(301, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.CHECK_EVERYONE_READY:
+        case com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS:
           ProtoBuf.ProtoWriter.WriteInt32(302, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.MODIFY_DUNGEON_PLAY_DATA:
+        case com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING:
           ProtoBuf.ProtoWriter.WriteInt32(303, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.SEND_USER_DOODAD_INTERACTION:
+        case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART:
           ProtoBuf.ProtoWriter.WriteInt32(1001, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.SEND_USER_DAMAGE:
+        case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH:
           ProtoBuf.ProtoWriter.WriteInt32(1002, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.USE_DOODAD_TASK_ITEM_NOTIFY:
+        case com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP:
           ProtoBuf.ProtoWriter.WriteInt32(1003, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.ADD_ENEMY_CAMP:
+        case com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET:
           ProtoBuf.ProtoWriter.WriteInt32(1004, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.NOTIFY_COUNTDOWN_TO_QUITGAME:
+        case com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD:
           ProtoBuf.ProtoWriter.WriteInt32(1005, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.ENTITY_BORN:
+        case com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND:
           ProtoBuf.ProtoWriter.WriteInt32(1101, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.ENTITY_DESTROY:
+        case com.tortemex.game.protocol.game.UGHeader.ITEM_SELL:
           ProtoBuf.ProtoWriter.WriteInt32(1102, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.SEND_DUNGEON_ANIM_DATA:
+        case com.tortemex.game.protocol.game.UGHeader.ITEM_USE:
           ProtoBuf.ProtoWriter.WriteInt32(1103, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.SEND_DUNGEON_GAME_DATA:
+        case com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
           ProtoBuf.ProtoWriter.WriteInt32(1104, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.SEND_PROGRESS:
+        case com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(1105, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.PLAYER_MOVE:
+        case com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP:
           ProtoBuf.ProtoWriter.WriteInt32(1201, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.PLAYER_MOVE_BRIEF:
+        case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL:
           ProtoBuf.ProtoWriter.WriteInt32(1202, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.PLAYER_MOVE_DIR:
+        case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA:
           ProtoBuf.ProtoWriter.WriteInt32(1203, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.UPDATE_MOVE_DIR:
+        case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR:
           ProtoBuf.ProtoWriter.WriteInt32(1204, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.PLAYER_JUMP:
+        case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL:
           ProtoBuf.ProtoWriter.WriteInt32(1206, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.ACCEPT_CURRENT_CONTRIBUTION:
+        case com.tortemex.game.protocol.game.UGHeader.HERO_CREATE:
           ProtoBuf.ProtoWriter.WriteInt32(1207, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.ACCEPT_OUTPUT_DAMAGE:
+        case com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE:
           ProtoBuf.ProtoWriter.WriteInt32(1208, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.YAW_CORRECTION:
+        case com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE:
           ProtoBuf.ProtoWriter.WriteInt32(1209, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.MONSTER_CAST:
+        case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE:
           ProtoBuf.ProtoWriter.WriteInt32(1210, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.MONSTER_SKILL_END:
+        case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT:
           ProtoBuf.ProtoWriter.WriteInt32(1211, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.CORRECT_MOVE:
+        case com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW:
           ProtoBuf.ProtoWriter.WriteInt32(1212, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.ENEMY_USER_ENTER_DUNGEON_NOTIFY:
+        case com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL:
           ProtoBuf.ProtoWriter.WriteInt32(1301, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.DUNGEON_RELIVE:
+        case com.tortemex.game.protocol.game.UGHeader.SHOP_BUY:
           ProtoBuf.ProtoWriter.WriteInt32(1302, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.DUNGEON_USER_DEATH:
+        case com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH:
           ProtoBuf.ProtoWriter.WriteInt32(1303, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.NOTIFY_USER_CASTING:
+        case com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST:
           ProtoBuf.ProtoWriter.WriteInt32(1401, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.CONCEAL_USER_SKILL_CASTING:
+        case com.tortemex.game.protocol.game.UGHeader.LETT_READ:
           ProtoBuf.ProtoWriter.WriteInt32(1402, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.SEND_ENTITY_STATUS:
+        case com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED:
           ProtoBuf.ProtoWriter.WriteInt32(1403, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.QUICK_SPELL:
+        case com.tortemex.game.protocol.game.UGHeader.JJC_OPEN:
           ProtoBuf.ProtoWriter.WriteInt32(1501, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.FINISH_SPELL:
+        case com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH:
           ProtoBuf.ProtoWriter.WriteInt32(1502, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.SEND_START_CHANT:
+        case com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE:
           ProtoBuf.ProtoWriter.WriteInt32(1503, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.SEND_STOP_CHANT:
+        case com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT:
           ProtoBuf.ProtoWriter.WriteInt32(1504, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.SEND_CANCEL_PREVIOUS_STATE:
+        case com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD:
           ProtoBuf.ProtoWriter.WriteInt32(1505, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.REVISE_POWER_POINT:
+        case com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND:
           ProtoBuf.ProtoWriter.WriteInt32(1506, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.DIRECT_SKILL_END:
+        case com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST:
           ProtoBuf.ProtoWriter.WriteInt32(1507, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.QUICK_USE_ITEM:
+        case com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT:
           ProtoBuf.ProtoWriter.WriteInt32(1601, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.INTERACT_WITH_NPC:
+        case com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP:
           ProtoBuf.ProtoWriter.WriteInt32(1602, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.NOTIFY_USER_DOODAD:
+        case com.tortemex.game.protocol.game.UGHeader.TASK_FINISH:
           ProtoBuf.ProtoWriter.WriteInt32(1603, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.START_USER_DOODAD:
+        case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN:
           ProtoBuf.ProtoWriter.WriteInt32(1604, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.INTERRUPT_USER_DOODAD:
+        case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD:
           ProtoBuf.ProtoWriter.WriteInt32(1605, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.INTERACT_WITH_DOODAD:
+        case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE:
           ProtoBuf.ProtoWriter.WriteInt32(1606, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.BROADCAST_USER_DOODAD_CHANT:
+        case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(1607, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.DOODAD_GEN_LOOT:
+        case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD:
           ProtoBuf.ProtoWriter.WriteInt32(1608, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.SEND_INTERACTION_FINISHED:
+        case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK:
           ProtoBuf.ProtoWriter.WriteInt32(1609, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.SEND_INTERACTION_END:
+        case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT:
           ProtoBuf.ProtoWriter.WriteInt32(1610, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.SEND_DOODAD_CHANGE_STATE:
+        case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP:
           ProtoBuf.ProtoWriter.WriteInt32(1611, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.FISHING_DOODAD_FIGHT:
+        case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH:
           ProtoBuf.ProtoWriter.WriteInt32(1612, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.REQUEST_MECHANISM_OPERATION:
+        case com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7:
           ProtoBuf.ProtoWriter.WriteInt32(1613, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.REJECT_MECHANISM_OPERATION:
+        case com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH:
           ProtoBuf.ProtoWriter.WriteInt32(1614, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.REQUEST_ENTITY_INTERACTION:
+        case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN:
           ProtoBuf.ProtoWriter.WriteInt32(1701, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.STOP_ENTITY_INTERACTION:
+        case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET:
           ProtoBuf.ProtoWriter.WriteInt32(1702, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.GEN_ORDER_LEVEL_LOOT:
+        case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD:
           ProtoBuf.ProtoWriter.WriteInt32(1703, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.FINISH_BACKSTAB:
+        case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART:
           ProtoBuf.ProtoWriter.WriteInt32(1704, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.GET_SYNCHRONIZATIO_INFO:
+        case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH:
           ProtoBuf.ProtoWriter.WriteInt32(1705, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.IGNORE_TRAP:
+        case com.tortemex.game.protocol.game.UGHeader.DRAW_BASE:
           ProtoBuf.ProtoWriter.WriteInt32(1801, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.AVOID_TRAP:
+        case com.tortemex.game.protocol.game.UGHeader.DRAW_BUY:
           ProtoBuf.ProtoWriter.WriteInt32(1802, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.REVIVE_DONE:
+        case com.tortemex.game.protocol.game.UGHeader.RES_BUY:
           ProtoBuf.ProtoWriter.WriteInt32(1901, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.PATHFINDING_POINTS:
+        case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL:
           ProtoBuf.ProtoWriter.WriteInt32(1951, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.BEGIN_PATHFINDING:
+        case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY:
           ProtoBuf.ProtoWriter.WriteInt32(1952, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.FINISH_PATHFINDING:
+        case com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT:
           ProtoBuf.ProtoWriter.WriteInt32(1953, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.BEGIN_CONTROL_UNIT:
+        case com.tortemex.game.protocol.game.UGHeader.TOP_PVP:
           ProtoBuf.ProtoWriter.WriteInt32(1954, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.STOP_CONTROL_UNIT:
+        case com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(1955, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.REQUEST_SYNC_PLIANT:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(1956, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.FORAGE_LOOT:
+        case com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(2001, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.INTERACT_WITH_DROP:
+        case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE:
           ProtoBuf.ProtoWriter.WriteInt32(2002, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.INTERACT_WITH_CHEST:
+        case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD:
           ProtoBuf.ProtoWriter.WriteInt32(2003, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.INTERACT_WITH_SERVANT:
+        case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10:
           ProtoBuf.ProtoWriter.WriteInt32(2004, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.INTERACT_WITH_SPIRITUALITY:
+        case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE:
           ProtoBuf.ProtoWriter.WriteInt32(2005, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.EXIT_RANDOM_DUNGEON_NOTIFY:
+        case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND:
           ProtoBuf.ProtoWriter.WriteInt32(2006, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.UPDATE_COINS_NOTIFY:
+        case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10:
           ProtoBuf.ProtoWriter.WriteInt32(2007, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.RANDOM_DUNGEON_STAGE_INFO_NOTIFY:
+        case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST:
           ProtoBuf.ProtoWriter.WriteInt32(2008, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.AUTO_TRANSPORT_TO_ARENA_SHOP:
+        case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE:
           ProtoBuf.ProtoWriter.WriteInt32(2009, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.ENTITY_MIRROR:
+        case com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE:
           ProtoBuf.ProtoWriter.WriteInt32(2010, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.USER_PICK_UP_LOOT:
+        case com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH:
           ProtoBuf.ProtoWriter.WriteInt32(2051, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.GROUP_LOOT_DISTRIBUTION:
+        case com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH:
           ProtoBuf.ProtoWriter.WriteInt32(2052, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.RAID_GROUP_LOOT_DISTRIBUTE:
+        case com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT:
           ProtoBuf.ProtoWriter.WriteInt32(2061, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.APPLY_RAID_GROUP_LOOT:
+        case com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST:
           ProtoBuf.ProtoWriter.WriteInt32(2062, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.RAID_GROUP_LOOT_FINISH:
+        case com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO:
           ProtoBuf.ProtoWriter.WriteInt32(2063, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.LOOT_ISOLATED:
+        case com.tortemex.game.protocol.game.UGHeader.SALARY_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(2101, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.ACTIVATE_DOODAD_GENERIC_AFFIX:
+        case com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN:
           ProtoBuf.ProtoWriter.WriteInt32(2102, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.REVIVE:
+        case com.tortemex.game.protocol.game.UGHeader.POWER_ADD:
           ProtoBuf.ProtoWriter.WriteInt32(2151, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.REVIVE_SYNC_UNDERPANTS:
+        case com.tortemex.game.protocol.game.UGHeader.AC_LEVEL:
           ProtoBuf.ProtoWriter.WriteInt32(2152, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.GET_POSITION_NOTIFY:
+        case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN:
           ProtoBuf.ProtoWriter.WriteInt32(2154, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.SORTIE_ADD_BUFF:
+        case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY:
           ProtoBuf.ProtoWriter.WriteInt32(2155, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.ACTIVATE_SORTIE_DOODAD_MODIFIER:
+        case com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN:
           ProtoBuf.ProtoWriter.WriteInt32(2201, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.SORTIE_TO_HOME_NOTIFY:
+        case com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE:
           ProtoBuf.ProtoWriter.WriteInt32(2202, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.SORTIE_ENTITY_RIPOSTE:
+        case com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC:
           ProtoBuf.ProtoWriter.WriteInt32(2203, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.SORTIE_DESTROY_BOMB:
+        case com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE:
           ProtoBuf.ProtoWriter.WriteInt32(2204, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.SEND_PICK_UP_CROSSPOWER_LOOT:
+        case com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(2205, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.SORTIE_CHARACTER_CROSSPOWER:
+        case com.tortemex.game.protocol.game.UGHeader.CHAT_UNION:
           ProtoBuf.ProtoWriter.WriteInt32(2206, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.ENTER_RACE_CAMP:
+        case com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(2301, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.LEAVE_RACE_CAMP:
+        case com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION:
           ProtoBuf.ProtoWriter.WriteInt32(2302, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.NOTIFY_CURRENT_STRIVE_POINT:
+        case com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH:
           ProtoBuf.ProtoWriter.WriteInt32(2303, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.NOTIFY_RACE_DEATH:
+        case com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND:
           ProtoBuf.ProtoWriter.WriteInt32(2304, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.NOTIFY_RAIDER_OCCUPY:
+        case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND:
           ProtoBuf.ProtoWriter.WriteInt32(2305, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.CAN_EXCHANGE_WEALTH_NOTIFY:
+        case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW:
           ProtoBuf.ProtoWriter.WriteInt32(2306, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.NOTIFY_RESOURCE_RAIDER_GAME_END:
+        case com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(2307, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.RESOURCE_RAIDER_EXCHAGE_WEALTH_NOTIFY:
+        case com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE:
           ProtoBuf.ProtoWriter.WriteInt32(2308, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.ACTIVATE_RACE_MODIFIER:
+        case com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE:
           ProtoBuf.ProtoWriter.WriteInt32(2351, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.ENTER_ARENA_STATION:
+        case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN:
           ProtoBuf.ProtoWriter.WriteInt32(2401, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.LEAVE_ARENA_STATION:
+        case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(2402, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.ARENA_STRIVE_POINTS_NOTIFY:
+        case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE:
           ProtoBuf.ProtoWriter.WriteInt32(2403, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.ARENA_FINISH_NOTIFY:
+        case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH:
           ProtoBuf.ProtoWriter.WriteInt32(2404, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.ARENA_GAME_PREPARE_NOTIFY:
+        case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD:
           ProtoBuf.ProtoWriter.WriteInt32(2405, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.ARENA_FORCE_EXIT_NOTIFY:
+        case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD:
           ProtoBuf.ProtoWriter.WriteInt32(2406, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.ARENA_ZONE_CHANGE_NOTIFY:
+        case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN:
           ProtoBuf.ProtoWriter.WriteInt32(2407, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.PICK_UP_BANNER:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_CREATE:
           ProtoBuf.ProtoWriter.WriteInt32(2501, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.PUT_DOWN_BANNER:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY:
           ProtoBuf.ProtoWriter.WriteInt32(2502, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.DESTROY_ARENA_BANNER:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST:
           ProtoBuf.ProtoWriter.WriteInt32(2503, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.ARENA_ENTITY_AUTO_RIPOSTE:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE:
           ProtoBuf.ProtoWriter.WriteInt32(2504, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.ARENA_BEGIN_CONTROL_UNIT:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_QUIT:
           ProtoBuf.ProtoWriter.WriteInt32(2505, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.ARENA_STOP_CONTROL_UNIT:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL:
           ProtoBuf.ProtoWriter.WriteInt32(2506, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.ARENA_UPDATE_MOVE_DIR:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_KICK:
           ProtoBuf.ProtoWriter.WriteInt32(2507, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.ARENA_STOP_MOVE:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT:
           ProtoBuf.ProtoWriter.WriteInt32(2508, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.ARENA_MOVE_TO_TARGET:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE:
           ProtoBuf.ProtoWriter.WriteInt32(2509, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.ARENA_SPELL_NOTIFY:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY:
           ProtoBuf.ProtoWriter.WriteInt32(2510, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.ARENA_FINISH_SPELL_NOTIFY:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT:
           ProtoBuf.ProtoWriter.WriteInt32(2511, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.ARENA_START_CHANT_NOTIFY:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_DONATE:
           ProtoBuf.ProtoWriter.WriteInt32(2512, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.ARENA_STOP_CHANT_NOTIFY:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(2513, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.ARENA_ENTITY_CAST:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START:
           ProtoBuf.ProtoWriter.WriteInt32(2514, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.ARENA_ENTITY_END_SKILL:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH:
           ProtoBuf.ProtoWriter.WriteInt32(2515, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.ARENA_YAW_CORRECTION:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_LIST:
           ProtoBuf.ProtoWriter.WriteInt32(2516, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.ARENA_DIRECT_SKILL_END:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH:
           ProtoBuf.ProtoWriter.WriteInt32(2517, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.ARENA_ENTITY_DEATH:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_LOG:
           ProtoBuf.ProtoWriter.WriteInt32(2518, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.ARENA_CELESTIAL_END_NOTIFY:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(2519, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.ARENA_CALLSYN_SUCCESS_NOTIFY:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST:
           ProtoBuf.ProtoWriter.WriteInt32(2520, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.ARENA_DIG_BANNER:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_RESET:
           ProtoBuf.ProtoWriter.WriteInt32(2521, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.ARENA_LOOT:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP:
           ProtoBuf.ProtoWriter.WriteInt32(2522, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.ARENA_TASKBAR_DOODAD:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK:
           ProtoBuf.ProtoWriter.WriteInt32(2523, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.ARENA_INTERACT_FINISH:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(2524, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.ARENA_INTERACT_STOP:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_DRAW:
           ProtoBuf.ProtoWriter.WriteInt32(2525, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.ARENA_ENTER_SINGLE_MODE_AI_POS:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE:
           ProtoBuf.ProtoWriter.WriteInt32(2526, writer);
           break;
 
         // Unreachable from this method, because the check above skips this member before the
         // switch runs.
-        case com.tortemex.game.protocol.game.UGHeader.ARENA_AUTO_CONTROL_SET_ATTRIBUTE:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_READY:
           ProtoBuf.ProtoWriter.WriteInt32(2527, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.ARENA_AUTO_CONTROL_AI_STATE:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(2528, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.CELESTIAL_REQUEST_PLAY_DATA:
+        case com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER:
           ProtoBuf.ProtoWriter.WriteInt32(2701, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.CELESTIAL_FREE_COIN:
+        case com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE:
           ProtoBuf.ProtoWriter.WriteInt32(2702, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.CELESTIAL_DISCARD_CARD:
+        case com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL:
           ProtoBuf.ProtoWriter.WriteInt32(2703, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.CELESTIAL_INTER_PLAY:
+        case com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE:
           ProtoBuf.ProtoWriter.WriteInt32(2751, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.CELESTIAL_INTER_STOPLAY:
+        case com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE:
           ProtoBuf.ProtoWriter.WriteInt32(2752, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.SEND_DUNGEON_VOTE:
+        case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR:
           ProtoBuf.ProtoWriter.WriteInt32(2753, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.SEND_USER_DIG_BANNER:
+        case com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE:
           ProtoBuf.ProtoWriter.WriteInt32(2754, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.RESURRECTION_DOODAD:
+        case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL:
           ProtoBuf.ProtoWriter.WriteInt32(2755, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.CELESTIAL_REQUEST_RESET:
+        case com.tortemex.game.protocol.game.UGHeader.PVP_MATCH:
           ProtoBuf.ProtoWriter.WriteInt32(2801, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.CELESTIAL_REQUEST_BEGIN:
+        case com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO:
           ProtoBuf.ProtoWriter.WriteInt32(2802, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.CELESTIAL_EXIT_INTER_STATE:
+        case com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM:
           ProtoBuf.ProtoWriter.WriteInt32(2803, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.CELESTIAL_REQ_TASK_AWARD:
+        case com.tortemex.game.protocol.game.UGHeader.PVP_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(2804, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.CELESTIAL_CHANT_START:
+        case com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL:
           ProtoBuf.ProtoWriter.WriteInt32(2805, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.CELESTIAL_CHANT_INTERRUPT:
+        case com.tortemex.game.protocol.game.UGHeader.PVP_QUIT:
           ProtoBuf.ProtoWriter.WriteInt32(2806, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.CELESTIAL_PRAY_FINISH:
+        case com.tortemex.game.protocol.game.UGHeader.PVP_REWARD:
           ProtoBuf.ProtoWriter.WriteInt32(2807, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.CELESTIAL_PRAY_MANUAL_FINISH:
+        case com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON:
           ProtoBuf.ProtoWriter.WriteInt32(2808, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.CELESTIAL_SERIAL_CARD_PLAY:
+        case com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST:
           ProtoBuf.ProtoWriter.WriteInt32(2809, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.SEA_REQUEST_PLAY_DATA:
+        case com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL:
           ProtoBuf.ProtoWriter.WriteInt32(2851, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.SEA_FREE_COIN:
+        case com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH:
           ProtoBuf.ProtoWriter.WriteInt32(2852, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.SEA_PLAY:
+        case com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT:
           ProtoBuf.ProtoWriter.WriteInt32(2853, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.SEA_INTER_STOPLAY:
+        case com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST:
           ProtoBuf.ProtoWriter.WriteInt32(2854, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.SEA_REQ_TASK_AWARD:
+        case com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL:
           ProtoBuf.ProtoWriter.WriteInt32(2855, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.WILDERNESS_PRESERVE_TASK_ACCEPT:
+        case com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET:
           ProtoBuf.ProtoWriter.WriteInt32(2951, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.WILDERNESS_PRESERVE_TASK_FINISH:
+        case com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(2952, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.WILDERNESS_PRESERVE_TASK_STANCE:
+        case com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME:
           ProtoBuf.ProtoWriter.WriteInt32(2953, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.SHOP_PANIC_BUY_GOODS:
+        case com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP:
           ProtoBuf.ProtoWriter.WriteInt32(3001, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.STAGE_ONE_WIN_INFORM:
+        case com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME:
           ProtoBuf.ProtoWriter.WriteInt32(3002, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.STAGE_TWO_WIN_INFORM:
+        case com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP:
           ProtoBuf.ProtoWriter.WriteInt32(3003, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.STAGE_THREE_WIN_INFORM:
+        case com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE:
           ProtoBuf.ProtoWriter.WriteInt32(3004, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.ALL_STAGE_OVER_INFORM:
+        case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK:
           ProtoBuf.ProtoWriter.WriteInt32(3005, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.USER_DEAD_INFORM:
+        case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD:
           ProtoBuf.ProtoWriter.WriteInt32(3006, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.USER_SANITY_ZERO_INFORM:
+        case com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN:
           ProtoBuf.ProtoWriter.WriteInt32(3007, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.ENTRUST_ACCEPT:
+        case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START:
           ProtoBuf.ProtoWriter.WriteInt32(3301, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.ENTRUST_ABANDON:
+        case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH:
           ProtoBuf.ProtoWriter.WriteInt32(3302, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.ENTRUST_FINISH:
+        case com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(3303, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.ENTRUST_REFRESH_ONE:
+        case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START:
           ProtoBuf.ProtoWriter.WriteInt32(3304, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.ENTRUST_REFRESH_ALL:
+        case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH:
           ProtoBuf.ProtoWriter.WriteInt32(3305, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.SINGLE_SKIRMISH_SELECT_BUFF:
+        case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(3351, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.SINGLE_SKIRMISH_SELECT_JOB:
+        case com.tortemex.game.protocol.game.UGHeader.MINE_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(3352, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.SINGLE_SKIRMISH_SHOW_JOB:
+        case com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(3353, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.SINGLE_SKIRMISH_MONSTER_KILL:
+        case com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE:
           ProtoBuf.ProtoWriter.WriteInt32(3354, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.SINGLE_SKIRMISH_GET_VIPDATA:
+        case com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND:
           ProtoBuf.ProtoWriter.WriteInt32(3355, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.SINGLE_SKIRMISH_USE_VIPITEM:
+        case com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP:
           ProtoBuf.ProtoWriter.WriteInt32(3356, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.SINGLE_SKIRMISH_GET_REWARD_DATA:
+        case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG:
           ProtoBuf.ProtoWriter.WriteInt32(3357, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.GUILD_IDENTITY_PICK_LOOTBAG:
+        case com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN:
           ProtoBuf.ProtoWriter.WriteInt32(5001, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.GUILD_IDENTITY_CHANGE_STATE:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE:
           ProtoBuf.ProtoWriter.WriteInt32(5002, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.GUILD_IDENTITY_LEAVE:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY:
           ProtoBuf.ProtoWriter.WriteInt32(5003, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.GUILD_IDENTITY_REJOIN:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET:
           ProtoBuf.ProtoWriter.WriteInt32(5004, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.GUILD_IDENTITY_UPLOAD:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM:
           ProtoBuf.ProtoWriter.WriteInt32(5005, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.GUILD_IDENTITY_CLICK_SKILL_BTN:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS:
           ProtoBuf.ProtoWriter.WriteInt32(5006, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.GUILD_IDENTITY_SKILL_PRELUDE_FINISH:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO:
           ProtoBuf.ProtoWriter.WriteInt32(5007, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.GUILD_IDENTITY_CONSUMABLE_TOOL_USE:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON:
           ProtoBuf.ProtoWriter.WriteInt32(5008, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.GUILD_IDENTITY_SYNC_DURATION:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN:
           ProtoBuf.ProtoWriter.WriteInt32(5009, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.GUILD_IDENTITY_COMPLETE_CHALLENGE:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST:
           ProtoBuf.ProtoWriter.WriteInt32(5010, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.GUILD_IDENTITY_INTERACT_MONSTER_KEY:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT:
           ProtoBuf.ProtoWriter.WriteInt32(5011, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.GUILD_IDENTITY_ARTIFACT_CONTROLLER_INTERACT_START:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH:
           ProtoBuf.ProtoWriter.WriteInt32(5012, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.GUILD_IDENTITY_ARTIFACT_CONTROLLER_INTERACT_FINISH:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC:
           ProtoBuf.ProtoWriter.WriteInt32(5013, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.SYNC_GUILD_IDENTITY_PLIANT_ENERGY:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET:
           ProtoBuf.ProtoWriter.WriteInt32(5014, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.GUILD_IDENTITY_TIMER_FIRE_CHALLENGE:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET:
           ProtoBuf.ProtoWriter.WriteInt32(5015, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.GUILD_IDENTITY_JUMP_WARNING_RAIL:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP:
           ProtoBuf.ProtoWriter.WriteInt32(5016, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.GUILD_IDENTITY_MAGIC_MIRROR_TELEPORT:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION:
           ProtoBuf.ProtoWriter.WriteInt32(5017, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.GUILD_IDENTITY_SEND_MAGIC_MIRROR_RIVAL_TELEPORT:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT:
           ProtoBuf.ProtoWriter.WriteInt32(5018, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.GUILD_IDENTITY_FINISH_CHALLENGE:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND:
           ProtoBuf.ProtoWriter.WriteInt32(5019, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.CHANGE_GUILD_IDENTITY_PK_MODE:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH:
           ProtoBuf.ProtoWriter.WriteInt32(5020, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.GUILD_IDENTITY_DESTROY_PASSED_ELEMENT:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG:
           ProtoBuf.ProtoWriter.WriteInt32(5021, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.GUILD_IDENTITY_CHARACTER_HP_BARRIER_ACTIVED_CHANGED:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING:
           ProtoBuf.ProtoWriter.WriteInt32(5022, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.SEND_CLOUD_DRAGON_ACTIVE_BATTLESKILL:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST:
           ProtoBuf.ProtoWriter.WriteInt32(5024, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.SEND_DRAGON_ARTIFACT_OP:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO:
           ProtoBuf.ProtoWriter.WriteInt32(5025, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.GUILD_IDENTITY_ARTIFACT_USE:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO:
           ProtoBuf.ProtoWriter.WriteInt32(5026, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.GUILD_IDENTITY_ARTIFACT_USE_FINISH:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC:
           ProtoBuf.ProtoWriter.WriteInt32(5027, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.GUILD_IDENTITY_PLIANT_RECOVER:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY:
           ProtoBuf.ProtoWriter.WriteInt32(5028, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.GUILD_IDENTITY_GAME_FAIL:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT:
           ProtoBuf.ProtoWriter.WriteInt32(5029, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.GUILD_IDENTITY_BOMB_HIT_INFO:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE:
           ProtoBuf.ProtoWriter.WriteInt32(5030, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.GUILD_IDENTITY_BOMB_ROLL_INFO:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET:
           ProtoBuf.ProtoWriter.WriteInt32(5031, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.GUILD_IDENTITY_BOMB_TRIGGER_PLATE:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP:
           ProtoBuf.ProtoWriter.WriteInt32(5032, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.GUILD_IDENTITY_BOMB_TRIGGER_PLATE_EXPLODE:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
           ProtoBuf.ProtoWriter.WriteInt32(5033, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.GUILD_IDENTITY_BOMB_TRIGGER_WARNING_LINE:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE:
           ProtoBuf.ProtoWriter.WriteInt32(5034, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.GUILD_IDENTITY_TURRET_REVERT_SKILL:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
           ProtoBuf.ProtoWriter.WriteInt32(5035, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.GUILD_IDENTITY_BOMB_REVIVE_FINISH:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
           ProtoBuf.ProtoWriter.WriteInt32(5036, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.GUILD_IDENTITY_BOMB_REVIVE_START:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
           ProtoBuf.ProtoWriter.WriteInt32(5037, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.GUILD_IDENTITY_BOMB_CONTROLLER_INTERACT_START:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD:
           ProtoBuf.ProtoWriter.WriteInt32(5038, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.GUILD_IDENTITY_BOMB_CONTROLLER_STOP_INTERACT:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED:
           ProtoBuf.ProtoWriter.WriteInt32(5039, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.GUILD_IDENTITY_BOMB_CONTROLLER_ADVANCE:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION:
           ProtoBuf.ProtoWriter.WriteInt32(5040, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.GUILD_IDENTITY_BOMB_CONTROLLER_REWORK:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON:
           ProtoBuf.ProtoWriter.WriteInt32(5041, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.GUILD_IDENTITY_BOMB_CONTROLLER_BOOST:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO:
           ProtoBuf.ProtoWriter.WriteInt32(5042, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.GUILD_IDENTITY_BOMB_REPLENISH_POINT_FINISH:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO:
           ProtoBuf.ProtoWriter.WriteInt32(5043, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.GUILD_IDENTITY_USE_LEVER_BLACK:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH:
           ProtoBuf.ProtoWriter.WriteInt32(5044, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.GUILD_IDENTITY_OPERATE_LEVER_WHITE:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST:
           ProtoBuf.ProtoWriter.WriteInt32(5045, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.GUILD_IDENTITY_WHITE_LEVER_EXPLODE:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY:
           ProtoBuf.ProtoWriter.WriteInt32(5046, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.GUILD_IDENTITY_FLY_BOARD_TAKE_ON_FINISH:
+        case com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG:
           ProtoBuf.ProtoWriter.WriteInt32(5047, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.GUILD_IDENTITY_FLY_BOARD_TAKE_OFF:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH:
           ProtoBuf.ProtoWriter.WriteInt32(5048, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.GUILD_IDENTITY_USING_FLY_BOARD_INTERACTION:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE:
           ProtoBuf.ProtoWriter.WriteInt32(5049, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.SEND_EXPLORE_DATA_UPDATE:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM:
           ProtoBuf.ProtoWriter.WriteInt32(5050, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.SEED_BEGIN_CULTIVATE:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START:
           ProtoBuf.ProtoWriter.WriteInt32(5051, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.END_CULTIVATE:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER:
           ProtoBuf.ProtoWriter.WriteInt32(5052, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.EXPLORE_POINT_INTERACTION:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT:
           ProtoBuf.ProtoWriter.WriteInt32(5053, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.SEND_EXPLORE_SCHEDULE_CHOOSE:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR:
           ProtoBuf.ProtoWriter.WriteInt32(5054, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.BANQUET_PLAYER_INTERACT:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
           ProtoBuf.ProtoWriter.WriteInt32(5055, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.HEAVENLY_TAKE_ITEM:
+        case com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(5056, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.MASTER_COLLECT_ENTITY_JUDGE_RESULT:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION:
           ProtoBuf.ProtoWriter.WriteInt32(5057, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.UNION_ON_PLAYER_ROCK:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7:
           ProtoBuf.ProtoWriter.WriteInt32(5058, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.UNION_PLAYER_LEAVE_ROCK:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS:
           ProtoBuf.ProtoWriter.WriteInt32(5059, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.UNION_TAKE_ROCK:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE:
           ProtoBuf.ProtoWriter.WriteInt32(5060, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.SUBMIT_UNION_DUNGEON_PLAY_DATA:
+        case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION:
           ProtoBuf.ProtoWriter.WriteInt32(5100, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_FORCE_QUIT:
+        case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START:
           ProtoBuf.ProtoWriter.WriteInt32(5101, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.PLAYER_ENTER_NEW_AREA:
+        case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END:
           ProtoBuf.ProtoWriter.WriteInt32(5102, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.NEW_AREA_SEND_PROGRESS:
+        case com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT:
           ProtoBuf.ProtoWriter.WriteInt32(5103, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.NEW_AREA_USER_DIE:
+        case com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST:
           ProtoBuf.ProtoWriter.WriteInt32(5104, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.USER_START_CHALLENGE:
+        case com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST:
           ProtoBuf.ProtoWriter.WriteInt32(5105, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.SEND_RUBBING_PLAY_DATA:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO:
           ProtoBuf.ProtoWriter.WriteInt32(5106, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.GUILD_IDENTITY_ARTIFACT_RECOVER_REQUEST:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
           ProtoBuf.ProtoWriter.WriteInt32(5107, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.GUILD_IDENTITY_OPERATE_LEVER_BLACK:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
           ProtoBuf.ProtoWriter.WriteInt32(5108, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.GUILD_IDENTITY_USE_LEVER_WHITE:
+        case com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(5109, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.ENTER_UNIONCROSS_DUNGEON:
+        case com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT:
           ProtoBuf.ProtoWriter.WriteInt32(7001, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.UNIONCROSS_DUNGEON_FORCE_QUIT:
+        case com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH:
           ProtoBuf.ProtoWriter.WriteInt32(7002, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.USER_INITIATIVE_QUIT_UNIONCROSS_GAME:
+        case com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
           ProtoBuf.ProtoWriter.WriteInt32(7003, writer);
           break;
 
-        case com.tortemex.game.protocol.game.UGHeader.DONATE_COUNTDOWN_SETTLE_RQUEST:
+        case com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP:
           ProtoBuf.ProtoWriter.WriteInt32(9001, writer);
           break;
 

@@ -120,37 +120,37 @@ public sealed partial class GameSerializer : TypeModel {
 			// added here as well as to UGHeader, or it will fail at serialization.
 			switch (header)
 			{
-				case com.tortemex.game.protocol.game.UGHeader.UG_CS_LOGIN:
+				case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN:
 					ProtoWriter.WriteInt32(101, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_CS_LOGIN_RESULT:
+				case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT:
 					ProtoWriter.WriteInt32(102, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_SC_LOGIN_RESULT:
+				case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE:
 					ProtoWriter.WriteInt32(103, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_CS_LOGIN_CANCEL:
+				case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME:
 					ProtoWriter.WriteInt32(104, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_SC_LOGIN_CANCEL:
+				case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN:
 					ProtoWriter.WriteInt32(105, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_SC_GF_LIMIT_TIME:
+				case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
 					ProtoWriter.WriteInt32(106, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_CS_LOGIN_RESUME:
+				case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME:
 					ProtoWriter.WriteInt32(107, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_SC_LOGIN_RESUME:
+				case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD:
 					ProtoWriter.WriteInt32(108, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_SC_LOGIN_EXPIRE:
+				case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
 					ProtoWriter.WriteInt32(109, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_SC_LOGIN_KICK:
+				case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
 					ProtoWriter.WriteInt32(110, writer);
 					break;
-				case com.tortemex.game.protocol.game.UGHeader.UG_SC_SK_REQUEST:
+				case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST:
 					ProtoWriter.WriteInt32(111, writer);
 					break;
 				case (com.tortemex.game.protocol.game.UGHeader)201:

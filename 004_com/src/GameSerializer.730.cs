@@ -30,7 +30,7 @@ public sealed partial class GameSerializer : TypeModel
             // throws, field 1's tag has already been emitted with no value after it, and the
             // writer's output is broken. Callers must discard the whole message when this throws,
             // not try to continue it.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // This switch is a whitelist of header codes. Any value cast into the enum that is not
             // listed here reaches the default branch and throws, even if it is a valid int. When a
             // code is added to UGHeader, a case must also be added here or writing it fails. 1401

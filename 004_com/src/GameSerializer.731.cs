@@ -2,7 +2,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using com.tortemex.game.protocol.game;
 
-public sealed class GameSerializer: ProtoBuf.Meta.TypeModel  {
+public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel  {
   private static void Write(LettReadResquest value, ProtoBuf.ProtoWriter writer) {
     // Only the exact type may be written; a subclass would lose its extra members, so it is
     // rejected rather than written as its base.
@@ -19,17 +19,17 @@ public sealed class GameSerializer: ProtoBuf.Meta.TypeModel  {
       // header is already out, so an unknown code throws with the stream left mid-field rather
       // than sending a value the server would not recognise.
       switch ((int) header) {
-        case (int) UGHeader.CmdMgsPing:
-        case (int) UGHeader.CmdMgsStartLoadScene:
-        case (int) UGHeader.CmdMgsOnSceneLoaded:
-        case (int) UGHeader.CmdMgsAllSessionLoaded:
-        case (int) UGHeader.CmdMgsPlayInteractiveEffect:
-        case (int) UGHeader.CmdMgsSyncEnterFrame:
-        case (int) UGHeader.CmdMgsSyncPlayerCast:
-        case (int) UGHeader.CmdMgsSyncPlayerEffect:
-        case (int) UGHeader.CmdMgsSyncPanelState:
-        case (int) UGHeader.CmdMgsFlyMountEnter:
-        case (int) UGHeader.CmdMgsFlyMountEnd:
+        case (int) UGHeader.LOGINOUT_LOGIN:
+        case (int) UGHeader.LOGINOUT_LOGOUT:
+        case (int) UGHeader.LOGINOUT_CREATE_ROLE:
+        case (int) UGHeader.LOGINOUT_ENTER_GAME:
+        case (int) UGHeader.LOGINOUT_ACTIVE_SIGN:
+        case (int) UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
+        case (int) UGHeader.LOGINOUT_GET_SERVERTIME:
+        case (int) UGHeader.LOGINOUT_LOGIN_REWARD:
+        case (int) UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
+        case (int) UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
+        case (int) UGHeader.LOGINOUT_LOGIN_INFO_TEST:
         case 201: case 202:
         case 301: case 302: case 303:
         case 1001: case 1002: case 1003: case 1004: case 1005:
@@ -85,9 +85,9 @@ public sealed class GameSerializer: ProtoBuf.Meta.TypeModel  {
     // Zero is the default and is skipped, so an id of 0 and an absent id look the same on the
     // wire.
     if (lettId != 0L) {
-      // The id goes out as Fixed64, always eight bytes, not as a varint, so the reader must decode
+      // The id goes out as a zigzag varint, as 003 declares (ZigZag), so the reader must decode
       // field 2 with that same wire type or it will fail to parse.
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed64, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.SignedVariant, writer);
       ProtoBuf.ProtoWriter.WriteInt64(lettId, writer);
     }
     // Any unknown fields kept from an earlier read are written back after the known ones, so a

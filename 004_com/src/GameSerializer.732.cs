@@ -1,5 +1,4 @@
 using ProtoBuf.Meta;
-using ProtoBuf.Serializers;
 using com.tortemex.game.protocol.game;
 
 public sealed partial class GameSerializer : TypeModel
@@ -48,802 +47,802 @@ public sealed partial class GameSerializer : TypeModel
 				// 2501 to 2528, 5001 to 5060, and so on); a new code must get its own case here as
 				// well as its enum member, or reading it will throw.
 				case 101:
-					uGHeader = UGHeader._101_S_LETT_QUESTION_RESQUEST;
+					uGHeader = UGHeader.LOGINOUT_LOGIN;
 					break;
 				case 102:
-					uGHeader = UGHeader._102_S_LETT_BARSTATE_RESQUEST;
+					uGHeader = UGHeader.LOGINOUT_LOGOUT;
 					break;
 				case 103:
-					uGHeader = UGHeader._103_S_LETT_SCOREINFO_RESQUEST;
+					uGHeader = UGHeader.LOGINOUT_CREATE_ROLE;
 					break;
 				case 104:
-					uGHeader = UGHeader._104_S_LETT_ANSWER_RESQUEST;
+					uGHeader = UGHeader.LOGINOUT_ENTER_GAME;
 					break;
 				case 105:
-					uGHeader = UGHeader._105_S_OK_LETT_ANSWER_RESQUEST;
+					uGHeader = UGHeader.LOGINOUT_ACTIVE_SIGN;
 					break;
 				case 106:
-					uGHeader = UGHeader._106_S_LETT_BLACKLIST_RESQUEST;
+					uGHeader = UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
 					break;
 				case 107:
-					uGHeader = UGHeader._107_S_LETT_BLACKLIST_ADD_RESQUEST;
+					uGHeader = UGHeader.LOGINOUT_GET_SERVERTIME;
 					break;
 				case 108:
-					uGHeader = UGHeader._108_S_LETT_BLACKLIST_REMOVE_RESQUEST;
+					uGHeader = UGHeader.LOGINOUT_LOGIN_REWARD;
 					break;
 				case 109:
-					uGHeader = UGHeader._109_S_LETT_TODAY_RANK_RESQUEST;
+					uGHeader = UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
 					break;
 				case 110:
-					uGHeader = UGHeader._110_S_LETT_LASTDAY_RANK_RESQUEST;
+					uGHeader = UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
 					break;
 				case 111:
-					uGHeader = UGHeader._111_S_USER_TODAY_RANK_RESQUEST;
+					uGHeader = UGHeader.LOGINOUT_LOGIN_INFO_TEST;
 					break;
 				case 201:
-					uGHeader = UGHeader._201_S_PICTURE_THUMNAIL_RESQUEST;
+					uGHeader = UGHeader.BATTLE_END;
 					break;
 				case 202:
-					uGHeader = UGHeader._202_S_PICTURE_THUMNAIL_UPLOADED_RESQUEST;
+					uGHeader = UGHeader.BATTLE_BEGIN;
 					break;
 				case 301:
-					uGHeader = UGHeader._301_S_HONG_RESQUEST;
+					uGHeader = UGHeader.CLIENT_ERROR_INFO;
 					break;
 				case 302:
-					uGHeader = UGHeader._302_S_HONG_FACEBOOK_RESQUEST;
+					uGHeader = UGHeader.CLIENT_FPS;
 					break;
 				case 303:
-					uGHeader = UGHeader._303_S_HONG_TAOBAO_RESQUEST;
+					uGHeader = UGHeader.CLIENT_LOADING;
 					break;
 				case 1001:
-					uGHeader = UGHeader._1001_W_LETT_QUESTION_RESQUEST;
+					uGHeader = UGHeader.DUNGEON_BATTLESTART;
 					break;
 				case 1002:
-					uGHeader = UGHeader._1002_W_LETT_BARSTATE_RESQUEST;
+					uGHeader = UGHeader.DUNGEON_BATTLEFINISH;
 					break;
 				case 1003:
-					uGHeader = UGHeader._1003_W_LETT_SCOREINFO_RESQUEST;
+					uGHeader = UGHeader.DUNGEON_MOBUP;
 					break;
 				case 1004:
-					uGHeader = UGHeader._1004_W_LETT_ANSWER_RESQUEST;
+					uGHeader = UGHeader.DUNGEON_RESET;
 					break;
 				case 1005:
-					uGHeader = UGHeader._1005_W_OK_LETT_ANSWER_RESQUEST;
+					uGHeader = UGHeader.DUNGEON_REWARD;
 					break;
 				case 1101:
-					uGHeader = UGHeader._1101_T_LETT_QUESTION_RESQUEST;
+					uGHeader = UGHeader.ITEM_COMPOUND;
 					break;
 				case 1102:
-					uGHeader = UGHeader._1102_T_LETT_BARSTATE_RESQUEST;
+					uGHeader = UGHeader.ITEM_SELL;
 					break;
 				case 1103:
-					uGHeader = UGHeader._1103_T_LETT_SCOREINFO_RESQUEST;
+					uGHeader = UGHeader.ITEM_USE;
 					break;
 				case 1104:
-					uGHeader = UGHeader._1104_T_LETT_ANSWER_RESQUEST;
+					uGHeader = UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
 					break;
 				case 1105:
-					uGHeader = UGHeader._1105_T_OK_LETT_ANSWER_RESQUEST;
+					uGHeader = UGHeader.ITEM_EXCHANGE_INFO;
 					break;
 				case 1201:
-					uGHeader = UGHeader._1201_U_LETT_QUESTION_RESQUEST;
+					uGHeader = UGHeader.HERO_SET_EQUIP;
 					break;
 				case 1202:
-					uGHeader = UGHeader._1202_U_LETT_BARSTATE_RESQUEST;
+					uGHeader = UGHeader.HERO_UPGRADE_SKILL;
 					break;
 				case 1203:
-					uGHeader = UGHeader._1203_U_LETT_SCOREINFO_RESQUEST;
+					uGHeader = UGHeader.HERO_UPGRADE_QUA;
 					break;
 				case 1204:
-					uGHeader = UGHeader._1204_U_LETT_ANSWER_RESQUEST;
+					uGHeader = UGHeader.HERO_UPGRADE_STAR;
 					break;
 				case 1206:
-					uGHeader = UGHeader._1206_U_OK_LETT_ANSWER_RESQUEST;
+					uGHeader = UGHeader.HERO_UPGRADE_LEVEL;
 					break;
 				case 1207:
-					uGHeader = UGHeader._1207_U_OK_WEIBO_ADD_ACCOUNT_RESQUEST;
+					uGHeader = UGHeader.HERO_CREATE;
 					break;
 				case 1208:
-					uGHeader = UGHeader._1208_U_OK_WEIBO_ACCOUNT_RESQUEST;
+					uGHeader = UGHeader.HERO_SET_RUNE;
 					break;
 				case 1209:
-					uGHeader = UGHeader._1209_U_OK_WEIBO_ISBOUND_RESQUEST;
+					uGHeader = UGHeader.HERO_OFF_RUNE;
 					break;
 				case 1210:
-					uGHeader = UGHeader._1210_U_OK_WEIBO_UNBOUND_RESQUEST;
+					uGHeader = UGHeader.HERO_UPGRADE_RUNE;
 					break;
 				case 1211:
-					uGHeader = UGHeader._1211_U_USER_INFO_RESQUEST;
+					uGHeader = UGHeader.HERO_UPGRADE_TALENT;
 					break;
 				case 1212:
-					uGHeader = UGHeader._1212_U_USER_INFO_ACTIVITYID_RESQUEST;
+					uGHeader = UGHeader.HERO_CHANGE_SHOW;
 					break;
 				case 1301:
-					uGHeader = UGHeader._1301_V_OK_QUESTION_RESQUEST;
+					uGHeader = UGHeader.SHOP_DETAIL;
 					break;
 				case 1302:
-					uGHeader = UGHeader._1302_V_OK_USER_RESQUEST;
+					uGHeader = UGHeader.SHOP_BUY;
 					break;
 				case 1303:
-					uGHeader = UGHeader._1303_V_OK_LOGIN_RESQUEST;
+					uGHeader = UGHeader.SHOP_REFRESH;
 					break;
 				case 1401:
-					uGHeader = UGHeader._1401_X_OK_QUESTION_RESQUEST;
+					uGHeader = UGHeader.LETT_QUERY_LIST;
 					break;
 				case 1402:
-					uGHeader = UGHeader._1402_X_LETT_QUESTION_RESQUEST;
+					uGHeader = UGHeader.LETT_READ;
 					break;
 				case 1403:
-					uGHeader = UGHeader._1403_X_GAME_QUESTION_RESQUEST;
+					uGHeader = UGHeader.LETT_ATTACHED;
 					break;
 				case 1501:
-					uGHeader = UGHeader._1501_Y_LETT_QUESTION_RESQUEST;
+					uGHeader = UGHeader.JJC_OPEN;
 					break;
 				case 1502:
-					uGHeader = UGHeader._1502_Y_LETT_BARSTATE_RESQUEST;
+					uGHeader = UGHeader.JJC_REFRESH;
 					break;
 				case 1503:
-					uGHeader = UGHeader._1503_Y_LETT_SCOREINFO_RESQUEST;
+					uGHeader = UGHeader.JJC_BATTLE;
 					break;
 				case 1504:
-					uGHeader = UGHeader._1504_Y_LETT_ANSWER_RESQUEST;
+					uGHeader = UGHeader.JJC_BUY_COUNT;
 					break;
 				case 1505:
-					uGHeader = UGHeader._1505_Y_OK_LETT_ANSWER_RESQUEST;
+					uGHeader = UGHeader.JJC_CLEAR_CD;
 					break;
 				case 1506:
-					uGHeader = UGHeader._1506_Y_OK_LETT_COVER_RESQUEST;
+					uGHeader = UGHeader.JJC_SET_DEFEND;
 					break;
 				case 1507:
-					uGHeader = UGHeader._1507_Y_OK_LETT_COVER_ANSWER_RESQUEST;
+					uGHeader = UGHeader.JJC_LOG_LIST;
 					break;
 				case 1601:
-					uGHeader = UGHeader._1601_A_LETT_QUESTION_RESQUEST;
+					uGHeader = UGHeader.TASK_ACCEPT;
 					break;
 				case 1602:
-					uGHeader = UGHeader._1602_A_LETT_BARSTATE_RESQUEST;
+					uGHeader = UGHeader.TASK_GIVE_UP;
 					break;
 				case 1603:
-					uGHeader = UGHeader._1603_A_LETT_SCOREINFO_RESQUEST;
+					uGHeader = UGHeader.TASK_FINISH;
 					break;
 				case 1604:
-					uGHeader = UGHeader._1604_A_LETT_ANSWER_RESQUEST;
+					uGHeader = UGHeader.TASK_DAILY_OPEN;
 					break;
 				case 1605:
-					uGHeader = UGHeader._1605_A_OK_LETT_ANSWER_RESQUEST;
+					uGHeader = UGHeader.TASK_DAILY_REWARD;
 					break;
 				case 1606:
-					uGHeader = UGHeader._1606_A_OK_LETT_COVER_RESQUEST;
+					uGHeader = UGHeader.TASK_DAILY_SCORE;
 					break;
 				case 1607:
-					uGHeader = UGHeader._1607_A_OK_LETT_COVER_ANSWER_RESQUEST;
+					uGHeader = UGHeader.TASK_LIMIT_INFO;
 					break;
 				case 1608:
-					uGHeader = UGHeader._1608_A_OK_LETT_COVER_STATE_RESQUEST;
+					uGHeader = UGHeader.TASK_LIMIT_REWARD;
 					break;
 				case 1609:
-					uGHeader = UGHeader._1609_A_OK_LETT_COVER_STATUS_RESQUEST;
+					uGHeader = UGHeader.TASK_LIMIT_CHECK;
 					break;
 				case 1610:
-					uGHeader = UGHeader._1610_A_OK_USER_INFO_RESQUEST;
+					uGHeader = UGHeader.TASK_HERO_ACCEPT;
 					break;
 				case 1611:
-					uGHeader = UGHeader._1611_A_OK_USER_MAX_TOPIC_RESQUEST;
+					uGHeader = UGHeader.TASK_HERO_GIVE_UP;
 					break;
 				case 1612:
-					uGHeader = UGHeader._1612_A_OK_LETT_COVER_PROGRESS_RESQUEST;
+					uGHeader = UGHeader.TASK_HERO_FINISH;
 					break;
 				case 1613:
-					uGHeader = UGHeader._1613_A_USER_LETT_COVER_RANK_RESQUEST;
+					uGHeader = UGHeader.TASK_DRAW_DAY7;
 					break;
 				case 1614:
-					uGHeader = UGHeader._1614_A_USER_LETT_COVER_USED_RESQUEST;
+					uGHeader = UGHeader.ACHIEVE_FINISH;
 					break;
 				case 1701:
-					uGHeader = UGHeader._1701_B_OK_LETT_QUESTION_RESQUEST;
+					uGHeader = UGHeader.YUANZHENG_OPEN;
 					break;
 				case 1702:
-					uGHeader = UGHeader._1702_B_OK_LETT_BARSTATE_RESQUEST;
+					uGHeader = UGHeader.YUANZHENG_RESET;
 					break;
 				case 1703:
-					uGHeader = UGHeader._1703_B_OK_LETT_SCOREINFO_RESQUEST;
+					uGHeader = UGHeader.YUANZHENG_REWARD;
 					break;
 				case 1704:
-					uGHeader = UGHeader._1704_B_OK_LETT_ANSWER_RESQUEST;
+					uGHeader = UGHeader.YUANZHENG_BATTLESTART;
 					break;
 				case 1705:
-					uGHeader = UGHeader._1705_B_OK_LETT_ANSWER_SUBMIT_RESQUEST;
+					uGHeader = UGHeader.YUANZHENG_BATTLEFINISH;
 					break;
 				case 1801:
-					uGHeader = UGHeader._1801_O_OK_WEIBO_QUESTION_RESQUEST;
+					uGHeader = UGHeader.DRAW_BASE;
 					break;
 				case 1802:
-					uGHeader = UGHeader._1802_O_OK_WEIBO_QUESTION_GENERAL_RESQUEST;
+					uGHeader = UGHeader.DRAW_BUY;
 					break;
 				case 1901:
-					uGHeader = UGHeader._1901_L_LETT_QUESTION_RESQUEST;
+					uGHeader = UGHeader.RES_BUY;
 					break;
 				case 1951:
-					uGHeader = UGHeader._1951_M_OK_LETT_QUESTION_RESQUEST;
+					uGHeader = UGHeader.TOP_JJC_REAL;
 					break;
 				case 1952:
-					uGHeader = UGHeader._1952_M_OK_LETT_BARSTATE_RESQUEST;
+					uGHeader = UGHeader.TOP_JJC_DELAY;
 					break;
 				case 1953:
-					uGHeader = UGHeader._1953_M_OK_LETT_SCOREINFO_RESQUEST;
+					uGHeader = UGHeader.TOP_COMBAT;
 					break;
 				case 1954:
-					uGHeader = UGHeader._1954_M_OK_LETT_ANSWER_RESQUEST;
+					uGHeader = UGHeader.TOP_PVP;
 					break;
 				case 1955:
-					uGHeader = UGHeader._1955_M_OK_LETT_ANSWER_SUBMIT_RESQUEST;
+					uGHeader = UGHeader.TOP_UP_RANK_INFO;
 					break;
 				case 1956:
-					uGHeader = UGHeader._1956_M_OK_LETT_WRONGQUESTION_COLLECT_RESQUEST;
+					uGHeader = UGHeader.UNION_COMBAT_RANK_INFO;
 					break;
 				case 2001:
-					uGHeader = UGHeader._2001_P_OK_LETT_QUESTION_RESQUEST;
+					uGHeader = UGHeader.LOTTERY_INFO;
 					break;
 				case 2002:
-					uGHeader = UGHeader._2002_P_OK_LETT_BARSTATE_RESQUEST;
+					uGHeader = UGHeader.LOTTERY_GOLD_FREE;
 					break;
 				case 2003:
-					uGHeader = UGHeader._2003_P_OK_LETT_SCOREINFO_RESQUEST;
+					uGHeader = UGHeader.LOTTERY_GOLD;
 					break;
 				case 2004:
-					uGHeader = UGHeader._2004_P_OK_LETT_ANSWER_RESQUEST;
+					uGHeader = UGHeader.LOTTERY_GOLD10;
 					break;
 				case 2005:
-					uGHeader = UGHeader._2005_P_OK_LETT_ANSWER_SUBMIT_RESQUEST;
+					uGHeader = UGHeader.LOTTERY_DIAMOND_FREE;
 					break;
 				case 2006:
-					uGHeader = UGHeader._2006_P_OK_WEIBO_LOGIN_RESQUEST;
+					uGHeader = UGHeader.LOTTERY_DIAMOND;
 					break;
 				case 2007:
-					uGHeader = UGHeader._2007_P_OK_LETT_WEIBO_INCREASE_RESQUEST;
+					uGHeader = UGHeader.LOTTERY_DIAMOND10;
 					break;
 				case 2008:
-					uGHeader = UGHeader._2008_P_OK_LETT_BATTLE_MATCH_QUESTION_RESQUEST;
+					uGHeader = UGHeader.LOTTERY_TREASURE_CHEST;
 					break;
 				case 2009:
-					uGHeader = UGHeader._2009_P_OK_LETT_BATTLE_MATCH_USER_RESQUEST;
+					uGHeader = UGHeader.LOTTERY_TREASURE_RUNE;
 					break;
 				case 2010:
-					uGHeader = UGHeader._2010_P_OK_LETT_BATTLE_POINTS_RESQUEST;
+					uGHeader = UGHeader.LOTTERY_SUM_TREASURE;
 					break;
 				case 2051:
-					uGHeader = UGHeader._2051_CP_DATA_DOWNLOAD_RESQUEST;
+					uGHeader = UGHeader.GUIDE_FINISH;
 					break;
 				case 2052:
-					uGHeader = UGHeader._2052_CP_DATA_MODIFY_RESQUEST;
+					uGHeader = UGHeader.SCENARIO_FINISH;
 					break;
 				case 2061:
-					uGHeader = UGHeader._2061_Q_OK_LETT_QUESTION_RESQUEST;
+					uGHeader = UGHeader.VIP_GET_GIFT;
 					break;
 				case 2062:
-					uGHeader = UGHeader._2062_Q_OK_LETT_BARSTATE_RESQUEST;
+					uGHeader = UGHeader.VIP_GET_FIRST;
 					break;
 				case 2063:
-					uGHeader = UGHeader._2063_Q_OK_LETT_ANSWER_RESQUEST;
+					uGHeader = UGHeader.GET_IMPREST_NO;
 					break;
 				case 2101:
-					uGHeader = UGHeader._2101_R_OK_USER_BOARD_RESQUEST;
+					uGHeader = UGHeader.SALARY_INFO;
 					break;
 				case 2102:
-					uGHeader = UGHeader._2102_R_OK_USER_INFO_RESQUEST;
+					uGHeader = UGHeader.SALARY_OBTAIN;
 					break;
 				case 2151:
-					uGHeader = UGHeader._2151_BV_OK_NEWSINFO_RESQUEST;
+					uGHeader = UGHeader.POWER_ADD;
 					break;
 				case 2152:
-					uGHeader = UGHeader._2152_BV_OK_NEWSINFO_ONE_RESQUEST;
+					uGHeader = UGHeader.AC_LEVEL;
 					break;
 				case 2154:
-					uGHeader = UGHeader._2154_BV_OK_COMMENT_RESQUEST;
+					uGHeader = UGHeader.INACT_GROWTH_FUND_GAIN;
 					break;
 				case 2155:
-					uGHeader = UGHeader._2155_BV_OK_SUBMIT_RESQUEST;
+					uGHeader = UGHeader.INACT_GROWTH_FUND_BUY;
 					break;
 				case 2201:
-					uGHeader = UGHeader._2201_G_OK_LETT_INFO_RESQUEST;
+					uGHeader = UGHeader.CHAT_OPEN;
 					break;
 				case 2202:
-					uGHeader = UGHeader._2202_G_OK_LETT_QUESTION_RESQUEST;
+					uGHeader = UGHeader.CHAT_CLOSE;
 					break;
 				case 2203:
-					uGHeader = UGHeader._2203_G_OK_LETT_BARSTATE_RESQUEST;
+					uGHeader = UGHeader.CHAT_PUBLIC;
 					break;
 				case 2204:
-					uGHeader = UGHeader._2204_G_OK_LETT_SCOREINFO_RESQUEST;
+					uGHeader = UGHeader.CHAT_PRIVATE;
 					break;
 				case 2205:
-					uGHeader = UGHeader._2205_G_OK_LETT_ANSWER_RESQUEST;
+					uGHeader = UGHeader.CHAT_OTHER_INFO;
 					break;
 				case 2206:
-					uGHeader = UGHeader._2206_G_OK_LETT_ANSWER_SUBMIT_RESQUEST;
+					uGHeader = UGHeader.CHAT_UNION;
 					break;
 				case 2301:
-					uGHeader = UGHeader._2301_C_USER_INFO_RESQUEST;
+					uGHeader = UGHeader.FRIEND_LIST_INFO;
 					break;
 				case 2302:
-					uGHeader = UGHeader._2302_C_FRIEND_POINTS_RANK_ALL_RESQUEST;
+					uGHeader = UGHeader.FRIEND_OPERATION;
 					break;
 				case 2303:
-					uGHeader = UGHeader._2303_C_FRIEND_POINTS_RANK_DAY_RESQUEST;
+					uGHeader = UGHeader.FRIEND_SEARCH;
 					break;
 				case 2304:
-					uGHeader = UGHeader._2304_C_USER_POINTS_RANK_DAY_RESQUEST;
+					uGHeader = UGHeader.FRIEND_RECOMMEND;
 					break;
 				case 2305:
-					uGHeader = UGHeader._2305_C_FRIEND_ADD_RESQUEST;
+					uGHeader = UGHeader.FRIEND_MANA_SEND;
 					break;
 				case 2306:
-					uGHeader = UGHeader._2306_C_FRIEND_DELETE_RESQUEST;
+					uGHeader = UGHeader.FRIEND_MANA_DRAW;
 					break;
 				case 2307:
-					uGHeader = UGHeader._2307_C_BATTLE_USER_INFO_RESQUEST;
+					uGHeader = UGHeader.FRIEND_JJC_INFO;
 					break;
 				case 2308:
-					uGHeader = UGHeader._2308_C_FRIEND_RECENT_RESQUEST;
+					uGHeader = UGHeader.FRIEND_BATTLE;
 					break;
 				case 2351:
-					uGHeader = UGHeader._2351_F_UPLOAD_PHOTO_RESQUEST;
+					uGHeader = UGHeader.REDEEM_CODE_USE;
 					break;
 				case 2401:
-					uGHeader = UGHeader._2401_T_OK_LETT_QUESTION_RESQUEST;
+					uGHeader = UGHeader.RUNE_BOSS_OPEN;
 					break;
 				case 2402:
-					uGHeader = UGHeader._2402_T_OK_LETT_BARSTATE_RESQUEST;
+					uGHeader = UGHeader.RUNE_BOSS_INFO;
 					break;
 				case 2403:
-					uGHeader = UGHeader._2403_T_OK_LETT_SCOREINFO_RESQUEST;
+					uGHeader = UGHeader.RUNE_BOSS_BATTLE;
 					break;
 				case 2404:
-					uGHeader = UGHeader._2404_T_OK_LETT_ANSWER_RESQUEST;
+					uGHeader = UGHeader.RUNE_BOSS_REFRESH;
 					break;
 				case 2405:
-					uGHeader = UGHeader._2405_T_OK_LETT_ANSWER_SUBMIT_RESQUEST;
+					uGHeader = UGHeader.RUNE_BOSS_GET_REWARD;
 					break;
 				case 2406:
-					uGHeader = UGHeader._2406_T_OK_LETT_QUESTION_IMG_RESQUEST;
+					uGHeader = UGHeader.RUNE_BOSS_CLEAR_CD;
 					break;
 				case 2407:
-					uGHeader = UGHeader._2407_T_OK_LETT_QUESTION_INFO_RESQUEST;
+					uGHeader = UGHeader.RUNE_BOSS_BUY_TOKEN;
 					break;
 				case 2501:
-					uGHeader = UGHeader._2501_N_OK_LETT_QUESTION_RESQUEST;
+					uGHeader = UGHeader.UNION_CREATE;
 					break;
 				case 2502:
-					uGHeader = UGHeader._2502_N_OK_LETT_BARSTATE_RESQUEST;
+					uGHeader = UGHeader.UNION_APPLY;
 					break;
 				case 2503:
-					uGHeader = UGHeader._2503_N_OK_LETT_SCOREINFO_RESQUEST;
+					uGHeader = UGHeader.UNION_APPLY_LIST;
 					break;
 				case 2504:
-					uGHeader = UGHeader._2504_N_OK_LETT_ANSWER_RESQUEST;
+					uGHeader = UGHeader.UNION_APPLY_HANDLE;
 					break;
 				case 2505:
-					uGHeader = UGHeader._2505_N_OK_LETT_ANSWER_SUBMIT_RESQUEST;
+					uGHeader = UGHeader.UNION_QUIT;
 					break;
 				case 2506:
-					uGHeader = UGHeader._2506_N_OK_LETT_QUESTION_IMG_RESQUEST;
+					uGHeader = UGHeader.UNION_APPLY_CANCEL;
 					break;
 				case 2507:
-					uGHeader = UGHeader._2507_N_OK_LETT_QUESTION_INFO_RESQUEST;
+					uGHeader = UGHeader.UNION_KICK;
 					break;
 				case 2508:
-					uGHeader = UGHeader._2508_N_OK_LETT_WEIBO_ADD_ACCOUNT_RESQUEST;
+					uGHeader = UGHeader.UNION_APPOINT;
 					break;
 				case 2509:
-					uGHeader = UGHeader._2509_N_OK_LETT_WEIBO_ACCOUNT_RESQUEST;
+					uGHeader = UGHeader.UNION_SET_NOTICE;
 					break;
 				case 2510:
-					uGHeader = UGHeader._2510_N_OK_LETT_WEIBO_ISBOUND_RESQUEST;
+					uGHeader = UGHeader.UNION_SET_SUMMARY;
 					break;
 				case 2511:
-					uGHeader = UGHeader._2511_N_OK_LETT_WEIBO_UNBOUND_RESQUEST;
+					uGHeader = UGHeader.UNION_SET_APPLY_LIMIT;
 					break;
 				case 2512:
-					uGHeader = UGHeader._2512_N_OK_LETT_WEIBO_LOGIN_RESQUEST;
+					uGHeader = UGHeader.UNION_DONATE;
 					break;
 				case 2513:
-					uGHeader = UGHeader._2513_N_OK_LETT_WEIBO_INCREASE_RESQUEST;
+					uGHeader = UGHeader.UNION_DUNGEON_INFO;
 					break;
 				case 2514:
-					uGHeader = UGHeader._2514_N_OK_LETT_BATTLE_MATCH_QUESTION_RESQUEST;
+					uGHeader = UGHeader.UNION_DUNGEON_BATTLE_START;
 					break;
 				case 2515:
-					uGHeader = UGHeader._2515_N_OK_LETT_BATTLE_MATCH_USER_RESQUEST;
+					uGHeader = UGHeader.UNION_DUNGEON_BATTLE_FINISH;
 					break;
 				case 2516:
-					uGHeader = UGHeader._2516_N_OK_LETT_BATTLE_POINTS_RESQUEST;
+					uGHeader = UGHeader.UNION_LIST;
 					break;
 				case 2517:
-					uGHeader = UGHeader._2517_N_OK_LETT_THUNDER_BATTLE_MATCH_QUESTION_RESQUEST;
+					uGHeader = UGHeader.UNION_SEARCH;
 					break;
 				case 2518:
-					uGHeader = UGHeader._2518_N_OK_LETT_CONTINUE_BATTLE_MATCH_QUESTION_RESQUEST;
+					uGHeader = UGHeader.UNION_LOG;
 					break;
 				case 2519:
-					uGHeader = UGHeader._2519_N_OK_LETT_CONTINUE_BATTLE_MATCH_USER_RESQUEST;
+					uGHeader = UGHeader.UNION_INFO;
 					break;
 				case 2520:
-					uGHeader = UGHeader._2520_N_OK_LETT_FRIEND_BATTLE_ISCREATE_RESQUEST;
+					uGHeader = UGHeader.UNION_MEMBER_LIST;
 					break;
 				case 2521:
-					uGHeader = UGHeader._2521_N_OK_LETT_FRIEND_BATTLE_RECORD_RESQUEST;
+					uGHeader = UGHeader.UNION_RESET;
 					break;
 				case 2522:
-					uGHeader = UGHeader._2522_N_OK_LETT_FRIEND_BATTLE_QUESTION_LIST_RESQUEST;
+					uGHeader = UGHeader.UNION_SHOP_UP;
 					break;
 				case 2523:
-					uGHeader = UGHeader._2523_N_OK_LETT_FRIEND_BATTLE_USER_LIST_RESQUEST;
+					uGHeader = UGHeader.UNION_DUNGEON_BATTLE_TICK;
 					break;
 				case 2524:
-					uGHeader = UGHeader._2524_N_OK_LETT_FRIEND_BATTLE_TERMINATE_RESQUEST;
+					uGHeader = UGHeader.UNION_DUNGEON_CHAPTER_INFO;
 					break;
 				case 2525:
-					uGHeader = UGHeader._2525_N_OK_LETT_FRIEND_BATTLE_COMPLETE_RESQUEST;
+					uGHeader = UGHeader.UNION_DRAW;
 					break;
 				case 2526:
-					uGHeader = UGHeader._2526_N_OK_LETT_FRIEND_BATTLE_CONTINUE_COMPLETE_RESQUEST;
+					uGHeader = UGHeader.UNION_DAMAGE;
 					break;
 				case 2527:
-					uGHeader = UGHeader._2527_N_OK_LETT_FRIEND_BATTLE_LASTLAYER_RESQUEST;
+					uGHeader = UGHeader.UNION_READY;
 					break;
 				case 2528:
-					uGHeader = UGHeader._2528_N_OK_LETT_FRIEND_BATTLE_NEXT_ROUND_RESQUEST;
+					uGHeader = UGHeader.UNION_DUNGEON_DETAIL_INFO;
 					break;
 				case 2701:
-					uGHeader = UGHeader._2701_D_OK_FORCE_LETT_WEIBOINFO_RESQUEST;
+					uGHeader = UGHeader.CITY_RDM_ONLINE_PLAYER;
 					break;
 				case 2702:
-					uGHeader = UGHeader._2702_D_OK_NIVALID_LETT_WEIBOINFO_RESQUEST;
+					uGHeader = UGHeader.CITY_CHANGE;
 					break;
 				case 2703:
-					uGHeader = UGHeader._2703_D_OK_DATA_WEIBOINFO_RESQUEST;
+					uGHeader = UGHeader.CITY_PLAYER_DETAIL;
 					break;
 				case 2751:
-					uGHeader = UGHeader._2751_ZX_OK_LETT_ANSWER_SINA_RESQUEST;
+					uGHeader = UGHeader.SUMMON_ENHANCE;
 					break;
 				case 2752:
-					uGHeader = UGHeader._2752_ZX_OK_LETT_ANSWER_TENCENT_RESQUEST;
+					uGHeader = UGHeader.SUMMON_IMPROVE;
 					break;
 				case 2753:
-					uGHeader = UGHeader._2753_ZX_OK_LETT_ANSWER_SINA_ADD_RESQUEST;
+					uGHeader = UGHeader.SUMMON_UPGRADE_STAR;
 					break;
 				case 2754:
-					uGHeader = UGHeader._2754_ZX_OK_LETT_ANSWER_TENCENT_ADD_RESQUEST;
+					uGHeader = UGHeader.SUMMON_CONVET_SOUL_STONE;
 					break;
 				case 2755:
-					uGHeader = UGHeader._2755_ZX_OK_LETT_QUESTION_RESQUEST;
+					uGHeader = UGHeader.SUMMON_UPGRADE_SKILL;
 					break;
 				case 2801:
-					uGHeader = UGHeader._2801_E_OK_LETT_INFO_RESQUEST;
+					uGHeader = UGHeader.PVP_MATCH;
 					break;
 				case 2802:
-					uGHeader = UGHeader._2802_E_OK_LETT_QUESTION_RESQUEST;
+					uGHeader = UGHeader.PVP_REMOVE_HERO;
 					break;
 				case 2803:
-					uGHeader = UGHeader._2803_E_OK_LETT_BARSTATE_RESQUEST;
+					uGHeader = UGHeader.PVP_SET_TEAM;
 					break;
 				case 2804:
-					uGHeader = UGHeader._2804_E_OK_LETT_SCOREINFO_RESQUEST;
+					uGHeader = UGHeader.PVP_INFO;
 					break;
 				case 2805:
-					uGHeader = UGHeader._2805_E_OK_LETT_ANSWER_RESQUEST;
+					uGHeader = UGHeader.PVP_CANCEL;
 					break;
 				case 2806:
-					uGHeader = UGHeader._2806_E_OK_LETT_ANSWER_SUBMIT_RESQUEST;
+					uGHeader = UGHeader.PVP_QUIT;
 					break;
 				case 2807:
-					uGHeader = UGHeader._2807_E_OK_LETT_BOX_UPDATE_RESQUEST;
+					uGHeader = UGHeader.PVP_REWARD;
 					break;
 				case 2808:
-					uGHeader = UGHeader._2808_E_OK_LETT_INFO_BOX_RESQUEST;
+					uGHeader = UGHeader.PVP_SET_SUMMON;
 					break;
 				case 2809:
-					uGHeader = UGHeader._2809_E_OK_LETT_OPENBOX_RESQUEST;
+					uGHeader = UGHeader.PVP_LOG_LIST;
 					break;
 				case 2851:
-					uGHeader = UGHeader._2851_ABC_OK_LETT_CONTEXT_RESQUEST;
+					uGHeader = UGHeader.BATTLE_CASE_SKILL;
 					break;
 				case 2852:
-					uGHeader = UGHeader._2852_ABC_OK_LETT_POSITION_RESQUEST;
+					uGHeader = UGHeader.BATTLE_CLIENT_PLAY_FINISH;
 					break;
 				case 2853:
-					uGHeader = UGHeader._2853_ABC_OK_LETT_USER_CONTEXT_RESQUEST;
+					uGHeader = UGHeader.BATTLE_EXIT;
 					break;
 				case 2854:
-					uGHeader = UGHeader._2854_ABC_OK_LETT_COVER_PK_RESQUEST;
+					uGHeader = UGHeader.BATTLE_START_TEST;
 					break;
 				case 2855:
-					uGHeader = UGHeader._2855_ABC_OK_LETT_USER_CONTEXT_HISTORY_RESQUEST;
+					uGHeader = UGHeader.BATTLE_SUMMON_CALL;
 					break;
 				case 2951:
-					uGHeader = UGHeader._2951_HH_OK_LETT_QUESTION_RESQUEST;
+					uGHeader = UGHeader.PLAYER_WORD_SET;
 					break;
 				case 2952:
-					uGHeader = UGHeader._2952_HH_OK_LETT_ANSWER_RESQUEST;
+					uGHeader = UGHeader.PLAYER_INFO;
 					break;
 				case 2953:
-					uGHeader = UGHeader._2953_HH_OK_LETT_ANSWER_SUBMIT_RESQUEST;
+					uGHeader = UGHeader.PLAYER_CHANGE_NAME;
 					break;
 				case 3001:
-					uGHeader = UGHeader._3001_J_OK_LETT_QUESTION_RESQUEST;
+					uGHeader = UGHeader.OPACT_CUMULATIVE_TOP_UP;
 					break;
 				case 3002:
-					uGHeader = UGHeader._3002_J_OK_LETT_BARSTATE_RESQUEST;
+					uGHeader = UGHeader.OPACT_CUMULATIVE_COMSUME;
 					break;
 				case 3003:
-					uGHeader = UGHeader._3003_J_OK_LETT_SCOREINFO_RESQUEST;
+					uGHeader = UGHeader.OPACT_CONTINUE_TOP_UP;
 					break;
 				case 3004:
-					uGHeader = UGHeader._3004_J_OK_LETT_ANSWER_RESQUEST;
+					uGHeader = UGHeader.OPACT_SLOT_MACHINE;
 					break;
 				case 3005:
-					uGHeader = UGHeader._3005_J_OK_LETT_ANSWER_SUBMIT_RESQUEST;
+					uGHeader = UGHeader.OPACT_DRAW_TOP_UP_RANK;
 					break;
 				case 3006:
-					uGHeader = UGHeader._3006_J_OK_LETT_QUESTION_IMG_RESQUEST;
+					uGHeader = UGHeader.OPACT_DRAW_REWARD;
 					break;
 				case 3007:
-					uGHeader = UGHeader._3007_J_OK_LETT_QUESTION_INFO_RESQUEST;
+					uGHeader = UGHeader.OPACT_OPEN;
 					break;
 				case 3301:
-					uGHeader = UGHeader._3301_K_OK_LETT_QUESTION_RESQUEST;
+					uGHeader = UGHeader.CASUAL_CIRCLE_START;
 					break;
 				case 3302:
-					uGHeader = UGHeader._3302_K_OK_LETT_BARSTATE_RESQUEST;
+					uGHeader = UGHeader.CASUAL_CIRCLE_FINISH;
 					break;
 				case 3303:
-					uGHeader = UGHeader._3303_K_OK_LETT_ANSWER_RESQUEST;
+					uGHeader = UGHeader.CASUAL_INFO;
 					break;
 				case 3304:
-					uGHeader = UGHeader._3304_K_OK_LETT_ANSWER_SUBMIT_RESQUEST;
+					uGHeader = UGHeader.CASUAL_JUMP_START;
 					break;
 				case 3305:
-					uGHeader = UGHeader._3305_K_OK_LETT_QUESTION_INFO_RESQUEST;
+					uGHeader = UGHeader.CASUAL_JUMP_FINISH;
 					break;
 				case 3351:
-					uGHeader = UGHeader._3351_KA_OK_LETT_QUESTION_RESQUEST;
+					uGHeader = UGHeader.PLAYER_MINE_INFO;
 					break;
 				case 3352:
-					uGHeader = UGHeader._3352_KA_OK_LETT_BARSTATE_RESQUEST;
+					uGHeader = UGHeader.MINE_INFO;
 					break;
 				case 3353:
-					uGHeader = UGHeader._3353_KA_OK_LETT_ANSWER_RESQUEST;
+					uGHeader = UGHeader.MINE_DETAIL_INFO;
 					break;
 				case 3354:
-					uGHeader = UGHeader._3354_KA_OK_LETT_ANSWER_SUBMIT_RESQUEST;
+					uGHeader = UGHeader.MINE_BATTLE;
 					break;
 				case 3355:
-					uGHeader = UGHeader._3355_KA_OK_LETT_QUESTION_INFO_RESQUEST;
+					uGHeader = UGHeader.MINE_SET_DEFEND;
 					break;
 				case 3356:
-					uGHeader = UGHeader._3356_KA_OK_LETT_DEBUG_RESQUEST;
+					uGHeader = UGHeader.MINE_GIVE_UP;
 					break;
 				case 3357:
-					uGHeader = UGHeader._3357_KA_OK_LETT_PERFORMANCE_RESQUEST;
+					uGHeader = UGHeader.PLAYER_MINE_LOG;
 					break;
 				case 5001:
-					uGHeader = UGHeader._5001_K_QUESTION_ADD_RESQUEST;
+					uGHeader = UGHeader.STC_REPEAT_LOGIN;
 					break;
 				case 5002:
-					uGHeader = UGHeader._5002_K_QUESTION_UPDATE_RESQUEST;
+					uGHeader = UGHeader.STC_PLAYER_RESOURCE;
 					break;
 				case 5003:
-					uGHeader = UGHeader._5003_K_ANSWER_ADD_RESQUEST;
+					uGHeader = UGHeader.STC_PLAYER_PROPERTY;
 					break;
 				case 5004:
-					uGHeader = UGHeader._5004_K_ANSWER_UPDATE_RESQUEST;
+					uGHeader = UGHeader.STC_PLAYER_TARGET;
 					break;
 				case 5005:
-					uGHeader = UGHeader._5005_K_QUESTION_GET_RESQUEST;
+					uGHeader = UGHeader.STC_PLAYER_ITEM;
 					break;
 				case 5006:
-					uGHeader = UGHeader._5006_K_BAR_REMOVE_RESQUEST;
+					uGHeader = UGHeader.STC_PLAYER_DEBRIS;
 					break;
 				case 5007:
-					uGHeader = UGHeader._5007_K_GROUP_BAR_CREATE_RESQUEST;
+					uGHeader = UGHeader.STC_PLAYER_HERO;
 					break;
 				case 5008:
-					uGHeader = UGHeader._5008_K_QUESTION_DELETE_RESQUEST;
+					uGHeader = UGHeader.STC_PLAYER_DUNGEON;
 					break;
 				case 5009:
-					uGHeader = UGHeader._5009_K_ANSWER_DELETE_RESQUEST;
+					uGHeader = UGHeader.STC_PLAYER_SIGN;
 					break;
 				case 5010:
-					uGHeader = UGHeader._5010_K_QUESTION_LIST_RESQUEST;
+					uGHeader = UGHeader.STC_PLAYER_TASK_LIST;
 					break;
 				case 5011:
-					uGHeader = UGHeader._5011_K_QUESTION_PLAY_STATS_RESQUEST;
+					uGHeader = UGHeader.STC_PLAYER_TASK_ACCEPT;
 					break;
 				case 5012:
-					uGHeader = UGHeader._5012_K__UPDATE_RESQUEST;
+					uGHeader = UGHeader.STC_PLAYER_TASK_FINISH;
 					break;
 				case 5013:
-					uGHeader = UGHeader._5013_K_QUESTIONBANK_METADATA_GET_RESQUEST;
+					uGHeader = UGHeader.STC_PLAYER_TASK_PROC;
 					break;
 				case 5014:
-					uGHeader = UGHeader._5014_K_COVER_ADD_RESQUEST;
+					uGHeader = UGHeader.STC_PLAYER_HERO_GET;
 					break;
 				case 5015:
-					uGHeader = UGHeader._5015_K_COVER_UPDATE_RESQUEST;
+					uGHeader = UGHeader.STC_PLAYER_ITEM_GET;
 					break;
 				case 5016:
-					uGHeader = UGHeader._5016_K_COVER_GET_RESQUEST;
+					uGHeader = UGHeader.STC_PLAYER_HERO_EXP;
 					break;
 				case 5017:
-					uGHeader = UGHeader._5017_K_COVER_DELETE_RESQUEST;
+					uGHeader = UGHeader.STC_PLAYER_ACTION;
 					break;
 				case 5018:
-					uGHeader = UGHeader._5018_K_COVER_LIST_RESQUEST;
+					uGHeader = UGHeader.STC_PLAYER_NEW_LETT;
 					break;
 				case 5019:
-					uGHeader = UGHeader._5019_K_COVER_SUBJECT_LIST_RESQUEST;
+					uGHeader = UGHeader.STC_PLAYER_JJC_DEFEND;
 					break;
 				case 5020:
-					uGHeader = UGHeader._5020_K_BOX_ADD_RESQUEST;
+					uGHeader = UGHeader.STC_PLAYER_GUIDE_FINISH;
 					break;
 				case 5021:
-					uGHeader = UGHeader._5021_K_BOX_UPDATE_RESQUEST;
+					uGHeader = UGHeader.STC_PLAYER_SHOP_CONFIG;
 					break;
 				case 5022:
-					uGHeader = UGHeader._5022_K_BOX_DELETE_RESQUEST;
+					uGHeader = UGHeader.STC_PLAYER_SHOP_SHOWING;
 					break;
 				case 5024:
-					uGHeader = UGHeader._5024_K_GROUP_ADD_RESQUEST;
+					uGHeader = UGHeader.STC_PLAYER_IMPREST;
 					break;
 				case 5025:
-					uGHeader = UGHeader._5025_K_GROUP_UPDATE_RESQUEST;
+					uGHeader = UGHeader.STC_PLAYER_LOGINVO;
 					break;
 				case 5026:
-					uGHeader = UGHeader._5026_K_GROUP_LIST_RESQUEST;
+					uGHeader = UGHeader.STC_PLAYER_SCENARIOVO;
 					break;
 				case 5027:
-					uGHeader = UGHeader._5027_K_GROUP_DELETE_RESQUEST;
+					uGHeader = UGHeader.STC_PLAYER_TASK_DAILY_PROC;
 					break;
 				case 5028:
-					uGHeader = UGHeader._5028_K_LETT_WEIBO_INCREASE_RESQUEST;
+					uGHeader = UGHeader.STC_PLAYER_SALARY;
 					break;
 				case 5029:
-					uGHeader = UGHeader._5029_K_ACCOUNT_ADD_RESQUEST;
+					uGHeader = UGHeader.STC_PLAYER_CHAT;
 					break;
 				case 5030:
-					uGHeader = UGHeader._5030_K_ACCOUNT_LIST_RESQUEST;
+					uGHeader = UGHeader.STC_PLAYER_FRIEND_REMOVE;
 					break;
 				case 5031:
-					uGHeader = UGHeader._5031_K_GROUP_BAR_GET_RESQUEST;
+					uGHeader = UGHeader.STC_PLAYER_RUNE_GET;
 					break;
 				case 5032:
-					uGHeader = UGHeader._5032_K_GROUP_LIST_CLIENT_RESQUEST;
+					uGHeader = UGHeader.STC_PLAYER_RUNE_EXP;
 					break;
 				case 5033:
-					uGHeader = UGHeader._5033_K_SUBJECT_LIST_RESQUEST;
+					uGHeader = UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
 					break;
 				case 5034:
-					uGHeader = UGHeader._5034_K_COVER_SUBJECT_ADD_RESQUEST;
+					uGHeader = UGHeader.STC_PLAYER_RUNE;
 					break;
 				case 5035:
-					uGHeader = UGHeader._5035_K_COVER_SUBJECT_UPDATE_RESQUEST;
+					uGHeader = UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
 					break;
 				case 5036:
-					uGHeader = UGHeader._5036_K_COVER_SUBJECT_GET_RESQUEST;
+					uGHeader = UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
 					break;
 				case 5037:
-					uGHeader = UGHeader._5037_K_COVER_SUBJECT_DELETE_RESQUEST;
+					uGHeader = UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
 					break;
 				case 5038:
-					uGHeader = UGHeader._5038_K_COVER_AUDIT_UPDATE_RESQUEST;
+					uGHeader = UGHeader.STC_PLAYER_DUNGEON_REWARD;
 					break;
 				case 5039:
-					uGHeader = UGHeader._5039_K_COVER_ITEM_LIST_RESQUEST;
+					uGHeader = UGHeader.STC_PLAYER_TASK_LIMITED;
 					break;
 				case 5040:
-					uGHeader = UGHeader._5040_K_COVER_ITEM_ADD_RESQUEST;
+					uGHeader = UGHeader.STC_PLAYER_ENTER_UNION;
 					break;
 				case 5041:
-					uGHeader = UGHeader._5041_K_COVER_ITEM_UPDATE_RESQUEST;
+					uGHeader = UGHeader.STC_PLAYER_GET_SUMMON;
 					break;
 				case 5042:
-					uGHeader = UGHeader._5042_K_COVER_ITEM_GET_RESQUEST;
+					uGHeader = UGHeader.STC_PLAYER_GET_HERO;
 					break;
 				case 5043:
-					uGHeader = UGHeader._5043_K_COVER_ITEM_DELETE_RESQUEST;
+					uGHeader = UGHeader.STC_PLAYER_TASK_HERO;
 					break;
 				case 5044:
-					uGHeader = UGHeader._5044_K_COVER_ITEM_UPDATE_VERSION_RESQUEST;
+					uGHeader = UGHeader.STC_PLAYER_TASK_HERO_FINISH;
 					break;
 				case 5045:
-					uGHeader = UGHeader._5045_K_COVER_ITEM_UPDATE_PROGRESS_RESQUEST;
+					uGHeader = UGHeader.STC_PLAYER_SUMMON_LIST;
 					break;
 				case 5046:
-					uGHeader = UGHeader._5046_K_COVER_ITEM_UPDATE_VOICE_RESQUEST;
+					uGHeader = UGHeader.STC_PLAYER_ACTIVITY;
 					break;
 				case 5047:
-					uGHeader = UGHeader._5047_K_COVER_ITEM_UPDATE_CARDINFO_RESQUEST;
+					uGHeader = UGHeader.STC_UNION_NEW_LOG;
 					break;
 				case 5048:
-					uGHeader = UGHeader._5048_K_COVER_IMAGE_ADD_RESQUEST;
+					uGHeader = UGHeader.STC_PVP_MATCH;
 					break;
 				case 5049:
-					uGHeader = UGHeader._5049_K_COVER_IMAGE_DELETE_RESQUEST;
+					uGHeader = UGHeader.STC_PVP_REMOVE;
 					break;
 				case 5050:
-					uGHeader = UGHeader._5050_K_COVER_IMAGE_GET_RESQUEST;
+					uGHeader = UGHeader.STC_PVP_SETTEAM;
 					break;
 				case 5051:
-					uGHeader = UGHeader._5051_K_COVER_IMAGE_LIST_RESQUEST;
+					uGHeader = UGHeader.STC_PVP_SET_START;
 					break;
 				case 5052:
-					uGHeader = UGHeader._5052_K_COVER_IMAGE_UPDATE_RESQUEST;
+					uGHeader = UGHeader.STC_PVP_OVER;
 					break;
 				case 5053:
-					uGHeader = UGHeader._5053_K_COVER_VOTE_ADD_RESQUEST;
+					uGHeader = UGHeader.STC_PVP_TIMEOUT;
 					break;
 				case 5054:
-					uGHeader = UGHeader._5054_K_COVER_VOTE_DELETE_RESQUEST;
+					uGHeader = UGHeader.STC_PLAYER_HONOR;
 					break;
 				case 5055:
-					uGHeader = UGHeader._5055_K_COVER_VOTE_UPDATE_RESQUEST;
+					uGHeader = UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
 					break;
 				case 5056:
-					uGHeader = UGHeader._5056_K_COVER_VOTE_GET_RESQUEST;
+					uGHeader = UGHeader.STC_GAME_OPACT_INFO;
 					break;
 				case 5057:
-					uGHeader = UGHeader._5057_K_COVER_VOTE_LIST_RESQUEST;
+					uGHeader = UGHeader.STC_PLAYER_KICK_UNION;
 					break;
 				case 5058:
-					uGHeader = UGHeader._5058_K_COVER_AUDIT_ADD_RESQUEST;
+					uGHeader = UGHeader.STC_PLAYER_TASK_DAY7;
 					break;
 				case 5059:
-					uGHeader = UGHeader._5059_K_COVER_AUDIT_GET_RESQUEST;
+					uGHeader = UGHeader.STC_PLAYER_MINE_MISS;
 					break;
 				case 5060:
-					uGHeader = UGHeader._5060_K_COVER_AUDIT_LIST_RESQUEST;
+					uGHeader = UGHeader.STC_PLAYER_ACHIEVE;
 					break;
 				case 5100:
-					uGHeader = UGHeader._5100_KA_USER_ADD_RESQUEST;
+					uGHeader = UGHeader.STC_BATTLE_ACTION;
 					break;
 				case 5101:
-					uGHeader = UGHeader._5101_KA_USER_UPDATE_RESQUEST;
+					uGHeader = UGHeader.STC_BATTLE_START;
 					break;
 				case 5102:
-					uGHeader = UGHeader._5102_KA_USER_DELETE_RESQUEST;
+					uGHeader = UGHeader.STC_BATTLE_END;
 					break;
 				case 5103:
-					uGHeader = UGHeader._5103_KA_USER_GET_RESQUEST;
+					uGHeader = UGHeader.STC_JJC_BATTLE_RESULT;
 					break;
 				case 5104:
-					uGHeader = UGHeader._5104_KA_USER_GET_BY_EXID_RESQUEST;
+					uGHeader = UGHeader.STC_GAME_BROADCAST;
 					break;
 				case 5105:
-					uGHeader = UGHeader._5105_KA_USER_LIST_RESQUEST;
+					uGHeader = UGHeader.STC_SYSTEM_BROADCAST;
 					break;
 				case 5106:
-					uGHeader = UGHeader._5106_KA_USER_ARTIST_ADD_RESQUEST;
+					uGHeader = UGHeader.STC_PLAYER_IMPREST_NO;
 					break;
 				case 5107:
-					uGHeader = UGHeader._5107_KA_USER_ARTIST_UPDATE_RESQUEST;
+					uGHeader = UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
 					break;
 				case 5108:
-					uGHeader = UGHeader._5108_KA_USER_ARTIST_DELETE_RESQUEST;
+					uGHeader = UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
 					break;
 				case 5109:
-					uGHeader = UGHeader._5109_KA_USER_ARTIST_GET_RESQUEST;
+					uGHeader = UGHeader.STC_OPACT_INFO;
 					break;
 				case 7001:
-					uGHeader = UGHeader._7001_WS_OK_SESSION_CREATE_RESQUEST;
+					uGHeader = UGHeader.GM_TASK_ACCEPT;
 					break;
 				case 7002:
-					uGHeader = UGHeader._7002_WS_OK_SESSION_STATUS_RESQUEST;
+					uGHeader = UGHeader.GM_TASK_FINISH;
 					break;
 				case 7003:
-					uGHeader = UGHeader._7003_WS_OK_SESSION_RESULT_RESQUEST;
+					uGHeader = UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
 					break;
 				case 9001:
-					uGHeader = UGHeader._9001_UM_INFO_RESQUEST;
+					uGHeader = UGHeader.STC_SERVER_STOP;
 					break;
 				// An unrecognised code stops the read with an exception from the reader. Nothing
 				// is stored, and the rest of the message is not consumed.

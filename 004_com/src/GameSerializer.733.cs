@@ -3,7 +3,7 @@ using ProtoBuf.Meta;
 
 using com.tortemex.game.protocol.game;
 
-public sealed class GameSerializer : TypeModel
+public sealed partial class GameSerializer : TypeModel
 {
     /// <summary>
     /// This fills the given instance, or creates a new one when none is passed. It reads fields

@@ -47,802 +47,802 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
 					switch (headerValue)
 					{
 						case 101:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.PING;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN;
 							break;
 						case 102:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.CS_WORLD_MESSAGE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT;
 							break;
 						case 103:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.CS_PARTY_MESSAGE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE;
 							break;
 						case 104:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.CS_FRIEND_MESSAGE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME;
 							break;
 						case 105:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.CS_GUILD_MESSAGE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN;
 							break;
 						case 106:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.CS_SYSTEM_MESSAGE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
 							break;
 						case 107:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.CS_WISPER_MESSAGE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME;
 							break;
 						case 108:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.CS_GROUP_MESSAGE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD;
 							break;
 						case 109:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.CS_PARTY_DUNGEON_MESSAGE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
 							break;
 						case 110:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.CS_WORLD_ANOUNCE_MESSAGE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
 							break;
 						case 111:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.CS_SCRAMBLE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST;
 							break;
 						case 201:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.EVT_OBJECT_ONLINE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_END;
 							break;
 						case 202:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.EVT_OBJECT_OUTLINE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN;
 							break;
 						case 301:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_UNSUPPORTED;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO;
 							break;
 						case 302:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_PARSER_ERROR;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS;
 							break;
 						case 303:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_PACKET_INDEX_ERROR;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING;
 							break;
 						case 1001:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_READY_ENTER_GAME;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART;
 							break;
 						case 1002:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_LOGIN;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH;
 							break;
 						case 1003:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_ENTER_GAME;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP;
 							break;
 						case 1004:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_LEAVE_GAME;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET;
 							break;
 						case 1005:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_KICK;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD;
 							break;
 						case 1101:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_EXP_MODIFIED;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND;
 							break;
 						case 1102:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_WEALTH_MODIFIED;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.ITEM_SELL;
 							break;
 						case 1103:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_REVIVE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.ITEM_USE;
 							break;
 						case 1104:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_BURNING_EQUIPMENTS;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
 							break;
 						case 1105:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_SKILL_LEVEL_UP;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO;
 							break;
 						case 1201:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_LOADING_COMPLETE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP;
 							break;
 						case 1202:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_LOADING_QUIT;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL;
 							break;
 						case 1203:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_START_ROOM;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA;
 							break;
 						case 1204:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_START_TEST;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR;
 							break;
 						case 1206:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_START;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL;
 							break;
 						case 1207:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_ENGTER;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.HERO_CREATE;
 							break;
 						case 1208:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_EXIT;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE;
 							break;
 						case 1209:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_WIN;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE;
 							break;
 						case 1210:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_LOSE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE;
 							break;
 						case 1211:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_ROOM_STAGE_OK;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT;
 							break;
 						case 1212:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_MAP_INDEX;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW;
 							break;
 						case 1301:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_PING;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL;
 							break;
 						case 1302:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_SNAPSHOT;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SHOP_BUY;
 							break;
 						case 1303:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_REVIVE_SNAPSHOT;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH;
 							break;
 						case 1401:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_CREATE_OBJECT;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST;
 							break;
 						case 1402:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_DESTROY_OBJECT;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.LETT_READ;
 							break;
 						case 1403:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_SET_MASTER;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED;
 							break;
 						case 1501:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_TOW;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.JJC_OPEN;
 							break;
 						case 1502:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_HITS;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH;
 							break;
 						case 1503:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_MOVE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE;
 							break;
 						case 1504:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_MISSILE_HIT;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT;
 							break;
 						case 1505:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_TRACKING_MISSILE_HIT;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD;
 							break;
 						case 1506:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_FIRE_AUTO_ATTACK_TARGET;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND;
 							break;
 						case 1507:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_UPDATE_CREATURE_PROPERTY;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST;
 							break;
 						case 1601:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_OBJECT_IS_INVISIBLE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT;
 							break;
 						case 1602:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_SYNC_HP;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP;
 							break;
 						case 1603:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_SYNC_WLH;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.TASK_FINISH;
 							break;
 						case 1604:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_SYNC_ATTR;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN;
 							break;
 						case 1605:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_CAST_SKILL;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD;
 							break;
 						case 1606:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_HIT_SKILL;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE;
 							break;
 						case 1607:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_HP_LOSE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO;
 							break;
 						case 1608:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_HP_GAIN;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD;
 							break;
 						case 1609:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_EFFECT_REMOVE_BY_GROUP;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK;
 							break;
 						case 1610:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_UPDATE_MASTER;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT;
 							break;
 						case 1611:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_NEW_EFFECT;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP;
 							break;
 						case 1612:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_NEW_SEAL;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH;
 							break;
 						case 1613:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_BATTLING__UPDATE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7;
 							break;
 						case 1614:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_ZHEN_FA_SYNC;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH;
 							break;
 						case 1701:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_START_DIALOG;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN;
 							break;
 						case 1702:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_TASK_ACCEPT;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET;
 							break;
 						case 1703:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_TASK_COMPLETE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD;
 							break;
 						case 1704:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_TASK_NEW_RECRUIT_DETAIL;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART;
 							break;
 						case 1705:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_TASK_NEW_MAIL;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH;
 							break;
 						case 1801:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_PLAYER_CREATE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.DRAW_BASE;
 							break;
 						case 1802:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_CONFIRM_REVIVE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.DRAW_BUY;
 							break;
 						case 1901:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_UPDATE_ITEM;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.RES_BUY;
 							break;
 						case 1951:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_DEL_ITEM;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL;
 							break;
 						case 1952:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_ADD_ITEM;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY;
 							break;
 						case 1953:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_MOVE_ITEM;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT;
 							break;
 						case 1954:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_COMPOSE_ITEMS;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.TOP_PVP;
 							break;
 						case 1955:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_SPLIT_ITEM;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO;
 							break;
 						case 1956:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_ARRANTGE_ITEM;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO;
 							break;
 						case 2001:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_CREATE_CHEST;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO;
 							break;
 						case 2002:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_DESTROY_CHEST;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE;
 							break;
 						case 2003:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_CHEST_ACTIVE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD;
 							break;
 						case 2004:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_PICK_ITEM;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10;
 							break;
 						case 2005:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_QUICK_PICK_ITEM;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE;
 							break;
 						case 2006:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_PICK_COMPLETE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND;
 							break;
 						case 2007:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_PICK_CHEST;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10;
 							break;
 						case 2008:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_OPEN_ITEM_CHEST;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST;
 							break;
 						case 2009:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_TO_BAOXIANG;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE;
 							break;
 						case 2010:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_REMOTE_USE_ITEM;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE;
 							break;
 						case 2051:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_UPDATE_LIMIT_ITEM_MARK;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH;
 							break;
 						case 2052:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_UPDATE_INVESTMENT_INFO;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH;
 							break;
 						case 2061:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_UPDATE_SBET;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT;
 							break;
 						case 2062:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_RESET_SBET;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST;
 							break;
 						case 2063:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_PUT_BASEREWORD;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO;
 							break;
 						case 2101:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_EQUIP_ADDSTRENGTH;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SALARY_INFO;
 							break;
 						case 2102:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_EQUIP_R_CHANGE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN;
 							break;
 						case 2151:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_UPDATE_PARTY;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.POWER_ADD;
 							break;
 						case 2152:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_CREATE_PARTY;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.AC_LEVEL;
 							break;
 						case 2154:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_JOIN_PARTY;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN;
 							break;
 						case 2155:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_LEAVE_PARTY;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY;
 							break;
 						case 2201:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_USE_ITEM;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN;
 							break;
 						case 2202:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_EQUIPMENT_ON;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE;
 							break;
 						case 2203:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_EQUIPMENT_OFF;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC;
 							break;
 						case 2204:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_INTENSIFY;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE;
 							break;
 						case 2205:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_INLAID;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO;
 							break;
 						case 2206:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_PICK_OUT;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.CHAT_UNION;
 							break;
 						case 2301:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_RETRY_ATTACHED_HEADER;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO;
 							break;
 						case 2302:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_DATA_ATTACHED_HEADER;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION;
 							break;
 						case 2303:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_ATTACHED_LIST;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH;
 							break;
 						case 2304:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_PICK_EXP;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND;
 							break;
 						case 2305:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_PICK_DIAMOND;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND;
 							break;
 						case 2306:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_PICK_ITEM_RESULT;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW;
 							break;
 						case 2307:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_UPDATE_FULL_BAG_COUNT;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO;
 							break;
 						case 2308:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_UPDATE_LUCK;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE;
 							break;
 						case 2351:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_CHEST_SHARE_QUERY;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE;
 							break;
 						case 2401:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_SERIOUS_WOUND;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN;
 							break;
 						case 2402:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_PROGRESS_REQUEST;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO;
 							break;
 						case 2403:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_PROGRESS_EXPIRE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE;
 							break;
 						case 2404:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_PROGRESS_BROKEN;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH;
 							break;
 						case 2405:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_STOP_EARTHQUAKE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD;
 							break;
 						case 2406:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_NOTIFY_HAND_TO_HAND;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD;
 							break;
 						case 2407:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_EXCLUSIVE_PK;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN;
 							break;
 						case 2501:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_PACKET_LEAK_TEST;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.UNION_CREATE;
 							break;
 						case 2502:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_BATTLING_PROGRESS_REQUEST;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY;
 							break;
 						case 2503:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_BATTLING_PROGRESS_CANCELED;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST;
 							break;
 						case 2504:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_BATTLING_PROGRESS_EXPIRE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE;
 							break;
 						case 2505:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_EXIT_REJECTED;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.UNION_QUIT;
 							break;
 						case 2506:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_EXIT_ACCEPTED;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL;
 							break;
 						case 2507:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_EXIT_CANCELLED;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.UNION_KICK;
 							break;
 						case 2508:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_EXIT_EXPIRE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT;
 							break;
 						case 2509:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_SUMMONED;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE;
 							break;
 						case 2510:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_SUMMON_COUNTING;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY;
 							break;
 						case 2511:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_BATTLE_BACK;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT;
 							break;
 						case 2512:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_BATTLE_BACK_PROGRESS_REQUEST;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.UNION_DONATE;
 							break;
 						case 2513:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_BATTLING_BACK_REQUEST_CNACELLED;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO;
 							break;
 						case 2514:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_REVIVE_COUNT;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START;
 							break;
 						case 2515:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_REVIVE_EXPIRE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH;
 							break;
 						case 2516:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_REVIVE_PROGRESS_REQUEST;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.UNION_LIST;
 							break;
 						case 2517:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_REVIVE_PROGRESS_CANCELLED;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH;
 							break;
 						case 2518:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_REVIVE_PROGRESS_ACCEPTED;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.UNION_LOG;
 							break;
 						case 2519:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_REVIVE_AT_ONCE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.UNION_INFO;
 							break;
 						case 2520:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_REVIVE_AFTER;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST;
 							break;
 						case 2521:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_REQUEST_SHOW_A_MONSTER;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.UNION_RESET;
 							break;
 						case 2522:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_PICK_EQUIP;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP;
 							break;
 						case 2523:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_PICK_EQUIP_EXPIRE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK;
 							break;
 						case 2524:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_PICK_EQUIP_PROGRESS;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO;
 							break;
 						case 2525:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_PICK_EQUIP_PROGRESS_CANCELLED;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.UNION_DRAW;
 							break;
 						case 2526:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_KILL_MONSTER;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE;
 							break;
 						case 2527:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_ACTIVITY_STATE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.UNION_READY;
 							break;
 						case 2528:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_MULTIPLY_ITEM;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO;
 							break;
 						case 2701:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_GET_CHEST;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER;
 							break;
 						case 2702:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_NEXT_BATTLE_TAKE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE;
 							break;
 						case 2703:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_PREV_BATTLE_TAKE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL;
 							break;
 						case 2751:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_TREASURE_CSC_OPEN;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE;
 							break;
 						case 2752:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_TREASURE_CSC_UPDATE_INFO;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE;
 							break;
 						case 2753:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_TREASURE_CSC_UPDATE_LOG;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR;
 							break;
 						case 2754:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_TREASURE_CSC_OPEN_ERROR_INFO;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE;
 							break;
 						case 2755:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_TREASURE_CSC_MAIN_CITY_FLAG;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL;
 							break;
 						case 2801:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_RUN_SCRIPT;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.PVP_MATCH;
 							break;
 						case 2802:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_RUN_JAVA_SCRIPT_METHOD;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO;
 							break;
 						case 2803:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_ALLOWED_EXIT;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM;
 							break;
 						case 2804:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_WARNING_EXIT;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.PVP_INFO;
 							break;
 						case 2805:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_NOT_ALLOWED_EXIT;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL;
 							break;
 						case 2806:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_LEVEL_UP;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.PVP_QUIT;
 							break;
 						case 2807:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_GUIDE_INFO;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.PVP_REWARD;
 							break;
 						case 2808:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_GUIDE_COMPLETE_INFO;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON;
 							break;
 						case 2809:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_RECRUIT_DATA_ATTACHED_HEADER;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST;
 							break;
 						case 2851:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_HEADER;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL;
 							break;
 						case 2852:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_AUCTION_ATTACHED;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH;
 							break;
 						case 2853:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_DATAS;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT;
 							break;
 						case 2854:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_SYS_R;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST;
 							break;
 						case 2855:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_UPDATE_SECONDARY_NAME;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL;
 							break;
 						case 2951:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_SHOP_ITEM_BUY;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET;
 							break;
 						case 2952:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_SHOP_ITEM_REPAIR;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO;
 							break;
 						case 2953:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_SHOP_ITEM_SELL;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME;
 							break;
 						case 3001:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_PAY_CENTER_BUY_INFO;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP;
 							break;
 						case 3002:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_PAY_CENTER_BUY;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME;
 							break;
 						case 3003:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_PAY_CENTER_SERIAL;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP;
 							break;
 						case 3004:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_YUE_KA_INFO;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE;
 							break;
 						case 3005:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_YUE_KA_BUY;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK;
 							break;
 						case 3006:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_MONEY_RETURN_ATTACHED_NOTIFY;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD;
 							break;
 						case 3007:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_MONEY_RETURN_ATTACHED_GET_REWARD;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN;
 							break;
 						case 3301:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_GUILD_INFO;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START;
 							break;
 						case 3302:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_GUILD_UPDATE_CREATE_INFO;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH;
 							break;
 						case 3303:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_GUILD_UPDATE_INFO;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO;
 							break;
 						case 3304:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_GUILD_CREATE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START;
 							break;
 						case 3305:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_GUILD_UPDATE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH;
 							break;
 						case 3351:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_USE_SKILL;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO;
 							break;
 						case 3352:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_SETUP_AUTO_SKILL;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.MINE_INFO;
 							break;
 						case 3353:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_LEARN_SKILL;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO;
 							break;
 						case 3354:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_SETUP_SKILL_SLOT;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE;
 							break;
 						case 3355:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_NPC_TALK;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND;
 							break;
 						case 3356:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_REQUEST_FAQ_DATA;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP;
 							break;
 						case 3357:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_REQUEST_FAQ_SEARCH;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG;
 							break;
 						case 5001:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_CHAT;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN;
 							break;
 						case 5002:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_NPC_MESSAGE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE;
 							break;
 						case 5003:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_SUCCESS_MESSAGE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY;
 							break;
 						case 5004:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_FAILED_MESSAGE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET;
 							break;
 						case 5005:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_BROADCAST_MESSAGE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM;
 							break;
 						case 5006:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_INTERACTIVE_MESSAGE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS;
 							break;
 						case 5007:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_QUIZ_MESSAGE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO;
 							break;
 						case 5008:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_ANNOUNCE_MESSAGE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON;
 							break;
 						case 5009:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_SERVER_CHANNEL_MESSAGE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN;
 							break;
 						case 5010:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_ONLY_CLIENT_MESSAGE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST;
 							break;
 						case 5011:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_FLY_ANNOUNCE_MESSAGE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT;
 							break;
 						case 5012:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_FLY_SYSTEM_MESSAGE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH;
 							break;
 						case 5013:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_NOT_FOUND_MESSAGE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC;
 							break;
 						case 5014:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_BROADCAST_QIANGHUA_MESSAGE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET;
 							break;
 						case 5015:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_BROADCAST_ATTR_MESSAGE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET;
 							break;
 						case 5016:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_BROADCAST_HOLE_MESSAGE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP;
 							break;
 						case 5017:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_FACE_TEXT_INFO_MESSAGE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION;
 							break;
 						case 5018:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_COUNT_DOWN_MESSAGE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT;
 							break;
 						case 5019:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_REFRESH_FRIEND_SELECT_MESSAGE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND;
 							break;
 						case 5020:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_IGNORE_MANY_SUUREPTITIOUS_MESSAGE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH;
 							break;
 						case 5021:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_KICK_QUESTIONNAIRE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG;
 							break;
 						case 5022:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_HAS_NOT_WORD_RULE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING;
 							break;
 						case 5024:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_SHOW_CHECK_CODE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST;
 							break;
 						case 5025:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_CLOSE_CHECK_CODE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO;
 							break;
 						case 5026:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_LACK_YUANSHI;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO;
 							break;
 						case 5027:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_SELECT_ROLE_OPERATION;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC;
 							break;
 						case 5028:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_NONWORD_MESSAGE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY;
 							break;
 						case 5029:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_VIP_FREE_INFO;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT;
 							break;
 						case 5030:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_IOS_NOT_BUY_INFO;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE;
 							break;
 						case 5031:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_CREATE_SC_BROADCAST_MESSAGE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET;
 							break;
 						case 5032:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_VERIFY_RESULT;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP;
 							break;
 						case 5033:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_LIMIT_OPERATION_ITEM;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
 							break;
 						case 5034:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_PAY_DATA_SEND;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE;
 							break;
 						case 5035:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_VIP_SYSTEM;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
 							break;
 						case 5036:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_RESOURCE_VERIFY;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
 							break;
 						case 5037:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_READ_LOCALIZATION_FILE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
 							break;
 						case 5038:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_QUEST;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD;
 							break;
 						case 5039:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_DONE_QUEST;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED;
 							break;
 						case 5040:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_GET_QUEST_REWARD;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION;
 							break;
 						case 5041:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_USE_ITEM_OPERATION;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON;
 							break;
 						case 5042:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_REFRESH_DATA;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO;
 							break;
 						case 5043:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_NUMBER_NOTIFY_MESSAGE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO;
 							break;
 						case 5044:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_QUEST_UPDATE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH;
 							break;
 						case 5045:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_QUEST_LIST_NOTE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST;
 							break;
 						case 5046:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_GET_REWORD;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY;
 							break;
 						case 5047:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_TRIGGER_QUEST;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG;
 							break;
 						case 5048:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_HEARTBEAT;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH;
 							break;
 						case 5049:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_UPDATE_DDZ_REF_SERVER;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE;
 							break;
 						case 5050:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_PAY_YJK_RE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM;
 							break;
 						case 5051:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_USE_HADLE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START;
 							break;
 						case 5052:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_MAX_COUNT_EXTENDED;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER;
 							break;
 						case 5053:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_NUMBER_NOTIFY_MESSAGE_WORDS;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT;
 							break;
 						case 5054:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_RETURN_SYSTEM_MESSAGE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR;
 							break;
 						case 5055:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_GETAWARD;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
 							break;
 						case 5056:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_GETAWARD_FAILED;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO;
 							break;
 						case 5057:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_GETALL_AWARD;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION;
 							break;
 						case 5058:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_QUESTED;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7;
 							break;
 						case 5059:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_GET_KACHUANG_TOP_LIST_AWARD_NOT_PASS_STAGE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS;
 							break;
 						case 5060:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_GET_KACHUANG_TOP_LIST_AWARD_FAILED;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE;
 							break;
 						case 5100:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_ACHIEVEMENT;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION;
 							break;
 						case 5101:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_ACHIEVEMENT_COMPLETE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START;
 							break;
 						case 5102:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_ACHIEVEMENT_NOTIFY;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END;
 							break;
 						case 5103:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_TOP;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT;
 							break;
 						case 5104:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_TOP_RANK;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST;
 							break;
 						case 5105:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_LEVEL_DISTRIBUTE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST;
 							break;
 						case 5106:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_TODAY_RANK;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO;
 							break;
 						case 5107:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_ALL_RANK_LIST;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
 							break;
 						case 5108:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_YESTERDAY_RANK;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
 							break;
 						case 5109:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_RANK_INFO_BY_ID;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO;
 							break;
 						case 7001:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_EXCEPTION;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT;
 							break;
 						case 7002:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_MERGER_MESSAGE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH;
 							break;
 						case 7003:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.SC_DISABLE_MESSAGE;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
 							break;
 						case 9001:
-							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.CQ_PING;
+							ugHeader_ = global::com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP;
 							break;
 						default:
 							// ThrowEnumException throws, so the break after it is never reached

@@ -40,803 +40,803 @@ public sealed partial class GameSerializer : TypeModel
                         // The switch converts a code to its member one-to-one. C# rejects
                         // duplicate case labels, so no two members handled here can share the same
                         // numeric value.
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgRequestLogon:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgRequestLogon;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgLogonHandshake:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgLogonHandshake;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgLogonKeepAlive:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgLogonKeepAlive;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgLogonServerHandshake:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgLogonServerHandshake;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgLogonServerToServerRequest:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgLogonServerToServerRequest;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgLogonServerToServerResponse:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgLogonServerToServerResponse;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgDisconnectClient:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgDisconnectClient;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgRequestLogoff:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgRequestLogoff;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgServerClose:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgServerClose;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgServerCloseCheck:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgServerCloseCheck;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgLogonUrl:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgLogonUrl;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgUpdateEvents:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgUpdateEvents;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.BATTLE_END:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_END;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgRequestRsaPubkey:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgRequestRsaPubkey;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgCheckIfBlocked:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgCheckIfBlocked;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgMessageQueue:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgMessageQueue;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgRequestEcho:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgRequestEcho;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgPing:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgPing;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgPingBack:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgPingBack;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgPingResponse:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgPingResponse;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgGateServerStatus:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgGateServerStatus;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgGateServerStatusResponse:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgGateServerStatusResponse;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgGateMessageQueue:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgGateMessageQueue;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgGateMessageQueueResponse:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgGateMessageQueueResponse;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.ITEM_SELL:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.ITEM_SELL;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgGateMessageQueueResponse2:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgGateMessageQueueResponse2;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.ITEM_USE:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.ITEM_USE;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgDispatchResponse:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgDispatchResponse;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgDispatchCreateCharacter:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgDispatchCreateCharacter;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgDispatchDeleteCharacter:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgDispatchDeleteCharacter;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgDispatchCreateCharacterResponse:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgDispatchCreateCharacterResponse;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgDispatchDeleteCharacterResponse:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgDispatchDeleteCharacterResponse;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgDispatchCreateCharacterAsync:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgDispatchCreateCharacterAsync;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgDispatchCreateCharacterResponseAsync:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgDispatchCreateCharacterResponseAsync;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgDispatchNameValidateResponseAsync:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgDispatchNameValidateResponseAsync;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.HERO_CREATE:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.HERO_CREATE;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgDispatchLobbyOverview:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgDispatchLobbyOverview;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgPlayerToPlayerChat:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgPlayerToPlayerChat;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgPlayerToPlayerChatResponse:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgPlayerToPlayerChatResponse;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgPlayerToPlayerChatNotification:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgPlayerToPlayerChatNotification;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyInviteRequest:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyInviteRequest;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyInviteResponse:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyInviteResponse;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyInviteNotification:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyInviteNotification;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.SHOP_BUY:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.SHOP_BUY;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyAcceptRequest:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyAcceptRequest;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyAcceptResponse:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyAcceptResponse;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyAcceptNotification:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyAcceptNotification;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.LETT_READ:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.LETT_READ;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyMemberSpecKitRequest:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyMemberSpecKitRequest;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyMemberSpecKitRequestResponse:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyMemberSpecKitRequestResponse;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.JJC_OPEN:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.JJC_OPEN;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyMemberSpecKitNotification:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyMemberSpecKitNotification;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyMemberSpecKitSet:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyMemberSpecKitSet;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyMemberSpecKitSetResponse:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyMemberSpecKitSetResponse;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyMemberSpecKitSetNotification:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyMemberSpecKitSetNotification;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyMemberSelectRequest:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyMemberSelectRequest;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyMemberSelectResponse:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyMemberSelectResponse;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyMemberSelectNotification:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyMemberSelectNotification;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyMemberSelectOk:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyMemberSelectOk;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyMemberSelectOkResponse:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyMemberSelectOkResponse;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.TASK_FINISH:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.TASK_FINISH;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyMemberSelectOkNotification:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyMemberSelectOkNotification;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyStartRequest:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyStartRequest;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyStartResponse:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyStartResponse;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyStartRequest2:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyStartRequest2;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyStartResponse2:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyStartResponse2;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyExcludeRequest:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyExcludeRequest;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyExcludeResponse:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyExcludeResponse;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyKickRequest:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyKickRequest;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyKickResponse:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyKickResponse;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyLeaveRequest:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyLeaveRequest;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyLeaveResponse:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyLeaveResponse;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyDisbandRequest:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyDisbandRequest;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyDisbandResponse:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyDisbandResponse;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyDisbandNotification:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyDisbandNotification;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyInformationRequest:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyInformationRequest;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyInformationResponse:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyInformationResponse;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyInformationChangedNotification:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyInformationChangedNotification;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.DRAW_BASE:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.DRAW_BASE;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyMemberNeedStateNotification:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyMemberNeedStateNotification;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.DRAW_BUY:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.DRAW_BUY;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyMemberOnlineStatusNotification:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyMemberOnlineStatusNotification;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.RES_BUY:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.RES_BUY;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyMemberNameChangedNotification:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyMemberNameChangedNotification;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyMemberLevelChangedNotification:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyMemberLevelChangedNotification;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyMemberHealthChangedNotification:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyMemberHealthChangedNotification;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyMemberManaChangedNotification:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyMemberManaChangedNotification;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.TOP_PVP:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.TOP_PVP;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyMemberRegionChangedNotification:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgPartyMemberRegionChangedNotification;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgRealmTransferRequestRequest:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgRealmTransferRequestRequest;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgRealmTransferRequestResponse:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgRealmTransferRequestResponse;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgRealmTransferRequest:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgRealmTransferRequest;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgRealmTransferResponse:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgRealmTransferResponse;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgRealmTransferVipRequest:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgRealmTransferVipRequest;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgRealmTransferVipResponse:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgRealmTransferVipResponse;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgRealmTransferVipNotification:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgRealmTransferVipNotification;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgRealmTransferLevelCheckRequest:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgRealmTransferLevelCheckRequest;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgRealmTransferLevelCheckResponse:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgRealmTransferLevelCheckResponse;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgRealmTransferLevelCheckRequest2:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgRealmTransferLevelCheckRequest2;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgRealmTransferLevelCheckResponse2:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgRealmTransferLevelCheckResponse2;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgRealmTransferRequestRequestKR:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgRealmTransferRequestRequestKR;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgRealmTransferRequestResponseKR:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgRealmTransferRequestResponseKR;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgRealmTransferRequestRequestCN:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgRealmTransferRequestRequestCN;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgRealmTransferRequestCN:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgRealmTransferRequestCN;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgRealmTransferResponseCN:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgRealmTransferResponseCN;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgRealmTransferRequestResponseCN:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgRealmTransferRequestResponseCN;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.SALARY_INFO:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.SALARY_INFO;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgSpelltableInitialization:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgSpelltableInitialization;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgSpelltableUpdate:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgSpelltableUpdate;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.POWER_ADD:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.POWER_ADD;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgSpellRequestResponse:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgSpellRequestResponse;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.AC_LEVEL:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.AC_LEVEL;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgSpellRequest:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgSpellRequest;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgSpellRequestResponse2:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgSpellRequestResponse2;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgSpellCancel:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgSpellCancel;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgSpellCancelResponse:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgSpellCancelResponse;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgSpellExperienceGain:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgSpellExperienceGain;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgSpellFailed:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgSpellFailed;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgSpellMemorized:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgSpellMemorized;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgSpelltableUpdateSingleSpell:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgSpelltableUpdateSingleSpell;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CHAT_UNION:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.CHAT_UNION;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgSpellCancelChanneled:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgSpellCancelChanneled;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgSpellCancelChanneledResponse:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgSpellCancelChanneledResponse;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgSpellAbortCast:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgSpellAbortCast;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgSpellAbilityRequest:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgSpellAbilityRequest;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgSpellChargeQuery:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgSpellChargeQuery;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgSpellChargeQueryResponse:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgSpellChargeQueryResponse;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgSpellAutocast:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgSpellAutocast;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgSpellAutocastBroadcast:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgSpellAutocastBroadcast;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgSpellCooldown:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgSpellCooldown;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgSpellItemRequest:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgSpellItemRequest;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgSpellItemRequestResponse:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgSpellItemRequestResponse;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgSpellDetailsUpdate:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgSpellDetailsUpdate;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgWorldObjectStatusUpdate:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgWorldObjectStatusUpdate;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgWorldObjectStatusUpdate2:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgWorldObjectStatusUpdate2;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgWorldObjectCreateObject:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgWorldObjectCreateObject;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgWorldObjectCreateObject2:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgWorldObjectCreateObject2;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgWorldObjectDestroyObject:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgWorldObjectDestroyObject;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.UNION_CREATE:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.UNION_CREATE;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgWorldObjectDestroyObject2:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgWorldObjectDestroyObject2;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgWorldObjectRaiseEvent:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgWorldObjectRaiseEvent;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgWorldObjectCastStart2:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgWorldObjectCastStart2;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgWorldObjectCastStart3:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgWorldObjectCastStart3;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.UNION_QUIT:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.UNION_QUIT;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgWorldObjectCastStop:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgWorldObjectCastStop;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgWorldObjectCastStop2:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgWorldObjectCastStop2;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.UNION_KICK:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.UNION_KICK;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgWorldObjectSpellLost:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgWorldObjectSpellLost;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgMapBuildingVisibility:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgMapBuildingVisibility;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgMapResourcesPageAll:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgMapResourcesPageAll;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgMapMiniMapPingVisible:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgMapMiniMapPingVisible;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgSpellbookInitialization:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgSpellbookInitialization;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.UNION_DONATE:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DONATE;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgSpellbookUpdate:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgSpellbookUpdate;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgEffectPackageInitialization:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgEffectPackageInitialization;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgEffectPackageOnTargetUpdate:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgEffectPackageOnTargetUpdate;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgEffectPackageOnTargetRemove:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgEffectPackageOnTargetRemove;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.UNION_LIST:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.UNION_LIST;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgEffectPackageInfoUpdate:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgEffectPackageInfoUpdate;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgEffectPackageEffectsUpdate:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgEffectPackageEffectsUpdate;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.UNION_LOG:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.UNION_LOG;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgPlayerBegin:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgPlayerBegin;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.UNION_INFO:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.UNION_INFO;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgPlayerAttributesUpdate:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgPlayerAttributesUpdate;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgPlayerLootInformationUpdate:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgPlayerLootInformationUpdate;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.UNION_RESET:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.UNION_RESET;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgPlayerFriendsAndIgnoreInitialization:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgPlayerFriendsAndIgnoreInitialization;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgPlayerFriendsAdd:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgPlayerFriendsAdd;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgPlayerFriendsDel:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgPlayerFriendsDel;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgPlayerIgnoreAdd:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgPlayerIgnoreAdd;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.UNION_DRAW:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DRAW;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgPlayerIgnoreDel:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgPlayerIgnoreDel;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgPlayerGmVisibilitySet:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgPlayerGmVisibilitySet;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.UNION_READY:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.UNION_READY;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgPlayerInfoUpdate:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgPlayerInfoUpdate;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgPlayerSetLanguage:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgPlayerSetLanguage;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgPlayerStatusUpdate:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgPlayerStatusUpdate;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgNpcDialogInformation:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgNpcDialogInformation;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgNpcDialogAnswerComponent:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgNpcDialogAnswerComponent;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgNpcDialogAnswerSelect:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgNpcDialogAnswerSelect;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgNpcDialogSelect:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgNpcDialogSelect;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgNpcDialogQuestSelect:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgNpcDialogQuestSelect;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgNpcDialogClose:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgNpcDialogClose;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgNpcDialogContinue:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgNpcDialogContinue;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.PVP_MATCH:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.PVP_MATCH;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgNpcDialogMenuIconsComponent:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgNpcDialogMenuIconsComponent;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgNpcGossipComponent:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgNpcGossipComponent;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgHouseNpcDialogComponent:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgHouseNpcDialogComponent;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.PVP_INFO:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.PVP_INFO;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgChatSay:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgChatSay;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgChatWhisper:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgChatWhisper;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.PVP_QUIT:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.PVP_QUIT;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgChatParty:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgChatParty;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.PVP_REWARD:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.PVP_REWARD;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgChatGuild:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgChatGuild;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgChatTell:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgChatTell;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgChatAdmin:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgChatAdmin;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgChatMessageQueue:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgChatMessageQueue;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgAchievementInitialization:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgAchievementInitialization;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgAchievementAchieved:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgAchievementAchieved;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgQuestInitialization:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgQuestInitialization;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgQuestAbort:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgQuestAbort;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgQuestDetailsUpdate:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgQuestDetailsUpdate;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgItemAdd:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgItemAdd;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgItemRemove:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgItemRemove;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgItemInventoryInitialization:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgItemInventoryInitialization;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgItemInventoryList:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgItemInventoryList;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgItemSetAdd:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgItemSetAdd;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgItemSetRemove:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgItemSetRemove;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgItemSetList:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgItemSetList;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgItemStateSet:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgItemStateSet;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgItemLosableSet:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgItemLosableSet;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgHouseAdd:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgHouseAdd;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgHouseList:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgHouseList;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgItemStateAdd:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgItemStateAdd;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgItemDesignatedDpsSet:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgItemDesignatedDpsSet;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgItemDesignatedTargetSet:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgItemDesignatedTargetSet;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgEquipmentItemInitialization:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgEquipmentItemInitialization;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.MINE_INFO:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.MINE_INFO;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgEquipmentItemEquip:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgEquipmentItemEquip;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgEquipmentItemUnequip:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgEquipmentItemUnequip;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgVendorInitialization:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgVendorInitialization;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgVendorBuy:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgVendorBuy;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgMailHeadersInitialization:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgMailHeadersInitialization;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgMailRemove:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgMailRemove;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgMailSendInformation:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgMailSendInformation;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgMailMessageInformation:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgMailMessageInformation;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgMailGetAttachments:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgMailGetAttachments;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgMailGetAttachmentsResponse:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgMailGetAttachmentsResponse;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgMailOpened:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgMailOpened;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgNpcGuildEmblemIntialization:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgNpcGuildEmblemIntialization;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgGuildInitialization:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgGuildInitialization;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgGuildJoinInvite:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgGuildJoinInvite;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgGuildJoinCreate:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgGuildJoinCreate;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgGuildJoinDisband:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgGuildJoinDisband;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgGuildJoinAccept:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgGuildJoinAccept;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgGuildJoinRefuse:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgGuildJoinRefuse;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgGuildJoinExclude:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgGuildJoinExclude;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgGuildJoinLeave:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgGuildJoinLeave;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgGuildJoinAcknowledged:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgGuildJoinAcknowledged;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgGuildAddMember:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgGuildAddMember;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgGuildRmvMember:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgGuildRmvMember;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgMarketplaceInitialization:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgMarketplaceInitialization;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgMarketplaceBuy:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgMarketplaceBuy;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgHousevaultInitialize:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgHousevaultInitialize;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgHousevaultUpdate:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgHousevaultUpdate;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgHousevaultOpenCompartment:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgHousevaultOpenCompartment;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgHousevaultSelectCompartmentAndOpen:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgHousevaultSelectCompartmentAndOpen;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgHousevaultCloseCompartment:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgHousevaultCloseCompartment;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgHousevaultRenameCompartment:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgHousevaultRenameCompartment;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgRespecSkillPointsUpdate:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgRespecSkillPointsUpdate;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgRespecReset:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgRespecReset;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgTradeInvite:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgTradeInvite;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgTradeAccept:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgTradeAccept;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgTradeDecline:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgTradeDecline;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgTradeItemPut:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgTradeItemPut;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgTradeItemTake:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgTradeItemTake;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgTradeItemRemove:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgTradeItemRemove;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgTradeItemAdd:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgTradeItemAdd;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgTradeStateUpdate:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgTradeStateUpdate;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgTradeStart:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgTradeStart;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgTradeAbortion:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgTradeAbortion;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgTradeItemFeedback:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgTradeItemFeedback;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgTradeAbort:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgTradeAbort;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgTradeAction:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgTradeAction;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgTradeRequestRejected:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgTradeRequestRejected;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgBankitemInitialize:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgBankitemInitialize;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgBankitemUpdate:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgBankitemUpdate;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgBankitemTake:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgBankitemTake;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgBankitemStore:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgBankitemStore;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgBankitemCapacityUpgrade:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgBankitemCapacityUpgrade;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgBankitemUpgradeCapacityResponse:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgBankitemUpgradeCapacityResponse;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgBankitemStoreResponse:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgBankitemStoreResponse;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgMapDataVersionRequest:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgMapDataVersionRequest;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgMapDataVersionResponse:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgMapDataVersionResponse;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgMapDataRequestPart:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgMapDataRequestPart;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgMapDataRequestPartResponse:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgMapDataRequestPartResponse;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgMapDataRequestPartResponseEnd:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgMapDataRequestPartResponseEnd;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgMapDataChecksumRequest:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgMapDataChecksumRequest;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgMapDataChecksumResponse:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgMapDataChecksumResponse;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgMapDataInvalidate:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgMapDataInvalidate;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgMapDataReload:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgMapDataReload;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgMapDataReloadResponse:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgMapDataReloadResponse;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgGmCommand:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgGmCommand;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgGmCommandResponse:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgGmCommandResponse;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgGmTeleport:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgGmTeleport;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgGmTeleportResponse:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgGmTeleportResponse;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgGmSummon:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgGmSummon;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgGmSummonResponse:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgGmSummonResponse;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgGmKick:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgGmKick;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgGmKickResponse:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgGmKickResponse;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgGmBan:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgGmBan;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgGmBanResponse:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgGmBanResponse;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgServerTimeRequest:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgServerTimeRequest;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgServerTimeResponse:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgServerTimeResponse;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgServerTimeSync:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgServerTimeSync;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
                             break;
-                        case (int)global::com.tortemex.game.protocol.game.UGHeader.CMsgDebugMessage:
-                            __header = global::com.tortemex.game.protocol.game.UGHeader.CMsgDebugMessage;
+                        case (int)global::com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP:
+                            __header = global::com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP;
                             break;
                         // Any value without a case is rejected. The read stops with an exception
                         // instead of storing an undefined enum value on the message.

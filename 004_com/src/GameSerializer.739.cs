@@ -10,7 +10,7 @@ public sealed partial class GameSerializer : TypeModel {
 	/// type. Inserting a type in the middle of the list would shift every later key, and the wrong
 	/// reader would then parse the stream.
 	/// </summary>
-	protected internal override object Deserialize(int key, object x, ProtoReader source) {
+	protected override object Deserialize(int key, object x, ProtoReader source) {
 		// Each case casts x to its own concrete type before reading into it. A non-null x of a
 		// different type makes the cast throw InvalidCastException rather than reading into the
 		// wrong object. A null x passes the cast, and the reader is handed null to work with.

@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 /// Serializer model that writes GetServerTimeResponse into the protobuf binary format through
 /// ProtoWriter, with the field numbers and wire types fixed in code.
 /// </summary>
-public sealed class GameSerializer : TypeModel {
+public sealed partial class GameSerializer : TypeModel {
 /// <summary>
 /// Writes field 1 (time) and then field 2 (header), in ascending field-number order, and then
 /// appends any extension data. Each field is written only when it differs from its default, so a

@@ -62,7 +62,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
     global::com.tortemex.game.protocol.game.UGHeader header = obj.header;
     // LOBBY_TICK_105 is treated as this field's default and is not written. A message whose header
     // is LOBBY_TICK_105 therefore carries no field 5 at all.
-    if (header != global::com.tortemex.game.protocol.game.UGHeader.LOBBY_TICK_105)
+    if (header != global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN)
     {
       // The header uses a plain varint (wire type 0, tag 0x28), not zigzag, unlike the three
       // numeric fields above. Each case below writes its wire number explicitly, so the number on
@@ -73,809 +73,809 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
       // a case here makes that header throw at line 845 instead of being sent.
       switch (header)
       {
-        case global::com.tortemex.game.protocol.game.UGHeader.GUEST_REGIST_101:
+        case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN:
           ProtoBuf.ProtoWriter.WriteInt32(101, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.GUEST_LOGIN_102:
+        case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT:
           ProtoBuf.ProtoWriter.WriteInt32(102, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.USER_LOGIN_103:
+        case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE:
           ProtoBuf.ProtoWriter.WriteInt32(103, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.LOGIN_RESULT_CHECK_104:
+        case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME:
           ProtoBuf.ProtoWriter.WriteInt32(104, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.LOBBY_TICK_105:
+        case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN:
           ProtoBuf.ProtoWriter.WriteInt32(105, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.LAND_RESULT_CHECK_106:
+        case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
           ProtoBuf.ProtoWriter.WriteInt32(106, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.GAME_READY_107:
+        case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME:
           ProtoBuf.ProtoWriter.WriteInt32(107, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.RECONNECT_REQ_108:
+        case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD:
           ProtoBuf.ProtoWriter.WriteInt32(108, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.GAME_TICK_109:
+        case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
           ProtoBuf.ProtoWriter.WriteInt32(109, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.GET_AVAILABLE_ITEM_110:
+        case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
           ProtoBuf.ProtoWriter.WriteInt32(110, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DEBUG_MODE_111:
+        case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST:
           ProtoBuf.ProtoWriter.WriteInt32(111, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MAINTENANCE_NOTICE_201:
+        case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_END:
           ProtoBuf.ProtoWriter.WriteInt32(201, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.NOTICE_202:
+        case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN:
           ProtoBuf.ProtoWriter.WriteInt32(202, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.GAMEINFO_PHP_ANN_301:
+        case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(301, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.GAME_POPUP_ANN_302:
+        case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS:
           ProtoBuf.ProtoWriter.WriteInt32(302, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.HALL_BANNER_ANN_303:
+        case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING:
           ProtoBuf.ProtoWriter.WriteInt32(303, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.GET_ACHIEVEMENT_REWARD_1001:
+        case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART:
           ProtoBuf.ProtoWriter.WriteInt32(1001, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_LEVEL_UP_1002:
+        case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH:
           ProtoBuf.ProtoWriter.WriteInt32(1002, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_UPDATE_1003:
+        case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP:
           ProtoBuf.ProtoWriter.WriteInt32(1003, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_LOBBY_NOTIFICATION_1004:
+        case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET:
           ProtoBuf.ProtoWriter.WriteInt32(1004, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_GET_COMPLETE_ACHIEVE_1005:
+        case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD:
           ProtoBuf.ProtoWriter.WriteInt32(1005, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.FRONT_SPAWN_MONSTER_1101:
+        case global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND:
           ProtoBuf.ProtoWriter.WriteInt32(1101, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.FRONT_PLAYER_SHOOT_1102:
+        case global::com.tortemex.game.protocol.game.UGHeader.ITEM_SELL:
           ProtoBuf.ProtoWriter.WriteInt32(1102, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.FRONT_MONSTER_AI_UPDATE_1103:
+        case global::com.tortemex.game.protocol.game.UGHeader.ITEM_USE:
           ProtoBuf.ProtoWriter.WriteInt32(1103, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.FRONT_MONSTER_HIT_BY_USER_1104:
+        case global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
           ProtoBuf.ProtoWriter.WriteInt32(1104, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.GET_BROADCAST_1105:
+        case global::com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(1105, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.CONSUMABLE_ITEM_OPEN_1201:
+        case global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP:
           ProtoBuf.ProtoWriter.WriteInt32(1201, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.CONSUMABLE_ITEM_AUTO_OPEN_1202:
+        case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL:
           ProtoBuf.ProtoWriter.WriteInt32(1202, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.CONS_AUTO_ITEM_OPEN_UPDATE_1203:
+        case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA:
           ProtoBuf.ProtoWriter.WriteInt32(1203, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.CONSUMABLE_WEAPON_COLLECT_1204:
+        case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR:
           ProtoBuf.ProtoWriter.WriteInt32(1204, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.CONSUMABLE_WEAPON_COLLECT_ALL_1206:
+        case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL:
           ProtoBuf.ProtoWriter.WriteInt32(1206, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.SPIN_WHEEL_REWARD_1207:
+        case global::com.tortemex.game.protocol.game.UGHeader.HERO_CREATE:
           ProtoBuf.ProtoWriter.WriteInt32(1207, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.SPIN_WHEEL_UPDATE_1208:
+        case global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE:
           ProtoBuf.ProtoWriter.WriteInt32(1208, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_GIFT_UPDATE_1209:
+        case global::com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE:
           ProtoBuf.ProtoWriter.WriteInt32(1209, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_GIFT_SEND_1210:
+        case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE:
           ProtoBuf.ProtoWriter.WriteInt32(1210, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_GIFT_SEND_ALL_1211:
+        case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT:
           ProtoBuf.ProtoWriter.WriteInt32(1211, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_GIFT_ALL_UPDATE_1212:
+        case global::com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW:
           ProtoBuf.ProtoWriter.WriteInt32(1212, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.ATTENDANCE_666_1301:
+        case global::com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL:
           ProtoBuf.ProtoWriter.WriteInt32(1301, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.ATTENDANCE_UPDATE_1302:
+        case global::com.tortemex.game.protocol.game.UGHeader.SHOP_BUY:
           ProtoBuf.ProtoWriter.WriteInt32(1302, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.ATTENDANCE_TICK_1303:
+        case global::com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH:
           ProtoBuf.ProtoWriter.WriteInt32(1303, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DAILY_DEAL_UPDATE_1401:
+        case global::com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST:
           ProtoBuf.ProtoWriter.WriteInt32(1401, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DAILY_DEAL_BUY_1402:
+        case global::com.tortemex.game.protocol.game.UGHeader.LETT_READ:
           ProtoBuf.ProtoWriter.WriteInt32(1402, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.DAILY_DEAL_CALCULATOR_REFRESH_1403:
+        case global::com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED:
           ProtoBuf.ProtoWriter.WriteInt32(1403, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.WEEKLY_DEAL_UPDATE_1501:
+        case global::com.tortemex.game.protocol.game.UGHeader.JJC_OPEN:
           ProtoBuf.ProtoWriter.WriteInt32(1501, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.WEEKLY_DEAL_BUY_1502:
+        case global::com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH:
           ProtoBuf.ProtoWriter.WriteInt32(1502, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.WEEKLY_DEAL_CALCULATOR_REFRESH_1503:
+        case global::com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE:
           ProtoBuf.ProtoWriter.WriteInt32(1503, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.WEEKLY_DEAL_RESET_TIME_1504:
+        case global::com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT:
           ProtoBuf.ProtoWriter.WriteInt32(1504, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.WEEKLY_DEAL_CHANGE_STATUS_1505:
+        case global::com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD:
           ProtoBuf.ProtoWriter.WriteInt32(1505, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.WEEKLY_DEAL_SYNC_1506:
+        case global::com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND:
           ProtoBuf.ProtoWriter.WriteInt32(1506, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.WEEKLY_DEAL_COUNTDOWN_RESET_1507:
+        case global::com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST:
           ProtoBuf.ProtoWriter.WriteInt32(1507, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.AVABLE_EQUIP_WEAONS_1601:
+        case global::com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT:
           ProtoBuf.ProtoWriter.WriteInt32(1601, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.EQUIP_WEAPON_FILTER_1602:
+        case global::com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP:
           ProtoBuf.ProtoWriter.WriteInt32(1602, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.WDFUSION_WEAPON_LIST_1603:
+        case global::com.tortemex.game.protocol.game.UGHeader.TASK_FINISH:
           ProtoBuf.ProtoWriter.WriteInt32(1603, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.WDFUSION_WEAPON_UPDATE_1604:
+        case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN:
           ProtoBuf.ProtoWriter.WriteInt32(1604, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.WDFUSION_EQUIP_WEAPON_1605:
+        case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD:
           ProtoBuf.ProtoWriter.WriteInt32(1605, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.WDFUSION_TALENT_COST_UPDATE_1606:
+        case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE:
           ProtoBuf.ProtoWriter.WriteInt32(1606, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.WDFUSION_RESTORAGE_1607:
+        case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(1607, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.WDFUSION_RESTORAGE_ALL_1608:
+        case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD:
           ProtoBuf.ProtoWriter.WriteInt32(1608, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.WDFUSION_WEAPON_SIZE_UPDATE_1609:
+        case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK:
           ProtoBuf.ProtoWriter.WriteInt32(1609, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.WDFUSION_OPTION_1610:
+        case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT:
           ProtoBuf.ProtoWriter.WriteInt32(1610, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.WDFUSION_WEAPON_LIST_REQ_1611:
+        case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP:
           ProtoBuf.ProtoWriter.WriteInt32(1611, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.WDFUSION_USER_GETWEAPON_1612:
+        case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH:
           ProtoBuf.ProtoWriter.WriteInt32(1612, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.WDFUSION_USER_MAXPRICE_1613:
+        case global::com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7:
           ProtoBuf.ProtoWriter.WriteInt32(1613, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.WDFUSION_WEAPON_LIST_UPDATE_1614:
+        case global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH:
           ProtoBuf.ProtoWriter.WriteInt32(1614, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.WDMATERIAL_WEAPON_LIST_1701:
+        case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN:
           ProtoBuf.ProtoWriter.WriteInt32(1701, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.WDMATERIAL_WEAPON_UPDATE_1702:
+        case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET:
           ProtoBuf.ProtoWriter.WriteInt32(1702, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.WDMATERIAL_USER_DONATE_1703:
+        case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD:
           ProtoBuf.ProtoWriter.WriteInt32(1703, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.WDMATERIAL_USER_END_1704:
+        case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART:
           ProtoBuf.ProtoWriter.WriteInt32(1704, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.WDMATERIAL_WEAPON_REWARD_1705:
+        case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH:
           ProtoBuf.ProtoWriter.WriteInt32(1705, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.EXCHANGE_WEAPON_1801:
+        case global::com.tortemex.game.protocol.game.UGHeader.DRAW_BASE:
           ProtoBuf.ProtoWriter.WriteInt32(1801, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.EXCHANGE_WEAPON_CHRISTMAS_1802:
+        case global::com.tortemex.game.protocol.game.UGHeader.DRAW_BUY:
           ProtoBuf.ProtoWriter.WriteInt32(1802, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.RANKING_WEEKLY_UPDATE_1901:
+        case global::com.tortemex.game.protocol.game.UGHeader.RES_BUY:
           ProtoBuf.ProtoWriter.WriteInt32(1901, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MISSION_WEEKLY_UPDATE_1951:
+        case global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL:
           ProtoBuf.ProtoWriter.WriteInt32(1951, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MISSION_WEEKLY_REWARD_1952:
+        case global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY:
           ProtoBuf.ProtoWriter.WriteInt32(1952, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MISSION_WEEKLY_SYNC_1953:
+        case global::com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT:
           ProtoBuf.ProtoWriter.WriteInt32(1953, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MISSION_WEEKLY_REWARD_UPDATE_1954:
+        case global::com.tortemex.game.protocol.game.UGHeader.TOP_PVP:
           ProtoBuf.ProtoWriter.WriteInt32(1954, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MISSION_WEEKLY_NEXT_UPDATE_1955:
+        case global::com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(1955, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MISSION_WEEKLY_COUNTDOWN_RESET_1956:
+        case global::com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(1956, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.GEM_SCRATCH_START_2001:
+        case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(2001, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.GEM_SCRATCH_REMINING_TICKET_2002:
+        case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE:
           ProtoBuf.ProtoWriter.WriteInt32(2002, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.GEM_NORMAL_SCRATCH_START_2003:
+        case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD:
           ProtoBuf.ProtoWriter.WriteInt32(2003, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.GEM_NORMAL_SCRATCH_REMINING_TICKET_2004:
+        case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10:
           ProtoBuf.ProtoWriter.WriteInt32(2004, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.GEM_NORMAL_SCRATCH_NUMBER_UPDATE2005:
+        case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE:
           ProtoBuf.ProtoWriter.WriteInt32(2005, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.GEM_SCRATCH_NUMBER_UPDATE_2006:
+        case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND:
           ProtoBuf.ProtoWriter.WriteInt32(2006, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.GEM_SCRATCH_USER_NUMBER_ADD_2007:
+        case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10:
           ProtoBuf.ProtoWriter.WriteInt32(2007, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.GEM_NORMAL_SCRATCH_NUMBER_ADD_USER_2008:
+        case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST:
           ProtoBuf.ProtoWriter.WriteInt32(2008, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.GEM_SCRATCH_UPGRADE_2009:
+        case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE:
           ProtoBuf.ProtoWriter.WriteInt32(2009, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.GEM_SCRATCH_MAX_UPGRADE_2010:
+        case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE:
           ProtoBuf.ProtoWriter.WriteInt32(2010, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.WDSCRATCH_START_2051:
+        case global::com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH:
           ProtoBuf.ProtoWriter.WriteInt32(2051, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.WDSCRATCH_COST_UPDATE_2052:
+        case global::com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH:
           ProtoBuf.ProtoWriter.WriteInt32(2052, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.VIP_DEAL_UPDATE_2061:
+        case global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT:
           ProtoBuf.ProtoWriter.WriteInt32(2061, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.VIP_DEAL_BUY_2062:
+        case global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST:
           ProtoBuf.ProtoWriter.WriteInt32(2062, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.VIP_DEAL_CALCULATOR_REFRESH_2063:
+        case global::com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO:
           ProtoBuf.ProtoWriter.WriteInt32(2063, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.STARTER_PACKAGE_UPDATE_2101:
+        case global::com.tortemex.game.protocol.game.UGHeader.SALARY_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(2101, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.STARTER_PACKAGE_BUY_2102:
+        case global::com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN:
           ProtoBuf.ProtoWriter.WriteInt32(2102, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.CAMPAIGN_UPDATE_2151:
+        case global::com.tortemex.game.protocol.game.UGHeader.POWER_ADD:
           ProtoBuf.ProtoWriter.WriteInt32(2151, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.CAMPAIGN_HEARTBEAT_REQUEST_2152:
+        case global::com.tortemex.game.protocol.game.UGHeader.AC_LEVEL:
           ProtoBuf.ProtoWriter.WriteInt32(2152, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.CAMPAIGN_START_2154:
+        case global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN:
           ProtoBuf.ProtoWriter.WriteInt32(2154, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.CAMPAIGN_END_2155:
+        case global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY:
           ProtoBuf.ProtoWriter.WriteInt32(2155, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.CAMPAIGN_MYSTERY_BOX_2201:
+        case global::com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN:
           ProtoBuf.ProtoWriter.WriteInt32(2201, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.CAMPAIGN_MYSTERY_BOX_BUY_2202:
+        case global::com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE:
           ProtoBuf.ProtoWriter.WriteInt32(2202, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.CAMPAIGN_MONSTER_KILL_COUNT_2203:
+        case global::com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC:
           ProtoBuf.ProtoWriter.WriteInt32(2203, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.CAMPAIGN_MISSION_USER_UPDATE_2204:
+        case global::com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE:
           ProtoBuf.ProtoWriter.WriteInt32(2204, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.CAMPAIGN_MISSION_USER_REWARD_2205:
+        case global::com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(2205, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.CAMPAIGN_MONSTER_KILL_COUNT_UPDATE_2206:
+        case global::com.tortemex.game.protocol.game.UGHeader.CHAT_UNION:
           ProtoBuf.ProtoWriter.WriteInt32(2206, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.TOURNAMENT_USER_UPDATE_2301:
+        case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(2301, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.TOURNAMENT_IN_GAME_UPDATE_2302:
+        case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION:
           ProtoBuf.ProtoWriter.WriteInt32(2302, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.TOURNAMENT_RANKING_UPDATE_2303:
+        case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH:
           ProtoBuf.ProtoWriter.WriteInt32(2303, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.TOURNAMENT_CALL_CHARACTER_NAME_2304:
+        case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND:
           ProtoBuf.ProtoWriter.WriteInt32(2304, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.TOURNAMENT_USER_REWARD_2305:
+        case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND:
           ProtoBuf.ProtoWriter.WriteInt32(2305, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MINING_WEAPON_UPDATE_2306:
+        case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW:
           ProtoBuf.ProtoWriter.WriteInt32(2306, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MINING_WEAPON_SELL_2307:
+        case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(2307, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MINING_RATE_UPDATE_2308:
+        case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE:
           ProtoBuf.ProtoWriter.WriteInt32(2308, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.TOURNAMENT_REWARD_POPUP_UPDATE_2351:
+        case global::com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE:
           ProtoBuf.ProtoWriter.WriteInt32(2351, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.LANDMARK_USER_2401:
+        case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN:
           ProtoBuf.ProtoWriter.WriteInt32(2401, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.LANDMARK_RESET_2402:
+        case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(2402, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.LANDMARK_START_2403:
+        case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE:
           ProtoBuf.ProtoWriter.WriteInt32(2403, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.LANDMARK_SUBMIT_2404:
+        case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH:
           ProtoBuf.ProtoWriter.WriteInt32(2404, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.LANDMARK_REWARD_CLAIM_2405:
+        case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD:
           ProtoBuf.ProtoWriter.WriteInt32(2405, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.LANDMARK_USER_UPDATE_2406:
+        case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD:
           ProtoBuf.ProtoWriter.WriteInt32(2406, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.LANDMARK_USER_RESET_UPDATE_START_END_TIME_2407:
+        case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN:
           ProtoBuf.ProtoWriter.WriteInt32(2407, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.ENHANCEMENT_USER_UPDATE_2501:
+        case global::com.tortemex.game.protocol.game.UGHeader.UNION_CREATE:
           ProtoBuf.ProtoWriter.WriteInt32(2501, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.ENHANCEMENT_CHANGE_WEAPON_2502:
+        case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY:
           ProtoBuf.ProtoWriter.WriteInt32(2502, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.ENHANCEMENT_COMBINE_2503:
+        case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST:
           ProtoBuf.ProtoWriter.WriteInt32(2503, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.ENHANCEMENT_WEAPON_UPDATE_2504:
+        case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE:
           ProtoBuf.ProtoWriter.WriteInt32(2504, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.ENHANCEMENT_WEAPON_INSPECTION_BEFORE_COMBINE_2505:
+        case global::com.tortemex.game.protocol.game.UGHeader.UNION_QUIT:
           ProtoBuf.ProtoWriter.WriteInt32(2505, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.ENHANCEMENT_SUCCESS_2506:
+        case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL:
           ProtoBuf.ProtoWriter.WriteInt32(2506, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.ENHANCEMENT_FAIL_2507:
+        case global::com.tortemex.game.protocol.game.UGHeader.UNION_KICK:
           ProtoBuf.ProtoWriter.WriteInt32(2507, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.ENHANCEMENT_DOWNGRADE_2508:
+        case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT:
           ProtoBuf.ProtoWriter.WriteInt32(2508, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.ENHANCEMENT_EVENT_UTC_BEGIN_2509:
+        case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE:
           ProtoBuf.ProtoWriter.WriteInt32(2509, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.ENHANCEMENT_EVENT_UTC_END_2510:
+        case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY:
           ProtoBuf.ProtoWriter.WriteInt32(2510, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.ENHANCEMENT_GRADE_UPDATE_2511:
+        case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT:
           ProtoBuf.ProtoWriter.WriteInt32(2511, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.ENHANCEMENT_MATERIAL_UPDATE_2512:
+        case global::com.tortemex.game.protocol.game.UGHeader.UNION_DONATE:
           ProtoBuf.ProtoWriter.WriteInt32(2512, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.EVENT_USER_INFO_2513:
+        case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(2513, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.EVENT_REWARD_REQ_2514:
+        case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START:
           ProtoBuf.ProtoWriter.WriteInt32(2514, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.EVENT_REWARD_RSP_2515:
+        case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH:
           ProtoBuf.ProtoWriter.WriteInt32(2515, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.EVENT_USER_UPDATE_2516:
+        case global::com.tortemex.game.protocol.game.UGHeader.UNION_LIST:
           ProtoBuf.ProtoWriter.WriteInt32(2516, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.PREMIUM_CARD_INFO_REQ_2517:
+        case global::com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH:
           ProtoBuf.ProtoWriter.WriteInt32(2517, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.PREMIUM_CARD_INFO_RSP_2518:
+        case global::com.tortemex.game.protocol.game.UGHeader.UNION_LOG:
           ProtoBuf.ProtoWriter.WriteInt32(2518, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.PREMIUM_CARD_UPDATE_2519:
+        case global::com.tortemex.game.protocol.game.UGHeader.UNION_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(2519, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.PREMIUM_CARD_INFO_2520:
+        case global::com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST:
           ProtoBuf.ProtoWriter.WriteInt32(2520, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.PREMIUM_RESET_TIME_REQ_2521:
+        case global::com.tortemex.game.protocol.game.UGHeader.UNION_RESET:
           ProtoBuf.ProtoWriter.WriteInt32(2521, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.PREMIUM_CARD_ITEM_CAN_BUY_REQ_2522:
+        case global::com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP:
           ProtoBuf.ProtoWriter.WriteInt32(2522, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.PREMIUM_CARD_ITEM_CAN_BUY_RSP_2523:
+        case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK:
           ProtoBuf.ProtoWriter.WriteInt32(2523, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.PREMIUM_CARD_ITEM_BUY_REQ_2524:
+        case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(2524, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.PREMIUM_CARD_ITEM_BUY_RSP_2525:
+        case global::com.tortemex.game.protocol.game.UGHeader.UNION_DRAW:
           ProtoBuf.ProtoWriter.WriteInt32(2525, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.PREMIUM_ITEM_SELECT_REQ_2526:
+        case global::com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE:
           ProtoBuf.ProtoWriter.WriteInt32(2526, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.PREMIUM_ITEM_SELECT_RSP_2527:
+        case global::com.tortemex.game.protocol.game.UGHeader.UNION_READY:
           ProtoBuf.ProtoWriter.WriteInt32(2527, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.PREMIUM_ITEM_REWARD_2528:
+        case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(2528, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.LATTE_RECOMMEND_ITEM_REQ_2701:
+        case global::com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER:
           ProtoBuf.ProtoWriter.WriteInt32(2701, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.LATTE_RECOMMEND_ITEM_RSP_2702:
+        case global::com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE:
           ProtoBuf.ProtoWriter.WriteInt32(2702, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.LATTE_RECOMMEND_ITEM_BOUGHT_REQ_2703:
+        case global::com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL:
           ProtoBuf.ProtoWriter.WriteInt32(2703, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.LATTECHARM_USER_INFO_REQ_2751:
+        case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE:
           ProtoBuf.ProtoWriter.WriteInt32(2751, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.LATTECHARM_USER_INFO_RSP_2752:
+        case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE:
           ProtoBuf.ProtoWriter.WriteInt32(2752, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.LATTECHARM_EXCHANGE_LIST_REQ_2753:
+        case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR:
           ProtoBuf.ProtoWriter.WriteInt32(2753, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.LATTECHARM_EXCHANGE_LIST_RSP_2754:
+        case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE:
           ProtoBuf.ProtoWriter.WriteInt32(2754, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.LATTECHARM_EXCHANGE_REQ_2755:
+        case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL:
           ProtoBuf.ProtoWriter.WriteInt32(2755, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.LATTECERTITUDE_USER_INFO_REQ_2801:
+        case global::com.tortemex.game.protocol.game.UGHeader.PVP_MATCH:
           ProtoBuf.ProtoWriter.WriteInt32(2801, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.LATTECERTITUDE_USER_INFO_RSP_2802:
+        case global::com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO:
           ProtoBuf.ProtoWriter.WriteInt32(2802, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.LATTECERTITUDE_SET_EXP_REQ_2803:
+        case global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM:
           ProtoBuf.ProtoWriter.WriteInt32(2803, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.LATTECERTITUDE_SET_EXP_RSP_2804:
+        case global::com.tortemex.game.protocol.game.UGHeader.PVP_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(2804, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.LATTECERTITUDE_DAILY_USER_INFO_REQ_2805:
+        case global::com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL:
           ProtoBuf.ProtoWriter.WriteInt32(2805, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.LATTECERTITUDE_MISSION_LIST_REQ_2806:
+        case global::com.tortemex.game.protocol.game.UGHeader.PVP_QUIT:
           ProtoBuf.ProtoWriter.WriteInt32(2806, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.LATTECERTITUDE_MISSION_REWARD_REQ_2807:
+        case global::com.tortemex.game.protocol.game.UGHeader.PVP_REWARD:
           ProtoBuf.ProtoWriter.WriteInt32(2807, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.LATTECERTITUDE_MISSION_REWARD_UPDATE_2808:
+        case global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON:
           ProtoBuf.ProtoWriter.WriteInt32(2808, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.LATTECERTITUDE_MISSION_RESETTIMER_2809:
+        case global::com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST:
           ProtoBuf.ProtoWriter.WriteInt32(2809, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.LATTEBP_USER_INFO_REQ_2851:
+        case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL:
           ProtoBuf.ProtoWriter.WriteInt32(2851, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.LATTEBP_USER_INFO_RSP_2852:
+        case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH:
           ProtoBuf.ProtoWriter.WriteInt32(2852, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.LATTEBP_EXCHANGE_REQ_2853:
+        case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT:
           ProtoBuf.ProtoWriter.WriteInt32(2853, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.LATTEBP_CHARGE_REQ_2854:
+        case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST:
           ProtoBuf.ProtoWriter.WriteInt32(2854, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.LATTEBP_INIT_REQ_2855:
+        case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL:
           ProtoBuf.ProtoWriter.WriteInt32(2855, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.CEILINGSELECT_UPDATE_2951:
+        case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET:
           ProtoBuf.ProtoWriter.WriteInt32(2951, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.CEILINGSELECT_INCREASE_2952:
+        case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(2952, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.CEILINGSELECT_ITEM_SELECT_2953:
+        case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME:
           ProtoBuf.ProtoWriter.WriteInt32(2953, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.LOLTO_SALE_UPDATE_3001:
+        case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP:
           ProtoBuf.ProtoWriter.WriteInt32(3001, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.LOLTO_SALE_CONFIRM_3002:
+        case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME:
           ProtoBuf.ProtoWriter.WriteInt32(3002, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.LOLTO_SALE_PURCHASE_3003:
+        case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP:
           ProtoBuf.ProtoWriter.WriteInt32(3003, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.LOLTO_SALE_OPENED_3004:
+        case global::com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE:
           ProtoBuf.ProtoWriter.WriteInt32(3004, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.LOLTO_SALE_CALL_CHARACTER_3005:
+        case global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK:
           ProtoBuf.ProtoWriter.WriteInt32(3005, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.LOLTO_SALE_WINNER_INFO_3006:
+        case global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD:
           ProtoBuf.ProtoWriter.WriteInt32(3006, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.LOLTO_SALE_SHIPPING_CMD_3007:
+        case global::com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN:
           ProtoBuf.ProtoWriter.WriteInt32(3007, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.WIN_ESCAPE_USER_UPDATE_3301:
+        case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START:
           ProtoBuf.ProtoWriter.WriteInt32(3301, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.WIN_ESCAPE_USE_ITEM_3302:
+        case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH:
           ProtoBuf.ProtoWriter.WriteInt32(3302, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.WIN_ESCAPE_RESET_3303:
+        case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(3303, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.WIN_ESCAPE_RESET_USER_3304:
+        case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START:
           ProtoBuf.ProtoWriter.WriteInt32(3304, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.WIN_ESCAPE_EXTEND_TIME_START_3305:
+        case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH:
           ProtoBuf.ProtoWriter.WriteInt32(3305, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.TRADE_FILTER_ITEM_LIST_3351:
+        case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(3351, writer);
           break;
         // These members have no number in their names, but they still map to consecutive wire
         // numbers, 3352 through 3357, in the order listed.
-        case global::com.tortemex.game.protocol.game.UGHeader.TRADE:
+        case global::com.tortemex.game.protocol.game.UGHeader.MINE_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(3352, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.TRADE_REWARD_CLAIM:
+        case global::com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(3353, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.TRADE_WDBOX_USER_INFO:
+        case global::com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE:
           ProtoBuf.ProtoWriter.WriteInt32(3354, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.TRADE_WDBOX:
+        case global::com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND:
           ProtoBuf.ProtoWriter.WriteInt32(3355, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.TRADE_WDBOX_REWARD_CLAIM:
+        case global::com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP:
           ProtoBuf.ProtoWriter.WriteInt32(3356, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MARBLE_BAG_PURCHASE_COUNT:
+        case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG:
           ProtoBuf.ProtoWriter.WriteInt32(3357, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.GET_SAMPLE_5001:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN:
           ProtoBuf.ProtoWriter.WriteInt32(5001, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.GET_MARBLE_AD_COUNT_5002:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE:
           ProtoBuf.ProtoWriter.WriteInt32(5002, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.CHECK_MARBLE_AD_COUNT_5003:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY:
           ProtoBuf.ProtoWriter.WriteInt32(5003, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MARBLE_STATUS_UPDATE_5004:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET:
           ProtoBuf.ProtoWriter.WriteInt32(5004, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MARBLE_MOVE_5005:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM:
           ProtoBuf.ProtoWriter.WriteInt32(5005, writer);
           break;
         // From here on, several members again lack a numeric suffix. Their wire numbers come only
         // from this switch: MARBLE_SCRATCH_COUNT writes 5006, for example.
-        case global::com.tortemex.game.protocol.game.UGHeader.MARBLE_SCRATCH_COUNT:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS:
           ProtoBuf.ProtoWriter.WriteInt32(5006, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MARBLE_USER_TIER_UPDATE:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO:
           ProtoBuf.ProtoWriter.WriteInt32(5007, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MARBLE_MOVE_SYNC:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON:
           ProtoBuf.ProtoWriter.WriteInt32(5008, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MARBLE_USER_SKIN_UPDATE:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN:
           ProtoBuf.ProtoWriter.WriteInt32(5009, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MARBLE_TIER_SKIN_RECEIVE:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST:
           ProtoBuf.ProtoWriter.WriteInt32(5010, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MARBLE_USER_BAG_UPDATE:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT:
           ProtoBuf.ProtoWriter.WriteInt32(5011, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MARBLE_USER_OPEN_BAG:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH:
           ProtoBuf.ProtoWriter.WriteInt32(5012, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MARBLE_USER_INVENTORY_LIST_UPDATE:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC:
           ProtoBuf.ProtoWriter.WriteInt32(5013, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MARBLE_COLLECT_KEY:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET:
           ProtoBuf.ProtoWriter.WriteInt32(5014, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MARBLE_BROADCAST:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET:
           ProtoBuf.ProtoWriter.WriteInt32(5015, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MARBLE_SPECIAL_SAMPLE:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP:
           ProtoBuf.ProtoWriter.WriteInt32(5016, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MARBLE_GAME_LOG:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION:
           ProtoBuf.ProtoWriter.WriteInt32(5017, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MARBLE_TILE_LIST:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT:
           ProtoBuf.ProtoWriter.WriteInt32(5018, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MARBLE_RESPIN:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND:
           ProtoBuf.ProtoWriter.WriteInt32(5019, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MARBLE_RESPIN_COUNT_UPDATE:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH:
           ProtoBuf.ProtoWriter.WriteInt32(5020, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MARBLE_RESPIN_STATUS_UPDATE:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG:
           ProtoBuf.ProtoWriter.WriteInt32(5021, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MARBLE_EXPONENT_UPDATE:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING:
           ProtoBuf.ProtoWriter.WriteInt32(5022, writer);
           break;
         // There is no case that writes 5023, so MARBLE_EXPONENT_UPDATE (5022) is followed directly
         // by MARBLE_AVAILABLE_LIST (5024).
-        case global::com.tortemex.game.protocol.game.UGHeader.MARBLE_AVAILABLE_LIST:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST:
           ProtoBuf.ProtoWriter.WriteInt32(5024, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MARBLE_USER_INIT:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO:
           ProtoBuf.ProtoWriter.WriteInt32(5025, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MARBLE_USER_RESTART:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO:
           ProtoBuf.ProtoWriter.WriteInt32(5026, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MARBLE_HISTORY_UPDATE:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC:
           ProtoBuf.ProtoWriter.WriteInt32(5027, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MARBLE_AVAILABLE_LIST_MONSTER:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY:
           ProtoBuf.ProtoWriter.WriteInt32(5028, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MARBLE_MONSTER_CATEGORY:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT:
           ProtoBuf.ProtoWriter.WriteInt32(5029, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MARBLE_MONSTER_DROP:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE:
           ProtoBuf.ProtoWriter.WriteInt32(5030, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MARBLE_TICKET_MONTHLY_UPDATE:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET:
           ProtoBuf.ProtoWriter.WriteInt32(5031, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MARBLE_TIER_REWARD_UPDATE:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP:
           ProtoBuf.ProtoWriter.WriteInt32(5032, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MARBLE_SKIN_WEAPON_UPDATE:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
           ProtoBuf.ProtoWriter.WriteInt32(5033, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MARBLE_SKIN_WEAPON_CHANGE:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE:
           ProtoBuf.ProtoWriter.WriteInt32(5034, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MARBLE_BOUNTYBOARD_USER_INIT:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
           ProtoBuf.ProtoWriter.WriteInt32(5035, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MARBLE_BOUNTYBOARD_USER_LEVEL_INIT:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
           ProtoBuf.ProtoWriter.WriteInt32(5036, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MARBLE_BOUNTYBOARD_USER_LEVEL_REWARD_INIT:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
           ProtoBuf.ProtoWriter.WriteInt32(5037, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MARBLE_BOUNTYBOARD_USER_LEVEL_UP:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD:
           ProtoBuf.ProtoWriter.WriteInt32(5038, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MARBLE_BOUNTYBOARD_USER_MISSION_INIT:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED:
           ProtoBuf.ProtoWriter.WriteInt32(5039, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MARBLE_BOUNTYBOARD_USER_MISSION_CHANGE:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION:
           ProtoBuf.ProtoWriter.WriteInt32(5040, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MARBLE_BOUNTYBOARD_USER_MISSION_COMPLETE:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON:
           ProtoBuf.ProtoWriter.WriteInt32(5041, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MARBLE_BOUNTYBOARD_USER_MISSION_RESET:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO:
           ProtoBuf.ProtoWriter.WriteInt32(5042, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MARBLE_BOUNTYBOARD_USER_MISSION_CHECK_RESET:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO:
           ProtoBuf.ProtoWriter.WriteInt32(5043, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MARBLE_BOUNTYBOARD_USER_MISSION_LOAD:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH:
           ProtoBuf.ProtoWriter.WriteInt32(5044, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MARBLE_BOUNTYBOARD_USER_LEVEL_REWARD_COMPLETE:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST:
           ProtoBuf.ProtoWriter.WriteInt32(5045, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MARBLE_BOUNTYBOARD_USER_MISSION_IN_PROGRESS_BROADCAST:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY:
           ProtoBuf.ProtoWriter.WriteInt32(5046, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MARBLE_BOUNTYBOARD_USER_MISSION_COMPLETE_BROADCAST:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG:
           ProtoBuf.ProtoWriter.WriteInt32(5047, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MARBLE_BOUNTYBOARD_USER_MISSION_FULL_LIST_BROADCAST:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH:
           ProtoBuf.ProtoWriter.WriteInt32(5048, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MARBLE_BOUNTYBOARD_USER_MISSION_COMPLETE_REVEAL:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE:
           ProtoBuf.ProtoWriter.WriteInt32(5049, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MARBLE_LOTTO_USER_INIT:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM:
           ProtoBuf.ProtoWriter.WriteInt32(5050, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MARBLE_LOTTO_USER_TOTAL_HIT_UPDATE:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START:
           ProtoBuf.ProtoWriter.WriteInt32(5051, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MARBLE_LOTTO_USER_CURRENT_HIT_UPDATE:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER:
           ProtoBuf.ProtoWriter.WriteInt32(5052, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MARBLE_LOTTO_USER_RANK_UPDATE:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT:
           ProtoBuf.ProtoWriter.WriteInt32(5053, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MARBLE_LOTTO_CYCLE_UPDATE:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR:
           ProtoBuf.ProtoWriter.WriteInt32(5054, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MARBLE_LOTTO_SKILL_UPDATE:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
           ProtoBuf.ProtoWriter.WriteInt32(5055, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MARBLE_SPECIAL_GEM_RESPIN_COUNT:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(5056, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MARBLE_SPECIAL_GEM_CHANGE_COUNT:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION:
           ProtoBuf.ProtoWriter.WriteInt32(5057, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MARBLE_USER_GET_REMAINING_TIME:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7:
           ProtoBuf.ProtoWriter.WriteInt32(5058, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MARBLE_USER_REMAINING_TIME_UPDATE:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS:
           ProtoBuf.ProtoWriter.WriteInt32(5059, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.MARBLE_USER_EVENT_INIT:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE:
           ProtoBuf.ProtoWriter.WriteInt32(5060, writer);
           break;
         // The FUSION_SCRATCHER group begins at 5100 and runs to 5109.
-        case global::com.tortemex.game.protocol.game.UGHeader.FUSION_SCRATCHER_INIT:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION:
           ProtoBuf.ProtoWriter.WriteInt32(5100, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.FUSION_SCRATCHER_PURCHASE:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START:
           ProtoBuf.ProtoWriter.WriteInt32(5101, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.FUSION_SCRATCHER_PLAY:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END:
           ProtoBuf.ProtoWriter.WriteInt32(5102, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.FUSION_SCRATCHER_PLAY_ALL:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT:
           ProtoBuf.ProtoWriter.WriteInt32(5103, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.FUSION_SCRATCHER_USER_HISTORY:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST:
           ProtoBuf.ProtoWriter.WriteInt32(5104, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.FUSION_SCRATCHER_BROADCAST_HISTORY:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST:
           ProtoBuf.ProtoWriter.WriteInt32(5105, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.FUSION_SCRATCHER_RESET:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO:
           ProtoBuf.ProtoWriter.WriteInt32(5106, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.FUSION_SCRATCHER_INFINITY_MODE:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
           ProtoBuf.ProtoWriter.WriteInt32(5107, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.FUSION_SCRATCHER_CALCULATE_TOTAL_COST:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
           ProtoBuf.ProtoWriter.WriteInt32(5108, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.FUSIOIN_SCRATCHER_CALCULATE_TOTAL_COST_LIMIT:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO:
           ProtoBuf.ProtoWriter.WriteInt32(5109, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.EQUIP_DECKTILE_REQUEST_7001:
+        case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT:
           ProtoBuf.ProtoWriter.WriteInt32(7001, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.EQUIP_DECKTILE_RESPONSE_7002:
+        case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH:
           ProtoBuf.ProtoWriter.WriteInt32(7002, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.EQUIP_DECKTILE_UPDATE_7003:
+        case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
           ProtoBuf.ProtoWriter.WriteInt32(7003, writer);
           break;
-        case global::com.tortemex.game.protocol.game.UGHeader.PRESTIGE_REQ_9001:
+        case global::com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP:
           ProtoBuf.ProtoWriter.WriteInt32(9001, writer);
           break;
         default:

@@ -20,7 +20,7 @@ private static global::com.tortemex.game.protocol.game.ActiveRewardResponse Read
                     instance = new global::com.tortemex.game.protocol.game.ActiveRewardResponse();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                source.Hint(global::ProtoBuf.WireType.Varint);
+                source.Hint(global::ProtoBuf.WireType.SignedVariant);
                 instance.count = source.ReadInt32();
                 break;
             case 2:
@@ -28,7 +28,7 @@ private static global::com.tortemex.game.protocol.game.ActiveRewardResponse Read
                     instance = new global::com.tortemex.game.protocol.game.ActiveRewardResponse();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                source.Hint(global::ProtoBuf.WireType.Varint);
+                source.Hint(global::ProtoBuf.WireType.SignedVariant);
                 instance.last_sign = source.ReadInt64();
                 break;
             case 3:
@@ -36,7 +36,7 @@ private static global::com.tortemex.game.protocol.game.ActiveRewardResponse Read
                     instance = new global::com.tortemex.game.protocol.game.ActiveRewardResponse();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                source.Hint(global::ProtoBuf.WireType.Varint);
+                source.Hint(global::ProtoBuf.WireType.SignedVariant);
                 instance.flag = source.ReadInt32();
                 break;
             case 4:

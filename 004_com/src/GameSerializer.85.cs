@@ -1,6 +1,5 @@
 using ProtoBuf.Meta;
 using ProtoBuf;
-using ProtoBuf.Serializers;
 using com.tortemex.game.protocol.game;
 
 public sealed partial class GameSerializer : TypeModel

@@ -56,802 +56,802 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel {
                             switch (headerValue)
                             {
                                 case 101:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.LoginReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN;
                                     break;
                                 case 102:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.CheckNewServerReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT;
                                     break;
                                 case 103:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.GmLoginReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE;
                                     break;
                                 case 104:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.GmRoleInfoReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME;
                                     break;
                                 case 105:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.ChooseLastServerReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN;
                                     break;
                                 case 106:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.BroadcastTips;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
                                     break;
                                 case 107:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.BroadcastUpdateServerReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME;
                                     break;
                                 case 108:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.BroadcastCountdownStop;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD;
                                     break;
                                 case 109:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.BroadcastNoticeReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
                                     break;
                                 case 110:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.BroadcastNoticeUpdate;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
                                     break;
                                 case 111:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.BroadcastNoticeDelete;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST;
                                     break;
                                 case 201:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.QueryProfileReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_END;
                                     break;
                                 case 202:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.SubmitProfileReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN;
                                     break;
                                 case 301:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.InventoryItemReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO;
                                     break;
                                 case 302:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.SellItemReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS;
                                     break;
                                 case 303:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.ConActiveRewardReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING;
                                     break;
                                 case 1001:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.TaskListReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART;
                                     break;
                                 case 1002:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.TaskRewardReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH;
                                     break;
                                 case 1003:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.TaskActiveRewardReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP;
                                     break;
                                 case 1004:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.TaskDailyRewardReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET;
                                     break;
                                 case 1005:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.TaskMergeRewardReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD;
                                     break;
                                 case 1101:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.GuideListReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND;
                                     break;
                                 case 1102:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.GuideRewardReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.ITEM_SELL;
                                     break;
                                 case 1103:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.GuideStepReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.ITEM_USE;
                                     break;
                                 case 1104:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.GuideFinishedReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
                                     break;
                                 case 1105:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.GuideSkipReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO;
                                     break;
                                 case 1201:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HeroListReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP;
                                     break;
                                 case 1202:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HeroActiveReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL;
                                     break;
                                 case 1203:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HeroQualityUpReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA;
                                     break;
                                 case 1204:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HeroLevelUpReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR;
                                     break;
                                 case 1206:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HeroWearEquipReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL;
                                     break;
                                 case 1207:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HeroWearStarPieceReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.HERO_CREATE;
                                     break;
                                 case 1208:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HeroStarUpReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE;
                                     break;
                                 case 1209:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HeroOnekeyWearEquipReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE;
                                     break;
                                 case 1210:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HeroOnekeyEquipExtReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE;
                                     break;
                                 case 1211:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HeroOnekeyStarUpReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT;
                                     break;
                                 case 1212:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HeroFineStartUpReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW;
                                     break;
                                 case 1301:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.BagGainReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL;
                                     break;
                                 case 1302:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.BagClearReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.SHOP_BUY;
                                     break;
                                 case 1303:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.BagFullReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH;
                                     break;
                                 case 1401:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.ConShopQuery;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST;
                                     break;
                                 case 1402:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.ConShopReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.LETT_READ;
                                     break;
                                 case 1403:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.ConRechargeDailyReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED;
                                     break;
                                 case 1501:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.TeamListReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.JJC_OPEN;
                                     break;
                                 case 1502:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.TeamBuyReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH;
                                     break;
                                 case 1503:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.TeamStarRewardReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE;
                                     break;
                                 case 1504:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.TeamUpgradeReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT;
                                     break;
                                 case 1505:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.TeamPromoteReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD;
                                     break;
                                 case 1506:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.TeamStarUpReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND;
                                     break;
                                 case 1507:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.ExchangeHeroFragmentReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST;
                                     break;
                                 case 1601:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.SellEquipReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT;
                                     break;
                                 case 1602:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.QuickComposeReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP;
                                     break;
                                 case 1603:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.ComposeReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.TASK_FINISH;
                                     break;
                                 case 1604:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.OnekeyComposeReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN;
                                     break;
                                 case 1605:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.QuickStarPieceUpReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD;
                                     break;
                                 case 1606:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.AdvancedQuickComposeReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE;
                                     break;
                                 case 1607:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.SupportComposeReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO;
                                     break;
                                 case 1608:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.ComposeGemReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD;
                                     break;
                                 case 1609:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.ConvertGemReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK;
                                     break;
                                 case 1610:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.OnekeyConvertGemReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT;
                                     break;
                                 case 1611:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.OnekeyCompoChipeReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP;
                                     break;
                                 case 1612:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.BuyFashionReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH;
                                     break;
                                 case 1613:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.WearFashionReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7;
                                     break;
                                 case 1614:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.QuickAddFashionReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH;
                                     break;
                                 case 1701:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.UnlockGemStoneReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN;
                                     break;
                                 case 1702:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.ItemConvertGemStone;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET;
                                     break;
                                 case 1703:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.OnekeyItemConvertGem;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD;
                                     break;
                                 case 1704:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.ItemGemOutputStone;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART;
                                     break;
                                 case 1705:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.ExchangeGemStoneReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH;
                                     break;
                                 case 1801:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.SkillStrReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.DRAW_BASE;
                                     break;
                                 case 1802:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HeroSkillListReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.DRAW_BUY;
                                     break;
                                 case 1901:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.GemStoneRankingReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.RES_BUY;
                                     break;
                                 case 1951:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.LadderFightReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL;
                                     break;
                                 case 1952:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.LadderChallengeReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY;
                                     break;
                                 case 1953:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.GetChallengesReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT;
                                     break;
                                 case 1954:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.LadderInfoReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.TOP_PVP;
                                     break;
                                 case 1955:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.LadderFightLogReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO;
                                     break;
                                 case 1956:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.LadderOneKeyFightReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO;
                                     break;
                                 case 2001:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.FriendListReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO;
                                     break;
                                 case 2002:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.FriendSearchReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE;
                                     break;
                                 case 2003:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.FriendApplyListReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD;
                                     break;
                                 case 2004:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.FriendApplyReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10;
                                     break;
                                 case 2005:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.FriendApplyDecideReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE;
                                     break;
                                 case 2006:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.FriendRemoveReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND;
                                     break;
                                 case 2007:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.FriendPowerReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10;
                                     break;
                                 case 2008:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.FriendPowerRewardReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST;
                                     break;
                                 case 2009:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.FriendShopQueryReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE;
                                     break;
                                 case 2010:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.FriendShopBuyReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE;
                                     break;
                                 case 2051:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.QueryMailReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH;
                                     break;
                                 case 2052:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.MailReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH;
                                     break;
                                 case 2061:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.WishListReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT;
                                     break;
                                 case 2062:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.WishlistItemReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST;
                                     break;
                                 case 2063:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.SaveVipExpReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO;
                                     break;
                                 case 2101:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.ArenaInfoReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.SALARY_INFO;
                                     break;
                                 case 2102:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.ArenaFightReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN;
                                     break;
                                 case 2151:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.BattleReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.POWER_ADD;
                                     break;
                                 case 2152:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.SweepReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.AC_LEVEL;
                                     break;
                                 case 2154:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.EquipRestrainReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN;
                                     break;
                                 case 2155:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.EquipEffectReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY;
                                     break;
                                 case 2201:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.CavePasserbyReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN;
                                     break;
                                 case 2202:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.ActionBeginReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE;
                                     break;
                                 case 2203:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.IntoCaveReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC;
                                     break;
                                 case 2204:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.EndEnergyReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE;
                                     break;
                                 case 2205:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.CaveBuyReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO;
                                     break;
                                 case 2206:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.EnergyAddlineReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.CHAT_UNION;
                                     break;
                                 case 2301:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.QueryMatesReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO;
                                     break;
                                 case 2302:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.GeneListReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION;
                                     break;
                                 case 2303:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.DecomposeGene;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH;
                                     break;
                                 case 2304:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.DivideReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND;
                                     break;
                                 case 2305:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.UpdateDivideReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND;
                                     break;
                                 case 2306:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.InitiateDivideReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW;
                                     break;
                                 case 2307:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.ComPoundGeneReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO;
                                     break;
                                 case 2308:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.WishMateReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE;
                                     break;
                                 case 2351:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.ActivationActivationReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE;
                                     break;
                                 case 2401:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.ReCurreyList;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN;
                                     break;
                                 case 2402:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.ReCurreyExchange;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO;
                                     break;
                                 case 2403:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.ReCurreyResetNumclose;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE;
                                     break;
                                 case 2404:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.ReCurreyShopBuyComplete;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH;
                                     break;
                                 case 2405:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.ReCurreyShopBuy;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD;
                                     break;
                                 case 2406:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.ReCurreyShopComplete;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD;
                                     break;
                                 case 2407:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.ReCurreyExcComplete;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN;
                                     break;
                                 case 2501:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.MainInterfaceReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.UNION_CREATE;
                                     break;
                                 case 2502:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.BuildingTransferReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY;
                                     break;
                                 case 2503:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.FluctuateStores;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST;
                                     break;
                                 case 2504:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.PromoteStores;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE;
                                     break;
                                 case 2505:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.UpgradeStores;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.UNION_QUIT;
                                     break;
                                 case 2506:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.DistrictDecorationSave;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL;
                                     break;
                                 case 2507:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.DistrictDremorationReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.UNION_KICK;
                                     break;
                                 case 2508:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.DistrictComplete;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT;
                                     break;
                                 case 2509:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.FacilitiesRemodelingReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE;
                                     break;
                                 case 2510:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.FacilitiesExtendReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY;
                                     break;
                                 case 2511:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.FacilitiesInitiateReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT;
                                     break;
                                 case 2512:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.FacilitiesInitiateComplete;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DONATE;
                                     break;
                                 case 2513:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.FacilitiesPraiseReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO;
                                     break;
                                 case 2514:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.DistrictInfoAll;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START;
                                     break;
                                 case 2515:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.BuildingClickReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH;
                                     break;
                                 case 2516:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HeroListBuildReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.UNION_LIST;
                                     break;
                                 case 2517:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HeroDetailsBuildInfo;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH;
                                     break;
                                 case 2518:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HeroEditSignBuildInfo;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.UNION_LOG;
                                     break;
                                 case 2519:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.BuildingClickSee;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.UNION_INFO;
                                     break;
                                 case 2520:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.InitClick;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST;
                                     break;
                                 case 2521:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.UpDateState;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.UNION_RESET;
                                     break;
                                 case 2522:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HeroPhotoReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP;
                                     break;
                                 case 2523:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HeroInfoReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK;
                                     break;
                                 case 2524:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.TownStateChangeReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO;
                                     break;
                                 case 2525:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.TownStateReset;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DRAW;
                                     break;
                                 case 2526:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.TownInfoQueryReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE;
                                     break;
                                 case 2527:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.TownBuildingListReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.UNION_READY;
                                     break;
                                 case 2528:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.TownBuildingStateChange;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO;
                                     break;
                                 case 2701:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.BazaarListReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER;
                                     break;
                                 case 2702:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.BazaarAddReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE;
                                     break;
                                 case 2703:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.BazaarTradeReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL;
                                     break;
                                 case 2751:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.WeaponSearchReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE;
                                     break;
                                 case 2752:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.WeaponRefreshReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE;
                                     break;
                                 case 2753:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.WeaponFastReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR;
                                     break;
                                 case 2754:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.WeaponBestReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE;
                                     break;
                                 case 2755:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.WeaponUpGradeReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL;
                                     break;
                                 case 2801:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.LuckyListReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.PVP_MATCH;
                                     break;
                                 case 2802:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.LuckyAcquireReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO;
                                     break;
                                 case 2803:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.LuckyRotatoryReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM;
                                     break;
                                 case 2804:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.LuckyRestReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.PVP_INFO;
                                     break;
                                 case 2805:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.LuckyResetNumber;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL;
                                     break;
                                 case 2806:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.DialComplete;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.PVP_QUIT;
                                     break;
                                 case 2807:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.RechargeTastList;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.PVP_REWARD;
                                     break;
                                 case 2808:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.LuckyDesignation;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON;
                                     break;
                                 case 2809:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.LuckyExchange;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST;
                                     break;
                                 case 2851:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.YearAnimalInfoReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL;
                                     break;
                                 case 2852:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.YearAnimalOpenReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH;
                                     break;
                                 case 2853:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.YearAnimalSendGiftReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT;
                                     break;
                                 case 2854:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.YearAnimalSendRingReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST;
                                     break;
                                 case 2855:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.YearAnimalSkipReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL;
                                     break;
                                 case 2951:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.NobilityAllInfo;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET;
                                     break;
                                 case 2952:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.NobilityGainTask;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO;
                                     break;
                                 case 2953:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.NobilityReceive;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME;
                                     break;
                                 case 3001:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.QuestionInfo;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP;
                                     break;
                                 case 3002:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.QuestionAnswer;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME;
                                     break;
                                 case 3003:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.QuestionExpend;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP;
                                     break;
                                 case 3004:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.QuestionReset;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE;
                                     break;
                                 case 3005:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.QuestionSubmit;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK;
                                     break;
                                 case 3006:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.QuestionSimple;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD;
                                     break;
                                 case 3007:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.QuestionHardmode;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN;
                                     break;
                                 case 3301:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.TournamentInfoReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START;
                                     break;
                                 case 3302:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.TournamentQuitReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH;
                                     break;
                                 case 3303:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.TournamentFightReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO;
                                     break;
                                 case 3304:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.TournamentTopListReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START;
                                     break;
                                 case 3305:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.TournamentRankListReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH;
                                     break;
                                 case 3351:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.SignInfoReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO;
                                     break;
                                 case 3352:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.SignInfoReceive;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.MINE_INFO;
                                     break;
                                 case 3353:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.ReSignReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO;
                                     break;
                                 case 3354:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.SignCalendarReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE;
                                     break;
                                 case 3355:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.ReSignInfoReceive;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND;
                                     break;
                                 case 3356:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.ReSignCalendarReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP;
                                     break;
                                 case 3357:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.ReSignCalendar;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG;
                                     break;
                                 case 5001:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.RankDataReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN;
                                     break;
                                 case 5002:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.BuildRankDataReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE;
                                     break;
                                 case 5003:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.RolePageInfoReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY;
                                     break;
                                 case 5004:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.LookOtherHeroReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET;
                                     break;
                                 case 5005:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HideSwitchReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM;
                                     break;
                                 case 5006:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.BindPhoneMsgReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS;
                                     break;
                                 case 5007:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.BindPhoneReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO;
                                     break;
                                 case 5008:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.UnbindPhoneMsgReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON;
                                     break;
                                 case 5009:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.UnbindPhoneReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN;
                                     break;
                                 case 5010:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.ResetPasswordMsgReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST;
                                     break;
                                 case 5011:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.ResetPasswordReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT;
                                     break;
                                 case 5012:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.UpdateNickNameReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH;
                                     break;
                                 case 5013:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.UpdatePayLogReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC;
                                     break;
                                 case 5014:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.LingShiTaskInfoReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET;
                                     break;
                                 case 5015:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.LingShiRewardRech;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET;
                                     break;
                                 case 5016:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.LingShiRewardReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP;
                                     break;
                                 case 5017:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.WorldChatReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION;
                                     break;
                                 case 5018:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.WorldChatBroadcast;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT;
                                     break;
                                 case 5019:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.GuildChatInfoReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND;
                                     break;
                                 case 5020:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.GuildChatReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH;
                                     break;
                                 case 5021:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.GuildChatBroadcast;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG;
                                     break;
                                 case 5022:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.QueryTitleInfo;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING;
                                     break;
                                 case 5024:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.FetterActivateReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST;
                                     break;
                                 case 5025:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.FetterActivateBroadcast;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO;
                                     break;
                                 case 5026:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.ItemCanGet;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO;
                                     break;
                                 case 5027:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.ItemCanGetBroadcast;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC;
                                     break;
                                 case 5028:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.ItemCanGetUpgradeBroadcast;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY;
                                     break;
                                 case 5029:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.BuildingRemodelingInfoReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT;
                                     break;
                                 case 5030:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.BuildingRemodelingFinish;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE;
                                     break;
                                 case 5031:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.BuildingRemodelingInstant;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET;
                                     break;
                                 case 5032:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.EquipExchangeReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP;
                                     break;
                                 case 5033:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.WedInfoAllReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
                                     break;
                                 case 5034:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.WedDivorceReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE;
                                     break;
                                 case 5035:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.WedOfferReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
                                     break;
                                 case 5036:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.WedAcceptOrDenyReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
                                     break;
                                 case 5037:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.WedRecordAwardReceiveReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
                                     break;
                                 case 5038:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.WedContractReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD;
                                     break;
                                 case 5039:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.WedPhotoReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED;
                                     break;
                                 case 5040:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.WedMallBuyReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION;
                                     break;
                                 case 5041:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.WedMallInfoReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON;
                                     break;
                                 case 5042:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.WedMallMomentReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO;
                                     break;
                                 case 5043:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.WedAccessReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO;
                                     break;
                                 case 5044:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.WedGodInfoReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH;
                                     break;
                                 case 5045:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.WedWishReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST;
                                     break;
                                 case 5046:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.WedSweetnessAwardReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY;
                                     break;
                                 case 5047:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.WedLoveChatReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG;
                                     break;
                                 case 5048:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.WedCancelContractReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH;
                                     break;
                                 case 5049:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.WedHomeInfoReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE;
                                     break;
                                 case 5050:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.WedGodUpgradeReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM;
                                     break;
                                 case 5051:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.WedPhotoWallReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START;
                                     break;
                                 case 5052:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.WedIntervalReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER;
                                     break;
                                 case 5053:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.WedNumberReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT;
                                     break;
                                 case 5054:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.WedNumUpgradeReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR;
                                     break;
                                 case 5055:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.WedThumbsReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
                                     break;
                                 case 5056:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.CitySelectAreaReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO;
                                     break;
                                 case 5057:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.EquipStoneOneKeyReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION;
                                     break;
                                 case 5058:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.EquipStoneYieldReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7;
                                     break;
                                 case 5059:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.AutoFoisonReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS;
                                     break;
                                 case 5060:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.ManualFoisonReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE;
                                     break;
                                 case 5100:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.NobleBossList;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION;
                                     break;
                                 case 5101:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.NobleBossSucc;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START;
                                     break;
                                 case 5102:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.NobleBossKill;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END;
                                     break;
                                 case 5103:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.NobleBossAttack;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT;
                                     break;
                                 case 5104:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.NobleBossAttackComplete;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST;
                                     break;
                                 case 5105:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.NobleFumigate;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST;
                                     break;
                                 case 5106:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.NobleDefendReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO;
                                     break;
                                 case 5107:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.NobleFightReq;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
                                     break;
                                 case 5108:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.NobleFightComplete;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
                                     break;
                                 case 5109:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.NobleReceive;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO;
                                     break;
                                 case 7001:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HonourList;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT;
                                     break;
                                 case 7002:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HonourComplete;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH;
                                     break;
                                 case 7003:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HonourStar;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
                                     break;
                                 case 9001:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.UnionHandle;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP;
                                     break;
                                 default:
                                     // Any code not listed above ends up here, including the gaps

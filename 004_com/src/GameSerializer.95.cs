@@ -17,7 +17,7 @@ public sealed partial class GameSerializer : TypeModel
 		// Code_109 is treated as the default and left out entirely; a reader that gets no field 1
 		// must fall back to the same value, so changing this default changes the meaning of old
 		// messages.
-		if (header != com.tortemex.game.protocol.game.UGHeader.Code_109)
+		if (header != com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD)
 		{
 			// The field header is written before the value is checked, so an unlisted code throws
 			// with field 1's header already in the output; the stream is not left clean after that

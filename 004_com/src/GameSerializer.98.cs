@@ -5,7 +5,7 @@ using global::com.tortemex.game.protocol.game;
 /// A protobuf-net TypeModel with hand-written per-type readers. This one reads only field 1 (day)
 /// and field 2 (header) and treats every other field number as extension data.
 /// </summary>
-public sealed class GameSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
 {
   /// <summary>
   /// Deserializes one TestLoginRewardInfoRequest from the reader and merges it into the instance
@@ -54,802 +54,802 @@ public sealed class GameSerializer : ProtoBuf.Meta.TypeModel
           switch (headerValue)
           {
             case 101:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.loginReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN;
               break;
             case 102:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.locale4Req;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT;
               break;
             case 103:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.registAccountReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE;
               break;
             case 104:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.reconnectReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME;
               break;
             case 105:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.heartbeatReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN;
               break;
             case 106:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.checkNoticeReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
               break;
             case 107:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.accountTestReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME;
               break;
             case 108:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.guildRankReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD;
               break;
             case 109:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.guildRankSwitchReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
               break;
             case 110:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.loginPlarformReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
               break;
             case 111:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.imServerInfoReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST;
               break;
             case 201:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.userInfoReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_END;
               break;
             case 202:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.refreshVipInfoReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN;
               break;
             case 301:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.spawnReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO;
               break;
             case 302:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.skinUseReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS;
               break;
             case 303:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.inputLineReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING;
               break;
             case 1001:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.bagCapacityEnterReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART;
               break;
             case 1002:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.bagCapacityUpgradeReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH;
               break;
             case 1003:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.bagItemDestroyReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP;
               break;
             case 1004:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.bagItemSellReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET;
               break;
             case 1005:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.bagItemListReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD;
               break;
             case 1101:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.itemUse;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND;
               break;
             case 1102:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.itemTransferReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.ITEM_SELL;
               break;
             case 1103:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.itemCraftReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.ITEM_USE;
               break;
             case 1104:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.itemMixReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
               break;
             case 1105:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.itemExchangeReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO;
               break;
             case 1201:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.campEnterReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP;
               break;
             case 1202:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.campFlagStateReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL;
               break;
             case 1203:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.campContributionExchangeReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA;
               break;
             case 1204:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.buildContributionPackReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR;
               break;
             case 1206:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.buildBoxUpReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL;
               break;
             case 1207:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.buildBoxRequestReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.HERO_CREATE;
               break;
             case 1208:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.kingTowerSkillReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE;
               break;
             case 1209:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.sourceHarvestReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE;
               break;
             case 1210:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.sourceHarvestRewardReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE;
               break;
             case 1211:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.sourceHarvestInfoReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT;
               break;
             case 1212:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.autoHarvestRewardReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW;
               break;
             case 1301:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.petListReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL;
               break;
             case 1302:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.petUseReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.SHOP_BUY;
               break;
             case 1303:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.petSuccessRateConvertReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH;
               break;
             case 1401:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.mailBoxReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST;
               break;
             case 1402:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.mailReadReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.LETT_READ;
               break;
             case 1403:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.mailReceiveReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED;
               break;
             case 1501:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.shopListReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.JJC_OPEN;
               break;
             case 1502:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.shopBuyReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH;
               break;
             case 1503:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.diamondShopInfoReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE;
               break;
             case 1504:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.dailyGiftReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT;
               break;
             case 1505:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.dailyGiftReceiveReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD;
               break;
             case 1506:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.starterGiftReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND;
               break;
             case 1507:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.starterGiftReceiveReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST;
               break;
             case 1601:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.craftListReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT;
               break;
             case 1602:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.guildSkillGetReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP;
               break;
             case 1603:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.shopBkBuyReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.TASK_FINISH;
               break;
             case 1604:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.attractionMissionGetReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN;
               break;
             case 1605:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.attractionMissionClearReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD;
               break;
             case 1606:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.extraInventoryReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE;
               break;
             case 1607:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.actionScheduleReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO;
               break;
             case 1608:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.artifactInfoReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD;
               break;
             case 1609:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.artifactLevelupReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK;
               break;
             case 1610:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.artifactSummonReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT;
               break;
             case 1611:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.artifactTakeoffReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP;
               break;
             case 1612:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.artifactDecompositionReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH;
               break;
             case 1613:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.artifactReconstructionReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7;
               break;
             case 1614:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.artifactRestoreReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH;
               break;
             case 1701:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.pveStageGetReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN;
               break;
             case 1702:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.monsterStorageReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET;
               break;
             case 1703:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.npcStorageReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD;
               break;
             case 1704:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.rewardStorageReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART;
               break;
             case 1705:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.playerStorageReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH;
               break;
             case 1801:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.npcProductionReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.DRAW_BASE;
               break;
             case 1802:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.npcProductionRewardReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.DRAW_BUY;
               break;
             case 1901:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.monsterCatchReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.RES_BUY;
               break;
             case 1951:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.skillUp;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL;
               break;
             case 1952:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.specialSkillUp;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY;
               break;
             case 1953:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.specialSkillBranchReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT;
               break;
             case 1954:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.skillResetReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.TOP_PVP;
               break;
             case 1955:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.skillRangeUpgradeReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO;
               break;
             case 1956:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.skillRangeReset;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO;
               break;
             case 2001:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.nestInfoReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO;
               break;
             case 2002:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.nestUpgradeReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE;
               break;
             case 2003:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.abilityUpgradeReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD;
               break;
             case 2004:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.craftUnlockMissionReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10;
               break;
             case 2005:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.craftUnlockMissionClearReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE;
               break;
             case 2006:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.facilityInfoReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND;
               break;
             case 2007:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.facilityFixReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10;
               break;
             case 2008:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.netVupMissionGetReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST;
               break;
             case 2009:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.netVupMissionClearReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE;
               break;
             case 2010:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.openShopReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE;
               break;
             case 2051:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.dailyInstanceReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH;
               break;
             case 2052:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.dailyInstanceEnterReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH;
               break;
             case 2061:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.raidInfoReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT;
               break;
             case 2062:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.raidEnterReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST;
               break;
             case 2063:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.raidRewardReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO;
               break;
             case 2101:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.storageListReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.SALARY_INFO;
               break;
             case 2102:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.storageNpcListReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN;
               break;
             case 2151:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.stainPheInfoReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.POWER_ADD;
               break;
             case 2152:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.stainPheReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.AC_LEVEL;
               break;
             case 2154:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.stainPheConvertInfoReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN;
               break;
             case 2155:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.stainPheConvertReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY;
               break;
             case 2201:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.missionBoardInfoReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN;
               break;
             case 2202:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.missionListReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE;
               break;
             case 2203:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.missionStartReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC;
               break;
             case 2204:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.missionClearReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE;
               break;
             case 2205:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.missionRewardReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO;
               break;
             case 2206:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.missionFailReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.CHAT_UNION;
               break;
             case 2301:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.bankInfoReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO;
               break;
             case 2302:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.bankDepositGoldReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION;
               break;
             case 2303:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.bankWithdrawalGoldReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH;
               break;
             case 2304:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.bankDepositItemReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND;
               break;
             case 2305:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.bankWithdrawalItemReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND;
               break;
             case 2306:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.npcRepairDurabilityReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW;
               break;
             case 2307:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.npcRepairRemainReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO;
               break;
             case 2308:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.npcCallReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE;
               break;
             case 2351:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.infoBoardReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE;
               break;
             case 2401:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.loggingContentsListReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN;
               break;
             case 2402:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.tombStoneInfoReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO;
               break;
             case 2403:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.statueInfoReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE;
               break;
             case 2404:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.makingItemCreateReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH;
               break;
             case 2405:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.makingItemResearchReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD;
               break;
             case 2406:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.makingItemFreeResearchReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD;
               break;
             case 2407:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.makingItemReceiveReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN;
               break;
             case 2501:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.guildCreateReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.UNION_CREATE;
               break;
             case 2502:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.guildInfoReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY;
               break;
             case 2503:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.guildListReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST;
               break;
             case 2504:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.guildJoinReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE;
               break;
             case 2505:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.guildJoinListReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.UNION_QUIT;
               break;
             case 2506:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.guildJoinAnswerReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL;
               break;
             case 2507:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.guildEditIntroReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.UNION_KICK;
               break;
             case 2508:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.guildEditImageReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT;
               break;
             case 2509:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.guildEditJoinOptionReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE;
               break;
             case 2510:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.guildDetailMemberListReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY;
               break;
             case 2511:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.guildAppointmentReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT;
               break;
             case 2512:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.guildDismissalReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.UNION_DONATE;
               break;
             case 2513:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.guildWithdrawalReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO;
               break;
             case 2514:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.guildBanReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START;
               break;
             case 2515:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.guildRuleSetReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH;
               break;
             case 2516:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.guildMatrixSetReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.UNION_LIST;
               break;
             case 2517:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.guildPItemStorageListReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH;
               break;
             case 2518:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.guildPItemStoragePutOutReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.UNION_LOG;
               break;
             case 2519:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.guildPItemStorageGetReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.UNION_INFO;
               break;
             case 2520:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.guildPItemStorageAutoGetReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST;
               break;
             case 2521:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.guildPShopInfoReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.UNION_RESET;
               break;
             case 2522:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.guildPShopBuyReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP;
               break;
             case 2523:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.guildPShopSpot1PointReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK;
               break;
             case 2524:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.guildWithdrawalCancelReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO;
               break;
             case 2525:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.guildConnectionRankingReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.UNION_DRAW;
               break;
             case 2526:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.guildDomainMoveReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE;
               break;
             case 2527:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.guildDomainUpgradeReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.UNION_READY;
               break;
             case 2528:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.guildGuildHallPosition;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO;
               break;
             case 2701:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.houseInitProcessEventReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER;
               break;
             case 2702:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.houseLandSelectReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE;
               break;
             case 2703:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.houseInfoReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL;
               break;
             case 2751:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.housingItemBuyReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE;
               break;
             case 2752:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.housingItemSellReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE;
               break;
             case 2753:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.housingItemListReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR;
               break;
             case 2754:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.housingFurnitureBuyReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE;
               break;
             case 2755:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.housingFurnitureSellReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL;
               break;
             case 2801:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.housingMatrixInstallReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.PVP_MATCH;
               break;
             case 2802:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.housingMatrixUninstallReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO;
               break;
             case 2803:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.housingMatrixUpgradeReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM;
               break;
             case 2804:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.housingMatrixInfoReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.PVP_INFO;
               break;
             case 2805:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.housingFormExpandReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL;
               break;
             case 2806:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.housingFurnitureInstallReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.PVP_QUIT;
               break;
             case 2807:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.housingFurnitureUninstallReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.PVP_REWARD;
               break;
             case 2808:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.housingFormChangeReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON;
               break;
             case 2809:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.housingFormToWarehouseReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST;
               break;
             case 2851:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.housingShopOpenReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL;
               break;
             case 2852:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.housingFurnitureBuyFromShopReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH;
               break;
             case 2853:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.housingShopInfoReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT;
               break;
             case 2854:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.housingShopNextArtifactReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST;
               break;
             case 2855:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.housingShopReward;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL;
               break;
             case 2951:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.registerAllEquip;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET;
               break;
             case 2952:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.registerPetPotential;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO;
               break;
             case 2953:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.registerCostume;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME;
               break;
             case 3001:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.tutorialProgressReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP;
               break;
             case 3002:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.tutorialClearReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME;
               break;
             case 3003:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.pupilBeginnerStampRewardReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP;
               break;
             case 3004:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.pupilGiveExpReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE;
               break;
             case 3005:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.pupilProfileReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK;
               break;
             case 3006:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.pupilInfoReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD;
               break;
             case 3007:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.pupilMasterRelease;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN;
               break;
             case 3301:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.dailyQuestReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START;
               break;
             case 3302:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.dailyQuestEntrustReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH;
               break;
             case 3303:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.dailyQuestClearReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO;
               break;
             case 3304:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.dailyQuestRewardReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START;
               break;
             case 3305:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.dailyQuestGoalRewardReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH;
               break;
             case 3351:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.dailyQuestBoardStoryReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO;
               break;
             case 3352:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.dailyQuestBoardActReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.MINE_INFO;
               break;
             case 3353:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.dailyQuestBoardPveReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO;
               break;
             case 3354:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.dailyQuestBoardPcbangReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE;
               break;
             case 3355:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.dailyQuestBoardNestReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND;
               break;
             case 3356:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.dailyQuestBoardGuildReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP;
               break;
             case 3357:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.dailyQuestBoardShopReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG;
               break;
             case 5001:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.currencyExchangeReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN;
               break;
             case 5002:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.pcBangInfoReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE;
               break;
             case 5003:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.cashShopInfoReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY;
               break;
             case 5004:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.cashShopListviewReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET;
               break;
             case 5005:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.cashShopBuyReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM;
               break;
             case 5006:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.subMoneyInfoReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS;
               break;
             case 5007:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.applyGiftCodeAccountReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO;
               break;
             case 5008:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.applyGiftCodeCharReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON;
               break;
             case 5009:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.applyGiftCodeSNSReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN;
               break;
             case 5010:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.botBehaviorCheckReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST;
               break;
             case 5011:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.storyPackageReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT;
               break;
             case 5012:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.storyPackageRewardReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH;
               break;
             case 5013:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.subscriptionInfoReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC;
               break;
             case 5014:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.subscriptionRewardReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET;
               break;
             case 5015:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.lockboxInfoReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET;
               break;
             case 5016:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.lockboxRewardReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP;
               break;
             case 5017:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.lockboxUnlockReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION;
               break;
             case 5018:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.rankingInfoReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT;
               break;
             case 5019:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.rankingStartReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND;
               break;
             case 5020:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.rankingEndReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH;
               break;
             case 5021:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.rankingClearReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG;
               break;
             case 5022:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.rankingMonsterReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING;
               break;
             case 5024:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.limitShopReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST;
               break;
             case 5025:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.limitShopBuyReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO;
               break;
             case 5026:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.buffListReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO;
               break;
             case 5027:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.buffAcquireReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC;
               break;
             case 5028:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.confirmTranscendenceSetReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY;
               break;
             case 5029:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.recoverExperienceReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT;
               break;
             case 5030:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.decomposeSpaceBoxReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE;
               break;
             case 5031:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.userItemProductReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET;
               break;
             case 5032:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.userItemProductCompleteReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP;
               break;
             case 5033:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.userItemProductSkipReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
               break;
             case 5034:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.userItemProductCancelReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE;
               break;
             case 5035:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.soulStoneInfoReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
               break;
             case 5036:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.soulStoneEnchantReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
               break;
             case 5037:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.eventInfoReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
               break;
             case 5038:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.accountEventRewardReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD;
               break;
             case 5039:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.eventMissionReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED;
               break;
             case 5040:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.eventMissionClearReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION;
               break;
             case 5041:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.chatReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON;
               break;
             case 5042:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.imChatReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO;
               break;
             case 5043:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.honorPointRankingReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO;
               break;
             case 5044:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.searchNicknameReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH;
               break;
             case 5045:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.guildGiftItemListReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST;
               break;
             case 5046:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.guildGiftItemPutClearReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY;
               break;
             case 5047:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.openExtendedStatReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG;
               break;
             case 5048:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.statusEditReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH;
               break;
             case 5049:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.statusEditCancelReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE;
               break;
             case 5050:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.fairyFlightMileageGived;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM;
               break;
             case 5051:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.fairyCardListReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START;
               break;
             case 5052:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.requestFairySexuality;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER;
               break;
             case 5053:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.requestAllFairyFilghtMileage;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT;
               break;
             case 5054:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.requestFairyLiteBox;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR;
               break;
             case 5055:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.requestFairyLiteBoxPickup;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
               break;
             case 5056:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.statueSummonReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO;
               break;
             case 5057:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.getRouletteChance;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION;
               break;
             case 5058:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.useRoulette;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7;
               break;
             case 5059:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.confirmRoulette;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS;
               break;
             case 5060:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.startRoulette;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE;
               break;
             case 5100:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.openDeathPenaltyBoxReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION;
               break;
             case 5101:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.openDeathPenaltyBoxResultReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START;
               break;
             case 5102:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.equipContractsListReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END;
               break;
             case 5103:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.equipContractsRegisterReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT;
               break;
             case 5104:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.equipContractsResurrectionReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST;
               break;
             case 5105:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.resurrectionConsumptionGacha;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST;
               break;
             case 5106:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.resurrectionDonationGacha;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO;
               break;
             case 5107:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.resetAbilityUpReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
               break;
             case 5108:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.openWingBoxReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
               break;
             case 5109:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.InhibitReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO;
               break;
             case 7001:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.xgShopOpenReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT;
               break;
             case 7002:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.xgShopPurchaseReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH;
               break;
             case 7003:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.stealthRouletteReq;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
               break;
             case 9001:
-              _ug = global::com.tortemex.game.protocol.game.UGHeader.mid9001Req;
+              _ug = global::com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP;
               break;
             default:
               // ThrowEnumException throws, so reading stops with an exception. Anything already

@@ -51,802 +51,802 @@ public sealed partial class GameSerializer : TypeModel
           switch (value)
           {
             case 101:
-              ughHeader = UGHeader.CHANGE_LOBBY_REQUEST;
+              ughHeader = UGHeader.LOGINOUT_LOGIN;
               break;
             case 102:
-              ughHeader = UGHeader.CHANGE_LOBBY_RESPONSE;
+              ughHeader = UGHeader.LOGINOUT_LOGOUT;
               break;
             case 103:
-              ughHeader = UGHeader.LOGIN_REQUEST;
+              ughHeader = UGHeader.LOGINOUT_CREATE_ROLE;
               break;
             case 104:
-              ughHeader = UGHeader.LOGIN_RESPONSE;
+              ughHeader = UGHeader.LOGINOUT_ENTER_GAME;
               break;
             case 105:
-              ughHeader = UGHeader.LOGOUT_REQUEST;
+              ughHeader = UGHeader.LOGINOUT_ACTIVE_SIGN;
               break;
             case 106:
-              ughHeader = UGHeader.LOGOUT_RESPONSE;
+              ughHeader = UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
               break;
             case 107:
-              ughHeader = UGHeader.CAPTCHA_REQUEST;
+              ughHeader = UGHeader.LOGINOUT_GET_SERVERTIME;
               break;
             case 108:
-              ughHeader = UGHeader.CAPTCHA_RESPONSE;
+              ughHeader = UGHeader.LOGINOUT_LOGIN_REWARD;
               break;
             case 109:
-              ughHeader = UGHeader.GET_MONEY_REQUEST;
+              ughHeader = UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
               break;
             case 110:
-              ughHeader = UGHeader.GET_MONEY_RESPONSE;
+              ughHeader = UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
               break;
             case 111:
-              ughHeader = UGHeader.BROADCAST_NOTIFY;
+              ughHeader = UGHeader.LOGINOUT_LOGIN_INFO_TEST;
               break;
             case 201:
-              ughHeader = UGHeader.GET_REQUEST;
+              ughHeader = UGHeader.BATTLE_END;
               break;
             case 202:
-              ughHeader = UGHeader.GET_DICTIONARY_RESPONSE;
+              ughHeader = UGHeader.BATTLE_BEGIN;
               break;
             case 301:
-              ughHeader = UGHeader.CREATE_REQUEST;
+              ughHeader = UGHeader.CLIENT_ERROR_INFO;
               break;
             case 302:
-              ughHeader = UGHeader.CREATE_RESPONSE;
+              ughHeader = UGHeader.CLIENT_FPS;
               break;
             case 303:
-              ughHeader = UGHeader.CACHE_UPDATE_NOTIFY;
+              ughHeader = UGHeader.CLIENT_LOADING;
               break;
             case 1001:
-              ughHeader = UGHeader.ENTER_ROOM_REQUEST;
+              ughHeader = UGHeader.DUNGEON_BATTLESTART;
               break;
             case 1002:
-              ughHeader = UGHeader.ENTER_ROOM_RESPONSE;
+              ughHeader = UGHeader.DUNGEON_BATTLEFINISH;
               break;
             case 1003:
-              ughHeader = UGHeader.ENTER_ROOM_NOTIFY;
+              ughHeader = UGHeader.DUNGEON_MOBUP;
               break;
             case 1004:
-              ughHeader = UGHeader.ENTER_DICTIONARY_REQUEST;
+              ughHeader = UGHeader.DUNGEON_RESET;
               break;
             case 1005:
-              ughHeader = UGHeader.ENTER_DICTIONARY_RESPONSE;
+              ughHeader = UGHeader.DUNGEON_REWARD;
               break;
             case 1101:
-              ughHeader = UGHeader.EXIT_ROOM_REQUEST;
+              ughHeader = UGHeader.ITEM_COMPOUND;
               break;
             case 1102:
-              ughHeader = UGHeader.EXIT_ROOM_RESPONSE;
+              ughHeader = UGHeader.ITEM_SELL;
               break;
             case 1103:
-              ughHeader = UGHeader.EXIT_ROOM_NOTIFY;
+              ughHeader = UGHeader.ITEM_USE;
               break;
             case 1104:
-              ughHeader = UGHeader.ROOM_NOTIFY;
+              ughHeader = UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
               break;
             case 1105:
-              ughHeader = UGHeader.AUTO_EXIT_ROOM_NOTIFY;
+              ughHeader = UGHeader.ITEM_EXCHANGE_INFO;
               break;
             case 1201:
-              ughHeader = UGHeader.CREATE_ROOM_REQUEST;
+              ughHeader = UGHeader.HERO_SET_EQUIP;
               break;
             case 1202:
-              ughHeader = UGHeader.CREATE_ROOM_RESPONSE;
+              ughHeader = UGHeader.HERO_UPGRADE_SKILL;
               break;
             case 1203:
-              ughHeader = UGHeader.CREATE_ROOM_NOTICE;
+              ughHeader = UGHeader.HERO_UPGRADE_QUA;
               break;
             case 1204:
-              ughHeader = UGHeader.AUTO_CREATE_ROOM_NOTICE;
+              ughHeader = UGHeader.HERO_UPGRADE_STAR;
               break;
             case 1206:
-              ughHeader = UGHeader.UPDATE_ROOM_CONFIG_REQUEST;
+              ughHeader = UGHeader.HERO_UPGRADE_LEVEL;
               break;
             case 1207:
-              ughHeader = UGHeader.UPDATE_ROOM_CONFIG_RESPONSE;
+              ughHeader = UGHeader.HERO_CREATE;
               break;
             case 1208:
-              ughHeader = UGHeader.UPDATE_ROOM_CONFIG_NOTIFY;
+              ughHeader = UGHeader.HERO_SET_RUNE;
               break;
             case 1209:
-              ughHeader = UGHeader.CHANGE_PW_REQUEST;
+              ughHeader = UGHeader.HERO_OFF_RUNE;
               break;
             case 1210:
-              ughHeader = UGHeader.CHANGE_PW_RESPONSE;
+              ughHeader = UGHeader.HERO_UPGRADE_RUNE;
               break;
             case 1211:
-              ughHeader = UGHeader.CHANGE_PW_NOTIFY;
+              ughHeader = UGHeader.HERO_UPGRADE_TALENT;
               break;
             case 1212:
-              ughHeader = UGHeader.ENFORCE_DEL_ROOM_NOTIFY;
+              ughHeader = UGHeader.HERO_CHANGE_SHOW;
               break;
             case 1301:
-              ughHeader = UGHeader.ENTER_ARENA_REQUEST;
+              ughHeader = UGHeader.SHOP_DETAIL;
               break;
             case 1302:
-              ughHeader = UGHeader.ENTER_ARENA_RESPONSE;
+              ughHeader = UGHeader.SHOP_BUY;
               break;
             case 1303:
-              ughHeader = UGHeader.EXIT_ARENA_NOTIFY;
+              ughHeader = UGHeader.SHOP_REFRESH;
               break;
             case 1401:
-              ughHeader = UGHeader.CHANGE_BARBETTE_REQUEST;
+              ughHeader = UGHeader.LETT_QUERY_LIST;
               break;
             case 1402:
-              ughHeader = UGHeader.CHANGE_BARBETTE_RESPONSE;
+              ughHeader = UGHeader.LETT_READ;
               break;
             case 1403:
-              ughHeader = UGHeader.CHANGE_BARBETTE_NOTIFY;
+              ughHeader = UGHeader.LETT_ATTACHED;
               break;
             case 1501:
-              ughHeader = UGHeader.READY_GAME_REQUEST;
+              ughHeader = UGHeader.JJC_OPEN;
               break;
             case 1502:
-              ughHeader = UGHeader.READY_GAME_RESPONSE;
+              ughHeader = UGHeader.JJC_REFRESH;
               break;
             case 1503:
-              ughHeader = UGHeader.READY_GAME_NOTIFY;
+              ughHeader = UGHeader.JJC_BATTLE;
               break;
             case 1504:
-              ughHeader = UGHeader.DEAL_NOTIFY;
+              ughHeader = UGHeader.JJC_BUY_COUNT;
               break;
             case 1505:
-              ughHeader = UGHeader.ROLL_DICE_REQUEST;
+              ughHeader = UGHeader.JJC_CLEAR_CD;
               break;
             case 1506:
-              ughHeader = UGHeader.ROLL_DICE_RESPONSE;
+              ughHeader = UGHeader.JJC_SET_DEFEND;
               break;
             case 1507:
-              ughHeader = UGHeader.ROLL_DICE_NOTIFY;
+              ughHeader = UGHeader.JJC_LOG_LIST;
               break;
             case 1601:
-              ughHeader = UGHeader.BET_REQUEST;
+              ughHeader = UGHeader.TASK_ACCEPT;
               break;
             case 1602:
-              ughHeader = UGHeader.BET_RESPONSE;
+              ughHeader = UGHeader.TASK_GIVE_UP;
               break;
             case 1603:
-              ughHeader = UGHeader.BET_NOTIFY;
+              ughHeader = UGHeader.TASK_FINISH;
               break;
             case 1604:
-              ughHeader = UGHeader.CANCEL_BET_REQUEST;
+              ughHeader = UGHeader.TASK_DAILY_OPEN;
               break;
             case 1605:
-              ughHeader = UGHeader.CANCEL_BET_RESPONSE;
+              ughHeader = UGHeader.TASK_DAILY_REWARD;
               break;
             case 1606:
-              ughHeader = UGHeader.CANCEL_BET_NOTIFY;
+              ughHeader = UGHeader.TASK_DAILY_SCORE;
               break;
             case 1607:
-              ughHeader = UGHeader.PUT_MORE_BET_REQUEST;
+              ughHeader = UGHeader.TASK_LIMIT_INFO;
               break;
             case 1608:
-              ughHeader = UGHeader.PUT_MORE_BET_RESPONSE;
+              ughHeader = UGHeader.TASK_LIMIT_REWARD;
               break;
             case 1609:
-              ughHeader = UGHeader.PUT_MORE_BET_NOTIFY;
+              ughHeader = UGHeader.TASK_LIMIT_CHECK;
               break;
             case 1610:
-              ughHeader = UGHeader.SHOW_CARD_REQUEST;
+              ughHeader = UGHeader.TASK_HERO_ACCEPT;
               break;
             case 1611:
-              ughHeader = UGHeader.SHOW_CARD_RESPONSE;
+              ughHeader = UGHeader.TASK_HERO_GIVE_UP;
               break;
             case 1612:
-              ughHeader = UGHeader.SHOW_CARD_NOTIFY;
+              ughHeader = UGHeader.TASK_HERO_FINISH;
               break;
             case 1613:
-              ughHeader = UGHeader.SKIP_CARD_NOTIFY;
+              ughHeader = UGHeader.TASK_DRAW_DAY7;
               break;
             case 1614:
-              ughHeader = UGHeader.AUTO_SHOW_CARD_NOTIFY;
+              ughHeader = UGHeader.ACHIEVE_FINISH;
               break;
             case 1701:
-              ughHeader = UGHeader.INSURE_REQUEST;
+              ughHeader = UGHeader.YUANZHENG_OPEN;
               break;
             case 1702:
-              ughHeader = UGHeader.INSURE_RESPONSE;
+              ughHeader = UGHeader.YUANZHENG_RESET;
               break;
             case 1703:
-              ughHeader = UGHeader.INSURE_NOTIFY;
+              ughHeader = UGHeader.YUANZHENG_REWARD;
               break;
             case 1704:
-              ughHeader = UGHeader.RESULT_CARD_REQUEST;
+              ughHeader = UGHeader.YUANZHENG_BATTLESTART;
               break;
             case 1705:
-              ughHeader = UGHeader.RESULT_CARD_NOTIFY;
+              ughHeader = UGHeader.YUANZHENG_BATTLEFINISH;
               break;
             case 1801:
-              ughHeader = UGHeader.GAMEROUND_START_NOTIFY;
+              ughHeader = UGHeader.DRAW_BASE;
               break;
             case 1802:
-              ughHeader = UGHeader.BUY_SURVIVE_GAME_NOTIFY;
+              ughHeader = UGHeader.DRAW_BUY;
               break;
             case 1901:
-              ughHeader = UGHeader.ROOM_CHAT_REQUEST;
+              ughHeader = UGHeader.RES_BUY;
               break;
             case 1951:
-              ughHeader = UGHeader.DICT_LOTTERY_REQUEST;
+              ughHeader = UGHeader.TOP_JJC_REAL;
               break;
             case 1952:
-              ughHeader = UGHeader.DICT_LOTTERY_RESPONSE;
+              ughHeader = UGHeader.TOP_JJC_DELAY;
               break;
             case 1953:
-              ughHeader = UGHeader.DIALOG_LOTTERY_REQUEST;
+              ughHeader = UGHeader.TOP_COMBAT;
               break;
             case 1954:
-              ughHeader = UGHeader.DIALOG_LOTTERY_RESPONSE;
+              ughHeader = UGHeader.TOP_PVP;
               break;
             case 1955:
-              ughHeader = UGHeader.ALL_LOTTERY_HISTORY_REQUEST;
+              ughHeader = UGHeader.TOP_UP_RANK_INFO;
               break;
             case 1956:
-              ughHeader = UGHeader.ALL_LOTTERY_HISTORY_RESPONSE;
+              ughHeader = UGHeader.UNION_COMBAT_RANK_INFO;
               break;
             case 2001:
-              ughHeader = UGHeader.SEARCH_ROOM_REQUEST;
+              ughHeader = UGHeader.LOTTERY_INFO;
               break;
             case 2002:
-              ughHeader = UGHeader.SEARCH_ROOM_RESPONSE;
+              ughHeader = UGHeader.LOTTERY_GOLD_FREE;
               break;
             case 2003:
-              ughHeader = UGHeader.REJOIN_ROOM_REQUEST;
+              ughHeader = UGHeader.LOTTERY_GOLD;
               break;
             case 2004:
-              ughHeader = UGHeader.REJOIN_ROOM_RESPONSE;
+              ughHeader = UGHeader.LOTTERY_GOLD10;
               break;
             case 2005:
-              ughHeader = UGHeader.DIFF_INFO_REQUEST;
+              ughHeader = UGHeader.LOTTERY_DIAMOND_FREE;
               break;
             case 2006:
-              ughHeader = UGHeader.DIFF_INFO_RESPONSE;
+              ughHeader = UGHeader.LOTTERY_DIAMOND;
               break;
             case 2007:
-              ughHeader = UGHeader.KICKOUT_REQUEST;
+              ughHeader = UGHeader.LOTTERY_DIAMOND10;
               break;
             case 2008:
-              ughHeader = UGHeader.KICKOUT_RESPONSE;
+              ughHeader = UGHeader.LOTTERY_TREASURE_CHEST;
               break;
             case 2009:
-              ughHeader = UGHeader.KICKOUT_NOTIFY;
+              ughHeader = UGHeader.LOTTERY_TREASURE_RUNE;
               break;
             case 2010:
-              ughHeader = UGHeader.VOICE_NOTIFY;
+              ughHeader = UGHeader.LOTTERY_SUM_TREASURE;
               break;
             case 2051:
-              ughHeader = UGHeader.QUOTA_CHALLENGE_REQUEST;
+              ughHeader = UGHeader.GUIDE_FINISH;
               break;
             case 2052:
-              ughHeader = UGHeader.QUOTA_CHALLENGE_RESPONSE;
+              ughHeader = UGHeader.SCENARIO_FINISH;
               break;
             case 2061:
-              ughHeader = UGHeader.DRAGON_VS_TIGERCARD_REQUEST;
+              ughHeader = UGHeader.VIP_GET_GIFT;
               break;
             case 2062:
-              ughHeader = UGHeader.DRAGON_VS_TIGERCARD_RESPONSE;
+              ughHeader = UGHeader.VIP_GET_FIRST;
               break;
             case 2063:
-              ughHeader = UGHeader.DRAGON_VS_TIGERCARD_NOTIFY;
+              ughHeader = UGHeader.GET_IMPREST_NO;
               break;
             case 2101:
-              ughHeader = UGHeader.GET_SERVER_INFO_REQUEST;
+              ughHeader = UGHeader.SALARY_INFO;
               break;
             case 2102:
-              ughHeader = UGHeader.GET_SERVER_INFO_RESPONSE;
+              ughHeader = UGHeader.SALARY_OBTAIN;
               break;
             case 2151:
-              ughHeader = UGHeader.VLOBBY_LOGIN_REQUEST;
+              ughHeader = UGHeader.POWER_ADD;
               break;
             case 2152:
-              ughHeader = UGHeader.VLOBBY_LOGIN_RESPONSE;
+              ughHeader = UGHeader.AC_LEVEL;
               break;
             case 2154:
-              ughHeader = UGHeader.VLOBBY_CONNECT_REQUEST;
+              ughHeader = UGHeader.INACT_GROWTH_FUND_GAIN;
               break;
             case 2155:
-              ughHeader = UGHeader.VLOBBY_CONNECT_RESPONSE;
+              ughHeader = UGHeader.INACT_GROWTH_FUND_BUY;
               break;
             case 2201:
-              ughHeader = UGHeader.STORE_GET_ALLCATEGORY_REQUEST;
+              ughHeader = UGHeader.CHAT_OPEN;
               break;
             case 2202:
-              ughHeader = UGHeader.STORE_GET_ALLCATEGORY_RESPONSE;
+              ughHeader = UGHeader.CHAT_CLOSE;
               break;
             case 2203:
-              ughHeader = UGHeader.STORE_GET_GOODS_REQUEST;
+              ughHeader = UGHeader.CHAT_PUBLIC;
               break;
             case 2204:
-              ughHeader = UGHeader.STORE_GET_GOODS_RESPONSE;
+              ughHeader = UGHeader.CHAT_PRIVATE;
               break;
             case 2205:
-              ughHeader = UGHeader.STORE_BUY_GOODS_REQUEST;
+              ughHeader = UGHeader.CHAT_OTHER_INFO;
               break;
             case 2206:
-              ughHeader = UGHeader.STORE_BUY_GOODS_RESPONSE;
+              ughHeader = UGHeader.CHAT_UNION;
               break;
             case 2301:
-              ughHeader = UGHeader.GET_NEWS_REQUEST;
+              ughHeader = UGHeader.FRIEND_LIST_INFO;
               break;
             case 2302:
-              ughHeader = UGHeader.GET_NEWS_RESPONSE;
+              ughHeader = UGHeader.FRIEND_OPERATION;
               break;
             case 2303:
-              ughHeader = UGHeader.READ_NEW_REQUEST;
+              ughHeader = UGHeader.FRIEND_SEARCH;
               break;
             case 2304:
-              ughHeader = UGHeader.READ_NEW_RESPONSE;
+              ughHeader = UGHeader.FRIEND_RECOMMEND;
               break;
             case 2305:
-              ughHeader = UGHeader.DELETE_NEW_REQUEST;
+              ughHeader = UGHeader.FRIEND_MANA_SEND;
               break;
             case 2306:
-              ughHeader = UGHeader.DELETE_NEW_RESPONSE;
+              ughHeader = UGHeader.FRIEND_MANA_DRAW;
               break;
             case 2307:
-              ughHeader = UGHeader.NEWS_NOTIFY;
+              ughHeader = UGHeader.FRIEND_JJC_INFO;
               break;
             case 2308:
-              ughHeader = UGHeader.ALERT_NOTIFY;
+              ughHeader = UGHeader.FRIEND_BATTLE;
               break;
             case 2351:
-              ughHeader = UGHeader.ON_LINE_ACTIVE_QUERY_REQUEST;
+              ughHeader = UGHeader.REDEEM_CODE_USE;
               break;
             case 2401:
-              ughHeader = UGHeader.SHAKE_DICE_TRAIN_REQUEST;
+              ughHeader = UGHeader.RUNE_BOSS_OPEN;
               break;
             case 2402:
-              ughHeader = UGHeader.SHAKE_DICE_TRAIN_RESPONSE;
+              ughHeader = UGHeader.RUNE_BOSS_INFO;
               break;
             case 2403:
-              ughHeader = UGHeader.SHAKE_DICE_TRAIN_BET_REQUEST;
+              ughHeader = UGHeader.RUNE_BOSS_BATTLE;
               break;
             case 2404:
-              ughHeader = UGHeader.SHAKE_DICE_TRAIN_BET_RESPONSE;
+              ughHeader = UGHeader.RUNE_BOSS_REFRESH;
               break;
             case 2405:
-              ughHeader = UGHeader.SHAKE_DICE_TRAIN_SETTLE_NOTIFY;
+              ughHeader = UGHeader.RUNE_BOSS_GET_REWARD;
               break;
             case 2406:
-              ughHeader = UGHeader.SHAKE_DICE_TRAIN_SWITCH_NOTIFY;
+              ughHeader = UGHeader.RUNE_BOSS_CLEAR_CD;
               break;
             case 2407:
-              ughHeader = UGHeader.SHAKE_DICE_TRAIN_UPDATE_STATS_NOTIFY;
+              ughHeader = UGHeader.RUNE_BOSS_BUY_TOKEN;
               break;
             case 2501:
-              ughHeader = UGHeader.SUPERFISH_ADD_REQUEST;
+              ughHeader = UGHeader.UNION_CREATE;
               break;
             case 2502:
-              ughHeader = UGHeader.SUPERFISH_ADD_RESPONSE;
+              ughHeader = UGHeader.UNION_APPLY;
               break;
             case 2503:
-              ughHeader = UGHeader.SUPERFISH_LIST_REQUEST;
+              ughHeader = UGHeader.UNION_APPLY_LIST;
               break;
             case 2504:
-              ughHeader = UGHeader.SUPERFISH_LIST_RESPONSE;
+              ughHeader = UGHeader.UNION_APPLY_HANDLE;
               break;
             case 2505:
-              ughHeader = UGHeader.SUPERFISH_REMOVE_REQUEST;
+              ughHeader = UGHeader.UNION_QUIT;
               break;
             case 2506:
-              ughHeader = UGHeader.SUPERFISH_REMOVE_RESPONSE;
+              ughHeader = UGHeader.UNION_APPLY_CANCEL;
               break;
             case 2507:
-              ughHeader = UGHeader.SUPERFISH_ENTER_REQUEST;
+              ughHeader = UGHeader.UNION_KICK;
               break;
             case 2508:
-              ughHeader = UGHeader.SUPERFISH_ENTER_RESPONSE;
+              ughHeader = UGHeader.UNION_APPOINT;
               break;
             case 2509:
-              ughHeader = UGHeader.SUPERFISH_EXIT_REQUEST;
+              ughHeader = UGHeader.UNION_SET_NOTICE;
               break;
             case 2510:
-              ughHeader = UGHeader.SUPERFISH_EXIT_RESPONSE;
+              ughHeader = UGHeader.UNION_SET_SUMMARY;
               break;
             case 2511:
-              ughHeader = UGHeader.SUPERFISH_SIT_DOWN_REQUEST;
+              ughHeader = UGHeader.UNION_SET_APPLY_LIMIT;
               break;
             case 2512:
-              ughHeader = UGHeader.SUPERFISH_SIT_DOWN_RESPONSE;
+              ughHeader = UGHeader.UNION_DONATE;
               break;
             case 2513:
-              ughHeader = UGHeader.SUPERFISH_SIT_DOWN_NOTIFY;
+              ughHeader = UGHeader.UNION_DUNGEON_INFO;
               break;
             case 2514:
-              ughHeader = UGHeader.SUPERFISH_GET_UP_REQUEST;
+              ughHeader = UGHeader.UNION_DUNGEON_BATTLE_START;
               break;
             case 2515:
-              ughHeader = UGHeader.SUPERFISH_GET_UP_RESPONSE;
+              ughHeader = UGHeader.UNION_DUNGEON_BATTLE_FINISH;
               break;
             case 2516:
-              ughHeader = UGHeader.SUPERFISH_GET_UP_NOTIFY;
+              ughHeader = UGHeader.UNION_LIST;
               break;
             case 2517:
-              ughHeader = UGHeader.SUPERFISH_CHANGE_ALLOW_AUTO_REQUEST;
+              ughHeader = UGHeader.UNION_SEARCH;
               break;
             case 2518:
-              ughHeader = UGHeader.SUPERFISH_CHANGE_ALLOW_AUTO_RESPONSE;
+              ughHeader = UGHeader.UNION_LOG;
               break;
             case 2519:
-              ughHeader = UGHeader.SUPERFISH_BUY_NOTIFY;
+              ughHeader = UGHeader.UNION_INFO;
               break;
             case 2520:
-              ughHeader = UGHeader.SUPERFISH_EXIT_ARENA_NOTIFY;
+              ughHeader = UGHeader.UNION_MEMBER_LIST;
               break;
             case 2521:
-              ughHeader = UGHeader.SUPERFISH_POINTS_CHANGE_NOTIFY;
+              ughHeader = UGHeader.UNION_RESET;
               break;
             case 2522:
-              ughHeader = UGHeader.ROOM_BROADCAST_NOTIFY;
+              ughHeader = UGHeader.UNION_SHOP_UP;
               break;
             case 2523:
-              ughHeader = UGHeader.READY_GAME_COUNT_DOWN_NOTIFY;
+              ughHeader = UGHeader.UNION_DUNGEON_BATTLE_TICK;
               break;
             case 2524:
-              ughHeader = UGHeader.SUPERFISH_FORECE_EXIT_NOTIFY;
+              ughHeader = UGHeader.UNION_DUNGEON_CHAPTER_INFO;
               break;
             case 2525:
-              ughHeader = UGHeader.SUPERFISH_EXIT_ROOM_REQUEST;
+              ughHeader = UGHeader.UNION_DRAW;
               break;
             case 2526:
-              ughHeader = UGHeader.SUPERFISH_EXIT_ROOM_RESPONSE;
+              ughHeader = UGHeader.UNION_DAMAGE;
               break;
             case 2527:
-              ughHeader = UGHeader.SUPERFISH_EXIT_ROOM_NOTIFY;
+              ughHeader = UGHeader.UNION_READY;
               break;
             case 2528:
-              ughHeader = UGHeader.SUPERFISH_EXIT_LOBBY_NOTIFY;
+              ughHeader = UGHeader.UNION_DUNGEON_DETAIL_INFO;
               break;
             case 2701:
-              ughHeader = UGHeader.MIGHTY_MATTHEW_REQUEST;
+              ughHeader = UGHeader.CITY_RDM_ONLINE_PLAYER;
               break;
             case 2702:
-              ughHeader = UGHeader.MIGHTY_MATTHEW_RESPONSE;
+              ughHeader = UGHeader.CITY_CHANGE;
               break;
             case 2703:
-              ughHeader = UGHeader.MIGHTY_MATTHEW_ROLLDICE_NOTIFY;
+              ughHeader = UGHeader.CITY_PLAYER_DETAIL;
               break;
             case 2751:
-              ughHeader = UGHeader.MIGHTY_MATTHEW_ADD_REQUEST;
+              ughHeader = UGHeader.SUMMON_ENHANCE;
               break;
             case 2752:
-              ughHeader = UGHeader.MIGHTY_MATTHEW_ADD_RESPONSE;
+              ughHeader = UGHeader.SUMMON_IMPROVE;
               break;
             case 2753:
-              ughHeader = UGHeader.MIGHTY_MATTHEW_REMOVE_REQUEST;
+              ughHeader = UGHeader.SUMMON_UPGRADE_STAR;
               break;
             case 2754:
-              ughHeader = UGHeader.MIGHTY_MATTHEW_REMOVE_RESPONSE;
+              ughHeader = UGHeader.SUMMON_CONVET_SOUL_STONE;
               break;
             case 2755:
-              ughHeader = UGHeader.MIGHTY_MATTHEW_ARENA_PARTNERS_SYNC_NOTIFY;
+              ughHeader = UGHeader.SUMMON_UPGRADE_SKILL;
               break;
             case 2801:
-              ughHeader = UGHeader.MIGHTY_MATTHEW_ENTER_ROOM_REQUEST;
+              ughHeader = UGHeader.PVP_MATCH;
               break;
             case 2802:
-              ughHeader = UGHeader.MIGHTY_MATTHEW_ENTER_ROOM_RESPONSE;
+              ughHeader = UGHeader.PVP_REMOVE_HERO;
               break;
             case 2803:
-              ughHeader = UGHeader.MIGHTY_MATTHEW_EXIT_ROOM_REQUEST;
+              ughHeader = UGHeader.PVP_SET_TEAM;
               break;
             case 2804:
-              ughHeader = UGHeader.MIGHTY_MATTHEW_EXIT_ROOM_RESPONSE;
+              ughHeader = UGHeader.PVP_INFO;
               break;
             case 2805:
-              ughHeader = UGHeader.MIGHTY_MATTHEW_EXIT_ROOM_NOTIFY;
+              ughHeader = UGHeader.PVP_CANCEL;
               break;
             case 2806:
-              ughHeader = UGHeader.MIGHTY_MATTHEW_SIT_DOWN_REQUEST;
+              ughHeader = UGHeader.PVP_QUIT;
               break;
             case 2807:
-              ughHeader = UGHeader.MIGHTY_MATTHEW_SIT_DOWN_RESPONSE;
+              ughHeader = UGHeader.PVP_REWARD;
               break;
             case 2808:
-              ughHeader = UGHeader.MIGHTY_MATTHEW_SIT_DOWN_NOTIFY;
+              ughHeader = UGHeader.PVP_SET_SUMMON;
               break;
             case 2809:
-              ughHeader = UGHeader.MIGHTY_MATTHEW_GET_UP_REQUEST;
+              ughHeader = UGHeader.PVP_LOG_LIST;
               break;
             case 2851:
-              ughHeader = UGHeader.MIGHTY_MATTHEW_GET_UP_RESPONSE;
+              ughHeader = UGHeader.BATTLE_CASE_SKILL;
               break;
             case 2852:
-              ughHeader = UGHeader.MIGHTY_MATTHEW_GET_UP_NOTIFY;
+              ughHeader = UGHeader.BATTLE_CLIENT_PLAY_FINISH;
               break;
             case 2853:
-              ughHeader = UGHeader.MIGHTY_MATTHEW_CHANGE_ALLOW_AUTO_REQUEST;
+              ughHeader = UGHeader.BATTLE_EXIT;
               break;
             case 2854:
-              ughHeader = UGHeader.MIGHTY_MATTHEW_CHANGE_ALLOW_AUTO_RESPONSE;
+              ughHeader = UGHeader.BATTLE_START_TEST;
               break;
             case 2855:
-              ughHeader = UGHeader.MIGHTY_MATTHEW_EXIT_ARENA_NOTIFY;
+              ughHeader = UGHeader.BATTLE_SUMMON_CALL;
               break;
             case 2951:
-              ughHeader = UGHeader.SIC_BO_ROLL_REQUEST;
+              ughHeader = UGHeader.PLAYER_WORD_SET;
               break;
             case 2952:
-              ughHeader = UGHeader.SIC_BO_ROLL_RESPONSE;
+              ughHeader = UGHeader.PLAYER_INFO;
               break;
             case 2953:
-              ughHeader = UGHeader.SIC_BO_ROLL_NOTIFY;
+              ughHeader = UGHeader.PLAYER_CHANGE_NAME;
               break;
             case 3001:
-              ughHeader = UGHeader.SICBO_ADD_REQUEST;
+              ughHeader = UGHeader.OPACT_CUMULATIVE_TOP_UP;
               break;
             case 3002:
-              ughHeader = UGHeader.SICBO_ADD_RESPONSE;
+              ughHeader = UGHeader.OPACT_CUMULATIVE_COMSUME;
               break;
             case 3003:
-              ughHeader = UGHeader.SICBO_REMOVE_REQUEST;
+              ughHeader = UGHeader.OPACT_CONTINUE_TOP_UP;
               break;
             case 3004:
-              ughHeader = UGHeader.SICBO_REMOVE_RESPONSE;
+              ughHeader = UGHeader.OPACT_SLOT_MACHINE;
               break;
             case 3005:
-              ughHeader = UGHeader.SICBO_DEAL_NOTIFY;
+              ughHeader = UGHeader.OPACT_DRAW_TOP_UP_RANK;
               break;
             case 3006:
-              ughHeader = UGHeader.SICBO_EPOCH_TIME_CHANGE;
+              ughHeader = UGHeader.OPACT_DRAW_REWARD;
               break;
             case 3007:
-              ughHeader = UGHeader.EPOCH_TIME_NOTIFY;
+              ughHeader = UGHeader.OPACT_OPEN;
               break;
             case 3301:
-              ughHeader = UGHeader.INIT_FISH_REQUEST;
+              ughHeader = UGHeader.CASUAL_CIRCLE_START;
               break;
             case 3302:
-              ughHeader = UGHeader.INIT_FISH_RESPONSE;
+              ughHeader = UGHeader.CASUAL_CIRCLE_FINISH;
               break;
             case 3303:
-              ughHeader = UGHeader.SHOOT_FISH_REQUEST;
+              ughHeader = UGHeader.CASUAL_INFO;
               break;
             case 3304:
-              ughHeader = UGHeader.SWITCH_BARBETTE_REQUEST;
+              ughHeader = UGHeader.CASUAL_JUMP_START;
               break;
             case 3305:
-              ughHeader = UGHeader.SWITCH_BARBETTE_RESPONSE;
+              ughHeader = UGHeader.CASUAL_JUMP_FINISH;
               break;
             case 3351:
-              ughHeader = UGHeader.TICK_NOTIFY;
+              ughHeader = UGHeader.PLAYER_MINE_INFO;
               break;
             case 3352:
-              ughHeader = UGHeader.SHOOT_FISH_RESPONSE;
+              ughHeader = UGHeader.MINE_INFO;
               break;
             case 3353:
-              ughHeader = UGHeader.CREATE_FISH_NOTIFY;
+              ughHeader = UGHeader.MINE_DETAIL_INFO;
               break;
             case 3354:
-              ughHeader = UGHeader.DEAD_FISH_NOTIFY;
+              ughHeader = UGHeader.MINE_BATTLE;
               break;
             case 3355:
-              ughHeader = UGHeader.GET_ONLINE_RESPONSE;
+              ughHeader = UGHeader.MINE_SET_DEFEND;
               break;
             case 3356:
-              ughHeader = UGHeader.SWITCH_BARBETTE_NOTIFY;
+              ughHeader = UGHeader.MINE_GIVE_UP;
               break;
             case 3357:
-              ughHeader = UGHeader.PUSH_SYS_MSG_NOTICE;
+              ughHeader = UGHeader.PLAYER_MINE_LOG;
               break;
             case 5001:
-              ughHeader = UGHeader.HONGBAO_SINGLE_PUSH_REQUEST;
+              ughHeader = UGHeader.STC_REPEAT_LOGIN;
               break;
             case 5002:
-              ughHeader = UGHeader.HONGBAO_SINGLE_PUSH_RESPONSE;
+              ughHeader = UGHeader.STC_PLAYER_RESOURCE;
               break;
             case 5003:
-              ughHeader = UGHeader.HONGBAO_SINGLE_PUSH_NOTIFY;
+              ughHeader = UGHeader.STC_PLAYER_PROPERTY;
               break;
             case 5004:
-              ughHeader = UGHeader.HONGBAO_ROOM_PUSH_REQUEST;
+              ughHeader = UGHeader.STC_PLAYER_TARGET;
               break;
             case 5005:
-              ughHeader = UGHeader.HONGBAO_ROOM_PUSH_RESPONSE;
+              ughHeader = UGHeader.STC_PLAYER_ITEM;
               break;
             case 5006:
-              ughHeader = UGHeader.HONGBAO_ROOM_PUSH_NOTIFY_NO_BROADCAST;
+              ughHeader = UGHeader.STC_PLAYER_DEBRIS;
               break;
             case 5007:
-              ughHeader = UGHeader.HONGBAO_ROOM_PUSH_NOTIFY;
+              ughHeader = UGHeader.STC_PLAYER_HERO;
               break;
             case 5008:
-              ughHeader = UGHeader.HONGBAO_ROOM_PUSH_BROADCAST_NOTIFY;
+              ughHeader = UGHeader.STC_PLAYER_DUNGEON;
               break;
             case 5009:
-              ughHeader = UGHeader.HONGBAO_GRAB_REQUEST;
+              ughHeader = UGHeader.STC_PLAYER_SIGN;
               break;
             case 5010:
-              ughHeader = UGHeader.HONGBAO_GRAB_RESPONSE;
+              ughHeader = UGHeader.STC_PLAYER_TASK_LIST;
               break;
             case 5011:
-              ughHeader = UGHeader.HONGBAO_GRAB_NOTIFY;
+              ughHeader = UGHeader.STC_PLAYER_TASK_ACCEPT;
               break;
             case 5012:
-              ughHeader = UGHeader.HONGBAO_GRAB_ROOM_NOTIFY;
+              ughHeader = UGHeader.STC_PLAYER_TASK_FINISH;
               break;
             case 5013:
-              ughHeader = UGHeader.HONGBAO_GRAB_ROOM_BROADCAST_NOTIFY;
+              ughHeader = UGHeader.STC_PLAYER_TASK_PROC;
               break;
             case 5014:
-              ughHeader = UGHeader.HONGBAO_SHOW_LIST_REQUEST;
+              ughHeader = UGHeader.STC_PLAYER_HERO_GET;
               break;
             case 5015:
-              ughHeader = UGHeader.HONGBAO_SHOW_LIST_RESPONSE;
+              ughHeader = UGHeader.STC_PLAYER_ITEM_GET;
               break;
             case 5016:
-              ughHeader = UGHeader.HONGBAO_SHOW_MY_LIST_REQUEST;
+              ughHeader = UGHeader.STC_PLAYER_HERO_EXP;
               break;
             case 5017:
-              ughHeader = UGHeader.HONGBAO_SHOW_MY_LIST_RESPONSE;
+              ughHeader = UGHeader.STC_PLAYER_ACTION;
               break;
             case 5018:
-              ughHeader = UGHeader.HONGBAO_RETURN_REQUEST;
+              ughHeader = UGHeader.STC_PLAYER_NEW_LETT;
               break;
             case 5019:
-              ughHeader = UGHeader.HONGBAO_RETURN_RESPONSE;
+              ughHeader = UGHeader.STC_PLAYER_JJC_DEFEND;
               break;
             case 5020:
-              ughHeader = UGHeader.HONGBAO_RETURN_NOTIFY;
+              ughHeader = UGHeader.STC_PLAYER_GUIDE_FINISH;
               break;
             case 5021:
-              ughHeader = UGHeader.HONGBAO_PUSH_GAMEROUND_START_NOTIFY;
+              ughHeader = UGHeader.STC_PLAYER_SHOP_CONFIG;
               break;
             case 5022:
-              ughHeader = UGHeader.HONGBAO_GRAB_GAMEROUND_START_NOTIFY;
+              ughHeader = UGHeader.STC_PLAYER_SHOP_SHOWING;
               break;
             case 5024:
-              ughHeader = UGHeader.HB_RAIN_CREATE_REQUEST;
+              ughHeader = UGHeader.STC_PLAYER_IMPREST;
               break;
             case 5025:
-              ughHeader = UGHeader.HB_RAIN_CREATE_RESPONSE;
+              ughHeader = UGHeader.STC_PLAYER_LOGINVO;
               break;
             case 5026:
-              ughHeader = UGHeader.HB_RAIN_PREVIEW_NOTIFY;
+              ughHeader = UGHeader.STC_PLAYER_SCENARIOVO;
               break;
             case 5027:
-              ughHeader = UGHeader.HB_RAIN_CREATE_NOTIFY;
+              ughHeader = UGHeader.STC_PLAYER_TASK_DAILY_PROC;
               break;
             case 5028:
-              ughHeader = UGHeader.HB_RAIN_GRAB_REQUEST;
+              ughHeader = UGHeader.STC_PLAYER_SALARY;
               break;
             case 5029:
-              ughHeader = UGHeader.HB_RAIN_GRAB_RESPONSE;
+              ughHeader = UGHeader.STC_PLAYER_CHAT;
               break;
             case 5030:
-              ughHeader = UGHeader.HB_RAIN_GRAB_NOTIFY;
+              ughHeader = UGHeader.STC_PLAYER_FRIEND_REMOVE;
               break;
             case 5031:
-              ughHeader = UGHeader.HB_RAIN_RESULT_NOTIFY;
+              ughHeader = UGHeader.STC_PLAYER_RUNE_GET;
               break;
             case 5032:
-              ughHeader = UGHeader.HB_RAIN_BROADCAST_NOTIFY;
+              ughHeader = UGHeader.STC_PLAYER_RUNE_EXP;
               break;
             case 5033:
-              ughHeader = UGHeader.HB_RAIN_INFO_SYNC_REQUEST;
+              ughHeader = UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
               break;
             case 5034:
-              ughHeader = UGHeader.HB_RAIN_INFO_SYNC_RESPONSE;
+              ughHeader = UGHeader.STC_PLAYER_RUNE;
               break;
             case 5035:
-              ughHeader = UGHeader.HB_SINGLE_INFO_SYNC_REQUEST;
+              ughHeader = UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
               break;
             case 5036:
-              ughHeader = UGHeader.HB_SINGLE_INFO_SYNC_RESPONSE;
+              ughHeader = UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
               break;
             case 5037:
-              ughHeader = UGHeader.HB_ROOM_INFO_SYNC_REQUEST;
+              ughHeader = UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
               break;
             case 5038:
-              ughHeader = UGHeader.HB_ROOM_INFO_SYNC_RESPONSE;
+              ughHeader = UGHeader.STC_PLAYER_DUNGEON_REWARD;
               break;
             case 5039:
-              ughHeader = UGHeader.HB_ROOM_INFO_SYNC_NOTIFY;
+              ughHeader = UGHeader.STC_PLAYER_TASK_LIMITED;
               break;
             case 5040:
-              ughHeader = UGHeader.HB_RED_PACKAGE_HISTORY_REQUEST;
+              ughHeader = UGHeader.STC_PLAYER_ENTER_UNION;
               break;
             case 5041:
-              ughHeader = UGHeader.HB_RED_PACKAGE_HISTORY_RESPONSE;
+              ughHeader = UGHeader.STC_PLAYER_GET_SUMMON;
               break;
             case 5042:
-              ughHeader = UGHeader.HB_GRAB_RED_PACKAGE_HISTORY_REQUEST;
+              ughHeader = UGHeader.STC_PLAYER_GET_HERO;
               break;
             case 5043:
-              ughHeader = UGHeader.HB_GRAB_RED_PACKAGE_HISTORY_RESPONSE;
+              ughHeader = UGHeader.STC_PLAYER_TASK_HERO;
               break;
             case 5044:
-              ughHeader = UGHeader.HB_NEW_HAND_OPEN_RESPONSE;
+              ughHeader = UGHeader.STC_PLAYER_TASK_HERO_FINISH;
               break;
             case 5045:
-              ughHeader = UGHeader.HB_NEW_HAND_OPEN_NOTIFY;
+              ughHeader = UGHeader.STC_PLAYER_SUMMON_LIST;
               break;
             case 5046:
-              ughHeader = UGHeader.HB_GRABBED_USER_NOTIFY;
+              ughHeader = UGHeader.STC_PLAYER_ACTIVITY;
               break;
             case 5047:
-              ughHeader = UGHeader.HB_GRABBED_ME_NOTIFY;
+              ughHeader = UGHeader.STC_UNION_NEW_LOG;
               break;
             case 5048:
-              ughHeader = UGHeader.HB_ROYAL_RECEIVE_NOTIFY;
+              ughHeader = UGHeader.STC_PVP_MATCH;
               break;
             case 5049:
-              ughHeader = UGHeader.HB_ROYAL_GALACTIC_NOTIFY;
+              ughHeader = UGHeader.STC_PVP_REMOVE;
               break;
             case 5050:
-              ughHeader = UGHeader.HB_SELECTOR_SHOW_RESPONSE;
+              ughHeader = UGHeader.STC_PVP_SETTEAM;
               break;
             case 5051:
-              ughHeader = UGHeader.HB_RECEIVE_HISTORY_REQUEST;
+              ughHeader = UGHeader.STC_PVP_SET_START;
               break;
             case 5052:
-              ughHeader = UGHeader.HB_RECEIVE_HISTORY_RESPONSE;
+              ughHeader = UGHeader.STC_PVP_OVER;
               break;
             case 5053:
-              ughHeader = UGHeader.HB_ROYAL_INFO_SYNC_REQUEST;
+              ughHeader = UGHeader.STC_PVP_TIMEOUT;
               break;
             case 5054:
-              ughHeader = UGHeader.HB_ROYAL_INFO_SYNC_RESPONSE;
+              ughHeader = UGHeader.STC_PLAYER_HONOR;
               break;
             case 5055:
-              ughHeader = UGHeader.HB_NEW_HAND_INFO_SYNC_REQUEST;
+              ughHeader = UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
               break;
             case 5056:
-              ughHeader = UGHeader.HB_NEW_HAND_INFO_SYNC_RESPONSE;
+              ughHeader = UGHeader.STC_GAME_OPACT_INFO;
               break;
             case 5057:
-              ughHeader = UGHeader.HB_NEW_HAND_INFO_NOTIFY;
+              ughHeader = UGHeader.STC_PLAYER_KICK_UNION;
               break;
             case 5058:
-              ughHeader = UGHeader.HB_BROADCAST_INFO_NOTIFY;
+              ughHeader = UGHeader.STC_PLAYER_TASK_DAY7;
               break;
             case 5059:
-              ughHeader = UGHeader.HB_ROYAL_CREATE_NOTIFY;
+              ughHeader = UGHeader.STC_PLAYER_MINE_MISS;
               break;
             case 5060:
-              ughHeader = UGHeader.HB_NEW_HAND_GET_AWARD_REQUEST;
+              ughHeader = UGHeader.STC_PLAYER_ACHIEVE;
               break;
             case 5100:
-              ughHeader = UGHeader.NEW_EARNINGS_RANK_REQUEST;
+              ughHeader = UGHeader.STC_BATTLE_ACTION;
               break;
             case 5101:
-              ughHeader = UGHeader.NEW_EARNINGS_RANK_RESPONSE;
+              ughHeader = UGHeader.STC_BATTLE_START;
               break;
             case 5102:
-              ughHeader = UGHeader.NEW_EARNINGS_RANK_INFO_REQUEST;
+              ughHeader = UGHeader.STC_BATTLE_END;
               break;
             case 5103:
-              ughHeader = UGHeader.NEW_EARNINGS_RANK_INFO_RESPONSE;
+              ughHeader = UGHeader.STC_JJC_BATTLE_RESULT;
               break;
             case 5104:
-              ughHeader = UGHeader.SLOT_SPIN_REQUEST;
+              ughHeader = UGHeader.STC_GAME_BROADCAST;
               break;
             case 5105:
-              ughHeader = UGHeader.SLOT_SPIN_RESPONSE;
+              ughHeader = UGHeader.STC_SYSTEM_BROADCAST;
               break;
             case 5106:
-              ughHeader = UGHeader.SLOT_LOAD_INFO_REQUEST;
+              ughHeader = UGHeader.STC_PLAYER_IMPREST_NO;
               break;
             case 5107:
-              ughHeader = UGHeader.SLOT_LOAD_INFO_RESPONSE;
+              ughHeader = UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
               break;
             case 5108:
-              ughHeader = UGHeader.SLOT_CUMSTOM_TV_INFO_REQUEST;
+              ughHeader = UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
               break;
             case 5109:
-              ughHeader = UGHeader.SLOT_CUMSTOM_TV_INFO_RESPONSE;
+              ughHeader = UGHeader.STC_OPACT_INFO;
               break;
             case 7001:
-              ughHeader = UGHeader.PING_REQUEST;
+              ughHeader = UGHeader.GM_TASK_ACCEPT;
               break;
             case 7002:
-              ughHeader = UGHeader.PING_RESPONSE;
+              ughHeader = UGHeader.GM_TASK_FINISH;
               break;
             case 7003:
-              ughHeader = UGHeader.KICK_NOTIFY;
+              ughHeader = UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
               break;
             case 9001:
-              ughHeader = UGHeader.DUMMY_INIT_RESPONSE;
+              ughHeader = UGHeader.STC_SERVER_STOP;
               break;
             default:
               // Reached only for a code with no case above, including gaps inside the numbered

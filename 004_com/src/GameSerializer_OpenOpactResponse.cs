@@ -23,7 +23,7 @@ public sealed partial class GameSerializer : TypeModel
 		// reader that finds no field 1 must fall back to the same member to rebuild the value. If
 		// the default is changed on only one side, messages of that kind come back as a different
 		// kind. With this header and no extension data, the method writes zero bytes.
-		if(defaultValue != UGHeader.UG_HERO_UPDATE_GC)
+		if(defaultValue != UGHeader.OPACT_OPEN)
 		{
 			// Field 1 uses the varint wire type, so its tag byte is (1 << 3) | 0 = 0x08. The tag
 			// is written before the switch. If the value turns out to be unknown, the writer is
@@ -35,819 +35,819 @@ public sealed partial class GameSerializer : TypeModel
 			// unique, because a reader maps each number back to a single member.
 			switch(defaultValue)
 			{
-				case UGHeader.UG_CLIENT_LOGIN_CG_101:
+				case UGHeader.LOGINOUT_LOGIN:
 				// A value below 128 takes one varint byte. UG_CLIENT_LOGIN_CG_101 is sent as 08 65
 				// (tag, then 101 = 0x65).
 				ProtoWriter.WriteInt32((int) 101, writer);
 				break;
-				case UGHeader.UG_LOGIN_GC_102:
+				case UGHeader.LOGINOUT_LOGOUT:
 				ProtoWriter.WriteInt32((int) 102, writer);
 				break;
-				case UGHeader.UG_SELECT_CARDS_CG_103:
+				case UGHeader.LOGINOUT_CREATE_ROLE:
 				ProtoWriter.WriteInt32((int) 103, writer);
 				break;
-				case UGHeader.UG_SELECT_CARDS_GC_104:
+				case UGHeader.LOGINOUT_ENTER_GAME:
 				ProtoWriter.WriteInt32((int) 104, writer);
 				break;
-				case UGHeader.UG_GAME_INIT_GC_105:
+				case UGHeader.LOGINOUT_ACTIVE_SIGN:
 				ProtoWriter.WriteInt32((int) 105, writer);
 				break;
-				case UGHeader.UG_CTO_HEART_CG_106:
+				case UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
 				ProtoWriter.WriteInt32((int) 106, writer);
 				break;
-				case UGHeader.UG_OTC_HEART_GC_107:
+				case UGHeader.LOGINOUT_GET_SERVERTIME:
 				ProtoWriter.WriteInt32((int) 107, writer);
 				break;
-				case UGHeader.UG_END_BEFORE_GC_108:
+				case UGHeader.LOGINOUT_LOGIN_REWARD:
 				ProtoWriter.WriteInt32((int) 108, writer);
 				break;
-				case UGHeader.UG_END_AFTER_GC_109:
+				case UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
 				ProtoWriter.WriteInt32((int) 109, writer);
 				break;
-				case UGHeader.UG_SWITCH_ROUND_GC_110:
+				case UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
 				ProtoWriter.WriteInt32((int) 110, writer);
 				break;
-				case UGHeader.UG_GAME_OVER_GC_111:
+				case UGHeader.LOGINOUT_LOGIN_INFO_TEST:
 				ProtoWriter.WriteInt32((int) 111, writer);
 				break;
-				case UGHeader.UG_DEAL_PUBLIC_DEALER_GC_201:
+				case UGHeader.BATTLE_END:
 				ProtoWriter.WriteInt32((int) 201, writer);
 				break;
-				case UGHeader.UG_PUB_CARDS_GC_202:
+				case UGHeader.BATTLE_BEGIN:
 				ProtoWriter.WriteInt32((int) 202, writer);
 				break;
-				case UGHeader.UG_GIVE_HOLE_CARD_CG_301:
+				case UGHeader.CLIENT_ERROR_INFO:
 				ProtoWriter.WriteInt32((int) 301, writer);
 				break;
-				case UGHeader.UG_GIVE_DESK_SEAT_GC_302:
+				case UGHeader.CLIENT_FPS:
 				ProtoWriter.WriteInt32((int) 302, writer);
 				break;
 				// Both GIVE_DESK_SEAT members end in _GC but write different numbers, 302 and 303.
 				// The suffix on the name, not the rest of the name, tells them apart.
-				case UGHeader.UG_GIVE_DESK_SEAT_GC_303:
+				case UGHeader.CLIENT_LOADING:
 				ProtoWriter.WriteInt32((int) 303, writer);
 				break;
-				case UGHeader.UG_BET_REQUEST_GC_1001:
+				case UGHeader.DUNGEON_BATTLESTART:
 				// From 128 up, the value takes two varint bytes, 7 bits each, low group first.
 				// 1001 = 7 * 128 + 105, so the field is 08 E9 07: 105 with the continuation bit
 				// set (0xE9), then 7.
 				ProtoWriter.WriteInt32((int) 1001, writer);
 				break;
-				case UGHeader.UG_BET_CG_1002:
+				case UGHeader.DUNGEON_BATTLEFINISH:
 				ProtoWriter.WriteInt32((int) 1002, writer);
 				break;
-				case UGHeader.UG_BET_GC_1003:
+				case UGHeader.DUNGEON_MOBUP:
 				ProtoWriter.WriteInt32((int) 1003, writer);
 				break;
-				case UGHeader.UG_CALL_GC_1004:
+				case UGHeader.DUNGEON_RESET:
 				ProtoWriter.WriteInt32((int) 1004, writer);
 				break;
-				case UGHeader.UG_CLOSE_BET_GC_1005:
+				case UGHeader.DUNGEON_REWARD:
 				ProtoWriter.WriteInt32((int) 1005, writer);
 				break;
-				case UGHeader.UG_BET_REQUEST_GC_1101:
+				case UGHeader.ITEM_COMPOUND:
 				ProtoWriter.WriteInt32((int) 1101, writer);
 				break;
-				case UGHeader.UG_BET_CG_1102:
+				case UGHeader.ITEM_SELL:
 				ProtoWriter.WriteInt32((int) 1102, writer);
 				break;
-				case UGHeader.UG_BET_GC_1103:
+				case UGHeader.ITEM_USE:
 				ProtoWriter.WriteInt32((int) 1103, writer);
 				break;
-				case UGHeader.UG_CALL_GC_1104:
+				case UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
 				ProtoWriter.WriteInt32((int) 1104, writer);
 				break;
-				case UGHeader.UG_CLOSE_BET_GC_1105:
+				case UGHeader.ITEM_EXCHANGE_INFO:
 				ProtoWriter.WriteInt32((int) 1105, writer);
 				break;
-				case UGHeader.UG_BET_REQUEST_GC_1201:
+				case UGHeader.HERO_SET_EQUIP:
 				ProtoWriter.WriteInt32((int) 1201, writer);
 				break;
-				case UGHeader.UG_BET_CG_1202:
+				case UGHeader.HERO_UPGRADE_SKILL:
 				ProtoWriter.WriteInt32((int) 1202, writer);
 				break;
-				case UGHeader.UG_BET_GC_1203:
+				case UGHeader.HERO_UPGRADE_QUA:
 				ProtoWriter.WriteInt32((int) 1203, writer);
 				break;
-				case UGHeader.UG_CALL_GC_1204:
+				case UGHeader.HERO_UPGRADE_STAR:
 				ProtoWriter.WriteInt32((int) 1204, writer);
 				break;
-				case UGHeader.UG_CLOSE_BET_GC_1206:
+				case UGHeader.HERO_UPGRADE_LEVEL:
 				ProtoWriter.WriteInt32((int) 1206, writer);
 				break;
-				case UGHeader.UG_BET_NOTIFY_GC_1207:
+				case UGHeader.HERO_CREATE:
 				ProtoWriter.WriteInt32((int) 1207, writer);
 				break;
-				case UGHeader.UG_DEAL_BOARD_CARDS_GC_1208:
+				case UGHeader.HERO_SET_RUNE:
 				ProtoWriter.WriteInt32((int) 1208, writer);
 				break;
-				case UGHeader.UG_SEND_LAST_CARD_GC_1209:
+				case UGHeader.HERO_OFF_RUNE:
 				ProtoWriter.WriteInt32((int) 1209, writer);
 				break;
-				case UGHeader.UG_OPERATE_REQUEST_GC_1210:
+				case UGHeader.HERO_UPGRADE_RUNE:
 				ProtoWriter.WriteInt32((int) 1210, writer);
 				break;
-				case UGHeader.UG_FILL_POT_GC_1211:
+				case UGHeader.HERO_UPGRADE_TALENT:
 				ProtoWriter.WriteInt32((int) 1211, writer);
 				break;
-				case UGHeader.UG_FILL_POT_CG_1212:
+				case UGHeader.HERO_CHANGE_SHOW:
 				ProtoWriter.WriteInt32((int) 1212, writer);
 				break;
-				case UGHeader.UG_END_BEFORE_GC_1301:
+				case UGHeader.SHOP_DETAIL:
 				ProtoWriter.WriteInt32((int) 1301, writer);
 				break;
-				case UGHeader.UG_END_AFTER_GC_1302:
+				case UGHeader.SHOP_BUY:
 				ProtoWriter.WriteInt32((int) 1302, writer);
 				break;
-				case UGHeader.UG_SEAF_BACK_GC_1303:
+				case UGHeader.SHOP_REFRESH:
 				ProtoWriter.WriteInt32((int) 1303, writer);
 				break;
-				case UGHeader.UG_SEND_MESSAGE_CG_1401:
+				case UGHeader.LETT_QUERY_LIST:
 				ProtoWriter.WriteInt32((int) 1401, writer);
 				break;
-				case UGHeader.UG_SEND_MESSAGE_GC_1402:
+				case UGHeader.LETT_READ:
 				ProtoWriter.WriteInt32((int) 1402, writer);
 				break;
-				case UGHeader.UG_REMOVE_MESSAGE_GC_1403:
+				case UGHeader.LETT_ATTACHED:
 				ProtoWriter.WriteInt32((int) 1403, writer);
 				break;
-				case UGHeader.UG_EXIT_GAME_CG_1501:
+				case UGHeader.JJC_OPEN:
 				ProtoWriter.WriteInt32((int) 1501, writer);
 				break;
-				case UGHeader.UG_EXIT_GAME_GC_1502:
+				case UGHeader.JJC_REFRESH:
 				ProtoWriter.WriteInt32((int) 1502, writer);
 				break;
-				case UGHeader.UG_ENTER_GAME_CG_1503:
+				case UGHeader.JJC_BATTLE:
 				ProtoWriter.WriteInt32((int) 1503, writer);
 				break;
-				case UGHeader.UG_ENTER_GAME_GC_1504:
+				case UGHeader.JJC_BUY_COUNT:
 				ProtoWriter.WriteInt32((int) 1504, writer);
 				break;
-				case UGHeader.UG_REFRESH_EXIT_GAME_GC_1505:
+				case UGHeader.JJC_CLEAR_CD:
 				ProtoWriter.WriteInt32((int) 1505, writer);
 				break;
-				case UGHeader.UG_REFRESH_ENTER_GAME_GC_1506:
+				case UGHeader.JJC_SET_DEFEND:
 				ProtoWriter.WriteInt32((int) 1506, writer);
 				break;
-				case UGHeader.UG_CONTROL_MONEY_CG_1507:
+				case UGHeader.JJC_LOG_LIST:
 				ProtoWriter.WriteInt32((int) 1507, writer);
 				break;
-				case UGHeader.UG_BET_STATISTIC_GC_1601:
+				case UGHeader.TASK_ACCEPT:
 				ProtoWriter.WriteInt32((int) 1601, writer);
 				break;
-				case UGHeader.UG_ADD_BET_STATISTIC_GC_1602:
+				case UGHeader.TASK_GIVE_UP:
 				ProtoWriter.WriteInt32((int) 1602, writer);
 				break;
-				case UGHeader.UG_BORE_NOT_GIVE_CARD_GC_1603:
+				case UGHeader.TASK_FINISH:
 				ProtoWriter.WriteInt32((int) 1603, writer);
 				break;
-				case UGHeader.UG_BORE_NOT_GIVE_CARD_CG_1604:
+				case UGHeader.TASK_DAILY_OPEN:
 				ProtoWriter.WriteInt32((int) 1604, writer);
 				break;
-				case UGHeader.UG_SHOW_HAND_CARDS_CG_1605:
+				case UGHeader.TASK_DAILY_REWARD:
 				ProtoWriter.WriteInt32((int) 1605, writer);
 				break;
-				case UGHeader.UG_SHOW_HAND_CARDS_GC_1606:
+				case UGHeader.TASK_DAILY_SCORE:
 				ProtoWriter.WriteInt32((int) 1606, writer);
 				break;
-				case UGHeader.UG_ALL_IN_RESULT_GC_1607:
+				case UGHeader.TASK_LIMIT_INFO:
 				ProtoWriter.WriteInt32((int) 1607, writer);
 				break;
-				case UGHeader.UG_LOTTERY_STATE_GC_1608:
+				case UGHeader.TASK_LIMIT_REWARD:
 				ProtoWriter.WriteInt32((int) 1608, writer);
 				break;
-				case UGHeader.UG_SERVER_MESSAGE_GC_1609:
+				case UGHeader.TASK_LIMIT_CHECK:
 				ProtoWriter.WriteInt32((int) 1609, writer);
 				break;
-				case UGHeader.UG_WARN_TIME_OUT_GC_1610:
+				case UGHeader.TASK_HERO_ACCEPT:
 				ProtoWriter.WriteInt32((int) 1610, writer);
 				break;
-				case UGHeader.UG_TIMER_BONUS_GC_1611:
+				case UGHeader.TASK_HERO_GIVE_UP:
 				ProtoWriter.WriteInt32((int) 1611, writer);
 				break;
-				case UGHeader.UG_BANKER_BONUS_NOTIFY_GC_1612:
+				case UGHeader.TASK_HERO_FINISH:
 				ProtoWriter.WriteInt32((int) 1612, writer);
 				break;
-				case UGHeader.UG_BONUS_GC_1613:
+				case UGHeader.TASK_DRAW_DAY7:
 				ProtoWriter.WriteInt32((int) 1613, writer);
 				break;
-				case UGHeader.UG_BET_STATISTIC_GC_1614:
+				case UGHeader.ACHIEVE_FINISH:
 				ProtoWriter.WriteInt32((int) 1614, writer);
 				break;
-				case UGHeader.UG_ADD_BET_STATISTIC_GC_1701:
+				case UGHeader.YUANZHENG_OPEN:
 				ProtoWriter.WriteInt32((int) 1701, writer);
 				break;
-				case UGHeader.UG_FILL_POT_GC_1702:
+				case UGHeader.YUANZHENG_RESET:
 				ProtoWriter.WriteInt32((int) 1702, writer);
 				break;
-				case UGHeader.UG_IGNOGE_READY_GC_1703:
+				case UGHeader.YUANZHENG_REWARD:
 				ProtoWriter.WriteInt32((int) 1703, writer);
 				break;
-				case UGHeader.UG_READY_GC_1704:
+				case UGHeader.YUANZHENG_BATTLESTART:
 				ProtoWriter.WriteInt32((int) 1704, writer);
 				break;
-				case UGHeader.UG_VOTE_BET_GC_1705:
+				case UGHeader.YUANZHENG_BATTLEFINISH:
 				ProtoWriter.WriteInt32((int) 1705, writer);
 				break;
-				case UGHeader.UG_BANKER_QUIT_CG_1801:
+				case UGHeader.DRAW_BASE:
 				ProtoWriter.WriteInt32((int) 1801, writer);
 				break;
-				case UGHeader.UG_BANKER_QUIT_GC_1802:
+				case UGHeader.DRAW_BUY:
 				ProtoWriter.WriteInt32((int) 1802, writer);
 				break;
-				case UGHeader.UG_SUIT_RANKING_CG_1901:
+				case UGHeader.RES_BUY:
 				ProtoWriter.WriteInt32((int) 1901, writer);
 				break;
-				case UGHeader.UG_SUIT_RANKING_GC_1951:
+				case UGHeader.TOP_JJC_REAL:
 				ProtoWriter.WriteInt32((int) 1951, writer);
 				break;
-				case UGHeader.UG_SUIT_RANKING_TABLE_GC_1952:
+				case UGHeader.TOP_JJC_DELAY:
 				ProtoWriter.WriteInt32((int) 1952, writer);
 				break;
-				case UGHeader.UG_BOARD_RANKING_CG_1953:
+				case UGHeader.TOP_COMBAT:
 				ProtoWriter.WriteInt32((int) 1953, writer);
 				break;
 				// Both BOARD_RANKING_CG members are listed and write different numbers, 1953 and
 				// 1954. Neither case may be dropped as a duplicate.
-				case UGHeader.UG_BOARD_RANKING_CG_1954:
+				case UGHeader.TOP_PVP:
 				ProtoWriter.WriteInt32((int) 1954, writer);
 				break;
-				case UGHeader.UG_BOARD_RANKING_GC_1955:
+				case UGHeader.TOP_UP_RANK_INFO:
 				ProtoWriter.WriteInt32((int) 1955, writer);
 				break;
-				case UGHeader.UG_BOARD_RANKING_TABLE_GC_1956:
+				case UGHeader.UNION_COMBAT_RANK_INFO:
 				ProtoWriter.WriteInt32((int) 1956, writer);
 				break;
-				case UGHeader.UG_GET_CHALLENGE_CG_2001:
+				case UGHeader.LOTTERY_INFO:
 				ProtoWriter.WriteInt32((int) 2001, writer);
 				break;
-				case UGHeader.UG_GET_CHALLENGE_GC_2002:
+				case UGHeader.LOTTERY_GOLD_FREE:
 				ProtoWriter.WriteInt32((int) 2002, writer);
 				break;
-				case UGHeader.UG_GET_CHALLENGE_AWARD_CG_2003:
+				case UGHeader.LOTTERY_GOLD:
 				ProtoWriter.WriteInt32((int) 2003, writer);
 				break;
-				case UGHeader.UG_GET_CHALLENGE_AWARD_GC_2004:
+				case UGHeader.LOTTERY_GOLD10:
 				ProtoWriter.WriteInt32((int) 2004, writer);
 				break;
-				case UGHeader.UG_GET_NEW_CHALLENGE_CG_2005:
+				case UGHeader.LOTTERY_DIAMOND_FREE:
 				ProtoWriter.WriteInt32((int) 2005, writer);
 				break;
-				case UGHeader.UG_GET_NEW_CHALLENGE_GC_2006:
+				case UGHeader.LOTTERY_DIAMOND:
 				ProtoWriter.WriteInt32((int) 2006, writer);
 				break;
-				case UGHeader.UG_GET_CHALLENGE_AMOUNT_CG_2007:
+				case UGHeader.LOTTERY_DIAMOND10:
 				ProtoWriter.WriteInt32((int) 2007, writer);
 				break;
-				case UGHeader.UG_GET_CHALLENGE_AMOUNT_GC_2008:
+				case UGHeader.LOTTERY_TREASURE_CHEST:
 				ProtoWriter.WriteInt32((int) 2008, writer);
 				break;
-				case UGHeader.UG_GET_ALL_CHALLENGE_CG_2009:
+				case UGHeader.LOTTERY_TREASURE_RUNE:
 				ProtoWriter.WriteInt32((int) 2009, writer);
 				break;
-				case UGHeader.UG_GET_ALL_CHALLENGE_GC_2010:
+				case UGHeader.LOTTERY_SUM_TREASURE:
 				ProtoWriter.WriteInt32((int) 2010, writer);
 				break;
-				case UGHeader.UG_VIEW_GAME_STATE_CG_2051:
+				case UGHeader.GUIDE_FINISH:
 				ProtoWriter.WriteInt32((int) 2051, writer);
 				break;
-				case UGHeader.UG_VIEW_GAME_STATE_GC_2052:
+				case UGHeader.SCENARIO_FINISH:
 				ProtoWriter.WriteInt32((int) 2052, writer);
 				break;
-				case UGHeader.UG_PLAYER_INFO_CG_2061:
+				case UGHeader.VIP_GET_GIFT:
 				ProtoWriter.WriteInt32((int) 2061, writer);
 				break;
-				case UGHeader.UG_PLAYER_INFO_GC_2062:
+				case UGHeader.VIP_GET_FIRST:
 				ProtoWriter.WriteInt32((int) 2062, writer);
 				break;
-				case UGHeader.UG_COST_REQUEST_CG_2063:
+				case UGHeader.GET_IMPREST_NO:
 				ProtoWriter.WriteInt32((int) 2063, writer);
 				break;
-				case UGHeader.UG_RESET_DEALER_CG_2101:
+				case UGHeader.SALARY_INFO:
 				ProtoWriter.WriteInt32((int) 2101, writer);
 				break;
-				case UGHeader.UG_RESET_DEALER_GC_2102:
+				case UGHeader.SALARY_OBTAIN:
 				ProtoWriter.WriteInt32((int) 2102, writer);
 				break;
-				case UGHeader.UG_HEARTBEAT_CG_2151:
+				case UGHeader.POWER_ADD:
 				ProtoWriter.WriteInt32((int) 2151, writer);
 				break;
-				case UGHeader.UG_HEARTBEAT_GC_2152:
+				case UGHeader.AC_LEVEL:
 				ProtoWriter.WriteInt32((int) 2152, writer);
 				break;
-				case UGHeader.UG_HEARTBEAT_CG_2154:
+				case UGHeader.INACT_GROWTH_FUND_GAIN:
 				ProtoWriter.WriteInt32((int) 2154, writer);
 				break;
-				case UGHeader.UG_HEARTBEAT_GC_2155:
+				case UGHeader.INACT_GROWTH_FUND_BUY:
 				ProtoWriter.WriteInt32((int) 2155, writer);
 				break;
-				case UGHeader.UG_CHANGE_DEALER_ALLOW_CG_2201:
+				case UGHeader.CHAT_OPEN:
 				ProtoWriter.WriteInt32((int) 2201, writer);
 				break;
-				case UGHeader.UG_APPLY_FOR_DEALER_CG_2202:
+				case UGHeader.CHAT_CLOSE:
 				ProtoWriter.WriteInt32((int) 2202, writer);
 				break;
-				case UGHeader.UG_REFUSE_DEALER_CG_2203:
+				case UGHeader.CHAT_PUBLIC:
 				ProtoWriter.WriteInt32((int) 2203, writer);
 				break;
-				case UGHeader.UG_STOP_DEALER_CG_2204:
+				case UGHeader.CHAT_PRIVATE:
 				ProtoWriter.WriteInt32((int) 2204, writer);
 				break;
-				case UGHeader.UG_COMMIT_DEALER_CG_2205:
+				case UGHeader.CHAT_OTHER_INFO:
 				ProtoWriter.WriteInt32((int) 2205, writer);
 				break;
-				case UGHeader.UG_GET_DEALER_POS_CG_2206:
+				case UGHeader.CHAT_UNION:
 				ProtoWriter.WriteInt32((int) 2206, writer);
 				break;
-				case UGHeader.UG_READY_NEXT_ROUND_CG_2301:
+				case UGHeader.FRIEND_LIST_INFO:
 				ProtoWriter.WriteInt32((int) 2301, writer);
 				break;
-				case UGHeader.UG_LUCKY_CARD_SPECTATOR_CG_2302:
+				case UGHeader.FRIEND_OPERATION:
 				ProtoWriter.WriteInt32((int) 2302, writer);
 				break;
-				case UGHeader.UG_LUCKY_CARD_SPECTATOR_GC_2303:
+				case UGHeader.FRIEND_SEARCH:
 				ProtoWriter.WriteInt32((int) 2303, writer);
 				break;
-				case UGHeader.UG_LUCKY_CARD_SPECTATOR_CG_2304:
+				case UGHeader.FRIEND_RECOMMEND:
 				ProtoWriter.WriteInt32((int) 2304, writer);
 				break;
-				case UGHeader.UG_HALL_CG_2305:
+				case UGHeader.FRIEND_MANA_SEND:
 				ProtoWriter.WriteInt32((int) 2305, writer);
 				break;
-				case UGHeader.UG_HALL_GC_2306:
+				case UGHeader.FRIEND_MANA_DRAW:
 				ProtoWriter.WriteInt32((int) 2306, writer);
 				break;
-				case UGHeader.UG_CHANGE_DESK_SEAT_TOUR_CG_2307:
+				case UGHeader.FRIEND_JJC_INFO:
 				ProtoWriter.WriteInt32((int) 2307, writer);
 				break;
-				case UGHeader.UG_ADD_MSG_TYPE_CG_2308:
+				case UGHeader.FRIEND_BATTLE:
 				ProtoWriter.WriteInt32((int) 2308, writer);
 				break;
-				case UGHeader.UG_CHANGE_DESK_SEAT_TOUR_GC_2351:
+				case UGHeader.REDEEM_CODE_USE:
 				ProtoWriter.WriteInt32((int) 2351, writer);
 				break;
-				case UGHeader.UG_SELECT_RECORDS_CG_2401:
+				case UGHeader.RUNE_BOSS_OPEN:
 				ProtoWriter.WriteInt32((int) 2401, writer);
 				break;
-				case UGHeader.UG_SELECT_RECORDS_GC_2402:
+				case UGHeader.RUNE_BOSS_INFO:
 				ProtoWriter.WriteInt32((int) 2402, writer);
 				break;
-				case UGHeader.UG_SELECT_RECORD_CG_2403:
+				case UGHeader.RUNE_BOSS_BATTLE:
 				ProtoWriter.WriteInt32((int) 2403, writer);
 				break;
-				case UGHeader.UG_SELECT_RECORD_GC_2404:
+				case UGHeader.RUNE_BOSS_REFRESH:
 				ProtoWriter.WriteInt32((int) 2404, writer);
 				break;
-				case UGHeader.UG_MONEY_SCORE_CG_2405:
+				case UGHeader.RUNE_BOSS_GET_REWARD:
 				ProtoWriter.WriteInt32((int) 2405, writer);
 				break;
-				case UGHeader.UG_MONEY_SCORE_GC_2406:
+				case UGHeader.RUNE_BOSS_CLEAR_CD:
 				ProtoWriter.WriteInt32((int) 2406, writer);
 				break;
-				case UGHeader.UG_BROADCAST_CG_2407:
+				case UGHeader.RUNE_BOSS_BUY_TOKEN:
 				ProtoWriter.WriteInt32((int) 2407, writer);
 				break;
-				case UGHeader.UG_BROADCAST_CG_2501:
+				case UGHeader.UNION_CREATE:
 				ProtoWriter.WriteInt32((int) 2501, writer);
 				break;
-				case UGHeader.UG_BROADCAST_GC_2502:
+				case UGHeader.UNION_APPLY:
 				ProtoWriter.WriteInt32((int) 2502, writer);
 				break;
-				case UGHeader.UG_CONSUME_STATE_GC_2503:
+				case UGHeader.UNION_APPLY_LIST:
 				ProtoWriter.WriteInt32((int) 2503, writer);
 				break;
-				case UGHeader.UG_CONSUME_REQUEST_CG_2504:
+				case UGHeader.UNION_APPLY_HANDLE:
 				ProtoWriter.WriteInt32((int) 2504, writer);
 				break;
-				case UGHeader.UG_CONSUME_REQUEST_GC_2505:
+				case UGHeader.UNION_QUIT:
 				ProtoWriter.WriteInt32((int) 2505, writer);
 				break;
-				case UGHeader.UG_INPUT_CHIPS_CG_2506:
+				case UGHeader.UNION_APPLY_CANCEL:
 				ProtoWriter.WriteInt32((int) 2506, writer);
 				break;
-				case UGHeader.UG_INPUT_CHIPS_GC_2507:
+				case UGHeader.UNION_KICK:
 				ProtoWriter.WriteInt32((int) 2507, writer);
 				break;
-				case UGHeader.UG_ADD_CHIPS_CG_2508:
+				case UGHeader.UNION_APPOINT:
 				ProtoWriter.WriteInt32((int) 2508, writer);
 				break;
-				case UGHeader.UG_ADD_CHIPS_GC_2509:
+				case UGHeader.UNION_SET_NOTICE:
 				ProtoWriter.WriteInt32((int) 2509, writer);
 				break;
-				case UGHeader.UG_BUY_CHIPS_CG_2510:
+				case UGHeader.UNION_SET_SUMMARY:
 				ProtoWriter.WriteInt32((int) 2510, writer);
 				break;
-				case UGHeader.UG_BUY_CHIPS_GC_2511:
+				case UGHeader.UNION_SET_APPLY_LIMIT:
 				ProtoWriter.WriteInt32((int) 2511, writer);
 				break;
-				case UGHeader.UG_COMPENSATE_CG_2512:
+				case UGHeader.UNION_DONATE:
 				ProtoWriter.WriteInt32((int) 2512, writer);
 				break;
-				case UGHeader.UG_COMPENSATE_GC_2513:
+				case UGHeader.UNION_DUNGEON_INFO:
 				ProtoWriter.WriteInt32((int) 2513, writer);
 				break;
-				case UGHeader.UG_ACTIVE_CG_2514:
+				case UGHeader.UNION_DUNGEON_BATTLE_START:
 				ProtoWriter.WriteInt32((int) 2514, writer);
 				break;
-				case UGHeader.UG_ACTIVE_GC_2515:
+				case UGHeader.UNION_DUNGEON_BATTLE_FINISH:
 				ProtoWriter.WriteInt32((int) 2515, writer);
 				break;
-				case UGHeader.UG_PRESENT_CHALLENGE_CG_2516:
+				case UGHeader.UNION_LIST:
 				ProtoWriter.WriteInt32((int) 2516, writer);
 				break;
-				case UGHeader.UG_PRESENT_CHALLENGE_GC_2517:
+				case UGHeader.UNION_SEARCH:
 				ProtoWriter.WriteInt32((int) 2517, writer);
 				break;
-				case UGHeader.UG_CHIPS_COUPONS_CG_2518:
+				case UGHeader.UNION_LOG:
 				ProtoWriter.WriteInt32((int) 2518, writer);
 				break;
-				case UGHeader.UG_CHIPS_COUPONS_GC_2519:
+				case UGHeader.UNION_INFO:
 				ProtoWriter.WriteInt32((int) 2519, writer);
 				break;
-				case UGHeader.UG_BUY_CHIPS_COUPONS_CG_2520:
+				case UGHeader.UNION_MEMBER_LIST:
 				ProtoWriter.WriteInt32((int) 2520, writer);
 				break;
-				case UGHeader.UG_ACTIVE_STATE_CG_2521:
+				case UGHeader.UNION_RESET:
 				ProtoWriter.WriteInt32((int) 2521, writer);
 				break;
-				case UGHeader.UG_ACTIVE_RECEIVE_CG_2522:
+				case UGHeader.UNION_SHOP_UP:
 				ProtoWriter.WriteInt32((int) 2522, writer);
 				break;
-				case UGHeader.UG_ACTIVE_RECEIVE_GC_2523:
+				case UGHeader.UNION_DUNGEON_BATTLE_TICK:
 				ProtoWriter.WriteInt32((int) 2523, writer);
 				break;
-				case UGHeader.UG_VALUABLE_PROP_CG_2524:
+				case UGHeader.UNION_DUNGEON_CHAPTER_INFO:
 				ProtoWriter.WriteInt32((int) 2524, writer);
 				break;
-				case UGHeader.UG_VALUABLE_PROP_GC_2525:
+				case UGHeader.UNION_DRAW:
 				ProtoWriter.WriteInt32((int) 2525, writer);
 				break;
-				case UGHeader.UG_VALUABLE_ACTIVE_CG_2526:
+				case UGHeader.UNION_DAMAGE:
 				ProtoWriter.WriteInt32((int) 2526, writer);
 				break;
-				case UGHeader.UG_VALUABLE_ACTIVE_GC_2527:
+				case UGHeader.UNION_READY:
 				ProtoWriter.WriteInt32((int) 2527, writer);
 				break;
-				case UGHeader.UG_COIN_ACTIVE_GC_2528:
+				case UGHeader.UNION_DUNGEON_DETAIL_INFO:
 				ProtoWriter.WriteInt32((int) 2528, writer);
 				break;
-				case UGHeader.UG_HELP_NEW_COMEIN_CG_2701:
+				case UGHeader.CITY_RDM_ONLINE_PLAYER:
 				ProtoWriter.WriteInt32((int) 2701, writer);
 				break;
-				case UGHeader.UG_HELP_NEW_COMEIN_GC_2702:
+				case UGHeader.CITY_CHANGE:
 				ProtoWriter.WriteInt32((int) 2702, writer);
 				break;
-				case UGHeader.UG_GET_NEW_BET_HELP_CG_2703:
+				case UGHeader.CITY_PLAYER_DETAIL:
 				ProtoWriter.WriteInt32((int) 2703, writer);
 				break;
-				case UGHeader.UG_GET_NEW_BET_HELP_CS_2751:
+				case UGHeader.SUMMON_ENHANCE:
 				ProtoWriter.WriteInt32((int) 2751, writer);
 				break;
-				case UGHeader.UG_GET_NEW_BET_HELP_GC_2752:
+				case UGHeader.SUMMON_IMPROVE:
 				ProtoWriter.WriteInt32((int) 2752, writer);
 				break;
-				case UGHeader.UG_GET_NEW_BET_HELP_SC_2753:
+				case UGHeader.SUMMON_UPGRADE_STAR:
 				ProtoWriter.WriteInt32((int) 2753, writer);
 				break;
-				case UGHeader.UG_IS_NEW_BET_COMPLETE_HELP_CS_2754:
+				case UGHeader.SUMMON_CONVET_SOUL_STONE:
 				ProtoWriter.WriteInt32((int) 2754, writer);
 				break;
-				case UGHeader.UG_IS_NEW_BET_COMPLETE_HELP_SC_2755:
+				case UGHeader.SUMMON_UPGRADE_SKILL:
 				ProtoWriter.WriteInt32((int) 2755, writer);
 				break;
-				case UGHeader.UG_WAGER_REQUEST_CG_2801:
+				case UGHeader.PVP_MATCH:
 				ProtoWriter.WriteInt32((int) 2801, writer);
 				break;
-				case UGHeader.UG_WAGER_RESPONSE_GC_2802:
+				case UGHeader.PVP_REMOVE_HERO:
 				ProtoWriter.WriteInt32((int) 2802, writer);
 				break;
-				case UGHeader.UG_CHIPS_EXCHANGE_NOTIFY_GC_2803:
+				case UGHeader.PVP_SET_TEAM:
 				ProtoWriter.WriteInt32((int) 2803, writer);
 				break;
-				case UGHeader.UG_SEND_VOICE_NOTIFY_GC_2804:
+				case UGHeader.PVP_INFO:
 				ProtoWriter.WriteInt32((int) 2804, writer);
 				break;
-				case UGHeader.UG_SEND_VOICE_REQUEST_CG_2805:
+				case UGHeader.PVP_CANCEL:
 				ProtoWriter.WriteInt32((int) 2805, writer);
 				break;
-				case UGHeader.UG_SEND_VOICE_RESPONSE_GC_2806:
+				case UGHeader.PVP_QUIT:
 				ProtoWriter.WriteInt32((int) 2806, writer);
 				break;
-				case UGHeader.UG_NOT_READY_ROUND_CG_2807:
+				case UGHeader.PVP_REWARD:
 				ProtoWriter.WriteInt32((int) 2807, writer);
 				break;
-				case UGHeader.UG_NOT_READY_ROUND_GC_2808:
+				case UGHeader.PVP_SET_SUMMON:
 				ProtoWriter.WriteInt32((int) 2808, writer);
 				break;
-				case UGHeader.UG_AUTO_BET_CG_2809:
+				case UGHeader.PVP_LOG_LIST:
 				ProtoWriter.WriteInt32((int) 2809, writer);
 				break;
-				case UGHeader.UG_THIRD_PARTY_BET_CG_2851:
+				case UGHeader.BATTLE_CASE_SKILL:
 				ProtoWriter.WriteInt32((int) 2851, writer);
 				break;
-				case UGHeader.UG_THIRD_PARTY_BET_CS_2852:
+				case UGHeader.BATTLE_CLIENT_PLAY_FINISH:
 				ProtoWriter.WriteInt32((int) 2852, writer);
 				break;
-				case UGHeader.UG_THIRD_PARTY_BET_SG_2853:
+				case UGHeader.BATTLE_EXIT:
 				ProtoWriter.WriteInt32((int) 2853, writer);
 				break;
-				case UGHeader.UG_THIRD_PARTY_BET_GC_2854:
+				case UGHeader.BATTLE_START_TEST:
 				ProtoWriter.WriteInt32((int) 2854, writer);
 				break;
-				case UGHeader.UG_OLD_NEW_GAME_CG_2855:
+				case UGHeader.BATTLE_SUMMON_CALL:
 				ProtoWriter.WriteInt32((int) 2855, writer);
 				break;
-				case UGHeader.UG_AMERICAN_ENTER_GAME_CG_2951:
+				case UGHeader.PLAYER_WORD_SET:
 				ProtoWriter.WriteInt32((int) 2951, writer);
 				break;
-				case UGHeader.UG_AMERICAN_CHANGE_GAME_CG_2952:
+				case UGHeader.PLAYER_INFO:
 				ProtoWriter.WriteInt32((int) 2952, writer);
 				break;
-				case UGHeader.UG_REBUILD_AWARD_CHIPS_CG_2953:
+				case UGHeader.PLAYER_CHANGE_NAME:
 				ProtoWriter.WriteInt32((int) 2953, writer);
 				break;
-				case UGHeader.UG_ERROR_3001:
+				case UGHeader.OPACT_CUMULATIVE_TOP_UP:
 				ProtoWriter.WriteInt32((int) 3001, writer);
 				break;
-				case UGHeader.UG_GIVE_HERO_CARD_GC_3002:
+				case UGHeader.OPACT_CUMULATIVE_COMSUME:
 				ProtoWriter.WriteInt32((int) 3002, writer);
 				break;
 				// This member and the next few carry no number in their name, so 3003 to 3006 are
 				// recorded only in this table. Any change to them has to be matched by whatever
 				// reads these messages.
-				case UGHeader.UG_SHOW_HERO_CARD_GC:
+				case UGHeader.OPACT_CONTINUE_TOP_UP:
 				ProtoWriter.WriteInt32((int) 3003, writer);
 				break;
-				case UGHeader.UG_CANCEL_SHOW_HERO_CARD_GC:
+				case UGHeader.OPACT_SLOT_MACHINE:
 				ProtoWriter.WriteInt32((int) 3004, writer);
 				break;
-				case UGHeader.UG_OUT_HERO_CARD_GC:
+				case UGHeader.OPACT_DRAW_TOP_UP_RANK:
 				ProtoWriter.WriteInt32((int) 3005, writer);
 				break;
-				case UGHeader.UG_RESET_HERO_CARD_GC:
+				case UGHeader.OPACT_DRAW_REWARD:
 				ProtoWriter.WriteInt32((int) 3006, writer);
 				break;
-				case UGHeader.UG_HERO_UPDATE_GC:
+				case UGHeader.OPACT_OPEN:
 				ProtoWriter.WriteInt32((int) 3007, writer);
 				break;
 				// UG_ACTIVE_ALL_GC has no number in its name. It writes 3301, the first of the
 				// 3301 to 3305 run.
-				case UGHeader.UG_ACTIVE_ALL_GC:
+				case UGHeader.CASUAL_CIRCLE_START:
 				ProtoWriter.WriteInt32((int) 3301, writer);
 				break;
-				case UGHeader.UG_ACTIVE_ALL_GC_3302:
+				case UGHeader.CASUAL_CIRCLE_FINISH:
 				ProtoWriter.WriteInt32((int) 3302, writer);
 				break;
-				case UGHeader.UG_ACTIVE_ALL_CG_3303:
+				case UGHeader.CASUAL_INFO:
 				ProtoWriter.WriteInt32((int) 3303, writer);
 				break;
-				case UGHeader.UG_ACTIVE_ALL_GC_3304:
+				case UGHeader.CASUAL_JUMP_START:
 				ProtoWriter.WriteInt32((int) 3304, writer);
 				break;
-				case UGHeader.UG_ACTIVE_ALL_GC_3305:
+				case UGHeader.CASUAL_JUMP_FINISH:
 				ProtoWriter.WriteInt32((int) 3305, writer);
 				break;
-				case UGHeader.UG_PROP_PRICE_CG_3351:
+				case UGHeader.PLAYER_MINE_INFO:
 				ProtoWriter.WriteInt32((int) 3351, writer);
 				break;
-				case UGHeader.UG_PROP_PRICE_CS_3352:
+				case UGHeader.MINE_INFO:
 				ProtoWriter.WriteInt32((int) 3352, writer);
 				break;
-				case UGHeader.UG_PROP_CMOMMON_PRICE_CS_3353:
+				case UGHeader.MINE_DETAIL_INFO:
 				ProtoWriter.WriteInt32((int) 3353, writer);
 				break;
-				case UGHeader.UG_PROP_BUY_CG_3354:
+				case UGHeader.MINE_BATTLE:
 				ProtoWriter.WriteInt32((int) 3354, writer);
 				break;
-				case UGHeader.UG_PROP_BUY_CS_3355:
+				case UGHeader.MINE_SET_DEFEND:
 				ProtoWriter.WriteInt32((int) 3355, writer);
 				break;
-				case UGHeader.UG_PROP_USER_CG_3356:
+				case UGHeader.MINE_GIVE_UP:
 				ProtoWriter.WriteInt32((int) 3356, writer);
 				break;
-				case UGHeader.UG_PROP_USER_CS_3357:
+				case UGHeader.PLAYER_MINE_LOG:
 				ProtoWriter.WriteInt32((int) 3357, writer);
 				break;
-				case UGHeader.GT_CH_LOGIN_CG_5001:
+				case UGHeader.STC_REPEAT_LOGIN:
 				ProtoWriter.WriteInt32((int) 5001, writer);
 				break;
-				case UGHeader.GT_CH_LOGIN_GC_5002:
+				case UGHeader.STC_PLAYER_RESOURCE:
 				ProtoWriter.WriteInt32((int) 5002, writer);
 				break;
-				case UGHeader.GT_CH_ADD_USER_NOTIFY_GC_5003:
+				case UGHeader.STC_PLAYER_PROPERTY:
 				ProtoWriter.WriteInt32((int) 5003, writer);
 				break;
-				case UGHeader.GT_CH_REMOVE_USER_NOTIFY_GC_5004:
+				case UGHeader.STC_PLAYER_TARGET:
 				ProtoWriter.WriteInt32((int) 5004, writer);
 				break;
-				case UGHeader.GT_CH_CHAT_NOTIFY_GC_5005:
+				case UGHeader.STC_PLAYER_ITEM:
 				ProtoWriter.WriteInt32((int) 5005, writer);
 				break;
-				case UGHeader.GT_CH_GET_COURSE_CG_5006:
+				case UGHeader.STC_PLAYER_DEBRIS:
 				ProtoWriter.WriteInt32((int) 5006, writer);
 				break;
-				case UGHeader.GT_CH_GET_COURSE_GC_5007:
+				case UGHeader.STC_PLAYER_HERO:
 				ProtoWriter.WriteInt32((int) 5007, writer);
 				break;
-				case UGHeader.GT_CLIENT_CALL_SERVER_CG_5008:
+				case UGHeader.STC_PLAYER_DUNGEON:
 				ProtoWriter.WriteInt32((int) 5008, writer);
 				break;
 				// UG_BOARD_RANKING_GC writes 5009 and is a separate member from
 				// UG_BOARD_RANKING_GC_1955, which writes 1955. Swapping the two would send the
 				// wrong kind without any error.
-				case UGHeader.UG_BOARD_RANKING_GC:
+				case UGHeader.STC_PLAYER_SIGN:
 				ProtoWriter.WriteInt32((int) 5009, writer);
 				break;
-				case UGHeader.GT_CH_SERVER_CHAT_CG_5010:
+				case UGHeader.STC_PLAYER_TASK_LIST:
 				ProtoWriter.WriteInt32((int) 5010, writer);
 				break;
-				case UGHeader.GT_HISTORY_SCORE_CG_5011:
+				case UGHeader.STC_PLAYER_TASK_ACCEPT:
 				ProtoWriter.WriteInt32((int) 5011, writer);
 				break;
-				case UGHeader.GT_HISTORY_SCORE_GC_5012:
+				case UGHeader.STC_PLAYER_TASK_FINISH:
 				ProtoWriter.WriteInt32((int) 5012, writer);
 				break;
-				case UGHeader.GT_MARQUEE_GC_5013:
+				case UGHeader.STC_PLAYER_TASK_PROC:
 				ProtoWriter.WriteInt32((int) 5013, writer);
 				break;
-				case UGHeader.UG_GET_NOTICE_CG_5014:
+				case UGHeader.STC_PLAYER_HERO_GET:
 				ProtoWriter.WriteInt32((int) 5014, writer);
 				break;
-				case UGHeader.UG_GET_NOTICE_GC_5015:
+				case UGHeader.STC_PLAYER_ITEM_GET:
 				ProtoWriter.WriteInt32((int) 5015, writer);
 				break;
-				case UGHeader.GT_MARK_NOTICE_ALREADY_SEE_CG_5016:
+				case UGHeader.STC_PLAYER_HERO_EXP:
 				ProtoWriter.WriteInt32((int) 5016, writer);
 				break;
-				case UGHeader.UG_COIN_INFO_GC_5017:
+				case UGHeader.STC_PLAYER_ACTION:
 				ProtoWriter.WriteInt32((int) 5017, writer);
 				break;
-				case UGHeader.GT_ALL_IN_PROCESS_GC_5018:
+				case UGHeader.STC_PLAYER_NEW_LETT:
 				ProtoWriter.WriteInt32((int) 5018, writer);
 				break;
-				case UGHeader.GT_ALL_IN_RESULT_OPEN_NOTIFY_GC_5019:
+				case UGHeader.STC_PLAYER_JJC_DEFEND:
 				ProtoWriter.WriteInt32((int) 5019, writer);
 				break;
-				case UGHeader.GT_ALL_IN_FLOP_TURN_RIVER_GC_5020:
+				case UGHeader.STC_PLAYER_GUIDE_FINISH:
 				ProtoWriter.WriteInt32((int) 5020, writer);
 				break;
-				case UGHeader.GT_ALL_IN_HEADUP_CARDS_GC_5021:
+				case UGHeader.STC_PLAYER_SHOP_CONFIG:
 				ProtoWriter.WriteInt32((int) 5021, writer);
 				break;
-				case UGHeader.GT_LOBBY_CG_5022:
+				case UGHeader.STC_PLAYER_SHOP_SHOWING:
 				ProtoWriter.WriteInt32((int) 5022, writer);
 				break;
-				case UGHeader.GT_TABLE_NODE_STATUS_GC_5024:
+				case UGHeader.STC_PLAYER_IMPREST:
 				ProtoWriter.WriteInt32((int) 5024, writer);
 				break;
-				case UGHeader.GT_TOURNAMENT_USER_SIGNUP_CG_5025:
+				case UGHeader.STC_PLAYER_LOGINVO:
 				ProtoWriter.WriteInt32((int) 5025, writer);
 				break;
-				case UGHeader.GT_TOURNAMENT_USER_SIGNUP_GC_5026:
+				case UGHeader.STC_PLAYER_SCENARIOVO:
 				ProtoWriter.WriteInt32((int) 5026, writer);
 				break;
-				case UGHeader.GT_TOURNAMENT_USER_CANCEL_SIGNUP_CG_5027:
+				case UGHeader.STC_PLAYER_TASK_DAILY_PROC:
 				ProtoWriter.WriteInt32((int) 5027, writer);
 				break;
-				case UGHeader.GT_TOURNAMENT_USER_REENTER_CG_5028:
+				case UGHeader.STC_PLAYER_SALARY:
 				ProtoWriter.WriteInt32((int) 5028, writer);
 				break;
-				case UGHeader.GT_TOURNAMENT_USER_REENTER_GC_5029:
+				case UGHeader.STC_PLAYER_CHAT:
 				ProtoWriter.WriteInt32((int) 5029, writer);
 				break;
-				case UGHeader.GT_TOURNAMENT_USER_REBUY_CG_5030:
+				case UGHeader.STC_PLAYER_FRIEND_REMOVE:
 				ProtoWriter.WriteInt32((int) 5030, writer);
 				break;
-				case UGHeader.GT_TOURNAMENT_USER_REBUY_GC_5031:
+				case UGHeader.STC_PLAYER_RUNE_GET:
 				ProtoWriter.WriteInt32((int) 5031, writer);
 				break;
-				case UGHeader.GT_TOURNAMENT_USER_RIGHT_GAMING_CG_5032:
+				case UGHeader.STC_PLAYER_RUNE_EXP:
 				ProtoWriter.WriteInt32((int) 5032, writer);
 				break;
-				case UGHeader.GT_TOURNAMENT_USER_RIGHT_GAMING_GC_5033:
+				case UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
 				ProtoWriter.WriteInt32((int) 5033, writer);
 				break;
-				case UGHeader.GT_TOURNAMENT_LOGIN_GC_5034:
+				case UGHeader.STC_PLAYER_RUNE:
 				ProtoWriter.WriteInt32((int) 5034, writer);
 				break;
-				case UGHeader.GT_TOURNAMENT_UPDATE_GC_5035:
+				case UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
 				ProtoWriter.WriteInt32((int) 5035, writer);
 				break;
-				case UGHeader.GT_TOURNAMENT_USER_SIGNUP_RESULT_GC_5036:
+				case UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
 				ProtoWriter.WriteInt32((int) 5036, writer);
 				break;
-				case UGHeader.GT_TOURNAMENT_USER_CANCEL_SIGNUP_RESULT_GC_5037:
+				case UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
 				ProtoWriter.WriteInt32((int) 5037, writer);
 				break;
-				case UGHeader.GT_TOURNAMENT_ALREADY_START_GC_5038:
+				case UGHeader.STC_PLAYER_DUNGEON_REWARD:
 				ProtoWriter.WriteInt32((int) 5038, writer);
 				break;
-				case UGHeader.GT_TOURNAMENT_BLIND_BET_GC_5039:
+				case UGHeader.STC_PLAYER_TASK_LIMITED:
 				ProtoWriter.WriteInt32((int) 5039, writer);
 				break;
-				case UGHeader.GT_TOURNAMENT_BET_GC_5040:
+				case UGHeader.STC_PLAYER_ENTER_UNION:
 				ProtoWriter.WriteInt32((int) 5040, writer);
 				break;
-				case UGHeader.GT_TOURNAMENT_FLOP_TURN_RIVER_GC_5041:
+				case UGHeader.STC_PLAYER_GET_SUMMON:
 				ProtoWriter.WriteInt32((int) 5041, writer);
 				break;
-				case UGHeader.GT_TOURNAMENT_SEAT_BACK_GC_5042:
+				case UGHeader.STC_PLAYER_GET_HERO:
 				ProtoWriter.WriteInt32((int) 5042, writer);
 				break;
-				case UGHeader.GT_TOURNAMENT_MODIFY_BLIND_BET_GC_5043:
+				case UGHeader.STC_PLAYER_TASK_HERO:
 				ProtoWriter.WriteInt32((int) 5043, writer);
 				break;
-				case UGHeader.GT_TOURNAMENT_RESULT_GC_5044:
+				case UGHeader.STC_PLAYER_TASK_HERO_FINISH:
 				ProtoWriter.WriteInt32((int) 5044, writer);
 				break;
-				case UGHeader.GT_SERVER_CALL_BACK_COM_CS_5045:
+				case UGHeader.STC_PLAYER_SUMMON_LIST:
 				ProtoWriter.WriteInt32((int) 5045, writer);
 				break;
-				case UGHeader.GT_COM_CALL_BACK_SG_5046:
+				case UGHeader.STC_PLAYER_ACTIVITY:
 				ProtoWriter.WriteInt32((int) 5046, writer);
 				break;
-				case UGHeader.GT_SERVER_CALL_BACK_ANS_SC_5047:
+				case UGHeader.STC_UNION_NEW_LOG:
 				ProtoWriter.WriteInt32((int) 5047, writer);
 				break;
-				case UGHeader.UG_TRANSFER_GAME_GC_5048:
+				case UGHeader.STC_PVP_MATCH:
 				ProtoWriter.WriteInt32((int) 5048, writer);
 				break;
-				case UGHeader.UG_TRANSFER_TIMER_GC_5049:
+				case UGHeader.STC_PVP_REMOVE:
 				ProtoWriter.WriteInt32((int) 5049, writer);
 				break;
-				case UGHeader.UG_TRANSFER_ENTER_GC_5050:
+				case UGHeader.STC_PVP_SETTEAM:
 				ProtoWriter.WriteInt32((int) 5050, writer);
 				break;
-				case UGHeader.UG_CONFIRM_TRANSFER_CG_5051:
+				case UGHeader.STC_PVP_SET_START:
 				ProtoWriter.WriteInt32((int) 5051, writer);
 				break;
-				case UGHeader.UG_CONFIRM_TRANSFER_GC_5052:
+				case UGHeader.STC_PVP_OVER:
 				ProtoWriter.WriteInt32((int) 5052, writer);
 				break;
-				case UGHeader.UG_UPDATE_DEALER_CARDS_GC_5053:
+				case UGHeader.STC_PVP_TIMEOUT:
 				ProtoWriter.WriteInt32((int) 5053, writer);
 				break;
-				case UGHeader.UG_SIT_OUT_CG_5054:
+				case UGHeader.STC_PLAYER_HONOR:
 				ProtoWriter.WriteInt32((int) 5054, writer);
 				break;
-				case UGHeader.GT_LOBBY_TABLE_GC_5055:
+				case UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
 				ProtoWriter.WriteInt32((int) 5055, writer);
 				break;
-				case UGHeader.GT_BLIND_UPDATE_GC_5056:
+				case UGHeader.STC_GAME_OPACT_INFO:
 				ProtoWriter.WriteInt32((int) 5056, writer);
 				break;
-				case UGHeader.GT_CONTINUE_BLIND_BET_GC_5057:
+				case UGHeader.STC_PLAYER_KICK_UNION:
 				ProtoWriter.WriteInt32((int) 5057, writer);
 				break;
-				case UGHeader.GT_GET_BROADCAST_CG_5058:
+				case UGHeader.STC_PLAYER_TASK_DAY7:
 				ProtoWriter.WriteInt32((int) 5058, writer);
 				break;
-				case UGHeader.GT_GET_BROADCAST_GC_5059:
+				case UGHeader.STC_PLAYER_MINE_MISS:
 				ProtoWriter.WriteInt32((int) 5059, writer);
 				break;
-				case UGHeader.GT_LEND_CHIPS_CG_5060:
+				case UGHeader.STC_PLAYER_ACHIEVE:
 				ProtoWriter.WriteInt32((int) 5060, writer);
 				break;
-				case UGHeader.GT_CH_ACTIVITY_GET_PRIZE_CG_5100:
+				case UGHeader.STC_BATTLE_ACTION:
 				ProtoWriter.WriteInt32((int) 5100, writer);
 				break;
-				case UGHeader.GT_CH_ACTIVITY_GET_PRIZE_GC_5101:
+				case UGHeader.STC_BATTLE_START:
 				ProtoWriter.WriteInt32((int) 5101, writer);
 				break;
-				case UGHeader.GT_CH_ACTIVITY_DATE_SCHEMA_CG_5102:
+				case UGHeader.STC_BATTLE_END:
 				ProtoWriter.WriteInt32((int) 5102, writer);
 				break;
-				case UGHeader.GT_CH_ACTIVITY_DATE_SCHEMA_GC_5103:
+				case UGHeader.STC_JJC_BATTLE_RESULT:
 				ProtoWriter.WriteInt32((int) 5103, writer);
 				break;
-				case UGHeader.GT_CH_ACTIVITY_ADD_GC_5104:
+				case UGHeader.STC_GAME_BROADCAST:
 				ProtoWriter.WriteInt32((int) 5104, writer);
 				break;
-				case UGHeader.GT_CH_ACTIVITY_DELETE_GC_5105:
+				case UGHeader.STC_SYSTEM_BROADCAST:
 				ProtoWriter.WriteInt32((int) 5105, writer);
 				break;
-				case UGHeader.GT_CH_ACTIVITY_UPDATE_GC_5106:
+				case UGHeader.STC_PLAYER_IMPREST_NO:
 				ProtoWriter.WriteInt32((int) 5106, writer);
 				break;
-				case UGHeader.UG_GET_NEW_CHALLENGE_CG_5107:
+				case UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
 				ProtoWriter.WriteInt32((int) 5107, writer);
 				break;
-				case UGHeader.UG_GET_NEW_CHALLENGE_GC_5108:
+				case UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
 				ProtoWriter.WriteInt32((int) 5108, writer);
 				break;
-				case UGHeader.UG_HISTORY_HAND_CARDS_CG_5109:
+				case UGHeader.STC_OPACT_INFO:
 				ProtoWriter.WriteInt32((int) 5109, writer);
 				break;
-				case UGHeader.UG_HISTORY_HAND_CARDS_GC_7001:
+				case UGHeader.GM_TASK_ACCEPT:
 				ProtoWriter.WriteInt32((int) 7001, writer);
 				break;
-				case UGHeader.UG_GET_RECOVERY_STATE_CG_7002:
+				case UGHeader.GM_TASK_FINISH:
 				ProtoWriter.WriteInt32((int) 7002, writer);
 				break;
-				case UGHeader.UG_GET_RECOVERY_STATE_GC_7003:
+				case UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
 				ProtoWriter.WriteInt32((int) 7003, writer);
 				break;
-				case UGHeader.UG_HEADER_9001:
+				case UGHeader.STC_SERVER_STOP:
 				// 9001 = 70 * 128 + 41 gives 08 A9 46. This is the largest number in the table,
 				// and two value bytes are enough for anything below 16384. So every header written
 				// here takes at most three bytes including the tag.

@@ -2,7 +2,7 @@
 /// This TypeModel subclass holds the hand-written protobuf-net writers for the game's wire
 /// messages.
 /// </summary>
-public sealed class GameSerializer : ProtoBuf.Meta.TypeModel {
+public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
   /// <summary>
   /// Writes a PlayerWordRequest as protobuf fields 1 to 5 and then any extension data. Fields that
   /// hold their default (the skipped header value, null or "") are left out entirely, so a reader
@@ -19,814 +19,814 @@ public sealed class GameSerializer : ProtoBuf.Meta.TypeModel {
     // UG_C_REQ_NOTICE_ADMIN_LATEST is treated as the default header, so nothing at all is written
     // for field 1 when it holds that value. A reader must map a missing field 1 back to this same
     // value, or the request will change meaning on the way through.
-    if (obj.header != com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_NOTICE_ADMIN_LATEST)
+    if (obj.header != com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET)
     {
         // The header goes out as a varint. All the mapped numbers are positive, so each takes one
         // or two bytes. For example, 101 fits in one byte (under 128), while 1001 and 9001 need
         // two (under 16384).
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         // Each enum member is mapped to an explicit wire number instead of being cast. The numbers
         // on the wire therefore do not depend on the order of the members or their underlying
         // values in UGHeader. Changing a number here breaks compatibility with every peer that
         // still uses the old one.
         switch(obj.header)
         {
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_UNK01:
+          case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN:
             ProtoBuf.ProtoWriter.WriteInt32(101, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_UNK02:
+          case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT:
             ProtoBuf.ProtoWriter.WriteInt32(102, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_UNK03:
+          case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE:
             ProtoBuf.ProtoWriter.WriteInt32(103, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_UNK04:
+          case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME:
             ProtoBuf.ProtoWriter.WriteInt32(104, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_UNK05:
+          case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN:
             ProtoBuf.ProtoWriter.WriteInt32(105, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_UNK06:
+          case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
             ProtoBuf.ProtoWriter.WriteInt32(106, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_UNK07:
+          case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME:
             ProtoBuf.ProtoWriter.WriteInt32(107, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_DEVICE_LOGIN:
+          case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD:
             ProtoBuf.ProtoWriter.WriteInt32(108, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_UNK09:
+          case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
             ProtoBuf.ProtoWriter.WriteInt32(109, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_UNK10:
+          case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
             ProtoBuf.ProtoWriter.WriteInt32(110, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_UNK11:
+          case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST:
             ProtoBuf.ProtoWriter.WriteInt32(111, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_S_RES_ERROR:
+          case com.tortemex.game.protocol.game.UGHeader.BATTLE_END:
             ProtoBuf.ProtoWriter.WriteInt32(201, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_S_RES_KICK_USER:
+          case com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN:
             ProtoBuf.ProtoWriter.WriteInt32(202, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_S_SYNC_COUNTDOWN:
+          case com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO:
             ProtoBuf.ProtoWriter.WriteInt32(301, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_S_SYNC_TIMECARD_INFO:
+          case com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS:
             ProtoBuf.ProtoWriter.WriteInt32(302, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_S_SYNC_SERVERTIME:
+          case com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING:
             ProtoBuf.ProtoWriter.WriteInt32(303, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_GET_PLAYERINFO:
+          case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART:
             ProtoBuf.ProtoWriter.WriteInt32(1001, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_APP_MYROOM_SYNC:
+          case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH:
             ProtoBuf.ProtoWriter.WriteInt32(1002, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_ITEM_ADD:
+          case com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP:
             ProtoBuf.ProtoWriter.WriteInt32(1003, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_WEAPON_ADD:
+          case com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET:
             ProtoBuf.ProtoWriter.WriteInt32(1004, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_GUARDIAN_ADD:
+          case com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD:
             ProtoBuf.ProtoWriter.WriteInt32(1005, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_RANKING_LIST:
+          case com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND:
             ProtoBuf.ProtoWriter.WriteInt32(1101, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_PLAYER_RATING:
+          case com.tortemex.game.protocol.game.UGHeader.ITEM_SELL:
             ProtoBuf.ProtoWriter.WriteInt32(1102, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_MARES:
+          case com.tortemex.game.protocol.game.UGHeader.ITEM_USE:
             ProtoBuf.ProtoWriter.WriteInt32(1103, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_RANKING_MARES:
+          case com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
             ProtoBuf.ProtoWriter.WriteInt32(1104, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_MARES_INFO:
+          case com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO:
             ProtoBuf.ProtoWriter.WriteInt32(1105, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_SUMMON_MARE:
+          case com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP:
             ProtoBuf.ProtoWriter.WriteInt32(1201, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_SUMMON_PRE_GACHA:
+          case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL:
             ProtoBuf.ProtoWriter.WriteInt32(1202, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_SUMMON_PRE_GACHA_END:
+          case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA:
             ProtoBuf.ProtoWriter.WriteInt32(1203, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_SUMMON_ROULLETE:
+          case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR:
             ProtoBuf.ProtoWriter.WriteInt32(1204, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_SUMMON_ROULLETE_LIST:
+          case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL:
             ProtoBuf.ProtoWriter.WriteInt32(1206, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_SUMMON_ROULLETE_USE_ITEM:
+          case com.tortemex.game.protocol.game.UGHeader.HERO_CREATE:
             ProtoBuf.ProtoWriter.WriteInt32(1207, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_SUMMON_ROULLETE_RESET:
+          case com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE:
             ProtoBuf.ProtoWriter.WriteInt32(1208, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_SUMMON_ROULLETE_GET:
+          case com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE:
             ProtoBuf.ProtoWriter.WriteInt32(1209, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_SUMMON_ROULLETE_UESD:
+          case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE:
             ProtoBuf.ProtoWriter.WriteInt32(1210, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_SUMMON_ROULLETE_UNLOCK_CNT:
+          case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT:
             ProtoBuf.ProtoWriter.WriteInt32(1211, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_SUMMON_ROULLETE_TICKET_BUY:
+          case com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW:
             ProtoBuf.ProtoWriter.WriteInt32(1212, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_PICKUP_LIST:
+          case com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL:
             ProtoBuf.ProtoWriter.WriteInt32(1301, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_PICKUP_EXECUTE:
+          case com.tortemex.game.protocol.game.UGHeader.SHOP_BUY:
             ProtoBuf.ProtoWriter.WriteInt32(1302, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_PICKUP_HISTORY:
+          case com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH:
             ProtoBuf.ProtoWriter.WriteInt32(1303, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_DECK_ADD:
+          case com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST:
             ProtoBuf.ProtoWriter.WriteInt32(1401, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_DECK_WEAPON_EQUIP:
+          case com.tortemex.game.protocol.game.UGHeader.LETT_READ:
             ProtoBuf.ProtoWriter.WriteInt32(1402, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_DECK_WEAPON_UNEQUIP:
+          case com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED:
             ProtoBuf.ProtoWriter.WriteInt32(1403, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_SQUAD_SAVE:
+          case com.tortemex.game.protocol.game.UGHeader.JJC_OPEN:
             ProtoBuf.ProtoWriter.WriteInt32(1501, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_SQUAD_LOAD_PRESET:
+          case com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH:
             ProtoBuf.ProtoWriter.WriteInt32(1502, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_SQUAD_UNLOAD_PRESET:
+          case com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE:
             ProtoBuf.ProtoWriter.WriteInt32(1503, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_SQUAD_MARE_EQUIP:
+          case com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT:
             ProtoBuf.ProtoWriter.WriteInt32(1504, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_SQUAD_MARE_UNEQUIP:
+          case com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD:
             ProtoBuf.ProtoWriter.WriteInt32(1505, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_SQUAD_WEAPON_EQUIP:
+          case com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND:
             ProtoBuf.ProtoWriter.WriteInt32(1506, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_SQUAD_WEAPON_UNEQUIP:
+          case com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST:
             ProtoBuf.ProtoWriter.WriteInt32(1507, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_BATTLE_ENTRY:
+          case com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT:
             ProtoBuf.ProtoWriter.WriteInt32(1601, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_BATTLE_EXECUTE:
+          case com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP:
             ProtoBuf.ProtoWriter.WriteInt32(1602, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_WEAPON_EQUIP:
+          case com.tortemex.game.protocol.game.UGHeader.TASK_FINISH:
             ProtoBuf.ProtoWriter.WriteInt32(1603, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_WEAPON_UNEQUIP:
+          case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN:
             ProtoBuf.ProtoWriter.WriteInt32(1604, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_WEAPON_JAM_USE:
+          case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD:
             ProtoBuf.ProtoWriter.WriteInt32(1605, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_WEAPON_SLOT_UNLOCK:
+          case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE:
             ProtoBuf.ProtoWriter.WriteInt32(1606, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_WEAPON_MIX:
+          case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO:
             ProtoBuf.ProtoWriter.WriteInt32(1607, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_WEAPON_RESET:
+          case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD:
             ProtoBuf.ProtoWriter.WriteInt32(1608, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_WEAPON_EVOLVE:
+          case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK:
             ProtoBuf.ProtoWriter.WriteInt32(1609, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_WEAPON_AUTO_UPGRADE:
+          case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT:
             ProtoBuf.ProtoWriter.WriteInt32(1610, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_RANDOM_OPTION_RESTART:
+          case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP:
             ProtoBuf.ProtoWriter.WriteInt32(1611, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_RANDOM_OPTION_LOCK_UNLOCK:
+          case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH:
             ProtoBuf.ProtoWriter.WriteInt32(1612, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_RANDOM_OPTION_SELECT:
+          case com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7:
             ProtoBuf.ProtoWriter.WriteInt32(1613, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_UNK12:
+          case com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH:
             ProtoBuf.ProtoWriter.WriteInt32(1614, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_GUARDIAN_EQUIP:
+          case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN:
             ProtoBuf.ProtoWriter.WriteInt32(1701, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_GUARDIAN_UNEQUIP:
+          case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET:
             ProtoBuf.ProtoWriter.WriteInt32(1702, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_GUARDIAN_SLOT_UNLOCK:
+          case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD:
             ProtoBuf.ProtoWriter.WriteInt32(1703, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_GUARDIAN_MIX:
+          case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART:
             ProtoBuf.ProtoWriter.WriteInt32(1704, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_GUARDIAN_EVOLVE:
+          case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH:
             ProtoBuf.ProtoWriter.WriteInt32(1705, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_NORMAL_DUNGEON_ENTRY:
+          case com.tortemex.game.protocol.game.UGHeader.DRAW_BASE:
             ProtoBuf.ProtoWriter.WriteInt32(1801, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_NORMAL_DUNGEON_EXECUTE:
+          case com.tortemex.game.protocol.game.UGHeader.DRAW_BUY:
             ProtoBuf.ProtoWriter.WriteInt32(1802, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_DAILY_DUNGEON_GET_INFO:
+          case com.tortemex.game.protocol.game.UGHeader.RES_BUY:
             ProtoBuf.ProtoWriter.WriteInt32(1901, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_EVENT_STAGE_GET_INFO:
+          case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL:
             ProtoBuf.ProtoWriter.WriteInt32(1951, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_EVENT_STAGE_ENTRY:
+          case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY:
             ProtoBuf.ProtoWriter.WriteInt32(1952, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_EVENT_STAGE_EXECUTE:
+          case com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT:
             ProtoBuf.ProtoWriter.WriteInt32(1953, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_EVENT_STAGE_BUFF_SELECT:
+          case com.tortemex.game.protocol.game.UGHeader.TOP_PVP:
             ProtoBuf.ProtoWriter.WriteInt32(1954, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_EVENT_STAGE_GROUND_SELECT:
+          case com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO:
             ProtoBuf.ProtoWriter.WriteInt32(1955, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_EVENT_STAGE_GAME_MASTER:
+          case com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO:
             ProtoBuf.ProtoWriter.WriteInt32(1956, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_GUERRILLA_INFO:
+          case com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO:
             ProtoBuf.ProtoWriter.WriteInt32(2001, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_GUERRILLA_STAGE_INFO:
+          case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE:
             ProtoBuf.ProtoWriter.WriteInt32(2002, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_GUERRILLA_ENTRY:
+          case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD:
             ProtoBuf.ProtoWriter.WriteInt32(2003, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_GUERRILLA_EXECUTE:
+          case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10:
             ProtoBuf.ProtoWriter.WriteInt32(2004, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_GUERRILLA_BUFF_SELECT:
+          case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE:
             ProtoBuf.ProtoWriter.WriteInt32(2005, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_GUERRILLA_DEBUFF_SELECT:
+          case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND:
             ProtoBuf.ProtoWriter.WriteInt32(2006, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_GUERRILLA_ITEM_SELECT:
+          case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10:
             ProtoBuf.ProtoWriter.WriteInt32(2007, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_GUERRILLA_STAGE_CLEAR:
+          case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST:
             ProtoBuf.ProtoWriter.WriteInt32(2008, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_GUERRILLA_STAGE_READY:
+          case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE:
             ProtoBuf.ProtoWriter.WriteInt32(2009, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_GUERRILLA_DRAW_READY:
+          case com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE:
             ProtoBuf.ProtoWriter.WriteInt32(2010, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_LADDER_MATCHING_WAIT:
+          case com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH:
             ProtoBuf.ProtoWriter.WriteInt32(2051, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_LADDER_MATCHING_CANCEL:
+          case com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH:
             ProtoBuf.ProtoWriter.WriteInt32(2052, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_PVP_MATCHING_WAIT:
+          case com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT:
             ProtoBuf.ProtoWriter.WriteInt32(2061, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_PVP_MATCHING_CANCEL:
+          case com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST:
             ProtoBuf.ProtoWriter.WriteInt32(2062, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_PVP_MATCHING_STAGE:
+          case com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO:
             ProtoBuf.ProtoWriter.WriteInt32(2063, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_PVP_FRIENDLY_INFO:
+          case com.tortemex.game.protocol.game.UGHeader.SALARY_INFO:
             ProtoBuf.ProtoWriter.WriteInt32(2101, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_PVP_FRIENDLY_ENTRY:
+          case com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN:
             ProtoBuf.ProtoWriter.WriteInt32(2102, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_TOURNAMENT_INFO:
+          case com.tortemex.game.protocol.game.UGHeader.POWER_ADD:
             ProtoBuf.ProtoWriter.WriteInt32(2151, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_TOURNAMENT_MATCH_INFO:
+          case com.tortemex.game.protocol.game.UGHeader.AC_LEVEL:
             ProtoBuf.ProtoWriter.WriteInt32(2152, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_TOURNAMENT_MATCHING_WAIT:
+          case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN:
             ProtoBuf.ProtoWriter.WriteInt32(2154, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_TOURNAMENT_MATCHING_CANCEL:
+          case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY:
             ProtoBuf.ProtoWriter.WriteInt32(2155, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_TOURNAMENT_ENTRY:
+          case com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN:
             ProtoBuf.ProtoWriter.WriteInt32(2201, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_TOURNAMENT_TICKET_BUY:
+          case com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE:
             ProtoBuf.ProtoWriter.WriteInt32(2202, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_TOURNAMENT_SCORE_BUY:
+          case com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC:
             ProtoBuf.ProtoWriter.WriteInt32(2203, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_TOURNAMENT_SCORE_ALLBUY:
+          case com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE:
             ProtoBuf.ProtoWriter.WriteInt32(2204, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_TOURNAMENT_TIMECARD_INFO:
+          case com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO:
             ProtoBuf.ProtoWriter.WriteInt32(2205, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_TOURNAMENT_TIMECARD_USE:
+          case com.tortemex.game.protocol.game.UGHeader.CHAT_UNION:
             ProtoBuf.ProtoWriter.WriteInt32(2206, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_SHOP_PURCHASE:
+          case com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO:
             ProtoBuf.ProtoWriter.WriteInt32(2301, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_COUPON_USE:
+          case com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION:
             ProtoBuf.ProtoWriter.WriteInt32(2302, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_INQURY_APPSTORE:
+          case com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH:
             ProtoBuf.ProtoWriter.WriteInt32(2303, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_INQURY_AOS_MARKET:
+          case com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND:
             ProtoBuf.ProtoWriter.WriteInt32(2304, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_SHOP_PURCHASE_LIMIT:
+          case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND:
             ProtoBuf.ProtoWriter.WriteInt32(2305, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_CASH_MONEY_ADD:
+          case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW:
             ProtoBuf.ProtoWriter.WriteInt32(2306, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_CASH_MONEY_SHOW:
+          case com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO:
             ProtoBuf.ProtoWriter.WriteInt32(2307, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_CASH_MONEY_USE:
+          case com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE:
             ProtoBuf.ProtoWriter.WriteInt32(2308, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_SHOP_PURCHASE_AOS:
+          case com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE:
             ProtoBuf.ProtoWriter.WriteInt32(2351, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_CRAFT_SLOT_FEVER:
+          case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN:
             ProtoBuf.ProtoWriter.WriteInt32(2401, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_CRAFT_WEAPON:
+          case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO:
             ProtoBuf.ProtoWriter.WriteInt32(2402, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_CRAFT_GUARDIAN:
+          case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE:
             ProtoBuf.ProtoWriter.WriteInt32(2403, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_CRAFT_PC_LUCKY_FEVER:
+          case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH:
             ProtoBuf.ProtoWriter.WriteInt32(2404, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_CRAFT_MONEY_LUCKY_FEVER:
+          case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD:
             ProtoBuf.ProtoWriter.WriteInt32(2405, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_CRAFT_WEAPON_UPGRADE_FEVER:
+          case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD:
             ProtoBuf.ProtoWriter.WriteInt32(2406, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_CRAFT_WEAPON_REINFORCE_FEVER:
+          case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN:
             ProtoBuf.ProtoWriter.WriteInt32(2407, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_MISSION_LIST:
+          case com.tortemex.game.protocol.game.UGHeader.UNION_CREATE:
             ProtoBuf.ProtoWriter.WriteInt32(2501, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_MISSION_REWARD:
+          case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY:
             ProtoBuf.ProtoWriter.WriteInt32(2502, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_MISSION_REWARD_ALL:
+          case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST:
             ProtoBuf.ProtoWriter.WriteInt32(2503, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_ACHIEVE_LIST:
+          case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE:
             ProtoBuf.ProtoWriter.WriteInt32(2504, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_ACHIEVE_REWARD:
+          case com.tortemex.game.protocol.game.UGHeader.UNION_QUIT:
             ProtoBuf.ProtoWriter.WriteInt32(2505, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_ACHIEVE_REWARD_ALL:
+          case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL:
             ProtoBuf.ProtoWriter.WriteInt32(2506, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_SPECIAL_MISSION_LIST:
+          case com.tortemex.game.protocol.game.UGHeader.UNION_KICK:
             ProtoBuf.ProtoWriter.WriteInt32(2507, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_SPECIAL_MISSION_REWARD:
+          case com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT:
             ProtoBuf.ProtoWriter.WriteInt32(2508, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_SPECIAL_MISSION_REWARD_ALL:
+          case com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE:
             ProtoBuf.ProtoWriter.WriteInt32(2509, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_EXCHANGE_FIXED_ITEM_LIST:
+          case com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY:
             ProtoBuf.ProtoWriter.WriteInt32(2510, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_EXCHANGE_FIXED_ITEM_BUY:
+          case com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT:
             ProtoBuf.ProtoWriter.WriteInt32(2511, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_ITEM_BOX_OPEN:
+          case com.tortemex.game.protocol.game.UGHeader.UNION_DONATE:
             ProtoBuf.ProtoWriter.WriteInt32(2512, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_ITEM_BOX_SELECT:
+          case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO:
             ProtoBuf.ProtoWriter.WriteInt32(2513, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_ITEM_BOX_OPTIONS:
+          case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START:
             ProtoBuf.ProtoWriter.WriteInt32(2514, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_DAILYCHECK_LIST:
+          case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH:
             ProtoBuf.ProtoWriter.WriteInt32(2515, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_DAILYCHECK_REWARD:
+          case com.tortemex.game.protocol.game.UGHeader.UNION_LIST:
             ProtoBuf.ProtoWriter.WriteInt32(2516, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_PROMOTION_INCORD_CLEAR_INFO:
+          case com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH:
             ProtoBuf.ProtoWriter.WriteInt32(2517, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_PROMOTION_INCORD_CLEAR_REWARD:
+          case com.tortemex.game.protocol.game.UGHeader.UNION_LOG:
             ProtoBuf.ProtoWriter.WriteInt32(2518, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_PROMOTION_INCORD_BAD_RATING:
+          case com.tortemex.game.protocol.game.UGHeader.UNION_INFO:
             ProtoBuf.ProtoWriter.WriteInt32(2519, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_SKIN_BUY:
+          case com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST:
             ProtoBuf.ProtoWriter.WriteInt32(2520, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_DUNGEON_SKIP:
+          case com.tortemex.game.protocol.game.UGHeader.UNION_RESET:
             ProtoBuf.ProtoWriter.WriteInt32(2521, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_BOARD_START_PUZZLE:
+          case com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP:
             ProtoBuf.ProtoWriter.WriteInt32(2522, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_CLEAR_REWARD_START_PUZZLE:
+          case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK:
             ProtoBuf.ProtoWriter.WriteInt32(2523, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_PACKAGE_PUZZLE_LIST:
+          case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO:
             ProtoBuf.ProtoWriter.WriteInt32(2524, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_UNK08:
+          case com.tortemex.game.protocol.game.UGHeader.UNION_DRAW:
             ProtoBuf.ProtoWriter.WriteInt32(2525, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_PACKAGE_BUY_INFO:
+          case com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE:
             ProtoBuf.ProtoWriter.WriteInt32(2526, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_UNK13:
+          case com.tortemex.game.protocol.game.UGHeader.UNION_READY:
             ProtoBuf.ProtoWriter.WriteInt32(2527, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_UNK14:
+          case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO:
             ProtoBuf.ProtoWriter.WriteInt32(2528, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_STATISTICS_WRITE:
+          case com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER:
             ProtoBuf.ProtoWriter.WriteInt32(2701, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_NAMED_WEAPON_BENEFIT_SEAL:
+          case com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE:
             ProtoBuf.ProtoWriter.WriteInt32(2702, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_NAMED_WEAPON_BENEFIT_OPEN:
+          case com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL:
             ProtoBuf.ProtoWriter.WriteInt32(2703, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_MESSAGE_GET_ALL:
+          case com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE:
             ProtoBuf.ProtoWriter.WriteInt32(2751, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_MESSAGE_READ:
+          case com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE:
             ProtoBuf.ProtoWriter.WriteInt32(2752, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_MESSAGE_REWARD:
+          case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR:
             ProtoBuf.ProtoWriter.WriteInt32(2753, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_MESSAGE_REWARD_ALL:
+          case com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE:
             ProtoBuf.ProtoWriter.WriteInt32(2754, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_MESSAGE_DELETE:
+          case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL:
             ProtoBuf.ProtoWriter.WriteInt32(2755, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_FRIEND_LIST:
+          case com.tortemex.game.protocol.game.UGHeader.PVP_MATCH:
             ProtoBuf.ProtoWriter.WriteInt32(2801, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_FRIEND_REQUEST:
+          case com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO:
             ProtoBuf.ProtoWriter.WriteInt32(2802, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_FRIEND_ACCEPT:
+          case com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM:
             ProtoBuf.ProtoWriter.WriteInt32(2803, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_FRIEND_CANCEL:
+          case com.tortemex.game.protocol.game.UGHeader.PVP_INFO:
             ProtoBuf.ProtoWriter.WriteInt32(2804, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_FRIEND_REFUSE:
+          case com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL:
             ProtoBuf.ProtoWriter.WriteInt32(2805, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_FRIEND_REMOVE:
+          case com.tortemex.game.protocol.game.UGHeader.PVP_QUIT:
             ProtoBuf.ProtoWriter.WriteInt32(2806, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_FRIEND_READ_UPDATE:
+          case com.tortemex.game.protocol.game.UGHeader.PVP_REWARD:
             ProtoBuf.ProtoWriter.WriteInt32(2807, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_FRIEND_NUMBER_SEARCH:
+          case com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON:
             ProtoBuf.ProtoWriter.WriteInt32(2808, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_FRIEND_NICKNAME_SEARCH:
+          case com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST:
             ProtoBuf.ProtoWriter.WriteInt32(2809, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_CS_USER_INFO:
+          case com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL:
             ProtoBuf.ProtoWriter.WriteInt32(2851, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_CS_FAQ_INFO:
+          case com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH:
             ProtoBuf.ProtoWriter.WriteInt32(2852, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_CS_AUTH_EMAIL:
+          case com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT:
             ProtoBuf.ProtoWriter.WriteInt32(2853, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_CS_AUTH_CODE:
+          case com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST:
             ProtoBuf.ProtoWriter.WriteInt32(2854, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_CS_FILE_BUY_SUCCESS:
+          case com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL:
             ProtoBuf.ProtoWriter.WriteInt32(2855, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_NOTICE_ADMIN_LATEST:
+          case com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET:
             ProtoBuf.ProtoWriter.WriteInt32(2951, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_NOTICE_ADMIN_LIST:
+          case com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO:
             ProtoBuf.ProtoWriter.WriteInt32(2952, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_NOTICE_ADMIN_DETAIL:
+          case com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME:
             ProtoBuf.ProtoWriter.WriteInt32(2953, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_NEWS_OFFICIAL_LATEST:
+          case com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP:
             ProtoBuf.ProtoWriter.WriteInt32(3001, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_NEWS_OFFICIAL_LIST:
+          case com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME:
             ProtoBuf.ProtoWriter.WriteInt32(3002, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_NEWS_OFFICIAL_DETAIL:
+          case com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP:
             ProtoBuf.ProtoWriter.WriteInt32(3003, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_SUBMATERIAL_LIST:
+          case com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE:
             ProtoBuf.ProtoWriter.WriteInt32(3004, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_SUBMATERIAL_DETAIL:
+          case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK:
             ProtoBuf.ProtoWriter.WriteInt32(3005, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_FACEBOOK_BENEFIT:
+          case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD:
             ProtoBuf.ProtoWriter.WriteInt32(3006, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_DIPLOMAT_BENEFIT:
+          case com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN:
             ProtoBuf.ProtoWriter.WriteInt32(3007, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_CONTENT_JOIN:
+          case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START:
             ProtoBuf.ProtoWriter.WriteInt32(3301, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_CONTENT_LIST:
+          case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH:
             ProtoBuf.ProtoWriter.WriteInt32(3302, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_CONTENT_CLEAR:
+          case com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO:
             ProtoBuf.ProtoWriter.WriteInt32(3303, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_CONTENT_INFO:
+          case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START:
             ProtoBuf.ProtoWriter.WriteInt32(3304, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_CONTENT_PICK_UP_LIST:
+          case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH:
             ProtoBuf.ProtoWriter.WriteInt32(3305, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_CONTENT_PACKAGE_INFO:
+          case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO:
             ProtoBuf.ProtoWriter.WriteInt32(3351, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_CONTENT_PACKAGE_BUY:
+          case com.tortemex.game.protocol.game.UGHeader.MINE_INFO:
             ProtoBuf.ProtoWriter.WriteInt32(3352, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_UNK15:
+          case com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO:
             ProtoBuf.ProtoWriter.WriteInt32(3353, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_TITLE_LIST:
+          case com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE:
             ProtoBuf.ProtoWriter.WriteInt32(3354, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_TITLE_SET:
+          case com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND:
             ProtoBuf.ProtoWriter.WriteInt32(3355, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_CONTENT_TOWER_INFO:
+          case com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP:
             ProtoBuf.ProtoWriter.WriteInt32(3356, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.UG_C_REQ_CONTENT_TOWER_STAGE_INFO:
+          case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG:
             ProtoBuf.ProtoWriter.WriteInt32(3357, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_UNK01:
+          case com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN:
             ProtoBuf.ProtoWriter.WriteInt32(5001, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_HEART_UNIT_DUNGEON_PLAY_START_BANK:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE:
             ProtoBuf.ProtoWriter.WriteInt32(5002, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_HEART_UNIT_DUNGEON_PLAY_RESULT_BANK:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY:
             ProtoBuf.ProtoWriter.WriteInt32(5003, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_UNK04:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET:
             ProtoBuf.ProtoWriter.WriteInt32(5004, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_SQUAD_WEAPON_SKIN_CHANGE_ALL_UNEQUIP:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM:
             ProtoBuf.ProtoWriter.WriteInt32(5005, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_UNK06:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS:
             ProtoBuf.ProtoWriter.WriteInt32(5006, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_UNK07:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO:
             ProtoBuf.ProtoWriter.WriteInt32(5007, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_ARRANGEMENT_UNK01:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON:
             ProtoBuf.ProtoWriter.WriteInt32(5008, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_ARRANGEMENT_JOIN:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN:
             ProtoBuf.ProtoWriter.WriteInt32(5009, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_ARRANGEMENT_UNK03:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST:
             ProtoBuf.ProtoWriter.WriteInt32(5010, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_ARRANGEMENT_IS_OPEN:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT:
             ProtoBuf.ProtoWriter.WriteInt32(5011, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_ARRANGEMENT_MARE_EQUIP:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH:
             ProtoBuf.ProtoWriter.WriteInt32(5012, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_ARRANGEMENT_MARE_EQUIP_ALL:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC:
             ProtoBuf.ProtoWriter.WriteInt32(5013, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_ARRANGEMENT_MARE_REMOVE:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET:
             ProtoBuf.ProtoWriter.WriteInt32(5014, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_ARRANGEMENT_MARE_ALL_REMOVE:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET:
             ProtoBuf.ProtoWriter.WriteInt32(5015, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_ARRANGEMENT_ADD_ALL:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP:
             ProtoBuf.ProtoWriter.WriteInt32(5016, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_ARRANGEMENT_UNK07:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION:
             ProtoBuf.ProtoWriter.WriteInt32(5017, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_ARRANGEMENT_WEAPON_EQUIP:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT:
             ProtoBuf.ProtoWriter.WriteInt32(5018, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_ARRANGEMENT_WEAPON_REMOVE:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND:
             ProtoBuf.ProtoWriter.WriteInt32(5019, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_ARRANGEMENT_WEAPON_EQUIP_ALL:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH:
             ProtoBuf.ProtoWriter.WriteInt32(5020, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_ARRANGEMENT_WEAPON_REMOVE_ALL:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG:
             ProtoBuf.ProtoWriter.WriteInt32(5021, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_ARRANGEMENT_COMPLETE:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING:
             ProtoBuf.ProtoWriter.WriteInt32(5022, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_ARRANGEMENT_UNK18:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST:
             ProtoBuf.ProtoWriter.WriteInt32(5024, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_ARRANGEMENT_UNK19:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO:
             ProtoBuf.ProtoWriter.WriteInt32(5025, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_ARRANGEMENT_UNK20:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO:
             ProtoBuf.ProtoWriter.WriteInt32(5026, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_ARRANGEMENT_UNK21:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC:
             ProtoBuf.ProtoWriter.WriteInt32(5027, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_ARRANGEMENT_UNK22:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY:
             ProtoBuf.ProtoWriter.WriteInt32(5028, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_ARRANGEMENT_UNK23:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT:
             ProtoBuf.ProtoWriter.WriteInt32(5029, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_ARRANGEMENT_UNK24:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE:
             ProtoBuf.ProtoWriter.WriteInt32(5030, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_ARRANGEMENT_UNK25:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET:
             ProtoBuf.ProtoWriter.WriteInt32(5031, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_ARRANGEMENT_UNK26:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP:
             ProtoBuf.ProtoWriter.WriteInt32(5032, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_ARRANGEMENT_UNK27:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
             ProtoBuf.ProtoWriter.WriteInt32(5033, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_ARRANGEMENT_UNK28:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE:
             ProtoBuf.ProtoWriter.WriteInt32(5034, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_ARRANGEMENT_UNK29:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
             ProtoBuf.ProtoWriter.WriteInt32(5035, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_ARRANGEMENT_UNK30:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
             ProtoBuf.ProtoWriter.WriteInt32(5036, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_ARRANGEMENT_UNK31:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
             ProtoBuf.ProtoWriter.WriteInt32(5037, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_ARRANGEMENT_UNK32:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD:
             ProtoBuf.ProtoWriter.WriteInt32(5038, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_ARRANGEMENT_UNK33:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED:
             ProtoBuf.ProtoWriter.WriteInt32(5039, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_ARRANGEMENT_UNK34:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION:
             ProtoBuf.ProtoWriter.WriteInt32(5040, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_ARRANGEMENT_UNK35:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON:
             ProtoBuf.ProtoWriter.WriteInt32(5041, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_ARRANGEMENT_GUARDIAN_EQUIP:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO:
             ProtoBuf.ProtoWriter.WriteInt32(5042, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_ARRANGEMENT_GUARDIAN_UNEQUIP:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO:
             ProtoBuf.ProtoWriter.WriteInt32(5043, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_ARRANGEMENT_UNK37:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH:
             ProtoBuf.ProtoWriter.WriteInt32(5044, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_ARRANGEMENT_UNK38:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST:
             ProtoBuf.ProtoWriter.WriteInt32(5045, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_ARRANGEMENT_UNK39:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY:
             ProtoBuf.ProtoWriter.WriteInt32(5046, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_ARRANGEMENT_UNK40:
+          case com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG:
             ProtoBuf.ProtoWriter.WriteInt32(5047, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_ARRANGEMENT_UNK41:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH:
             ProtoBuf.ProtoWriter.WriteInt32(5048, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_ARRANGEMENT_UNK42:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE:
             ProtoBuf.ProtoWriter.WriteInt32(5049, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_ARRANGEMENT_UNK43:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM:
             ProtoBuf.ProtoWriter.WriteInt32(5050, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_ARRANGEMENT_UNK44:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START:
             ProtoBuf.ProtoWriter.WriteInt32(5051, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_ARRANGEMENT_UNK45:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER:
             ProtoBuf.ProtoWriter.WriteInt32(5052, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_ARRANGEMENT_UNK46:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT:
             ProtoBuf.ProtoWriter.WriteInt32(5053, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_ARRANGEMENT_UNK47:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR:
             ProtoBuf.ProtoWriter.WriteInt32(5054, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_ARRANGEMENT_UNK48:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
             ProtoBuf.ProtoWriter.WriteInt32(5055, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_ARRANGEMENT_UNK49:
+          case com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO:
             ProtoBuf.ProtoWriter.WriteInt32(5056, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_ARRANGEMENT_UNK50:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION:
             ProtoBuf.ProtoWriter.WriteInt32(5057, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_ARRANGEMENT_UNK51:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7:
             ProtoBuf.ProtoWriter.WriteInt32(5058, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_ARRANGEMENT_UNK52:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS:
             ProtoBuf.ProtoWriter.WriteInt32(5059, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_ARRANGEMENT_UNK53:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE:
             ProtoBuf.ProtoWriter.WriteInt32(5060, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_NOTE_UNK01:
+          case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION:
             ProtoBuf.ProtoWriter.WriteInt32(5100, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_NOTE_UNK02:
+          case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START:
             ProtoBuf.ProtoWriter.WriteInt32(5101, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_NOTE_UNK03:
+          case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END:
             ProtoBuf.ProtoWriter.WriteInt32(5102, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_NOTE_UNK04:
+          case com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT:
             ProtoBuf.ProtoWriter.WriteInt32(5103, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_NOTE_UNK05:
+          case com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST:
             ProtoBuf.ProtoWriter.WriteInt32(5104, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_NOTE_UNK06:
+          case com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST:
             ProtoBuf.ProtoWriter.WriteInt32(5105, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_NOTE_UNK07:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO:
             ProtoBuf.ProtoWriter.WriteInt32(5106, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_NOTE_UNK08:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
             ProtoBuf.ProtoWriter.WriteInt32(5107, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_NOTE_UNK09:
+          case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
             ProtoBuf.ProtoWriter.WriteInt32(5108, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.DALRINIX_UG_C_REQ_NOTE_UNK10:
+          case com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO:
             ProtoBuf.ProtoWriter.WriteInt32(5109, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.TORROTOR_UG_C_REQ_GET_CLEAR_MAREINFO:
+          case com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT:
             ProtoBuf.ProtoWriter.WriteInt32(7001, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.TORROTOR_UG_C_REQ_SPIN_POS:
+          case com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH:
             ProtoBuf.ProtoWriter.WriteInt32(7002, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.TORROTOR_UG_C_REQ_ROULLETE_CNT_INFO:
+          case com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
             ProtoBuf.ProtoWriter.WriteInt32(7003, dest);
             break;
-          case com.tortemex.game.protocol.game.UGHeader.TSTORE_UG_C_REQ_GET_DIA_ITEM_INFO:
+          case com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP:
             ProtoBuf.ProtoWriter.WriteInt32(9001, dest);
             break;
           default:

@@ -9,7 +9,7 @@ using com.tortemex.game.protocol.game;
 /// here form the contract with the reading side. A change to any of them must be made on both sides
 /// together.
 /// </summary>
-public sealed class GameSerializer : ProtoBuf.Meta.TypeModel {
+public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
   /// <summary>
   /// This writes one BattleStartNotify into dest, with fields in ascending number order: 1 header,
   /// 2 red, 3 blue, 4 self_team, 5 battle_id, and 6 to 11 the phrases. Fields holding their default
@@ -37,377 +37,377 @@ public sealed class GameSerializer : ProtoBuf.Meta.TypeModel {
         // the default branch. Adding or renaming a member needs no new case here. Removing a
         // member means stored values of it reach the throwing path.
         switch (enumKey0) {
-          case UGHeader.UG_HD_Idle:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_Idle, dest);
+          case UGHeader.LOGINOUT_LOGIN:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.LOGINOUT_LOGIN, dest);
             break;
-          case UGHeader.UG_HD_HttpServerAddrReq:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_HttpServerAddrReq, dest);
+          case UGHeader.LOGINOUT_LOGOUT:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.LOGINOUT_LOGOUT, dest);
             break;
-          case UGHeader.UG_HD_HttpServerAddrResp:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_HttpServerAddrResp, dest);
+          case UGHeader.LOGINOUT_CREATE_ROLE:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.LOGINOUT_CREATE_ROLE, dest);
             break;
-          case UGHeader.UG_HD_GameServerAddrReq:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_GameServerAddrReq, dest);
+          case UGHeader.LOGINOUT_ENTER_GAME:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.LOGINOUT_ENTER_GAME, dest);
             break;
-          case UGHeader.UG_HD_GameServerAddrResp:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_GameServerAddrResp, dest);
+          case UGHeader.LOGINOUT_ACTIVE_SIGN:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.LOGINOUT_ACTIVE_SIGN, dest);
             break;
-          case UGHeader.UG_HD_GuestLoginReq:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_GuestLoginReq, dest);
+          case UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.LOGINOUT_CON_ACTIVE_SIGN, dest);
             break;
-          case UGHeader.UG_HD_GuestLoginResp:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_GuestLoginResp, dest);
+          case UGHeader.LOGINOUT_GET_SERVERTIME:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.LOGINOUT_GET_SERVERTIME, dest);
             break;
-          case UGHeader.UG_HD_VersionCheckReq:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_VersionCheckReq, dest);
+          case UGHeader.LOGINOUT_LOGIN_REWARD:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.LOGINOUT_LOGIN_REWARD, dest);
             break;
-          case UGHeader.UG_HD_VersionCheckResp:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_VersionCheckResp, dest);
+          case UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.LOGINOUT_ONLINE_SIGN_REWARD, dest);
             break;
-          case UGHeader.UG_HD_VirtualPlayerLoginReq:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_VirtualPlayerLoginReq, dest);
+          case UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.LOGINOUT_LOGIN_REWARD_TEST, dest);
             break;
-          case UGHeader.UG_HD_VirtualPlayerLoginResp:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_VirtualPlayerLoginResp, dest);
+          case UGHeader.LOGINOUT_LOGIN_INFO_TEST:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.LOGINOUT_LOGIN_INFO_TEST, dest);
             break;
-          case UGHeader.UG_HD_PhoneNumLoginReq:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_PhoneNumLoginReq, dest);
+          case UGHeader.BATTLE_END:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.BATTLE_END, dest);
             break;
-          case UGHeader.UG_HD_PhoneNumLoginResp:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_PhoneNumLoginResp, dest);
+          case UGHeader.BATTLE_BEGIN:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.BATTLE_BEGIN, dest);
             break;
-          case UGHeader.UG_HD_OpenIdLoginReq:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_OpenIdLoginReq, dest);
+          case UGHeader.CLIENT_ERROR_INFO:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.CLIENT_ERROR_INFO, dest);
             break;
-          case UGHeader.UG_HD_OpenIdLoginResp:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_OpenIdLoginResp, dest);
+          case UGHeader.CLIENT_FPS:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.CLIENT_FPS, dest);
             break;
-          case UGHeader.UG_HD_RegistAccountReq:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_RegistAccountReq, dest);
+          case UGHeader.CLIENT_LOADING:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.CLIENT_LOADING, dest);
             break;
-          case UGHeader.UG_HD_RegistAccountResp:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_RegistAccountResp, dest);
+          case UGHeader.DUNGEON_BATTLESTART:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.DUNGEON_BATTLESTART, dest);
             break;
-          case UGHeader.UG_HD_PlayerBasicReq:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_PlayerBasicReq, dest);
+          case UGHeader.DUNGEON_BATTLEFINISH:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.DUNGEON_BATTLEFINISH, dest);
             break;
-          case UGHeader.UG_HD_PlayerBasicResp:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_PlayerBasicResp, dest);
+          case UGHeader.DUNGEON_MOBUP:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.DUNGEON_MOBUP, dest);
             break;
-          case UGHeader.UG_HD_PlayerExtraReq:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_PlayerExtraReq, dest);
+          case UGHeader.DUNGEON_RESET:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.DUNGEON_RESET, dest);
             break;
-          case UGHeader.UG_HD_PlayerExtraResp:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_PlayerExtraResp, dest);
+          case UGHeader.DUNGEON_REWARD:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.DUNGEON_REWARD, dest);
             break;
-          case UGHeader.UG_HD_PlayerWorldNotify:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_PlayerWorldNotify, dest);
+          case UGHeader.ITEM_COMPOUND:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.ITEM_COMPOUND, dest);
             break;
-          case UGHeader.UG_HD_ModifyAvatarReq:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_ModifyAvatarReq, dest);
+          case UGHeader.ITEM_SELL:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.ITEM_SELL, dest);
             break;
-          case UGHeader.UG_HD_ModifyAvatarResp:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_ModifyAvatarResp, dest);
+          case UGHeader.ITEM_USE:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.ITEM_USE, dest);
             break;
-          case UGHeader.UG_HD_ModifyNicknameReq:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_ModifyNicknameReq, dest);
+          case UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE, dest);
             break;
-          case UGHeader.UG_HD_ModifyNicknameResp:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_ModifyNicknameResp, dest);
+          case UGHeader.ITEM_EXCHANGE_INFO:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.ITEM_EXCHANGE_INFO, dest);
             break;
-          case UGHeader.UG_HD_PlayerHandleApplyReq:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_PlayerHandleApplyReq, dest);
+          case UGHeader.HERO_SET_EQUIP:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.HERO_SET_EQUIP, dest);
             break;
-          case UGHeader.UG_HD_PlayerChatAvailibilityCheckReq:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_PlayerChatAvailibilityCheckReq, dest);
+          case UGHeader.HERO_UPGRADE_SKILL:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.HERO_UPGRADE_SKILL, dest);
             break;
-          case UGHeader.UG_HD_PlayerChatAvailibilityCheckResp:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_PlayerChatAvailibilityCheckResp, dest);
+          case UGHeader.HERO_UPGRADE_QUA:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.HERO_UPGRADE_QUA, dest);
             break;
-          case UGHeader.UG_HD_PlayerWindowFrameNotify:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_PlayerWindowFrameNotify, dest);
+          case UGHeader.HERO_UPGRADE_STAR:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.HERO_UPGRADE_STAR, dest);
             break;
-          case UGHeader.UG_HD_PlayerSignatureReq:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_PlayerSignatureReq, dest);
+          case UGHeader.HERO_UPGRADE_LEVEL:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.HERO_UPGRADE_LEVEL, dest);
             break;
-          case UGHeader.UG_HD_PlayerSignatureResp:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_PlayerSignatureResp, dest);
+          case UGHeader.HERO_CREATE:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.HERO_CREATE, dest);
             break;
-          case UGHeader.UG_HD_ObtainCurrencyReq:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_ObtainCurrencyReq, dest);
+          case UGHeader.HERO_SET_RUNE:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.HERO_SET_RUNE, dest);
             break;
-          case UGHeader.UG_HD_ObtainCurrencyResp:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_ObtainCurrencyResp, dest);
+          case UGHeader.HERO_OFF_RUNE:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.HERO_OFF_RUNE, dest);
             break;
-          case UGHeader.UG_HD_WorldLoadingFinReq:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_WorldLoadingFinReq, dest);
+          case UGHeader.HERO_UPGRADE_RUNE:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.HERO_UPGRADE_RUNE, dest);
             break;
-          case UGHeader.UG_HD_PlayerSubmitActivityShareInfoReq:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_PlayerSubmitActivityShareInfoReq, dest);
+          case UGHeader.HERO_UPGRADE_TALENT:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.HERO_UPGRADE_TALENT, dest);
             break;
-          case UGHeader.UG_HD_PlayerSubmitActivityShareInfoResp:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_PlayerSubmitActivityShareInfoResp, dest);
+          case UGHeader.HERO_CHANGE_SHOW:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.HERO_CHANGE_SHOW, dest);
             break;
-          case UGHeader.UG_HD_PlayerClickActivityShareReq:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_PlayerClickActivityShareReq, dest);
+          case UGHeader.SHOP_DETAIL:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.SHOP_DETAIL, dest);
             break;
-          case UGHeader.UG_HD_PlayerClickActivityShareResp:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_PlayerClickActivityShareResp, dest);
+          case UGHeader.SHOP_BUY:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.SHOP_BUY, dest);
             break;
-          case UGHeader.UG_HD_PlayerGetActivityShareContentReq:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_PlayerGetActivityShareContentReq, dest);
+          case UGHeader.SHOP_REFRESH:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.SHOP_REFRESH, dest);
             break;
-          case UGHeader.UG_HD_PlayerGetActivityShareContentResp:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_PlayerGetActivityShareContentResp, dest);
+          case UGHeader.LETT_QUERY_LIST:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.LETT_QUERY_LIST, dest);
             break;
-          case UGHeader.UG_HD_PlayerSubmitTeamShareInfoReq:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_PlayerSubmitTeamShareInfoReq, dest);
+          case UGHeader.LETT_READ:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.LETT_READ, dest);
             break;
-          case UGHeader.UG_HD_PlayerSubmitTeamShareInfoResp:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_PlayerSubmitTeamShareInfoResp, dest);
+          case UGHeader.LETT_ATTACHED:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.LETT_ATTACHED, dest);
             break;
-          case UGHeader.UG_HD_PlayerClickTeamShareReq:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_PlayerClickTeamShareReq, dest);
+          case UGHeader.JJC_OPEN:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.JJC_OPEN, dest);
             break;
-          case UGHeader.UG_HD_PlayerClickTeamShareResp:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_PlayerClickTeamShareResp, dest);
+          case UGHeader.JJC_REFRESH:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.JJC_REFRESH, dest);
             break;
-          case UGHeader.UG_HD_PlayerGetTeamShareContentReq:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_PlayerGetTeamShareContentReq, dest);
+          case UGHeader.JJC_BATTLE:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.JJC_BATTLE, dest);
             break;
-          case UGHeader.UG_HD_PlayerGetTeamShareContentResp:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_PlayerGetTeamShareContentResp, dest);
+          case UGHeader.JJC_BUY_COUNT:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.JJC_BUY_COUNT, dest);
             break;
-          case UGHeader.UG_HD_UploadAudioReq:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_UploadAudioReq, dest);
+          case UGHeader.JJC_CLEAR_CD:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.JJC_CLEAR_CD, dest);
             break;
-          case UGHeader.UG_HD_UploadAudioResp:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_UploadAudioResp, dest);
+          case UGHeader.JJC_SET_DEFEND:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.JJC_SET_DEFEND, dest);
             break;
-          case UGHeader.UG_HD_WorldLoadingNotify:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_WorldLoadingNotify, dest);
+          case UGHeader.JJC_LOG_LIST:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.JJC_LOG_LIST, dest);
             break;
-          case UGHeader.UG_HD_PositionUploadReq:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_PositionUploadReq, dest);
+          case UGHeader.TASK_ACCEPT:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.TASK_ACCEPT, dest);
             break;
-          case UGHeader.UG_HD_MovePositionRes:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_MovePositionRes, dest);
+          case UGHeader.TASK_GIVE_UP:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.TASK_GIVE_UP, dest);
             break;
-          case UGHeader.UG_HD_RoleNpcTalkReq:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_RoleNpcTalkReq, dest);
+          case UGHeader.TASK_FINISH:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.TASK_FINISH, dest);
             break;
-          case UGHeader.UG_HD_RoleNpcTalkResp:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_RoleNpcTalkResp, dest);
+          case UGHeader.TASK_DAILY_OPEN:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.TASK_DAILY_OPEN, dest);
             break;
-          case UGHeader.UG_HD_RoleNpcDialogSelectReq:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_RoleNpcDialogSelectReq, dest);
+          case UGHeader.TASK_DAILY_REWARD:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.TASK_DAILY_REWARD, dest);
             break;
-          case UGHeader.UG_HD_RoleNpcDialogSelectResp:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_RoleNpcDialogSelectResp, dest);
+          case UGHeader.TASK_DAILY_SCORE:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.TASK_DAILY_SCORE, dest);
             break;
-          case UGHeader.UG_HD_RoleNpcServiceListNotify:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_RoleNpcServiceListNotify, dest);
+          case UGHeader.TASK_LIMIT_INFO:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.TASK_LIMIT_INFO, dest);
             break;
-          case UGHeader.UG_HD_RoleNpcServiceSelectReq:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_RoleNpcServiceSelectReq, dest);
+          case UGHeader.TASK_LIMIT_REWARD:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.TASK_LIMIT_REWARD, dest);
             break;
-          case UGHeader.UG_HD_RoleNpcServiceSelectResp:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_RoleNpcServiceSelectResp, dest);
+          case UGHeader.TASK_LIMIT_CHECK:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.TASK_LIMIT_CHECK, dest);
             break;
-          case UGHeader.UG_HD_RoleOutsideInterfaceCancelReq:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_RoleOutsideInterfaceCancelReq, dest);
+          case UGHeader.TASK_HERO_ACCEPT:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.TASK_HERO_ACCEPT, dest);
             break;
-          case UGHeader.UG_HD_RoleOutsideInterfaceCancelResp:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_RoleOutsideInterfaceCancelResp, dest);
+          case UGHeader.TASK_HERO_GIVE_UP:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.TASK_HERO_GIVE_UP, dest);
             break;
-          case UGHeader.UG_HD_NaviGuideStateNotify:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_NaviGuideStateNotify, dest);
+          case UGHeader.TASK_HERO_FINISH:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.TASK_HERO_FINISH, dest);
             break;
-          case UGHeader.UG_HD_PlayerSummonFuseReq:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_PlayerSummonFuseReq, dest);
+          case UGHeader.TASK_DRAW_DAY7:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.TASK_DRAW_DAY7, dest);
             break;
-          case UGHeader.UG_HD_PlayerSummonReq:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_PlayerSummonReq, dest);
+          case UGHeader.ACHIEVE_FINISH:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.ACHIEVE_FINISH, dest);
             break;
-          case UGHeader.UG_HD_PlayerSummonResp:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_PlayerSummonResp, dest);
+          case UGHeader.YUANZHENG_OPEN:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.YUANZHENG_OPEN, dest);
             break;
-          case UGHeader.UG_HD_PlayerSummonAdvReq:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_PlayerSummonAdvReq, dest);
+          case UGHeader.YUANZHENG_RESET:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.YUANZHENG_RESET, dest);
             break;
-          case UGHeader.UG_HD_PlayerSummonAdvResp:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_PlayerSummonAdvResp, dest);
+          case UGHeader.YUANZHENG_REWARD:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.YUANZHENG_REWARD, dest);
             break;
-          case UGHeader.UG_HD_PlayerSummonMCtrlResp:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_PlayerSummonMCtrlResp, dest);
+          case UGHeader.YUANZHENG_BATTLESTART:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.YUANZHENG_BATTLESTART, dest);
             break;
-          case UGHeader.UG_HD_PlayerSummonListReq:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_PlayerSummonListReq, dest);
+          case UGHeader.YUANZHENG_BATTLEFINISH:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.YUANZHENG_BATTLEFINISH, dest);
             break;
-          case UGHeader.UG_HD_PlayerSummonListResp:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_PlayerSummonListResp, dest);
+          case UGHeader.DRAW_BASE:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.DRAW_BASE, dest);
             break;
-          case UGHeader.UG_HD_PlayerGetCultureGradeLvReq:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_PlayerGetCultureGradeLvReq, dest);
+          case UGHeader.DRAW_BUY:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.DRAW_BUY, dest);
             break;
-          case UGHeader.UG_HD_PlayerGetCultureGradeLvResp:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_PlayerGetCultureGradeLvResp, dest);
+          case UGHeader.RES_BUY:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.RES_BUY, dest);
             break;
-          case UGHeader.UG_HD_PlayerSetCultureGradeNotify:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_PlayerSetCultureGradeNotify, dest);
+          case UGHeader.TOP_JJC_REAL:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.TOP_JJC_REAL, dest);
             break;
-          case UGHeader.UG_HD_PlayerGetCultureGradeReq:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_PlayerGetCultureGradeReq, dest);
+          case UGHeader.TOP_JJC_DELAY:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.TOP_JJC_DELAY, dest);
             break;
-          case UGHeader.UG_HD_PlayerGetCultureGradeResp:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_PlayerGetCultureGradeResp, dest);
+          case UGHeader.TOP_COMBAT:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.TOP_COMBAT, dest);
             break;
-          case UGHeader.UG_HD_PlayerTotalBehaviorNotify:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_PlayerTotalBehaviorNotify, dest);
+          case UGHeader.TOP_PVP:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.TOP_PVP, dest);
             break;
-          case UGHeader.UG_HD_PlayerBehaviorTimerReq:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_PlayerBehaviorTimerReq, dest);
+          case UGHeader.TOP_UP_RANK_INFO:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.TOP_UP_RANK_INFO, dest);
             break;
-          case UGHeader.UG_HD_PlayerCollectItemReq:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_PlayerCollectItemReq, dest);
+          case UGHeader.UNION_COMBAT_RANK_INFO:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UNION_COMBAT_RANK_INFO, dest);
             break;
-          case UGHeader.UG_HD_PlayerCollectItemResp:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_PlayerCollectItemResp, dest);
+          case UGHeader.LOTTERY_INFO:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.LOTTERY_INFO, dest);
             break;
-          case UGHeader.UG_HD_MapTransferReq:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_MapTransferReq, dest);
+          case UGHeader.LOTTERY_GOLD_FREE:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.LOTTERY_GOLD_FREE, dest);
             break;
-          case UGHeader.UG_HD_MapTransferResp:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_MapTransferResp, dest);
+          case UGHeader.LOTTERY_GOLD:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.LOTTERY_GOLD, dest);
             break;
-          case UGHeader.UG_HD_MapWorldTransfer:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_MapWorldTransfer, dest);
+          case UGHeader.LOTTERY_GOLD10:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.LOTTERY_GOLD10, dest);
             break;
-          case UGHeader.UG_HD_MapTransferCheckReq:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_MapTransferCheckReq, dest);
+          case UGHeader.LOTTERY_DIAMOND_FREE:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.LOTTERY_DIAMOND_FREE, dest);
             break;
-          case UGHeader.UG_HD_MapTransferCheckResp:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_MapTransferCheckResp, dest);
+          case UGHeader.LOTTERY_DIAMOND:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.LOTTERY_DIAMOND, dest);
             break;
-          case UGHeader.UG_HD_GameProgressTimerCtrlReq:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_GameProgressTimerCtrlReq, dest);
+          case UGHeader.LOTTERY_DIAMOND10:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.LOTTERY_DIAMOND10, dest);
             break;
-          case UGHeader.UG_HD_GameProgressTimerCtrlResp:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_GameProgressTimerCtrlResp, dest);
+          case UGHeader.LOTTERY_TREASURE_CHEST:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.LOTTERY_TREASURE_CHEST, dest);
             break;
-          case UGHeader.UG_HD_GameProgressTimerNotify:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_GameProgressTimerNotify, dest);
+          case UGHeader.LOTTERY_TREASURE_RUNE:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.LOTTERY_TREASURE_RUNE, dest);
             break;
-          case UGHeader.UG_HD_GameProgressTimerClear:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_GameProgressTimerClear, dest);
+          case UGHeader.LOTTERY_SUM_TREASURE:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.LOTTERY_SUM_TREASURE, dest);
             break;
-          case UGHeader.UG_HD_GameActivityFeeDebtBegin:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_GameActivityFeeDebtBegin, dest);
+          case UGHeader.GUIDE_FINISH:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.GUIDE_FINISH, dest);
             break;
-          case UGHeader.UG_HD_GameActivityFeeDebtEnd:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_GameActivityFeeDebtEnd, dest);
+          case UGHeader.SCENARIO_FINISH:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.SCENARIO_FINISH, dest);
             break;
-          case UGHeader.UG_HD_PlayerBattlePowerUpdateNotify:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_PlayerBattlePowerUpdateNotify, dest);
+          case UGHeader.VIP_GET_GIFT:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.VIP_GET_GIFT, dest);
             break;
-          case UGHeader.UG_HD_GamePlayerCtrlStateReq:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_GamePlayerCtrlStateReq, dest);
+          case UGHeader.VIP_GET_FIRST:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.VIP_GET_FIRST, dest);
             break;
-          case UGHeader.UG_HD_GamePlayerCtrlStateResp:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_GamePlayerCtrlStateResp, dest);
+          case UGHeader.GET_IMPREST_NO:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.GET_IMPREST_NO, dest);
             break;
-          case UGHeader.UG_HD_GamePlayerCtrlStateJudgeNotify:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_GamePlayerCtrlStateJudgeNotify, dest);
+          case UGHeader.SALARY_INFO:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.SALARY_INFO, dest);
             break;
-          case UGHeader.UG_HD_GameHelpLevelRecordReq:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_GameHelpLevelRecordReq, dest);
+          case UGHeader.SALARY_OBTAIN:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.SALARY_OBTAIN, dest);
             break;
-          case UGHeader.UG_HD_GameHelpLevelRecordResp:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_GameHelpLevelRecordResp, dest);
+          case UGHeader.POWER_ADD:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.POWER_ADD, dest);
             break;
-          case UGHeader.UG_HD_GameHelpLevelRecordNotify:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_GameHelpLevelRecordNotify, dest);
+          case UGHeader.AC_LEVEL:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.AC_LEVEL, dest);
             break;
-          case UGHeader.UG_HD_GameHelpLevelRecordClearReq:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_GameHelpLevelRecordClearReq, dest);
+          case UGHeader.INACT_GROWTH_FUND_GAIN:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.INACT_GROWTH_FUND_GAIN, dest);
             break;
-          case UGHeader.UG_HD_GameHelpLevelRecordClearResp:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_GameHelpLevelRecordClearResp, dest);
+          case UGHeader.INACT_GROWTH_FUND_BUY:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.INACT_GROWTH_FUND_BUY, dest);
             break;
-          case UGHeader.UG_HD_PlayerStateChangeReq:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_PlayerStateChangeReq, dest);
+          case UGHeader.CHAT_OPEN:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.CHAT_OPEN, dest);
             break;
-          case UGHeader.UG_HD_PlayerStateChangeResp:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_PlayerStateChangeResp, dest);
+          case UGHeader.CHAT_CLOSE:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.CHAT_CLOSE, dest);
             break;
-          case UGHeader.UG_HD_GameHelpBubbleRecvReq:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_GameHelpBubbleRecvReq, dest);
+          case UGHeader.CHAT_PUBLIC:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.CHAT_PUBLIC, dest);
             break;
-          case UGHeader.UG_HD_GameHelpBubbleRecvResp:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_GameHelpBubbleRecvResp, dest);
+          case UGHeader.CHAT_PRIVATE:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.CHAT_PRIVATE, dest);
             break;
-          case UGHeader.UG_HD_GameHelpBubbleNotify:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_GameHelpBubbleNotify, dest);
+          case UGHeader.CHAT_OTHER_INFO:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.CHAT_OTHER_INFO, dest);
             break;
-          case UGHeader.UG_HD_GameHelpBubbleClearReq:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_GameHelpBubbleClearReq, dest);
+          case UGHeader.CHAT_UNION:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.CHAT_UNION, dest);
             break;
-          case UGHeader.UG_HD_GameHelpBubbleDynOffsetReq:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_GameHelpBubbleDynOffsetReq, dest);
+          case UGHeader.FRIEND_LIST_INFO:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.FRIEND_LIST_INFO, dest);
             break;
-          case UGHeader.UG_HD_GameHelpBubbleDynOffsetNotify:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_GameHelpBubbleDynOffsetNotify, dest);
+          case UGHeader.FRIEND_OPERATION:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.FRIEND_OPERATION, dest);
             break;
-          case UGHeader.UG_HD_GameHelpBubbleDynHideStateNotify:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_GameHelpBubbleDynHideStateNotify, dest);
+          case UGHeader.FRIEND_SEARCH:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.FRIEND_SEARCH, dest);
             break;
-          case UGHeader.UG_HD_BattleChallengeSimpleReq:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_BattleChallengeSimpleReq, dest);
+          case UGHeader.FRIEND_RECOMMEND:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.FRIEND_RECOMMEND, dest);
             break;
-          case UGHeader.UG_HD_BattleStartNotify:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_BattleStartNotify, dest);
+          case UGHeader.FRIEND_MANA_SEND:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.FRIEND_MANA_SEND, dest);
             break;
-          case UGHeader.UG_HD_BattleProgressUpdateNotify:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_BattleProgressUpdateNotify, dest);
+          case UGHeader.FRIEND_MANA_DRAW:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.FRIEND_MANA_DRAW, dest);
             break;
-          case UGHeader.UG_HD_BattleResultNotify:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_BattleResultNotify, dest);
+          case UGHeader.FRIEND_JJC_INFO:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.FRIEND_JJC_INFO, dest);
             break;
-          case UGHeader.UG_HD_BattleEndNotify:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_BattleEndNotify, dest);
+          case UGHeader.FRIEND_BATTLE:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.FRIEND_BATTLE, dest);
             break;
-          case UGHeader.UG_HD_PlayerGetLoginInfoReq:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_PlayerGetLoginInfoReq, dest);
+          case UGHeader.REDEEM_CODE_USE:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.REDEEM_CODE_USE, dest);
             break;
-          case UGHeader.UG_HD_PlayerLoginNotify:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_PlayerLoginNotify, dest);
+          case UGHeader.RUNE_BOSS_OPEN:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.RUNE_BOSS_OPEN, dest);
             break;
-          case UGHeader.UG_HD_PlayerLoginReq:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_PlayerLoginReq, dest);
+          case UGHeader.RUNE_BOSS_INFO:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.RUNE_BOSS_INFO, dest);
             break;
-          case UGHeader.UG_HD_PlayerLoginResp:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_PlayerLoginResp, dest);
+          case UGHeader.RUNE_BOSS_BATTLE:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.RUNE_BOSS_BATTLE, dest);
             break;
-          case UGHeader.UG_HD_PlayerReconnectionReq:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_PlayerReconnectionReq, dest);
+          case UGHeader.RUNE_BOSS_REFRESH:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.RUNE_BOSS_REFRESH, dest);
             break;
-          case UGHeader.UG_HD_PlayerReconnectionResp:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_PlayerReconnectionResp, dest);
+          case UGHeader.RUNE_BOSS_GET_REWARD:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.RUNE_BOSS_GET_REWARD, dest);
             break;
-          case UGHeader.UG_HD_PlayerKickReq:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_PlayerKickReq, dest);
+          case UGHeader.RUNE_BOSS_CLEAR_CD:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.RUNE_BOSS_CLEAR_CD, dest);
             break;
-          case UGHeader.UG_HD_PlayerKickNotify:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_PlayerKickNotify, dest);
+          case UGHeader.RUNE_BOSS_BUY_TOKEN:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.RUNE_BOSS_BUY_TOKEN, dest);
             break;
-          case UGHeader.UG_HD_GMCommandReq:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_GMCommandReq, dest);
+          case UGHeader.UNION_CREATE:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UNION_CREATE, dest);
             break;
-          case UGHeader.UG_HD_GMCommandResp:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_GMCommandResp, dest);
+          case UGHeader.UNION_APPLY:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UNION_APPLY, dest);
             break;
-          case UGHeader.UG_HD_Unknown:
-            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UG_HD_Unknown, dest);
+          case UGHeader.UNION_APPLY_LIST:
+            ProtoBuf.ProtoWriter.WriteInt32((int) UGHeader.UNION_APPLY_LIST, dest);
             break;
           // This branch is reached by enum members not listed above. Defined ones are written by
           // their numeric value, like the listed ones. A value cast into UGHeader that has no

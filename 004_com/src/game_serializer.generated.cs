@@ -1,7 +1,7 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-public sealed class GameSerializer : global::ProtoBuf.Meta.TypeModel {
+public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel {
   private static global::com.tortemex.game.protocol.game.LotteryInfoResponse Read(global::com.tortemex.game.protocol.game.LotteryInfoResponse remaining, global::ProtoBuf.ProtoReader source) {
     // This local starts at the enum default and only changes when field 1 holds an accepted code.
     // A repeated field 1 is checked again each time it appears.

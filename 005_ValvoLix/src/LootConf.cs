@@ -1,16 +1,4 @@
 using System.Collections.Generic;
-using com.game.module.test;
-using com.game.manager;
-using com.game.Public.Confirm;
-using com.game.module.effect;
-using com.game.utils;
-using com.game;
-using com.game.sound;
-using com.game.data;
-using Mobile.proxy;
-using com.game.Public.Message;
-using Mobile.Util;
-using GameFramework;
 
 /// <summary>
 /// Drop tables map one dropId to every row that shares it, kept in config order.

@@ -1,8 +1,6 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace GameSerializer
-{
     public sealed partial class GameSerializer : TypeModel
     {
         /// <summary>
@@ -98,28 +96,28 @@ namespace GameSerializer
                     case 2:
                         if (instance == null)
                             ProtoReader.NoteObject(instance = new com.tortemex.game.protocol.game.PPOverNotify(), source);
-                        // The hint tells the reader to expect a varint, the plain protobuf
-                        // encoding for int32. For example, a score of 300 takes two bytes on the
+                        // The hint tells the reader to expect a zigzag varint, the sint32 protobuf
+                        // encoding that 003 declares. For example, a score of 300 takes two bytes on the
                         // wire.
-                        source.Hint(WireType.Varint);
+                        source.Hint(WireType.SignedVariant);
                         instance.result = source.ReadInt32();
                         break;
                     case 3:
                         if (instance == null)
                             ProtoReader.NoteObject(instance = new com.tortemex.game.protocol.game.PPOverNotify(), source);
-                        source.Hint(WireType.Varint);
+                        source.Hint(WireType.SignedVariant);
                         instance.exp = source.ReadInt32();
                         break;
                     case 4:
                         if (instance == null)
                             ProtoReader.NoteObject(instance = new com.tortemex.game.protocol.game.PPOverNotify(), source);
-                        source.Hint(WireType.Varint);
+                        source.Hint(WireType.SignedVariant);
                         instance.lv = source.ReadInt32();
                         break;
                     case 5:
                         if (instance == null)
                             ProtoReader.NoteObject(instance = new com.tortemex.game.protocol.game.PPOverNotify(), source);
-                        source.Hint(WireType.Varint);
+                        source.Hint(WireType.SignedVariant);
                         instance.score = source.ReadInt32();
                         break;
                     // Unknown field numbers are kept as extension data on the instance instead of
@@ -138,5 +136,4 @@ namespace GameSerializer
             return instance;
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

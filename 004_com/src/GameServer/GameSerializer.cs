@@ -1,4 +1,3 @@
-namespace GameServer {
     using System;
     
     
@@ -106,4 +105,3 @@ namespace GameServer {
             return instance;
         }
     }
-}

@@ -1,5 +1,4 @@
-namespace ProtoBuf
-{
+using ProtoBuf;
   public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
   {
     /// <summary>
@@ -863,4 +862,3 @@ namespace ProtoBuf
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
   }
-}

@@ -1,6 +1,6 @@
 using ProtoBuf.Meta;
 
-namespace ProtoBuf {
+using ProtoBuf;
   public sealed partial class GameSerializer : TypeModel {
     private static void Write(com.tortemex.game.protocol.game.UnionMemberListResponse obj, ProtoWriter dest) {
       // Only the exact response type is accepted; a derived instance would lose its extra fields
@@ -78,4 +78,3 @@ namespace ProtoBuf {
       ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
     }
   }
-}

@@ -1,6 +1,4 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace Serializer
-{
     using global::System;
     using global::System.Collections;
     using global::System.Collections.Generic;
@@ -100,6 +98,5 @@ namespace Serializer
             ProtoWriter.AppendExtensionData(value, dest);
         }
     }
-}
 
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

@@ -1,4 +1,3 @@
-namespace Serializer {
     public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel {
         /// <summary>
         /// Serializes one ShopRefreshResponse as protocol-buffers fields 1, 2 and 3, in that
@@ -16,7 +15,7 @@ namespace Serializer {
             // field 1 is omitted entirely, and a reader must fill in that same value when field 1
             // is absent. If the default on the reading side differs, the header of every ordinary
             // refresh reply is read back as something else.
-            if(obj.header != global::com.tortemex.game.protocol.game.UGHeader.IdPMShopRefreshRs) {
+            if(obj.header != global::com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH) {
                 // Field 1 is a plain varint, not zigzag. The header's integer value goes out
                 // unchanged, so every listed code takes two bytes; for example, 101 is written as
                 // e5 00.
@@ -340,4 +339,3 @@ namespace Serializer {
             if (obj is global::ProtoBuf.IExtensible) global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
         }
     }
-}

@@ -1,7 +1,5 @@
 using ProtoBuf.Meta;
 using com.tortemex.game.protocol.game;
-namespace TypeMap
-{
     using ProtoBuf;
 
     #pragma warning disable CS1591, CS0612, CS3021, IDE1006, IDE0079, CA1307
@@ -58,806 +56,806 @@ namespace TypeMap
                 // in step with the enum by hand.
                 switch (value)
                 {
-                    case (int)UGHeader.Ugheader101:
+                    case (int)UGHeader.LOGINOUT_LOGIN:
                     // Each case assigns the enum member whose integer value matched. If field 1
                     // appears more than once in a message, each occurrence overwrites header, so
                     // the last one in the stream wins.
-                    instance.header = UGHeader.Ugheader101;
+                    instance.header = UGHeader.LOGINOUT_LOGIN;
                     break;
-                    case (int)UGHeader.Ugheader102:
-                    instance.header = UGHeader.Ugheader102;
+                    case (int)UGHeader.LOGINOUT_LOGOUT:
+                    instance.header = UGHeader.LOGINOUT_LOGOUT;
                     break;
-                    case (int)UGHeader.Ugheader103:
-                    instance.header = UGHeader.Ugheader103;
+                    case (int)UGHeader.LOGINOUT_CREATE_ROLE:
+                    instance.header = UGHeader.LOGINOUT_CREATE_ROLE;
                     break;
-                    case (int)UGHeader.Ugheader104:
-                    instance.header = UGHeader.Ugheader104;
+                    case (int)UGHeader.LOGINOUT_ENTER_GAME:
+                    instance.header = UGHeader.LOGINOUT_ENTER_GAME;
                     break;
-                    case (int)UGHeader.Ugheader105:
-                    instance.header = UGHeader.Ugheader105;
+                    case (int)UGHeader.LOGINOUT_ACTIVE_SIGN:
+                    instance.header = UGHeader.LOGINOUT_ACTIVE_SIGN;
                     break;
-                    case (int)UGHeader.Ugheader106:
-                    instance.header = UGHeader.Ugheader106;
+                    case (int)UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
+                    instance.header = UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
                     break;
-                    case (int)UGHeader.Ugheader107:
-                    instance.header = UGHeader.Ugheader107;
+                    case (int)UGHeader.LOGINOUT_GET_SERVERTIME:
+                    instance.header = UGHeader.LOGINOUT_GET_SERVERTIME;
                     break;
-                    case (int)UGHeader.Ugheader108:
-                    instance.header = UGHeader.Ugheader108;
+                    case (int)UGHeader.LOGINOUT_LOGIN_REWARD:
+                    instance.header = UGHeader.LOGINOUT_LOGIN_REWARD;
                     break;
-                    case (int)UGHeader.Ugheader109:
-                    instance.header = UGHeader.Ugheader109;
+                    case (int)UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
+                    instance.header = UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
                     break;
-                    case (int)UGHeader.Ugheader110:
-                    instance.header = UGHeader.Ugheader110;
+                    case (int)UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
+                    instance.header = UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
                     break;
-                    case (int)UGHeader.Ugheader111:
-                    instance.header = UGHeader.Ugheader111;
+                    case (int)UGHeader.LOGINOUT_LOGIN_INFO_TEST:
+                    instance.header = UGHeader.LOGINOUT_LOGIN_INFO_TEST;
                     break;
-                    case (int)UGHeader.Ugheader201:
-                    instance.header = UGHeader.Ugheader201;
+                    case (int)UGHeader.BATTLE_END:
+                    instance.header = UGHeader.BATTLE_END;
                     break;
-                    case (int)UGHeader.Ugheader202:
-                    instance.header = UGHeader.Ugheader202;
+                    case (int)UGHeader.BATTLE_BEGIN:
+                    instance.header = UGHeader.BATTLE_BEGIN;
                     break;
-                    case (int)UGHeader.Ugheader301:
-                    instance.header = UGHeader.Ugheader301;
+                    case (int)UGHeader.CLIENT_ERROR_INFO:
+                    instance.header = UGHeader.CLIENT_ERROR_INFO;
                     break;
-                    case (int)UGHeader.Ugheader302:
-                    instance.header = UGHeader.Ugheader302;
+                    case (int)UGHeader.CLIENT_FPS:
+                    instance.header = UGHeader.CLIENT_FPS;
                     break;
-                    case (int)UGHeader.Ugheader303:
-                    instance.header = UGHeader.Ugheader303;
+                    case (int)UGHeader.CLIENT_LOADING:
+                    instance.header = UGHeader.CLIENT_LOADING;
                     break;
-                    case (int)UGHeader.Ugheader1001:
-                    instance.header = UGHeader.Ugheader1001;
+                    case (int)UGHeader.DUNGEON_BATTLESTART:
+                    instance.header = UGHeader.DUNGEON_BATTLESTART;
                     break;
-                    case (int)UGHeader.Ugheader1002:
-                    instance.header = UGHeader.Ugheader1002;
+                    case (int)UGHeader.DUNGEON_BATTLEFINISH:
+                    instance.header = UGHeader.DUNGEON_BATTLEFINISH;
                     break;
-                    case (int)UGHeader.Ugheader1003:
-                    instance.header = UGHeader.Ugheader1003;
+                    case (int)UGHeader.DUNGEON_MOBUP:
+                    instance.header = UGHeader.DUNGEON_MOBUP;
                     break;
-                    case (int)UGHeader.Ugheader1004:
-                    instance.header = UGHeader.Ugheader1004;
+                    case (int)UGHeader.DUNGEON_RESET:
+                    instance.header = UGHeader.DUNGEON_RESET;
                     break;
-                    case (int)UGHeader.Ugheader1005:
-                    instance.header = UGHeader.Ugheader1005;
+                    case (int)UGHeader.DUNGEON_REWARD:
+                    instance.header = UGHeader.DUNGEON_REWARD;
                     break;
-                    case (int)UGHeader.Ugheader1101:
-                    instance.header = UGHeader.Ugheader1101;
+                    case (int)UGHeader.ITEM_COMPOUND:
+                    instance.header = UGHeader.ITEM_COMPOUND;
                     break;
-                    case (int)UGHeader.Ugheader1102:
-                    instance.header = UGHeader.Ugheader1102;
+                    case (int)UGHeader.ITEM_SELL:
+                    instance.header = UGHeader.ITEM_SELL;
                     break;
-                    case (int)UGHeader.Ugheader1103:
-                    instance.header = UGHeader.Ugheader1103;
+                    case (int)UGHeader.ITEM_USE:
+                    instance.header = UGHeader.ITEM_USE;
                     break;
-                    case (int)UGHeader.Ugheader1104:
-                    instance.header = UGHeader.Ugheader1104;
+                    case (int)UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
+                    instance.header = UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
                     break;
-                    case (int)UGHeader.Ugheader1105:
-                    instance.header = UGHeader.Ugheader1105;
+                    case (int)UGHeader.ITEM_EXCHANGE_INFO:
+                    instance.header = UGHeader.ITEM_EXCHANGE_INFO;
                     break;
-                    case (int)UGHeader.Ugheader1201:
-                    instance.header = UGHeader.Ugheader1201;
+                    case (int)UGHeader.HERO_SET_EQUIP:
+                    instance.header = UGHeader.HERO_SET_EQUIP;
                     break;
-                    case (int)UGHeader.Ugheader1202:
-                    instance.header = UGHeader.Ugheader1202;
+                    case (int)UGHeader.HERO_UPGRADE_SKILL:
+                    instance.header = UGHeader.HERO_UPGRADE_SKILL;
                     break;
-                    case (int)UGHeader.Ugheader1203:
-                    instance.header = UGHeader.Ugheader1203;
+                    case (int)UGHeader.HERO_UPGRADE_QUA:
+                    instance.header = UGHeader.HERO_UPGRADE_QUA;
                     break;
-                    case (int)UGHeader.Ugheader1204:
-                    instance.header = UGHeader.Ugheader1204;
+                    case (int)UGHeader.HERO_UPGRADE_STAR:
+                    instance.header = UGHeader.HERO_UPGRADE_STAR;
                     break;
-                    case (int)UGHeader.Ugheader1206:
-                    instance.header = UGHeader.Ugheader1206;
+                    case (int)UGHeader.HERO_UPGRADE_LEVEL:
+                    instance.header = UGHeader.HERO_UPGRADE_LEVEL;
                     break;
-                    case (int)UGHeader.Ugheader1207:
-                    instance.header = UGHeader.Ugheader1207;
+                    case (int)UGHeader.HERO_CREATE:
+                    instance.header = UGHeader.HERO_CREATE;
                     break;
-                    case (int)UGHeader.Ugheader1208:
-                    instance.header = UGHeader.Ugheader1208;
+                    case (int)UGHeader.HERO_SET_RUNE:
+                    instance.header = UGHeader.HERO_SET_RUNE;
                     break;
-                    case (int)UGHeader.Ugheader1209:
-                    instance.header = UGHeader.Ugheader1209;
+                    case (int)UGHeader.HERO_OFF_RUNE:
+                    instance.header = UGHeader.HERO_OFF_RUNE;
                     break;
-                    case (int)UGHeader.Ugheader1210:
-                    instance.header = UGHeader.Ugheader1210;
+                    case (int)UGHeader.HERO_UPGRADE_RUNE:
+                    instance.header = UGHeader.HERO_UPGRADE_RUNE;
                     break;
-                    case (int)UGHeader.Ugheader1211:
-                    instance.header = UGHeader.Ugheader1211;
+                    case (int)UGHeader.HERO_UPGRADE_TALENT:
+                    instance.header = UGHeader.HERO_UPGRADE_TALENT;
                     break;
-                    case (int)UGHeader.Ugheader1212:
-                    instance.header = UGHeader.Ugheader1212;
+                    case (int)UGHeader.HERO_CHANGE_SHOW:
+                    instance.header = UGHeader.HERO_CHANGE_SHOW;
                     break;
-                    case (int)UGHeader.Ugheader1301:
-                    instance.header = UGHeader.Ugheader1301;
+                    case (int)UGHeader.SHOP_DETAIL:
+                    instance.header = UGHeader.SHOP_DETAIL;
                     break;
-                    case (int)UGHeader.Ugheader1302:
-                    instance.header = UGHeader.Ugheader1302;
+                    case (int)UGHeader.SHOP_BUY:
+                    instance.header = UGHeader.SHOP_BUY;
                     break;
-                    case (int)UGHeader.Ugheader1303:
-                    instance.header = UGHeader.Ugheader1303;
+                    case (int)UGHeader.SHOP_REFRESH:
+                    instance.header = UGHeader.SHOP_REFRESH;
                     break;
-                    case (int)UGHeader.Ugheader1401:
-                    instance.header = UGHeader.Ugheader1401;
+                    case (int)UGHeader.LETT_QUERY_LIST:
+                    instance.header = UGHeader.LETT_QUERY_LIST;
                     break;
-                    case (int)UGHeader.Ugheader1402:
-                    instance.header = UGHeader.Ugheader1402;
+                    case (int)UGHeader.LETT_READ:
+                    instance.header = UGHeader.LETT_READ;
                     break;
-                    case (int)UGHeader.Ugheader1403:
-                    instance.header = UGHeader.Ugheader1403;
+                    case (int)UGHeader.LETT_ATTACHED:
+                    instance.header = UGHeader.LETT_ATTACHED;
                     break;
-                    case (int)UGHeader.Ugheader1501:
-                    instance.header = UGHeader.Ugheader1501;
+                    case (int)UGHeader.JJC_OPEN:
+                    instance.header = UGHeader.JJC_OPEN;
                     break;
-                    case (int)UGHeader.Ugheader1502:
-                    instance.header = UGHeader.Ugheader1502;
+                    case (int)UGHeader.JJC_REFRESH:
+                    instance.header = UGHeader.JJC_REFRESH;
                     break;
-                    case (int)UGHeader.Ugheader1503:
-                    instance.header = UGHeader.Ugheader1503;
+                    case (int)UGHeader.JJC_BATTLE:
+                    instance.header = UGHeader.JJC_BATTLE;
                     break;
-                    case (int)UGHeader.Ugheader1504:
-                    instance.header = UGHeader.Ugheader1504;
+                    case (int)UGHeader.JJC_BUY_COUNT:
+                    instance.header = UGHeader.JJC_BUY_COUNT;
                     break;
-                    case (int)UGHeader.Ugheader1505:
-                    instance.header = UGHeader.Ugheader1505;
+                    case (int)UGHeader.JJC_CLEAR_CD:
+                    instance.header = UGHeader.JJC_CLEAR_CD;
                     break;
-                    case (int)UGHeader.Ugheader1506:
-                    instance.header = UGHeader.Ugheader1506;
+                    case (int)UGHeader.JJC_SET_DEFEND:
+                    instance.header = UGHeader.JJC_SET_DEFEND;
                     break;
-                    case (int)UGHeader.Ugheader1507:
-                    instance.header = UGHeader.Ugheader1507;
+                    case (int)UGHeader.JJC_LOG_LIST:
+                    instance.header = UGHeader.JJC_LOG_LIST;
                     break;
-                    case (int)UGHeader.Ugheader1601:
-                    instance.header = UGHeader.Ugheader1601;
+                    case (int)UGHeader.TASK_ACCEPT:
+                    instance.header = UGHeader.TASK_ACCEPT;
                     break;
-                    case (int)UGHeader.Ugheader1602:
-                    instance.header = UGHeader.Ugheader1602;
+                    case (int)UGHeader.TASK_GIVE_UP:
+                    instance.header = UGHeader.TASK_GIVE_UP;
                     break;
-                    case (int)UGHeader.Ugheader1603:
-                    instance.header = UGHeader.Ugheader1603;
+                    case (int)UGHeader.TASK_FINISH:
+                    instance.header = UGHeader.TASK_FINISH;
                     break;
-                    case (int)UGHeader.Ugheader1604:
-                    instance.header = UGHeader.Ugheader1604;
+                    case (int)UGHeader.TASK_DAILY_OPEN:
+                    instance.header = UGHeader.TASK_DAILY_OPEN;
                     break;
-                    case (int)UGHeader.Ugheader1605:
-                    instance.header = UGHeader.Ugheader1605;
+                    case (int)UGHeader.TASK_DAILY_REWARD:
+                    instance.header = UGHeader.TASK_DAILY_REWARD;
                     break;
-                    case (int)UGHeader.Ugheader1606:
-                    instance.header = UGHeader.Ugheader1606;
+                    case (int)UGHeader.TASK_DAILY_SCORE:
+                    instance.header = UGHeader.TASK_DAILY_SCORE;
                     break;
-                    case (int)UGHeader.Ugheader1607:
-                    instance.header = UGHeader.Ugheader1607;
+                    case (int)UGHeader.TASK_LIMIT_INFO:
+                    instance.header = UGHeader.TASK_LIMIT_INFO;
                     break;
-                    case (int)UGHeader.Ugheader1608:
-                    instance.header = UGHeader.Ugheader1608;
+                    case (int)UGHeader.TASK_LIMIT_REWARD:
+                    instance.header = UGHeader.TASK_LIMIT_REWARD;
                     break;
-                    case (int)UGHeader.Ugheader1609:
-                    instance.header = UGHeader.Ugheader1609;
+                    case (int)UGHeader.TASK_LIMIT_CHECK:
+                    instance.header = UGHeader.TASK_LIMIT_CHECK;
                     break;
-                    case (int)UGHeader.Ugheader1610:
-                    instance.header = UGHeader.Ugheader1610;
+                    case (int)UGHeader.TASK_HERO_ACCEPT:
+                    instance.header = UGHeader.TASK_HERO_ACCEPT;
                     break;
-                    case (int)UGHeader.Ugheader1611:
-                    instance.header = UGHeader.Ugheader1611;
+                    case (int)UGHeader.TASK_HERO_GIVE_UP:
+                    instance.header = UGHeader.TASK_HERO_GIVE_UP;
                     break;
-                    case (int)UGHeader.Ugheader1612:
-                    instance.header = UGHeader.Ugheader1612;
+                    case (int)UGHeader.TASK_HERO_FINISH:
+                    instance.header = UGHeader.TASK_HERO_FINISH;
                     break;
-                    case (int)UGHeader.Ugheader1613:
-                    instance.header = UGHeader.Ugheader1613;
+                    case (int)UGHeader.TASK_DRAW_DAY7:
+                    instance.header = UGHeader.TASK_DRAW_DAY7;
                     break;
-                    case (int)UGHeader.Ugheader1614:
-                    instance.header = UGHeader.Ugheader1614;
+                    case (int)UGHeader.ACHIEVE_FINISH:
+                    instance.header = UGHeader.ACHIEVE_FINISH;
                     break;
-                    case (int)UGHeader.Ugheader1701:
-                    instance.header = UGHeader.Ugheader1701;
+                    case (int)UGHeader.YUANZHENG_OPEN:
+                    instance.header = UGHeader.YUANZHENG_OPEN;
                     break;
-                    case (int)UGHeader.Ugheader1702:
-                    instance.header = UGHeader.Ugheader1702;
+                    case (int)UGHeader.YUANZHENG_RESET:
+                    instance.header = UGHeader.YUANZHENG_RESET;
                     break;
-                    case (int)UGHeader.Ugheader1703:
-                    instance.header = UGHeader.Ugheader1703;
+                    case (int)UGHeader.YUANZHENG_REWARD:
+                    instance.header = UGHeader.YUANZHENG_REWARD;
                     break;
-                    case (int)UGHeader.Ugheader1704:
-                    instance.header = UGHeader.Ugheader1704;
+                    case (int)UGHeader.YUANZHENG_BATTLESTART:
+                    instance.header = UGHeader.YUANZHENG_BATTLESTART;
                     break;
-                    case (int)UGHeader.Ugheader1705:
-                    instance.header = UGHeader.Ugheader1705;
+                    case (int)UGHeader.YUANZHENG_BATTLEFINISH:
+                    instance.header = UGHeader.YUANZHENG_BATTLEFINISH;
                     break;
-                    case (int)UGHeader.Ugheader1801:
-                    instance.header = UGHeader.Ugheader1801;
+                    case (int)UGHeader.DRAW_BASE:
+                    instance.header = UGHeader.DRAW_BASE;
                     break;
-                    case (int)UGHeader.Ugheader1802:
-                    instance.header = UGHeader.Ugheader1802;
+                    case (int)UGHeader.DRAW_BUY:
+                    instance.header = UGHeader.DRAW_BUY;
                     break;
-                    case (int)UGHeader.Ugheader1901:
-                    instance.header = UGHeader.Ugheader1901;
+                    case (int)UGHeader.RES_BUY:
+                    instance.header = UGHeader.RES_BUY;
                     break;
-                    case (int)UGHeader.Ugheader1951:
-                    instance.header = UGHeader.Ugheader1951;
+                    case (int)UGHeader.TOP_JJC_REAL:
+                    instance.header = UGHeader.TOP_JJC_REAL;
                     break;
-                    case (int)UGHeader.Ugheader1952:
-                    instance.header = UGHeader.Ugheader1952;
+                    case (int)UGHeader.TOP_JJC_DELAY:
+                    instance.header = UGHeader.TOP_JJC_DELAY;
                     break;
-                    case (int)UGHeader.Ugheader1953:
-                    instance.header = UGHeader.Ugheader1953;
+                    case (int)UGHeader.TOP_COMBAT:
+                    instance.header = UGHeader.TOP_COMBAT;
                     break;
-                    case (int)UGHeader.Ugheader1954:
-                    instance.header = UGHeader.Ugheader1954;
+                    case (int)UGHeader.TOP_PVP:
+                    instance.header = UGHeader.TOP_PVP;
                     break;
-                    case (int)UGHeader.Ugheader1955:
-                    instance.header = UGHeader.Ugheader1955;
+                    case (int)UGHeader.TOP_UP_RANK_INFO:
+                    instance.header = UGHeader.TOP_UP_RANK_INFO;
                     break;
-                    case (int)UGHeader.Ugheader1956:
-                    instance.header = UGHeader.Ugheader1956;
+                    case (int)UGHeader.UNION_COMBAT_RANK_INFO:
+                    instance.header = UGHeader.UNION_COMBAT_RANK_INFO;
                     break;
-                    case (int)UGHeader.Ugheader2001:
-                    instance.header = UGHeader.Ugheader2001;
+                    case (int)UGHeader.LOTTERY_INFO:
+                    instance.header = UGHeader.LOTTERY_INFO;
                     break;
-                    case (int)UGHeader.Ugheader2002:
-                    instance.header = UGHeader.Ugheader2002;
+                    case (int)UGHeader.LOTTERY_GOLD_FREE:
+                    instance.header = UGHeader.LOTTERY_GOLD_FREE;
                     break;
-                    case (int)UGHeader.Ugheader2003:
-                    instance.header = UGHeader.Ugheader2003;
+                    case (int)UGHeader.LOTTERY_GOLD:
+                    instance.header = UGHeader.LOTTERY_GOLD;
                     break;
-                    case (int)UGHeader.Ugheader2004:
-                    instance.header = UGHeader.Ugheader2004;
+                    case (int)UGHeader.LOTTERY_GOLD10:
+                    instance.header = UGHeader.LOTTERY_GOLD10;
                     break;
-                    case (int)UGHeader.Ugheader2005:
-                    instance.header = UGHeader.Ugheader2005;
+                    case (int)UGHeader.LOTTERY_DIAMOND_FREE:
+                    instance.header = UGHeader.LOTTERY_DIAMOND_FREE;
                     break;
-                    case (int)UGHeader.Ugheader2006:
-                    instance.header = UGHeader.Ugheader2006;
+                    case (int)UGHeader.LOTTERY_DIAMOND:
+                    instance.header = UGHeader.LOTTERY_DIAMOND;
                     break;
-                    case (int)UGHeader.Ugheader2007:
-                    instance.header = UGHeader.Ugheader2007;
+                    case (int)UGHeader.LOTTERY_DIAMOND10:
+                    instance.header = UGHeader.LOTTERY_DIAMOND10;
                     break;
-                    case (int)UGHeader.Ugheader2008:
-                    instance.header = UGHeader.Ugheader2008;
+                    case (int)UGHeader.LOTTERY_TREASURE_CHEST:
+                    instance.header = UGHeader.LOTTERY_TREASURE_CHEST;
                     break;
-                    case (int)UGHeader.Ugheader2009:
-                    instance.header = UGHeader.Ugheader2009;
+                    case (int)UGHeader.LOTTERY_TREASURE_RUNE:
+                    instance.header = UGHeader.LOTTERY_TREASURE_RUNE;
                     break;
-                    case (int)UGHeader.Ugheader2010:
-                    instance.header = UGHeader.Ugheader2010;
+                    case (int)UGHeader.LOTTERY_SUM_TREASURE:
+                    instance.header = UGHeader.LOTTERY_SUM_TREASURE;
                     break;
-                    case (int)UGHeader.Ugheader2051:
-                    instance.header = UGHeader.Ugheader2051;
+                    case (int)UGHeader.GUIDE_FINISH:
+                    instance.header = UGHeader.GUIDE_FINISH;
                     break;
-                    case (int)UGHeader.Ugheader2052:
-                    instance.header = UGHeader.Ugheader2052;
+                    case (int)UGHeader.SCENARIO_FINISH:
+                    instance.header = UGHeader.SCENARIO_FINISH;
                     break;
-                    case (int)UGHeader.Ugheader2061:
-                    instance.header = UGHeader.Ugheader2061;
+                    case (int)UGHeader.VIP_GET_GIFT:
+                    instance.header = UGHeader.VIP_GET_GIFT;
                     break;
-                    case (int)UGHeader.Ugheader2062:
-                    instance.header = UGHeader.Ugheader2062;
+                    case (int)UGHeader.VIP_GET_FIRST:
+                    instance.header = UGHeader.VIP_GET_FIRST;
                     break;
-                    case (int)UGHeader.Ugheader2063:
-                    instance.header = UGHeader.Ugheader2063;
+                    case (int)UGHeader.GET_IMPREST_NO:
+                    instance.header = UGHeader.GET_IMPREST_NO;
                     break;
-                    case (int)UGHeader.Ugheader2101:
-                    instance.header = UGHeader.Ugheader2101;
+                    case (int)UGHeader.SALARY_INFO:
+                    instance.header = UGHeader.SALARY_INFO;
                     break;
-                    case (int)UGHeader.Ugheader2102:
-                    instance.header = UGHeader.Ugheader2102;
+                    case (int)UGHeader.SALARY_OBTAIN:
+                    instance.header = UGHeader.SALARY_OBTAIN;
                     break;
-                    case (int)UGHeader.Ugheader2151:
-                    instance.header = UGHeader.Ugheader2151;
+                    case (int)UGHeader.POWER_ADD:
+                    instance.header = UGHeader.POWER_ADD;
                     break;
-                    case (int)UGHeader.Ugheader2152:
-                    instance.header = UGHeader.Ugheader2152;
+                    case (int)UGHeader.AC_LEVEL:
+                    instance.header = UGHeader.AC_LEVEL;
                     break;
-                    case (int)UGHeader.Ugheader2154:
-                    instance.header = UGHeader.Ugheader2154;
+                    case (int)UGHeader.INACT_GROWTH_FUND_GAIN:
+                    instance.header = UGHeader.INACT_GROWTH_FUND_GAIN;
                     break;
-                    case (int)UGHeader.Ugheader2155:
-                    instance.header = UGHeader.Ugheader2155;
+                    case (int)UGHeader.INACT_GROWTH_FUND_BUY:
+                    instance.header = UGHeader.INACT_GROWTH_FUND_BUY;
                     break;
-                    case (int)UGHeader.Ugheader2201:
-                    instance.header = UGHeader.Ugheader2201;
+                    case (int)UGHeader.CHAT_OPEN:
+                    instance.header = UGHeader.CHAT_OPEN;
                     break;
-                    case (int)UGHeader.Ugheader2202:
-                    instance.header = UGHeader.Ugheader2202;
+                    case (int)UGHeader.CHAT_CLOSE:
+                    instance.header = UGHeader.CHAT_CLOSE;
                     break;
-                    case (int)UGHeader.Ugheader2203:
-                    instance.header = UGHeader.Ugheader2203;
+                    case (int)UGHeader.CHAT_PUBLIC:
+                    instance.header = UGHeader.CHAT_PUBLIC;
                     break;
-                    case (int)UGHeader.Ugheader2204:
-                    instance.header = UGHeader.Ugheader2204;
+                    case (int)UGHeader.CHAT_PRIVATE:
+                    instance.header = UGHeader.CHAT_PRIVATE;
                     break;
-                    case (int)UGHeader.Ugheader2205:
-                    instance.header = UGHeader.Ugheader2205;
+                    case (int)UGHeader.CHAT_OTHER_INFO:
+                    instance.header = UGHeader.CHAT_OTHER_INFO;
                     break;
-                    case (int)UGHeader.Ugheader2206:
-                    instance.header = UGHeader.Ugheader2206;
+                    case (int)UGHeader.CHAT_UNION:
+                    instance.header = UGHeader.CHAT_UNION;
                     break;
-                    case (int)UGHeader.Ugheader2301:
-                    instance.header = UGHeader.Ugheader2301;
+                    case (int)UGHeader.FRIEND_LIST_INFO:
+                    instance.header = UGHeader.FRIEND_LIST_INFO;
                     break;
-                    case (int)UGHeader.Ugheader2302:
-                    instance.header = UGHeader.Ugheader2302;
+                    case (int)UGHeader.FRIEND_OPERATION:
+                    instance.header = UGHeader.FRIEND_OPERATION;
                     break;
-                    case (int)UGHeader.Ugheader2303:
-                    instance.header = UGHeader.Ugheader2303;
+                    case (int)UGHeader.FRIEND_SEARCH:
+                    instance.header = UGHeader.FRIEND_SEARCH;
                     break;
-                    case (int)UGHeader.Ugheader2304:
-                    instance.header = UGHeader.Ugheader2304;
+                    case (int)UGHeader.FRIEND_RECOMMEND:
+                    instance.header = UGHeader.FRIEND_RECOMMEND;
                     break;
-                    case (int)UGHeader.Ugheader2305:
-                    instance.header = UGHeader.Ugheader2305;
+                    case (int)UGHeader.FRIEND_MANA_SEND:
+                    instance.header = UGHeader.FRIEND_MANA_SEND;
                     break;
-                    case (int)UGHeader.Ugheader2306:
-                    instance.header = UGHeader.Ugheader2306;
+                    case (int)UGHeader.FRIEND_MANA_DRAW:
+                    instance.header = UGHeader.FRIEND_MANA_DRAW;
                     break;
-                    case (int)UGHeader.Ugheader2307:
-                    instance.header = UGHeader.Ugheader2307;
+                    case (int)UGHeader.FRIEND_JJC_INFO:
+                    instance.header = UGHeader.FRIEND_JJC_INFO;
                     break;
-                    case (int)UGHeader.Ugheader2308:
-                    instance.header = UGHeader.Ugheader2308;
+                    case (int)UGHeader.FRIEND_BATTLE:
+                    instance.header = UGHeader.FRIEND_BATTLE;
                     break;
-                    case (int)UGHeader.Ugheader2351:
-                    instance.header = UGHeader.Ugheader2351;
+                    case (int)UGHeader.REDEEM_CODE_USE:
+                    instance.header = UGHeader.REDEEM_CODE_USE;
                     break;
-                    case (int)UGHeader.Ugheader2401:
-                    instance.header = UGHeader.Ugheader2401;
+                    case (int)UGHeader.RUNE_BOSS_OPEN:
+                    instance.header = UGHeader.RUNE_BOSS_OPEN;
                     break;
-                    case (int)UGHeader.Ugheader2402:
-                    instance.header = UGHeader.Ugheader2402;
+                    case (int)UGHeader.RUNE_BOSS_INFO:
+                    instance.header = UGHeader.RUNE_BOSS_INFO;
                     break;
-                    case (int)UGHeader.Ugheader2403:
-                    instance.header = UGHeader.Ugheader2403;
+                    case (int)UGHeader.RUNE_BOSS_BATTLE:
+                    instance.header = UGHeader.RUNE_BOSS_BATTLE;
                     break;
-                    case (int)UGHeader.Ugheader2404:
-                    instance.header = UGHeader.Ugheader2404;
+                    case (int)UGHeader.RUNE_BOSS_REFRESH:
+                    instance.header = UGHeader.RUNE_BOSS_REFRESH;
                     break;
-                    case (int)UGHeader.Ugheader2405:
-                    instance.header = UGHeader.Ugheader2405;
+                    case (int)UGHeader.RUNE_BOSS_GET_REWARD:
+                    instance.header = UGHeader.RUNE_BOSS_GET_REWARD;
                     break;
-                    case (int)UGHeader.Ugheader2406:
-                    instance.header = UGHeader.Ugheader2406;
+                    case (int)UGHeader.RUNE_BOSS_CLEAR_CD:
+                    instance.header = UGHeader.RUNE_BOSS_CLEAR_CD;
                     break;
-                    case (int)UGHeader.Ugheader2407:
-                    instance.header = UGHeader.Ugheader2407;
+                    case (int)UGHeader.RUNE_BOSS_BUY_TOKEN:
+                    instance.header = UGHeader.RUNE_BOSS_BUY_TOKEN;
                     break;
-                    case (int)UGHeader.Ugheader2501:
-                    instance.header = UGHeader.Ugheader2501;
+                    case (int)UGHeader.UNION_CREATE:
+                    instance.header = UGHeader.UNION_CREATE;
                     break;
-                    case (int)UGHeader.Ugheader2502:
-                    instance.header = UGHeader.Ugheader2502;
+                    case (int)UGHeader.UNION_APPLY:
+                    instance.header = UGHeader.UNION_APPLY;
                     break;
-                    case (int)UGHeader.Ugheader2503:
-                    instance.header = UGHeader.Ugheader2503;
+                    case (int)UGHeader.UNION_APPLY_LIST:
+                    instance.header = UGHeader.UNION_APPLY_LIST;
                     break;
-                    case (int)UGHeader.Ugheader2504:
-                    instance.header = UGHeader.Ugheader2504;
+                    case (int)UGHeader.UNION_APPLY_HANDLE:
+                    instance.header = UGHeader.UNION_APPLY_HANDLE;
                     break;
-                    case (int)UGHeader.Ugheader2505:
-                    instance.header = UGHeader.Ugheader2505;
+                    case (int)UGHeader.UNION_QUIT:
+                    instance.header = UGHeader.UNION_QUIT;
                     break;
-                    case (int)UGHeader.Ugheader2506:
-                    instance.header = UGHeader.Ugheader2506;
+                    case (int)UGHeader.UNION_APPLY_CANCEL:
+                    instance.header = UGHeader.UNION_APPLY_CANCEL;
                     break;
-                    case (int)UGHeader.Ugheader2507:
-                    instance.header = UGHeader.Ugheader2507;
+                    case (int)UGHeader.UNION_KICK:
+                    instance.header = UGHeader.UNION_KICK;
                     break;
-                    case (int)UGHeader.Ugheader2508:
-                    instance.header = UGHeader.Ugheader2508;
+                    case (int)UGHeader.UNION_APPOINT:
+                    instance.header = UGHeader.UNION_APPOINT;
                     break;
-                    case (int)UGHeader.Ugheader2509:
-                    instance.header = UGHeader.Ugheader2509;
+                    case (int)UGHeader.UNION_SET_NOTICE:
+                    instance.header = UGHeader.UNION_SET_NOTICE;
                     break;
-                    case (int)UGHeader.Ugheader2510:
-                    instance.header = UGHeader.Ugheader2510;
+                    case (int)UGHeader.UNION_SET_SUMMARY:
+                    instance.header = UGHeader.UNION_SET_SUMMARY;
                     break;
-                    case (int)UGHeader.Ugheader2511:
-                    instance.header = UGHeader.Ugheader2511;
+                    case (int)UGHeader.UNION_SET_APPLY_LIMIT:
+                    instance.header = UGHeader.UNION_SET_APPLY_LIMIT;
                     break;
-                    case (int)UGHeader.Ugheader2512:
-                    instance.header = UGHeader.Ugheader2512;
+                    case (int)UGHeader.UNION_DONATE:
+                    instance.header = UGHeader.UNION_DONATE;
                     break;
-                    case (int)UGHeader.Ugheader2513:
-                    instance.header = UGHeader.Ugheader2513;
+                    case (int)UGHeader.UNION_DUNGEON_INFO:
+                    instance.header = UGHeader.UNION_DUNGEON_INFO;
                     break;
-                    case (int)UGHeader.Ugheader2514:
-                    instance.header = UGHeader.Ugheader2514;
+                    case (int)UGHeader.UNION_DUNGEON_BATTLE_START:
+                    instance.header = UGHeader.UNION_DUNGEON_BATTLE_START;
                     break;
-                    case (int)UGHeader.Ugheader2515:
-                    instance.header = UGHeader.Ugheader2515;
+                    case (int)UGHeader.UNION_DUNGEON_BATTLE_FINISH:
+                    instance.header = UGHeader.UNION_DUNGEON_BATTLE_FINISH;
                     break;
-                    case (int)UGHeader.Ugheader2516:
-                    instance.header = UGHeader.Ugheader2516;
+                    case (int)UGHeader.UNION_LIST:
+                    instance.header = UGHeader.UNION_LIST;
                     break;
-                    case (int)UGHeader.Ugheader2517:
-                    instance.header = UGHeader.Ugheader2517;
+                    case (int)UGHeader.UNION_SEARCH:
+                    instance.header = UGHeader.UNION_SEARCH;
                     break;
-                    case (int)UGHeader.Ugheader2518:
-                    instance.header = UGHeader.Ugheader2518;
+                    case (int)UGHeader.UNION_LOG:
+                    instance.header = UGHeader.UNION_LOG;
                     break;
-                    case (int)UGHeader.Ugheader2519:
-                    instance.header = UGHeader.Ugheader2519;
+                    case (int)UGHeader.UNION_INFO:
+                    instance.header = UGHeader.UNION_INFO;
                     break;
-                    case (int)UGHeader.Ugheader2520:
-                    instance.header = UGHeader.Ugheader2520;
+                    case (int)UGHeader.UNION_MEMBER_LIST:
+                    instance.header = UGHeader.UNION_MEMBER_LIST;
                     break;
-                    case (int)UGHeader.Ugheader2521:
-                    instance.header = UGHeader.Ugheader2521;
+                    case (int)UGHeader.UNION_RESET:
+                    instance.header = UGHeader.UNION_RESET;
                     break;
-                    case (int)UGHeader.Ugheader2522:
-                    instance.header = UGHeader.Ugheader2522;
+                    case (int)UGHeader.UNION_SHOP_UP:
+                    instance.header = UGHeader.UNION_SHOP_UP;
                     break;
-                    case (int)UGHeader.Ugheader2523:
-                    instance.header = UGHeader.Ugheader2523;
+                    case (int)UGHeader.UNION_DUNGEON_BATTLE_TICK:
+                    instance.header = UGHeader.UNION_DUNGEON_BATTLE_TICK;
                     break;
-                    case (int)UGHeader.Ugheader2524:
-                    instance.header = UGHeader.Ugheader2524;
+                    case (int)UGHeader.UNION_DUNGEON_CHAPTER_INFO:
+                    instance.header = UGHeader.UNION_DUNGEON_CHAPTER_INFO;
                     break;
-                    case (int)UGHeader.Ugheader2525:
-                    instance.header = UGHeader.Ugheader2525;
+                    case (int)UGHeader.UNION_DRAW:
+                    instance.header = UGHeader.UNION_DRAW;
                     break;
-                    case (int)UGHeader.Ugheader2526:
-                    instance.header = UGHeader.Ugheader2526;
+                    case (int)UGHeader.UNION_DAMAGE:
+                    instance.header = UGHeader.UNION_DAMAGE;
                     break;
-                    case (int)UGHeader.Ugheader2527:
-                    instance.header = UGHeader.Ugheader2527;
+                    case (int)UGHeader.UNION_READY:
+                    instance.header = UGHeader.UNION_READY;
                     break;
-                    case (int)UGHeader.Ugheader2528:
-                    instance.header = UGHeader.Ugheader2528;
+                    case (int)UGHeader.UNION_DUNGEON_DETAIL_INFO:
+                    instance.header = UGHeader.UNION_DUNGEON_DETAIL_INFO;
                     break;
-                    case (int)UGHeader.Ugheader2701:
-                    instance.header = UGHeader.Ugheader2701;
+                    case (int)UGHeader.CITY_RDM_ONLINE_PLAYER:
+                    instance.header = UGHeader.CITY_RDM_ONLINE_PLAYER;
                     break;
-                    case (int)UGHeader.Ugheader2702:
-                    instance.header = UGHeader.Ugheader2702;
+                    case (int)UGHeader.CITY_CHANGE:
+                    instance.header = UGHeader.CITY_CHANGE;
                     break;
-                    case (int)UGHeader.Ugheader2703:
-                    instance.header = UGHeader.Ugheader2703;
+                    case (int)UGHeader.CITY_PLAYER_DETAIL:
+                    instance.header = UGHeader.CITY_PLAYER_DETAIL;
                     break;
-                    case (int)UGHeader.Ugheader2751:
-                    instance.header = UGHeader.Ugheader2751;
+                    case (int)UGHeader.SUMMON_ENHANCE:
+                    instance.header = UGHeader.SUMMON_ENHANCE;
                     break;
-                    case (int)UGHeader.Ugheader2752:
-                    instance.header = UGHeader.Ugheader2752;
+                    case (int)UGHeader.SUMMON_IMPROVE:
+                    instance.header = UGHeader.SUMMON_IMPROVE;
                     break;
-                    case (int)UGHeader.Ugheader2753:
-                    instance.header = UGHeader.Ugheader2753;
+                    case (int)UGHeader.SUMMON_UPGRADE_STAR:
+                    instance.header = UGHeader.SUMMON_UPGRADE_STAR;
                     break;
-                    case (int)UGHeader.Ugheader2754:
-                    instance.header = UGHeader.Ugheader2754;
+                    case (int)UGHeader.SUMMON_CONVET_SOUL_STONE:
+                    instance.header = UGHeader.SUMMON_CONVET_SOUL_STONE;
                     break;
-                    case (int)UGHeader.Ugheader2755:
-                    instance.header = UGHeader.Ugheader2755;
+                    case (int)UGHeader.SUMMON_UPGRADE_SKILL:
+                    instance.header = UGHeader.SUMMON_UPGRADE_SKILL;
                     break;
-                    case (int)UGHeader.Ugheader2801:
-                    instance.header = UGHeader.Ugheader2801;
+                    case (int)UGHeader.PVP_MATCH:
+                    instance.header = UGHeader.PVP_MATCH;
                     break;
-                    case (int)UGHeader.Ugheader2802:
-                    instance.header = UGHeader.Ugheader2802;
+                    case (int)UGHeader.PVP_REMOVE_HERO:
+                    instance.header = UGHeader.PVP_REMOVE_HERO;
                     break;
-                    case (int)UGHeader.Ugheader2803:
-                    instance.header = UGHeader.Ugheader2803;
+                    case (int)UGHeader.PVP_SET_TEAM:
+                    instance.header = UGHeader.PVP_SET_TEAM;
                     break;
-                    case (int)UGHeader.Ugheader2804:
-                    instance.header = UGHeader.Ugheader2804;
+                    case (int)UGHeader.PVP_INFO:
+                    instance.header = UGHeader.PVP_INFO;
                     break;
-                    case (int)UGHeader.Ugheader2805:
-                    instance.header = UGHeader.Ugheader2805;
+                    case (int)UGHeader.PVP_CANCEL:
+                    instance.header = UGHeader.PVP_CANCEL;
                     break;
-                    case (int)UGHeader.Ugheader2806:
-                    instance.header = UGHeader.Ugheader2806;
+                    case (int)UGHeader.PVP_QUIT:
+                    instance.header = UGHeader.PVP_QUIT;
                     break;
-                    case (int)UGHeader.Ugheader2807:
-                    instance.header = UGHeader.Ugheader2807;
+                    case (int)UGHeader.PVP_REWARD:
+                    instance.header = UGHeader.PVP_REWARD;
                     break;
-                    case (int)UGHeader.Ugheader2808:
-                    instance.header = UGHeader.Ugheader2808;
+                    case (int)UGHeader.PVP_SET_SUMMON:
+                    instance.header = UGHeader.PVP_SET_SUMMON;
                     break;
-                    case (int)UGHeader.Ugheader2809:
-                    instance.header = UGHeader.Ugheader2809;
+                    case (int)UGHeader.PVP_LOG_LIST:
+                    instance.header = UGHeader.PVP_LOG_LIST;
                     break;
-                    case (int)UGHeader.Ugheader2851:
-                    instance.header = UGHeader.Ugheader2851;
+                    case (int)UGHeader.BATTLE_CASE_SKILL:
+                    instance.header = UGHeader.BATTLE_CASE_SKILL;
                     break;
-                    case (int)UGHeader.Ugheader2852:
-                    instance.header = UGHeader.Ugheader2852;
+                    case (int)UGHeader.BATTLE_CLIENT_PLAY_FINISH:
+                    instance.header = UGHeader.BATTLE_CLIENT_PLAY_FINISH;
                     break;
-                    case (int)UGHeader.Ugheader2853:
-                    instance.header = UGHeader.Ugheader2853;
+                    case (int)UGHeader.BATTLE_EXIT:
+                    instance.header = UGHeader.BATTLE_EXIT;
                     break;
-                    case (int)UGHeader.Ugheader2854:
-                    instance.header = UGHeader.Ugheader2854;
+                    case (int)UGHeader.BATTLE_START_TEST:
+                    instance.header = UGHeader.BATTLE_START_TEST;
                     break;
-                    case (int)UGHeader.Ugheader2855:
-                    instance.header = UGHeader.Ugheader2855;
+                    case (int)UGHeader.BATTLE_SUMMON_CALL:
+                    instance.header = UGHeader.BATTLE_SUMMON_CALL;
                     break;
-                    case (int)UGHeader.Ugheader2951:
-                    instance.header = UGHeader.Ugheader2951;
+                    case (int)UGHeader.PLAYER_WORD_SET:
+                    instance.header = UGHeader.PLAYER_WORD_SET;
                     break;
-                    case (int)UGHeader.Ugheader2952:
-                    instance.header = UGHeader.Ugheader2952;
+                    case (int)UGHeader.PLAYER_INFO:
+                    instance.header = UGHeader.PLAYER_INFO;
                     break;
-                    case (int)UGHeader.Ugheader2953:
-                    instance.header = UGHeader.Ugheader2953;
+                    case (int)UGHeader.PLAYER_CHANGE_NAME:
+                    instance.header = UGHeader.PLAYER_CHANGE_NAME;
                     break;
-                    case (int)UGHeader.Ugheader3001:
-                    instance.header = UGHeader.Ugheader3001;
+                    case (int)UGHeader.OPACT_CUMULATIVE_TOP_UP:
+                    instance.header = UGHeader.OPACT_CUMULATIVE_TOP_UP;
                     break;
-                    case (int)UGHeader.Ugheader3002:
-                    instance.header = UGHeader.Ugheader3002;
+                    case (int)UGHeader.OPACT_CUMULATIVE_COMSUME:
+                    instance.header = UGHeader.OPACT_CUMULATIVE_COMSUME;
                     break;
-                    case (int)UGHeader.Ugheader3003:
-                    instance.header = UGHeader.Ugheader3003;
+                    case (int)UGHeader.OPACT_CONTINUE_TOP_UP:
+                    instance.header = UGHeader.OPACT_CONTINUE_TOP_UP;
                     break;
-                    case (int)UGHeader.Ugheader3004:
-                    instance.header = UGHeader.Ugheader3004;
+                    case (int)UGHeader.OPACT_SLOT_MACHINE:
+                    instance.header = UGHeader.OPACT_SLOT_MACHINE;
                     break;
-                    case (int)UGHeader.Ugheader3005:
-                    instance.header = UGHeader.Ugheader3005;
+                    case (int)UGHeader.OPACT_DRAW_TOP_UP_RANK:
+                    instance.header = UGHeader.OPACT_DRAW_TOP_UP_RANK;
                     break;
-                    case (int)UGHeader.Ugheader3006:
-                    instance.header = UGHeader.Ugheader3006;
+                    case (int)UGHeader.OPACT_DRAW_REWARD:
+                    instance.header = UGHeader.OPACT_DRAW_REWARD;
                     break;
-                    case (int)UGHeader.Ugheader3007:
-                    instance.header = UGHeader.Ugheader3007;
+                    case (int)UGHeader.OPACT_OPEN:
+                    instance.header = UGHeader.OPACT_OPEN;
                     break;
-                    case (int)UGHeader.Ugheader3301:
-                    instance.header = UGHeader.Ugheader3301;
+                    case (int)UGHeader.CASUAL_CIRCLE_START:
+                    instance.header = UGHeader.CASUAL_CIRCLE_START;
                     break;
-                    case (int)UGHeader.Ugheader3302:
-                    instance.header = UGHeader.Ugheader3302;
+                    case (int)UGHeader.CASUAL_CIRCLE_FINISH:
+                    instance.header = UGHeader.CASUAL_CIRCLE_FINISH;
                     break;
-                    case (int)UGHeader.Ugheader3303:
-                    instance.header = UGHeader.Ugheader3303;
+                    case (int)UGHeader.CASUAL_INFO:
+                    instance.header = UGHeader.CASUAL_INFO;
                     break;
-                    case (int)UGHeader.Ugheader3304:
-                    instance.header = UGHeader.Ugheader3304;
+                    case (int)UGHeader.CASUAL_JUMP_START:
+                    instance.header = UGHeader.CASUAL_JUMP_START;
                     break;
-                    case (int)UGHeader.Ugheader3305:
-                    instance.header = UGHeader.Ugheader3305;
+                    case (int)UGHeader.CASUAL_JUMP_FINISH:
+                    instance.header = UGHeader.CASUAL_JUMP_FINISH;
                     break;
-                    case (int)UGHeader.Ugheader3351:
-                    instance.header = UGHeader.Ugheader3351;
+                    case (int)UGHeader.PLAYER_MINE_INFO:
+                    instance.header = UGHeader.PLAYER_MINE_INFO;
                     break;
-                    case (int)UGHeader.Ugheader3352:
-                    instance.header = UGHeader.Ugheader3352;
+                    case (int)UGHeader.MINE_INFO:
+                    instance.header = UGHeader.MINE_INFO;
                     break;
-                    case (int)UGHeader.Ugheader3353:
-                    instance.header = UGHeader.Ugheader3353;
+                    case (int)UGHeader.MINE_DETAIL_INFO:
+                    instance.header = UGHeader.MINE_DETAIL_INFO;
                     break;
-                    case (int)UGHeader.Ugheader3354:
-                    instance.header = UGHeader.Ugheader3354;
+                    case (int)UGHeader.MINE_BATTLE:
+                    instance.header = UGHeader.MINE_BATTLE;
                     break;
-                    case (int)UGHeader.Ugheader3355:
-                    instance.header = UGHeader.Ugheader3355;
+                    case (int)UGHeader.MINE_SET_DEFEND:
+                    instance.header = UGHeader.MINE_SET_DEFEND;
                     break;
-                    case (int)UGHeader.Ugheader3356:
-                    instance.header = UGHeader.Ugheader3356;
+                    case (int)UGHeader.MINE_GIVE_UP:
+                    instance.header = UGHeader.MINE_GIVE_UP;
                     break;
-                    case (int)UGHeader.Ugheader3357:
-                    instance.header = UGHeader.Ugheader3357;
+                    case (int)UGHeader.PLAYER_MINE_LOG:
+                    instance.header = UGHeader.PLAYER_MINE_LOG;
                     break;
-                    case (int)UGHeader.Ugheader5001:
-                    instance.header = UGHeader.Ugheader5001;
+                    case (int)UGHeader.STC_REPEAT_LOGIN:
+                    instance.header = UGHeader.STC_REPEAT_LOGIN;
                     break;
-                    case (int)UGHeader.Ugheader5002:
-                    instance.header = UGHeader.Ugheader5002;
+                    case (int)UGHeader.STC_PLAYER_RESOURCE:
+                    instance.header = UGHeader.STC_PLAYER_RESOURCE;
                     break;
-                    case (int)UGHeader.Ugheader5003:
-                    instance.header = UGHeader.Ugheader5003;
+                    case (int)UGHeader.STC_PLAYER_PROPERTY:
+                    instance.header = UGHeader.STC_PLAYER_PROPERTY;
                     break;
-                    case (int)UGHeader.Ugheader5004:
-                    instance.header = UGHeader.Ugheader5004;
+                    case (int)UGHeader.STC_PLAYER_TARGET:
+                    instance.header = UGHeader.STC_PLAYER_TARGET;
                     break;
-                    case (int)UGHeader.Ugheader5005:
-                    instance.header = UGHeader.Ugheader5005;
+                    case (int)UGHeader.STC_PLAYER_ITEM:
+                    instance.header = UGHeader.STC_PLAYER_ITEM;
                     break;
-                    case (int)UGHeader.Ugheader5006:
-                    instance.header = UGHeader.Ugheader5006;
+                    case (int)UGHeader.STC_PLAYER_DEBRIS:
+                    instance.header = UGHeader.STC_PLAYER_DEBRIS;
                     break;
-                    case (int)UGHeader.Ugheader5007:
-                    instance.header = UGHeader.Ugheader5007;
+                    case (int)UGHeader.STC_PLAYER_HERO:
+                    instance.header = UGHeader.STC_PLAYER_HERO;
                     break;
-                    case (int)UGHeader.Ugheader5008:
-                    instance.header = UGHeader.Ugheader5008;
+                    case (int)UGHeader.STC_PLAYER_DUNGEON:
+                    instance.header = UGHeader.STC_PLAYER_DUNGEON;
                     break;
-                    case (int)UGHeader.Ugheader5009:
-                    instance.header = UGHeader.Ugheader5009;
+                    case (int)UGHeader.STC_PLAYER_SIGN:
+                    instance.header = UGHeader.STC_PLAYER_SIGN;
                     break;
-                    case (int)UGHeader.Ugheader5010:
-                    instance.header = UGHeader.Ugheader5010;
+                    case (int)UGHeader.STC_PLAYER_TASK_LIST:
+                    instance.header = UGHeader.STC_PLAYER_TASK_LIST;
                     break;
-                    case (int)UGHeader.Ugheader5011:
-                    instance.header = UGHeader.Ugheader5011;
+                    case (int)UGHeader.STC_PLAYER_TASK_ACCEPT:
+                    instance.header = UGHeader.STC_PLAYER_TASK_ACCEPT;
                     break;
-                    case (int)UGHeader.Ugheader5012:
-                    instance.header = UGHeader.Ugheader5012;
+                    case (int)UGHeader.STC_PLAYER_TASK_FINISH:
+                    instance.header = UGHeader.STC_PLAYER_TASK_FINISH;
                     break;
-                    case (int)UGHeader.Ugheader5013:
-                    instance.header = UGHeader.Ugheader5013;
+                    case (int)UGHeader.STC_PLAYER_TASK_PROC:
+                    instance.header = UGHeader.STC_PLAYER_TASK_PROC;
                     break;
-                    case (int)UGHeader.Ugheader5014:
-                    instance.header = UGHeader.Ugheader5014;
+                    case (int)UGHeader.STC_PLAYER_HERO_GET:
+                    instance.header = UGHeader.STC_PLAYER_HERO_GET;
                     break;
-                    case (int)UGHeader.Ugheader5015:
-                    instance.header = UGHeader.Ugheader5015;
+                    case (int)UGHeader.STC_PLAYER_ITEM_GET:
+                    instance.header = UGHeader.STC_PLAYER_ITEM_GET;
                     break;
-                    case (int)UGHeader.Ugheader5016:
-                    instance.header = UGHeader.Ugheader5016;
+                    case (int)UGHeader.STC_PLAYER_HERO_EXP:
+                    instance.header = UGHeader.STC_PLAYER_HERO_EXP;
                     break;
-                    case (int)UGHeader.Ugheader5017:
-                    instance.header = UGHeader.Ugheader5017;
+                    case (int)UGHeader.STC_PLAYER_ACTION:
+                    instance.header = UGHeader.STC_PLAYER_ACTION;
                     break;
-                    case (int)UGHeader.Ugheader5018:
-                    instance.header = UGHeader.Ugheader5018;
+                    case (int)UGHeader.STC_PLAYER_NEW_LETT:
+                    instance.header = UGHeader.STC_PLAYER_NEW_LETT;
                     break;
-                    case (int)UGHeader.Ugheader5019:
-                    instance.header = UGHeader.Ugheader5019;
+                    case (int)UGHeader.STC_PLAYER_JJC_DEFEND:
+                    instance.header = UGHeader.STC_PLAYER_JJC_DEFEND;
                     break;
-                    case (int)UGHeader.Ugheader5020:
-                    instance.header = UGHeader.Ugheader5020;
+                    case (int)UGHeader.STC_PLAYER_GUIDE_FINISH:
+                    instance.header = UGHeader.STC_PLAYER_GUIDE_FINISH;
                     break;
-                    case (int)UGHeader.Ugheader5021:
-                    instance.header = UGHeader.Ugheader5021;
+                    case (int)UGHeader.STC_PLAYER_SHOP_CONFIG:
+                    instance.header = UGHeader.STC_PLAYER_SHOP_CONFIG;
                     break;
-                    case (int)UGHeader.Ugheader5022:
-                    instance.header = UGHeader.Ugheader5022;
+                    case (int)UGHeader.STC_PLAYER_SHOP_SHOWING:
+                    instance.header = UGHeader.STC_PLAYER_SHOP_SHOWING;
                     break;
-                    case (int)UGHeader.Ugheader5024:
-                    instance.header = UGHeader.Ugheader5024;
+                    case (int)UGHeader.STC_PLAYER_IMPREST:
+                    instance.header = UGHeader.STC_PLAYER_IMPREST;
                     break;
-                    case (int)UGHeader.Ugheader5025:
-                    instance.header = UGHeader.Ugheader5025;
+                    case (int)UGHeader.STC_PLAYER_LOGINVO:
+                    instance.header = UGHeader.STC_PLAYER_LOGINVO;
                     break;
-                    case (int)UGHeader.Ugheader5026:
-                    instance.header = UGHeader.Ugheader5026;
+                    case (int)UGHeader.STC_PLAYER_SCENARIOVO:
+                    instance.header = UGHeader.STC_PLAYER_SCENARIOVO;
                     break;
-                    case (int)UGHeader.Ugheader5027:
-                    instance.header = UGHeader.Ugheader5027;
+                    case (int)UGHeader.STC_PLAYER_TASK_DAILY_PROC:
+                    instance.header = UGHeader.STC_PLAYER_TASK_DAILY_PROC;
                     break;
-                    case (int)UGHeader.Ugheader5028:
-                    instance.header = UGHeader.Ugheader5028;
+                    case (int)UGHeader.STC_PLAYER_SALARY:
+                    instance.header = UGHeader.STC_PLAYER_SALARY;
                     break;
-                    case (int)UGHeader.Ugheader5029:
-                    instance.header = UGHeader.Ugheader5029;
+                    case (int)UGHeader.STC_PLAYER_CHAT:
+                    instance.header = UGHeader.STC_PLAYER_CHAT;
                     break;
-                    case (int)UGHeader.Ugheader5030:
-                    instance.header = UGHeader.Ugheader5030;
+                    case (int)UGHeader.STC_PLAYER_FRIEND_REMOVE:
+                    instance.header = UGHeader.STC_PLAYER_FRIEND_REMOVE;
                     break;
-                    case (int)UGHeader.Ugheader5031:
-                    instance.header = UGHeader.Ugheader5031;
+                    case (int)UGHeader.STC_PLAYER_RUNE_GET:
+                    instance.header = UGHeader.STC_PLAYER_RUNE_GET;
                     break;
-                    case (int)UGHeader.Ugheader5032:
-                    instance.header = UGHeader.Ugheader5032;
+                    case (int)UGHeader.STC_PLAYER_RUNE_EXP:
+                    instance.header = UGHeader.STC_PLAYER_RUNE_EXP;
                     break;
-                    case (int)UGHeader.Ugheader5033:
-                    instance.header = UGHeader.Ugheader5033;
+                    case (int)UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
+                    instance.header = UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
                     break;
-                    case (int)UGHeader.Ugheader5034:
-                    instance.header = UGHeader.Ugheader5034;
+                    case (int)UGHeader.STC_PLAYER_RUNE:
+                    instance.header = UGHeader.STC_PLAYER_RUNE;
                     break;
-                    case (int)UGHeader.Ugheader5035:
-                    instance.header = UGHeader.Ugheader5035;
+                    case (int)UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
+                    instance.header = UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
                     break;
-                    case (int)UGHeader.Ugheader5036:
-                    instance.header = UGHeader.Ugheader5036;
+                    case (int)UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
+                    instance.header = UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
                     break;
-                    case (int)UGHeader.Ugheader5037:
-                    instance.header = UGHeader.Ugheader5037;
+                    case (int)UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
+                    instance.header = UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
                     break;
-                    case (int)UGHeader.Ugheader5038:
-                    instance.header = UGHeader.Ugheader5038;
+                    case (int)UGHeader.STC_PLAYER_DUNGEON_REWARD:
+                    instance.header = UGHeader.STC_PLAYER_DUNGEON_REWARD;
                     break;
-                    case (int)UGHeader.Ugheader5039:
-                    instance.header = UGHeader.Ugheader5039;
+                    case (int)UGHeader.STC_PLAYER_TASK_LIMITED:
+                    instance.header = UGHeader.STC_PLAYER_TASK_LIMITED;
                     break;
-                    case (int)UGHeader.Ugheader5040:
-                    instance.header = UGHeader.Ugheader5040;
+                    case (int)UGHeader.STC_PLAYER_ENTER_UNION:
+                    instance.header = UGHeader.STC_PLAYER_ENTER_UNION;
                     break;
-                    case (int)UGHeader.Ugheader5041:
-                    instance.header = UGHeader.Ugheader5041;
+                    case (int)UGHeader.STC_PLAYER_GET_SUMMON:
+                    instance.header = UGHeader.STC_PLAYER_GET_SUMMON;
                     break;
-                    case (int)UGHeader.Ugheader5042:
-                    instance.header = UGHeader.Ugheader5042;
+                    case (int)UGHeader.STC_PLAYER_GET_HERO:
+                    instance.header = UGHeader.STC_PLAYER_GET_HERO;
                     break;
-                    case (int)UGHeader.Ugheader5043:
-                    instance.header = UGHeader.Ugheader5043;
+                    case (int)UGHeader.STC_PLAYER_TASK_HERO:
+                    instance.header = UGHeader.STC_PLAYER_TASK_HERO;
                     break;
-                    case (int)UGHeader.Ugheader5044:
-                    instance.header = UGHeader.Ugheader5044;
+                    case (int)UGHeader.STC_PLAYER_TASK_HERO_FINISH:
+                    instance.header = UGHeader.STC_PLAYER_TASK_HERO_FINISH;
                     break;
-                    case (int)UGHeader.Ugheader5045:
-                    instance.header = UGHeader.Ugheader5045;
+                    case (int)UGHeader.STC_PLAYER_SUMMON_LIST:
+                    instance.header = UGHeader.STC_PLAYER_SUMMON_LIST;
                     break;
-                    case (int)UGHeader.Ugheader5046:
-                    instance.header = UGHeader.Ugheader5046;
+                    case (int)UGHeader.STC_PLAYER_ACTIVITY:
+                    instance.header = UGHeader.STC_PLAYER_ACTIVITY;
                     break;
-                    case (int)UGHeader.Ugheader5047:
-                    instance.header = UGHeader.Ugheader5047;
+                    case (int)UGHeader.STC_UNION_NEW_LOG:
+                    instance.header = UGHeader.STC_UNION_NEW_LOG;
                     break;
-                    case (int)UGHeader.Ugheader5048:
-                    instance.header = UGHeader.Ugheader5048;
+                    case (int)UGHeader.STC_PVP_MATCH:
+                    instance.header = UGHeader.STC_PVP_MATCH;
                     break;
-                    case (int)UGHeader.Ugheader5049:
-                    instance.header = UGHeader.Ugheader5049;
+                    case (int)UGHeader.STC_PVP_REMOVE:
+                    instance.header = UGHeader.STC_PVP_REMOVE;
                     break;
-                    case (int)UGHeader.Ugheader5050:
-                    instance.header = UGHeader.Ugheader5050;
+                    case (int)UGHeader.STC_PVP_SETTEAM:
+                    instance.header = UGHeader.STC_PVP_SETTEAM;
                     break;
-                    case (int)UGHeader.Ugheader5051:
-                    instance.header = UGHeader.Ugheader5051;
+                    case (int)UGHeader.STC_PVP_SET_START:
+                    instance.header = UGHeader.STC_PVP_SET_START;
                     break;
-                    case (int)UGHeader.Ugheader5052:
-                    instance.header = UGHeader.Ugheader5052;
+                    case (int)UGHeader.STC_PVP_OVER:
+                    instance.header = UGHeader.STC_PVP_OVER;
                     break;
-                    case (int)UGHeader.Ugheader5053:
-                    instance.header = UGHeader.Ugheader5053;
+                    case (int)UGHeader.STC_PVP_TIMEOUT:
+                    instance.header = UGHeader.STC_PVP_TIMEOUT;
                     break;
-                    case (int)UGHeader.Ugheader5054:
-                    instance.header = UGHeader.Ugheader5054;
+                    case (int)UGHeader.STC_PLAYER_HONOR:
+                    instance.header = UGHeader.STC_PLAYER_HONOR;
                     break;
-                    case (int)UGHeader.Ugheader5055:
-                    instance.header = UGHeader.Ugheader5055;
+                    case (int)UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
+                    instance.header = UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
                     break;
-                    case (int)UGHeader.Ugheader5056:
-                    instance.header = UGHeader.Ugheader5056;
+                    case (int)UGHeader.STC_GAME_OPACT_INFO:
+                    instance.header = UGHeader.STC_GAME_OPACT_INFO;
                     break;
-                    case (int)UGHeader.Ugheader5057:
-                    instance.header = UGHeader.Ugheader5057;
+                    case (int)UGHeader.STC_PLAYER_KICK_UNION:
+                    instance.header = UGHeader.STC_PLAYER_KICK_UNION;
                     break;
-                    case (int)UGHeader.Ugheader5058:
-                    instance.header = UGHeader.Ugheader5058;
+                    case (int)UGHeader.STC_PLAYER_TASK_DAY7:
+                    instance.header = UGHeader.STC_PLAYER_TASK_DAY7;
                     break;
-                    case (int)UGHeader.Ugheader5059:
-                    instance.header = UGHeader.Ugheader5059;
+                    case (int)UGHeader.STC_PLAYER_MINE_MISS:
+                    instance.header = UGHeader.STC_PLAYER_MINE_MISS;
                     break;
-                    case (int)UGHeader.Ugheader5060:
-                    instance.header = UGHeader.Ugheader5060;
+                    case (int)UGHeader.STC_PLAYER_ACHIEVE:
+                    instance.header = UGHeader.STC_PLAYER_ACHIEVE;
                     break;
-                    case (int)UGHeader.Ugheader5100:
-                    instance.header = UGHeader.Ugheader5100;
+                    case (int)UGHeader.STC_BATTLE_ACTION:
+                    instance.header = UGHeader.STC_BATTLE_ACTION;
                     break;
-                    case (int)UGHeader.Ugheader5101:
-                    instance.header = UGHeader.Ugheader5101;
+                    case (int)UGHeader.STC_BATTLE_START:
+                    instance.header = UGHeader.STC_BATTLE_START;
                     break;
-                    case (int)UGHeader.Ugheader5102:
-                    instance.header = UGHeader.Ugheader5102;
+                    case (int)UGHeader.STC_BATTLE_END:
+                    instance.header = UGHeader.STC_BATTLE_END;
                     break;
-                    case (int)UGHeader.Ugheader5103:
-                    instance.header = UGHeader.Ugheader5103;
+                    case (int)UGHeader.STC_JJC_BATTLE_RESULT:
+                    instance.header = UGHeader.STC_JJC_BATTLE_RESULT;
                     break;
-                    case (int)UGHeader.Ugheader5104:
-                    instance.header = UGHeader.Ugheader5104;
+                    case (int)UGHeader.STC_GAME_BROADCAST:
+                    instance.header = UGHeader.STC_GAME_BROADCAST;
                     break;
-                    case (int)UGHeader.Ugheader5105:
-                    instance.header = UGHeader.Ugheader5105;
+                    case (int)UGHeader.STC_SYSTEM_BROADCAST:
+                    instance.header = UGHeader.STC_SYSTEM_BROADCAST;
                     break;
-                    case (int)UGHeader.Ugheader5106:
-                    instance.header = UGHeader.Ugheader5106;
+                    case (int)UGHeader.STC_PLAYER_IMPREST_NO:
+                    instance.header = UGHeader.STC_PLAYER_IMPREST_NO;
                     break;
-                    case (int)UGHeader.Ugheader5107:
-                    instance.header = UGHeader.Ugheader5107;
+                    case (int)UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
+                    instance.header = UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
                     break;
-                    case (int)UGHeader.Ugheader5108:
-                    instance.header = UGHeader.Ugheader5108;
+                    case (int)UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
+                    instance.header = UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
                     break;
-                    case (int)UGHeader.Ugheader5109:
-                    instance.header = UGHeader.Ugheader5109;
+                    case (int)UGHeader.STC_OPACT_INFO:
+                    instance.header = UGHeader.STC_OPACT_INFO;
                     break;
-                    case (int)UGHeader.Ugheader7001:
-                    instance.header = UGHeader.Ugheader7001;
+                    case (int)UGHeader.GM_TASK_ACCEPT:
+                    instance.header = UGHeader.GM_TASK_ACCEPT;
                     break;
-                    case (int)UGHeader.Ugheader7002:
-                    instance.header = UGHeader.Ugheader7002;
+                    case (int)UGHeader.GM_TASK_FINISH:
+                    instance.header = UGHeader.GM_TASK_FINISH;
                     break;
-                    case (int)UGHeader.Ugheader7003:
-                    instance.header = UGHeader.Ugheader7003;
+                    case (int)UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
+                    instance.header = UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
                     break;
-                    case (int)UGHeader.Ugheader9001:
-                    instance.header = UGHeader.Ugheader9001;
+                    case (int)UGHeader.STC_SERVER_STOP:
+                    instance.header = UGHeader.STC_SERVER_STOP;
                     break;
                     default:
                         // A field 1 value that matches none of the listed UGHeader members ends up
@@ -922,4 +920,3 @@ namespace TypeMap
 }
     }
     #pragma warning restore CS1591, CS0612, CS3021, IDE1006, IDE0079, CA1307
-}

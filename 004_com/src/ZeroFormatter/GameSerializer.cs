@@ -1,7 +1,5 @@
 #pragma warning disable 109, 105, 114, 219, 168
 
-namespace ZeroFormatter
-{
     using global::System;
     using global::System.Collections.Generic;
 
@@ -48,804 +46,804 @@ namespace ZeroFormatter
                 switch (value)
                 {
                     case 101:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.HeartBeatRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN;
                         break;
                     case 102:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.HeartBeatResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT;
                         break;
                     case 103:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.CheckAuthidAndAccountIdRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE;
                         break;
                     case 104:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.CheckAuthidAndAccountIdResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME;
                         break;
                     case 105:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.AssetBundleDownloadRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN;
                         break;
                     case 106:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.AssetBundleDownloadResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
                         break;
                     case 107:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ExistBannerDataRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME;
                         break;
                     case 108:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.BannerDataRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD;
                         break;
                     case 109:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ExistBannerDataResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
                         break;
                     case 110:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.BannerDataResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
                         break;
                     case 111:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.InquiryCompleteRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST;
                         break;
                     case 201:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.LoginRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_END;
                         break;
                     case 202:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.LoginResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN;
                         break;
                     case 301:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.RecoveryWormholeDataRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO;
                         break;
                     case 302:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.RevisitRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS;
                         break;
                     case 303:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.RevisitResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING;
                         break;
                     case 1001:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.TutorialGachaDrawRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART;
                         break;
                     case 1002:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.TutorialGachaDrawResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH;
                         break;
                     case 1003:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.StoryRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP;
                         break;
                     case 1004:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.StoryResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET;
                         break;
                     case 1005:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.TutorialFinishRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD;
                         break;
                     case 1101:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.SetNewbiePackHiddenRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND;
                         break;
                     case 1102:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.BuyGemShopRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ITEM_SELL;
                         break;
                     case 1103:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.BuyGemShopResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ITEM_USE;
                         break;
                     case 1104:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ExistTrophyInfoRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
                         break;
                     case 1105:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.TrophyInfoRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO;
                         break;
                     case 1201:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ExistEventPickupRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP;
                         break;
                     case 1202:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ExistEventPickupResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL;
                         break;
                     case 1203:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.EventPickupRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA;
                         break;
                     case 1204:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.EventPickupResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR;
                         break;
                     case 1206:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ExistOneWayLoginPickupRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL;
                         break;
                     case 1207:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ExistOneWayLoginPickupResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.HERO_CREATE;
                         break;
                     case 1208:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.OneWayLoginPickupRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE;
                         break;
                     case 1209:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.OneWayLoginPickupResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE;
                         break;
                     case 1210:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GetOneWayLoginCampaignAwardRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE;
                         break;
                     case 1211:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GetOneWayLoginCampaignAwardResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT;
                         break;
                     case 1212:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.OpenOneWayLoginCampaignRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW;
                         break;
                     case 1301:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.PeachGainRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL;
                         break;
                     case 1302:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.PeachAutoGainRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.SHOP_BUY;
                         break;
                     case 1303:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.PeachAutoGainAndBuyRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH;
                         break;
                     case 1401:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GemPacksRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST;
                         break;
                     case 1402:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GemPacksResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.LETT_READ;
                         break;
                     case 1403:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.FinalPurchaseRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED;
                         break;
                     case 1501:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.PassCampaignRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.JJC_OPEN;
                         break;
                     case 1502:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.PassCampaignResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH;
                         break;
                     case 1503:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GetPassAwardRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE;
                         break;
                     case 1504:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.OpenPassCampaignRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT;
                         break;
                     case 1505:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ExistRewardOfPassAwardRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD;
                         break;
                     case 1506:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GetRewardOfPassAwardRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND;
                         break;
                     case 1507:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GetAllRewardsOfPassAwardRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST;
                         break;
                     case 1601:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ExistInquiryCampaignRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT;
                         break;
                     case 1602:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ExistInquiryCampaignResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP;
                         break;
                     case 1603:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GetAPAwardRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.TASK_FINISH;
                         break;
                     case 1604:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GetAPAwardResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN;
                         break;
                     case 1605:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.OpenInquiryCampaignRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD;
                         break;
                     case 1606:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GetInquiryGiftRedemptionAwardRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE;
                         break;
                     case 1607:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GetInquiryGiftRedemptionAwardResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO;
                         break;
                     case 1608:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ExistInquiryCampaignStepUpItemRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD;
                         break;
                     case 1609:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ExistInquiryCampaignStepUpItemResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK;
                         break;
                     case 1610:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.InquiryCampaignStepUpItemSelectionRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT;
                         break;
                     case 1611:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.InquiryCampaignStepUpItemSelectionResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP;
                         break;
                     case 1612:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ExistRewardOfInquiryCampaignAwardRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH;
                         break;
                     case 1613:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GetRewardOfInquiryCampaignAwardRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7;
                         break;
                     case 1614:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GetAllRewardsOfInquiryCampaignAwardRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH;
                         break;
                     case 1701:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.MileageCampaignRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN;
                         break;
                     case 1702:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.MileageCampaignResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET;
                         break;
                     case 1703:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GetMileageAwardRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD;
                         break;
                     case 1704:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ExchangeMileageGemRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART;
                         break;
                     case 1705:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.OpenMileageCampaignRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH;
                         break;
                     case 1801:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ExistPeachGiftRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.DRAW_BASE;
                         break;
                     case 1802:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.PeachGiftRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.DRAW_BUY;
                         break;
                     case 1901:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.LoginPlayAwardRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.RES_BUY;
                         break;
                     case 1951:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ExistUltimateGachaRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL;
                         break;
                     case 1952:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ExistUltimateGachaResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY;
                         break;
                     case 1953:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.UltimateGachaRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT;
                         break;
                     case 1954:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.UltimateGachaResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.TOP_PVP;
                         break;
                     case 1955:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.CharacterIndexBoxRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO;
                         break;
                     case 1956:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.RecordsRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO;
                         break;
                     case 2001:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ExistMissionRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO;
                         break;
                     case 2002:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ExistMissionResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE;
                         break;
                     case 2003:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ActivateMissionRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD;
                         break;
                     case 2004:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ActivateMissionResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10;
                         break;
                     case 2005:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ActivateAchievementRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE;
                         break;
                     case 2006:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ActivateAchievementResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND;
                         break;
                     case 2007:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.MissionListRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10;
                         break;
                     case 2008:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.MissionListResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST;
                         break;
                     case 2009:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.CommitMissionRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE;
                         break;
                     case 2010:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.CommitMissionResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE;
                         break;
                     case 2051:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ChallengeQuestMissionListRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH;
                         break;
                     case 2052:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ActivateChallengeAchievementRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH;
                         break;
                     case 2061:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ChallengeQuestListRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT;
                         break;
                     case 2062:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ChallengeQuestListResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST;
                         break;
                     case 2063:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.CommitChallengeQuestRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO;
                         break;
                     case 2101:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GetHintObjectRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.SALARY_INFO;
                         break;
                     case 2102:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GetHintObjectResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN;
                         break;
                     case 2151:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ReadNotificationRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.POWER_ADD;
                         break;
                     case 2152:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ReadNotificationResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.AC_LEVEL;
                         break;
                     case 2154:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.AnnounceListRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN;
                         break;
                     case 2155:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.AnnounceListResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY;
                         break;
                     case 2201:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.UnlockStageRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN;
                         break;
                     case 2202:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.UnlockStageResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE;
                         break;
                     case 2203:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.LockWaitingRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC;
                         break;
                     case 2204:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.LockWaitingResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE;
                         break;
                     case 2205:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.CompleteCinemaRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO;
                         break;
                     case 2206:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.CompleteCinemaResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.CHAT_UNION;
                         break;
                     case 2301:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.RequestListRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO;
                         break;
                     case 2302:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ExistRequestListRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION;
                         break;
                     case 2303:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ExistRequestListResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH;
                         break;
                     case 2304:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.RequestRedDotRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND;
                         break;
                     case 2305:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ExistRequestRedDotRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND;
                         break;
                     case 2306:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ExistRequestRedDotResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW;
                         break;
                     case 2307:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.UpdateRequestReadRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO;
                         break;
                     case 2308:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.UpdateRequestReadResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE;
                         break;
                     case 2351:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.FAQListRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE;
                         break;
                     case 2401:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.LoginBonusConditionRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN;
                         break;
                     case 2402:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.TheDayLoginBonusRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO;
                         break;
                     case 2403:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.TheDayLoginBonusResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE;
                         break;
                     case 2404:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.TheDayLoginBonusAtOnceRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH;
                         break;
                     case 2405:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.FutureLoginBonusRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD;
                         break;
                     case 2406:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.FutureLoginBonusResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD;
                         break;
                     case 2407:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.FutureLoginBonusAtOnceRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN;
                         break;
                     case 2501:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GuestBuySomethingRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.UNION_CREATE;
                         break;
                     case 2502:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GuestBuyStepUpItemRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY;
                         break;
                     case 2503:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GuestReceiveMoneyRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST;
                         break;
                     case 2504:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GetWormholePacksRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE;
                         break;
                     case 2505:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ConvertWormholeRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.UNION_QUIT;
                         break;
                     case 2506:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GuestShopRankRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL;
                         break;
                     case 2507:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GetRankBonusRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.UNION_KICK;
                         break;
                     case 2508:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GetRankFrameRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT;
                         break;
                     case 2509:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GetHintAllPointRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE;
                         break;
                     case 2510:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.BuyVipBonusRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY;
                         break;
                     case 2511:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GetGreatGuestStepUpAwardRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT;
                         break;
                     case 2512:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GreatGuestBuySomethingRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.UNION_DONATE;
                         break;
                     case 2513:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GreatGuestBuyStepUpItemRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO;
                         break;
                     case 2514:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GreatGuestReceiveMoneyRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START;
                         break;
                     case 2515:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GetGreatWormholePacksRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH;
                         break;
                     case 2516:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ConvertGreatWormholeRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.UNION_LIST;
                         break;
                     case 2517:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GreatGuestShopRankRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH;
                         break;
                     case 2518:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GetGreatRankBonusRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.UNION_LOG;
                         break;
                     case 2519:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GetGreatRankFrameRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.UNION_INFO;
                         break;
                     case 2520:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GetGreatHintAllPointRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST;
                         break;
                     case 2521:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GeneralGiftRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.UNION_RESET;
                         break;
                     case 2522:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GuestShopFinalRegistRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP;
                         break;
                     case 2523:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GetGreatGuestShopFinalRegistAwardRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK;
                         break;
                     case 2524:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.EventHPRecoveryRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO;
                         break;
                     case 2525:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.BuyGrowthProductRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.UNION_DRAW;
                         break;
                     case 2526:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GetGrowthProductBonusRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE;
                         break;
                     case 2527:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ChallengeQuestHintRecoveryRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.UNION_READY;
                         break;
                     case 2528:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GetDailyGuestShopFinalRegisterAwardRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO;
                         break;
                     case 2701:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.PondClearedCharaStatusRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER;
                         break;
                     case 2702:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.PondClearedCharaSearchRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE;
                         break;
                     case 2703:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.HallClearedCharaStatusRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL;
                         break;
                     case 2751:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ExistPondStepOpenEveryDayRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE;
                         break;
                     case 2752:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ExistPondStepOpenEveryDayResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE;
                         break;
                     case 2753:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.PondStepOpenEveryDayRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR;
                         break;
                     case 2754:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.PondStepOpenEveryDayResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE;
                         break;
                     case 2755:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.PondLastStepOpenRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL;
                         break;
                     case 2801:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ReadStepNotificationRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.PVP_MATCH;
                         break;
                     case 2802:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GetPondStepNotificationRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO;
                         break;
                     case 2803:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GetPondStepNotificationResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM;
                         break;
                     case 2804:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GetHallStepNotificationRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.PVP_INFO;
                         break;
                     case 2805:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GetHallStepNotificationResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL;
                         break;
                     case 2806:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GetStageStepNotificationRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.PVP_QUIT;
                         break;
                     case 2807:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GetStageStepNotificationResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.PVP_REWARD;
                         break;
                     case 2808:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GetBossStepNotificationRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON;
                         break;
                     case 2809:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GetBossStepNotificationResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST;
                         break;
                     case 2851:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.PondList2Request;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL;
                         break;
                     case 2852:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.PondList2Response;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH;
                         break;
                     case 2853:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.UnlockItemRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT;
                         break;
                     case 2854:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.UnlockItemResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST;
                         break;
                     case 2855:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GetClearRewardRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL;
                         break;
                     case 2951:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.HallListRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET;
                         break;
                     case 2952:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.HallListResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO;
                         break;
                     case 2953:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.BuyHouseRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME;
                         break;
                     case 3001:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.BossListRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP;
                         break;
                     case 3002:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.BossListResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME;
                         break;
                     case 3003:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ResetTimeRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP;
                         break;
                     case 3004:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GetReceiveBossAPRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE;
                         break;
                     case 3005:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GetCountBossTicketAutoRecoveryRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK;
                         break;
                     case 3006:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GetListenToAdvisorRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD;
                         break;
                     case 3007:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.EarlyBossRaidEntryRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN;
                         break;
                     case 3301:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.MultiSupportQuestListRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START;
                         break;
                     case 3302:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.MultiSupportQuestScheduleRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH;
                         break;
                     case 3303:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.MultiSupportQuestHintScheduleRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO;
                         break;
                     case 3304:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.MultiSupportQuestHintBuyRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START;
                         break;
                     case 3305:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GetMultiSupportQuestAwardRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH;
                         break;
                     case 3351:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.EventGuestRequestListRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO;
                         break;
                     case 3352:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.EventGuestRequestCompleteRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.MINE_INFO;
                         break;
                     case 3353:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.EventGuestRequestScheduleRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO;
                         break;
                     case 3354:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.EventGuestRequestHintBuyRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE;
                         break;
                     case 3355:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GetEventGuestRequestAwardRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND;
                         break;
                     case 3356:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GetEventGuestRequestAchievementAwardRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP;
                         break;
                     case 3357:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GetEventGuestRequestListAwardRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG;
                         break;
                     case 5001:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.TrainingCheckRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN;
                         break;
                     case 5002:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.TrainingCheckResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE;
                         break;
                     case 5003:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ChallengeDailyQuestRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY;
                         break;
                     case 5004:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ChallengeDailyQuestResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET;
                         break;
                     case 5005:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.CommitChallengeDailyQuestRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM;
                         break;
                     case 5006:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.CommitChallengeDailyQuestResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS;
                         break;
                     case 5007:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.StartChallengeDailyQuestRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO;
                         break;
                     case 5008:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.StartChallengeDailyQuestResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON;
                         break;
                     case 5009:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ChallengeDailyQuestActualResultRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN;
                         break;
                     case 5010:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ChallengeDailyQuestActualResultResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST;
                         break;
                     case 5011:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GetChallengeDailyQuestAwardRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT;
                         break;
                     case 5012:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GetChallengeDailyQuestAwardResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH;
                         break;
                     case 5013:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GenerateQuestRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC;
                         break;
                     case 5014:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GenerateQuestResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET;
                         break;
                     case 5015:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.CalculateQuestResultRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET;
                         break;
                     case 5016:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.CalculateQuestResultResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP;
                         break;
                     case 5017:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.RetireQuestRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION;
                         break;
                     case 5018:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.RetireQuestResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT;
                         break;
                     case 5019:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.SpeedUpQuestRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND;
                         break;
                     case 5020:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.SpeedUpQuestResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH;
                         break;
                     case 5021:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GetRetainSpeedDownBonusRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG;
                         break;
                     case 5022:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GetRetainSpeedDownBonusResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING;
                         break;
                     case 5024:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ExistGachaAvailabilityRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST;
                         break;
                     case 5025:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ExistGachaAvailabilityResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO;
                         break;
                     case 5026:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.PickupListRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO;
                         break;
                     case 5027:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.PickupListResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC;
                         break;
                     case 5028:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GuestArtRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY;
                         break;
                     case 5029:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GuestArtResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT;
                         break;
                     case 5030:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ExGachaRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE;
                         break;
                     case 5031:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ExGachaResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET;
                         break;
                     case 5032:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.CraftGachaRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP;
                         break;
                     case 5033:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.CraftGachaResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
                         break;
                     case 5034:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.RenewalGachaRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE;
                         break;
                     case 5035:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.RenewalGachaResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
                         break;
                     case 5036:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.EventGachaDrawRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
                         break;
                     case 5037:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.EventGachaDrawResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
                         break;
                     case 5038:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.PickupGachaDrawRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD;
                         break;
                     case 5039:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.PickupGachaDrawResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED;
                         break;
                     case 5040:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.PlatinumPickupGachaDrawRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION;
                         break;
                     case 5041:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.PlatinumPickupGachaDrawResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON;
                         break;
                     case 5042:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GuestArtGachaDrawRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO;
                         break;
                     case 5043:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GuestArtGachaDrawResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO;
                         break;
                     case 5044:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.CraftGachaDrawRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH;
                         break;
                     case 5045:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.CraftGachaDrawResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST;
                         break;
                     case 5046:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.EventPickupGachaDrawRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY;
                         break;
                     case 5047:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.EventPickupGachaDrawResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG;
                         break;
                     case 5048:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.BannerGemGachaDrawRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH;
                         break;
                     case 5049:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.BannerGemGachaDrawResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE;
                         break;
                     case 5050:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.BannerPlatinumGemGachaDrawRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM;
                         break;
                     case 5051:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.BannerPlatinumGemGachaDrawResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START;
                         break;
                     case 5052:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.RenewalGachaDrawRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER;
                         break;
                     case 5053:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.RenewalGachaDrawResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT;
                         break;
                     case 5054:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.BossRaidGachaDrawRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR;
                         break;
                     case 5055:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.BossRaidGachaDrawResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
                         break;
                     case 5056:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GuestGachaDrawRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO;
                         break;
                     case 5057:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GuestGachaDrawResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION;
                         break;
                     case 5058:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.CaravanSetHomeRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7;
                         break;
                     case 5059:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.CaravanReadInstructionRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS;
                         break;
                     case 5060:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.CaravanMovieOption;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE;
                         break;
                     case 5100:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.OpenSecretGrandPrixRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION;
                         break;
                     case 5101:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ParticipateSecretGrandPrixRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START;
                         break;
                     case 5102:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ExistSecretGrandPrixRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END;
                         break;
                     case 5103:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ExistSecretGrandPrixResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT;
                         break;
                     case 5104:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GetSecretGrandPrixResultRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST;
                         break;
                     case 5105:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GetSecretGrandPrixResultResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST;
                         break;
                     case 5106:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GetSecretGrandPrixRankingRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO;
                         break;
                     case 5107:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GetSecretGrandPrixRankingResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
                         break;
                     case 5108:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GetSecretGrandPrixPrizeRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
                         break;
                     case 5109:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GetSecretGrandPrixPrizeResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO;
                         break;
                     case 7001:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ArenaBootRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT;
                         break;
                     case 7002:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ArenaBootResponse;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH;
                         break;
                     case 7003:
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.ArenaEntryResetRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
                         break;
                     case 9001:
                         // The header can name any listed message type, not only this one. Nothing
                         // here checks that the code matches BattleStartTestRequest.
-                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.BattleStartTestRequest;
+                        tmp0 = global::com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP;
                         break;
                     default:
                         // ThrowEnumException raises an exception, so the break after it is not
@@ -891,4 +889,3 @@ namespace ZeroFormatter
             return item;
         }
     }
-}

@@ -1,11 +1,8 @@
-namespace Game
-{
     using global::System;
     using global::System.Collections;
     using global::System.Collections.Generic;
     using global::System.Reflection;
     using global::ProtoBuf.Meta;
-    using global::ProtoBuf.Serializers;
 
     public sealed partial class GameSerializer : TypeModel 
     {
@@ -73,4 +70,3 @@ namespace Game
             return instance;
         }
     }
-}

@@ -1,6 +1,4 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace game
-{
     public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -49,5 +47,4 @@ namespace game
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

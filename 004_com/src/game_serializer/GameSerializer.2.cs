@@ -3,8 +3,6 @@ using ProtoBuf.Meta;
 
 using com.tortemex.game.protocol.game;
 
-namespace game_serializer
-{
 	public sealed partial class GameSerializer : TypeModel
 	{
 		/// <summary>
@@ -66,1063 +64,1063 @@ namespace game_serializer
 					// 9001 test.
 					if (num2 == 101)
 					{
-						num = UGHeader.RESERVED0;
+						num = UGHeader.LOGINOUT_LOGIN;
 					}
 					else if (num2 == 102)
 					{
-						num = UGHeader.CDKEY_DUDU;
+						num = UGHeader.LOGINOUT_LOGOUT;
 					}
 					else if (num2 == 103)
 					{
-						num = UGHeader.LOAD_INIT;
+						num = UGHeader.LOGINOUT_CREATE_ROLE;
 					}
 					else if (num2 == 104)
 					{
-						num = UGHeader.LOAD_INIT_RESP;
+						num = UGHeader.LOGINOUT_ENTER_GAME;
 					}
 					else if (num2 == 105)
 					{
-						num = UGHeader.LOAD_BG_PACK_INIT;
+						num = UGHeader.LOGINOUT_ACTIVE_SIGN;
 					}
 					else if (num2 == 106)
 					{
-						num = UGHeader.LOAD_BG_PACK_INIT_RESP;
+						num = UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
 					}
 					else if (num2 == 107)
 					{
-						num = UGHeader.RESERVED1;
+						num = UGHeader.LOGINOUT_GET_SERVERTIME;
 					}
 					else if (num2 == 108)
 					{
-						num = UGHeader.RESERVED2;
+						num = UGHeader.LOGINOUT_LOGIN_REWARD;
 					}
 					else if (num2 == 109)
 					{
-						num = UGHeader.RESERVED3;
+						num = UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
 					}
 					else if (num2 == 110)
 					{
-						num = UGHeader.RESERVED4;
+						num = UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
 					}
 					else if (num2 == 111)
 					{
-						num = UGHeader.RESERVED5;
+						num = UGHeader.LOGINOUT_LOGIN_INFO_TEST;
 					}
 					else if (num2 == 201)
 					{
-						num = UGHeader.EXCHANGE;
+						num = UGHeader.BATTLE_END;
 					}
 					else if (num2 == 202)
 					{
-						num = UGHeader.EXCHANGE_RESP;
+						num = UGHeader.BATTLE_BEGIN;
 					}
 					else if (num2 == 301)
 					{
-						num = UGHeader.REQUEST_SERVER;
+						num = UGHeader.CLIENT_ERROR_INFO;
 					}
 					else if (num2 == 302)
 					{
-						num = UGHeader.REQUEST_SERVER_RESP;
+						num = UGHeader.CLIENT_FPS;
 					}
 					else if (num2 == 303)
 					{
-						num = UGHeader.LOGIN_SERVER;
+						num = UGHeader.CLIENT_LOADING;
 					}
 					else if (num2 == 1001)
 					{
-						num = UGHeader.LOGIN_GAME_3D;
+						num = UGHeader.DUNGEON_BATTLESTART;
 					}
 					else if (num2 == 1002)
 					{
-						num = UGHeader.LOGIN_GAME_3D_RESP;
+						num = UGHeader.DUNGEON_BATTLEFINISH;
 					}
 					else if (num2 == 1003)
 					{
-						num = UGHeader.REQUEST_LOGIN_GAME_3D;
+						num = UGHeader.DUNGEON_MOBUP;
 					}
 					else if (num2 == 1004)
 					{
-						num = UGHeader.REQUEST_LOGIN_REPEAT;
+						num = UGHeader.DUNGEON_RESET;
 					}
 					else if (num2 == 1005)
 					{
-						num = UGHeader.RESP_LOGIN_REPEAT;
+						num = UGHeader.DUNGEON_REWARD;
 					}
 					else if (num2 == 1101)
 					{
-						num = UGHeader.LOGIN_GAME;
+						num = UGHeader.ITEM_COMPOUND;
 					}
 					else if (num2 == 1102)
 					{
-						num = UGHeader.LOGIN_GAME_RESP;
+						num = UGHeader.ITEM_SELL;
 					}
 					else if (num2 == 1103)
 					{
-						num = UGHeader.CREATE_ROLE;
+						num = UGHeader.ITEM_USE;
 					}
 					else if (num2 == 1104)
 					{
-						num = UGHeader.CREATE_ROLE_RESP;
+						num = UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
 					}
 					else if (num2 == 1105)
 					{
-						num = UGHeader.ALIVE_CHECK;
+						num = UGHeader.ITEM_EXCHANGE_INFO;
 					}
 					else if (num2 == 1201)
 					{
-						num = UGHeader.TO_INTO_MAP;
+						num = UGHeader.HERO_SET_EQUIP;
 					}
 					else if (num2 == 1202)
 					{
-						num = UGHeader.RET_WORLD_MAP;
+						num = UGHeader.HERO_UPGRADE_SKILL;
 					}
 					else if (num2 == 1203)
 					{
-						num = UGHeader.ADD_ATTR_POINTS;
+						num = UGHeader.HERO_UPGRADE_QUA;
 					}
 					else if (num2 == 1204)
 					{
-						num = UGHeader.ADD_ATTR_POINTS_RET;
+						num = UGHeader.HERO_UPGRADE_STAR;
 					}
 					else if (num2 == 1206)
 					{
-						num = UGHeader.CHANGE_ATTR_POINTS;
+						num = UGHeader.HERO_UPGRADE_LEVEL;
 					}
 					else if (num2 == 1207)
 					{
-						num = UGHeader.RET_PROPERTY;
+						num = UGHeader.HERO_CREATE;
 					}
 					else if (num2 == 1208)
 					{
-						num = UGHeader.ADD_XLVALUE_LIMIT;
+						num = UGHeader.HERO_SET_RUNE;
 					}
 					else if (num2 == 1209)
 					{
-						num = UGHeader.BUY_POW_RESP;
+						num = UGHeader.HERO_OFF_RUNE;
 					}
 					else if (num2 == 1210)
 					{
-						num = UGHeader.PEEK_BATTLE_FIELD_NUM;
+						num = UGHeader.HERO_UPGRADE_RUNE;
 					}
 					else if (num2 == 1211)
 					{
-						num = UGHeader.PEKK_BATTLE_FIELD_NUM_RESP;
+						num = UGHeader.HERO_UPGRADE_TALENT;
 					}
 					else if (num2 == 1212)
 					{
-						num = UGHeader.BUY_POW_CHECK;
+						num = UGHeader.HERO_CHANGE_SHOW;
 					}
 					else if (num2 == 1301)
 					{
-						num = UGHeader.PUT_ON_EQUIP;
+						num = UGHeader.SHOP_DETAIL;
 					}
 					else if (num2 == 1302)
 					{
-						num = UGHeader.PUT_DOWN_EQUIP;
+						num = UGHeader.SHOP_BUY;
 					}
 					else if (num2 == 1303)
 					{
-						num = UGHeader.SELL_ITEM;
+						num = UGHeader.SHOP_REFRESH;
 					}
 					else if (num2 == 1401)
 					{
-						num = UGHeader.SEND_CHAT;
+						num = UGHeader.LETT_QUERY_LIST;
 					}
 					else if (num2 == 1402)
 					{
-						num = UGHeader.SEND_CHAT_RESP;
+						num = UGHeader.LETT_READ;
 					}
 					else if (num2 == 1403)
 					{
-						num = UGHeader.RECIEVE_CHAT;
+						num = UGHeader.LETT_ATTACHED;
 					}
 					else if (num2 == 1501)
 					{
-						num = UGHeader.REQ_OP_FRIEND;
+						num = UGHeader.JJC_OPEN;
 					}
 					else if (num2 == 1502)
 					{
-						num = UGHeader.RET_REQ_ADD_FRIEND_ASKED;
+						num = UGHeader.JJC_REFRESH;
 					}
 					else if (num2 == 1503)
 					{
-						num = UGHeader.REQ_AGREE_ADD_FRIEND;
+						num = UGHeader.JJC_BATTLE;
 					}
 					else if (num2 == 1504)
 					{
-						num = UGHeader.RET_REQ_ADD_FRIEND;
+						num = UGHeader.JJC_BUY_COUNT;
 					}
 					else if (num2 == 1505)
 					{
-						num = UGHeader.REQ_REMOVE_FRIEND;
+						num = UGHeader.JJC_CLEAR_CD;
 					}
 					else if (num2 == 1506)
 					{
-						num = UGHeader.RET_REQ_REMOVE_FRIEND;
+						num = UGHeader.JJC_SET_DEFEND;
 					}
 					else if (num2 == 1507)
 					{
-						num = UGHeader.RET_OP_FRIEND;
+						num = UGHeader.JJC_LOG_LIST;
 					}
 					else if (num2 == 1601)
 					{
-						num = UGHeader.DOWNLOAD_EQUIP;
+						num = UGHeader.TASK_ACCEPT;
 					}
 					else if (num2 == 1602)
 					{
-						num = UGHeader.OP_EQUIP_STENGTH;
+						num = UGHeader.TASK_GIVE_UP;
 					}
 					else if (num2 == 1603)
 					{
-						num = UGHeader.OP_EQUIP_UPGRADE;
+						num = UGHeader.TASK_FINISH;
 					}
 					else if (num2 == 1604)
 					{
-						num = UGHeader.OP_EQUIP_STENGTH_RESP;
+						num = UGHeader.TASK_DAILY_OPEN;
 					}
 					else if (num2 == 1605)
 					{
-						num = UGHeader.OP_EQUIP_UPGRADE_RESP;
+						num = UGHeader.TASK_DAILY_REWARD;
 					}
 					else if (num2 == 1606)
 					{
-						num = UGHeader.OP_EQUIP_SOUL;
+						num = UGHeader.TASK_DAILY_SCORE;
 					}
 					else if (num2 == 1607)
 					{
-						num = UGHeader.OP_EQUIP_SOUL_RESP;
+						num = UGHeader.TASK_LIMIT_INFO;
 					}
 					else if (num2 == 1608)
 					{
-						num = UGHeader.OP_EQUIP_WIZARD;
+						num = UGHeader.TASK_LIMIT_REWARD;
 					}
 					else if (num2 == 1609)
 					{
-						num = UGHeader.OP_EQUIP_WIZARD_RESP;
+						num = UGHeader.TASK_LIMIT_CHECK;
 					}
 					else if (num2 == 1610)
 					{
-						num = UGHeader.ADD_BAG_NEW_GRID;
+						num = UGHeader.TASK_HERO_ACCEPT;
 					}
 					else if (num2 == 1611)
 					{
-						num = UGHeader.ADD_BAG_NEW_GRID_RESP;
+						num = UGHeader.TASK_HERO_GIVE_UP;
 					}
 					else if (num2 == 1612)
 					{
-						num = UGHeader.CHECK_IS_NEW;
+						num = UGHeader.TASK_HERO_FINISH;
 					}
 					else if (num2 == 1613)
 					{
-						num = UGHeader.UPGRADE_SOUL;
+						num = UGHeader.TASK_DRAW_DAY7;
 					}
 					else if (num2 == 1614)
 					{
-						num = UGHeader.BUILD_GEM;
+						num = UGHeader.ACHIEVE_FINISH;
 					}
 					else if (num2 == 1701)
 					{
-						num = UGHeader.CHANGE_POS;
+						num = UGHeader.YUANZHENG_OPEN;
 					}
 					else if (num2 == 1702)
 					{
-						num = UGHeader.CHANGE_POS_RESP;
+						num = UGHeader.YUANZHENG_RESET;
 					}
 					else if (num2 == 1703)
 					{
-						num = UGHeader.PULL_SKILL_TREE;
+						num = UGHeader.YUANZHENG_REWARD;
 					}
 					else if (num2 == 1704)
 					{
-						num = UGHeader.PULL_SKILL_TREE_RESP;
+						num = UGHeader.YUANZHENG_BATTLESTART;
 					}
 					else if (num2 == 1705)
 					{
-						num = UGHeader.UPGRADE_SKILL;
+						num = UGHeader.YUANZHENG_BATTLEFINISH;
 					}
 					else if (num2 == 1801)
 					{
-						num = UGHeader.CALL_HIREN;
+						num = UGHeader.DRAW_BASE;
 					}
 					else if (num2 == 1802)
 					{
-						num = UGHeader.CALL_HIREN_RESP;
+						num = UGHeader.DRAW_BUY;
 					}
 					else if (num2 == 1901)
 					{
-						num = UGHeader.AUTO_AI_SET;
+						num = UGHeader.RES_BUY;
 					}
 					else if (num2 == 1951)
 					{
-						num = UGHeader.EXCHANGE_JF;
+						num = UGHeader.TOP_JJC_REAL;
 					}
 					else if (num2 == 1952)
 					{
-						num = UGHeader.EXCHANGE_JF_RESP;
+						num = UGHeader.TOP_JJC_DELAY;
 					}
 					else if (num2 == 1953)
 					{
-						num = UGHeader.VIP_AWAED;
+						num = UGHeader.TOP_COMBAT;
 					}
 					else if (num2 == 1954)
 					{
-						num = UGHeader.VIP_AWARD_RESP;
+						num = UGHeader.TOP_PVP;
 					}
 					else if (num2 == 1955)
 					{
-						num = UGHeader.GM_FLY_MAP;
+						num = UGHeader.TOP_UP_RANK_INFO;
 					}
 					else if (num2 == 1956)
 					{
-						num = UGHeader.SAY_DEBUG;
+						num = UGHeader.UNION_COMBAT_RANK_INFO;
 					}
 					else if (num2 == 2001)
 					{
-						num = UGHeader.START_TASK;
+						num = UGHeader.LOTTERY_INFO;
 					}
 					else if (num2 == 2002)
 					{
-						num = UGHeader.END_TASK;
+						num = UGHeader.LOTTERY_GOLD_FREE;
 					}
 					else if (num2 == 2003)
 					{
-						num = UGHeader.POP_TASK;
+						num = UGHeader.LOTTERY_GOLD;
 					}
 					else if (num2 == 2004)
 					{
-						num = UGHeader.COMMIT_TASK;
+						num = UGHeader.LOTTERY_GOLD10;
 					}
 					else if (num2 == 2005)
 					{
-						num = UGHeader.REACH_POS;
+						num = UGHeader.LOTTERY_DIAMOND_FREE;
 					}
 					else if (num2 == 2006)
 					{
-						num = UGHeader.CHANGE_MAP;
+						num = UGHeader.LOTTERY_DIAMOND;
 					}
 					else if (num2 == 2007)
 					{
-						num = UGHeader.KILL_NPC;
+						num = UGHeader.LOTTERY_DIAMOND10;
 					}
 					else if (num2 == 2008)
 					{
-						num = UGHeader.COLLECT;
+						num = UGHeader.LOTTERY_TREASURE_CHEST;
 					}
 					else if (num2 == 2009)
 					{
-						num = UGHeader.SYNER;
+						num = UGHeader.LOTTERY_TREASURE_RUNE;
 					}
 					else if (num2 == 2010)
 					{
-						num = UGHeader.STORY_STRY;
+						num = UGHeader.LOTTERY_SUM_TREASURE;
 					}
 					else if (num2 == 2051)
 					{
-						num = UGHeader.LOAD_ACTIVITY;
+						num = UGHeader.GUIDE_FINISH;
 					}
 					else if (num2 == 2052)
 					{
-						num = UGHeader.LOAD_ACTIVITY_RESP;
+						num = UGHeader.SCENARIO_FINISH;
 					}
 					else if (num2 == 2061)
 					{
-						num = UGHeader.CONTINUE_LOGIN_LOAD;
+						num = UGHeader.VIP_GET_GIFT;
 					}
 					else if (num2 == 2062)
 					{
-						num = UGHeader.CONTINUE_LOGIN_TAKE;
+						num = UGHeader.VIP_GET_FIRST;
 					}
 					else if (num2 == 2063)
 					{
-						num = UGHeader.CONTINUE_LOGIN_LOAD_RESP;
+						num = UGHeader.GET_IMPREST_NO;
 					}
 					else if (num2 == 2101)
 					{
-						num = UGHeader.REQ_MALL_LIST;
+						num = UGHeader.SALARY_INFO;
 					}
 					else if (num2 == 2102)
 					{
-						num = UGHeader.RET_MALL_LIST;
+						num = UGHeader.SALARY_OBTAIN;
 					}
 					else if (num2 == 2151)
 					{
-						num = UGHeader.OPEN_BOX;
+						num = UGHeader.POWER_ADD;
 					}
 					else if (num2 == 2152)
 					{
-						num = UGHeader.OPEN_BOX_RESP;
+						num = UGHeader.AC_LEVEL;
 					}
 					else if (num2 == 2154)
 					{
-						num = UGHeader.MALL_BUY_NEW;
+						num = UGHeader.INACT_GROWTH_FUND_GAIN;
 					}
 					else if (num2 == 2155)
 					{
-						num = UGHeader.MALL_BUY_NEW_RESP;
+						num = UGHeader.INACT_GROWTH_FUND_BUY;
 					}
 					else if (num2 == 2201)
 					{
-						num = UGHeader.ACCEPT_MISSION;
+						num = UGHeader.CHAT_OPEN;
 					}
 					else if (num2 == 2202)
 					{
-						num = UGHeader.SUBMIT_MISSION;
+						num = UGHeader.CHAT_CLOSE;
 					}
 					else if (num2 == 2203)
 					{
-						num = UGHeader.GET_MISSION_REWARD;
+						num = UGHeader.CHAT_PUBLIC;
 					}
 					else if (num2 == 2204)
 					{
-						num = UGHeader.CONTROL_MIC;
+						num = UGHeader.CHAT_PRIVATE;
 					}
 					else if (num2 == 2205)
 					{
-						num = UGHeader.LOAD_AWARD_BOX;
+						num = UGHeader.CHAT_OTHER_INFO;
 					}
 					else if (num2 == 2206)
 					{
-						num = UGHeader.LOAD_AWARD_BOX_RESP;
+						num = UGHeader.CHAT_UNION;
 					}
 					else if (num2 == 2301)
 					{
-						num = UGHeader.LOAD_DUNGEON;
+						num = UGHeader.FRIEND_LIST_INFO;
 					}
 					else if (num2 == 2302)
 					{
-						num = UGHeader.LOAD_DUNGEON_RESP;
+						num = UGHeader.FRIEND_OPERATION;
 					}
 					else if (num2 == 2303)
 					{
-						num = UGHeader.ENTER_DUNGEON;
+						num = UGHeader.FRIEND_SEARCH;
 					}
 					else if (num2 == 2304)
 					{
-						num = UGHeader.ENTER_DUNGEON_RESP;
+						num = UGHeader.FRIEND_RECOMMEND;
 					}
 					else if (num2 == 2305)
 					{
-						num = UGHeader.START_ATTACK_DUNGEON;
+						num = UGHeader.FRIEND_MANA_SEND;
 					}
 					else if (num2 == 2306)
 					{
-						num = UGHeader.TAKE_REWARD_DUNGEON;
+						num = UGHeader.FRIEND_MANA_DRAW;
 					}
 					else if (num2 == 2307)
 					{
-						num = UGHeader.TAKE_STAR_REWARD_DUNGEON;
+						num = UGHeader.FRIEND_JJC_INFO;
 					}
 					else if (num2 == 2308)
 					{
-						num = UGHeader.TAKE_STAR_REWARD_DUNGEON_RESP;
+						num = UGHeader.FRIEND_BATTLE;
 					}
 					else if (num2 == 2351)
 					{
-						num = UGHeader.FIND_RECOVER;
+						num = UGHeader.REDEEM_CODE_USE;
 					}
 					else if (num2 == 2401)
 					{
-						num = UGHeader.GM_QUEST;
+						num = UGHeader.RUNE_BOSS_OPEN;
 					}
 					else if (num2 == 2402)
 					{
-						num = UGHeader.GM_QUEST_RESPONSE;
+						num = UGHeader.RUNE_BOSS_INFO;
 					}
 					else if (num2 == 2403)
 					{
-						num = UGHeader.TALK_BEHAVIOR;
+						num = UGHeader.RUNE_BOSS_BATTLE;
 					}
 					else if (num2 == 2404)
 					{
-						num = UGHeader.NPC_MOVE;
+						num = UGHeader.RUNE_BOSS_REFRESH;
 					}
 					else if (num2 == 2405)
 					{
-						num = UGHeader.STARTP_GUILD;
+						num = UGHeader.RUNE_BOSS_GET_REWARD;
 					}
 					else if (num2 == 2406)
 					{
-						num = UGHeader.STARTP_GUILD_RESP;
+						num = UGHeader.RUNE_BOSS_CLEAR_CD;
 					}
 					else if (num2 == 2407)
 					{
-						num = UGHeader.SEND_SHOW_INFO;
+						num = UGHeader.RUNE_BOSS_BUY_TOKEN;
 					}
 					else if (num2 == 2501)
 					{
-						num = UGHeader.REQ_MALL_BUY;
+						num = UGHeader.UNION_CREATE;
 					}
 					else if (num2 == 2502)
 					{
-						num = UGHeader.MALL_RET_BUY;
+						num = UGHeader.UNION_APPLY;
 					}
 					else if (num2 == 2503)
 					{
-						num = UGHeader.MALL_EXCHANGE;
+						num = UGHeader.UNION_APPLY_LIST;
 					}
 					else if (num2 == 2504)
 					{
-						num = UGHeader.MALL_EXCHANGE_RET;
+						num = UGHeader.UNION_APPLY_HANDLE;
 					}
 					else if (num2 == 2505)
 					{
-						num = UGHeader.MALL_GEM_COMBINE;
+						num = UGHeader.UNION_QUIT;
 					}
 					else if (num2 == 2506)
 					{
-						num = UGHeader.MALL_GEM_COMBINE_REP;
+						num = UGHeader.UNION_APPLY_CANCEL;
 					}
 					else if (num2 == 2507)
 					{
-						num = UGHeader.FULL_SERVER_INFO;
+						num = UGHeader.UNION_KICK;
 					}
 					else if (num2 == 2508)
 					{
-						num = UGHeader.TIME_LIMIT_SALE;
+						num = UGHeader.UNION_APPOINT;
 					}
 					else if (num2 == 2509)
 					{
-						num = UGHeader.SINGLE_BUY;
+						num = UGHeader.UNION_SET_NOTICE;
 					}
 					else if (num2 == 2510)
 					{
-						num = UGHeader.SINGLE_BUY_RESP;
+						num = UGHeader.UNION_SET_SUMMARY;
 					}
 					else if (num2 == 2511)
 					{
-						num = UGHeader.DISCOUNT_SALE;
+						num = UGHeader.UNION_SET_APPLY_LIMIT;
 					}
 					else if (num2 == 2512)
 					{
-						num = UGHeader.BUY_DISCOUNT;
+						num = UGHeader.UNION_DONATE;
 					}
 					else if (num2 == 2513)
 					{
-						num = UGHeader.BUY_DISCOUNT_RESP;
+						num = UGHeader.UNION_DUNGEON_INFO;
 					}
 					else if (num2 == 2514)
 					{
-						num = UGHeader.BUY_MULTY_RET;
+						num = UGHeader.UNION_DUNGEON_BATTLE_START;
 					}
 					else if (num2 == 2515)
 					{
-						num = UGHeader.RECEIVE_MALL;
+						num = UGHeader.UNION_DUNGEON_BATTLE_FINISH;
 					}
 					else if (num2 == 2516)
 					{
-						num = UGHeader.MALL_FRESH;
+						num = UGHeader.UNION_LIST;
 					}
 					else if (num2 == 2517)
 					{
-						num = UGHeader.MALL_FRESH_RESP;
+						num = UGHeader.UNION_SEARCH;
 					}
 					else if (num2 == 2518)
 					{
-						num = UGHeader.HERO_MALL_RESP;
+						num = UGHeader.UNION_LOG;
 					}
 					else if (num2 == 2519)
 					{
-						num = UGHeader.SHOP_COMMEND;
+						num = UGHeader.UNION_INFO;
 					}
 					else if (num2 == 2520)
 					{
-						num = UGHeader.COMMEND_RESP;
+						num = UGHeader.UNION_MEMBER_LIST;
 					}
 					else if (num2 == 2521)
 					{
-						num = UGHeader.SHOP_MOUNT;
+						num = UGHeader.UNION_RESET;
 					}
 					else if (num2 == 2522)
 					{
-						num = UGHeader.MOUNT_RESP;
+						num = UGHeader.UNION_SHOP_UP;
 					}
 					else if (num2 == 2523)
 					{
-						num = UGHeader.SHOP_PET;
+						num = UGHeader.UNION_DUNGEON_BATTLE_TICK;
 					}
 					else if (num2 == 2524)
 					{
-						num = UGHeader.PET_RESP;
+						num = UGHeader.UNION_DUNGEON_CHAPTER_INFO;
 					}
 					else if (num2 == 2525)
 					{
-						num = UGHeader.BUY_THING;
+						num = UGHeader.UNION_DRAW;
 					}
 					else if (num2 == 2526)
 					{
-						num = UGHeader.BUY_THING_RESP;
+						num = UGHeader.UNION_DAMAGE;
 					}
 					else if (num2 == 2527)
 					{
-						num = UGHeader.GM_MONEY_MALL;
+						num = UGHeader.UNION_READY;
 					}
 					else if (num2 == 2528)
 					{
-						num = UGHeader.GM_MONEY_MALL_RESP;
+						num = UGHeader.UNION_DUNGEON_DETAIL_INFO;
 					}
 					else if (num2 == 2701)
 					{
-						num = UGHeader.GUILD_LIST;
+						num = UGHeader.CITY_RDM_ONLINE_PLAYER;
 					}
 					else if (num2 == 2702)
 					{
-						num = UGHeader.GUILD_LIST_RESP;
+						num = UGHeader.CITY_CHANGE;
 					}
 					else if (num2 == 2703)
 					{
-						num = UGHeader.APPLY_GUILD;
+						num = UGHeader.CITY_PLAYER_DETAIL;
 					}
 					else if (num2 == 2751)
 					{
-						num = UGHeader.RAPPLY_GUILD;
+						num = UGHeader.SUMMON_ENHANCE;
 					}
 					else if (num2 == 2752)
 					{
-						num = UGHeader.RAPPLY_GUILD_RESP;
+						num = UGHeader.SUMMON_IMPROVE;
 					}
 					else if (num2 == 2753)
 					{
-						num = UGHeader.GUILD_MEMBER;
+						num = UGHeader.SUMMON_UPGRADE_STAR;
 					}
 					else if (num2 == 2754)
 					{
-						num = UGHeader.CHANGE_DUTY;
+						num = UGHeader.SUMMON_CONVET_SOUL_STONE;
 					}
 					else if (num2 == 2755)
 					{
-						num = UGHeader.CHANGE_DUTY_RESP;
+						num = UGHeader.SUMMON_UPGRADE_SKILL;
 					}
 					else if (num2 == 2801)
 					{
-						num = UGHeader.DO_GUILD;
+						num = UGHeader.PVP_MATCH;
 					}
 					else if (num2 == 2802)
 					{
-						num = UGHeader.DO_GUILD_RESP;
+						num = UGHeader.PVP_REMOVE_HERO;
 					}
 					else if (num2 == 2803)
 					{
-						num = UGHeader.BUILD_GUILD;
+						num = UGHeader.PVP_SET_TEAM;
 					}
 					else if (num2 == 2804)
 					{
-						num = UGHeader.APPLY_GUILD_LIST;
+						num = UGHeader.PVP_INFO;
 					}
 					else if (num2 == 2805)
 					{
-						num = UGHeader.APPLY_GUILD_LIST_RESP;
+						num = UGHeader.PVP_CANCEL;
 					}
 					else if (num2 == 2806)
 					{
-						num = UGHeader.AGREE_APPLY;
+						num = UGHeader.PVP_QUIT;
 					}
 					else if (num2 == 2807)
 					{
-						num = UGHeader.AGREE_APPLY_STATUS;
+						num = UGHeader.PVP_REWARD;
 					}
 					else if (num2 == 2808)
 					{
-						num = UGHeader.CLEAR_GUILD;
+						num = UGHeader.PVP_SET_SUMMON;
 					}
 					else if (num2 == 2809)
 					{
-						num = UGHeader.DO_GUILD_RESP_NEW;
+						num = UGHeader.PVP_LOG_LIST;
 					}
 					else if (num2 == 2851)
 					{
-						num = UGHeader.LEADER_BOARD;
+						num = UGHeader.BATTLE_CASE_SKILL;
 					}
 					else if (num2 == 2852)
 					{
-						num = UGHeader.LEADER_BOARD_RESP;
+						num = UGHeader.BATTLE_CLIENT_PLAY_FINISH;
 					}
 					else if (num2 == 2853)
 					{
-						num = UGHeader.REFRESH_ROLE_PROP;
+						num = UGHeader.BATTLE_EXIT;
 					}
 					else if (num2 == 2854)
 					{
-						num = UGHeader.LEVEL_SYNCHRO;
+						num = UGHeader.BATTLE_START_TEST;
 					}
 					else if (num2 == 2855)
 					{
-						num = UGHeader.LEVEL_SYNCHRO_RESP;
+						num = UGHeader.BATTLE_SUMMON_CALL;
 					}
 					else if (num2 == 2951)
 					{
-						num = UGHeader.CONFIRM_INFO;
+						num = UGHeader.PLAYER_WORD_SET;
 					}
 					else if (num2 == 2952)
 					{
-						num = UGHeader.REFRESH_INFO;
+						num = UGHeader.PLAYER_INFO;
 					}
 					else if (num2 == 2953)
 					{
-						num = UGHeader.REFRESH_ERROR;
+						num = UGHeader.PLAYER_CHANGE_NAME;
 					}
 					else if (num2 == 3001)
 					{
-						num = UGHeader.START_FB_PVE;
+						num = UGHeader.OPACT_CUMULATIVE_TOP_UP;
 					}
 					else if (num2 == 3002)
 					{
-						num = UGHeader.START_FB_PVE_RESP;
+						num = UGHeader.OPACT_CUMULATIVE_COMSUME;
 					}
 					else if (num2 == 3003)
 					{
-						num = UGHeader.END_FB_PVE_RESP;
+						num = UGHeader.OPACT_CONTINUE_TOP_UP;
 					}
 					else if (num2 == 3004)
 					{
-						num = UGHeader.SOFAR_FB_PVE_RESP;
+						num = UGHeader.OPACT_SLOT_MACHINE;
 					}
 					else if (num2 == 3005)
 					{
-						num = UGHeader.ENTER_MAP;
+						num = UGHeader.OPACT_DRAW_TOP_UP_RANK;
 					}
 					else if (num2 == 3006)
 					{
-						num = UGHeader.EXIT_MAP;
+						num = UGHeader.OPACT_DRAW_REWARD;
 					}
 					else if (num2 == 3007)
 					{
-						num = UGHeader.RESP_ENTER_MAP;
+						num = UGHeader.OPACT_OPEN;
 					}
 					else if (num2 == 3301)
 					{
-						num = UGHeader.ENTER_PVP_1V1;
+						num = UGHeader.CASUAL_CIRCLE_START;
 					}
 					else if (num2 == 3302)
 					{
-						num = UGHeader.PVP_1V1_3TO2;
+						num = UGHeader.CASUAL_CIRCLE_FINISH;
 					}
 					else if (num2 == 3303)
 					{
-						num = UGHeader.PVP_1V1_RESULT;
+						num = UGHeader.CASUAL_INFO;
 					}
 					else if (num2 == 3304)
 					{
-						num = UGHeader.PVP_1V1_APLLY;
+						num = UGHeader.CASUAL_JUMP_START;
 					}
 					else if (num2 == 3305)
 					{
-						num = UGHeader.PVP_1V1_MATCH_SUCC;
+						num = UGHeader.CASUAL_JUMP_FINISH;
 					}
 					else if (num2 == 3351)
 					{
-						num = UGHeader.ENTER_PVP_ARENA;
+						num = UGHeader.PLAYER_MINE_INFO;
 					}
 					else if (num2 == 3352)
 					{
-						num = UGHeader.PVP_READY;
+						num = UGHeader.MINE_INFO;
 					}
 					else if (num2 == 3353)
 					{
-						num = UGHeader.PVP_RETURN_ROOM;
+						num = UGHeader.MINE_DETAIL_INFO;
 					}
 					else if (num2 == 3354)
 					{
-						num = UGHeader.PVP_ARENA_RESULT;
+						num = UGHeader.MINE_BATTLE;
 					}
 					else if (num2 == 3355)
 					{
-						num = UGHeader.REQ_ARENA_READY;
+						num = UGHeader.MINE_SET_DEFEND;
 					}
 					else if (num2 == 3356)
 					{
-						num = UGHeader.START_ARENA_CARTOON;
+						num = UGHeader.MINE_GIVE_UP;
 					}
 					else if (num2 == 3357)
 					{
-						num = UGHeader.LEAVE_ARENA;
+						num = UGHeader.PLAYER_MINE_LOG;
 					}
 					else if (num2 == 5001)
 					{
-						num = UGHeader.CHAT_CHANNEL;
+						num = UGHeader.STC_REPEAT_LOGIN;
 					}
 					else if (num2 == 5002)
 					{
-						num = UGHeader.RECIEVE_WORLD_TALK;
+						num = UGHeader.STC_PLAYER_RESOURCE;
 					}
 					else if (num2 == 5003)
 					{
-						num = UGHeader.RECIEVE_PRI_TALK;
+						num = UGHeader.STC_PLAYER_PROPERTY;
 					}
 					else if (num2 == 5004)
 					{
-						num = UGHeader.RECIEVE_TRUMPET_TALK;
+						num = UGHeader.STC_PLAYER_TARGET;
 					}
 					else if (num2 == 5005)
 					{
-						num = UGHeader.RECIEVE_GUILD_TALK;
+						num = UGHeader.STC_PLAYER_ITEM;
 					}
 					else if (num2 == 5006)
 					{
-						num = UGHeader.TALK_TO_WORLD;
+						num = UGHeader.STC_PLAYER_DEBRIS;
 					}
 					else if (num2 == 5007)
 					{
-						num = UGHeader.TALK_TO_PRI;
+						num = UGHeader.STC_PLAYER_HERO;
 					}
 					else if (num2 == 5008)
 					{
-						num = UGHeader.TALK_TO_TRUMPET;
+						num = UGHeader.STC_PLAYER_DUNGEON;
 					}
 					else if (num2 == 5009)
 					{
-						num = UGHeader.TALK_TO_GUILD;
+						num = UGHeader.STC_PLAYER_SIGN;
 					}
 					else if (num2 == 5010)
 					{
-						num = UGHeader.RESP_WORLD_TALK;
+						num = UGHeader.STC_PLAYER_TASK_LIST;
 					}
 					else if (num2 == 5011)
 					{
-						num = UGHeader.RESP_PRI_TALK;
+						num = UGHeader.STC_PLAYER_TASK_ACCEPT;
 					}
 					else if (num2 == 5012)
 					{
-						num = UGHeader.RESP_TRUMPET_TALK;
+						num = UGHeader.STC_PLAYER_TASK_FINISH;
 					}
 					else if (num2 == 5013)
 					{
-						num = UGHeader.RESP_GUILD_TALK;
+						num = UGHeader.STC_PLAYER_TASK_PROC;
 					}
 					else if (num2 == 5014)
 					{
-						num = UGHeader.CUT_MIC_TIME;
+						num = UGHeader.STC_PLAYER_HERO_GET;
 					}
 					else if (num2 == 5015)
 					{
-						num = UGHeader.ADMIN_USER;
+						num = UGHeader.STC_PLAYER_ITEM_GET;
 					}
 					else if (num2 == 5016)
 					{
-						num = UGHeader.SYS_ANNOUNCEMENT;
+						num = UGHeader.STC_PLAYER_HERO_EXP;
 					}
 					else if (num2 == 5017)
 					{
-						num = UGHeader.TO_GOD_ANNOUNCEMENT;
+						num = UGHeader.STC_PLAYER_ACTION;
 					}
 					else if (num2 == 5018)
 					{
-						num = UGHeader.GET_GOD_COMMAND;
+						num = UGHeader.STC_PLAYER_NEW_LETT;
 					}
 					else if (num2 == 5019)
 					{
-						num = UGHeader.GOD_COMMAND_RESP;
+						num = UGHeader.STC_PLAYER_JJC_DEFEND;
 					}
 					else if (num2 == 5020)
 					{
-						num = UGHeader.BAG_OPERATION;
+						num = UGHeader.STC_PLAYER_GUIDE_FINISH;
 					}
 					else if (num2 == 5021)
 					{
-						num = UGHeader.BAG_INFO;
+						num = UGHeader.STC_PLAYER_SHOP_CONFIG;
 					}
 					else if (num2 == 5022)
 					{
-						num = UGHeader.PLAY_SOUND;
+						num = UGHeader.STC_PLAYER_SHOP_SHOWING;
 					}
 					else if (num2 == 5024)
 					{
-						num = UGHeader.ROLE_ATTR_CHANGE;
+						num = UGHeader.STC_PLAYER_IMPREST;
 					}
 					else if (num2 == 5025)
 					{
-						num = UGHeader.TO_GET_USER_AP;
+						num = UGHeader.STC_PLAYER_LOGINVO;
 					}
 					else if (num2 == 5026)
 					{
-						num = UGHeader.GET_USER_AP_RESP;
+						num = UGHeader.STC_PLAYER_SCENARIOVO;
 					}
 					else if (num2 == 5027)
 					{
-						num = UGHeader.DO_SAY;
+						num = UGHeader.STC_PLAYER_TASK_DAILY_PROC;
 					}
 					else if (num2 == 5028)
 					{
-						num = UGHeader.STORY_REVIEW;
+						num = UGHeader.STC_PLAYER_SALARY;
 					}
 					else if (num2 == 5029)
 					{
-						num = UGHeader.PLAY_BG_MUSIC;
+						num = UGHeader.STC_PLAYER_CHAT;
 					}
 					else if (num2 == 5030)
 					{
-						num = UGHeader.PLAY_MOVIE;
+						num = UGHeader.STC_PLAYER_FRIEND_REMOVE;
 					}
 					else if (num2 == 5031)
 					{
-						num = UGHeader.ALL_FIGHTING_NUM_REQ;
+						num = UGHeader.STC_PLAYER_RUNE_GET;
 					}
 					else if (num2 == 5032)
 					{
-						num = UGHeader.ALL_FIGHTING_NUM_RESP;
+						num = UGHeader.STC_PLAYER_RUNE_EXP;
 					}
 					else if (num2 == 5033)
 					{
-						num = UGHeader.PLAY_WIND;
+						num = UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
 					}
 					else if (num2 == 5034)
 					{
-						num = UGHeader.CHANGE_GUILD_LOGO;
+						num = UGHeader.STC_PLAYER_RUNE;
 					}
 					else if (num2 == 5035)
 					{
-						num = UGHeader.CHANGE_GUILD_LOGO_RESP;
+						num = UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
 					}
 					else if (num2 == 5036)
 					{
-						num = UGHeader.BROADCAST_UGO;
+						num = UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
 					}
 					else if (num2 == 5037)
 					{
-						num = UGHeader.PET_BAG_INFO;
+						num = UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
 					}
 					else if (num2 == 5038)
 					{
-						num = UGHeader.PACK_INFO;
+						num = UGHeader.STC_PLAYER_DUNGEON_REWARD;
 					}
 					else if (num2 == 5039)
 					{
-						num = UGHeader.KEEP_ALIVE;
+						num = UGHeader.STC_PLAYER_TASK_LIMITED;
 					}
 					else if (num2 == 5040)
 					{
-						num = UGHeader.ATTR_SERVER_INFO;
+						num = UGHeader.STC_PLAYER_ENTER_UNION;
 					}
 					else if (num2 == 5041)
 					{
-						num = UGHeader.FORWARD_GM_COMMAND;
+						num = UGHeader.STC_PLAYER_GET_SUMMON;
 					}
 					else if (num2 == 5042)
 					{
-						num = UGHeader.GM_COMMAND_RETURN;
+						num = UGHeader.STC_PLAYER_GET_HERO;
 					}
 					else if (num2 == 5043)
 					{
-						num = UGHeader.SERVER_ERROR_INFO;
+						num = UGHeader.STC_PLAYER_TASK_HERO;
 					}
 					else if (num2 == 5044)
 					{
-						num = UGHeader.REMOVE_PET;
+						num = UGHeader.STC_PLAYER_TASK_HERO_FINISH;
 					}
 					else if (num2 == 5045)
 					{
-						num = UGHeader.REMOVE_GUILD_PET;
+						num = UGHeader.STC_PLAYER_SUMMON_LIST;
 					}
 					else if (num2 == 5046)
 					{
-						num = UGHeader.ROB_WAR_REFRESH_PROP;
+						num = UGHeader.STC_PLAYER_ACTIVITY;
 					}
 					else if (num2 == 5047)
 					{
-						num = UGHeader.CONTRIBUTE_GUILD_PROP;
+						num = UGHeader.STC_UNION_NEW_LOG;
 					}
 					else if (num2 == 5048)
 					{
-						num = UGHeader.CONTRIBUTE_GUILD_PROP_RESP;
+						num = UGHeader.STC_PVP_MATCH;
 					}
 					else if (num2 == 5049)
 					{
-						num = UGHeader.PET_INFO;
+						num = UGHeader.STC_PVP_REMOVE;
 					}
 					else if (num2 == 5050)
 					{
-						num = UGHeader.BUY_INFO;
+						num = UGHeader.STC_PVP_SETTEAM;
 					}
 					else if (num2 == 5051)
 					{
-						num = UGHeader.SHOW_USER_MONEY_CHANGE;
+						num = UGHeader.STC_PVP_SET_START;
 					}
 					else if (num2 == 5052)
 					{
-						num = UGHeader.GM_GUILD_COMMAND;
+						num = UGHeader.STC_PVP_OVER;
 					}
 					else if (num2 == 5053)
 					{
-						num = UGHeader.REFRESH_NAME;
+						num = UGHeader.STC_PVP_TIMEOUT;
 					}
 					else if (num2 == 5054)
 					{
-						num = UGHeader.GM_CHANGE_VIP;
+						num = UGHeader.STC_PLAYER_HONOR;
 					}
 					else if (num2 == 5055)
 					{
-						num = UGHeader.LOAD_JF_INFO;
+						num = UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
 					}
 					else if (num2 == 5056)
 					{
-						num = UGHeader.LOAD_JF_INFO_RESP;
+						num = UGHeader.STC_GAME_OPACT_INFO;
 					}
 					else if (num2 == 5057)
 					{
-						num = UGHeader.GM_CHANGE_LEVEL;
+						num = UGHeader.STC_PLAYER_KICK_UNION;
 					}
 					else if (num2 == 5058)
 					{
-						num = UGHeader.GM_CHANGE_COSTUME;
+						num = UGHeader.STC_PLAYER_TASK_DAY7;
 					}
 					else if (num2 == 5059)
 					{
-						num = UGHeader.COMM_ERROR_RESP;
+						num = UGHeader.STC_PLAYER_MINE_MISS;
 					}
 					else if (num2 == 5060)
 					{
-						num = UGHeader.COMM_CHANGE_PROP_RESP;
+						num = UGHeader.STC_PLAYER_ACHIEVE;
 					}
 					else if (num2 == 5100)
 					{
-						num = UGHeader.INTO_GAME_REQ;
+						num = UGHeader.STC_BATTLE_ACTION;
 					}
 					else if (num2 == 5101)
 					{
-						num = UGHeader.INTO_GAME_RESP;
+						num = UGHeader.STC_BATTLE_START;
 					}
 					else if (num2 == 5102)
 					{
-						num = UGHeader.CRATE_ROLE_REQ;
+						num = UGHeader.STC_BATTLE_END;
 					}
 					else if (num2 == 5103)
 					{
-						num = UGHeader.CRATE_ROLE_RESP;
+						num = UGHeader.STC_JJC_BATTLE_RESULT;
 					}
 					else if (num2 == 5104)
 					{
-						num = UGHeader.GET_ROLE_INFO_REQ;
+						num = UGHeader.STC_GAME_BROADCAST;
 					}
 					else if (num2 == 5105)
 					{
-						num = UGHeader.GET_ROLE_INFO_RESP;
+						num = UGHeader.STC_SYSTEM_BROADCAST;
 					}
 					else if (num2 == 5106)
 					{
-						num = UGHeader.GET_NEWER_FIRST_STEP_REQ;
+						num = UGHeader.STC_PLAYER_IMPREST_NO;
 					}
 					else if (num2 == 5107)
 					{
-						num = UGHeader.GET_NEWER_FIRST_STEP_RESP;
+						num = UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
 					}
 					else if (num2 == 5108)
 					{
-						num = UGHeader.GET_NEWER_FIRST_TASK_REQ;
+						num = UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
 					}
 					else if (num2 == 5109)
 					{
-						num = UGHeader.GET_NEWER_FIRST_TASK_RESP;
+						num = UGHeader.STC_OPACT_INFO;
 					}
 					else if (num2 == 7001)
 					{
-						num = UGHeader.OPERATION_RENAME;
+						num = UGHeader.GM_TASK_ACCEPT;
 					}
 					else if (num2 == 7002)
 					{
-						num = UGHeader.RET_OPERATION_RENAME;
+						num = UGHeader.GM_TASK_FINISH;
 					}
 					else if (num2 == 7003)
 					{
-						num = UGHeader.RESERVED;
+						num = UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
 					}
 					else if (num2 != 9001)
 					{
@@ -1133,7 +1131,7 @@ namespace game_serializer
 					}
 					else
 					{
-						num = UGHeader.REQ_RESOURCE;
+						num = UGHeader.STC_SERVER_STOP;
 					}
 					// This runs once for every field-1 occurrence that decoded successfully, so
 					// the final header is the last valid one in the stream.
@@ -1153,4 +1151,3 @@ namespace game_serializer
 			return obj;
 		}
 	}
-}

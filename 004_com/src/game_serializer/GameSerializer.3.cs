@@ -1,9 +1,6 @@
 using ProtoBuf.Meta;
 using ProtoBuf;
-using game_protocol;
 using com.tortemex.game.protocol.game;
-namespace game_serializer
-{
  	public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel
 	{
 	
@@ -35,670 +32,670 @@ namespace game_serializer
 					int value = reader.ReadInt32();
 					switch(value) {
 						case 101:
-							header = UGHeader.UGH_MCLogin;
+							header = UGHeader.LOGINOUT_LOGIN;
 							break;
 						case 102:
-							header = UGHeader.UGH_MSLogin;
+							header = UGHeader.LOGINOUT_LOGOUT;
 							break;
 						case 103:
-							header = UGHeader.UGH_MCHeart;
+							header = UGHeader.LOGINOUT_CREATE_ROLE;
 							break;
 						case 104:
-							header = UGHeader.UGH_MCLogout;
+							header = UGHeader.LOGINOUT_ENTER_GAME;
 							break;
 						case 105:
-							header = UGHeader.UGH_MSLogout;
+							header = UGHeader.LOGINOUT_ACTIVE_SIGN;
 							break;
 						case 106:
-							header = UGHeader.UGH_MCReConnect;
+							header = UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
 							break;
 						case 107:
-							header = UGHeader.UGH_MSReConnect;
+							header = UGHeader.LOGINOUT_GET_SERVERTIME;
 							break;
 						case 108:
-							header = UGHeader.UGH_MCChangeMap;
+							header = UGHeader.LOGINOUT_LOGIN_REWARD;
 							break;
 						case 109:
-							header = UGHeader.UGH_MCRemoveMap;
+							header = UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
 							break;
 						case 110:
-							header = UGHeader.UGH_MSNoticeInfo;
+							header = UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
 							break;
 						case 111:
-							header = UGHeader.UGH_MSOpenPanel;
+							header = UGHeader.LOGINOUT_LOGIN_INFO_TEST;
 							break;
 						case 201:
-							header = UGHeader.UGH_MCMapInfo;
+							header = UGHeader.BATTLE_END;
 							break;
 						case 202:
-							header = UGHeader.UGH_MSMapInfo;
+							header = UGHeader.BATTLE_BEGIN;
 							break;
 						case 301:
-							header = UGHeader.UGH_MCPlayerInfo;
+							header = UGHeader.CLIENT_ERROR_INFO;
 							break;
 						case 302:
-							header = UGHeader.UGH_MSPlayerInfo;
+							header = UGHeader.CLIENT_FPS;
 							break;
 						case 303:
-							header = UGHeader.UGH_MSRemovePlayer;
+							header = UGHeader.CLIENT_LOADING;
 							break;
 						case 1001:
-							header = UGHeader.UGH_MCSendBuff;
+							header = UGHeader.DUNGEON_BATTLESTART;
 							break;
 						case 1002:
-							header = UGHeader.UGH_MSSendBuffNotify;
+							header = UGHeader.DUNGEON_BATTLEFINISH;
 							break;
 						case 1003:
-							header = UGHeader.UGH_MCStopBuff;
+							header = UGHeader.DUNGEON_MOBUP;
 							break;
 						case 1004:
-							header = UGHeader.UGH_MSStopBuffNotify;
+							header = UGHeader.DUNGEON_RESET;
 							break;
 						case 1005:
-							header = UGHeader.UGH_MSUpdataBuffNotify;
+							header = UGHeader.DUNGEON_REWARD;
 							break;
 						case 1101:
-							header = UGHeader.UGH_MCUseNormalSkill;
+							header = UGHeader.ITEM_COMPOUND;
 							break;
 						case 1102:
-							header = UGHeader.UGH_MSNormalSkillHurt;
+							header = UGHeader.ITEM_SELL;
 							break;
 						case 1103:
-							header = UGHeader.UGH_MCUseLocationSkill;
+							header = UGHeader.ITEM_USE;
 							break;
 						case 1104:
-							header = UGHeader.UGH_MSLocationSkillHurt;
+							header = UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
 							break;
 						case 1105:
-							header = UGHeader.UGH_MSSkillHpChangeNotify;
+							header = UGHeader.ITEM_EXCHANGE_INFO;
 							break;
 						case 1201:
-							header = UGHeader.UGH_MCPlayerMove;
+							header = UGHeader.HERO_SET_EQUIP;
 							break;
 						case 1202:
-							header = UGHeader.UGH_MSPlayerMove;
+							header = UGHeader.HERO_UPGRADE_SKILL;
 							break;
 						case 1203:
-							header = UGHeader.UGH_MSMoveNotify;
+							header = UGHeader.HERO_UPGRADE_QUA;
 							break;
 						case 1204:
-							header = UGHeader.UGH_MCTransform;
+							header = UGHeader.HERO_UPGRADE_STAR;
 							break;
 						case 1206:
-							header = UGHeader.UGH_MCUpGrade;
+							header = UGHeader.HERO_UPGRADE_LEVEL;
 							break;
 						case 1207:
-							header = UGHeader.UGH_MSUpGrade;
+							header = UGHeader.HERO_CREATE;
 							break;
 						case 1208:
-							header = UGHeader.UGH_MCPickupItem;
+							header = UGHeader.HERO_SET_RUNE;
 							break;
 						case 1209:
-							header = UGHeader.UGH_MCReliveAtOnce;
+							header = UGHeader.HERO_OFF_RUNE;
 							break;
 						case 1210:
-							header = UGHeader.UGH_MSTransform;
+							header = UGHeader.HERO_UPGRADE_RUNE;
 							break;
 						case 1211:
-							header = UGHeader.UGH_MCAddAttr;
+							header = UGHeader.HERO_UPGRADE_TALENT;
 							break;
 						case 1212:
-							header = UGHeader.UGH_MSAddAttr;
+							header = UGHeader.HERO_CHANGE_SHOW;
 							break;
 						case 1301:
-							header = UGHeader.UGH_MCHit;
+							header = UGHeader.SHOP_DETAIL;
 							break;
 						case 1302:
-							header = UGHeader.UGH_MSHitNotify;
+							header = UGHeader.SHOP_BUY;
 							break;
 						case 1303:
-							header = UGHeader.UGH_MSSummonPlayerNotify;
+							header = UGHeader.SHOP_REFRESH;
 							break;
 						case 1401:
-							header = UGHeader.UGH_MCMonsterMove;
+							header = UGHeader.LETT_QUERY_LIST;
 							break;
 						case 1402:
-							header = UGHeader.UGH_MSMonsterMove;
+							header = UGHeader.LETT_READ;
 							break;
 						case 1403:
-							header = UGHeader.UGH_MSMonsterMoveNotify;
+							header = UGHeader.LETT_ATTACHED;
 							break;
 						case 1501:
-							header = UGHeader.UGH_MCBeginPvE;
+							header = UGHeader.JJC_OPEN;
 							break;
 						case 1502:
-							header = UGHeader.UGH_MCEndPvE;
+							header = UGHeader.JJC_REFRESH;
 							break;
 						case 1503:
-							header = UGHeader.UGH_MSBeginPvE;
+							header = UGHeader.JJC_BATTLE;
 							break;
 						case 1504:
-							header = UGHeader.UGH_MSEndPvE;
+							header = UGHeader.JJC_BUY_COUNT;
 							break;
 						case 1505:
-							header = UGHeader.UGH_MCMonsterAi;
+							header = UGHeader.JJC_CLEAR_CD;
 							break;
 						case 1506:
-							header = UGHeader.UGH_MSMonsterAi;
+							header = UGHeader.JJC_SET_DEFEND;
 							break;
 						case 1507:
-							header = UGHeader.UGH_MSMonsterAiNotify;
+							header = UGHeader.JJC_LOG_LIST;
 							break;
 						case 1601:
-							header = UGHeader.UGH_MCPublicChat;
+							header = UGHeader.TASK_ACCEPT;
 							break;
 						case 1602:
-							header = UGHeader.UGH_MSPublicChat;
+							header = UGHeader.TASK_GIVE_UP;
 							break;
 						case 1603:
-							header = UGHeader.UGH_MCAnimation;
+							header = UGHeader.TASK_FINISH;
 							break;
 						case 1604:
-							header = UGHeader.UGH_MSAnimationNotify;
+							header = UGHeader.TASK_DAILY_OPEN;
 							break;
 						case 1605:
-							header = UGHeader.UGH_MSFaceDoActionNotify;
+							header = UGHeader.TASK_DAILY_REWARD;
 							break;
 						case 1606:
-							header = UGHeader.UGH_MCFlashMove;
+							header = UGHeader.TASK_DAILY_SCORE;
 							break;
 						case 1607:
-							header = UGHeader.UGH_MSFlashMove;
+							header = UGHeader.TASK_LIMIT_INFO;
 							break;
 						case 1608:
-							header = UGHeader.UGH_MSFlashMoveNotify;
+							header = UGHeader.TASK_LIMIT_REWARD;
 							break;
 						case 1609:
-							header = UGHeader.UGH_MSMarry;
+							header = UGHeader.TASK_LIMIT_CHECK;
 							break;
 						case 1610:
-							header = UGHeader.UGH_MCMarryResponse;
+							header = UGHeader.TASK_HERO_ACCEPT;
 							break;
 						case 1611:
-							header = UGHeader.UGH_MSMarryResponse;
+							header = UGHeader.TASK_HERO_GIVE_UP;
 							break;
 						case 1612:
-							header = UGHeader.UGH_MSMarryFail;
+							header = UGHeader.TASK_HERO_FINISH;
 							break;
 						case 1613:
-							header = UGHeader.UGH_MSPlayerChatNotify;
+							header = UGHeader.TASK_DRAW_DAY7;
 							break;
 						case 1614:
-							header = UGHeader.UGH_MCSkillMoveTo;
+							header = UGHeader.ACHIEVE_FINISH;
 							break;
 						case 1701:
-							header = UGHeader.UGH_MCCreateFakeMonster;
+							header = UGHeader.YUANZHENG_OPEN;
 							break;
 						case 1702:
-							header = UGHeader.UGH_MCMonsterHitFakeMonster;
+							header = UGHeader.YUANZHENG_RESET;
 							break;
 						case 1703:
-							header = UGHeader.UGH_MSMonsterHit;
+							header = UGHeader.YUANZHENG_REWARD;
 							break;
 						case 1704:
-							header = UGHeader.UGH_MCMonsterHit;
+							header = UGHeader.YUANZHENG_BATTLESTART;
 							break;
 						case 1705:
-							header = UGHeader.UGH_MCSkillCollision;
+							header = UGHeader.YUANZHENG_BATTLEFINISH;
 							break;
 						case 1801:
-							header = UGHeader.UGH_MCTranspost;
+							header = UGHeader.DRAW_BASE;
 							break;
 						case 1802:
-							header = UGHeader.UGH_MSTransposting;
+							header = UGHeader.DRAW_BUY;
 							break;
 						case 1901:
-							header = UGHeader.UGH_MCPickupMonsterItem;
+							header = UGHeader.RES_BUY;
 							break;
 						case 1951:
-							header = UGHeader.UGH_MCBeginItemPK;
+							header = UGHeader.TOP_JJC_REAL;
 							break;
 						case 1952:
-							header = UGHeader.UGH_MCEndItemPk;
+							header = UGHeader.TOP_JJC_DELAY;
 							break;
 						case 1953:
-							header = UGHeader.UGH_MSBeginItemPK;
+							header = UGHeader.TOP_COMBAT;
 							break;
 						case 1954:
-							header = UGHeader.UGH_MSEndItemPK;
+							header = UGHeader.TOP_PVP;
 							break;
 						case 1955:
-							header = UGHeader.UGH_MCPlayerTroopAction;
+							header = UGHeader.TOP_UP_RANK_INFO;
 							break;
 						case 1956:
-							header = UGHeader.UGH_MSPlayerTroopAction;
+							header = UGHeader.UNION_COMBAT_RANK_INFO;
 							break;
 						case 2001:
-							header = UGHeader.UGH_MCQuestInfo;
+							header = UGHeader.LOTTERY_INFO;
 							break;
 						case 2002:
-							header = UGHeader.UGH_MSQuestInfo;
+							header = UGHeader.LOTTERY_GOLD_FREE;
 							break;
 						case 2003:
-							header = UGHeader.UGH_MCNpcClick;
+							header = UGHeader.LOTTERY_GOLD;
 							break;
 						case 2004:
-							header = UGHeader.UGH_MSNpcClick;
+							header = UGHeader.LOTTERY_GOLD10;
 							break;
 						case 2005:
-							header = UGHeader.UGH_MCInteractClick;
+							header = UGHeader.LOTTERY_DIAMOND_FREE;
 							break;
 						case 2006:
-							header = UGHeader.UGH_MSInteractClick;
+							header = UGHeader.LOTTERY_DIAMOND;
 							break;
 						case 2007:
-							header = UGHeader.UGH_MSQuestNotify;
+							header = UGHeader.LOTTERY_DIAMOND10;
 							break;
 						case 2008:
-							header = UGHeader.UGH_MCMonsterInteractClick;
+							header = UGHeader.LOTTERY_TREASURE_CHEST;
 							break;
 						case 2009:
-							header = UGHeader.UGH_MCProcessDone;
+							header = UGHeader.LOTTERY_TREASURE_RUNE;
 							break;
 						case 2010:
-							header = UGHeader.UGH_MSProcessDone;
+							header = UGHeader.LOTTERY_SUM_TREASURE;
 							break;
 						case 2051:
-							header = UGHeader.UGH_MCQuestWork;
+							header = UGHeader.GUIDE_FINISH;
 							break;
 						case 2052:
-							header = UGHeader.UGH_MSQuestWork;
+							header = UGHeader.SCENARIO_FINISH;
 							break;
 						case 2061:
-							header = UGHeader.UGH_MCQuestAttach;
+							header = UGHeader.VIP_GET_GIFT;
 							break;
 						case 2062:
-							header = UGHeader.UGH_MSQuestAttachList;
+							header = UGHeader.VIP_GET_FIRST;
 							break;
 						case 2063:
-							header = UGHeader.UGH_MSQuestAttachEvent;
+							header = UGHeader.GET_IMPREST_NO;
 							break;
 						case 2101:
-							header = UGHeader.UGH_MCSendMail;
+							header = UGHeader.SALARY_INFO;
 							break;
 						case 2102:
-							header = UGHeader.UGH_MSSendMail;
+							header = UGHeader.SALARY_OBTAIN;
 							break;
 						case 2151:
-							header = UGHeader.UGH_MCOpenMail;
+							header = UGHeader.POWER_ADD;
 							break;
 						case 2152:
-							header = UGHeader.UGH_MSOpenMail;
+							header = UGHeader.AC_LEVEL;
 							break;
 						case 2154:
-							header = UGHeader.UGH_MCSimpleMail;
+							header = UGHeader.INACT_GROWTH_FUND_GAIN;
 							break;
 						case 2155:
-							header = UGHeader.UGH_MSSimpleMail;
+							header = UGHeader.INACT_GROWTH_FUND_BUY;
 							break;
 						case 2201:
-							header = UGHeader.UGH_MCAssemble;
+							header = UGHeader.CHAT_OPEN;
 							break;
 						case 2202:
-							header = UGHeader.UGH_MSAssemble;
+							header = UGHeader.CHAT_CLOSE;
 							break;
 						case 2203:
-							header = UGHeader.UGH_MSCommand;
+							header = UGHeader.CHAT_PUBLIC;
 							break;
 						case 2204:
-							header = UGHeader.UGH_MSUpdateAssemble;
+							header = UGHeader.CHAT_PRIVATE;
 							break;
 						case 2205:
-							header = UGHeader.UGH_MCExitAssemble;
+							header = UGHeader.CHAT_OTHER_INFO;
 							break;
 						case 2206:
-							header = UGHeader.UGH_MSExitAssemble;
+							header = UGHeader.CHAT_UNION;
 							break;
 						case 2301:
-							header = UGHeader.UGH_MCAuction;
+							header = UGHeader.FRIEND_LIST_INFO;
 							break;
 						case 2302:
-							header = UGHeader.UGH_MSAuction;
+							header = UGHeader.FRIEND_OPERATION;
 							break;
 						case 2303:
-							header = UGHeader.UGH_MSSellItem;
+							header = UGHeader.FRIEND_SEARCH;
 							break;
 						case 2304:
-							header = UGHeader.UGH_MSAuctionItem;
+							header = UGHeader.FRIEND_RECOMMEND;
 							break;
 						case 2305:
-							header = UGHeader.UGH_MCFindItem;
+							header = UGHeader.FRIEND_MANA_SEND;
 							break;
 						case 2306:
-							header = UGHeader.UGH_MSFindItem;
+							header = UGHeader.FRIEND_MANA_DRAW;
 							break;
 						case 2307:
-							header = UGHeader.UGH_MSBuyInfo;
+							header = UGHeader.FRIEND_JJC_INFO;
 							break;
 						case 2308:
-							header = UGHeader.UGH_MSSellInfo;
+							header = UGHeader.FRIEND_BATTLE;
 							break;
 						case 2351:
-							header = UGHeader.UGH_MCBuyItemInfo;
+							header = UGHeader.REDEEM_CODE_USE;
 							break;
 						case 2401:
-							header = UGHeader.UGH_MCUseItem;
+							header = UGHeader.RUNE_BOSS_OPEN;
 							break;
 						case 2402:
-							header = UGHeader.UGH_MSUseItem;
+							header = UGHeader.RUNE_BOSS_INFO;
 							break;
 						case 2403:
-							header = UGHeader.UGH_MCCompositeItem;
+							header = UGHeader.RUNE_BOSS_BATTLE;
 							break;
 						case 2404:
-							header = UGHeader.UGH_MSCompositeItem;
+							header = UGHeader.RUNE_BOSS_REFRESH;
 							break;
 						case 2405:
-							header = UGHeader.UGH_MCCompositeOperation;
+							header = UGHeader.RUNE_BOSS_GET_REWARD;
 							break;
 						case 2406:
-							header = UGHeader.UGH_MSCompositeOperation;
+							header = UGHeader.RUNE_BOSS_CLEAR_CD;
 							break;
 						case 2407:
-							header = UGHeader.UGH_MCCleanBag;
+							header = UGHeader.RUNE_BOSS_BUY_TOKEN;
 							break;
 						case 2501:
-							header = UGHeader.UGH_MCBackpackToStore;
+							header = UGHeader.UNION_CREATE;
 							break;
 						case 2502:
-							header = UGHeader.UGH_MSBackpackToStore;
+							header = UGHeader.UNION_APPLY;
 							break;
 						case 2503:
-							header = UGHeader.UGH_MCStoreToBackpack;
+							header = UGHeader.UNION_APPLY_LIST;
 							break;
 						case 2504:
-							header = UGHeader.UGH_MSStoreToBackpack;
+							header = UGHeader.UNION_APPLY_HANDLE;
 							break;
 						case 2505:
-							header = UGHeader.UGH_MCReorderItems;
+							header = UGHeader.UNION_QUIT;
 							break;
 						case 2506:
-							header = UGHeader.UGH_MSReorderItems;
+							header = UGHeader.UNION_APPLY_CANCEL;
 							break;
 						case 2507:
-							header = UGHeader.UGH_MCAddStoreSize;
+							header = UGHeader.UNION_KICK;
 							break;
 						case 2508:
-							header = UGHeader.UGH_MSAddStoreSize;
+							header = UGHeader.UNION_APPOINT;
 							break;
 						case 2509:
-							header = UGHeader.UGH_MCAddMoney;
+							header = UGHeader.UNION_SET_NOTICE;
 							break;
 						case 2510:
-							header = UGHeader.UGH_MSAddMoney;
+							header = UGHeader.UNION_SET_SUMMARY;
 							break;
 						case 2511:
-							header = UGHeader.UGH_MCWaterCarriage;
+							header = UGHeader.UNION_SET_APPLY_LIMIT;
 							break;
 						case 2512:
-							header = UGHeader.UGH_MSUseItemBuffer;
+							header = UGHeader.UNION_DONATE;
 							break;
 						case 2513:
-							header = UGHeader.UGH_MSCancelItemBuffer;
+							header = UGHeader.UNION_DUNGEON_INFO;
 							break;
 						case 2514:
-							header = UGHeader.UGH_MCRunePinch;
+							header = UGHeader.UNION_DUNGEON_BATTLE_START;
 							break;
 						case 2515:
-							header = UGHeader.UGH_MSRunePinch;
+							header = UGHeader.UNION_DUNGEON_BATTLE_FINISH;
 							break;
 						case 2516:
-							header = UGHeader.UGH_MCWashRune;
+							header = UGHeader.UNION_LIST;
 							break;
 						case 2517:
-							header = UGHeader.UGH_MSWashRune;
+							header = UGHeader.UNION_SEARCH;
 							break;
 						case 2518:
-							header = UGHeader.UGH_MCUseForge;
+							header = UGHeader.UNION_LOG;
 							break;
 						case 2519:
-							header = UGHeader.UGH_MSUseForge;
+							header = UGHeader.UNION_INFO;
 							break;
 						case 2520:
-							header = UGHeader.UGH_MCScratchCard;
+							header = UGHeader.UNION_MEMBER_LIST;
 							break;
 						case 2521:
-							header = UGHeader.UGH_MSScratchCard;
+							header = UGHeader.UNION_RESET;
 							break;
 						case 2522:
-							header = UGHeader.UGH_MCFindFreeStore;
+							header = UGHeader.UNION_SHOP_UP;
 							break;
 						case 2523:
-							header = UGHeader.UGH_MSFindFreeStore;
+							header = UGHeader.UNION_DUNGEON_BATTLE_TICK;
 							break;
 						case 2524:
-							header = UGHeader.UGH_MCLockOperation;
+							header = UGHeader.UNION_DUNGEON_CHAPTER_INFO;
 							break;
 						case 2525:
-							header = UGHeader.UGH_MSLockOperation;
+							header = UGHeader.UNION_DRAW;
 							break;
 						case 2526:
-							header = UGHeader.UGH_MCItemPassword;
+							header = UGHeader.UNION_DAMAGE;
 							break;
 						case 2527:
-							header = UGHeader.UGH_MSItemPassword;
+							header = UGHeader.UNION_READY;
 							break;
 						case 2528:
-							header = UGHeader.UGH_MSSplitItem;
+							header = UGHeader.UNION_DUNGEON_DETAIL_INFO;
 							break;
 						case 2701:
-							header = UGHeader.UGH_MCCollect;
+							header = UGHeader.CITY_RDM_ONLINE_PLAYER;
 							break;
 						case 2702:
-							header = UGHeader.UGH_MSCollect;
+							header = UGHeader.CITY_CHANGE;
 							break;
 						case 2703:
-							header = UGHeader.UGH_MSSiteNotify;
+							header = UGHeader.CITY_PLAYER_DETAIL;
 							break;
 						case 2751:
-							header = UGHeader.UGH_MCActivityOperation;
+							header = UGHeader.SUMMON_ENHANCE;
 							break;
 						case 2752:
-							header = UGHeader.UGH_MSActivityOperation;
+							header = UGHeader.SUMMON_IMPROVE;
 							break;
 						case 2753:
-							header = UGHeader.UGH_MCActivityJoin;
+							header = UGHeader.SUMMON_UPGRADE_STAR;
 							break;
 						case 2754:
-							header = UGHeader.UGH_MSActivityJoin;
+							header = UGHeader.SUMMON_CONVET_SOUL_STONE;
 							break;
 						case 2755:
-							header = UGHeader.UGH_MSActivityNotify;
+							header = UGHeader.SUMMON_UPGRADE_SKILL;
 							break;
 						case 2801:
-							header = UGHeader.UGH_MCCity;
+							header = UGHeader.PVP_MATCH;
 							break;
 						case 2802:
-							header = UGHeader.UGH_MSCity;
+							header = UGHeader.PVP_REMOVE_HERO;
 							break;
 						case 2803:
-							header = UGHeader.UGH_MCCityRoom;
+							header = UGHeader.PVP_SET_TEAM;
 							break;
 						case 2804:
-							header = UGHeader.UGH_MSCityRoom;
+							header = UGHeader.PVP_INFO;
 							break;
 						case 2805:
-							header = UGHeader.UGH_MCCityTroop;
+							header = UGHeader.PVP_CANCEL;
 							break;
 						case 2806:
-							header = UGHeader.UGH_MSCityTroop;
+							header = UGHeader.PVP_QUIT;
 							break;
 						case 2807:
-							header = UGHeader.UGH_MCCityTroopAction;
+							header = UGHeader.PVP_REWARD;
 							break;
 						case 2808:
-							header = UGHeader.UGH_MSCityTroopAction;
+							header = UGHeader.PVP_SET_SUMMON;
 							break;
 						case 2809:
-							header = UGHeader.UGH_MSCityTroopNotify;
+							header = UGHeader.PVP_LOG_LIST;
 							break;
 						case 2851:
-							header = UGHeader.UGH_MCCourageOperation;
+							header = UGHeader.BATTLE_CASE_SKILL;
 							break;
 						case 2852:
-							header = UGHeader.UGH_MSCourageOperation;
+							header = UGHeader.BATTLE_CLIENT_PLAY_FINISH;
 							break;
 						case 2853:
-							header = UGHeader.UGH_MCChallengeOperation;
+							header = UGHeader.BATTLE_EXIT;
 							break;
 						case 2854:
-							header = UGHeader.UGH_MSChallengeOperation;
+							header = UGHeader.BATTLE_START_TEST;
 							break;
 						case 2855:
-							header = UGHeader.UGH_MSIntegralLeaderboards;
+							header = UGHeader.BATTLE_SUMMON_CALL;
 							break;
 						case 2951:
-							header = UGHeader.UGH_MCGuild;
+							header = UGHeader.PLAYER_WORD_SET;
 							break;
 						case 2952:
-							header = UGHeader.UGH_MSGuild;
+							header = UGHeader.PLAYER_INFO;
 							break;
 						case 2953:
-							header = UGHeader.UGH_MSGuildNotify;
+							header = UGHeader.PLAYER_CHANGE_NAME;
 							break;
 						case 3001:
-							header = UGHeader.UGH_MCSetShortcutKeys;
+							header = UGHeader.OPACT_CUMULATIVE_TOP_UP;
 							break;
 						case 3002:
-							header = UGHeader.UGH_MSSetShortcutKeys;
+							header = UGHeader.OPACT_CUMULATIVE_COMSUME;
 							break;
 						case 3003:
-							header = UGHeader.UGH_MCSetOption;
+							header = UGHeader.OPACT_CONTINUE_TOP_UP;
 							break;
 						case 3004:
-							header = UGHeader.UGH_MSSetOption;
+							header = UGHeader.OPACT_SLOT_MACHINE;
 							break;
 						case 3005:
-							header = UGHeader.UGH_MCGetChooseables;
+							header = UGHeader.OPACT_DRAW_TOP_UP_RANK;
 							break;
 						case 3006:
-							header = UGHeader.UGH_MSGetChooseables;
+							header = UGHeader.OPACT_DRAW_REWARD;
 							break;
 						case 3007:
-							header = UGHeader.UGH_MSReloadActivityPanel;
+							header = UGHeader.OPACT_OPEN;
 							break;
 						case 3301:
-							header = UGHeader.UGH_MCFriend;
+							header = UGHeader.CASUAL_CIRCLE_START;
 							break;
 						case 3302:
-							header = UGHeader.UGH_MSFriend;
+							header = UGHeader.CASUAL_CIRCLE_FINISH;
 							break;
 						case 3303:
-							header = UGHeader.UGH_MSFriendNotify;
+							header = UGHeader.CASUAL_INFO;
 							break;
 						case 3304:
-							header = UGHeader.UGH_MSHasMark;
+							header = UGHeader.CASUAL_JUMP_START;
 							break;
 						case 3305:
-							header = UGHeader.UGH_MSFindRoleView;
+							header = UGHeader.CASUAL_JUMP_FINISH;
 							break;
 						case 3351:
-							header = UGHeader.UGH_MCTalkOpen;
+							header = UGHeader.PLAYER_MINE_INFO;
 							break;
 						case 3352:
-							header = UGHeader.UGH_MSTalkOpen;
+							header = UGHeader.MINE_INFO;
 							break;
 						case 3353:
-							header = UGHeader.UGH_MCMakeTeam;
+							header = UGHeader.MINE_DETAIL_INFO;
 							break;
 						case 3354:
-							header = UGHeader.UGH_MSMakeTeam;
+							header = UGHeader.MINE_BATTLE;
 							break;
 						case 3355:
-							header = UGHeader.UGH_MCGroupLineInfo;
+							header = UGHeader.MINE_SET_DEFEND;
 							break;
 						case 3356:
-							header = UGHeader.UGH_MSGroupLineInfo;
+							header = UGHeader.MINE_GIVE_UP;
 							break;
 						case 3357:
-							header = UGHeader.UGH_MSDoubleState;
+							header = UGHeader.PLAYER_MINE_LOG;
 							break;
 						case 5001:
-							header = UGHeader.UGH_MCActorNCreate;
+							header = UGHeader.STC_REPEAT_LOGIN;
 							break;
 						case 5002:
-							header = UGHeader.UGH_MCActorNDestroy;
+							header = UGHeader.STC_PLAYER_RESOURCE;
 							break;
 						case 5003:
-							header = UGHeader.UGH_MCActorNAssemble;
+							header = UGHeader.STC_PLAYER_PROPERTY;
 							break;
 						case 5004:
-							header = UGHeader.UGH_MCActorNMove;
+							header = UGHeader.STC_PLAYER_TARGET;
 							break;
 						case 5005:
-							header = UGHeader.UGH_MCActorNChangeMap;
+							header = UGHeader.STC_PLAYER_ITEM;
 							break;
 						case 5006:
-							header = UGHeader.UGH_MCActorNChangeCamp;
+							header = UGHeader.STC_PLAYER_DEBRIS;
 							break;
 						case 5007:
-							header = UGHeader.UGH_MCActorNPickup;
+							header = UGHeader.STC_PLAYER_HERO;
 							break;
 						case 5008:
-							header = UGHeader.UGH_MCActorNTransfer;
+							header = UGHeader.STC_PLAYER_DUNGEON;
 							break;
 						case 5009:
-							header = UGHeader.UGH_MCActorNBuff;
+							header = UGHeader.STC_PLAYER_SIGN;
 							break;
 						case 5010:
-							header = UGHeader.UGH_MCActorNSkill;
+							header = UGHeader.STC_PLAYER_TASK_LIST;
 							break;
 						case 5011:
-							header = UGHeader.UGH_MCActorNPublicChat;
+							header = UGHeader.STC_PLAYER_TASK_ACCEPT;
 							break;
 						case 5012:
-							header = UGHeader.UGH_MCActorNAnimation;
+							header = UGHeader.STC_PLAYER_TASK_FINISH;
 							break;
 						case 5013:
-							header = UGHeader.UGH_MSActorNCreate;
+							header = UGHeader.STC_PLAYER_TASK_PROC;
 							break;
 						case 5014:
-							header = UGHeader.UGH_MSActorNDestroy;
+							header = UGHeader.STC_PLAYER_HERO_GET;
 							break;
 						case 5015:
-							header = UGHeader.UGH_MSActorNAssemble;
+							header = UGHeader.STC_PLAYER_ITEM_GET;
 							break;
 						case 5016:
-							header = UGHeader.UGH_MSActorNMove;
+							header = UGHeader.STC_PLAYER_HERO_EXP;
 							break;
 						case 5017:
-							header = UGHeader.UGH_MSActorNChangeMap;
+							header = UGHeader.STC_PLAYER_ACTION;
 							break;
 						case 5018:
-							header = UGHeader.UGH_MSActorNChangeCamp;
+							header = UGHeader.STC_PLAYER_NEW_LETT;
 							break;
 						case 5019:
-							header = UGHeader.UGH_MSActorNPickup;
+							header = UGHeader.STC_PLAYER_JJC_DEFEND;
 							break;
 						case 5020:
-							header = UGHeader.UGH_MSActorNTransfer;
+							header = UGHeader.STC_PLAYER_GUIDE_FINISH;
 							break;
 						case 5021:
-							header = UGHeader.UGH_MSActorNBuff;
+							header = UGHeader.STC_PLAYER_SHOP_CONFIG;
 							break;
 						case 5022:
-							header = UGHeader.UGH_MSActorNSkill;
+							header = UGHeader.STC_PLAYER_SHOP_SHOWING;
 							break;
 						case 5024:
-							header = UGHeader.UGH_MCActorNExtend;
+							header = UGHeader.STC_PLAYER_IMPREST;
 							break;
 						case 5025:
-							header = UGHeader.UGH_MCActorNTurn;
+							header = UGHeader.STC_PLAYER_LOGINVO;
 							break;
 						case 5026:
-							header = UGHeader.UGH_MSActorNTurn;
+							header = UGHeader.STC_PLAYER_SCENARIOVO;
 							break;
 						case 5027:
-							header = UGHeader.UGH_MCActorNAttack;
+							header = UGHeader.STC_PLAYER_TASK_DAILY_PROC;
 							break;
 						case 5028:
-							header = UGHeader.UGH_MCActorNStopNotify;
+							header = UGHeader.STC_PLAYER_SALARY;
 							break;
 						case 5029:
-							header = UGHeader.UGH_MSActorNStopNotify;
+							header = UGHeader.STC_PLAYER_CHAT;
 							break;
 						case 5030:
-							header = UGHeader.UGH_MSActorNExtend;
+							header = UGHeader.STC_PLAYER_FRIEND_REMOVE;
 							break;
 						case 5031:
 							// These codes have no named UGHeader member, so the raw number is cast
@@ -713,13 +710,13 @@ namespace game_serializer
 							header = (UGHeader)5033;
 							break;
 						case 5034:
-							header = UGHeader.UGH_MSActorNAttack;
+							header = UGHeader.STC_PLAYER_RUNE;
 							break;
 						case 5035:
-							header = UGHeader.UGH_MCPlayerNUseItem;
+							header = UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
 							break;
 						case 5036:
-							header = UGHeader.UGH_MSPlayerNUseItem;
+							header = UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
 							break;
 						case 5037:
 							header = (UGHeader)5037;
@@ -731,111 +728,111 @@ namespace game_serializer
 							header = (UGHeader)5039;
 							break;
 						case 5040:
-							header = UGHeader.UGH_MCActorNClientMove;
+							header = UGHeader.STC_PLAYER_ENTER_UNION;
 							break;
 						case 5041:
-							header = UGHeader.UGH_MSActorNClientMove;
+							header = UGHeader.STC_PLAYER_GET_SUMMON;
 							break;
 						case 5042:
-							header = UGHeader.UGH_MSPlayerNChange;
+							header = UGHeader.STC_PLAYER_GET_HERO;
 							break;
 						case 5043:
-							header = UGHeader.UGH_MSPlayerNUpgrade;
+							header = UGHeader.STC_PLAYER_TASK_HERO;
 							break;
 						case 5044:
-							header = UGHeader.UGH_MCPlayerNQuestNotify;
+							header = UGHeader.STC_PLAYER_TASK_HERO_FINISH;
 							break;
 						case 5045:
-							header = UGHeader.UGH_MCItemNDump;
+							header = UGHeader.STC_PLAYER_SUMMON_LIST;
 							break;
 						case 5046:
-							header = UGHeader.UGH_MSItemNDump;
+							header = UGHeader.STC_PLAYER_ACTIVITY;
 							break;
 						case 5047:
-							header = UGHeader.UGH_MCMonsterNItemDump;
+							header = UGHeader.STC_UNION_NEW_LOG;
 							break;
 						case 5048:
-							header = UGHeader.UGH_MSMonsterNItemDump;
+							header = UGHeader.STC_PVP_MATCH;
 							break;
 						case 5049:
-							header = UGHeader.UGH_MSActorNRevives;
+							header = UGHeader.STC_PVP_REMOVE;
 							break;
 						case 5050:
-							header = UGHeader.UGH_MCActorNHurt;
+							header = UGHeader.STC_PVP_SETTEAM;
 							break;
 						case 5051:
-							header = UGHeader.UGH_MSActorNHurt;
+							header = UGHeader.STC_PVP_SET_START;
 							break;
 						case 5052:
-							header = UGHeader.UGH_MCActorNKilled;
+							header = UGHeader.STC_PVP_OVER;
 							break;
 						case 5053:
-							header = UGHeader.UGH_MSActorNKilled;
+							header = UGHeader.STC_PVP_TIMEOUT;
 							break;
 						case 5054:
-							header = UGHeader.UGH_MCActorNDead;
+							header = UGHeader.STC_PLAYER_HONOR;
 							break;
 						case 5055:
-							header = UGHeader.UGH_MSActorNDead;
+							header = UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
 							break;
 						case 5056:
-							header = UGHeader.UGH_MSPlayerNRefCheck;
+							header = UGHeader.STC_GAME_OPACT_INFO;
 							break;
 						case 5057:
-							header = UGHeader.UGH_MSActorNInfo;
+							header = UGHeader.STC_PLAYER_KICK_UNION;
 							break;
 						case 5058:
-							header = UGHeader.UGH_MSActorNBattleValue;
+							header = UGHeader.STC_PLAYER_TASK_DAY7;
 							break;
 						case 5059:
-							header = UGHeader.UGH_MSActorNNickname;
+							header = UGHeader.STC_PLAYER_MINE_MISS;
 							break;
 						case 5060:
-							header = UGHeader.UGH_MSActorNEquipment;
+							header = UGHeader.STC_PLAYER_ACHIEVE;
 							break;
 						case 5100:
-							header = UGHeader.UGH_MCAdjustNotify;
+							header = UGHeader.STC_BATTLE_ACTION;
 							break;
 						case 5101:
-							header = UGHeader.UGH_MSAdjustNotify;
+							header = UGHeader.STC_BATTLE_START;
 							break;
 						case 5102:
-							header = UGHeader.UGH_MCSystemNotify;
+							header = UGHeader.STC_BATTLE_END;
 							break;
 						case 5103:
-							header = UGHeader.UGH_MSSystemNotify;
+							header = UGHeader.STC_JJC_BATTLE_RESULT;
 							break;
 						case 5104:
-							header = UGHeader.UGH_MSSystemNoticeNotify;
+							header = UGHeader.STC_GAME_BROADCAST;
 							break;
 						case 5105:
-							header = UGHeader.UGH_MCTipNotify;
+							header = UGHeader.STC_SYSTEM_BROADCAST;
 							break;
 						case 5106:
-							header = UGHeader.UGH_MSTipNotify;
+							header = UGHeader.STC_PLAYER_IMPREST_NO;
 							break;
 						case 5107:
-							header = UGHeader.UGH_MCCommonNotify;
+							header = UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
 							break;
 						case 5108:
-							header = UGHeader.UGH_MSCommonNotify;
+							header = UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
 							break;
 						case 5109:
-							header = UGHeader.UGH_MSAlertNotify;
+							header = UGHeader.STC_OPACT_INFO;
 							break;
 						case 7001:
-							header = UGHeader.UGH_MCOther;
+							header = UGHeader.GM_TASK_ACCEPT;
 							break;
 						case 7002:
-							header = UGHeader.UGH_MSOther;
+							header = UGHeader.GM_TASK_FINISH;
 							break;
 						case 7003:
-							header = UGHeader.UGH_MSOtherNotify;
+							header = UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
 							break;
 						case 9001:
 							// 9001 is the wire code that maps to UGH_NONE, so 0 is not how that
 							// member is sent.
-							header = UGHeader.UGH_NONE;
+							header = UGHeader.STC_SERVER_STOP;
 							break;
 						default:
 							// ThrowEnumException throws, so an unrecognised code aborts the whole
@@ -880,4 +877,3 @@ namespace game_serializer
 			return instance;
 		}
 	}
-}

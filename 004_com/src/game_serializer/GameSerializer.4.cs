@@ -1,4 +1,3 @@
-namespace game_serializer {
 
 public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(com.tortemex.game.protocol.game.ContinueTopUpRequest obj, ProtoBuf.ProtoWriter dest) {
@@ -89,4 +88,3 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
     }
 }
 
-}

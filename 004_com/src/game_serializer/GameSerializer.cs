@@ -1,6 +1,4 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace game_serializer
-{
     public sealed partial class GameSerializer
     {
         /// <summary>
@@ -146,5 +144,4 @@ namespace game_serializer
             return instance;
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

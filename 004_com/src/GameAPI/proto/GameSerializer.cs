@@ -2,13 +2,12 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using com.tortemex.game.protocol.game;
 
-namespace GameAPI.proto {
     /// <summary>
     /// Hand-written serializer model. Each Write overload encodes one message type field by field,
     /// so the field numbers, wire types and enum codes written here make up the wire contract with
     /// the reader on the other side.
     /// </summary>
-    public sealed class GameSerializer : TypeModel {
+    public sealed partial class GameSerializer : TypeModel {
         /// <summary>
         /// Writes a ResourceBuyResponse as field 1 (type), field 2 (amount) and field 3 (header),
         /// then any extension data. Fields go out in ascending number order. A field holding its
@@ -52,7 +51,7 @@ namespace GameAPI.proto {
             // U_REQ_ZODIAC_INGAME_LOOK_AD is treated as this field's default and is never written.
             // A reader that finds field 3 missing must map it back to this same member, or a
             // response with this header will decode as some other value.
-            if (num3 != UGHeader.U_REQ_ZODIAC_INGAME_LOOK_AD) {
+            if (num3 != UGHeader.RES_BUY) {
                 // Field 3 uses a plain Variant with no zigzag, because every code in the table is
                 // positive. For example, 101 fits in one byte and 1001 takes two.
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
@@ -64,810 +63,810 @@ namespace GameAPI.proto {
                     // Each case pairs one enum member with one fixed number. The same member must
                     // map to the same number on both ends, and no two members may share a number,
                     // or decoding cannot tell them apart.
-                    case UGHeader.U_ASK_EXIT_GAME_34109:
+                    case UGHeader.LOGINOUT_LOGIN:
                         ProtoWriter.WriteInt32(101, writer);
                         break;
-                    case UGHeader.U_REQ_PROVIDER_USER_INFO_253:
+                    case UGHeader.LOGINOUT_LOGOUT:
                         ProtoWriter.WriteInt32(102, writer);
                         break;
-                    case UGHeader.U_REQ_TPL_REWARD_PICK_34123:
+                    case UGHeader.LOGINOUT_CREATE_ROLE:
                         ProtoWriter.WriteInt32(103, writer);
                         break;
-                    case UGHeader.U_REQ_CONTENT_INFO_259:
+                    case UGHeader.LOGINOUT_ENTER_GAME:
                         ProtoWriter.WriteInt32(104, writer);
                         break;
-                    case UGHeader.U_REQ_USER_NOTICE:
+                    case UGHeader.LOGINOUT_ACTIVE_SIGN:
                         ProtoWriter.WriteInt32(105, writer);
                         break;
-                    case UGHeader.U_TPL_USER_NOTICE_REWARD_PICK_2410:
+                    case UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
                         ProtoWriter.WriteInt32(106, writer);
                         break;
-                    case UGHeader.U_REQ_NOTICE_INFO_2382:
+                    case UGHeader.LOGINOUT_GET_SERVERTIME:
                         ProtoWriter.WriteInt32(107, writer);
                         break;
-                    case UGHeader.U_REQ_USER_DAY_INFO_2377:
+                    case UGHeader.LOGINOUT_LOGIN_REWARD:
                         ProtoWriter.WriteInt32(108, writer);
                         break;
-                    case UGHeader.U_REQ_INGAME_ACHIEVEMENTS_2365:
+                    case UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
                         ProtoWriter.WriteInt32(109, writer);
                         break;
-                    case UGHeader.U_TPL_INGAME_ACHIEVEMENTS_REWARD_2363:
+                    case UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
                         ProtoWriter.WriteInt32(110, writer);
                         break;
-                    case UGHeader.U_REQ_CMS_PROMOTION_TRIGGER:
+                    case UGHeader.LOGINOUT_LOGIN_INFO_TEST:
                         ProtoWriter.WriteInt32(111, writer);
                         break;
-                    case UGHeader.U_REQ_EXPIRED_EVENT:
+                    case UGHeader.BATTLE_END:
                         ProtoWriter.WriteInt32(201, writer);
                         break;
-                    case UGHeader.U_REQ_EVENT_MAX_SCORE:
+                    case UGHeader.BATTLE_BEGIN:
                         ProtoWriter.WriteInt32(202, writer);
                         break;
-                    case UGHeader.U_REQ_USER_EVENT_INCENTIVE:
+                    case UGHeader.CLIENT_ERROR_INFO:
                         ProtoWriter.WriteInt32(301, writer);
                         break;
-                    case UGHeader.U_REQ_PICK_EVENT_INCENTIVE:
+                    case UGHeader.CLIENT_FPS:
                         ProtoWriter.WriteInt32(302, writer);
                         break;
-                    case UGHeader.U_REQ_EVENT_EXCHANGE_POINT_INFO:
+                    case UGHeader.CLIENT_LOADING:
                         ProtoWriter.WriteInt32(303, writer);
                         break;
-                    case UGHeader.U_REQ_TREASURE_MAZE_USER_GAME_INFO:
+                    case UGHeader.DUNGEON_BATTLESTART:
                         ProtoWriter.WriteInt32(1001, writer);
                         break;
-                    case UGHeader.U_REQ_TREASURE_MAZE_CONTENT_INFO:
+                    case UGHeader.DUNGEON_BATTLEFINISH:
                         ProtoWriter.WriteInt32(1002, writer);
                         break;
-                    case UGHeader.U_REQ_TREASURE_MAZE_ASK_GAME_START:
+                    case UGHeader.DUNGEON_MOBUP:
                         ProtoWriter.WriteInt32(1003, writer);
                         break;
-                    case UGHeader.U_TREASURE_MAZE_GAME_STEP:
+                    case UGHeader.DUNGEON_RESET:
                         ProtoWriter.WriteInt32(1004, writer);
                         break;
-                    case UGHeader.U_TREASURE_MAZE_GAME_RESULT:
+                    case UGHeader.DUNGEON_REWARD:
                         ProtoWriter.WriteInt32(1005, writer);
                         break;
-                    case UGHeader.U_REQ_FEVER_ALARM_USER_GAME_INFO:
+                    case UGHeader.ITEM_COMPOUND:
                         ProtoWriter.WriteInt32(1101, writer);
                         break;
-                    case UGHeader.U_REQ_FEVER_ALARM_CONTENT_INFO:
+                    case UGHeader.ITEM_SELL:
                         ProtoWriter.WriteInt32(1102, writer);
                         break;
-                    case UGHeader.U_REQ_FEVER_ALARM_ASK_GAME_START:
+                    case UGHeader.ITEM_USE:
                         ProtoWriter.WriteInt32(1103, writer);
                         break;
-                    case UGHeader.U_FEVER_ALARM_GAME_STEP:
+                    case UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
                         ProtoWriter.WriteInt32(1104, writer);
                         break;
-                    case UGHeader.U_FEVER_ALARM_GAME_RESULT:
+                    case UGHeader.ITEM_EXCHANGE_INFO:
                         ProtoWriter.WriteInt32(1105, writer);
                         break;
-                    case UGHeader.U_REQ_ROULETTE_USER_GAME_INFO:
+                    case UGHeader.HERO_SET_EQUIP:
                         ProtoWriter.WriteInt32(1201, writer);
                         break;
-                    case UGHeader.U_REQ_ROULETTE_CONTENT_INFO:
+                    case UGHeader.HERO_UPGRADE_SKILL:
                         ProtoWriter.WriteInt32(1202, writer);
                         break;
-                    case UGHeader.U_REQ_ROULETTE_ASK_GAME_START:
+                    case UGHeader.HERO_UPGRADE_QUA:
                         ProtoWriter.WriteInt32(1203, writer);
                         break;
-                    case UGHeader.U_ROULETTE_GAME_STEP:
+                    case UGHeader.HERO_UPGRADE_STAR:
                         ProtoWriter.WriteInt32(1204, writer);
                         break;
                     // Roulette jumps from 1204 to 1206. 1205 is not produced by any member in this
                     // table, so it is free only as far as this method is concerned.
-                    case UGHeader.U_ROULETTE_GAME_RESULT:
+                    case UGHeader.HERO_UPGRADE_LEVEL:
                         ProtoWriter.WriteInt32(1206, writer);
                         break;
-                    case UGHeader.U_ROULETTE_BUY_MOVES:
+                    case UGHeader.HERO_CREATE:
                         ProtoWriter.WriteInt32(1207, writer);
                         break;
-                    case UGHeader.U_REQ_ROULETTE_NOTICE:
+                    case UGHeader.HERO_SET_RUNE:
                         ProtoWriter.WriteInt32(1208, writer);
                         break;
-                    case UGHeader.U_TPL_ROULETTE_USER_NOTICE_REWARD_PICK:
+                    case UGHeader.HERO_OFF_RUNE:
                         ProtoWriter.WriteInt32(1209, writer);
                         break;
-                    case UGHeader.U_ROULETTE_BUY_ALLIN_USER_COIN:
+                    case UGHeader.HERO_UPGRADE_RUNE:
                         ProtoWriter.WriteInt32(1210, writer);
                         break;
-                    case UGHeader.U_REQ_ROULETTE_MOVE_PUSH_AD:
+                    case UGHeader.HERO_UPGRADE_TALENT:
                         ProtoWriter.WriteInt32(1211, writer);
                         break;
-                    case UGHeader.U_REQ_ROULETTE_MOVE_PUSH_AD_END:
+                    case UGHeader.HERO_CHANGE_SHOW:
                         ProtoWriter.WriteInt32(1212, writer);
                         break;
-                    case UGHeader.U_REQ_SPIN_LEGEND_USER_GAME_INFO:
+                    case UGHeader.SHOP_DETAIL:
                         ProtoWriter.WriteInt32(1301, writer);
                         break;
-                    case UGHeader.U_REQ_SPIN_LEGEND_CONTENT_INFO:
+                    case UGHeader.SHOP_BUY:
                         ProtoWriter.WriteInt32(1302, writer);
                         break;
-                    case UGHeader.U_REQ_SPIN_LEGEND_ASK_GAME_START:
+                    case UGHeader.SHOP_REFRESH:
                         ProtoWriter.WriteInt32(1303, writer);
                         break;
-                    case UGHeader.U_REQ_ROLLING_DICE_USER_GAME_INFO:
+                    case UGHeader.LETT_QUERY_LIST:
                         ProtoWriter.WriteInt32(1401, writer);
                         break;
-                    case UGHeader.U_REQ_ROLLING_DICE_CONTENT_INFO:
+                    case UGHeader.LETT_READ:
                         ProtoWriter.WriteInt32(1402, writer);
                         break;
-                    case UGHeader.U_REQ_ROLLING_DICE_ASK_GAME_START:
+                    case UGHeader.LETT_ATTACHED:
                         ProtoWriter.WriteInt32(1403, writer);
                         break;
-                    case UGHeader.U_REQ_RUNNING_HORSE_USER_GAME_INFO:
+                    case UGHeader.JJC_OPEN:
                         ProtoWriter.WriteInt32(1501, writer);
                         break;
-                    case UGHeader.U_REQ_RUNNING_HORSE_CONTENT_INFO:
+                    case UGHeader.JJC_REFRESH:
                         ProtoWriter.WriteInt32(1502, writer);
                         break;
-                    case UGHeader.U_REQ_RUNNING_HORSE_ASK_GAME_START:
+                    case UGHeader.JJC_BATTLE:
                         ProtoWriter.WriteInt32(1503, writer);
                         break;
-                    case UGHeader.U_RUNNING_HORSE_GAME_STEP:
+                    case UGHeader.JJC_BUY_COUNT:
                         ProtoWriter.WriteInt32(1504, writer);
                         break;
-                    case UGHeader.U_RUNNING_HORSE_GAME_RESULT:
+                    case UGHeader.JJC_CLEAR_CD:
                         ProtoWriter.WriteInt32(1505, writer);
                         break;
-                    case UGHeader.U_RUNNING_HORSE_BUY_MOVES:
+                    case UGHeader.JJC_SET_DEFEND:
                         ProtoWriter.WriteInt32(1506, writer);
                         break;
-                    case UGHeader.U_REQ_RUNNING_HORSE_MOVE_PUSH_AD:
+                    case UGHeader.JJC_LOG_LIST:
                         ProtoWriter.WriteInt32(1507, writer);
                         break;
-                    case UGHeader.U_REQ_TRAVEL_LUDO_USER_GAME_INFO:
+                    case UGHeader.TASK_ACCEPT:
                         ProtoWriter.WriteInt32(1601, writer);
                         break;
-                    case UGHeader.U_REQ_TRAVEL_LUDO_CONTENT_INFO:
+                    case UGHeader.TASK_GIVE_UP:
                         ProtoWriter.WriteInt32(1602, writer);
                         break;
-                    case UGHeader.U_REQ_TRAVEL_LUDO_ASK_GAME_START:
+                    case UGHeader.TASK_FINISH:
                         ProtoWriter.WriteInt32(1603, writer);
                         break;
-                    case UGHeader.U_TRAVEL_LUDO_GAME_STEP:
+                    case UGHeader.TASK_DAILY_OPEN:
                         ProtoWriter.WriteInt32(1604, writer);
                         break;
-                    case UGHeader.U_TRAVEL_LUDO_GAME_RESULT:
+                    case UGHeader.TASK_DAILY_REWARD:
                         ProtoWriter.WriteInt32(1605, writer);
                         break;
-                    case UGHeader.U_TRAVEL_LUDO_BUY_MOVES:
+                    case UGHeader.TASK_DAILY_SCORE:
                         ProtoWriter.WriteInt32(1606, writer);
                         break;
-                    case UGHeader.U_REQ_TRAVEL_LUDO_MOVE_PUSH_AD:
+                    case UGHeader.TASK_LIMIT_INFO:
                         ProtoWriter.WriteInt32(1607, writer);
                         break;
-                    case UGHeader.U_REQ_LEGEND_HORSE_USER_GAME_INFO:
+                    case UGHeader.TASK_LIMIT_REWARD:
                         ProtoWriter.WriteInt32(1608, writer);
                         break;
-                    case UGHeader.U_REQ_LEGEND_HORSE_CONTENT_INFO:
+                    case UGHeader.TASK_LIMIT_CHECK:
                         ProtoWriter.WriteInt32(1609, writer);
                         break;
-                    case UGHeader.U_REQ_LEGEND_HORSE_ASK_GAME_START:
+                    case UGHeader.TASK_HERO_ACCEPT:
                         ProtoWriter.WriteInt32(1610, writer);
                         break;
-                    case UGHeader.U_LEGEND_HORSE_GAME_STEP:
+                    case UGHeader.TASK_HERO_GIVE_UP:
                         ProtoWriter.WriteInt32(1611, writer);
                         break;
-                    case UGHeader.U_LEGEND_HORSE_GAME_RESULT:
+                    case UGHeader.TASK_HERO_FINISH:
                         ProtoWriter.WriteInt32(1612, writer);
                         break;
-                    case UGHeader.U_REQ_LEGEND_HORSE_MOVE_PUSH_AD:
+                    case UGHeader.TASK_DRAW_DAY7:
                         ProtoWriter.WriteInt32(1613, writer);
                         break;
-                    case UGHeader.U_REQ_LEGEND_HORSE_MOVE_PUSH_AD_END:
+                    case UGHeader.ACHIEVE_FINISH:
                         ProtoWriter.WriteInt32(1614, writer);
                         break;
-                    case UGHeader.U_REQ_TICKET_LUDO_USER_GAME_INFO:
+                    case UGHeader.YUANZHENG_OPEN:
                         ProtoWriter.WriteInt32(1701, writer);
                         break;
-                    case UGHeader.U_REQ_TICKET_LUDO_CONTENT_INFO:
+                    case UGHeader.YUANZHENG_RESET:
                         ProtoWriter.WriteInt32(1702, writer);
                         break;
-                    case UGHeader.U_REQ_TICKET_LUDO_ASK_GAME_START:
+                    case UGHeader.YUANZHENG_REWARD:
                         ProtoWriter.WriteInt32(1703, writer);
                         break;
-                    case UGHeader.U_TICKET_LUDO_GAME_STEP:
+                    case UGHeader.YUANZHENG_BATTLESTART:
                         ProtoWriter.WriteInt32(1704, writer);
                         break;
-                    case UGHeader.U_TICKET_LUDO_GAME_RESULT:
+                    case UGHeader.YUANZHENG_BATTLEFINISH:
                         ProtoWriter.WriteInt32(1705, writer);
                         break;
-                    case UGHeader.U_REQ_ZODIAC_USER_GAME_INFO:
+                    case UGHeader.DRAW_BASE:
                         ProtoWriter.WriteInt32(1801, writer);
                         break;
-                    case UGHeader.U_REQ_ZODIAC_CONTENT_INFO:
+                    case UGHeader.DRAW_BUY:
                         ProtoWriter.WriteInt32(1802, writer);
                         break;
-                    case UGHeader.U_REQ_ZODIAC_INGAME_LOOK_AD:
+                    case UGHeader.RES_BUY:
                         ProtoWriter.WriteInt32(1901, writer);
                         break;
-                    case UGHeader.U_REQ_CHEST_RACING_USER_GAME_INFO:
+                    case UGHeader.TOP_JJC_REAL:
                         ProtoWriter.WriteInt32(1951, writer);
                         break;
-                    case UGHeader.U_REQ_CHEST_RACING_CONTENT_INFO:
+                    case UGHeader.TOP_JJC_DELAY:
                         ProtoWriter.WriteInt32(1952, writer);
                         break;
-                    case UGHeader.U_REQ_CHEST_RACING_ASK_GAME_START:
+                    case UGHeader.TOP_COMBAT:
                         ProtoWriter.WriteInt32(1953, writer);
                         break;
-                    case UGHeader.U_CHEST_RACING_GAME_STEP:
+                    case UGHeader.TOP_PVP:
                         ProtoWriter.WriteInt32(1954, writer);
                         break;
-                    case UGHeader.U_CHEST_RACING_GAME_RESULT:
+                    case UGHeader.TOP_UP_RANK_INFO:
                         ProtoWriter.WriteInt32(1955, writer);
                         break;
-                    case UGHeader.U_CHEST_RACING_BUY_MOVES:
+                    case UGHeader.UNION_COMBAT_RANK_INFO:
                         ProtoWriter.WriteInt32(1956, writer);
                         break;
-                    case UGHeader.U_REQ_BINGO_USER_GAME_INFO:
+                    case UGHeader.LOTTERY_INFO:
                         ProtoWriter.WriteInt32(2001, writer);
                         break;
-                    case UGHeader.U_REQ_BINGO_CONTENT_INFO:
+                    case UGHeader.LOTTERY_GOLD_FREE:
                         ProtoWriter.WriteInt32(2002, writer);
                         break;
-                    case UGHeader.U_REQ_BINGO_ASK_GAME_START:
+                    case UGHeader.LOTTERY_GOLD:
                         ProtoWriter.WriteInt32(2003, writer);
                         break;
-                    case UGHeader.U_BINGO_GAME_STEP:
+                    case UGHeader.LOTTERY_GOLD10:
                         ProtoWriter.WriteInt32(2004, writer);
                         break;
-                    case UGHeader.U_BINGO_GAME_RESULT:
+                    case UGHeader.LOTTERY_DIAMOND_FREE:
                         ProtoWriter.WriteInt32(2005, writer);
                         break;
-                    case UGHeader.U_REQ_BINGO_MULTIPLY:
+                    case UGHeader.LOTTERY_DIAMOND:
                         ProtoWriter.WriteInt32(2006, writer);
                         break;
-                    case UGHeader.U_REQ_BINGO_PUSH_AD:
+                    case UGHeader.LOTTERY_DIAMOND10:
                         ProtoWriter.WriteInt32(2007, writer);
                         break;
-                    case UGHeader.U_REQ_BINGO_END:
+                    case UGHeader.LOTTERY_TREASURE_CHEST:
                         ProtoWriter.WriteInt32(2008, writer);
                         break;
-                    case UGHeader.U_REQ_BINGO_MULTIPLY_PUSH_AD_END:
+                    case UGHeader.LOTTERY_TREASURE_RUNE:
                         ProtoWriter.WriteInt32(2009, writer);
                         break;
-                    case UGHeader.U_REQ_BINGO_BUY_MOVES:
+                    case UGHeader.LOTTERY_SUM_TREASURE:
                         ProtoWriter.WriteInt32(2010, writer);
                         break;
-                    case UGHeader.U_REQ_TRAVEL_WHEEL_USER_GAME_INFO:
+                    case UGHeader.GUIDE_FINISH:
                         ProtoWriter.WriteInt32(2051, writer);
                         break;
-                    case UGHeader.U_REQ_TRAVEL_WHEEL_CONTENT_INFO:
+                    case UGHeader.SCENARIO_FINISH:
                         ProtoWriter.WriteInt32(2052, writer);
                         break;
-                    case UGHeader.U_REQ_SPOT_THE_DIFF_USER_GAME_INFO:
+                    case UGHeader.VIP_GET_GIFT:
                         ProtoWriter.WriteInt32(2061, writer);
                         break;
-                    case UGHeader.U_REQ_SPOT_THE_DIFF_CONTENT_INFO:
+                    case UGHeader.VIP_GET_FIRST:
                         ProtoWriter.WriteInt32(2062, writer);
                         break;
-                    case UGHeader.U_REQ_SPOT_THE_DIFF_ASK_GAME_START:
+                    case UGHeader.GET_IMPREST_NO:
                         ProtoWriter.WriteInt32(2063, writer);
                         break;
-                    case UGHeader.U_REQ_FISH_EAT_FISH_USER_GAME_INFO:
+                    case UGHeader.SALARY_INFO:
                         ProtoWriter.WriteInt32(2101, writer);
                         break;
-                    case UGHeader.U_REQ_FISH_EAT_FISH_ASK_GAME_START:
+                    case UGHeader.SALARY_OBTAIN:
                         ProtoWriter.WriteInt32(2102, writer);
                         break;
-                    case UGHeader.U_REQ_BEACH_PARTY_USER_GAME_INFO:
+                    case UGHeader.POWER_ADD:
                         ProtoWriter.WriteInt32(2151, writer);
                         break;
-                    case UGHeader.U_REQ_BEACH_PARTY_ASK_GAME_START:
+                    case UGHeader.AC_LEVEL:
                         ProtoWriter.WriteInt32(2152, writer);
                         break;
                     // The result code 2154 comes before the step code 2155 here, the reverse of
                     // the step/result order used by the other games. The numbers, not the order of
                     // the cases, are what the reader depends on.
-                    case UGHeader.U_BEACH_PARTY_GAME_RESULT:
+                    case UGHeader.INACT_GROWTH_FUND_GAIN:
                         ProtoWriter.WriteInt32(2154, writer);
                         break;
-                    case UGHeader.U_BEACH_PARTY_GAME_STEP:
+                    case UGHeader.INACT_GROWTH_FUND_BUY:
                         ProtoWriter.WriteInt32(2155, writer);
                         break;
-                    case UGHeader.U_REQ_COLOR_FILL_USER_GAME_INFO:
+                    case UGHeader.CHAT_OPEN:
                         ProtoWriter.WriteInt32(2201, writer);
                         break;
-                    case UGHeader.U_REQ_COLOR_FILL_ASK_GAME_START:
+                    case UGHeader.CHAT_CLOSE:
                         ProtoWriter.WriteInt32(2202, writer);
                         break;
-                    case UGHeader.U_COLOR_FILL_GAME_STEP:
+                    case UGHeader.CHAT_PUBLIC:
                         ProtoWriter.WriteInt32(2203, writer);
                         break;
-                    case UGHeader.U_COLOR_FILL_GAME_RESULT:
+                    case UGHeader.CHAT_PRIVATE:
                         ProtoWriter.WriteInt32(2204, writer);
                         break;
-                    case UGHeader.U_COLOR_FILL_BUY_MOVES:
+                    case UGHeader.CHAT_OTHER_INFO:
                         ProtoWriter.WriteInt32(2205, writer);
                         break;
-                    case UGHeader.U_REQ_COLOR_FILL_PUSH_AD:
+                    case UGHeader.CHAT_UNION:
                         ProtoWriter.WriteInt32(2206, writer);
                         break;
-                    case UGHeader.U_REQ_LUCKY_COMB_USER_GAME_INFO:
+                    case UGHeader.FRIEND_LIST_INFO:
                         ProtoWriter.WriteInt32(2301, writer);
                         break;
-                    case UGHeader.U_REQ_LUCKY_COMB_ASK_GAME_START:
+                    case UGHeader.FRIEND_OPERATION:
                         ProtoWriter.WriteInt32(2302, writer);
                         break;
-                    case UGHeader.U_LUCKY_COMB_GAME_STEP:
+                    case UGHeader.FRIEND_SEARCH:
                         ProtoWriter.WriteInt32(2303, writer);
                         break;
-                    case UGHeader.U_LUCKY_COMB_GAME_RESULT:
+                    case UGHeader.FRIEND_RECOMMEND:
                         ProtoWriter.WriteInt32(2304, writer);
                         break;
-                    case UGHeader.U_LUCKY_COMB_BUY_MOVES:
+                    case UGHeader.FRIEND_MANA_SEND:
                         ProtoWriter.WriteInt32(2305, writer);
                         break;
-                    case UGHeader.U_REQ_LUCKY_COMB_PUSH_AD:
+                    case UGHeader.FRIEND_MANA_DRAW:
                         ProtoWriter.WriteInt32(2306, writer);
                         break;
-                    case UGHeader.U_REQ_LUCKY_COMB_MULTIPLY_PUSH_AD_END:
+                    case UGHeader.FRIEND_JJC_INFO:
                         ProtoWriter.WriteInt32(2307, writer);
                         break;
-                    case UGHeader.U_REQ_LUCKY_COMB_ADD_TIME:
+                    case UGHeader.FRIEND_BATTLE:
                         ProtoWriter.WriteInt32(2308, writer);
                         break;
-                    case UGHeader.U_REQ_MIST_ISLAND_USER_GAME_INFO:
+                    case UGHeader.REDEEM_CODE_USE:
                         ProtoWriter.WriteInt32(2351, writer);
                         break;
-                    case UGHeader.U_REQ_KNOWLEDGE_USER_GAME_INFO:
+                    case UGHeader.RUNE_BOSS_OPEN:
                         ProtoWriter.WriteInt32(2401, writer);
                         break;
-                    case UGHeader.U_REQ_KNOWLEDGE_ASK_GAME_START:
+                    case UGHeader.RUNE_BOSS_INFO:
                         ProtoWriter.WriteInt32(2402, writer);
                         break;
-                    case UGHeader.U_KNOWLEDGE_GAME_STEP:
+                    case UGHeader.RUNE_BOSS_BATTLE:
                         ProtoWriter.WriteInt32(2403, writer);
                         break;
-                    case UGHeader.U_KNOWLEDGE_GAME_RESULT:
+                    case UGHeader.RUNE_BOSS_REFRESH:
                         ProtoWriter.WriteInt32(2404, writer);
                         break;
-                    case UGHeader.U_KNOWLEDGE_BUY_MOVES:
+                    case UGHeader.RUNE_BOSS_GET_REWARD:
                         ProtoWriter.WriteInt32(2405, writer);
                         break;
-                    case UGHeader.U_REQ_KNOWLEDGE_PUSH_AD:
+                    case UGHeader.RUNE_BOSS_CLEAR_CD:
                         ProtoWriter.WriteInt32(2406, writer);
                         break;
-                    case UGHeader.U_REQ_KNOWLEDGE_PUSH_AD_END:
+                    case UGHeader.RUNE_BOSS_BUY_TOKEN:
                         ProtoWriter.WriteInt32(2407, writer);
                         break;
-                    case UGHeader.U_REQ_STOCK_RUN_USER_GAME_INFO:
+                    case UGHeader.UNION_CREATE:
                         ProtoWriter.WriteInt32(2501, writer);
                         break;
-                    case UGHeader.U_REQ_STOCK_RUN_ASK_GAME_START:
+                    case UGHeader.UNION_APPLY:
                         ProtoWriter.WriteInt32(2502, writer);
                         break;
-                    case UGHeader.U_STOCK_RUN_GAME_STEP:
+                    case UGHeader.UNION_APPLY_LIST:
                         ProtoWriter.WriteInt32(2503, writer);
                         break;
-                    case UGHeader.U_STOCK_RUN_GAME_RESULT:
+                    case UGHeader.UNION_APPLY_HANDLE:
                         ProtoWriter.WriteInt32(2504, writer);
                         break;
-                    case UGHeader.U_STOCK_RUN_BUY_MOVES:
+                    case UGHeader.UNION_QUIT:
                         ProtoWriter.WriteInt32(2505, writer);
                         break;
-                    case UGHeader.U_REQ_STOCK_RUN_PUSH_AD:
+                    case UGHeader.UNION_APPLY_CANCEL:
                         ProtoWriter.WriteInt32(2506, writer);
                         break;
-                    case UGHeader.U_REQ_STOCK_RUN_AD_END:
+                    case UGHeader.UNION_KICK:
                         ProtoWriter.WriteInt32(2507, writer);
                         break;
-                    case UGHeader.U_REQ_THE_OFFICE_USER_GAME_INFO:
+                    case UGHeader.UNION_APPOINT:
                         ProtoWriter.WriteInt32(2508, writer);
                         break;
-                    case UGHeader.U_REQ_THE_OFFICE_ASK_GAME_START:
+                    case UGHeader.UNION_SET_NOTICE:
                         ProtoWriter.WriteInt32(2509, writer);
                         break;
-                    case UGHeader.U_THE_OFFICE_GAME_STEP:
+                    case UGHeader.UNION_SET_SUMMARY:
                         ProtoWriter.WriteInt32(2510, writer);
                         break;
-                    case UGHeader.U_THE_OFFICE_GAME_RESULT:
+                    case UGHeader.UNION_SET_APPLY_LIMIT:
                         ProtoWriter.WriteInt32(2511, writer);
                         break;
-                    case UGHeader.U_THE_OFFICE_BUY_MOVES:
+                    case UGHeader.UNION_DONATE:
                         ProtoWriter.WriteInt32(2512, writer);
                         break;
-                    case UGHeader.U_REQ_THE_OFFICE_MOVE_PUSH_AD:
+                    case UGHeader.UNION_DUNGEON_INFO:
                         ProtoWriter.WriteInt32(2513, writer);
                         break;
-                    case UGHeader.U_REQ_THE_OFFICE_MOVE_PUSH_AD_END:
+                    case UGHeader.UNION_DUNGEON_BATTLE_START:
                         ProtoWriter.WriteInt32(2514, writer);
                         break;
-                    case UGHeader.U_REQ_MEMORIZE_PATTERN_USER_GAME_INFO:
+                    case UGHeader.UNION_DUNGEON_BATTLE_FINISH:
                         ProtoWriter.WriteInt32(2515, writer);
                         break;
-                    case UGHeader.U_REQ_MEMORIZE_PATTERN_ASK_GAME_START:
+                    case UGHeader.UNION_LIST:
                         ProtoWriter.WriteInt32(2516, writer);
                         break;
-                    case UGHeader.U_MEMORIZE_PATTERN_GAME_STEP:
+                    case UGHeader.UNION_SEARCH:
                         ProtoWriter.WriteInt32(2517, writer);
                         break;
-                    case UGHeader.U_MEMORIZE_PATTERN_GAME_RESULT:
+                    case UGHeader.UNION_LOG:
                         ProtoWriter.WriteInt32(2518, writer);
                         break;
-                    case UGHeader.U_MEMORIZE_PATTERN_BUY_MOVES:
+                    case UGHeader.UNION_INFO:
                         ProtoWriter.WriteInt32(2519, writer);
                         break;
-                    case UGHeader.U_REQ_MEMORIZE_PATTERN_PUSH_AD:
+                    case UGHeader.UNION_MEMBER_LIST:
                         ProtoWriter.WriteInt32(2520, writer);
                         break;
-                    case UGHeader.U_REQ_MEMORIZE_PATTERN_MOVE_PUSH_AD_END:
+                    case UGHeader.UNION_RESET:
                         ProtoWriter.WriteInt32(2521, writer);
                         break;
-                    case UGHeader.U_REQ_STOCK_RUN_II_USER_GAME_INFO:
+                    case UGHeader.UNION_SHOP_UP:
                         ProtoWriter.WriteInt32(2522, writer);
                         break;
-                    case UGHeader.U_REQ_STOCK_RUN_II_ASK_GAME_START:
+                    case UGHeader.UNION_DUNGEON_BATTLE_TICK:
                         ProtoWriter.WriteInt32(2523, writer);
                         break;
-                    case UGHeader.U_STOCK_RUN_II_GAME_STEP:
+                    case UGHeader.UNION_DUNGEON_CHAPTER_INFO:
                         ProtoWriter.WriteInt32(2524, writer);
                         break;
-                    case UGHeader.U_STOCK_RUN_II_GAME_RESULT:
+                    case UGHeader.UNION_DRAW:
                         ProtoWriter.WriteInt32(2525, writer);
                         break;
-                    case UGHeader.U_STOCK_RUN_II_BUY_MOVES:
+                    case UGHeader.UNION_DAMAGE:
                         ProtoWriter.WriteInt32(2526, writer);
                         break;
-                    case UGHeader.U_REQ_STOCK_RUN_II_PUSH_AD:
+                    case UGHeader.UNION_READY:
                         ProtoWriter.WriteInt32(2527, writer);
                         break;
-                    case UGHeader.U_REQ_STOCK_RUN_II_AD_END:
+                    case UGHeader.UNION_DUNGEON_DETAIL_INFO:
                         ProtoWriter.WriteInt32(2528, writer);
                         break;
-                    case UGHeader.U_REQ_EXD_PROMOTIONS_INFO:
+                    case UGHeader.CITY_RDM_ONLINE_PLAYER:
                         ProtoWriter.WriteInt32(2701, writer);
                         break;
-                    case UGHeader.U_REQ_ASK_PROMO_REWARD:
+                    case UGHeader.CITY_CHANGE:
                         ProtoWriter.WriteInt32(2702, writer);
                         break;
-                    case UGHeader.U_REQ_RUN_PROMO_SLOT:
+                    case UGHeader.CITY_PLAYER_DETAIL:
                         ProtoWriter.WriteInt32(2703, writer);
                         break;
-                    case UGHeader.U_REQ_STAGE_PROMO_USER_INFO:
+                    case UGHeader.SUMMON_ENHANCE:
                         ProtoWriter.WriteInt32(2751, writer);
                         break;
-                    case UGHeader.U_REQ_STAGE_PROMO_RUN_SLOT:
+                    case UGHeader.SUMMON_IMPROVE:
                         ProtoWriter.WriteInt32(2752, writer);
                         break;
-                    case UGHeader.U_REQ_STAGE_PROMO_PASS_STAGE:
+                    case UGHeader.SUMMON_UPGRADE_STAR:
                         ProtoWriter.WriteInt32(2753, writer);
                         break;
-                    case UGHeader.U_REQ_STAGE_PROMO_GIVE_UP:
+                    case UGHeader.SUMMON_CONVET_SOUL_STONE:
                         ProtoWriter.WriteInt32(2754, writer);
                         break;
-                    case UGHeader.U_REQ_STAGE_PROMO_LOOK_AD:
+                    case UGHeader.SUMMON_UPGRADE_SKILL:
                         ProtoWriter.WriteInt32(2755, writer);
                         break;
-                    case UGHeader.U_REQ_RAT_RACE_USER_INFO:
+                    case UGHeader.PVP_MATCH:
                         ProtoWriter.WriteInt32(2801, writer);
                         break;
-                    case UGHeader.U_REQ_RAT_RACE_RUN_SLOT:
+                    case UGHeader.PVP_REMOVE_HERO:
                         ProtoWriter.WriteInt32(2802, writer);
                         break;
-                    case UGHeader.U_REQ_RAT_RACE_RUN_DRIFT:
+                    case UGHeader.PVP_SET_TEAM:
                         ProtoWriter.WriteInt32(2803, writer);
                         break;
-                    case UGHeader.U_REQ_RAT_RACE_NOTICE:
+                    case UGHeader.PVP_INFO:
                         ProtoWriter.WriteInt32(2804, writer);
                         break;
-                    case UGHeader.U_REQ_RAT_RACE_PICK_ACHIVEMMENT:
+                    case UGHeader.PVP_CANCEL:
                         ProtoWriter.WriteInt32(2805, writer);
                         break;
-                    case UGHeader.U_REQ_RAT_RACE_PICK_DRIFT:
+                    case UGHeader.PVP_QUIT:
                         ProtoWriter.WriteInt32(2806, writer);
                         break;
-                    case UGHeader.U_REQ_RAT_RACE_RUN_AD_OVER:
+                    case UGHeader.PVP_REWARD:
                         ProtoWriter.WriteInt32(2807, writer);
                         break;
-                    case UGHeader.U_REQ_RAT_RACE_DRIFT_ADD_UP:
+                    case UGHeader.PVP_SET_SUMMON:
                         ProtoWriter.WriteInt32(2808, writer);
                         break;
-                    case UGHeader.U_REQ_RAT_RACE_DRIFT_AD_OVER:
+                    case UGHeader.PVP_LOG_LIST:
                         ProtoWriter.WriteInt32(2809, writer);
                         break;
-                    case UGHeader.U_REQ_SELECT_GUARDIAN_USER_INFO:
+                    case UGHeader.BATTLE_CASE_SKILL:
                         ProtoWriter.WriteInt32(2851, writer);
                         break;
-                    case UGHeader.U_REQ_SELECT_GUARDIAN_RUN_SLOT:
+                    case UGHeader.BATTLE_CLIENT_PLAY_FINISH:
                         ProtoWriter.WriteInt32(2852, writer);
                         break;
-                    case UGHeader.U_REQ_SELECT_GUARDIAN_GIVE_UP:
+                    case UGHeader.BATTLE_EXIT:
                         ProtoWriter.WriteInt32(2853, writer);
                         break;
-                    case UGHeader.U_REQ_SELECT_GUARDIAN_GO_NEXT:
+                    case UGHeader.BATTLE_START_TEST:
                         ProtoWriter.WriteInt32(2854, writer);
                         break;
-                    case UGHeader.U_REQ_SELECT_GUARDIAN_LOOK_AD:
+                    case UGHeader.BATTLE_SUMMON_CALL:
                         ProtoWriter.WriteInt32(2855, writer);
                         break;
-                    case UGHeader.U_REQ_COLOR_MATCH_USER_INFO:
+                    case UGHeader.PLAYER_WORD_SET:
                         ProtoWriter.WriteInt32(2951, writer);
                         break;
-                    case UGHeader.U_REQ_COLOR_MATCH_RUN_SLOT:
+                    case UGHeader.PLAYER_INFO:
                         ProtoWriter.WriteInt32(2952, writer);
                         break;
-                    case UGHeader.U_REQ_COLOR_MATCH_RUN_WHAT:
+                    case UGHeader.PLAYER_CHANGE_NAME:
                         ProtoWriter.WriteInt32(2953, writer);
                         break;
-                    case UGHeader.U_REQ_UNLIMIT_REWARD_INFO:
+                    case UGHeader.OPACT_CUMULATIVE_TOP_UP:
                         ProtoWriter.WriteInt32(3001, writer);
                         break;
-                    case UGHeader.U_REQ_UNLIMIT_RUN_SLOT:
+                    case UGHeader.OPACT_CUMULATIVE_COMSUME:
                         ProtoWriter.WriteInt32(3002, writer);
                         break;
-                    case UGHeader.U_REQ_UNLIMIT_RUN_PLAY_ONCE:
+                    case UGHeader.OPACT_CONTINUE_TOP_UP:
                         ProtoWriter.WriteInt32(3003, writer);
                         break;
-                    case UGHeader.U_REQ_UNLIMIT_RUN_GET_RESULT:
+                    case UGHeader.OPACT_SLOT_MACHINE:
                         ProtoWriter.WriteInt32(3004, writer);
                         break;
-                    case UGHeader.U_REQ_UNLIMIT_RUN_NOTICE:
+                    case UGHeader.OPACT_DRAW_TOP_UP_RANK:
                         ProtoWriter.WriteInt32(3005, writer);
                         break;
-                    case UGHeader.U_REQ_UNLIMIT_RUN_NEW_DRIFT:
+                    case UGHeader.OPACT_DRAW_REWARD:
                         ProtoWriter.WriteInt32(3006, writer);
                         break;
-                    case UGHeader.U_REQ_UNLIMIT_RUN_AD_OVER:
+                    case UGHeader.OPACT_OPEN:
                         ProtoWriter.WriteInt32(3007, writer);
                         break;
-                    case UGHeader.U_REQ_WHAT_SAY_USER_INFO:
+                    case UGHeader.CASUAL_CIRCLE_START:
                         ProtoWriter.WriteInt32(3301, writer);
                         break;
-                    case UGHeader.U_REQ_WHAT_SAY_RUN_SLOT:
+                    case UGHeader.CASUAL_CIRCLE_FINISH:
                         ProtoWriter.WriteInt32(3302, writer);
                         break;
-                    case UGHeader.U_REQ_WHAT_SAY_SELECT_CLUE:
+                    case UGHeader.CASUAL_INFO:
                         ProtoWriter.WriteInt32(3303, writer);
                         break;
-                    case UGHeader.U_REQ_WHAT_SAY_ADD_CHANCE:
+                    case UGHeader.CASUAL_JUMP_START:
                         ProtoWriter.WriteInt32(3304, writer);
                         break;
-                    case UGHeader.U_REQ_WHAT_SAY_PUSH_AD:
+                    case UGHeader.CASUAL_JUMP_FINISH:
                         ProtoWriter.WriteInt32(3305, writer);
                         break;
-                    case UGHeader.U_REQ_DIGGING_PROMO_USER_INFO:
+                    case UGHeader.PLAYER_MINE_INFO:
                         ProtoWriter.WriteInt32(3351, writer);
                         break;
-                    case UGHeader.U_REQ_DIGGING_PROMO_DIG_TILE:
+                    case UGHeader.MINE_INFO:
                         ProtoWriter.WriteInt32(3352, writer);
                         break;
-                    case UGHeader.U_REQ_DIGGING_PROMO_DIG_CELL:
+                    case UGHeader.MINE_DETAIL_INFO:
                         ProtoWriter.WriteInt32(3353, writer);
                         break;
-                    case UGHeader.U_REQ_DIGGING_PROMO_DIG_PROP_TILE_UPLOAD:
+                    case UGHeader.MINE_BATTLE:
                         ProtoWriter.WriteInt32(3354, writer);
                         break;
-                    case UGHeader.U_REQ_DIGGING_PROMO_DIG_PROP_CELL_UPLOAD:
+                    case UGHeader.MINE_SET_DEFEND:
                         ProtoWriter.WriteInt32(3355, writer);
                         break;
-                    case UGHeader.U_REQ_DIGGING_PROMO_DIG_REWARD_PICK:
+                    case UGHeader.MINE_GIVE_UP:
                         ProtoWriter.WriteInt32(3356, writer);
                         break;
-                    case UGHeader.U_REQ_DIGGING_PROMO_DIG_GRID_PICK:
+                    case UGHeader.PLAYER_MINE_LOG:
                         ProtoWriter.WriteInt32(3357, writer);
                         break;
-                    case UGHeader.U_ASK_UPDATE_USER_DATA:
+                    case UGHeader.STC_REPEAT_LOGIN:
                         ProtoWriter.WriteInt32(5001, writer);
                         break;
-                    case UGHeader.U_REQ_UPDATE_USER_NICKNAME:
+                    case UGHeader.STC_PLAYER_RESOURCE:
                         ProtoWriter.WriteInt32(5002, writer);
                         break;
-                    case UGHeader.U_REQ_REFRESH_USER_COIN:
+                    case UGHeader.STC_PLAYER_PROPERTY:
                         ProtoWriter.WriteInt32(5003, writer);
                         break;
-                    case UGHeader.U_REQ_COIN_MGRP_ORDER_CHECK:
+                    case UGHeader.STC_PLAYER_TARGET:
                         ProtoWriter.WriteInt32(5004, writer);
                         break;
-                    case UGHeader.U_REQ_USER_DATA_CHANGE_HISTORY:
+                    case UGHeader.STC_PLAYER_ITEM:
                         ProtoWriter.WriteInt32(5005, writer);
                         break;
-                    case UGHeader.U_REQ_UPDATE_USER_COIN_NOCOST:
+                    case UGHeader.STC_PLAYER_DEBRIS:
                         ProtoWriter.WriteInt32(5006, writer);
                         break;
-                    case UGHeader.U_ASK_REDIRECTPAGE_URL:
+                    case UGHeader.STC_PLAYER_HERO:
                         ProtoWriter.WriteInt32(5007, writer);
                         break;
-                    case UGHeader.U_REQ_BUY_ARTICLE_SKIN:
+                    case UGHeader.STC_PLAYER_DUNGEON:
                         ProtoWriter.WriteInt32(5008, writer);
                         break;
-                    case UGHeader.U_REQ_BUY_NOT_HOLD_ARTICLE_SKIN:
+                    case UGHeader.STC_PLAYER_SIGN:
                         ProtoWriter.WriteInt32(5009, writer);
                         break;
-                    case UGHeader.U_REQ_USER_COIN_INFO:
+                    case UGHeader.STC_PLAYER_TASK_LIST:
                         ProtoWriter.WriteInt32(5010, writer);
                         break;
-                    case UGHeader.U_REQ_PUSH_AD_REWARD:
+                    case UGHeader.STC_PLAYER_TASK_ACCEPT:
                         ProtoWriter.WriteInt32(5011, writer);
                         break;
-                    case UGHeader.U_REQ_APPPLAYER_DATA:
+                    case UGHeader.STC_PLAYER_TASK_FINISH:
                         ProtoWriter.WriteInt32(5012, writer);
                         break;
-                    case UGHeader.U_REQ_USER_LIGHT_DATA:
+                    case UGHeader.STC_PLAYER_TASK_PROC:
                         ProtoWriter.WriteInt32(5013, writer);
                         break;
-                    case UGHeader.U_REQ_FRIEND_RANKING_INFO:
+                    case UGHeader.STC_PLAYER_HERO_GET:
                         ProtoWriter.WriteInt32(5014, writer);
                         break;
-                    case UGHeader.U_REQ_FRIEND_RANKING_ASK_INVITE_FRIEND:
+                    case UGHeader.STC_PLAYER_ITEM_GET:
                         ProtoWriter.WriteInt32(5015, writer);
                         break;
-                    case UGHeader.U_REQ_APP_PLAYER_SINGLE_DATA:
+                    case UGHeader.STC_PLAYER_HERO_EXP:
                         ProtoWriter.WriteInt32(5016, writer);
                         break;
-                    case UGHeader.U_REQ_ACHIEVEMENT_LIST:
+                    case UGHeader.STC_PLAYER_ACTION:
                         ProtoWriter.WriteInt32(5017, writer);
                         break;
-                    case UGHeader.U_REQ_ACHIEVEMENT_LIST_ALL_RESET:
+                    case UGHeader.STC_PLAYER_NEW_LETT:
                         ProtoWriter.WriteInt32(5018, writer);
                         break;
-                    case UGHeader.U_TPL_USER_ACHIEVEMENT_REWARD_PICK:
+                    case UGHeader.STC_PLAYER_JJC_DEFEND:
                         ProtoWriter.WriteInt32(5019, writer);
                         break;
-                    case UGHeader.U_TPL_USER_ACHIEVEMENT_RESET:
+                    case UGHeader.STC_PLAYER_GUIDE_FINISH:
                         ProtoWriter.WriteInt32(5020, writer);
                         break;
-                    case UGHeader.U_REQ_MERGE_EQUIP_LIST:
+                    case UGHeader.STC_PLAYER_SHOP_CONFIG:
                         ProtoWriter.WriteInt32(5021, writer);
                         break;
-                    case UGHeader.U_REQ_UPGRADE_EQUIP_UPGRADELEVELUP:
+                    case UGHeader.STC_PLAYER_SHOP_SHOWING:
                         ProtoWriter.WriteInt32(5022, writer);
                         break;
                     // 5023 is skipped between 5022 and 5024. No member shown here writes it.
-                    case UGHeader.U_REQ_USER_COIN_SELL_LIST:
+                    case UGHeader.STC_PLAYER_IMPREST:
                         ProtoWriter.WriteInt32(5024, writer);
                         break;
-                    case UGHeader.U_REQ_ADMIN_GET_USERDATA:
+                    case UGHeader.STC_PLAYER_LOGINVO:
                         ProtoWriter.WriteInt32(5025, writer);
                         break;
-                    case UGHeader.U_REQ_ADMIN_UPDATE_USER_SET:
+                    case UGHeader.STC_PLAYER_SCENARIOVO:
                         ProtoWriter.WriteInt32(5026, writer);
                         break;
-                    case UGHeader.U_REQ_ADMIN_UPDATE_USER_RESOURCE:
+                    case UGHeader.STC_PLAYER_TASK_DAILY_PROC:
                         ProtoWriter.WriteInt32(5027, writer);
                         break;
-                    case UGHeader.U_REQ_ADMIN_DELETE_USER_ARTICLE_EQUIP:
+                    case UGHeader.STC_PLAYER_SALARY:
                         ProtoWriter.WriteInt32(5028, writer);
                         break;
-                    case UGHeader.U_REQ_PROPOSAL_LIST:
+                    case UGHeader.STC_PLAYER_CHAT:
                         ProtoWriter.WriteInt32(5029, writer);
                         break;
-                    case UGHeader.U_REQ_PROPOSAL_REPLYS:
+                    case UGHeader.STC_PLAYER_FRIEND_REMOVE:
                         ProtoWriter.WriteInt32(5030, writer);
                         break;
-                    case UGHeader.U_REQ_POST_PROPOSAL_REPLY:
+                    case UGHeader.STC_PLAYER_RUNE_GET:
                         ProtoWriter.WriteInt32(5031, writer);
                         break;
-                    case UGHeader.U_REQ_POST_PROPOSAL:
+                    case UGHeader.STC_PLAYER_RUNE_EXP:
                         ProtoWriter.WriteInt32(5032, writer);
                         break;
-                    case UGHeader.U_REQ_UPDATE_PROPOSAL_PUSH:
+                    case UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
                         ProtoWriter.WriteInt32(5033, writer);
                         break;
-                    case UGHeader.U_REQ_EXPERIMENT_MODIFY:
+                    case UGHeader.STC_PLAYER_RUNE:
                         ProtoWriter.WriteInt32(5034, writer);
                         break;
-                    case UGHeader.U_REQ_ALARM_SETTING_MODIGY:
+                    case UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
                         ProtoWriter.WriteInt32(5035, writer);
                         break;
-                    case UGHeader.U_REQ_USER_GAME_RESOURCES_LIST:
+                    case UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
                         ProtoWriter.WriteInt32(5036, writer);
                         break;
-                    case UGHeader.U_REQ_USER_GAME_RESOURCES_UPDATE:
+                    case UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
                         ProtoWriter.WriteInt32(5037, writer);
                         break;
-                    case UGHeader.U_REQ_USER_ACHIEVEMENTS_LIST:
+                    case UGHeader.STC_PLAYER_DUNGEON_REWARD:
                         ProtoWriter.WriteInt32(5038, writer);
                         break;
-                    case UGHeader.U_REQ_USER_ACHIEVEMENTS_PICK:
+                    case UGHeader.STC_PLAYER_TASK_LIMITED:
                         ProtoWriter.WriteInt32(5039, writer);
                         break;
-                    case UGHeader.U_REQ_USER_GAME_START:
+                    case UGHeader.STC_PLAYER_ENTER_UNION:
                         ProtoWriter.WriteInt32(5040, writer);
                         break;
-                    case UGHeader.U_REQ_USER_GAME_ASK_RESULT:
+                    case UGHeader.STC_PLAYER_GET_SUMMON:
                         ProtoWriter.WriteInt32(5041, writer);
                         break;
-                    case UGHeader.U_REQ_USER_GAME_PLAY:
+                    case UGHeader.STC_PLAYER_GET_HERO:
                         ProtoWriter.WriteInt32(5042, writer);
                         break;
-                    case UGHeader.U_REQ_MARKET_INFO:
+                    case UGHeader.STC_PLAYER_TASK_HERO:
                         ProtoWriter.WriteInt32(5043, writer);
                         break;
-                    case UGHeader.U_REQ_MARKET_BUY:
+                    case UGHeader.STC_PLAYER_TASK_HERO_FINISH:
                         ProtoWriter.WriteInt32(5044, writer);
                         break;
-                    case UGHeader.U_REQ_CARDS_LIST:
+                    case UGHeader.STC_PLAYER_SUMMON_LIST:
                         ProtoWriter.WriteInt32(5045, writer);
                         break;
-                    case UGHeader.U_REQ_OPEN_CARDS_ALBUM:
+                    case UGHeader.STC_PLAYER_ACTIVITY:
                         ProtoWriter.WriteInt32(5046, writer);
                         break;
-                    case UGHeader.U_REQ_MORE_CARDS_DRAW:
+                    case UGHeader.STC_UNION_NEW_LOG:
                         ProtoWriter.WriteInt32(5047, writer);
                         break;
-                    case UGHeader.U_REQ_SELL_CARDS:
+                    case UGHeader.STC_PVP_MATCH:
                         ProtoWriter.WriteInt32(5048, writer);
                         break;
-                    case UGHeader.U_REQ_EXCHANGE_STICKER:
+                    case UGHeader.STC_PVP_REMOVE:
                         ProtoWriter.WriteInt32(5049, writer);
                         break;
-                    case UGHeader.U_REQ_REDEEM_CARD_ALBUM_REWARDS:
+                    case UGHeader.STC_PVP_SETTEAM:
                         ProtoWriter.WriteInt32(5050, writer);
                         break;
-                    case UGHeader.U_REQ_GOTO_CARD_PACK:
+                    case UGHeader.STC_PVP_SET_START:
                         ProtoWriter.WriteInt32(5051, writer);
                         break;
-                    case UGHeader.U_REQ_OPEN_CARD_PACK:
+                    case UGHeader.STC_PVP_OVER:
                         ProtoWriter.WriteInt32(5052, writer);
                         break;
-                    case UGHeader.U_REQ_FRIEND_USERNAMES:
+                    case UGHeader.STC_PVP_TIMEOUT:
                         ProtoWriter.WriteInt32(5053, writer);
                         break;
-                    case UGHeader.U_REQ_ADD_FRIEND_USERNAME:
+                    case UGHeader.STC_PLAYER_HONOR:
                         ProtoWriter.WriteInt32(5054, writer);
                         break;
-                    case UGHeader.U_REQ_DEL_FRIEND_USERNAME:
+                    case UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
                         ProtoWriter.WriteInt32(5055, writer);
                         break;
-                    case UGHeader.U_REQ_BRAVEAREA_USRECORD:
+                    case UGHeader.STC_GAME_OPACT_INFO:
                         ProtoWriter.WriteInt32(5056, writer);
                         break;
-                    case UGHeader.U_REQ_BRAVEAREA_RECORD:
+                    case UGHeader.STC_PLAYER_KICK_UNION:
                         ProtoWriter.WriteInt32(5057, writer);
                         break;
-                    case UGHeader.U_REQ_BRAVEAREA_TASK_TALK_DU:
+                    case UGHeader.STC_PLAYER_TASK_DAY7:
                         ProtoWriter.WriteInt32(5058, writer);
                         break;
-                    case UGHeader.U_REQ_BRAVEAREA_PICK_TITLE:
+                    case UGHeader.STC_PLAYER_MINE_MISS:
                         ProtoWriter.WriteInt32(5059, writer);
                         break;
-                    case UGHeader.U_REQ_CHEST_USER_INFO:
+                    case UGHeader.STC_PLAYER_ACHIEVE:
                         ProtoWriter.WriteInt32(5060, writer);
                         break;
                     // Chest codes restart at 5100 after 5060, so the 5061 to 5099 range is not
                     // written by this method.
-                    case UGHeader.U_REQ_CHEST_RULE:
+                    case UGHeader.STC_BATTLE_ACTION:
                         ProtoWriter.WriteInt32(5100, writer);
                         break;
-                    case UGHeader.U_REQ_CHEST_BUY_TICKET:
+                    case UGHeader.STC_BATTLE_START:
                         ProtoWriter.WriteInt32(5101, writer);
                         break;
-                    case UGHeader.U_REQ_CHEST_BUY_NICKNAME:
+                    case UGHeader.STC_BATTLE_END:
                         ProtoWriter.WriteInt32(5102, writer);
                         break;
-                    case UGHeader.U_REQ_CHEST_OPEN:
+                    case UGHeader.STC_JJC_BATTLE_RESULT:
                         ProtoWriter.WriteInt32(5103, writer);
                         break;
-                    case UGHeader.U_REQ_CHEST_REWARD_INFO:
+                    case UGHeader.STC_GAME_BROADCAST:
                         ProtoWriter.WriteInt32(5104, writer);
                         break;
-                    case UGHeader.U_REQ_CHEST_REWARD_PICK:
+                    case UGHeader.STC_SYSTEM_BROADCAST:
                         ProtoWriter.WriteInt32(5105, writer);
                         break;
-                    case UGHeader.U_REQ_CHEST_REWARD_USERLIST:
+                    case UGHeader.STC_PLAYER_IMPREST_NO:
                         ProtoWriter.WriteInt32(5106, writer);
                         break;
-                    case UGHeader.U_REQ_CHEST_MARQUEE:
+                    case UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
                         ProtoWriter.WriteInt32(5107, writer);
                         break;
-                    case UGHeader.U_REQ_CHEST_RANKING:
+                    case UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
                         ProtoWriter.WriteInt32(5108, writer);
                         break;
-                    case UGHeader.U_REQ_CHEST_SHOW_NICKNAME:
+                    case UGHeader.STC_OPACT_INFO:
                         ProtoWriter.WriteInt32(5109, writer);
                         break;
-                    case UGHeader.U_REQ_WEB_INIT:
+                    case UGHeader.GM_TASK_ACCEPT:
                         ProtoWriter.WriteInt32(7001, writer);
                         break;
-                    case UGHeader.U_WEB_GOODS_BUY:
+                    case UGHeader.GM_TASK_FINISH:
                         ProtoWriter.WriteInt32(7002, writer);
                         break;
-                    case UGHeader.U_REQ_GOODS_PURCHASE_HISTORY:
+                    case UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
                         ProtoWriter.WriteInt32(7003, writer);
                         break;
-                    case UGHeader.U_REQ_PACKETS_LOCKED_CHECK:
+                    case UGHeader.STC_SERVER_STOP:
                         ProtoWriter.WriteInt32(9001, writer);
                         break;
                     // Any header value without a case, such as a member added to UGHeader but not
@@ -888,4 +887,3 @@ namespace GameAPI.proto {
             ProtoWriter.AppendExtensionData(obj, writer);
         }
     }
-}

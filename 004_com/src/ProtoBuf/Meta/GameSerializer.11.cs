@@ -1,6 +1,5 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ProtoBuf.Meta
-{
+using ProtoBuf.Meta;
     public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -36,6 +35,5 @@ namespace ProtoBuf.Meta
             return obj;
         }
     }
-}
 
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

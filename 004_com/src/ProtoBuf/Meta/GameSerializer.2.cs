@@ -1,13 +1,12 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ProtoBuf.Meta
-{
+using ProtoBuf.Meta;
     #pragma warning disable CS0169, CS0649, CS1570, CS1591, CS1573, CS8073, CS3021, IDE1006
     
     
     /// <summary>
     /// Has methods for serializing and deserializing objects of a particular type
     /// </summary>
-    public sealed class GameSerializer : ProtoBuf.Meta.TypeModel
+    public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
     {
             
         #pragma warning disable CS0628
@@ -979,5 +978,4 @@ namespace ProtoBuf.Meta
         }
         #pragma warning restore CS0628
     }
-}
 #pragma warning restore CS0612, CS0618, CS1591, CS3021, IDE1006

@@ -1,7 +1,6 @@
 #pragma warning disable CS1591
 
-namespace ProtoBuf.Meta
-{
+using ProtoBuf.Meta;
     using ProtoBuf;
     using System;
 
@@ -604,5 +603,4 @@ namespace ProtoBuf.Meta
             ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)Equip, writer);
         }
     }
-}
 #pragma warning restore CS1591

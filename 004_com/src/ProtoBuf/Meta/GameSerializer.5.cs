@@ -1,4 +1,5 @@
-namespace ProtoBuf.Meta {
+using ProtoBuf.Meta;
+using ProtoBuf;
     
     
     public sealed partial class GameSerializer : TypeModel {
@@ -89,4 +90,3 @@ namespace ProtoBuf.Meta {
             ProtoWriter.AppendExtensionData(obj, dest);
         }
     }
-}

@@ -8,8 +8,7 @@ using com.tortemex.game.protocol;
 using com.tortemex.game.protocol.game;
 
 #pragma warning disable CS1591, CS0612, NV1002, NV1009
-namespace ProtoBuf.Meta
-{
+using ProtoBuf.Meta;
     public sealed partial class GameSerializer : TypeModel
     {
         /// <summary>
@@ -146,5 +145,4 @@ namespace ProtoBuf.Meta
             return instance;
         }
     }
-}
 #pragma warning restore CS1591, CS0612, NV1002, NV1009

@@ -1,6 +1,5 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ProtoBuf.Meta
-{
+using ProtoBuf.Meta;
     public sealed partial class GameSerializer : TypeModel
     {
         static void Write(global::com.tortemex.game.protocol.game.TaskDailyRewardResponse value, global::ProtoBuf.ProtoWriter writer)
@@ -886,5 +885,4 @@ namespace ProtoBuf.Meta
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

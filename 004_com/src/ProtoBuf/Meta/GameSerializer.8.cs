@@ -5,546 +5,546 @@ using ProtoBuf;
 
 using ProtoBuf.Meta;
 
-namespace ProtoBuf.Meta {
+using ProtoBuf.Meta;
 public sealed partial class GameSerializer : TypeModel {
 		private static void Write(global::com.tortemex.game.protocol.game.UpQualityResponse obj, ProtoWriter dest) {
 			if (obj.GetType() != typeof(global::com.tortemex.game.protocol.game.UpQualityResponse))  TypeModel.ThrowUnexpectedSubtype(typeof(global::com.tortemex.game.protocol.game.UpQualityResponse), obj.GetType());
 			{
 				global::com.tortemex.game.protocol.game.UGHeader __enumValue__ = obj.header;
-				if (__enumValue__ != global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSStopEntityPosition) { // default value
+				if (__enumValue__ != global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA) { // default value
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				global::com.tortemex.game.protocol.game.UGHeader __switchVal__ = __enumValue__;
-				if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRequestLoadServerMsg) {
+				if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN) {
 					ProtoWriter.WriteInt32((int)(101), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSLoginAccountRequest) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT) {
 					ProtoWriter.WriteInt32((int)(102), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSLoginByPassword) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE) {
 					ProtoWriter.WriteInt32((int)(103), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSGameLoginRequest) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME) {
 					ProtoWriter.WriteInt32((int)(104), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSLoginByGuideRequest) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN) {
 					ProtoWriter.WriteInt32((int)(105), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSLoginByRemoteRequest) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN) {
 					ProtoWriter.WriteInt32((int)(106), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSLoginByLoginKeyRequest) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME) {
 					ProtoWriter.WriteInt32((int)(107), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSReqPhoneVeriCodeRequest) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD) {
 					ProtoWriter.WriteInt32((int)(108), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSLoginByPhoneRequest) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD) {
 					ProtoWriter.WriteInt32((int)(109), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSLoginByThird) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST) {
 					ProtoWriter.WriteInt32((int)(110), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgQueryAccountb) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST) {
 					ProtoWriter.WriteInt32((int)(111), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSCreateRole) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.BATTLE_END) {
 					ProtoWriter.WriteInt32((int)(201), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSSelectRole) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN) {
 					ProtoWriter.WriteInt32((int)(202), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSQueryFriendsUnfinishedRaidTeam) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO) {
 					ProtoWriter.WriteInt32((int)(301), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSQueryFriendsInTeamScene) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS) {
 					ProtoWriter.WriteInt32((int)(302), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSQueryUnfinishedChapter) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING) {
 					ProtoWriter.WriteInt32((int)(303), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSEnterGameWorld) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART) {
 					ProtoWriter.WriteInt32((int)(1001), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRefreshLocation) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH) {
 					ProtoWriter.WriteInt32((int)(1002), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSExitGame) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP) {
 					ProtoWriter.WriteInt32((int)(1003), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSReConnectGameWorld) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET) {
 					ProtoWriter.WriteInt32((int)(1004), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSHeroSkillReq) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD) {
 					ProtoWriter.WriteInt32((int)(1005), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSChangeHero) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND) {
 					ProtoWriter.WriteInt32((int)(1101), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSCreateMonster) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.ITEM_SELL) {
 					ProtoWriter.WriteInt32((int)(1102), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSKillMonster) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.ITEM_USE) {
 					ProtoWriter.WriteInt32((int)(1103), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSUnLockSkill) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE) {
 					ProtoWriter.WriteInt32((int)(1104), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSAddMiracleStoneReq) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO) {
 					ProtoWriter.WriteInt32((int)(1105), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSResurgenceReq) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP) {
 					ProtoWriter.WriteInt32((int)(1201), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSSyncEntityPosition) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL) {
 					ProtoWriter.WriteInt32((int)(1202), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSStopEntityPosition) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA) {
 					ProtoWriter.WriteInt32((int)(1203), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRideMount) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR) {
 					ProtoWriter.WriteInt32((int)(1204), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSQteResultReq) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL) {
 					ProtoWriter.WriteInt32((int)(1206), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSAirHit) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HERO_CREATE) {
 					ProtoWriter.WriteInt32((int)(1207), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSStopAirHit) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE) {
 					ProtoWriter.WriteInt32((int)(1208), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSAirSohwHit) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE) {
 					ProtoWriter.WriteInt32((int)(1209), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRefreshTarget) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE) {
 					ProtoWriter.WriteInt32((int)(1210), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSCatchItem) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT) {
 					ProtoWriter.WriteInt32((int)(1211), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSPushPlayer) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW) {
 					ProtoWriter.WriteInt32((int)(1212), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSCommonMsgNotify) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL) {
 					ProtoWriter.WriteInt32((int)(1301), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSHandleGameStateRequest) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.SHOP_BUY) {
 					ProtoWriter.WriteInt32((int)(1302), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSCountDownReq) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH) {
 					ProtoWriter.WriteInt32((int)(1303), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSWeatherNotify) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST) {
 					ProtoWriter.WriteInt32((int)(1401), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSSeasonNotify) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.LETT_READ) {
 					ProtoWriter.WriteInt32((int)(1402), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSUpdateGravity) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED) {
 					ProtoWriter.WriteInt32((int)(1403), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRoleMoveReq) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.JJC_OPEN) {
 					ProtoWriter.WriteInt32((int)(1501), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRoleStopMoveReq) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH) {
 					ProtoWriter.WriteInt32((int)(1502), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRoleRideMoveReq) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE) {
 					ProtoWriter.WriteInt32((int)(1503), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRoleRideStopMoveReq) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT) {
 					ProtoWriter.WriteInt32((int)(1504), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRoleUseSkillReq) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD) {
 					ProtoWriter.WriteInt32((int)(1505), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRoleResurgenceReq) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND) {
 					ProtoWriter.WriteInt32((int)(1506), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSClientMovePos) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST) {
 					ProtoWriter.WriteInt32((int)(1507), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSDirectEnterSceneReq) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT) {
 					ProtoWriter.WriteInt32((int)(1601), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSBattleFirstSceneRequest) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP) {
 					ProtoWriter.WriteInt32((int)(1602), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSFinishSceneRequest) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.TASK_FINISH) {
 					ProtoWriter.WriteInt32((int)(1603), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSBossAppear) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN) {
 					ProtoWriter.WriteInt32((int)(1604), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSBattleSceneRequest) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD) {
 					ProtoWriter.WriteInt32((int)(1605), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSPlayerArriveScene) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE) {
 					ProtoWriter.WriteInt32((int)(1606), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSFinishSceneResult) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO) {
 					ProtoWriter.WriteInt32((int)(1607), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSBattlePointSceneNotify) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD) {
 					ProtoWriter.WriteInt32((int)(1608), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSBattlePointSceneCommitNotify) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK) {
 					ProtoWriter.WriteInt32((int)(1609), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSFinishRoomRequest) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT) {
 					ProtoWriter.WriteInt32((int)(1610), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSClientGameState) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP) {
 					ProtoWriter.WriteInt32((int)(1611), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSFinishAchievement) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH) {
 					ProtoWriter.WriteInt32((int)(1612), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSSceneProgessChange) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7) {
 					ProtoWriter.WriteInt32((int)(1613), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSFinishSceneWithCountdown) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH) {
 					ProtoWriter.WriteInt32((int)(1614), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSTeamRaidInvest) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN) {
 					ProtoWriter.WriteInt32((int)(1701), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSTeamRaidMonsterAtk) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET) {
 					ProtoWriter.WriteInt32((int)(1702), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSTeamRaidReLocation) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD) {
 					ProtoWriter.WriteInt32((int)(1703), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSTeamRaidChangeHero) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART) {
 					ProtoWriter.WriteInt32((int)(1704), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSTeamRaidBossReleaseSkill) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH) {
 					ProtoWriter.WriteInt32((int)(1705), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSSystemMail) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.DRAW_BASE) {
 					ProtoWriter.WriteInt32((int)(1801), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSPersonalMail) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.DRAW_BUY) {
 					ProtoWriter.WriteInt32((int)(1802), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSUpdateEvent) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.RES_BUY) {
 					ProtoWriter.WriteInt32((int)(1901), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSActivateRedpacket) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL) {
 					ProtoWriter.WriteInt32((int)(1951), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSLeaveFromRedpacket) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY) {
 					ProtoWriter.WriteInt32((int)(1952), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSLookForRedpacket) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT) {
 					ProtoWriter.WriteInt32((int)(1953), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSShotoutRedpacket) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.TOP_PVP) {
 					ProtoWriter.WriteInt32((int)(1954), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRockRedpacket) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO) {
 					ProtoWriter.WriteInt32((int)(1955), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSPullRedpacket) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO) {
 					ProtoWriter.WriteInt32((int)(1956), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSCreateMeetingRoom) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO) {
 					ProtoWriter.WriteInt32((int)(2001), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSQuitMeetingRoom) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE) {
 					ProtoWriter.WriteInt32((int)(2002), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSInviteMeetingRoom) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD) {
 					ProtoWriter.WriteInt32((int)(2003), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSAcceptMeetingRoomInvite) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10) {
 					ProtoWriter.WriteInt32((int)(2004), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRejectMeetingRoomInvite) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE) {
 					ProtoWriter.WriteInt32((int)(2005), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSKickMeetingRoom) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND) {
 					ProtoWriter.WriteInt32((int)(2006), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSQueryMeetingRoomInvite) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10) {
 					ProtoWriter.WriteInt32((int)(2007), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSReadyMeetingRoom) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST) {
 					ProtoWriter.WriteInt32((int)(2008), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSBeginMeating) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE) {
 					ProtoWriter.WriteInt32((int)(2009), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSQueryAllMeetingRoomInvite) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE) {
 					ProtoWriter.WriteInt32((int)(2010), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSApplyForCooperation) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH) {
 					ProtoWriter.WriteInt32((int)(2051), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSAcceptForCooperation) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH) {
 					ProtoWriter.WriteInt32((int)(2052), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRefuseForCooperation) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT) {
 					ProtoWriter.WriteInt32((int)(2061), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSInviteToCoopertion) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST) {
 					ProtoWriter.WriteInt32((int)(2062), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSInviteAccept) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO) {
 					ProtoWriter.WriteInt32((int)(2063), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSSingleButtonVote) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.SALARY_INFO) {
 					ProtoWriter.WriteInt32((int)(2101), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSBossBookRequest) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN) {
 					ProtoWriter.WriteInt32((int)(2102), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSBuild) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.POWER_ADD) {
 					ProtoWriter.WriteInt32((int)(2151), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSDismantle) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.AC_LEVEL) {
 					ProtoWriter.WriteInt32((int)(2152), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRefreshBossInfo) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN) {
 					ProtoWriter.WriteInt32((int)(2154), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSBossChallengeRankList) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY) {
 					ProtoWriter.WriteInt32((int)(2155), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSNearbyInviteRequest) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN) {
 					ProtoWriter.WriteInt32((int)(2201), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSMagicCircleJoinRequest) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE) {
 					ProtoWriter.WriteInt32((int)(2202), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSChallengeInviteAccept) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC) {
 					ProtoWriter.WriteInt32((int)(2203), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSPkInviteRequest) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE) {
 					ProtoWriter.WriteInt32((int)(2204), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSPkInviteAccept) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO) {
 					ProtoWriter.WriteInt32((int)(2205), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSExitAutoGenTeamReq) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.CHAT_UNION) {
 					ProtoWriter.WriteInt32((int)(2206), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSUnloadCurveMap) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO) {
 					ProtoWriter.WriteInt32((int)(2301), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSStartGossip) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION) {
 					ProtoWriter.WriteInt32((int)(2302), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSUnloadGossip) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH) {
 					ProtoWriter.WriteInt32((int)(2303), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSSelectFloor) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND) {
 					ProtoWriter.WriteInt32((int)(2304), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSUnloadbHuntClue) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND) {
 					ProtoWriter.WriteInt32((int)(2305), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSBhuntExchangeReq) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW) {
 					ProtoWriter.WriteInt32((int)(2306), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSBhuntLuckyBoxOpenReq) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO) {
 					ProtoWriter.WriteInt32((int)(2307), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSUpdateBdungeonSceneState) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE) {
 					ProtoWriter.WriteInt32((int)(2308), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRefreshData) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE) {
 					ProtoWriter.WriteInt32((int)(2351), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSInsider) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN) {
 					ProtoWriter.WriteInt32((int)(2401), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSFriendHelp) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO) {
 					ProtoWriter.WriteInt32((int)(2402), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSBpFinishReq) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE) {
 					ProtoWriter.WriteInt32((int)(2403), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSBpPosReq) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH) {
 					ProtoWriter.WriteInt32((int)(2404), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSBpRookAnimEnd) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD) {
 					ProtoWriter.WriteInt32((int)(2405), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSScoutEvidenceOpt) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD) {
 					ProtoWriter.WriteInt32((int)(2406), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRefreshPlayerNum) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN) {
 					ProtoWriter.WriteInt32((int)(2407), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSBattlefieldForce) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.UNION_CREATE) {
 					ProtoWriter.WriteInt32((int)(2501), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSJoinBattlefield) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY) {
 					ProtoWriter.WriteInt32((int)(2502), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRequestBattlefieldForce) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST) {
 					ProtoWriter.WriteInt32((int)(2503), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRequestMapDetail) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE) {
 					ProtoWriter.WriteInt32((int)(2504), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSQuitBattlefield) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.UNION_QUIT) {
 					ProtoWriter.WriteInt32((int)(2505), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRequestUnlockCount) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL) {
 					ProtoWriter.WriteInt32((int)(2506), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSBattlefieldMatching) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.UNION_KICK) {
 					ProtoWriter.WriteInt32((int)(2507), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSJoinBattlefieldV2) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT) {
 					ProtoWriter.WriteInt32((int)(2508), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSBattlefieldCancelMatching) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE) {
 					ProtoWriter.WriteInt32((int)(2509), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRequestUnlockCountAll) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY) {
 					ProtoWriter.WriteInt32((int)(2510), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSBattlefieldCheckUnlockCountVoilate) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT) {
 					ProtoWriter.WriteInt32((int)(2511), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSNineReferee) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.UNION_DONATE) {
 					ProtoWriter.WriteInt32((int)(2512), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSBFNeedActCmd) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO) {
 					ProtoWriter.WriteInt32((int)(2513), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSBFChooseRobortBody) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START) {
 					ProtoWriter.WriteInt32((int)(2514), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSBFSendRobortTalk) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH) {
 					ProtoWriter.WriteInt32((int)(2515), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSBFSpeedUp) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.UNION_LIST) {
 					ProtoWriter.WriteInt32((int)(2516), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRobortSetUsed) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH) {
 					ProtoWriter.WriteInt32((int)(2517), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSBattlefieldForceSetReg) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.UNION_LOG) {
 					ProtoWriter.WriteInt32((int)(2518), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSNotifyRefereeRecord) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.UNION_INFO) {
 					ProtoWriter.WriteInt32((int)(2519), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSBFForceSort) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST) {
 					ProtoWriter.WriteInt32((int)(2520), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSPunishment) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.UNION_RESET) {
 					ProtoWriter.WriteInt32((int)(2521), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSBattlefieldOndestroy) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP) {
 					ProtoWriter.WriteInt32((int)(2522), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSBattlefieldReturn) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK) {
 					ProtoWriter.WriteInt32((int)(2523), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSResurgence) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO) {
 					ProtoWriter.WriteInt32((int)(2524), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSBattlefieldQuitFightScene) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.UNION_DRAW) {
 					ProtoWriter.WriteInt32((int)(2525), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSOpenFirstScene) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE) {
 					ProtoWriter.WriteInt32((int)(2526), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSLeaveFirstScene) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.UNION_READY) {
 					ProtoWriter.WriteInt32((int)(2527), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSNineRefereeRegReq) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO) {
 					ProtoWriter.WriteInt32((int)(2528), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSAllianceBossFightDetail) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER) {
 					ProtoWriter.WriteInt32((int)(2701), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSAllianceBossContributionList) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE) {
 					ProtoWriter.WriteInt32((int)(2702), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSAllianceBossReceiveBonus) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL) {
 					ProtoWriter.WriteInt32((int)(2703), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSAttendOlympicMatchReq) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE) {
 					ProtoWriter.WriteInt32((int)(2751), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSAttendOlympicRejectReq) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE) {
 					ProtoWriter.WriteInt32((int)(2752), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSOlympicLuckyBoxInfoReq) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR) {
 					ProtoWriter.WriteInt32((int)(2753), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSOlympicContributionTop3Req) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE) {
 					ProtoWriter.WriteInt32((int)(2754), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSOlympicEntryStateReq) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL) {
 					ProtoWriter.WriteInt32((int)(2755), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSCreateMazeReq) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.PVP_MATCH) {
 					ProtoWriter.WriteInt32((int)(2801), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSMazeOptOverReq) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO) {
 					ProtoWriter.WriteInt32((int)(2802), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSMazeSelectPlotReq) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM) {
 					ProtoWriter.WriteInt32((int)(2803), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSMazeAnimOverReq) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.PVP_INFO) {
 					ProtoWriter.WriteInt32((int)(2804), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSMazeGoodRecord) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL) {
 					ProtoWriter.WriteInt32((int)(2805), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSMazeBadRecord) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.PVP_QUIT) {
 					ProtoWriter.WriteInt32((int)(2806), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSChangeMazeRoomPerm) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.PVP_REWARD) {
 					ProtoWriter.WriteInt32((int)(2807), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSTriggerPlotClueReq) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON) {
 					ProtoWriter.WriteInt32((int)(2808), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSMazeEventReq) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST) {
 					ProtoWriter.WriteInt32((int)(2809), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSPMazeRevive) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL) {
 					ProtoWriter.WriteInt32((int)(2851), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSPMazeEnter) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH) {
 					ProtoWriter.WriteInt32((int)(2852), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSPMazeExit) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT) {
 					ProtoWriter.WriteInt32((int)(2853), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSPMazeFight) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST) {
 					ProtoWriter.WriteInt32((int)(2854), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSPMazeOver) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL) {
 					ProtoWriter.WriteInt32((int)(2855), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSNormalPvpRobot) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET) {
 					ProtoWriter.WriteInt32((int)(2951), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSNormalPvpRobotSetUsed) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO) {
 					ProtoWriter.WriteInt32((int)(2952), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSStopNormalPvpRobot) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME) {
 					ProtoWriter.WriteInt32((int)(2953), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSArenaPvpResult) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP) {
 					ProtoWriter.WriteInt32((int)(3001), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSArenaPvpGradeResult) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME) {
 					ProtoWriter.WriteInt32((int)(3002), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSArenaPvpResultStarBlood) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP) {
 					ProtoWriter.WriteInt32((int)(3003), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSArenaPvpGradeGradingNotify) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE) {
 					ProtoWriter.WriteInt32((int)(3004), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSArenaPvpResultGradingScore) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK) {
 					ProtoWriter.WriteInt32((int)(3005), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSPvpResult) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD) {
 					ProtoWriter.WriteInt32((int)(3006), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSPvpResultConfirm) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN) {
 					ProtoWriter.WriteInt32((int)(3007), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSPvpMRMBeginFight) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START) {
 					ProtoWriter.WriteInt32((int)(3301), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSPvpMRMRobotAction) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH) {
 					ProtoWriter.WriteInt32((int)(3302), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSPvpMRMSetVoice) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO) {
 					ProtoWriter.WriteInt32((int)(3303), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSPvpMRMSetAutoAttack) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START) {
 					ProtoWriter.WriteInt32((int)(3304), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSPvpMRMSetModel) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH) {
 					ProtoWriter.WriteInt32((int)(3305), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSPvpMMRResult) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO) {
 					ProtoWriter.WriteInt32((int)(3351), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSPvpMMRResultAck) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.MINE_INFO) {
 					ProtoWriter.WriteInt32((int)(3352), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSMMRUnlockDragonRequest) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO) {
 					ProtoWriter.WriteInt32((int)(3353), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSMMRUnlockDragonReply) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE) {
 					ProtoWriter.WriteInt32((int)(3354), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSStartSetPvpRoom) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND) {
 					ProtoWriter.WriteInt32((int)(3355), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSMMRForceEndRequest) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP) {
 					ProtoWriter.WriteInt32((int)(3356), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSMMRForceEndReply) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG) {
 					ProtoWriter.WriteInt32((int)(3357), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSDungeonArriveScene) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN) {
 					ProtoWriter.WriteInt32((int)(5001), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSDungeonItemGet) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE) {
 					ProtoWriter.WriteInt32((int)(5002), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSDungeonLiftUp) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY) {
 					ProtoWriter.WriteInt32((int)(5003), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSDungeonShowed) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET) {
 					ProtoWriter.WriteInt32((int)(5004), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSDungeonAnimEnd) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM) {
 					ProtoWriter.WriteInt32((int)(5005), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSDungeonEventInit) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS) {
 					ProtoWriter.WriteInt32((int)(5006), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSDungeonEventStart) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO) {
 					ProtoWriter.WriteInt32((int)(5007), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRaidMusicMiniGameReq) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON) {
 					ProtoWriter.WriteInt32((int)(5008), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRaidDoorAnimEnd) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN) {
 					ProtoWriter.WriteInt32((int)(5009), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRaidBossDiaLogAnimEnd) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST) {
 					ProtoWriter.WriteInt32((int)(5010), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRaidBossAppear) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT) {
 					ProtoWriter.WriteInt32((int)(5011), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRaidBossReady) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH) {
 					ProtoWriter.WriteInt32((int)(5012), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRaidPlotTalk) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC) {
 					ProtoWriter.WriteInt32((int)(5013), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRaidBookReq) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET) {
 					ProtoWriter.WriteInt32((int)(5014), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRaidWaitingReq) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET) {
 					ProtoWriter.WriteInt32((int)(5015), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRaidWaitingStop) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP) {
 					ProtoWriter.WriteInt32((int)(5016), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRaidBattleStart) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION) {
 					ProtoWriter.WriteInt32((int)(5017), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSActiveRaidCheckHp) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT) {
 					ProtoWriter.WriteInt32((int)(5018), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRaidBossBloodChange) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND) {
 					ProtoWriter.WriteInt32((int)(5019), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRaidMapAttributeReq) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH) {
 					ProtoWriter.WriteInt32((int)(5020), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRaidMyTurn) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG) {
 					ProtoWriter.WriteInt32((int)(5021), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRaidEquipDropCaculate) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING) {
 					ProtoWriter.WriteInt32((int)(5022), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRaidXunBaoMiniGameReq) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST) {
 					ProtoWriter.WriteInt32((int)(5024), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRaidSafeBoxReq) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO) {
 					ProtoWriter.WriteInt32((int)(5025), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSChooseRobortBodyReq) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO) {
 					ProtoWriter.WriteInt32((int)(5026), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSBossAppearAnimEnd) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC) {
 					ProtoWriter.WriteInt32((int)(5027), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRaidBossFinalAltaner) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY) {
 					ProtoWriter.WriteInt32((int)(5028), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRaidDuanLianTimeoutReq) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT) {
 					ProtoWriter.WriteInt32((int)(5029), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRaidHandGridMiniGameReq) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE) {
 					ProtoWriter.WriteInt32((int)(5030), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRaidTakeMoneyReq) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET) {
 					ProtoWriter.WriteInt32((int)(5031), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRaidSoleExpBookMiniGameReq) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP) {
 					ProtoWriter.WriteInt32((int)(5032), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRaidRoundsBook) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST) {
 					ProtoWriter.WriteInt32((int)(5033), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRaidSkipCurStageWayPointsReq) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE) {
 					ProtoWriter.WriteInt32((int)(5034), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSHighRoundsBook) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND) {
 					ProtoWriter.WriteInt32((int)(5035), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRaidSendGMCmdReq) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER) {
 					ProtoWriter.WriteInt32((int)(5036), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRaidFindDeviationMiniGameReq) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP) {
 					ProtoWriter.WriteInt32((int)(5037), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSHardRaidCleanFlagReq) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD) {
 					ProtoWriter.WriteInt32((int)(5038), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSHardRaidUpBooldReq) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED) {
 					ProtoWriter.WriteInt32((int)(5039), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRaidDartGameReq) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION) {
 					ProtoWriter.WriteInt32((int)(5040), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSActiveRaidTenThounsandBoss) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON) {
 					ProtoWriter.WriteInt32((int)(5041), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRaidQuestionReq) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO) {
 					ProtoWriter.WriteInt32((int)(5042), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRaidBookMechanism) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO) {
 					ProtoWriter.WriteInt32((int)(5043), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRaidClearDropNum) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH) {
 					ProtoWriter.WriteInt32((int)(5044), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSCirculationActiveRules) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST) {
 					ProtoWriter.WriteInt32((int)(5045), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSCirculationActiveFail) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY) {
 					ProtoWriter.WriteInt32((int)(5046), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSCirculationActiveQuit) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG) {
 					ProtoWriter.WriteInt32((int)(5047), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSCirculationActiveStart) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH) {
 					ProtoWriter.WriteInt32((int)(5048), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRaidMapDivide) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE) {
 					ProtoWriter.WriteInt32((int)(5049), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRaidAffect) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM) {
 					ProtoWriter.WriteInt32((int)(5050), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRaidHidden) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START) {
 					ProtoWriter.WriteInt32((int)(5051), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRaidMultiStage) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER) {
 					ProtoWriter.WriteInt32((int)(5052), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSLeaveActiveScene) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT) {
 					ProtoWriter.WriteInt32((int)(5053), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRaidPortal) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR) {
 					ProtoWriter.WriteInt32((int)(5054), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRaidGetIsNew) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP) {
 					ProtoWriter.WriteInt32((int)(5055), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRaidSetIsNew) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO) {
 					ProtoWriter.WriteInt32((int)(5056), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRaidError) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION) {
 					ProtoWriter.WriteInt32((int)(5057), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRaidRefreshCountdown) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7) {
 					ProtoWriter.WriteInt32((int)(5058), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRaidStageStart) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS) {
 					ProtoWriter.WriteInt32((int)(5059), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRaidStageStartFinish) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE) {
 					ProtoWriter.WriteInt32((int)(5060), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSRefreshNewbieTeam) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION) {
 					ProtoWriter.WriteInt32((int)(5100), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSNewbieTeamCombatPowerRefresh) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START) {
 					ProtoWriter.WriteInt32((int)(5101), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSEnterRaidNotifyNewbieTeamLead) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END) {
 					ProtoWriter.WriteInt32((int)(5102), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSNewbieTeamLeadClickNext) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT) {
 					ProtoWriter.WriteInt32((int)(5103), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSNewbieTeamLeadClickNoNext) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST) {
 					ProtoWriter.WriteInt32((int)(5104), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSNewbieTeamLeadRejoinNotify) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST) {
 					ProtoWriter.WriteInt32((int)(5105), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSNewbieTeamLeadChangeNotify) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO) {
 					ProtoWriter.WriteInt32((int)(5106), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSNewbieTeamMissionProcessReq) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC) {
 					ProtoWriter.WriteInt32((int)(5107), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSNewbieTeamAddBuffReq) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT) {
 					ProtoWriter.WriteInt32((int)(5108), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSNewbieTeamSummonMonsterReq) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO) {
 					ProtoWriter.WriteInt32((int)(5109), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSNightmareWarUnlockStep) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT) {
 					ProtoWriter.WriteInt32((int)(7001), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSNightmareWarUnlockNode) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH) {
 					ProtoWriter.WriteInt32((int)(7002), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSNightmareWarEquipSpirit) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM) {
 					ProtoWriter.WriteInt32((int)(7003), dest);
-				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.HeaderMsgCSBossGuildChangeGuildInfo) {
+				} else if (__switchVal__ == global::com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP) {
 					ProtoWriter.WriteInt32((int)(9001), dest);
 				} else {
 					ProtoWriter.ThrowEnumException(dest, __switchVal__);
@@ -568,6 +568,5 @@ public sealed partial class GameSerializer : TypeModel {
 			ProtoWriter.AppendExtensionData(obj, dest);
 		}
 
-}
 }
 #pragma warning restore 1591

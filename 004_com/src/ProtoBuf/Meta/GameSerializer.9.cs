@@ -1,5 +1,4 @@
-namespace ProtoBuf.Meta
-{
+using ProtoBuf.Meta;
     using System;
     using ProtoBuf;
 
@@ -23,7 +22,7 @@ namespace ProtoBuf.Meta
             // the whole field, tag and value, is left out, and a reader that finds no field 1 must
             // fall back to UpLevel. For any other value, the tag and value below are written
             // together.
-            if(obj.header != global::com.tortemex.game.protocol.game.UGHeader.UGHeader_UpLevel) {
+            if(obj.header != global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL) {
                 // Field 1 uses the varint wire type. Its tag byte is (1 << 3) | 0 = 0x08. The tag
                 // is written before the switch runs, so the value must follow it at once. If the
                 // switch throws after this point, the output is left holding a tag with no value
@@ -34,805 +33,805 @@ namespace ProtoBuf.Meta
                 // exactly the enum's numeric value. A header enum value added without a matching
                 // case here reaches the default branch and makes the write fail.
                 switch(obj.header) {
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_UpLevel:
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN:
                         // This case only matches when the header is UpLevel, and the guard above
                         // already leaves that value out of the output.
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_UpLevel, ctx);
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqBoot:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqBoot, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRegister:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRegister, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqLogin:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqLogin, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqAuthentication:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqAuthentication, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqGetAuthenticationCode:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqGetAuthenticationCode, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqAccountVerify:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqAccountVerify, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqStartLoad:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqStartLoad, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqServerList:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqServerList, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqSetDefaultServer:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqSetDefaultServer, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqEnterWorld:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqEnterWorld, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqModifyName:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqModifyName, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_END:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.BATTLE_END, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqVerify:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqVerify, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqVerifyComplete:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqVerifyComplete, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqAutoVerify:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqAutoVerify, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqSendMail:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqSendMail, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqReadMail:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqReadMail, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqReceiveMailItem:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqReceiveMailItem, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqLabourHire:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqLabourHire, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqLabourSpeedUp:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqLabourSpeedUp, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqLabourNotify:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqLabourNotify, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqLabourForceCompleteNotify:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqLabourForceCompleteNotify, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqSpiritBuild:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqSpiritBuild, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.ITEM_SELL:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ITEM_SELL, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqSpiritSpeedUp:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqSpiritSpeedUp, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.ITEM_USE:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ITEM_USE, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqSpiritNotify:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqSpiritNotify, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqSpiritForceCompleteNotify:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqSpiritForceCompleteNotify, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqGymShop:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqGymShop, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqGymPurchase:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqGymPurchase, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqMonthCardPurchase:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqMonthCardPurchase, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqMonthCardNotify:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqMonthCardNotify, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqMonthCardReward:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqMonthCardReward, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqMonthCardDelayReward:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqMonthCardDelayReward, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.HERO_CREATE:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.HERO_CREATE, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqVIPDailyReward:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqVIPDailyReward, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqStageStarTaskFinishNotify:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqStageStarTaskFinishNotify, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqKillMonsterTaskFinishNotify:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqKillMonsterTaskFinishNotify, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqDailyTaskProgressNotify:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqDailyTaskProgressNotify, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqGetDailyTaskReward:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqGetDailyTaskReward, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqDailyTaskProgressUpdateNotify:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqDailyTaskProgressUpdateNotify, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqDailyTaskFreeRefreshLimitNotify:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqDailyTaskFreeRefreshLimitNotify, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.SHOP_BUY:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.SHOP_BUY, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRefreshDailyTask:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRefreshDailyTask, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqGMOpen:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqGMOpen, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqGMCommand:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqGMCommand, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.LETT_READ:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LETT_READ, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqHeroRaceChange:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqHeroRaceChange, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqFirstLogin:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqFirstLogin, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.JJC_OPEN:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.JJC_OPEN, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqNewbieGuideNotify:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqNewbieGuideNotify, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqNewbieGuideReward:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqNewbieGuideReward, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqBatchApplyAlliance:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqBatchApplyAlliance, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqEnterMap:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqEnterMap, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqEnterFightField:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqEnterFightField, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqExitFightField:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqExitFightField, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqMove:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqMove, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqPanelData:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqPanelData, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqAttackMonster:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqAttackMonster, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.TASK_FINISH:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TASK_FINISH, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqAutoAttackTarget:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqAutoAttackTarget, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqChangeBattleTarget:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqChangeBattleTarget, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqUseSkill:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqUseSkill, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqUpgradeSkill:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqUpgradeSkill, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqUseSkillRange:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqUseSkillRange, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqSkillButtonShow:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqSkillButtonShow, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqExtraSkillAdd:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqExtraSkillAdd, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqExtraSkillRemove:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqExtraSkillRemove, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqGetTaskReward:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqGetTaskReward, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqCompleteTask:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqCompleteTask, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqTaskNotify:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqTaskNotify, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqTaskAddNotify:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqTaskAddNotify, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqTaskProgressNotify:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqTaskProgressNotify, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqEquipTask:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqEquipTask, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqAddTaskProgress:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqAddTaskProgress, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqHeroAttributeAdd:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqHeroAttributeAdd, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqHeroAttributeReset:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqHeroAttributeReset, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.DRAW_BASE:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.DRAW_BASE, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqCourierHire:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqCourierHire, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.DRAW_BUY:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.DRAW_BUY, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqCourierNotify:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqCourierNotify, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.RES_BUY:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.RES_BUY, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqCourierForceComplete:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqCourierForceComplete, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqWorkerShopInfo:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqWorkerShopInfo, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqPurchase:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqPurchase, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqFreshWorkerList:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqFreshWorkerList, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.TOP_PVP:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TOP_PVP, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqUnlockFacility:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqUnlockFacility, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqFacilityList:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqFacilityList, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqFacilityUnlockNotify:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqFacilityUnlockNotify, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqFacilityWorkerConfigurationList:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqFacilityWorkerConfigurationList, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqEmployWorker:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqEmployWorker, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqFire:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqFire, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqBuild:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqBuild, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqForceCompleteBuild:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqForceCompleteBuild, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqBuildNotify:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqBuildNotify, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqQuitAlliance:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqQuitAlliance, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqCreateAlliance:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqCreateAlliance, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqGetAllianceInfo:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqGetAllianceInfo, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqGetAllianceDynamic:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqGetAllianceDynamic, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqGetAllianceList:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqGetAllianceList, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqGetAllianceMemberList:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqGetAllianceMemberList, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqModifyAllianceInfo:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqModifyAllianceInfo, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqLeaderInvest:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqLeaderInvest, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqKickAllianceMember:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqKickAllianceMember, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.SALARY_INFO:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.SALARY_INFO, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqLeaveAlliance:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqLeaveAlliance, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqAppointAllianceRole:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqAppointAllianceRole, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.POWER_ADD:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.POWER_ADD, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqAllianceApplyList:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqAllianceApplyList, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.AC_LEVEL:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.AC_LEVEL, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqApprovalAlliance:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqApprovalAlliance, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqApplyAlliance:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqApplyAlliance, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqCancelApplyAlliance:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqCancelApplyAlliance, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqInviteToAlliance:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqInviteToAlliance, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRefuseAlliance:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRefuseAlliance, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRecommendAlliance:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRecommendAlliance, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqGetAllianceSimpleInfo:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqGetAllianceSimpleInfo, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqAlliancePartakeInfo:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqAlliancePartakeInfo, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.CHAT_UNION:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CHAT_UNION, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqAppointAllianceCaptain:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqAppointAllianceCaptain, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqAllianceFight:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqAllianceFight, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqAllianceEmigrate:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqAllianceEmigrate, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqMakeAllianceEquip:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqMakeAllianceEquip, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqForgeAllianceEquip:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqForgeAllianceEquip, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqAllianceShop:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqAllianceShop, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqPurchaseAllianceShopItem:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqPurchaseAllianceShopItem, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqAllianceLog:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqAllianceLog, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqInviteFriend:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqInviteFriend, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqDeleteInviteFriend:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqDeleteInviteFriend, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqGetInviteFriend:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqGetInviteFriend, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqFriendApproved:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqFriendApproved, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqGetFriendBossDamage:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqGetFriendBossDamage, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqGiveFriendPower:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqGiveFriendPower, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqGetFriendGiftPower:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqGetFriendGiftPower, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRandomFriend:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRandomFriend, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqFriendList:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqFriendList, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_CREATE:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_CREATE, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqFriendApplyList:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqFriendApplyList, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqUserSimpleInfo:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqUserSimpleInfo, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqUserDetailedInfo:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqUserDetailedInfo, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqDeleteFriend:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqDeleteFriend, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_QUIT:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_QUIT, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqFriendDynamic:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqFriendDynamic, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqFriendRecommendList:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqFriendRecommendList, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_KICK:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_KICK, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqFriendSimpleInfo:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqFriendSimpleInfo, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_RequestChatHistory:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_RequestChatHistory, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_Chat:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_Chat, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_NotifyChat:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_NotifyChat, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqView:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqView, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_DONATE:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_DONATE, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqViewByName:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqViewByName, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRankUpdateTime:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRankUpdateTime, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRankLevel:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRankLevel, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRankTotalBattleValue:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRankTotalBattleValue, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_LIST:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_LIST, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRankMenGongCount:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRankMenGongCount, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRankXSCount:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRankXSCount, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_LOG:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_LOG, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRankGoldCount:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRankGoldCount, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_INFO:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_INFO, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRankGemCount:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRankGemCount, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRankArenaChallengeWin:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRankArenaChallengeWin, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_RESET:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_RESET, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRankArenaChallengeTopScore:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRankArenaChallengeTopScore, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRankArenaChallengeTopWinStreak:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRankArenaChallengeTopWinStreak, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRankArenaVersusWin:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRankArenaVersusWin, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRankArenaVersusTopScore:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRankArenaVersusTopScore, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_DRAW:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_DRAW, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRankArenaVersusTopWinStreak:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRankArenaVersusTopWinStreak, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRankAllianceForceContribution:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRankAllianceForceContribution, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_READY:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_READY, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRankEndlessMaxLayer:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRankEndlessMaxLayer, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRankMazeMaxLayer:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRankMazeMaxLayer, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRankDetail:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRankDetail, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRankLadderChallengeWin:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRankLadderChallengeWin, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRankLadderChallengeTopScore:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRankLadderChallengeTopScore, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRankLadderChallengeTopWinStreak:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRankLadderChallengeTopWinStreak, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRankKillFirstKillPassCount:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRankKillFirstKillPassCount, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqShopBuy:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqShopBuy, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqShopResource:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqShopResource, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqShopNotify:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqShopNotify, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.PVP_MATCH:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PVP_MATCH, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqShopRefresh:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqShopRefresh, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqBuyCDNotify:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqBuyCDNotify, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqKGoldHangAmount:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqKGoldHangAmount, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.PVP_INFO:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PVP_INFO, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqKGoldBuy:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqKGoldBuy, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqGetKGoldReward:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqGetKGoldReward, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.PVP_QUIT:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PVP_QUIT, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqKPrestigeInfo:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqKPrestigeInfo, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.PVP_REWARD:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PVP_REWARD, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqKPrestigeUpgrade:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqKPrestigeUpgrade, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqKPrestigeScore:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqKPrestigeScore, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqBattle:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqBattle, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqMopUpBattle:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqMopUpBattle, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqStartChallenge:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqStartChallenge, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqCompleteChallenge:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqCompleteChallenge, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqBuyChallengeTimes:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqBuyChallengeTimes, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqStageNotify:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqStageNotify, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqPass:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqPass, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRapidPass:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRapidPass, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRapidNotify:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRapidNotify, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRapidComplete:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRapidComplete, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRapidForceComplete:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRapidForceComplete, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqAbleToAcquire:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqAbleToAcquire, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRecord:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRecord, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqComment:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqComment, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqReply:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqReply, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRecordCommentPraise:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRecordCommentPraise, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqConform:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqConform, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqDownload:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqDownload, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRecordClick:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRecordClick, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqPublishRecord:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqPublishRecord, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqBeginDemo:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqBeginDemo, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqBeginDemoFight:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqBeginDemoFight, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.MINE_INFO:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.MINE_INFO, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_NotifyDemoFighterSet:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_NotifyDemoFighterSet, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_NotifyDemoFinish:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_NotifyDemoFinish, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqArenaChallengeEntrance:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqArenaChallengeEntrance, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqArenaChallengeOpponentList:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqArenaChallengeOpponentList, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqArenaChallengeRefresh:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqArenaChallengeRefresh, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqArenaChallengeBuyAttackTimes:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqArenaChallengeBuyAttackTimes, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqArenaChallengeClear:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqArenaChallengeClear, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqArenaChallengeFight:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqArenaChallengeFight, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqArenaChallengeSkipFight:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqArenaChallengeSkipFight, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_NotifyArenaChallengeMessage:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_NotifyArenaChallengeMessage, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqArenaVersusEntrance:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqArenaVersusEntrance, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqArenaVersusOpponentList:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqArenaVersusOpponentList, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqArenaVersusFight:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqArenaVersusFight, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqArenaVersusInspire:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqArenaVersusInspire, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqArenaVersusRecordNew:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqArenaVersusRecordNew, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqArenaVersusAddFriend:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqArenaVersusAddFriend, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqMapJump:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqMapJump, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_NotifyMapJumpComplete:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_NotifyMapJumpComplete, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqKillFirstKillEntrance:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqKillFirstKillEntrance, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqKillFirstKillInfoShow:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqKillFirstKillInfoShow, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqKillFirstKillChallenge:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqKillFirstKillChallenge, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqKillFirstKillResult:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqKillFirstKillResult, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqKillFirstKillReward:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqKillFirstKillReward, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqKillFirstKillClear:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqKillFirstKillClear, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqGetAllianceBossReward:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqGetAllianceBossReward, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqGetAllianceBossRankAward:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqGetAllianceBossRankAward, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqGetAllianceBossPlayerRankInfo:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqGetAllianceBossPlayerRankInfo, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqGetAllianceBossTeamRankInfo:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqGetAllianceBossTeamRankInfo, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqAllianceBossInfo:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqAllianceBossInfo, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqStartAllianceBossTeam:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqStartAllianceBossTeam, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqGetAllianceBossTeamInfo:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqGetAllianceBossTeamInfo, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqJoinAllianceBossTeam:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqJoinAllianceBossTeam, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqQuitAllianceBossTeam:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqQuitAllianceBossTeam, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqKickAllianceBossTeamMember:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqKickAllianceBossTeamMember, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqBeginAllianceBossFight:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqBeginAllianceBossFight, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqInspireAllianceBossTeam:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqInspireAllianceBossTeam, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqAddFriendList:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqAddFriendList, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqReadAllianceDynamic:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqReadAllianceDynamic, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqCharge:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqCharge, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqKMaterialExploreEntrance:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqKMaterialExploreEntrance, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqKMaterialRefreshMaterialInfo:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqKMaterialRefreshMaterialInfo, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqKMaterialRefreshTaskInfo:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqKMaterialRefreshTaskInfo, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqKMaterialRefreshUnLockMap:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqKMaterialRefreshUnLockMap, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqKMaterialRefreshRecord:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqKMaterialRefreshRecord, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqKMaterialMiningNotify:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqKMaterialMiningNotify, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqKMaterialBuyStamina:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqKMaterialBuyStamina, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqKMaterialFreshCDRefresh:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqKMaterialFreshCDRefresh, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqKMaterialMiningFightCheck:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqKMaterialMiningFightCheck, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqKMaterialFight:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqKMaterialFight, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqKMaterialSettlement:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqKMaterialSettlement, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqKMaterialGetExploreTask:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqKMaterialGetExploreTask, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqKMaterialNewTaskNotify:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqKMaterialNewTaskNotify, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqKMaterialOpen:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqKMaterialOpen, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqLadderChallengeEntrance:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqLadderChallengeEntrance, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqLadderChallengeTeamConfig:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqLadderChallengeTeamConfig, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqLadderChallengeFight:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqLadderChallengeFight, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqLadderChallengeSkipFight:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqLadderChallengeSkipFight, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqLadderChallengeRecord:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqLadderChallengeRecord, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqChangeMainForce:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqChangeMainForce, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqFightCheck:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqFightCheck, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqPlunder:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqPlunder, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqUnLockNewFunctionNotify:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqUnLockNewFunctionNotify, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRideSystemOpen:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRideSystemOpen, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRideSystemRecord:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRideSystemRecord, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRideSquat:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRideSquat, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRideDraw:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRideDraw, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRideDrawUp:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRideDrawUp, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRideSetFightTeam:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRideSetFightTeam, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRideTryOnChange:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRideTryOnChange, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRideAdvance:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRideAdvance, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRideAdvanceAddition:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRideAdvanceAddition, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRideUnlockSkill:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRideUnlockSkill, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRideChangeEquip:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRideChangeEquip, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRideCustomImage:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_ReqRideCustomImage, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_NotifyGiveGateForgiveness:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_NotifyGiveGateForgiveness, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_NotifyReLoginGame:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_NotifyReLoginGame, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_NotifyConnectionAbnormal:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_NotifyConnectionAbnormal, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM, ctx);
                         break;
-                    case global::com.tortemex.game.protocol.game.UGHeader.UGHeader_NotifyConnectionBreak:
-                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.UGHeader_NotifyConnectionBreak, ctx);
+                    case global::com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP:
+                        ProtoWriter.WriteInt32((int)global::com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP, ctx);
                         break;
                     // Any header value with no case above ends the write with an exception, for
                     // example a number cast into the enum that names no member. Because the field
@@ -887,4 +886,3 @@ namespace ProtoBuf.Meta
     }
 
     #pragma warning restore 1591, 0612, 3021
-}

@@ -1,4 +1,4 @@
-namespace ProtoBuf.Meta {
+using ProtoBuf.Meta;
     public sealed partial class GameSerializer : TypeModel {
         /// <summary>
         /// Reads one SummonStarResponse from the protobuf stream and returns it. If the caller
@@ -64,802 +64,802 @@ namespace ProtoBuf.Meta {
                             // branch and the whole read fails.
                             switch (value) {
                                 case 101:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_ENTER;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN;
                                     break;
                                 case 102:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_HEARTBEAT;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT;
                                     break;
                                 case 103:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_GM;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE;
                                     break;
                                 case 104:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_HERO_INFO_MODIFY;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME;
                                     break;
                                 case 105:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_HEROES_POWER;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN;
                                     break;
                                 case 106:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_HERO_COUNT;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
                                     break;
                                 case 107:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_ENTER_NEXT_LEVEL;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME;
                                     break;
                                 case 108:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_GM_TEST;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD;
                                     break;
                                 case 109:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_TEAM_FORWARD_REFRESH_C;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
                                     break;
                                 case 110:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_OBSTACLE_PASS;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
                                     break;
                                 case 111:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_BOSS_BATTLE_BEATEN;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST;
                                     break;
                                 case 201:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_GM_COMMAND;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_END;
                                     break;
                                 case 202:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_GM_COMMAND_EX;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN;
                                     break;
                                 case 301:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_FOLD_HERO;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO;
                                     break;
                                 case 302:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_WIND;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS;
                                     break;
                                 case 303:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_CONTINUE;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING;
                                     break;
                                 case 1001:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_SEAL_REFRESH;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART;
                                     break;
                                 case 1002:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_SEAL_CREAT;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH;
                                     break;
                                 case 1003:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_SEAL_REMOVE;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP;
                                     break;
                                 case 1004:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_SEAL_SUMMON_HERO;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET;
                                     break;
                                 case 1005:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_SEAL_UPDATE;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD;
                                     break;
                                 case 1101:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_ANONYMOUS_LOGIN;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND;
                                     break;
                                 case 1102:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_CREATE_ROLE;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.ITEM_SELL;
                                     break;
                                 case 1103:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_IMPORT_ROLE_BY_TAOBAO;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.ITEM_USE;
                                     break;
                                 case 1104:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_ENTER_C;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
                                     break;
                                 case 1105:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_EXCHANGE_RESOURCE;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO;
                                     break;
                                 case 1201:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_TOWER_BATTLE_FASTMOPUP;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP;
                                     break;
                                 case 1202:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_TOWER_BATTLE_BEAT_RESULT;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL;
                                     break;
                                 case 1203:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_TOWER_BATTLE_STATUS;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA;
                                     break;
                                 case 1204:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_TOWER_BATTLE_REFRESH;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR;
                                     break;
                                 case 1206:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_OBSTACLE_STAGE_ENTER;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL;
                                     break;
                                 case 1207:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_OBSTACLE_DONE;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.HERO_CREATE;
                                     break;
                                 case 1208:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_OBSTACLE_STATUS;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE;
                                     break;
                                 case 1209:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_OBSTACLE_FASTMOPUP;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE;
                                     break;
                                 case 1210:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_OBSTACLE_BEAT_RESULT;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE;
                                     break;
                                 case 1211:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_OBSTACLE_TEAM_FORWARD_INTERFACE;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT;
                                     break;
                                 case 1212:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_OBSTACLE_CONTINUE;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW;
                                     break;
                                 case 1301:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_BATTLEAREA_END;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL;
                                     break;
                                 case 1302:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_BATTLEAREA_START;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.SHOP_BUY;
                                     break;
                                 case 1303:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_BATTLEAREA_SAODANG;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH;
                                     break;
                                 case 1401:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_PVP_BATTLE_BEAT_RESULT;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST;
                                     break;
                                 case 1402:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_PVP_BATTLE_STATUS;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.LETT_READ;
                                     break;
                                 case 1403:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_PVP_BATTLE_RECOMMENT_TEAM;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED;
                                     break;
                                 case 1501:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_BOSSBATTLE_CHALLENGE_RESULT;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.JJC_OPEN;
                                     break;
                                 case 1502:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_BOSSBATTLE_PAY_RESET_CHANCE;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH;
                                     break;
                                 case 1503:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_BOSSBATTLE_WIND;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE;
                                     break;
                                 case 1504:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_BOSSBATTLE_RECOMMENT_TEAM;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT;
                                     break;
                                 case 1505:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_BOSSBATTLE_CHECK_CHALLENGE;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD;
                                     break;
                                 case 1506:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_BOSSBATTLE_START_CHALLENGE;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND;
                                     break;
                                 case 1507:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_BOSSBATTLE_REFRESH_C;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST;
                                     break;
                                 case 1601:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_ACTIVITY_BOSSBATTLE_CHALLENGE_RESULT;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT;
                                     break;
                                 case 1602:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_ACTIVITY_BOSSBATTLE_PAY_RESET_CHANCE;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP;
                                     break;
                                 case 1603:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_ACTIVITY_BOSSBATTLE_WIND;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.TASK_FINISH;
                                     break;
                                 case 1604:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_ACTIVITY_BOSSBATTLE_RECOMMENT_TEAM;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN;
                                     break;
                                 case 1605:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_ACTIVITY_BOSSBATTLE_CHECK_CHALLENGE;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD;
                                     break;
                                 case 1606:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_ACTIVITY_BOSSBATTLE_START_CHALLENGE;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE;
                                     break;
                                 case 1607:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_ACTIVITY_BOSSBATTLE_REFRESH_C;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO;
                                     break;
                                 case 1608:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_ACTIVITY_BOSSBATTLE_ENTER;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD;
                                     break;
                                 case 1609:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_ACTIVITY_BOSSBATTLE_TOP_BATTLE;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK;
                                     break;
                                 case 1610:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_ACTIVITY_BOSSBATTLE_SAODANG;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT;
                                     break;
                                 case 1611:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_ACTIVITY_BOSSBATTLE_MONTHCARDREWARD;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP;
                                     break;
                                 case 1612:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_ACTIVITY_BOSSBATTLE_REPLENISH_COUNT;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH;
                                     break;
                                 case 1613:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_ACTIVITY_BOSSBATTLE_END;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7;
                                     break;
                                 case 1614:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_ACTIVITY_BOSSBATTLE_BUY_RESET_COUNT;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH;
                                     break;
                                 case 1701:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_SPECIAL_FORMATION_ENTER;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN;
                                     break;
                                 case 1702:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_SPECIAL_FORMATION_SAVE;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET;
                                     break;
                                 case 1703:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_SPECIAL_FORMATION_DELETE;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD;
                                     break;
                                 case 1704:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_SPECIAL_FORMATION_LOAD;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART;
                                     break;
                                 case 1705:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_SPECIAL_FORMATION_READY;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH;
                                     break;
                                 case 1801:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_CAMP_BATTLE_ENTER;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.DRAW_BASE;
                                     break;
                                 case 1802:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_CAMP_BATTLE_END;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.DRAW_BUY;
                                     break;
                                 case 1901:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_GUILD_BATTLE_ENTER;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.RES_BUY;
                                     break;
                                 case 1951:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_TOP_BATTLE_ENTER_L;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL;
                                     break;
                                 case 1952:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_TOP_BATTLE_QUIT_L;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY;
                                     break;
                                 case 1953:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_TOP_BATTLE_DONE_L;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT;
                                     break;
                                 case 1954:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_TOP_BATTLE_MATCH_L;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.TOP_PVP;
                                     break;
                                 case 1955:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_TOP_BATTLE_CANCEL_MATCH_L;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO;
                                     break;
                                 case 1956:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_TOP_BATTLE_FASTMOPUP;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO;
                                     break;
                                 case 2001:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_HERO_RESET;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO;
                                     break;
                                 case 2002:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_HERO_UPGRADE;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE;
                                     break;
                                 case 2003:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_HERO_LEVELUP;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD;
                                     break;
                                 case 2004:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_HERO_EQUIPMENT_INSTALL;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10;
                                     break;
                                 case 2005:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_HERO_EQUIPMENT_UNINSTALL;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE;
                                     break;
                                 case 2006:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_HERO_EQUIPMENT_UPGRADE;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND;
                                     break;
                                 case 2007:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_HERO_EQUIPMENT_STRENGTHEN;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10;
                                     break;
                                 case 2008:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_HERO_EQUIPMENT_COMBINE;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST;
                                     break;
                                 case 2009:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_HERO_EQUIPMENT_DECOMPOSE;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE;
                                     break;
                                 case 2010:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_HERO_LEVELUP_WITH_GOLD;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE;
                                     break;
                                 case 2051:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_HERO_EQUIPMENT_FLY_UP;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH;
                                     break;
                                 case 2052:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_HERO_EQUIPMENT_EXCHANG;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH;
                                     break;
                                 case 2061:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_HERO_ADD_SKILL_POINT;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT;
                                     break;
                                 case 2062:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_HERO_SKILL_RESET;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST;
                                     break;
                                 case 2063:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_HERO_SKILL_LEVEL_UP;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO;
                                     break;
                                 case 2101:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_STAR_SOUL_SKILL_LEVEL_UP;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.SALARY_INFO;
                                     break;
                                 case 2102:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_STAR_SOUL_RECRUIT;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN;
                                     break;
                                 case 2151:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_HERO_NATURE_ADD;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.POWER_ADD;
                                     break;
                                 case 2152:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_HERO_NATURE_RESET;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.AC_LEVEL;
                                     break;
                                 case 2154:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_HERO_FORGE_BUILD;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN;
                                     break;
                                 case 2155:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_HERO_FORGE_REFRESH;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY;
                                     break;
                                 case 2201:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_BADGE_EQUIP;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN;
                                     break;
                                 case 2202:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_BADGE_CANCEL;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE;
                                     break;
                                 case 2203:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_BADGE_WEAR;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC;
                                     break;
                                 case 2204:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_BADGE_REMOVE;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE;
                                     break;
                                 case 2205:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_NPC_FUSION;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO;
                                     break;
                                 case 2206:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_BADGE_UPDATE;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.CHAT_UNION;
                                     break;
                                 case 2301:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_SHENTONG_CHECK;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO;
                                     break;
                                 case 2302:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_SHENTONG_STRENGTHEN;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION;
                                     break;
                                 case 2303:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_SHENTONG_REWARD_HERO;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH;
                                     break;
                                 case 2304:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_SHENTONG_PK;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND;
                                     break;
                                 case 2305:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_SHENTONG_USECDK;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND;
                                     break;
                                 case 2306:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_SHENTONG_RECEIVEPRIZE;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW;
                                     break;
                                 case 2307:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_SHENTONG_RECEIVESENDPRIZE;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO;
                                     break;
                                 case 2308:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_SHENTONG_WEEK;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE;
                                     break;
                                 case 2351:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_DOUFA_ENCOURAGE;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE;
                                     break;
                                 case 2401:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_GUILD_CREATE_C;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN;
                                     break;
                                 case 2402:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_GUILD_LIST_C;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO;
                                     break;
                                 case 2403:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_SELFGUILD_INFO;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE;
                                     break;
                                 case 2404:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_GUILD_APPLY;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH;
                                     break;
                                 case 2405:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_GUILD_APPLY_REQUEST;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD;
                                     break;
                                 case 2406:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_MEMBER_LIST;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD;
                                     break;
                                 case 2407:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_GUILD_INFO;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN;
                                     break;
                                 case 2501:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_OS_ACTIVITIES_EXCHANGE_HERO;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.UNION_CREATE;
                                     break;
                                 case 2502:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_OS_ACTIVITIES_ENTER;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY;
                                     break;
                                 case 2503:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_OS_ACTIVITIES_RECHARGE;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST;
                                     break;
                                 case 2504:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_OS_ACTIVITIES_BUY_GOLD;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE;
                                     break;
                                 case 2505:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_OS_ACTIVITIES_CUMULATIVE_ADDUP_RESULT;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.UNION_QUIT;
                                     break;
                                 case 2506:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_OS_ACTIVITIES_CUMULATIVE_REWARD;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL;
                                     break;
                                 case 2507:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_OS_ACTIVITIES_LAND_REWARD;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.UNION_KICK;
                                     break;
                                 case 2508:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_OS_ACTIVITIES_CUMULATIVE_ADDUP_ALL;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT;
                                     break;
                                 case 2509:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_OS_ACTIVITIES_CUMULATIVE_ADDUP_PERSONAL_A;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE;
                                     break;
                                 case 2510:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_OS_RECHARGE_QUESTIONNAIRE;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY;
                                     break;
                                 case 2511:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_OS_QUESTIONNAIRE_SAVE;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT;
                                     break;
                                 case 2512:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_OS_RECHARGE_LEVEL_RANK;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DONATE;
                                     break;
                                 case 2513:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_OS_RECHARGE_LEVEL_RANK_INFO;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO;
                                     break;
                                 case 2514:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_OS_RECHARGE_LEVEL_RANK_REWARD;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START;
                                     break;
                                 case 2515:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_OS_ACTIVITIES_SIGN_IN;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH;
                                     break;
                                 case 2516:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_OS_ACTIVITIES_SEVEN_DAYS;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.UNION_LIST;
                                     break;
                                 case 2517:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_OS_ACTIVITIES_CHARGE_GIFTBAG;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH;
                                     break;
                                 case 2518:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_OS_RECHARGE_ACT_TASK;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.UNION_LOG;
                                     break;
                                 case 2519:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_OS_ACTIVITIES_RECHARGE_RANK;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.UNION_INFO;
                                     break;
                                 case 2520:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_ACT_RECHARGE_REWARD;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST;
                                     break;
                                 case 2521:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_OS_RECHARGE_CHALLENGE_RANK_INFO;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.UNION_RESET;
                                     break;
                                 case 2522:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_RECHARGE_CHALLENGE_RANK;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP;
                                     break;
                                 case 2523:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_OS_RECHARGE_CHALLENGE_REWARD;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK;
                                     break;
                                 case 2524:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_BUY_WORSHIP;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO;
                                     break;
                                 case 2525:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_OS_ACTIVITIES_CUMULATIVE_ADDUP_PERSONAL_B;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DRAW;
                                     break;
                                 case 2526:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_OS_ACTIVITIES_CUMULATIVE_ADDUP_PERSONAL_C;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE;
                                     break;
                                 case 2527:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_OS_ACTIVITIES_CUMULATIVE_ADDUP_PERSONAL_D;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.UNION_READY;
                                     break;
                                 case 2528:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_OS_ACTIVITIES_CUMULATIVE_ADDUP_PERSONAL_E;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO;
                                     break;
                                 case 2701:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_SHOP_OPEN;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER;
                                     break;
                                 case 2702:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_SHOP_GO_SHOPPING;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE;
                                     break;
                                 case 2703:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_SHOP_RESET_DISCOUNT_SHOP;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL;
                                     break;
                                 case 2751:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_EQUIP_SHOP_OPEN;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE;
                                     break;
                                 case 2752:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_EQUIP_SHOP_GO_SHOP;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE;
                                     break;
                                 case 2753:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_EQUIP_SHOP_NEXT_PAGE;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR;
                                     break;
                                 case 2754:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_EQUIP_SHOP_REFRESHALL;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE;
                                     break;
                                 case 2755:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_EQUIP_SHOP_BUYONE;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL;
                                     break;
                                 case 2801:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_MARKET_GO;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.PVP_MATCH;
                                     break;
                                 case 2802:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_MARKET_LIST;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO;
                                     break;
                                 case 2803:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_MARKET_LIST_C;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM;
                                     break;
                                 case 2804:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_MARKET_HERO_INFO;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.PVP_INFO;
                                     break;
                                 case 2805:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_MARKET_SELL_HERO;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL;
                                     break;
                                 case 2806:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_MARKET_BUY_HERO;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.PVP_QUIT;
                                     break;
                                 case 2807:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_MARKET_CANCEL_OFFER;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.PVP_REWARD;
                                     break;
                                 case 2808:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_MARKET_UPDATE_OFFER;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON;
                                     break;
                                 case 2809:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_MARKET_PRICE_SELF;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST;
                                     break;
                                 case 2851:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_JADE_SHOP_OPEN;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL;
                                     break;
                                 case 2852:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_JADE_SHOP_GO_SHOPPING;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH;
                                     break;
                                 case 2853:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_JADE_SHOP_REFRESH;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT;
                                     break;
                                 case 2854:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_JADE_ARTI_TRY;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST;
                                     break;
                                 case 2855:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_JADE_DONATE;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL;
                                     break;
                                 case 2951:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_EQUIP_JADE_OPEN;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET;
                                     break;
                                 case 2952:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_JADE_DONE;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO;
                                     break;
                                 case 2953:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_JADE_STRENGTHEN;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME;
                                     break;
                                 case 3001:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_JADE_ADD;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP;
                                     break;
                                 case 3002:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_JADE_REMOVE;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME;
                                     break;
                                 case 3003:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_JADE_FIND_OPEN_IDLE;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP;
                                     break;
                                 case 3004:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_JADE_FIND;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE;
                                     break;
                                 case 3005:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_JADE_FIND_CANCLE;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK;
                                     break;
                                 case 3006:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_JADE_FIND_SPEED;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD;
                                     break;
                                 case 3007:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_JADE_FIND_RECIVE;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN;
                                     break;
                                 case 3301:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_ACHIEVEMENT_GET_REWARD;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START;
                                     break;
                                 case 3302:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_ACHIEVEMENT_FOLLOW;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH;
                                     break;
                                 case 3303:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_ACHIEVEMENT_UNFOLLOW;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO;
                                     break;
                                 case 3304:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_TITLE_EQUIP;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START;
                                     break;
                                 case 3305:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_TITLE_UNEQUIP;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH;
                                     break;
                                 case 3351:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_TASK_REFRESH;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO;
                                     break;
                                 case 3352:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_TASK_ONETASK;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.MINE_INFO;
                                     break;
                                 case 3353:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_TASK_REWARD;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO;
                                     break;
                                 case 3354:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_DAILYTASK_ENTER;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE;
                                     break;
                                 case 3355:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_DAILYTASK_REWARD;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND;
                                     break;
                                 case 3356:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_DAILYTASK_FOLD;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP;
                                     break;
                                 case 3357:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_TASK_OPEN_BOX;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG;
                                     break;
                                 case 5001:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_PAY_PRODUCT;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN;
                                     break;
                                 case 5002:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_PAY_VERIFY_NOTIFY;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE;
                                     break;
                                 case 5003:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_PAY_VERIFY_NOTIFY_BATCH;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY;
                                     break;
                                 case 5004:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_PAY_VERIFY_NOTIFY_ME;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET;
                                     break;
                                 case 5005:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_PAY_VIP_MONTH_REWARD;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM;
                                     break;
                                 case 5006:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_PAY_VIP_MONTH_REWARD_STATUS;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS;
                                     break;
                                 case 5007:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_PAY_ACTIVITY_STATUS;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO;
                                     break;
                                 case 5008:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_PAY_ACTIVITY_GET_REWARD;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON;
                                     break;
                                 case 5009:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_PAY_ACTIVITY_CLICK_CONFIRM_CHARGE_GIFT;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN;
                                     break;
                                 case 5010:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_PAY_OPEN_LITTLEACTIVITY_REWARD;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST;
                                     break;
                                 case 5011:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_PAY_OPEN_LITTLEACTIVITY_REWARD_STATUS;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT;
                                     break;
                                 case 5012:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_PAY_CLOSE_LITTLEACTIVITY_REWARD;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH;
                                     break;
                                 case 5013:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_PAY_NEW_ISMONTHCARD_VIP_REWARD_STATUS;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC;
                                     break;
                                 case 5014:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_PAY_NEW_GET_MONTHCARD_VIP_REWARD;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET;
                                     break;
                                 case 5015:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_PAY_NEW_MONTH_VIP_REMINDER;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET;
                                     break;
                                 case 5016:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_PAY_NEW_MONTH_VIP_STATUE;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP;
                                     break;
                                 case 5017:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_GM_WRITE_CUSTOMER_SERVICE;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION;
                                     break;
                                 case 5018:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_GM_VIEW_CUSTOMER_STATUS;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT;
                                     break;
                                 case 5019:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_PAY_NEW_CONSUME_VIP_REMINDER;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND;
                                     break;
                                 case 5020:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_PAY_NEW_CONSUME_VIP_STATUE;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH;
                                     break;
                                 case 5021:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_PAY_NEW_CONSUMEGET_MONTHCARD_VIP_REWARD;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG;
                                     break;
                                 case 5022:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_SDK_ASK_USERINFO_BYDILO;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING;
                                     break;
                                 case 5024:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_IOS_ACTIVITY_INFO;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST;
                                     break;
                                 case 5025:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_IOS_ACTIVITY_FINISH;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO;
                                     break;
                                 case 5026:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_SDK_VERIFY_REQUEST;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO;
                                     break;
                                 case 5027:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_ANDROID_CHARGE_VERIFY_INFO;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC;
                                     break;
                                 case 5028:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_YXB_CHARGE_VERIFY_INFO;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY;
                                     break;
                                 case 5029:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_SNDA_CHARGE_VERIFY_INFO;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT;
                                     break;
                                 case 5030:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_VIP_FREE_CHARGE_VERIFY_INFO;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE;
                                     break;
                                 case 5031:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_VIP_FREE_CHARGE_QUERY_ORDER_INFO;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET;
                                     break;
                                 case 5032:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_VIP_FREE_GET_GIFT;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP;
                                     break;
                                 case 5033:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_CONSUME_REMIND;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
                                     break;
                                 case 5034:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_CONSUME_REWARD;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE;
                                     break;
                                 case 5035:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_CONSUME_CLICK;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
                                     break;
                                 case 5036:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_SDK_ASK_JIEHONG_USERINFO_BYDILO;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
                                     break;
                                 case 5037:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_SDK_ASK_OPPO_USERINFO_BYDILO;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
                                     break;
                                 case 5038:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_ANDROID_CHARGE_VERIFY_INFO_BATCH;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD;
                                     break;
                                 case 5039:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_ANDROID_OPPO_CHARGE_VERIFY_INFO;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED;
                                     break;
                                 case 5040:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_OPPO_CHARGE_VERIFY_INFO;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION;
                                     break;
                                 case 5041:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_YYH_CHARGE_VERIFY_INFO;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON;
                                     break;
                                 case 5042:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_ANDROID_UUC_CHARGE_VERIFY_INFO;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO;
                                     break;
                                 case 5043:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_UUC_CHARGE_VERIFY_INFO;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO;
                                     break;
                                 case 5044:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_JIEHONG_CHARGE_VERIFY_INFO;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH;
                                     break;
                                 case 5045:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_SDK_ASK_VIVO_USERINFO_BYDILO;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST;
                                     break;
                                 case 5046:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_VIVO_CHARGE_VERIFY_INFO;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY;
                                     break;
                                 case 5047:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_SDK_ASK_MEIZU_USERINFO_BYDILO;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG;
                                     break;
                                 case 5048:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_MEIZU_CHARGE_VERIFY_INFO;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH;
                                     break;
                                 case 5049:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_SDK_ASK_HUAWEI_USERINFO_BYDILO;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE;
                                     break;
                                 case 5050:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_HUAWEI_CHARGE_VERIFY_INFO;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM;
                                     break;
                                 case 5051:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_MEIZU_CHARGE_VERIFY_INFO_BATCH;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START;
                                     break;
                                 case 5052:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_SDK_ASK_ANZHI_USERINFO_BYDILO;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER;
                                     break;
                                 case 5053:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_ANZHI_CHARGE_VERIFY_INFO_BATCH;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT;
                                     break;
                                 case 5054:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_ANZHI_CHARGE_VERIFY_INFO;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR;
                                     break;
                                 case 5055:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_ANZHI_GET_CHARGE_AWARD;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
                                     break;
                                 case 5056:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_SDK_ASK_TAPTAP_USERINFO_BYDILO;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO;
                                     break;
                                 case 5057:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_TAPTAP_CHARGE_VERIFY_INFO;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION;
                                     break;
                                 case 5058:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_TAPTAP_CHARGE_VERIFY_INFO_BATCH;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7;
                                     break;
                                 case 5059:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_ANDROID_WDJ_CHARGE_VERIFY_INFO;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS;
                                     break;
                                 case 5060:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_WDJ_CHARGE_VERIFY_INFO;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE;
                                     break;
                                 case 5100:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_PING;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION;
                                     break;
                                 case 5101:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_USER_OP;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START;
                                     break;
                                 case 5102:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_SET_CONFIGS;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END;
                                     break;
                                 case 5103:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_GET_CONFIGS;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT;
                                     break;
                                 case 5104:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_STATISTICS;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST;
                                     break;
                                 case 5105:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_MODULE_SWITCH;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST;
                                     break;
                                 case 5106:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_GAME_MAIL;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO;
                                     break;
                                 case 5107:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_ADD_CHANNEL_SWITCH;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
                                     break;
                                 case 5108:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_SET_PERMISSION_WHITE;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
                                     break;
                                 case 5109:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_PERMISSION_WHITE_LIST;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO;
                                     break;
                                 case 7001:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_CHAT;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT;
                                     break;
                                 case 7002:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_CHAT_BLACKLIST;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH;
                                     break;
                                 case 7003:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.HC_CHAT_BAN;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
                                     break;
                                 case 9001:
-                                    header = global::com.tortemex.game.protocol.game.UGHeader.SC_ROLL_MESSAGE;
+                                    header = global::com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP;
                                     break;
                                 // An unlisted code, including 0 or a negative value, is not
                                 // stored. ThrowEnumException raises an exception, which aborts the
@@ -914,4 +914,3 @@ namespace ProtoBuf.Meta {
             return obj;
         }
     }
-}

@@ -1,4 +1,3 @@
-namespace game_tortemex.game_byte;
 
 using ProtoBuf;
 using ProtoBuf.Meta;
@@ -31,7 +30,7 @@ public sealed partial class GameSerializer : TypeModel
 				// SignedVarint stores the long in zigzag form, which keeps small negative amounts
 				// short: 0→0, -1→1, 1→2, -2→3, 2→4. The reader must decode field 1 with the same
 				// signed encoding, or every value comes back wrong, for example 5 written as 10.
-				ProtoWriter.WriteFieldHeader(1, WireType.SignedVarint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer);
 				ProtoWriter.WriteInt64(amount, writer);
 			}
 		}
@@ -41,1344 +40,1344 @@ public sealed partial class GameSerializer : TypeModel
 			// g1102 writes nothing and a reader that sees no field 2 must fall back to g1102.
 			// Changing this default on one side only makes an absent field decode as a different
 			// code.
-			if (header != com.tortemex.game.protocol.game.UGHeader.g1102)
+			if (header != com.tortemex.game.protocol.game.UGHeader.ITEM_SELL)
 			{
 				// Field 2 uses a plain Varint carrying the code's listed number, not its position
 				// in the enum. For example, 101 fits in one byte and 1102 takes two. All listed
 				// numbers are positive, so none needs the 10-byte form that negative int32 values
 				// take.
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				// Every accepted code is mapped to its wire number explicitly, so a new UGHeader
 				// member writes nothing until a branch for it is added here; until then it falls
 				// through to the enum exception. The order of the checks does not matter, because
 				// each compares against a distinct member.
 				switch (header)
 				{
-				case com.tortemex.game.protocol.game.UGHeader.g101:
+				case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN:
 					ProtoWriter.WriteInt32(101, writer);
 					break;
 				default:
-					if (header == com.tortemex.game.protocol.game.UGHeader.g102)
+					if (header == com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT)
 					{
 						ProtoWriter.WriteInt32(102, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g103)
+					if (header == com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE)
 					{
 						ProtoWriter.WriteInt32(103, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g104)
+					if (header == com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME)
 					{
 						ProtoWriter.WriteInt32(104, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g105)
+					if (header == com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN)
 					{
 						ProtoWriter.WriteInt32(105, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g106)
+					if (header == com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN)
 					{
 						ProtoWriter.WriteInt32(106, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g107)
+					if (header == com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME)
 					{
 						ProtoWriter.WriteInt32(107, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g108)
+					if (header == com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD)
 					{
 						ProtoWriter.WriteInt32(108, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g109)
+					if (header == com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD)
 					{
 						ProtoWriter.WriteInt32(109, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g110)
+					if (header == com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST)
 					{
 						ProtoWriter.WriteInt32(110, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g111)
+					if (header == com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST)
 					{
 						ProtoWriter.WriteInt32(111, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g201)
+					if (header == com.tortemex.game.protocol.game.UGHeader.BATTLE_END)
 					{
 						ProtoWriter.WriteInt32(201, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g202)
+					if (header == com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN)
 					{
 						ProtoWriter.WriteInt32(202, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g301)
+					if (header == com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO)
 					{
 						ProtoWriter.WriteInt32(301, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g302)
+					if (header == com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS)
 					{
 						ProtoWriter.WriteInt32(302, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g303)
+					if (header == com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING)
 					{
 						ProtoWriter.WriteInt32(303, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1001)
+					if (header == com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART)
 					{
 						ProtoWriter.WriteInt32(1001, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1002)
+					if (header == com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH)
 					{
 						ProtoWriter.WriteInt32(1002, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1003)
+					if (header == com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP)
 					{
 						ProtoWriter.WriteInt32(1003, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1004)
+					if (header == com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET)
 					{
 						ProtoWriter.WriteInt32(1004, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1005)
+					if (header == com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD)
 					{
 						ProtoWriter.WriteInt32(1005, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1101)
+					if (header == com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND)
 					{
 						ProtoWriter.WriteInt32(1101, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1102)
+					if (header == com.tortemex.game.protocol.game.UGHeader.ITEM_SELL)
 					{
 						ProtoWriter.WriteInt32(1102, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1103)
+					if (header == com.tortemex.game.protocol.game.UGHeader.ITEM_USE)
 					{
 						ProtoWriter.WriteInt32(1103, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1104)
+					if (header == com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE)
 					{
 						ProtoWriter.WriteInt32(1104, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1105)
+					if (header == com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO)
 					{
 						ProtoWriter.WriteInt32(1105, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1201)
+					if (header == com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP)
 					{
 						ProtoWriter.WriteInt32(1201, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1202)
+					if (header == com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL)
 					{
 						ProtoWriter.WriteInt32(1202, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1203)
+					if (header == com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA)
 					{
 						ProtoWriter.WriteInt32(1203, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1204)
+					if (header == com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR)
 					{
 						ProtoWriter.WriteInt32(1204, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1206)
+					if (header == com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL)
 					{
 						ProtoWriter.WriteInt32(1206, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1207)
+					if (header == com.tortemex.game.protocol.game.UGHeader.HERO_CREATE)
 					{
 						ProtoWriter.WriteInt32(1207, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1208)
+					if (header == com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE)
 					{
 						ProtoWriter.WriteInt32(1208, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1209)
+					if (header == com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE)
 					{
 						ProtoWriter.WriteInt32(1209, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1210)
+					if (header == com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE)
 					{
 						ProtoWriter.WriteInt32(1210, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1211)
+					if (header == com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT)
 					{
 						ProtoWriter.WriteInt32(1211, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1212)
+					if (header == com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW)
 					{
 						ProtoWriter.WriteInt32(1212, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1301)
+					if (header == com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL)
 					{
 						ProtoWriter.WriteInt32(1301, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1302)
+					if (header == com.tortemex.game.protocol.game.UGHeader.SHOP_BUY)
 					{
 						ProtoWriter.WriteInt32(1302, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1303)
+					if (header == com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH)
 					{
 						ProtoWriter.WriteInt32(1303, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1401)
+					if (header == com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST)
 					{
 						ProtoWriter.WriteInt32(1401, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1402)
+					if (header == com.tortemex.game.protocol.game.UGHeader.LETT_READ)
 					{
 						ProtoWriter.WriteInt32(1402, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1403)
+					if (header == com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED)
 					{
 						ProtoWriter.WriteInt32(1403, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1501)
+					if (header == com.tortemex.game.protocol.game.UGHeader.JJC_OPEN)
 					{
 						ProtoWriter.WriteInt32(1501, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1502)
+					if (header == com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH)
 					{
 						ProtoWriter.WriteInt32(1502, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1503)
+					if (header == com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE)
 					{
 						ProtoWriter.WriteInt32(1503, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1504)
+					if (header == com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT)
 					{
 						ProtoWriter.WriteInt32(1504, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1505)
+					if (header == com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD)
 					{
 						ProtoWriter.WriteInt32(1505, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1506)
+					if (header == com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND)
 					{
 						ProtoWriter.WriteInt32(1506, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1507)
+					if (header == com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST)
 					{
 						ProtoWriter.WriteInt32(1507, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1601)
+					if (header == com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT)
 					{
 						ProtoWriter.WriteInt32(1601, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1602)
+					if (header == com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP)
 					{
 						ProtoWriter.WriteInt32(1602, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1603)
+					if (header == com.tortemex.game.protocol.game.UGHeader.TASK_FINISH)
 					{
 						ProtoWriter.WriteInt32(1603, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1604)
+					if (header == com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN)
 					{
 						ProtoWriter.WriteInt32(1604, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1605)
+					if (header == com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD)
 					{
 						ProtoWriter.WriteInt32(1605, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1606)
+					if (header == com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE)
 					{
 						ProtoWriter.WriteInt32(1606, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1607)
+					if (header == com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO)
 					{
 						ProtoWriter.WriteInt32(1607, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1608)
+					if (header == com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD)
 					{
 						ProtoWriter.WriteInt32(1608, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1609)
+					if (header == com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK)
 					{
 						ProtoWriter.WriteInt32(1609, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1610)
+					if (header == com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT)
 					{
 						ProtoWriter.WriteInt32(1610, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1611)
+					if (header == com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP)
 					{
 						ProtoWriter.WriteInt32(1611, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1612)
+					if (header == com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH)
 					{
 						ProtoWriter.WriteInt32(1612, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1613)
+					if (header == com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7)
 					{
 						ProtoWriter.WriteInt32(1613, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1614)
+					if (header == com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH)
 					{
 						ProtoWriter.WriteInt32(1614, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1701)
+					if (header == com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN)
 					{
 						ProtoWriter.WriteInt32(1701, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1702)
+					if (header == com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET)
 					{
 						ProtoWriter.WriteInt32(1702, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1703)
+					if (header == com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD)
 					{
 						ProtoWriter.WriteInt32(1703, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1704)
+					if (header == com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART)
 					{
 						ProtoWriter.WriteInt32(1704, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1705)
+					if (header == com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH)
 					{
 						ProtoWriter.WriteInt32(1705, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1801)
+					if (header == com.tortemex.game.protocol.game.UGHeader.DRAW_BASE)
 					{
 						ProtoWriter.WriteInt32(1801, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1802)
+					if (header == com.tortemex.game.protocol.game.UGHeader.DRAW_BUY)
 					{
 						ProtoWriter.WriteInt32(1802, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1901)
+					if (header == com.tortemex.game.protocol.game.UGHeader.RES_BUY)
 					{
 						ProtoWriter.WriteInt32(1901, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1951)
+					if (header == com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL)
 					{
 						ProtoWriter.WriteInt32(1951, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1952)
+					if (header == com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY)
 					{
 						ProtoWriter.WriteInt32(1952, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1953)
+					if (header == com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT)
 					{
 						ProtoWriter.WriteInt32(1953, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1954)
+					if (header == com.tortemex.game.protocol.game.UGHeader.TOP_PVP)
 					{
 						ProtoWriter.WriteInt32(1954, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1955)
+					if (header == com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO)
 					{
 						ProtoWriter.WriteInt32(1955, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g1956)
+					if (header == com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO)
 					{
 						ProtoWriter.WriteInt32(1956, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2001)
+					if (header == com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO)
 					{
 						ProtoWriter.WriteInt32(2001, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2002)
+					if (header == com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE)
 					{
 						ProtoWriter.WriteInt32(2002, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2003)
+					if (header == com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD)
 					{
 						ProtoWriter.WriteInt32(2003, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2004)
+					if (header == com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10)
 					{
 						ProtoWriter.WriteInt32(2004, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2005)
+					if (header == com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE)
 					{
 						ProtoWriter.WriteInt32(2005, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2006)
+					if (header == com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND)
 					{
 						ProtoWriter.WriteInt32(2006, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2007)
+					if (header == com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10)
 					{
 						ProtoWriter.WriteInt32(2007, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2008)
+					if (header == com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST)
 					{
 						ProtoWriter.WriteInt32(2008, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2009)
+					if (header == com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE)
 					{
 						ProtoWriter.WriteInt32(2009, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2010)
+					if (header == com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE)
 					{
 						ProtoWriter.WriteInt32(2010, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2051)
+					if (header == com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH)
 					{
 						ProtoWriter.WriteInt32(2051, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2052)
+					if (header == com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH)
 					{
 						ProtoWriter.WriteInt32(2052, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2061)
+					if (header == com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT)
 					{
 						ProtoWriter.WriteInt32(2061, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2062)
+					if (header == com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST)
 					{
 						ProtoWriter.WriteInt32(2062, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2063)
+					if (header == com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO)
 					{
 						ProtoWriter.WriteInt32(2063, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2101)
+					if (header == com.tortemex.game.protocol.game.UGHeader.SALARY_INFO)
 					{
 						ProtoWriter.WriteInt32(2101, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2102)
+					if (header == com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN)
 					{
 						ProtoWriter.WriteInt32(2102, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2151)
+					if (header == com.tortemex.game.protocol.game.UGHeader.POWER_ADD)
 					{
 						ProtoWriter.WriteInt32(2151, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2152)
+					if (header == com.tortemex.game.protocol.game.UGHeader.AC_LEVEL)
 					{
 						ProtoWriter.WriteInt32(2152, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2154)
+					if (header == com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN)
 					{
 						ProtoWriter.WriteInt32(2154, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2155)
+					if (header == com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY)
 					{
 						ProtoWriter.WriteInt32(2155, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2201)
+					if (header == com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN)
 					{
 						ProtoWriter.WriteInt32(2201, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2202)
+					if (header == com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE)
 					{
 						ProtoWriter.WriteInt32(2202, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2203)
+					if (header == com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC)
 					{
 						ProtoWriter.WriteInt32(2203, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2204)
+					if (header == com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE)
 					{
 						ProtoWriter.WriteInt32(2204, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2205)
+					if (header == com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO)
 					{
 						ProtoWriter.WriteInt32(2205, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2206)
+					if (header == com.tortemex.game.protocol.game.UGHeader.CHAT_UNION)
 					{
 						ProtoWriter.WriteInt32(2206, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2301)
+					if (header == com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO)
 					{
 						ProtoWriter.WriteInt32(2301, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2302)
+					if (header == com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION)
 					{
 						ProtoWriter.WriteInt32(2302, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2303)
+					if (header == com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH)
 					{
 						ProtoWriter.WriteInt32(2303, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2304)
+					if (header == com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND)
 					{
 						ProtoWriter.WriteInt32(2304, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2305)
+					if (header == com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND)
 					{
 						ProtoWriter.WriteInt32(2305, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2306)
+					if (header == com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW)
 					{
 						ProtoWriter.WriteInt32(2306, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2307)
+					if (header == com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO)
 					{
 						ProtoWriter.WriteInt32(2307, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2308)
+					if (header == com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE)
 					{
 						ProtoWriter.WriteInt32(2308, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2351)
+					if (header == com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE)
 					{
 						ProtoWriter.WriteInt32(2351, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2401)
+					if (header == com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN)
 					{
 						ProtoWriter.WriteInt32(2401, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2402)
+					if (header == com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO)
 					{
 						ProtoWriter.WriteInt32(2402, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2403)
+					if (header == com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE)
 					{
 						ProtoWriter.WriteInt32(2403, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2404)
+					if (header == com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH)
 					{
 						ProtoWriter.WriteInt32(2404, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2405)
+					if (header == com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD)
 					{
 						ProtoWriter.WriteInt32(2405, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2406)
+					if (header == com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD)
 					{
 						ProtoWriter.WriteInt32(2406, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2407)
+					if (header == com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN)
 					{
 						ProtoWriter.WriteInt32(2407, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2501)
+					if (header == com.tortemex.game.protocol.game.UGHeader.UNION_CREATE)
 					{
 						ProtoWriter.WriteInt32(2501, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2502)
+					if (header == com.tortemex.game.protocol.game.UGHeader.UNION_APPLY)
 					{
 						ProtoWriter.WriteInt32(2502, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2503)
+					if (header == com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST)
 					{
 						ProtoWriter.WriteInt32(2503, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2504)
+					if (header == com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE)
 					{
 						ProtoWriter.WriteInt32(2504, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2505)
+					if (header == com.tortemex.game.protocol.game.UGHeader.UNION_QUIT)
 					{
 						ProtoWriter.WriteInt32(2505, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2506)
+					if (header == com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL)
 					{
 						ProtoWriter.WriteInt32(2506, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2507)
+					if (header == com.tortemex.game.protocol.game.UGHeader.UNION_KICK)
 					{
 						ProtoWriter.WriteInt32(2507, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2508)
+					if (header == com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT)
 					{
 						ProtoWriter.WriteInt32(2508, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2509)
+					if (header == com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE)
 					{
 						ProtoWriter.WriteInt32(2509, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2510)
+					if (header == com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY)
 					{
 						ProtoWriter.WriteInt32(2510, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2511)
+					if (header == com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT)
 					{
 						ProtoWriter.WriteInt32(2511, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2512)
+					if (header == com.tortemex.game.protocol.game.UGHeader.UNION_DONATE)
 					{
 						ProtoWriter.WriteInt32(2512, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2513)
+					if (header == com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO)
 					{
 						ProtoWriter.WriteInt32(2513, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2514)
+					if (header == com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START)
 					{
 						ProtoWriter.WriteInt32(2514, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2515)
+					if (header == com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH)
 					{
 						ProtoWriter.WriteInt32(2515, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2516)
+					if (header == com.tortemex.game.protocol.game.UGHeader.UNION_LIST)
 					{
 						ProtoWriter.WriteInt32(2516, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2517)
+					if (header == com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH)
 					{
 						ProtoWriter.WriteInt32(2517, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2518)
+					if (header == com.tortemex.game.protocol.game.UGHeader.UNION_LOG)
 					{
 						ProtoWriter.WriteInt32(2518, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2519)
+					if (header == com.tortemex.game.protocol.game.UGHeader.UNION_INFO)
 					{
 						ProtoWriter.WriteInt32(2519, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2520)
+					if (header == com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST)
 					{
 						ProtoWriter.WriteInt32(2520, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2521)
+					if (header == com.tortemex.game.protocol.game.UGHeader.UNION_RESET)
 					{
 						ProtoWriter.WriteInt32(2521, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2522)
+					if (header == com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP)
 					{
 						ProtoWriter.WriteInt32(2522, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2523)
+					if (header == com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK)
 					{
 						ProtoWriter.WriteInt32(2523, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2524)
+					if (header == com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO)
 					{
 						ProtoWriter.WriteInt32(2524, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2525)
+					if (header == com.tortemex.game.protocol.game.UGHeader.UNION_DRAW)
 					{
 						ProtoWriter.WriteInt32(2525, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2526)
+					if (header == com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE)
 					{
 						ProtoWriter.WriteInt32(2526, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2527)
+					if (header == com.tortemex.game.protocol.game.UGHeader.UNION_READY)
 					{
 						ProtoWriter.WriteInt32(2527, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2528)
+					if (header == com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO)
 					{
 						ProtoWriter.WriteInt32(2528, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2701)
+					if (header == com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER)
 					{
 						ProtoWriter.WriteInt32(2701, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2702)
+					if (header == com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE)
 					{
 						ProtoWriter.WriteInt32(2702, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2703)
+					if (header == com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL)
 					{
 						ProtoWriter.WriteInt32(2703, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2751)
+					if (header == com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE)
 					{
 						ProtoWriter.WriteInt32(2751, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2752)
+					if (header == com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE)
 					{
 						ProtoWriter.WriteInt32(2752, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2753)
+					if (header == com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR)
 					{
 						ProtoWriter.WriteInt32(2753, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2754)
+					if (header == com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE)
 					{
 						ProtoWriter.WriteInt32(2754, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2755)
+					if (header == com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL)
 					{
 						ProtoWriter.WriteInt32(2755, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2801)
+					if (header == com.tortemex.game.protocol.game.UGHeader.PVP_MATCH)
 					{
 						ProtoWriter.WriteInt32(2801, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2802)
+					if (header == com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO)
 					{
 						ProtoWriter.WriteInt32(2802, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2803)
+					if (header == com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM)
 					{
 						ProtoWriter.WriteInt32(2803, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2804)
+					if (header == com.tortemex.game.protocol.game.UGHeader.PVP_INFO)
 					{
 						ProtoWriter.WriteInt32(2804, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2805)
+					if (header == com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL)
 					{
 						ProtoWriter.WriteInt32(2805, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2806)
+					if (header == com.tortemex.game.protocol.game.UGHeader.PVP_QUIT)
 					{
 						ProtoWriter.WriteInt32(2806, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2807)
+					if (header == com.tortemex.game.protocol.game.UGHeader.PVP_REWARD)
 					{
 						ProtoWriter.WriteInt32(2807, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2808)
+					if (header == com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON)
 					{
 						ProtoWriter.WriteInt32(2808, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2809)
+					if (header == com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST)
 					{
 						ProtoWriter.WriteInt32(2809, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2851)
+					if (header == com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL)
 					{
 						ProtoWriter.WriteInt32(2851, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2852)
+					if (header == com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH)
 					{
 						ProtoWriter.WriteInt32(2852, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2853)
+					if (header == com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT)
 					{
 						ProtoWriter.WriteInt32(2853, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2854)
+					if (header == com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST)
 					{
 						ProtoWriter.WriteInt32(2854, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2855)
+					if (header == com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL)
 					{
 						ProtoWriter.WriteInt32(2855, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2951)
+					if (header == com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET)
 					{
 						ProtoWriter.WriteInt32(2951, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2952)
+					if (header == com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO)
 					{
 						ProtoWriter.WriteInt32(2952, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g2953)
+					if (header == com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME)
 					{
 						ProtoWriter.WriteInt32(2953, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g3001)
+					if (header == com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP)
 					{
 						ProtoWriter.WriteInt32(3001, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g3002)
+					if (header == com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME)
 					{
 						ProtoWriter.WriteInt32(3002, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g3003)
+					if (header == com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP)
 					{
 						ProtoWriter.WriteInt32(3003, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g3004)
+					if (header == com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE)
 					{
 						ProtoWriter.WriteInt32(3004, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g3005)
+					if (header == com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK)
 					{
 						ProtoWriter.WriteInt32(3005, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g3006)
+					if (header == com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD)
 					{
 						ProtoWriter.WriteInt32(3006, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g3007)
+					if (header == com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN)
 					{
 						ProtoWriter.WriteInt32(3007, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g3301)
+					if (header == com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START)
 					{
 						ProtoWriter.WriteInt32(3301, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g3302)
+					if (header == com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH)
 					{
 						ProtoWriter.WriteInt32(3302, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g3303)
+					if (header == com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO)
 					{
 						ProtoWriter.WriteInt32(3303, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g3304)
+					if (header == com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START)
 					{
 						ProtoWriter.WriteInt32(3304, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g3305)
+					if (header == com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH)
 					{
 						ProtoWriter.WriteInt32(3305, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g3351)
+					if (header == com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO)
 					{
 						ProtoWriter.WriteInt32(3351, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g3352)
+					if (header == com.tortemex.game.protocol.game.UGHeader.MINE_INFO)
 					{
 						ProtoWriter.WriteInt32(3352, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g3353)
+					if (header == com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO)
 					{
 						ProtoWriter.WriteInt32(3353, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g3354)
+					if (header == com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE)
 					{
 						ProtoWriter.WriteInt32(3354, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g3355)
+					if (header == com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND)
 					{
 						ProtoWriter.WriteInt32(3355, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g3356)
+					if (header == com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP)
 					{
 						ProtoWriter.WriteInt32(3356, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g3357)
+					if (header == com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG)
 					{
 						ProtoWriter.WriteInt32(3357, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5001)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN)
 					{
 						ProtoWriter.WriteInt32(5001, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5002)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE)
 					{
 						ProtoWriter.WriteInt32(5002, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5003)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY)
 					{
 						ProtoWriter.WriteInt32(5003, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5004)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET)
 					{
 						ProtoWriter.WriteInt32(5004, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5005)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM)
 					{
 						ProtoWriter.WriteInt32(5005, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5006)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS)
 					{
 						ProtoWriter.WriteInt32(5006, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5007)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO)
 					{
 						ProtoWriter.WriteInt32(5007, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5008)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON)
 					{
 						ProtoWriter.WriteInt32(5008, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5009)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN)
 					{
 						ProtoWriter.WriteInt32(5009, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5010)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST)
 					{
 						ProtoWriter.WriteInt32(5010, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5011)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT)
 					{
 						ProtoWriter.WriteInt32(5011, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5012)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH)
 					{
 						ProtoWriter.WriteInt32(5012, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5013)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC)
 					{
 						ProtoWriter.WriteInt32(5013, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5014)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET)
 					{
 						ProtoWriter.WriteInt32(5014, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5015)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET)
 					{
 						ProtoWriter.WriteInt32(5015, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5016)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP)
 					{
 						ProtoWriter.WriteInt32(5016, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5017)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION)
 					{
 						ProtoWriter.WriteInt32(5017, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5018)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT)
 					{
 						ProtoWriter.WriteInt32(5018, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5019)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND)
 					{
 						ProtoWriter.WriteInt32(5019, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5020)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH)
 					{
 						ProtoWriter.WriteInt32(5020, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5021)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG)
 					{
 						ProtoWriter.WriteInt32(5021, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5022)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING)
 					{
 						ProtoWriter.WriteInt32(5022, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5024)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST)
 					{
 						ProtoWriter.WriteInt32(5024, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5025)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO)
 					{
 						ProtoWriter.WriteInt32(5025, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5026)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO)
 					{
 						ProtoWriter.WriteInt32(5026, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5027)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC)
 					{
 						ProtoWriter.WriteInt32(5027, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5028)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY)
 					{
 						ProtoWriter.WriteInt32(5028, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5029)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT)
 					{
 						ProtoWriter.WriteInt32(5029, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5030)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE)
 					{
 						ProtoWriter.WriteInt32(5030, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5031)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET)
 					{
 						ProtoWriter.WriteInt32(5031, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5032)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP)
 					{
 						ProtoWriter.WriteInt32(5032, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5033)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST)
 					{
 						ProtoWriter.WriteInt32(5033, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5034)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE)
 					{
 						ProtoWriter.WriteInt32(5034, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5035)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND)
 					{
 						ProtoWriter.WriteInt32(5035, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5036)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER)
 					{
 						ProtoWriter.WriteInt32(5036, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5037)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP)
 					{
 						ProtoWriter.WriteInt32(5037, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5038)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD)
 					{
 						ProtoWriter.WriteInt32(5038, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5039)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED)
 					{
 						ProtoWriter.WriteInt32(5039, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5040)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION)
 					{
 						ProtoWriter.WriteInt32(5040, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5041)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON)
 					{
 						ProtoWriter.WriteInt32(5041, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5042)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO)
 					{
 						ProtoWriter.WriteInt32(5042, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5043)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO)
 					{
 						ProtoWriter.WriteInt32(5043, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5044)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH)
 					{
 						ProtoWriter.WriteInt32(5044, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5045)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST)
 					{
 						ProtoWriter.WriteInt32(5045, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5046)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY)
 					{
 						ProtoWriter.WriteInt32(5046, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5047)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG)
 					{
 						ProtoWriter.WriteInt32(5047, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5048)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH)
 					{
 						ProtoWriter.WriteInt32(5048, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5049)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE)
 					{
 						ProtoWriter.WriteInt32(5049, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5050)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM)
 					{
 						ProtoWriter.WriteInt32(5050, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5051)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START)
 					{
 						ProtoWriter.WriteInt32(5051, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5052)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER)
 					{
 						ProtoWriter.WriteInt32(5052, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5053)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT)
 					{
 						ProtoWriter.WriteInt32(5053, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5054)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR)
 					{
 						ProtoWriter.WriteInt32(5054, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5055)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP)
 					{
 						ProtoWriter.WriteInt32(5055, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5056)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO)
 					{
 						ProtoWriter.WriteInt32(5056, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5057)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION)
 					{
 						ProtoWriter.WriteInt32(5057, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5058)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7)
 					{
 						ProtoWriter.WriteInt32(5058, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5059)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS)
 					{
 						ProtoWriter.WriteInt32(5059, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5060)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE)
 					{
 						ProtoWriter.WriteInt32(5060, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5100)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION)
 					{
 						ProtoWriter.WriteInt32(5100, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5101)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START)
 					{
 						ProtoWriter.WriteInt32(5101, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5102)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END)
 					{
 						ProtoWriter.WriteInt32(5102, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5103)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT)
 					{
 						ProtoWriter.WriteInt32(5103, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5104)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST)
 					{
 						ProtoWriter.WriteInt32(5104, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5105)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST)
 					{
 						ProtoWriter.WriteInt32(5105, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5106)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO)
 					{
 						ProtoWriter.WriteInt32(5106, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5107)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC)
 					{
 						ProtoWriter.WriteInt32(5107, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5108)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT)
 					{
 						ProtoWriter.WriteInt32(5108, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g5109)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO)
 					{
 						ProtoWriter.WriteInt32(5109, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g7001)
+					if (header == com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT)
 					{
 						ProtoWriter.WriteInt32(7001, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g7002)
+					if (header == com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH)
 					{
 						ProtoWriter.WriteInt32(7002, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g7003)
+					if (header == com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM)
 					{
 						ProtoWriter.WriteInt32(7003, writer);
 						break;
 					}
-					if (header == com.tortemex.game.protocol.game.UGHeader.g9001)
+					if (header == com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP)
 					{
 						ProtoWriter.WriteInt32(9001, writer);
 						break;

@@ -1,6 +1,4 @@
 #pragma warning disable CS1591, CS0612, CS3021
-namespace com.util.serializer
-{
     public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -125,5 +123,4 @@ namespace com.util.serializer
             return instance;
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021

@@ -1,6 +1,4 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace server.net.controller
-{
     public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
     {
         private static com.tortemex.game.protocol.game.ItemUseResponse Read(com.tortemex.game.protocol.game.ItemUseResponse instance, global::ProtoBuf.ProtoReader source)
@@ -112,4 +110,3 @@ namespace server.net.controller
             return instance;
         }
     }
-}

@@ -4,7 +4,6 @@ using System.IO;
 using UnityEngine;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using com.tortemex.game.protocol.games.dto;
 
 namespace ValvoLix.Roc.Protocol
 {

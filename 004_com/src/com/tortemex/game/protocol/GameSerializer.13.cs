@@ -2,8 +2,6 @@ using System;
 using com.tortemex.game.protocol.game;
 using ProtoBuf;
 using ProtoBuf.Meta;
-namespace com.tortemex.game.protocol
-{
     public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -97,4 +95,3 @@ namespace com.tortemex.game.protocol
         }
 
     }
-}

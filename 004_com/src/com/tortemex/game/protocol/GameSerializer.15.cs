@@ -3,9 +3,7 @@ using ProtoBuf.Meta;
 using ProtoBuf;
 using com.tortemex.game.protocol;
 using com.tortemex.game.protocol.game;
-namespace com.tortemex.game.protocol
-{
-    public sealed class GameSerializer : ProtoBuf.Meta.TypeModel
+    public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
     {
         #region Write methods
         private static void Write(LettReadResponse message, ProtoBuf.ProtoWriter dest)
@@ -115,4 +113,3 @@ namespace com.tortemex.game.protocol
         }
         #endregion
     }
-}

@@ -1,6 +1,4 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace com.tortemex.game.protocol
-{
 
     public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
     {
@@ -29,7 +27,7 @@ namespace com.tortemex.game.protocol
                 // neither key nor value is written and tag 1 costs no bytes. An absent tag 1 is
                 // therefore the only trace of this header in the output, so every reader must
                 // treat a missing tag 1 as this same member.
-                if (val != com.tortemex.game.protocol.game.UGHeader.GR_PK_LIST_RESPONSE) // tag 1
+                if (val != com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL) // tag 1
                 {
                     // The key goes out before the switch has checked the value. Tag 1 with Variant
                     // gives the single key byte 0x08. If the switch reaches its default and
@@ -47,821 +45,821 @@ namespace com.tortemex.game.protocol
                         // Codes 101 to 111 are the only ones under 128, so they are the only ones
                         // that fit in a single varint byte. 101 goes out as 0x65, making the whole
                         // tag 1 field two bytes.
-                        case com.tortemex.game.protocol.game.UGHeader.GR_LOGIN_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN:
                             global::ProtoBuf.ProtoWriter.WriteInt32(101, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_LEAVE_USER_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT:
                             global::ProtoBuf.ProtoWriter.WriteInt32(102, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_JOIN_USER_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE:
                             global::ProtoBuf.ProtoWriter.WriteInt32(103, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_POSITION_BROAD_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME:
                             global::ProtoBuf.ProtoWriter.WriteInt32(104, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_MOVE_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN:
                             global::ProtoBuf.ProtoWriter.WriteInt32(105, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_ATTACK_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
                             global::ProtoBuf.ProtoWriter.WriteInt32(106, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_USERCONFIG_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME:
                             global::ProtoBuf.ProtoWriter.WriteInt32(107, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_LEVELUP_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD:
                             global::ProtoBuf.ProtoWriter.WriteInt32(108, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_MODIFY_TALENT_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
                             global::ProtoBuf.ProtoWriter.WriteInt32(109, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_PROFICIENCY_LEVELUP_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
                             global::ProtoBuf.ProtoWriter.WriteInt32(110, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_CHANGE_WEAPON_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST:
                             global::ProtoBuf.ProtoWriter.WriteInt32(111, dest);
                             break;
                         // Numbering jumps by block instead of running on, so 201 follows 111. As a
                         // varint 201 is C9 01, and from here on every code in the table takes two
                         // bytes.
-                        case com.tortemex.game.protocol.game.UGHeader.GR_MONSTER_MOVE_NTF:
+                        case com.tortemex.game.protocol.game.UGHeader.BATTLE_END:
                             global::ProtoBuf.ProtoWriter.WriteInt32(201, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_MONSTER_ATTACK_NTF:
+                        case com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN:
                             global::ProtoBuf.ProtoWriter.WriteInt32(202, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_MONSTER_CURRENT_NTF:
+                        case com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO:
                             global::ProtoBuf.ProtoWriter.WriteInt32(301, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_MONSTER_CREATE_NTF:
+                        case com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS:
                             global::ProtoBuf.ProtoWriter.WriteInt32(302, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_MONSTER_DESTROY_NTF:
+                        case com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING:
                             global::ProtoBuf.ProtoWriter.WriteInt32(303, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_ITEM_GROUND_LIST:
+                        case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1001, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_ITEM_GROUND_DROP:
+                        case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1002, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_ITEM_GROUND_PICK:
+                        case com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1003, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_ITEM_GROUND_DESTROY:
+                        case com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1004, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_ITEM_USE:
+                        case com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1005, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_ITEM_EQUIP:
+                        case com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1101, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_ITEM_TAKEDOWN:
+                        case com.tortemex.game.protocol.game.UGHeader.ITEM_SELL:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1102, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_ITEM_SUMMON:
+                        case com.tortemex.game.protocol.game.UGHeader.ITEM_USE:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1103, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_ITEM_INFO:
+                        case com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1104, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_ITEM_SORT:
+                        case com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1105, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_SUMMON_CREATE:
+                        case com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1201, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_SUMMON_REMOVE:
+                        case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1202, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_SUMMON_FEEDEXP:
+                        case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1203, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_SUMMON_POINT_USE:
+                        case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1204, dest);
                             break;
                         // Codes need not be contiguous: 1204 is followed by 1206. A new member
                         // cannot take its number from its place in the list, and the next free
                         // code is not always the last one plus one.
-                        case com.tortemex.game.protocol.game.UGHeader.GR_SUMMON_RENAME:
+                        case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1206, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_SUMMON_EQUIP:
+                        case com.tortemex.game.protocol.game.UGHeader.HERO_CREATE:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1207, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_SUMMON_TAKE_OFF:
+                        case com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1208, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_SUMMON_CONFIG_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1209, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_SUMMON_ATTACK_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1210, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_SUMMON_SET_ATTACK_MODE:
+                        case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1211, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_SUMMON_GIVEBACK:
+                        case com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1212, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_BAG_ITEM_NTF:
+                        case com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1301, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_BAG_INFO_NTF:
+                        case com.tortemex.game.protocol.game.UGHeader.SHOP_BUY:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1302, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_BAG_SORT_NTF:
+                        case com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1303, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_EXCHANGE_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1401, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_EXCHANGE_EXECUTE_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.LETT_READ:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1402, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_EXCHANGE_HISTORY_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1403, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_SKILL_USE_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.JJC_OPEN:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1501, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_SKILL_LEARN_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1502, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_SKILL_CONFIG_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1503, dest);
                             break;
                         // 1504 goes out as E0 0B. The first byte holds the low seven bits, 0x60,
                         // with the continuation bit set, and the second holds the rest, 11.
-                        case com.tortemex.game.protocol.game.UGHeader.GR_SKILL_UPGRADE_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1504, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_SKILL_OPEN_NOTIFY:
+                        case com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1505, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_SKILL_CHANGE_AUTO_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1506, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_SKILL_AUTO_NOTIFY:
+                        case com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1507, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_TASK_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1601, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_TASK_ACCEPT_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1602, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_TASK_STATE_NOTIFY:
+                        case com.tortemex.game.protocol.game.UGHeader.TASK_FINISH:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1603, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_TASK_COMMIT_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1604, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_TASK_ABORT_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1605, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_TASK_COMMAND_FINISH_NOTIFY:
+                        case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1606, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_TASK_LOG_NOTIFY:
+                        case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1607, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_TASK_SET_BOARD_NOTIFY:
+                        case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1608, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_TASK_RESET_BOARD_NOTIFY:
+                        case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1609, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_TASK_VISIT_READ_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1610, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_TASK_VISIT_ASSIGN_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1611, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_TASK_VISIT_COMPLETE_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1612, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_TASK_VISIT_ROB_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1613, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_TASK_VISIT_ROB_COMPLETE_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1614, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_AVATAR_HEADER:
+                        case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1701, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_AVATAR_FIGURE:
+                        case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1702, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_AVATAR_DYE_START:
+                        case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1703, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_AVATAR_DYE_STOP:
+                        case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1704, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_AVATAR_BACK:
+                        case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1705, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_PROPERTY_STATE:
+                        case com.tortemex.game.protocol.game.UGHeader.DRAW_BASE:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1801, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_SPEED_CHANGE:
+                        case com.tortemex.game.protocol.game.UGHeader.DRAW_BUY:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1802, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_TELEPORT_NTF:
+                        case com.tortemex.game.protocol.game.UGHeader.RES_BUY:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1901, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_ASYNC_OPER_SEND:
+                        case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1951, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_ASYNC_RPC_INVOKE_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1952, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_ASYNC_RPC_INVOKE_RESPONSE:
+                        case com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1953, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_ASYNC_BROADCAST_SEND:
+                        case com.tortemex.game.protocol.game.UGHeader.TOP_PVP:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1954, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_ASYNC_SINGLE_SEND:
+                        case com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1955, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_ASYNC_ROOM_SEND:
+                        case com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1956, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_REDPACK_INFO_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2001, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_REDPACK_CREATE_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2002, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_REDPACK_TAKECASH_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2003, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_REDPACK_EXEC_PROC_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2004, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_REDPACK_ITEM_GET_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2005, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_REDPACK_SPEND_INFO_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2006, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_REDPACK_SPEND_TAKERECORD_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2007, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_REDPACK_SPEND_TAKE_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2008, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_REDPACK_FREE_TAKE_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2009, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_REDPACK_GETLIST_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2010, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_SKILLPOINT_CONVERT_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2051, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_RANK_RECORD_REPORT:
+                        case com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2052, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_DAILY_ONLINE_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2061, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_DAILY_ONLINE_TAKE_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2062, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_DAILY_ONLINE_MONITOR_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2063, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_ENTERPRISE_ACTIVITY_START:
+                        case com.tortemex.game.protocol.game.UGHeader.SALARY_INFO:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2101, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_ENTERPRISE_ACTIVITY_FINISH:
+                        case com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2102, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_G_MODIFY_REQ:
+                        case com.tortemex.game.protocol.game.UGHeader.POWER_ADD:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2151, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_G_MODIFY_AVATAR_REQ:
+                        case com.tortemex.game.protocol.game.UGHeader.AC_LEVEL:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2152, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_G_QUEST_LANTERN:
+                        case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2154, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_G_QUEST_LANTERN_TYPE:
+                        case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2155, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_WING_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2201, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_WING_CHANGE_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2202, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_WING_UPGRADE_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2203, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_WING_NTF_CHANGE:
+                        case com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2204, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_WING_UPGRADE_TIPS:
+                        case com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2205, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_WING_NTF:
+                        case com.tortemex.game.protocol.game.UGHeader.CHAT_UNION:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2206, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_FASHION_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2301, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_FASHION_UPGRADE_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2302, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_FASHION_COLOR_MIX_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2303, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_FASHION_CHANGE_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2304, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_FASHION_TIPS_CHANGE:
+                        case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2305, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_FASHION_TAKEON_NOTIFY:
+                        case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2306, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_FASHION_TAKEOFF_NOTIFY:
+                        case com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2307, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_FASHION_MIX_NOTIFY:
+                        case com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2308, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_FASHION_INIT_NOTIFY:
+                        case com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2351, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_PET_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2401, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_PET_CHANGE_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2402, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_PET_UPGRADE_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2403, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_PET_CONTAIN_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2404, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_PET_NTF_CHANGE:
+                        case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2405, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_PET_EXPLORE_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2406, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_PET_TRACE_RESULT:
+                        case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2407, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_HALO_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.UNION_CREATE:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2501, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_HALO_CHANGE_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2502, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_HALO_UPGRADE_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2503, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_HALO_REFIT_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2504, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_HALO_REFIT_CONFIRM_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.UNION_QUIT:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2505, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_HALO_APLUS_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2506, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_HALO_NTF:
+                        case com.tortemex.game.protocol.game.UGHeader.UNION_KICK:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2507, dest);
                             break;
                         // The mount codes run straight on from the halo block at 2508, and the
                         // talent codes go on at 2519. The hundreds digit therefore does not show
                         // which group a code belongs to. Take each member's number from this table
                         // rather than working it out from the name.
-                        case com.tortemex.game.protocol.game.UGHeader.GR_MOUNT_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2508, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_MOUNT_CHANGE_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2509, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_MOUNT_UPGRADE_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2510, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_MOUNT_BOOST_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2511, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_MOUNT_NTF_CHANGE:
+                        case com.tortemex.game.protocol.game.UGHeader.UNION_DONATE:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2512, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_MOUNT_ACTIVATE_RESPONSE:
+                        case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2513, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_MOUNT_RIDE_RESPONSE:
+                        case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2514, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_MOUNT_REFIT_RESPONSE:
+                        case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2515, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_MOUNT_REFIT_CONFIRM_RESPONSE:
+                        case com.tortemex.game.protocol.game.UGHeader.UNION_LIST:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2516, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_MOUNT_STAR_UPGRADE_RESPONSE:
+                        case com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2517, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_MOUNT_SKILL_OPERATE_RESPONSE:
+                        case com.tortemex.game.protocol.game.UGHeader.UNION_LOG:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2518, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_TALENT_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.UNION_INFO:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2519, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_TALENT_CHANGE_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2520, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_TALENT_UPGRADE_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.UNION_RESET:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2521, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_TALENT_UPGRADE_RESPONSE:
+                        case com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2522, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_TALENT_REFIT_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2523, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_TALENT_REFIT_RESPONSE:
+                        case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2524, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_TALENT_REFIT_CONFIRM_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.UNION_DRAW:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2525, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_TALENT_ACTIVE_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2526, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_TALENT_ACTIVE_RESPONSE:
+                        case com.tortemex.game.protocol.game.UGHeader.UNION_READY:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2527, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_TALENT_RESET_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2528, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_SYSTEM_OPEN_NOTIFY:
+                        case com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2701, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_QUEST_EXTRA_BEGIN_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2702, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_QUEST_EXTRA_COMMIT_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2703, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_PK_QUERY:
+                        case com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2751, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_PK_MODIFY:
+                        case com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2752, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_PK_MODIFY_RESPONSE:
+                        case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2753, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_PK_RESET_RESPONSE:
+                        case com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2754, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_PK_LIST_RESPONSE:
+                        case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2755, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_ASSIST_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.PVP_MATCH:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2801, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_ASSIST_JOIN_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2802, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_ASSIST_INVITE_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2803, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_ASSIST_INVITE_RESPONSE:
+                        case com.tortemex.game.protocol.game.UGHeader.PVP_INFO:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2804, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_ASSIST_EXECUTE_NOTIFY:
+                        case com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2805, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_ASSIST_AWARD_UPDATE:
+                        case com.tortemex.game.protocol.game.UGHeader.PVP_QUIT:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2806, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_ASSIST_FINISH:
+                        case com.tortemex.game.protocol.game.UGHeader.PVP_REWARD:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2807, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_ASSIST_CD_RESET:
+                        case com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2808, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_ASSIST_NPC_EXPORT:
+                        case com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2809, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_ASSIST_BOX_OPEN_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2851, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_ASSIST_BOX_CLOSE_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2852, dest);
                             break;
                         // GR_ASSIST_BOXOPEN_REQUEST and GR_ASSIST_BOX_OPEN_REQUEST differ only by
                         // an underscore but map to 2853 and 2851. They are separate members with
                         // separate codes, and choosing the wrong one sends a different message
                         // number.
-                        case com.tortemex.game.protocol.game.UGHeader.GR_ASSIST_BOXOPEN_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2853, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_ASSIST_BOX_ACTIVATE_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2854, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_ASSIST_BOX_STATE:
+                        case com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2855, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_ACTIVITY_QUERY:
+                        case com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2951, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_ACTIVITY_FINISH_NTF:
+                        case com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2952, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_CHAT_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2953, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_ROUTE_CREATE_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP:
                             global::ProtoBuf.ProtoWriter.WriteInt32(3001, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_ROUTE_JOIN_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME:
                             global::ProtoBuf.ProtoWriter.WriteInt32(3002, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_ROUTE_LEAVE_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP:
                             global::ProtoBuf.ProtoWriter.WriteInt32(3003, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_ROUTE_KICK_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE:
                             global::ProtoBuf.ProtoWriter.WriteInt32(3004, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_ROUTE_INVITE_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK:
                             global::ProtoBuf.ProtoWriter.WriteInt32(3005, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_ROUTE_AGREE_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD:
                             global::ProtoBuf.ProtoWriter.WriteInt32(3006, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_ROUTE_STATE_CHANGE:
+                        case com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN:
                             global::ProtoBuf.ProtoWriter.WriteInt32(3007, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_STORY_QUERY:
+                        case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START:
                             global::ProtoBuf.ProtoWriter.WriteInt32(3301, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_STORY_STREAM:
+                        case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH:
                             global::ProtoBuf.ProtoWriter.WriteInt32(3302, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_STORY_FINISH:
+                        case com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO:
                             global::ProtoBuf.ProtoWriter.WriteInt32(3303, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_STORY_TRIGGER_QUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START:
                             global::ProtoBuf.ProtoWriter.WriteInt32(3304, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_STORY_USER_OPER:
+                        case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH:
                             global::ProtoBuf.ProtoWriter.WriteInt32(3305, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_STORY_START_NOTIFY:
+                        case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO:
                             global::ProtoBuf.ProtoWriter.WriteInt32(3351, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_STORY_CANCEL:
+                        case com.tortemex.game.protocol.game.UGHeader.MINE_INFO:
                             global::ProtoBuf.ProtoWriter.WriteInt32(3352, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_STORY_AWARD:
+                        case com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO:
                             global::ProtoBuf.ProtoWriter.WriteInt32(3353, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_STORY_SESSION_QUERY:
+                        case com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE:
                             global::ProtoBuf.ProtoWriter.WriteInt32(3354, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_STORY_QUERY_FINISH:
+                        case com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND:
                             global::ProtoBuf.ProtoWriter.WriteInt32(3355, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_STORY_REDEYES:
+                        case com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP:
                             global::ProtoBuf.ProtoWriter.WriteInt32(3356, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_STORY_OPER_RESULT:
+                        case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG:
                             global::ProtoBuf.ProtoWriter.WriteInt32(3357, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_SPORT_SIGNUP:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5001, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_SPORT_FINISH:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5002, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_SPORT_START_NOTI:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5003, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_SPORT_JILU_UPDATE:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5004, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_SPORT_PROF_BUY_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5005, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_SPORT_CHAPTER_REFRESH:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5006, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_SPORT_MATCH_TIMEOUT:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5007, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_SPORT_RANK_LIST:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5008, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_SPORT_RANK_AWARD_EXCHANGE:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5009, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_SPORT_AWARD_UPDATE:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5010, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_SPORT_SIGNUP_CANCEL:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5011, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_GUILD_CREATE:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5012, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_GUILD_APPLY_CREATE:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5013, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_GUILD_APPLY_JOIN:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5014, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_GUILD_CLEAR_JOIN_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5015, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_GUILD_CLEAR_CREATE_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5016, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_GUILD_APPLY_JOIN_LIST:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5017, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_GUILD_APPLY_CREATE_LIST:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5018, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_GUILD_REJECT_JOIN:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5019, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_GUILD_AGREE_JOIN:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5020, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_GUILD_REJECT_CREATE:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5021, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_GUILD_AGREE_CREATE:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5022, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_GUILD_QUERY_LIST_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5024, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_GUILD_INFO_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5025, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_GUILD_INFO_UPDATE:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5026, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_GUILD_MEMBER_LIST_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5027, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_GUILD_EDIT_NOTE:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5028, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_GUILD_APPOINTMENT:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5029, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_GUILD_DEMISE:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5030, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_GUILD_KICKOUT_MEMBER:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5031, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_GUILD_LIST_BUILDING:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5032, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_GUILD_UPGRADE:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5033, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_GUILD_DETAIL_BUILDING:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5034, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_GUILD_RESEARCH_BUILDING:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5035, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_GUILD_RESET_RESEARCH_CD:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5036, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_GUILD_LEGACY_BUY:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5037, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_GUILD_PERIOD_UPDATE:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5038, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_GUILD_RANK_LIST:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5039, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_GUILD_SKILLMONEY_USE:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5040, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_GUILD_SKILL_LEARN:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5041, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_GUILD_SKILL_UPGRADE:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5042, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_GUILD_AUTO_BACK:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5043, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_GUILD_TOP_LIST_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5044, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_SECRET_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5045, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_SECRET_FIGHT_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5046, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_SECRET_CLICK_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5047, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_SECRET_ADD:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5048, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_SECRET_GG:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5049, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_GUILD_LIST_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5050, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_GUILD_EQUIP_LIST_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5051, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_GUILD_COMMODITY_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5052, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_GUILD_BUY_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5053, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_GUILD_CLEAR_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5054, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_GUILD_MAINFB_QUERY:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5055, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_GUILD_MAINFB_ENTER:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5056, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_GUILD_MAINFB_FIGHT:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5057, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_GUILD_SET_BUILD_LIST_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5058, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_GUILD_MAINFB_ATTR_LIST_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5059, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_GUILD_MAINFB_ATTR_RESET_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5060, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_JIERI_WX_PARTY:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5100, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_JIERI_WX_PARTY_COMMIT:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5101, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_JIERI_WX_CAKE_COMPOSE:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5102, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_JIERI_WX_SOUL_INFO:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5103, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_JIERI_WX_SOUL_ACT:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5104, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_JIERI_WX_MOON_FB:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5105, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_JIERI_WX_EXCHANGE:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5106, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_JIERI_WX_EXCHANGE_COMMIT:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5107, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_JIERI_WX_AWARD:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5108, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_JIERI_WX_RANK:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5109, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_GM_COMMAND_REQUEST:
+                        case com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT:
                             global::ProtoBuf.ProtoWriter.WriteInt32(7001, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_GM_COMMAND_RESPONSE:
+                        case com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH:
                             global::ProtoBuf.ProtoWriter.WriteInt32(7002, dest);
                             break;
-                        case com.tortemex.game.protocol.game.UGHeader.GR_GM_NOTIFY:
+                        case com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
                             global::ProtoBuf.ProtoWriter.WriteInt32(7003, dest);
                             break;
                         // 9001 is the largest code in the table and still fits in two varint
                         // bytes, A9 46. A code of 16384 or more would need three, which would make
                         // messages carrying it one byte longer.
-                        case com.tortemex.game.protocol.game.UGHeader.GR_HEARTBEAT:
+                        case com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP:
                             global::ProtoBuf.ProtoWriter.WriteInt32(9001, dest);
                             break;
                         default:
@@ -903,6 +901,5 @@ namespace com.tortemex.game.protocol
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
     }
-}
 
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

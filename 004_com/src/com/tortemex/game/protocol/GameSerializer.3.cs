@@ -4,8 +4,6 @@ using global::ProtoBuf;
 using global::ProtoBuf.Meta;
 
 #pragma warning disable CS0612, CS0618, CS1591, CS3021, CS8073
-namespace com.tortemex.game.protocol
-{
   public sealed partial class GameSerializer : TypeModel
   {
     /// <summary>
@@ -76,802 +74,802 @@ namespace com.tortemex.game.protocol
               switch (__value__)
               {
                 case 101:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.LoginRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN;
                   break;
                 case 102:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.LoginResponse;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT;
                   break;
                 case 103:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.PbindRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE;
                   break;
                 case 104:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.PbindResponse;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME;
                   break;
                 case 105:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.PunBindRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN;
                   break;
                 case 106:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.PunBindResponse;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
                   break;
                 case 107:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DeviceBindRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME;
                   break;
                 case 108:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DeviceBindResponse;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD;
                   break;
                 case 109:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DeviceUnBindRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
                   break;
                 case 110:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DeviceUnBindResponse;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
                   break;
                 case 111:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.CheckOnlineRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST;
                   break;
                 case 201:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.PstartRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_END;
                   break;
                 case 202:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.PstartResponse;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN;
                   break;
                 case 301:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.PcaptureRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO;
                   break;
                 case 302:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.PcaptureResponse;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS;
                   break;
                 case 303:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.PstartCaptureNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING;
                   break;
                 case 1001:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.ClientArriveNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART;
                   break;
                 case 1002:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UarriveNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH;
                   break;
                 case 1003:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UstartRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP;
                   break;
                 case 1004:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UstartResponse;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET;
                   break;
                 case 1005:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UstartNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD;
                   break;
                 case 1101:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DAreaEnterNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND;
                   break;
                 case 1102:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DWelcomeRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.ITEM_SELL;
                   break;
                 case 1103:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DWelcomeResponse;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.ITEM_USE;
                   break;
                 case 1104:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DExplainRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
                   break;
                 case 1105:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DExplainResponse;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO;
                   break;
                 case 1201:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UXRoundNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP;
                   break;
                 case 1202:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UXRoundStartNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL;
                   break;
                 case 1203:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DXRoundFinishNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA;
                   break;
                 case 1204:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UXEndNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR;
                   break;
                 case 1206:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SelectRoundNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL;
                   break;
                 case 1207:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DErrorNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.HERO_CREATE;
                   break;
                 case 1208:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DsumNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE;
                   break;
                 case 1209:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DzhgfNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE;
                   break;
                 case 1210:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UHelpRoundNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE;
                   break;
                 case 1211:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.ShelpStateRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT;
                   break;
                 case 1212:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.ShelpStateResponse;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW;
                   break;
                 case 1301:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DjfStartNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL;
                   break;
                 case 1302:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.ShowMainNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SHOP_BUY;
                   break;
                 case 1303:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DiConfigPush;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH;
                   break;
                 case 1401:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DJXRoundNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST;
                   break;
                 case 1402:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DJXRoundStartNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.LETT_READ;
                   break;
                 case 1403:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SJXRoundFinishRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED;
                   break;
                 case 1501:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.GatherRoundNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.JJC_OPEN;
                   break;
                 case 1502:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UiGRoundStartNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH;
                   break;
                 case 1503:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.GatherStateChangeNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE;
                   break;
                 case 1504:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.AddGatherRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT;
                   break;
                 case 1505:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.AddGatherResponse;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD;
                   break;
                 case 1506:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SIGRoundRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND;
                   break;
                 case 1507:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.IgFinishNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST;
                   break;
                 case 1601:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.IgiRoundNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT;
                   break;
                 case 1602:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.IgiRoundStartNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP;
                   break;
                 case 1603:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.IgiRoundFinishNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.TASK_FINISH;
                   break;
                 case 1604:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.IgiSpaceNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN;
                   break;
                 case 1605:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UseKeyRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD;
                   break;
                 case 1606:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UseKeyResponse;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE;
                   break;
                 case 1607:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SuseKeyRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO;
                   break;
                 case 1608:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SuseKeyResponse;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD;
                   break;
                 case 1609:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DuseKeyRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK;
                   break;
                 case 1610:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UseDComboNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT;
                   break;
                 case 1611:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UexchangeKeyRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP;
                   break;
                 case 1612:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UexchangeKeyResponse;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH;
                   break;
                 case 1613:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SexchangeKeyRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7;
                   break;
                 case 1614:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SexchangeKeyResponse;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH;
                   break;
                 case 1701:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.TgHdxRoundNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN;
                   break;
                 case 1702:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.TgHroundStartNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET;
                   break;
                 case 1703:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.ThdxRoundFinishNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD;
                   break;
                 case 1704:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.ThdResultNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART;
                   break;
                 case 1705:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.MgHroundNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH;
                   break;
                 case 1801:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DrSongRoundNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DRAW_BASE;
                   break;
                 case 1802:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DrSongStartNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DRAW_BUY;
                   break;
                 case 1901:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DzbFayangRoundNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.RES_BUY;
                   break;
                 case 1951:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SzbFayangStartRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL;
                   break;
                 case 1952:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.FayangChooseKeyNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY;
                   break;
                 case 1953:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UzbFayangChooseKeyRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT;
                   break;
                 case 1954:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DzbFayangChooseKeyNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.TOP_PVP;
                   break;
                 case 1955:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SzbFayangTouchNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO;
                   break;
                 case 1956:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DzbFayangFinishResultNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO;
                   break;
                 case 2001:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UttStartNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO;
                   break;
                 case 2002:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DttFinishNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE;
                   break;
                 case 2003:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SingleNote;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD;
                   break;
                 case 2004:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DoubleNote;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10;
                   break;
                 case 2005:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.LongNote;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE;
                   break;
                 case 2006:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DloongStart;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND;
                   break;
                 case 2007:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SloongFinish;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10;
                   break;
                 case 2008:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.LoongResult;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST;
                   break;
                 case 2009:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DloongHit;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE;
                   break;
                 case 2010:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.ComboScore;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE;
                   break;
                 case 2051:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.ClickeTtReady;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH;
                   break;
                 case 2052:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DttktStartNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH;
                   break;
                 case 2061:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.ClickeTtOpenTouchShield;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT;
                   break;
                 case 2062:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DttxxStart;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST;
                   break;
                 case 2063:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UttxxFinish;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO;
                   break;
                 case 2101:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UtsfyRoundNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SALARY_INFO;
                   break;
                 case 2102:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DtsfyStartNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN;
                   break;
                 case 2151:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UtsfyktStartRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.POWER_ADD;
                   break;
                 case 2152:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DtsfyktStartNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.AC_LEVEL;
                   break;
                 case 2154:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UtsfyktFinishRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN;
                   break;
                 case 2155:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DtsfyktFinishNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY;
                   break;
                 case 2201:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SdtStartNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN;
                   break;
                 case 2202:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DdtFinishNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE;
                   break;
                 case 2203:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DcdtStart;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC;
                   break;
                 case 2204:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.ScdtFinish;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE;
                   break;
                 case 2205:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SjdtStart;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO;
                   break;
                 case 2206:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DjdtFinish;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.CHAT_UNION;
                   break;
                 case 2301:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DtuchStart;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO;
                   break;
                 case 2302:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.XiajianNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION;
                   break;
                 case 2303:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.TuchTap;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH;
                   break;
                 case 2304:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DtuchKeysState;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND;
                   break;
                 case 2305:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DtuchStateChap;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND;
                   break;
                 case 2306:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DtuchStateFinish;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW;
                   break;
                 case 2307:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.TuchOne;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO;
                   break;
                 case 2308:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.TuchResult;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE;
                   break;
                 case 2351:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.ClickStartNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE;
                   break;
                 case 2401:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.BchipRoundNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN;
                   break;
                 case 2402:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.FchipRoundStartNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO;
                   break;
                 case 2403:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SchipRoundRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE;
                   break;
                 case 2404:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.NextChipRoundNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH;
                   break;
                 case 2405:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.JudgeRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD;
                   break;
                 case 2406:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.JudgeResultNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD;
                   break;
                 case 2407:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.JudgeOverNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN;
                   break;
                 case 2501:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SnjdRoundNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UNION_CREATE;
                   break;
                 case 2502:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UnjdYamatoNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY;
                   break;
                 case 2503:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UyamatoRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST;
                   break;
                 case 2504:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DYamatoResponse;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE;
                   break;
                 case 2505:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UYamatoNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UNION_QUIT;
                   break;
                 case 2506:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SnjdLevelNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL;
                   break;
                 case 2507:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.ULevelRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UNION_KICK;
                   break;
                 case 2508:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DLevelResponse;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT;
                   break;
                 case 2509:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SnjdLevelStartNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE;
                   break;
                 case 2510:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.ULevelStartRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY;
                   break;
                 case 2511:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SnjdFinishNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT;
                   break;
                 case 2512:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UFinishRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UNION_DONATE;
                   break;
                 case 2513:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DFinishResponse;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO;
                   break;
                 case 2514:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SnjdWaitStartNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START;
                   break;
                 case 2515:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UwaitStartRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH;
                   break;
                 case 2516:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SnjdWaitFinishNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UNION_LIST;
                   break;
                 case 2517:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UwaitFinishRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH;
                   break;
                 case 2518:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DWaitFinishResponse;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UNION_LOG;
                   break;
                 case 2519:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.ChangeStatus;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UNION_INFO;
                   break;
                 case 2520:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SEdYamatoNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST;
                   break;
                 case 2521:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UEdYamaatoRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UNION_RESET;
                   break;
                 case 2522:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DEdYamatoResponse;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP;
                   break;
                 case 2523:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UEdYamatoNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK;
                   break;
                 case 2524:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SzxdckRoundNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO;
                   break;
                 case 2525:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UzxdckStartRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UNION_DRAW;
                   break;
                 case 2526:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DzxdckCloseNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE;
                   break;
                 case 2527:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DJJsoundStartNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UNION_READY;
                   break;
                 case 2528:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SJJsoundFinishRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO;
                   break;
                 case 2701:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DgsRoundStart;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER;
                   break;
                 case 2702:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UgsFinishNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE;
                   break;
                 case 2703:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DgsFinishResultNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL;
                   break;
                 case 2751:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SgsJumpNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE;
                   break;
                 case 2752:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UgsJumpRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE;
                   break;
                 case 2753:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DgsJumpResponse;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR;
                   break;
                 case 2754:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DgsVideoNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE;
                   break;
                 case 2755:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DgsexImgNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL;
                   break;
                 case 2801:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DtlRoundNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.PVP_MATCH;
                   break;
                 case 2802:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UtlStart_1Notice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO;
                   break;
                 case 2803:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UpdateScoreNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM;
                   break;
                 case 2804:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DroundFinishNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.PVP_INFO;
                   break;
                 case 2805:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UtimeoutFinish_1Request;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL;
                   break;
                 case 2806:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UtlMoveNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.PVP_QUIT;
                   break;
                 case 2807:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DtlStart_2Notice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.PVP_REWARD;
                   break;
                 case 2808:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UtimeoutFinish_2Request;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON;
                   break;
                 case 2809:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DtlEnd_1Notice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST;
                   break;
                 case 2851:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DMlittleStepNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL;
                   break;
                 case 2852:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.RMlittleStepRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH;
                   break;
                 case 2853:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UMlittleStepResult;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT;
                   break;
                 case 2854:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SMlittleTestNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST;
                   break;
                 case 2855:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.RMlittleTestRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL;
                   break;
                 case 2951:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DMgatherNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET;
                   break;
                 case 2952:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.RMgatherRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO;
                   break;
                 case 2953:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UMgatherResult;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME;
                   break;
                 case 3001:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DTimeStartNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP;
                   break;
                 case 3002:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.GTimeStartRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME;
                   break;
                 case 3003:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.QTimeGetRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP;
                   break;
                 case 3004:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.QTimeChangeNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE;
                   break;
                 case 3005:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.QTimeChangeRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK;
                   break;
                 case 3006:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DTimeEndNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD;
                   break;
                 case 3007:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.ETimeFinishRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN;
                   break;
                 case 3301:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.USixHappyNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START;
                   break;
                 case 3302:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SixRoundStartNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH;
                   break;
                 case 3303:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DSixHappyFinishNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO;
                   break;
                 case 3304:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.KSixHAppyFinishNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START;
                   break;
                 case 3305:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UfansStartRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH;
                   break;
                 case 3351:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UfansResultNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO;
                   break;
                 case 3352:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.FansChangeFingerNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.MINE_INFO;
                   break;
                 case 3353:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UfansFistRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO;
                   break;
                 case 3354:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SfansFinishNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE;
                   break;
                 case 3355:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DFansResultNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND;
                   break;
                 case 3356:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SfansScoreNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP;
                   break;
                 case 3357:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.KfansRoundNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG;
                   break;
                 case 5001:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DypgRoundNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN;
                   break;
                 case 5002:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SypgStartRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE;
                   break;
                 case 5003:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.KypgStateNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY;
                   break;
                 case 5004:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SypgResultRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET;
                   break;
                 case 5005:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DypgShakeNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM;
                   break;
                 case 5006:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UypgShakeRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS;
                   break;
                 case 5007:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SypgShakeRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO;
                   break;
                 case 5008:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DypgShakeResultNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON;
                   break;
                 case 5009:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SypgShakeResultRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN;
                   break;
                 case 5010:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DypgOpenDoorNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST;
                   break;
                 case 5011:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UypgOpenDoorRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT;
                   break;
                 case 5012:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DypgOpenDoorResultNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH;
                   break;
                 case 5013:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SypgOpenDoorResultRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC;
                   break;
                 case 5014:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SypgFinishNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET;
                   break;
                 case 5015:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UypgFinishRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET;
                   break;
                 case 5016:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DcltxRoundNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP;
                   break;
                 case 5017:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.ScltxStartNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION;
                   break;
                 case 5018:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UcltxChangeNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT;
                   break;
                 case 5019:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.ScltxChangeRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND;
                   break;
                 case 5020:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UcltxStateNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH;
                   break;
                 case 5021:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UcltxStateRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG;
                   break;
                 case 5022:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.ScltxResultRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING;
                   break;
                 case 5024:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.KsktjRoundNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST;
                   break;
                 case 5025:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.KsktjStartNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO;
                   break;
                 case 5026:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.KsktjTouchNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO;
                   break;
                 case 5027:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SksktjTouchRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC;
                   break;
                 case 5028:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UksktjFinishNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY;
                   break;
                 case 5029:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DyzwwStateNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT;
                   break;
                 case 5030:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.KyzwwStateRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE;
                   break;
                 case 5031:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SyzwwStateRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET;
                   break;
                 case 5032:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DyzwwRoundNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP;
                   break;
                 case 5033:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SyzwwStartRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
                   break;
                 case 5034:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.KyzwwRoundNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE;
                   break;
                 case 5035:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SyzwwpasswordRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
                   break;
                 case 5036:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DyzwwPasswordNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
                   break;
                 case 5037:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SyzwwPasswordResultRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
                   break;
                 case 5038:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.KyzwwpasswordResultRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD;
                   break;
                 case 5039:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DyzwwKeyNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED;
                   break;
                 case 5040:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SyzwwTouchRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION;
                   break;
                 case 5041:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DyzwwTouchResultNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON;
                   break;
                 case 5042:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SyzwwTouchDataRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO;
                   break;
                 case 5043:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DyzwwLevelResultNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO;
                   break;
                 case 5044:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SyzwwLevelResultRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH;
                   break;
                 case 5045:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DyzwwFinishNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST;
                   break;
                 case 5046:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UyzwwFinishRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY;
                   break;
                 case 5047:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DswblRoundNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG;
                   break;
                 case 5048:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.KswblStartNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH;
                   break;
                 case 5049:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SswblTouchRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE;
                   break;
                 case 5050:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.AhfhRoundNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM;
                   break;
                 case 5051:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SahfhStartRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START;
                   break;
                 case 5052:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.AhfhFitRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER;
                   break;
                 case 5053:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DahfhResultNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT;
                   break;
                 case 5054:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.ZhsxhFitRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR;
                   break;
                 case 5055:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.ZhsxhRoundNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
                   break;
                 case 5056:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SzhsxhStartRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO;
                   break;
                 case 5057:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DzhsxhResultNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION;
                   break;
                 case 5058:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SzhsxhTouchRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7;
                   break;
                 case 5059:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DzhsxhTouchNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS;
                   break;
                 case 5060:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UzhsxhFinishRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE;
                   break;
                 case 5100:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SfroundNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION;
                   break;
                 case 5101:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DsfreqestStart;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START;
                   break;
                 case 5102:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SsftouchRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END;
                   break;
                 case 5103:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DsfTouchResultNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT;
                   break;
                 case 5104:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SsfResultRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST;
                   break;
                 case 5105:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DsfResultNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST;
                   break;
                 case 5106:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.SsfFinishRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO;
                   break;
                 case 5107:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.DsfFinishNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
                   break;
                 case 5108:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UsfFinishRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
                   break;
                 case 5109:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UsfFinishNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO;
                   break;
                 case 7001:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UpgsdkPayRequest;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT;
                   break;
                 case 7002:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.UpgsdkPayResponse;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH;
                   break;
                 case 7003:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.PpayStatusNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
                   break;
                 case 9001:
-                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.GstartNotice;
+                  __enumvalue__ = global::com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP;
                   break;
                 default:
                   // An unknown header code makes the reader throw, so the whole message fails to
@@ -897,5 +895,4 @@ namespace com.tortemex.game.protocol
         return instance;
     }
   }
-}
 #pragma warning restore CS0612, CS0618, CS1591, CS3021, CS8073

@@ -1,7 +1,5 @@
 #pragma warning disable 1591
 
-namespace com.tortemex.game.protocol
-{
     public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -180,6 +178,5 @@ namespace com.tortemex.game.protocol
             return instance;
         }
     }
-}
 
 #pragma warning restore 1591

@@ -2,8 +2,6 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using com.tortemex.game.protocol.game;
 
-namespace com.tortemex.game.protocol
-{
 	public sealed partial class GameSerializer : TypeModel
 	{
 		/// <summary>
@@ -114,4 +112,3 @@ namespace com.tortemex.game.protocol
 			return instance;
 		}
 	}
-}

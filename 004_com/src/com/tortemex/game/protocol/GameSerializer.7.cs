@@ -1,5 +1,3 @@
-namespace com.tortemex.game.protocol
-{
 	using pb = global::ProtoBuf;
 	using pbm = global::ProtoBuf.Meta;
 	using sc = global::System.Collections;
@@ -39,7 +37,7 @@ namespace com.tortemex.game.protocol
 					// 0 = 0x08. The value that follows must be a plain integer, matching the
 					// WriteInt32 calls below. Changing the field number or wire type here breaks
 					// every reader built for field 1 as a varint.
-					pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, writer);
+					pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
 					// The inner switch is an allow-list. Only the codes named in a case are
 					// written, each as the same integer it holds. A C# enum variable can hold any
 					// int, so a cast from an arbitrary number reaches this switch unfiltered and
@@ -891,4 +889,3 @@ namespace com.tortemex.game.protocol
 			pb::ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
 		}
 	}
-}

@@ -1,8 +1,6 @@
 using ProtoBuf.Meta;
 
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace com.tortemex.game.protocol
-{
     public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -343,5 +341,4 @@ namespace com.tortemex.game.protocol
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

@@ -1,5 +1,3 @@
-namespace com.tortemex.game.protocol
-{
     public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -858,4 +856,3 @@ namespace com.tortemex.game.protocol
             ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
         } // Write(TaskFinishResponse)
     } // GameSerializer
-} // com.tortemex.game.protocol

@@ -2,9 +2,6 @@ using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using com.tortemex.game.protocol.game;
-using com.tortemex.game.protocol.game.headers;
-using com.tortemex.game.protocol.game.message;
-namespace com.tortemex.game.serializer {
     public sealed partial class GameSerializer : TypeModel
     {
         /// <summary>
@@ -22,22 +19,22 @@ namespace com.tortemex.game.serializer {
             // be unknown and ThrowEnumException raises, the tag for field 1 is already in the
             // writer with no value after it. The output at that point is not a complete message
             // and should be thrown away by the caller rather than flushed or reused. Field number
-            // 1 and WireType.Varint must match what the reading side expects for this field.
+            // 1 and WireType.Variant must match what the reading side expects for this field.
             // Changing either makes previously written data unreadable by a reader built for the
             // old layout. For field 1 with wire type Varint the tag is the single byte 0x08, that
             // is 1 shifted left by 3 bits, OR the wire type 0.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
-            if (header==UGHeader.SERVER_START_UP) { ProtoWriter.WriteInt32((Int32)101, writer); }
-            else if (header==UGHeader.RELOAD_CONFIG) { ProtoWriter.WriteInt32((Int32)102, writer); }
-            else if (header==UGHeader.DB_RELOAD) { ProtoWriter.WriteInt32((Int32)103, writer); }
-            else if (header==UGHeader.DB_LOAD_DIRECT) { ProtoWriter.WriteInt32((Int32)104, writer); }
-            else if (header==UGHeader.DB_USE_REDIS) { ProtoWriter.WriteInt32((Int32)105, writer); }
-            else if (header==UGHeader.DB_CLEAN_CACHE) { ProtoWriter.WriteInt32((Int32)106, writer); }
-            else if (header==UGHeader.HUO_LOAD_BUILDING) { ProtoWriter.WriteInt32((Int32)107, writer); }
-            else if (header==UGHeader.USER_LOAD_BUILDING) { ProtoWriter.WriteInt32((Int32)108, writer); }
-            else if (header==UGHeader.USER_CONFIG_RELOAD) { ProtoWriter.WriteInt32((Int32)109, writer); }
-            else if (header==UGHeader.ITEMS_RELOAD) { ProtoWriter.WriteInt32((Int32)110, writer); }
-            else if (header==UGHeader.OVER_QUIT) { ProtoWriter.WriteInt32((Int32)111, writer); }
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            if (header==UGHeader.LOGINOUT_LOGIN) { ProtoWriter.WriteInt32((Int32)101, writer); }
+            else if (header==UGHeader.LOGINOUT_LOGOUT) { ProtoWriter.WriteInt32((Int32)102, writer); }
+            else if (header==UGHeader.LOGINOUT_CREATE_ROLE) { ProtoWriter.WriteInt32((Int32)103, writer); }
+            else if (header==UGHeader.LOGINOUT_ENTER_GAME) { ProtoWriter.WriteInt32((Int32)104, writer); }
+            else if (header==UGHeader.LOGINOUT_ACTIVE_SIGN) { ProtoWriter.WriteInt32((Int32)105, writer); }
+            else if (header==UGHeader.LOGINOUT_CON_ACTIVE_SIGN) { ProtoWriter.WriteInt32((Int32)106, writer); }
+            else if (header==UGHeader.LOGINOUT_GET_SERVERTIME) { ProtoWriter.WriteInt32((Int32)107, writer); }
+            else if (header==UGHeader.LOGINOUT_LOGIN_REWARD) { ProtoWriter.WriteInt32((Int32)108, writer); }
+            else if (header==UGHeader.LOGINOUT_ONLINE_SIGN_REWARD) { ProtoWriter.WriteInt32((Int32)109, writer); }
+            else if (header==UGHeader.LOGINOUT_LOGIN_REWARD_TEST) { ProtoWriter.WriteInt32((Int32)110, writer); }
+            else if (header==UGHeader.LOGINOUT_LOGIN_INFO_TEST) { ProtoWriter.WriteInt32((Int32)111, writer); }
             else if ((Int32)header==201) { ProtoWriter.WriteInt32((Int32)201, writer); }
             else if ((Int32)header==202) { ProtoWriter.WriteInt32((Int32)202, writer); }
             else if ((Int32)header==301) { ProtoWriter.WriteInt32((Int32)301, writer); }
@@ -295,5 +292,4 @@ namespace com.tortemex.game.serializer {
             else if ((Int32)header==9001) { ProtoWriter.WriteInt32((Int32)9001, writer); }
             else ProtoWriter.ThrowEnumException(writer, header);
         }
-}
 }

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-namespace com.tortemex.game.serializer
-{
     public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
     {
         private const int DefaultLoginRequestHeader = 101;
@@ -120,4 +118,3 @@ namespace com.tortemex.game.serializer
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)request, writer);
         }
     }
-}

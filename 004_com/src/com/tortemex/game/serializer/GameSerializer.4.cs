@@ -1,8 +1,6 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace com.tortemex.game.serializer
-{
     public sealed partial class GameSerializer : TypeModel
     {
         /// <summary>
@@ -91,4 +89,3 @@ namespace com.tortemex.game.serializer
             ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
         }
     }
-}

@@ -1,6 +1,6 @@
 using System;
 using System.Reflection;
-namespace com.tortemex.game.serializer{using pro=global::com.tortemex.game.protocol.game;
+using pro=global::com.tortemex.game.protocol.game;
 public sealed partial class GameSerializer:ProtoBuf.Meta.TypeModel{
 private static void Write(pro::PVPMatchRequest obj, ProtoBuf.ProtoWriter writer){
  // Exact type match only: a subclass instance throws here instead of being written as its base
@@ -15,6 +15,5 @@ if(Enum.IsDefined(typeof(pro::UGHeader), val))ProtoBuf.ProtoWriter.WriteInt32((i
 else ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)val);
 }
 ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
-}
 }
 }

@@ -1,10 +1,8 @@
 using ProtoBuf.Meta;
 using ProtoBuf;
 using com.tortemex.game.protocol;
-namespace com.tortemex.game.serializer
-{
     /// <remarks>See <href="http://code.google.com/p/protobuf-net/wiki/Serializer"/>.</remarks>
-    public sealed class GameSerializer : ProtoBuf.Meta.TypeModel
+    public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
     {
         /// <summary>
         /// Fills a PVPRewardRequest from the reader. If the caller passes an instance, the message
@@ -886,4 +884,3 @@ namespace com.tortemex.game.serializer
             return instance;
         }
     }
-}

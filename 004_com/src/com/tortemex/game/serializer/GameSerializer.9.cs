@@ -1,7 +1,5 @@
 using ProtoBuf.Meta;
 using ProtoBuf;
-namespace com.tortemex.game.serializer
-{
   public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
   {
     private static void Write(global::com.tortemex.game.protocol.game.PowerAddResponse obj, ProtoBuf.ProtoWriter dest)
@@ -73,4 +71,3 @@ namespace com.tortemex.game.serializer
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
     }
   }
-}

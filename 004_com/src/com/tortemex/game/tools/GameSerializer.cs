@@ -1,4 +1,3 @@
-namespace com.tortemex.game.tools {
   public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Serializes a TreasureSumRequest as protobuf field 1 (header, varint) and field 2 (tid,
@@ -76,4 +75,3 @@ namespace com.tortemex.game.tools {
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
     }
   }
-}

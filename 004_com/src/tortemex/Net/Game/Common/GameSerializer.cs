@@ -1,10 +1,7 @@
-using Tortemex.Net.Game.Common;
 using ProtoBuf.Meta;
 using System;
 
 #pragma warning disable CS1591, CS0612, CS3021
-namespace Tortemex.Net.Game.Common
-{
     public sealed partial class GameSerializer : TypeModel
     {
         /// <summary>
@@ -889,5 +886,4 @@ namespace Tortemex.Net.Game.Common
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021

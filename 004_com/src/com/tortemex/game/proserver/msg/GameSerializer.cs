@@ -1,6 +1,4 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace com.tortemex.game.proserver.msg
-{
 
     public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
     {
@@ -92,6 +90,5 @@ namespace com.tortemex.game.proserver.msg
         }
     }
 
-}
 
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

@@ -2,8 +2,6 @@ using com.tortemex.game.protocol.game;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace Com.Tortemex.Game.Protocol.Package
-{
 	public sealed partial class GameSerializer : TypeModel
 	{
 		/// <summary>
@@ -312,4 +310,3 @@ namespace Com.Tortemex.Game.Protocol.Package
 			ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
 		}
 	}
-}

@@ -1,4 +1,4 @@
-namespace com.tortemex.game.protocol.game {
+using com.tortemex.game.protocol.game;
   public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel {
     #region Read/Write methods
     /// <summary>
@@ -532,4 +532,3 @@ namespace com.tortemex.game.protocol.game {
     }
     #endregion
   }
-}

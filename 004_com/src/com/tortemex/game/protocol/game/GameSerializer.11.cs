@@ -8,7 +8,7 @@
 //------------------------------------------------------------------------------
 
 #pragma warning disable CS1591, CS0612, CS0618, CS3021, IDE1006
-namespace com.tortemex.game.protocol.game {
+using com.tortemex.game.protocol.game;
   public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel {
     private static global::com.tortemex.game.protocol.game.BattleTeam Read(global::com.tortemex.game.protocol.game.BattleTeam obj, global::ProtoBuf.ProtoReader reader) {
       int fieldNumber;
@@ -595,6 +595,5 @@ namespace com.tortemex.game.protocol.game {
     }
 
   }
-}
 
 #pragma warning restore CS1591, CS0612, CS0618, CS3021, IDE1006

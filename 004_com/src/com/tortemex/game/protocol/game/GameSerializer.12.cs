@@ -1,8 +1,7 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace com.tortemex.game.protocol.game
-{
+using com.tortemex.game.protocol.game;
     public sealed partial class GameSerializer : TypeModel
     {
         /// <summary>
@@ -141,4 +140,3 @@ namespace com.tortemex.game.protocol.game
             return instance;
         }
     }
-}

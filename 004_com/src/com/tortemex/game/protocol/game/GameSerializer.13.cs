@@ -2,15 +2,15 @@ using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace com.tortemex.game.protocol.game
-{
+using com.tortemex.game.protocol.game;
+using Action = com.tortemex.game.protocol.game.Action;
     public sealed partial class GameSerializer : TypeModel
     {
         /// <summary>
         /// Header codes accepted on read. Gaps in a run, such as 1205 or 5023, are absent on
         /// purpose, so those values are rejected like any other unknown code.
         /// </summary>
-        private static readonly System.Collections.Generic.HashSet<int> KnownHeaderValues = new System.Collections.Generic.HashSet<int>
+        private static readonly System.Collections.Generic.HashSet<int> KnownHeaderValues_game13 = new System.Collections.Generic.HashSet<int>
         {
             101, 102, 103, 104, 105, 106, 107, 108, 109, 110, 111,
             201, 202,
@@ -75,7 +75,7 @@ namespace com.tortemex.game.protocol.game
                         int headerValue = _reader.ReadInt32();
                         // An unknown code throws instead of being stored, so obj.header only ever
                         // holds a listed value.
-                        if (KnownHeaderValues.Contains(headerValue))
+                        if (KnownHeaderValues_game13.Contains(headerValue))
                             header = (UGHeader)headerValue;
                         else
                             _reader.ThrowEnumException(typeof(UGHeader), headerValue);
@@ -114,4 +114,3 @@ namespace com.tortemex.game.protocol.game
             return obj;
         }
     }
-}

@@ -1,5 +1,4 @@
-namespace com.tortemex.game.protocol.game
-{
+using com.tortemex.game.protocol.game;
     using global::System;
 	using global::ProtoBuf;
 	using global::ProtoBuf.Meta;
@@ -9,7 +8,7 @@ namespace com.tortemex.game.protocol.game
         /// Allowed wire values for UGHeader. Values missing from this set, such as 1205 or 5023,
         /// are rejected when written.
         /// </summary>
-        private static readonly System.Collections.Generic.HashSet<int> KnownHeaderValues = new System.Collections.Generic.HashSet<int> {
+        private static readonly System.Collections.Generic.HashSet<int> KnownHeaderValues_game14 = new System.Collections.Generic.HashSet<int> {
             101, 102, 103, 104, 105, 106, 107, 108, 109, 110, 111,
             201, 202,
             301, 302, 303,
@@ -63,10 +62,10 @@ namespace com.tortemex.game.protocol.game
             // wire.
             if((int)val!=5006) {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-                // Only codes in KnownHeaderValues go out as varints; any other value raises an
+                // Only codes in KnownHeaderValues_game14 go out as varints; any other value raises an
                 // enum exception, so a new header code must be added to the set before it can be
                 // sent.
-                if(KnownHeaderValues.Contains((int)val)) ProtoWriter.WriteInt32((int)val, writer);
+                if(KnownHeaderValues_game14.Contains((int)val)) ProtoWriter.WriteInt32((int)val, writer);
                 else ProtoWriter.ThrowEnumException(writer, (object)val);
             }
         System.Collections.Generic.List<com.tortemex.game.protocol.game.Item> items = obj.items;
@@ -90,4 +89,3 @@ namespace com.tortemex.game.protocol.game
         ProtoWriter.AppendExtensionData((IExtensible)((object)obj), writer);
         }
     }
-}

@@ -1,5 +1,4 @@
-namespace com.tortemex.game.protocol.game
-{
+using com.tortemex.game.protocol.game;
 	public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
 	{
 		/// <summary>
@@ -39,804 +38,804 @@ namespace com.tortemex.game.protocol.game
 					// member and 110 to a _Head_150_ member. Any change must keep each case value
 					// exactly as written.
 					case 101:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_101_Login_Start;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN;
 						break;
 					case 102:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_101_Login_End;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT;
 						break;
 					case 103:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_101_After_Gate_GWLUReq;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE;
 						break;
 					case 104:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_101_Send_Account_Login;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME;
 						break;
 					case 105:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_101_Before_MES_GWLUReq;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN;
 						break;
 					case 106:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_101_Login_Failure;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
 						break;
 					case 107:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_101_Login_Failure_Action;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME;
 						break;
 					case 108:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_101_After_Gate_EnterGame;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD;
 						break;
 					case 109:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_101_Before_MES_EnterGame;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
 						break;
 					case 110:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_150_EnterGame;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
 						break;
 					case 111:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_101_Before_MES_Country;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST;
 						break;
 					case 201:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_201_SendPacket_TUIDUpdateSend;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_END;
 						break;
 					case 202:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_201_ReceivePacket_TUIDUpdateReceive;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN;
 						break;
 					case 301:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_301_In;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO;
 						break;
 					case 302:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_301_After_Gate;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS;
 						break;
 					case 303:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_301_Before_Gate;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING;
 						break;
 					case 1001:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_1001_Login_Start;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART;
 						break;
 					case 1002:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_1001_Login_End;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH;
 						break;
 					case 1003:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_1001_After_Gate_GWLUReq;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP;
 						break;
 					case 1004:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_1001_Send_Account_Login;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET;
 						break;
 					case 1005:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_1001_Before_MES_GWLUReq;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD;
 						break;
 					case 1101:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_1101_D_Login_Start;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND;
 						break;
 					case 1102:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_1101_D_Login_End;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.ITEM_SELL;
 						break;
 					case 1103:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_1101_D_After_Gate_GWLUReq;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.ITEM_USE;
 						break;
 					case 1104:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_1101_D_Send_Account_Login;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
 						break;
 					case 1105:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_1101_D_Before_MES_GWLUReq;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO;
 						break;
 					case 1201:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_1201_Login_Start;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP;
 						break;
 					case 1202:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_1201_Login_End;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL;
 						break;
 					case 1203:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_1201_After_Gate_GWLUReq;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA;
 						break;
 					case 1204:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_1201_Send_Account_Login;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR;
 						break;
 					case 1206:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_1201_Before_MES_GWLUReq;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL;
 						break;
 					case 1207:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_1201_Mc_Login_Failure;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.HERO_CREATE;
 						break;
 					case 1208:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_1201_HMC_GetHero;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE;
 						break;
 					case 1209:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_1201_After_Gate_EnterGame;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE;
 						break;
 					case 1210:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_1201_Before_MES_EnterGame;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE;
 						break;
 					case 1211:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_1201_Ani_DefUpdate;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT;
 						break;
 					case 1212:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_1201_After_MES_EnterGame;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW;
 						break;
 					case 1301:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_1301_I_After_Gate_MasterInfo;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL;
 						break;
 					case 1302:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_1301_D_After_Gate_MasterInfo;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.SHOP_BUY;
 						break;
 					case 1303:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_1301_Before_MES_MasterInfo;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH;
 						break;
 					case 1401:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_1401_After_GateToGame_Start;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST;
 						break;
 					case 1402:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_1401_After_GateToGame_End;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.LETT_READ;
 						break;
 					case 1403:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_1401_After_GetBroadCastData;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED;
 						break;
 					case 1501:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_1501_Notify_NetCheck_Start;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.JJC_OPEN;
 						break;
 					case 1502:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_1501_Response_NetCheck_Start;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH;
 						break;
 					case 1503:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_1501_Answer_NetCheck;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE;
 						break;
 					case 1504:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_1501_Response_NetCheck_Result;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT;
 						break;
 					case 1505:
 						// Codes 1505 to 1507 map to _Head_500_ members, even though they sit in
 						// the 1501 block.
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_500_SendPacket_NetCheck;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD;
 						break;
 					case 1506:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_500_ReadPacket_AnswerNetCheck;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND;
 						break;
 					case 1507:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_500_After_WaitByNetCheck;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST;
 						break;
 					case 1601:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_1601_Send_LogPreAvs_Req_Start;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT;
 						break;
 					case 1602:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_1601_Send_LogAvs_Req_Start;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP;
 						break;
 					case 1603:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_1601_Receive_LogAvs_Req_Start;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.TASK_FINISH;
 						break;
 					case 1604:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_1601_Receive_LogAvs_Req_End;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN;
 						break;
 					case 1605:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_1601_receive_LogAvs_Res_Start;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD;
 						break;
 					case 1606:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_1601_Receive_LogAvs_Res_End;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE;
 						break;
 					case 1607:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_1601_Check_LogoutPoint;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO;
 						break;
 					case 1608:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_1601_ExPacket_LogoutPoint_After_WaitByAvs;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD;
 						break;
 					case 1609:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_1601_ExPacket_LogoutPoint_Before_WaitByAvs;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK;
 						break;
 					case 1610:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_1601_Check_LogAvs_LoginTime;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT;
 						break;
 					case 1611:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_1601_LoginTime_After_WaitByAvs;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP;
 						break;
 					case 1612:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_1601_LoginTime_Before_WaitByAvs;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH;
 						break;
 					case 1613:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_1601_Check_LogoutTime;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7;
 						break;
 					case 1614:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_1601_LogoutTime_Before_WaitByAvs;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH;
 						break;
 					case 1701:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_1701_Set_OTPChange;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN;
 						break;
 					case 1702:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_1701_Set_OTPOK;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET;
 						break;
 					case 1703:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_1701_Set_OTPInfoChanged;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD;
 						break;
 					case 1704:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_1701_Set_OTPReattempt_Success;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART;
 						break;
 					case 1705:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_1701_Set_OTPReattempt_Fail;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH;
 						break;
 					case 1801:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_1801_OTPCommand_Begin;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.DRAW_BASE;
 						break;
 					case 1802:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_1801_OTPCommand_End;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.DRAW_BUY;
 						break;
 					case 1901:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_1901_PlayerStageActionBegin;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.RES_BUY;
 						break;
 					case 1951:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_1951_GNI_Join_Channel;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL;
 						break;
 					case 1952:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_1952_GNI_Left_Channel;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY;
 						break;
 					case 1953:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_1953_GNI_Join_Notice;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT;
 						break;
 					case 1954:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_1954_GNI_Join_Full;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.TOP_PVP;
 						break;
 					case 1955:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_1955_GNI_In_Different;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO;
 						break;
 					case 1956:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_1956_GNI_MaxError;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO;
 						break;
 					case 2001:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2001_GWLU_DuringAccountStart;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO;
 						break;
 					case 2002:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2002_DuringAccountFinish_LoginIDStart;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE;
 						break;
 					case 2003:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2003_DuringAccountFinish_LoginIDFinish;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD;
 						break;
 					case 2004:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2004_GWLU_DuringAccountFinish;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10;
 						break;
 					case 2005:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2005_DuringGame_Start;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE;
 						break;
 					case 2006:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2006_DuringGame_Finish;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND;
 						break;
 					case 2007:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2007_DuringAccountUpdate_ChStart;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10;
 						break;
 					case 2008:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2008_DuringAccountUpdate_ChFinish;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST;
 						break;
 					case 2009:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2009_LU_DuringAccountStart;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE;
 						break;
 					case 2010:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2010_LU_DuringAccountFinish;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE;
 						break;
 					case 2051:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2051_DuringHeartBeatStart;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH;
 						break;
 					case 2052:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2052_DuringHeartBeatFinish;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH;
 						break;
 					case 2061:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2061_BeforeRouterStart;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT;
 						break;
 					case 2062:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2062_GN_PrepareForMigration;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST;
 						break;
 					case 2063:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2063_GN_MigrationStart;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO;
 						break;
 					case 2101:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2101_DuringDelUser_Start;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.SALARY_INFO;
 						break;
 					case 2102:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2102_DuringDelUser_Finish;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN;
 						break;
 					case 2151:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2151_AfterChangeTUResult;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.POWER_ADD;
 						break;
 					case 2152:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2152_BeforeChangeTURequest;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.AC_LEVEL;
 						break;
 					case 2154:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2154_AfterChangeTUResult;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN;
 						break;
 					case 2155:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2155_BeforeChangeTURequest;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY;
 						break;
 					case 2201:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2201_During_TUIDChange_Start;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN;
 						break;
 					case 2202:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2202_During_TUIDChange_Finish;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE;
 						break;
 					case 2203:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2203_late_TUIDChange_Start;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC;
 						break;
 					case 2204:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2204_late_TUIDChange_Finish;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE;
 						break;
 					case 2205:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2205_late_TUIDChange_Rollback;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO;
 						break;
 					case 2206:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2206_late_TUIDChange_IsClean;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.CHAT_UNION;
 						break;
 					case 2301:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2301_Send_Packet;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO;
 						break;
 					case 2302:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2302_Receive_Packet;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION;
 						break;
 					case 2303:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2303_GMCommand_TList;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH;
 						break;
 					case 2304:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2304_GMDisconnectPlayer;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND;
 						break;
 					case 2305:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2305_GMNoticeRequest;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND;
 						break;
 					case 2306:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2306_GMNoticeWhisper;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW;
 						break;
 					case 2307:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2307_GMNoticeBroadcast;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO;
 						break;
 					case 2308:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2308_GMUpdateTUIDRequest;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE;
 						break;
 					case 2351:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2351_GMCommand_TList;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE;
 						break;
 					case 2401:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2401_SetLog_Account;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN;
 						break;
 					case 2402:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2402_SetLog_Game;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO;
 						break;
 					case 2403:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2403_SetLog_etc;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE;
 						break;
 					case 2404:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2404_SetLog_Frag_Start;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH;
 						break;
 					case 2405:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2405_SetLog_Frag_End;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD;
 						break;
 					case 2406:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2406_SetLog_Block_Language;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD;
 						break;
 					case 2407:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2407_SetLog_Monitoring;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN;
 						break;
 					case 2501:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2501_ReadSocketProps_PureHeader;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_CREATE;
 						break;
 					case 2502:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2502_ReadSocketProps_RootHeader;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY;
 						break;
 					case 2503:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2503_ReadSocketProps_Marionette;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST;
 						break;
 					case 2504:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2504_ReadSocketProps_Heartbeat_Start;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE;
 						break;
 					case 2505:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2505_ReadSocketProps_Heartbeat_Finish;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_QUIT;
 						break;
 					case 2506:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2506_ReadSocketProps_gamenoticeAsk_Start;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL;
 						break;
 					case 2507:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2507_ReadSocketProps_gamenoticeAsk_Finish;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_KICK;
 						break;
 					case 2508:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2508_ReadSocketProps_HGammAccountInfoData;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT;
 						break;
 					case 2509:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2509_ConvertAgDataType_Plc;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE;
 						break;
 					case 2510:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2510_ConvertAgDataType_Game;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY;
 						break;
 					case 2511:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2511_ConvertAgDataType_TUID;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT;
 						break;
 					case 2512:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2512_ConvertAgDataType_TUID_Finish;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_DONATE;
 						break;
 					case 2513:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2513_ConvertAgDataType_Jelly;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO;
 						break;
 					case 2514:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2514_ConvertAgDataType_Order;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START;
 						break;
 					case 2515:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2515_ConvertAgDataType_Avalon;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH;
 						break;
 					case 2516:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2516_ConvertAgDataType_Lilishu;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_LIST;
 						break;
 					case 2517:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2517_ConvertAgDataType_Dominion;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH;
 						break;
 					case 2518:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2518_ConvertAgDataType_AccountInfo;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_LOG;
 						break;
 					case 2519:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2519_ConvertAgDataType_Oporation;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_INFO;
 						break;
 					case 2520:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2520_ConvertAgDataType_Opo_EconomicReport;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST;
 						break;
 					case 2521:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2521_ConvertAgDataType_Bless;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_RESET;
 						break;
 					case 2522:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2522_ConvertAgDataType_Battleground;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP;
 						break;
 					case 2523:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2523_ConvertAgDataType_Security;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK;
 						break;
 					case 2524:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2524_ConvertAgDataType_HonorPointInfo;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO;
 						break;
 					case 2525:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2525_ConvertAgDataType_ServerMove;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_DRAW;
 						break;
 					case 2526:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2526_ConvertAgDataType_Dozen;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE;
 						break;
 					case 2527:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2527_ConvertAgDataType_AuraPoint;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_READY;
 						break;
 					case 2528:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2528_ConvertAgDataType_DigNum;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO;
 						break;
 					case 2701:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2701_SetNewData_Start;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER;
 						break;
 					case 2702:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2702_SetNewData_Finish;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE;
 						break;
 					case 2703:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2703_SetNewData_Dummy;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL;
 						break;
 					case 2751:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2751_MT_GetLogPreavsInfo;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE;
 						break;
 					case 2752:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2752_GL_FragReceptionResult;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE;
 						break;
 					case 2753:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2753_TL_LogBeforePreavsResult;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR;
 						break;
 					case 2754:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2754_FN_LogAvsInformation;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE;
 						break;
 					case 2755:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2755_SE_ResultOfAvsCommand;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL;
 						break;
 					case 2801:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2801_GetOTPInfo_Requset;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.PVP_MATCH;
 						break;
 					case 2802:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2802_GetOTPInfo_Reply;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO;
 						break;
 					case 2803:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2803_GetOTPInfo_ERROR;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM;
 						break;
 					case 2804:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2804_OTPInfo_Send;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.PVP_INFO;
 						break;
 					case 2805:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2805_CancelOTPRegistration;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL;
 						break;
 					case 2806:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2806_SetOTPChangeRequest;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.PVP_QUIT;
 						break;
 					case 2807:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2807_SetOTPOKRequest;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.PVP_REWARD;
 						break;
 					case 2808:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2808_SetOTPInfoChanged;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON;
 						break;
 					case 2809:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2809_SetOTPReattemptRequest;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST;
 						break;
 					case 2851:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2851_OTPCommand_Receive;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL;
 						break;
 					case 2852:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2852_OTPCommand_Send;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH;
 						break;
 					case 2853:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2853_OTPCommand_Result;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT;
 						break;
 					case 2854:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2854_OTPCommand_Error;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST;
 						break;
 					case 2855:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2855_OTPCommand_Notice;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL;
 						break;
 					case 2951:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2951_GNI_Protocol_Throw;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET;
 						break;
 					case 2952:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2952_GNI_Protocol_Send;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO;
 						break;
 					case 2953:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_2953_GNI_Protocol_Receive;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME;
 						break;
 					case 3001:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_3001_DuringHGameStart;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP;
 						break;
 					case 3002:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_3002_DuringHGameFinish;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME;
 						break;
 					case 3003:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_3003_DuringHGame_SH_C_Start;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP;
 						break;
 					case 3004:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_3004_DuringHGame_SH_C_End;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE;
 						break;
 					case 3005:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_3005_DuringHGame_DC_Start;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK;
 						break;
 					case 3006:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_3006_DuringHGame_DC_End;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD;
 						break;
 					case 3007:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_3007_DuringHGameUpdate;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN;
 						break;
 					case 3301:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_3301_PIMP_Info;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START;
 						break;
 					case 3302:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_3302_PIMP_Info_Sendto;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH;
 						break;
 					case 3303:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_3303_PIMP_Info_Sendto_result;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO;
 						break;
 					case 3304:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_3304_PIMP_Auction_Start;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START;
 						break;
 					case 3305:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_3305_PIMP_Auction_end;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH;
 						break;
 					case 3351:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_3351_PILCLog_FreeCall;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO;
 						break;
 					case 3352:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_3352_PILCLog_FreeCall_Answer;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.MINE_INFO;
 						break;
 					case 3353:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_3353_PILCLog_FreeCall_BAD;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO;
 						break;
 					case 3354:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_3354_PILCLog_FreeCall_IGNORE;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE;
 						break;
 					case 3355:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_3355_PILCLog_FreeCall_ERR;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND;
 						break;
 					case 3356:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_3356_PILC_Connect;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP;
 						break;
 					case 3357:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_3357_PILC_Disconnect;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG;
 						break;
 					case 5001:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5001_Setup_Maindata_Start;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN;
 						break;
 					case 5002:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5002_Setup_Maindata_Error;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE;
 						break;
 					case 5003:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5003_Setup_Maindata_End;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY;
 						break;
 					case 5004:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5004_Load_CSV_Start;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET;
 						break;
 					case 5005:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5005_Load_CSV_Finish;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM;
 						break;
 					case 5006:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5006_Load_CSV_Skip;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS;
 						break;
 					case 5007:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5007_Load_CSV_Error;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO;
 						break;
 					case 5008:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5008_Load_XML_Start;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON;
 						break;
 					case 5009:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5009_Load_XML_Finish;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN;
 						break;
 					case 5010:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5010_Load_XML_Skip;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST;
 						break;
 					case 5011:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5011_Load_XML_Error;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT;
 						break;
 					case 5012:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5012_Load_XMLNode_Finish;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH;
 						break;
 					case 5013:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5013_Load_XMArrrayNode_Finish;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC;
 						break;
 					case 5014:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5014_Load_XMLChildNode_Finish;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET;
 						break;
 					case 5015:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5015_ServerNetInit;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET;
 						break;
 					case 5016:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5016_SetServerNetInfo;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP;
 						break;
 					case 5017:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5017_ServerNetStart;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION;
 						break;
 					case 5018:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5018_ServerStart;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT;
 						break;
 					case 5019:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5019_Connect_PGL;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND;
 						break;
 					case 5020:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5020_Online_DB_Query;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH;
 						break;
 					case 5021:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5021_Online_DB_Info_Query;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG;
 						break;
 					case 5022:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5022_Online_DB_CharInfo_Query;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING;
 						break;
 					case 5024:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5024_Server_ConnectPlcMapServer;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST;
 						break;
 					case 5025:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5025_Server_ConnectPlcMap_TIDList_Start;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO;
 						break;
 					case 5026:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5026_Server_ConnectPlcMap_TIDList_Finish;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO;
 						break;
 					case 5027:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5027_Server_ConnectPlcMapServerError;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC;
 						break;
 					case 5028:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5028_Server_ConnectAvalon;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY;
 						break;
 					case 5029:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5029_Avalon_AreaList_Request_Start;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT;
 						break;
 					case 5030:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5030_Avalon_AreaList_Response_Finish;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE;
 						break;
 					case 5031:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5031_Server_ConnectDozen;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET;
 						break;
 					case 5032:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5032_Dozen_Request;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP;
 						break;
 					case 5033:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5033_Dozen_Response;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
 						break;
 					case 5034:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5034_Server_ConnectLogPreAvs;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE;
 						break;
 					case 5035:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5035_LogPreAvs_Request;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
 						break;
 					case 5036:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5036_LogPreAvs_Response;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
 						break;
 					case 5037:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5037_Server_ConnectLogAvs;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
 						break;
 					case 5038:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5038_LogAvs_Request;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD;
 						break;
 					case 5039:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5039_LogAvs_Response;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED;
 						break;
 					case 5040:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5040_Server_ConnectBless;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION;
 						break;
 					case 5041:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5041_Bless_AreaList_Request;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON;
 						break;
 					case 5042:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5042_Bless_Response;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO;
 						break;
 					case 5043:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5043_Server_BattleGroundPVP;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO;
 						break;
 					case 5044:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5044_BattleGroundPVP_Request;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH;
 						break;
 					case 5045:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5045_Check_AuthLicense;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST;
 						break;
 					case 5046:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5046_LogHonorPointInit;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY;
 						break;
 					case 5047:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5047_HonorPointInfoUpdateRequest;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG;
 						break;
 					case 5048:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5048_HonorPointInfoUpdateResponse;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH;
 						break;
 					case 5049:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5049_TUIDChange_SendTList;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE;
 						break;
 					case 5050:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5050_TUIDChange_RecvTList;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM;
 						break;
 					case 5051:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5051_TUIDChange_PrepareExechangeTID;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START;
 						break;
 					case 5052:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5052_TUIDChange_TUIDInfo_Change;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER;
 						break;
 					case 5053:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5053_TUIDChange_SEMessage;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT;
 						break;
 					case 5054:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5054_TUIDChange_SEError;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR;
 						break;
 					case 5055:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5055_TUIDChange_Complete;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
 						break;
 					case 5056:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5056_TUIDChange_RollbackChar;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO;
 						break;
 					case 5057:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5057_TUIDChange_RollbackDelSend;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION;
 						break;
 					case 5058:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5058_DB_TUIDChange_SendTList_Finish;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7;
 						break;
 					case 5059:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5059_TUIDChange_RollbackChar_Finish;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS;
 						break;
 					case 5060:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5060_Log_RetireeMarket_PurchaseList;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE;
 						break;
 					case 5100:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5100_DB_CLUB_CREATE_NEW_START;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION;
 						break;
 					case 5101:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5101_DB_CLUB_CREATE_NEW_FINISH;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START;
 						break;
 					case 5102:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5102_DB_CLUB_AUTO_ROTATE_START;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END;
 						break;
 					case 5103:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5103_DB_CLUB_AUTO_ROTATE_FINISH;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT;
 						break;
 					case 5104:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5104_DB_CLUB_CLEAN_ARRAY_INDEX_START;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST;
 						break;
 					case 5105:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5105_DB_CLUB_CLEAN_ARRAY_INDEX_FINISH;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST;
 						break;
 					case 5106:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5106_DB_CLUB_MANUAL_ROTATE_START;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO;
 						break;
 					case 5107:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5107_DB_CLUB_MANUAL_ROTATE_FINISH;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
 						break;
 					case 5108:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5108_DB_CLUB_ROTATION_ARRAY_INDEX_START;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
 						break;
 					case 5109:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_5109_DB_CLUB_ROTATION_ARRAY_INDEX_FINISH;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO;
 						break;
 					case 7001:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_7001_GNI_Join;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT;
 						break;
 					case 7002:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_7002_GNI_Left;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH;
 						break;
 					case 7003:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_7003_GNI_Draw;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
 						break;
 					case 9001:
-						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader._Head_9001_ThrottleError;
+						fieldUGHeader = global::com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP;
 						break;
 					default:
 						// ThrowEnumException throws, so an unknown code ends the read here. The
@@ -906,4 +905,3 @@ namespace com.tortemex.game.protocol.game
 			return obj;
 		}
 	}
-}

@@ -4,7 +4,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace com.tortemex.game.protocol.game {
+using com.tortemex.game.protocol.game;
 
     public sealed partial class GameSerializer : TypeModel {
 
@@ -12,7 +12,7 @@ namespace com.tortemex.game.protocol.game {
     /// Valid UGHeader codes. Values the enum leaves out, such as 1205 or 5023, are absent here and
     /// so fail validation.
     /// </summary>
-    private static readonly HashSet<int> UGHeaderValues = new HashSet<int> {
+    private static readonly HashSet<int> UGHeaderValues_game17 = new HashSet<int> {
         101, 102, 103, 104, 105, 106, 107, 108, 109, 110, 111,
         201, 202,
         301, 302, 303,
@@ -72,7 +72,7 @@ namespace com.tortemex.game.protocol.game {
                 // Reject any header code outside the known set before casting, so the enum field
                 // never holds an undefined value. An unknown code throws instead of being kept as
                 // extension data.
-                if (!UGHeaderValues.Contains(value))
+                if (!UGHeaderValues_game17.Contains(value))
                     source.ThrowEnumException(typeof(com.tortemex.game.protocol.game.UGHeader), value);
                 instance.header = (com.tortemex.game.protocol.game.UGHeader)value;
                 continue;
@@ -115,6 +115,5 @@ namespace com.tortemex.game.protocol.game {
         return instance;
     }
     }
-}
 
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

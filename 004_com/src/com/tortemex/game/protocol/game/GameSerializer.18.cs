@@ -1,8 +1,7 @@
 using System;
 using ProtoBuf.Meta;
 using ProtoBuf;
-namespace com.tortemex.game.protocol.game
-{
+using com.tortemex.game.protocol.game;
     public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -184,4 +183,3 @@ namespace com.tortemex.game.protocol.game
             return instance;
         }
     }
-}

@@ -1,5 +1,4 @@
-namespace com.tortemex.game.protocol.game
-{
+using com.tortemex.game.protocol.game;
     using ProtoBuf;
     using ProtoBuf.Meta;
     using System;
@@ -116,4 +115,3 @@ namespace com.tortemex.game.protocol.game
             ProtoWriter.AppendExtensionData(instance, dest);
         }
     }
-}

@@ -1,5 +1,5 @@
 #pragma warning disable CS1591, CS0612
-namespace com.tortemex.game.protocol.game {
+using com.tortemex.game.protocol.game;
 
   public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel {
     private static void Write(global::com.tortemex.game.protocol.game.DungeonMopUpResponse obj, global::ProtoBuf.ProtoWriter writer) {
@@ -101,6 +101,5 @@ namespace com.tortemex.game.protocol.game {
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
   }
-}
 
 #pragma warning restore CS1591, CS0612

@@ -1,4 +1,4 @@
-namespace com.tortemex.game.protocol.game {
+using com.tortemex.game.protocol.game;
     
     
     /// <summary>
@@ -23,7 +23,7 @@ namespace com.tortemex.game.protocol.game {
             // written at all. Field 1 is then absent, and the reading side must supply that value
             // itself. Changing which member is skipped changes the bytes for every message
             // carrying it.
-            if ((val != com.tortemex.game.protocol.game.UGHeader.CS_TeamTaskRequest)) {
+            if ((val != com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7)) {
                 // The field header (field 1, varint) is written before the value is chosen. If the
                 // switch below throws for an unknown header, the stream already holds this tag
                 // with no value. The caller must discard the output rather than send it.
@@ -32,7 +32,7 @@ namespace com.tortemex.game.protocol.game {
                 // enum value. Reordering or renumbering the C# enum does not change the bytes, but
                 // a peer that reads these numbers must use the same table.
                 switch (val) {
-                    case com.tortemex.game.protocol.game.UGHeader.SC_FacePresentResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN:
                         // Wire numbers come in ranges per group. For example,
                         // SC_FacePresentResponse is written as 101, and the guild-request codes
                         // start at 201. A new member needs its own case here with a number not
@@ -40,801 +40,801 @@ namespace com.tortemex.game.protocol.game {
                         // wire.
                         global::ProtoBuf.ProtoWriter.WriteInt32(101, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_FaceCompoundResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT:
                         global::ProtoBuf.ProtoWriter.WriteInt32(102, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_FaceGiveUpResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(103, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_FaceQueryNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME:
                         global::ProtoBuf.ProtoWriter.WriteInt32(104, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_FaceTimeupNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN:
                         global::ProtoBuf.ProtoWriter.WriteInt32(105, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_FaceTimeupResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
                         global::ProtoBuf.ProtoWriter.WriteInt32(106, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_FaceGiveUpNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME:
                         global::ProtoBuf.ProtoWriter.WriteInt32(107, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_FaceQueryMulResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD:
                         global::ProtoBuf.ProtoWriter.WriteInt32(108, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_FaceCompoundMulResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
                         global::ProtoBuf.ProtoWriter.WriteInt32(109, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_FaceRemedyResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
                         global::ProtoBuf.ProtoWriter.WriteInt32(110, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_FaceBonusResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST:
                         global::ProtoBuf.ProtoWriter.WriteInt32(111, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_GuildChangeNameRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.BATTLE_END:
                         // Numbers are not contiguous. For instance, 1205, 2153 and 5023 have no
                         // case, so a peer must not assume every number in a range is valid.
                         global::ProtoBuf.ProtoWriter.WriteInt32(201, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_GuildChangeIconRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN:
                         global::ProtoBuf.ProtoWriter.WriteInt32(202, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_GuildChangeJoinTypeRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO:
                         global::ProtoBuf.ProtoWriter.WriteInt32(301, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_GuildRequestJoinRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS:
                         global::ProtoBuf.ProtoWriter.WriteInt32(302, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_GuildCancelJoinRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING:
                         global::ProtoBuf.ProtoWriter.WriteInt32(303, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_AsnBattleInfoNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1001, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_AsnBattlePrepareNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1002, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_AsnBattleStartNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1003, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_AsnBattleEndNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1004, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_AsnBattleScriptNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1005, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_AsuraInfoNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1101, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_AsuraStateNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.ITEM_SELL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1102, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_AsuraRankNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.ITEM_USE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1103, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_AsuraResultNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1104, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_AsuraOpenNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1105, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_GuildChangeNameNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1201, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_GuildChangeIconNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1202, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_GuildChangeLogoNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1203, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_GuildNoticeNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1204, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_GuildMotdNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1206, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_GuildMemberNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.HERO_CREATE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1207, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_GuildMemberPowerNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1208, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_GuildMinLevelUpNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1209, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_GuildPositionChangeNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1210, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_GuildChangeBattleDayNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1211, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_GuildDimissionNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1212, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_GuildMemberChangeNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1301, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_GuildMemberJoinNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.SHOP_BUY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1302, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_GuildMemberLeaveNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1303, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_GuildMinLevelChangeResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1401, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_GuildMedalAddNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.LETT_READ:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1402, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_GuildGlyphIdChangeNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1403, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_Guild404:
+                    case com.tortemex.game.protocol.game.UGHeader.JJC_OPEN:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1501, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_GuildSummaryResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1502, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_GuildListResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1503, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_GuildRankInfoResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1504, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_GuildAsnRankResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1505, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_GuildMemberDetailResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1506, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_GuildMedalResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1507, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_GuildEffectResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1601, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_GuildExpressResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1602, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_GuildApplyListResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.TASK_FINISH:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1603, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_GuildMembersResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1604, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_GuildAsnMembersResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1605, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_GuildAmyMembersResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1606, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_GuildNoticeResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1607, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_GuildMotdResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1608, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_GuildEventsResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1609, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_GuildMemberViewResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1610, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_GuildMemberChangeResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1611, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_GuildMemberKickResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1612, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_GuildJoinTypeResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1613, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_GuildMemberLeaveResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1614, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_GuildChangeNameResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1701, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_GuildChangeIconResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1702, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_GuildChangeJoinTypeResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1703, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_GuildRequestJoinResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1704, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_GuildCancelJoinResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1705, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_GuildEffectNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.DRAW_BASE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1801, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_GuildExpressNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.DRAW_BUY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1802, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_GuildPowerChangeNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.RES_BUY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1901, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_GuildGoldChipResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1951, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_GuildGoldChipDetailResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1952, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_GuildAsnGoldChipDetailResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1953, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_GuildAmyGoldChipDetailResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.TOP_PVP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1954, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_GuildGoldChipViewResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1955, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_GuildAmyGoldChipViewResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1956, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_WeddingEnterRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2001, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_WeddingTalkRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2002, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_WeddingHugRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2003, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_WeddingHandRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2004, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_WeddingKissRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2005, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_WeddingGiftRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2006, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_WeddingChangerequest:
+                    case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2007, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_WeddingPreludeRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2008, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_WeddingIndulgeRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2009, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_WeddingUnlockRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2010, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_WeddingMopupNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2051, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_WeddingBeginMopupNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2052, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_WeddingMarryNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2061, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_WeddingBeginMarryNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2062, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_WeddingBeginRedNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2063, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_WeddingInfoNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.SALARY_INFO:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2101, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_WeddingFavorableNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2102, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_NoticeTalkNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.POWER_ADD:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2151, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_WeddingTalkNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.AC_LEVEL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2152, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_WeddingTalkResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2154, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_WeddingHugResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2155, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_WeddingChurchRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2201, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_WeddingLeaveRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2202, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_WeddingUnlockDaysRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2203, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_WeddingBeginMopupRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2204, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_WeddingMarryRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2205, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_WeddingFanResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.CHAT_UNION:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2206, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_WeddingBeginNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2301, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_WeddingTransNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2302, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_WeddingBlockFreeNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2303, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_WeddingBlockNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2304, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_WeddingLandshipNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2305, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_WeddingRecommendNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2306, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_WeddingBeginRedDrawNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2307, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_WeddingBeginRedDropNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2308, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_WeddingEnterResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2351, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_WeddingInviteRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2401, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_WeddingAcceptRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2402, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_WeddingRefuseRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2403, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_WeddingRelationRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2404, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_WeddingCompleteRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2405, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_WeddingRecoverRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2406, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_WeddingDestroyRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2407, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_WeddingEnterNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.UNION_CREATE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2501, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_WeddingInviteNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2502, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_WeddingStateNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2503, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_WeddingComplete:
+                    case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2504, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_WeddingRecover:
+                    case com.tortemex.game.protocol.game.UGHeader.UNION_QUIT:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2505, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_WeddingDestroy:
+                    case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2506, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_WeddingPhotographNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.UNION_KICK:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2507, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_ActivityInfoNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2508, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_WeddingNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2509, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_ActivityStageNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2510, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_ActivityAllStepNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2511, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_ActivitySelfStepNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.UNION_DONATE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2512, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_ActivityAllJoinNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2513, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_ActivitySelfJoinNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2514, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_ActivityAllAttackNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2515, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_ActivitySelfAttackNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.UNION_LIST:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2516, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_ActivitySceneNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2517, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_ActivitySelfSceneNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.UNION_LOG:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2518, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_ActivitySelfQutitNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.UNION_INFO:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2519, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_ActivityAllSelfNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2520, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_ActivityAllDangerNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.UNION_RESET:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2521, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_ActivityAllPavilionsNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2522, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_ActivityRankSelfEndNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2523, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_ActivityRankMateEndNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2524, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_ActivityRankAllUseNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.UNION_DRAW:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2525, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_ActivityRankSelfUseNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2526, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_ActivityQueueMateNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.UNION_READY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2527, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_ActivityQueueSelfNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2528, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_FriendDeleteRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2701, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_FriendAddRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2702, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_FriendAddAllRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2703, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_FriendView404:
+                    case com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2751, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_FriendViewResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2752, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_FriendSearchResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2753, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_FriendDeleteResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2754, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_FriendMaxResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2755, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_WhisperRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.PVP_MATCH:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2801, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_FriendWhisperNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2802, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_FriendBeWhisperNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2803, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_FriendLimitNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.PVP_INFO:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2804, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_WhisperBlackNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2805, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_WhisperSuccessResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.PVP_QUIT:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2806, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_WhisperContentNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.PVP_REWARD:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2807, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_WhisperLimitNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2808, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_WhisperResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2809, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_FriendBlackNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2851, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_FriendBeBlackNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2852, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_FriendLackNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2853, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_FriendPrivateResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2854, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_FriendContentResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2855, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_FriendBeAddedResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2951, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_FriendValidationResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2952, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_FriendAcceptResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2953, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_ExpressSenderRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3001, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_ExpressAccountRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3002, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_ExpressTeamRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3003, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_ExpressGuildRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3004, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_ExpressAerarianRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3005, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_ExpressCampRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3006, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_ExpressRegionRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3007, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_WatchEmailNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3301, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_WatchEmailDelecteNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3302, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_WatchExpressResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3303, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_WatchEmailListResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3304, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_WatchGradeNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3305, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_WatchPointNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3351, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_WatchExpPointNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.MINE_INFO:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3352, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_WatchSkillPointNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3353, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_WatchEndowPointNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3354, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_WatchColorNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3355, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_WatchQualityNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3356, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_WatchAdornNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3357, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_TeamInviteResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5001, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_TeamFollowStateRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5002, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_TeamSummaryResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5003, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_TeamInviteResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5004, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_TeamFollowStateResponse:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5005, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_TeamFollowStateNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5006, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_TeamInviteRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5007, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_TeamAcceptRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5008, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_TeamRejectRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5009, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_TeamKickRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5010, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_TeamChangeLeaderRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5011, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_TeamLeaveRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5012, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_TeamApplyRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5013, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_TeamAcceptApplyRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5014, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_TeamRejectApplyRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5015, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_TeamJoinRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5016, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_TeamCreateRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5017, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_TeamChangeJoinTypeRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5018, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_TeamBanTalkRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5019, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_TeamBanViewRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5020, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_TeamKickDetailRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5021, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_TeamApplyDetailRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5022, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_TeamContractRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5024, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_TeamAckRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5025, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_TeamSetTaskRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5026, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_TeamGetKickCdRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5027, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_TeamGetTalkCdRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5028, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_TeamGetIfJoinCdRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5029, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_TeamAuctionStartRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5030, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_TeamAuctionCancelRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5031, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_TeamAuctionPriceRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5032, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_TeamAuctionEnterRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5033, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_TeamAuctionTakeRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5034, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_TeamAuctionHistoryRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5035, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_TeamTakeDailyRewardRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5036, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_TeamGetDailyRewardArrayRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5037, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_TeamViewAuctionDetailRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5038, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_TeamTraceBeginRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5039, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_TeamTraceEndRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5040, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_TeamViewRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5041, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_TeamGetTraceRecord:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5042, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_TeamGetCanSignUp:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5043, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_TeamSignUpRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5044, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_TeamCancelSignUpRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5045, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_TeamSignUpDetailRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5046, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_TeamSignUpAcceptRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5047, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_TeamSignUpRejectRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5048, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_TeamAtmosphereQueryRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5049, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_TeamFollowRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5050, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_TeamIndirectVoteRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5051, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_TeamVoteRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5052, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_TeamAutoRefuseRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5053, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_TeamForceInviteRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5054, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_TeamCatchCancel:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5055, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_TeamCoinRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5056, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_TeamRedRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5057, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_TeamTaskRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5058, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_TeamTaskOperateRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5059, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_TeamTaskProcRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5060, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_TeamInfoNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5100, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_TeamInviteNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5101, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_TeamSummaryNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5102, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_TeamApplyListNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5103, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_TeamKickListNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5104, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_TeamDetailListNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5105, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_TeamBanStateListNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5106, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_TeamCallNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5107, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_TeamTraceRecordNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5108, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_TeamJoinTypeNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5109, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_AsnEnterRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT:
                         global::ProtoBuf.ProtoWriter.WriteInt32(7001, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_AsnJoinRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH:
                         global::ProtoBuf.ProtoWriter.WriteInt32(7002, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.CS_AsnCancelRequest:
+                    case com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
                         global::ProtoBuf.ProtoWriter.WriteInt32(7003, dest);
                         break;
-                    case com.tortemex.game.protocol.game.UGHeader.SC_NoticeAnnounceNotify:
+                    case com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP:
                         global::ProtoBuf.ProtoWriter.WriteInt32(9001, dest);
                         break;
                     // Any header without a case is rejected with an enum exception instead of
@@ -876,4 +876,3 @@ namespace com.tortemex.game.protocol.game {
             global::ProtoBuf.ProtoWriter.AppendExtensionData(((global::ProtoBuf.IExtensible)obj), dest);
         }
     }
-}

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
-namespace com.tortemex.game.protocol.game {
+using com.tortemex.game.protocol.game;
   public sealed partial class GameSerializer : TypeModel {
     /// <summary>
     /// Fills the given instance, or creates one when value is null, and returns it.
@@ -124,4 +124,3 @@ namespace com.tortemex.game.protocol.game {
       return value;
     }    
   }
-}

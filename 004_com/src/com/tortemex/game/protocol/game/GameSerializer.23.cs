@@ -1,7 +1,7 @@
 using System;
 using ProtoBuf.Meta;
 using ProtoBuf;
-namespace com.tortemex.game.protocol.game {
+using com.tortemex.game.protocol.game;
 public sealed partial class GameSerializer : TypeModel {
 		/// <summary>
 		/// Writes one CasualInfoResponse as protobuf fields 1 to 5 in ascending order; any field
@@ -11,7 +11,7 @@ public sealed partial class GameSerializer : TypeModel {
 			if(obj.GetType() != typeof(CasualInfoResponse)) ThrowUnexpectedSubtype(typeof(CasualInfoResponse), obj.GetType());
 			UGHeader key = obj.header;
 			switch(key) {
-				case UGHeader.DEFAULT_UGHEADER:
+				case UGHeader.CASUAL_INFO:
 					break;
 				default:
 					ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -50,4 +50,3 @@ public sealed partial class GameSerializer : TypeModel {
 			ProtoWriter.AppendExtensionData(obj, writer);
 		}
 	}
-}

@@ -4,8 +4,7 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace com.tortemex.game.protocol.game
-{
+using com.tortemex.game.protocol.game;
     public sealed partial class GameSerializer : TypeModel
     {
 #pragma warning disable 1591, 0612, 3021
@@ -109,4 +108,3 @@ namespace com.tortemex.game.protocol.game
         }
 #pragma warning restore 1591, 0612, 3021
     }
-}

@@ -1,6 +1,5 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace com.tortemex.game.protocol.game
-{
+using com.tortemex.game.protocol.game;
 
     public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
     {
@@ -989,6 +988,5 @@ namespace com.tortemex.game.protocol.game
         }
     }
 
-}
 
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

@@ -1,4 +1,5 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
+#if GAME_PROTOCOL_COPY // RuneBossClearCDRequest stands in 003 (the fuller copy); only the serializer below is built
 namespace com.tortemex.game.protocol.game {
 
     [global::ProtoBuf.ProtoContract(IgnoreListHandling=true)]
@@ -23,6 +24,7 @@ namespace com.tortemex.game.protocol.game {
     }
 
 }
+#endif
 
 public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel {
     private static global::com.tortemex.game.protocol.game.RuneBossClearCDRequest Read(global::com.tortemex.game.protocol.game.RuneBossClearCDRequest instance, global::ProtoBuf.ProtoReader reader) {

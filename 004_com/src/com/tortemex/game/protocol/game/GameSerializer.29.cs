@@ -1,6 +1,6 @@
-namespace com.tortemex.game.protocol.game {
+using com.tortemex.game.protocol.game;
 	
-	public sealed class GameSerializer : global::ProtoBuf.Meta.TypeModel {
+	public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel {
 	
 		private static void Write(com.tortemex.game.protocol.game.FriendManaDrawResponse obj, global::ProtoBuf.ProtoWriter writer)
 		{
@@ -19,7 +19,7 @@ namespace com.tortemex.game.protocol.game {
 				// The field header is written before the value is checked, so an unlisted value
 				// throws after the tag is already in the output. Callers must drop the writer's
 				// partial output when that happens.
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 				switch ((int)tmp)
 				{
 					// The list holds every accepted header value, and gaps such as 1205, 2153 and
@@ -79,4 +79,3 @@ namespace com.tortemex.game.protocol.game {
 		}
 	}
 
-}

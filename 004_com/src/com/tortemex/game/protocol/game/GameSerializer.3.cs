@@ -1,5 +1,4 @@
-namespace com.tortemex.game.protocol.game
-{
+using com.tortemex.game.protocol.game;
     using ProtoBuf;
     using ProtoBuf.Meta;
 
@@ -92,835 +91,835 @@ namespace com.tortemex.game.protocol.game
                     {
                         // Codes 101 to 111 are hall and table codes.
                         case 101:
-                            header = UGHeader._UG_ENTER_HALL;
+                            header = UGHeader.LOGINOUT_LOGIN;
                             break;
                         case 102:
-                            header = UGHeader._UG_LEAVE_HALL;
+                            header = UGHeader.LOGINOUT_LOGOUT;
                             break;
                         case 103:
-                            header = UGHeader._UG_ENTER_TABLE;
+                            header = UGHeader.LOGINOUT_CREATE_ROLE;
                             break;
                         case 104:
-                            header = UGHeader._UG_LEAVE_TABLE;
+                            header = UGHeader.LOGINOUT_ENTER_GAME;
                             break;
                         case 105:
-                            header = UGHeader._UG_LEAVE_TABLE_NOTIFY;
+                            header = UGHeader.LOGINOUT_ACTIVE_SIGN;
                             break;
                         case 106:
-                            header = UGHeader._UG_SIT_DOWN_TABLE;
+                            header = UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
                             break;
                         case 107:
-                            header = UGHeader._UG_TABLE_SCENE_REQUEST;
+                            header = UGHeader.LOGINOUT_GET_SERVERTIME;
                             break;
                         case 108:
-                            header = UGHeader._UG_TABLE_SCENE_NOTIFY;
+                            header = UGHeader.LOGINOUT_LOGIN_REWARD;
                             break;
                         case 109:
-                            header = UGHeader._UG_LOOK_ON_REQUEST;
+                            header = UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
                             break;
                         case 110:
-                            header = UGHeader._UG_CHANGE_EXP_MULTIPLIER_NOTIFY;
+                            header = UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
                             break;
                         case 111:
-                            header = UGHeader._UG_CHANGE_EXP_MULTIPLIER_MIANO;
+                            header = UGHeader.LOGINOUT_LOGIN_INFO_TEST;
                             break;
                         // Codes 201 and 202 are desk-style codes.
                         case 201:
-                            header = UGHeader._UG_CHANGE_DESK_STYLE;
+                            header = UGHeader.BATTLE_END;
                             break;
                         case 202:
-                            header = UGHeader._UG_CHANGE_DESK_STYLE_NOTIFY;
+                            header = UGHeader.BATTLE_BEGIN;
                             break;
                         // Codes 301 to 303 are scene codes.
                         case 301:
-                            header = UGHeader._UG_ENTER_SCENE;
+                            header = UGHeader.CLIENT_ERROR_INFO;
                             break;
                         case 302:
-                            header = UGHeader._UG_LEAVE_SCENE;
+                            header = UGHeader.CLIENT_FPS;
                             break;
                         case 303:
-                            header = UGHeader._UG_SURROUND_RED_ENVELOPE_CHANGE;
+                            header = UGHeader.CLIENT_LOADING;
                             break;
                         // Codes 1001 to 1005 and 1101 to 1105 are chat-game codes.
                         case 1001:
-                            header = UGHeader._UG_CHAT_MELON_GAMBLING_START_REQUEST;
+                            header = UGHeader.DUNGEON_BATTLESTART;
                             break;
                         case 1002:
-                            header = UGHeader._UG_CHAT_MELON_GAMBLING_SELECT_REQUEST;
+                            header = UGHeader.DUNGEON_BATTLEFINISH;
                             break;
                         case 1003:
-                            header = UGHeader._UG_CHAT_MELON_GAMBLING_STOP_REQUEST;
+                            header = UGHeader.DUNGEON_MOBUP;
                             break;
                         case 1004:
-                            header = UGHeader._UG_CHAT_MELON_GAMBLING_NOTIFY;
+                            header = UGHeader.DUNGEON_RESET;
                             break;
                         case 1005:
-                            header = UGHeader._UG_CHAT_MELON_GAMBLING_HISTORY_NOTIFY;
+                            header = UGHeader.DUNGEON_REWARD;
                             break;
                         case 1101:
-                            header = UGHeader._UG_CHAT_MELON_JACKPOT_NOTIFY;
+                            header = UGHeader.ITEM_COMPOUND;
                             break;
                         case 1102:
-                            header = UGHeader._UG_CHAT_MELON_JACKPOT_RESULT_NOTIFY;
+                            header = UGHeader.ITEM_SELL;
                             break;
                         case 1103:
-                            header = UGHeader._UG_CHAT_SANBAO_ANIMATION_NTF;
+                            header = UGHeader.ITEM_USE;
                             break;
                         case 1104:
-                            header = UGHeader._UG_CHAT_MELON_JACKPOT_HISTORY_NOTIFY;
+                            header = UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
                             break;
                         case 1105:
-                            header = UGHeader._UG_CHAT_MELON_JACKPOT_RANK_NOTIFY;
+                            header = UGHeader.ITEM_EXCHANGE_INFO;
                             break;
                         // Codes 1201 to 1212 are guide codes, with no case for 1205. 1202 is the
                         // guide-finish code.
                         case 1201:
-                            header = UGHeader._UG_GUIDE_START;
+                            header = UGHeader.HERO_SET_EQUIP;
                             break;
                         case 1202:
-                            header = UGHeader._UG_GUIDE_FINISH;
+                            header = UGHeader.HERO_UPGRADE_SKILL;
                             break;
                         case 1203:
-                            header = UGHeader._UG_GUIDE_STEP;
+                            header = UGHeader.HERO_UPGRADE_QUA;
                             break;
                         case 1204:
-                            header = UGHeader._UG_GUIDE_SKIP;
+                            header = UGHeader.HERO_UPGRADE_STAR;
                             break;
                         case 1206:
-                            header = UGHeader._UG_GUIDE_REWARD;
+                            header = UGHeader.HERO_UPGRADE_LEVEL;
                             break;
                         case 1207:
-                            header = UGHeader._UG_GUIDE_REWARD_NOTIFY;
+                            header = UGHeader.HERO_CREATE;
                             break;
                         case 1208:
-                            header = UGHeader._UG_GUIDE_STATE_REQUEST;
+                            header = UGHeader.HERO_SET_RUNE;
                             break;
                         case 1209:
-                            header = UGHeader._UG_GUIDE_STATE_NOTIFY;
+                            header = UGHeader.HERO_OFF_RUNE;
                             break;
                         case 1210:
-                            header = UGHeader._UG_GUIDE_RESET;
+                            header = UGHeader.HERO_UPGRADE_RUNE;
                             break;
                         case 1211:
-                            header = UGHeader._UG_GUIDE_PROGRESS_NOTIFY;
+                            header = UGHeader.HERO_UPGRADE_TALENT;
                             break;
                         case 1212:
-                            header = UGHeader._UG_GUIDE_CONFIG_REQUEST;
+                            header = UGHeader.HERO_CHANGE_SHOW;
                             break;
                         // Codes 1301 to 1303 are hall-activity codes, and 1401 to 1403 are
                         // hall-notice codes.
                         case 1301:
-                            header = UGHeader._UG_HALL_ACTIVITY_ITEM_NOTIFY;
+                            header = UGHeader.SHOP_DETAIL;
                             break;
                         case 1302:
-                            header = UGHeader._UG_HALL_ACTIVITY_ITEM_DETAIL_NOTIFY;
+                            header = UGHeader.SHOP_BUY;
                             break;
                         case 1303:
-                            header = UGHeader._UG_HALL_ACTIVITY_ITEM_CLICK;
+                            header = UGHeader.SHOP_REFRESH;
                             break;
                         case 1401:
-                            header = UGHeader._UG_HALL_NOTICE_REQUEST;
+                            header = UGHeader.LETT_QUERY_LIST;
                             break;
                         case 1402:
-                            header = UGHeader._UG_HALL_NOTICE_NOTIFY;
+                            header = UGHeader.LETT_READ;
                             break;
                         case 1403:
-                            header = UGHeader._UG_HALL_NOTICE_READ;
+                            header = UGHeader.LETT_ATTACHED;
                             break;
                         // Codes 1501 to 1507 are club profit-bonus codes.
                         case 1501:
-                            header = UGHeader._UG_CLUB_MEMBER_PROFIT_BONUS_OPEN_ORCLOSE_ARENA_PAGE;
+                            header = UGHeader.JJC_OPEN;
                             break;
                         case 1502:
-                            header = UGHeader._UG_CLUB_MEMBER_PROFIT_BONUS_PAGE_DATA;
+                            header = UGHeader.JJC_REFRESH;
                             break;
                         case 1503:
-                            header = UGHeader._UG_CLUB_MEMBER_PROFIT_BONUS_PAGE_DATA_BY_SERVER_NOTIFY;
+                            header = UGHeader.JJC_BATTLE;
                             break;
                         case 1504:
-                            header = UGHeader._UG_CLUB_MEMBER_PROFIT_BONUS_RECEIVE;
+                            header = UGHeader.JJC_BUY_COUNT;
                             break;
                         case 1505:
-                            header = UGHeader._UG_CLUB_MEMBER_PROFIT_BONUS_HISTORY;
+                            header = UGHeader.JJC_CLEAR_CD;
                             break;
                         case 1506:
-                            header = UGHeader._UG_CLUB_MEMBER_PROFIT_BONUS_RULE;
+                            header = UGHeader.JJC_SET_DEFEND;
                             break;
                         case 1507:
-                            header = UGHeader._UG_CLUB_MEMBER_PROFIT_BONUS_RANK;
+                            header = UGHeader.JJC_LOG_LIST;
                             break;
                         // Codes 1601 to 1614 are bank codes.
                         case 1601:
-                            header = UGHeader._UG_BANK_OPEN_POPUP;
+                            header = UGHeader.TASK_ACCEPT;
                             break;
                         case 1602:
-                            header = UGHeader._UG_BANK_OPEN_POPUP_RESP;
+                            header = UGHeader.TASK_GIVE_UP;
                             break;
                         case 1603:
-                            header = UGHeader._UG_BANK_SAVE;
+                            header = UGHeader.TASK_FINISH;
                             break;
                         case 1604:
-                            header = UGHeader._UG_BANK_TAKE;
+                            header = UGHeader.TASK_DAILY_OPEN;
                             break;
                         case 1605:
-                            header = UGHeader._UG_BANK_TRANSFER;
+                            header = UGHeader.TASK_DAILY_REWARD;
                             break;
                         case 1606:
-                            header = UGHeader._UG_BANK_RECORD_QUERY;
+                            header = UGHeader.TASK_DAILY_SCORE;
                             break;
                         case 1607:
-                            header = UGHeader._UG_BANK_PASSWORD_SET;
+                            header = UGHeader.TASK_LIMIT_INFO;
                             break;
                         case 1608:
-                            header = UGHeader._UG_BANK_PASSWORD_MODIFY;
+                            header = UGHeader.TASK_LIMIT_REWARD;
                             break;
                         case 1609:
-                            header = UGHeader._UG_BANK_ACTIVITY_POPULARITY_SEND_DATA;
+                            header = UGHeader.TASK_LIMIT_CHECK;
                             break;
                         case 1610:
-                            header = UGHeader._UG_BANK_INFO_NOTIFY;
+                            header = UGHeader.TASK_HERO_ACCEPT;
                             break;
                         case 1611:
-                            header = UGHeader._UG_BANK_LOCK;
+                            header = UGHeader.TASK_HERO_GIVE_UP;
                             break;
                         case 1612:
-                            header = UGHeader._UG_BANK_UNLOCK;
+                            header = UGHeader.TASK_HERO_FINISH;
                             break;
                         case 1613:
-                            header = UGHeader._UG_BANK_LIMIT_NOTIFY;
+                            header = UGHeader.TASK_DRAW_DAY7;
                             break;
                         case 1614:
-                            header = UGHeader._UG_BANK_CLOSE_POPUP;
+                            header = UGHeader.ACHIEVE_FINISH;
                             break;
                         // Codes 1701 to 1705 are competition codes, and 1801 and 1802 are
                         // rank-query codes.
                         case 1701:
-                            header = UGHeader._UG_COMPETITION_LIST_ACTIVE;
+                            header = UGHeader.YUANZHENG_OPEN;
                             break;
                         case 1702:
-                            header = UGHeader._UG_COMPETITION_LIST_ACTIVE_RUN;
+                            header = UGHeader.YUANZHENG_RESET;
                             break;
                         case 1703:
-                            header = UGHeader._UG_COMPETITION_NEW_COMERS_RANK_INFO;
+                            header = UGHeader.YUANZHENG_REWARD;
                             break;
                         case 1704:
-                            header = UGHeader._UG_NEW_COMERS_MONEY_CHECK_NTF;
+                            header = UGHeader.YUANZHENG_BATTLESTART;
                             break;
                         case 1705:
-                            header = UGHeader._UG_COMPETITION_STAR_WARS_RANK_INFO;
+                            header = UGHeader.YUANZHENG_BATTLEFINISH;
                             break;
                         case 1801:
-                            header = UGHeader._UG_QUERY_BIG_STAR_PLAYER_RANK;
+                            header = UGHeader.DRAW_BASE;
                             break;
                         case 1802:
-                            header = UGHeader._UG_QUERY_BIG_STAR_PLAYER_RANK_RESP;
+                            header = UGHeader.DRAW_BUY;
                             break;
                         // Code 1901 stands alone. The wallet-pass codes follow as 1951 to 1956.
                         case 1901:
-                            header = UGHeader._UG_GLOBAL_LEVELRANK_REQUEST;
+                            header = UGHeader.RES_BUY;
                             break;
                         case 1951:
-                            header = UGHeader._UG_WALLET_PASS_HISTORY_REQ;
+                            header = UGHeader.TOP_JJC_REAL;
                             break;
                         case 1952:
-                            header = UGHeader._UG_WALLET_PASS_BUY_LOCK;
+                            header = UGHeader.TOP_JJC_DELAY;
                             break;
                         case 1953:
-                            header = UGHeader._UG_WALLET_PASS_NOTICE;
+                            header = UGHeader.TOP_COMBAT;
                             break;
                         case 1954:
-                            header = UGHeader._UG_USER_WALLET_PASS_INFO_SUBMIT;
+                            header = UGHeader.TOP_PVP;
                             break;
                         case 1955:
-                            header = UGHeader._UG_USER_WALLET_PASS_INFO_QUERY;
+                            header = UGHeader.TOP_UP_RANK_INFO;
                             break;
                         case 1956:
-                            header = UGHeader._UG_USER_WALLET_PASS_INFO_MODIFY;
+                            header = UGHeader.UNION_COMBAT_RANK_INFO;
                             break;
                         // Codes 2001 to 2010 are score-exchange codes.
                         case 2001:
-                            header = UGHeader._UG_SCORE_EXCHANGE;
+                            header = UGHeader.LOTTERY_INFO;
                             break;
                         case 2002:
-                            header = UGHeader._UG_SCORE_EXCHANGE_SHOW;
+                            header = UGHeader.LOTTERY_GOLD_FREE;
                             break;
                         case 2003:
-                            header = UGHeader._UG_SCORE_EXCHANGE_PUSH;
+                            header = UGHeader.LOTTERY_GOLD;
                             break;
                         case 2004:
-                            header = UGHeader._UG_SCORE_EXCHANGE_RECORD;
+                            header = UGHeader.LOTTERY_GOLD10;
                             break;
                         case 2005:
-                            header = UGHeader._UG_SCORE_EXCHANGE_CONFIG;
+                            header = UGHeader.LOTTERY_DIAMOND_FREE;
                             break;
                         case 2006:
-                            header = UGHeader._UG_SCORE_EXCHANGE_CANCEL;
+                            header = UGHeader.LOTTERY_DIAMOND;
                             break;
                         case 2007:
-                            header = UGHeader._UG_SCORE_EXCHANGE_CONFIRM;
+                            header = UGHeader.LOTTERY_DIAMOND10;
                             break;
                         case 2008:
-                            header = UGHeader._UG_SCORE_EXCHANGE_RESULT;
+                            header = UGHeader.LOTTERY_TREASURE_CHEST;
                             break;
                         case 2009:
-                            header = UGHeader._UG_SCORE_EXCHANGE_LIMIT_NTF;
+                            header = UGHeader.LOTTERY_TREASURE_RUNE;
                             break;
                         case 2010:
-                            header = UGHeader._UG_SCORE_EXCHANGE_CLOSE;
+                            header = UGHeader.LOTTERY_SUM_TREASURE;
                             break;
                         // Codes 2051 and 2052 have no _UG prefix on their member names. They map
                         // the same way as the others.
                         case 2051:
-                            header = UGHeader._QUERY_HALL_GIFT_MEMBER_LIST;
+                            header = UGHeader.GUIDE_FINISH;
                             break;
                         case 2052:
-                            header = UGHeader._QUERY_HALL_GIFT_MEMBER_LIST_RESP;
+                            header = UGHeader.SCENARIO_FINISH;
                             break;
                         // Codes 2061 to 2063 are hall-gift codes, and 2101 and 2102 are
                         // holiday-package codes.
                         case 2061:
-                            header = UGHeader._UG_QUERY_HALL_GIFT_MEMBER_RES_NOTIFY;
+                            header = UGHeader.VIP_GET_GIFT;
                             break;
                         case 2062:
-                            header = UGHeader._UG_HALL_GIFT_SEND;
+                            header = UGHeader.VIP_GET_FIRST;
                             break;
                         case 2063:
-                            header = UGHeader._UG_HALL_GIFT_RECEIVE_NOTIFY;
+                            header = UGHeader.GET_IMPREST_NO;
                             break;
                         case 2101:
-                            header = UGHeader._UG_HOLIDAY_GIFT_PACKAGE_MOST;
+                            header = UGHeader.SALARY_INFO;
                             break;
                         case 2102:
-                            header = UGHeader._UG_HOLIDAY_GIFT_PACKAGE_MIANO;
+                            header = UGHeader.SALARY_OBTAIN;
                             break;
                         // Codes 2151, 2152, 2154 and 2155 are valid, while 2153 is absent.
                         case 2151:
-                            header = UGHeader._UG_SEARCH_PLAYER_BY_NICKNAME;
+                            header = UGHeader.POWER_ADD;
                             break;
                         case 2152:
-                            header = UGHeader._UG_SEARCH_PLAYER_BY_UID;
+                            header = UGHeader.AC_LEVEL;
                             break;
                         case 2154:
-                            header = UGHeader._UG_SOCIAL_GAME_LIST_RSP;
+                            header = UGHeader.INACT_GROWTH_FUND_GAIN;
                             break;
                         case 2155:
-                            header = UGHeader._UG_SOCIAL_WORD_LIST_RSP;
+                            header = UGHeader.INACT_GROWTH_FUND_BUY;
                             break;
                         // Codes 2201 to 2206 are props codes.
                         case 2201:
-                            header = UGHeader._UG_QUERY_PROPS_LIST_REQ;
+                            header = UGHeader.CHAT_OPEN;
                             break;
                         case 2202:
-                            header = UGHeader._UG_PROPS_BLIND_BOX_CAN_OPEN_NOTIFY;
+                            header = UGHeader.CHAT_CLOSE;
                             break;
                         case 2203:
-                            header = UGHeader._UG_PROPS_INFO_CHANGE_NOTIFY;
+                            header = UGHeader.CHAT_PUBLIC;
                             break;
                         case 2204:
-                            header = UGHeader._UG_PROPS_USE_REQ;
+                            header = UGHeader.CHAT_PRIVATE;
                             break;
                         case 2205:
-                            header = UGHeader._UG_PROPS_SEND_REQ;
+                            header = UGHeader.CHAT_OTHER_INFO;
                             break;
                         case 2206:
-                            header = UGHeader._UG_PROPS_EXPIRE_NOTIFY;
+                            header = UGHeader.CHAT_UNION;
                             break;
                         // Codes 2301 to 2308 are user codes, and 2351 stands alone.
                         case 2301:
-                            header = UGHeader._UG_USER_STATUS;
+                            header = UGHeader.FRIEND_LIST_INFO;
                             break;
                         case 2302:
-                            header = UGHeader._UG_USER_WALLET_INFO;
+                            header = UGHeader.FRIEND_OPERATION;
                             break;
                         case 2303:
-                            header = UGHeader._UG_USER_GIFT_MIANO_NOTIFY;
+                            header = UGHeader.FRIEND_SEARCH;
                             break;
                         case 2304:
-                            header = UGHeader._UG_USER_INFO_CHANGE_NOTIFY;
+                            header = UGHeader.FRIEND_RECOMMEND;
                             break;
                         case 2305:
-                            header = UGHeader._UG_USER_LEVEL_UP_NOTIFY;
+                            header = UGHeader.FRIEND_MANA_SEND;
                             break;
                         case 2306:
-                            header = UGHeader._UG_USER_MONEY_CHANGE_NOTIFY;
+                            header = UGHeader.FRIEND_MANA_DRAW;
                             break;
                         case 2307:
-                            header = UGHeader._UG_USER_KICK_NOTIFY;
+                            header = UGHeader.FRIEND_JJC_INFO;
                             break;
                         case 2308:
-                            header = UGHeader._UG_USER_HEAD_MODIFY;
+                            header = UGHeader.FRIEND_BATTLE;
                             break;
                         case 2351:
-                            header = UGHeader._UG_SOCIAL_VIP_SELF_INFO_QUERY_REQ;
+                            header = UGHeader.REDEEM_CODE_USE;
                             break;
                         // Codes 2401 to 2407 are new-active codes.
                         case 2401:
-                            header = UGHeader._UG_NEW_ACTIVE_LIST_REQ;
+                            header = UGHeader.RUNE_BOSS_OPEN;
                             break;
                         case 2402:
-                            header = UGHeader._UG_NEW_ACTIVE_STATE_NOTIFY;
+                            header = UGHeader.RUNE_BOSS_INFO;
                             break;
                         case 2403:
-                            header = UGHeader._UG_NEW_ACTIVE_CONFIG_REQ;
+                            header = UGHeader.RUNE_BOSS_BATTLE;
                             break;
                         case 2404:
-                            header = UGHeader._UG_NEW_ACTIVE_FETCH_REWARD;
+                            header = UGHeader.RUNE_BOSS_REFRESH;
                             break;
                         case 2405:
-                            header = UGHeader._UG_NEW_ACTIVE_PROGRESS_NOTIFY;
+                            header = UGHeader.RUNE_BOSS_GET_REWARD;
                             break;
                         case 2406:
-                            header = UGHeader._UG_NEW_ACTIVE_CLOSE_NOTIFY;
+                            header = UGHeader.RUNE_BOSS_CLEAR_CD;
                             break;
                         case 2407:
-                            header = UGHeader._UG_NEW_ACTIVE_RED_POINT_NOTIFY;
+                            header = UGHeader.RUNE_BOSS_BUY_TOKEN;
                             break;
                         // Codes 2501 to 2528 are social and nickname codes.
                         case 2501:
-                            header = UGHeader._UG_SOCIAL_FRIEND_ADD_REQUEST;
+                            header = UGHeader.UNION_CREATE;
                             break;
                         case 2502:
-                            header = UGHeader._UG_SOCIAL_FRIEND_DELETE_REQUEST;
+                            header = UGHeader.UNION_APPLY;
                             break;
                         case 2503:
-                            header = UGHeader._UG_SOCIAL_FRIEND_APPLY_NOTIFY;
+                            header = UGHeader.UNION_APPLY_LIST;
                             break;
                         case 2504:
-                            header = UGHeader._UG_SOCIAL_FRIEND_AGREE_REQUEST;
+                            header = UGHeader.UNION_APPLY_HANDLE;
                             break;
                         case 2505:
-                            header = UGHeader._UG_SOCIAL_FRIEND_LIST_REQUEST;
+                            header = UGHeader.UNION_QUIT;
                             break;
                         case 2506:
-                            header = UGHeader._UG_GET_MODIFY_NICKNAME_CONFIG;
+                            header = UGHeader.UNION_APPLY_CANCEL;
                             break;
                         case 2507:
-                            header = UGHeader._UG_CHECK_NICKNAME;
+                            header = UGHeader.UNION_KICK;
                             break;
                         case 2508:
-                            header = UGHeader._UG_CHANGE_NICKNAME_REQ;
+                            header = UGHeader.UNION_APPOINT;
                             break;
                         case 2509:
-                            header = UGHeader._UG_FREE_GET_NICKNAME_REQ;
+                            header = UGHeader.UNION_SET_NOTICE;
                             break;
                         case 2510:
-                            header = UGHeader._UG_GET_FREE_AUTHORIZATION_INFO_REQ;
+                            header = UGHeader.UNION_SET_SUMMARY;
                             break;
                         case 2511:
-                            header = UGHeader._UG_SOCIAL_VIP_INFO_QUERY_REQ;
+                            header = UGHeader.UNION_SET_APPLY_LIMIT;
                             break;
                         case 2512:
-                            header = UGHeader._UG_SOCIAL_VIP_INFO_QUERY_RESP;
+                            header = UGHeader.UNION_DONATE;
                             break;
                         case 2513:
-                            header = UGHeader._UG_SOCIAL_HISTORY_INTIMATE_INFO_QUERY_REQ;
+                            header = UGHeader.UNION_DUNGEON_INFO;
                             break;
                         case 2514:
-                            header = UGHeader._UG_SOCIAL_HISTORY_INTIMATE_INFO_QUERY_RESP;
+                            header = UGHeader.UNION_DUNGEON_BATTLE_START;
                             break;
                         case 2515:
-                            header = UGHeader._UG_SOCIAL_CHAT_SEND;
+                            header = UGHeader.UNION_DUNGEON_BATTLE_FINISH;
                             break;
                         case 2516:
-                            header = UGHeader._UG_SOCIAL_CHAT_NOTIFY;
+                            header = UGHeader.UNION_LIST;
                             break;
                         case 2517:
-                            header = UGHeader._UG_SOCIAL_CHAT_HISTORY_REQ;
+                            header = UGHeader.UNION_SEARCH;
                             break;
                         case 2518:
-                            header = UGHeader._UG_SOCIAL_CHAT_READ_REQ;
+                            header = UGHeader.UNION_LOG;
                             break;
                         case 2519:
-                            header = UGHeader._UG_SOCIAL_BLACK_LIST_REQ;
+                            header = UGHeader.UNION_INFO;
                             break;
                         case 2520:
-                            header = UGHeader._UG_SOCIAL_BLACK_ADD_REQ;
+                            header = UGHeader.UNION_MEMBER_LIST;
                             break;
                         case 2521:
-                            header = UGHeader._UG_SOCIAL_BLACK_REMOVE_REQ;
+                            header = UGHeader.UNION_RESET;
                             break;
                         case 2522:
-                            header = UGHeader._UG_SOCIAL_REMARK_MODIFY_REQ;
+                            header = UGHeader.UNION_SHOP_UP;
                             break;
                         case 2523:
-                            header = UGHeader._UG_SOCIAL_ONLINE_STATUS_NOTIFY;
+                            header = UGHeader.UNION_DUNGEON_BATTLE_TICK;
                             break;
                         case 2524:
-                            header = UGHeader._UG_SOCIAL_INVITE_GAME_REQ;
+                            header = UGHeader.UNION_DUNGEON_CHAPTER_INFO;
                             break;
                         case 2525:
-                            header = UGHeader._UG_SOCIAL_INVITE_GAME_NOTIFY;
+                            header = UGHeader.UNION_DRAW;
                             break;
                         case 2526:
-                            header = UGHeader._UG_SOCIAL_FOLLOW_REQ;
+                            header = UGHeader.UNION_DAMAGE;
                             break;
                         case 2527:
-                            header = UGHeader._UG_SOCIAL_GIFT_SEND_REQ;
+                            header = UGHeader.UNION_READY;
                             break;
                         case 2528:
-                            header = UGHeader._UG_SOCIAL_GIFT_NOTIFY;
+                            header = UGHeader.UNION_DUNGEON_DETAIL_INFO;
                             break;
                         // Codes 2701 to 2703 are game codes, and 2751 to 2755 are guide-step
                         // codes.
                         case 2701:
-                            header = UGHeader._UG_GAME_START;
+                            header = UGHeader.CITY_RDM_ONLINE_PLAYER;
                             break;
                         case 2702:
-                            header = UGHeader._UG_GAME_DEAL;
+                            header = UGHeader.CITY_CHANGE;
                             break;
                         case 2703:
-                            header = UGHeader._UG_GAME_OUTS;
+                            header = UGHeader.CITY_PLAYER_DETAIL;
                             break;
                         case 2751:
-                            header = UGHeader._UG_GUIDE_STEP_INFO_REQ;
+                            header = UGHeader.SUMMON_ENHANCE;
                             break;
                         case 2752:
-                            header = UGHeader._UG_GUIDE_STEP_INFO_RESP;
+                            header = UGHeader.SUMMON_IMPROVE;
                             break;
                         case 2753:
-                            header = UGHeader._UG_SWITCH_SERVER_GUIDE_REQ;
+                            header = UGHeader.SUMMON_UPGRADE_STAR;
                             break;
                         case 2754:
-                            header = UGHeader._UG_SWITCH_SERVER_GUIDE_RESP;
+                            header = UGHeader.SUMMON_CONVET_SOUL_STONE;
                             break;
                         case 2755:
-                            header = UGHeader._UG_GUIDE_BOARD_DEAL_CARD_REQ;
+                            header = UGHeader.SUMMON_UPGRADE_SKILL;
                             break;
                         // Codes 2801 to 2809 are desk codes.
                         case 2801:
-                            header = UGHeader._UG_CHANGE_DESK_SNAPSHOT_REQ;
+                            header = UGHeader.PVP_MATCH;
                             break;
                         case 2802:
-                            header = UGHeader._UG_VIEW_DESK_SNAPSHOT_REQ;
+                            header = UGHeader.PVP_REMOVE_HERO;
                             break;
                         case 2803:
-                            header = UGHeader._UG_URGE_NTF;
+                            header = UGHeader.PVP_SET_TEAM;
                             break;
                         case 2804:
-                            header = UGHeader._UG_ENJOY_RESUUMING_BROAD;
+                            header = UGHeader.PVP_INFO;
                             break;
                         case 2805:
-                            header = UGHeader._UG_RE_START_GAME;
+                            header = UGHeader.PVP_CANCEL;
                             break;
                         case 2806:
-                            header = UGHeader._UG_START_HIDE_NTF;
+                            header = UGHeader.PVP_QUIT;
                             break;
                         case 2807:
-                            header = UGHeader._UG_PLAYER_RESULT_SMALL_NTF;
+                            header = UGHeader.PVP_REWARD;
                             break;
                         case 2808:
-                            header = UGHeader._UG_DESK_STATE_NTF;
+                            header = UGHeader.PVP_SET_SUMMON;
                             break;
                         case 2809:
-                            header = UGHeader._UG_GAME_END_NTF;
+                            header = UGHeader.PVP_LOG_LIST;
                             break;
                         // Codes 2851 to 2855 are backpack codes, and 2951 to 2953 are chip-desk
                         // codes.
                         case 2851:
-                            header = UGHeader._UG_BACKPACK_EXCHANGE_REQ;
+                            header = UGHeader.BATTLE_CASE_SKILL;
                             break;
                         case 2852:
-                            header = UGHeader._UG_BACKPACK_EXCHANGE_PAY_REQ;
+                            header = UGHeader.BATTLE_CLIENT_PLAY_FINISH;
                             break;
                         case 2853:
-                            header = UGHeader._UG_BACKPACK_INFO_REQ;
+                            header = UGHeader.BATTLE_EXIT;
                             break;
                         case 2854:
-                            header = UGHeader._UG_BACKPACK_CUSTOMER_SERVICE_LINK_REQ;
+                            header = UGHeader.BATTLE_START_TEST;
                             break;
                         case 2855:
-                            header = UGHeader._UG_BACKPACK_ITEM_MODIFY_NTF;
+                            header = UGHeader.BATTLE_SUMMON_CALL;
                             break;
                         case 2951:
-                            header = UGHeader._UG_CHIP_APPLY_DESK_REQ;
+                            header = UGHeader.PLAYER_WORD_SET;
                             break;
                         case 2952:
-                            header = UGHeader._UG_START_FINE_GAME_REQ;
+                            header = UGHeader.PLAYER_INFO;
                             break;
                         case 2953:
-                            header = UGHeader._UG_START_FINE_GAME_NTF;
+                            header = UGHeader.PLAYER_CHANGE_NAME;
                             break;
                         // Codes 3001 to 3007 are mail codes.
                         case 3001:
-                            header = UGHeader._UG_GET_MAIL_REQ;
+                            header = UGHeader.OPACT_CUMULATIVE_TOP_UP;
                             break;
                         case 3002:
-                            header = UGHeader._UG_GET_MAIL_RSP;
+                            header = UGHeader.OPACT_CUMULATIVE_COMSUME;
                             break;
                         case 3003:
-                            header = UGHeader._UG_PICK_MAIL_REQ;
+                            header = UGHeader.OPACT_CONTINUE_TOP_UP;
                             break;
                         case 3004:
-                            header = UGHeader._UG_PICK_MAIL_RSP;
+                            header = UGHeader.OPACT_SLOT_MACHINE;
                             break;
                         case 3005:
-                            header = UGHeader._UG_READ_MAIL_REQ;
+                            header = UGHeader.OPACT_DRAW_TOP_UP_RANK;
                             break;
                         case 3006:
-                            header = UGHeader._UG_POP_MAIL_SUCC_DATA_REQ;
+                            header = UGHeader.OPACT_DRAW_REWARD;
                             break;
                         case 3007:
-                            header = UGHeader._UG_POP_MAIL_SUCC_DATA_RSP;
+                            header = UGHeader.OPACT_OPEN;
                             break;
                         // Codes 3301 to 3305 are shop codes, and 3351 to 3357 are club-account
                         // codes.
                         case 3301:
-                            header = UGHeader._UG_SHOP_LIST_DATA_REQUEST;
+                            header = UGHeader.CASUAL_CIRCLE_START;
                             break;
                         case 3302:
-                            header = UGHeader._UG_SHOP_BUY_REQUEST;
+                            header = UGHeader.CASUAL_CIRCLE_FINISH;
                             break;
                         case 3303:
-                            header = UGHeader._UG_SHOP_CHARGE_INFO_NOTIFY;
+                            header = UGHeader.CASUAL_INFO;
                             break;
                         case 3304:
-                            header = UGHeader._UG_SHOP_FCOIN_LIST_REQUEST;
+                            header = UGHeader.CASUAL_JUMP_START;
                             break;
                         case 3305:
-                            header = UGHeader._UG_SHOP_BUY_FCOIN_REQUEST;
+                            header = UGHeader.CASUAL_JUMP_FINISH;
                             break;
                         case 3351:
-                            header = UGHeader._UG_GET_CLUB_CONTRIBUTION_REQ;
+                            header = UGHeader.PLAYER_MINE_INFO;
                             break;
                         case 3352:
-                            header = UGHeader._UG_GET_CLUB_TEMP_GOLD_ACCOUNT_MEMBER_REQ;
+                            header = UGHeader.MINE_INFO;
                             break;
                         case 3353:
-                            header = UGHeader._UG_CLUB_ACCOUNT_SELF_REQ;
+                            header = UGHeader.MINE_DETAIL_INFO;
                             break;
                         case 3354:
-                            header = UGHeader._UG_CLUB_ACCOUNT_OTHER_REQ;
+                            header = UGHeader.MINE_BATTLE;
                             break;
                         case 3355:
-                            header = UGHeader._UG_CLUB_ACCOUNT_WITHDRAW_REQ;
+                            header = UGHeader.MINE_SET_DEFEND;
                             break;
                         case 3356:
-                            header = UGHeader._UG_GET_MEMBERS_CONTRIBUTION_REQ;
+                            header = UGHeader.MINE_GIVE_UP;
                             break;
                         case 3357:
-                            header = UGHeader._UG_SET_CONTRIBUTION_REQ;
+                            header = UGHeader.PLAYER_MINE_LOG;
                             break;
                         // Codes 5001 to 5060 are club and tribe codes, with no case for 5023.
                         case 5001:
-                            header = UGHeader._UG_ZHOU_YAO;
+                            header = UGHeader.STC_REPEAT_LOGIN;
                             break;
                         case 5002:
-                            header = UGHeader._UG_TRIBE_LEADER_CHANGE;
+                            header = UGHeader.STC_PLAYER_RESOURCE;
                             break;
                         case 5003:
-                            header = UGHeader._UG_TRIBE_WAIT_NOTIFY;
+                            header = UGHeader.STC_PLAYER_PROPERTY;
                             break;
                         case 5004:
-                            header = UGHeader._UG_TRIBE_PROP_BUFF_STATE_NOTIFY;
+                            header = UGHeader.STC_PLAYER_TARGET;
                             break;
                         case 5005:
-                            header = UGHeader._UG_GET_CLUB_LIST_REQ;
+                            header = UGHeader.STC_PLAYER_ITEM;
                             break;
                         case 5006:
-                            header = UGHeader._UG_CREATE_CLUB_PAY_REQ;
+                            header = UGHeader.STC_PLAYER_DEBRIS;
                             break;
                         case 5007:
-                            header = UGHeader._UG_CREATE_CLUB_REQ;
+                            header = UGHeader.STC_PLAYER_HERO;
                             break;
                         case 5008:
-                            header = UGHeader._UG_SEARCH_CLUB_REQ;
+                            header = UGHeader.STC_PLAYER_DUNGEON;
                             break;
                         case 5009:
-                            header = UGHeader._UG_APPLY_JOIN_CLUB_REQ;
+                            header = UGHeader.STC_PLAYER_SIGN;
                             break;
                         case 5010:
-                            header = UGHeader._UG_CLUB_INFO_REQ;
+                            header = UGHeader.STC_PLAYER_TASK_LIST;
                             break;
                         case 5011:
-                            header = UGHeader._UG_GET_CLUB_MEMBER_REQ;
+                            header = UGHeader.STC_PLAYER_TASK_ACCEPT;
                             break;
                         case 5012:
-                            header = UGHeader._UG_GET_CLUB_MESSAGE_REQ;
+                            header = UGHeader.STC_PLAYER_TASK_FINISH;
                             break;
                         case 5013:
-                            header = UGHeader._UG_GET_CLUB_HISTORY_MESSAGE_REQ;
+                            header = UGHeader.STC_PLAYER_TASK_PROC;
                             break;
                         case 5014:
-                            header = UGHeader._UG_CLUB_MESSAGE_READ_REQ;
+                            header = UGHeader.STC_PLAYER_HERO_GET;
                             break;
                         case 5015:
-                            header = UGHeader._UG_GET_APPLICATION_LIST_REQ;
+                            header = UGHeader.STC_PLAYER_ITEM_GET;
                             break;
                         case 5016:
-                            header = UGHeader._UG_MANAGE_JOIN_REQUEST_REQ;
+                            header = UGHeader.STC_PLAYER_HERO_EXP;
                             break;
                         case 5017:
-                            header = UGHeader._UG_MANAGE_MEMBER_IDENTITY_REQ;
+                            header = UGHeader.STC_PLAYER_ACTION;
                             break;
                         case 5018:
-                            header = UGHeader._UG_UPDATE_CLUB_SETTING_REQ;
+                            header = UGHeader.STC_PLAYER_NEW_LETT;
                             break;
                         case 5019:
-                            header = UGHeader._UG_UPDATE_CLUB_ANNOUNCEMENT_AUTO_REQ;
+                            header = UGHeader.STC_PLAYER_JJC_DEFEND;
                             break;
                         case 5020:
-                            header = UGHeader._UG_REMOVE_CLUB_MEMBER_REQ;
+                            header = UGHeader.STC_PLAYER_GUIDE_FINISH;
                             break;
                         case 5021:
-                            header = UGHeader._UG_LEAVE_CLUB_REQ;
+                            header = UGHeader.STC_PLAYER_SHOP_CONFIG;
                             break;
                         case 5022:
-                            header = UGHeader._UG_SET_BULLETIN_REQ;
+                            header = UGHeader.STC_PLAYER_SHOP_SHOWING;
                             break;
                         case 5024:
-                            header = UGHeader._UG_GOLD_FLOW_LISTVIEW_REQ;
+                            header = UGHeader.STC_PLAYER_IMPREST;
                             break;
                         case 5025:
-                            header = UGHeader._UG_CLUB_LEADER_TRANSFER_REQ;
+                            header = UGHeader.STC_PLAYER_LOGINVO;
                             break;
                         case 5026:
-                            header = UGHeader._UG_GET_CLUB_GAME_BETS_RECORD_LIST_REQ;
+                            header = UGHeader.STC_PLAYER_SCENARIOVO;
                             break;
                         case 5027:
-                            header = UGHeader._UG_GET_CLUB_GAME_BETS_RECORD_DETAIL_REQ;
+                            header = UGHeader.STC_PLAYER_TASK_DAILY_PROC;
                             break;
                         case 5028:
-                            header = UGHeader._UG_CLUB_DEAL_REQ;
+                            header = UGHeader.STC_PLAYER_SALARY;
                             break;
                         case 5029:
-                            header = UGHeader._UG_CLUB_SET_DEFAULT_DEAL_REQ;
+                            header = UGHeader.STC_PLAYER_CHAT;
                             break;
                         case 5030:
-                            header = UGHeader._UG_CLUB_REMOVE_DEAL_REQ;
+                            header = UGHeader.STC_PLAYER_FRIEND_REMOVE;
                             break;
                         case 5031:
-                            header = UGHeader._UG_CLUB_CREATE_TRIBE_REQ;
+                            header = UGHeader.STC_PLAYER_RUNE_GET;
                             break;
                         case 5032:
-                            header = UGHeader._UG_CLUB_JOIN_TRIBE_REQ;
+                            header = UGHeader.STC_PLAYER_RUNE_EXP;
                             break;
                         case 5033:
-                            header = UGHeader._UG_CLUB_READ_TRIBE_BULLETIN_REQ;
+                            header = UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
                             break;
                         case 5034:
-                            header = UGHeader._UG_CLUB_MANAGE_JOIN_TRIBE_REQ_REQ;
+                            header = UGHeader.STC_PLAYER_RUNE;
                             break;
                         case 5035:
-                            header = UGHeader._UG_CLUB_QUERY_TRIBE_MEMBER_LIST_REQ;
+                            header = UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
                             break;
                         case 5036:
-                            header = UGHeader._UG_CLUB_LEAVE_TRIBE_REQ;
+                            header = UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
                             break;
                         case 5037:
-                            header = UGHeader._UG_CLUB_QUERY_TRIBE_REQ;
+                            header = UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
                             break;
                         case 5038:
-                            header = UGHeader._UG_CLUB_QUERY_TRIBE_APPLICATIONS_REQ;
+                            header = UGHeader.STC_PLAYER_DUNGEON_REWARD;
                             break;
                         case 5039:
-                            header = UGHeader._UG_CLUB_QUERY_TRIBE_APPLY_HISTORY_REQ;
+                            header = UGHeader.STC_PLAYER_TASK_LIMITED;
                             break;
                         case 5040:
-                            header = UGHeader._UG_CLUB_SET_MEMBER_QUALITY_REQ;
+                            header = UGHeader.STC_PLAYER_ENTER_UNION;
                             break;
                         case 5041:
-                            header = UGHeader._UG_CLUB_QUERY_MEMBER_QUALITY_REQ;
+                            header = UGHeader.STC_PLAYER_GET_SUMMON;
                             break;
                         case 5042:
-                            header = UGHeader._UG_SEARCH_JOIN_TRIBE_REQ;
+                            header = UGHeader.STC_PLAYER_GET_HERO;
                             break;
                         case 5043:
-                            header = UGHeader._UG_CLUB_INNER_TRANSFER_REQ;
+                            header = UGHeader.STC_PLAYER_TASK_HERO;
                             break;
                         case 5044:
-                            header = UGHeader._UG_CLUB_WITHDRAW_REQ;
+                            header = UGHeader.STC_PLAYER_TASK_HERO_FINISH;
                             break;
                         case 5045:
-                            header = UGHeader._UG_CLUB_CHECK_RECHARGE_REQ;
+                            header = UGHeader.STC_PLAYER_SUMMON_LIST;
                             break;
                         case 5046:
-                            header = UGHeader._UG_CLUB_CONFIRM_RECHARGE_REQ;
+                            header = UGHeader.STC_PLAYER_ACTIVITY;
                             break;
                         case 5047:
-                            header = UGHeader._UG_CLUB_GET_TRIBE_MEMBER_INFO_DETAIL_REQ;
+                            header = UGHeader.STC_UNION_NEW_LOG;
                             break;
                         case 5048:
-                            header = UGHeader._UG_CLUB_MANAGER_MANAGE_TRIBE_REQUEST_REQ;
+                            header = UGHeader.STC_PVP_MATCH;
                             break;
                         case 5049:
-                            header = UGHeader._UG_CLUB_QUERY_DIRECT_DIVIDEND_REQ;
+                            header = UGHeader.STC_PVP_REMOVE;
                             break;
                         case 5050:
-                            header = UGHeader._UG_CLUB_DIRECT_DIVIDEND_IN_TO_BAG_REQ;
+                            header = UGHeader.STC_PVP_SETTEAM;
                             break;
                         case 5051:
-                            header = UGHeader._UG_CLUB_DIRECT_DIVIDEND_IN_TO_BAG_JACKPOTS_REQ;
+                            header = UGHeader.STC_PVP_SET_START;
                             break;
                         case 5052:
-                            header = UGHeader._UG_CLUB_DIRECT_DIVIDEND_INCOME_LIST_REQ;
+                            header = UGHeader.STC_PVP_OVER;
                             break;
                         case 5053:
-                            header = UGHeader._UG_CLUB_QUERY_SUPER_VICE_LEADER_REQ;
+                            header = UGHeader.STC_PVP_TIMEOUT;
                             break;
                         case 5054:
-                            header = UGHeader._UG_CLUB_SET_SUPER_VICE_LEADER_REQ;
+                            header = UGHeader.STC_PLAYER_HONOR;
                             break;
                         case 5055:
-                            header = UGHeader._UG_CLUB_SET_UPGRADE_REQ;
+                            header = UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
                             break;
                         case 5056:
-                            header = UGHeader._UG_CLUB_QUERY_UPGRADE_REQ;
+                            header = UGHeader.STC_GAME_OPACT_INFO;
                             break;
                         case 5057:
-                            header = UGHeader._UG_GET_CLUB_RULE_INFO_REQ;
+                            header = UGHeader.STC_PLAYER_KICK_UNION;
                             break;
                         case 5058:
-                            header = UGHeader._UG_SET_CLUB_RULE_INFO_REQ;
+                            header = UGHeader.STC_PLAYER_TASK_DAY7;
                             break;
                         case 5059:
-                            header = UGHeader._UG_CLUB_MEMBER_MONTH_RANK_INFO_REQ;
+                            header = UGHeader.STC_PLAYER_MINE_MISS;
                             break;
                         case 5060:
-                            header = UGHeader._UG_CLUB_INVITE_HISTORY_INFO_REQ;
+                            header = UGHeader.STC_PLAYER_ACHIEVE;
                             break;
                         // Codes 5100 to 5109 are esports codes.
                         case 5100:
-                            header = UGHeader._UG_ESPORTS_CHANGE_PLAY;
+                            header = UGHeader.STC_BATTLE_ACTION;
                             break;
                         case 5101:
-                            header = UGHeader._UG_ESPORTS_JOIN_GRADE_CHANGE;
+                            header = UGHeader.STC_BATTLE_START;
                             break;
                         case 5102:
-                            header = UGHeader._UG_ESPORTS_MANAGE_TICKET_REQ;
+                            header = UGHeader.STC_BATTLE_END;
                             break;
                         case 5103:
-                            header = UGHeader._UG_ESPORTS_MANAGE_TICKET_HISTORY_REQ;
+                            header = UGHeader.STC_JJC_BATTLE_RESULT;
                             break;
                         case 5104:
-                            header = UGHeader._UG_ESPORTS_MANAGE_TICKET_NOTIFY;
+                            header = UGHeader.STC_GAME_BROADCAST;
                             break;
                         case 5105:
-                            header = UGHeader._UG_ESPORTS_USE_VIP_RIGHTS_REQ;
+                            header = UGHeader.STC_SYSTEM_BROADCAST;
                             break;
                         case 5106:
-                            header = UGHeader._UG_ESPORTS_LEADER_INTIMATELIST_QUERY_REQ;
+                            header = UGHeader.STC_PLAYER_IMPREST_NO;
                             break;
                         case 5107:
-                            header = UGHeader._UG_ESPORTS_MANAGER_INTIMATELIST_QUERY_REQ;
+                            header = UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
                             break;
                         case 5108:
-                            header = UGHeader._UG_ESPORTS_MEMBER_LIST_QUERY_REQ;
+                            header = UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
                             break;
                         case 5109:
-                            header = UGHeader._UG_ESPORTS_MEMBER_INTIMATELIST_QUERY_REQ;
+                            header = UGHeader.STC_OPACT_INFO;
                             break;
                         // Codes 7001 to 7003 are coin codes, and 9001 is the last code accepted.
                         case 7001:
-                            header = UGHeader._UG_COIN_CHANGED_NOTIFY;
+                            header = UGHeader.GM_TASK_ACCEPT;
                             break;
                         case 7002:
-                            header = UGHeader._UG_COIN_COMMON_REFRESH;
+                            header = UGHeader.GM_TASK_FINISH;
                             break;
                         case 7003:
-                            header = UGHeader._UG_COIN_LIST_REQ;
+                            header = UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
                             break;
                         case 9001:
-                            header = UGHeader._UG_RISK_CONTROL_NOTIFY;
+                            header = UGHeader.STC_SERVER_STOP;
                             break;
                         default:
                             // Any number that has no case here stops the read with an exception,
@@ -951,4 +950,3 @@ namespace com.tortemex.game.protocol.game
             return obj;
         }
     }
-}

@@ -1,4 +1,4 @@
-namespace com.tortemex.game.protocol.game {
+using com.tortemex.game.protocol.game;
 	public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
         private static void Write(com.tortemex.game.protocol.game.TaskLimitRewardRequest obj, ProtoBuf.ProtoWriter writer) {
             // Only this exact type is written; subclasses are rejected.
@@ -10,7 +10,7 @@ namespace com.tortemex.game.protocol.game {
             var header = obj.header;
             // When the header equals this default, field 1 is left out entirely, so nothing is
             // written for it.
-            if (header != com.tortemex.game.protocol.game.UGHeader.TaskLimitRewardRequest)
+            if (header != com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 // Values not defined in UGHeader throw instead of being written as a raw number.
@@ -26,4 +26,3 @@ namespace com.tortemex.game.protocol.game {
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
 	}
-}

@@ -1,4 +1,4 @@
-namespace com.tortemex.game.protocol.game {
+using com.tortemex.game.protocol.game;
   public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel {
     private static void Write(global::com.tortemex.game.protocol.game.ShopDetailResponse.ShopItem obj, global::ProtoBuf.ProtoWriter writer) {
       // Only the exact ShopItem type is accepted; a derived type throws, since its extra members
@@ -37,4 +37,3 @@ namespace com.tortemex.game.protocol.game {
       return obj;
     }
   }
-}

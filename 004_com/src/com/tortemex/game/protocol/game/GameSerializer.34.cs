@@ -1,6 +1,5 @@
 #pragma warning disable CS1591, CS0612, CS3021
-namespace com.tortemex.game.protocol.game
-{
+using com.tortemex.game.protocol.game;
     public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -112,5 +111,4 @@ namespace com.tortemex.game.protocol.game
             if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new com.tortemex.game.protocol.game.MineBattleRequest(), reader); return obj;
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021

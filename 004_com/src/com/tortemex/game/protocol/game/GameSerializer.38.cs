@@ -1,9 +1,7 @@
 using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using ProtoBuf.Serializers;
-namespace com.tortemex.game.protocol.game
-{
+using com.tortemex.game.protocol.game;
     public sealed partial class GameSerializer: ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -24,7 +22,7 @@ namespace com.tortemex.game.protocol.game
             // field 1 must restore exactly this value. If the default changes here, it has to
             // change on the reading side as well, or every message carrying the old default will
             // be read back with the wrong header.
-            if (__pbn__header != UGHeader.UGH_1206_EXCEPTION_REPORT_REQ)
+            if (__pbn__header != UGHeader.HERO_UPGRADE_LEVEL)
             {
                 // The field 1 tag goes out before the value has been checked. An unknown value
                 // therefore throws after the tag is already in the stream, and the output from
@@ -43,808 +41,808 @@ namespace com.tortemex.game.protocol.game
                         // half-written field 1 value follows the tag.
                         ProtoWriter.ThrowEnumException(dest, __pbn__header);
                         break;
-                    case UGHeader.UGH_C2S_LOGIN:
+                    case UGHeader.LOGINOUT_LOGIN:
                         // As a varint, a value below 128 takes one byte, and 300 becomes the two
                         // bytes 0xAC 0x02. A negative value written through WriteInt32 as a plain
                         // varint takes ten bytes.
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_C2S_LOGIN, dest);
+                        ProtoWriter.WriteInt32((int)UGHeader.LOGINOUT_LOGIN, dest);
                         break;
-                    case UGHeader.UGH_S2C_LOGIN:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_S2C_LOGIN, dest);
+                    case UGHeader.LOGINOUT_LOGOUT:
+                        ProtoWriter.WriteInt32((int)UGHeader.LOGINOUT_LOGOUT, dest);
                         break;
-                    case UGHeader.UGH_C2S_KICK_OFF:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_C2S_KICK_OFF, dest);
+                    case UGHeader.LOGINOUT_CREATE_ROLE:
+                        ProtoWriter.WriteInt32((int)UGHeader.LOGINOUT_CREATE_ROLE, dest);
                         break;
-                    case UGHeader.UGH_S2C_KICK_OFF:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_S2C_KICK_OFF, dest);
+                    case UGHeader.LOGINOUT_ENTER_GAME:
+                        ProtoWriter.WriteInt32((int)UGHeader.LOGINOUT_ENTER_GAME, dest);
                         break;
-                    case UGHeader.UGH_C2S_CREATE_HERO:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_C2S_CREATE_HERO, dest);
+                    case UGHeader.LOGINOUT_ACTIVE_SIGN:
+                        ProtoWriter.WriteInt32((int)UGHeader.LOGINOUT_ACTIVE_SIGN, dest);
                         break;
-                    case UGHeader.UGH_S2C_CREATE_HERO:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_S2C_CREATE_HERO, dest);
+                    case UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
+                        ProtoWriter.WriteInt32((int)UGHeader.LOGINOUT_CON_ACTIVE_SIGN, dest);
                         break;
-                    case UGHeader.UGH_S2C_HERO_INITIALIZATION_COMPLETED:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_S2C_HERO_INITIALIZATION_COMPLETED, dest);
+                    case UGHeader.LOGINOUT_GET_SERVERTIME:
+                        ProtoWriter.WriteInt32((int)UGHeader.LOGINOUT_GET_SERVERTIME, dest);
                         break;
-                    case UGHeader.UGH_S2C_HERO_LOGIN_OUT:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_S2C_HERO_LOGIN_OUT, dest);
+                    case UGHeader.LOGINOUT_LOGIN_REWARD:
+                        ProtoWriter.WriteInt32((int)UGHeader.LOGINOUT_LOGIN_REWARD, dest);
                         break;
-                    case UGHeader.UGH_C2S_HERO_LOGIN_OUT_CONFIRMED:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_C2S_HERO_LOGIN_OUT_CONFIRMED, dest);
+                    case UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
+                        ProtoWriter.WriteInt32((int)UGHeader.LOGINOUT_ONLINE_SIGN_REWARD, dest);
                         break;
-                    case UGHeader.UGH_S2C_COMMON_ITEM_UPDATE:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_S2C_COMMON_ITEM_UPDATE, dest);
+                    case UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
+                        ProtoWriter.WriteInt32((int)UGHeader.LOGINOUT_LOGIN_REWARD_TEST, dest);
                         break;
-                    case UGHeader.UGH_TIP_OF_THE_DAY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_TIP_OF_THE_DAY, dest);
+                    case UGHeader.LOGINOUT_LOGIN_INFO_TEST:
+                        ProtoWriter.WriteInt32((int)UGHeader.LOGINOUT_LOGIN_INFO_TEST, dest);
                         break;
-                    case UGHeader.UGH_GATE_CLIENT_INIT:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_GATE_CLIENT_INIT, dest);
+                    case UGHeader.BATTLE_END:
+                        ProtoWriter.WriteInt32((int)UGHeader.BATTLE_END, dest);
                         break;
-                    case UGHeader.UGH_GATE_CLIENT_CONNECT:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_GATE_CLIENT_CONNECT, dest);
+                    case UGHeader.BATTLE_BEGIN:
+                        ProtoWriter.WriteInt32((int)UGHeader.BATTLE_BEGIN, dest);
                         break;
-                    case UGHeader.UGH_MSL_SKILL_CHANGE_NOTICE:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_MSL_SKILL_CHANGE_NOTICE, dest);
+                    case UGHeader.CLIENT_ERROR_INFO:
+                        ProtoWriter.WriteInt32((int)UGHeader.CLIENT_ERROR_INFO, dest);
                         break;
-                    case UGHeader.UGH_S2C_MSL_SKILL_BASE_INFO:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_S2C_MSL_SKILL_BASE_INFO, dest);
+                    case UGHeader.CLIENT_FPS:
+                        ProtoWriter.WriteInt32((int)UGHeader.CLIENT_FPS, dest);
                         break;
-                    case UGHeader.UGH_C2S_MSL_SKILL_PUT_IN:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_C2S_MSL_SKILL_PUT_IN, dest);
+                    case UGHeader.CLIENT_LOADING:
+                        ProtoWriter.WriteInt32((int)UGHeader.CLIENT_LOADING, dest);
                         break;
-                    case UGHeader.UGH_1001_UNCAUGHT_ERROR:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1001_UNCAUGHT_ERROR, dest);
+                    case UGHeader.DUNGEON_BATTLESTART:
+                        ProtoWriter.WriteInt32((int)UGHeader.DUNGEON_BATTLESTART, dest);
                         break;
-                    case UGHeader.UGH_1002_CONNECTION_RESET_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1002_CONNECTION_RESET_RESP, dest);
+                    case UGHeader.DUNGEON_BATTLEFINISH:
+                        ProtoWriter.WriteInt32((int)UGHeader.DUNGEON_BATTLEFINISH, dest);
                         break;
-                    case UGHeader.UGH_1003_ERROR_DESC_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1003_ERROR_DESC_NOTIFY, dest);
+                    case UGHeader.DUNGEON_MOBUP:
+                        ProtoWriter.WriteInt32((int)UGHeader.DUNGEON_MOBUP, dest);
                         break;
-                    case UGHeader.UGH_1004_INVALID_REQUEST:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1004_INVALID_REQUEST, dest);
+                    case UGHeader.DUNGEON_RESET:
+                        ProtoWriter.WriteInt32((int)UGHeader.DUNGEON_RESET, dest);
                         break;
-                    case UGHeader.UGH_1005_TASK_CANCELED:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1005_TASK_CANCELED, dest);
+                    case UGHeader.DUNGEON_REWARD:
+                        ProtoWriter.WriteInt32((int)UGHeader.DUNGEON_REWARD, dest);
                         break;
-                    case UGHeader.UGH_1101_CHECK_VERSION_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1101_CHECK_VERSION_REQ, dest);
+                    case UGHeader.ITEM_COMPOUND:
+                        ProtoWriter.WriteInt32((int)UGHeader.ITEM_COMPOUND, dest);
                         break;
-                    case UGHeader.UGH_1102_CHECK_VERSION_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1102_CHECK_VERSION_RESP, dest);
+                    case UGHeader.ITEM_SELL:
+                        ProtoWriter.WriteInt32((int)UGHeader.ITEM_SELL, dest);
                         break;
-                    case UGHeader.UGH_1103_REQUEST_VERIFY_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1103_REQUEST_VERIFY_REQ, dest);
+                    case UGHeader.ITEM_USE:
+                        ProtoWriter.WriteInt32((int)UGHeader.ITEM_USE, dest);
                         break;
-                    case UGHeader.UGH_1104_REQUEST_VERIFY_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1104_REQUEST_VERIFY_RESP, dest);
+                    case UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
+                        ProtoWriter.WriteInt32((int)UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE, dest);
                         break;
-                    case UGHeader.UGH_1105_SERVER_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1105_SERVER_NOTIFY, dest);
+                    case UGHeader.ITEM_EXCHANGE_INFO:
+                        ProtoWriter.WriteInt32((int)UGHeader.ITEM_EXCHANGE_INFO, dest);
                         break;
-                    case UGHeader.UGH_1201_PING_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1201_PING_REQ, dest);
+                    case UGHeader.HERO_SET_EQUIP:
+                        ProtoWriter.WriteInt32((int)UGHeader.HERO_SET_EQUIP, dest);
                         break;
-                    case UGHeader.UGH_1202_PING_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1202_PING_RESP, dest);
+                    case UGHeader.HERO_UPGRADE_SKILL:
+                        ProtoWriter.WriteInt32((int)UGHeader.HERO_UPGRADE_SKILL, dest);
                         break;
-                    case UGHeader.UGH_1203_TIME_SYNC_INFO_PULL_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1203_TIME_SYNC_INFO_PULL_REQ, dest);
+                    case UGHeader.HERO_UPGRADE_QUA:
+                        ProtoWriter.WriteInt32((int)UGHeader.HERO_UPGRADE_QUA, dest);
                         break;
-                    case UGHeader.UGH_1204_TIME_SYNC_INFO_PULL_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1204_TIME_SYNC_INFO_PULL_RESP, dest);
+                    case UGHeader.HERO_UPGRADE_STAR:
+                        ProtoWriter.WriteInt32((int)UGHeader.HERO_UPGRADE_STAR, dest);
                         break;
                     // The check above already skips this value, so this case only fixes the number
                     // that would be written if that check were removed.
-                    case UGHeader.UGH_1206_EXCEPTION_REPORT_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1206_EXCEPTION_REPORT_REQ, dest);
+                    case UGHeader.HERO_UPGRADE_LEVEL:
+                        ProtoWriter.WriteInt32((int)UGHeader.HERO_UPGRADE_LEVEL, dest);
                         break;
-                    case UGHeader.UGH_1207_CLIENT_INFO_REPORT_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1207_CLIENT_INFO_REPORT_REQ, dest);
+                    case UGHeader.HERO_CREATE:
+                        ProtoWriter.WriteInt32((int)UGHeader.HERO_CREATE, dest);
                         break;
-                    case UGHeader.UGH_1208_SM2_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1208_SM2_REQ, dest);
+                    case UGHeader.HERO_SET_RUNE:
+                        ProtoWriter.WriteInt32((int)UGHeader.HERO_SET_RUNE, dest);
                         break;
-                    case UGHeader.UGH_1209_SM2_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1209_SM2_RESP, dest);
+                    case UGHeader.HERO_OFF_RUNE:
+                        ProtoWriter.WriteInt32((int)UGHeader.HERO_OFF_RUNE, dest);
                         break;
-                    case UGHeader.UGH_1210_SM4_SET_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1210_SM4_SET_REQ, dest);
+                    case UGHeader.HERO_UPGRADE_RUNE:
+                        ProtoWriter.WriteInt32((int)UGHeader.HERO_UPGRADE_RUNE, dest);
                         break;
-                    case UGHeader.UGH_1211_SM4_SET_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1211_SM4_SET_RESP, dest);
+                    case UGHeader.HERO_UPGRADE_TALENT:
+                        ProtoWriter.WriteInt32((int)UGHeader.HERO_UPGRADE_TALENT, dest);
                         break;
-                    case UGHeader.UGH_1212_IDENTITY_VERIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1212_IDENTITY_VERIFY, dest);
+                    case UGHeader.HERO_CHANGE_SHOW:
+                        ProtoWriter.WriteInt32((int)UGHeader.HERO_CHANGE_SHOW, dest);
                         break;
-                    case UGHeader.UGH_1301_SNOW_WAR_ROLE_LIST_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1301_SNOW_WAR_ROLE_LIST_REQ, dest);
+                    case UGHeader.SHOP_DETAIL:
+                        ProtoWriter.WriteInt32((int)UGHeader.SHOP_DETAIL, dest);
                         break;
-                    case UGHeader.UGH_1302_SNOW_WAR_ROLE_LIST_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1302_SNOW_WAR_ROLE_LIST_RESP, dest);
+                    case UGHeader.SHOP_BUY:
+                        ProtoWriter.WriteInt32((int)UGHeader.SHOP_BUY, dest);
                         break;
-                    case UGHeader.UGH_1303_SNOW_WAR_ENTER_GAME_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1303_SNOW_WAR_ENTER_GAME_REQ, dest);
+                    case UGHeader.SHOP_REFRESH:
+                        ProtoWriter.WriteInt32((int)UGHeader.SHOP_REFRESH, dest);
                         break;
-                    case UGHeader.UGH_1401_SERVER_DRIVER_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1401_SERVER_DRIVER_REQ, dest);
+                    case UGHeader.LETT_QUERY_LIST:
+                        ProtoWriter.WriteInt32((int)UGHeader.LETT_QUERY_LIST, dest);
                         break;
-                    case UGHeader.UGH_1402_SERVER_DRIVER_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1402_SERVER_DRIVER_RESP, dest);
+                    case UGHeader.LETT_READ:
+                        ProtoWriter.WriteInt32((int)UGHeader.LETT_READ, dest);
                         break;
-                    case UGHeader.UGH_1403_SERVER_PICK_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1403_SERVER_PICK_REQ, dest);
+                    case UGHeader.LETT_ATTACHED:
+                        ProtoWriter.WriteInt32((int)UGHeader.LETT_ATTACHED, dest);
                         break;
-                    case UGHeader.UGH_1501_FRIEND_ALL_LIST_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1501_FRIEND_ALL_LIST_REQ, dest);
+                    case UGHeader.JJC_OPEN:
+                        ProtoWriter.WriteInt32((int)UGHeader.JJC_OPEN, dest);
                         break;
-                    case UGHeader.UGH_1502_FRIEND_ALL_LIST_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1502_FRIEND_ALL_LIST_RESP, dest);
+                    case UGHeader.JJC_REFRESH:
+                        ProtoWriter.WriteInt32((int)UGHeader.JJC_REFRESH, dest);
                         break;
-                    case UGHeader.UGH_1503_FRIEND_BLACK_LIST_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1503_FRIEND_BLACK_LIST_REQ, dest);
+                    case UGHeader.JJC_BATTLE:
+                        ProtoWriter.WriteInt32((int)UGHeader.JJC_BATTLE, dest);
                         break;
-                    case UGHeader.UGH_1504_FRIEND_BLACK_LIST_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1504_FRIEND_BLACK_LIST_RESP, dest);
+                    case UGHeader.JJC_BUY_COUNT:
+                        ProtoWriter.WriteInt32((int)UGHeader.JJC_BUY_COUNT, dest);
                         break;
-                    case UGHeader.UGH_1505_PERSONAL_INFORMATION_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1505_PERSONAL_INFORMATION_RESP, dest);
+                    case UGHeader.JJC_CLEAR_CD:
+                        ProtoWriter.WriteInt32((int)UGHeader.JJC_CLEAR_CD, dest);
                         break;
-                    case UGHeader.UGH_1506_PLAYER_INFORMATION_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1506_PLAYER_INFORMATION_REQ, dest);
+                    case UGHeader.JJC_SET_DEFEND:
+                        ProtoWriter.WriteInt32((int)UGHeader.JJC_SET_DEFEND, dest);
                         break;
-                    case UGHeader.UGH_1507_PLAYER_INFORMATION_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1507_PLAYER_INFORMATION_RESP, dest);
+                    case UGHeader.JJC_LOG_LIST:
+                        ProtoWriter.WriteInt32((int)UGHeader.JJC_LOG_LIST, dest);
                         break;
-                    case UGHeader.UGH_1601_QUERY_PLAYER_BY_NICKNAME_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1601_QUERY_PLAYER_BY_NICKNAME_REQ, dest);
+                    case UGHeader.TASK_ACCEPT:
+                        ProtoWriter.WriteInt32((int)UGHeader.TASK_ACCEPT, dest);
                         break;
-                    case UGHeader.UGH_1602_QUERY_PLAYER_BY_NICKNAME_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1602_QUERY_PLAYER_BY_NICKNAME_RESP, dest);
+                    case UGHeader.TASK_GIVE_UP:
+                        ProtoWriter.WriteInt32((int)UGHeader.TASK_GIVE_UP, dest);
                         break;
-                    case UGHeader.UGH_1603_QUERY_PLAYER_SUGGESTIONS_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1603_QUERY_PLAYER_SUGGESTIONS_REQ, dest);
+                    case UGHeader.TASK_FINISH:
+                        ProtoWriter.WriteInt32((int)UGHeader.TASK_FINISH, dest);
                         break;
-                    case UGHeader.UGH_1604_QUERY_PLAYER_SUGGESTIONS_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1604_QUERY_PLAYER_SUGGESTIONS_RESP, dest);
+                    case UGHeader.TASK_DAILY_OPEN:
+                        ProtoWriter.WriteInt32((int)UGHeader.TASK_DAILY_OPEN, dest);
                         break;
-                    case UGHeader.UGH_1605_FRIEND_ONLINE_TIME_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1605_FRIEND_ONLINE_TIME_REQ, dest);
+                    case UGHeader.TASK_DAILY_REWARD:
+                        ProtoWriter.WriteInt32((int)UGHeader.TASK_DAILY_REWARD, dest);
                         break;
-                    case UGHeader.UGH_1606_FRIEND_ONLINE_TIME_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1606_FRIEND_ONLINE_TIME_RESP, dest);
+                    case UGHeader.TASK_DAILY_SCORE:
+                        ProtoWriter.WriteInt32((int)UGHeader.TASK_DAILY_SCORE, dest);
                         break;
-                    case UGHeader.UGH_1607_FUNCTION_UNLOCK_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1607_FUNCTION_UNLOCK_NOTIFY, dest);
+                    case UGHeader.TASK_LIMIT_INFO:
+                        ProtoWriter.WriteInt32((int)UGHeader.TASK_LIMIT_INFO, dest);
                         break;
-                    case UGHeader.UGH_1608_FRIEND_REFRESH_OFFLINE_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1608_FRIEND_REFRESH_OFFLINE_REQ, dest);
+                    case UGHeader.TASK_LIMIT_REWARD:
+                        ProtoWriter.WriteInt32((int)UGHeader.TASK_LIMIT_REWARD, dest);
                         break;
-                    case UGHeader.UGH_1609_FRIEND_REFRESH_OFFLINE_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1609_FRIEND_REFRESH_OFFLINE_RESP, dest);
+                    case UGHeader.TASK_LIMIT_CHECK:
+                        ProtoWriter.WriteInt32((int)UGHeader.TASK_LIMIT_CHECK, dest);
                         break;
-                    case UGHeader.UGH_1610_PLAYER_COMMON_INFO_CHANGE:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1610_PLAYER_COMMON_INFO_CHANGE, dest);
+                    case UGHeader.TASK_HERO_ACCEPT:
+                        ProtoWriter.WriteInt32((int)UGHeader.TASK_HERO_ACCEPT, dest);
                         break;
-                    case UGHeader.UGH_1611_UP_LEVEL_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1611_UP_LEVEL_NOTIFY, dest);
+                    case UGHeader.TASK_HERO_GIVE_UP:
+                        ProtoWriter.WriteInt32((int)UGHeader.TASK_HERO_GIVE_UP, dest);
                         break;
-                    case UGHeader.UGH_1612_UPDATE_PLAYER_SIGNATURE_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1612_UPDATE_PLAYER_SIGNATURE_REQ, dest);
+                    case UGHeader.TASK_HERO_FINISH:
+                        ProtoWriter.WriteInt32((int)UGHeader.TASK_HERO_FINISH, dest);
                         break;
-                    case UGHeader.UGH_1613_UPDATE_PLAYER_SIGNATURE_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1613_UPDATE_PLAYER_SIGNATURE_RESP, dest);
+                    case UGHeader.TASK_DRAW_DAY7:
+                        ProtoWriter.WriteInt32((int)UGHeader.TASK_DRAW_DAY7, dest);
                         break;
-                    case UGHeader.UGH_1614_POPULARITY_INCREASE_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1614_POPULARITY_INCREASE_NOTIFY, dest);
+                    case UGHeader.ACHIEVE_FINISH:
+                        ProtoWriter.WriteInt32((int)UGHeader.ACHIEVE_FINISH, dest);
                         break;
-                    case UGHeader.UGH_1701_FRIEND_REQ_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1701_FRIEND_REQ_REQ, dest);
+                    case UGHeader.YUANZHENG_OPEN:
+                        ProtoWriter.WriteInt32((int)UGHeader.YUANZHENG_OPEN, dest);
                         break;
-                    case UGHeader.UGH_1702_FRIEND_GIVE_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1702_FRIEND_GIVE_REQ, dest);
+                    case UGHeader.YUANZHENG_RESET:
+                        ProtoWriter.WriteInt32((int)UGHeader.YUANZHENG_RESET, dest);
                         break;
-                    case UGHeader.UGH_1703_FRIEND_RECEIVE_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1703_FRIEND_RECEIVE_REQ, dest);
+                    case UGHeader.YUANZHENG_REWARD:
+                        ProtoWriter.WriteInt32((int)UGHeader.YUANZHENG_REWARD, dest);
                         break;
-                    case UGHeader.UGH_1704_FRIEND_GIVE_REQ_ALL:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1704_FRIEND_GIVE_REQ_ALL, dest);
+                    case UGHeader.YUANZHENG_BATTLESTART:
+                        ProtoWriter.WriteInt32((int)UGHeader.YUANZHENG_BATTLESTART, dest);
                         break;
-                    case UGHeader.UGH_1705_FRIEND_RECEIVE_REQ_ALL:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1705_FRIEND_RECEIVE_REQ_ALL, dest);
+                    case UGHeader.YUANZHENG_BATTLEFINISH:
+                        ProtoWriter.WriteInt32((int)UGHeader.YUANZHENG_BATTLEFINISH, dest);
                         break;
-                    case UGHeader.UGH_1801_FRIEND_ACTION_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1801_FRIEND_ACTION_RESP, dest);
+                    case UGHeader.DRAW_BASE:
+                        ProtoWriter.WriteInt32((int)UGHeader.DRAW_BASE, dest);
                         break;
-                    case UGHeader.UGH_1802_FRIEND_SYNC_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1802_FRIEND_SYNC_NOTIFY, dest);
+                    case UGHeader.DRAW_BUY:
+                        ProtoWriter.WriteInt32((int)UGHeader.DRAW_BUY, dest);
                         break;
-                    case UGHeader.UGH_1901_FRIEND_OPERATION_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1901_FRIEND_OPERATION_REQ, dest);
+                    case UGHeader.RES_BUY:
+                        ProtoWriter.WriteInt32((int)UGHeader.RES_BUY, dest);
                         break;
-                    case UGHeader.UGH_1951_FRIEND_ADD_OP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1951_FRIEND_ADD_OP, dest);
+                    case UGHeader.TOP_JJC_REAL:
+                        ProtoWriter.WriteInt32((int)UGHeader.TOP_JJC_REAL, dest);
                         break;
-                    case UGHeader.UGH_1952_FRIEND_DELETE_OP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1952_FRIEND_DELETE_OP, dest);
+                    case UGHeader.TOP_JJC_DELAY:
+                        ProtoWriter.WriteInt32((int)UGHeader.TOP_JJC_DELAY, dest);
                         break;
-                    case UGHeader.UGH_1953_FRIEND_TAG_CREATE_OP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1953_FRIEND_TAG_CREATE_OP, dest);
+                    case UGHeader.TOP_COMBAT:
+                        ProtoWriter.WriteInt32((int)UGHeader.TOP_COMBAT, dest);
                         break;
-                    case UGHeader.UGH_1954_FRIEND_TAG_DELETE_OP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1954_FRIEND_TAG_DELETE_OP, dest);
+                    case UGHeader.TOP_PVP:
+                        ProtoWriter.WriteInt32((int)UGHeader.TOP_PVP, dest);
                         break;
-                    case UGHeader.UGH_1955_FRIEND_TAG_RENAME_OP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1955_FRIEND_TAG_RENAME_OP, dest);
+                    case UGHeader.TOP_UP_RANK_INFO:
+                        ProtoWriter.WriteInt32((int)UGHeader.TOP_UP_RANK_INFO, dest);
                         break;
-                    case UGHeader.UGH_1956_FRIEND_REMARK_OP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_1956_FRIEND_REMARK_OP, dest);
+                    case UGHeader.UNION_COMBAT_RANK_INFO:
+                        ProtoWriter.WriteInt32((int)UGHeader.UNION_COMBAT_RANK_INFO, dest);
                         break;
-                    case UGHeader.UGH_2001_FUNDS_SYNC_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2001_FUNDS_SYNC_RESP, dest);
+                    case UGHeader.LOTTERY_INFO:
+                        ProtoWriter.WriteInt32((int)UGHeader.LOTTERY_INFO, dest);
                         break;
-                    case UGHeader.UGH_2002_GET_PLAYER_PROFILE_LIST_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2002_GET_PLAYER_PROFILE_LIST_REQ, dest);
+                    case UGHeader.LOTTERY_GOLD_FREE:
+                        ProtoWriter.WriteInt32((int)UGHeader.LOTTERY_GOLD_FREE, dest);
                         break;
-                    case UGHeader.UGH_2003_GET_PLAYER_PROFILE_LIST_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2003_GET_PLAYER_PROFILE_LIST_RESP, dest);
+                    case UGHeader.LOTTERY_GOLD:
+                        ProtoWriter.WriteInt32((int)UGHeader.LOTTERY_GOLD, dest);
                         break;
-                    case UGHeader.UGH_2004_SPARRING_FAILED_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2004_SPARRING_FAILED_NOTIFY, dest);
+                    case UGHeader.LOTTERY_GOLD10:
+                        ProtoWriter.WriteInt32((int)UGHeader.LOTTERY_GOLD10, dest);
                         break;
-                    case UGHeader.UGH_2005_BODY_REFINING_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2005_BODY_REFINING_REQ, dest);
+                    case UGHeader.LOTTERY_DIAMOND_FREE:
+                        ProtoWriter.WriteInt32((int)UGHeader.LOTTERY_DIAMOND_FREE, dest);
                         break;
-                    case UGHeader.UGH_2006_BODY_REFINING_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2006_BODY_REFINING_RESP, dest);
+                    case UGHeader.LOTTERY_DIAMOND:
+                        ProtoWriter.WriteInt32((int)UGHeader.LOTTERY_DIAMOND, dest);
                         break;
-                    case UGHeader.UGH_2007_TARGET_PROMPT_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2007_TARGET_PROMPT_REQ, dest);
+                    case UGHeader.LOTTERY_DIAMOND10:
+                        ProtoWriter.WriteInt32((int)UGHeader.LOTTERY_DIAMOND10, dest);
                         break;
-                    case UGHeader.UGH_2008_TARGET_PROMPT_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2008_TARGET_PROMPT_RESP, dest);
+                    case UGHeader.LOTTERY_TREASURE_CHEST:
+                        ProtoWriter.WriteInt32((int)UGHeader.LOTTERY_TREASURE_CHEST, dest);
                         break;
-                    case UGHeader.UGH_2009_ODEM_RESUME_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2009_ODEM_RESUME_REQ, dest);
+                    case UGHeader.LOTTERY_TREASURE_RUNE:
+                        ProtoWriter.WriteInt32((int)UGHeader.LOTTERY_TREASURE_RUNE, dest);
                         break;
-                    case UGHeader.UGH_2010_ODEM_RESUME_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2010_ODEM_RESUME_RESP, dest);
+                    case UGHeader.LOTTERY_SUM_TREASURE:
+                        ProtoWriter.WriteInt32((int)UGHeader.LOTTERY_SUM_TREASURE, dest);
                         break;
-                    case UGHeader.UGH_2051_SNOW_WAR_DAMAGE_BOARD_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2051_SNOW_WAR_DAMAGE_BOARD_REQ, dest);
+                    case UGHeader.GUIDE_FINISH:
+                        ProtoWriter.WriteInt32((int)UGHeader.GUIDE_FINISH, dest);
                         break;
-                    case UGHeader.UGH_2052_SNOW_WAR_DAMAGE_BOARD_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2052_SNOW_WAR_DAMAGE_BOARD_RESP, dest);
+                    case UGHeader.SCENARIO_FINISH:
+                        ProtoWriter.WriteInt32((int)UGHeader.SCENARIO_FINISH, dest);
                         break;
-                    case UGHeader.UGH_2061_ODEM_CHANGE_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2061_ODEM_CHANGE_REQ, dest);
+                    case UGHeader.VIP_GET_GIFT:
+                        ProtoWriter.WriteInt32((int)UGHeader.VIP_GET_GIFT, dest);
                         break;
-                    case UGHeader.UGH_2062_ODEM_CHANGE_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2062_ODEM_CHANGE_RESP, dest);
+                    case UGHeader.VIP_GET_FIRST:
+                        ProtoWriter.WriteInt32((int)UGHeader.VIP_GET_FIRST, dest);
                         break;
-                    case UGHeader.UGH_2063_ODEM_CHANGE_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2063_ODEM_CHANGE_NOTIFY, dest);
+                    case UGHeader.GET_IMPREST_NO:
+                        ProtoWriter.WriteInt32((int)UGHeader.GET_IMPREST_NO, dest);
                         break;
-                    case UGHeader.UGH_2101_DROP_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2101_DROP_NOTIFY, dest);
+                    case UGHeader.SALARY_INFO:
+                        ProtoWriter.WriteInt32((int)UGHeader.SALARY_INFO, dest);
                         break;
-                    case UGHeader.UGH_2102_GET_REWARDS_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2102_GET_REWARDS_REQ, dest);
+                    case UGHeader.SALARY_OBTAIN:
+                        ProtoWriter.WriteInt32((int)UGHeader.SALARY_OBTAIN, dest);
                         break;
-                    case UGHeader.UGH_2151_MESSAGE_ALL_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2151_MESSAGE_ALL_REQ, dest);
+                    case UGHeader.POWER_ADD:
+                        ProtoWriter.WriteInt32((int)UGHeader.POWER_ADD, dest);
                         break;
-                    case UGHeader.UGH_2152_MESSAGE_ALL_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2152_MESSAGE_ALL_RESP, dest);
+                    case UGHeader.AC_LEVEL:
+                        ProtoWriter.WriteInt32((int)UGHeader.AC_LEVEL, dest);
                         break;
-                    case UGHeader.UGH_2154_ANKO_PROMPT_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2154_ANKO_PROMPT_NOTIFY, dest);
+                    case UGHeader.INACT_GROWTH_FUND_GAIN:
+                        ProtoWriter.WriteInt32((int)UGHeader.INACT_GROWTH_FUND_GAIN, dest);
                         break;
-                    case UGHeader.UGH_2155_BODY_DAMAGE_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2155_BODY_DAMAGE_NOTIFY, dest);
+                    case UGHeader.INACT_GROWTH_FUND_BUY:
+                        ProtoWriter.WriteInt32((int)UGHeader.INACT_GROWTH_FUND_BUY, dest);
                         break;
-                    case UGHeader.UGH_2201_REPUTATION_VALUE_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2201_REPUTATION_VALUE_NOTIFY, dest);
+                    case UGHeader.CHAT_OPEN:
+                        ProtoWriter.WriteInt32((int)UGHeader.CHAT_OPEN, dest);
                         break;
-                    case UGHeader.UGH_2202_ANKO_RENEW_VALUE_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2202_ANKO_RENEW_VALUE_NOTIFY, dest);
+                    case UGHeader.CHAT_CLOSE:
+                        ProtoWriter.WriteInt32((int)UGHeader.CHAT_CLOSE, dest);
                         break;
-                    case UGHeader.UGH_2203_ANKO_DECREASE_SPEED_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2203_ANKO_DECREASE_SPEED_NOTIFY, dest);
+                    case UGHeader.CHAT_PUBLIC:
+                        ProtoWriter.WriteInt32((int)UGHeader.CHAT_PUBLIC, dest);
                         break;
-                    case UGHeader.UGH_2204_ANKO_CHANGE_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2204_ANKO_CHANGE_NOTIFY, dest);
+                    case UGHeader.CHAT_PRIVATE:
+                        ProtoWriter.WriteInt32((int)UGHeader.CHAT_PRIVATE, dest);
                         break;
-                    case UGHeader.UGH_2205_ANKO_ABSORB_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2205_ANKO_ABSORB_NOTIFY, dest);
+                    case UGHeader.CHAT_OTHER_INFO:
+                        ProtoWriter.WriteInt32((int)UGHeader.CHAT_OTHER_INFO, dest);
                         break;
-                    case UGHeader.UGH_2206_ANKO_RECOVER_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2206_ANKO_RECOVER_NOTIFY, dest);
+                    case UGHeader.CHAT_UNION:
+                        ProtoWriter.WriteInt32((int)UGHeader.CHAT_UNION, dest);
                         break;
-                    case UGHeader.UGH_2301_FRIEND_GREETING_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2301_FRIEND_GREETING_REQ, dest);
+                    case UGHeader.FRIEND_LIST_INFO:
+                        ProtoWriter.WriteInt32((int)UGHeader.FRIEND_LIST_INFO, dest);
                         break;
-                    case UGHeader.UGH_2302_FRIEND_GREETING_RESET_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2302_FRIEND_GREETING_RESET_REQ, dest);
+                    case UGHeader.FRIEND_OPERATION:
+                        ProtoWriter.WriteInt32((int)UGHeader.FRIEND_OPERATION, dest);
                         break;
-                    case UGHeader.UGH_2303_FRIEND_GOODWILL_TRIGGER_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2303_FRIEND_GOODWILL_TRIGGER_REQ, dest);
+                    case UGHeader.FRIEND_SEARCH:
+                        ProtoWriter.WriteInt32((int)UGHeader.FRIEND_SEARCH, dest);
                         break;
-                    case UGHeader.UGH_2304_FRIEND_GOODWILL_COLLECT_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2304_FRIEND_GOODWILL_COLLECT_REQ, dest);
+                    case UGHeader.FRIEND_RECOMMEND:
+                        ProtoWriter.WriteInt32((int)UGHeader.FRIEND_RECOMMEND, dest);
                         break;
-                    case UGHeader.UGH_2305_FRIEND_GOODWILL_STATUS_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2305_FRIEND_GOODWILL_STATUS_NOTIFY, dest);
+                    case UGHeader.FRIEND_MANA_SEND:
+                        ProtoWriter.WriteInt32((int)UGHeader.FRIEND_MANA_SEND, dest);
                         break;
-                    case UGHeader.UGH_2306_FRIEND_GOODWILL_ALL_GET_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2306_FRIEND_GOODWILL_ALL_GET_REQ, dest);
+                    case UGHeader.FRIEND_MANA_DRAW:
+                        ProtoWriter.WriteInt32((int)UGHeader.FRIEND_MANA_DRAW, dest);
                         break;
-                    case UGHeader.UGH_2307_FRIEND_GOODWILL_TIME_OUT_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2307_FRIEND_GOODWILL_TIME_OUT_NOTIFY, dest);
+                    case UGHeader.FRIEND_JJC_INFO:
+                        ProtoWriter.WriteInt32((int)UGHeader.FRIEND_JJC_INFO, dest);
                         break;
-                    case UGHeader.UGH_2308_FRIEND_GOODWILL_QUERY_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2308_FRIEND_GOODWILL_QUERY_REQ, dest);
+                    case UGHeader.FRIEND_BATTLE:
+                        ProtoWriter.WriteInt32((int)UGHeader.FRIEND_BATTLE, dest);
                         break;
-                    case UGHeader.UGH_2351_FRIEND_GOODWILL_REQ_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2351_FRIEND_GOODWILL_REQ_NOTIFY, dest);
+                    case UGHeader.REDEEM_CODE_USE:
+                        ProtoWriter.WriteInt32((int)UGHeader.REDEEM_CODE_USE, dest);
                         break;
-                    case UGHeader.UGH_2401_EXCHANGE_GIFT_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2401_EXCHANGE_GIFT_REQ, dest);
+                    case UGHeader.RUNE_BOSS_OPEN:
+                        ProtoWriter.WriteInt32((int)UGHeader.RUNE_BOSS_OPEN, dest);
                         break;
-                    case UGHeader.UGH_2402_EXCHANGE_GIFT_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2402_EXCHANGE_GIFT_RESP, dest);
+                    case UGHeader.RUNE_BOSS_INFO:
+                        ProtoWriter.WriteInt32((int)UGHeader.RUNE_BOSS_INFO, dest);
                         break;
-                    case UGHeader.UGH_2403_EXCHANGE_GIFT_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2403_EXCHANGE_GIFT_NOTIFY, dest);
+                    case UGHeader.RUNE_BOSS_BATTLE:
+                        ProtoWriter.WriteInt32((int)UGHeader.RUNE_BOSS_BATTLE, dest);
                         break;
-                    case UGHeader.UGH_2404_EXCHANGE_GIFT_ALL_GET_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2404_EXCHANGE_GIFT_ALL_GET_REQ, dest);
+                    case UGHeader.RUNE_BOSS_REFRESH:
+                        ProtoWriter.WriteInt32((int)UGHeader.RUNE_BOSS_REFRESH, dest);
                         break;
-                    case UGHeader.UGH_2405_EXCHANGE_GIFT_TIME_OUT_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2405_EXCHANGE_GIFT_TIME_OUT_NOTIFY, dest);
+                    case UGHeader.RUNE_BOSS_GET_REWARD:
+                        ProtoWriter.WriteInt32((int)UGHeader.RUNE_BOSS_GET_REWARD, dest);
                         break;
-                    case UGHeader.UGH_2406_EXCHANGE_GIFT_QUERY_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2406_EXCHANGE_GIFT_QUERY_REQ, dest);
+                    case UGHeader.RUNE_BOSS_CLEAR_CD:
+                        ProtoWriter.WriteInt32((int)UGHeader.RUNE_BOSS_CLEAR_CD, dest);
                         break;
-                    case UGHeader.UGH_2407_EXCHANGE_GIFT_QUERY_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2407_EXCHANGE_GIFT_QUERY_RESP, dest);
+                    case UGHeader.RUNE_BOSS_BUY_TOKEN:
+                        ProtoWriter.WriteInt32((int)UGHeader.RUNE_BOSS_BUY_TOKEN, dest);
                         break;
-                    case UGHeader.UGH_2501_MSL_COURSE_READ_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2501_MSL_COURSE_READ_REQ, dest);
+                    case UGHeader.UNION_CREATE:
+                        ProtoWriter.WriteInt32((int)UGHeader.UNION_CREATE, dest);
                         break;
-                    case UGHeader.UGH_2502_MSL_COURSE_UNLOCK_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2502_MSL_COURSE_UNLOCK_REQ, dest);
+                    case UGHeader.UNION_APPLY:
+                        ProtoWriter.WriteInt32((int)UGHeader.UNION_APPLY, dest);
                         break;
-                    case UGHeader.UGH_2503_MSL_COURSE_PREVIEW_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2503_MSL_COURSE_PREVIEW_REQ, dest);
+                    case UGHeader.UNION_APPLY_LIST:
+                        ProtoWriter.WriteInt32((int)UGHeader.UNION_APPLY_LIST, dest);
                         break;
-                    case UGHeader.UGH_2504_MSL_COURSE_IMPROVE_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2504_MSL_COURSE_IMPROVE_REQ, dest);
+                    case UGHeader.UNION_APPLY_HANDLE:
+                        ProtoWriter.WriteInt32((int)UGHeader.UNION_APPLY_HANDLE, dest);
                         break;
-                    case UGHeader.UGH_2505_MSL_COURSE_READ_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2505_MSL_COURSE_READ_RESP, dest);
+                    case UGHeader.UNION_QUIT:
+                        ProtoWriter.WriteInt32((int)UGHeader.UNION_QUIT, dest);
                         break;
-                    case UGHeader.UGH_2506_MSL_COURSE_UNLOCK_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2506_MSL_COURSE_UNLOCK_RESP, dest);
+                    case UGHeader.UNION_APPLY_CANCEL:
+                        ProtoWriter.WriteInt32((int)UGHeader.UNION_APPLY_CANCEL, dest);
                         break;
-                    case UGHeader.UGH_2507_MSL_COURSE_PREVIEW_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2507_MSL_COURSE_PREVIEW_RESP, dest);
+                    case UGHeader.UNION_KICK:
+                        ProtoWriter.WriteInt32((int)UGHeader.UNION_KICK, dest);
                         break;
-                    case UGHeader.UGH_2508_MSL_COURSE_IMPROVE_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2508_MSL_COURSE_IMPROVE_RESP, dest);
+                    case UGHeader.UNION_APPOINT:
+                        ProtoWriter.WriteInt32((int)UGHeader.UNION_APPOINT, dest);
                         break;
-                    case UGHeader.UGH_2509_STONE_REMOVE_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2509_STONE_REMOVE_REQ, dest);
+                    case UGHeader.UNION_SET_NOTICE:
+                        ProtoWriter.WriteInt32((int)UGHeader.UNION_SET_NOTICE, dest);
                         break;
-                    case UGHeader.UGH_2510_STONE_REMOVE_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2510_STONE_REMOVE_RESP, dest);
+                    case UGHeader.UNION_SET_SUMMARY:
+                        ProtoWriter.WriteInt32((int)UGHeader.UNION_SET_SUMMARY, dest);
                         break;
-                    case UGHeader.UGH_2511_STONE_UP_LEVEL_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2511_STONE_UP_LEVEL_REQ, dest);
+                    case UGHeader.UNION_SET_APPLY_LIMIT:
+                        ProtoWriter.WriteInt32((int)UGHeader.UNION_SET_APPLY_LIMIT, dest);
                         break;
-                    case UGHeader.UGH_2512_STONE_UP_LEVEL_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2512_STONE_UP_LEVEL_RESP, dest);
+                    case UGHeader.UNION_DONATE:
+                        ProtoWriter.WriteInt32((int)UGHeader.UNION_DONATE, dest);
                         break;
-                    case UGHeader.UGH_2513_SPECIALTY_READ_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2513_SPECIALTY_READ_REQ, dest);
+                    case UGHeader.UNION_DUNGEON_INFO:
+                        ProtoWriter.WriteInt32((int)UGHeader.UNION_DUNGEON_INFO, dest);
                         break;
-                    case UGHeader.UGH_2514_SPECIALTY_READ_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2514_SPECIALTY_READ_RESP, dest);
+                    case UGHeader.UNION_DUNGEON_BATTLE_START:
+                        ProtoWriter.WriteInt32((int)UGHeader.UNION_DUNGEON_BATTLE_START, dest);
                         break;
-                    case UGHeader.UGH_2515_SPECIALTY_UNLOCK_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2515_SPECIALTY_UNLOCK_REQ, dest);
+                    case UGHeader.UNION_DUNGEON_BATTLE_FINISH:
+                        ProtoWriter.WriteInt32((int)UGHeader.UNION_DUNGEON_BATTLE_FINISH, dest);
                         break;
-                    case UGHeader.UGH_2516_SPECIALTY_UNLOCK_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2516_SPECIALTY_UNLOCK_RESP, dest);
+                    case UGHeader.UNION_LIST:
+                        ProtoWriter.WriteInt32((int)UGHeader.UNION_LIST, dest);
                         break;
-                    case UGHeader.UGH_2517_SPECIALTY_PROMOTE_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2517_SPECIALTY_PROMOTE_REQ, dest);
+                    case UGHeader.UNION_SEARCH:
+                        ProtoWriter.WriteInt32((int)UGHeader.UNION_SEARCH, dest);
                         break;
-                    case UGHeader.UGH_2518_SPECIALTY_PROMOTE_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2518_SPECIALTY_PROMOTE_RESP, dest);
+                    case UGHeader.UNION_LOG:
+                        ProtoWriter.WriteInt32((int)UGHeader.UNION_LOG, dest);
                         break;
-                    case UGHeader.UGH_2519_MELODY_STONE_PREVIEW_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2519_MELODY_STONE_PREVIEW_REQ, dest);
+                    case UGHeader.UNION_INFO:
+                        ProtoWriter.WriteInt32((int)UGHeader.UNION_INFO, dest);
                         break;
-                    case UGHeader.UGH_2520_MELODY_STONE_PREVIEW_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2520_MELODY_STONE_PREVIEW_RESP, dest);
+                    case UGHeader.UNION_MEMBER_LIST:
+                        ProtoWriter.WriteInt32((int)UGHeader.UNION_MEMBER_LIST, dest);
                         break;
-                    case UGHeader.UGH_2521_MELODY_STONE_REFRESH_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2521_MELODY_STONE_REFRESH_REQ, dest);
+                    case UGHeader.UNION_RESET:
+                        ProtoWriter.WriteInt32((int)UGHeader.UNION_RESET, dest);
                         break;
-                    case UGHeader.UGH_2522_MELODY_STONE_REFRESH_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2522_MELODY_STONE_REFRESH_RESP, dest);
+                    case UGHeader.UNION_SHOP_UP:
+                        ProtoWriter.WriteInt32((int)UGHeader.UNION_SHOP_UP, dest);
                         break;
-                    case UGHeader.UGH_2523_MELODY_STONE_INIT_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2523_MELODY_STONE_INIT_RESP, dest);
+                    case UGHeader.UNION_DUNGEON_BATTLE_TICK:
+                        ProtoWriter.WriteInt32((int)UGHeader.UNION_DUNGEON_BATTLE_TICK, dest);
                         break;
-                    case UGHeader.UGH_2524_DRAW_SUCCEED_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2524_DRAW_SUCCEED_RESP, dest);
+                    case UGHeader.UNION_DUNGEON_CHAPTER_INFO:
+                        ProtoWriter.WriteInt32((int)UGHeader.UNION_DUNGEON_CHAPTER_INFO, dest);
                         break;
-                    case UGHeader.UGH_2525_STONE_SETTING_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2525_STONE_SETTING_REQ, dest);
+                    case UGHeader.UNION_DRAW:
+                        ProtoWriter.WriteInt32((int)UGHeader.UNION_DRAW, dest);
                         break;
-                    case UGHeader.UGH_2526_SPECIALTY_SWITCH_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2526_SPECIALTY_SWITCH_REQ, dest);
+                    case UGHeader.UNION_DAMAGE:
+                        ProtoWriter.WriteInt32((int)UGHeader.UNION_DAMAGE, dest);
                         break;
-                    case UGHeader.UGH_2527_STONE_CHANGE_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2527_STONE_CHANGE_REQ, dest);
+                    case UGHeader.UNION_READY:
+                        ProtoWriter.WriteInt32((int)UGHeader.UNION_READY, dest);
                         break;
-                    case UGHeader.UGH_2528_STONE_CHANGE_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2528_STONE_CHANGE_RESP, dest);
+                    case UGHeader.UNION_DUNGEON_DETAIL_INFO:
+                        ProtoWriter.WriteInt32((int)UGHeader.UNION_DUNGEON_DETAIL_INFO, dest);
                         break;
-                    case UGHeader.UGH_2701_COLLECT:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2701_COLLECT, dest);
+                    case UGHeader.CITY_RDM_ONLINE_PLAYER:
+                        ProtoWriter.WriteInt32((int)UGHeader.CITY_RDM_ONLINE_PLAYER, dest);
                         break;
-                    case UGHeader.UGH_2702_SHARE_PASSWORD_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2702_SHARE_PASSWORD_REQ, dest);
+                    case UGHeader.CITY_CHANGE:
+                        ProtoWriter.WriteInt32((int)UGHeader.CITY_CHANGE, dest);
                         break;
-                    case UGHeader.UGH_2703_SHARE:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2703_SHARE, dest);
+                    case UGHeader.CITY_PLAYER_DETAIL:
+                        ProtoWriter.WriteInt32((int)UGHeader.CITY_PLAYER_DETAIL, dest);
                         break;
-                    case UGHeader.UGH_2751_MELODY_PRODUCTION_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2751_MELODY_PRODUCTION_RESP, dest);
+                    case UGHeader.SUMMON_ENHANCE:
+                        ProtoWriter.WriteInt32((int)UGHeader.SUMMON_ENHANCE, dest);
                         break;
-                    case UGHeader.UGH_2752_MELODY_STONE_SAVE_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2752_MELODY_STONE_SAVE_REQ, dest);
+                    case UGHeader.SUMMON_IMPROVE:
+                        ProtoWriter.WriteInt32((int)UGHeader.SUMMON_IMPROVE, dest);
                         break;
-                    case UGHeader.UGH_2753_MELODY_STONE_SAVE_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2753_MELODY_STONE_SAVE_RESP, dest);
+                    case UGHeader.SUMMON_UPGRADE_STAR:
+                        ProtoWriter.WriteInt32((int)UGHeader.SUMMON_UPGRADE_STAR, dest);
                         break;
-                    case UGHeader.UGH_2754_REMOVE_MELODY_FAVORITE_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2754_REMOVE_MELODY_FAVORITE_REQ, dest);
+                    case UGHeader.SUMMON_CONVET_SOUL_STONE:
+                        ProtoWriter.WriteInt32((int)UGHeader.SUMMON_CONVET_SOUL_STONE, dest);
                         break;
-                    case UGHeader.UGH_2755_REMOVE_MELODY_FAVORITE_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2755_REMOVE_MELODY_FAVORITE_RESP, dest);
+                    case UGHeader.SUMMON_UPGRADE_SKILL:
+                        ProtoWriter.WriteInt32((int)UGHeader.SUMMON_UPGRADE_SKILL, dest);
                         break;
-                    case UGHeader.UGH_2801_POSITION_EXCHANGE_QUERY_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2801_POSITION_EXCHANGE_QUERY_REQ, dest);
+                    case UGHeader.PVP_MATCH:
+                        ProtoWriter.WriteInt32((int)UGHeader.PVP_MATCH, dest);
                         break;
-                    case UGHeader.UGH_2802_POSITION_EXCHANGE_QUERY_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2802_POSITION_EXCHANGE_QUERY_RESP, dest);
+                    case UGHeader.PVP_REMOVE_HERO:
+                        ProtoWriter.WriteInt32((int)UGHeader.PVP_REMOVE_HERO, dest);
                         break;
-                    case UGHeader.UGH_2803_POSITION_EXCHANGE_COMMAND_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2803_POSITION_EXCHANGE_COMMAND_REQ, dest);
+                    case UGHeader.PVP_SET_TEAM:
+                        ProtoWriter.WriteInt32((int)UGHeader.PVP_SET_TEAM, dest);
                         break;
-                    case UGHeader.UGH_2804_POSITION_EXCHANGE_COMMAND_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2804_POSITION_EXCHANGE_COMMAND_RESP, dest);
+                    case UGHeader.PVP_INFO:
+                        ProtoWriter.WriteInt32((int)UGHeader.PVP_INFO, dest);
                         break;
-                    case UGHeader.UGH_2805_POSITION_EXCHANGE_SWITCH_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2805_POSITION_EXCHANGE_SWITCH_REQ, dest);
+                    case UGHeader.PVP_CANCEL:
+                        ProtoWriter.WriteInt32((int)UGHeader.PVP_CANCEL, dest);
                         break;
-                    case UGHeader.UGH_2806_POSITION_EXCHANGE_SWITCH_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2806_POSITION_EXCHANGE_SWITCH_RESP, dest);
+                    case UGHeader.PVP_QUIT:
+                        ProtoWriter.WriteInt32((int)UGHeader.PVP_QUIT, dest);
                         break;
-                    case UGHeader.UGH_2807_POSITION_EXCHANGE_WARNING_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2807_POSITION_EXCHANGE_WARNING_REQ, dest);
+                    case UGHeader.PVP_REWARD:
+                        ProtoWriter.WriteInt32((int)UGHeader.PVP_REWARD, dest);
                         break;
-                    case UGHeader.UGH_2808_POSITION_EXCHANGE_WARNING_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2808_POSITION_EXCHANGE_WARNING_RESP, dest);
+                    case UGHeader.PVP_SET_SUMMON:
+                        ProtoWriter.WriteInt32((int)UGHeader.PVP_SET_SUMMON, dest);
                         break;
-                    case UGHeader.UGH_2809_POSITION_EXCHANGE_WARNING_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2809_POSITION_EXCHANGE_WARNING_NOTIFY, dest);
+                    case UGHeader.PVP_LOG_LIST:
+                        ProtoWriter.WriteInt32((int)UGHeader.PVP_LOG_LIST, dest);
                         break;
-                    case UGHeader.UGH_2851_ROTATION_UNLEASH_CONDITION_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2851_ROTATION_UNLEASH_CONDITION_NOTIFY, dest);
+                    case UGHeader.BATTLE_CASE_SKILL:
+                        ProtoWriter.WriteInt32((int)UGHeader.BATTLE_CASE_SKILL, dest);
                         break;
-                    case UGHeader.UGH_2852_ROTATION_UNLEASH_START_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2852_ROTATION_UNLEASH_START_REQ, dest);
+                    case UGHeader.BATTLE_CLIENT_PLAY_FINISH:
+                        ProtoWriter.WriteInt32((int)UGHeader.BATTLE_CLIENT_PLAY_FINISH, dest);
                         break;
-                    case UGHeader.UGH_2853_ROTATION_UNLEASH_START_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2853_ROTATION_UNLEASH_START_RESP, dest);
+                    case UGHeader.BATTLE_EXIT:
+                        ProtoWriter.WriteInt32((int)UGHeader.BATTLE_EXIT, dest);
                         break;
-                    case UGHeader.UGH_2854_ROTATION_UNLEASH_STOP_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2854_ROTATION_UNLEASH_STOP_REQ, dest);
+                    case UGHeader.BATTLE_START_TEST:
+                        ProtoWriter.WriteInt32((int)UGHeader.BATTLE_START_TEST, dest);
                         break;
-                    case UGHeader.UGH_2855_ROTATION_UNLEASH_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2855_ROTATION_UNLEASH_NOTIFY, dest);
+                    case UGHeader.BATTLE_SUMMON_CALL:
+                        ProtoWriter.WriteInt32((int)UGHeader.BATTLE_SUMMON_CALL, dest);
                         break;
-                    case UGHeader.UGH_2951_INFRIGMENT_CREATE_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2951_INFRIGMENT_CREATE_REQ, dest);
+                    case UGHeader.PLAYER_WORD_SET:
+                        ProtoWriter.WriteInt32((int)UGHeader.PLAYER_WORD_SET, dest);
                         break;
-                    case UGHeader.UGH_2952_INFRIGMENT_ABANDON_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2952_INFRIGMENT_ABANDON_REQ, dest);
+                    case UGHeader.PLAYER_INFO:
+                        ProtoWriter.WriteInt32((int)UGHeader.PLAYER_INFO, dest);
                         break;
-                    case UGHeader.UGH_2953_INFRIGMENT_CONFIRM_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_2953_INFRIGMENT_CONFIRM_REQ, dest);
+                    case UGHeader.PLAYER_CHANGE_NAME:
+                        ProtoWriter.WriteInt32((int)UGHeader.PLAYER_CHANGE_NAME, dest);
                         break;
-                    case UGHeader.UGH_3001_TEAM_CREATE_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_3001_TEAM_CREATE_REQ, dest);
+                    case UGHeader.OPACT_CUMULATIVE_TOP_UP:
+                        ProtoWriter.WriteInt32((int)UGHeader.OPACT_CUMULATIVE_TOP_UP, dest);
                         break;
-                    case UGHeader.UGH_3002_TEAM_INVITE_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_3002_TEAM_INVITE_REQ, dest);
+                    case UGHeader.OPACT_CUMULATIVE_COMSUME:
+                        ProtoWriter.WriteInt32((int)UGHeader.OPACT_CUMULATIVE_COMSUME, dest);
                         break;
-                    case UGHeader.UGH_3003_TEAM_INVITE_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_3003_TEAM_INVITE_RESP, dest);
+                    case UGHeader.OPACT_CONTINUE_TOP_UP:
+                        ProtoWriter.WriteInt32((int)UGHeader.OPACT_CONTINUE_TOP_UP, dest);
                         break;
-                    case UGHeader.UGH_3004_TEAM_APPLY_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_3004_TEAM_APPLY_REQ, dest);
+                    case UGHeader.OPACT_SLOT_MACHINE:
+                        ProtoWriter.WriteInt32((int)UGHeader.OPACT_SLOT_MACHINE, dest);
                         break;
-                    case UGHeader.UGH_3005_TEAM_APPLY_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_3005_TEAM_APPLY_RESP, dest);
+                    case UGHeader.OPACT_DRAW_TOP_UP_RANK:
+                        ProtoWriter.WriteInt32((int)UGHeader.OPACT_DRAW_TOP_UP_RANK, dest);
                         break;
-                    case UGHeader.UGH_3006_TEAM_KICK_OUT_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_3006_TEAM_KICK_OUT_REQ, dest);
+                    case UGHeader.OPACT_DRAW_REWARD:
+                        ProtoWriter.WriteInt32((int)UGHeader.OPACT_DRAW_REWARD, dest);
                         break;
-                    case UGHeader.UGH_3007_TEAM_LEAVE_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_3007_TEAM_LEAVE_REQ, dest);
+                    case UGHeader.OPACT_OPEN:
+                        ProtoWriter.WriteInt32((int)UGHeader.OPACT_OPEN, dest);
                         break;
-                    case UGHeader.UGH_3301_GUILD_BRIEF_QUERY_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_3301_GUILD_BRIEF_QUERY_REQ, dest);
+                    case UGHeader.CASUAL_CIRCLE_START:
+                        ProtoWriter.WriteInt32((int)UGHeader.CASUAL_CIRCLE_START, dest);
                         break;
-                    case UGHeader.UGH_3302_GUILD_BRIEF_QUERY_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_3302_GUILD_BRIEF_QUERY_RESP, dest);
+                    case UGHeader.CASUAL_CIRCLE_FINISH:
+                        ProtoWriter.WriteInt32((int)UGHeader.CASUAL_CIRCLE_FINISH, dest);
                         break;
-                    case UGHeader.UGH_3303_GUILD_PROFILE_QUERY_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_3303_GUILD_PROFILE_QUERY_REQ, dest);
+                    case UGHeader.CASUAL_INFO:
+                        ProtoWriter.WriteInt32((int)UGHeader.CASUAL_INFO, dest);
                         break;
-                    case UGHeader.UGH_3304_GUILD_PROFILE_QUERY_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_3304_GUILD_PROFILE_QUERY_RESP, dest);
+                    case UGHeader.CASUAL_JUMP_START:
+                        ProtoWriter.WriteInt32((int)UGHeader.CASUAL_JUMP_START, dest);
                         break;
-                    case UGHeader.UGH_3305_GUILD_SIMPLE_LIST_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_3305_GUILD_SIMPLE_LIST_REQ, dest);
+                    case UGHeader.CASUAL_JUMP_FINISH:
+                        ProtoWriter.WriteInt32((int)UGHeader.CASUAL_JUMP_FINISH, dest);
                         break;
-                    case UGHeader.UGH_3351_GUILD_ESTABLISH_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_3351_GUILD_ESTABLISH_REQ, dest);
+                    case UGHeader.PLAYER_MINE_INFO:
+                        ProtoWriter.WriteInt32((int)UGHeader.PLAYER_MINE_INFO, dest);
                         break;
-                    case UGHeader.UGH_3352_GUILD_APPLY_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_3352_GUILD_APPLY_REQ, dest);
+                    case UGHeader.MINE_INFO:
+                        ProtoWriter.WriteInt32((int)UGHeader.MINE_INFO, dest);
                         break;
-                    case UGHeader.UGH_3353_GUILD_APPLY_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_3353_GUILD_APPLY_RESP, dest);
+                    case UGHeader.MINE_DETAIL_INFO:
+                        ProtoWriter.WriteInt32((int)UGHeader.MINE_DETAIL_INFO, dest);
                         break;
-                    case UGHeader.UGH_3354_GUILD_KICK_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_3354_GUILD_KICK_REQ, dest);
+                    case UGHeader.MINE_BATTLE:
+                        ProtoWriter.WriteInt32((int)UGHeader.MINE_BATTLE, dest);
                         break;
-                    case UGHeader.UGH_3355_GUILD_LEAVE_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_3355_GUILD_LEAVE_REQ, dest);
+                    case UGHeader.MINE_SET_DEFEND:
+                        ProtoWriter.WriteInt32((int)UGHeader.MINE_SET_DEFEND, dest);
                         break;
-                    case UGHeader.UGH_3356_GUILD_APPROVE_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_3356_GUILD_APPROVE_REQ, dest);
+                    case UGHeader.MINE_GIVE_UP:
+                        ProtoWriter.WriteInt32((int)UGHeader.MINE_GIVE_UP, dest);
                         break;
-                    case UGHeader.UGH_3357_GUILD_APPROVE_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_3357_GUILD_APPROVE_RESP, dest);
+                    case UGHeader.PLAYER_MINE_LOG:
+                        ProtoWriter.WriteInt32((int)UGHeader.PLAYER_MINE_LOG, dest);
                         break;
-                    case UGHeader.UGH_5001_CAMERA_REGION_QUERY_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5001_CAMERA_REGION_QUERY_REQ, dest);
+                    case UGHeader.STC_REPEAT_LOGIN:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_REPEAT_LOGIN, dest);
                         break;
-                    case UGHeader.UGH_5002_CAMERA_REGION_QUERY_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5002_CAMERA_REGION_QUERY_RESP, dest);
+                    case UGHeader.STC_PLAYER_RESOURCE:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_RESOURCE, dest);
                         break;
-                    case UGHeader.UGH_5003_NPC_LIST_QUERY_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5003_NPC_LIST_QUERY_REQ, dest);
+                    case UGHeader.STC_PLAYER_PROPERTY:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_PROPERTY, dest);
                         break;
-                    case UGHeader.UGH_5004_NPC_LIST_QUERY_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5004_NPC_LIST_QUERY_RESP, dest);
+                    case UGHeader.STC_PLAYER_TARGET:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_TARGET, dest);
                         break;
-                    case UGHeader.UGH_5005_HERO_ENTER_REGION_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5005_HERO_ENTER_REGION_NOTIFY, dest);
+                    case UGHeader.STC_PLAYER_ITEM:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_ITEM, dest);
                         break;
-                    case UGHeader.UGH_5006_NPC_ENTER_REGION_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5006_NPC_ENTER_REGION_NOTIFY, dest);
+                    case UGHeader.STC_PLAYER_DEBRIS:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_DEBRIS, dest);
                         break;
-                    case UGHeader.UGH_5007_HERO_LEAVE_REGION_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5007_HERO_LEAVE_REGION_NOTIFY, dest);
+                    case UGHeader.STC_PLAYER_HERO:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_HERO, dest);
                         break;
-                    case UGHeader.UGH_5008_NPC_LEAVE_REGION_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5008_NPC_LEAVE_REGION_NOTIFY, dest);
+                    case UGHeader.STC_PLAYER_DUNGEON:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_DUNGEON, dest);
                         break;
-                    case UGHeader.UGH_5009_CAMERA_MOVE_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5009_CAMERA_MOVE_REQ, dest);
+                    case UGHeader.STC_PLAYER_SIGN:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_SIGN, dest);
                         break;
-                    case UGHeader.UGH_5010_CAMERA_MOVE_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5010_CAMERA_MOVE_NOTIFY, dest);
+                    case UGHeader.STC_PLAYER_TASK_LIST:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_TASK_LIST, dest);
                         break;
-                    case UGHeader.UGH_5011_NPC_MOVE_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5011_NPC_MOVE_NOTIFY, dest);
+                    case UGHeader.STC_PLAYER_TASK_ACCEPT:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_TASK_ACCEPT, dest);
                         break;
-                    case UGHeader.UGH_5012_NPC_STOP_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5012_NPC_STOP_NOTIFY, dest);
+                    case UGHeader.STC_PLAYER_TASK_FINISH:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_TASK_FINISH, dest);
                         break;
-                    case UGHeader.UGH_5013_HERO_MOVE_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5013_HERO_MOVE_REQ, dest);
+                    case UGHeader.STC_PLAYER_TASK_PROC:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_TASK_PROC, dest);
                         break;
-                    case UGHeader.UGH_5014_HERO_MOVE_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5014_HERO_MOVE_NOTIFY, dest);
+                    case UGHeader.STC_PLAYER_HERO_GET:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_HERO_GET, dest);
                         break;
-                    case UGHeader.UGH_5015_HERO_STOP_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5015_HERO_STOP_NOTIFY, dest);
+                    case UGHeader.STC_PLAYER_ITEM_GET:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_ITEM_GET, dest);
                         break;
-                    case UGHeader.UGH_5016_NPC_TURN_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5016_NPC_TURN_NOTIFY, dest);
+                    case UGHeader.STC_PLAYER_HERO_EXP:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_HERO_EXP, dest);
                         break;
-                    case UGHeader.UGH_5017_HERO_TURN_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5017_HERO_TURN_NOTIFY, dest);
+                    case UGHeader.STC_PLAYER_ACTION:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_ACTION, dest);
                         break;
-                    case UGHeader.UGH_5018_DESTINATION_CHANGE_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5018_DESTINATION_CHANGE_NOTIFY, dest);
+                    case UGHeader.STC_PLAYER_NEW_LETT:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_NEW_LETT, dest);
                         break;
-                    case UGHeader.UGH_5019_CLIENT_ATTR_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5019_CLIENT_ATTR_NOTIFY, dest);
+                    case UGHeader.STC_PLAYER_JJC_DEFEND:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_JJC_DEFEND, dest);
                         break;
-                    case UGHeader.UGH_5020_POSITION_SYNC_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5020_POSITION_SYNC_NOTIFY, dest);
+                    case UGHeader.STC_PLAYER_GUIDE_FINISH:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_GUIDE_FINISH, dest);
                         break;
-                    case UGHeader.UGH_5021_POSITION_SYNC_DETECT_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5021_POSITION_SYNC_DETECT_REQ, dest);
+                    case UGHeader.STC_PLAYER_SHOP_CONFIG:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_SHOP_CONFIG, dest);
                         break;
-                    case UGHeader.UGH_5022_POSITION_SYNC_DETECT_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5022_POSITION_SYNC_DETECT_RESP, dest);
+                    case UGHeader.STC_PLAYER_SHOP_SHOWING:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_SHOP_SHOWING, dest);
                         break;
-                    case UGHeader.UGH_5024_COMMON_TARGET_STATUS_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5024_COMMON_TARGET_STATUS_NOTIFY, dest);
+                    case UGHeader.STC_PLAYER_IMPREST:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_IMPREST, dest);
                         break;
-                    case UGHeader.UGH_5025_USE_SKILL_START_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5025_USE_SKILL_START_REQ, dest);
+                    case UGHeader.STC_PLAYER_LOGINVO:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_LOGINVO, dest);
                         break;
-                    case UGHeader.UGH_5026_USE_BUFF_START_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5026_USE_BUFF_START_NOTIFY, dest);
+                    case UGHeader.STC_PLAYER_SCENARIOVO:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_SCENARIOVO, dest);
                         break;
-                    case UGHeader.UGH_5027_USE_SKILL_END_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5027_USE_SKILL_END_REQ, dest);
+                    case UGHeader.STC_PLAYER_TASK_DAILY_PROC:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_TASK_DAILY_PROC, dest);
                         break;
-                    case UGHeader.UGH_5028_USE_SKILL_END_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5028_USE_SKILL_END_NOTIFY, dest);
+                    case UGHeader.STC_PLAYER_SALARY:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_SALARY, dest);
                         break;
-                    case UGHeader.UGH_5029_APPLY_DAMAGE_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5029_APPLY_DAMAGE_NOTIFY, dest);
+                    case UGHeader.STC_PLAYER_CHAT:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_CHAT, dest);
                         break;
-                    case UGHeader.UGH_5030_APPLY_CURRENCY_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5030_APPLY_CURRENCY_NOTIFY, dest);
+                    case UGHeader.STC_PLAYER_FRIEND_REMOVE:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_FRIEND_REMOVE, dest);
                         break;
-                    case UGHeader.UGH_5031_USE_SKILL_INTERRUPT_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5031_USE_SKILL_INTERRUPT_NOTIFY, dest);
+                    case UGHeader.STC_PLAYER_RUNE_GET:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_RUNE_GET, dest);
                         break;
-                    case UGHeader.UGH_5032_BUFF_LIST_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5032_BUFF_LIST_NOTIFY, dest);
+                    case UGHeader.STC_PLAYER_RUNE_EXP:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_RUNE_EXP, dest);
                         break;
-                    case UGHeader.UGH_5033_BUFF_ADD_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5033_BUFF_ADD_NOTIFY, dest);
+                    case UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST, dest);
                         break;
-                    case UGHeader.UGH_5034_BUFF_UPDATE_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5034_BUFF_UPDATE_NOTIFY, dest);
+                    case UGHeader.STC_PLAYER_RUNE:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_RUNE, dest);
                         break;
-                    case UGHeader.UGH_5035_BUFF_REMOVE_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5035_BUFF_REMOVE_NOTIFY, dest);
+                    case UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_FRIEND_MANA_SEND, dest);
                         break;
-                    case UGHeader.UGH_5036_ADD_STATE_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5036_ADD_STATE_NOTIFY, dest);
+                    case UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER, dest);
                         break;
-                    case UGHeader.UGH_5037_REMOVE_STATE_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5037_REMOVE_STATE_NOTIFY, dest);
+                    case UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_RUNE_BOSS_HELP, dest);
                         break;
-                    case UGHeader.UGH_5038_MSL_SKILL_LIST_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5038_MSL_SKILL_LIST_NOTIFY, dest);
+                    case UGHeader.STC_PLAYER_DUNGEON_REWARD:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_DUNGEON_REWARD, dest);
                         break;
-                    case UGHeader.UGH_5039_MSL_SKILL_ADD_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5039_MSL_SKILL_ADD_NOTIFY, dest);
+                    case UGHeader.STC_PLAYER_TASK_LIMITED:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_TASK_LIMITED, dest);
                         break;
-                    case UGHeader.UGH_5040_MSL_SKILL_UPDATE_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5040_MSL_SKILL_UPDATE_NOTIFY, dest);
+                    case UGHeader.STC_PLAYER_ENTER_UNION:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_ENTER_UNION, dest);
                         break;
-                    case UGHeader.UGH_5041_MSL_SKILL_REMOVE_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5041_MSL_SKILL_REMOVE_NOTIFY, dest);
+                    case UGHeader.STC_PLAYER_GET_SUMMON:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_GET_SUMMON, dest);
                         break;
-                    case UGHeader.UGH_5042_APPLY_DAMAGE_BATCH_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5042_APPLY_DAMAGE_BATCH_NOTIFY, dest);
+                    case UGHeader.STC_PLAYER_GET_HERO:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_GET_HERO, dest);
                         break;
-                    case UGHeader.UGH_5043_NPC_INFO_QUERY_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5043_NPC_INFO_QUERY_REQ, dest);
+                    case UGHeader.STC_PLAYER_TASK_HERO:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_TASK_HERO, dest);
                         break;
-                    case UGHeader.UGH_5044_NPC_REFRESH_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5044_NPC_REFRESH_NOTIFY, dest);
+                    case UGHeader.STC_PLAYER_TASK_HERO_FINISH:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_TASK_HERO_FINISH, dest);
                         break;
-                    case UGHeader.UGH_5045_ENTER_REGION_B_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5045_ENTER_REGION_B_NOTIFY, dest);
+                    case UGHeader.STC_PLAYER_SUMMON_LIST:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_SUMMON_LIST, dest);
                         break;
-                    case UGHeader.UGH_5046_RESTORE_STATCOLD_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5046_RESTORE_STATCOLD_NOTIFY, dest);
+                    case UGHeader.STC_PLAYER_ACTIVITY:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_ACTIVITY, dest);
                         break;
-                    case UGHeader.UGH_5047_ENTER_REGION_C_READY_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5047_ENTER_REGION_C_READY_NOTIFY, dest);
+                    case UGHeader.STC_UNION_NEW_LOG:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_UNION_NEW_LOG, dest);
                         break;
-                    case UGHeader.UGH_5048_ENTER_REGION_HERO_MOVE_READY_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5048_ENTER_REGION_HERO_MOVE_READY_NOTIFY, dest);
+                    case UGHeader.STC_PVP_MATCH:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_PVP_MATCH, dest);
                         break;
-                    case UGHeader.UGH_5049_INSTRUCTION_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5049_INSTRUCTION_NOTIFY, dest);
+                    case UGHeader.STC_PVP_REMOVE:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_PVP_REMOVE, dest);
                         break;
-                    case UGHeader.UGH_5050_INTERACT_WORKING_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5050_INTERACT_WORKING_NOTIFY, dest);
+                    case UGHeader.STC_PVP_SETTEAM:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_PVP_SETTEAM, dest);
                         break;
-                    case UGHeader.UGH_5051_INSPIRATION_APPLY_DAMAGE_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5051_INSPIRATION_APPLY_DAMAGE_NOTIFY, dest);
+                    case UGHeader.STC_PVP_SET_START:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_PVP_SET_START, dest);
                         break;
-                    case UGHeader.UGH_5052_HERO_ENTER_REGION_BATCH_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5052_HERO_ENTER_REGION_BATCH_NOTIFY, dest);
+                    case UGHeader.STC_PVP_OVER:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_PVP_OVER, dest);
                         break;
-                    case UGHeader.UGH_5053_HERO_LEAVE_REGION_BATCH_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5053_HERO_LEAVE_REGION_BATCH_NOTIFY, dest);
+                    case UGHeader.STC_PVP_TIMEOUT:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_PVP_TIMEOUT, dest);
                         break;
-                    case UGHeader.UGH_5054_NPC_ENTER_REGION_BATCH_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5054_NPC_ENTER_REGION_BATCH_NOTIFY, dest);
+                    case UGHeader.STC_PLAYER_HONOR:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_HONOR, dest);
                         break;
-                    case UGHeader.UGH_5055_NPC_LEAVE_REGION_BATCH_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5055_NPC_LEAVE_REGION_BATCH_NOTIFY, dest);
+                    case UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP, dest);
                         break;
-                    case UGHeader.UGH_5056_UPDATE_SHOW_STATE_BATCH_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5056_UPDATE_SHOW_STATE_BATCH_NOTIFY, dest);
+                    case UGHeader.STC_GAME_OPACT_INFO:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_GAME_OPACT_INFO, dest);
                         break;
-                    case UGHeader.UGH_5057_STATE_PERCEPTION_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5057_STATE_PERCEPTION_NOTIFY, dest);
+                    case UGHeader.STC_PLAYER_KICK_UNION:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_KICK_UNION, dest);
                         break;
-                    case UGHeader.UGH_5058_STATE_UPGRADE_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5058_STATE_UPGRADE_NOTIFY, dest);
+                    case UGHeader.STC_PLAYER_TASK_DAY7:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_TASK_DAY7, dest);
                         break;
-                    case UGHeader.UGH_5059_USE_SKILL_PROBABILITY_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5059_USE_SKILL_PROBABILITY_NOTIFY, dest);
+                    case UGHeader.STC_PLAYER_MINE_MISS:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_MINE_MISS, dest);
                         break;
-                    case UGHeader.UGH_5060_OPERATION_BACK:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5060_OPERATION_BACK, dest);
+                    case UGHeader.STC_PLAYER_ACHIEVE:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_ACHIEVE, dest);
                         break;
-                    case UGHeader.UGH_5100_TRADE_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5100_TRADE_REQ, dest);
+                    case UGHeader.STC_BATTLE_ACTION:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_BATTLE_ACTION, dest);
                         break;
-                    case UGHeader.UGH_5101_TRADE_REQ_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5101_TRADE_REQ_RESP, dest);
+                    case UGHeader.STC_BATTLE_START:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_BATTLE_START, dest);
                         break;
-                    case UGHeader.UGH_5102_TRADE_REQ_RECV:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5102_TRADE_REQ_RECV, dest);
+                    case UGHeader.STC_BATTLE_END:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_BATTLE_END, dest);
                         break;
-                    case UGHeader.UGH_5103_TRADE_REQ_RECV_CONFIRM:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5103_TRADE_REQ_RECV_CONFIRM, dest);
+                    case UGHeader.STC_JJC_BATTLE_RESULT:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_JJC_BATTLE_RESULT, dest);
                         break;
-                    case UGHeader.UGH_5104_TRADE_RESULT_NOTIFY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5104_TRADE_RESULT_NOTIFY, dest);
+                    case UGHeader.STC_GAME_BROADCAST:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_GAME_BROADCAST, dest);
                         break;
-                    case UGHeader.UGH_5105_TRADE_READY:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5105_TRADE_READY, dest);
+                    case UGHeader.STC_SYSTEM_BROADCAST:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_SYSTEM_BROADCAST, dest);
                         break;
-                    case UGHeader.UGH_5106_TRADE_SHOW_ITEM:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5106_TRADE_SHOW_ITEM, dest);
+                    case UGHeader.STC_PLAYER_IMPREST_NO:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_IMPREST_NO, dest);
                         break;
-                    case UGHeader.UGH_5107_TRADE_ADD_ITEM:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5107_TRADE_ADD_ITEM, dest);
+                    case UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_OPACT_FUNC_PROC, dest);
                         break;
-                    case UGHeader.UGH_5108_TRADE_CONFIRM:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5108_TRADE_CONFIRM, dest);
+                    case UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_PLAYER_OPACT_DRAW_COUNT, dest);
                         break;
-                    case UGHeader.UGH_5109_TRADE_CANCEL_ITEM:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_5109_TRADE_CANCEL_ITEM, dest);
+                    case UGHeader.STC_OPACT_INFO:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_OPACT_INFO, dest);
                         break;
-                    case UGHeader.UGH_7001_USE_ITEM_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_7001_USE_ITEM_REQ, dest);
+                    case UGHeader.GM_TASK_ACCEPT:
+                        ProtoWriter.WriteInt32((int)UGHeader.GM_TASK_ACCEPT, dest);
                         break;
-                    case UGHeader.UGH_7002_MSL_SKILL_LEVELUP_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_7002_MSL_SKILL_LEVELUP_REQ, dest);
+                    case UGHeader.GM_TASK_FINISH:
+                        ProtoWriter.WriteInt32((int)UGHeader.GM_TASK_FINISH, dest);
                         break;
-                    case UGHeader.UGH_7003_MSL_SKILL_LEVELUP_RESP:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_7003_MSL_SKILL_LEVELUP_RESP, dest);
+                    case UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
+                        ProtoWriter.WriteInt32((int)UGHeader.GM_TASK_FINISH_ALL_SYSTEM, dest);
                         break;
-                    case UGHeader.UGH_9001_GET_BAG_REQ:
-                        ProtoWriter.WriteInt32((int)UGHeader.UGH_9001_GET_BAG_REQ, dest);
+                    case UGHeader.STC_SERVER_STOP:
+                        ProtoWriter.WriteInt32((int)UGHeader.STC_SERVER_STOP, dest);
                         break;
                 }
             }
@@ -885,4 +883,3 @@ namespace com.tortemex.game.protocol.game
             ProtoWriter.AppendExtensionData(instance, dest);
         }
     }
-}

@@ -3,7 +3,7 @@ using ProtoBuf.Meta;
 
 
 #pragma warning disable CS1591
-namespace com.tortemex.game.protocol.game {
+using com.tortemex.game.protocol.game;
 	public sealed partial class GameSerializer : TypeModel {
 
 		/// <summary>
@@ -326,5 +326,4 @@ namespace com.tortemex.game.protocol.game {
 			ProtoWriter.AppendExtensionData(r, w);
 		}
 	}
-}
 #pragma warning restore CS1591

@@ -1,7 +1,8 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace com.tortemex.game.protocol.game {
+using com.tortemex.game.protocol.game;
+using game = com.tortemex.game.protocol.game;
     public sealed partial class GameSerializer : TypeModel {
         /// <summary>
         /// Reads one CreateSummonRequest from source. When instance is non-null, the fields found
@@ -917,4 +918,3 @@ namespace com.tortemex.game.protocol.game {
             return instance;
         }
     }
-}

@@ -1,4 +1,4 @@
-namespace com.tortemex.game.protocol.game {
+using com.tortemex.game.protocol.game;
   using global::ProtoBuf;
   using global::ProtoBuf.Meta;
   using global::System;
@@ -129,4 +129,3 @@ namespace com.tortemex.game.protocol.game {
 
   }
 
-}

@@ -1,4 +1,4 @@
-namespace com.tortemex.game.protocol.game {
+using com.tortemex.game.protocol.game;
     public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel {
         #region HeroShowRequest
         private static void Write(global::com.tortemex.game.protocol.game.HeroShowRequest instance, global::ProtoBuf.ProtoWriter protoWriter) {
@@ -7,7 +7,7 @@ namespace com.tortemex.game.protocol.game {
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.tortemex.game.protocol.game.HeroShowRequest), ((object)instance).GetType());
             global::com.tortemex.game.protocol.game.UGHeader __header = instance.header;
             // The default header is left off the wire, and a reader gets it back as that default.
-            if (__header != com.tortemex.game.protocol.game.UGHeader.UG_HEADER_HERO_SHOW_REQUEST)
+            if (__header != com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, protoWriter);
                 if (global::System.Enum.IsDefined(typeof(global::com.tortemex.game.protocol.game.UGHeader), __header))
@@ -27,4 +27,3 @@ namespace com.tortemex.game.protocol.game {
         }
         #endregion
     }
-}

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Collections.Concurrent;
 using ProtoBuf;
 using ProtoBuf.Meta;
-namespace com.tortemex.game.protocol.game {
+using com.tortemex.game.protocol.game;
     public sealed partial class GameSerializer : TypeModel {
 		private static void Write(CastSkillRequest request, ProtoWriter writer)
 		{
@@ -20,7 +20,7 @@ namespace com.tortemex.game.protocol.game {
 				// reader that finds no field 1 must fall back to that same member, or an omitted
 				// header will come back as a different value. Changing this default on one side
 				// only breaks round trips for any request that uses it.
-				if (e != UGHeader._ug_neutral_start_ui)
+				if (e != UGHeader.BATTLE_CASE_SKILL)
 				{
 					// The header uses a plain varint, not zigzag. Every constant below is
 					// positive, so each one fits in one or two bytes. For example, 101 takes one
@@ -35,810 +35,810 @@ namespace com.tortemex.game.protocol.game {
 					// sharing a number would both read back as one of them.
 					switch (e)
 					{
-						case UGHeader._ug_general_break:
+						case UGHeader.LOGINOUT_LOGIN:
 							// First entry of the 101 to 111 block. Later blocks start at 201, 301,
 							// 1001 and so on, and the gaps between blocks are left free.
 							ProtoBuf.ProtoWriter.WriteInt32(101, writer);
 							break;
-						case UGHeader._ug_general_skill_end:
+						case UGHeader.LOGINOUT_LOGOUT:
 							ProtoBuf.ProtoWriter.WriteInt32(102, writer);
 							break;
-						case UGHeader._ug_general_skill_update:
+						case UGHeader.LOGINOUT_CREATE_ROLE:
 							ProtoBuf.ProtoWriter.WriteInt32(103, writer);
 							break;
-						case UGHeader._ug_general_skill_control:
+						case UGHeader.LOGINOUT_ENTER_GAME:
 							ProtoBuf.ProtoWriter.WriteInt32(104, writer);
 							break;
-						case UGHeader._ug_camera_jump:
+						case UGHeader.LOGINOUT_ACTIVE_SIGN:
 							ProtoBuf.ProtoWriter.WriteInt32(105, writer);
 							break;
-						case UGHeader._ug_miss_target:
+						case UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
 							ProtoBuf.ProtoWriter.WriteInt32(106, writer);
 							break;
-						case UGHeader._ug_skill_window_skip:
+						case UGHeader.LOGINOUT_GET_SERVERTIME:
 							ProtoBuf.ProtoWriter.WriteInt32(107, writer);
 							break;
-						case UGHeader._ug_free_cast_flag:
+						case UGHeader.LOGINOUT_LOGIN_REWARD:
 							ProtoBuf.ProtoWriter.WriteInt32(108, writer);
 							break;
-						case UGHeader._ug_move_request:
+						case UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
 							ProtoBuf.ProtoWriter.WriteInt32(109, writer);
 							break;
-						case UGHeader._ug_facing_request:
+						case UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
 							ProtoBuf.ProtoWriter.WriteInt32(110, writer);
 							break;
-						case UGHeader._ug_internal_hero_unit_setting:
+						case UGHeader.LOGINOUT_LOGIN_INFO_TEST:
 							ProtoBuf.ProtoWriter.WriteInt32(111, writer);
 							break;
-						case UGHeader._ug_internal_hero_unit_resetting:
+						case UGHeader.BATTLE_END:
 							ProtoBuf.ProtoWriter.WriteInt32(201, writer);
 							break;
-						case UGHeader._ug_internal_running_cast_flag:
+						case UGHeader.BATTLE_BEGIN:
 							ProtoBuf.ProtoWriter.WriteInt32(202, writer);
 							break;
-						case UGHeader._ug_internal_impossible_command_flag:
+						case UGHeader.CLIENT_ERROR_INFO:
 							ProtoBuf.ProtoWriter.WriteInt32(301, writer);
 							break;
-						case UGHeader._ug_internal_keep_find_path_commad_flag:
+						case UGHeader.CLIENT_FPS:
 							ProtoBuf.ProtoWriter.WriteInt32(302, writer);
 							break;
-						case UGHeader._ug_internal_force_command:
+						case UGHeader.CLIENT_LOADING:
 							ProtoBuf.ProtoWriter.WriteInt32(303, writer);
 							break;
-						case UGHeader._ug_debug_respawn:
+						case UGHeader.DUNGEON_BATTLESTART:
 							ProtoBuf.ProtoWriter.WriteInt32(1001, writer);
 							break;
-						case UGHeader._ug_debug_save_replay:
+						case UGHeader.DUNGEON_BATTLEFINISH:
 							ProtoBuf.ProtoWriter.WriteInt32(1002, writer);
 							break;
-						case UGHeader._ug_debug_auto_level_up:
+						case UGHeader.DUNGEON_MOBUP:
 							ProtoBuf.ProtoWriter.WriteInt32(1003, writer);
 							break;
-						case UGHeader._ug_debug_delay:
+						case UGHeader.DUNGEON_RESET:
 							ProtoBuf.ProtoWriter.WriteInt32(1004, writer);
 							break;
-						case UGHeader._ug_debug_auto_gold:
+						case UGHeader.DUNGEON_REWARD:
 							ProtoBuf.ProtoWriter.WriteInt32(1005, writer);
 							break;
-						case UGHeader._ug_event_hero_select:
+						case UGHeader.ITEM_COMPOUND:
 							ProtoBuf.ProtoWriter.WriteInt32(1101, writer);
 							break;
-						case UGHeader._ug_event_hero_ban:
+						case UGHeader.ITEM_SELL:
 							ProtoBuf.ProtoWriter.WriteInt32(1102, writer);
 							break;
-						case UGHeader._ug_event_buy:
+						case UGHeader.ITEM_USE:
 							ProtoBuf.ProtoWriter.WriteInt32(1103, writer);
 							break;
-						case UGHeader._ug_event_sell:
+						case UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
 							ProtoBuf.ProtoWriter.WriteInt32(1104, writer);
 							break;
-						case UGHeader._ug_event_upgrade:
+						case UGHeader.ITEM_EXCHANGE_INFO:
 							ProtoBuf.ProtoWriter.WriteInt32(1105, writer);
 							break;
-						case UGHeader._ug_event_change_item_slot:
+						case UGHeader.HERO_SET_EQUIP:
 							ProtoBuf.ProtoWriter.WriteInt32(1201, writer);
 							break;
-						case UGHeader._ug_event_rpg_learn:
+						case UGHeader.HERO_UPGRADE_SKILL:
 							ProtoBuf.ProtoWriter.WriteInt32(1202, writer);
 							break;
-						case UGHeader._ug_event_rpg_stat_apply:
+						case UGHeader.HERO_UPGRADE_QUA:
 							ProtoBuf.ProtoWriter.WriteInt32(1203, writer);
 							break;
-						case UGHeader._ug_event_rpg_stat_reset:
+						case UGHeader.HERO_UPGRADE_STAR:
 							ProtoBuf.ProtoWriter.WriteInt32(1204, writer);
 							break;
-						case UGHeader._ug_event_rpg_stat_level_up:
+						case UGHeader.HERO_UPGRADE_LEVEL:
 							ProtoBuf.ProtoWriter.WriteInt32(1206, writer);
 							break;
-						case UGHeader._ug_event_rpg_stat_impossible:
+						case UGHeader.HERO_CREATE:
 							ProtoBuf.ProtoWriter.WriteInt32(1207, writer);
 							break;
-						case UGHeader._ug_event_item_impossible:
+						case UGHeader.HERO_SET_RUNE:
 							ProtoBuf.ProtoWriter.WriteInt32(1208, writer);
 							break;
-						case UGHeader._ug_event_open_gold_collect:
+						case UGHeader.HERO_OFF_RUNE:
 							ProtoBuf.ProtoWriter.WriteInt32(1209, writer);
 							break;
-						case UGHeader._ug_event_create_gold_line:
+						case UGHeader.HERO_UPGRADE_RUNE:
 							ProtoBuf.ProtoWriter.WriteInt32(1210, writer);
 							break;
-						case UGHeader._ug_event_destroy_gold_line:
+						case UGHeader.HERO_UPGRADE_TALENT:
 							ProtoBuf.ProtoWriter.WriteInt32(1211, writer);
 							break;
-						case UGHeader._ug_event_select_responsed_reinforcement:
+						case UGHeader.HERO_CHANGE_SHOW:
 							ProtoBuf.ProtoWriter.WriteInt32(1212, writer);
 							break;
-						case UGHeader._ug_event_shop_button_state:
+						case UGHeader.SHOP_DETAIL:
 							ProtoBuf.ProtoWriter.WriteInt32(1301, writer);
 							break;
-						case UGHeader._ug_event_order_state:
+						case UGHeader.SHOP_BUY:
 							ProtoBuf.ProtoWriter.WriteInt32(1302, writer);
 							break;
-						case UGHeader._ug_event_cast_finished:
+						case UGHeader.SHOP_REFRESH:
 							ProtoBuf.ProtoWriter.WriteInt32(1303, writer);
 							break;
-						case UGHeader._ug_event_chat_message:
+						case UGHeader.LETT_QUERY_LIST:
 							ProtoBuf.ProtoWriter.WriteInt32(1401, writer);
 							break;
-						case UGHeader._ug_event_chat_battle:
+						case UGHeader.LETT_READ:
 							ProtoBuf.ProtoWriter.WriteInt32(1402, writer);
 							break;
-						case UGHeader._ug_event_chat_event:
+						case UGHeader.LETT_ATTACHED:
 							ProtoBuf.ProtoWriter.WriteInt32(1403, writer);
 							break;
-						case UGHeader._ug_event_rank_refresh:
+						case UGHeader.JJC_OPEN:
 							ProtoBuf.ProtoWriter.WriteInt32(1501, writer);
 							break;
-						case UGHeader._ug_event_score_refresh:
+						case UGHeader.JJC_REFRESH:
 							ProtoBuf.ProtoWriter.WriteInt32(1502, writer);
 							break;
-						case UGHeader._ug_event_score_effect:
+						case UGHeader.JJC_BATTLE:
 							ProtoBuf.ProtoWriter.WriteInt32(1503, writer);
 							break;
-						case UGHeader._ug_event_state_change:
+						case UGHeader.JJC_BUY_COUNT:
 							ProtoBuf.ProtoWriter.WriteInt32(1504, writer);
 							break;
-						case UGHeader._ug_event_vote_state:
+						case UGHeader.JJC_CLEAR_CD:
 							ProtoBuf.ProtoWriter.WriteInt32(1505, writer);
 							break;
-						case UGHeader._ug_event_heal:
+						case UGHeader.JJC_SET_DEFEND:
 							ProtoBuf.ProtoWriter.WriteInt32(1506, writer);
 							break;
-						case UGHeader._ug_event_imposible_heal:
+						case UGHeader.JJC_LOG_LIST:
 							ProtoBuf.ProtoWriter.WriteInt32(1507, writer);
 							break;
-						case UGHeader._ug_event_level_up_request_timeout:
+						case UGHeader.TASK_ACCEPT:
 							ProtoBuf.ProtoWriter.WriteInt32(1601, writer);
 							break;
-						case UGHeader._ug_event_restore_lost_data:
+						case UGHeader.TASK_GIVE_UP:
 							ProtoBuf.ProtoWriter.WriteInt32(1602, writer);
 							break;
-						case UGHeader._ug_event_received_attack_event_set:
+						case UGHeader.TASK_FINISH:
 							ProtoBuf.ProtoWriter.WriteInt32(1603, writer);
 							break;
-						case UGHeader._ug_event_hero_attack_event_set:
+						case UGHeader.TASK_DAILY_OPEN:
 							ProtoBuf.ProtoWriter.WriteInt32(1604, writer);
 							break;
-						case UGHeader._ug_event_load_old_game_event:
+						case UGHeader.TASK_DAILY_REWARD:
 							ProtoBuf.ProtoWriter.WriteInt32(1605, writer);
 							break;
-						case UGHeader._ug_event_zhs_rank_event:
+						case UGHeader.TASK_DAILY_SCORE:
 							ProtoBuf.ProtoWriter.WriteInt32(1606, writer);
 							break;
-						case UGHeader._ug_event_neutral_shop:
+						case UGHeader.TASK_LIMIT_INFO:
 							ProtoBuf.ProtoWriter.WriteInt32(1607, writer);
 							break;
-						case UGHeader._ug_event_complete_skill:
+						case UGHeader.TASK_LIMIT_REWARD:
 							ProtoBuf.ProtoWriter.WriteInt32(1608, writer);
 							break;
-						case UGHeader._ug_event_boss_inform:
+						case UGHeader.TASK_LIMIT_CHECK:
 							ProtoBuf.ProtoWriter.WriteInt32(1609, writer);
 							break;
-						case UGHeader._ug_event_boss_position:
+						case UGHeader.TASK_HERO_ACCEPT:
 							ProtoBuf.ProtoWriter.WriteInt32(1610, writer);
 							break;
-						case UGHeader._ug_event_boss_announce:
+						case UGHeader.TASK_HERO_GIVE_UP:
 							ProtoBuf.ProtoWriter.WriteInt32(1611, writer);
 							break;
-						case UGHeader._ug_event_dota_kill_feed:
+						case UGHeader.TASK_HERO_FINISH:
 							ProtoBuf.ProtoWriter.WriteInt32(1612, writer);
 							break;
-						case UGHeader._ug_event_dota_dead_info:
+						case UGHeader.TASK_DRAW_DAY7:
 							ProtoBuf.ProtoWriter.WriteInt32(1613, writer);
 							break;
-						case UGHeader._ug_event_echo_message:
+						case UGHeader.ACHIEVE_FINISH:
 							ProtoBuf.ProtoWriter.WriteInt32(1614, writer);
 							break;
-						case UGHeader._ug_event_recognition_chat:
+						case UGHeader.YUANZHENG_OPEN:
 							ProtoBuf.ProtoWriter.WriteInt32(1701, writer);
 							break;
-						case UGHeader._ug_event_create_portrait:
+						case UGHeader.YUANZHENG_RESET:
 							ProtoBuf.ProtoWriter.WriteInt32(1702, writer);
 							break;
-						case UGHeader._ug_event_destroy_portrait:
+						case UGHeader.YUANZHENG_REWARD:
 							// The cases run in ascending wire-number order. Keeping new entries in
 							// that order makes duplicate numbers easy to spot, although the order
 							// of cases does not change the output.
 							ProtoBuf.ProtoWriter.WriteInt32(1703, writer);
 							break;
-						case UGHeader._ug_event_hero_name:
+						case UGHeader.YUANZHENG_BATTLESTART:
 							ProtoBuf.ProtoWriter.WriteInt32(1704, writer);
 							break;
-						case UGHeader._ug_event_hero_no_pvp:
+						case UGHeader.YUANZHENG_BATTLEFINISH:
 							ProtoBuf.ProtoWriter.WriteInt32(1705, writer);
 							break;
-						case UGHeader._ug_event_skill_upgrade_information:
+						case UGHeader.DRAW_BASE:
 							ProtoBuf.ProtoWriter.WriteInt32(1801, writer);
 							break;
-						case UGHeader._ug_event_skill_upgrade_result:
+						case UGHeader.DRAW_BUY:
 							ProtoBuf.ProtoWriter.WriteInt32(1802, writer);
 							break;
-						case UGHeader._ug_event_query_information:
+						case UGHeader.RES_BUY:
 							ProtoBuf.ProtoWriter.WriteInt32(1901, writer);
 							break;
-						case UGHeader._ug_event_queried_skill_info:
+						case UGHeader.TOP_JJC_REAL:
 							ProtoBuf.ProtoWriter.WriteInt32(1951, writer);
 							break;
-						case UGHeader._ug_event_queried_unit_stat_info:
+						case UGHeader.TOP_JJC_DELAY:
 							ProtoBuf.ProtoWriter.WriteInt32(1952, writer);
 							break;
-						case UGHeader._ug_event_queried_unit_rpg_info:
+						case UGHeader.TOP_COMBAT:
 							ProtoBuf.ProtoWriter.WriteInt32(1953, writer);
 							break;
-						case UGHeader._ug_event_queried_unit_item_info:
+						case UGHeader.TOP_PVP:
 							ProtoBuf.ProtoWriter.WriteInt32(1954, writer);
 							break;
-						case UGHeader._ug_event_queried_ability_info:
+						case UGHeader.TOP_UP_RANK_INFO:
 							ProtoBuf.ProtoWriter.WriteInt32(1955, writer);
 							break;
-						case UGHeader._ug_event_queried_mode_info:
+						case UGHeader.UNION_COMBAT_RANK_INFO:
 							ProtoBuf.ProtoWriter.WriteInt32(1956, writer);
 							break;
-						case UGHeader._ug_event_request_gold_upgrade:
+						case UGHeader.LOTTERY_INFO:
 							ProtoBuf.ProtoWriter.WriteInt32(2001, writer);
 							break;
-						case UGHeader._ug_event_gold_upgrade_result:
+						case UGHeader.LOTTERY_GOLD_FREE:
 							ProtoBuf.ProtoWriter.WriteInt32(2002, writer);
 							break;
-						case UGHeader._ug_event_confirm_gold_upgrade_request:
+						case UGHeader.LOTTERY_GOLD:
 							ProtoBuf.ProtoWriter.WriteInt32(2003, writer);
 							break;
-						case UGHeader._ug_event_request_gold_upgrade_cancel:
+						case UGHeader.LOTTERY_GOLD10:
 							ProtoBuf.ProtoWriter.WriteInt32(2004, writer);
 							break;
-						case UGHeader._ug_event_select_reinforcement:
+						case UGHeader.LOTTERY_DIAMOND_FREE:
 							ProtoBuf.ProtoWriter.WriteInt32(2005, writer);
 							break;
-						case UGHeader._ug_event_gold_upgrade_cancel_result:
+						case UGHeader.LOTTERY_DIAMOND:
 							ProtoBuf.ProtoWriter.WriteInt32(2006, writer);
 							break;
-						case UGHeader._ug_event_gold_upgrade_cancel_notice:
+						case UGHeader.LOTTERY_DIAMOND10:
 							ProtoBuf.ProtoWriter.WriteInt32(2007, writer);
 							break;
-						case UGHeader._ug_event_gold_upgrade_look_around:
+						case UGHeader.LOTTERY_TREASURE_CHEST:
 							ProtoBuf.ProtoWriter.WriteInt32(2008, writer);
 							break;
-						case UGHeader._ug_event_gold_upgrade_pvp_bonus:
+						case UGHeader.LOTTERY_TREASURE_RUNE:
 							ProtoBuf.ProtoWriter.WriteInt32(2009, writer);
 							break;
-						case UGHeader._ug_event_gold_upgrade_pve_bonus:
+						case UGHeader.LOTTERY_SUM_TREASURE:
 							ProtoBuf.ProtoWriter.WriteInt32(2010, writer);
 							break;
-						case UGHeader._ug_event_create_story_unit:
+						case UGHeader.GUIDE_FINISH:
 							ProtoBuf.ProtoWriter.WriteInt32(2051, writer);
 							break;
-						case UGHeader._ug_event_destroy_story_unit:
+						case UGHeader.SCENARIO_FINISH:
 							ProtoBuf.ProtoWriter.WriteInt32(2052, writer);
 							break;
-						case UGHeader._ug_event_send_root_not_action:
+						case UGHeader.VIP_GET_GIFT:
 							ProtoBuf.ProtoWriter.WriteInt32(2061, writer);
 							break;
-						case UGHeader._ug_event_story_unit_sleep:
+						case UGHeader.VIP_GET_FIRST:
 							ProtoBuf.ProtoWriter.WriteInt32(2062, writer);
 							break;
-						case UGHeader._ug_event_story_unit_not_action:
+						case UGHeader.GET_IMPREST_NO:
 							ProtoBuf.ProtoWriter.WriteInt32(2063, writer);
 							break;
-						case UGHeader._ug_event_show_popup:
+						case UGHeader.SALARY_INFO:
 							ProtoBuf.ProtoWriter.WriteInt32(2101, writer);
 							break;
-						case UGHeader._ug_event_hide_popup:
+						case UGHeader.SALARY_OBTAIN:
 							ProtoBuf.ProtoWriter.WriteInt32(2102, writer);
 							break;
-						case UGHeader._ug_event_task_window_clear:
+						case UGHeader.POWER_ADD:
 							ProtoBuf.ProtoWriter.WriteInt32(2151, writer);
 							break;
-						case UGHeader._ug_event_task_window_set:
+						case UGHeader.AC_LEVEL:
 							ProtoBuf.ProtoWriter.WriteInt32(2152, writer);
 							break;
-						case UGHeader._ug_event_task_window_update:
+						case UGHeader.INACT_GROWTH_FUND_GAIN:
 							ProtoBuf.ProtoWriter.WriteInt32(2154, writer);
 							break;
-						case UGHeader._ug_event_task_window_score:
+						case UGHeader.INACT_GROWTH_FUND_BUY:
 							ProtoBuf.ProtoWriter.WriteInt32(2155, writer);
 							break;
-						case UGHeader._ug_event_task_init:
+						case UGHeader.CHAT_OPEN:
 							ProtoBuf.ProtoWriter.WriteInt32(2201, writer);
 							break;
-						case UGHeader._ug_event_task_hold_out_mission_set:
+						case UGHeader.CHAT_CLOSE:
 							ProtoBuf.ProtoWriter.WriteInt32(2202, writer);
 							break;
-						case UGHeader._ug_event_task_progress:
+						case UGHeader.CHAT_PUBLIC:
 							ProtoBuf.ProtoWriter.WriteInt32(2203, writer);
 							break;
-						case UGHeader._ug_event_task_check_progress:
+						case UGHeader.CHAT_PRIVATE:
 							ProtoBuf.ProtoWriter.WriteInt32(2204, writer);
 							break;
-						case UGHeader._ug_event_task_helper_set:
+						case UGHeader.CHAT_OTHER_INFO:
 							ProtoBuf.ProtoWriter.WriteInt32(2205, writer);
 							break;
-						case UGHeader._ug_event_task_ability_set:
+						case UGHeader.CHAT_UNION:
 							ProtoBuf.ProtoWriter.WriteInt32(2206, writer);
 							break;
-						case UGHeader._ug_event_tower_defense_progress:
+						case UGHeader.FRIEND_LIST_INFO:
 							ProtoBuf.ProtoWriter.WriteInt32(2301, writer);
 							break;
-						case UGHeader._ug_event_hunt_monster_wild_appear:
+						case UGHeader.FRIEND_OPERATION:
 							ProtoBuf.ProtoWriter.WriteInt32(2302, writer);
 							break;
-						case UGHeader._ug_event_hunt_monster_normal_appear:
+						case UGHeader.FRIEND_SEARCH:
 							ProtoBuf.ProtoWriter.WriteInt32(2303, writer);
 							break;
-						case UGHeader._ug_event_hunt_monster_normal_vanish:
+						case UGHeader.FRIEND_RECOMMEND:
 							ProtoBuf.ProtoWriter.WriteInt32(2304, writer);
 							break;
-						case UGHeader._ug_event_hunt_monster_evolution_vanish:
+						case UGHeader.FRIEND_MANA_SEND:
 							ProtoBuf.ProtoWriter.WriteInt32(2305, writer);
 							break;
-						case UGHeader._ug_event_hunt_monster_array:
+						case UGHeader.FRIEND_MANA_DRAW:
 							ProtoBuf.ProtoWriter.WriteInt32(2306, writer);
 							break;
-						case UGHeader._ug_event_hunt_monsters_finish:
+						case UGHeader.FRIEND_JJC_INFO:
 							ProtoBuf.ProtoWriter.WriteInt32(2307, writer);
 							break;
-						case UGHeader._ug_event_hunt_progress:
+						case UGHeader.FRIEND_BATTLE:
 							ProtoBuf.ProtoWriter.WriteInt32(2308, writer);
 							break;
-						case UGHeader._ug_event_become_familiar:
+						case UGHeader.REDEEM_CODE_USE:
 							ProtoBuf.ProtoWriter.WriteInt32(2351, writer);
 							break;
-						case UGHeader._ug_event_defuse_create:
+						case UGHeader.RUNE_BOSS_OPEN:
 							ProtoBuf.ProtoWriter.WriteInt32(2401, writer);
 							break;
-						case UGHeader._ug_event_defuse_timeover:
+						case UGHeader.RUNE_BOSS_INFO:
 							ProtoBuf.ProtoWriter.WriteInt32(2402, writer);
 							break;
-						case UGHeader._ug_event_defuse_failed:
+						case UGHeader.RUNE_BOSS_BATTLE:
 							ProtoBuf.ProtoWriter.WriteInt32(2403, writer);
 							break;
-						case UGHeader._ug_event_defuse_response_release:
+						case UGHeader.RUNE_BOSS_REFRESH:
 							ProtoBuf.ProtoWriter.WriteInt32(2404, writer);
 							break;
-						case UGHeader._ug_event_defuse_release:
+						case UGHeader.RUNE_BOSS_GET_REWARD:
 							ProtoBuf.ProtoWriter.WriteInt32(2405, writer);
 							break;
-						case UGHeader._ug_event_boss_dead_request:
+						case UGHeader.RUNE_BOSS_CLEAR_CD:
 							ProtoBuf.ProtoWriter.WriteInt32(2406, writer);
 							break;
-						case UGHeader._ug_event_adventure_dice_result:
+						case UGHeader.RUNE_BOSS_BUY_TOKEN:
 							ProtoBuf.ProtoWriter.WriteInt32(2407, writer);
 							break;
-						case UGHeader._ug_event_raid_open_first:
+						case UGHeader.UNION_CREATE:
 							ProtoBuf.ProtoWriter.WriteInt32(2501, writer);
 							break;
-						case UGHeader._ug_event_raid_first_move:
+						case UGHeader.UNION_APPLY:
 							ProtoBuf.ProtoWriter.WriteInt32(2502, writer);
 							break;
-						case UGHeader._ug_event_raid_next_floor:
+						case UGHeader.UNION_APPLY_LIST:
 							ProtoBuf.ProtoWriter.WriteInt32(2503, writer);
 							break;
-						case UGHeader._ug_event_raid_command:
+						case UGHeader.UNION_APPLY_HANDLE:
 							ProtoBuf.ProtoWriter.WriteInt32(2504, writer);
 							break;
-						case UGHeader._ug_event_raid_set_time:
+						case UGHeader.UNION_QUIT:
 							ProtoBuf.ProtoWriter.WriteInt32(2505, writer);
 							break;
-						case UGHeader._ug_event_raid_set_item:
+						case UGHeader.UNION_APPLY_CANCEL:
 							ProtoBuf.ProtoWriter.WriteInt32(2506, writer);
 							break;
-						case UGHeader._ug_event_raid_set_item_inventory:
+						case UGHeader.UNION_KICK:
 							ProtoBuf.ProtoWriter.WriteInt32(2507, writer);
 							break;
-						case UGHeader._ug_event_raid_test_master:
+						case UGHeader.UNION_APPOINT:
 							ProtoBuf.ProtoWriter.WriteInt32(2508, writer);
 							break;
-						case UGHeader._ug_event_raid_dev_client:
+						case UGHeader.UNION_SET_NOTICE:
 							ProtoBuf.ProtoWriter.WriteInt32(2509, writer);
 							break;
-						case UGHeader._ug_event_raid_blur:
+						case UGHeader.UNION_SET_SUMMARY:
 							ProtoBuf.ProtoWriter.WriteInt32(2510, writer);
 							break;
-						case UGHeader._ug_event_raid_token:
+						case UGHeader.UNION_SET_APPLY_LIMIT:
 							ProtoBuf.ProtoWriter.WriteInt32(2511, writer);
 							break;
-						case UGHeader._ug_event_raid_heal:
+						case UGHeader.UNION_DONATE:
 							ProtoBuf.ProtoWriter.WriteInt32(2512, writer);
 							break;
-						case UGHeader._ug_event_raid_open_dialog:
+						case UGHeader.UNION_DUNGEON_INFO:
 							ProtoBuf.ProtoWriter.WriteInt32(2513, writer);
 							break;
-						case UGHeader._ug_event_raid_close_dialog:
+						case UGHeader.UNION_DUNGEON_BATTLE_START:
 							ProtoBuf.ProtoWriter.WriteInt32(2514, writer);
 							break;
-						case UGHeader._ug_event_raid_move:
+						case UGHeader.UNION_DUNGEON_BATTLE_FINISH:
 							ProtoBuf.ProtoWriter.WriteInt32(2515, writer);
 							break;
-						case UGHeader._ug_event_raid_attack:
+						case UGHeader.UNION_LIST:
 							ProtoBuf.ProtoWriter.WriteInt32(2516, writer);
 							break;
-						case UGHeader._ug_event_raid_dead:
+						case UGHeader.UNION_SEARCH:
 							ProtoBuf.ProtoWriter.WriteInt32(2517, writer);
 							break;
-						case UGHeader._ug_event_cooldown_area:
+						case UGHeader.UNION_LOG:
 							ProtoBuf.ProtoWriter.WriteInt32(2518, writer);
 							break;
-						case UGHeader._ug_event_raid_recall:
+						case UGHeader.UNION_INFO:
 							ProtoBuf.ProtoWriter.WriteInt32(2519, writer);
 							break;
-						case UGHeader._ug_event_dota_level_up:
+						case UGHeader.UNION_MEMBER_LIST:
 							ProtoBuf.ProtoWriter.WriteInt32(2520, writer);
 							break;
-						case UGHeader._ug_event_dota_ability_ready:
+						case UGHeader.UNION_RESET:
 							ProtoBuf.ProtoWriter.WriteInt32(2521, writer);
 							break;
-						case UGHeader._ug_event_dota_item_ready:
+						case UGHeader.UNION_SHOP_UP:
 							ProtoBuf.ProtoWriter.WriteInt32(2522, writer);
 							break;
-						case UGHeader._ug_event_raid_adventure_cast:
+						case UGHeader.UNION_DUNGEON_BATTLE_TICK:
 							ProtoBuf.ProtoWriter.WriteInt32(2523, writer);
 							break;
-						case UGHeader._ug_raid_adventure_respawn:
+						case UGHeader.UNION_DUNGEON_CHAPTER_INFO:
 							ProtoBuf.ProtoWriter.WriteInt32(2524, writer);
 							break;
-						case UGHeader._ug_raid_adventure_reset:
+						case UGHeader.UNION_DRAW:
 							ProtoBuf.ProtoWriter.WriteInt32(2525, writer);
 							break;
-						case UGHeader._ug_raid_disable_ability:
+						case UGHeader.UNION_DAMAGE:
 							ProtoBuf.ProtoWriter.WriteInt32(2526, writer);
 							break;
-						case UGHeader._ug_raid_teleport:
+						case UGHeader.UNION_READY:
 							ProtoBuf.ProtoWriter.WriteInt32(2527, writer);
 							break;
-						case UGHeader._ug_event_raid_adventure_change_state:
+						case UGHeader.UNION_DUNGEON_DETAIL_INFO:
 							ProtoBuf.ProtoWriter.WriteInt32(2528, writer);
 							break;
-						case UGHeader._ug_event_dota_explode_inform:
+						case UGHeader.CITY_RDM_ONLINE_PLAYER:
 							ProtoBuf.ProtoWriter.WriteInt32(2701, writer);
 							break;
-						case UGHeader._ug_event_dota_speed_change:
+						case UGHeader.CITY_CHANGE:
 							ProtoBuf.ProtoWriter.WriteInt32(2702, writer);
 							break;
-						case UGHeader._ug_event_dota_state_change_inform:
+						case UGHeader.CITY_PLAYER_DETAIL:
 							ProtoBuf.ProtoWriter.WriteInt32(2703, writer);
 							break;
-						case UGHeader._ug_event_towerdefense_stage_start:
+						case UGHeader.SUMMON_ENHANCE:
 							ProtoBuf.ProtoWriter.WriteInt32(2751, writer);
 							break;
-						case UGHeader._ug_event_towerdefense_monster_treasure:
+						case UGHeader.SUMMON_IMPROVE:
 							ProtoBuf.ProtoWriter.WriteInt32(2752, writer);
 							break;
-						case UGHeader._ug_event_towerdefense_monster_count_change:
+						case UGHeader.SUMMON_UPGRADE_STAR:
 							ProtoBuf.ProtoWriter.WriteInt32(2753, writer);
 							break;
-						case UGHeader._ug_event_towerdefense_stage_result:
+						case UGHeader.SUMMON_CONVET_SOUL_STONE:
 							ProtoBuf.ProtoWriter.WriteInt32(2754, writer);
 							break;
-						case UGHeader._ug_event_towerdefense_uninvitation:
+						case UGHeader.SUMMON_UPGRADE_SKILL:
 							ProtoBuf.ProtoWriter.WriteInt32(2755, writer);
 							break;
-						case UGHeader._ug_event_towerdefense_cast:
+						case UGHeader.PVP_MATCH:
 							ProtoBuf.ProtoWriter.WriteInt32(2801, writer);
 							break;
-						case UGHeader._ug_event_towerdefense_cast_result:
+						case UGHeader.PVP_REMOVE_HERO:
 							ProtoBuf.ProtoWriter.WriteInt32(2802, writer);
 							break;
-						case UGHeader._ug_event_towerdefense_skill_level_up:
+						case UGHeader.PVP_SET_TEAM:
 							ProtoBuf.ProtoWriter.WriteInt32(2803, writer);
 							break;
-						case UGHeader._ug_event_towerdefense_skill_level_up_result:
+						case UGHeader.PVP_INFO:
 							ProtoBuf.ProtoWriter.WriteInt32(2804, writer);
 							break;
-						case UGHeader._ug_event_towerdefense_make_item:
+						case UGHeader.PVP_CANCEL:
 							ProtoBuf.ProtoWriter.WriteInt32(2805, writer);
 							break;
-						case UGHeader._ug_event_towerdefense_make_item_result:
+						case UGHeader.PVP_QUIT:
 							ProtoBuf.ProtoWriter.WriteInt32(2806, writer);
 							break;
-						case UGHeader._ug_event_towerdefense_change_item_slot:
+						case UGHeader.PVP_REWARD:
 							ProtoBuf.ProtoWriter.WriteInt32(2807, writer);
 							break;
-						case UGHeader._ug_event_towerdefense_change_item_slot_result:
+						case UGHeader.PVP_SET_SUMMON:
 							ProtoBuf.ProtoWriter.WriteInt32(2808, writer);
 							break;
-						case UGHeader._ug_event_shredder_timer_effect:
+						case UGHeader.PVP_LOG_LIST:
 							ProtoBuf.ProtoWriter.WriteInt32(2809, writer);
 							break;
-						case UGHeader._ug_neutral_start_ui:
+						case UGHeader.BATTLE_CASE_SKILL:
 							// The default header is also listed here so the table covers every
 							// member. Because of the check above, this branch writes nothing for
 							// this writer.
 							ProtoBuf.ProtoWriter.WriteInt32(2851, writer);
 							break;
-						case UGHeader._ug_neutral_fusion_ui:
+						case UGHeader.BATTLE_CLIENT_PLAY_FINISH:
 							ProtoBuf.ProtoWriter.WriteInt32(2852, writer);
 							break;
-						case UGHeader._ug_neutral_select_card:
+						case UGHeader.BATTLE_EXIT:
 							ProtoBuf.ProtoWriter.WriteInt32(2853, writer);
 							break;
-						case UGHeader._ug_neutral_preservation_card:
+						case UGHeader.BATTLE_START_TEST:
 							ProtoBuf.ProtoWriter.WriteInt32(2854, writer);
 							break;
-						case UGHeader._ug_neutral_select_card_result:
+						case UGHeader.BATTLE_SUMMON_CALL:
 							ProtoBuf.ProtoWriter.WriteInt32(2855, writer);
 							break;
-						case UGHeader._ug_devilroad_stage_clear_effect:
+						case UGHeader.PLAYER_WORD_SET:
 							ProtoBuf.ProtoWriter.WriteInt32(2951, writer);
 							break;
-						case UGHeader._ug_devilroad_boss_interval_result:
+						case UGHeader.PLAYER_INFO:
 							ProtoBuf.ProtoWriter.WriteInt32(2952, writer);
 							break;
-						case UGHeader._ug_devilroad_recovery_gauge:
+						case UGHeader.PLAYER_CHANGE_NAME:
 							ProtoBuf.ProtoWriter.WriteInt32(2953, writer);
 							break;
-						case UGHeader._ug_event_collosseum_vote_result:
+						case UGHeader.OPACT_CUMULATIVE_TOP_UP:
 							ProtoBuf.ProtoWriter.WriteInt32(3001, writer);
 							break;
-						case UGHeader._ug_event_collosseum_create_altar:
+						case UGHeader.OPACT_CUMULATIVE_COMSUME:
 							ProtoBuf.ProtoWriter.WriteInt32(3002, writer);
 							break;
-						case UGHeader._ug_event_collosseum_result:
+						case UGHeader.OPACT_CONTINUE_TOP_UP:
 							ProtoBuf.ProtoWriter.WriteInt32(3003, writer);
 							break;
-						case UGHeader._ug_event_collosseum_finish:
+						case UGHeader.OPACT_SLOT_MACHINE:
 							ProtoBuf.ProtoWriter.WriteInt32(3004, writer);
 							break;
-						case UGHeader._ug_event_collosseum_fog_on:
+						case UGHeader.OPACT_DRAW_TOP_UP_RANK:
 							ProtoBuf.ProtoWriter.WriteInt32(3005, writer);
 							break;
-						case UGHeader._ug_event_collosseum_fog_off:
+						case UGHeader.OPACT_DRAW_REWARD:
 							ProtoBuf.ProtoWriter.WriteInt32(3006, writer);
 							break;
-						case UGHeader._ug_event_collosseum_next_tier_notice:
+						case UGHeader.OPACT_OPEN:
 							ProtoBuf.ProtoWriter.WriteInt32(3007, writer);
 							break;
-						case UGHeader._ug_event_initgame_start_ui:
+						case UGHeader.CASUAL_CIRCLE_START:
 							ProtoBuf.ProtoWriter.WriteInt32(3301, writer);
 							break;
-						case UGHeader._ug_event_initgame_select_card_season:
+						case UGHeader.CASUAL_CIRCLE_FINISH:
 							ProtoBuf.ProtoWriter.WriteInt32(3302, writer);
 							break;
-						case UGHeader._ug_event_initgame_select_card:
+						case UGHeader.CASUAL_INFO:
 							ProtoBuf.ProtoWriter.WriteInt32(3303, writer);
 							break;
-						case UGHeader._ug_event_initgame_select_card_result:
+						case UGHeader.CASUAL_JUMP_START:
 							ProtoBuf.ProtoWriter.WriteInt32(3304, writer);
 							break;
-						case UGHeader._ug_event_initgame_transmit_card:
+						case UGHeader.CASUAL_JUMP_FINISH:
 							ProtoBuf.ProtoWriter.WriteInt32(3305, writer);
 							break;
-						case UGHeader._ug_event_tactic_fanfare_effect:
+						case UGHeader.PLAYER_MINE_INFO:
 							ProtoBuf.ProtoWriter.WriteInt32(3351, writer);
 							break;
-						case UGHeader._ug_event_tactic_card_flip:
+						case UGHeader.MINE_INFO:
 							ProtoBuf.ProtoWriter.WriteInt32(3352, writer);
 							break;
-						case UGHeader._ug_event_tactic_stage_start:
+						case UGHeader.MINE_DETAIL_INFO:
 							ProtoBuf.ProtoWriter.WriteInt32(3353, writer);
 							break;
-						case UGHeader._ug_event_tactic_auto_cast_end:
+						case UGHeader.MINE_BATTLE:
 							ProtoBuf.ProtoWriter.WriteInt32(3354, writer);
 							break;
-						case UGHeader._ug_event_tactic_boss_result:
+						case UGHeader.MINE_SET_DEFEND:
 							ProtoBuf.ProtoWriter.WriteInt32(3355, writer);
 							break;
-						case UGHeader._ug_event_tactic_finish:
+						case UGHeader.MINE_GIVE_UP:
 							ProtoBuf.ProtoWriter.WriteInt32(3356, writer);
 							break;
-						case UGHeader._ug_event_dota_illusion_inform:
+						case UGHeader.PLAYER_MINE_LOG:
 							ProtoBuf.ProtoWriter.WriteInt32(3357, writer);
 							break;
-						case UGHeader._ug_event_pvp_match_found:
+						case UGHeader.STC_REPEAT_LOGIN:
 							ProtoBuf.ProtoWriter.WriteInt32(5001, writer);
 							break;
-						case UGHeader._ug_event_pvp_matchmaking_failed:
+						case UGHeader.STC_PLAYER_RESOURCE:
 							ProtoBuf.ProtoWriter.WriteInt32(5002, writer);
 							break;
-						case UGHeader._ug_event_pvp_matchmaking_start_fail:
+						case UGHeader.STC_PLAYER_PROPERTY:
 							ProtoBuf.ProtoWriter.WriteInt32(5003, writer);
 							break;
-						case UGHeader._ug_event_pvp_matchmaking_stop_fail:
+						case UGHeader.STC_PLAYER_TARGET:
 							ProtoBuf.ProtoWriter.WriteInt32(5004, writer);
 							break;
-						case UGHeader._ug_event_pvp_matchmaking_result:
+						case UGHeader.STC_PLAYER_ITEM:
 							ProtoBuf.ProtoWriter.WriteInt32(5005, writer);
 							break;
-						case UGHeader._ug_event_pvp_matchmaking_point_result:
+						case UGHeader.STC_PLAYER_DEBRIS:
 							ProtoBuf.ProtoWriter.WriteInt32(5006, writer);
 							break;
-						case UGHeader._ug_event_pvp_create_pvp_point:
+						case UGHeader.STC_PLAYER_HERO:
 							ProtoBuf.ProtoWriter.WriteInt32(5007, writer);
 							break;
-						case UGHeader._ug_event_pvp_destory_pvp_point:
+						case UGHeader.STC_PLAYER_DUNGEON:
 							ProtoBuf.ProtoWriter.WriteInt32(5008, writer);
 							break;
-						case UGHeader._ug_event_pvp_battle_start:
+						case UGHeader.STC_PLAYER_SIGN:
 							ProtoBuf.ProtoWriter.WriteInt32(5009, writer);
 							break;
-						case UGHeader._ug_event_pvp_battle_result:
+						case UGHeader.STC_PLAYER_TASK_LIST:
 							ProtoBuf.ProtoWriter.WriteInt32(5010, writer);
 							break;
-						case UGHeader._ug_event_pvp_matchmaking_cancel:
+						case UGHeader.STC_PLAYER_TASK_ACCEPT:
 							ProtoBuf.ProtoWriter.WriteInt32(5011, writer);
 							break;
-						case UGHeader._ug_event_pvp_select_mode:
+						case UGHeader.STC_PLAYER_TASK_FINISH:
 							ProtoBuf.ProtoWriter.WriteInt32(5012, writer);
 							break;
-						case UGHeader._ug_event_pvp_display_effect:
+						case UGHeader.STC_PLAYER_TASK_PROC:
 							ProtoBuf.ProtoWriter.WriteInt32(5013, writer);
 							break;
-						case UGHeader._ug_event_pvp_matchmaking_joined:
+						case UGHeader.STC_PLAYER_HERO_GET:
 							ProtoBuf.ProtoWriter.WriteInt32(5014, writer);
 							break;
-						case UGHeader._ug_event_pvp_supply_gold:
+						case UGHeader.STC_PLAYER_ITEM_GET:
 							ProtoBuf.ProtoWriter.WriteInt32(5015, writer);
 							break;
-						case UGHeader._ug_event_pvp_spot_informatiom:
+						case UGHeader.STC_PLAYER_HERO_EXP:
 							ProtoBuf.ProtoWriter.WriteInt32(5016, writer);
 							break;
-						case UGHeader._ug_event_pvp_change_base:
+						case UGHeader.STC_PLAYER_ACTION:
 							ProtoBuf.ProtoWriter.WriteInt32(5017, writer);
 							break;
-						case UGHeader._ug_event_pvp_show_group_chat:
+						case UGHeader.STC_PLAYER_NEW_LETT:
 							ProtoBuf.ProtoWriter.WriteInt32(5018, writer);
 							break;
-						case UGHeader._ug_event_pvp_show_choice_point:
+						case UGHeader.STC_PLAYER_JJC_DEFEND:
 							ProtoBuf.ProtoWriter.WriteInt32(5019, writer);
 							break;
-						case UGHeader._ug_event_pvp_remove_choice_point:
+						case UGHeader.STC_PLAYER_GUIDE_FINISH:
 							ProtoBuf.ProtoWriter.WriteInt32(5020, writer);
 							break;
-						case UGHeader._ug_event_pvp_send_emotion:
+						case UGHeader.STC_PLAYER_SHOP_CONFIG:
 							ProtoBuf.ProtoWriter.WriteInt32(5021, writer);
 							break;
-						case UGHeader._ug_event_pvp_recive_emotion:
+						case UGHeader.STC_PLAYER_SHOP_SHOWING:
 							ProtoBuf.ProtoWriter.WriteInt32(5022, writer);
 							break;
-						case UGHeader._ug_event_relation_team_result:
+						case UGHeader.STC_PLAYER_IMPREST:
 							ProtoBuf.ProtoWriter.WriteInt32(5024, writer);
 							break;
-						case UGHeader._ug_event_report_deletion:
+						case UGHeader.STC_PLAYER_LOGINVO:
 							ProtoBuf.ProtoWriter.WriteInt32(5025, writer);
 							break;
-						case UGHeader._ug_event_black_list_join:
+						case UGHeader.STC_PLAYER_SCENARIOVO:
 							ProtoBuf.ProtoWriter.WriteInt32(5026, writer);
 							break;
-						case UGHeader._ug_event_white_list_join:
+						case UGHeader.STC_PLAYER_TASK_DAILY_PROC:
 							ProtoBuf.ProtoWriter.WriteInt32(5027, writer);
 							break;
-						case UGHeader._ug_event_team_name:
+						case UGHeader.STC_PLAYER_SALARY:
 							ProtoBuf.ProtoWriter.WriteInt32(5028, writer);
 							break;
-						case UGHeader._ug_event_battle_pass_expired:
+						case UGHeader.STC_PLAYER_CHAT:
 							ProtoBuf.ProtoWriter.WriteInt32(5029, writer);
 							break;
-						case UGHeader._ug_event_battle_pass_bonus_result:
+						case UGHeader.STC_PLAYER_FRIEND_REMOVE:
 							ProtoBuf.ProtoWriter.WriteInt32(5030, writer);
 							break;
-						case UGHeader._ug_event_emote_battle_pass_info:
+						case UGHeader.STC_PLAYER_RUNE_GET:
 							ProtoBuf.ProtoWriter.WriteInt32(5031, writer);
 							break;
-						case UGHeader._ug_event_show_emote_battle_pass:
+						case UGHeader.STC_PLAYER_RUNE_EXP:
 							ProtoBuf.ProtoWriter.WriteInt32(5032, writer);
 							break;
-						case UGHeader._ug_event_pvp_sudden_invasion:
+						case UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
 							ProtoBuf.ProtoWriter.WriteInt32(5033, writer);
 							break;
-						case UGHeader._ug_event_pvp_show_artifact_animation:
+						case UGHeader.STC_PLAYER_RUNE:
 							ProtoBuf.ProtoWriter.WriteInt32(5034, writer);
 							break;
-						case UGHeader._ug_event_sell_concurrence_state:
+						case UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
 							ProtoBuf.ProtoWriter.WriteInt32(5035, writer);
 							break;
-						case UGHeader._ug_event_pvp_stage:
+						case UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
 							ProtoBuf.ProtoWriter.WriteInt32(5036, writer);
 							break;
-						case UGHeader._ug_event_season_effect_apply:
+						case UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
 							ProtoBuf.ProtoWriter.WriteInt32(5037, writer);
 							break;
-						case UGHeader._ug_event_season_team_change:
+						case UGHeader.STC_PLAYER_DUNGEON_REWARD:
 							ProtoBuf.ProtoWriter.WriteInt32(5038, writer);
 							break;
-						case UGHeader._ug_event_combat_message:
+						case UGHeader.STC_PLAYER_TASK_LIMITED:
 							ProtoBuf.ProtoWriter.WriteInt32(5039, writer);
 							break;
-						case UGHeader._ug_event_normalpvp_score:
+						case UGHeader.STC_PLAYER_ENTER_UNION:
 							ProtoBuf.ProtoWriter.WriteInt32(5040, writer);
 							break;
-						case UGHeader._ug_event_end_battle_highlight:
+						case UGHeader.STC_PLAYER_GET_SUMMON:
 							ProtoBuf.ProtoWriter.WriteInt32(5041, writer);
 							break;
-						case UGHeader._ug_event_collosseum_window:
+						case UGHeader.STC_PLAYER_GET_HERO:
 							ProtoBuf.ProtoWriter.WriteInt32(5042, writer);
 							break;
-						case UGHeader._ug_event_pvp_mode_vote_result:
+						case UGHeader.STC_PLAYER_TASK_HERO:
 							ProtoBuf.ProtoWriter.WriteInt32(5043, writer);
 							break;
-						case UGHeader._ug_event_collosseum_battle_result:
+						case UGHeader.STC_PLAYER_TASK_HERO_FINISH:
 							ProtoBuf.ProtoWriter.WriteInt32(5044, writer);
 							break;
-						case UGHeader._ug_event_diplomatic_proposal:
+						case UGHeader.STC_PLAYER_SUMMON_LIST:
 							ProtoBuf.ProtoWriter.WriteInt32(5045, writer);
 							break;
-						case UGHeader._ug_event_diplomatic_request_result:
+						case UGHeader.STC_PLAYER_ACTIVITY:
 							ProtoBuf.ProtoWriter.WriteInt32(5046, writer);
 							break;
-						case UGHeader._ug_event_combat_power_variation:
+						case UGHeader.STC_UNION_NEW_LOG:
 							ProtoBuf.ProtoWriter.WriteInt32(5047, writer);
 							break;
-						case UGHeader._ug_event_cursor_update:
+						case UGHeader.STC_PVP_MATCH:
 							ProtoBuf.ProtoWriter.WriteInt32(5048, writer);
 							break;
-						case UGHeader._ug_event_cursor_clear:
+						case UGHeader.STC_PVP_REMOVE:
 							ProtoBuf.ProtoWriter.WriteInt32(5049, writer);
 							break;
-						case UGHeader._ug_event_emblem_select_result:
+						case UGHeader.STC_PVP_SETTEAM:
 							ProtoBuf.ProtoWriter.WriteInt32(5050, writer);
 							break;
-						case UGHeader._ug_event_collosseum_map_select_result:
+						case UGHeader.STC_PVP_SET_START:
 							ProtoBuf.ProtoWriter.WriteInt32(5051, writer);
 							break;
-						case UGHeader._ug_event_collosseum_altar_sell:
+						case UGHeader.STC_PVP_OVER:
 							ProtoBuf.ProtoWriter.WriteInt32(5052, writer);
 							break;
-						case UGHeader._ug_event_collosseum_altar_sell_impossible:
+						case UGHeader.STC_PVP_TIMEOUT:
 							ProtoBuf.ProtoWriter.WriteInt32(5053, writer);
 							break;
-						case UGHeader._ug_event_collosseum_altar_upgrade:
+						case UGHeader.STC_PLAYER_HONOR:
 							ProtoBuf.ProtoWriter.WriteInt32(5054, writer);
 							break;
-						case UGHeader._ug_event_collosseum_altar_upgrade_impossible:
+						case UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
 							ProtoBuf.ProtoWriter.WriteInt32(5055, writer);
 							break;
-						case UGHeader._ug_event_anonymous_flag:
+						case UGHeader.STC_GAME_OPACT_INFO:
 							ProtoBuf.ProtoWriter.WriteInt32(5056, writer);
 							break;
-						case UGHeader._ug_event_show_ring_data:
+						case UGHeader.STC_PLAYER_KICK_UNION:
 							ProtoBuf.ProtoWriter.WriteInt32(5057, writer);
 							break;
-						case UGHeader._ug_event_choice_point_gold_supply:
+						case UGHeader.STC_PLAYER_TASK_DAY7:
 							ProtoBuf.ProtoWriter.WriteInt32(5058, writer);
 							break;
-						case UGHeader._ug_event_emote_hero_voice:
+						case UGHeader.STC_PLAYER_MINE_MISS:
 							ProtoBuf.ProtoWriter.WriteInt32(5059, writer);
 							break;
-						case UGHeader._ug_event_deadbattle_member_enemy_number:
+						case UGHeader.STC_PLAYER_ACHIEVE:
 							ProtoBuf.ProtoWriter.WriteInt32(5060, writer);
 							break;
-						case UGHeader._ug_event_array_format_matchmaking_result:
+						case UGHeader.STC_BATTLE_ACTION:
 							ProtoBuf.ProtoWriter.WriteInt32(5100, writer);
 							break;
-						case UGHeader._ug_event_array_format_matchmaking_failed:
+						case UGHeader.STC_BATTLE_START:
 							ProtoBuf.ProtoWriter.WriteInt32(5101, writer);
 							break;
-						case UGHeader._ug_event_array_format_matchmaking_start_fail:
+						case UGHeader.STC_BATTLE_END:
 							ProtoBuf.ProtoWriter.WriteInt32(5102, writer);
 							break;
-						case UGHeader._ug_event_array_format_matchmaking_show_choice_point:
+						case UGHeader.STC_JJC_BATTLE_RESULT:
 							ProtoBuf.ProtoWriter.WriteInt32(5103, writer);
 							break;
-						case UGHeader._ug_event_array_format_battle_start:
+						case UGHeader.STC_GAME_BROADCAST:
 							ProtoBuf.ProtoWriter.WriteInt32(5104, writer);
 							break;
-						case UGHeader._ug_event_array_format_battle_result:
+						case UGHeader.STC_SYSTEM_BROADCAST:
 							ProtoBuf.ProtoWriter.WriteInt32(5105, writer);
 							break;
-						case UGHeader._ug_event_array_format_battle_start_progress:
+						case UGHeader.STC_PLAYER_IMPREST_NO:
 							ProtoBuf.ProtoWriter.WriteInt32(5106, writer);
 							break;
-						case UGHeader._ug_event_array_format_lane_emote_icon:
+						case UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
 							ProtoBuf.ProtoWriter.WriteInt32(5107, writer);
 							break;
-						case UGHeader._ug_event_array_format_lane_emote_icon_cancel:
+						case UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
 							ProtoBuf.ProtoWriter.WriteInt32(5108, writer);
 							break;
-						case UGHeader._ug_event_array_format_battle_end_count:
+						case UGHeader.STC_OPACT_INFO:
 							ProtoBuf.ProtoWriter.WriteInt32(5109, writer);
 							break;
-						case UGHeader._ug_event_tuto_start:
+						case UGHeader.GM_TASK_ACCEPT:
 							ProtoBuf.ProtoWriter.WriteInt32(7001, writer);
 							break;
-						case UGHeader._ug_event_tuto_finish:
+						case UGHeader.GM_TASK_FINISH:
 							ProtoBuf.ProtoWriter.WriteInt32(7002, writer);
 							break;
-						case UGHeader._ug_event_tuto_failed:
+						case UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
 							ProtoBuf.ProtoWriter.WriteInt32(7003, writer);
 							break;
-						case UGHeader._ug_max:
+						case UGHeader.STC_SERVER_STOP:
 							// _ug_max has a wire number of its own, 9001, so it serializes like
 							// any other member.
 							ProtoBuf.ProtoWriter.WriteInt32(9001, writer);
@@ -956,4 +956,3 @@ namespace com.tortemex.game.protocol.game {
 		}
 
     }
-}

@@ -1,4 +1,4 @@
-namespace com.tortemex.game.protocol.game;
+using com.tortemex.game.protocol.game;
 
 public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
 {
@@ -58,812 +58,812 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
         switch (value)
         {
           case 101:
-            fieldValue = UGHeader.Request_HP_Get;
+            fieldValue = UGHeader.LOGINOUT_LOGIN;
             break;
           case 102:
-            fieldValue = UGHeader.Request_HP_Add;
+            fieldValue = UGHeader.LOGINOUT_LOGOUT;
             break;
           case 103:
-            fieldValue = UGHeader.Request_HP_Used;
+            fieldValue = UGHeader.LOGINOUT_CREATE_ROLE;
             break;
           case 104:
-            fieldValue = UGHeader.Request_Coins_Get;
+            fieldValue = UGHeader.LOGINOUT_ENTER_GAME;
             break;
           case 105:
-            fieldValue = UGHeader.Request_Coins_Add;
+            fieldValue = UGHeader.LOGINOUT_ACTIVE_SIGN;
             break;
           case 106:
-            fieldValue = UGHeader.Request_Coins_Used;
+            fieldValue = UGHeader.LOGINOUT_CON_ACTIVE_SIGN;
             break;
           case 107:
-            fieldValue = UGHeader.Request_Role_Status_Changed;
+            fieldValue = UGHeader.LOGINOUT_GET_SERVERTIME;
             break;
           case 108:
-            fieldValue = UGHeader.Request_HP_Regen;
+            fieldValue = UGHeader.LOGINOUT_LOGIN_REWARD;
             break;
           case 109:
-            fieldValue = UGHeader.Request_Coins_Change;
+            fieldValue = UGHeader.LOGINOUT_ONLINE_SIGN_REWARD;
             break;
           case 110:
-            fieldValue = UGHeader.Request_HP_Update;
+            fieldValue = UGHeader.LOGINOUT_LOGIN_REWARD_TEST;
             break;
           case 111:
-            fieldValue = UGHeader.Request_Coins_Update;
+            fieldValue = UGHeader.LOGINOUT_LOGIN_INFO_TEST;
             break;
           case 201:
-            fieldValue = UGHeader.Request_Items_Get;
+            fieldValue = UGHeader.BATTLE_END;
             break;
           case 202:
-            fieldValue = UGHeader.Request_Item_Use;
+            fieldValue = UGHeader.BATTLE_BEGIN;
             break;
           case 301:
-            fieldValue = UGHeader.Request_Challenge_Change_Heroes;
+            fieldValue = UGHeader.CLIENT_ERROR_INFO;
             break;
           case 302:
-            fieldValue = UGHeader.Request_Challenge_Change_Monsters;
+            fieldValue = UGHeader.CLIENT_FPS;
             break;
           case 303:
-            fieldValue = UGHeader.Request_Challenge_Arrange_Heroes_Monsters;
+            fieldValue = UGHeader.CLIENT_LOADING;
             break;
           case 1001:
-            fieldValue = UGHeader.Request_Login_Guest;
+            fieldValue = UGHeader.DUNGEON_BATTLESTART;
             break;
           case 1002:
-            fieldValue = UGHeader.Request_Login_Bind_Account;
+            fieldValue = UGHeader.DUNGEON_BATTLEFINISH;
             break;
           case 1003:
-            fieldValue = UGHeader.Request_Login_Unbind_Account;
+            fieldValue = UGHeader.DUNGEON_MOBUP;
             break;
           case 1004:
-            fieldValue = UGHeader.Request_Login_Player_Info;
+            fieldValue = UGHeader.DUNGEON_RESET;
             break;
           case 1005:
-            fieldValue = UGHeader.Request_Login_Player_Info_Update;
+            fieldValue = UGHeader.DUNGEON_REWARD;
             break;
           case 1101:
-            fieldValue = UGHeader.Request_Dungeon_Mine_Sweep_Into;
+            fieldValue = UGHeader.ITEM_COMPOUND;
             break;
           case 1102:
-            fieldValue = UGHeader.Request_Dungeon_AssaultMonster_Into;
+            fieldValue = UGHeader.ITEM_SELL;
             break;
           case 1103:
-            fieldValue = UGHeader.Request_Dungeon_Mine_Sweep_Search;
+            fieldValue = UGHeader.ITEM_USE;
             break;
           case 1104:
-            fieldValue = UGHeader.Request_Dungeon_AssaultMonster_Search;
+            fieldValue = UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE;
             break;
           case 1105:
-            fieldValue = UGHeader.Request_Dungeon_AssaultMonster_EnemiesStatus;
+            fieldValue = UGHeader.ITEM_EXCHANGE_INFO;
             break;
           case 1201:
-            fieldValue = UGHeader.Request_Race_Select_Animal;
+            fieldValue = UGHeader.HERO_SET_EQUIP;
             break;
           case 1202:
-            fieldValue = UGHeader.Request_Race_Bet;
+            fieldValue = UGHeader.HERO_UPGRADE_SKILL;
             break;
           case 1203:
-            fieldValue = UGHeader.Request_Race_Get_Record;
+            fieldValue = UGHeader.HERO_UPGRADE_QUA;
             break;
           case 1204:
             // From 1204 on, some members in this block have no Request_ prefix, such as the Race_
             // status, result and betting members. These are still accepted in this field exactly
             // like request headers.
-            fieldValue = UGHeader.Race_Animals_Status;
+            fieldValue = UGHeader.HERO_UPGRADE_STAR;
             break;
           case 1206:
-            fieldValue = UGHeader.Race_Start_Anim;
+            fieldValue = UGHeader.HERO_UPGRADE_LEVEL;
             break;
           case 1207:
-            fieldValue = UGHeader.Race_Ending;
+            fieldValue = UGHeader.HERO_CREATE;
             break;
           case 1208:
-            fieldValue = UGHeader.Race_Select_Animal;
+            fieldValue = UGHeader.HERO_SET_RUNE;
             break;
           case 1209:
-            fieldValue = UGHeader.Race_Result;
+            fieldValue = UGHeader.HERO_OFF_RUNE;
             break;
           case 1210:
-            fieldValue = UGHeader.Race_Stop_Bet;
+            fieldValue = UGHeader.HERO_UPGRADE_RUNE;
             break;
           case 1211:
-            fieldValue = UGHeader.Race_Start_Bet_Count_Down;
+            fieldValue = UGHeader.HERO_UPGRADE_TALENT;
             break;
           case 1212:
-            fieldValue = UGHeader.Race_Start_Bet;
+            fieldValue = UGHeader.HERO_CHANGE_SHOW;
             break;
           case 1301:
-            fieldValue = UGHeader.Request_Lottery;
+            fieldValue = UGHeader.SHOP_DETAIL;
             break;
           case 1302:
-            fieldValue = UGHeader.Request_Lottery_Tabs;
+            fieldValue = UGHeader.SHOP_BUY;
             break;
           case 1303:
-            fieldValue = UGHeader.Request_Lottery_Get_Record;
+            fieldValue = UGHeader.SHOP_REFRESH;
             break;
           case 1401:
-            fieldValue = UGHeader.Request_Lucky_Star_Get_Config;
+            fieldValue = UGHeader.LETT_QUERY_LIST;
             break;
           case 1402:
-            fieldValue = UGHeader.Request_Lucky_Star_Play;
+            fieldValue = UGHeader.LETT_READ;
             break;
           case 1403:
-            fieldValue = UGHeader.Request_Lucky_Star_Get_Record;
+            fieldValue = UGHeader.LETT_ATTACHED;
             break;
           case 1501:
-            fieldValue = UGHeader.Request_Dia10_Get_Config;
+            fieldValue = UGHeader.JJC_OPEN;
             break;
           case 1502:
-            fieldValue = UGHeader.Request_Dia10_Get_Follow;
+            fieldValue = UGHeader.JJC_REFRESH;
             break;
           case 1503:
-            fieldValue = UGHeader.Request_Dia10_Follow;
+            fieldValue = UGHeader.JJC_BATTLE;
             break;
           case 1504:
-            fieldValue = UGHeader.Request_Dia10_Show;
+            fieldValue = UGHeader.JJC_BUY_COUNT;
             break;
           case 1505:
-            fieldValue = UGHeader.Request_Dia10_Open;
+            fieldValue = UGHeader.JJC_CLEAR_CD;
             break;
           case 1506:
-            fieldValue = UGHeader.Request_Dia10_Check_Reward;
+            fieldValue = UGHeader.JJC_SET_DEFEND;
             break;
           case 1507:
-            fieldValue = UGHeader.Request_Dia10_Get_Prop;
+            fieldValue = UGHeader.JJC_LOG_LIST;
             break;
           case 1601:
-            fieldValue = UGHeader.Request_Pay_Get_Config;
+            fieldValue = UGHeader.TASK_ACCEPT;
             break;
           case 1602:
-            fieldValue = UGHeader.Request_Pay_Create_Order;
+            fieldValue = UGHeader.TASK_GIVE_UP;
             break;
           case 1603:
-            fieldValue = UGHeader.Request_Pay_Get_OrderList;
+            fieldValue = UGHeader.TASK_FINISH;
             break;
           case 1604:
             // Pay_Status_Notice sits among the pay requests and is accepted here like any other
             // member.
-            fieldValue = UGHeader.Pay_Status_Notice;
+            fieldValue = UGHeader.TASK_DAILY_OPEN;
             break;
           case 1605:
-            fieldValue = UGHeader.Request_Pay_Cancel_OrderList;
+            fieldValue = UGHeader.TASK_DAILY_REWARD;
             break;
           case 1606:
-            fieldValue = UGHeader.Request_Pay_FakerVerifyStatus;
+            fieldValue = UGHeader.TASK_DAILY_SCORE;
             break;
           case 1607:
-            fieldValue = UGHeader.Request_Pay_FakerVerifyNotify;
+            fieldValue = UGHeader.TASK_LIMIT_INFO;
             break;
           case 1608:
-            fieldValue = UGHeader.Request_Pay_GetSoulFireOfGetCoins;
+            fieldValue = UGHeader.TASK_LIMIT_REWARD;
             break;
           case 1609:
-            fieldValue = UGHeader.Request_Pay_GetSoulFire;
+            fieldValue = UGHeader.TASK_LIMIT_CHECK;
             break;
           case 1610:
-            fieldValue = UGHeader.Request_Pay_ClearSoulFire;
+            fieldValue = UGHeader.TASK_HERO_ACCEPT;
             break;
           case 1611:
-            fieldValue = UGHeader.Request_Pay_ClearFaker;
+            fieldValue = UGHeader.TASK_HERO_GIVE_UP;
             break;
           case 1612:
-            fieldValue = UGHeader.Request_Pay_GetCacheCoins;
+            fieldValue = UGHeader.TASK_HERO_FINISH;
             break;
           case 1613:
-            fieldValue = UGHeader.Request_Pay_GetCacheCoinsLog;
+            fieldValue = UGHeader.TASK_DRAW_DAY7;
             break;
           case 1614:
-            fieldValue = UGHeader.Request_Pay_AddCoinsForTest;
+            fieldValue = UGHeader.ACHIEVE_FINISH;
             break;
           case 1701:
-            fieldValue = UGHeader.Request_Gift_Code_Check;
+            fieldValue = UGHeader.YUANZHENG_OPEN;
             break;
           case 1702:
-            fieldValue = UGHeader.Request_Gift_Code_Take;
+            fieldValue = UGHeader.YUANZHENG_RESET;
             break;
           case 1703:
-            fieldValue = UGHeader.Request_Gift_Code_Create;
+            fieldValue = UGHeader.YUANZHENG_REWARD;
             break;
           case 1704:
-            fieldValue = UGHeader.Request_Gift_Code_Exchange;
+            fieldValue = UGHeader.YUANZHENG_BATTLESTART;
             break;
           case 1705:
             // Response_Gift_Code_Share is a response-named member, yet it is valid in this request
             // field as long as its number matches.
-            fieldValue = UGHeader.Response_Gift_Code_Share;
+            fieldValue = UGHeader.YUANZHENG_BATTLEFINISH;
             break;
           case 1801:
-            fieldValue = UGHeader.Request_Task_Complete;
+            fieldValue = UGHeader.DRAW_BASE;
             break;
           case 1802:
-            fieldValue = UGHeader.Request_Task_Reward;
+            fieldValue = UGHeader.DRAW_BUY;
             break;
           case 1901:
-            fieldValue = UGHeader.Request_Chat_Enter;
+            fieldValue = UGHeader.RES_BUY;
             break;
           case 1951:
-            fieldValue = UGHeader.Request_WorldBoss_Status;
+            fieldValue = UGHeader.TOP_JJC_REAL;
             break;
           case 1952:
-            fieldValue = UGHeader.Request_WorldBoss_Attack;
+            fieldValue = UGHeader.TOP_JJC_DELAY;
             break;
           case 1953:
-            fieldValue = UGHeader.Request_WorldBoss_Ranking;
+            fieldValue = UGHeader.TOP_COMBAT;
             break;
           case 1954:
-            fieldValue = UGHeader.Request_WorldBoss_Reward;
+            fieldValue = UGHeader.TOP_PVP;
             break;
           case 1955:
-            fieldValue = UGHeader.Request_WorldBoss_Revive;
+            fieldValue = UGHeader.TOP_UP_RANK_INFO;
             break;
           case 1956:
-            fieldValue = UGHeader.Request_WorldBoss_Inspire;
+            fieldValue = UGHeader.UNION_COMBAT_RANK_INFO;
             break;
           case 2001:
-            fieldValue = UGHeader.Request_Arena_Get_Config;
+            fieldValue = UGHeader.LOTTERY_INFO;
             break;
           case 2002:
-            fieldValue = UGHeader.Request_Arena_Challenge;
+            fieldValue = UGHeader.LOTTERY_GOLD_FREE;
             break;
           case 2003:
-            fieldValue = UGHeader.Request_Arena_Buy_Chance;
+            fieldValue = UGHeader.LOTTERY_GOLD;
             break;
           case 2004:
-            fieldValue = UGHeader.Request_Arena_Ranking;
+            fieldValue = UGHeader.LOTTERY_GOLD10;
             break;
           case 2005:
-            fieldValue = UGHeader.Request_Arena_Ranking_Former;
+            fieldValue = UGHeader.LOTTERY_DIAMOND_FREE;
             break;
           case 2006:
-            fieldValue = UGHeader.Request_Arena_Reward_Week;
+            fieldValue = UGHeader.LOTTERY_DIAMOND;
             break;
           case 2007:
-            fieldValue = UGHeader.Request_Arena_Get_Challenge_Log;
+            fieldValue = UGHeader.LOTTERY_DIAMOND10;
             break;
           case 2008:
-            fieldValue = UGHeader.Request_Arena_Super_Challenge;
+            fieldValue = UGHeader.LOTTERY_TREASURE_CHEST;
             break;
           case 2009:
-            fieldValue = UGHeader.Request_Arena_Super_Phase_Result;
+            fieldValue = UGHeader.LOTTERY_TREASURE_RUNE;
             break;
           case 2010:
-            fieldValue = UGHeader.Request_Arena_Super_Ranking;
+            fieldValue = UGHeader.LOTTERY_SUM_TREASURE;
             break;
           case 2051:
-            fieldValue = UGHeader.Request_Arena_Day_Mystery_Get;
+            fieldValue = UGHeader.GUIDE_FINISH;
             break;
           case 2052:
-            fieldValue = UGHeader.Request_Arena_Day_Mystery_Ranking;
+            fieldValue = UGHeader.SCENARIO_FINISH;
             break;
           case 2061:
-            fieldValue = UGHeader.Request_Arena_Day_Gift_Get;
+            fieldValue = UGHeader.VIP_GET_GIFT;
             break;
           case 2062:
-            fieldValue = UGHeader.Request_Arena_Day_Gift_Detail;
+            fieldValue = UGHeader.VIP_GET_FIRST;
             break;
           case 2063:
-            fieldValue = UGHeader.Request_Arena_Day_Gift_Send;
+            fieldValue = UGHeader.GET_IMPREST_NO;
             break;
           case 2101:
-            fieldValue = UGHeader.Request_Village_Get_Invested;
+            fieldValue = UGHeader.SALARY_INFO;
             break;
           case 2102:
-            fieldValue = UGHeader.Request_Village_Investment;
+            fieldValue = UGHeader.SALARY_OBTAIN;
             break;
           case 2151:
-            fieldValue = UGHeader.Request_Miner_Init;
+            fieldValue = UGHeader.POWER_ADD;
             break;
           case 2152:
-            fieldValue = UGHeader.Request_Miner_Check;
+            fieldValue = UGHeader.AC_LEVEL;
             break;
           case 2154:
-            fieldValue = UGHeader.Request_Miner_Forward;
+            fieldValue = UGHeader.INACT_GROWTH_FUND_GAIN;
             break;
           case 2155:
-            fieldValue = UGHeader.Request_Miner_Unlock_Lengthen_Ladder;
+            fieldValue = UGHeader.INACT_GROWTH_FUND_BUY;
             break;
           case 2201:
-            fieldValue = UGHeader.Request_Summon_Init;
+            fieldValue = UGHeader.CHAT_OPEN;
             break;
           case 2202:
-            fieldValue = UGHeader.Request_Summon_Start;
+            fieldValue = UGHeader.CHAT_CLOSE;
             break;
           case 2203:
-            fieldValue = UGHeader.Request_Summon_child;
+            fieldValue = UGHeader.CHAT_PUBLIC;
             break;
           case 2204:
-            fieldValue = UGHeader.Request_Summon_Get_History;
+            fieldValue = UGHeader.CHAT_PRIVATE;
             break;
           case 2205:
-            fieldValue = UGHeader.Request_Summon_Get_Poll_Heroes;
+            fieldValue = UGHeader.CHAT_OTHER_INFO;
             break;
           case 2206:
-            fieldValue = UGHeader.Request_Summon_Add_Heart_Value;
+            fieldValue = UGHeader.CHAT_UNION;
             break;
           case 2301:
-            fieldValue = UGHeader.Request_Transaction_Init;
+            fieldValue = UGHeader.FRIEND_LIST_INFO;
             break;
           case 2302:
-            fieldValue = UGHeader.Request_Transaction_Get_Week_Exchanged_Count;
+            fieldValue = UGHeader.FRIEND_OPERATION;
             break;
           case 2303:
-            fieldValue = UGHeader.Request_Transaction_Exchange;
+            fieldValue = UGHeader.FRIEND_SEARCH;
             break;
           case 2304:
-            fieldValue = UGHeader.Request_Transaction_Refresh;
+            fieldValue = UGHeader.FRIEND_RECOMMEND;
             break;
           case 2305:
-            fieldValue = UGHeader.Request_Transaction_Refresh_Lock;
+            fieldValue = UGHeader.FRIEND_MANA_SEND;
             break;
           case 2306:
-            fieldValue = UGHeader.Request_Transaction_Skip_Role;
+            fieldValue = UGHeader.FRIEND_MANA_DRAW;
             break;
           case 2307:
-            fieldValue = UGHeader.Request_Transaction_Exploration_Start;
+            fieldValue = UGHeader.FRIEND_JJC_INFO;
             break;
           case 2308:
-            fieldValue = UGHeader.Request_Transaction_Exploration_Stop;
+            fieldValue = UGHeader.FRIEND_BATTLE;
             break;
           case 2351:
-            fieldValue = UGHeader.Request_Transaction_IntegralLottery_Init;
+            fieldValue = UGHeader.REDEEM_CODE_USE;
             break;
           case 2401:
-            fieldValue = UGHeader.Request_Sign_Init;
+            fieldValue = UGHeader.RUNE_BOSS_OPEN;
             break;
           case 2402:
-            fieldValue = UGHeader.Request_Sign_Today;
+            fieldValue = UGHeader.RUNE_BOSS_INFO;
             break;
           case 2403:
-            fieldValue = UGHeader.Request_Sign_Cycle;
+            fieldValue = UGHeader.RUNE_BOSS_BATTLE;
             break;
           case 2404:
-            fieldValue = UGHeader.Request_Sign_Get_Cycle_Gift;
+            fieldValue = UGHeader.RUNE_BOSS_REFRESH;
             break;
           case 2405:
-            fieldValue = UGHeader.Request_Sign_King_Init;
+            fieldValue = UGHeader.RUNE_BOSS_GET_REWARD;
             break;
           case 2406:
-            fieldValue = UGHeader.Request_Sign_King_Today;
+            fieldValue = UGHeader.RUNE_BOSS_CLEAR_CD;
             break;
           case 2407:
-            fieldValue = UGHeader.Request_Sign_King_Cycle;
+            fieldValue = UGHeader.RUNE_BOSS_BUY_TOKEN;
             break;
           case 2501:
-            fieldValue = UGHeader.Request_Mail_Get;
+            fieldValue = UGHeader.UNION_CREATE;
             break;
           case 2502:
-            fieldValue = UGHeader.Request_Mail_Read;
+            fieldValue = UGHeader.UNION_APPLY;
             break;
           case 2503:
-            fieldValue = UGHeader.Request_Mail_Take;
+            fieldValue = UGHeader.UNION_APPLY_LIST;
             break;
           case 2504:
-            fieldValue = UGHeader.Request_Mail_Delete;
+            fieldValue = UGHeader.UNION_APPLY_HANDLE;
             break;
           case 2505:
-            fieldValue = UGHeader.Request_Mail_Send;
+            fieldValue = UGHeader.UNION_QUIT;
             break;
           case 2506:
-            fieldValue = UGHeader.Request_Mail_NumberOfUnread;
+            fieldValue = UGHeader.UNION_APPLY_CANCEL;
             break;
           case 2507:
-            fieldValue = UGHeader.Request_Mail_SendMax;
+            fieldValue = UGHeader.UNION_KICK;
             break;
           case 2508:
             // Push_Email_Send is also accepted here, despite its push-style name.
-            fieldValue = UGHeader.Push_Email_Send;
+            fieldValue = UGHeader.UNION_APPOINT;
             break;
           case 2509:
-            fieldValue = UGHeader.Request_Punish_Status;
+            fieldValue = UGHeader.UNION_SET_NOTICE;
             break;
           case 2510:
-            fieldValue = UGHeader.Request_Punish_Start;
+            fieldValue = UGHeader.UNION_SET_SUMMARY;
             break;
           case 2511:
-            fieldValue = UGHeader.Request_Punish_Stop;
+            fieldValue = UGHeader.UNION_SET_APPLY_LIMIT;
             break;
           case 2512:
-            fieldValue = UGHeader.Request_Punish_Lose;
+            fieldValue = UGHeader.UNION_DONATE;
             break;
           case 2513:
-            fieldValue = UGHeader.Request_Punish_Results;
+            fieldValue = UGHeader.UNION_DUNGEON_INFO;
             break;
           case 2514:
-            fieldValue = UGHeader.Request_Punish_Find_Back;
+            fieldValue = UGHeader.UNION_DUNGEON_BATTLE_START;
             break;
           case 2515:
-            fieldValue = UGHeader.Request_Punish_Skip;
+            fieldValue = UGHeader.UNION_DUNGEON_BATTLE_FINISH;
             break;
           case 2516:
-            fieldValue = UGHeader.Request_Punish_RoleList;
+            fieldValue = UGHeader.UNION_LIST;
             break;
           case 2517:
-            fieldValue = UGHeader.Request_Punish_LevelUp;
+            fieldValue = UGHeader.UNION_SEARCH;
             break;
           case 2518:
-            fieldValue = UGHeader.Request_Punish_SetReady;
+            fieldValue = UGHeader.UNION_LOG;
             break;
           case 2519:
-            fieldValue = UGHeader.Request_Punish_Recapture;
+            fieldValue = UGHeader.UNION_INFO;
             break;
           case 2520:
-            fieldValue = UGHeader.Request_Punish_RoleChange;
+            fieldValue = UGHeader.UNION_MEMBER_LIST;
             break;
           case 2521:
-            fieldValue = UGHeader.Request_Punish_MonsterList;
+            fieldValue = UGHeader.UNION_RESET;
             break;
           case 2522:
-            fieldValue = UGHeader.Request_Punish_MonsterSure;
+            fieldValue = UGHeader.UNION_SHOP_UP;
             break;
           case 2523:
-            fieldValue = UGHeader.Request_Punish_MonsterChange;
+            fieldValue = UGHeader.UNION_DUNGEON_BATTLE_TICK;
             break;
           case 2524:
-            fieldValue = UGHeader.Request_Punish_UseProp;
+            fieldValue = UGHeader.UNION_DUNGEON_CHAPTER_INFO;
             break;
           case 2525:
-            fieldValue = UGHeader.Request_Punish_Tower_State;
+            fieldValue = UGHeader.UNION_DRAW;
             break;
           case 2526:
-            fieldValue = UGHeader.Request_Punish_Tower_Open_Card;
+            fieldValue = UGHeader.UNION_DAMAGE;
             break;
           case 2527:
-            fieldValue = UGHeader.Request_Punish_Tower_Meet_NextFloor;
+            fieldValue = UGHeader.UNION_READY;
             break;
           case 2528:
-            fieldValue = UGHeader.Request_Punish_Tower_Fail_Result;
+            fieldValue = UGHeader.UNION_DUNGEON_DETAIL_INFO;
             break;
           case 2701:
-            fieldValue = UGHeader.Request_Item_Compose_Price;
+            fieldValue = UGHeader.CITY_RDM_ONLINE_PLAYER;
             break;
           case 2702:
-            fieldValue = UGHeader.Request_Item_Compose;
+            fieldValue = UGHeader.CITY_CHANGE;
             break;
           case 2703:
-            fieldValue = UGHeader.Request_Item_Compose_Stop;
+            fieldValue = UGHeader.CITY_PLAYER_DETAIL;
             break;
           case 2751:
-            fieldValue = UGHeader.Request_Adventure_Start_Battle;
+            fieldValue = UGHeader.SUMMON_ENHANCE;
             break;
           case 2752:
-            fieldValue = UGHeader.Request_Adventure_Select_Card;
+            fieldValue = UGHeader.SUMMON_IMPROVE;
             break;
           case 2753:
-            fieldValue = UGHeader.Request_Adventure_Use_Card;
+            fieldValue = UGHeader.SUMMON_UPGRADE_STAR;
             break;
           case 2754:
-            fieldValue = UGHeader.Request_Adventure_Skip_Round;
+            fieldValue = UGHeader.SUMMON_CONVET_SOUL_STONE;
             break;
           case 2755:
-            fieldValue = UGHeader.Request_Adventure_Close_Battle_Record;
+            fieldValue = UGHeader.SUMMON_UPGRADE_SKILL;
             break;
           case 2801:
-            fieldValue = UGHeader.Request_Secret_Area_Get_Map;
+            fieldValue = UGHeader.PVP_MATCH;
             break;
           case 2802:
-            fieldValue = UGHeader.Request_Secret_Area_Travel;
+            fieldValue = UGHeader.PVP_REMOVE_HERO;
             break;
           case 2803:
-            fieldValue = UGHeader.Request_Secret_Area_Select_Path;
+            fieldValue = UGHeader.PVP_SET_TEAM;
             break;
           case 2804:
-            fieldValue = UGHeader.Request_Secret_Area_Stop;
+            fieldValue = UGHeader.PVP_INFO;
             break;
           case 2805:
-            fieldValue = UGHeader.Request_Secret_Area_Build_Mystery;
+            fieldValue = UGHeader.PVP_CANCEL;
             break;
           case 2806:
-            fieldValue = UGHeader.Request_Secret_Area_Init_Quality_Score;
+            fieldValue = UGHeader.PVP_QUIT;
             break;
           case 2807:
-            fieldValue = UGHeader.Request_Secret_Area_Lvlup;
+            fieldValue = UGHeader.PVP_REWARD;
             break;
           case 2808:
-            fieldValue = UGHeader.Request_Secret_Area_Mystery_Get;
+            fieldValue = UGHeader.PVP_SET_SUMMON;
             break;
           case 2809:
-            fieldValue = UGHeader.Request_Secret_Area_Hero_Change;
+            fieldValue = UGHeader.PVP_LOG_LIST;
             break;
           case 2851:
-            fieldValue = UGHeader.Request_Secret_Area_Plot_Random_Event;
+            fieldValue = UGHeader.BATTLE_CASE_SKILL;
             break;
           case 2852:
-            fieldValue = UGHeader.Request_Secret_Area_Plot_Battle_Result;
+            fieldValue = UGHeader.BATTLE_CLIENT_PLAY_FINISH;
             break;
           case 2853:
-            fieldValue = UGHeader.Request_Secret_Area_Plot_Choose_Option;
+            fieldValue = UGHeader.BATTLE_EXIT;
             break;
           case 2854:
-            fieldValue = UGHeader.Request_Secret_Area_Plot_Enemy_Data;
+            fieldValue = UGHeader.BATTLE_START_TEST;
             break;
           case 2855:
-            fieldValue = UGHeader.Request_Secret_Area_Plot_Binggo_Process;
+            fieldValue = UGHeader.BATTLE_SUMMON_CALL;
             break;
           case 2951:
-            fieldValue = UGHeader.Request_Fire_Theft_Init;
+            fieldValue = UGHeader.PLAYER_WORD_SET;
             break;
           case 2952:
-            fieldValue = UGHeader.Request_Fire_Theft_Build;
+            fieldValue = UGHeader.PLAYER_INFO;
             break;
           case 2953:
-            fieldValue = UGHeader.Request_Fire_Theft_Seize;
+            fieldValue = UGHeader.PLAYER_CHANGE_NAME;
             break;
           case 3001:
-            fieldValue = UGHeader.Request_Coin_Build;
+            fieldValue = UGHeader.OPACT_CUMULATIVE_TOP_UP;
             break;
           case 3002:
-            fieldValue = UGHeader.Request_Coin_Building_Stop;
+            fieldValue = UGHeader.OPACT_CUMULATIVE_COMSUME;
             break;
           case 3003:
-            fieldValue = UGHeader.Request_Coin_Building_Result;
+            fieldValue = UGHeader.OPACT_CONTINUE_TOP_UP;
             break;
           case 3004:
-            fieldValue = UGHeader.Request_Third_Coin_Get_Reward;
+            fieldValue = UGHeader.OPACT_SLOT_MACHINE;
             break;
           case 3005:
-            fieldValue = UGHeader.Request_Third_Coin_Fight;
+            fieldValue = UGHeader.OPACT_DRAW_TOP_UP_RANK;
             break;
           case 3006:
-            fieldValue = UGHeader.Request_Third_Coin_Get_All_Branches;
+            fieldValue = UGHeader.OPACT_DRAW_REWARD;
             break;
           case 3007:
-            fieldValue = UGHeader.Request_Third_Coin_Get_Coins;
+            fieldValue = UGHeader.OPACT_OPEN;
             break;
           case 3301:
-            fieldValue = UGHeader.Request_Challenge_Advanced_Enter;
+            fieldValue = UGHeader.CASUAL_CIRCLE_START;
             break;
           case 3302:
-            fieldValue = UGHeader.Request_Challenge_Advanced_Start;
+            fieldValue = UGHeader.CASUAL_CIRCLE_FINISH;
             break;
           case 3303:
-            fieldValue = UGHeader.Request_Challenge_Advanced_Tab_Exit;
+            fieldValue = UGHeader.CASUAL_INFO;
             break;
           case 3304:
-            fieldValue = UGHeader.Request_Challenge_Advanced_Adventure_Choose;
+            fieldValue = UGHeader.CASUAL_JUMP_START;
             break;
           case 3305:
-            fieldValue = UGHeader.Request_Challenge_Advanced_Card_Swap;
+            fieldValue = UGHeader.CASUAL_JUMP_FINISH;
             break;
           case 3351:
-            fieldValue = UGHeader.Request_New_Star_Box;
+            fieldValue = UGHeader.PLAYER_MINE_INFO;
             break;
           case 3352:
-            fieldValue = UGHeader.Request_New_Star_Box_Progress;
+            fieldValue = UGHeader.MINE_INFO;
             break;
           case 3353:
-            fieldValue = UGHeader.Request_New_Star_Box_Open;
+            fieldValue = UGHeader.MINE_DETAIL_INFO;
             break;
           case 3354:
-            fieldValue = UGHeader.Request_Challenge_Advanced_level_Status;
+            fieldValue = UGHeader.MINE_BATTLE;
             break;
           case 3355:
-            fieldValue = UGHeader.Request_Challenge_Advanced_Tab_Monster_Change;
+            fieldValue = UGHeader.MINE_SET_DEFEND;
             break;
           case 3356:
-            fieldValue = UGHeader.Request_Challenge_Advanced_Tab_Hero_Change;
+            fieldValue = UGHeader.MINE_GIVE_UP;
             break;
           case 3357:
-            fieldValue = UGHeader.Request_Challenge_Advanced_Tab_UpStar;
+            fieldValue = UGHeader.PLAYER_MINE_LOG;
             break;
           case 5001:
-            fieldValue = UGHeader.Request_Luck_Start_Battle;
+            fieldValue = UGHeader.STC_REPEAT_LOGIN;
             break;
           case 5002:
-            fieldValue = UGHeader.Request_Luck_Choose_Option;
+            fieldValue = UGHeader.STC_PLAYER_RESOURCE;
             break;
           case 5003:
-            fieldValue = UGHeader.Request_Luck_Stop_Battle;
+            fieldValue = UGHeader.STC_PLAYER_PROPERTY;
             break;
           case 5004:
-            fieldValue = UGHeader.Request_Luck_Choose_Magic_Card;
+            fieldValue = UGHeader.STC_PLAYER_TARGET;
             break;
           case 5005:
-            fieldValue = UGHeader.Request_Luck_Assign_Magic_Card_Attribute;
+            fieldValue = UGHeader.STC_PLAYER_ITEM;
             break;
           case 5006:
-            fieldValue = UGHeader.Request_Luck_AutoNextBattle;
+            fieldValue = UGHeader.STC_PLAYER_DEBRIS;
             break;
           case 5007:
-            fieldValue = UGHeader.Request_Luck_Use_Magic_card;
+            fieldValue = UGHeader.STC_PLAYER_HERO;
             break;
           case 5008:
-            fieldValue = UGHeader.Request_Luck_Choose_Role;
+            fieldValue = UGHeader.STC_PLAYER_DUNGEON;
             break;
           case 5009:
-            fieldValue = UGHeader.Request_Luck_Download_Magic_Cards;
+            fieldValue = UGHeader.STC_PLAYER_SIGN;
             break;
           case 5010:
-            fieldValue = UGHeader.Request_Luck_Get_History_Infos;
+            fieldValue = UGHeader.STC_PLAYER_TASK_LIST;
             break;
           case 5011:
-            fieldValue = UGHeader.Request_Luck_Get_Role_History_Infos;
+            fieldValue = UGHeader.STC_PLAYER_TASK_ACCEPT;
             break;
           case 5012:
-            fieldValue = UGHeader.Request_Luck_Get_Gameing_History_Infos;
+            fieldValue = UGHeader.STC_PLAYER_TASK_FINISH;
             break;
           case 5013:
-            fieldValue = UGHeader.Request_Luck_Result_Battle;
+            fieldValue = UGHeader.STC_PLAYER_TASK_PROC;
             break;
           case 5014:
-            fieldValue = UGHeader.Request_Luck_Choose_Box;
+            fieldValue = UGHeader.STC_PLAYER_HERO_GET;
             break;
           case 5015:
-            fieldValue = UGHeader.Request_Luck_End_Battle;
+            fieldValue = UGHeader.STC_PLAYER_ITEM_GET;
             break;
           case 5016:
-            fieldValue = UGHeader.Request_Luck_GameType_Result;
+            fieldValue = UGHeader.STC_PLAYER_HERO_EXP;
             break;
           case 5017:
-            fieldValue = UGHeader.Request_Luck_UseSceneMagicCard;
+            fieldValue = UGHeader.STC_PLAYER_ACTION;
             break;
           case 5018:
-            fieldValue = UGHeader.Request_Luck_Choose_Team_Flag;
+            fieldValue = UGHeader.STC_PLAYER_NEW_LETT;
             break;
           case 5019:
-            fieldValue = UGHeader.Request_Luck_Choose_Battle_Prop;
+            fieldValue = UGHeader.STC_PLAYER_JJC_DEFEND;
             break;
           case 5020:
-            fieldValue = UGHeader.Request_Luck_History_Battle_Images;
+            fieldValue = UGHeader.STC_PLAYER_GUIDE_FINISH;
             break;
           case 5021:
-            fieldValue = UGHeader.Request_Luck_Enter_Next_Battle;
+            fieldValue = UGHeader.STC_PLAYER_SHOP_CONFIG;
             break;
           case 5022:
-            fieldValue = UGHeader.Request_Luck_Show_Magic_Card_Max_Score;
+            fieldValue = UGHeader.STC_PLAYER_SHOP_SHOWING;
             break;
           case 5024:
-            fieldValue = UGHeader.Request_Luck_Search_Find_Back;
+            fieldValue = UGHeader.STC_PLAYER_IMPREST;
             break;
           case 5025:
-            fieldValue = UGHeader.Request_Luck_Refresh_Boxes;
+            fieldValue = UGHeader.STC_PLAYER_LOGINVO;
             break;
           case 5026:
-            fieldValue = UGHeader.Request_Luck_Player_Use_Attribute_Points;
+            fieldValue = UGHeader.STC_PLAYER_SCENARIOVO;
             break;
           case 5027:
-            fieldValue = UGHeader.Request_Luck_Certificate;
+            fieldValue = UGHeader.STC_PLAYER_TASK_DAILY_PROC;
             break;
           case 5028:
-            fieldValue = UGHeader.Request_Luck_Guess_Good;
+            fieldValue = UGHeader.STC_PLAYER_SALARY;
             break;
           case 5029:
-            fieldValue = UGHeader.Request_Luck_Move_Food;
+            fieldValue = UGHeader.STC_PLAYER_CHAT;
             break;
           case 5030:
-            fieldValue = UGHeader.Request_Luck_Battle_Start_Countdown;
+            fieldValue = UGHeader.STC_PLAYER_FRIEND_REMOVE;
             break;
           case 5031:
-            fieldValue = UGHeader.Request_Luck_Show_Home_Magic_Cards_List;
+            fieldValue = UGHeader.STC_PLAYER_RUNE_GET;
             break;
           case 5032:
-            fieldValue = UGHeader.Request_Luck_Start_Battle_Rest_A_While;
+            fieldValue = UGHeader.STC_PLAYER_RUNE_EXP;
             break;
           case 5033:
-            fieldValue = UGHeader.Request_Luck_Exchange_Role_List;
+            fieldValue = UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST;
             break;
           case 5034:
-            fieldValue = UGHeader.Request_Luck_Exchange_Role;
+            fieldValue = UGHeader.STC_PLAYER_RUNE;
             break;
           case 5035:
-            fieldValue = UGHeader.Request_Luck_Buy_Level_From_Mall;
+            fieldValue = UGHeader.STC_PLAYER_FRIEND_MANA_SEND;
             break;
           case 5036:
-            fieldValue = UGHeader.Request_Luck_Submit_Magic_Cards_To_Upgrade;
+            fieldValue = UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER;
             break;
           case 5037:
-            fieldValue = UGHeader.Request_Demon_Active;
+            fieldValue = UGHeader.STC_PLAYER_RUNE_BOSS_HELP;
             break;
           case 5038:
-            fieldValue = UGHeader.Request_Demon_Give_Status;
+            fieldValue = UGHeader.STC_PLAYER_DUNGEON_REWARD;
             break;
           case 5039:
-            fieldValue = UGHeader.Request_Demon_Expedition_Start;
+            fieldValue = UGHeader.STC_PLAYER_TASK_LIMITED;
             break;
           case 5040:
-            fieldValue = UGHeader.Request_Demon_Expedition_End;
+            fieldValue = UGHeader.STC_PLAYER_ENTER_UNION;
             break;
           case 5041:
-            fieldValue = UGHeader.Request_Demon_Expedition_Get_Items;
+            fieldValue = UGHeader.STC_PLAYER_GET_SUMMON;
             break;
           case 5042:
-            fieldValue = UGHeader.Request_Demon_Expedition_Use_Magic_Card;
+            fieldValue = UGHeader.STC_PLAYER_GET_HERO;
             break;
           case 5043:
-            fieldValue = UGHeader.Request_Demon_Expedition_Occupy_Maze;
+            fieldValue = UGHeader.STC_PLAYER_TASK_HERO;
             break;
           case 5044:
-            fieldValue = UGHeader.Request_Demon_Expedition_Start_Battle;
+            fieldValue = UGHeader.STC_PLAYER_TASK_HERO_FINISH;
             break;
           case 5045:
-            fieldValue = UGHeader.Request_Demon_Expedition_Result_Event;
+            fieldValue = UGHeader.STC_PLAYER_SUMMON_LIST;
             break;
           case 5046:
-            fieldValue = UGHeader.Request_Demon_Expedition_Add_Maze_Life;
+            fieldValue = UGHeader.STC_PLAYER_ACTIVITY;
             break;
           case 5047:
-            fieldValue = UGHeader.Request_Demon_Expedition_Archive;
+            fieldValue = UGHeader.STC_UNION_NEW_LOG;
             break;
           case 5048:
-            fieldValue = UGHeader.Request_Demon_Expeditions;
+            fieldValue = UGHeader.STC_PVP_MATCH;
             break;
           case 5049:
-            fieldValue = UGHeader.Request_Demon_Expedition_Roles;
+            fieldValue = UGHeader.STC_PVP_REMOVE;
             break;
           case 5050:
-            fieldValue = UGHeader.Request_Demon_Expedition_Level_Ups;
+            fieldValue = UGHeader.STC_PVP_SETTEAM;
             break;
           case 5051:
-            fieldValue = UGHeader.Request_Demon_Expedition_Bottles;
+            fieldValue = UGHeader.STC_PVP_SET_START;
             break;
           case 5052:
-            fieldValue = UGHeader.Request_Demon_Expedition_Add_Roles;
+            fieldValue = UGHeader.STC_PVP_OVER;
             break;
           case 5053:
-            fieldValue = UGHeader.Request_Demon_Expedition_Fire_Back;
+            fieldValue = UGHeader.STC_PVP_TIMEOUT;
             break;
           case 5054:
-            fieldValue = UGHeader.Request_Demon_Expedition_Fire_One_Key_Back;
+            fieldValue = UGHeader.STC_PLAYER_HONOR;
             break;
           case 5055:
-            fieldValue = UGHeader.Request_Demon_Expedition_Log;
+            fieldValue = UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP;
             break;
           case 5056:
-            fieldValue = UGHeader.Request_Demon_Expedition_Ranking;
+            fieldValue = UGHeader.STC_GAME_OPACT_INFO;
             break;
           case 5057:
-            fieldValue = UGHeader.Request_Demon_Expedition_Ranking_Info;
+            fieldValue = UGHeader.STC_PLAYER_KICK_UNION;
             break;
           case 5058:
-            fieldValue = UGHeader.Request_Demon_Expedition_Meet_Role;
+            fieldValue = UGHeader.STC_PLAYER_TASK_DAY7;
             break;
           case 5059:
-            fieldValue = UGHeader.Request_Demon_Expedition_Reward;
+            fieldValue = UGHeader.STC_PLAYER_MINE_MISS;
             break;
           case 5060:
-            fieldValue = UGHeader.Request_Demon_Expedition_Switch_Auto;
+            fieldValue = UGHeader.STC_PLAYER_ACHIEVE;
             break;
           // 5100 follows 5060 directly, so the numbers 5061 to 5099 are all rejected.
           case 5100:
-            fieldValue = UGHeader.Request_Demon_Banner_Roles;
+            fieldValue = UGHeader.STC_BATTLE_ACTION;
             break;
           case 5101:
-            fieldValue = UGHeader.Request_Demon_Add_Favorite;
+            fieldValue = UGHeader.STC_BATTLE_START;
             break;
           case 5102:
-            fieldValue = UGHeader.Request_Demon_Get_Favorite;
+            fieldValue = UGHeader.STC_BATTLE_END;
             break;
           case 5103:
-            fieldValue = UGHeader.Request_Demon_Remove_Favorite;
+            fieldValue = UGHeader.STC_JJC_BATTLE_RESULT;
             break;
           case 5104:
-            fieldValue = UGHeader.Request_Demon_Get_Favorite_ById;
+            fieldValue = UGHeader.STC_GAME_BROADCAST;
             break;
           case 5105:
-            fieldValue = UGHeader.Request_Demon_Ranking_Info;
+            fieldValue = UGHeader.STC_SYSTEM_BROADCAST;
             break;
           case 5106:
-            fieldValue = UGHeader.Request_Demon_Roles;
+            fieldValue = UGHeader.STC_PLAYER_IMPREST_NO;
             break;
           case 5107:
-            fieldValue = UGHeader.Request_Demon_Poll;
+            fieldValue = UGHeader.STC_PLAYER_OPACT_FUNC_PROC;
             break;
           case 5108:
-            fieldValue = UGHeader.Request_Demon_Combat;
+            fieldValue = UGHeader.STC_PLAYER_OPACT_DRAW_COUNT;
             break;
           case 5109:
-            fieldValue = UGHeader.Request_Demon_Band_Ranking;
+            fieldValue = UGHeader.STC_OPACT_INFO;
             break;
           case 7001:
-            fieldValue = UGHeader.Request_Reward_WX_Gift;
+            fieldValue = UGHeader.GM_TASK_ACCEPT;
             break;
           case 7002:
-            fieldValue = UGHeader.Request_Competition_Login;
+            fieldValue = UGHeader.GM_TASK_FINISH;
             break;
           case 7003:
-            fieldValue = UGHeader.Request_Competition_Click;
+            fieldValue = UGHeader.GM_TASK_FINISH_ALL_SYSTEM;
             break;
           case 9001:
             // 9001 stands alone and is the highest number accepted.
-            fieldValue = UGHeader.Request_Dia10_Upload_RefreshTime;
+            fieldValue = UGHeader.STC_SERVER_STOP;
             break;
           // Any int32 without a case, including zero and negative values, goes to
           // ThrowEnumException. That call is expected to throw, so decoding stops here. The header

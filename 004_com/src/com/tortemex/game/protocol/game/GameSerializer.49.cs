@@ -1,4 +1,4 @@
-namespace com.tortemex.game.protocol.game{
+using com.tortemex.game.protocol.game;
 using global::System;
 using global::System.Collections;
 using global::System.Collections.Generic;
@@ -65,4 +65,4 @@ if(data.unit!=null){global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::Pro
 // read survive a round trip.
 global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)(data), writer);
 }
-}}
+}

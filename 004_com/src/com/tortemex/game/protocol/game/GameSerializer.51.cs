@@ -2,8 +2,7 @@ using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace com.tortemex.game.protocol.game
-{
+using com.tortemex.game.protocol.game;
 public sealed partial class GameSerializer : TypeModel
 {
 	/// <summary>
@@ -17,7 +16,7 @@ public sealed partial class GameSerializer : TypeModel
 			switch ((source.FieldNumber))
 			{
 				case 1:
-					if(instance == null) { var __instance = (instance = (com.tortemex.game.protocol.game.GrowthFundGainResponse)ProtoReader.NoteObject(new com.tortemex.game.protocol.game.GrowthFundGainResponse(), source)); }
+					if(instance == null) { ProtoReader.NoteObject(instance = new com.tortemex.game.protocol.game.GrowthFundGainResponse(), source); }
 					int headerValue = source.ReadInt32();
 					// The header must be a defined UGHeader value; any other number aborts
 					// decoding instead of being stored.
@@ -28,21 +27,20 @@ public sealed partial class GameSerializer : TypeModel
 					instance.header = (UGHeader)headerValue;
 					continue;
 					case 2:
-					if(instance == null) { var __instance = (instance = (com.tortemex.game.protocol.game.GrowthFundGainResponse)ProtoReader.NoteObject(new com.tortemex.game.protocol.game.GrowthFundGainResponse(), source)); }
+					if(instance == null) { ProtoReader.NoteObject(instance = new com.tortemex.game.protocol.game.GrowthFundGainResponse(), source); }
 					// Field 2 is decoded as a zigzag varint, so gain can carry negative values
 					// compactly.
 					source.Hint(global::ProtoBuf.WireType.SignedVariant);
 					instance.gain = (System.Int32)(source.ReadInt32());
 					continue;
 					default:
-					if(instance == null) { var __instance = (instance = (com.tortemex.game.protocol.game.GrowthFundGainResponse)ProtoReader.NoteObject(new com.tortemex.game.protocol.game.GrowthFundGainResponse(), source)); }
+					if(instance == null) { ProtoReader.NoteObject(instance = new com.tortemex.game.protocol.game.GrowthFundGainResponse(), source); }
 					// Unrecognised fields are kept on the instance rather than dropped.
 					source.AppendExtensionData(instance);
 					continue;
 			}
 		}
-		if(instance == null) { var __instance = (instance = (com.tortemex.game.protocol.game.GrowthFundGainResponse)ProtoReader.NoteObject(new com.tortemex.game.protocol.game.GrowthFundGainResponse(), source)); }
+		if(instance == null) { ProtoReader.NoteObject(instance = new com.tortemex.game.protocol.game.GrowthFundGainResponse(), source); }
 		return instance;
 	}
-}
 }

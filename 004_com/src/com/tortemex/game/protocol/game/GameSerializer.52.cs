@@ -1,8 +1,7 @@
 using System;
 
-namespace com.tortemex.game.protocol.game
-{
-    public sealed class GameSerializer : ProtoBuf.Meta.TypeModel
+using com.tortemex.game.protocol.game;
+    public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
     {
         /// <summary>
         /// Fills the given instance, or creates one lazily on the first field so an empty message
@@ -66,4 +65,3 @@ namespace com.tortemex.game.protocol.game
             return instance;
         }
     }
-}

@@ -1,5 +1,5 @@
 using ProtoBuf.Meta;
-namespace com.tortemex.game.protocol.game;
+using com.tortemex.game.protocol.game;
 
 using ProtoBuf;
 using ProtoBuf.Meta;

@@ -1,8 +1,7 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace com.tortemex.game.protocol.game
-{
+using com.tortemex.game.protocol.game;
 public sealed partial class GameSerializer : TypeModel
 {
   /// <summary>
@@ -35,812 +34,812 @@ public sealed partial class GameSerializer : TypeModel
       // Adding a new member has no effect on output until a matching case is added here.
       switch (header)
       {
-        case com.tortemex.game.protocol.game.UGHeader.UGH_UDScoreDebugResponse:
+        case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN:
           // Each case writes a fixed wire number as a varint. For example,
           // UGH_UDScoreDebugResponse goes out as 101, which fits in one byte because it is below
           // 128. Codes from 128 upward take two bytes.
           ProtoWriter.WriteInt32(101, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_UDResetResponse:
+        case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGOUT:
           ProtoWriter.WriteInt32(102, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_UDCheckResponse:
+        case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CREATE_ROLE:
           ProtoWriter.WriteInt32(103, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_UDPRStartResponse:
+        case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ENTER_GAME:
           ProtoWriter.WriteInt32(104, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_UDPRCTStartResponse:
+        case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ACTIVE_SIGN:
           ProtoWriter.WriteInt32(105, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_UDPRMStartResponse:
+        case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_CON_ACTIVE_SIGN:
           ProtoWriter.WriteInt32(106, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.GH_UDPR_START_RESPONSE:
+        case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_GET_SERVERTIME:
           ProtoWriter.WriteInt32(107, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_UDRecordResponse:
+        case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD:
           ProtoWriter.WriteInt32(108, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_UDEndResponse:
+        case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_ONLINE_SIGN_REWARD:
           ProtoWriter.WriteInt32(109, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_UDRecordInfoResponse:
+        case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_REWARD_TEST:
           ProtoWriter.WriteInt32(110, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_UDUDDataResponse:
+        case com.tortemex.game.protocol.game.UGHeader.LOGINOUT_LOGIN_INFO_TEST:
           ProtoWriter.WriteInt32(111, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_UnionDungeonStartResponse:
+        case com.tortemex.game.protocol.game.UGHeader.BATTLE_END:
           // UGH_UnionDungeonStartResponse is written as 201. This is the header value that matches
           // this message type, but the switch accepts any member, so the header is not tied to the
           // message type here.
           ProtoWriter.WriteInt32(201, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_UnionDungeonHelpResponse:
+        case com.tortemex.game.protocol.game.UGHeader.BATTLE_BEGIN:
           ProtoWriter.WriteInt32(202, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_UnionDungeonFightResponse:
+        case com.tortemex.game.protocol.game.UGHeader.CLIENT_ERROR_INFO:
           ProtoWriter.WriteInt32(301, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_UnionDungeonSettlementResponse:
+        case com.tortemex.game.protocol.game.UGHeader.CLIENT_FPS:
           ProtoWriter.WriteInt32(302, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_UnionDungeonPrepareResponse:
+        case com.tortemex.game.protocol.game.UGHeader.CLIENT_LOADING:
           ProtoWriter.WriteInt32(303, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_GameCommonDataResponse:
+        case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLESTART:
           ProtoWriter.WriteInt32(1001, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_GameRoomCreate:
+        case com.tortemex.game.protocol.game.UGHeader.DUNGEON_BATTLEFINISH:
           ProtoWriter.WriteInt32(1002, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_GameRoomDataResponse:
+        case com.tortemex.game.protocol.game.UGHeader.DUNGEON_MOBUP:
           ProtoWriter.WriteInt32(1003, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_GameRoomChange:
+        case com.tortemex.game.protocol.game.UGHeader.DUNGEON_RESET:
           ProtoWriter.WriteInt32(1004, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_GameRoomQuit:
+        case com.tortemex.game.protocol.game.UGHeader.DUNGEON_REWARD:
           ProtoWriter.WriteInt32(1005, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_GameRoomKickResponse:
+        case com.tortemex.game.protocol.game.UGHeader.ITEM_COMPOUND:
           ProtoWriter.WriteInt32(1101, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_GameRoomDissolveResponse:
+        case com.tortemex.game.protocol.game.UGHeader.ITEM_SELL:
           ProtoWriter.WriteInt32(1102, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_GameRoomReady:
+        case com.tortemex.game.protocol.game.UGHeader.ITEM_USE:
           ProtoWriter.WriteInt32(1103, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_GameRoomMapData:
+        case com.tortemex.game.protocol.game.UGHeader.ITEM_COMMON_MATERIAL_EXCHANGE:
           ProtoWriter.WriteInt32(1104, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_GameTimeResponse:
+        case com.tortemex.game.protocol.game.UGHeader.ITEM_EXCHANGE_INFO:
           ProtoWriter.WriteInt32(1105, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_MatchRequst:
+        case com.tortemex.game.protocol.game.UGHeader.HERO_SET_EQUIP:
           ProtoWriter.WriteInt32(1201, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_MatchGreeting:
+        case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_SKILL:
           ProtoWriter.WriteInt32(1202, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_MatchAccept:
+        case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_QUA:
           ProtoWriter.WriteInt32(1203, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_MatchReady:
+        case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_STAR:
           ProtoWriter.WriteInt32(1204, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_MatchMapSelet:
+        case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_LEVEL:
           ProtoWriter.WriteInt32(1206, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_MatchComplete:
+        case com.tortemex.game.protocol.game.UGHeader.HERO_CREATE:
           ProtoWriter.WriteInt32(1207, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_MatchCancelResponse:
+        case com.tortemex.game.protocol.game.UGHeader.HERO_SET_RUNE:
           ProtoWriter.WriteInt32(1208, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_MatchTimeOut:
+        case com.tortemex.game.protocol.game.UGHeader.HERO_OFF_RUNE:
           ProtoWriter.WriteInt32(1209, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_MatchCanceledResponse:
+        case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_RUNE:
           ProtoWriter.WriteInt32(1210, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_MatchErrorResponse:
+        case com.tortemex.game.protocol.game.UGHeader.HERO_UPGRADE_TALENT:
           ProtoWriter.WriteInt32(1211, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_MultiMatchA:
+        case com.tortemex.game.protocol.game.UGHeader.HERO_CHANGE_SHOW:
           ProtoWriter.WriteInt32(1212, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_GameDataResponse:
+        case com.tortemex.game.protocol.game.UGHeader.SHOP_DETAIL:
           ProtoWriter.WriteInt32(1301, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_LoginProgress:
+        case com.tortemex.game.protocol.game.UGHeader.SHOP_BUY:
           ProtoWriter.WriteInt32(1302, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_GameReadyStart:
+        case com.tortemex.game.protocol.game.UGHeader.SHOP_REFRESH:
           ProtoWriter.WriteInt32(1303, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_GameOverResponse:
+        case com.tortemex.game.protocol.game.UGHeader.LETT_QUERY_LIST:
           ProtoWriter.WriteInt32(1401, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_PVPGameOverResponse:
+        case com.tortemex.game.protocol.game.UGHeader.LETT_READ:
           ProtoWriter.WriteInt32(1402, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_GameEscapeResponse:
+        case com.tortemex.game.protocol.game.UGHeader.LETT_ATTACHED:
           ProtoWriter.WriteInt32(1403, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_GameInputResponse:
+        case com.tortemex.game.protocol.game.UGHeader.JJC_OPEN:
           ProtoWriter.WriteInt32(1501, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_UserInputResponse:
+        case com.tortemex.game.protocol.game.UGHeader.JJC_REFRESH:
           ProtoWriter.WriteInt32(1502, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_EnemyWaveResponse:
+        case com.tortemex.game.protocol.game.UGHeader.JJC_BATTLE:
           ProtoWriter.WriteInt32(1503, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_SkillResponse:
+        case com.tortemex.game.protocol.game.UGHeader.JJC_BUY_COUNT:
           ProtoWriter.WriteInt32(1504, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_EmojiResponse:
+        case com.tortemex.game.protocol.game.UGHeader.JJC_CLEAR_CD:
           ProtoWriter.WriteInt32(1505, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_DeBugResponse:
+        case com.tortemex.game.protocol.game.UGHeader.JJC_SET_DEFEND:
           ProtoWriter.WriteInt32(1506, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_GameEventResponse:
+        case com.tortemex.game.protocol.game.UGHeader.JJC_LOG_LIST:
           ProtoWriter.WriteInt32(1507, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_GameEndResponse:
+        case com.tortemex.game.protocol.game.UGHeader.TASK_ACCEPT:
           ProtoWriter.WriteInt32(1601, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_CreateCreepResponse:
+        case com.tortemex.game.protocol.game.UGHeader.TASK_GIVE_UP:
           ProtoWriter.WriteInt32(1602, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_CreepInfo:
+        case com.tortemex.game.protocol.game.UGHeader.TASK_FINISH:
           ProtoWriter.WriteInt32(1603, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_ObjClientInfoResponse:
+        case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_OPEN:
           ProtoWriter.WriteInt32(1604, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_UnitPositionResponse:
+        case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_REWARD:
           ProtoWriter.WriteInt32(1605, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_TeamWipeOutResponse:
+        case com.tortemex.game.protocol.game.UGHeader.TASK_DAILY_SCORE:
           ProtoWriter.WriteInt32(1606, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_QuitRoomResponse:
+        case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_INFO:
           ProtoWriter.WriteInt32(1607, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_PlayerToServer:
+        case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_REWARD:
           ProtoWriter.WriteInt32(1608, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_SendContinue:
+        case com.tortemex.game.protocol.game.UGHeader.TASK_LIMIT_CHECK:
           ProtoWriter.WriteInt32(1609, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_UWildlifeResponse:
+        case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_ACCEPT:
           ProtoWriter.WriteInt32(1610, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_ItemChange:
+        case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_GIVE_UP:
           ProtoWriter.WriteInt32(1611, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_NewUserResponse:
+        case com.tortemex.game.protocol.game.UGHeader.TASK_HERO_FINISH:
           ProtoWriter.WriteInt32(1612, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_NewbieFollowResponse:
+        case com.tortemex.game.protocol.game.UGHeader.TASK_DRAW_DAY7:
           ProtoWriter.WriteInt32(1613, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_DoubleKillResponse:
+        case com.tortemex.game.protocol.game.UGHeader.ACHIEVE_FINISH:
           ProtoWriter.WriteInt32(1614, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_HeroInfo:
+        case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_OPEN:
           ProtoWriter.WriteInt32(1701, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_EquipUpperStarResponse:
+        case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET:
           ProtoWriter.WriteInt32(1702, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_EquipMergeResponse:
+        case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_REWARD:
           ProtoWriter.WriteInt32(1703, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_EquipSaleResponse:
+        case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLESTART:
           ProtoWriter.WriteInt32(1704, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_EquipQualityResponse:
+        case com.tortemex.game.protocol.game.UGHeader.YUANZHENG_BATTLEFINISH:
           ProtoWriter.WriteInt32(1705, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_GoldAllUse:
+        case com.tortemex.game.protocol.game.UGHeader.DRAW_BASE:
           ProtoWriter.WriteInt32(1801, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_GoldResetResponse:
+        case com.tortemex.game.protocol.game.UGHeader.DRAW_BUY:
           ProtoWriter.WriteInt32(1802, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_EquipTransResponse:
+        case com.tortemex.game.protocol.game.UGHeader.RES_BUY:
           ProtoWriter.WriteInt32(1901, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_ItemConfigResponse:
+        case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_REAL:
           ProtoWriter.WriteInt32(1951, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_EquipUseResponse:
+        case com.tortemex.game.protocol.game.UGHeader.TOP_JJC_DELAY:
           ProtoWriter.WriteInt32(1952, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_EquipInfoResponse:
+        case com.tortemex.game.protocol.game.UGHeader.TOP_COMBAT:
           ProtoWriter.WriteInt32(1953, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_EquipChipResponse:
+        case com.tortemex.game.protocol.game.UGHeader.TOP_PVP:
           ProtoWriter.WriteInt32(1954, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.GH_EQUIP_REBUILD_RESPONSE:
+        case com.tortemex.game.protocol.game.UGHeader.TOP_UP_RANK_INFO:
           ProtoWriter.WriteInt32(1955, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_EquipUpgradeResponse:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_COMBAT_RANK_INFO:
           ProtoWriter.WriteInt32(1956, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_CommoditySaleResponse:
+        case com.tortemex.game.protocol.game.UGHeader.LOTTERY_INFO:
           ProtoWriter.WriteInt32(2001, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_CommodityBuyResponse:
+        case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD_FREE:
           ProtoWriter.WriteInt32(2002, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_WarehouseAddResponse:
+        case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD:
           ProtoWriter.WriteInt32(2003, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_SellAll:
+        case com.tortemex.game.protocol.game.UGHeader.LOTTERY_GOLD10:
           ProtoWriter.WriteInt32(2004, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_GrabBagSaleResponse:
+        case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND_FREE:
           ProtoWriter.WriteInt32(2005, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_CoinAllUse:
+        case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND:
           ProtoWriter.WriteInt32(2006, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_BattleUnionBuildResponse:
+        case com.tortemex.game.protocol.game.UGHeader.LOTTERY_DIAMOND10:
           ProtoWriter.WriteInt32(2007, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_BattleUnionPlusResponse:
+        case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_CHEST:
           ProtoWriter.WriteInt32(2008, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_BattleUnionUpgradeResponse:
+        case com.tortemex.game.protocol.game.UGHeader.LOTTERY_TREASURE_RUNE:
           ProtoWriter.WriteInt32(2009, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_WeeklyCoinUpdateResponse:
+        case com.tortemex.game.protocol.game.UGHeader.LOTTERY_SUM_TREASURE:
           ProtoWriter.WriteInt32(2010, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.GH_EQUIP_INCREASE_QUALITY_RESPONSE:
+        case com.tortemex.game.protocol.game.UGHeader.GUIDE_FINISH:
           ProtoWriter.WriteInt32(2051, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.GH_GRAB_BAG_BUY_RESPONSE:
+        case com.tortemex.game.protocol.game.UGHeader.SCENARIO_FINISH:
           ProtoWriter.WriteInt32(2052, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.GH_GET_WEEKLY_MONTHLY_BWON_INC_RESPONSE:
+        case com.tortemex.game.protocol.game.UGHeader.VIP_GET_GIFT:
           ProtoWriter.WriteInt32(2061, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.GH_GET_MONTHLY_BWON_PRIVILEGE_RESPONSE:
+        case com.tortemex.game.protocol.game.UGHeader.VIP_GET_FIRST:
           ProtoWriter.WriteInt32(2062, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.GH_SET_MONTHLY_BWON_IFLASTDAY_DIALOG_RESPONSE:
+        case com.tortemex.game.protocol.game.UGHeader.GET_IMPREST_NO:
           ProtoWriter.WriteInt32(2063, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_GameModeDataResponse:
+        case com.tortemex.game.protocol.game.UGHeader.SALARY_INFO:
           ProtoWriter.WriteInt32(2101, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_GameStartResponse:
+        case com.tortemex.game.protocol.game.UGHeader.SALARY_OBTAIN:
           ProtoWriter.WriteInt32(2102, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_AltarResetResponse:
+        case com.tortemex.game.protocol.game.UGHeader.POWER_ADD:
           ProtoWriter.WriteInt32(2151, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_BlessResponse:
+        case com.tortemex.game.protocol.game.UGHeader.AC_LEVEL:
           ProtoWriter.WriteInt32(2152, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_SolGaiaRefreshResponse:
+        case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_GAIN:
           ProtoWriter.WriteInt32(2154, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_SolGaiaBlessSelect:
+        case com.tortemex.game.protocol.game.UGHeader.INACT_GROWTH_FUND_BUY:
           ProtoWriter.WriteInt32(2155, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_GxpMultipleResponse:
+        case com.tortemex.game.protocol.game.UGHeader.CHAT_OPEN:
           ProtoWriter.WriteInt32(2201, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_GachaResponse:
+        case com.tortemex.game.protocol.game.UGHeader.CHAT_CLOSE:
           ProtoWriter.WriteInt32(2202, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_ResResponse:
+        case com.tortemex.game.protocol.game.UGHeader.CHAT_PUBLIC:
           ProtoWriter.WriteInt32(2203, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_BlessPoolResponse:
+        case com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE:
           ProtoWriter.WriteInt32(2204, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_DeBlessRepeat:
+        case com.tortemex.game.protocol.game.UGHeader.CHAT_OTHER_INFO:
           ProtoWriter.WriteInt32(2205, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_EquipGachaChange:
+        case com.tortemex.game.protocol.game.UGHeader.CHAT_UNION:
           ProtoWriter.WriteInt32(2206, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_TrialGachaResponse:
+        case com.tortemex.game.protocol.game.UGHeader.FRIEND_LIST_INFO:
           ProtoWriter.WriteInt32(2301, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_TrailGachaResultResponse:
+        case com.tortemex.game.protocol.game.UGHeader.FRIEND_OPERATION:
           ProtoWriter.WriteInt32(2302, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_TrialRefreshTimeResponse:
+        case com.tortemex.game.protocol.game.UGHeader.FRIEND_SEARCH:
           ProtoWriter.WriteInt32(2303, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_TrialGachaTransResponse:
+        case com.tortemex.game.protocol.game.UGHeader.FRIEND_RECOMMEND:
           ProtoWriter.WriteInt32(2304, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_StarTowerTransResponse:
+        case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_SEND:
           ProtoWriter.WriteInt32(2305, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_TrailGachaItemBackResponse:
+        case com.tortemex.game.protocol.game.UGHeader.FRIEND_MANA_DRAW:
           ProtoWriter.WriteInt32(2306, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_TrailGachaEquipmentBackResponse:
+        case com.tortemex.game.protocol.game.UGHeader.FRIEND_JJC_INFO:
           ProtoWriter.WriteInt32(2307, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.GH_TRIAL_FORGE_RESULT_RESPONSE:
+        case com.tortemex.game.protocol.game.UGHeader.FRIEND_BATTLE:
           ProtoWriter.WriteInt32(2308, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_TrialCardResult:
+        case com.tortemex.game.protocol.game.UGHeader.REDEEM_CODE_USE:
           ProtoWriter.WriteInt32(2351, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_TReadResponse:
+        case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_OPEN:
           ProtoWriter.WriteInt32(2401, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_TMoveStartResponse:
+        case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_INFO:
           ProtoWriter.WriteInt32(2402, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_TMoveEndResponse:
+        case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BATTLE:
           ProtoWriter.WriteInt32(2403, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_TShopBuyResponse:
+        case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_REFRESH:
           ProtoWriter.WriteInt32(2404, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_TSetLevelResponse:
+        case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_GET_REWARD:
           ProtoWriter.WriteInt32(2405, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_TRewardSituationResponse:
+        case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_CLEAR_CD:
           ProtoWriter.WriteInt32(2406, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_TRecoveryResponse:
+        case com.tortemex.game.protocol.game.UGHeader.RUNE_BOSS_BUY_TOKEN:
           ProtoWriter.WriteInt32(2407, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_RoleJobResponse:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_CREATE:
           ProtoWriter.WriteInt32(2501, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_RoleLevelUpResponse:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY:
           ProtoWriter.WriteInt32(2502, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_JobAttrResponse:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_LIST:
           ProtoWriter.WriteInt32(2503, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_CompetenceResponse:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_HANDLE:
           ProtoWriter.WriteInt32(2504, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_CorruptResponse:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_QUIT:
           ProtoWriter.WriteInt32(2505, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.GH_CORRUPT_EQUIP_RESPONSE:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_APPLY_CANCEL:
           ProtoWriter.WriteInt32(2506, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_AutoSellSettingDataResponse:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_KICK:
           ProtoWriter.WriteInt32(2507, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_OGOnceResponse:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_APPOINT:
           ProtoWriter.WriteInt32(2508, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_OGCQCExchangeResponse:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_SET_NOTICE:
           ProtoWriter.WriteInt32(2509, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_OGMonsterGeneratedResponse:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_SET_SUMMARY:
           ProtoWriter.WriteInt32(2510, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_OGQKResponse:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_SET_APPLY_LIMIT:
           ProtoWriter.WriteInt32(2511, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_OGExtractGodResponse:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_DONATE:
           ProtoWriter.WriteInt32(2512, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_BaseEquipInfoResponse:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_INFO:
           ProtoWriter.WriteInt32(2513, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_HPShieldResponse:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_START:
           // UGH_HPShieldResponse is written as 2514, the same number the default check above
           // compares against. Whether this case is ever reached depends on this member's
           // underlying value differing from 2514, because a header with underlying value 2514
           // never enters the switch.
           ProtoWriter.WriteInt32(2514, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_StateResponse:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_FINISH:
           ProtoWriter.WriteInt32(2515, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_SimpleEquipInfoResponse:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_LIST:
           ProtoWriter.WriteInt32(2516, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_NewMeansResponse:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_SEARCH:
           ProtoWriter.WriteInt32(2517, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_AppearanceResponse:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_LOG:
           ProtoWriter.WriteInt32(2518, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_HasExtractFragmentConfigResponse:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_INFO:
           ProtoWriter.WriteInt32(2519, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_ExtractFragmentFlushResponse:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_MEMBER_LIST:
           ProtoWriter.WriteInt32(2520, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_ExtractFragmentLockResponse:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_RESET:
           ProtoWriter.WriteInt32(2521, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_ExtractFragmentUnlockResponse:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_SHOP_UP:
           ProtoWriter.WriteInt32(2522, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_ExtractFragmentUnloadResponse:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_BATTLE_TICK:
           ProtoWriter.WriteInt32(2523, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_CurrentSkinResponse:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_CHAPTER_INFO:
           ProtoWriter.WriteInt32(2524, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_SetSkinResponse:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_DRAW:
           ProtoWriter.WriteInt32(2525, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_CorruptNumberResponse:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_DAMAGE:
           ProtoWriter.WriteInt32(2526, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_KayserilSkillResponse:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_READY:
           ProtoWriter.WriteInt32(2527, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_ObjectiveResponse:
+        case com.tortemex.game.protocol.game.UGHeader.UNION_DUNGEON_DETAIL_INFO:
           ProtoWriter.WriteInt32(2528, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_UGTaskAward:
+        case com.tortemex.game.protocol.game.UGHeader.CITY_RDM_ONLINE_PLAYER:
           ProtoWriter.WriteInt32(2701, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_GuildTaskAward:
+        case com.tortemex.game.protocol.game.UGHeader.CITY_CHANGE:
           ProtoWriter.WriteInt32(2702, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_FestivalTaskAward:
+        case com.tortemex.game.protocol.game.UGHeader.CITY_PLAYER_DETAIL:
           ProtoWriter.WriteInt32(2703, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_FriendData:
+        case com.tortemex.game.protocol.game.UGHeader.SUMMON_ENHANCE:
           ProtoWriter.WriteInt32(2751, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_ApplyFriend:
+        case com.tortemex.game.protocol.game.UGHeader.SUMMON_IMPROVE:
           ProtoWriter.WriteInt32(2752, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_GiveAndGetGift:
+        case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_STAR:
           ProtoWriter.WriteInt32(2753, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_FriendDegreeChange:
+        case com.tortemex.game.protocol.game.UGHeader.SUMMON_CONVET_SOUL_STONE:
           ProtoWriter.WriteInt32(2754, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_DirectGiftResponse:
+        case com.tortemex.game.protocol.game.UGHeader.SUMMON_UPGRADE_SKILL:
           ProtoWriter.WriteInt32(2755, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_GuildData:
+        case com.tortemex.game.protocol.game.UGHeader.PVP_MATCH:
           ProtoWriter.WriteInt32(2801, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_GuildMemberReceiveResponse:
+        case com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO:
           ProtoWriter.WriteInt32(2802, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_GuildMemberRefuseResponse:
+        case com.tortemex.game.protocol.game.UGHeader.PVP_SET_TEAM:
           ProtoWriter.WriteInt32(2803, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_GuildMemberKickResponse:
+        case com.tortemex.game.protocol.game.UGHeader.PVP_INFO:
           ProtoWriter.WriteInt32(2804, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_GetContributionResponse:
+        case com.tortemex.game.protocol.game.UGHeader.PVP_CANCEL:
           ProtoWriter.WriteInt32(2805, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_GuildJobResponse:
+        case com.tortemex.game.protocol.game.UGHeader.PVP_QUIT:
           ProtoWriter.WriteInt32(2806, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_GuildDutyResponse:
+        case com.tortemex.game.protocol.game.UGHeader.PVP_REWARD:
           ProtoWriter.WriteInt32(2807, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_GuildBuildRequest:
+        case com.tortemex.game.protocol.game.UGHeader.PVP_SET_SUMMON:
           ProtoWriter.WriteInt32(2808, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_GuildBuildingLevelUpResponse:
+        case com.tortemex.game.protocol.game.UGHeader.PVP_LOG_LIST:
           ProtoWriter.WriteInt32(2809, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_MailInfoResponse:
+        case com.tortemex.game.protocol.game.UGHeader.BATTLE_CASE_SKILL:
           ProtoWriter.WriteInt32(2851, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_MailDeleteResponse:
+        case com.tortemex.game.protocol.game.UGHeader.BATTLE_CLIENT_PLAY_FINISH:
           ProtoWriter.WriteInt32(2852, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_MailGetResponse:
+        case com.tortemex.game.protocol.game.UGHeader.BATTLE_EXIT:
           ProtoWriter.WriteInt32(2853, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_MailGetAllResponse:
+        case com.tortemex.game.protocol.game.UGHeader.BATTLE_START_TEST:
           ProtoWriter.WriteInt32(2854, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_PersonChatResponse:
+        case com.tortemex.game.protocol.game.UGHeader.BATTLE_SUMMON_CALL:
           ProtoWriter.WriteInt32(2855, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_LevelData:
+        case com.tortemex.game.protocol.game.UGHeader.PLAYER_WORD_SET:
           ProtoWriter.WriteInt32(2951, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_LevelGetReward:
+        case com.tortemex.game.protocol.game.UGHeader.PLAYER_INFO:
           ProtoWriter.WriteInt32(2952, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_AchievementData:
+        case com.tortemex.game.protocol.game.UGHeader.PLAYER_CHANGE_NAME:
           ProtoWriter.WriteInt32(2953, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_CardData:
+        case com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_TOP_UP:
           ProtoWriter.WriteInt32(3001, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_CardPickResponse:
+        case com.tortemex.game.protocol.game.UGHeader.OPACT_CUMULATIVE_COMSUME:
           ProtoWriter.WriteInt32(3002, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_CardTranResponse:
+        case com.tortemex.game.protocol.game.UGHeader.OPACT_CONTINUE_TOP_UP:
           ProtoWriter.WriteInt32(3003, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_CardMergeResponse:
+        case com.tortemex.game.protocol.game.UGHeader.OPACT_SLOT_MACHINE:
           ProtoWriter.WriteInt32(3004, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_CardCashResponse:
+        case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_TOP_UP_RANK:
           ProtoWriter.WriteInt32(3005, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_CardFreshResponse:
+        case com.tortemex.game.protocol.game.UGHeader.OPACT_DRAW_REWARD:
           ProtoWriter.WriteInt32(3006, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_CardMakeResponse:
+        case com.tortemex.game.protocol.game.UGHeader.OPACT_OPEN:
           ProtoWriter.WriteInt32(3007, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_MonsterTowerPassResponse:
+        case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_START:
           ProtoWriter.WriteInt32(3301, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_MonsterTowerTransResponse:
+        case com.tortemex.game.protocol.game.UGHeader.CASUAL_CIRCLE_FINISH:
           ProtoWriter.WriteInt32(3302, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_MonsterTowerSpResponse:
+        case com.tortemex.game.protocol.game.UGHeader.CASUAL_INFO:
           ProtoWriter.WriteInt32(3303, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_MonsterTowerBuffResponse:
+        case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_START:
           ProtoWriter.WriteInt32(3304, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_MonsterTowerResetFloor:
+        case com.tortemex.game.protocol.game.UGHeader.CASUAL_JUMP_FINISH:
           ProtoWriter.WriteInt32(3305, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_MTWarmUpOver:
+        case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_INFO:
           ProtoWriter.WriteInt32(3351, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_MTCheckPointOver:
+        case com.tortemex.game.protocol.game.UGHeader.MINE_INFO:
           ProtoWriter.WriteInt32(3352, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_MTBattleOver:
+        case com.tortemex.game.protocol.game.UGHeader.MINE_DETAIL_INFO:
           ProtoWriter.WriteInt32(3353, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_MTSwapResponse:
+        case com.tortemex.game.protocol.game.UGHeader.MINE_BATTLE:
           ProtoWriter.WriteInt32(3354, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_MTGetSwapResponse:
+        case com.tortemex.game.protocol.game.UGHeader.MINE_SET_DEFEND:
           ProtoWriter.WriteInt32(3355, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_MTBonusResponse:
+        case com.tortemex.game.protocol.game.UGHeader.MINE_GIVE_UP:
           ProtoWriter.WriteInt32(3356, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_MTSweepingResponse:
+        case com.tortemex.game.protocol.game.UGHeader.PLAYER_MINE_LOG:
           ProtoWriter.WriteInt32(3357, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_NotifyResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_REPEAT_LOGIN:
           ProtoWriter.WriteInt32(5001, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_ClientNotifyResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RESOURCE:
           ProtoWriter.WriteInt32(5002, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_GuildNotifyResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_PROPERTY:
           ProtoWriter.WriteInt32(5003, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_LetterResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TARGET:
           ProtoWriter.WriteInt32(5004, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_StageBattleResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM:
           ProtoWriter.WriteInt32(5005, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_StageCommitResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DEBRIS:
           ProtoWriter.WriteInt32(5006, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_UIOperationResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO:
           ProtoWriter.WriteInt32(5007, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_ShopBuyResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON:
           ProtoWriter.WriteInt32(5008, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_BuyItemResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SIGN:
           ProtoWriter.WriteInt32(5009, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_NotifyCurrencyResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIST:
           ProtoWriter.WriteInt32(5010, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_SubmitTraceabilityResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_ACCEPT:
           ProtoWriter.WriteInt32(5011, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_EnergyAddResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_FINISH:
           ProtoWriter.WriteInt32(5012, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_MemerySuppResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_PROC:
           ProtoWriter.WriteInt32(5013, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_RollMonitor:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_GET:
           ProtoWriter.WriteInt32(5014, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_UseMonthCardResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ITEM_GET:
           ProtoWriter.WriteInt32(5015, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_GuWuResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HERO_EXP:
           ProtoWriter.WriteInt32(5016, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_BlessGuWuResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTION:
           ProtoWriter.WriteInt32(5017, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_FixEquipResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_NEW_LETT:
           ProtoWriter.WriteInt32(5018, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_FillVitResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_JJC_DEFEND:
           ProtoWriter.WriteInt32(5019, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_DoubleFallResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GUIDE_FINISH:
           ProtoWriter.WriteInt32(5020, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_ExchangeEnergyResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_CONFIG:
           ProtoWriter.WriteInt32(5021, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_ExchangeVitResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SHOP_SHOWING:
           ProtoWriter.WriteInt32(5022, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_PowerUpdateResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST:
           ProtoWriter.WriteInt32(5024, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.GH_UPDATE_UNION_BUILD_RESPONSE:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_LOGINVO:
           ProtoWriter.WriteInt32(5025, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_DailyResultResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SCENARIOVO:
           ProtoWriter.WriteInt32(5026, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_AchViewResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAILY_PROC:
           ProtoWriter.WriteInt32(5027, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_WorldBossResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SALARY:
           ProtoWriter.WriteInt32(5028, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_WorldBossAttackResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_CHAT:
           ProtoWriter.WriteInt32(5029, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_WorldBossAwardResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_REMOVE:
           ProtoWriter.WriteInt32(5030, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_BossSettlementResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_GET:
           ProtoWriter.WriteInt32(5031, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_ArchResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_EXP:
           ProtoWriter.WriteInt32(5032, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_SignInResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_ADD_REQUEST:
           ProtoWriter.WriteInt32(5033, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_CostRankResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE:
           ProtoWriter.WriteInt32(5034, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_FriendHelpResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_FRIEND_MANA_SEND:
           ProtoWriter.WriteInt32(5035, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_GuildSettlementResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_TRIGGER:
           ProtoWriter.WriteInt32(5036, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_WorldBossTestResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_RUNE_BOSS_HELP:
           ProtoWriter.WriteInt32(5037, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_ServerNotifyResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_REWARD:
           ProtoWriter.WriteInt32(5038, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_BoxGetResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_LIMITED:
           ProtoWriter.WriteInt32(5039, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_UpdateBoxStateResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ENTER_UNION:
           ProtoWriter.WriteInt32(5040, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_SplitLootGuWuResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_SUMMON:
           ProtoWriter.WriteInt32(5041, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_TerritoryBat:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_GET_HERO:
           ProtoWriter.WriteInt32(5042, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_MailNotify:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO:
           ProtoWriter.WriteInt32(5043, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_ActivityNotReceiveRewardResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_HERO_FINISH:
           ProtoWriter.WriteInt32(5044, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_StepLeveLResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_SUMMON_LIST:
           ProtoWriter.WriteInt32(5045, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_StepLeveLupResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACTIVITY:
           ProtoWriter.WriteInt32(5046, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_ActivityReceiveRewardResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_UNION_NEW_LOG:
           ProtoWriter.WriteInt32(5047, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_ActivityIsActiveResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PVP_MATCH:
           ProtoWriter.WriteInt32(5048, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_VeryNaughty:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PVP_REMOVE:
           ProtoWriter.WriteInt32(5049, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_ActivityOpenResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PVP_SETTEAM:
           ProtoWriter.WriteInt32(5050, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_HistoryResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PVP_SET_START:
           ProtoWriter.WriteInt32(5051, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_CreateRechargeOrderResp:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PVP_OVER:
           ProtoWriter.WriteInt32(5052, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_RechargeCartResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PVP_TIMEOUT:
           ProtoWriter.WriteInt32(5053, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_ElementThingResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_HONOR:
           ProtoWriter.WriteInt32(5054, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_GetFreeVitResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_DUNGEON_SUMMON_MP:
           ProtoWriter.WriteInt32(5055, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_MonthCardRemindResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_GAME_OPACT_INFO:
           ProtoWriter.WriteInt32(5056, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_GetMonthCardFreeVitResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_KICK_UNION:
           ProtoWriter.WriteInt32(5057, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_WorldBossDataResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_TASK_DAY7:
           ProtoWriter.WriteInt32(5058, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_WorldBossLeaderBoardResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_MINE_MISS:
           ProtoWriter.WriteInt32(5059, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_WorldBossRepairResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_ACHIEVE:
           ProtoWriter.WriteInt32(5060, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_FashionUnlockResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_ACTION:
           ProtoWriter.WriteInt32(5100, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_FashionUpdateResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_START:
           ProtoWriter.WriteInt32(5101, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_FashionWarehouseSaleResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_BATTLE_END:
           ProtoWriter.WriteInt32(5102, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_ExtendUseResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_JJC_BATTLE_RESULT:
           ProtoWriter.WriteInt32(5103, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_HeroSkinUpResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_GAME_BROADCAST:
           ProtoWriter.WriteInt32(5104, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_FashionExTransferResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_SYSTEM_BROADCAST:
           ProtoWriter.WriteInt32(5105, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_ActMagicBoxResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_IMPREST_NO:
           ProtoWriter.WriteInt32(5106, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.GH_GET_ACT_12YEAR_REWARD_RESPONSE:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_FUNC_PROC:
           ProtoWriter.WriteInt32(5107, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_PayForGiftResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_PLAYER_OPACT_DRAW_COUNT:
           ProtoWriter.WriteInt32(5108, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_SpecialOfferRechargeResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_OPACT_INFO:
           ProtoWriter.WriteInt32(5109, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_NewServerActivityGetRewardNumberResponse:
+        case com.tortemex.game.protocol.game.UGHeader.GM_TASK_ACCEPT:
           ProtoWriter.WriteInt32(7001, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_NewServerActivityAllRewardResponse:
+        case com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH:
           ProtoWriter.WriteInt32(7002, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_ActivitySimpleInfoResponse:
+        case com.tortemex.game.protocol.game.UGHeader.GM_TASK_FINISH_ALL_SYSTEM:
           ProtoWriter.WriteInt32(7003, writer);
           break;
-        case com.tortemex.game.protocol.game.UGHeader.UGH_WeChatInfoResponse:
+        case com.tortemex.game.protocol.game.UGHeader.STC_SERVER_STOP:
           ProtoWriter.WriteInt32(9001, writer);
           break;
         default:
@@ -898,5 +897,4 @@ public sealed partial class GameSerializer : TypeModel
     // last, the extension bytes always follow fields 1 to 4 in the output.
     ProtoWriter.AppendExtensionData((IExtensible) message, writer);
   }
-}
 }

@@ -1,6 +1,5 @@
 #pragma warning disable CS0108, CS1591, CS0612, CS3021, IDE1006
-namespace com.tortemex.game.protocol.game
-{
+using com.tortemex.game.protocol.game;
     public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
     {
         private static UnionDungeonDetailResponse Read(UnionDungeonDetailResponse instance, global::ProtoBuf.ProtoReader reader)
@@ -89,5 +88,4 @@ namespace com.tortemex.game.protocol.game
             return instance;
         }
     }
-}
 #pragma warning restore CS0108, CS1591, CS0612, CS3021, IDE1006

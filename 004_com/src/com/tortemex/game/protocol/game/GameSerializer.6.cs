@@ -1,6 +1,5 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace com.tortemex.game.protocol.game
-{
+using com.tortemex.game.protocol.game;
     public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -390,5 +389,4 @@ namespace com.tortemex.game.protocol.game
             return _;
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

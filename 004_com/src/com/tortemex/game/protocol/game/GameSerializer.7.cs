@@ -1,5 +1,4 @@
-namespace com.tortemex.game.protocol.game
-{
+using com.tortemex.game.protocol.game;
   public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
   {
       /// <summary>
@@ -15,7 +14,7 @@ namespace com.tortemex.game.protocol.game
           __enum_header = obj.header;
           // SALARY_INFO_RESPONSE is treated as this message's default header and is never written,
           // so a reader that finds no field 1 must assume that value.
-          if (__enum_header != global::com.tortemex.game.protocol.game.UGHeader.SALARY_INFO_RESPONSE)
+          if (__enum_header != global::com.tortemex.game.protocol.game.UGHeader.SALARY_INFO)
           {
               global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
               // The header goes out as its raw integer only when it is one of the listed values.
@@ -109,4 +108,3 @@ namespace com.tortemex.game.protocol.game
           global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
       }
   }
-}

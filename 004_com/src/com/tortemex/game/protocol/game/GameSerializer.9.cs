@@ -9,7 +9,7 @@
 
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006, CS1573
 
-namespace com.tortemex.game.protocol.game {
+using com.tortemex.game.protocol.game;
 
   public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel {
     static com.tortemex.game.protocol.game.SalaryObtainResponse Read(com.tortemex.game.protocol.game.SalaryObtainResponse value, global::ProtoBuf.ProtoReader source) {
@@ -119,6 +119,5 @@ namespace com.tortemex.game.protocol.game {
   }
 
 
-}
 
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

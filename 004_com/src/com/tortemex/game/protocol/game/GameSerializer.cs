@@ -2,9 +2,8 @@ using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace com.tortemex.game.protocol.game
-{	
-    public sealed class GameSerializer : TypeModel
+using com.tortemex.game.protocol.game;
+    public sealed partial class GameSerializer : TypeModel
     {
 		private static void Write(global::com.tortemex.game.protocol.game.UnionChatRequest value, ProtoBuf.ProtoWriter writer)
 		{
@@ -38,4 +37,3 @@ namespace com.tortemex.game.protocol.game
             ProtoWriter.AppendExtensionData(value, writer);
         }
     }
-}

@@ -2,7 +2,7 @@ using System;
 using ProtoBuf.Meta;
 using com.tortemex.game.protocol.game;
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace com.tortemex.game.protocol.game {
+using com.tortemex.game.protocol.game;
     public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel {
         private static void Write(com.tortemex.game.protocol.game.LettQueryListResponse.LettVO obj, global::ProtoBuf.ProtoWriter writer)
         {
@@ -138,5 +138,4 @@ namespace com.tortemex.game.protocol.game {
             return obj;
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

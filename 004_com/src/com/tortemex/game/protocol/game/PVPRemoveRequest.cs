@@ -11,9 +11,9 @@ namespace com.tortemex.game.protocol.game
         /// Keep this initializer equal to the DefaultValue below: protobuf-net omits field 1 when
         /// it equals the default, so the reader relies on this initializer to restore it.
         /// </summary>
-        private com.tortemex.game.protocol.game.UGHeader _header = com.tortemex.game.protocol.game.UGHeader.PVPRemoveRequest;
+        private com.tortemex.game.protocol.game.UGHeader _header = com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO;
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"header", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue(com.tortemex.game.protocol.game.UGHeader.PVPRemoveRequest)]
+        [global::System.ComponentModel.DefaultValue(com.tortemex.game.protocol.game.UGHeader.PVP_REMOVE_HERO)]
         public com.tortemex.game.protocol.game.UGHeader header
         {
             get { return _header; }

@@ -7,9 +7,9 @@ namespace com.tortemex.game.protocol.game {
     [global::System.Serializable, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public partial class YuanzhengResetRequest : global::ProtoBuf.IExtensible
     {
-        private com.tortemex.game.protocol.game.UGHeader _header = com.tortemex.game.protocol.game.UGHeader.Ht2;
+        private com.tortemex.game.protocol.game.UGHeader _header = com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET;
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"header", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue(com.tortemex.game.protocol.game.UGHeader.Ht2)]
+        [global::System.ComponentModel.DefaultValue(com.tortemex.game.protocol.game.UGHeader.YUANZHENG_RESET)]
         public com.tortemex.game.protocol.game.UGHeader header
         {
             get { return _header; }

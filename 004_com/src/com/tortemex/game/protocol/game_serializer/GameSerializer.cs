@@ -1,7 +1,6 @@
 using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
-namespace com.tortemex.game.protocol.game_serializer {
   public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Header values that may be written, in ascending order.
@@ -56,7 +55,7 @@ namespace com.tortemex.game.protocol.game_serializer {
       global::com.tortemex.game.protocol.game.UGHeader _header = obj.header;
       // UG_Header_PrivateChatRequest2204 is treated as the default, so it is omitted from the
       // output; a reader that sees no field 1 must assume that header.
-      if (_header != global::com.tortemex.game.protocol.game.UGHeader.UG_Header_PrivateChatRequest2204)
+      if (_header != global::com.tortemex.game.protocol.game.UGHeader.CHAT_PRIVATE)
       {
         // The field header goes out before the value check, so an unknown header throws partway
         // through the message and leaves the writer with a half-written field.
@@ -92,4 +91,3 @@ namespace com.tortemex.game.protocol.game_serializer {
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
     }
   }
-}

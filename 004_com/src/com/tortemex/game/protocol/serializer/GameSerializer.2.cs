@@ -2,7 +2,6 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using com.tortemex.game.protocol.game;
 
-namespace com.tortemex.game.protocol.serializer {
 	public sealed partial class GameSerializer : TypeModel {
 
 		/// <summary>
@@ -20,7 +19,7 @@ namespace com.tortemex.game.protocol.serializer {
 			// a reader that finds no field 1 falls back to that same value. If the default of the
 			// header changes, this number has to change with it, or messages will quietly carry a
 			// header the reader does not expect.
-			if((int)val != 2809) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			if((int)val != 2809) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				// Each listed header value is written as the identical integer, so the number on
 				// the wire always equals the enum's numeric value. Only the values listed here can
 				// be sent. The list has gaps, for example 1205, 2153 and 5023 are absent, and
@@ -312,4 +311,3 @@ namespace com.tortemex.game.protocol.serializer {
 
 	}
 
-}

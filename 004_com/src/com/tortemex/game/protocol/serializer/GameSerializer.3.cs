@@ -1,5 +1,3 @@
-namespace com.tortemex.game.protocol.serializer
-{
     using com.tortemex.game.protocol.game;
     using ProtoBuf;
     using ProtoBuf.Meta;
@@ -158,4 +156,3 @@ namespace com.tortemex.game.protocol.serializer
             return instance;
         }
     }
-}

@@ -1,13 +1,7 @@
 using System;
 
 using com.tortemex.game.protocol;
-using com.tortemex.game.protocol.common;
 using com.tortemex.game.protocol.game;
-using com.tortemex.game.protocol.bag;
-using com.tortemex.game.protocol.battle;
-using com.tortemex.game.protocol.ccard;
-using com.tortemex.game.protocol.login;
-using com.tortemex.game.protocol.role;
 
 using ProtoBuf;
 using ProtoBuf.Meta;
@@ -16,8 +10,6 @@ using System.Xml.Serialization;
 
 
 
-namespace com.tortemex.game.protocol.serializer
-{
 	public sealed partial class GameSerializer : TypeModel
 	{
 		private static void Write(EnterGameResponse obj, ProtoWriter writer){
@@ -123,4 +115,3 @@ ProtoBuf.ProtoWriter.WriteInt32(__fld_cname, writer);
 ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
 }
 	}
-}

@@ -2,13 +2,8 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using ProtoBuf.Serializers;
-using com.tortemex.game.protocol.player;
 using com.tortemex.game.protocol.game;
-using com.tortemex.game.protocol.login;
 
-namespace com.tortemex.game.serializer.protobuf
-{
   // NOTE: this class cannot be marked as "static" because of how it is used by protobuf-net
   public sealed partial class GameSerializer : TypeModel {
 
@@ -109,4 +104,3 @@ namespace com.tortemex.game.serializer.protobuf
       return instance;
     }
   }
-}

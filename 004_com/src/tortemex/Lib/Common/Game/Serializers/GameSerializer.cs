@@ -2,8 +2,6 @@ using com.tortemex.game.protocol.game;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace Tortemex.Lib.Common.Game.Serializers
-{
     /// <summary>
     /// Custom serializer for game protocol types
     /// </summary>
@@ -141,4 +139,3 @@ namespace Tortemex.Lib.Common.Game.Serializers
             return obj;
         }
     }
-}

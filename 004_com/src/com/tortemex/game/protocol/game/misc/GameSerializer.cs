@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using ProtoBuf.Meta;
 
-namespace com.tortemex.game.protocol.game.misc
-{
   public sealed partial class GameSerializer : TypeModel
   {
     /// <summary>
@@ -876,4 +874,3 @@ namespace com.tortemex.game.protocol.game.misc
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) ptr, dest);
     }
   }
-}

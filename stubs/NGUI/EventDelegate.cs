@@ -1,0 +1,62 @@
+// Stand-in for NGUI's EventDelegate (the UI kit's callback lists): holds callbacks, runs them on Execute.
+using System.Collections.Generic;
+using UnityEngine;
+
+public class EventDelegate
+{
+	public delegate void Callback();
+
+	Callback mCallback;
+
+	public EventDelegate(Callback call) { mCallback = call; }
+
+	public bool Execute()
+	{
+		if (mCallback == null) return false;
+		mCallback();
+		return true;
+	}
+
+	public override bool Equals(object obj)
+	{
+		if (obj is Callback cb) return mCallback != null && mCallback.Equals(cb);
+		if (obj is EventDelegate del) return ReferenceEquals(this, del) || (mCallback != null && mCallback.Equals(del.mCallback));
+		return false;
+	}
+
+	public override int GetHashCode() { return mCallback != null ? mCallback.GetHashCode() : 0; }
+
+	/// <summary>Runs every delegate of the list, also when a callback changes the list.</summary>
+	public static void Execute(List<EventDelegate> list)
+	{
+		if (list == null) return;
+		for (int i = 0; i < list.Count; )
+		{
+			EventDelegate del = list[i];
+			if (del != null) del.Execute();
+			if (i >= list.Count) break;
+			if (list[i] != del) continue; // the callback took itself out
+			++i;
+		}
+	}
+
+	/// <summary>Adds the callback unless the list has it already.</summary>
+	public static EventDelegate Add(List<EventDelegate> list, Callback callback)
+	{
+		if (list == null) { Debug.LogWarning("Attempting to add a callback to a list that's null"); return null; }
+		foreach (EventDelegate d in list) if (d != null && d.Equals(callback)) return d;
+		EventDelegate del = new EventDelegate(callback);
+		list.Add(del);
+		return del;
+	}
+
+	public static bool Remove(List<EventDelegate> list, Callback callback)
+	{
+		if (list == null) return false;
+		for (int i = 0; i < list.Count; ++i)
+		{
+			if (list[i] != null && list[i].Equals(callback)) { list.RemoveAt(i); return true; }
+		}
+		return false;
+	}
+}
